@@ -1,0 +1,28 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Windows;
+
+
+
+namespace CommonHelper_UI
+{
+   //---------------------
+   public enum CommonState
+   {  Err = -1,
+      No =  0,
+      Yes = 1
+   }
+
+
+
+   /// <summary>
+   /// Implemented by node types that NodeDragHlp checks against excluded areas; NodeRect must be in
+   /// the same coordinate space as those areas.
+   /// </summary>
+   public interface ICommonViewSupport
+   {   Rect NodeRect
+       {   get;
+       }
+
+
+   }//-- ICommonViewSupport --------------------------------------------
+}//-- Namespace -------------------------------------------------

@@ -1,0 +1,15 @@
+/*
+ * Gives each command its wire name and marks whether it is an action.
+ */
+namespace DRATEREX.Projector
+{
+    public class CommandAttr : EnumAttr
+    {
+        public string Cmd { get; set; } = "";
+        public bool IsAction { get; set; }
+
+        public CommandAttr ()
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+/*
+ * Declares the event delegates shared by the connection types and a connection contract: callers
+ * Connect with projector information, receive status, response, command and error events, query
+ * IsConnected and SyncObject, and Close when done.
+ */
+using System;
+
+namespace DRATEREX.Projector
+{
+    public delegate void ConnectionStatusEventHandler(object sender, ConnectionStatusEventArgs e);
+    public delegate void ConnectionDataEventHandler(object sender, ConnectionDataEventArgs e);
+    public delegate void ConnectionErrorEventHandler(object sender, ConnectionErrorEventArgs e);
+
+    public interface IHostConnection
+    {
+        event ConnectionStatusEventHandler StatusSent;
+        event ConnectionDataEventHandler ResponseSent;
+        event ConnectionDataEventHandler CommandReceived;
+        event ConnectionErrorEventHandler ConnectionError;
+
+        void Connect(ProjectorInformation status);
+        void Close();
+        bool IsConnected { get; }
+        Object SyncObject { get; }
+    }
+}

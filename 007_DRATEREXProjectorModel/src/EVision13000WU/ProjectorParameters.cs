@@ -1,0 +1,671 @@
+using System;
+using System.Collections.Generic;
+using DRATEREX.Tools;
+
+
+namespace DRATEREX.Projector.Model.EVision13000WU
+{
+    /// <summary>
+    /// Projector Parameters
+    /// </summary>
+    public sealed class ProjectorParameters
+    {
+        /// <summary>
+        /// The table is built lazily on first read of Parameters and then kept for the life of the
+        /// process.
+        /// </summary>
+        private static Dictionary<ProjectorCommand, ParameterInfo> _parameters = null;
+
+        public static Dictionary<ProjectorCommand, ParameterInfo> Parameters
+        {
+            get
+            {
+                // The table is built on the first access only. Every later caller gets the same
+                // dictionary instance, so a change made to it by one caller is seen by all.
+                if (_parameters == null)
+                    _parameters = CreateParameterTable();
+
+                return _parameters;
+                
+            }
+        }
+
+        /// <summary>
+        /// Return the Parameter information.
+        /// </summary>
+        /// <returns>Parameter Info table</returns>
+        private static Dictionary<ProjectorCommand, ParameterInfo> CreateParameterTable()
+        {
+            // Entries are stored through the indexer. If a key is assigned twice, the later
+            // assignment silently replaces the earlier one instead of throwing.
+            var parameterInfo = new Dictionary<ProjectorCommand, ParameterInfo>();
+            #region Parameters
+            // None gets the single-argument constructor, so it has no category, type, label or
+            // flags passed here. It only appears in a flag filter when the ParameterInfo defaults
+            // satisfy that filter.
+            parameterInfo[ProjectorCommand.None] = new ParameterInfo(ProjectorCommand.None);
+            // Discovery is Read only, so filters that ask for Save or Adjust skip it.
+            parameterInfo[ProjectorCommand.Discovery] = new ParameterInfo(CommandCategory.Unspecified, ProjectorCommand.Discovery, typeof(string), "Discovery", ParameterFlags.Read);
+            
+            // Connectivity
+            parameterInfo[ProjectorCommand.Input] = new ParameterInfo(CommandCategory.Connectivity, ProjectorCommand.Input, typeof(InputEV), "Input source", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.Connectivity, ProjectorCommand.TestPattern, typeof(TestPattern2), "Test pattern", ParameterFlags.All);
+
+            // LensControl
+            parameterInfo[ProjectorCommand.LensLock] = new ParameterInfo(CommandCategory.LensControl, ProjectorCommand.LensLock, typeof(bool), "Lens lock", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.LensType] = new ParameterInfo(CommandCategory.LensControl, ProjectorCommand.LensType, typeof(LensTypeEV), "Lens type", ParameterFlags.All);
+
+            // Color
+            parameterInfo[ProjectorCommand.ColorSpace] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorSpace, typeof(ColorSpace), "Color Space", ParameterFlags.All);
+            // Without the Adjust bit in its flags, a filter that requires Adjust leaves this entry
+            // out. The same applies to every entry flagged only Read | Save.
+            parameterInfo[ProjectorCommand.ColorMode] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorMode, typeof(ColorMode), "Colour Mode", (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.ColorTemp] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorTemp, typeof(ColorTemp), "Colour Temperature", (ParameterFlags.Read | ParameterFlags.Save));
+            // ColorMax uses the ColorGamut category rather than ColorManagement, so a query for
+            // ColorManagement does not return it.
+            parameterInfo[ProjectorCommand.ColorMax] = new ParameterInfo(CommandCategory.ColorGamut, ProjectorCommand.ColorMax, typeof(ColorMax), "ColorMax", (ParameterFlags.Read | ParameterFlags.Save));
+
+            // MCGDRX
+            parameterInfo[ProjectorCommand.MCGDRX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.MCGDRX, typeof(int), "MCGD RX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.MCGDRY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.MCGDRY, typeof(int), "MCGD RY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.MCGDGX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.MCGDGX, typeof(int), "MCGD GX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.MCGDGY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.MCGDGY, typeof(int), "MCGD GY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.MCGDBX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.MCGDBX, typeof(int), "MCGD BX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.MCGDBY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.MCGDBY, typeof(int), "MCGD BY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.MCGDWX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.MCGDWX, typeof(int), "MCGD WX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.MCGDWY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.MCGDWY, typeof(int), "MCGD WY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            // TCGDRX
+            parameterInfo[ProjectorCommand.TCGDNormalRX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalRX, typeof(int), "TCGD RX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.TCGDNormalRY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalRY, typeof(int), "TCGD RY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.TCGDNormalGX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalGX, typeof(int), "TCGD GX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.TCGDNormalGY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalGY, typeof(int), "TCGD GY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.TCGDNormalBX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalBX, typeof(int), "TCGD BX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.TCGDNormalBY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalBY, typeof(int), "TCGD BY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.TCGDNormalCX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalCX, typeof(int), "TCGD CX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.TCGDNormalCY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalCY, typeof(int), "TCGD CY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.TCGDNormalMX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalMX, typeof(int), "TCGD MX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.TCGDNormalMY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalMY, typeof(int), "TCGD MY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.TCGDNormalYX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalYX, typeof(int), "TCGD YX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.TCGDNormalYY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalYY, typeof(int), "TCGD YY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.TCGDNormalWX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalWX, typeof(int), "TCGD WX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.TCGDNormalWY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalWY, typeof(int), "TCGD WY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            // TCGD Custom
+            parameterInfo[ProjectorCommand.TCGDCustomRX] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomRX, typeof(int), "TCGD RX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.TCGDCustomRY] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomRY, typeof(int), "TCGD RY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.TCGDCustomGX] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomGX, typeof(int), "TCGD GX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.TCGDCustomGY] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomGY, typeof(int), "TCGD GY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.TCGDCustomBX] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomBX, typeof(int), "TCGD BX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.TCGDCustomBY] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomBY, typeof(int), "TCGD BY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.TCGDCustomCX] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomCX, typeof(int), "TCGD CX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.TCGDCustomCY] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomCY, typeof(int), "TCGD CY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.TCGDCustomMX] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomMX, typeof(int), "TCGD MX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.TCGDCustomMY] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomMY, typeof(int), "TCGD MY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.TCGDCustomYX] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomYX, typeof(int), "TCGD YX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.TCGDCustomYY] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomYY, typeof(int), "TCGD YY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.TCGDCustomWX] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomWX, typeof(int), "TCGD WX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.TCGDCustomWY] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomWY, typeof(int), "TCGD WY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.AutoTestPattern] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.AutoTestPattern, typeof(bool), "Auto Test Pattern", (ParameterFlags.Read | ParameterFlags.Save));
+
+            // The range is 0 to 200 with the default of 100 at the midpoint, so an unadjusted
+            // value sits in the middle of the slider.
+            parameterInfo[ProjectorCommand.RedHue] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.RedHue, typeof(int), "Red Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.GreenHue] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.GreenHue, typeof(int), "Green Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.BlueHue] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.BlueHue, typeof(int), "Blue Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.CyanHue] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.CyanHue, typeof(int), "Cyan Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.MagentaHue] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.MagentaHue, typeof(int), "Magenta Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.YellowHue] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.YellowHue, typeof(int), "Yellow Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.RedSaturation] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.RedSaturation, typeof(int), "Red Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.GreenSaturation] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.GreenSaturation, typeof(int), "Green Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.BlueSaturation] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.BlueSaturation, typeof(int), "Blue Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.CyanSaturation] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.CyanSaturation, typeof(int), "Cyan Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.MagentaSaturation] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.MagentaSaturation, typeof(int), "Magenta Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.YellowSaturation] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.YellowSaturation, typeof(int), "Yellow Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.RedGain, typeof(int), "Red Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.GreenGain, typeof(int), "Green Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.BlueGain, typeof(int), "Blue Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.CyanGain] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.CyanGain, typeof(int), "Cyan Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.MagentaGain] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.MagentaGain, typeof(int), "Magenta Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.YellowGain] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.YellowGain, typeof(int), "Yellow Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+
+            parameterInfo[ProjectorCommand.WhiteBalanceR] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.WhiteBalanceR, typeof(int), "White Balance Red", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.WhiteBalanceG] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.WhiteBalanceG, typeof(int), "White Balance Green", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.WhiteBalanceB] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.WhiteBalanceB, typeof(int), "White Balance Blue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+
+            // The labels here ("Red gain", "Red lift" and so on) differ from the enum names WhiteR
+            // and WhiteR2. Display text comes from the label string, not from the command name.
+            parameterInfo[ProjectorCommand.WhiteR] = new ParameterInfo(CommandCategory.WhitePoints, ProjectorCommand.WhiteR, typeof(int), "Red gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.WhiteG] = new ParameterInfo(CommandCategory.WhitePoints, ProjectorCommand.WhiteG, typeof(int), "Green gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.WhiteB] = new ParameterInfo(CommandCategory.WhitePoints, ProjectorCommand.WhiteB, typeof(int), "Blue gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            // The lift values share the gain values' range of 0 to 200 and midpoint default of
+            // 100.
+            parameterInfo[ProjectorCommand.WhiteR2] = new ParameterInfo(CommandCategory.WhitePoints, ProjectorCommand.WhiteR2, typeof(int), "Red lift", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.WhiteG2] = new ParameterInfo(CommandCategory.WhitePoints, ProjectorCommand.WhiteG2, typeof(int), "Green lift", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.WhiteB2] = new ParameterInfo(CommandCategory.WhitePoints, ProjectorCommand.WhiteB2, typeof(int), "Blue lift", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+
+            // ImageTuning
+            parameterInfo[ProjectorCommand.Brightness] = new ParameterInfo(CommandCategory.ImageTuning, ProjectorCommand.Brightness, typeof(int), "Brightness", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.Contrast] = new ParameterInfo(CommandCategory.ImageTuning, ProjectorCommand.Contrast, typeof(int), "Contrast", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.Gamma] = new ParameterInfo(CommandCategory.ImageTuning, ProjectorCommand.Gamma, typeof(Gamma), "Gamma", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Hue] = new ParameterInfo(CommandCategory.ImageTuning, ProjectorCommand.Hue, typeof(int), "Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.Saturation] = new ParameterInfo(CommandCategory.ImageTuning, ProjectorCommand.Saturation, typeof(int), "Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.Freeze] = new ParameterInfo(CommandCategory.ImageTuning, ProjectorCommand.Freeze, typeof(bool), "Freeze", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.PicMode] = new ParameterInfo(CommandCategory.ImageTuning, ProjectorCommand.PicMode, typeof(PicMode), "Picture mode", ParameterFlags.All);
+            // The label "Dynamic black" is what users see for this command.
+            parameterInfo[ProjectorCommand.EcoMode] = new ParameterInfo(CommandCategory.ImageTuning, ProjectorCommand.EcoMode, typeof(bool), "Dynamic black", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.LightOffTimer] = new ParameterInfo(CommandCategory.ImageTuning, ProjectorCommand.LightOffTimer, typeof(LightOffTimer), "Light Off Timer", (ParameterFlags.Read | ParameterFlags.Save));
+
+            // Laser Mode
+            parameterInfo[ProjectorCommand.LaserMode] = new ParameterInfo(CommandCategory.LaserMode, ProjectorCommand.LaserMode, typeof(LaserMode), "Laser mode", ParameterFlags.All);
+            // Laser power cannot go below 30. The default of 100 is the top of the range, so the
+            // stored default equals the maximum.
+            parameterInfo[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.LaserMode, ProjectorCommand.LaserPower, typeof(int), "Laser power", 30, 100, 100, ParameterFlags.All);
+            // Laser hours are read only, with no range supplied.
+            parameterInfo[ProjectorCommand.LaserHours] = new ParameterInfo(CommandCategory.LaserMode, ProjectorCommand.LaserHours, typeof(int), "Laser Hours", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.ConstantBrightness] = new ParameterInfo(CommandCategory.LaserMode, ProjectorCommand.ConstantBrightness, typeof(bool), "Constant brightness", ParameterFlags.All);
+
+            // Geometry
+            // Image
+            parameterInfo[ProjectorCommand.DigitalPanBounds] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.DigitalPanBounds, typeof(int), "Digital Pan Bounds", -1000, 1000, 320, (ParameterFlags.Read | ParameterFlags.Save));
+            // The default of 200 equals the upper bound of DigitalShift (-200 to 200) below.
+            parameterInfo[ProjectorCommand.DigitalShiftBounds] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.DigitalShiftBounds, typeof(int), "Digital Shift Bounds", -1000, 1000, 200, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.Overscan] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Overscan, typeof(Overscan), "Overscan percentage", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.AspectRatio] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect Ratio", ParameterFlags.All);
+            // Digital zoom starts at 0, the bottom of its 0 to 100 range.
+            parameterInfo[ProjectorCommand.DigitalZoom] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.DigitalZoom, typeof(int), "Digital Zoom", 0, 100, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            // Pan spans -320 to 320 around a centred default of 0.
+            parameterInfo[ProjectorCommand.DigitalPan] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -320, 320, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            // Shift spans -200 to 200 around a centred default of 0.
+            parameterInfo[ProjectorCommand.DigitalShift] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.DigitalShift, typeof(int), "Digital Shift", -200, 200, 0, (ParameterFlags.Read | ParameterFlags.Save));
+
+            // Video
+            parameterInfo[ProjectorCommand.Tracking] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.Tracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.SyncLevel] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.SyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.VGAPhase] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.VGAPhase, typeof(int), "VGA Phase", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+
+            // Position
+            parameterInfo[ProjectorCommand.VPosition] = new ParameterInfo(CommandCategory.Position, ProjectorCommand.VPosition, typeof(int), "V-Position", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save | ParameterFlags.Adjust));
+            parameterInfo[ProjectorCommand.HPosition] = new ParameterInfo(CommandCategory.Position, ProjectorCommand.HPosition, typeof(int), "H-Position", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save | ParameterFlags.Adjust));
+
+            // Warp
+            parameterInfo[ProjectorCommand.WarpCustomMode] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.WarpCustomMode, typeof(WarpCustomMode2), "Warp custom", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.GeometryMode] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.GeometryMode, typeof(WarpMode), "Warp mode", ParameterFlags.All);
+            // Horizontal keystone spans 1201 steps (-600 to 600) and vertical spans 801 steps
+            // (-400 to 400), both centred on 0.
+            parameterInfo[ProjectorCommand.HKeystone] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.HKeystone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.VKeystone] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.VKeystone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.RotationAngle] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.RotationAngle, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.All);
+            // The pin barrel range is asymmetric: -150 to 300, with a default of 0.
+            parameterInfo[ProjectorCommand.HPinBarrel] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.HPinBarrel, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.VPinBarrel] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.VPinBarrel, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.All);
+            // Corner X offsets are limited to ±192 and Y offsets to ±120 for all four corners.
+            parameterInfo[ProjectorCommand.CornerULX] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.CornerULX, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.CornerULY] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.CornerULY, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.CornerURX] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.CornerURX, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.CornerURY] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.CornerURY, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.CornerLLX] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.CornerLLX, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.CornerLLY] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.CornerLLY, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.CornerLRX] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.CornerLRX, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.CornerLRY] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.CornerLRY, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.All);
+            // Each arc edge spans -150 to 150 with a default of 0.
+            parameterInfo[ProjectorCommand.ArcTop] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.ArcTop, typeof(int), "Arc Top", -150, 150, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.ArcBottom] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.ArcBottom, typeof(int), "Arc Bottom", -150, 150, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.ArcLeft] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.ArcLeft, typeof(int), "Arc Left", -150, 150, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.ArcRight] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.ArcRight, typeof(int), "Arc Right", -150, 150, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.WarpFilter] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.WarpFilter, typeof(WarpFilter), "Warp Filter", ParameterFlags.All);
+            // The warp filters run from 1 to 10 with a default of 1, so 0 is outside the range.
+            parameterInfo[ProjectorCommand.WarpFilterHorizontal] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.WarpFilterHorizontal, typeof(int), "Warp Horiz Filter", 1, 10, 1, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.WarpFilterVertical] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.WarpFilterVertical, typeof(int), "Warp Vert Filter", 1, 10, 1, ParameterFlags.All);
+
+            // 3D
+            parameterInfo[ProjectorCommand.Format3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.Format3D, typeof(Format3D), "3D format", (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.DarkTime3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.DarkTime3D, typeof(DarkTime3D), "3D Dark time", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Dominance3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", (ParameterFlags.Read | ParameterFlags.Save));
+            // The sync offset uses the 0 to 200 range with a midpoint default of 100.
+            parameterInfo[ProjectorCommand.SyncOffsetPhase] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncOffsetPhase, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.SyncRef] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncRef, typeof(SyncRef3D), "3D Sync ref", (ParameterFlags.Read | ParameterFlags.Save)); 
+            parameterInfo[ProjectorCommand.Dlp3DLink] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.Dlp3DLink, typeof(bool), "3D DLP link", (ParameterFlags.Read | ParameterFlags.Save));
+
+            // Image Masking
+            parameterInfo[ProjectorCommand.EdgeBlenderMode] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlenderMode, typeof(bool), "EB Enabled", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Pattern] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.Pattern, typeof(bool), "EB Pattern", ParameterFlags.All);
+
+            // The SetRight blanking values range from 0 to 500 on every edge, while the SetLeft
+            // group below uses 390 for top and bottom and 710 for left and right. The two groups
+            // are not interchangeable.
+            parameterInfo[ProjectorCommand.TopSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.TopSetRight, typeof(int), "Top blanking", 0, 500, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.BottomSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.BottomSetRight, typeof(int), "Bottom blanking", 0, 500, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.LeftSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.LeftSetRight, typeof(int), "Left blanking", 0, 500, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.RightSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.RightSetRight, typeof(int), "Right blanking", 0, 500, 0, ParameterFlags.All);
+            // The BLU values range from 0 to 32.
+            parameterInfo[ProjectorCommand.BluTopSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.BluTopSetRight, typeof(int), "BLU Top", 0, 32, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.BluBottomSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.BluBottomSetRight, typeof(int), "BLU Bottom", 0, 32, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.BluLeftSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.BluLeftSetRight, typeof(int), "BLU Left", 0, 32, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.BluRightSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.BluRightSetRight, typeof(int), "BLU Right", 0, 32, 0, ParameterFlags.All);
+
+            // The pattern colour levels run from 0 to 255 with a default of 0.
+            parameterInfo[ProjectorCommand.PatRedSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.PatRedSetRight, typeof(int), "EB Red", 0, 255, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.PatGreenSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.PatGreenSetRight, typeof(int), "EB Green", 0, 255, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.PatBlueSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.PatBlueSetRight, typeof(int), "EB Blue", 0, 255, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.PatWhiteSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.PatWhiteSetRight, typeof(int), "EB All", 0, 255, 0, ParameterFlags.All);
+
+            // Top and bottom are capped at 390 and left and right at 710.
+            parameterInfo[ProjectorCommand.TopSetLeft] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.TopSetLeft, typeof(int), "Top blanking", 0, 390, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.BottomSetLeft] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.BottomSetLeft, typeof(int), "Bottom blanking", 0, 390, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.LeftSetLeft] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.LeftSetLeft, typeof(int), "Left blanking", 0, 710, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.RightSetLeft] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.RightSetLeft, typeof(int), "Right blanking", 0, 710, 0, ParameterFlags.All);
+
+            // Sharpness runs from 0 to 15 with a default of 10, which is not the midpoint.
+            parameterInfo[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.SharpnessNoiseReduction, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 15, 10, (ParameterFlags.Read | ParameterFlags.Save));
+            // Noise reduction has four levels, 0 to 3.
+            parameterInfo[ProjectorCommand.NoiseReduction] = new ParameterInfo(CommandCategory.SharpnessNoiseReduction, ProjectorCommand.NoiseReduction, typeof(int), "Noise Reduction", 0, 3, 0, ParameterFlags.All);
+
+            // OverScan Masking
+            parameterInfo[ProjectorCommand.TopAltr] = new ParameterInfo(CommandCategory.OverScanMask, ProjectorCommand.TopAltr, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.BottomAltr] = new ParameterInfo(CommandCategory.OverScanMask, ProjectorCommand.BottomAltr, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.LeftAltr] = new ParameterInfo(CommandCategory.OverScanMask, ProjectorCommand.LeftAltr, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.RightAltr] = new ParameterInfo(CommandCategory.OverScanMask, ProjectorCommand.RightAltr, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.All);
+
+            // Setup Screen
+            parameterInfo[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.Orientation, typeof(Orientation), "Orientation", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.StartupLogo] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.StartupLogo, typeof(StartupLogo), "Startup Logo", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.BlankScreen] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.BlankScreen, typeof(BlankScreen), "Blank Screen", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.StandbyMode] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.StandbyMode, typeof(StandbyModeEV), "Standby mode", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Latency] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.Latency, typeof(ImageLatency), "Image latency", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Trigger1] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.Trigger1, typeof(Trigger), "Trigger 1", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.AutoSource] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.AutoSource, typeof(bool), "Auto Source", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.ScreenSetting] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.ScreenSetting, typeof(ScreenSetting), "Screen setting", (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HighAltitude] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.HighAltitude, typeof(Altitude), "High Altitude", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.PictureMuteConfig] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.PictureMuteConfig, typeof(PicMuteConfig), "Pic mute config", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.AVMute1SecLightOff] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.AVMute1SecLightOff, typeof(NoSignalLightOff), "No Signal light off", ParameterFlags.All);
+            // The OSD entries sit in InstallationSettings, not Setup, despite appearing under the
+            // Setup Screen heading.
+            parameterInfo[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.InstallationSettings, ProjectorCommand.OSDLanguage, typeof(OSDLanguage), "OSD Language", (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.OSDMenuPosition] = new ParameterInfo(CommandCategory.InstallationSettings, ProjectorCommand.OSDMenuPosition, typeof(OSDMenuPosition), "OSD Menu Position", (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.OSDTransparency] = new ParameterInfo(CommandCategory.InstallationSettings, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.InstallationSettings, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.OSDMessages] = new ParameterInfo(CommandCategory.InstallationSettings, ProjectorCommand.OSDMessages, typeof(bool), "OSD Messages", (ParameterFlags.Read | ParameterFlags.Save));
+            // Recall and Save share the MemoryPreset value type but carry different flags.
+            parameterInfo[ProjectorCommand.RecallPreset] = new ParameterInfo(CommandCategory.MemoryPreset, ProjectorCommand.RecallPreset, typeof(MemoryPreset), "Recall Preset", (ParameterFlags.Read | ParameterFlags.Save));
+            // SavePreset carries only Save, so any filter that includes Read excludes it. It
+            // appears only when the filter's bits are a subset of Save.
+            parameterInfo[ProjectorCommand.SavePreset] = new ParameterInfo(CommandCategory.MemoryPreset, ProjectorCommand.SavePreset, typeof(MemoryPreset), "Save Preset", ParameterFlags.Save);
+            
+            // NetworkCommands
+            parameterInfo[ProjectorCommand.NetMode] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetMode, typeof(NetworkMode), "Net Mode", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.DHCP] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.DHCP, typeof(bool), "DHCP", ParameterFlags.All);
+            // The network addresses are typed as strings with no range.
+            parameterInfo[ProjectorCommand.NetIP] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetIP, typeof(string), "Net IP", (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.NetSubnet] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetSubnet, typeof(string), "Net Subnet", (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.NetGateway] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.NetDNS] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetDNS, typeof(string), "Net DNS",(ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.NetAmx] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetAmx, typeof(bool), "AMX Control",ParameterFlags.All);
+            parameterInfo[ProjectorCommand.NetMAC] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetMAC, typeof(string), "Net MAC", (ParameterFlags.Read | ParameterFlags.Save));
+            
+            // Status
+            parameterInfo[ProjectorCommand.OnOff] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.OnOff, typeof(bool), "Shutter state", 0, 1, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.Power, typeof(bool), "Power status", 0, 1, 0, ParameterFlags.All);
+
+            // Info
+            parameterInfo[ProjectorCommand.SwVersion] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.SwVersion, typeof(string), "S/W version",ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.SerialNumber] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.SerialNumber, typeof(string), "Serial number", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.ModelNo] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.ModelNo, typeof(string), "Model name",ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.CurrentInput] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.CurrentInput, typeof(string), "Active Source", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.SignalInfoInputFormat] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.SignalInfoInputFormat, typeof(string), "Signal", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.SignalInfoHRefresh] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.SignalInfoHRefresh, typeof(string), "H-Refresh",ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.SignalInfoVRefresh] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.SignalInfoVRefresh, typeof(string), "V-Refresh", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.SignalInfoPixelClock] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.SignalInfoPixelClock, typeof(string), "Pixel Clock", ParameterFlags.Read);
+            // Total hours is typed int with no range supplied.
+            parameterInfo[ProjectorCommand.TotalHours] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.TotalHours, typeof(int), "Total Hours", ParameterFlags.Read);
+
+            // Sensors
+            parameterInfo[ProjectorCommand.ACVoltage] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.OptimaTemperature] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.OptimaTemperature, typeof(string), "Altitude", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.OptimaPressure] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.OptimaPressure, typeof(string), "Pressure", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.OptimaDegree] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.OptimaDegree, typeof(int), "Tilt Degree", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.SensorPortraitDegree] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.SensorPortraitDegree, typeof(int), "Portrait Degree", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.OptimaStaus] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.OptimaStaus, typeof(Tilt), "Tilt", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.OptimaHeight] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.OptimaHeight, typeof(AltitudeInfo), "Altitude", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.GpsOutput] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.GpsOutput, typeof(int), "Laser Power", ParameterFlags.Read);
+            // The SensorsExtended category separates these from the plain Sensors entries when
+            // listing by category.
+            parameterInfo[ProjectorCommand.SensorInternalFan5RPM] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.SensorInternalFan5RPM, typeof(int), "Power In Temp", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.DMDTemp] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.DMDTemp, typeof(int), "DMD Temp", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.SensorHighAltitude] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.SensorHighAltitude, typeof(int), "Laser Bank 1 Temp", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.SensorExtraInfo] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.SensorExtraInfo, typeof(int), "Laser Bank 2 Temp", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.SensorWaterPumpSpeed] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.SensorWaterPumpSpeed, typeof(int), "Water Pump Speed", ParameterFlags.Read);
+
+            // Each fan entry is one string covering a group of fans rather than a number per fan.
+            parameterInfo[ProjectorCommand.Fan1And3RPM] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.Fan1And3RPM, typeof(string), "Fan Speed 1-3", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.Fan4And6RPM] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.Fan4And6RPM, typeof(string), "Fan Speed 4-6", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.Fan7And9RPM] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.Fan7And9RPM, typeof(string), "Fan Speed 7-9", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.Fan10And12RPM] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.Fan10And12RPM, typeof(string), "Fan Speed 10-12", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.Fan13And15RPM] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.Fan13And15RPM, typeof(string), "Fan Speed 13-15", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.Fan16And18RPM] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.Fan16And18RPM, typeof(string), "Fan Speed 16-18", ParameterFlags.Read);
+
+
+
+            // Diagnostics
+            parameterInfo[ProjectorCommand.ErrorStatus] = new ParameterInfo(CommandCategory.Diagnostics, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.FaultString] = new ParameterInfo(CommandCategory.Diagnostics, ProjectorCommand.FaultString, typeof(string), "Error Code", ParameterFlags.Read);
+
+            // Remote Control
+            parameterInfo[ProjectorCommand.IREnable] = new ParameterInfo(CommandCategory.RemoteControl, ProjectorCommand.IREnable, typeof(bool), "IR Enable", 0, 1, 1, ParameterFlags.All);
+            // The IR code ranges from 0 to 99.
+            parameterInfo[ProjectorCommand.IRCode] = new ParameterInfo(CommandCategory.RemoteControl, ProjectorCommand.IRCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.All);
+
+            // Image in Image
+            parameterInfo[ProjectorCommand.PipMode] = new ParameterInfo(CommandCategory.ImageInImage, ProjectorCommand.PipMode, typeof(bool), "PIP Mode", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.PipInput] = new ParameterInfo(CommandCategory.ImageInImage, ProjectorCommand.PipInput, typeof(PipInputEV), "PIP Input", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.PipPosition] = new ParameterInfo(CommandCategory.ImageInImage, ProjectorCommand.PipPosition, typeof(PipPosition), "PIP Position", ParameterFlags.All);
+
+            // Power Schedule
+            parameterInfo[ProjectorCommand.AutoPowerOff] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.AutoPowerOff, typeof(bool), "Auto Power Off", 0, 1, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.AutoPowerOn] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.AutoPowerOn, typeof(bool), "Auto Power On", 0, 1, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.PowerSchedule] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.PowerSchedule, typeof(bool), "Schedule Power", 0, 1, 0, ParameterFlags.All);
+            // The schedule day and time values are strings with no range checking in this table.
+            parameterInfo[ProjectorCommand.Schdule1OnDay] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schdule1OnDay, typeof(string), "Schedule 1 On Day", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Schdule1OnTime] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schdule1OnTime, typeof(string), "Schedule 1 On Time", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Schdule1OffDay] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schdule1OffDay, typeof(string), "Schedule 1 Off Day", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Schdule1OffTime] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schdule1OffTime, typeof(string), "Schedule 1 Off Time", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Schdule2OnDay] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schdule2OnDay, typeof(string), "Schedule 2 On Day", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Schdule2OnTime] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schdule2OnTime, typeof(string), "Schedule 2 On Time", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Schdule2OffDay] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schdule2OffDay, typeof(string), "Schedule 2 Off Day", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Schdule2OffTime] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schdule2OffTime, typeof(string), "Schedule 2 Off Time", ParameterFlags.All);
+
+            // Date Time Set
+            parameterInfo[ProjectorCommand.TimeSetDate] = new ParameterInfo(CommandCategory.Advanced, ProjectorCommand.TimeSetDate, typeof(string), "Date", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.TimeSetTime24Hour] = new ParameterInfo(CommandCategory.Advanced, ProjectorCommand.TimeSetTime24Hour, typeof(string), "Time", ParameterFlags.All);
+            // The timezone runs from -11 to 12 inclusive, which is 24 values, with a default of 0.
+            parameterInfo[ProjectorCommand.TimeSetTimezone] = new ParameterInfo(CommandCategory.Advanced, ProjectorCommand.TimeSetTimezone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.All);
+            #endregion
+
+            // The same table is returned to every caller through the Parameters property.
+            return parameterInfo;
+        }
+
+        /// <summary>
+        /// Returns the commands whose category equals the given one exactly. An unused category
+        /// gives an empty list, not null.
+        /// </summary>
+        public static List<ProjectorCommand> GetParameters(CommandCategory category)
+        {
+            // A new list is built on each call, so callers may modify it without touching the
+            // table.
+            var list = new List<ProjectorCommand>();
+            // Results come in the dictionary's enumeration order, not sorted by command or label.
+            foreach (var info in Parameters)
+            {
+                if (info.Value.Category == category)
+                {
+                    list.Add(info.Key);
+                }
+            }
+
+            return list;
+        }
+
+        /// <summary>
+        /// Returns the commands whose flags include every bit in the filter.
+        /// </summary>
+        public static List<ProjectorCommand> GetParameters(ParameterFlags flags)
+        {
+            var list = new List<ProjectorCommand>();
+            foreach (var info in Parameters)
+            {
+                // A parameter passes only when it carries every bit asked for, not just one of
+                // them. For example, an entry flagged Read | Save passes a filter of Read, but
+                // fails a filter of Read | Adjust because Adjust is missing. A filter of zero
+                // flags passes every entry, since any value ANDed with zero equals zero.
+                if ((info.Value.Flags & flags) == flags)
+                {
+                    list.Add(info.Key);
+                }
+            }
+
+            return list;
+        }
+
+        /// <summary>
+        /// Get a list of supported commands for the specified projector.
+        /// </summary>
+        /// <param name="projector">Target projector</param>
+        /// <param name="flags">Filter</param>
+        /// <returns>A list of supported parameter.</returns>
+        public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
+        {
+            // A new list is built on each call.
+            var list = new List<ProjectorCommand>();
+            foreach (var info in Parameters)
+            {
+                // The key is held in a local variable because the 3D and lamp helpers test the
+                // command, not its info.
+                ProjectorCommand parameter = info.Key;
+
+                // This uses the same all-bits-required test as the flags-only overload. The 3D and
+                // lamp checks below run only on entries that already pass it.
+                if ((info.Value.Flags & flags) == flags)
+                {
+                    // The 3D test comes before the category test. On a projector without 3D, a 3D
+                    // parameter is dropped even if its category would otherwise accept it.
+                    if (!projector.Is3DProjector && Is3DParameter(parameter))
+                        continue;
+
+                    // For the light-source category, an entry is added only when it belongs to the
+                    // lamp set matching this projector's exact LampCount. A LampCount other than
+                    // 1, 2 or 4 (for example 0 or 3) matches none of the branches, so every
+                    // light-source entry is left out. Entries in every other category are added
+                    // unconditionally once they pass the flag and 3D checks.
+                    if (info.Value.Category == CommandCategory.LightSource)
+                    {
+                        // The branches are tested in order and at most one adds the entry, so a
+                        // parameter found in several lamp sets is still added only once.
+                        if (projector.LampCount == 1 && IsSingleLampParameter(parameter))
+                            list.Add(info.Key);
+                        else if (projector.LampCount == 2 && IsDualLampParameter(parameter))
+                            list.Add(info.Key);
+                        else if (projector.LampCount == 4 && IsQuadLampParameter(parameter))
+                            list.Add(info.Key);
+                    }
+                    else
+                        list.Add(info.Key);
+                }
+            }
+
+            return list;
+        }
+
+        /// <summary>
+        /// Get a list of supported parameter info for the specified projector.
+        /// </summary>
+        /// <param name="projector">Target projector</param>
+        /// <param name="flags">Filter</param>
+        /// <returns>A list of supported parameter info.</returns>
+        public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
+        {
+            // A new list is built on each call.
+            var list = new List<ParameterInfo>();
+            foreach (var info in Parameters)
+            {
+                ProjectorCommand parameter = info.Key;
+
+                // The filtering here must stay in step with GetParameters(Projector,
+                // ParameterFlags). The two methods apply the same rules; one returns the keys and
+                // this one returns the ParameterInfo values. A rule changed in one and not the
+                // other would make the command list and the info list disagree.
+                if ((info.Value.Flags & flags) == flags)
+                {
+                    // As in the key-returning overload, 3D entries are removed before the
+                    // light-source check on projectors without 3D.
+                    if (!projector.Is3DProjector && Is3DParameter(parameter))
+                        continue;
+
+                    // A LampCount outside 1, 2 and 4 yields no light-source infos at all.
+                    if (info.Value.Category == CommandCategory.LightSource)
+                    {
+                        if (projector.LampCount == 1 && IsSingleLampParameter(parameter))
+                            list.Add(info.Value);
+                        else if (projector.LampCount == 2 && IsDualLampParameter(parameter))
+                            list.Add(info.Value);
+                        else if (projector.LampCount == 4 && IsQuadLampParameter(parameter))
+                            list.Add(info.Value);
+                    }
+                    else
+                        list.Add(info.Value);
+                }
+            }
+
+            return list;
+        }
+
+
+        /// <summary>
+        /// Parameters infos for the specifiec category.
+        /// </summary>
+        /// <param name="category">Command category</param>
+        /// <returns>Parameters infos</returns>
+        public static ParameterInfo[] GetParameterInfo(CommandCategory category)
+        {
+            var list = new List<ParameterInfo>();
+            foreach (var info in Parameters)
+            {
+                if (info.Value.Category == category)
+                {
+                    list.Add(info.Value);
+                }
+            }
+
+            // This overload returns an array, while the others return a List. An unused category
+            // gives an empty array.
+            return list.ToArray();
+        }
+
+        #region Helpers
+        /// <summary>
+        /// This list is wider than the 3D entries in this table. Only membership matters, since the
+        /// callers test keys that come from the table. A command added under the ThreeD category
+        /// but not listed here would still be offered to projectors without 3D.
+        /// </summary>
+        public static bool Is3DParameter(ProjectorCommand parameter)
+        {
+            switch (parameter)
+            {
+                case ProjectorCommand.Enable3D:
+                case ProjectorCommand.Invert3D:
+                case ProjectorCommand.Format3D:
+                case ProjectorCommand.DarkTime3D:
+                case ProjectorCommand.SyncOffsetPhase:
+                case ProjectorCommand.SyncOut3D:
+                case ProjectorCommand.Dominance3D:
+                case ProjectorCommand.FrameDelay3D:
+                case ProjectorCommand.Info3DFormat:
+                case ProjectorCommand.Info3DStatus:
+                case ProjectorCommand.Dlp3DLink:
+                    return true;
+
+                default:
+                    break;
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// This set is contained in the dual-lamp set, which is contained in the quad-lamp set. A
+        /// command added to a smaller set should normally be added to the larger ones too, or a
+        /// projector with more lamps would lose it.
+        /// </summary>
+        public static bool IsSingleLampParameter(ProjectorCommand parameter)
+        {
+            switch (parameter)
+            {
+                case ProjectorCommand.LampMode:
+                case ProjectorCommand.Lamp1:
+                case ProjectorCommand.Lamp1Mode:
+                case ProjectorCommand.LampReset1:
+                    return true;
+
+                default:
+                    break;
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// This holds the single-lamp commands plus the second lamp's mode, value and reset.
+        /// </summary>
+        public static bool IsDualLampParameter(ProjectorCommand parameter)
+        {
+            switch (parameter)
+            {
+                case ProjectorCommand.LampMode2:
+                case ProjectorCommand.LampMode:
+                case ProjectorCommand.Lamp1:
+                case ProjectorCommand.Lamp2:
+                case ProjectorCommand.Lamp1Mode:
+                case ProjectorCommand.Lamp2Mode:
+                case ProjectorCommand.LampReset1:
+                case ProjectorCommand.LampReset2:
+                    return true;
+
+                default:
+                    break;
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// This holds everything in the dual-lamp set plus the third and fourth lamps' mode, value
+        /// and reset.
+        /// </summary>
+        public static bool IsQuadLampParameter(ProjectorCommand parameter)
+        {
+            switch (parameter)
+            {
+                case ProjectorCommand.LampMode2:
+                case ProjectorCommand.LampMode:
+                case ProjectorCommand.Lamp1:
+                case ProjectorCommand.Lamp1Mode:
+                case ProjectorCommand.Lamp2:
+                case ProjectorCommand.Lamp2Mode:
+                case ProjectorCommand.Lamp3:
+                case ProjectorCommand.Lamp3Mode:
+                case ProjectorCommand.Lamp4:
+                case ProjectorCommand.Lamp4Mode:
+                case ProjectorCommand.LampReset1:
+                case ProjectorCommand.LampReset2:
+                case ProjectorCommand.LampReset3:
+                case ProjectorCommand.LampReset4:
+                    return true;
+
+                default:
+                    break;
+            }
+
+            return false;
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,637 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DRATEREX.Controls;
+using DRATEREX.Projector.Commands;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Helpers;
+
+namespace DRATEREX.Projector.Model.EVision7500
+{
+	[ToolboxItem(false)]
+	public partial class TasksControl : UserControl, ITasksControl
+	{
+		/// <summary>
+		/// Every async read carries the view it was started for, and completion handlers compare it
+		/// against this field so results for a projector that is no longer selected do not
+		/// overwrite the panel.
+		/// </summary>
+		private ProjectorViewElement _selectedView;
+		private CommandCategory _selectedcategory;
+
+		private readonly List<KeyValuePair<int, string>> WarpModeList = WarpModehelper.WarpModeList;
+		private readonly List<KeyValuePair<int, string>> CustWarpModeList = WarpModehelper.CustomWarpList;
+
+		#region Region Constants
+		private const int EB_WIDTH_OFF = 199;
+
+		//TCGD Color Gamut 2.0 Constants
+		public const int TCGDCX_MINIMUM = 125;
+		/// <summary>
+		/// Each TCGD window spans 200 units, e.g. TCGDCX allows 125 to 325. These are public
+		/// consts, so assemblies that use them embed the values at build time and must be rebuilt
+		/// if the values change.
+		/// </summary>
+		public const int TCGDCX_MAXIMUM = 325;
+		public const int TCGDCY_MINIMUM = 225;
+		public const int TCGDCY_MAXIMUM = 425;
+
+		/// <summary>
+		/// Same 200-unit span as the other TCGD pairs, e.g. TCGDYY allows 400 to 600.
+		/// </summary>
+		public const int TCGDYX_MINIMUM = 300;
+		public const int TCGDYX_MAXIMUM = 500;
+		public const int TCGDYY_MINIMUM = 400;
+		public const int TCGDYY_MAXIMUM = 600;
+
+		/// <summary>
+		/// TCGDMY has the lowest window of the set, 50 to 250.
+		/// </summary>
+		public const int TCGDMX_MINIMUM = 200;
+		public const int TCGDMX_MAXIMUM = 400;
+		public const int TCGDMY_MINIMUM = 50;
+		public const int TCGDMY_MAXIMUM = 250;
+		#endregion
+
+		private Projector _projector;
+		private IAppSettings _appSettings;
+		private Panel _previousTaskPane;
+		private Boolean _internalChanging;
+
+		#region Designer fields
+
+		/// <summary>
+		/// Holds the non-control components created by the designer. Dispose releases them only
+		/// when this is not null.
+		/// </summary>
+		private IContainer components = null;
+
+		private PanelGroupContainer panelGroupContainer;
+		private Panel taskPaneHome;
+		private Panel taskPaneInput;
+		private Panel taskPane3D;
+		private Panel taskPaneEB;
+		private Panel taskPaneGeometry;
+		private Panel taskPaneColor;
+		private Panel taskPaneImage;
+		private Panel taskPaneLens;
+		private Panel taskPaneInformation;
+		private Panel taskPaneSetup;
+		private ParameterGroup groupInput;
+		private ParameterComboBox paramInput;
+		private ParameterHeading paramInputCaption;
+		private ParameterGroup groupTasks;
+		private ParameterLink linkLens;
+		private ParameterLink linkInput;
+		private ParameterLink linkGeometry;
+		private ParameterLink linkColor;
+		private ParameterLink linkImage;
+		private ParameterGroup groupImage;
+		private ParameterHeading headingBrightness;
+		private ParameterSliderTop paramContrast;
+		private ParameterSliderTop paramBrightness;
+		private ParameterComboBox paramGamma;
+		private ParameterHeading headingHue;
+		private ParameterSliderTop paramHue;
+		private ParameterSliderTop paramSaturation;
+		private ParameterGroup groupGeometry;
+		private ParameterHeading headingGeometryGeneral;
+		private ParameterComboBox paramAspectRatio;
+		private ParameterLink linkVideoFilters;
+		private ParameterLink linkEdgeBlend;
+		private ParameterLink linkInformation;
+		private ParameterLink linkLaser;
+		private ParameterLink linkWarpMode;
+		private ParameterLink linkSysSetup;
+		private ParameterLink linkVGASetup;
+		private ParameterHeading headingTasksSetup;
+		private Panel taskPaneLaser;
+		private ParameterGroup groupLaser;
+		private ParameterHeading headingLampMode;
+		private ParameterGroup group3D;
+		private ParameterComboBox param3DEyeSwap;
+		private ParameterComboBox param3DDarktime;
+		private ParameterComboBox param3DFormat;
+		private ParameterHeading heading3DConfig;
+		private ParameterHeading heading3DEnabled;
+		private ParameterSliderTop param3DSyncDelay;
+		private ParameterGroup groupInformation;
+		private ParameterHeading headingSignalFormat;
+		private ParameterTextBox paramSignalInfo;
+		private ParameterTextBox paramHRefresh;
+		private ParameterTextBox paramVRefresh;
+		private Panel taskPaneWarp;
+		private Panel taskPaneVideoFilters;
+		private Panel taskPaneVGASetup;
+		private ParameterGroup groupWarp;
+		private ParameterHeading headingWarpMode;
+		private ParameterLink linkGeometryWarp;
+		private ParameterGroup groupVideoFilters;
+		private ParameterGroup groupVGASetup;
+		private ParameterHeading headingVGASetup;
+		private ParameterSliderTop paramVGATracking;
+		private ParameterSliderTop paramVGAPhase;
+		private ParameterTextBox paramProjectorSerial;
+		private ParameterTextBox paramProjectorModel;
+		private ParameterHeading headingProjectorInfo;
+		private ParameterLink link3DSettings;
+		private ParameterLink linkImageVGASetup;
+		private ParameterLink linkImageVideoFilters;
+		private ParameterHeading headingImageFurther;
+		private ParameterGroup groupSetup;
+		private ParameterHeading headingSetupConfig;
+		private ParameterComboBox paramSetupOrientation;
+		private ParameterComboBox paramTrigger2;
+		private ParameterHeading headingSetupFurther;
+		private ParameterLink linkSetupVGA;
+		private ParameterGroup groupEB;
+		private ParameterHeading headingEBSettings;
+		private ParameterCheckBox paramEBAlignPattern;
+		private ParameterHeading headingSharpness;
+		private ParameterHeading headingNoiseReduction;
+		private ParameterSliderTop paramSharpness;
+		private ParameterGroup groupLens;
+		private ParameterHeading headingLensZoom;
+		private ParameterHeading headingLensFocus;
+		private Panel panelLensZoom;
+		private Panel panelLensFocus;
+		private Button buttonZoomIn;
+		private Button buttonZoomOut;
+		private Button buttonFocusFar;
+		private Button buttonFocusNear;
+		private ParameterComboBox paramTestPattern;
+		private ParameterLink linkInputVGASetup;
+		private ParameterHeading headingInputFutherOptions;
+		private Panel taskPaneSizePos;
+		private ParameterGroup groupSizePos;
+		private ParameterSliderTop paramVPos;
+		private ParameterSliderTop paramHPos;
+		private ParameterHeading headingGeometryPos;
+		private Panel taskPaneBlanking;
+		private ParameterGroup groupBlanking;
+		private ParameterSliderTop paramBlankingR;
+		private ParameterSliderTop paramBlankingL;
+		private ParameterSliderTop paramBlankingB;
+		private ParameterSliderTop paramBlankingT;
+		private ParameterHeading headingBlanking;
+		private ParameterLink linkGeometryBlanking;
+		private ParameterLink linkGeometrySizePos;
+		private ParameterHeading parameterHeading1;
+		private ParameterLink linkSizePosition;
+		private Panel panelLensMove;
+		private ParameterHeading headingLensMove;
+		private Button buttonLensCenter;
+		private Button buttonLensDown;
+		private Button buttonLensUp;
+		private Button buttonLensRight;
+		private Button buttonLensLeft;
+		private ParameterButton buttonResetDefaults;
+		private ParameterHeading headingFactoryDefaults;
+		private ParameterButton buttonEBReset;
+		private ParameterLink linkNetworkSetup;
+		private Panel taskPaneNetworkSetup;
+		private ParameterGroup groupNetworkSetup;
+		private ParameterTextBox paramLanIP;
+		private ParameterTextBox paramLanSubnet;
+		private ParameterCheckBox paramLanDHCP;
+		private ParameterButton buttonApplyLan;
+		private ParameterLink linkSetupNetwork;
+		private ParameterSliderTop paramVGASyncLevel;
+		private ParameterButton buttonBlankingReset;
+		private ParameterTextBox paramPixelClock;
+		private ParameterButton buttonInputReSync;
+		private ParameterTextBox paramLanDNS;
+		private ParameterTextBox paramLanGateway;
+		private ParameterComboBox paramTrigger1;
+		private ParameterCheckBox paramStartupLogo;
+		private ParameterCheckBox paramAutoSourceInput;
+		private ParameterComboBox paramBlankScreen;
+		private ParameterComboBox paramOverscan;
+		private ExpandableContainer expandableContainerKeystone;
+		private ExpandableContainer expandableContainerCornerstone;
+		private ParameterSliderTop paramVKeystone;
+		private ParameterSliderTop paramHKeystone;
+		private ParameterSliderTop param4CornerLRY;
+		private ParameterSliderTop param4CornerLRX;
+		private ParameterSliderTop param4CornerLLY;
+		private ParameterSliderTop param4CornerLLX;
+		private ParameterSliderTop param4CornerURY;
+		private ParameterSliderTop param4CornerURX;
+		private ParameterSliderTop param4CornerULY;
+		private ParameterSliderTop param4CornerULX;
+		private Panel panelWarpSettings;
+		private Label labelWarpMode;
+		private Button buttonResetWarp;
+		private ExpandableContainer expandableContainerEBWidth;
+		private ParameterSliderTop paramEBWidthR;
+		private ParameterSliderTop paramEBWidthL;
+		private ParameterSliderTop paramEBWidthB;
+		private ParameterSliderTop paramEBWidthT;
+		private ExpandableContainer expandableContainerEBBLU;
+		private ParameterSliderTop paramEBBLUR;
+		private ParameterSliderTop paramEBBLUL;
+		private ParameterSliderTop paramEBBLUB;
+		private ParameterSliderTop paramEBBLUT;
+		private ExpandableContainer expandableContainerEBBLURGB;
+		private ParameterSliderTop paramEBBLUBlue;
+		private ParameterSliderTop paramEBBLUGreen;
+		private ParameterSliderTop paramEBBLURed;
+		private Panel taskPanePresets;
+		private ParameterGroup groupPresets;
+		private ParameterComboBox paramMemoryPreset;
+		private ParameterHeading headingMemoryPresets;
+		private ParameterLink linkMemoryPresets;
+		private ParameterButton buttonSavePreset;
+		private ParameterButton buttonRecallPreset;
+		private ParameterTextBox paramLaserHours;
+		private ParameterHeading headingLamp1;
+		private ParameterComboBox paramLaserMode;
+		private ParameterSliderTop paramLaserPower;
+		private ParameterTextBox paramLaserStatus;
+		private ParameterTextBox paramActiveSource;
+		private ParameterLink linkSetupOSD;
+		private ParameterLink linkSetupMemoryPresets;
+		private Panel taskPaneOSD;
+		private ParameterGroup paramGroupOSDSettings;
+		private ParameterComboBox paramOSDTimer;
+		private ParameterComboBox paramOSDTransparency;
+		private ParameterComboBox paramOSDMenuPos;
+		private ParameterHeading headingOSDSetup;
+		private ParameterCheckBox paramOSDMessageBox;
+		private Panel taskPaneColorMax;
+		private ParameterGroup groupColorMax;
+		private ParameterHeading headingColorMax;
+		private ParameterHeading parameterHeading3;
+		private Panel panelLensSaveRecall;
+		private Button buttonLensClear;
+		private Button buttonLensRecall;
+		private Button buttonLensSave;
+		private NumericUpDown nudLensMemory;
+		private Label labelSaveLens;
+		private ParameterCheckBox paramLensLock;
+		private ParameterCheckBox paramFreeze;
+		private ParameterHeading headingImagePicture;
+		private ParameterSliderTop paramDigitalScan;
+		private ParameterSliderTop paramDigitalPan;
+		private ParameterSliderTop paramDigitalZoom;
+		private ParameterHeading headingDigitalZoom;
+		private ParameterButton buttonResetDigitalZoom;
+		private ExpandableContainer expandableContainerPincushion;
+		private ParameterSliderTop paramVertPinBarrel;
+		private ParameterSliderTop paramHorzPinBarrel;
+		private ExpandableContainer expandableContainerRotation;
+		private ParameterSliderTop paramRotation;
+		private ParameterComboBox param3DEmitterOutControl;
+		private ParameterComboBox paramCoolingCondition;
+		private ParameterComboBox paramLensType;
+		private ParameterHeading parameterHeading5;
+		private ParameterCheckBox paramDynamicBlack;
+		private ParameterComboBox paramPictureMode;
+		private ParameterComboBox paramVertNoiseReduction;
+		private ParameterComboBox paramHorzNoiseReduction;
+		private ParameterComboBox paramMosquitoNoiseReduction;
+		private ParameterComboBox paramBlockNoiseReduction;
+		private ParameterComboBox paramTemporalNoiseReduction;
+		private ParameterButton paramResetNoiseReductionButton;
+		private ParameterCheckBox param3DDLPLink;
+		private ParameterComboBox paramScreenSetting;
+		private ParameterLink linkSetupInfrared;
+		private Panel taskPaneIR;
+		private ParameterGroup groupIR;
+		private ParameterHeading parameterHeading6;
+		private ParameterButton buttonInfraredReset;
+		private ParameterSliderTop paramInfraredCode;
+		private ParameterCheckBox paramInfraredEnable;
+		private ParameterHeading parameterHeading7;
+		private ParameterComboBox paramOSDLanguage;
+		private Panel taskPanePIP;
+		private ParameterGroup parameterGroupPIP;
+		private ParameterLink linkPIPMode;
+		private ParameterComboBox paramPIPPosition;
+		private ParameterComboBox paramPIPInput;
+		private ParameterCheckBox paramPIPMode;
+		private ParameterButton buttonPIPSwap;
+		private ParameterHeading headingPIPSettings;
+		private ParameterHeading headingLanProjectorControl;
+		private ParameterCheckBox paramLanAmxControl;
+		private ParameterTextBox paramLanMac;
+		private ParameterTextBox paramTotalHours;
+		private Panel taskPaneSystemInformation;
+		private ParameterGroup groupSystemInformation;
+		private ParameterHeading heading;
+		private Panel taskPaneThermalInformation;
+		private ParameterGroup groupThermalInformation;
+		private ParameterHeading parameterHeading9;
+		private ParameterLink linkThermalInformation;
+		private ParameterLink linkSystemInformation;
+		private ParameterHeading parameterHeading10;
+		private ParameterTextBox paramACVoltage;
+		private ParameterTextBox paramAtmosPressure;
+		private ParameterTextBox paramAtmosAltitude;
+		private ParameterTextBox paramSoftVersion;
+		private ParameterLink linkErrorInformation;
+		private Panel taskPaneErrorInformation;
+		private ParameterGroup groupErrorInformation;
+		private ParameterTextBox paramErrorCode;
+		private ParameterTextBox paramErrorStatus;
+		private ParameterHeading headingStatus;
+		private ParameterTextBox paramPortraitDegree;
+		private ParameterTextBox paramTiltDegree;
+		private ParameterTextBox paramTilt;
+		private ParameterHeading headerTilt;
+		private ParameterTextBox paramLaserPowerInfo;
+		private ParameterTextBox paramAltitudeInfo;
+		private ParameterTextBox paramPowerInTemp;
+		private ParameterTextBox paramWaterPumpSpeed;
+		private ParameterTextBox paramLaserBank2Temp;
+		private ParameterTextBox paramLaserBank1Temp;
+		private ParameterTextBox paramDmdTemp;
+		private ParameterTextBox paramRadiatorInTemp;
+		private ParameterGroup groupColor;
+		private ParameterLink linkColorColorMax;
+		private ParameterComboBox paramColorMode;
+		private ParameterComboBox paramColorTemp;
+		private ParameterComboBox paramColorSpace;
+		private ParameterHeading headingColor;
+		private ParameterLink linkColorManualColorMatching;
+		private Panel taskPaneManualColorMatching;
+		private ParameterGroup groupManualColorMatching;
+		private ParameterHeading headingManualColorMatching;
+		private ExpandableContainer expandableContainerColorWB;
+		private ParameterSliderTop paramColorWBBlue;
+		private ParameterSliderTop paramColorWBGreen;
+		private ParameterSliderTop paramColorWBRed;
+		private ExpandableContainer expandableContainerColorYellow;
+		private ParameterSliderTop paramColorYellowGain;
+		private ParameterSliderTop paramColorYellowSaturation;
+		private ParameterSliderTop paramColorYellowHue;
+		private ExpandableContainer expandableContainerColorMagenta;
+		private ParameterSliderTop paramColorMagentaGain;
+		private ParameterSliderTop paramColorMagentaSaturation;
+		private ParameterSliderTop paramColorMagentaHue;
+		private ExpandableContainer expandableContainerColorCyan;
+		private ParameterSliderTop paramColorCyanGain;
+		private ParameterSliderTop paramColorCyanSaturation;
+		private ParameterSliderTop paramColorCyanHue;
+		private ExpandableContainer expandableContainerColorBlue;
+		private ParameterSliderTop paramColorBlueGain;
+		private ParameterSliderTop paramColorBlueSaturation;
+		private ParameterSliderTop paramColorBlueHue;
+		private ExpandableContainer expandableContainerColorGreen;
+		private ParameterSliderTop paramColorGreenGain;
+		private ParameterSliderTop paramColorGreenSaturation;
+		private ParameterSliderTop paramColorGreenHue;
+		private ExpandableContainer expandableContainerColorRed;
+		private ParameterSliderTop paramColorRedGain;
+		private ParameterSliderTop paramColorRedSaturation;
+		private ParameterSliderTop paramColorRedHue;
+		private ParameterButton buttonResetManualColorMatch;
+		private Panel taskPanePower;
+		private ParameterGroup groupPower;
+		private Panel taskPaneClockAdjust;
+		private ParameterGroup groupClockAdjust;
+		private ParameterCheckBox paramAutoPowerOff;
+		private ParameterCheckBox paramAutoPowerOn;
+		private ParameterHeading headingPower;
+		private ParameterHeading headingClockAdjust;
+		private ParameterLink linkClockSetup;
+		private ParameterLink linkPowerSetup;
+		private ParameterDatePicker paramClockDate;
+		private ParameterTimePicker paramClockTime;
+		private ParameterSlider paramClockTimeZone;
+		private ParameterHeading headingPowerSchedule2;
+		private ParameterHeading headingPowerSchedule1;
+		private ParameterHeading headingPowerSchedule;
+		private ParameterTimePicker paramSchedule2OffTime;
+		private ParameterTimePicker paramSchedule2OnTime;
+		private ParameterTimePicker paramSchedule1OffTime;
+		private ParameterTimePicker paramSchedule1OnTime;
+		private ParameterDayPicker paramSchedule1OnDay;
+		private ParameterDayPicker paramSchedule2OffDay;
+		private ParameterDayPicker paramSchedule2OnDay;
+		private ParameterDayPicker paramSchedule1OffDay;
+		private ParameterLink linkSizeAndPosition;
+		private ParameterComboBox paramHighAltitude;
+		private Panel taskPaneLiftsAndGains;
+		private ParameterLink linkColorLiftsAndGains;
+		private ParameterGroup parameterGroup1;
+		private ParameterButton buttonLiftsGainsReset;
+		private ParameterSliderTop paramBlueGain;
+		private ParameterSliderTop paramGreenGain;
+		private ParameterSliderTop paramRedGain;
+		private ParameterHeading headingRGBGain;
+		private ParameterSliderTop paramBlueLift;
+		private ParameterSliderTop paramGreenLift;
+		private ParameterSliderTop paramRedLift;
+		private ParameterHeading headingRGBLifts;
+		private ParameterCheckBox paramAutoTestPattern;
+		private Panel taskPaneColorMaxTCGD1;
+		private ParameterGroup parameterGroup3;
+		private Button btnResetTCGD1;
+		private Button btnSendTCGD1;
+		private Panel panel2;
+		private TableLayoutPanel tableLayoutPanel2;
+		private Label label5;
+		private NumericUpDown nudTCGDWY1;
+		private NumericUpDown nudTCGDRX1;
+		private NumericUpDown nudTCGDWX1;
+		private NumericUpDown nudTCGDRY1;
+		private Label label6;
+		private Label label7;
+		private NumericUpDown nudTCGDBY1;
+		private NumericUpDown nudTCGDGX1;
+		private NumericUpDown nudTCGDBX1;
+		private NumericUpDown nudTCGDGY1;
+		private Label label8;
+		private Label label9;
+		private NumericUpDown nudTCGDMX1;
+		private NumericUpDown nudTCGDMY1;
+		private Label label10;
+		private NumericUpDown nudTCGDYX1;
+		private NumericUpDown nudTCGDYY1;
+		private Label label11;
+		private NumericUpDown nudTCGDCX1;
+		private NumericUpDown nudTCGDCY1;
+		private ParameterHeading parameterHeading2;
+		private Panel taskPaneColorMaxMCGD;
+		private ParameterGroup parameterGroup2;
+		private Button btnResetMCGD;
+		private Button btnSendMCGD;
+		private Panel panel1;
+		private TableLayoutPanel tableLayoutPanel1;
+		private NumericUpDown nudMCGDWY;
+		private NumericUpDown nudMCGDBY;
+		private NumericUpDown nudMCGDGY;
+		private Label label1;
+		private NumericUpDown nudMCGDWX;
+		private Label label2;
+		private NumericUpDown nudMCGDBX;
+		private Label label3;
+		private NumericUpDown nudMCGDGX;
+		private Label label4;
+		private NumericUpDown nudMCGDRX;
+		private NumericUpDown nudMCGDRY;
+		private ParameterHeading parameterHeading4;
+		private Panel taskPaneColorMaxTCGD2;
+		private ParameterGroup parameterGroup4;
+		private Button btnResetTCGD2;
+		private Button btnSendTCGD2;
+		private Panel panel4;
+		private TableLayoutPanel tableLayoutPanel3;
+		private Label label12;
+		private NumericUpDown nudTCGDWY2;
+		private NumericUpDown nudTCGDRX2;
+		private NumericUpDown nudTCGDWX2;
+		private NumericUpDown nudTCGDRY2;
+		private Label label13;
+		private Label label14;
+		private NumericUpDown nudTCGDBY2;
+		private NumericUpDown nudTCGDGX2;
+		private NumericUpDown nudTCGDBX2;
+		private NumericUpDown nudTCGDGY2;
+		private Label label15;
+		private Label label16;
+		private NumericUpDown nudTCGDMX2;
+		private NumericUpDown nudTCGDMY2;
+		private Label label17;
+		private NumericUpDown nudTCGDYX2;
+		private NumericUpDown nudTCGDYY2;
+		private Label label18;
+		private NumericUpDown nudTCGDCX2;
+		private NumericUpDown nudTCGDCY2;
+		private ParameterHeading parameterHeading8;
+		private ParameterComboBox paramColorMax;
+		private ParameterLink linkColorMaxTCGD2;
+		private ParameterLink linkColorMaxTCGD1;
+		private ParameterLink linkColorMaxMCGD;
+		private ParameterComboBox paramLanMode;
+		private ParameterComboBox paramCustomWarp;
+		private ExpandableContainer expandableContainerArc;
+		private ParameterSliderTop paramArcRight;
+		private ParameterSliderTop paramArcLeft;
+		private ParameterSliderTop paramArcBottom;
+		private ParameterSliderTop paramArcTop;
+		private RangedComboBox cboWarpMode;
+		private ParameterCheckBox paramEBStatus;
+		private ParameterCheckBox paramSchedulePower;
+
+		#endregion
+
+		#region Constructor, Dispose
+
+		public TasksControl()
+		{
+			// Must run first, because it creates the child controls that the binding and
+			// initialization below work on.
+			InitializeComponent();
+
+			// Binding ties the controls to live projector properties and runs before
+			// InitializeControl, so initialization already sees bound parameters.
+			if (!DesignMode)
+			{
+				// Bind parameters to Projectors properties
+				BindParameterControls(this);
+
+				// Finalize initialization
+				InitializeControl();
+			}
+		}
+
+		protected override void Dispose(Boolean disposing)
+		{
+			// Managed components are released only on an explicit Dispose, not from the finalizer
+			// path where disposing is false.
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+
+			base.Dispose(disposing);
+		}
+		#endregion
+
+		#region Projector async commands
+
+		/// <summary>
+		/// Its signature matches AsyncCallback, so it can be handed to the Begin call for a
+		/// category read. It may run on a thread other than the one that owns the controls, so it
+		/// does no UI work itself.
+		/// </summary>
+		private void Projector_ReadCategoryAsyncCallback(IAsyncResult asyncResult)
+		{
+			// This event goes to the main thread
+			ThreadSafeCallback(OnProjectorReadCategoryCompleted, asyncResult);
+		}
+
+		private void OnProjectorReadCategoryCompleted(IAsyncResult asyncResult)
+		{
+			// Requires AsyncState to be an AsyncStateData with a ViewElement set. If it is
+			// anything else, "as" yields null and the next line throws before the read is ended.
+			var data = asyncResult.AsyncState as AsyncStateData;
+			var projector = data.ViewElement.Projector;
+
+			// The read is ended before any selection check, so every started read is completed,
+			// including reads for a projector the user has since left. If this throws, nothing
+			// below runs and Busy stays set.
+			projector.EndReadCategorySettings(asyncResult);
+
+			// Only a single-category read clears Busy and sets the pane's Enabled state. An
+			// AllProperties read refreshes the displayed values but leaves both flags as they are.
+			// Busy is cleared whether or not the view is still selected, so a view that was
+			// switched away from is not left marked busy.
+			if (data.Category != CommandCategory.AllProperties)
+			{
+				// If the projector is still selected, update the UI
+				data.ViewElement.Busy = false;
+				if (data.ViewElement == _selectedView)
+				{
+					// Values for the category are shown before the pane UI is updated for that
+					// same category. Both calls use the category stored with the request, not the
+					// one that is currently selected.
+					DisplayTaskPaneParameters(data.Category);
+					UpdateTaskPaneUI(data.Category);
+
+					// Update the enabled status of the UI
+					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(data.Category);
+				}
+			}
+			else
+			{
+				// If the projector is still selected, update the UI
+				if (data.ViewElement == _selectedView)
+				{
+					DisplayTaskPaneParameters(data.Category);
+					UpdateTaskPaneUI(data.Category);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same thread hand-off as the category callback, but for a single-parameter read.
+		/// </summary>
+		private void Projector_ReadParameterAsyncCallback(IAsyncResult asyncResult)
+		{
+			// This event goes to the main thread
+			ThreadSafeCallback(OnProjectorReadParameterCompleted, asyncResult);
+		}
+
+		/// <summary>
+		/// Like the category handler, it requires AsyncState to be an AsyncStateData.
+		/// </summary>
+		private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
+		{
+			var data = asyncResult.AsyncState as AsyncStateData;
+			var projector = data.ViewElement.Projector;
+
+			// Ends the read before the pane is refreshed. This handler does not compare against
+			// _selectedView and does not touch Busy or Enabled, so the refresh runs for whichever
+			// view the request came from.
+			projector.EndReadParameter(asyncResult);
+
+			DisplayTaskPaneParameters(data.Category);
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,1056 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Drawing;
+using DRATEREX.Controls;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Model;
+using DRATEREX.Tools.Net;
+
+namespace DRATEREX.Projector.Model.EVision8500
+{
+    public partial class TasksControl : UserControl, ITasksControl
+    {
+        /// <summary>
+        /// Central handler for every ParameterControl on the panes. It copies the control's value
+        /// onto the matching projector property, then queues that parameter for writing.
+        /// </summary>
+        private void Parameter_ValueChanged(object sender, System.EventArgs e)
+        {
+            // Code that fills controls from the projector sets _internalChanging first. This guard
+            // keeps those programmatic updates from being sent back to the projector as if the
+            // user had made them.
+            if (_internalChanging)
+                return;
+            if (_projector != null)
+            {
+                // This stays true for every command the switch handles. Only the default branch
+                // clears it, so an unlisted command is never written.
+                bool valid = true;
+                ParameterControl p = sender as ParameterControl;
+
+                // Any exception from the casts or setters below ends up in the empty catch. A
+                // value of an unexpected type is dropped without a write, and the UI keeps what
+                // the user entered.
+                try
+                {
+                    // Each cast must match the type the control holds for that command: an enum,
+                    // int, bool or string. A mismatch throws and skips the write.
+                    switch (p.Parameter)
+                    {
+                        case ProjectorCommand.CT_INPUT_SELECT:
+                            _projector.Input = (InputEV)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_INTERNAL_PATTERN:
+                            _projector.TestPattern = (TestPattern1)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_LENS_LOCK:
+                            _projector.LensLock = (bool)p.Value;
+                            // These lines read LensLock back from the projector after setting it,
+                            // so the lens controls follow the stored value rather than the raw
+                            // control value. When locked, focus, zoom, save/recall, the shift
+                            // buttons and the lens type are all disabled.
+                            panelLensFocus.Enabled = !_projector.LensLock;
+                            panelLensSaveRecall.Enabled = !_projector.LensLock;
+                            panelLensZoom.Enabled = !_projector.LensLock;
+                            buttonLensCenter.Enabled = !_projector.LensLock;
+                            buttonLensDown.Enabled = !_projector.LensLock;
+                            buttonLensUp.Enabled = !_projector.LensLock;
+                            buttonLensLeft.Enabled = !_projector.LensLock;
+                            buttonLensRight.Enabled = !_projector.LensLock;
+                            paramLensType.Enabled = !_projector.LensLock;
+                            break;
+
+                        case ProjectorCommand.CT_LENS_TYPE:
+                            _projector.LensType = (LensTypeEV)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_COLOR_TEMPERATURE:
+                            _projector.ColorTemp = (ColorTemp)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_COLOR_SPACE:
+                            _projector.ColorSpace = (ColorSpace)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_COLOR_MODE:
+                            _projector.ColorMode = (ColorMode)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_COLOR_MAX:
+                            _projector.ColorMax = (ColorMax)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_RED_GAIN:
+                            _projector.RedGain = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_GREEN_GAIN:
+                            _projector.GreenGain = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_BLUE_GAIN:
+                            _projector.BlueGain = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_RED_LIFT:
+                            _projector.RedLift = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_GREEN_LIFT:
+                            _projector.GreenLift = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_BLUE_LIFT:
+                            _projector.BlueLift = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_AUTO_TEST_PATTERN:
+                            _projector.AutoTestPattern = (bool)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_RED_HUE:
+                            _projector.HSGHueRed = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_GREEN_HUE:
+                            _projector.HSGHueGreen = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_BLUE_HUE:
+                            _projector.HSGHueBlue = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_CYAN_HUE:
+                            _projector.HSGHueCyan = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_MAGENTA_HUE:
+                            _projector.HSGHueMagenta = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_YELLOW_HUE:
+                            _projector.HSGHueYellow = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_RED_SATURATION:
+                            _projector.HSGSaturationRed = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_GREEN_SATURATION:
+                            _projector.HSGSaturationGreen = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_BLUE_SATURATION:
+                            _projector.HSGSaturationBlue = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_CYAN_SATURATION:
+                            _projector.HSGSaturationCyan = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_MAGENTA_SATURATION:
+                            _projector.HSGSaturationMagenta = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_YELLOW_SATURATION:
+                            _projector.HSGSaturationYellow = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_RED_GAIN:
+                            _projector.HSGGainRed = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_GREEN_GAIN:
+                            _projector.HSGGainGreen = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_BLUE_GAIN:
+                            _projector.HSGGainBlue = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_CYAN_GAIN:
+                            _projector.HSGGainCyan = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_MAGENTA_GAIN:
+                            _projector.HSGGainMagenta = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_YELLOW_GAIN:
+                            _projector.HSGGainYellow = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_RED_WHITE_BALANCE:
+                            _projector.HSGWhiteBalanceRed = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_GREEN_WHITE_BALANCE:
+                            _projector.HSGWhiteBalanceGreen = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HSG_BLUE_WHITE_BALANCE:
+                            _projector.HSGWhiteBalanceBlue = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_BRIGHTNESS:
+                            _projector.Brightness = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_CONTRAST:
+                            _projector.Contrast = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_GAMMA:
+                            _projector.Gamma = (Gamma)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HUE:
+                            _projector.Hue = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_SATURATION:
+                            _projector.Saturation = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_FREEZE:
+                            _projector.Freeze = (bool)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_PIC_MODE:
+                            _projector.PictureMode = (PicMode)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_DYNAMIC_BLACK_CONTROL:
+                            _projector.DynamicBlack = (bool)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_LASER_MODE:
+                            _projector.LaserMode = (LaserMode)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_LASER_POWER_SETTING:
+                            _projector.LaserPower = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_ASPECT_RATIO:
+                            _projector.AspectRatio = (AspectRatio)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_OVER_SCAN:
+                            _projector.OverScan = (Overscan)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_ADVANCE_SIZE_POSITION_DIGITAL_ZOOM:
+                            _projector.DigitalZoom = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_ADVANCE_SIZE_POSITION_DIGITAL_ZOOM_PAN:
+                            _projector.DigitalZoomPan = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_ADVANCE_SIZE_POSITION_DIGITAL_ZOOM_SCAN:
+                            _projector.DigitalZoomScan = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_SHARPNESS:
+                            _projector.Sharpness = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_TEMPORAL_NOISE_REDUCTION:
+                            _projector.TemporalNoiseReduction = (NoiseReduction)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_BLOCK_NOISE_REDUCTION:
+                            _projector.BlockNoiseReduction = (NoiseReduction)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_MOSQUITO_NOISE_REDUCTION:
+                            _projector.MosquitoNoiseReduction = (NoiseReduction)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HORIZ_NOISE_REDUCTION:
+                            _projector.HorizontalNoiseReduction = (NoiseReduction)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_VERT_NOISE_REDUCTION:
+                            _projector.VerticalNoiseReduction = (NoiseReduction)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_ADVANCE_SIZE_POSITION_VGA_PHASE:
+                            _projector.VGATracking = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_ADVANCE_SIZE_POSITION_VGA_SYNC_LEVEL:
+                            _projector.VGASyncLevel = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_ADVANCE_SIZE_POSITION_VGA_TRACKING:
+                            _projector.VGAPhase = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_VERT_POSITION:
+                            _projector.VertPosition = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HORZ_POSITION:
+                            _projector.HorzPosition = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_WARP_CUSTOM:
+                            _projector.WarpCustomModeEx = (WarpCustomMode2)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_ADVANCE_SIZE_POSITION_ACTIVE_WARP:
+                            _projector.ActiveWarp = (WarpMode)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HORZ_KEYSTONE:
+                            _projector.HorzKeystone = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_VERT_KEYSTONE:
+                            _projector.VertKeystone = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_ROTATION:
+                            _projector.Rotation = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HORZ_PIN_TO_PIN:
+                            _projector.HorzPinBarrel = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_VERT_PIN_TO_PIN:
+                            _projector.VertPinBarrel = (int)p.Value;
+                            break;
+
+                        // Each corner is one Point, but each control edits only X or Y. So the
+                        // point is rebuilt from both controls, not from p.Value. The PIP variant
+                        // of each corner writes the same property.
+                        case ProjectorCommand.CT_CORNER4_UL:
+                        case ProjectorCommand.CT_CORNER4_UL_PIP:
+                            _projector.Corner4UL = new Point(this.param4CornerULX.Value, this.param4CornerULY.Value);
+                            break;
+
+                        case ProjectorCommand.CT_CORNER4_UR:
+                        case ProjectorCommand.CT_CORNER4_UR_PIP:
+                            _projector.Corner4UR = new Point(this.param4CornerURX.Value, this.param4CornerURY.Value);
+                            break;
+
+                        case ProjectorCommand.CT_CORNER4_LL:
+                        case ProjectorCommand.CT_CORNER4_LL_PIP:
+                            _projector.Corner4LL = new Point(this.param4CornerLLX.Value, this.param4CornerLLY.Value);
+                            break;
+
+                        case ProjectorCommand.CT_CORNER4_LR:
+                        case ProjectorCommand.CT_CORNER4_LR_PIP:
+                            _projector.Corner4LR = new Point(this.param4CornerLRX.Value, this.param4CornerLRY.Value);
+                            break;
+
+                        case ProjectorCommand.CT_ARC_TOP:
+                            _projector.ArcTop = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_ARC_BOTTOM:
+                            _projector.ArcBottom = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_ARC_LEFT:
+                            _projector.ArcLeft = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_ARC_RIGHT:
+                            _projector.ArcRight = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_3D_FORMAT:
+                            _projector.Format3D = (Format3D)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_3D_DARK_TIME:
+                            _projector.DarkTime3D = (DarkTime3D)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_3D_LR:
+                            _projector.Dominance3D = (Dominance3D)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_3D_SYNC_OFFSET:
+                            _projector.SynchOffset3D = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_3D_SYNCREF:
+                            _projector.SyncRef3D = (SyncRef3D)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_DLP_LINK:
+                            _projector.DLPlink3D = (bool)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_EDGE_BLEND_STATUS:
+                            _projector.EdgeBlendStatus = (bool)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_EDGE_BLEND_ALIGN_PATTERN:
+                            _projector.EdgeBlendAlignPattern = (bool)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_EDGE_BLEND_WIDTH_TOP:
+                            // EB_WIDTH_OFF is a value the width control uses to mean off. It goes
+                            // to the projector as 0; any other width is passed through unchanged.
+                            // The same mapping applies to all four sides below.
+                            _projector.EdgeBlendTop = ((int)p.Value == EB_WIDTH_OFF) ? 0 : (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_EDGE_BLEND_WIDTH_BOTTOM:
+                            _projector.EdgeBlendBottom = ((int)p.Value == EB_WIDTH_OFF) ? 0 : (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_EDGE_BLEND_WIDTH_LEFT:
+                            _projector.EdgeBlendLeft = ((int)p.Value == EB_WIDTH_OFF) ? 0 : (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_EDGE_BLEND_WIDTH_RIGHT:
+                            _projector.EdgeBlendRight = ((int)p.Value == EB_WIDTH_OFF) ? 0 : (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_EDGE_BLEND_BLEND_TOP:
+                            _projector.EdgeBlendBluTop = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_EDGE_BLEND_BLEND_BOTTOM:
+                            _projector.EdgeBlendBluBottom = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_EDGE_BLEND_BLEND_LEFT:
+                            _projector.EdgeBlendBluLeft = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_EDGE_BLEND_BLEND_RIGHT:
+                            _projector.EdgeBlendBluRight = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_EDGE_BLEND_BLUE_RED:
+                            _projector.EdgeBlendBluRed = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_EDGE_BLEND_BLUE_GREEN:
+                            _projector.EdgeBlendBluGreen = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_EDGE_BLEND_BLUE_BLUE:
+                            _projector.EdgeBlendBluBlue = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_BLANKING_TOP:
+                            _projector.BlankingTop = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_BLANKING_BOTTOM:
+                            _projector.BlankingBottom = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_BLANKING_LEFT:
+                            _projector.BlankingLeft = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_BLANKING_RIGHT:
+                            _projector.BlankingRight = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_INSTALLATION_ORIENTATION:
+                            _projector.Orientation = (DRATEREX.Tools.Orientation)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_STARTUP_LOGO_OFF:
+                            _projector.StartupLogo = (bool)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_HOLD_BLANKING:
+                            _projector.BlankScreen = (BlankScreen1)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_TRIGGER_OUT_1:
+                            _projector.Trigger1 = (Trigger)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_TRIGGER_OUT_2:
+                            _projector.Trigger2 = (Trigger)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_AUTOSOURCE:
+                            _projector.AutoSource = (bool)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_COOLING_CONDITION:
+                            _projector.CoolingCondition = (CoolingCondition)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_SCREEN_SIZE:
+                            _projector.ScreenSetting = (ScreenSetting1)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_ALTITUDE:
+                            _projector.HighAltitude = (Altitude3)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_OSD_LANG:
+                            _projector.OSDLanguage = (OSDLanguage1)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_OSD_MENU_POS:
+                            _projector.OSDMenuPos = (OSDMenuPosition)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_OSD_MENU_TRANS:
+                            _projector.OSDTransparency = (OSDTransparency)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_OSD_MENU_TIME:
+                            _projector.OSDTimer = (OSDTimer)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_OSD_MSG_BOX:
+                            _projector.OSDMessageBox = (bool)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_NETWORK_LAN_MODE:
+                            _projector.NetworkMode = (NetworkMode)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_NETWORK_LAN_IP_ADDRESS:
+                            _projector.LanIP = (string)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_NETWORK_LAN_SUBNET_MASK:
+                            _projector.LanSubnet = (string)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_NETWORK_LAN_DEFAULT_GATEWAY:
+                            _projector.LanGateway = (string)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_NETWORK_LAN_DNS:
+                            _projector.LanDNS = (string)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_NETWORK_LAN_DHCP:
+                            _projector.LanDHCP = (bool)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_NETWORK_LAN_AMX_CONTROL:
+                            _projector.LanAmxControl = (bool)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_NETWORK_LAN_POWER_ON_WITH_LAN:
+                            _projector.LanPower = (bool)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_NETWORK_LAN_MAC_ADDRESS:
+                            break;
+
+                        case ProjectorCommand.CT_SHUTTER:
+                            // The shutter is assigned only when the requested state differs from
+                            // the projector's current one. An unchanged value does not reassign
+                            // the property, but BeginWriteParameter still runs afterwards.
+                            bool shutter = (bool)p.Value;
+                            if (shutter != _projector.Shutter)
+                                _projector.Shutter = shutter;
+                            break;
+
+                        case ProjectorCommand.CT_POWER:
+                            // The same rule as the shutter: Power is assigned only on a real
+                            // change, so re-selecting the current state does not reassign it.
+                            bool power = (bool)p.Value;
+                            if (power != _projector.Power)
+                                _projector.Power = power;
+                            break;
+
+                        case ProjectorCommand.CT_REMOTE_CONTROL:
+                            _projector.IREnable = (bool)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_REMOTE_ID_CODE:
+                            _projector.IRCode = (int)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_PIP_PIP:
+                            _projector.PipMode = (bool)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_PIP_INPUT_SELECT:
+                            _projector.PipInput = (PipInputEV)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_PIP_POSITION:
+                            _projector.PipPosition = (PipPosition)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_AUTO_POWER_ON:
+                            _projector.AutoPowerOn = (bool)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_AUTO_POWER_OFF:
+                            _projector.AutoPowerOff = (bool)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_SPEC_SCHEDULE_POWER_MODE:
+                            _projector.SchedulePower = (bool)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_SPEC_SCHEDULE_POWER_ON_DATE:
+                            _projector.Schedule1OnDay = (string)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_SPEC_SCHEDULE_POWER_ON_TIME:
+                            _projector.Schedule1OnTime = (string)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_SPEC_SCHEDULE_POWER_OFF_DATE:
+                            _projector.Schedule1OffDay = (string)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_SPEC_SCHEDULE_POWER_OFF_TIME:
+                            _projector.Schedule1OffTime = (string)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_SPEC_SCHEDULE_POWER_ON_DATE1:
+                            _projector.Schedule2OnDay = (string)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_SPEC_SCHEDULE_POWER_ON_TIME1:
+                            _projector.Schedule2OnTime = (string)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_SPEC_SCHEDULE_POWER_OFF_DATE1:
+                            _projector.Schedule2OffDay = (string)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_SPEC_SCHEDULE_POWER_OFF_TIME1:
+                            _projector.Schedule2OffTime = (string)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_DATE:
+                            _projector.Date = (string)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_TIME:
+                            _projector.Time = (string)p.Value;
+                            break;
+
+                        case ProjectorCommand.CT_TIME_ZONE_SET:
+                            _projector.TimeZone = (int)p.Value;
+                            break;
+
+                        default:
+                            valid = false;
+                            break;
+                    }
+                    // Writing is started only after the property is set, because
+                    // BeginWriteParameter is given just the command, not the value.
+                    if (valid)
+                    {
+                        _projector.BeginWriteParameter(p.Parameter);
+                    }
+
+                }
+                catch
+                {
+                }
+            }
+        }
+        /// <summary>
+        /// Laser mode changes which laser settings apply, so the Laser pane layout is recalculated.
+        /// </summary>
+        private void paramLaserMode_ValueChanged(object sender, EventArgs e)
+        {
+            this.UpdateTaskPaneUI(CommandCategory.Laser);
+        }    
+        /// <summary>
+        /// The Input pane is rebuilt first. The category cache is then cleared, because other
+        /// categories may depend on the selected input.
+        /// </summary>
+        internal void paramInput_ValueChanged(object sender, System.EventArgs e)
+        {
+            this.UpdateTaskPaneUI(CommandCategory.Input);
+            _projector.ResetCategoryCache();
+        }
+        private void paramColorMode_ValueChanged(object sender, System.EventArgs e)
+        {
+            this.UpdateTaskPaneUI(CommandCategory.Color);
+        }
+        private void paramColorMax_ValueChanged(object sender, System.EventArgs e)
+        {
+            this.UpdateTaskPaneUI(CommandCategory.ColorMax);
+        }
+        private void param3DFormat_ValueChanged(object sender, System.EventArgs e)
+        {
+            this.UpdateTaskPaneUI(CommandCategory._3D);
+        }
+        /// <summary>
+        /// A change to the edge-blend status or to any blend width re-evaluates the whole EdgeBlend
+        /// pane, since these values govern which other blend controls apply.
+        /// </summary>
+        private void paramEBStatus_ValueChanged(object sender, System.EventArgs e)
+        {
+            this.UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+        }
+
+        private void paramEBWidthT_ValueChanged(object sender, System.EventArgs e)
+        {
+            this.UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+        }
+
+        private void paramEBWidthB_ValueChanged(object sender, System.EventArgs e)
+        {
+            this.UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+        }
+
+        private void paramEBWidthL_ValueChanged(object sender, System.EventArgs e)
+        {
+            this.UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+        }
+
+        private void paramEBWidthR_ValueChanged(object sender, System.EventArgs e)
+        {
+            this.UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+        }
+        private void paramLanMode_ValueChanged(object sender, System.EventArgs e)
+        {
+            this.UpdateTaskPaneUI(CommandCategory.Network);
+        }
+        /// <summary>
+        /// Address fields become read-only only when the DHCP control is both enabled and checked.
+        /// A disabled DHCP control leaves them editable whatever its value.
+        /// </summary>
+        private void ParamLanDHCP_ValueChanged(object sender, System.EventArgs e)
+        {
+            bool en = paramLanDHCP.Enabled && paramLanDHCP.Value;
+            paramLanIP.ReadOnly = en;
+            paramLanSubnet.ReadOnly = en;
+            paramLanGateway.ReadOnly = en;
+            paramLanDNS.ReadOnly = en;
+            paramLanMac.ReadOnly = en;
+        }
+        private void paramPIPMode_ValueChanged(object sender, System.EventArgs e)
+        {
+            this.UpdateTaskPaneUI(CommandCategory.PIP);
+        }
+        /// <summary>
+        /// Digital zoom affects the geometry values shown, so the Geometry pane is reloaded.
+        /// </summary>
+        private void paramDigitalZoom_ValueChanged(object sender, EventArgs e)
+        {
+            RefreshTaskPane(taskPaneGeometry);
+        }
+        /// <summary>
+        /// This handler writes the LAN mode itself, in addition to the general handler. The write
+        /// and pane refresh happen only for user changes. The enable logic below runs on every
+        /// change, so it also follows values loaded from the projector.
+        /// </summary>
+        private void ParamLanMode_ValueChanged(object sender, EventArgs e)
+        {
+            if (!_internalChanging)
+            {
+                _projector.NetworkMode = (NetworkMode)paramLanMode.Value;
+                _projector.BeginWriteParameter(ProjectorCommand.CT_NETWORK_LAN_MODE);
+                this.RefreshTaskPane(taskPaneNetworkSetup);
+            }
+            // DHCP and AMX control can be changed only in Static mode.
+            paramLanDHCP.Enabled = _projector.NetworkMode == NetworkMode.Static;
+            paramLanAmxControl.Enabled = _projector.NetworkMode == NetworkMode.Static;
+            // In DHCP mode both options are cleared. _internalChanging is raised around the change
+            // so that clearing them does not send two more writes to the projector.
+            if (_projector.NetworkMode == NetworkMode.DHCP)
+            {
+                _internalChanging = true;
+                paramLanDHCP.Value = false;
+                paramLanAmxControl.Value = false;
+                _internalChanging = false;
+            }
+        }
+        
+        /// <summary>
+        /// Status events can arrive for the selected projector at any time. Only the power status
+        /// view is redrawn here.
+        /// </summary>
+        private void _selectedProjector_StatusChanged(object sender, EventArgs e)
+        {
+            this.PowerStatusViewUpdate();
+        }
+
+        /// <summary>
+        /// Walks the control tree depth first, so ParameterControls nested at any depth in panels
+        /// or containers all get the shared parameter list.
+        /// </summary>
+        internal void BindParameterControls(Control parent)
+        {
+            for (int i = 0; i < parent.Controls.Count; i++)
+            {
+                Control child = parent.Controls[i];
+                if (child is ParameterControl)
+                    (child as ParameterControl).ParametersList = ProjectorParameters.Parameters;
+                if (child.Controls.Count > 0)
+                    this.BindParameterControls(child);
+            }
+        }
+        
+        /// <summary>
+        /// Warp mode selection enables the matching group of warp settings and sends the active
+        /// warp mode to the projector.
+        /// </summary>
+        private void cboWarpMode_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (_projector == null) return;
+            // Nothing is sent before the handle exists or while values are being loaded
+            // internally. That keeps form setup and projector reads from triggering writes.
+            if (this.IsHandleCreated && !_internalChanging)
+            {
+                // The combo box's item order must match the WarpMode values, because the selected
+                // index is cast directly.
+                WarpMode mode = (WarpMode)cboWarpMode.SelectedIndex;
+                paramCustomWarp.Enabled = (mode == WarpMode.Custom);
+                // Reset is offered only for the built-in modes. In Custom mode the custom selector
+                // is enabled instead.
+                buttonResetWarp.Enabled = !(mode == WarpMode.Custom);  // Can only reset if in a non-custom mode
+
+                switch (mode)
+                {
+                    case WarpMode.Keystone:
+                        EnableWarpSettings(expandableContainerKeystone, true, true);
+                        EnableWarpSettings(expandableContainerRotation, false, false);
+                        break;
+                    case WarpMode.Rotation:
+                        EnableWarpSettings(expandableContainerRotation, true, true);
+                        break;
+                    case WarpMode.Cornerstone:
+                        EnableWarpSettings(expandableContainerCornerstone, true, true);
+                        break;
+                    case WarpMode.Pincushion:
+                        EnableWarpSettings(expandableContainerPincushion, true, true);
+                        EnableWarpSettings(expandableContainerKeystone, false, false);
+                        EnableWarpSettings(expandableContainerRotation, false, false);
+                        break;
+                    case WarpMode.Arc:
+                        EnableWarpSettings(expandableContainerArc, true, true);
+                        break;
+                    // Any other mode passes no container, so EnableWarpSettings gets null as the
+                    // container to enable.
+                    default:
+                        EnableWarpSettings(null, true, true);
+                        break;
+                }
+                // The projector is updated only after the UI is arranged, and only for user-driven
+                // selections that passed the guard above.
+                _projector.ActiveWarp = mode;
+                _projector.BeginWriteParameter(ProjectorCommand.CT_ADVANCE_SIZE_POSITION_ACTIVE_WARP);
+            }
+        }
+        #region ITasksControl Members
+        /// <summary>
+        /// Returns to the no-projector state: the Home pane is shown but disabled until a projector
+        /// is selected again.
+        /// </summary>
+        public void Reset()
+        {
+            _selectedView = null;
+            _projector = null;
+            _selectedcategory = CommandCategory.Home;
+            this.panelGroupContainer.SelectedPanel = taskPaneHome;
+            this.panelGroupContainer.SelectedPanel.Enabled = false;
+        }
+        /// <summary>
+        /// Home has no projector values, so only other panes are reloaded.
+        /// </summary>
+        public override void Refresh()
+        {
+            if (panelGroupContainer.SelectedPanel != null && _selectedcategory != CommandCategory.Home)
+                this.RefreshTaskPane(panelGroupContainer.SelectedPanel);
+        }
+        public void SelectHomeTaskPane()
+        {
+            this.panelGroupContainer.SelectedPanel = this.taskPaneHome;
+        }
+        /// <summary>
+        /// The stored previous pane is used once and then cleared. If none is stored, or it is
+        /// already showing, Home is shown instead.
+        /// </summary>
+        public void SelectPreviousTaskPane()
+        {
+            if (_previousTaskPane == null || _previousTaskPane == panelGroupContainer.SelectedPanel)
+                this.panelGroupContainer.SelectedPanel = this.taskPaneHome;
+            else
+                this.panelGroupContainer.SelectedPanel = _previousTaskPane;
+
+            _previousTaskPane = null;
+        }
+        /// <summary>
+        /// Maps a category to its pane. Laser and Lamp share one pane. A category not listed leaves
+        /// no pane chosen unless the enable check below substitutes Home.
+        /// </summary>
+        public void SelectTaskPane(CommandCategory category)
+        {
+            Panel selTaskPane = null;
+            switch (category)
+            {
+                case CommandCategory.Home:
+                    selTaskPane = taskPaneHome;
+                    break;
+                case CommandCategory.Input:
+                    selTaskPane = taskPaneInput;
+                    break;
+                case CommandCategory.Lens:
+                    selTaskPane = taskPaneLens;
+                    break;
+                case CommandCategory.Image:
+                    selTaskPane = taskPaneImage;
+                    break;
+                case CommandCategory.Color:
+                    selTaskPane = taskPaneColor;
+                    break;
+                case CommandCategory.ColorMax:
+                    selTaskPane = taskPaneColorMax;
+                    break;
+                case CommandCategory.ColorPoints:
+                    selTaskPane = taskPaneManualColorMatching;
+                    break;
+                case CommandCategory.Geometry:
+                    selTaskPane = taskPaneGeometry;
+                    break;
+                case CommandCategory.SizePosition:
+                    selTaskPane = taskPaneSizePos;
+                    break;
+                case CommandCategory.Blanking:
+                    selTaskPane = taskPaneBlanking;
+                    break;
+                case CommandCategory.EdgeBlend:
+                    selTaskPane = taskPaneEB;
+                    break;
+                case CommandCategory.Warp:
+                    selTaskPane = taskPaneWarp;
+                    break;
+                case CommandCategory._3D:
+                    selTaskPane = taskPane3D;
+                    break;
+                case CommandCategory.Laser:
+                case CommandCategory.Lamp:
+                    selTaskPane = taskPaneLaser;
+                    break;
+                case CommandCategory.VideoFilters:
+                    selTaskPane = taskPaneVideoFilters;
+                    break;
+                case CommandCategory.Information:
+                    selTaskPane = taskPaneInformation;
+                    break;
+                case CommandCategory.SysInfo:
+                    selTaskPane = taskPaneSystemInformation;
+                    break;
+                case CommandCategory.ThermalInfo:
+                    selTaskPane = taskPaneThermalInformation;
+                    break;
+                case CommandCategory.ErrorInfo:
+                    selTaskPane = taskPaneErrorInformation;
+                    break;
+                case CommandCategory.VGA:
+                    selTaskPane = taskPaneVGASetup;
+                    break;
+                case CommandCategory.Setup:
+                    selTaskPane = taskPaneSetup;
+                    break;
+                case CommandCategory.Presets:
+                    selTaskPane = taskPanePresets;
+                    break;
+                case CommandCategory.Network:
+                    selTaskPane = taskPaneNetworkSetup;
+                    break;
+                case CommandCategory.IR:
+                    selTaskPane = taskPaneIR;
+                    break;
+                case CommandCategory.PIP:
+                    selTaskPane = taskPanePIP;
+                    break;
+                case CommandCategory.ClockAdjust:
+                    selTaskPane = taskPaneClockAdjust;
+                    break;
+                case CommandCategory.Power:
+                    selTaskPane = taskPanePower;
+                    break;
+            }
+
+            // Check if the new pane requested is enabled
+            if (!IsTaskPaneEnabled(category))
+            {
+                selTaskPane = taskPaneHome;
+            }
+
+            // Moving to a new pane clears the previous-pane memory, so SelectPreviousTaskPane
+            // cannot go back past an explicit selection.
+            if (selTaskPane != null)
+            {
+                // Remove the "previous" task pane since we are moving to somewhere new
+                _previousTaskPane = null;
+                this.DisplayTaskPane(selTaskPane);
+            }
+        }
+        /// <summary>
+        /// Status updates for views other than the selected one are ignored. Only the visible
+        /// pane's enabled state is recalculated.
+        /// </summary>
+        public void UpdateStatus(ProjectorViewElement viewElement)
+        {
+            if (viewElement == _selectedView)
+            {
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
+            }
+        }
+        /// <summary>
+        /// Makes a view element the target of all panes. A null view, or one with no projector,
+        /// resets the control to a disabled Home pane.
+        /// </summary>
+        internal void SelectTaskView(ProjectorViewElement viewElement)
+        {
+            if (viewElement == null || viewElement.Projector == null)
+            {
+                _selectedView = null;
+                _projector = null;
+                this.panelGroupContainer.SelectedPanel = this.taskPaneHome;
+                this.panelGroupContainer.SelectedPanel.Enabled = false;
+            }
+            else
+            {
+                _selectedView = viewElement;
+                _projector = viewElement.Projector as Projector;
+
+                // StatusChanged is subscribed each time a view with a projector is selected here.
+                _projector.StatusChanged += new EventHandler(_selectedProjector_StatusChanged);
+                // Configuration is read and panes are built only when the projector is connected
+                // and the view is not locked. Otherwise the panes keep their earlier contents, and
+                // only the power status is refreshed.
+                if (viewElement.IsProjectorConnected && !viewElement.Locked)
+                {
+                    this.ReadProjectorConfiguration();
+                    this.InitializeTaskPanes(viewElement);
+                    // The current non-Home pane is shown again, so it picks up the newly read
+                    // values.
+                    if (!(panelGroupContainer.SelectedPanel == taskPaneHome))
+                        this.DisplayTaskPane(panelGroupContainer.SelectedPanel);
+                }
+                this.PowerStatusViewUpdate();
+            }
+        }
+        #endregion
+
+        private void panelGroupContainer_SelectedPanelChanged(object sender, EventArgs e)
+        {
+            // A pane without a Tag keeps the previous category, and that category then decides the
+            // enabled state below.
+            if (panelGroupContainer.SelectedPanel.Tag != null)
+                _selectedcategory = (CommandCategory)panelGroupContainer.SelectedPanel.Tag;
+
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
+        }
+    }
+}

@@ -1,0 +1,629 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DRATEREX.Tools;
+using DRATEREX.Controls;
+using DRATEREX.Projector.Model;
+
+namespace DRATEREX.Projector.Model.EVision8500
+{
+    [ToolboxItem(false)]
+    public partial class TasksControl : UserControl, ITasksControl
+    {
+        #region Public Constants
+
+        /// <summary>
+        /// The limits come in MINIMUM/MAXIMUM pairs, and each pair spans 200, e.g. TCGDCX runs from
+        /// 125 to 325 and TCGDMY from 50 to 250. Neighbouring ranges overlap: TCGDCX reaches 325
+        /// while TCGDCY starts at 225.
+        /// </summary>
+        public const int TCGDCX_MINIMUM = 125;
+        public const int TCGDCX_MAXIMUM = 325;
+        public const int TCGDCY_MINIMUM = 225;
+        public const int TCGDCY_MAXIMUM = 425;
+        public const int TCGDYX_MINIMUM = 300;
+        public const int TCGDYX_MAXIMUM = 500;
+        public const int TCGDYY_MINIMUM = 400;
+        public const int TCGDYY_MAXIMUM = 600;
+        public const int TCGDMX_MINIMUM = 200;
+        public const int TCGDMX_MAXIMUM = 400;
+        public const int TCGDMY_MINIMUM = 50;
+        public const int TCGDMY_MAXIMUM = 250;
+
+        //EB間口変更
+        private const int EB_WIDTH_OFF = 199;
+
+        #endregion Public Constants
+
+        #region Private Fields
+
+        /// <summary>
+        /// The category completion handler compares the read's view with this field. Reads
+        /// finishing for any other view refresh nothing on screen, although Busy is still cleared
+        /// for them.
+        /// </summary>
+        private ProjectorViewElement _selectedView;
+        private CommandCategory _selectedcategory;
+        private DRATEREX.Projector.Projector _projector;
+        private IAppSettings _appSettings;
+        private Panel _previousTaskPane;
+        private bool _internalChanging;
+        /// <summary>
+        /// After a non-Laser category read, its SelectedPanel receives the result of
+        /// IsTaskPaneEnabled.
+        /// </summary>
+        private PanelGroupContainer panelGroupContainer;
+        private Panel taskPaneHome;
+        private Panel taskPaneInput;
+        private Panel taskPane3D;
+        private Panel taskPaneEB;
+        private Panel taskPaneGeometry;
+        private Panel taskPaneColor;
+        private Panel taskPaneImage;
+        private Panel taskPaneLens;
+        private Panel taskPaneInformation;
+        private Panel taskPaneSetup;
+        private ParameterGroup groupInput;
+        private ParameterComboBox paramInput;
+        private ParameterHeading paramInputCaption;
+        private ParameterGroup groupTasks;
+        private ParameterLink linkLens;
+        private ParameterLink linkInput;
+        private ParameterLink linkGeometry;
+        private ParameterLink linkColor;
+        private ParameterLink linkImage;
+        private ParameterGroup groupImage;
+        private ParameterHeading headingBrightness;
+        private ParameterSliderTop paramContrast;
+        private ParameterSliderTop paramBrightness;
+        private ParameterComboBox paramGamma;
+        private ParameterHeading headingHue;
+        private ParameterSliderTop paramHue;
+        private ParameterSliderTop paramSaturation;
+        private ParameterGroup groupGeometry;
+        private ParameterHeading headingGeometryGeneral;
+        private ParameterComboBox paramAspectRatio;
+        private ParameterLink linkVideoFilters;
+        private ParameterLink linkEdgeBlend;
+
+        private ParameterLink linkInformation;
+        private ParameterLink linkLaser;
+        private ParameterLink linkWarpMode;
+        private ParameterLink linkSysSetup;
+        private ParameterLink linkVGASetup;
+        private ParameterHeading headingTasksSetup;
+        private Panel taskPaneLaser;
+        private ParameterGroup groupLaser;
+        private ParameterHeading headingLampMode;
+        private ParameterGroup group3D;
+        private ParameterComboBox param3DEyeSwap;
+        private ParameterComboBox param3DDarktime;
+        private ParameterComboBox param3DFormat;
+        private ParameterHeading heading3DConfig;
+        private ParameterHeading heading3DEnabled;
+        private ParameterSliderTop param3DSyncDelay;
+        private ParameterGroup groupInformation;
+        private ParameterHeading headingSignalFormat;
+        private ParameterTextBox paramSignalInfo;
+        private ParameterTextBox paramHRefresh;
+        private ParameterTextBox paramVRefresh;
+        private Panel taskPaneWarp;
+        private Panel taskPaneVideoFilters;
+        private Panel taskPaneVGASetup;
+        private ParameterGroup groupWarp;
+        private ParameterHeading headingWarpMode;
+        private ParameterLink linkGeometryWarp;
+        private ParameterGroup groupVideoFilters;
+        private ParameterGroup groupVGASetup;
+        private ParameterHeading headingVGASetup;
+        private ParameterSliderTop paramVGATracking;
+        private ParameterSliderTop paramVGAPhase;
+        private ParameterTextBox paramProjectorSerial;
+        private ParameterTextBox paramProjectorModel;
+        private ParameterHeading headingProjectorInfo;
+        private ParameterLink link3DSettings;
+        private ParameterLink linkImageVGASetup;
+        private ParameterLink linkImageVideoFilters;
+        private ParameterHeading headingImageFurther;
+        private ParameterGroup groupSetup;
+        private ParameterHeading headingSetupConfig;
+        private ParameterComboBox paramSetupOrientation;
+        private ParameterComboBox paramTrigger2;
+        private ParameterHeading headingSetupFurther;
+        private ParameterLink linkSetupVGA;
+        private ParameterGroup groupEB;
+        private ParameterHeading headingEBSettings;
+        private ParameterCheckBox paramEBAlignPattern;
+        private ParameterHeading headingSharpness;
+        private ParameterHeading headingNoiseReduction;
+        private ParameterSliderTop paramSharpness;
+        private ParameterGroup groupLens;
+        private ParameterHeading headingLensZoom;
+        private ParameterHeading headingLensFocus;
+        private Panel panelLensZoom;
+        private Panel panelLensFocus;
+        private Button buttonZoomIn;
+        private Button buttonZoomOut;
+        private Button buttonFocusFar;
+        private Button buttonFocusNear;
+        private ParameterComboBox paramTestPattern;
+        private ParameterLink linkInputVGASetup;
+        private ParameterHeading headingInputFutherOptions;
+        private Panel taskPaneSizePos;
+        private ParameterGroup groupSizePos;
+        private ParameterSliderTop paramVPos;
+        private ParameterSliderTop paramHPos;
+        private ParameterHeading headingGeometryPos;
+        private Panel taskPaneBlanking;
+        private ParameterGroup groupBlanking;
+        private ParameterSliderTop paramBlankingR;
+        private ParameterSliderTop paramBlankingL;
+        private ParameterSliderTop paramBlankingB;
+        private ParameterSliderTop paramBlankingT;
+        private ParameterHeading headingBlanking;
+        private ParameterLink linkGeometryBlanking;
+        private ParameterLink linkGeometrySizePos;
+        private ParameterHeading parameterHeading1;
+        private ParameterLink linkSizePosition;
+        private Panel panelLensMove;
+        private ParameterHeading headingLensMove;
+        private Button buttonLensCenter;
+        private Button buttonLensDown;
+        private Button buttonLensUp;
+        private Button buttonLensRight;
+        private Button buttonLensLeft;
+        private ParameterButton buttonResetDefaults;
+        private ParameterHeading headingFactoryDefaults;
+        private ParameterButton buttonEBReset;
+        private ParameterLink linkNetworkSetup;
+        private Panel taskPaneNetworkSetup;
+        private ParameterGroup groupNetworkSetup;
+        private ParameterTextBox paramLanIP;
+        private ParameterTextBox paramLanSubnet;
+        private ParameterCheckBox paramLanDHCP;
+        private ParameterButton buttonApplyLan;
+        private ParameterLink linkSetupNetwork;
+        private ParameterSliderTop paramVGASyncLevel;
+        private ParameterButton buttonBlankingReset;
+        private ParameterTextBox paramPixelClock;
+        private ParameterButton buttonInputReSync;
+        private ParameterTextBox paramLanDNS;
+        private ParameterTextBox paramLanGateway;
+        private ParameterComboBox paramTrigger1;
+        private ParameterCheckBox paramStartupLogo;
+        private ParameterCheckBox paramAutoSourceInput;
+        private ParameterComboBox paramBlankScreen;
+        private ParameterComboBox paramOverscan;
+        private ExpandableContainer expandableContainerKeystone;
+        private ExpandableContainer expandableContainerCornerstone;
+        private ParameterSliderTop paramVKeystone;
+        private ParameterSliderTop paramHKeystone;
+        private ParameterSliderTop param4CornerLRY;
+        private ParameterSliderTop param4CornerLRX;
+        private ParameterSliderTop param4CornerLLY;
+        private ParameterSliderTop param4CornerLLX;
+        private ParameterSliderTop param4CornerURY;
+        private ParameterSliderTop param4CornerURX;
+        private ParameterSliderTop param4CornerULY;
+        private ParameterSliderTop param4CornerULX;
+        private Panel panelWarpSettings;
+        private System.Windows.Forms.Label labelWarpMode;
+        private Button buttonResetWarp;
+        private ExpandableContainer expandableContainerEBWidth;
+        private ParameterSliderTop paramEBWidthR;
+        private ParameterSliderTop paramEBWidthL;
+        private ParameterSliderTop paramEBWidthB;
+        private ParameterSliderTop paramEBWidthT;
+        private ExpandableContainer expandableContainerEBBLU;
+        private ParameterSliderTop paramEBBLUR;
+        private ParameterSliderTop paramEBBLUL;
+        private ParameterSliderTop paramEBBLUB;
+        private ParameterSliderTop paramEBBLUT;
+        private ExpandableContainer expandableContainerEBBLURGB;
+        private ParameterSliderTop paramEBBLUBlue;
+        private ParameterSliderTop paramEBBLUGreen;
+        private ParameterSliderTop paramEBBLURed;
+        private Panel taskPanePresets;
+        private ParameterGroup groupPresets;
+        private ParameterComboBox paramMemoryPreset;
+        private ParameterHeading headingMemoryPresets;
+        private ParameterLink linkMemoryPresets;
+        private ParameterButton buttonSavePreset;
+        private ParameterButton buttonRecallPreset;
+        private ParameterTextBox paramLaserHours;
+        private ParameterHeading headingLamp1;
+        private ParameterComboBox paramLaserMode;
+        private ParameterSliderTop paramLaserPower;
+        private ParameterTextBox paramLaserStatus;
+        private ParameterTextBox paramActiveSource;
+        private ParameterLink linkSetupOSD;
+        private ParameterLink linkSetupMemoryPresets;
+        private Panel taskPaneOSD;
+        private ParameterGroup paramGroupOSDSettings;
+        private ParameterComboBox paramOSDTimer;
+        private ParameterComboBox paramOSDTransparency;
+        private ParameterComboBox paramOSDMenuPos;
+        private ParameterHeading headingOSDSetup;
+        private ParameterCheckBox paramOSDMessageBox;
+        private Panel taskPaneColorMax;
+        private ParameterGroup groupColorMax;
+        private ParameterHeading headingColorMax;
+        private ParameterHeading parameterHeading3;
+        private Panel panelLensSaveRecall;
+        private Button buttonLensClear;
+        private Button buttonLensRecall;
+        private Button buttonLensSave;
+        private NumericUpDown nudLensMemory;
+        private Label labelSaveLens;
+        private ParameterCheckBox paramLensLock;
+        private ParameterCheckBox paramFreeze;
+        private ParameterHeading headingImagePicture;
+        private ParameterSliderTop paramDigitalScan;
+        private ParameterSliderTop paramDigitalPan;
+        private ParameterSliderTop paramDigitalZoom;
+        private ParameterHeading headingDigitalZoom;
+        private ParameterButton buttonResetDigitalZoom;
+        private ExpandableContainer expandableContainerPincushion;
+        private ParameterSliderTop paramVertPinBarrel;
+        private ParameterSliderTop paramHorzPinBarrel;
+        private ExpandableContainer expandableContainerRotation;
+        private ParameterSliderTop paramRotation;
+        private ParameterComboBox param3DEmitterOutControl;
+        private ParameterComboBox paramCoolingCondition;
+        private ParameterComboBox paramLensType;
+        private ParameterHeading parameterHeading5;
+        private ParameterCheckBox paramDynamicBlack;
+        private ParameterComboBox paramPictureMode;
+        private ParameterComboBox paramVertNoiseReduction;
+        private ParameterComboBox paramHorzNoiseReduction;
+        private ParameterComboBox paramMosquitoNoiseReduction;
+        private ParameterComboBox paramBlockNoiseReduction;
+        private ParameterComboBox paramTemporalNoiseReduction;
+        private ParameterButton paramResetNoiseReductionButton;
+        private ParameterCheckBox param3DDLPLink;
+        private ParameterComboBox paramScreenSetting;
+        private ParameterLink linkSetupInfrared;
+        private Panel taskPaneIR;
+        private ParameterGroup groupIR;
+        private ParameterHeading parameterHeading6;
+        private ParameterButton buttonInfraredReset;
+        private ParameterSliderTop paramInfraredCode;
+        private ParameterCheckBox paramInfraredEnable;
+        private ParameterHeading parameterHeading7;
+        private ParameterComboBox paramOSDLanguage;
+        private Panel taskPanePIP;
+        private ParameterGroup parameterGroupPIP;
+        private ParameterLink linkPIPMode;
+        private ParameterComboBox paramPIPPosition;
+        private ParameterComboBox paramPIPInput;
+        private ParameterCheckBox paramPIPMode;
+        private ParameterButton buttonPIPSwap;
+        private ParameterHeading headingPIPSettings;
+        private ParameterHeading headingLanProjectorControl;
+        private ParameterCheckBox paramLanAmxControl;
+        private ParameterTextBox paramLanMac;
+        private ParameterTextBox paramTotalHours;
+        private Panel taskPaneSystemInformation;
+        private ParameterGroup groupSystemInformation;
+        private ParameterHeading heading;
+        private Panel taskPaneThermalInformation;
+        private ParameterGroup groupThermalInformation;
+        private ParameterHeading parameterHeading9;
+        private ParameterLink linkThermalInformation;
+        private ParameterLink linkSystemInformation;
+        private ParameterHeading parameterHeading10;
+        private ParameterTextBox paramACVoltage;
+        private ParameterTextBox paramAtmosPressure;
+        private ParameterTextBox paramAtmosAltitude;
+        private ParameterTextBox paramSoftVersion;
+        private ParameterLink linkErrorInformation;
+        private Panel taskPaneErrorInformation;
+        private ParameterGroup groupErrorInformation;
+        private ParameterTextBox paramErrorCode;
+        private ParameterTextBox paramErrorStatus;
+        private ParameterHeading headingStatus;
+        private ParameterTextBox paramPortraitDegree;
+        private ParameterTextBox paramTiltDegree;
+        private ParameterTextBox paramTilt;
+        private ParameterHeading headerTilt;
+        private ParameterTextBox paramLaserPowerInfo;
+        private ParameterTextBox paramAltitudeInfo;
+        private ParameterTextBox paramPowerInTemp;
+        private ParameterTextBox paramWaterPumpSpeed;
+        private ParameterTextBox paramLaserBank2Temp;
+        private ParameterTextBox paramLaserBank1Temp;
+        private ParameterTextBox paramDmdTemp;
+        private ParameterTextBox paramRadiatorInTemp;
+        private ParameterGroup groupColor;
+        private ParameterLink linkColorColorMax;
+        private ParameterComboBox paramColorMode;
+        private ParameterComboBox paramColorTemp;
+        private ParameterComboBox paramColorSpace;
+        private ParameterHeading headingColor;
+        private ParameterLink linkColorManualColorMatching;
+        private Panel taskPaneManualColorMatching;
+        private ParameterGroup groupManualColorMatching;
+        private ParameterHeading headingManualColorMatching;
+        private ExpandableContainer expandableContainerColorWB;
+        private ParameterSliderTop paramColorWBBlue;
+        private ParameterSliderTop paramColorWBGreen;
+        private ParameterSliderTop paramColorWBRed;
+        private ExpandableContainer expandableContainerColorYellow;
+        private ParameterSliderTop paramColorYellowGain;
+        private ParameterSliderTop paramColorYellowSaturation;
+        private ParameterSliderTop paramColorYellowHue;
+        private ExpandableContainer expandableContainerColorMagenta;
+        private ParameterSliderTop paramColorMagentaGain;
+        private ParameterSliderTop paramColorMagentaSaturation;
+        private ParameterSliderTop paramColorMagentaHue;
+        private ExpandableContainer expandableContainerColorCyan;
+        private ParameterSliderTop paramColorCyanGain;
+        private ParameterSliderTop paramColorCyanSaturation;
+        private ParameterSliderTop paramColorCyanHue;
+        private ExpandableContainer expandableContainerColorBlue;
+        private ParameterSliderTop paramColorBlueGain;
+        private ParameterSliderTop paramColorBlueSaturation;
+        private ParameterSliderTop paramColorBlueHue;
+        private ExpandableContainer expandableContainerColorGreen;
+        private ParameterSliderTop paramColorGreenGain;
+        private ParameterSliderTop paramColorGreenSaturation;
+        private ParameterSliderTop paramColorGreenHue;
+        private ExpandableContainer expandableContainerColorRed;
+        private ParameterSliderTop paramColorRedGain;
+        private ParameterSliderTop paramColorRedSaturation;
+        private ParameterSliderTop paramColorRedHue;
+        private ParameterButton buttonResetManualColorMatch;
+        private Panel taskPanePower;
+        private Panel taskPaneClockAdjust;
+        private ParameterGroup groupClockAdjust;
+        private ParameterHeading headingClockAdjust;
+        private ParameterLink linkClockSetup;
+        private ParameterLink linkPowerSetup;
+        private ParameterDatePicker paramClockDate;
+        private ParameterTimePicker paramClockTime;
+        private ParameterSlider paramClockTimeZone;
+        private ParameterLink linkSizeAndPosition;
+        private ParameterComboBox paramHighAltitude;
+        private Panel taskPaneLiftsAndGains;
+        private ParameterLink linkColorLiftsAndGains;
+        private ParameterGroup parameterGroup1;
+        private ParameterButton buttonLiftsGainsReset;
+        private ParameterSliderTop paramBlueGain;
+        private ParameterSliderTop paramGreenGain;
+        private ParameterSliderTop paramRedGain;
+        private ParameterHeading headingRGBGain;
+        private ParameterSliderTop paramBlueLift;
+        private ParameterSliderTop paramGreenLift;
+        private ParameterSliderTop paramRedLift;
+        private ParameterHeading headingRGBLifts;
+        private ParameterCheckBox paramAutoTestPattern;
+        private Panel taskPaneColorMaxTCGD1;
+        private ParameterGroup parameterGroup3;
+        private Button btnResetTCGD1;
+        private Button btnSendTCGD1;
+        private Panel panel2;
+        private TableLayoutPanel tableLayoutPanel2;
+        private Label label5;
+        private NumericUpDown nudTCGDWY1;
+        private NumericUpDown nudTCGDRX1;
+        private NumericUpDown nudTCGDWX1;
+        private NumericUpDown nudTCGDRY1;
+        private Label label6;
+        private Label label7;
+        private NumericUpDown nudTCGDBY1;
+        private NumericUpDown nudTCGDGX1;
+        private NumericUpDown nudTCGDBX1;
+        private NumericUpDown nudTCGDGY1;
+        private Label label8;
+        private Label label9;
+        private NumericUpDown nudTCGDMX1;
+        private NumericUpDown nudTCGDMY1;
+        private Label label10;
+        private NumericUpDown nudTCGDYX1;
+        private NumericUpDown nudTCGDYY1;
+        private Label label11;
+        private NumericUpDown nudTCGDCX1;
+        private NumericUpDown nudTCGDCY1;
+        private ParameterHeading parameterHeading2;
+        private Panel taskPaneColorMaxMCGD;
+        private ParameterGroup parameterGroup2;
+        private Button btnResetMCGD;
+        private Button btnSendMCGD;
+        private Panel panel1;
+        private TableLayoutPanel tableLayoutPanel1;
+        private NumericUpDown nudMCGDWY;
+        private NumericUpDown nudMCGDBY;
+        private NumericUpDown nudMCGDGY;
+        private Label label1;
+        private NumericUpDown nudMCGDWX;
+        private Label label2;
+        private NumericUpDown nudMCGDBX;
+        private Label label3;
+        private NumericUpDown nudMCGDGX;
+        private Label label4;
+        private NumericUpDown nudMCGDRX;
+        private NumericUpDown nudMCGDRY;
+        private ParameterHeading parameterHeading4;
+        private Panel taskPaneColorMaxTCGD2;
+        private ParameterGroup parameterGroup4;
+        private Button btnResetTCGD2;
+        private Button btnSendTCGD2;
+        private Panel panel4;
+        private TableLayoutPanel tableLayoutPanel3;
+        private Label label12;
+        private NumericUpDown nudTCGDWY2;
+        private NumericUpDown nudTCGDRX2;
+        private NumericUpDown nudTCGDWX2;
+        private NumericUpDown nudTCGDRY2;
+        private Label label13;
+        private Label label14;
+        private NumericUpDown nudTCGDBY2;
+        private NumericUpDown nudTCGDGX2;
+        private NumericUpDown nudTCGDBX2;
+        private NumericUpDown nudTCGDGY2;
+        private Label label15;
+        private Label label16;
+        private NumericUpDown nudTCGDMX2;
+        private NumericUpDown nudTCGDMY2;
+        private Label label17;
+        private NumericUpDown nudTCGDYX2;
+        private NumericUpDown nudTCGDYY2;
+        private Label label18;
+        private NumericUpDown nudTCGDCX2;
+        private NumericUpDown nudTCGDCY2;
+        private ParameterHeading parameterHeading8;
+        private ParameterComboBox paramColorMax;
+        private ParameterLink linkColorMaxTCGD2;
+        private ParameterLink linkColorMaxTCGD1;
+        private ParameterLink linkColorMaxMCGD;
+        private ParameterComboBox paramLanMode;
+        private ParameterComboBox paramCustomWarp;
+        private ExpandableContainer expandableContainerArc;
+        private ParameterSliderTop paramArcRight;
+        private ParameterSliderTop paramArcLeft;
+        private ParameterSliderTop paramArcBottom;
+        private ParameterSliderTop paramArcTop;
+        private RangedComboBox cboWarpMode;
+        private ParameterCheckBox paramEBStatus;
+        private ParameterGroup groupPower;
+        private ParameterTimePicker paramSchedule2OffTime;
+        private ParameterDayPicker paramSchedule2OffDay;
+        private ParameterTimePicker paramSchedule2OnTime;
+        private ParameterDayPicker paramSchedule2OnDay;
+        private ParameterHeading headingPowerSchedule2;
+        private ParameterTimePicker paramSchedule1OffTime;
+        private ParameterDayPicker paramSchedule1OffDay;
+        private ParameterTimePicker paramSchedule1OnTime;
+        private ParameterDayPicker paramSchedule1OnDay;
+        private ParameterHeading headingPowerSchedule1;
+        private ParameterCheckBox paramSchedulePower;
+        private ParameterHeading headingPowerSchedule;
+        private ParameterCheckBox paramAutoPowerOff;
+        private ParameterCheckBox paramAutoPowerOn;
+        private ParameterHeading headingPower;
+        /// <summary>
+        /// Field initializers run before the constructor body, so both warp lists are filled before
+        /// InitializeComponent. They hold whatever lists WarpModehelper returns.
+        /// </summary>
+        private List<KeyValuePair<int, string>> WarpModeList = WarpModehelper.WarpModeList;
+        private List<KeyValuePair<int, string>> CustWarpModeList = WarpModehelper.CustomWarpList;
+        private IContainer components = null;
+
+        #endregion Private Fields
+
+        #region Public Constructors
+
+        public TasksControl()
+        {
+            // InitializeComponent runs first so that the child controls exist before binding and
+            // setup are done on this control.
+            InitializeComponent();
+
+            // Binding and setup are skipped whenever DesignMode reports true.
+            if (!this.DesignMode)
+            {
+                BindParameterControls(this);
+
+                InitializeControl();
+            }
+        }
+
+        #endregion Public Constructors
+
+        #region Private Methods
+
+        private void Projector_ReadCategoryAsyncCallback(IAsyncResult asyncResult)
+        {
+            // The completion handlers update controls, and Windows Forms allows that only on the
+            // thread that created them. The read callback may arrive on another thread, so the
+            // work is handed to ThreadSafeCallback instead of being called here.
+            ThreadSafeCallback(new AsyncCallback(OnProjectorReadCategoryCompleted), asyncResult);
+        }
+
+        private void Projector_ReadParameterAsyncCallback(IAsyncResult asyncResult)
+        {
+            // Single-parameter reads are routed the same way as category reads, for the same
+            // reason.
+            ThreadSafeCallback(new AsyncCallback(OnProjectorReadParameterCompleted), asyncResult);
+        }
+
+        private void OnProjectorReadCategoryCompleted(IAsyncResult asyncResult)
+        {
+            // AsyncState must be an AsyncStateData carrying a ViewElement. With any other state
+            // the cast gives null and the next line throws NullReferenceException.
+            AsyncStateData data = asyncResult.AsyncState as AsyncStateData;
+
+            // The projector comes from the view that started the read, not from _projector, so the
+            // End call reaches the instance that began it whatever _projector holds now.
+            DRATEREX.Projector.Projector projector = data.ViewElement.Projector;
+
+            // The End call comes before any UI work. If it throws, Busy stays set and nothing on
+            // screen changes for this read.
+            projector.EndReadCategorySettings(asyncResult);
+
+            // Laser reads take their own branch: Busy is left as it is and the selected pane's
+            // Enabled state is not recomputed. Only the other branch clears Busy, so this handler
+            // never ends a busy state for a Laser read.
+            if (data.Category != CommandCategory.Laser)
+            {
+                // Busy is cleared for the view that was read even when it is no longer the
+                // selected one, so a view the user moved away from does not stay busy. Only the
+                // selected view gets its pane refreshed.
+                data.ViewElement.Busy = false;
+
+                if (data.ViewElement == _selectedView)
+                {
+                    DisplayTaskPaneParameters(data.Category);
+
+                    UpdateTaskPaneUI(data.Category);
+
+                    // Enabled is set on whichever panel is selected when the read completes,
+                    // judged by the category that just finished.
+                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(data.Category);
+                }
+            }
+            else if (data.ViewElement == _selectedView)
+            {
+                // For the selected view the Laser pane is refreshed like any other, but its
+                // Enabled state stays as it was.
+                DisplayTaskPaneParameters(data.Category);
+
+                UpdateTaskPaneUI(data.Category);
+            }
+        }
+
+        private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
+        {
+            // Same precondition as the category handler: AsyncState must be an AsyncStateData with
+            // a ViewElement, or the next line throws.
+            AsyncStateData data = asyncResult.AsyncState as AsyncStateData;
+
+            DRATEREX.Projector.Projector projector = data.ViewElement.Projector;
+
+            projector.EndReadParameter(asyncResult);
+
+            // Redisplays the whole pane for the parameter's category. Unlike the category handler,
+            // this neither clears Busy nor checks that the view is still the selected one, so it
+            // runs for a completion from any view.
+            DisplayTaskPaneParameters(data.Category);
+        }
+
+        #endregion Private Methods
+
+        #region Protected Methods
+
+        protected override void Dispose(bool disposing)
+        {
+            // components stays null when the designer created nothing that needs disposal. It is
+            // released only on the disposing path, while base.Dispose runs on both paths.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #endregion Protected Methods
+    }
+}

@@ -1,0 +1,603 @@
+#region Using Directives
+
+using System.Collections.Generic;
+using DRATEREX.Tools;
+
+#endregion
+
+namespace DRATEREX.Projector.Model.EVisionLaser10K
+{
+    /// <summary>
+    /// Provides static information about available parameters on the EVisionLaser10k
+    /// </summary>
+    public sealed class ProjectorParameters
+    {
+        #region Static Methods
+
+        /// <summary>
+        /// Built on first access through Parameters or GetParameterInfo(CommandCategory). The
+        /// GetParameters overloads and GetParameterInfo(Projector, ParameterFlags) read this field
+        /// directly, so the table must already exist when they are called.
+        /// </summary>
+        private static Dictionary<ProjectorCommand, ParameterInfo> _parameters = null;
+        /// <summary>
+        /// Creates the static table holding information about the projector's available parameters
+        /// </summary>
+        private static Dictionary<ProjectorCommand, ParameterInfo> CreateParameterTable()
+        {
+            // Entries are added with the indexer rather than Add, so a repeated key replaces the
+            // earlier entry without any error. The last assignment for a command is the one that
+            // wins.
+            Dictionary<ProjectorCommand, ParameterInfo> table = new Dictionary<ProjectorCommand, ParameterInfo>();
+
+            // Keeps ProjectorCommand.None resolvable in lookups. It uses the single-argument
+            // constructor, so its category, type and flags are whatever that constructor sets.
+            table[ProjectorCommand.None] = new ParameterInfo(ProjectorCommand.None);
+
+            // Input
+            table[ProjectorCommand.SystemDiscovery] = new ParameterInfo(CommandCategory.None, ProjectorCommand.SystemDiscovery, typeof(string), "Discovery", ParameterFlags.Read);
+            table[ProjectorCommand.InputSource] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.InputSource, typeof(InputEV), "Input source", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.TestPattern, typeof(TestPattern1), "Test pattern", ParameterFlags.AllDefaults);
+
+            // Input: Lens
+            table[ProjectorCommand.LensLockState] = new ParameterInfo(CommandCategory.LensControls, ProjectorCommand.LensLockState, typeof(bool), "Lens lock", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.LensType] = new ParameterInfo(CommandCategory.LensControls, ProjectorCommand.LensType, typeof(LensTypeEV), "Lens type", ParameterFlags.AllDefaults);
+
+            // Picture and Color
+            table[ProjectorCommand.ColorSpace] = new ParameterInfo(CommandCategory.PictureAndColor, ProjectorCommand.ColorSpace, typeof(ColorSpace), "Color Space", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ColorMode] = new ParameterInfo(CommandCategory.PictureAndColor, ProjectorCommand.ColorMode, typeof(ColorMode), "Colour Mode", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.ColorTemp] = new ParameterInfo(CommandCategory.PictureAndColor, ProjectorCommand.ColorTemp, typeof(ColorTemp), "Colour Temperature", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.ColorMax] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.ColorMax, typeof(ColorMax), "ColorMax", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            // Eight MCGD entries, an X and a Y for each of R, G, B and W. The command values are
+            // computed as offsets, so the enum members from MCGD_RX onward must be contiguous and
+            // in this order.
+            for (int nrMcgd = 0; nrMcgd <= 7; nrMcgd++)
+            {
+                // Offset from MCGD_RX. For example, nrMcgd = 5 gives MCGD_RX + 5.
+                ProjectorCommand command = (ProjectorCommand)((int)ProjectorCommand.MCGD_RX + nrMcgd);
+                // Even indexes are X and odd indexes are Y, and each pair of indexes shares one
+                // colour letter. For example, nrMcgd = 5 gives "RGBW"[2] = 'B' and "XY"[1] = 'Y',
+                // which makes "MCGD BY". An upper bound above 7 would index past "RGBW" and throw.
+                string name = "MCGD " + "RGBW"[nrMcgd/2] + "XY"[nrMcgd%2];
+                // Range 0 to 999 with a default of 0.
+                table[command] = new ParameterInfo(CommandCategory.PictureAndColorMcgdValues, command, typeof(int), name, 0, 999, 0, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            }
+
+            // Fourteen entries, an X and a Y for each of R, G, B, C, M, Y and W. This set is
+            // placed in the TCGD2P category.
+            for (int nrTcgd = 0; nrTcgd <= 13; nrTcgd++)
+            {
+                // The members from TCGD_RX onward must be 14 contiguous values in this order.
+                ProjectorCommand command = (ProjectorCommand)((int)ProjectorCommand.TCGD_RX + nrTcgd);
+                // For example, nrTcgd = 13 gives "RGBCMYW"[6] = 'W' and "XY"[1] = 'Y', which makes
+                // "TCGD WY". A bound above 13 would index past the string.
+                string name = "TCGD " + "RGBCMYW"[nrTcgd/2] + "XY"[nrTcgd%2];
+                // Same range and default as the MCGD entries: 0 to 999, default 0.
+                table[command] = new ParameterInfo(CommandCategory.PictureAndColorTCGD2PValues, command, typeof(int), name, 0, 999, 0, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            }
+
+            // The second TCGD set starts at TCGD_RX_2 and goes into the TcgdValues category. It
+            // builds the same display names as the first set, so the two sets differ only by
+            // category and command.
+            for (int nrTcgd = 0; nrTcgd <= 13; nrTcgd++)
+            {
+                // The members from TCGD_RX_2 onward must also be 14 contiguous values.
+                ProjectorCommand command = (ProjectorCommand)((int)ProjectorCommand.TCGD_RX_2 + nrTcgd);
+                // Same name mapping as the first set. For example, nrTcgd = 0 gives "TCGD RX".
+                string name = "TCGD " + "RGBCMYW"[nrTcgd/2] + "XY"[nrTcgd%2];
+                // Range 0 to 999, default 0.
+                table[command] = new ParameterInfo(CommandCategory.PictureAndColorTcgdValues, command, typeof(int), name, 0, 999, 0, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            }
+            // A bool with an explicit range of 0 to 1 and a default of 0.
+            table[ProjectorCommand.ColorSpectrumEnabled] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.ColorSpectrumEnabled, typeof(bool), "Auto Test Pattern", 0, 1, 0, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            // Hue, saturation and gain entries share a range of 0 to 200 with a default of 100,
+            // the midpoint of that range.
+            table[ProjectorCommand.RedHue] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.RedHue, typeof(int), "Red Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.GreenHue] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.GreenHue, typeof(int), "Green Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.BlueHue] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.BlueHue, typeof(int), "Blue Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.CyanHue] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.CyanHue, typeof(int), "Cyan Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.MagentaHue] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.MagentaHue, typeof(int), "Magenta Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.YellowHue] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.YellowHue, typeof(int), "Yellow Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.RedSaturation] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.RedSaturation, typeof(int), "Red Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.GreenSaturation] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.GreenSaturation, typeof(int), "Green Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.BlueSaturation] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.BlueSaturation, typeof(int), "Blue Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.CyanSaturation] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.CyanSaturation, typeof(int), "Cyan Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.MagentaSaturation] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.MagentaSaturation, typeof(int), "Magenta Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.YellowSaturation] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.YellowSaturation, typeof(int), "Yellow Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.RedGain, typeof(int), "Red Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.GreenGain, typeof(int), "Green Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.BlueGain, typeof(int), "Blue Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.CyanGain] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.CyanGain, typeof(int), "Cyan Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.MagentaGain] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.MagentaGain, typeof(int), "Magenta Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.YellowGain] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.YellowGain, typeof(int), "Yellow Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.WhiteRed] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.WhiteRed, typeof(int), "White Balance Red", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.WhiteGreen] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.WhiteGreen, typeof(int), "White Balance Green", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.WhiteBlue] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.WhiteBlue, typeof(int), "White Balance Blue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+
+            // Picture and Color: Color Balance
+            table[ProjectorCommand.WhiteBalanceGainR] = new ParameterInfo(CommandCategory.PictureAndColorColorBalance, ProjectorCommand.WhiteBalanceGainR, typeof(int), "Red gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.WhiteBalanceGainG] = new ParameterInfo(CommandCategory.PictureAndColorColorBalance, ProjectorCommand.WhiteBalanceGainG, typeof(int), "Green gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.WhiteBalanceGainB] = new ParameterInfo(CommandCategory.PictureAndColorColorBalance, ProjectorCommand.WhiteBalanceGainB, typeof(int), "Blue gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.WhiteBalanceOffsetR] = new ParameterInfo(CommandCategory.PictureAndColorColorBalance, ProjectorCommand.WhiteBalanceOffsetR, typeof(int), "Red lift", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.WhiteBalanceOffsetG] = new ParameterInfo(CommandCategory.PictureAndColorColorBalance, ProjectorCommand.WhiteBalanceOffsetG, typeof(int), "Green lift", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.WhiteBalanceOffsetB] = new ParameterInfo(CommandCategory.PictureAndColorColorBalance, ProjectorCommand.WhiteBalanceOffsetB, typeof(int), "Blue lift", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+
+            // Picture and Color: Picture
+            table[ProjectorCommand.Brightness] = new ParameterInfo(CommandCategory.PictureAndColorPicture, ProjectorCommand.Brightness, typeof(int), "Brightness", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.Contrast] = new ParameterInfo(CommandCategory.PictureAndColorPicture, ProjectorCommand.Contrast, typeof(int), "Contrast", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.Gamma] = new ParameterInfo(CommandCategory.PictureAndColorPicture, ProjectorCommand.Gamma, typeof(Gamma), "Gamma", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Hue] = new ParameterInfo(CommandCategory.PictureAndColorPicture, ProjectorCommand.Hue, typeof(int), "Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.Saturation] = new ParameterInfo(CommandCategory.PictureAndColorPicture, ProjectorCommand.Saturation, typeof(int), "Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.Freeze] = new ParameterInfo(CommandCategory.PictureAndColorPicture, ProjectorCommand.Freeze, typeof(bool), "Freeze", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.PictureMode] = new ParameterInfo(CommandCategory.PictureAndColorPicture, ProjectorCommand.PictureMode, typeof(PicMode), "Picture mode", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.DynamicBlack] = new ParameterInfo(CommandCategory.PictureAndColorPicture, ProjectorCommand.DynamicBlack, typeof(bool), "Dynamic black", ParameterFlags.AllDefaults);
+
+            // Laser
+            table[ProjectorCommand.LaserMode] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserMode, typeof(LaserMode), "Laser mode", ParameterFlags.AllDefaults);
+            // Laser power has a floor of 20, so it cannot be set below 20 out of 100. The default
+            // of 100 is at the top of the range.
+            table[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserPower, typeof(int), "Laser power", 20, 100, 100, ParameterFlags.AllDefaults);
+            // Read-only. The range overload is not used here, so no bounds are given.
+            table[ProjectorCommand.LaserHours] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserHours, typeof(int), "Laser Hours", ParameterFlags.Read);
+            table[ProjectorCommand.ConstantBrightness] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.ConstantBrightness, typeof(bool), "Constant brightness", ParameterFlags.AllDefaults);
+
+            //Image:Sizing/Framing
+            table[ProjectorCommand.DigitalPanBound] = new ParameterInfo(CommandCategory.ImageSizingFraming, ProjectorCommand.DigitalPanBound, typeof(int), "Digital Pan Bounds", -1000, 1000, 320, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            // The default of 200 matches the DigitalShift limit below.
+            table[ProjectorCommand.DigitalShiftBound] = new ParameterInfo(CommandCategory.ImageSizingFraming, ProjectorCommand.DigitalShiftBound, typeof(int), "Digital Shift Bounds", -1000, 1000, 200, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.Overscan] = new ParameterInfo(CommandCategory.ImageSizingFraming, ProjectorCommand.Overscan, typeof(Overscan), "Overscan percentage", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.AspectRatio] = new ParameterInfo(CommandCategory.ImageSizingFraming, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect Ratio", ParameterFlags.AllDefaults);
+            // Range 0 to 100, default 0.
+            table[ProjectorCommand.DigitalZoom] = new ParameterInfo(CommandCategory.ImageSizingFraming, ProjectorCommand.DigitalZoom, typeof(int), "Digital Zoom", 0, 100, 0, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            // Range -320 to 320, centred on 0.
+            table[ProjectorCommand.DigitalPan] = new ParameterInfo(CommandCategory.ImageSizingFraming, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -320, 320, 0, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            // Range -200 to 200, centred on 0.
+            table[ProjectorCommand.DigitalShift] = new ParameterInfo(CommandCategory.ImageSizingFraming, ProjectorCommand.DigitalShift, typeof(int), "Digital Shift", -200, 200, 0, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+
+            //Image:Sync
+            table[ProjectorCommand.Tracking] = new ParameterInfo(CommandCategory.ImageSync, ProjectorCommand.Tracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.SyncLevel] = new ParameterInfo(CommandCategory.ImageSync, ProjectorCommand.SyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.VGAPhase] = new ParameterInfo(CommandCategory.ImageSync, ProjectorCommand.VGAPhase, typeof(int), "VGA Phase", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+
+            //Image:Position
+            table[ProjectorCommand.ImageV] = new ParameterInfo(CommandCategory.ImagePosition, ProjectorCommand.ImageV, typeof(int), "V-Position", 0, 200, 100, ParameterFlags.AllWriteAccess);
+            table[ProjectorCommand.ImageH] = new ParameterInfo(CommandCategory.ImagePosition, ProjectorCommand.ImageH, typeof(int), "H-Position", 0, 200, 100, ParameterFlags.AllWriteAccess);
+
+            // Image Processing
+            table[ProjectorCommand.ImageProcessMode] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageProcessMode, typeof(WarpCustomMode2), "Warp custom", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ImageProcessPimFlip] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageProcessPimFlip, typeof(WarpMode1), "Warp mode", ParameterFlags.AllDefaults);
+            // Horizontal keystone runs from -600 to 600. Vertical keystone, on the next line, runs
+            // from -400 to 400.
+            table[ProjectorCommand.ImageHKeystone] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageHKeystone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ImageVKeystone] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageVKeystone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ImageRotation] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageRotation, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.AllDefaults);
+            // Pin barrel ranges are asymmetric, -150 to 300, while the default stays at 0.
+            table[ProjectorCommand.ImagePinBarrelH] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImagePinBarrelH, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ImagePinBarrelV] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImagePinBarrelV, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.AllDefaults);
+            // Corner X values run from -192 to 192 and corner Y values from -120 to 120, with 0 as
+            // the neutral default.
+            table[ProjectorCommand.ImageQpLTx] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageQpLTx, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ImageQpLTy] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageQpLTy, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ImageQpRTx] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageQpRTx, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ImageQpRTy] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageQpRTy, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ImageQpLBx] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageQpLBx, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ImageQpLBy] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageQpLBy, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ImageQpRBx] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageQpRBx, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ImageQpRBy] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageQpRBy, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.AllDefaults);
+            // Arc ranges are -150 to 150, default 0.
+            table[ProjectorCommand.ImageArcCircT] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageArcCircT, typeof(int), "Arc Top", -150, 150, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ImageArcCircB] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageArcCircB, typeof(int), "Arc Bottom", -150, 150, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ImageArcCircL] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageArcCircL, typeof(int), "Arc Left", -150, 150, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ImageArcCircR] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageArcCircR, typeof(int), "Arc Right", -150, 150, 0, ParameterFlags.AllDefaults);
+
+            // 3D Reformatter
+            table[ProjectorCommand.ImageSourceFormat] = new ParameterInfo(CommandCategory.Threed, ProjectorCommand.ImageSourceFormat, typeof(Format3D), "3D format", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.VsyncMode3D] = new ParameterInfo(CommandCategory.Threed, ProjectorCommand.VsyncMode3D, typeof(DarkTime3D), "3D Dark time", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ImageDominance3D] = new ParameterInfo(CommandCategory.Threed, ProjectorCommand.ImageDominance3D, typeof(Dominance3D), "3D Dominance", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            // Range 0 to 200, default 100.
+            table[ProjectorCommand.VsyncOffset3D] = new ParameterInfo(CommandCategory.Threed, ProjectorCommand.VsyncOffset3D, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ImageSyncRef3D] = new ParameterInfo(CommandCategory.Threed, ProjectorCommand.ImageSyncRef3D, typeof(SyncRef3D), "3D Sync ref", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.VsyncAdjust] = new ParameterInfo(CommandCategory.Threed, ProjectorCommand.VsyncAdjust, typeof(bool), "3D DLP link", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+
+            //Blanking
+            table[ProjectorCommand.EdgeBlanking] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlanking, typeof(bool), "EB Enabled", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlanking1] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlanking1, typeof(bool), "EB Pattern", ParameterFlags.AllDefaults);
+            // Edge blanking widths run from 0 to 500, default 0.
+            table[ProjectorCommand.EdgeBlankingTop] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlankingTop, typeof(int), "Top blanking", 0, 500, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlankingBtm] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlankingBtm, typeof(int), "Bottom blanking", 0, 500, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlankingLft] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlankingLft, typeof(int), "Left blanking", 0, 500, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlankingRgt] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlankingRgt, typeof(int), "Right blanking", 0, 500, 0, ParameterFlags.AllDefaults);
+            // Range 0 to 32, default 0.
+            table[ProjectorCommand.BoomerangTop] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BoomerangTop, typeof(int), "BLU Top", 0, 32, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.BoomerangBottom] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BoomerangBottom, typeof(int), "BLU Bottom", 0, 32, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.BoomerangLeft] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BoomerangLeft, typeof(int), "BLU Left", 0, 32, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.BoomerangRight] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BoomerangRight, typeof(int), "BLU Right", 0, 32, 0, ParameterFlags.AllDefaults);
+            // Colour components run from 0 to 255, default 0.
+            table[ProjectorCommand.EdgeBlankingRed] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlankingRed, typeof(int), "EB Red", 0, 255, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlankingGreen] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlankingGreen, typeof(int), "EB Green", 0, 255, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlankingBlue] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlankingBlue, typeof(int), "EB Blue", 0, 255, 0, ParameterFlags.AllDefaults);
+
+            //ImageQuality
+            table[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.ImageQuality, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 15, 10, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.NonLinearCorrectionTemporal] = new ParameterInfo(CommandCategory.ImageQuality, ProjectorCommand.NonLinearCorrectionTemporal, typeof(NoiseReduction), "Temporal", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.NonLinearCorrectionBlock] = new ParameterInfo(CommandCategory.ImageQuality, ProjectorCommand.NonLinearCorrectionBlock, typeof(NoiseReduction), "Block", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.NonLinearCorrectionMosquito] = new ParameterInfo(CommandCategory.ImageQuality, ProjectorCommand.NonLinearCorrectionMosquito, typeof(NoiseReduction), "Mosquito", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.NonLinearCorrectionH] = new ParameterInfo(CommandCategory.ImageQuality, ProjectorCommand.NonLinearCorrectionH, typeof(NoiseReduction), "Horizontal", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.NonLinearCorrectionV] = new ParameterInfo(CommandCategory.ImageQuality, ProjectorCommand.NonLinearCorrectionV, typeof(NoiseReduction), "Vertical", ParameterFlags.AllDefaults);
+
+            //OSD:Blanking
+            table[ProjectorCommand.OsdBlankingTop] = new ParameterInfo(CommandCategory.OsdBlanking, ProjectorCommand.OsdBlankingTop, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.OsdBlankingBtm] = new ParameterInfo(CommandCategory.OsdBlanking, ProjectorCommand.OsdBlankingBtm, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.OsdBlankingLft] = new ParameterInfo(CommandCategory.OsdBlanking, ProjectorCommand.OsdBlankingLft, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.OsdBlankingRgt] = new ParameterInfo(CommandCategory.OsdBlanking, ProjectorCommand.OsdBlankingRgt, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.AllDefaults);
+
+            //OSD: Setup
+            table[ProjectorCommand.ProjectorMode] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.ProjectorMode, typeof(Orientation), "Orientation", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.StartupLogo] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.StartupLogo, typeof(StartupLogo), "Startup Logo", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.BlankScreen] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.BlankScreen, typeof(BlankScreen1), "Blank Screen", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ImageLatency] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.ImageLatency, typeof(ImageLatency), "Image latency", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Trigger1] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.Trigger1, typeof(Trigger), "Trigger 1", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Trigger2] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.Trigger2, typeof(Trigger), "Trigger 2", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.AutoSource] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.AutoSource, typeof(bool), "Auto Source", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.CoolingCondition] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.CoolingCondition, typeof(CoolingCondition), "Cooling condition", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.ReversePullDown] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.ReversePullDown, typeof(ScreenSetting), "Screen setting", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.AltitudeControl] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.AltitudeControl, typeof(Altitude), "High  Altitude", ParameterFlags.AllDefaults);
+
+            //OSD: Menu
+            table[ProjectorCommand.OsdLanguage] = new ParameterInfo(CommandCategory.OsdMenu, ProjectorCommand.OsdLanguage, typeof(OSDLanguage), "OSD Language", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.OsdMenuDisplay] = new ParameterInfo(CommandCategory.OsdMenu, ProjectorCommand.OsdMenuDisplay, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.OsdTransparency] = new ParameterInfo(CommandCategory.OsdMenu, ProjectorCommand.OsdTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.OsdTimer] = new ParameterInfo(CommandCategory.OsdMenu, ProjectorCommand.OsdTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.OsdMessagesOnScreenEnable] = new ParameterInfo(CommandCategory.OsdMenu, ProjectorCommand.OsdMessagesOnScreenEnable, typeof(bool), "OSD Messages", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+
+            //Setup: Memory Preset
+            table[ProjectorCommand.RestoreMemoryPreset] = new ParameterInfo(CommandCategory.MemoryPreset, ProjectorCommand.RestoreMemoryPreset, typeof(MemoryPreset), "Recall Preset", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            // Unlike Recall Preset, remote write access here is limited to engineers.
+            table[ProjectorCommand.SaveMemoryPreset] = new ParameterInfo(CommandCategory.MemoryPreset, ProjectorCommand.SaveMemoryPreset, typeof(MemoryPreset), "Save Preset", ParameterFlags.LocalForUser | ParameterFlags.RemoteOnlyForEngineer);
+
+            //Network
+            table[ProjectorCommand.DhcpEnable] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.DhcpEnable, typeof(NetworkMode), "Net Mode", ParameterFlags.AllDefaults);
+            // A bool with explicit bounds 0 to 1 and a default of 0. DhcpEnable on the line above
+            // covers the mode setting.
+            table[ProjectorCommand.Dhcp] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.Dhcp, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.IpAddress] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.IpAddress, typeof(string), "Net IP", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.NetMask] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.NetMask, typeof(string), "Net Subnet", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.GateWay] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.GateWay, typeof(string), "Net Gateway", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.DNS] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.DNS, typeof(string), "Net DNS", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            // A bool that defaults to 1, which is enabled.
+            table[ProjectorCommand.EnableAMXControl] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.EnableAMXControl, typeof(bool), "AMX Control", 0, 1, 1, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.NetPower] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.NetPower, typeof(bool), "Net Power", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.MacAddress] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.MacAddress, typeof(string), "Net MAC", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+
+            //Power
+
+            table[ProjectorCommand.ShutterStatus] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.ShutterStatus, typeof(bool), "Shutter state", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.PowerStatus] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.PowerStatus, typeof(bool), "Power status", ParameterFlags.AllDefaults);
+
+            //Status
+            table[ProjectorCommand.SwInfo] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.SwInfo, typeof(string), "S/W version", ParameterFlags.Read);
+            table[ProjectorCommand.SerialNumber] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.SerialNumber, typeof(string), "Serial number", ParameterFlags.Read);
+            table[ProjectorCommand.ProjectorModel] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ProjectorModel, typeof(string), "Model name", ParameterFlags.Read);
+            table[ProjectorCommand.Source] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.Source, typeof(string), "Active Source", ParameterFlags.Read);
+            table[ProjectorCommand.SignalInfo] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.SignalInfo, typeof(string), "Signal", ParameterFlags.Read);
+            table[ProjectorCommand.HRefreshFrequency] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.HRefreshFrequency, typeof(string), "H-Refresh", ParameterFlags.Read);
+            table[ProjectorCommand.VRefreshFrequency] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.VRefreshFrequency, typeof(string), "V-Refresh", ParameterFlags.Read);
+            table[ProjectorCommand.PixelClock] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.PixelClock, typeof(string), "Pixel Clock", ParameterFlags.Read);
+            table[ProjectorCommand.TotalRunningTime] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.TotalRunningTime, typeof(string), "Total Hours", ParameterFlags.Read);
+
+            //Sensors
+            table[ProjectorCommand.ACVoltage] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.Read);
+            table[ProjectorCommand.AltitudeValue] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.AltitudeValue, typeof(string), "Altitude", ParameterFlags.Read);
+            table[ProjectorCommand.PressureValue] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.PressureValue, typeof(string), "Pressure", ParameterFlags.Read);
+            // A read-only integer with no range given.
+            table[ProjectorCommand.TiltDegValue] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.TiltDegValue, typeof(int), "Tilt Degree", ParameterFlags.Read);
+            table[ProjectorCommand.PortraitDegValue] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.PortraitDegValue, typeof(int), "Portrait Degree", ParameterFlags.Read);
+            table[ProjectorCommand.TiltStatusValue] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.TiltStatusValue, typeof(Tilt), "Tilt", ParameterFlags.Read);
+            table[ProjectorCommand.AltitudeControlValue] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.AltitudeControlValue, typeof(AltitudeInfo), "Altitude", ParameterFlags.Read);
+            table[ProjectorCommand.LaserPowerValue] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.LaserPowerValue, typeof(int), "Laser Power", ParameterFlags.Read);
+
+            //Sensors: Temperature
+            table[ProjectorCommand.TemperatureValuePowerIn] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.TemperatureValuePowerIn, typeof(int), "Power In Temp", ParameterFlags.Read);
+            table[ProjectorCommand.TemperatureValueRadiatorIn] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.TemperatureValueRadiatorIn, typeof(int), "Radiator In Temp", ParameterFlags.Read);
+            table[ProjectorCommand.TemperatureValueRadiatorOut] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.TemperatureValueRadiatorOut, typeof(int), "DMD Temp", ParameterFlags.Read);
+            table[ProjectorCommand.TemperatureValueBank1] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.TemperatureValueBank1, typeof(int), "Laser Bank 1 Temp", ParameterFlags.Read);
+            table[ProjectorCommand.TemperatureValueBank2] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.TemperatureValueBank2, typeof(int), "Laser Bank 2 Temp", ParameterFlags.Read);
+            table[ProjectorCommand.WaterPumpSpeedValue] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.WaterPumpSpeedValue, typeof(int), "Water Pump Speed", ParameterFlags.Read);
+
+            //Status: Fan Speeds
+            table[ProjectorCommand.FanSpeedValue1] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.FanSpeedValue1, typeof(int), "Fan Speed 1-3", ParameterFlags.Read);
+            table[ProjectorCommand.FanSpeedValue2] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.FanSpeedValue2, typeof(int), "Fan Speed 4-6", ParameterFlags.Read);
+            table[ProjectorCommand.FanSpeedValue3] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.FanSpeedValue3, typeof(int), "Fan Speed 7-9", ParameterFlags.Read);
+            table[ProjectorCommand.FanSpeedValue4] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.FanSpeedValue4, typeof(int), "Fan Speed 10-12", ParameterFlags.Read);
+            table[ProjectorCommand.FanSpeedValue5] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.FanSpeedValue5, typeof(int), "Fan Speed 13-15", ParameterFlags.Read);
+            table[ProjectorCommand.FanSpeedValue6] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.FanSpeedValue6, typeof(int), "Fan Speed 16-18", ParameterFlags.Read);
+
+            //Status: Error
+            table[ProjectorCommand.ErrorCodeStatus] = new ParameterInfo(CommandCategory.Error, ProjectorCommand.ErrorCodeStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.Read);
+            table[ProjectorCommand.ErrorCodeValue] = new ParameterInfo(CommandCategory.Error, ProjectorCommand.ErrorCodeValue, typeof(string), "Error Code", ParameterFlags.Read);
+
+            //IR
+            table[ProjectorCommand.IRCode] = new ParameterInfo(CommandCategory.Ir, ProjectorCommand.IRCode, typeof(bool), "IR Enable", ParameterFlags.AllDefaults);
+            // Range 0 to 99, default 0.
+            table[ProjectorCommand.SystemAddress] = new ParameterInfo(CommandCategory.Ir, ProjectorCommand.SystemAddress, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.AllDefaults);
+
+            //PIP PBP
+            table[ProjectorCommand.PipMode] = new ParameterInfo(CommandCategory.PipPbp, ProjectorCommand.PipMode, typeof(bool), "PIP Mode", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.PipInput] = new ParameterInfo(CommandCategory.PipPbp, ProjectorCommand.PipInput, typeof(PipInputEV), "PIP Input", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.PipPosition] = new ParameterInfo(CommandCategory.PipPbp, ProjectorCommand.PipPosition, typeof(PipPosition), "PIP Position", ParameterFlags.AllDefaults);
+
+            //Power Schedule
+            table[ProjectorCommand.AutoPowerOff] = new ParameterInfo(CommandCategory.PowerSchedule, ProjectorCommand.AutoPowerOff, typeof(bool), "Auto Power Off", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.AutoPowerOn] = new ParameterInfo(CommandCategory.PowerSchedule, ProjectorCommand.AutoPowerOn, typeof(bool), "Auto Power On", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.SchedulePower] = new ParameterInfo(CommandCategory.PowerSchedule, ProjectorCommand.SchedulePower, typeof(bool), "Schedule Power", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Schedule1OnDay] = new ParameterInfo(CommandCategory.PowerSchedule, ProjectorCommand.Schedule1OnDay, typeof(string), "Schedule 1 On Day", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Schedule1OnTime] = new ParameterInfo(CommandCategory.PowerSchedule, ProjectorCommand.Schedule1OnTime, typeof(string), "Schedule 1 On Time", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Schedule1OffDay] = new ParameterInfo(CommandCategory.PowerSchedule, ProjectorCommand.Schedule1OffDay, typeof(string), "Schedule 1 Off Day", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Schedule1OffTime] = new ParameterInfo(CommandCategory.PowerSchedule, ProjectorCommand.Schedule1OffTime, typeof(string), "Schedule 1 Off Time", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Schedule2OnDay] = new ParameterInfo(CommandCategory.PowerSchedule, ProjectorCommand.Schedule2OnDay, typeof(string), "Schedule 2 On Day", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Schedule2OnTime] = new ParameterInfo(CommandCategory.PowerSchedule, ProjectorCommand.Schedule2OnTime, typeof(string), "Schedule 2 On Time", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Schedule2OffDay] = new ParameterInfo(CommandCategory.PowerSchedule, ProjectorCommand.Schedule2OffDay, typeof(string), "Schedule 2 Off Day", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Schedule2OffTime] = new ParameterInfo(CommandCategory.PowerSchedule, ProjectorCommand.Schedule2OffTime, typeof(string), "Schedule 2 Off Time", ParameterFlags.AllDefaults);
+
+            //Real Time Clock
+            table[ProjectorCommand.RTCDate] = new ParameterInfo(CommandCategory.RealTimeClock, ProjectorCommand.RTCDate, typeof(string), "Date", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.RTCValueTime] = new ParameterInfo(CommandCategory.RealTimeClock, ProjectorCommand.RTCValueTime, typeof(string), "Time", ParameterFlags.AllDefaults);
+            // Time zone offset runs from -11 to 12, default 0.
+            table[ProjectorCommand.RTCTimeZone] = new ParameterInfo(CommandCategory.RealTimeClock, ProjectorCommand.RTCTimeZone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.AllDefaults);
+
+            // The caller stores the returned table in _parameters.
+            return table;
+        }
+
+        /// <summary>
+        /// Returns parameters of a given category
+        /// </summary>
+        /// <param name="category">The category to find parameters for</param>
+        /// <returns>A list of all parameters matching the given category</returns>
+        public static List<ProjectorCommand> GetParameters(CommandCategory category)
+        {
+            List<ProjectorCommand> parameters = new List<ProjectorCommand>();
+
+            // Reads _parameters without building it first, so the table must already exist.
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+                if (pair.Value.Category == category)
+                    parameters.Add(pair.Key);
+
+            return parameters;
+        }
+
+        /// <summary>
+        /// Returns parameters matching the specified flags
+        /// </summary>
+        /// <param name="flags">Set of flags to match parameters against</param>
+        /// <returns>A list of all parameters matching the specified flags</returns>
+        public static List<ProjectorCommand> GetParameters(ParameterFlags flags)
+        {
+            List<ProjectorCommand> parameters = new List<ProjectorCommand>();
+
+            // A superset test: (Flags & flags) == flags. For example, asking for Read matches an
+            // entry whose flags include Read along with other bits.
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+                if ((pair.Value.Flags & flags) == flags)
+                    parameters.Add(pair.Key);
+
+            return parameters;
+        }
+
+        /// <summary>
+        /// Returns parameters valid for the given projector and matching the flags specified
+        /// </summary>
+        /// <param name="projector">Projector to obtain parameters for</param>
+        /// <param name="flags">Set of flags to match parameters against</param>
+        /// <returns>A list of all parameters that are valid for the given projector and match the specified flags</returns>
+        public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
+        {
+            List<ProjectorCommand> parameters = new List<ProjectorCommand>();
+
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            {
+                ProjectorCommand me = pair.Key;
+                // Requires all of the requested flag bits to be set.
+                if ((pair.Value.Flags & flags) == flags)
+                {
+                    // The 3D exclusion is checked before the lamp check, so a 3D parameter is
+                    // never added for a projector without 3D support, whatever its category.
+                    if (!projector.Is3DProjector && Is3DParameter(me))
+                        continue;
+                    // Only entries in the Lamp category go through the lamp-count filter. All
+                    // other categories pass through unchanged.
+                    if (pair.Value.Category == CommandCategory.Lamp)
+                    {
+                        // Only lamp counts of 1, 2 and 4 are handled. For any other count, every
+                        // Lamp-category entry is left out.
+                        if (projector.LampCount == 1 && IsSingleLampParameter(me))
+                            parameters.Add(pair.Key);
+                        else if (projector.LampCount == 2 && IsDualLampParameter(me))
+                            parameters.Add(pair.Key);
+                        else if (projector.LampCount == 4 && IsQuadLampParameter(me))
+                            parameters.Add(pair.Key);
+                    }
+                    else
+                        parameters.Add(pair.Key);
+                }
+            }
+            return parameters;
+        }
+
+        /// <summary>
+        /// Returns information about parameters valid for the current projector and matching the flags specified
+        /// </summary>
+        /// <param name="projector">Projector to obtain parameters for</param>
+        /// <param name="flags">Set of flags to match parameters against</param>
+        /// <returns>A list of all parameters that are valid for the given projector and match the specified flags</returns>
+        public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
+        {
+            List<ParameterInfo> parameters = new List<ParameterInfo>();
+
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            {
+                ProjectorCommand me = pair.Key;
+                // All requested flag bits must be present, so zero flags match everything.
+                if ((pair.Value.Flags & flags) == flags)
+                {
+                    // Entries that are 3D parameters are skipped for projectors without 3D
+                    // support.
+                    if (!projector.Is3DProjector && Is3DParameter(me))
+                        continue;
+                    // Lamp-category entries are kept only when they match the lamp count of 1, 2
+                    // or 4. Any other count keeps none of them.
+                    if (pair.Value.Category == CommandCategory.Lamp)
+                    {
+                        if (projector.LampCount == 1 && IsSingleLampParameter(me))
+                            parameters.Add(pair.Value);
+                        else if (projector.LampCount == 2 && IsDualLampParameter(me))
+                            parameters.Add(pair.Value);
+                        else if (projector.LampCount == 4 && IsQuadLampParameter(me))
+                            parameters.Add(pair.Value);
+                    }
+                    else
+                        parameters.Add(pair.Value);
+                }
+            }
+
+            return parameters;
+        }
+
+        /// <summary>
+        /// Returns information about parameters of a given category
+        /// </summary>
+        /// <param name="category">The category to find parameters for</param>
+        /// <returns>An array containing information about the found parameters</returns>
+        public static ParameterInfo[] GetParameterInfo(CommandCategory category)
+        {
+            // The table is built on first use.
+            if (_parameters == null)
+                _parameters = CreateParameterTable();
+
+            List<ParameterInfo> parameters = new List<ParameterInfo>();
+
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+                if (pair.Value.Category == category)
+                    parameters.Add(pair.Value);
+
+            return parameters.ToArray();
+        }
+
+        /// <summary>
+        /// Returns whether a given parameter is a 3D parameter
+        /// </summary>
+        /// <param name="parameter">Parameter to check</param>
+        /// <returns>True if the parameter is 3d, false otherwise</returns>
+        public static bool Is3DParameter(ProjectorCommand parameter)
+        {
+            switch (parameter)
+            {
+                case ProjectorCommand.Reformat3D:
+                case ProjectorCommand.Mode3D:
+                case ProjectorCommand.ImageSourceFormat:
+                case ProjectorCommand.VsyncMode3D:
+                case ProjectorCommand.VsyncOffset3D:
+                case ProjectorCommand.VsyncPolarity3D:
+                case ProjectorCommand.ImageDominance3D:
+                case ProjectorCommand.FrameDelay3D:
+                case ProjectorCommand.VsyncAdjust:
+                case ProjectorCommand.VsyncAdjustOffset:
+                case ProjectorCommand.SystemReformat3DStatus:
+                case ProjectorCommand.SystemL3DDStatus:
+                    return true;
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// Returns whether a given parameter is a single lamp
+        /// </summary>
+        /// <param name="parameter">Parameter to check</param>
+        /// <returns>True if the parameter is single lamp parameter, false otherwise</returns>
+        public static bool IsSingleLampParameter(ProjectorCommand parameter)
+        {
+            switch (parameter)
+            {
+                case ProjectorCommand.LampCommand:
+                case ProjectorCommand.LampCommand1:
+                case ProjectorCommand.LampPowerStatus1:
+                case ProjectorCommand.LampHour1:
+                    return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Returns whether a given parameter is a dual lamp parameter
+        /// </summary>
+        /// <param name="parameter">Parameter to check</param>
+        /// <returns>True if the parameter is a dual lamp parameter, false otherwise</returns>
+        public static bool IsDualLampParameter(ProjectorCommand parameter)
+        {
+            switch (parameter)
+            {
+                case ProjectorCommand.LampSelect:
+                case ProjectorCommand.LampCommand1:
+                case ProjectorCommand.LampCommand2:
+                case ProjectorCommand.LampHour1:
+                case ProjectorCommand.LampHour2:
+                case ProjectorCommand.LampPowerStatus1:
+                case ProjectorCommand.LampPowerStatus2:
+                case ProjectorCommand.LampCommand:
+                    return true;
+            }
+            
+            return false;
+        }
+
+        /// <summary>
+        /// Returns whether a given parameter is a quad lamp parameter
+        /// </summary>
+        /// <param name="parameter">Parameter to check</param>
+        /// <returns>True if the parameter is a quad lamp parameter, false otherwise</returns>
+        public static bool IsQuadLampParameter(ProjectorCommand parameter)
+        {
+            switch (parameter)
+            {
+                case ProjectorCommand.LampSelect:
+                case ProjectorCommand.LampCommand:
+                case ProjectorCommand.LampCommand1:
+                case ProjectorCommand.LampCommand2:
+                case ProjectorCommand.LampCommand3:
+                case ProjectorCommand.LampCommand4:
+                case ProjectorCommand.LampPowerStatus1:
+                case ProjectorCommand.LampPowerStatus2:
+                case ProjectorCommand.LampPowerStatus3:
+                case ProjectorCommand.LampPowerStatus4:
+                case ProjectorCommand.LampHour1:
+                case ProjectorCommand.LampHour2:
+                case ProjectorCommand.LampHour3:
+                case ProjectorCommand.LampHour4:
+                    return true;
+            }
+            
+            return false;
+        }
+
+        #endregion
+        #region Properties
+
+        /// <summary>
+        /// Parameter information for the EVisionLaser10KProjector
+        /// </summary>
+        public static Dictionary<ProjectorCommand, ParameterInfo> Parameters
+        {
+            get {
+                // Builds the table on first access. Later calls return the same dictionary
+                // instance, so any changes a caller makes to it are seen by every query.
+                if (_parameters == null)
+                    _parameters = CreateParameterTable();
+
+                return _parameters;
+            }
+        }
+
+        #endregion
+    }
+}

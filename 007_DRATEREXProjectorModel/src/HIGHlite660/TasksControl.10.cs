@@ -1,0 +1,321 @@
+/*
+ * Configures the colour and blanking rows, then calls EndInit on every numeric box and resumes
+ * each suspended layout.
+ */
+#define INCLUDE_COLORMC
+#define INCLUDE_COLORTC
+#define INCLUDE_WARP
+#define INCLUDE_BUTTONUP
+#define INCLUDE_MEMO
+
+using DRATEREX.Tools.Classes.Essentials;
+using DRATEREX.Tools.Controls.UnsignedNUD;
+using DRATEREX.Tools.Extensions;
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DRATEREX.Projector.Model.HIGHlite660
+{
+	public partial class TasksControl : UserControl, ITasksControl
+	{
+		/// <summary>
+		/// The blanking rows are added in reverse, because with DockStyle.Top the last-added
+		/// control sits at the top.
+		/// </summary>
+		private void InitializeComponentPart6()
+		{
+			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(TasksControl));
+			this.paramGreenLift.Location = new Point(2, 189);
+			this.paramGreenLift.Name = "paramGreenLift";
+			this.paramGreenLift.NUDIncrement = new decimal(new int[]
+			{
+				1,
+				0,
+				0,
+				0
+			});
+			this.paramGreenLift.Parameter = ProjectorCommand.GreenLift;
+			this.paramGreenLift.Size = new Size(275, 37);
+			this.paramGreenLift.TabIndex = 2;
+			this.paramRedLift.BackColor = Color.Transparent;
+			this.paramRedLift.Dock = DockStyle.Top;
+			this.paramRedLift.Indent1 = EBMASK_M;
+			this.paramRedLift.Indent2 = 17;
+			this.paramRedLift.Indent3 = 225;
+			this.paramRedLift.Location = new Point(2, 152);
+			this.paramRedLift.Name = "paramRedLift";
+			this.paramRedLift.NUDIncrement = new decimal(new int[]
+			{
+				1,
+				0,
+				0,
+				0
+			});
+			this.paramRedLift.Parameter = ProjectorCommand.RedLift;
+			this.paramRedLift.Size = new Size(275, 37);
+			this.paramRedLift.TabIndex = 1;
+			this.headingRGBLifts.BackColor = Color.Transparent;
+			this.headingRGBLifts.Caption = "RGB Lifts";
+			this.headingRGBLifts.Dock = DockStyle.Top;
+			this.headingRGBLifts.Font = new Font("Segoe UI Semibold", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.headingRGBLifts.Image = (Image)componentResourceManager.GetObject("headingRGBLifts.Image");
+			this.headingRGBLifts.Indent1 = 3;
+			this.headingRGBLifts.Indent2 = 0;
+			this.headingRGBLifts.Location = new Point(2, 120);
+			this.headingRGBLifts.Name = "headingRGBLifts";
+			this.headingRGBLifts.Padding = new Padding(0, 0, 0, 8);
+			this.headingRGBLifts.SeperatorColor = SystemColors.ControlDark;
+			this.headingRGBLifts.Size = new Size(275, 32);
+			this.headingRGBLifts.TabIndex = 2;
+			this.headingRGBLifts.TabStop = false;
+			this.linkColorColorMax.BackColor = Color.Transparent;
+			this.linkColorColorMax.Caption = "ColorMax Settings";
+			this.linkColorColorMax.Dock = DockStyle.Top;
+			this.linkColorColorMax.Image = (Image)componentResourceManager.GetObject("linkColorColorMax.Image");
+			this.linkColorColorMax.Indent1 = 16;
+			this.linkColorColorMax.Indent2 = 0;
+			this.linkColorColorMax.Location = new Point(2, 73);
+			this.linkColorColorMax.Name = "linkColorColorMax";
+			this.linkColorColorMax.Size = new Size(275, 47);
+			this.linkColorColorMax.TabIndex = EBMASK_ALL;
+			this.linkColorColorMax.Clicked += new EventHandler(this.linkColorColorMax_Clicked);
+			this.paramGamutTable.BackColor = Color.Transparent;
+			this.paramGamutTable.Caption = "Gamut table";
+			this.paramGamutTable.Dock = DockStyle.Top;
+			this.paramGamutTable.Indent1 = EBMASK_M;
+			this.paramGamutTable.Indent2 = 109;
+			this.paramGamutTable.Indent3 = 248;
+			this.paramGamutTable.Location = new Point(2, 41);
+			this.paramGamutTable.Name = "paramGamutTable";
+			this.paramGamutTable.Parameter = ProjectorCommand.Gamut;
+			this.paramGamutTable.Size = new Size(275, 32);
+			this.paramGamutTable.TabIndex = 0;
+			this.headingColor.BackColor = Color.Transparent;
+			this.headingColor.Caption = "Color Settings";
+			this.headingColor.Dock = DockStyle.Top;
+			this.headingColor.Font = new Font("Segoe UI Semibold", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.headingColor.Image = (Image)componentResourceManager.GetObject("headingColor.Image");
+			this.headingColor.Indent1 = 3;
+			this.headingColor.Indent2 = 0;
+			this.headingColor.Location = new Point(2, 9);
+			this.headingColor.Name = "headingColor";
+			this.headingColor.Padding = new Padding(0, 0, 0, 8);
+			this.headingColor.SeperatorColor = SystemColors.ControlDark;
+			this.headingColor.Size = new Size(275, 32);
+			this.headingColor.TabIndex = 0;
+			this.headingColor.TabStop = false;
+			this.taskPaneBlanking.Controls.Add(this.groupBlanking);
+			this.taskPaneBlanking.Dock = DockStyle.Fill;
+			this.taskPaneBlanking.Location = new Point(0, 0);
+			this.taskPaneBlanking.Name = "taskPaneBlanking";
+			this.taskPaneBlanking.Size = new Size(279, 822);
+			this.taskPaneBlanking.TabIndex = 24;
+			this.taskPaneBlanking.Visible = false;
+			this.groupBlanking.AutoScroll = true;
+			this.groupBlanking.Controls.Add(this.paramBlankingR);
+			this.groupBlanking.Controls.Add(this.paramBlankingL);
+			this.groupBlanking.Controls.Add(this.paramBlankingB);
+			this.groupBlanking.Controls.Add(this.paramBlankingT);
+			this.groupBlanking.Controls.Add(this.paramBlankingEnable);
+			this.groupBlanking.Controls.Add(this.headingBlanking);
+			this.groupBlanking.Dock = DockStyle.Fill;
+			this.groupBlanking.Location = new Point(0, 0);
+			this.groupBlanking.Name = "groupBlanking";
+			this.groupBlanking.Padding = new Padding(2, 9, 2, 2);
+			this.groupBlanking.Size = new Size(279, 822);
+			this.groupBlanking.TabIndex = 0;
+			this.paramBlankingR.BackColor = Color.Transparent;
+			this.paramBlankingR.Dock = DockStyle.Top;
+			this.paramBlankingR.Indent1 = EBMASK_M;
+			this.paramBlankingR.Indent2 = 17;
+			this.paramBlankingR.Indent3 = 225;
+			this.paramBlankingR.Location = new Point(2, 209);
+			this.paramBlankingR.Name = "paramBlankingR";
+			this.paramBlankingR.NUDIncrement = new decimal(new int[]
+			{
+				1,
+				0,
+				0,
+				0
+			});
+			this.paramBlankingR.Parameter = ProjectorCommand.BlankingRight;
+			this.paramBlankingR.Size = new Size(275, 44);
+			this.paramBlankingR.TabIndex = 4;
+			this.paramBlankingL.BackColor = Color.Transparent;
+			this.paramBlankingL.Dock = DockStyle.Top;
+			this.paramBlankingL.Indent1 = EBMASK_M;
+			this.paramBlankingL.Indent2 = 17;
+			this.paramBlankingL.Indent3 = 225;
+			this.paramBlankingL.Location = new Point(2, 165);
+			this.paramBlankingL.Name = "paramBlankingL";
+			this.paramBlankingL.NUDIncrement = new decimal(new int[]
+			{
+				1,
+				0,
+				0,
+				0
+			});
+			this.paramBlankingL.Parameter = ProjectorCommand.BlankingLeft;
+			this.paramBlankingL.Size = new Size(275, 44);
+			this.paramBlankingL.TabIndex = 3;
+			this.paramBlankingB.BackColor = Color.Transparent;
+			this.paramBlankingB.Dock = DockStyle.Top;
+			this.paramBlankingB.Indent1 = EBMASK_M;
+			this.paramBlankingB.Indent2 = 17;
+			this.paramBlankingB.Indent3 = 225;
+			this.paramBlankingB.Location = new Point(2, 121);
+			this.paramBlankingB.Name = "paramBlankingB";
+			this.paramBlankingB.NUDIncrement = new decimal(new int[]
+			{
+				1,
+				0,
+				0,
+				0
+			});
+			this.paramBlankingB.Parameter = ProjectorCommand.BlankingBottom;
+			this.paramBlankingB.Size = new Size(275, 44);
+			this.paramBlankingB.TabIndex = 2;
+			this.paramBlankingT.BackColor = Color.Transparent;
+			this.paramBlankingT.Dock = DockStyle.Top;
+			this.paramBlankingT.Indent1 = EBMASK_M;
+			this.paramBlankingT.Indent2 = 17;
+			this.paramBlankingT.Indent3 = 225;
+			this.paramBlankingT.Location = new Point(2, 77);
+			this.paramBlankingT.Name = "paramBlankingT";
+			this.paramBlankingT.NUDIncrement = new decimal(new int[]
+			{
+				1,
+				0,
+				0,
+				0
+			});
+			this.paramBlankingT.Parameter = ProjectorCommand.BlankingTop;
+			this.paramBlankingT.Size = new Size(275, 44);
+			this.paramBlankingT.TabIndex = 1;
+			this.paramBlankingEnable.BackColor = Color.Transparent;
+			this.paramBlankingEnable.Dock = DockStyle.Top;
+			this.paramBlankingEnable.Indent1 = 16;
+			this.paramBlankingEnable.Indent2 = 0;
+			this.paramBlankingEnable.Location = new Point(2, 41);
+			this.paramBlankingEnable.Name = "paramBlankingEnable";
+			this.paramBlankingEnable.Parameter = ProjectorCommand.BlankingEnable;
+			this.paramBlankingEnable.Size = new Size(275, 36);
+			this.paramBlankingEnable.TabIndex = 0;
+			this.headingBlanking.BackColor = Color.Transparent;
+			this.headingBlanking.Caption = "Blanking";
+			this.headingBlanking.Dock = DockStyle.Top;
+			this.headingBlanking.Font = new Font("Segoe UI Semibold", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.headingBlanking.Image = (Image)componentResourceManager.GetObject("headingBlanking.Image");
+			this.headingBlanking.Indent1 = 3;
+			this.headingBlanking.Indent2 = 0;
+			this.headingBlanking.Location = new Point(2, 9);
+			this.headingBlanking.Name = "headingBlanking";
+			this.headingBlanking.Padding = new Padding(0, 0, 0, 8);
+			this.headingBlanking.SeperatorColor = SystemColors.ControlDark;
+			this.headingBlanking.Size = new Size(275, 32);
+			this.headingBlanking.TabIndex = 0;
+			this.AutoScaleMode = AutoScaleMode.None;
+			this.BackColor = SystemColors.Control;
+			this.Controls.Add(this.panelGroupContainer);
+			this.Font = new Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.Name = "TasksControl";
+			this.Size = new Size(279, 822);
+			this.panelGroupContainer.ResumeLayout(false);
+			this.taskPaneColorMax.ResumeLayout(false);
+			this.groupColorMax.ResumeLayout(false);
+			this.panelMCGD.ResumeLayout(false);
+			this.tableLayoutMCGD.ResumeLayout(false);
+			((ISupportInitialize)this.nudMCGDWY).EndInit();
+			((ISupportInitialize)this.nudMCGDBY).EndInit();
+			((ISupportInitialize)this.nudMCGDGY).EndInit();
+			((ISupportInitialize)this.nudMCGDWX).EndInit();
+			((ISupportInitialize)this.nudMCGDBX).EndInit();
+			((ISupportInitialize)this.nudMCGDGX).EndInit();
+			((ISupportInitialize)this.nudMCGDRX).EndInit();
+			((ISupportInitialize)this.nudMCGDRY).EndInit();
+			this.panelTCGD2.ResumeLayout(false);
+			this.tableLayoutTCGD2.ResumeLayout(false);
+			((ISupportInitialize)this.nudTCGDWY2).EndInit();
+			((ISupportInitialize)this.nudTCGDWX2).EndInit();
+			((ISupportInitialize)this.nudTCGDBY2).EndInit();
+			((ISupportInitialize)this.nudTCGDBX2).EndInit();
+			((ISupportInitialize)this.nudTCGDRX2).EndInit();
+			((ISupportInitialize)this.nudTCGDGY2).EndInit();
+			((ISupportInitialize)this.nudTCGDRY2).EndInit();
+			((ISupportInitialize)this.nudTCGDGX2).EndInit();
+			this.panelTCGD1.ResumeLayout(false);
+			this.tableLayoutTCGD1.ResumeLayout(false);
+			((ISupportInitialize)this.nudTCGDWY1).EndInit();
+			((ISupportInitialize)this.nudTCGDRX1).EndInit();
+			((ISupportInitialize)this.nudTCGDWX1).EndInit();
+			((ISupportInitialize)this.nudTCGDRY1).EndInit();
+			((ISupportInitialize)this.nudTCGDBY1).EndInit();
+			((ISupportInitialize)this.nudTCGDGX1).EndInit();
+			((ISupportInitialize)this.nudTCGDBX1).EndInit();
+			((ISupportInitialize)this.nudTCGDGY1).EndInit();
+			this.taskPaneInformation.ResumeLayout(false);
+			this.groupInformation.ResumeLayout(false);
+			this.groupInfoLamps.ResumeLayout(false);
+			this.group3DInformation.ResumeLayout(false);
+			this.taskPaneLens.ResumeLayout(false);
+			this.groupLens.ResumeLayout(false);
+			this.panelLensSaveRecall.ResumeLayout(false);
+			this.panelLensSaveRecall.PerformLayout();
+			((ISupportInitialize)this.nudLensMemory).EndInit();
+			this.panelLensMove.ResumeLayout(false);
+			this.panelLensNudge.ResumeLayout(false);
+			this.panelLensFocus.ResumeLayout(false);
+			this.panelLensZoom.ResumeLayout(false);
+			this.taskPaneSetup.ResumeLayout(false);
+			this.groupSetup.ResumeLayout(false);
+			this.taskPaneImage.ResumeLayout(false);
+			this.groupImage.ResumeLayout(false);
+			this.taskPaneHome.ResumeLayout(false);
+			this.groupTasks.ResumeLayout(false);
+			this.taskPaneDiagnostics.ResumeLayout(false);
+			this.groupDiagnostics.ResumeLayout(false);
+			this.taskPaneGeometry.ResumeLayout(false);
+			this.groupGeometry.ResumeLayout(false);
+			this.taskPane3D.ResumeLayout(false);
+			this.group3D.ResumeLayout(false);
+			this.taskPaneNetworkSetup.ResumeLayout(false);
+			this.groupNetworkSetup.ResumeLayout(false);
+			this.taskPaneVideoFilters.ResumeLayout(false);
+			this.groupVideoFilters.ResumeLayout(false);
+			this.taskPaneVGASetup.ResumeLayout(false);
+			this.groupVGASetup.ResumeLayout(false);
+			this.taskPaneInput.ResumeLayout(false);
+			this.groupInput.ResumeLayout(false);
+			this.taskPaneLamps.ResumeLayout(false);
+			this.groupLamps.ResumeLayout(false);
+			this.groupLampAdvanced.ResumeLayout(false);
+			this.groupLamp4.ResumeLayout(false);
+			this.groupLamp3.ResumeLayout(false);
+			this.groupLamp2.ResumeLayout(false);
+			this.groupLamp1.ResumeLayout(false);
+			this.taskPaneEB.ResumeLayout(false);
+			this.groupEB.ResumeLayout(false);
+			this.taskPaneWarp.ResumeLayout(false);
+			this.groupWarp.ResumeLayout(false);
+			this.taskPaneInputConfig.ResumeLayout(false);
+			this.groupInputConfig.ResumeLayout(false);
+			this.taskPaneSizePos.ResumeLayout(false);
+			this.groupSizePos.ResumeLayout(false);
+			this.taskPanePIP.ResumeLayout(false);
+			this.groupPIP.ResumeLayout(false);
+			this.taskPaneEBWidth.ResumeLayout(false);
+			this.groupEBWidth.ResumeLayout(false);
+			this.taskPaneEBBLUR.ResumeLayout(false);
+			this.groupEBBLUR.ResumeLayout(false);
+			this.taskPaneEBBLU.ResumeLayout(false);
+			this.groupEBBLU.ResumeLayout(false);
+			this.taskPaneColor.ResumeLayout(false);
+			this.groupColor.ResumeLayout(false);
+			this.taskPaneBlanking.ResumeLayout(false);
+			this.groupBlanking.ResumeLayout(false);
+			this.ResumeLayout(false);
+		}
+	}
+}

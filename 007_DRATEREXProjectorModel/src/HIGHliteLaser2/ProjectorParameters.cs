@@ -1,0 +1,587 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+using DRATEREX.Tools;
+
+
+namespace DRATEREX.Projector.Model.HIGHliteLaser2
+{
+    /// <summary>
+    /// Projector Parameters
+    ///</summary>
+    public sealed class ProjectorParameters
+    {
+        /// <summary>
+        /// Filled only by the Parameters getter on first read. The static query methods read this
+        /// field directly, so Parameters must have been read at least once before calling any of
+        /// them.
+        /// </summary>
+        private static Dictionary<ProjectorCommand, ParameterInfo> _parameters;
+
+        // -- Methods -------------------------------------------------------------
+
+        private static Dictionary<ProjectorCommand, ParameterInfo> CreateParameterTable()
+        {
+            // Each entry is stored with the indexer, so assigning the same command twice silently
+            // keeps the later entry instead of throwing, as Add would.
+            Dictionary<ProjectorCommand, ParameterInfo> parameters = new Dictionary<ProjectorCommand, ParameterInfo>();
+
+            // Command-only commands don't have a value, and can't be read or written, so there's no need to populate the parameter info table.
+            parameters[ProjectorCommand.None] = new ParameterInfo(ProjectorCommand.None);
+
+            // Entries without a min, max or default (like this one and the enum-typed entries) use
+            // the shorter ParameterInfo overload. Their allowed values come from the given type.
+            parameters[ProjectorCommand.Discovery] = new ParameterInfo(CommandCategory.Projector, ProjectorCommand.Discovery, typeof(string), "Discovery", ParameterFlags.ReadOnly);
+
+            // Source
+            parameters[ProjectorCommand.Input] = new ParameterInfo(CommandCategory.Source, ProjectorCommand.Input, typeof(InputHL), "Input source", ParameterFlags.Basic);
+            parameters[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.Source, ProjectorCommand.TestPattern, typeof(TestPattern1), "Test pattern", ParameterFlags.Basic);
+
+            // Lens
+            parameters[ProjectorCommand.LensLock] = new ParameterInfo(CommandCategory.Screen, ProjectorCommand.LensLock, typeof(bool), "Lens lock", 0, 1, ParameterFlags.Basic);
+
+            // Color
+            parameters[ProjectorCommand.ColorSpace] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorSpace, typeof(ColorSpace), "Color Space", ParameterFlags.Basic);
+            // The display names here spell "Colour" while the neighbouring entry says "Color".
+            // These strings are shown as they stand, so keep them unchanged unless the display
+            // text should change.
+            parameters[ProjectorCommand.ColorMode] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorMode, typeof(ColorMode), "Colour Mode", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorTemperature] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorTemperature, typeof(ColorTemp), "Colour Temperature", ParameterFlags.InstallerOnly);
+            // Registered under ColorMaxMode, not ColorMax, so a category query for ColorMax
+            // returns only the coordinate entries below and not this mode selector.
+            parameters[ProjectorCommand.ColorMax] = new ParameterInfo(CommandCategory.ColorMaxMode, ProjectorCommand.ColorMax, typeof(ColorMax1), "ColorMax", ParameterFlags.InstallerOnly);
+
+            // ColorMax
+            parameters[ProjectorCommand.VCGDRX] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.VCGDRX, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGDRY] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.VCGDRY, typeof(int), "MCGD RY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGDGX] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.VCGDGX, typeof(int), "MCGD GX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGDGY] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.VCGDGY, typeof(int), "MCGD GY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGDBX] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.VCGDBX, typeof(int), "MCGD BX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGDBY] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.VCGDBY, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGDWX] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.VCGDWX, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGDWY] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.VCGDWY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.InstallerOnly);
+
+            // ColorMax2D
+            parameters[ProjectorCommand.VCGD2DRX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DRX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            // The ColorMax2D and ColorMax3D groups reuse the same display names, for example "TCGD
+            // RY" in both. Display names are therefore not unique, and lookups must go by command
+            // key.
+            parameters[ProjectorCommand.VCGD2DRY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DRY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD2DGX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DGX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD2DGY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DGY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD2DBX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DBX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD2DBY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DBY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD2DCX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DCX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD2DCY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DCY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD2DMX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DMX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD2DMY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DMY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD2DYX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DYX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD2DYY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DYY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD2DWX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DWX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD2DWY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DWY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.InstallerOnly);
+
+            // ColorMax3D
+            parameters[ProjectorCommand.VCGD3DRX] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DRX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            // Same 0..999 range and 0 default as the 2D set. Only the category and command differ.
+            parameters[ProjectorCommand.VCGD3DRY] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DRY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD3DGX] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DGX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD3DGY] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DGY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD3DBX] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DBX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD3DBY] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DBY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD3DCX] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DCX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD3DCY] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DCY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD3DMX] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DMX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD3DMY] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DMY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD3DYX] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DYX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD3DYY] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DYY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD3DWX] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DWX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VCGD3DWY] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DWY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.InstallerOnly);
+
+            // ColorManagement
+            parameters[ProjectorCommand.ColorRedHue] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorRedHue, typeof(int), "Red Hue", 0, 200, 100, ParameterFlags.InstallerOnly);
+            // Every ColorManagement entry uses 0..200 with default 100, the midpoint of the range.
+            parameters[ProjectorCommand.ColorGreenHue] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorGreenHue, typeof(int), "Green Hue", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorBlueHue] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorBlueHue, typeof(int), "Blue Hue", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorCyanHue] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorCyanHue, typeof(int), "Cyan Hue", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorMagentaHue] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorMagentaHue, typeof(int), "Magenta Hue", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorYellowHue] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorYellowHue, typeof(int), "Yellow Hue", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorRedSaturation] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorRedSaturation, typeof(int), "Red Saturation", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorGreenSaturation] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorGreenSaturation, typeof(int), "Green Saturation", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorBlueSaturation] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorBlueSaturation, typeof(int), "Blue Saturation", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorCyanSaturation] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorCyanSaturation, typeof(int), "Cyan Saturation", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorMagentaSaturation] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorMagentaSaturation, typeof(int), "Magenta Saturation", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorYellowSaturation] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorYellowSaturation, typeof(int), "Yellow Saturation", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorRedGain] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorRedGain, typeof(int), "Red Gain", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorGreenGain] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorGreenGain, typeof(int), "Green Gain", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorBlueGain] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorBlueGain, typeof(int), "Blue Gain", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorCyanGain] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorCyanGain, typeof(int), "Cyan Gain", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorMagentaGain] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorMagentaGain, typeof(int), "Magenta Gain", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorYellowGain] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorYellowGain, typeof(int), "Yellow Gain", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorWhiteBalanceRed] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorWhiteBalanceRed, typeof(int), "White Balance Red", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorWhiteBalanceGreen] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorWhiteBalanceGreen, typeof(int), "White Balance Green", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorWhiteBalanceBlue] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorWhiteBalanceBlue, typeof(int), "White Balance Blue", 0, 200, 100, ParameterFlags.InstallerOnly);
+
+            // DCI
+            parameters[ProjectorCommand.DCIRedGain] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.DCIRedGain, typeof(int), "Red gain", 0, 200, 100, ParameterFlags.InstallerOnly);
+            // The DCI gain and lift values share the 0..200 range with default 100.
+            parameters[ProjectorCommand.DCIGreenGain] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.DCIGreenGain, typeof(int), "Green gain", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.DCIBlueGain] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.DCIBlueGain, typeof(int), "Blue gain", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.DCIRedLift] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.DCIRedLift, typeof(int), "Red lift", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.DCIGreenLift] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.DCIGreenLift, typeof(int), "Green lift", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.DCIBlueLift] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.DCIBlueLift, typeof(int), "Blue lift", 0, 200, 100, ParameterFlags.InstallerOnly);
+
+            // Image
+            parameters[ProjectorCommand.Brightness] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Brightness, typeof(int), "Brightness", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.Contrast] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Contrast, typeof(int), "Contrast", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.Gamma] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Gamma, typeof(Gamma1), "Gamma", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Hue] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Hue, typeof(int), "Hue", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.Saturation] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Saturation, typeof(int), "Saturation", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.Freeze] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Freeze, typeof(bool), "Freeze", 0, 1, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.DynamicBlack] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.EcoMode, typeof(bool), "Dynamic black", 0, 1, 0, ParameterFlags.Basic);
+
+            // Laser
+            parameters[ProjectorCommand.LaserMode] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserMode, typeof(LaserMode), "Laser mode", ParameterFlags.Basic);
+            // The lower bound is 30, not 0, so the laser power range is 30..100 with default 100
+            // at the top.
+            parameters[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserPower, typeof(int), "Laser power", 30, 100, 100, ParameterFlags.Basic);
+            parameters[ProjectorCommand.LaserHours] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserHours, typeof(int), "Laser Hours", ParameterFlags.ReadOnly);
+
+            // Image Transform
+            parameters[ProjectorCommand.DigitalPanBounds] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.DigitalPanBounds, typeof(int), "Digital Pan Bounds", -1000, 1000, 320, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.DigitalShiftBounds] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.DigitalShiftBounds, typeof(int), "Digital Shift Bounds", -1000, 1000, 200, ParameterFlags.InstallerOnly);
+
+            parameters[ProjectorCommand.Overscan] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.Overscan, typeof(Overscan), "Overscan percentage", ParameterFlags.Basic);
+
+            parameters[ProjectorCommand.AspectRatio] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect Ratio", ParameterFlags.Basic);
+
+            parameters[ProjectorCommand.DigitalZoom] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.DigitalZoom, typeof(int), "Digital Zoom", 0, 100, 0, ParameterFlags.InstallerOnly);
+            // Symmetric range: 641 steps from -320 to 320, centred on default 0.
+            parameters[ProjectorCommand.DigitalPan] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -320, 320, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.DigitalShift] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.DigitalShift, typeof(int), "Digital Shift", -200, 200, 0, ParameterFlags.InstallerOnly);
+
+            // VGA
+            parameters[ProjectorCommand.VGATracking] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.VGATracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.Basic);
+            parameters[ProjectorCommand.VGASyncLevel] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.VGASyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.Basic);
+            parameters[ProjectorCommand.VGAPhase] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.VGAPhase, typeof(int), "VGA Phase", 0, 200, 100, ParameterFlags.InstallerOnly);
+            // The position entries are filed under Position, not VGA, even though they sit with
+            // the VGA block. They carry Getable rather than Basic or InstallerOnly.
+            parameters[ProjectorCommand.VPosition] = new ParameterInfo(CommandCategory.Position, ProjectorCommand.VPosition, typeof(int), "V-Position", 0, 200, 100, ParameterFlags.Getable);
+            parameters[ProjectorCommand.HPosition] = new ParameterInfo(CommandCategory.Position, ProjectorCommand.HPosition, typeof(int), "H-Position", 0, 200, 100, ParameterFlags.Getable);
+
+            // Geometry
+            parameters[ProjectorCommand.WarpMode] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.WarpMode, typeof(WarpMode), "Warp mode", ParameterFlags.Basic);
+            parameters[ProjectorCommand.HorizontalKeystone] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.HorizontalKeystone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.VerticalKeystone] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.VerticalKeystone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.RotationAngle] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.RotationAngle, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.Basic);
+            // The pin barrel range is asymmetric, -150..300, so the default 0 is not the midpoint.
+            parameters[ProjectorCommand.HorizontalPinBarrel] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.HorizontalPinBarrel, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.VerticalPinBarrel] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.VerticalPinBarrel, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.Basic);
+            // Corner X offsets use ±192 and Y offsets use ±120. Each corner uses both ranges, one
+            // per axis.
+            parameters[ProjectorCommand.UpLeftX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.UpLeftX, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.UpLeftY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.UpLeftY, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.UpRightX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.UpRightX, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.UpRightY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.UpRightY, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.LowerLeftX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.LowerLeftX, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.LowerLeftY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.LowerLeftY, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.LowerRightX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.LowerRightX, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.LowerRightY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.LowerRightY, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.Basic);
+
+            // 3D
+            parameters[ProjectorCommand.Format3D] = new ParameterInfo(CommandCategory.Dual3D, ProjectorCommand.Format3D, typeof(Format3D), "3D format", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.DarkTime3D] = new ParameterInfo(CommandCategory.Dual3D, ProjectorCommand.DarkTime3D, typeof(DarkTime3D), "3D Dark time", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Dominance3D] = new ParameterInfo(CommandCategory.Dual3D, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.SyncOffset3D] = new ParameterInfo(CommandCategory.Dual3D, ProjectorCommand.SyncOffset3D, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.Basic);
+            parameters[ProjectorCommand.SyncRef3D] = new ParameterInfo(CommandCategory.Dual3D, ProjectorCommand.SyncRef3D, typeof(SyncRef3D), "3D Sync ref", ParameterFlags.InstallerOnly);
+
+            // Expandable
+            parameters[ProjectorCommand.ImageMasking] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.ImageMasking, typeof(bool), "EB Enabled", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Pattern] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.Pattern, typeof(bool), "EB Pattern", ParameterFlags.Basic);
+            // The blanking widths allow 0..500. The BLU values below allow 0..32, and the colour
+            // values allow 0..255.
+            parameters[ProjectorCommand.MaskTop] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskTop, typeof(int), "Top blanking", 0, 500, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.MaskBottom] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskBottom, typeof(int), "Bottom blanking", 0, 500, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.MaskLeft] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskLeft, typeof(int), "Left blanking", 0, 500, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.MaskRight] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskRight, typeof(int), "Right blanking", 0, 500, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.MaskBluTop] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskBluTop, typeof(int), "BLU Top", 0, 32, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.MaskBluBottom] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskBluBottom, typeof(int), "BLU Bottom", 0, 32, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.MaskBluLeft] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskBluLeft, typeof(int), "BLU Left", 0, 32, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.MaskBluRight] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskBluRight, typeof(int), "BLU Right", 0, 32, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.MaskRedColor] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskRedColor, typeof(int), "EB Red", 0, 255, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.MaskGreenColor] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskGreenColor, typeof(int), "EB Green", 0, 255, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.MaskBlueColor] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskBlueColor, typeof(int), "EB Blue", 0, 255, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.MaskAllColor] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskAllColor, typeof(int), "EB All", 0, 255, 0, ParameterFlags.Basic);
+            // The left and right start values allow 0..710, while top and bottom allow 0..390.
+            parameters[ProjectorCommand.MaskLeftStart] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskLeftStart, typeof(int), "EB Left Start", 0, 710, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.MaskRightStart] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskRightStart, typeof(int), "EB Right Start", 0, 710, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.MaskTopStart] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskTopStart, typeof(int), "EB Top Start", 0, 390, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.MaskDownStart] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskDownStart, typeof(int), "EB Bottom Start", 0, 390, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.ImageMaskingCorrection] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.ImageMaskingCorrection, typeof(int), "EB Gamma Adjust", -100, 100, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.ImageMaskingBluCorrection] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.ImageMaskingBluCorrection, typeof(int), "EB BLU Gamma Adjust", -100, 100, 0, ParameterFlags.Basic);
+
+            //Sharpness
+            parameters[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 15, 10, ParameterFlags.InstallerOnly);
+
+            //Noise Reduction
+            parameters[ProjectorCommand.Temporal] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.Temporal, typeof(NoiseReduction), "Temporal", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Block] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.Block, typeof(NoiseReduction), "Block", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Mosquito] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.Mosquito, typeof(NoiseReduction), "Mosquito", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Horizontal] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.Horizontal, typeof(NoiseReduction), "Horizontal", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Vertical] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.Vertical, typeof(NoiseReduction), "Vertical", ParameterFlags.Basic);
+
+            //Screen Mask
+            parameters[ProjectorCommand.ScreenMaskTop] = new ParameterInfo(CommandCategory.ScreenMask, ProjectorCommand.ScreenMaskTop, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.ScreenMaskBottom] = new ParameterInfo(CommandCategory.ScreenMask, ProjectorCommand.ScreenMaskBottom, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.Basic);
+            // The screen mask limits differ by axis: top and bottom allow 0..360, left and right
+            // allow 0..534.
+            parameters[ProjectorCommand.ScreenMaskLeft] = new ParameterInfo(CommandCategory.ScreenMask, ProjectorCommand.ScreenMaskLeft, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.ScreenMaskRight] = new ParameterInfo(CommandCategory.ScreenMask, ProjectorCommand.ScreenMaskRight, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.Basic);
+
+            //Installation
+            parameters[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.Orientation, typeof(Orientation1), "Orientation", ParameterFlags.Basic);
+            parameters[ProjectorCommand.StartupLogo] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.StartupLogo, typeof(bool), "Startup Logo", 0, 1, 1, ParameterFlags.Basic);
+            parameters[ProjectorCommand.BlankScreen] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.BlankScreen, typeof(BlankScreen1), "Blank Screen", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Trigger] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.Trigger, typeof(Trigger), "Trigger 1", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Trigger2] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.Trigger2, typeof(Trigger), "Trigger 2", ParameterFlags.Basic);
+            parameters[ProjectorCommand.AutoSource] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.AutoSource, typeof(bool), "Auto Source", 0, 1, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.ScreenSetting] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.ScreenSetting, typeof(ScreenSetting1), "Screen setting", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.CheckAltitude] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.CheckAltitude, typeof(Altitude), "High  Altitude", ParameterFlags.Basic);
+            parameters[ProjectorCommand.WarpCustom] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.WarpCustom, typeof(WarpCustomMode2), "Warp custom", ParameterFlags.Basic);
+
+            //OSD
+            parameters[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDLanguage, typeof(OSDLanguage2), "OSD Language", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.OSDMenuPosition] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDMenuPosition, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.OSDTransparency] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.OSDMessages] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDMessages, typeof(bool), "OSD Messages", ParameterFlags.InstallerOnly);
+
+            //MemoryPreset
+            parameters[ProjectorCommand.RecallPreset] = new ParameterInfo(CommandCategory.MemoryPreset, ProjectorCommand.RecallPreset, typeof(MemoryPreset), "Recall Preset", ParameterFlags.InstallerOnly);
+            // SavePreset is the only WriteOnly entry. A flags query for a readable flag will not
+            // return it.
+            parameters[ProjectorCommand.SavePreset] = new ParameterInfo(CommandCategory.MemoryPreset, ProjectorCommand.SavePreset, typeof(MemoryPreset), "Save Preset", ParameterFlags.WriteOnly);
+
+            //NetworkControl
+            parameters[ProjectorCommand.NetworkControl] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkControl, typeof(NetworkMode), "Net Mode", ParameterFlags.Basic);
+            parameters[ProjectorCommand.NetworkDHCP] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkDHCP, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.Basic);
+            // String-typed entries have no numeric range. Their format is left to the value text.
+            parameters[ProjectorCommand.NetworkIPAddress] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkIPAddress, typeof(string), "Net IP", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.NetworkSubnet] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkSubnet, typeof(string), "Net Subnet", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.NetworkGateway] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkGateway, typeof(string), "Net Gateway", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.NetworkDNS] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkDNS, typeof(string), "Net DNS", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.NetWorkTelnetCircuit] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetWorkTelnetCircuit, typeof(bool), "AMX Control", 0, 1, 1, ParameterFlags.Basic);
+            parameters[ProjectorCommand.NetWorkHttpCircuit] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetWorkHttpCircuit, typeof(bool), "Net Power", 0, 1, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.NetworkEth0Addr] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkEth0Addr, typeof(string), "Net MAC", ParameterFlags.InstallerOnly);
+
+            //Lamp
+            parameters[ProjectorCommand.ShutterState] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.ShutterState, typeof(bool), "Shutter state", 0, 1, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.PowerState] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.PowerState, typeof(bool), "Power status", 0, 1, 0, ParameterFlags.Basic);
+
+            //Parameters
+            parameters[ProjectorCommand.Version] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.Version, typeof(string), "S/W version", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.SerialNumber] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.SerialNumber, typeof(string), "Serial number", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.ActiveSource] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.ActiveSource, typeof(string), "Active Source", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.Signal] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.Signal, typeof(string), "Signal", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.HRefresh] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.HRefresh, typeof(string), "H-Refresh", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.VRefresh] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.VRefresh, typeof(string), "V-Refresh", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.PixelClock] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.PixelClock, typeof(string), "Pixel Clock", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.TotalHours] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.TotalHours, typeof(string), "Total Hours", ParameterFlags.ReadOnly);
+
+            //Power Supply
+            parameters[ProjectorCommand.AcVoltage] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.AcVoltage, typeof(string), "AC Voltage", ParameterFlags.ReadOnly);
+
+            //Thermostat
+            parameters[ProjectorCommand.Altitude] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.Altitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.Pressure] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.Pressure, typeof(string), "Pressure", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.LaserPowerInfo] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.LaserPowerInfo, typeof(int), "Laser Power", ParameterFlags.ReadOnly);
+            // These two temperature readings are filed under CoolingFan, although they appear in
+            // the thermostat block.
+            parameters[ProjectorCommand.PowerInTemp] = new ParameterInfo(CommandCategory.CoolingFan, ProjectorCommand.PowerInTemp, typeof(int), "Power In Temp", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.DMDTemp] = new ParameterInfo(CommandCategory.CoolingFan, ProjectorCommand.DMDTemp, typeof(int), "DMD Temp", ParameterFlags.ReadOnly);
+
+            //Error State
+            parameters[ProjectorCommand.ErrorStatus] = new ParameterInfo(CommandCategory.ErrorState, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.ErrorCode] = new ParameterInfo(CommandCategory.ErrorState, ProjectorCommand.ErrorCode, typeof(string), "Error Code", ParameterFlags.ReadOnly);
+
+            //Remote
+            parameters[ProjectorCommand.RemoteCommEnable] = new ParameterInfo(CommandCategory.RemoteControl, ProjectorCommand.RemoteCommEnable, typeof(bool), "IR Enable", 0, 1, 1, ParameterFlags.Basic);
+            parameters[ProjectorCommand.RemoteCommCode] = new ParameterInfo(CommandCategory.RemoteControl, ProjectorCommand.RemoteCommCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.Basic);
+
+            //Picture in Picture
+            parameters[ProjectorCommand.PipMode] = new ParameterInfo(CommandCategory.PictureInPicture, ProjectorCommand.PipMode, typeof(bool), "PIP Mode", ParameterFlags.Basic);
+            parameters[ProjectorCommand.PipInput] = new ParameterInfo(CommandCategory.PictureInPicture, ProjectorCommand.PipInput, typeof(PipInputEV), "PIP Input", ParameterFlags.Basic);
+            parameters[ProjectorCommand.PipPosition] = new ParameterInfo(CommandCategory.PictureInPicture, ProjectorCommand.PipPosition, typeof(PipPosition), "PIP Position", ParameterFlags.Basic);
+
+            //Timers
+            parameters[ProjectorCommand.Auto_Power_Off] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Auto_Power_Off, typeof(bool), "Auto Power Off", 0, 1, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Auto_Power_On] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Auto_Power_On, typeof(bool), "Auto Power On", 0, 1, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule_Power] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule_Power, typeof(bool), "Schedule Power", 0, 1, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule_1_On_Day] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule_1_On_Day, typeof(string), "Schedule 1 On Day", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule_1_On_Time] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule_1_On_Time, typeof(string), "Schedule 1 On Time", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule_1_Off_Day] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule_1_Off_Day, typeof(string), "Schedule 1 Off Day", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule_1_Off_Time] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule_1_Off_Time, typeof(string), "Schedule 1 Off Time", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule_2_On_Day] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule_2_On_Day, typeof(string), "Schedule 2 On Day", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule_2_On_Time] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule_2_On_Time, typeof(string), "Schedule 2 On Time", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule_2_Off_Day] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule_2_Off_Day, typeof(string), "Schedule 2 Off Day", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule_2_Off_Time] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule_2_Off_Time, typeof(string), "Schedule 2 Off Time", ParameterFlags.Basic);
+            
+            //DateTime
+            parameters[ProjectorCommand.Date] = new ParameterInfo(CommandCategory.DateTime, ProjectorCommand.Date, typeof(string), "Date", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Time] = new ParameterInfo(CommandCategory.DateTime, ProjectorCommand.Time, typeof(string), "Time", ParameterFlags.Basic);
+            // Timezone allows -11..12, which is 24 whole-hour values, with default 0.
+            parameters[ProjectorCommand.Timezone] = new ParameterInfo(CommandCategory.DateTime, ProjectorCommand.Timezone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.Basic);
+
+            // Custom mask
+            parameters[ProjectorCommand.CustomMask] = new ParameterInfo(CommandCategory.CustomMask, ProjectorCommand.CustomMask, typeof(CustomMask), "Custom Mask", ParameterFlags.Basic);
+
+
+            // No entry in this table uses the UHP_Mask category, so the lamp filtering in the
+            // projector-aware queries never adds anything from this table.
+            return parameters;
+        }
+
+        // -- Static Methods ------------------------------------------------------
+
+        public static List<ProjectorCommand> GetParameters(CommandCategory category)
+        {
+            List<ProjectorCommand> parametersList = new List<ProjectorCommand>();
+
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            {
+                if (pair.Value.Category == category)
+                {
+                    parametersList.Add(pair.Key);
+                }
+            }
+
+            return parametersList;
+        }
+
+        /// <summary>
+        /// Returns commands having all bits of flags set. Passing no bits (zero) matches every
+        /// entry, including None.
+        /// </summary>
+        public static List<ProjectorCommand> GetParameters(ParameterFlags flags)
+        {
+            List<ProjectorCommand> parametersList = new List<ProjectorCommand>();
+
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            {
+                // This checks for a superset of flags, not an overlap. Entries with only some of
+                // the requested bits are skipped.
+                if ((pair.Value.Flags & flags) == flags)
+                {
+                    parametersList.Add(pair.Key);
+                }
+            }
+
+            return parametersList;
+        }
+
+
+        /// <summary>
+        /// Same flag match as above, plus projector-specific filtering. The projector must not be
+        /// null, since its properties are read for every matching entry.
+        /// </summary>
+        public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
+         {
+            List<ProjectorCommand> parametersList = new List<ProjectorCommand>();
+
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            {
+                ProjectorCommand parameter = pair.Key;
+
+                if ((pair.Value.Flags & flags) == flags)
+                {
+                    // The 3D check runs before the lamp check, so a 3D command on a projector that
+                    // is not 3D is dropped whatever its category.
+                    if (!projector.Is3DProjector && Is3DParameter(parameter))
+                        continue;
+
+                    // UHP_Mask entries are kept only when they belong to the set for the
+                    // projector's lamp count. Lamp counts other than 1, 2 or 4 drop every UHP_Mask
+                    // entry.
+                    if (pair.Value.Category == CommandCategory.UHP_Mask)
+                    {
+                        if (projector.LampCount == 1 && IsSingleLampParameter(parameter))
+                            parametersList.Add(pair.Key);
+                        else if (projector.LampCount == 2 && IsDualLampParameter(parameter))
+                            parametersList.Add(pair.Key);
+                        else if (projector.LampCount == 4 && IsQuadLampParameter(parameter))
+                            parametersList.Add(pair.Key);
+                    }
+                    else
+                    {
+                        parametersList.Add(pair.Key);
+                    }
+                }
+            }
+
+            return parametersList;
+        }
+
+        /// <summary>
+        /// Mirrors the projector-aware GetParameters but returns the ParameterInfo values. Keep the
+        /// two filters identical, or callers will see keys and infos that disagree.
+        /// </summary>
+        public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
+        {
+            List<ParameterInfo> parametersList = new List<ParameterInfo>();
+
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            {
+                ProjectorCommand parameter = pair.Key;
+
+                if ((pair.Value.Flags & flags) == flags)
+                {
+                    if (!projector.Is3DProjector && Is3DParameter(parameter))
+                        continue;
+
+                    if (pair.Value.Category == CommandCategory.UHP_Mask)
+                    {
+                        if (projector.LampCount == 1 && IsSingleLampParameter(parameter))
+                            parametersList.Add(pair.Value);
+                        else if (projector.LampCount == 2 && IsDualLampParameter(parameter))
+                            parametersList.Add(pair.Value);
+                        else if (projector.LampCount == 4 && IsQuadLampParameter(parameter))
+                            parametersList.Add(pair.Value);
+                    }
+                    else
+                    {
+                        parametersList.Add(pair.Value);
+                    }
+                }
+            }
+
+            return parametersList;
+        }
+
+        /// <summary>
+        /// Returns an array rather than a list. It is empty, never null, when the category has no
+        /// entries.
+        /// </summary>
+        public static ParameterInfo[] GetParameterInfo(CommandCategory category)
+        {
+            List<ParameterInfo> parametersList = new List<ParameterInfo>();
+
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            {
+                if (pair.Value.Category == category)
+                {
+                    parametersList.Add(pair.Value);
+                }
+            }
+
+            return parametersList.ToArray();
+        }
+
+        /// <summary>
+        /// Several commands listed here have no entry in this table, so they only matter if the
+        /// table gains them.
+        /// </summary>
+        public static bool Is3DParameter(ProjectorCommand parameter)
+        {
+            switch (parameter)
+            {
+                case ProjectorCommand.Enable3D:
+                case ProjectorCommand.Input3D:
+                case ProjectorCommand.Format3D:
+                case ProjectorCommand.DarkTime3D:
+                case ProjectorCommand.SyncOffset3D:
+                case ProjectorCommand.SyncOutput3D:
+                case ProjectorCommand.Dominance3D:
+                case ProjectorCommand.SyncInvert3D:
+                case ProjectorCommand.LeftEyeZoom:
+                case ProjectorCommand.RightEyeZoom:
+                case ProjectorCommand.StereoSeparation:
+                    return true;
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// A single lamp gets only the index-1 settings and EnableSingle.
+        /// </summary>
+        public static bool IsSingleLampParameter(ProjectorCommand parameter)
+        {
+            switch (parameter)
+            {
+                case ProjectorCommand.EnableSingle:
+                case ProjectorCommand.ThresholdValue1:
+                case ProjectorCommand.CustomMask1:
+                case ProjectorCommand.LampPower1:
+                    return true;
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// The dual set adds LampConfig and the index-2 settings to the single set.
+        /// </summary>
+        public static bool IsDualLampParameter(ProjectorCommand parameter)
+        {
+            switch (parameter)
+            {
+                case ProjectorCommand.LampConfig:
+                case ProjectorCommand.EnableSingle:
+                case ProjectorCommand.ThresholdValue1:
+                case ProjectorCommand.ThresholdValue2:
+                case ProjectorCommand.CustomMask1:
+                case ProjectorCommand.CustomMask2:
+                case ProjectorCommand.LampPower1:
+                case ProjectorCommand.LampPower2:
+                    return true;
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// The quad set holds every indexed setting from 1 to 4, plus LampConfig and EnableSingle.
+        /// </summary>
+        public static bool IsQuadLampParameter(ProjectorCommand parameter)
+        {
+            switch (parameter)
+            {
+                case ProjectorCommand.LampConfig:
+                case ProjectorCommand.EnableSingle:
+                case ProjectorCommand.ThresholdValue1:
+                case ProjectorCommand.ThresholdValue2:
+                case ProjectorCommand.ThresholdValue3:
+                case ProjectorCommand.ThresholdValue4:
+                case ProjectorCommand.CustomMask1:
+                case ProjectorCommand.CustomMask2:
+                case ProjectorCommand.CustomMask3:
+                case ProjectorCommand.CustomMask4:
+                case ProjectorCommand.LampPower1:
+                case ProjectorCommand.LampPower2:
+                case ProjectorCommand.LampPower3:
+                case ProjectorCommand.LampPower4:
+                    return true;
+            }
+
+            return false;
+        }
+
+
+        // -- Properties ----------------------------------------------------------
+
+        public static Dictionary<ProjectorCommand, ParameterInfo> Parameters
+        {
+            get
+            {
+                // The table is built once on first read and then reused. Later reads return the
+                // same dictionary instance, so changes made through it are seen by every caller.
+                if (_parameters == null)
+                    _parameters = CreateParameterTable();
+
+                return _parameters;
+            }
+        }
+    }
+}

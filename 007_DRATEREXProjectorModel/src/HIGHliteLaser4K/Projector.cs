@@ -1,0 +1,3492 @@
+using DRATEREX.Projector.Groups;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Warp;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace DRATEREX.Projector.Model.HIGHliteLaser4K
+{
+    /// <summary>
+    /// Model of one laser 4K projector. It keeps a local copy of every setting and maps it to and
+    /// from protocol packets through GetCommandValue and SetCommandValue. It also answers group
+    /// control, warp connection queries, and saving or restoring settings to a file.
+    /// </summary>
+    public sealed class Projector : global::DRATEREX.Projector.Projector, IGroupProjector, IGamutData, Tools.Warp.IDPOmnitekWarpProjector, IEdgeBlendData
+    {
+        #region Private fields
+        /// <summary>
+        /// Read and written as a raw integer cast through eDSUB_PIN11, not through GetEnum, so
+        /// values outside the enum are kept as they come.
+        /// </summary>
+        private WarpDB9Mode _warpDB9Mode;
+        /// <summary>
+        /// Read and written as a raw integer cast through eDSUB_PIN14, not through GetEnum.
+        /// </summary>
+        private WarpChipSelect _warpChipSelect;
+
+        /// <summary>
+        /// Filled by both ePROJECTOR_VERSION and eVERSION replies. Reported back under eVERSION
+        /// through SoftVersion.
+        /// </summary>
+        private string _softVersion;
+        private string _softVersion1;
+        private string _softVersion2;
+        private string _softVersion3;
+        /// <summary>
+        /// Filled from eLASER_KEY replies. Exposed as WarpKey and reset from null to empty in
+        /// ResetDefaults.
+        /// </summary>
+        private string _warpKey;
+        private string _laserHours;
+
+        private string _lanMac;
+        private string _signal;
+        private string _hRefresh;
+        private string _vRefresh;
+        private string _pixelClock;
+        /// <summary>
+        /// Only stored and returned through IWarpProjector.ComPort. The warp link itself reports
+        /// LAN as its connection type.
+        /// </summary>
+        private string _warpComPort;
+
+        private string _serviceLanIP;
+        private string _serviceLanSubnet;
+        private string _serviceLanGateway;
+        private string _serviceLanDNS;
+        private string _serviceLanMac;
+
+        private string _atmosAltitude;
+        private string _atmosPressure;
+        private string _fanSpeedInfo;
+        private string _acVoltage;
+        /// <summary>
+        /// Filled from eLASER_STATUS replies. It has no setter, so only a reply or ResetDefaults
+        /// changes it.
+        /// </summary>
+        private int _laserStatus;
+
+        private int _brightness;
+        private int _contrast;
+        private int _hue;
+        private int _saturation;
+        private int _sharpness;
+        private int _horzKeystone = 0;
+        private int _vertKeystone = 0;
+        private int _horzPinBarrel;
+        private int _vertPinBarrel;
+        private int _rotation;
+        private int _vgaPhase;
+        private int _laserPower;
+        private int _vgaTracking;
+        private int _vgaSyncLevel;
+        private int _digitalZoom;
+        private int _digitalZoomPan;
+        private int _digitalZoomScan;
+        private int _irCode;
+
+        private int _totalHours = 0;
+        private int _errorCode = 0;
+        private int _tiltDegree = 0;
+        private int _portraitDegree = 0;
+        private int _laserPowerInfo;
+        private int _powerInTemp;
+        private int _radiatorInTemp;
+        private int _dmdTemp;
+        private int _laserBank1Temp;
+        private int _laserBank2Temp;
+        private int _waterPumpSpeed;
+
+        private int _hsgHueRed;
+        private int _hsgHueGreen;
+        private int _hsgHueBlue;
+        private int _hsgHueCyan;
+        private int _hsgHueMagenta;
+        private int _hsgHueYellow;
+
+        private int _hsgSaturationRed;
+        private int _hsgSaturationGreen;
+        private int _hsgSaturationBlue;
+        private int _hsgSaturationCyan;
+        private int _hsgSaturationMagenta;
+        private int _hsgSaturationYellow;
+
+        private int _hsgGainRed;
+        private int _hsgGainGreen;
+        private int _hsgGainBlue;
+        private int _hsgGainCyan;
+        private int _hsgGainMagenta;
+        private int _hsgGainYellow;
+
+        private int _hsgWhiteBalanceRed;
+        private int _hsgWhiteBalanceGreen;
+        private int _hsgWhiteBalanceBlue;
+
+        private int _keystoneRotation;
+        private int _pinBarrelKeystoneH;
+        private int _pinBarrelKeystoneV;
+        private int _pinBarrelRotation;
+
+        private Point _4cornerUL = Point.Empty;
+        private Point _4cornerUR = Point.Empty;
+        private Point _4cornerLL = Point.Empty;
+        private Point _4cornerLR = Point.Empty;
+
+        private bool _autoPowerOff;
+        private bool _autoPowerOn;
+        private bool _startupLogo;
+        private bool _autoSource;
+        private bool _irEnable;
+        private bool _lanStandby;
+        private bool _warpEnabled = false;
+
+        private bool _lensLock;
+        private bool _freeze;
+        private bool _autoTestPattern;
+        private bool _dynamicBlack;
+        private bool _lanAmxControl;
+        private bool _instantStartup;
+
+        /// <summary>
+        /// Length of McgdData. Slots 0 to 2 hold maximum output for blue, green and red, slots 3 to
+        /// 5 hold minimum output in the same order, and slots 6 and 7 hold the blue and green
+        /// offsets.
+        /// </summary>
+        private const int MCGD_TABLE_SIZE = 8;
+        /// <summary>
+        /// Length of each TCGD table. Slots 0 to 3 are input points 1 to 4, slots 4 to 7 are output
+        /// points 1 to 4, slots 8 to 10 are offsets for blue, green and red, and slots 11 to 13 are
+        /// slopes in the same colour order.
+        /// </summary>
+        private const int TCGD_TABLE_SIZE = 14;
+
+        /// <summary>
+        /// Port reported to the warp tool through IWarpProjector.ConnectionPort, together with
+        /// LanIP.
+        /// </summary>
+        private const int WARP_IP_PORTNO = 8000;
+        #endregion
+
+        #region FY2021 Additional Hihglite Parameter
+
+        /// <summary>
+        /// The arrays are created once and only their elements are replaced by packets, so callers
+        /// that hold the reference see later updates. The setter is private to keep that reference
+        /// fixed.
+        /// </summary>
+        public float[] McgdData { get; private set; } = new float[MCGD_TABLE_SIZE];
+
+        /// <summary>
+        /// The index layout is the one described for TCGD_TABLE_SIZE. It is shared by Tcgd2Data and
+        /// by the eTCGD1 cases in both packet switches.
+        /// </summary>
+        public float[] Tcgd1Data { get; private set; } = new float[TCGD_TABLE_SIZE];
+
+        public float[] Tcgd2Data { get; private set; } = new float[TCGD_TABLE_SIZE];
+        #endregion
+
+        #region Public properties
+
+        public LaserMode LaserMode { get; set; } = LaserMode.Eco;
+
+        public InputHL4K Input { get; set; } = InputHL4K.DisplayPort1;
+
+        public TestPattern1 TestPattern { get; set; } = TestPattern1.None;
+
+        public ColorSpace ColorSpace { get; set; } = ColorSpace.Auto;
+
+        public ColorTemp ColorTemp { get; set; } = ColorTemp.Native;
+
+        public ColorMode ColorMode { get; set; } = ColorMode.HDR;
+
+        public ColorMax1 ColorMax { get; set; } = ColorMax1.REC709;
+
+        public AspectRatio AspectRatio { get; set; } = AspectRatio._Auto;
+
+        public Orientation1 Orientation { get; set; } = Orientation1.FrontDesktop;
+
+        public Gamma3 Gamma { get; set; } = Gamma3.G22;
+
+        /// <summary>
+        /// The lift and gain defaults of 100 apply until a reply overwrites them. ResetDefaults
+        /// does not reset these six values.
+        /// </summary>
+        public int RedLift { get; set; } = 100;
+
+        public int GreenLift { get; set; } = 100;
+
+        public int BlueLift { get; set; } = 100;
+
+        public int RedGain { get; set; } = 100;
+
+        public int GreenGain { get; set; } = 100;
+
+        public int BlueGain { get; set; } = 100;
+
+        #endregion
+
+        #region Public EdgeBlend Property
+        public bool EdgeBlendStatus { get; set; } = false;
+
+        public bool EdgeBlendAlignPattern { get; set; } = false;
+
+        public int EdgeBlendTop { get; set; } = 0;
+
+        public int EdgeBlendBottom { get; set; } = 0;
+
+        public int EdgeBlendLeft { get; set; } = 0;
+
+        public int EdgeBlendRight { get; set; } = 0;
+
+        public int EdgeBlendBluTop { get; set; } = 0;
+
+        public int EdgeBlendBluBottom { get; set; } = 0;
+
+        public int EdgeBlendBluLeft { get; set; } = 0;
+
+        public int EdgeBlendBluRight { get; set; } = 0;
+
+        public int EdgeBlendBluRed { get; set; } = 0;
+
+        public int EdgeBlendBluBlue { get; set; } = 0;
+
+        public int EdgeBlendBluGreen { get; set; } = 0;
+        #endregion
+
+        #region Public Blanking margin Overscan Property
+        public Overscan OverScan { get; set; } = Overscan.Off;
+
+        public int BlankingTop { get; set; } = 0;
+
+        public int BlankingBottom { get; set; } = 0;
+
+        public int BlankingLeft { get; set; } = 0;
+
+        public int BlankingRight { get; set; } = 0;
+        #endregion
+
+        #region Public properties
+
+        public Altitude4 HighAltitude { get; set; } = Altitude4.Level1;
+
+        public BlankScreen1 BlankScreen { get; set; } = BlankScreen1.Black;
+
+        public Trigger Trigger1 { get; set; } = Trigger.Up;
+
+        public Trigger Trigger2 { get; set; } = Trigger.Up;
+
+        public OSDLanguageUFT1 OSDLanguage { get; set; } = OSDLanguageUFT1.English;
+
+        public OSDMenuPosition OSDMenuPos { get; set; } = OSDMenuPosition.Center;
+
+        public OSDTransparency OSDTransparency { get; set; } = OSDTransparency.Low;
+
+        public OSDTimer OSDTimer { get; set; } = OSDTimer.Sec15;
+
+        public bool OSDMessageBox { get; set; } = true;
+
+        public MemoryPreset RecallPreset { get; set; } = MemoryPreset.A0;
+
+        /// <summary>
+        /// Set only from eCURRENT_SOURCE replies. It is a text report and is separate from the
+        /// Input enum.
+        /// </summary>
+        public string ActiveSource { get; private set; } = string.Empty;
+
+        public WarpMode1 ActiveWarp { get; set; } = WarpMode1.Off;
+
+        public NoiseReduction NoiseReductionLevel { get; set; } = NoiseReduction.Off;
+
+        public ScreenSetting1 ScreenSetting { get; set; } = ScreenSetting1.NormalThrowScreen;
+
+        public bool PipMode { get; set; } = false;
+
+        public PipInputEV1 PipInput { get; set; } = PipInputEV1.HDMI2;
+
+        public PipPosition PipPosition { get; set; } = PipPosition.TopLeft;
+
+        public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.None;
+
+        public Tilt Tilt { get; set; } = Tilt.OK;
+
+        public AltitudeInfo AltitudeInfo { get; set; } = AltitudeInfo.Normal;
+
+        /// <summary>
+        /// Date and time strings keep their last good value when a reply cannot be parsed, because
+        /// the setters use "??" against the current value.
+        /// </summary>
+        public string Date { get; set; } = string.Empty;
+
+        public string Time { get; set; } = string.Empty;
+
+        public int TimeZone { get; set; } = 0;
+
+        public bool SchedulePower { get; set; } = false;
+
+        public string Schedule1OnDay { get; set; } = string.Empty;
+
+        public string Schedule1OnTime { get; set; } = string.Empty;
+
+        public string Schedule1OffDay { get; set; } = string.Empty;
+
+        public string Schedule1OffTime { get; set; } = string.Empty;
+
+        public string Schedule2OnDay { get; set; } = string.Empty;
+
+        public string Schedule2OnTime { get; set; } = string.Empty;
+
+        public string Schedule2OffDay { get; set; } = string.Empty;
+
+        public string Schedule2OffTime { get; set; } = string.Empty;
+        #endregion
+
+        #region Public ARC properties
+
+        public int ArcTop { get; set; } = 0;
+
+        public int ArcBottom { get; set; } = 0;
+
+        public int ArcLeft { get; set; } = 0;
+
+        public int ArcRight { get; set; } = 0;
+        #endregion
+
+        #region Public Enumerators
+        public WarpCustomMode2 WarpCustomModeEx { get; set; } = WarpCustomMode2.WarpSlot1;
+
+        public StandbyPower StandbyPower { get; set; } = StandbyPower.Normal;
+
+        public StandbyPeriod StandbyPeriod { get; set; } = StandbyPeriod.SleepMode;
+
+        public LightOffTimer LightOffTimer { get; set; } = LightOffTimer.Off;
+
+        #endregion
+
+        #region Public EdgeBlend Start Property
+        public int EdgeBlendTopStart { get; set; } = 0;
+
+        public int EdgeBlendBottomStart { get; set; } = 0;
+
+        public int EdgeBlendLeftStart { get; set; } = 0;
+
+        public int EdgeBlendRightStart { get; set; } = 0;
+
+        public int EdgeBlendBluAll { get; set; } = 0;
+
+        public int EdgeBlendGammaAdjust { get; set; } = 0;
+
+        public int EdgeBlendBluGammaAdjust { get; set; } = 0;
+
+        #endregion
+
+
+        #region Projector initalisation and GroupProjector functions
+
+        /// <summary>
+        ///  Initializes a new instance of the Projector class.
+        /// </summary>
+        public Projector()
+        {
+            Init();
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the Projector class.
+        /// </summary>
+        /// <param name="information">ProjectorInformation instance.</param>
+        public Projector(ProjectorInformation information)
+            : base(information)
+        {
+            Init();
+        }
+
+        private void Init()
+        {
+            InitModel(ModelType.HIGHliteLaser4K);
+            ResetDefaults();
+        }
+
+        /// <summary>
+        /// Initializes the virtual projector. Override to change default on virtual projector.
+        /// </summary>
+        public override void InitVirtualProjector()
+        {
+            // Sample readings for the virtual projector, so status pages have non-default values
+            // to show.
+            TotalHours = 1215;
+            ErrorStatus = ErrorStatus.FanError;
+        }
+
+        /// <summary>
+        /// This model has no 3D, so the 3D enable is ignored.
+        /// </summary>
+        void IGroupProjector.SetGroup3DEnable(bool enabled)
+        {
+
+        }
+
+        /// <summary>
+        /// Group test patterns are turned into this model's patterns. Values that have no
+        /// counterpart leave TestPattern unchanged.
+        /// </summary>
+        void IGroupProjector.SetGroupParameter(GroupTestPattern parameter)
+        {
+            switch (parameter)
+            {
+                case GroupTestPattern.Black:
+                    TestPattern = TestPattern1.BlackScreen;
+                    break;
+                case GroupTestPattern.CheckerBoard:
+                    TestPattern = TestPattern1.CheckerBoard;
+                    break;
+                case GroupTestPattern.ColourBar:
+                    TestPattern = TestPattern1.ColorBar;
+                    break;
+                case GroupTestPattern.GreyHorizontal:
+                    TestPattern = TestPattern1.GrayHorizontal;
+                    break;
+                case GroupTestPattern.GreyVertical:
+                    TestPattern = TestPattern1.GrayVertical;
+                    break;
+                case GroupTestPattern.White:
+                    TestPattern = TestPattern1.WhiteScreen;
+                    break;
+                case GroupTestPattern.Off:
+                    TestPattern = TestPattern1.None;
+                    break;
+                case GroupTestPattern.AlignmentGrid:
+                    TestPattern = TestPattern1.Grid;
+                    break;
+                default:
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Returns the model value for each group value, or -1 when this model has no counterpart.
+        /// </summary>
+        int IGroupProjector.GetGroupParameter(GroupTestPattern parameter)
+        {
+            switch (parameter)
+            {
+                case GroupTestPattern.Black:
+                    return (int)TestPattern1.BlackScreen;
+                case GroupTestPattern.CheckerBoard:
+                    return (int)TestPattern1.CheckerBoard;
+                case GroupTestPattern.ColourBar:
+                    return (int)TestPattern1.ColorBar;
+                case GroupTestPattern.GreyHorizontal:
+                    return (int)TestPattern1.GrayHorizontal;
+                case GroupTestPattern.GreyVertical:
+                    return (int)TestPattern1.GrayVertical;
+                case GroupTestPattern.White:
+                    return (int)TestPattern1.WhiteScreen;
+                case GroupTestPattern.Off:
+                    return (int)TestPattern1.None;
+                case GroupTestPattern.AlignmentGrid:
+                    return (int)TestPattern1.Grid;
+                default:
+                    return -1;
+            }
+        }
+
+        /// <summary>
+        /// Only five group inputs map here. Any other input leaves Input unchanged.
+        /// </summary>
+        void IGroupProjector.SetGroupParameter(GroupInput parameter)
+        {
+            switch (parameter)
+            {
+                case GroupInput.HDMI1:
+                    Input = InputHL4K.HDMI1;
+                    break;
+                case GroupInput.HDMI2:
+                    Input = InputHL4K.HDMI2;
+                    break;
+                case GroupInput.HDBaseT:
+                    Input = InputHL4K.HDBaseT;
+                    break;
+                case GroupInput.SDI3G:
+                    Input = InputHL4K.SDI;
+                    break;
+                case GroupInput.DisplayPort1:
+                    Input = InputHL4K.DisplayPort1;
+                    break;
+                default:
+                    break;
+            }
+        }
+
+        int IGroupProjector.GetGroupParameter(GroupInput parameter)
+        {
+            switch (parameter)
+            {
+                case GroupInput.HDMI1:
+                    return (int)InputHL4K.HDMI1;
+                case GroupInput.HDMI2:
+                    return (int)InputHL4K.HDMI2;
+                case GroupInput.HDBaseT:
+                    return (int)InputHL4K.HDBaseT;
+                case GroupInput.SDI3G:
+                    return (int)InputHL4K.SDI;
+                case GroupInput.DisplayPort1:
+                    return (int)InputHL4K.DisplayPort1;
+                default:
+                    return -1;
+            }
+        }
+
+        void IGroupProjector.SetGroupParameter(GroupOrientation parameter)
+        {
+            switch (parameter)
+            {
+                case GroupOrientation.DesktopFront:
+                    Orientation = Orientation1.FrontDesktop;
+                    break;
+                case GroupOrientation.DesktopRear:
+                    Orientation = Orientation1.RearDesktop;
+                    break;
+                case GroupOrientation.CeilingFront:
+                    Orientation = Orientation1.FrontCeiling;
+                    break;
+                case GroupOrientation.CeilingRear:
+                    Orientation = Orientation1.RearCeiling;
+                    break;
+            }
+        }
+
+        int IGroupProjector.GetGroupParameter(GroupOrientation parameter)
+        {
+            switch (parameter)
+            {
+                case GroupOrientation.DesktopFront:
+                    return (int)Orientation1.FrontDesktop;
+                case GroupOrientation.DesktopRear:
+                    return (int)Orientation1.RearDesktop;
+                case GroupOrientation.CeilingFront:
+                    return (int)Orientation1.FrontCeiling;
+                case GroupOrientation.CeilingRear:
+                    return (int)Orientation1.RearCeiling;
+                default:
+                    return -1;
+            }
+        }
+
+        void IGroupProjector.SetGroupParameter(GroupGamma parameter)
+        {
+            switch (parameter)
+            {
+                case GroupGamma.G10:
+                    Gamma = Gamma3.G10;
+                    break;
+                case GroupGamma.G18:
+                    Gamma = Gamma3.G18;
+                    break;
+                case GroupGamma.G20:
+                    Gamma = Gamma3.G20;
+                    break;
+                case GroupGamma.G22:
+                    Gamma = Gamma3.G22;
+                    break;
+                case GroupGamma.G235:
+                    Gamma = Gamma3.G235;
+                    break;
+                case GroupGamma.G25:
+                    Gamma = Gamma3.G25;
+                    break;
+                case GroupGamma.SCurve:
+                    Gamma = Gamma3.SCurve;
+                    break;
+            }
+        }
+
+        int IGroupProjector.GetGroupParameter(GroupGamma parameter)
+        {
+            switch (parameter)
+            {
+                case GroupGamma.G10:
+                    return (int)Gamma3.G10;
+                case GroupGamma.G18:
+                    return (int)Gamma3.G18;
+                case GroupGamma.G20:
+                    return (int)Gamma3.G20;
+                case GroupGamma.G22:
+                    return (int)Gamma3.G22;
+                case GroupGamma.G235:
+                    return (int)Gamma3.G235;
+                case GroupGamma.G25:
+                    return (int)Gamma3.G25;
+                case GroupGamma.SCurve:
+                    return (int)Gamma3.SCurve;
+                default:
+                    return -1;
+            }
+        }
+
+        /// <summary>
+        /// A colour temperature only applies in graphics colour mode, so ColorMode is switched
+        /// before ColorTemp is set.
+        /// </summary>
+        void IGroupProjector.SetGroupParameter(GroupColorTemp parameter)
+        {
+            switch (parameter)
+            {
+                case GroupColorTemp.Native:
+                    ColorMode = ColorMode.Graphics;
+                    ColorTemp = ColorTemp.Native;
+                    break;
+                case GroupColorTemp.C3200K:
+                    ColorMode = ColorMode.Graphics;
+                    ColorTemp = ColorTemp.K3200;
+                    break;
+                case GroupColorTemp.C5400K:
+                    ColorMode = ColorMode.Graphics;
+                    ColorTemp = ColorTemp.K5400;
+                    break;
+                case GroupColorTemp.C6500K:
+                    ColorMode = ColorMode.Graphics;
+                    ColorTemp = ColorTemp.K6500;
+                    break;
+                case GroupColorTemp.C7500K:
+                    ColorMode = ColorMode.Graphics;
+                    ColorTemp = ColorTemp.K7500;
+                    break;
+                case GroupColorTemp.C9300K:
+                    ColorMode = ColorMode.Graphics;
+                    ColorTemp = ColorTemp.K9300;
+                    break;
+            }
+        }
+
+        int IGroupProjector.GetGroupParameter(GroupColorTemp parameter)
+        {
+            switch (parameter)
+            {
+                case GroupColorTemp.Native:
+                    return (int)ColorTemp.Native;
+                case GroupColorTemp.C3200K:
+                    return (int)ColorTemp.K3200;
+                case GroupColorTemp.C5400K:
+                    return (int)ColorTemp.K5400;
+                case GroupColorTemp.C6500K:
+                    return (int)ColorTemp.K6500;
+                case GroupColorTemp.C7500K:
+                    return (int)ColorTemp.K7500;
+                case GroupColorTemp.C9300K:
+                    return (int)ColorTemp.K9300;
+                default:
+                    return -1;
+            }
+        }
+
+        /// <summary>
+        /// Gamut choices either set a colour temperature under graphics mode or set ColorMax under
+        /// HDR mode. Auto changes only ColorSpace.
+        /// </summary>
+        void IGroupProjector.SetGroupParameter(GroupGamut parameter)
+        {
+            switch (parameter)
+            {
+                case GroupGamut.Auto:
+                    ColorSpace = ColorSpace.Auto;
+                    break;
+                case GroupGamut.Native:
+                    ColorMode = ColorMode.Graphics;
+                    ColorTemp = ColorTemp.Native;
+                    break;
+                case GroupGamut.REC709:
+                    ColorMode = ColorMode.HDR;
+                    ColorMax = ColorMax1.REC709;
+                    break;
+                case GroupGamut.EBU:
+                    ColorMode = ColorMode.HDR;
+                    ColorMax = ColorMax1.EBU;
+                    break;
+                case GroupGamut.SMPTE_C:
+                    ColorMode = ColorMode.HDR;
+                    ColorMax = ColorMax1.SMPTE_C;
+                    break;
+                case GroupGamut.Peak:
+                    ColorMode = ColorMode.HDR;
+                    ColorMax = ColorMax1.Peak;
+                    break;
+                case GroupGamut.User1:
+                    ColorMode = ColorMode.HDR;
+                    ColorMax = ColorMax1.User1;
+                    break;
+                case GroupGamut.User2:
+                    ColorMode = ColorMode.HDR;
+                    ColorMax = ColorMax1.User2;
+                    break;
+                case GroupGamut.C3200K:
+                    ColorMode = ColorMode.Graphics;
+                    ColorTemp = ColorTemp.K3200;
+                    break;
+                case GroupGamut.C5400K:
+                    ColorMode = ColorMode.Graphics;
+                    ColorTemp = ColorTemp.K5400;
+                    break;
+                case GroupGamut.C6500K:
+                    ColorMode = ColorMode.Graphics;
+                    ColorTemp = ColorTemp.K6500;
+                    break;
+                case GroupGamut.C7500K:
+                    ColorMode = ColorMode.Graphics;
+                    ColorTemp = ColorTemp.K7500;
+                    break;
+                case GroupGamut.C9300K:
+                    ColorMode = ColorMode.Graphics;
+                    ColorTemp = ColorTemp.K9300;
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Only the colour temperature gamuts give a value. Auto and the HDR gamuts return -1.
+        /// </summary>
+        int IGroupProjector.GetGroupParameter(GroupGamut parameter)
+        {
+            switch (parameter)
+            {
+                case GroupGamut.C3200K:
+                    return (int)ColorTemp.K3200;
+                case GroupGamut.C5400K:
+                    return (int)ColorTemp.K5400;
+                case GroupGamut.C6500K:
+                    return (int)ColorTemp.K6500;
+                case GroupGamut.C7500K:
+                    return (int)ColorTemp.K7500;
+                case GroupGamut.C9300K:
+                    return (int)ColorTemp.K9300;
+                case GroupGamut.Native:
+                    return (int)ColorTemp.Native;
+                default:
+                    return -1;
+            }
+        }
+
+        /// <summary>
+        /// This model has no 3D, so the 3D group setters do nothing and the getters return -1.
+        /// </summary>
+        void IGroupProjector.SetGroupParameter(GroupFormat3D parameter)
+        {
+
+        }
+
+        int IGroupProjector.GetGroupParameter(GroupFormat3D parameter)
+        {
+            return -1;
+        }
+
+        void IGroupProjector.SetGroupParameter(GroupFrameRate3D parameter)
+        {
+
+        }
+
+        int IGroupProjector.GetGroupParameter(GroupFrameRate3D parameter)
+        {
+            return -1;
+        }
+
+        void IGroupProjector.SetGroupParameter(GroupDarkTime3D parameter)
+        {
+
+        }
+
+        int IGroupProjector.GetGroupParameter(GroupDarkTime3D parameter)
+        {
+            return -1;
+        }
+
+        void IGroupProjector.SetGroupParameter(GroupDominance3D parameter)
+        {
+
+        }
+
+        int IGroupProjector.GetGroupParameter(GroupDominance3D parameter)
+        {
+            return -1;
+        }
+
+
+ 
+        public Dictionary<ProjectorCommand, ParameterInfo> EdgeBlendProjectorParameterInfoTable
+        {
+            // Builds a new dictionary on every read, so changes to the result are not reflected in
+            // the projector.
+            get
+            {
+                Dictionary<ProjectorCommand, ParameterInfo> items = new Dictionary<ProjectorCommand, ParameterInfo>();
+
+                // Any exception while reading the ArcCategory table is swallowed. The caller then
+                // gets whatever entries were added before the failure, possibly none.
+                try
+                {
+                    ParameterInfo[] temp = (ParameterInfo[])ProjectorParameters.GetParameterInfo(CommandCategory.ArcCategory);
+
+                    ProjectorCommand cmd = ProjectorCommand.eDP_COMMAND_NULL;
+                    bool bValid = false;
+
+                    // Only the edge-blend related commands listed below are kept. A command that
+                    // appears twice keeps its last ParameterInfo because of the indexer
+                    // assignment.
+                    foreach (ParameterInfo pi in temp)
+                    {
+                        switch (pi.Command)
+                        {
+                            case ProjectorCommand.eDP_CAST9_ARC:
+                                cmd = ProjectorCommand.eDP_CAST9_ARC;
+                                bValid = true;
+                                break;
+                            case ProjectorCommand.eDP_CAST9_CURVE:
+                                cmd = ProjectorCommand.eDP_CAST9_CURVE;
+                                bValid = true;
+                                break;
+                            case ProjectorCommand.eSHARPNESS_COMBO:
+                                cmd = ProjectorCommand.eSHARPNESS_COMBO;
+                                bValid = true;
+                                break;
+                            case ProjectorCommand.eCAST9_FAVOR:
+                                cmd = ProjectorCommand.eCAST9_FAVOR;
+                                bValid = true;
+                                break;
+                            case ProjectorCommand.eCAST9_GAMMA_STAT:
+                                cmd = ProjectorCommand.eCAST9_GAMMA_STAT;
+                                bValid = true;
+                                break;
+                            case ProjectorCommand.eCAST9_GAMMA_ADJUST:
+                                cmd = ProjectorCommand.eCAST9_GAMMA_ADJUST;
+                                bValid = true;
+                                break;
+                            case ProjectorCommand.eCAST9_DIRECT4POINT:
+                                cmd = ProjectorCommand.eCAST9_DIRECT4POINT;
+                                bValid = true;
+                                break;
+                            case ProjectorCommand.eSHARPNESS_HIGH_PASS:
+                                cmd = ProjectorCommand.eSHARPNESS_HIGH_PASS;
+                                bValid = true;
+                                break;
+
+                            case ProjectorCommand.eCAST9_STATUS:
+                                cmd = ProjectorCommand.eCAST9_STATUS;
+                                bValid = true;
+                                break;
+                            case ProjectorCommand.eCAST9_OVERALL:
+                                cmd = ProjectorCommand.eCAST9_OVERALL;
+                                bValid = true;
+                                break;
+                            case ProjectorCommand.eCAST9_TOP:
+                                cmd = ProjectorCommand.eCAST9_TOP;
+                                bValid = true;
+                                break;
+                            case ProjectorCommand.eCAST9_BOTTOM:
+                                cmd = ProjectorCommand.eCAST9_BOTTOM;
+                                bValid = true;
+                                break;
+                            case ProjectorCommand.eCAST9_LEFT:
+                                cmd = ProjectorCommand.eCAST9_LEFT;
+                                bValid = true;
+                                break;
+                            case ProjectorCommand.eCAST9_RIGHT:
+                                cmd = ProjectorCommand.eCAST9_RIGHT;
+                                bValid = true;
+                                break;
+
+                            case ProjectorCommand.eCAST9_RED:
+                                cmd = ProjectorCommand.eCAST9_RED;
+                                bValid = true;
+                                break;
+
+                            case ProjectorCommand.eCAST9_GREEN:
+                                cmd = ProjectorCommand.eCAST9_GREEN;
+                                bValid = true;
+                                break;
+
+                            case ProjectorCommand.eCAST9_BLUE:
+                                cmd = ProjectorCommand.eCAST9_BLUE;
+                                bValid = true;
+                                break;
+                            case ProjectorCommand.eCAST9_GRADATION_LOCK:
+                                cmd = ProjectorCommand.eCAST9_GRADATION_LOCK;
+                                bValid = true;
+                                break;
+                            case ProjectorCommand.eCAST9_WHITE_LEVEL:
+                                cmd = ProjectorCommand.eCAST9_WHITE_LEVEL;
+                                bValid = true;
+                                break;
+                            case ProjectorCommand.eCAST9_BLACK_LEVEL:
+                                cmd = ProjectorCommand.eCAST9_BLACK_LEVEL;
+                                bValid = true;
+                                break;
+
+
+                            // Resetting bValid here stops an unlisted command from reusing the
+                            // previous entry's flag.
+                            default:
+                                cmd = ProjectorCommand.eDP_COMMAND_NULL;
+                                bValid = false;
+                                break;
+                        }
+                        if (bValid)
+                        {
+                            items[cmd] = pi;
+                        }
+                    }
+                }
+                catch (Exception e)
+                { }
+                return items;
+            }
+        }
+
+
+
+ 
+        #region Projector Parameters
+
+
+        #region Test commands
+
+        /// <summary>
+        /// Two TCGD tables exist, Tcgd1Data and Tcgd2Data.
+        /// </summary>
+        public int TcgdCount { get { return 2; } }
+
+        /// <summary>
+        /// Kept only on this object and never sent in a packet. Its default of false comes from
+        /// _warpEnabled.
+        /// </summary>
+        bool IWarpProjector.WarpEnabled
+        {
+            get
+            {
+                return _warpEnabled;
+            }
+            set
+            {
+                _warpEnabled = value;
+            }
+        }
+
+        WarpProcessor IWarpProjector.Processor
+        {
+            get
+            {
+                return WarpProcessor.V2;
+            }
+        }
+
+        WarpConnectionType IWarpProjector.ConnectionType
+        {
+            get
+            {
+                return WarpConnectionType.LAN;
+            }
+        }
+
+        bool IWarpProjector.SupportsOverlay
+        {
+            get { return false; }
+        }
+
+        /// <summary>
+        /// The warp tool reaches the projector on the main LAN address and WARP_IP_PORTNO.
+        /// </summary>
+        string IWarpProjector.ConnectionIP
+        {
+            get { return LanIP; }
+        }
+
+        int IWarpProjector.ConnectionPort
+        {
+            get { return WARP_IP_PORTNO; }
+        }
+
+        string IWarpProjector.ComPort
+        {
+            get { return _warpComPort; }
+            set { _warpComPort = value; }
+        }
+        #endregion
+
+        /// <summary>
+        /// Gets the projector (special) parameter value.
+        /// Will return false if the command is not found.
+        /// </summary>
+        /// <param name="packet">DataPacket reference.</param>
+        /// <returns>True if parameter found.</returns>
+        public override bool GetCommandValue(DataPacket packet)
+        {
+            // A null packet is reported as not found and nothing is changed.
+            if (packet == null)
+                return false;
+
+            // Clears parse errors left over from earlier use, so errors seen afterwards belong to
+            // this read.
+            packet.ResetParseError();
+
+            bool isMatch = true;
+
+            switch (packet.Command)
+            {
+
+                #region FLOATS
+                // Float values go out through SetValueP7. The array index for each command follows
+                // the layout given at TCGD_TABLE_SIZE and MCGD_TABLE_SIZE.
+                case ProjectorCommand.eTCGD1_INPUT_POINT1:
+                    packet.SetValueP7(Tcgd1Data[0]);
+                    break;
+                case ProjectorCommand.eTCGD1_INPUT_POINT2:
+                    packet.SetValueP7(Tcgd1Data[1]);
+                    break;
+                case ProjectorCommand.eTCGD1_INPUT_POINT3:
+                    packet.SetValueP7(Tcgd1Data[2]);
+                    break;
+                case ProjectorCommand.eTCGD1_INPUT_POINT4:
+                    packet.SetValueP7(Tcgd1Data[3]);
+                    break;
+                case ProjectorCommand.eTCGD1_OUTPUT_POINT1:
+                    packet.SetValueP7(Tcgd1Data[4]);
+                    break;
+                case ProjectorCommand.eTCGD1_OUTPUT_POINT2:
+                    packet.SetValueP7(Tcgd1Data[5]);
+                    break;
+                case ProjectorCommand.eTCGD1_OUTPUT_POINT3:
+                    packet.SetValueP7(Tcgd1Data[6]);
+                    break;
+                case ProjectorCommand.eTCGD1_OUTPUT_POINT4:
+                    packet.SetValueP7(Tcgd1Data[7]);
+                    break;
+                case ProjectorCommand.eTCGD1_OFFSET_BBY:
+                    packet.SetValueP7(Tcgd1Data[8]);
+                    break;
+                case ProjectorCommand.eTCGD1_OFFSET_GGY:
+                    packet.SetValueP7(Tcgd1Data[9]);
+                    break;
+                case ProjectorCommand.eTCGD1_OFFSET_RRY:
+                    packet.SetValueP7(Tcgd1Data[10]);
+                    break;
+                case ProjectorCommand.eTCGD1_SLOPE_BBY:
+                    packet.SetValueP7(Tcgd1Data[11]);
+                    break;
+                case ProjectorCommand.eTCGD1_SLOPE_GGY:
+                    packet.SetValueP7(Tcgd1Data[12]);
+                    break;
+                case ProjectorCommand.eTCGD1_SLOPE_RRY:
+                    packet.SetValueP7(Tcgd1Data[13]);
+                    break;
+
+                case ProjectorCommand.eTCGD2_INPUT_POINT1:
+                    packet.SetValueP7(Tcgd2Data[0]);
+                    break;
+                case ProjectorCommand.eTCGD2_INPUT_POINT2:
+                    packet.SetValueP7(Tcgd2Data[1]);
+                    break;
+                case ProjectorCommand.eTCGD2_INPUT_POINT3:
+                    packet.SetValueP7(Tcgd2Data[2]);
+                    break;
+                case ProjectorCommand.eTCGD2_INPUT_POINT4:
+                    packet.SetValueP7(Tcgd2Data[3]);
+                    break;
+                case ProjectorCommand.eTCGD2_OUTPUT_POINT1:
+                    packet.SetValueP7(Tcgd2Data[4]);
+                    break;
+                case ProjectorCommand.eTCGD2_OUTPUT_POINT2:
+                    packet.SetValueP7(Tcgd2Data[5]);
+                    break;
+                case ProjectorCommand.eTCGD2_OUTPUT_POINT3:
+                    packet.SetValueP7(Tcgd2Data[6]);
+                    break;
+                case ProjectorCommand.eTCGD2_OUTPUT_POINT4:
+                    packet.SetValueP7(Tcgd2Data[7]);
+                    break;
+                case ProjectorCommand.eTCGD2_OFFSET_BBY:
+                    packet.SetValueP7(Tcgd2Data[8]);
+                    break;
+                case ProjectorCommand.eTCGD2_OFFSET_GGY:
+                    packet.SetValueP7(Tcgd2Data[9]);
+                    break;
+                case ProjectorCommand.eTCGD2_OFFSET_RRY:
+                    packet.SetValueP7(Tcgd2Data[10]);
+                    break;
+                case ProjectorCommand.eTCGD2_SLOPE_BBY:
+                    packet.SetValueP7(Tcgd2Data[11]);
+                    break;
+                case ProjectorCommand.eTCGD2_SLOPE_GGY:
+                    packet.SetValueP7(Tcgd2Data[12]);
+                    break;
+                case ProjectorCommand.eTCGD2_SLOPE_RRY:
+                    packet.SetValueP7(Tcgd2Data[13]);
+                    break;
+
+                // MCGD index layout is given at MCGD_TABLE_SIZE. Only eight commands map here.
+                case ProjectorCommand.eMCGD_MAX_OUTPUT_BLUE:
+                    packet.SetValueP7(McgdData[0]);
+                    break;
+                case ProjectorCommand.eMCGD_MAX_OUTPUT_GREEN:
+                    packet.SetValueP7(McgdData[1]);
+                    break;
+                case ProjectorCommand.eMCGD_MAX_OUTPUT_RED:
+                    packet.SetValueP7(McgdData[2]);
+                    break;
+                case ProjectorCommand.eMCGD_MIN_OUTPUT_BLUE:
+                    packet.SetValueP7(McgdData[3]);
+                    break;
+                case ProjectorCommand.eMCGD_MIN_OUTPUT_GREEN:
+                    packet.SetValueP7(McgdData[4]);
+                    break;
+                case ProjectorCommand.eMCGD_MIN_OUTPUT_RED:
+                    packet.SetValueP7(McgdData[5]);
+                    break;
+                case ProjectorCommand.eMCGD_OFFSET_BBY:
+                    packet.SetValueP7(McgdData[6]);
+                    break;
+                case ProjectorCommand.eMCGD_OFFSET_GGY:
+                    packet.SetValueP7(McgdData[7]);
+                    break;
+                #endregion
+
+                #region INTEGERS
+                case ProjectorCommand.eHSG_RED_HUE:
+                    packet.SetValue(_hsgHueRed);
+                    break;
+                case ProjectorCommand.eHSG_GREEN_HUE:
+                    packet.SetValue(_hsgHueGreen);
+                    break;
+                case ProjectorCommand.eHSG_BLUE_HUE:
+                    packet.SetValue(_hsgHueBlue);
+                    break;
+                case ProjectorCommand.eHSG_CYAN_HUE:
+                    packet.SetValue(_hsgHueCyan);
+                    break;
+                case ProjectorCommand.eHSG_MAGENTA_HUE:
+                    packet.SetValue(_hsgHueMagenta);
+                    break;
+                case ProjectorCommand.eHSG_YELLOW_HUE:
+                    packet.SetValue(_hsgHueYellow);
+                    break;
+                case ProjectorCommand.eHSG_RED_SATURATION:
+                    packet.SetValue(_hsgSaturationRed);
+                    break;
+                case ProjectorCommand.eHSG_GREEN_SATURATION:
+                    packet.SetValue(_hsgSaturationGreen);
+                    break;
+                case ProjectorCommand.eHSG_BLUE_SATURATION:
+                    packet.SetValue(_hsgSaturationBlue);
+                    break;
+                case ProjectorCommand.eHSG_CYAN_SATURATION:
+                    packet.SetValue(_hsgSaturationCyan);
+                    break;
+                case ProjectorCommand.eHSG_MAGENTA_SATURATION:
+                    packet.SetValue(_hsgSaturationMagenta);
+                    break;
+                case ProjectorCommand.eHSG_YELLOW_SATURATION:
+                    packet.SetValue(_hsgSaturationYellow);
+                    break;
+                case ProjectorCommand.eHSG_RED_GAIN:
+                    packet.SetValue(_hsgGainRed);
+                    break;
+                case ProjectorCommand.eHSG_GREEN_GAIN:
+                    packet.SetValue(_hsgGainGreen);
+                    break;
+                case ProjectorCommand.eHSG_BLUE_GAIN:
+                    packet.SetValue(_hsgGainBlue);
+                    break;
+                case ProjectorCommand.eHSG_CYAN_GAIN:
+                    packet.SetValue(_hsgGainCyan);
+                    break;
+                case ProjectorCommand.eHSG_MAGENTA_GAIN:
+                    packet.SetValue(_hsgGainMagenta);
+                    break;
+                case ProjectorCommand.eHSG_YELLOW_GAIN:
+                    packet.SetValue(_hsgGainYellow);
+                    break;
+                case ProjectorCommand.eHSG_WHITEBALANCE_RED:
+                    packet.SetValue(_hsgWhiteBalanceRed);
+                    break;
+                case ProjectorCommand.eHSG_WHITEBALANCE_GREEN:
+                    packet.SetValue(_hsgWhiteBalanceGreen);
+                    break;
+                case ProjectorCommand.eHSG_WHITEBALANCE_BLUE:
+                    packet.SetValue(_hsgWhiteBalanceBlue);
+                    break;
+                #endregion
+
+                #region Image commands
+                case ProjectorCommand.eBRIGHTNESS:
+                    packet.SetValue(_brightness);
+                    break;
+                case ProjectorCommand.eCONTRAST:
+                    packet.SetValue(_contrast);
+                    break;
+                case ProjectorCommand.eGAMMA:
+                    packet.SetValue((int)Gamma);
+                    break;
+                case ProjectorCommand.eHUE:
+                    packet.SetValue(_hue);
+                    break;
+                case ProjectorCommand.eSATURATION:
+                    packet.SetValue(_saturation);
+                    break;
+                // Booleans go out as 0 or 1 through Convert.ToInt32. Other cases use SetValue01
+                // for the same purpose.
+                case ProjectorCommand.ePICTURE_FREEZE:
+                    packet.SetValue(Convert.ToInt32(_freeze));
+                    break;
+                case ProjectorCommand.eBLACK_LEVEL_MODE:
+                    packet.SetValue(Convert.ToInt32(_dynamicBlack));
+                    break;
+
+                // The aperture command carries the LightOffTimer enum as its integer value.
+                case ProjectorCommand.eAPERTURE_OFF_ON:
+                    packet.SetValue((int)LightOffTimer);
+                    break;
+
+                //Color setting
+                case ProjectorCommand.eCOLOR_SPACE_GRAPH__HDR:
+                    packet.SetValue((int)ColorSpace);
+                    break;
+                case ProjectorCommand.eCOLOR_TEMP_SRGB:
+                    packet.SetValue((int)ColorTemp);
+                    break;
+                case ProjectorCommand.eCOLOR_MODE:
+                    packet.SetValue((int)ColorMode);
+                    break;
+                case ProjectorCommand.eCOLOR_SPACE:
+                    packet.SetValue((int)ColorMax);
+                    break;
+                case ProjectorCommand.eRED_LIFT:
+                    packet.SetValue(RedLift);
+                    break;
+                case ProjectorCommand.eGREEN_LIFT:
+                    packet.SetValue(GreenLift);
+                    break;
+                case ProjectorCommand.eBLUE_LIFT:
+                    packet.SetValue(BlueLift);
+                    break;
+                case ProjectorCommand.eRED_GAIN:
+                    packet.SetValue(RedGain);
+                    break;
+                case ProjectorCommand.eGREEN_GAIN:
+                    packet.SetValue(GreenGain);
+                    break;
+                case ProjectorCommand.eBLUE_GAIN:
+                    packet.SetValue(BlueGain);
+                    break;
+
+                #endregion
+
+                #region Special commands
+                case ProjectorCommand.eSOURCE:
+                    packet.SetValue((int)Input);
+                    break;
+                case ProjectorCommand.eTEST_PATTERN:
+                    packet.SetValue((int)TestPattern);
+                    break;
+                case ProjectorCommand.eAUTO_TEST_PATTERN:
+                    packet.SetValue(Convert.ToInt32(_autoTestPattern));
+                    break;
+                case ProjectorCommand.eLENSLOCK:
+                    packet.SetValue(Convert.ToInt32(_lensLock));
+                    break;
+
+                #region Geometric
+                case ProjectorCommand.eSIZE:
+                    packet.SetValue((int)AspectRatio);
+                    break;
+                case ProjectorCommand.eSIZE_OVERSCAN:
+                    packet.SetValue((int)OverScan);
+                    break;
+
+                #region 3D LUT
+                case ProjectorCommand.eASPECT_3DLUT_Z:
+                    packet.SetValue(_digitalZoom);
+                    break;
+
+                case ProjectorCommand.eASPECT_3DLUT_PAN:
+                    packet.SetValue(_digitalZoomPan);
+                    break;
+
+                case ProjectorCommand.eASPECT_3DLUT_SCAN:
+                    packet.SetValue(_digitalZoomScan);
+                    break;
+
+
+                #endregion
+
+                case ProjectorCommand.eWARP_SOLUTION:
+                    packet.SetValue((int)ActiveWarp);
+                    break;
+                case ProjectorCommand.eKEYSTONE:
+                    packet.SetValue(_horzKeystone);
+                    break;
+                case ProjectorCommand.eKEYSTONE_VERTICAL:
+                    packet.SetValue(_vertKeystone);
+                    break;
+                case ProjectorCommand.ePINCUSHION:
+                    packet.SetValue(_horzPinBarrel);
+                    break;
+                case ProjectorCommand.ePINCUSHION_VERTICAL:
+                    packet.SetValue(_vertPinBarrel);
+                    break;
+                case ProjectorCommand.eCORNER_UL_H:
+                    packet.SetValue(_4cornerUL.X);
+                    break;
+                case ProjectorCommand.eCORNER_UL_V:
+                    packet.SetValue(_4cornerUL.Y);
+                    break;
+                case ProjectorCommand.eCORNER_UR_H:
+                    packet.SetValue(_4cornerUR.X);
+                    break;
+                case ProjectorCommand.eCORNER_UR_V:
+                    packet.SetValue(_4cornerUR.Y);
+                    break;
+                case ProjectorCommand.eCORNER_LL_H:
+                    packet.SetValue(_4cornerLL.X);
+                    break;
+                case ProjectorCommand.eCORNER_LL_V:
+                    packet.SetValue(_4cornerLL.Y);
+                    break;
+                case ProjectorCommand.eCORNER_LR_H:
+                    packet.SetValue(_4cornerLR.X);
+                    break;
+                case ProjectorCommand.eCORNER_LR_V:
+                    packet.SetValue(_4cornerLR.Y);
+                    break;
+                case ProjectorCommand.eROTATION:
+                    packet.SetValue(_rotation);
+                    break;
+                case ProjectorCommand.eASPECT_DIAL_UP:
+                    packet.SetValue(ArcTop);
+                    break;
+                case ProjectorCommand.eASPECT_DIAL_DOWN:
+                    packet.SetValue(ArcBottom);
+                    break;
+                case ProjectorCommand.eASPECT_DIAL_LEFT:
+                    packet.SetValue(ArcLeft);
+                    break;
+                case ProjectorCommand.eASPECT_DIAL_RIGHT:
+                    packet.SetValue(ArcRight);
+                    break;
+                case ProjectorCommand.eO_ROTATION:
+                    packet.SetValue(_keystoneRotation);
+                    break;
+                // The eP_PIN_V command is paired with _pinBarrelKeystoneH and eP_PIN_H with
+                // _pinBarrelKeystoneV. SetCommandValue and ResetDefaults use the same pairing, so
+                // a change must be made in all three places together.
+                case ProjectorCommand.eP_PIN_V:
+                    packet.SetValue(_pinBarrelKeystoneH);
+                    break;
+                case ProjectorCommand.eP_PIN_H:
+                    packet.SetValue(_pinBarrelKeystoneV);
+                    break;
+                case ProjectorCommand.eP_ROTATION:
+                    packet.SetValue(_pinBarrelRotation);
+                    break;
+
+                #region EdgeBlending
+                // Edge-blend values share the eCAST9 commands. Several are paired with a field
+                // whose name differs from the command name, for example eCAST9_FAVOR carries
+                // EdgeBlendBluTop. The same pairing is used in SetCommandValue, so both must
+                // change together.
+                case ProjectorCommand.eCAST9_STATUS:
+                    packet.SetValue01(EdgeBlendStatus);
+                    break;
+                case ProjectorCommand.eCAST9_GRADATION_LOCK:
+                    packet.SetValue01(EdgeBlendAlignPattern);
+                    break;
+                case ProjectorCommand.eCAST9_LEFT:
+                    packet.SetValue(EdgeBlendLeft);
+                    break;
+                case ProjectorCommand.eCAST9_TOP:
+                    packet.SetValue(EdgeBlendTop);
+                    break;
+                case ProjectorCommand.eCAST9_RIGHT:
+                    packet.SetValue(EdgeBlendRight);
+                    break;
+                case ProjectorCommand.eCAST9_BOTTOM:
+                    packet.SetValue(EdgeBlendBottom);
+                    break;
+                case ProjectorCommand.eCAST9_FAVOR:
+                    packet.SetValue(EdgeBlendBluTop);
+                    break;
+                case ProjectorCommand.eCAST9_GAMMA_STAT:
+                    packet.SetValue(EdgeBlendBluBottom);
+                    break;
+
+                case ProjectorCommand.eCAST9_GAMMA_ADJUST:
+                    packet.SetValue(EdgeBlendBluLeft);
+                    break;
+
+                case ProjectorCommand.eCAST9_RED:
+                    packet.SetValue(EdgeBlendBluRight);
+                    break;
+
+                case ProjectorCommand.eCAST9_GREEN:
+                    packet.SetValue(EdgeBlendBluRed);
+                    break;
+
+                case ProjectorCommand.eCAST9_BLUE:
+                    packet.SetValue(EdgeBlendBluGreen);
+                    break;
+
+
+                case ProjectorCommand.eCAST9_DIRECT4POINT:
+                    packet.SetValue(EdgeBlendBluBlue);
+                    break;
+
+                #endregion
+
+
+                #endregion
+
+                #endregion
+
+                #region Technical Commands
+
+                case ProjectorCommand.eSHARPNESS:
+                    packet.SetValue(_sharpness);
+                    break;
+                case ProjectorCommand.eNOISE_REDUCTION:
+                    packet.SetValue((int)NoiseReductionLevel);
+                    break;
+
+                #endregion
+                #region Laser Settings
+
+                case ProjectorCommand.eLSTATUS:
+                    packet.SetValue((int)LaserMode);
+                    break;
+                case ProjectorCommand.eLASER_POWER:
+                    packet.SetValue(_laserPower);
+                    break;
+                case ProjectorCommand.eINSTANT_STARTUP:
+                    packet.SetValue(Convert.ToInt32(_instantStartup));
+                    break;
+                #endregion
+
+                // Both mute commands read the same value, PictureMute, which is the base Shutter
+                // flag.
+                case ProjectorCommand.eVIDEO_MUTING_OFF_ON:
+                case ProjectorCommand.eMUTING:
+                    packet.SetValue(Convert.ToInt32(PictureMute));
+                    break;
+                case ProjectorCommand.eP_POWER:
+                    packet.SetValue(Convert.ToInt32(Power));
+                    break;
+
+                #region VGA Input
+
+                // eEXT_VGA_TRACK_ADJ carries tracking, and eEXT_VGA_PHASE_ADJ carries the sync
+                // level, not _vgaPhase. The phase goes out under ePHASE.
+                case ProjectorCommand.eEXT_VGA_TRACK_ADJ:
+
+                    packet.SetValue(_vgaTracking);
+                    break;
+                case ProjectorCommand.eEXT_VGA_PHASE_ADJ:
+                    packet.SetValue(_vgaSyncLevel);
+                    break;
+
+                case ProjectorCommand.ePHASE:
+                    packet.SetValue(_vgaPhase);
+                    break;
+                #endregion
+                #region Blanking
+
+                // The four closed-caption commands carry the blanking margins top, bottom, left
+                // and right in that order.
+                case ProjectorCommand.eCLOSEDCAPTION1:
+                    packet.SetValue(BlankingTop);
+                    break;
+                case ProjectorCommand.eCLOSEDCAPTION2:
+                    packet.SetValue(BlankingBottom);
+                    break;
+                case ProjectorCommand.eCLOSEDCAPTION3:
+                    packet.SetValue(BlankingLeft);
+                    break;
+                case ProjectorCommand.eCLOSEDCAPTION4:
+                    packet.SetValue(BlankingRight);
+                    break;
+
+                #endregion
+                #region Power On/Off
+
+                // eASPECT carries the orientation, not the aspect ratio. The aspect ratio goes out
+                // under eSIZE.
+                case ProjectorCommand.eASPECT:
+                    packet.SetValue((int)Orientation);
+                    break;
+
+                case ProjectorCommand.eSTARTUP_SCREEN:
+                    packet.SetValue01(_startupLogo);
+                    break;
+                case ProjectorCommand.eSCREEN:
+                    packet.SetValue((int)BlankScreen);
+                    break;
+                case ProjectorCommand.eTRGSET1:
+                    packet.SetValue((int)Trigger1);
+                    break;
+                case ProjectorCommand.eTRGSET2:
+                    packet.SetValue((int)Trigger2);
+                    break;
+                case ProjectorCommand.eAUTO_SOURCE_SEARCH:
+                    packet.SetValue01(_autoSource);
+                    break;
+
+                case ProjectorCommand.eLAN_WAKE:
+                    packet.SetValue01(_lanStandby);
+                    break;
+
+                #region warping related
+                case ProjectorCommand.eCUSTOM2:
+                    packet.SetValue((int)WarpCustomModeEx);
+                    break;
+
+                case ProjectorCommand.eDSUB_PIN11:
+                    packet.SetValue((int)_warpDB9Mode);
+                    break;
+
+                case ProjectorCommand.eDSUB_PIN14:
+                    packet.SetValue((int)_warpChipSelect);
+                    break;
+                #endregion
+
+                case ProjectorCommand.eSCREEN_SETTING:
+                    packet.SetValue((int)ScreenSetting);
+                    break;
+                case ProjectorCommand.eHIGH_ALTITUDE:
+                    packet.SetValue((int)HighAltitude);
+                    break;
+                case ProjectorCommand.eSTANDBY_POWER:
+                    packet.SetValue((int)StandbyPower);
+                    break;
+                case ProjectorCommand.eSTANDBY_TYPE:
+                    packet.SetValue((int)StandbyPeriod);
+                    break;
+
+                case ProjectorCommand.eMEMORY:
+                    packet.SetValue((int)RecallPreset);
+                    break;
+
+                // Trigger writing only
+                case ProjectorCommand.eRECALL_MEMORY_GET_MEM_NAME:
+                    break;
+                #endregion
+
+                #region OSD Settings
+                case ProjectorCommand.eOSD_LANGUAGE:
+                    packet.SetValue((int)OSDLanguage);
+                    break;
+                case ProjectorCommand.eOSD_POS:
+                    packet.SetValue((int)OSDMenuPos);
+                    break;
+                case ProjectorCommand.eOSD_TRANSPARENCY:
+                    packet.SetValue((int)OSDTransparency);
+                    break;
+                case ProjectorCommand.eOSD_TIMER:
+                    packet.SetValue((int)OSDTimer);
+                    break;
+                case ProjectorCommand.eMESSAGE:
+                    packet.SetValue01(OSDMessageBox);
+                    break;
+
+                #endregion
+                #region LAN Settings
+
+                case ProjectorCommand.eDHCP_ON_OFF:
+                    packet.SetValue01(LanDHCP);
+                    break;
+                case ProjectorCommand.eIP_ADDR:
+                    packet.SetValue(LanIP);
+                    break;
+                case ProjectorCommand.eSUB_NET:
+                    packet.SetValue(LanSubnet);
+                    break;
+                case ProjectorCommand.eGATE_WAY:
+                    packet.SetValue(LanGateway);
+                    break;
+                case ProjectorCommand.eDNS:
+                    packet.SetValue(LanDNS);
+                    break;
+                case ProjectorCommand.eAMX_WALL:
+                    packet.SetValue(Convert.ToInt32(_lanAmxControl));
+                    break;
+                case ProjectorCommand.eMAC_ADDR:
+                    packet.SetValue(_lanMac);
+                    break;
+
+                #endregion
+
+                #region IR Settings
+
+                case ProjectorCommand.eIR_ENABLE:
+                    packet.SetValue(Convert.ToInt32(_irEnable));
+                    break;
+                case ProjectorCommand.eRC_NO:
+                    packet.SetValue(Convert.ToInt32(_irCode));
+                    break;
+                #endregion
+                #region Picture In Picture
+                case ProjectorCommand.ePIP:
+                    packet.SetValue01(PipMode);
+                    break;
+                case ProjectorCommand.eSLOT1_SRC:
+                    packet.SetValue((int)PipInput);
+                    break;
+                case ProjectorCommand.ePOS:
+                    packet.SetValue((int)PipPosition);
+                    break;
+                #endregion
+                #region Auto Power Settings
+
+                case ProjectorCommand.eAUTO_POWER_ON:
+                    packet.SetValue(Convert.ToInt32(_autoPowerOn));
+                    break;
+                case ProjectorCommand.eAUTO_POWER_OFF:
+                    packet.SetValue(Convert.ToInt32(_autoPowerOff));
+                    break;
+
+                #endregion
+
+                #region Schedule 0n/Off
+                case ProjectorCommand.eSCHEDULE_POWER:
+                    packet.SetValue01(SchedulePower);
+                    break;
+                case ProjectorCommand.eSCHEDULE1_POWER_ON_DAY:
+                    // Days, times and the date use their own packet encoders. An empty string is
+                    // passed as it is.
+                    packet.SetDaysValue(Schedule1OnDay);
+                    break;
+                case ProjectorCommand.eSCHEDULE1_POWER_ON_TIME:
+                    packet.SetTimeValue(Schedule1OnTime);
+                    break;
+                case ProjectorCommand.eSCHEDULE1_POWER_OFF_DAY:
+                    packet.SetDaysValue(Schedule1OffDay);
+                    break;
+                case ProjectorCommand.eSCHEDULE1_POWER_OFF_TIME:
+                    packet.SetTimeValue(Schedule1OffTime);
+                    break;
+                case ProjectorCommand.eSCHEDULE2_POWER_ON_DAY:
+                    packet.SetDaysValue(Schedule2OnDay);
+                    break;
+                case ProjectorCommand.eSCHEDULE2_POWER_ON_TIME:
+                    packet.SetTimeValue(Schedule2OnTime);
+                    break;
+                case ProjectorCommand.eSCHEDULE2_POWER_OFF_DAY:
+                    packet.SetDaysValue(Schedule2OffDay);
+                    break;
+                case ProjectorCommand.eSCHEDULE2_POWER_OFF_TIME:
+                    packet.SetTimeValue(Schedule2OffTime);
+                    break;
+                case ProjectorCommand.eDATE:
+                    packet.SetDateValue(Date);
+                    break;
+                case ProjectorCommand.eTIME:
+                    packet.SetValue(Time);
+                    break;
+                case ProjectorCommand.eTIME_ZONE:
+                    packet.SetValue(TimeZone);
+                    break;
+
+                #endregion
+
+                #region Status information
+                case ProjectorCommand.eSTATUS_ERROR:
+                    packet.SetValue((int)ErrorStatus);
+                    break;
+                case ProjectorCommand.eNAME:
+                    packet.SetValue(ProjectorName);
+                    break;
+                case ProjectorCommand.eSERIAL_NO:
+                    // Comes from the ProjectorInformation held by the base class, not from a field
+                    // of this class.
+                    packet.SetValue(Information.SerialNo);
+                    break;
+                case ProjectorCommand.eERROR_CODE:
+                    packet.SetValue(ErrorCode);
+                    break;
+                case ProjectorCommand.eCURRENT_INPUT:
+                    packet.SetValue(Signal);
+                    break;
+                case ProjectorCommand.eH_FREQ:
+                    packet.SetValue(HRefresh);
+                    break;
+                case ProjectorCommand.eV_FREQ:
+                    packet.SetValue(VRefresh);
+                    break;
+                case ProjectorCommand.ePIXEL_CLOCK:
+                    packet.SetValue(PixelClock);
+                    break;
+                case ProjectorCommand.eTOTAL_HOURS:
+                    packet.SetValue(TotalHours);
+                    break;
+                case ProjectorCommand.eVERSION:
+                    packet.SetValue(SoftVersion);
+                    break;
+                case ProjectorCommand.eCURRENT_SOURCE:
+                    packet.SetValue(ActiveSource);
+                    break;
+                // Commands not listed above fall through to here.
+                default:
+                    // Special case... Set value for commands that dont't allow reading a value
+                    if (ProjectorCommands.IsAction(packet.Command))
+                    {
+                        break;
+                    }
+
+                    // Only for statusrequests, check with DataPacket code...
+                    if (!IsVirtualProjector)
+                    {
+                        System.Diagnostics.Debug.Assert(false, "Assert: No match parameter command for : " + packet.Command.ToString());
+                        packet.Command = ProjectorCommand.eDP_COMMAND_NULL;
+                    }
+                    isMatch = false;
+                    break;
+                    #endregion
+            }
+            return isMatch;
+        }
+
+
+
+
+        /// <summary>
+        /// Sets the projector (special) parameter value.
+        /// Will return false if the command is not found.
+        /// </summary>
+        /// <param name="dat">DataPacket reference.</param>
+        /// <returns>True if parameter found.</returns>
+        public override bool SetCommandValue(DataPacket dat)
+        {
+            // A null packet is reported as not found and nothing is stored.
+            if (dat == null)
+                return false;
+
+            dat.ResetParseError();
+
+            bool isMatch = true;
+
+            switch (dat.Command)
+            {
+                // Values from replies are stored without range checks. The TCGD and MCGD cases
+                // place each float at the index given in the layout at the size constants.
+                case ProjectorCommand.eTCGD1_INPUT_POINT1:
+                    Tcgd1Data[0] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD1_INPUT_POINT2:
+                    Tcgd1Data[1] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD1_INPUT_POINT3:
+                    Tcgd1Data[2] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD1_INPUT_POINT4:
+                    Tcgd1Data[3] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD1_OUTPUT_POINT1:
+                    Tcgd1Data[4] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD1_OUTPUT_POINT2:
+                    Tcgd1Data[5] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD1_OUTPUT_POINT3:
+                    Tcgd1Data[6] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD1_OUTPUT_POINT4:
+                    Tcgd1Data[7] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD1_OFFSET_BBY:
+                    Tcgd1Data[8] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD1_OFFSET_GGY:
+                    Tcgd1Data[9] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD1_OFFSET_RRY:
+                    Tcgd1Data[10] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD1_SLOPE_BBY:
+                    Tcgd1Data[11] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD1_SLOPE_GGY:
+                    Tcgd1Data[12] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD1_SLOPE_RRY:
+                    Tcgd1Data[13] = dat.GetValueP7();
+                    break;
+
+                case ProjectorCommand.eTCGD2_INPUT_POINT1:
+                    Tcgd2Data[0] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD2_INPUT_POINT2:
+                    Tcgd2Data[1] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD2_INPUT_POINT3:
+                    Tcgd2Data[2] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD2_INPUT_POINT4:
+                    Tcgd2Data[3] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD2_OUTPUT_POINT1:
+                    Tcgd2Data[4] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD2_OUTPUT_POINT2:
+                    Tcgd2Data[5] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD2_OUTPUT_POINT3:
+                    Tcgd2Data[6] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD2_OUTPUT_POINT4:
+                    Tcgd2Data[7] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD2_OFFSET_BBY:
+                    Tcgd2Data[8] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD2_OFFSET_GGY:
+                    Tcgd2Data[9] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD2_OFFSET_RRY:
+                    Tcgd2Data[10] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD2_SLOPE_BBY:
+                    Tcgd2Data[11] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD2_SLOPE_GGY:
+                    Tcgd2Data[12] = dat.GetValueP7();
+                    break;
+                case ProjectorCommand.eTCGD2_SLOPE_RRY:
+                    Tcgd2Data[13] = dat.GetValueP7();
+                    break;
+
+                #region FLOATS
+                case ProjectorCommand.eMCGD_MAX_OUTPUT_BLUE:
+                    McgdData[0] = dat.GetValueP7();
+                    break;
+
+                case ProjectorCommand.eMCGD_MAX_OUTPUT_GREEN:
+                    McgdData[1] = dat.GetValueP7();
+                    break;
+
+                case ProjectorCommand.eMCGD_MAX_OUTPUT_RED:
+                    McgdData[2] = dat.GetValueP7();
+                    break;
+
+                case ProjectorCommand.eMCGD_MIN_OUTPUT_BLUE:
+                    McgdData[3] = dat.GetValueP7();
+                    break;
+
+                case ProjectorCommand.eMCGD_MIN_OUTPUT_GREEN:
+                    McgdData[4] = dat.GetValueP7();
+                    break;
+
+                case ProjectorCommand.eMCGD_MIN_OUTPUT_RED:
+                    McgdData[5] = dat.GetValueP7();
+                    break;
+
+                case ProjectorCommand.eMCGD_OFFSET_BBY:
+                    McgdData[6] = dat.GetValueP7();
+                    break;
+
+                case ProjectorCommand.eMCGD_OFFSET_GGY:
+                    McgdData[7] = dat.GetValueP7();
+                    break;
+                #endregion
+
+                #region INTEGERS
+                case ProjectorCommand.eHSG_RED_HUE:
+                    _hsgHueRed = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eHSG_GREEN_HUE:
+                    _hsgHueGreen = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eHSG_BLUE_HUE:
+                    _hsgHueBlue = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eHSG_CYAN_HUE:
+                    _hsgHueCyan = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eHSG_MAGENTA_HUE:
+                    _hsgHueMagenta = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eHSG_YELLOW_HUE:
+                    _hsgHueYellow = dat.GetIntegerValue();
+                    break;
+
+                case ProjectorCommand.eHSG_RED_SATURATION:
+                    _hsgSaturationRed = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eHSG_GREEN_SATURATION:
+                    _hsgSaturationGreen = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eHSG_BLUE_SATURATION:
+                    _hsgSaturationBlue = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eHSG_CYAN_SATURATION:
+                    _hsgSaturationCyan = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eHSG_MAGENTA_SATURATION:
+                    _hsgSaturationMagenta = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eHSG_YELLOW_SATURATION:
+                    _hsgSaturationYellow = dat.GetIntegerValue();
+
+                    break;
+
+                case ProjectorCommand.eHSG_RED_GAIN:
+                    _hsgGainRed = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eHSG_GREEN_GAIN:
+                    _hsgGainGreen = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eHSG_BLUE_GAIN:
+                    _hsgGainBlue = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eHSG_CYAN_GAIN:
+                    _hsgGainCyan = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eHSG_MAGENTA_GAIN:
+                    _hsgGainMagenta = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eHSG_YELLOW_GAIN:
+                    _hsgGainYellow = dat.GetIntegerValue();
+                    break;
+
+                case ProjectorCommand.eHSG_WHITEBALANCE_RED:
+                    _hsgWhiteBalanceRed = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eHSG_WHITEBALANCE_GREEN:
+                    _hsgWhiteBalanceGreen = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eHSG_WHITEBALANCE_BLUE:
+                    _hsgWhiteBalanceBlue = dat.GetIntegerValue();
+                    break;
+                #endregion
+
+                #region Image commands
+                case ProjectorCommand.eBRIGHTNESS:
+                    _brightness = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eCONTRAST:
+                    _contrast = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eGAMMA:
+                    // GetEnum is given the enum type so the packet can map the wire value onto
+                    // that type.
+                    Gamma = (Gamma3)dat.GetEnum(typeof(Gamma3));
+                    break;
+                case ProjectorCommand.eHUE:
+                    _hue = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eSATURATION:
+                    _saturation = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.ePICTURE_FREEZE:
+                    _freeze = dat.GetBoolValue();
+                    break;
+                // Writes come in on eDYNAMIC_BLACK, while GetCommandValue and ResetDefaults use
+                // eBLACK_LEVEL_MODE for the same field.
+                case ProjectorCommand.eDYNAMIC_BLACK:
+                    _dynamicBlack = dat.GetBoolValue();
+                    break;
+
+                case ProjectorCommand.eAPERTURE_OFF_ON:
+                    LightOffTimer = (LightOffTimer)dat.GetEnum(typeof(LightOffTimer));
+                    break;
+
+                //Color setting
+                case ProjectorCommand.eCOLOR_SPACE_GRAPH__HDR:
+                    ColorSpace = (ColorSpace)dat.GetEnum(typeof(ColorSpace));
+                    break;
+                case ProjectorCommand.eCOLOR_TEMP_SRGB:
+                    ColorTemp = (ColorTemp)dat.GetEnum(typeof(ColorTemp));
+                    break;
+                case ProjectorCommand.eCOLOR_MODE:
+                    ColorMode = (ColorMode)dat.GetEnum(typeof(ColorMode));
+                    break;
+                case ProjectorCommand.eCOLOR_SPACE:
+                    ColorMax = (ColorMax1)dat.GetEnum(typeof(ColorMax1));
+                    break;
+                case ProjectorCommand.eRED_GAIN:
+                    RedGain = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eGREEN_GAIN:
+                    GreenGain = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eBLUE_GAIN:
+                    BlueGain = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eRED_LIFT:
+                    RedLift = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eGREEN_LIFT:
+                    GreenLift = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eBLUE_LIFT:
+                    BlueLift = dat.GetIntegerValue();
+                    break;
+
+
+                #endregion
+
+                #region Special commands
+                case ProjectorCommand.eSOURCE:
+                    Input = (InputHL4K)dat.GetEnum(typeof(InputHL4K));
+                    break;
+                case ProjectorCommand.eTEST_PATTERN:
+                    TestPattern = (TestPattern1)dat.GetEnum(typeof(TestPattern1));
+                    break;
+                case ProjectorCommand.eAUTO_TEST_PATTERN:
+                    _autoTestPattern = dat.GetBoolValue();
+                    break;
+                case ProjectorCommand.eLENSLOCK:
+                    _lensLock = dat.GetBoolValue();
+                    break;
+
+                #region Geometric
+
+                #region 3D LUT
+
+                case ProjectorCommand.eASPECT_3DLUT_Z:
+                    _digitalZoom = dat.GetIntegerValue();
+                    break;
+
+                case ProjectorCommand.eASPECT_3DLUT_PAN:
+                    _digitalZoomPan = dat.GetIntegerValue();
+                    break;
+
+                case ProjectorCommand.eASPECT_3DLUT_SCAN:
+                    _digitalZoomScan = dat.GetIntegerValue();
+                    break;
+
+
+                #endregion
+
+                case ProjectorCommand.eSIZE_OVERSCAN:
+                    OverScan = (Overscan)dat.GetEnum(typeof(Overscan));
+                    break;
+                case ProjectorCommand.eSIZE:
+                    AspectRatio = (AspectRatio)dat.GetEnum(typeof(AspectRatio));
+                    break;
+                case ProjectorCommand.eEXT_VGA_TRACK_ADJ:
+                    _vgaTracking = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eEXT_VGA_PHASE_ADJ:
+                    _vgaSyncLevel = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.ePHASE:
+                    _vgaPhase = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eWARP_SOLUTION:
+                    ActiveWarp = (WarpMode1)dat.GetEnum(typeof(WarpMode1));
+                    break;
+                case ProjectorCommand.eKEYSTONE:
+                    _horzKeystone = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eKEYSTONE_VERTICAL:
+                    _vertKeystone = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.ePINCUSHION:
+                    _horzPinBarrel = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.ePINCUSHION_VERTICAL:
+                    _vertPinBarrel = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eROTATION:
+                    _rotation = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eCORNER_UL_H:
+                    _4cornerUL.X = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eCORNER_UL_V:
+                    _4cornerUL.Y = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eCORNER_UR_H:
+                    _4cornerUR.X = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eCORNER_UR_V:
+                    _4cornerUR.Y = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eCORNER_LL_H:
+                    _4cornerLL.X = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eCORNER_LL_V:
+                    _4cornerLL.Y = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eCORNER_LR_H:
+                    _4cornerLR.X = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eCORNER_LR_V:
+                    _4cornerLR.Y = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eASPECT_DIAL_UP:
+                    ArcTop = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eASPECT_DIAL_DOWN:
+                    ArcBottom = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eASPECT_DIAL_LEFT:
+                    ArcLeft = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eASPECT_DIAL_RIGHT:
+                    ArcRight = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eO_ROTATION:
+                    _keystoneRotation = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eP_PIN_V:
+                    _pinBarrelKeystoneH = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eP_PIN_H:
+                    _pinBarrelKeystoneV = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eP_ROTATION:
+                    _pinBarrelRotation = dat.GetIntegerValue();
+                    break;
+
+                #region EdgeBlending
+
+                case ProjectorCommand.eCAST9_STATUS:
+                    EdgeBlendStatus = dat.GetBoolValue();
+                    break;
+                case ProjectorCommand.eCAST9_GRADATION_LOCK:
+                    EdgeBlendAlignPattern = dat.GetBoolValue();
+                    break;
+                case ProjectorCommand.eCAST9_LEFT:
+                    EdgeBlendLeft = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eCAST9_TOP:
+                    EdgeBlendTop = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eCAST9_RIGHT:
+                    EdgeBlendRight = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eCAST9_BOTTOM:
+                    EdgeBlendBottom = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eCAST9_FAVOR:
+                    EdgeBlendBluTop = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eCAST9_GAMMA_STAT:
+                    EdgeBlendBluBottom = dat.GetIntegerValue();
+                    break;
+
+                case ProjectorCommand.eCAST9_GAMMA_ADJUST:
+                    EdgeBlendBluLeft = dat.GetIntegerValue();
+                    break;
+
+                case ProjectorCommand.eCAST9_RED:
+                    EdgeBlendBluRight = dat.GetIntegerValue();
+                    break;
+
+                case ProjectorCommand.eCAST9_GREEN:
+                    EdgeBlendBluRed = dat.GetIntegerValue();
+                    break;
+
+                case ProjectorCommand.eCAST9_BLUE:
+                    EdgeBlendBluGreen = dat.GetIntegerValue();
+                    break;
+
+
+                case ProjectorCommand.eCAST9_DIRECT4POINT:
+                    EdgeBlendBluBlue = dat.GetIntegerValue();
+                    break;
+
+                #endregion
+
+                #endregion
+
+                #endregion
+
+                #region Technical Commands
+
+                case ProjectorCommand.eSHARPNESS:
+                    _sharpness = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eNOISE_REDUCTION:
+                    NoiseReductionLevel = (NoiseReduction)dat.GetEnum(typeof(NoiseReduction));
+                    break;
+
+                #endregion
+                #region Laser Settings
+
+                case ProjectorCommand.eLSTATUS:
+                    LaserMode = (LaserMode)dat.GetEnum(typeof(LaserMode));
+                    break;
+                case ProjectorCommand.eLASER_POWER:
+                    _laserPower = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eLASER_HOURS:
+                    _laserHours = dat.GetStringValue();
+                    break;
+                case ProjectorCommand.eLASER_STATUS:
+                    _laserStatus = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eINSTANT_STARTUP:
+                    _instantStartup = dat.GetBoolValue();
+                    break;
+                #endregion
+                #region Blanking
+
+                case ProjectorCommand.eCLOSEDCAPTION1:
+                    BlankingTop = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eCLOSEDCAPTION2:
+                    BlankingBottom = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eCLOSEDCAPTION3:
+                    BlankingLeft = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eCLOSEDCAPTION4:
+                    BlankingRight = dat.GetIntegerValue();
+                    break;
+
+                #endregion
+
+                #region OSD Settings
+
+
+                case ProjectorCommand.eMEMORY:
+                    RecallPreset = (MemoryPreset)dat.GetEnum(typeof(MemoryPreset));
+                    break;
+
+                case ProjectorCommand.eOSD_LANGUAGE:
+                    OSDLanguage = (OSDLanguageUFT1)dat.GetEnum(typeof(OSDLanguageUFT1));
+                    break;
+                case ProjectorCommand.eOSD_POS:
+                    OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition));
+                    break;
+                case ProjectorCommand.eOSD_TRANSPARENCY:
+                    OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency));
+                    break;
+                case ProjectorCommand.eOSD_TIMER:
+                    OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer));
+                    break;
+                case ProjectorCommand.eMESSAGE:
+                    OSDMessageBox = dat.GetBoolValue();
+                    break;
+
+                #endregion
+
+                #region Power On/Off
+
+                case ProjectorCommand.eASPECT:
+                    Orientation = (Orientation1)dat.GetEnum(typeof(Orientation1));
+                    break;
+                case ProjectorCommand.eSTARTUP_SCREEN:
+                    _startupLogo = dat.GetBoolValue();
+                    break;
+                case ProjectorCommand.eSCREEN:
+                    BlankScreen = (BlankScreen1)dat.GetEnum(typeof(BlankScreen1));
+                    break;
+                case ProjectorCommand.eTRGSET1:
+                    Trigger1 = (Trigger)dat.GetEnum(typeof(Trigger));
+                    break;
+                case ProjectorCommand.eTRGSET2:
+                    Trigger2 = (Trigger)dat.GetEnum(typeof(Trigger));
+                    break;
+                case ProjectorCommand.eAUTO_SOURCE_SEARCH:
+                    _autoSource = dat.GetBoolValue();
+                    break;
+                case ProjectorCommand.eLAN_WAKE:
+                    _lanStandby = dat.GetBoolValue();
+                    break;
+                case ProjectorCommand.eCUSTOM2:
+                    WarpCustomModeEx = (WarpCustomMode2)dat.GetEnum(typeof(WarpCustomMode2));
+                    break;
+
+
+                // A direct cast, so any integer is accepted, including values with no named
+                // member.
+                case ProjectorCommand.eDSUB_PIN11:
+                    _warpDB9Mode = (WarpDB9Mode)dat.GetIntegerValue();
+                    break;
+
+                case ProjectorCommand.eDSUB_PIN14:
+                    _warpChipSelect = (WarpChipSelect)dat.GetIntegerValue();
+                    break;
+
+                case ProjectorCommand.eSCREEN_SETTING:
+                    ScreenSetting = (ScreenSetting1)dat.GetEnum(typeof(ScreenSetting1));
+                    break;
+                case ProjectorCommand.eHIGH_ALTITUDE:
+                    HighAltitude = (Altitude4)dat.GetEnum(typeof(Altitude4));
+                    break;
+                case ProjectorCommand.eSTANDBY_POWER:
+                    StandbyPower = (StandbyPower)dat.GetEnum(typeof(StandbyPower));
+                    break;
+                case ProjectorCommand.eSTANDBY_TYPE:
+                    StandbyPeriod = (StandbyPeriod)dat.GetEnum(typeof(StandbyPeriod));
+                    break;
+
+                #endregion
+                #region LAN Settings
+                case ProjectorCommand.eIP_ADDR:
+                    LanIP = dat.GetStringValue();
+                    break;
+                case ProjectorCommand.eSUB_NET:
+                    LanSubnet = dat.GetStringValue();
+                    break;
+                case ProjectorCommand.eGATE_WAY:
+                    LanGateway = dat.GetStringValue();
+                    break;
+                case ProjectorCommand.eDNS:
+                    LanDNS = dat.GetStringValue();
+                    break;
+                case ProjectorCommand.eDHCP_ON_OFF:
+                    LanDHCP = dat.GetBoolValue();
+                    break;
+                case ProjectorCommand.eAMX_WALL:
+                    _lanAmxControl = dat.GetBoolValue();
+                    break;
+                case ProjectorCommand.eMAC_ADDR:
+                    _lanMac = dat.GetStringValue();
+                    break;
+                #endregion
+                #region Mute
+                case ProjectorCommand.eVIDEO_MUTING_OFF_ON:
+                case ProjectorCommand.eMUTING:
+                    PictureMute = dat.GetBoolValue();
+                    break;
+                #endregion
+                #region Power On/Off
+                case ProjectorCommand.eP_POWER:
+                    Power = dat.GetBoolValue();
+                    break;
+                #endregion
+                #region Version
+                // Both version commands fill the same field.
+                case ProjectorCommand.ePROJECTOR_VERSION:
+                case ProjectorCommand.eVERSION:
+                    _softVersion = dat.GetStringValue();
+                    break;
+                case ProjectorCommand.eMAIN_VERSION:
+                    _softVersion1 = dat.GetStringValue();
+                    break;
+                case ProjectorCommand.eSUB_VERSION:
+                    _softVersion2 = dat.GetStringValue();
+                    break;
+                case ProjectorCommand.eKEY_VERSION:
+                    _softVersion3 = dat.GetStringValue();
+                    break;
+                case ProjectorCommand.eLASER_KEY:
+                    _warpKey = dat.GetStringValue();
+                    break;
+                case ProjectorCommand.eCURRENT_SOURCE:
+                    ActiveSource = dat.GetStringValue();
+                    break;
+                case ProjectorCommand.eCURRENT_INPUT:
+                    _signal = dat.GetStringValue();
+                    break;
+                case ProjectorCommand.eH_FREQ:
+                    _hRefresh = dat.GetStringValue();
+                    break;
+                case ProjectorCommand.eV_FREQ:
+                    _vRefresh = dat.GetStringValue();
+                    break;
+                case ProjectorCommand.ePIXEL_CLOCK:
+                    _pixelClock = dat.GetStringValue();
+                    break;
+                // The hour counter from the device replaces the local value, including the sample
+                // value set for a virtual projector.
+                case ProjectorCommand.eTOTAL_HOURS:
+                    _totalHours = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eAC_VOLTAGE:
+                    _acVoltage = dat.GetStringValue();
+                    break;
+                case ProjectorCommand.eATMOS_ALTITUDE:
+                    _atmosAltitude = dat.GetStringValue();
+                    break;
+                case ProjectorCommand.eATMOS_PRESSURE:
+                    _atmosPressure = dat.GetStringValue();
+                    break;
+
+                case ProjectorCommand.eTILT_DEGREE:
+                    _tiltDegree = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.ePORTRAIT_DEGREE:
+                    _portraitDegree = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eTILT:
+                    Tilt = (Tilt)dat.GetEnum(typeof(Tilt));
+                    break;
+                case ProjectorCommand.eALTITUDE:
+                    AltitudeInfo = (AltitudeInfo)dat.GetEnum(typeof(AltitudeInfo));
+                    break;
+                case ProjectorCommand.eLASER_POWER_INFO:
+                    _laserPowerInfo = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.ePOWER_IN_TEMP:
+                    _powerInTemp = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eRADIATOR_IN_TEMP:
+                    _radiatorInTemp = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eDMD_TEMP:
+                    _dmdTemp = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eLASER_BANK1_TEMP:
+                    _laserBank1Temp = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eLASER_BANK2_TEMP:
+                    _laserBank2Temp = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eWATER_PUMP_SPEED:
+                    _waterPumpSpeed = dat.GetIntegerValue();
+                    break;
+                case ProjectorCommand.eFANSPEED_INFO:
+                    _fanSpeedInfo = dat.GetStringValue();
+                    break;
+
+                // Any status other than LampError clears the stored error code. When a status and
+                // an error code arrive in one poll, the error code must be applied after the
+                // status, or it is lost.
+                case ProjectorCommand.eSTATUS_ERROR:
+                    ErrorStatus = (ErrorStatus)dat.GetEnum(typeof(ErrorStatus));
+                    if (ErrorStatus != ErrorStatus.LampError)
+                        _errorCode = 0;
+                    break;
+                case ProjectorCommand.eERROR_CODE:
+                    _errorCode = dat.GetIntegerValue();
+                    break;
+                #endregion
+                #region IR
+                case ProjectorCommand.eIR_ENABLE:
+                    _irEnable = dat.GetBoolValue();
+                    break;
+                case ProjectorCommand.eRC_NO:
+                    _irCode = dat.GetIntegerValue();
+                    break;
+                #endregion
+                #region Picture In Picture
+                case ProjectorCommand.ePIP:
+                    PipMode = dat.GetBoolValue();
+                    break;
+                case ProjectorCommand.eSLOT1_SRC:
+                    PipInput = (PipInputEV1)dat.GetEnum(typeof(PipInputEV1));
+                    break;
+                case ProjectorCommand.ePOS:
+                    PipPosition = (PipPosition)dat.GetEnum(typeof(PipPosition));
+                    break;
+                #endregion
+                #region Auto Power Settings
+
+                case ProjectorCommand.eAUTO_POWER_ON:
+                    _autoPowerOn = dat.GetBoolValue();
+                    break;
+                case ProjectorCommand.eAUTO_POWER_OFF:
+                    _autoPowerOff = dat.GetBoolValue();
+                    break;
+                #endregion
+                #region Schedule 0n/Off
+                case ProjectorCommand.eSCHEDULE_POWER:
+                    SchedulePower = dat.GetBoolValue();
+                    break;
+                case ProjectorCommand.eSCHEDULE1_POWER_ON_DAY:
+                    // A null parse result keeps the previous schedule value, so a bad reply never
+                    // blanks a stored schedule.
+                    Schedule1OnDay = dat.GetDaysValue() ?? Schedule1OnDay;
+                    break;
+                case ProjectorCommand.eSCHEDULE1_POWER_ON_TIME:
+                    Schedule1OnTime = dat.GetTimeValue() ?? Schedule1OnTime;
+                    break;
+                case ProjectorCommand.eSCHEDULE1_POWER_OFF_DAY:
+                    Schedule1OffDay = dat.GetDaysValue() ?? Schedule1OffDay;
+                    break;
+                case ProjectorCommand.eSCHEDULE1_POWER_OFF_TIME:
+                    Schedule1OffTime = dat.GetTimeValue() ?? Schedule1OffTime;
+                    break;
+                case ProjectorCommand.eSCHEDULE2_POWER_ON_DAY:
+                    Schedule2OnDay = dat.GetDaysValue() ?? Schedule2OnDay;
+                    break;
+                case ProjectorCommand.eSCHEDULE2_POWER_ON_TIME:
+                    Schedule2OnTime = dat.GetTimeValue() ?? Schedule2OnTime;
+                    break;
+                case ProjectorCommand.eSCHEDULE2_POWER_OFF_DAY:
+                    Schedule2OffDay = dat.GetDaysValue() ?? Schedule2OffDay;
+                    break;
+                case ProjectorCommand.eSCHEDULE2_POWER_OFF_TIME:
+                    Schedule2OffTime = dat.GetTimeValue() ?? Schedule2OffTime;
+                    break;
+                case ProjectorCommand.eDATE:
+                    Date = dat.GetDateValue() ?? Date;
+                    break;
+                case ProjectorCommand.eTIME:
+                    Time = dat.GetTimeValue() ?? Time;
+                    break;
+                // The time zone is taken as a plain integer with no range check.
+                case ProjectorCommand.eTIME_ZONE:
+                    TimeZone = dat.GetIntegerValue();
+                    break;
+
+                #endregion
+
+                // Commands not listed above fall through to here.
+                default:
+                    // Special case... Set value for commands that dont't allow reading a value
+                    if (ProjectorCommands.IsAction(dat.Command))
+                    {
+                        break;
+                    }
+
+                    // Unknown commands are left unchanged. Unlike the read side, this path does
+                    // not assert.
+                    isMatch = false;
+                    break;
+            }
+
+            return isMatch;
+        }
+
+        /// <summary>
+        /// Excutes the command only.
+        /// </summary>
+        /// <param name="packet">Parameter datapacket reference.</param>
+        /// <returns>True if command is found. False if not.</returns>
+        public override bool ExeCommandOnly(DataPacket packet)
+        {
+            if (packet == null)
+                return false;
+
+            packet.ResetParseError();
+
+            bool isMatch = true;
+
+            switch (packet.Command)
+            {
+                #region Logo
+                case ProjectorCommand.eTEST_LAN_LOGO_ON:
+                    ErrorStatus = ErrorStatus.FanError;
+                    // Sample status shown while the logo test is on. It is cleared by
+                    // eTEST_LAN_LOGO_OFF.
+                    _signal = "1920x1200@60Hz RB";
+                    break;
+                case ProjectorCommand.eTEST_LAN_LOGO_OFF:
+                    ErrorStatus = ErrorStatus.None;
+                    _signal = string.Empty;
+                    break;
+                    #endregion
+            }
+            // Every executed packet is given an empty string value, whether or not its command was
+            // handled above.
+            packet.SetValue(string.Empty);
+            return isMatch;
+        }
+        #endregion
+
+
+        /// <summary>
+        /// Called with response after a command has been sent.
+        /// We cannot assume the data property of ConnectionDataEventArgs. It gives information of the command that was sent.
+        /// </summary>
+        /// <param name="sender">Sender object.</param>
+        /// <param name="e">ConnectionDataEventArgs instance.</param>
+        protected override void OnCommandSent(object sender, Tools.Comms.ConnectionDataEventArgs e)
+        {
+            // Only valid data replies are mirrored into the local state, and this happens before
+            // the base handler runs. Error replies and non-data replies leave local values
+            // unchanged.
+            if (e.Response.IsDataPacket && !e.Response.IsError)
+            {
+                SetCommandValue(e.Response);
+            }
+            base.OnCommandSent(sender, e);
+        }
+
+        /// <summary>
+        /// Resets defaults where table not initialized.
+        /// </summary>
+        public void ResetDefaults()
+        {
+            _laserStatus = 0;
+
+            #region 
+
+            // Each lookup needs an entry for its command in ProjectorParameters.Parameters. Adding
+            // a field here means adding its parameter to that table.
+            _brightness = ProjectorParameters.Parameters[ProjectorCommand.eBRIGHTNESS].Default;
+            _contrast = ProjectorParameters.Parameters[ProjectorCommand.eCONTRAST].Default;
+            _hue = ProjectorParameters.Parameters[ProjectorCommand.eHUE].Default;
+            _saturation = ProjectorParameters.Parameters[ProjectorCommand.eSATURATION].Default;
+            _sharpness = ProjectorParameters.Parameters[ProjectorCommand.eSHARPNESS].Default;
+            _horzKeystone = ProjectorParameters.Parameters[ProjectorCommand.eKEYSTONE].Default;
+            _vertKeystone = ProjectorParameters.Parameters[ProjectorCommand.eKEYSTONE_VERTICAL].Default;
+            _horzPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.ePINCUSHION].Default;
+            _vertPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.ePINCUSHION_VERTICAL].Default;
+            _rotation = ProjectorParameters.Parameters[ProjectorCommand.eROTATION].Default;
+            _vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.ePHASE].Default;
+
+            _laserPower = ProjectorParameters.Parameters[ProjectorCommand.eLASER_POWER].Default;
+            _vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.eEXT_VGA_TRACK_ADJ].Default;
+            _vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.eEXT_VGA_PHASE_ADJ].Default;
+
+            // A table default of 0 gives false, and any other value gives true.
+            _autoPowerOn = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eAUTO_POWER_ON].Default);
+            _autoPowerOff = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eAUTO_POWER_OFF].Default);
+            _startupLogo = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eSTARTUP_SCREEN].Default);
+            _autoSource = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eAUTO_SOURCE_SEARCH].Default);
+            _irEnable = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eIR_ENABLE].Default);
+            _irCode = ProjectorParameters.Parameters[ProjectorCommand.eRC_NO].Default;
+
+            _lensLock = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eLENSLOCK].Default);
+            _freeze = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.ePICTURE_FREEZE].Default);
+            _autoTestPattern = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eAUTO_TEST_PATTERN].Default);
+
+            _digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.eASPECT_3DLUT_Z].Default;
+            _digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.eASPECT_3DLUT_PAN].Default;
+            _digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.eASPECT_3DLUT_SCAN].Default;
+
+            _dynamicBlack = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eBLACK_LEVEL_MODE].Default);
+            _lanAmxControl = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eAMX_WALL].Default);
+            _totalHours = ProjectorParameters.Parameters[ProjectorCommand.eTOTAL_HOURS].Default;
+            _errorCode = ProjectorParameters.Parameters[ProjectorCommand.eERROR_CODE].Default;
+
+            _tiltDegree = ProjectorParameters.Parameters[ProjectorCommand.eTILT_DEGREE].Default;
+            _portraitDegree = ProjectorParameters.Parameters[ProjectorCommand.ePORTRAIT_DEGREE].Default;
+            _laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.eLASER_POWER_INFO].Default;
+            _powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.ePOWER_IN_TEMP].Default;
+            _radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.eRADIATOR_IN_TEMP].Default;
+            _dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.eDMD_TEMP].Default;
+            _laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.eLASER_BANK1_TEMP].Default;
+            _laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.eLASER_BANK2_TEMP].Default;
+            _waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.eWATER_PUMP_SPEED].Default;
+
+
+            _hsgHueRed = ProjectorParameters.Parameters[ProjectorCommand.eHSG_RED_HUE].Default;
+            _hsgHueGreen = ProjectorParameters.Parameters[ProjectorCommand.eHSG_GREEN_HUE].Default;
+            _hsgHueBlue = ProjectorParameters.Parameters[ProjectorCommand.eHSG_BLUE_HUE].Default;
+            _hsgHueCyan = ProjectorParameters.Parameters[ProjectorCommand.eHSG_CYAN_HUE].Default;
+            _hsgHueMagenta = ProjectorParameters.Parameters[ProjectorCommand.eHSG_MAGENTA_HUE].Default;
+            _hsgHueYellow = ProjectorParameters.Parameters[ProjectorCommand.eHSG_YELLOW_HUE].Default;
+
+            _hsgSaturationRed = ProjectorParameters.Parameters[ProjectorCommand.eHSG_RED_SATURATION].Default;
+            _hsgSaturationGreen = ProjectorParameters.Parameters[ProjectorCommand.eHSG_GREEN_SATURATION].Default;
+            _hsgSaturationBlue = ProjectorParameters.Parameters[ProjectorCommand.eHSG_BLUE_SATURATION].Default;
+            _hsgSaturationCyan = ProjectorParameters.Parameters[ProjectorCommand.eHSG_CYAN_SATURATION].Default;
+            _hsgSaturationMagenta = ProjectorParameters.Parameters[ProjectorCommand.eHSG_MAGENTA_SATURATION].Default;
+            _hsgSaturationYellow = ProjectorParameters.Parameters[ProjectorCommand.eHSG_YELLOW_SATURATION].Default;
+
+            _hsgGainRed = ProjectorParameters.Parameters[ProjectorCommand.eHSG_RED_GAIN].Default;
+            _hsgGainGreen = ProjectorParameters.Parameters[ProjectorCommand.eHSG_GREEN_GAIN].Default;
+            _hsgGainBlue = ProjectorParameters.Parameters[ProjectorCommand.eHSG_BLUE_GAIN].Default;
+            _hsgGainCyan = ProjectorParameters.Parameters[ProjectorCommand.eHSG_CYAN_GAIN].Default;
+            _hsgGainMagenta = ProjectorParameters.Parameters[ProjectorCommand.eHSG_MAGENTA_GAIN].Default;
+            _hsgGainYellow = ProjectorParameters.Parameters[ProjectorCommand.eHSG_YELLOW_GAIN].Default;
+
+            _hsgWhiteBalanceRed = ProjectorParameters.Parameters[ProjectorCommand.eHSG_WHITEBALANCE_RED].Default;
+            _hsgWhiteBalanceGreen = ProjectorParameters.Parameters[ProjectorCommand.eHSG_WHITEBALANCE_GREEN].Default;
+            _hsgWhiteBalanceBlue = ProjectorParameters.Parameters[ProjectorCommand.eHSG_WHITEBALANCE_BLUE].Default;
+
+            _instantStartup = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eINSTANT_STARTUP].Default);
+
+            _keystoneRotation = ProjectorParameters.Parameters[ProjectorCommand.eO_ROTATION].Default;
+            // Uses the same H and V pairing as the packet switches.
+            _pinBarrelKeystoneH = ProjectorParameters.Parameters[ProjectorCommand.eP_PIN_V].Default;
+            _pinBarrelKeystoneV = ProjectorParameters.Parameters[ProjectorCommand.eP_PIN_H].Default;
+            _pinBarrelRotation = ProjectorParameters.Parameters[ProjectorCommand.eP_ROTATION].Default;
+            #endregion
+
+            #region
+            // Set null strings
+            if (_signal == null)
+                _signal = string.Empty;
+            if (_hRefresh == null)
+                _hRefresh = string.Empty;
+            if (_vRefresh == null)
+                _vRefresh = string.Empty;
+            if (_pixelClock == null)
+                _pixelClock = string.Empty;
+            if (_softVersion == null)
+                _softVersion = string.Empty;
+            if (_softVersion1 == null)
+                _softVersion1 = string.Empty;
+            if (_softVersion2 == null)
+                _softVersion2 = string.Empty;
+            if (_softVersion3 == null)
+                _softVersion3 = string.Empty;
+            if (_laserHours == null)
+                _laserHours = string.Empty;
+
+            if (_atmosAltitude == null)
+                _atmosAltitude = string.Empty;
+            if (_atmosPressure == null)
+                _atmosPressure = string.Empty;
+            if (_fanSpeedInfo == null)
+                _fanSpeedInfo = string.Empty;
+            if (_acVoltage == null)
+                _acVoltage = string.Empty;
+
+            #region FY2021
+
+            if (_warpKey == null)
+                _warpKey = string.Empty;
+            #endregion
+            #endregion
+        }
+
+        /// <summary>
+        /// Gets parameters of the specified category.
+        /// </summary>
+        /// <param name="category">Parameter category.</param>
+        /// <returns>A List<ProjectorCommand>. Null if no match.Returned listis a copy of the real key collection.
+        /// It's safe to alter.</returns>
+        public override List<ProjectorCommand> GetCategoryParameters(CommandCategory category)
+        {
+            List<ProjectorCommand> parameters = null;
+
+            if (category == CommandCategory.QuickCommands)
+            {
+                // Quick commands are offered only while powered. When the power is off the result
+                // is null, and callers must handle that.
+                if (GetPowerStatus())
+                {
+                    parameters = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.eSOURCE, ProjectorCommand.eCAST9_STATUS });
+                }
+            }
+            else if (category == CommandCategory.ColorCategory)
+            {
+                parameters = ProjectorParameters.GetParameters(CommandCategory.ColorCategory);
+            }
+            else if (category == CommandCategory.PictureCategory)
+            {
+                // The picture page lists all colour parameters first, followed by the picture
+                // parameters.
+                parameters = ProjectorParameters.GetParameters(CommandCategory.ColorCategory);
+                parameters.AddRange(ProjectorParameters.GetParameters(CommandCategory.PictureCategory));
+            }
+            else if (category == CommandCategory.ArcCategory)
+            {
+                parameters = ProjectorParameters.GetParameters(category);
+            }
+            else if (category == CommandCategory.GeometricCategory)
+            {
+                // The geometric page also carries the ARC parameters.
+                parameters = ProjectorParameters.GetParameters(CommandCategory.GeometricCategory);
+
+                parameters.AddRange(ProjectorParameters.GetParameters(CommandCategory.ArcCategory));
+            }
+            else if (category == CommandCategory.PictureMutingCategory)
+            {
+                parameters = ProjectorParameters.GetParameters(category);
+                // The error code is left out of this page's list.
+                parameters.Remove(ProjectorCommand.eERROR_CODE);
+
+            }
+            else if (category == CommandCategory.FreezeCategory)
+            {
+                // The freeze page only offers the lens lock.
+                parameters = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.eLENSLOCK });
+            }
+            else if (category == CommandCategory.WarpCategory)
+            {
+                parameters = ProjectorParameters.GetParameters(category);
+
+                // Standby power is added to the warp page.
+                parameters.Add(ProjectorCommand.eSTANDBY_POWER);
+            }
+            else
+                parameters = ProjectorParameters.GetParameters(category);
+            return parameters;
+        }
+
+        /// <summary>
+        /// Gets parameters that match the specified flags.
+        /// </summary>
+        /// <param name="flags">Parameter flags.</param>
+        /// <returns>Matching parameters.</returns>
+        public override List<ProjectorCommand> GetParameters(ParameterFlags flags)
+        {
+            return ProjectorParameters.GetParameters(flags);
+        }
+
+        /// <summary>
+        /// Creates the read packets.
+        /// </summary>
+        /// <param name="parameters">Parameters of the packets.</param>
+        /// <returns>Created packets.</returns>
+        protected override DataPacket[] CreateReadPackets(ProjectorCommand[] parameters)
+        {
+            List<DataPacket> list = new List<DataPacket>();
+
+            for (int i = 0; i < parameters.Length; i++)
+            {
+                // Every command passed in must have an entry in the parameter table.
+                ParameterInfo info = ProjectorParameters.Parameters[parameters[i]];
+                // Don't create a packet for write only commands...
+                if (!info.WriteOnly)
+                {
+                    list.Add(new DataPacket(info.Command, MAC));
+                }
+            }
+
+            return list.ToArray();
+        }
+
+        /// <summary>
+        /// Creates the write packages.
+        /// </summary>
+        /// <param name="parameters">Parameters of the packages.</param>
+        /// <returns>Created packets.</returns>
+        protected override DataPacket[] CreateWritePackets(ProjectorCommand[] parameters)
+        {
+            List<DataPacket> list = new List<DataPacket>();
+
+            // Each packet is filled from the current local value through GetCommandValue before
+            // sending.
+            for (int i = 0; i < parameters.Length; i++)
+            {
+                ParameterInfo info = ProjectorParameters.Parameters[parameters[i]];
+                // Don't create a packet for read only commands...
+                if (info.ReadOnly)
+                {
+                    System.Diagnostics.Debug.Assert(false, "Assert: Can't write to read-only parameter for :" + info.Command.ToString());
+                    continue;
+                }
+                DataPacket pk = new DataPacket(info.Command, MAC);
+                GetCommandValue(pk);
+                // GetCommandValue sets the command to null on a real projector when it has no
+                // mapping. Such packets are dropped here rather than sent empty.
+                if ((int)pk.Command != (int)ProjectorCommand.eDP_COMMAND_NULL)
+                    list.Add(pk);
+            }
+
+            return list.ToArray();
+        }
+        #endregion
+
+        #region Save and restore settings
+
+        /// <summary>
+        /// Saves the settings to a (projector default) file.
+        /// </summary>
+        /// <param name="fileName">File name.</param>
+        public override void SaveSettings(string fileName)
+        {
+            ProjectorBackupFile file = new ProjectorBackupFile(fileName);
+            file.SaveSettings(this);
+        }
+
+        /// <summary>
+        /// Restores settings from a (projector default) file.
+        /// </summary>
+        /// <param name="fileName">File name.</param>
+        public override void RestoreSettings(string fileName)
+        {
+            ProjectorBackupFile file = new ProjectorBackupFile(fileName);
+            file.RestoreSettings(this);
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Only power and shutter are taken from a status poll. All other state comes from replies
+        /// to commands.
+        /// </summary>
+        protected override void GetStatusSettings(ProjectorStatus status)
+        {
+            Power = status.Power;
+            Shutter = status.Shutter;
+        }
+
+        #region Public Properties
+
+        /// <summary>
+        /// Picture mute is stored in the base Shutter flag. Both mute commands and the status poll
+        /// therefore update one value.
+        /// </summary>
+        public bool PictureMute
+        {
+            get { return Shutter; }
+            set { Shutter = value; }
+        }
+
+        public WarpMode1 GetWarpMode()
+        { return ActiveWarp; }
+
+        /// <summary>
+        /// Used to decide whether quick commands are offered.
+        /// </summary>
+        public bool GetPowerStatus()
+        { return Power; }
+
+
+        public override bool Is3DProjector { get { return false; } }
+
+        public override int LampCount
+        {
+            // Taken from the status held in ProjectorInformation, not from this model.
+            get { return Information.Status.LampCount; }
+        }
+
+        public int LaserStatus
+        {
+            get { return _laserStatus; }
+        }
+
+        public int LaserPower
+        {
+            get { return _laserPower; }
+            set { _laserPower = value; }
+        }
+
+        public string LaserHours
+        {
+            get { return _laserHours; }
+        }
+
+        public Point Corner4UL
+        {
+            get { return _4cornerUL; }
+            set { _4cornerUL = value; }
+        }
+
+        public Point Corner4UR
+        {
+            get { return _4cornerUR; }
+            set { _4cornerUR = value; }
+        }
+
+        public Point Corner4LL
+        {
+            get { return _4cornerLL; }
+            set { _4cornerLL = value; }
+        }
+
+        public Point Corner4LR
+        {
+            get { return _4cornerLR; }
+            set { _4cornerLR = value; }
+        }
+
+        public int Brightness
+        {
+            get { return _brightness; }
+            set { _brightness = value; }
+        }
+
+        public int Contrast
+        {
+            get { return _contrast; }
+            set { _contrast = value; }
+        }
+
+        public int Hue
+        {
+            get { return _hue; }
+            set { _hue = value; }
+        }
+
+        public int Saturation
+        {
+            get { return _saturation; }
+            set { _saturation = value; }
+        }
+
+        public int Sharpness
+        {
+            get { return _sharpness; }
+            set { _sharpness = value; }
+        }
+
+        public int HorzKeystone
+        {
+            get { return _horzKeystone; }
+            set { _horzKeystone = value; }
+        }
+
+        public int VertKeystone
+        {
+            get { return _vertKeystone; }
+            set { _vertKeystone = value; }
+        }
+
+        public int HorzPinBarrel
+        {
+            get { return _horzPinBarrel; }
+            set { _horzPinBarrel = value; }
+        }
+
+        public int VertPinBarrel
+        {
+            get { return _vertPinBarrel; }
+            set { _vertPinBarrel = value; }
+        }
+
+        public int Rotation
+        {
+            get { return _rotation; }
+            set { _rotation = value; }
+        }
+
+        public string SoftVersion
+        {
+            get { return _softVersion; }
+        }
+
+        public string SoftVersion1
+        {
+            get { return _softVersion1; }
+        }
+
+        public string SoftVersion2
+        {
+            get { return _softVersion2; }
+        }
+
+        public string SoftVersion3
+        {
+            get { return _softVersion3; }
+        }
+
+        public int VGAPhase
+        {
+            get { return _vgaPhase; }
+            set { _vgaPhase = value; }
+        }
+
+        public int VGATracking
+        {
+            get { return _vgaTracking; }
+            set { _vgaTracking = value; }
+        }
+
+        public int VGASyncLevel
+        {
+            get { return _vgaSyncLevel; }
+            set { _vgaSyncLevel = value; }
+        }
+
+        public bool AutoPowerOn
+        {
+            get { return _autoPowerOn; }
+            set { _autoPowerOn = value; }
+        }
+
+        public bool AutoPowerOff
+        {
+            get { return _autoPowerOff; }
+            set { _autoPowerOff = value; }
+        }
+
+        public bool StartupLogo
+        {
+            get { return _startupLogo; }
+            set { _startupLogo = value; }
+        }
+
+        public bool AutoSource
+        {
+            get { return _autoSource; }
+            set { _autoSource = value; }
+        }
+
+        public bool IREnable
+        {
+            get { return _irEnable; }
+            set { _irEnable = value; }
+        }
+
+        public int IRCode
+        {
+            get { return _irCode; }
+            set { _irCode = value; }
+        }
+
+        public bool LanStandby
+        {
+            get { return _lanStandby; }
+            set { _lanStandby = value; }
+        }
+
+        public WarpDB9Mode WarpDB9Mode
+        {
+            get { return _warpDB9Mode; }
+            set { _warpDB9Mode = value; }
+        }
+
+        #region Input properties
+
+        public string Signal
+        {
+            get { return _signal; }
+        }
+
+        public string HRefresh
+        {
+            get { return _hRefresh; }
+        }
+
+        public string VRefresh
+        {
+            get { return _vRefresh; }
+        }
+
+        public string PixelClock
+        {
+            get { return _pixelClock; }
+        }
+
+        #endregion
+
+        #region Unique Image and menu settings
+
+        public bool LensLock
+        {
+            get { return _lensLock; }
+            set { _lensLock = value; }
+        }
+
+        public bool Freeze
+        {
+            get { return _freeze; }
+            set { _freeze = value; }
+        }
+
+        public bool AutoTestPattern
+        {
+            get { return _autoTestPattern; }
+            set { _autoTestPattern = value; }
+        }
+
+        public int DigitalZoom
+        {
+            get { return _digitalZoom; }
+            set { _digitalZoom = value; }
+        }
+
+        public int DigitalZoomPan
+        {
+            get { return _digitalZoomPan; }
+            set { _digitalZoomPan = value; }
+        }
+
+        public int DigitalZoomScan
+        {
+            get { return _digitalZoomScan; }
+            set { _digitalZoomScan = value; }
+        }
+
+        public bool DynamicBlack
+        {
+            get { return _dynamicBlack; }
+            set { _dynamicBlack = value; }
+        }
+
+        public bool LanAmxControl
+        {
+            get { return _lanAmxControl; }
+            set { _lanAmxControl = value; }
+        }
+
+        #endregion
+
+        #region Service LAN Address Settings and Service Information
+
+        public string LanMac
+        {
+            get { return _lanMac; }
+            set { _lanMac = value; }
+        }
+
+        public string ServiceLanIP
+        {
+            get { return _serviceLanIP; }
+            set { _serviceLanIP = value; }
+        }
+
+        public string ServiceLanSubnet
+        {
+            get { return _serviceLanSubnet; }
+            set { _serviceLanSubnet = value; }
+        }
+
+        public string ServiceLanGateway
+        {
+            get { return _serviceLanGateway; }
+            set { _serviceLanGateway = value; }
+        }
+
+        public string ServiceLanDNS
+        {
+            get { return _serviceLanDNS; }
+            set { _serviceLanDNS = value; }
+        }
+
+        public string ServiceLanMac
+        {
+            get { return _serviceLanMac; }
+            set { _serviceLanMac = value; }
+        }
+
+        public string ACVoltage
+        {
+            get { return _acVoltage; }
+            set { _acVoltage = value; }
+        }
+
+        public string AtmosAltitude
+        {
+            get { return _atmosAltitude; }
+            set { _atmosAltitude = value; }
+        }
+
+        public string AtmosPressure
+        {
+            get { return _atmosPressure; }
+            set { _atmosPressure = value; }
+        }
+
+
+        public int TotalHours
+        {
+            get { return _totalHours; }
+            set { _totalHours = value; }
+        }
+
+        public int ErrorCode
+        {
+            get { return _errorCode; }
+            set { _errorCode = value; }
+        }
+
+        public int TiltDegree
+        {
+            get { return _tiltDegree; }
+            set { _tiltDegree = value; }
+        }
+
+        public int PortraitDegree
+        {
+            get { return _portraitDegree; }
+            set { _portraitDegree = value; }
+        }
+
+        public int LaserPowerInfo
+        {
+            get { return _laserPowerInfo; }
+            set { _laserPowerInfo = value; }
+        }
+
+        public int PowerInTemp
+        {
+            get { return _powerInTemp; }
+        }
+
+        public int RadiatorInTemp
+        {
+            get { return _radiatorInTemp; }
+        }
+
+        public int DMDTemp
+        {
+            get { return _dmdTemp; }
+        }
+
+        public int LaserBank1Temp
+        {
+            get { return _laserBank1Temp; }
+        }
+
+        public int LaserBank2Temp
+        {
+            get { return _laserBank2Temp; }
+        }
+
+        public int WaterPumpSpeed
+        {
+            get { return _waterPumpSpeed; }
+        }
+
+        public string FanSpeedInfo
+        {
+            get { return _fanSpeedInfo; }
+        }
+        #endregion
+
+        #region HUE, sataturation and gain for HSG command
+        public int HSGHueRed
+        {
+            get { return _hsgHueRed; }
+            set { _hsgHueRed = value; }
+        }
+
+        public int HSGHueGreen
+        {
+            get { return _hsgHueGreen; }
+            set { _hsgHueGreen = value; }
+        }
+
+        public int HSGHueBlue
+        {
+            get { return _hsgHueBlue; }
+            set { _hsgHueBlue = value; }
+        }
+
+        public int HSGHueCyan
+        {
+            get { return _hsgHueCyan; }
+            set { _hsgHueCyan = value; }
+        }
+
+        public int HSGHueMagenta
+        {
+            get { return _hsgHueMagenta; }
+            set { _hsgHueMagenta = value; }
+        }
+
+        public int HSGHueYellow
+        {
+            get { return _hsgHueYellow; }
+            set { _hsgHueYellow = value; }
+        }
+
+        public int HSGSaturationRed
+        {
+            get { return _hsgSaturationRed; }
+            set { _hsgSaturationRed = value; }
+        }
+
+        public int HSGSaturationGreen
+        {
+            get { return _hsgSaturationGreen; }
+            set { _hsgSaturationGreen = value; }
+        }
+
+        public int HSGSaturationBlue
+        {
+            get { return _hsgSaturationBlue; }
+            set { _hsgSaturationBlue = value; }
+        }
+
+        public int HSGSaturationCyan
+        {
+            get { return _hsgSaturationCyan; }
+            set { _hsgSaturationCyan = value; }
+        }
+
+        public int HSGSaturationMagenta
+        {
+            get { return _hsgSaturationMagenta; }
+            set { _hsgSaturationMagenta = value; }
+        }
+
+        public int HSGSaturationYellow
+        {
+            get { return _hsgSaturationYellow; }
+            set { _hsgSaturationYellow = value; }
+        }
+
+        public int HSGGainRed
+        {
+            get { return _hsgGainRed; }
+            set { _hsgGainRed = value; }
+        }
+
+        public int HSGGainGreen
+        {
+            get { return _hsgGainGreen; }
+            set { _hsgGainGreen = value; }
+        }
+
+        public int HSGGainBlue
+        {
+            get { return _hsgGainBlue; }
+            set { _hsgGainBlue = value; }
+        }
+
+        public int HSGGainCyan
+        {
+            get { return _hsgGainCyan; }
+            set { _hsgGainCyan = value; }
+        }
+
+        public int HSGGainMagenta
+        {
+            get { return _hsgGainMagenta; }
+            set { _hsgGainMagenta = value; }
+        }
+
+        public int HSGGainYellow
+        {
+            get { return _hsgGainYellow; }
+            set { _hsgGainYellow = value; }
+        }
+
+        public int HSGWhiteBalanceRed
+        {
+            get { return _hsgWhiteBalanceRed; }
+            set { _hsgWhiteBalanceRed = value; }
+        }
+
+        public int HSGWhiteBalanceGreen
+        {
+            get { return _hsgWhiteBalanceGreen; }
+            set { _hsgWhiteBalanceGreen = value; }
+        }
+
+        public int HSGWhiteBalanceBlue
+        {
+            get { return _hsgWhiteBalanceBlue; }
+            set { _hsgWhiteBalanceBlue = value; }
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Warp data for this model uses the RGB resolution format.
+        /// </summary>
+        public ResFormat DPWarpType { get { return ResFormat.RGB; } }
+
+        /// <summary>
+        /// Gets the warp slot ID where all 4-corner settings and ARC are stored.
+        /// </summary>
+        public override int WarpSlotID
+        {
+            // The slot number is the integer value of WarpCustomModeEx, so the order of that
+            // enum's members sets which slot is used.
+            get { return (int)WarpCustomModeEx; }
+        }
+
+
+
+        public bool InstantStartup
+        {
+            get { return _instantStartup; }
+            set { _instantStartup = value; }
+        }
+
+        public int KeystoneRotation
+        {
+            get { return _keystoneRotation; }
+            set { _keystoneRotation = value; }
+        }
+
+        public int PinBarrelKeystoneH
+        {
+            get { return _pinBarrelKeystoneH; }
+            set { _pinBarrelKeystoneH = value; }
+        }
+
+        public int PinBarrelKeystoneV
+        {
+            get { return _pinBarrelKeystoneV; }
+            set { _pinBarrelKeystoneV = value; }
+        }
+
+        public int PinBarrelRotation
+        {
+            get { return _pinBarrelRotation; }
+            set { _pinBarrelRotation = value; }
+        }
+
+        public string WarpKey
+        {
+            get { return this._warpKey; }
+        }
+        #endregion
+
+        /// <summary>
+        /// The IP address of this model may be set over UDP.
+        /// </summary>
+        public override bool CanSetIPByUDP => true;
+    }
+}

@@ -1,0 +1,22 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using DRATEREX.Tools.Common.PersistConfig;
+
+namespace DRATEREX.Projector.Model.Insight4KDualLaser
+{
+    [ToolboxItem(false)]
+    public class TasksControl : UserControl, ITasksControl
+    {
+        /// <summary>
+        /// Each preset holds twelve values: nine conversion coefficients, then three offsets; this
+        /// one is the identity with zero offsets.
+        /// </summary>
+        private static float[] _cspreset1 = new float[] { 1f, 0f, 0f, 0f, 1f, 0f, 0f, 0f, 1f, 0f, 0f, 0f };
+        private static float[] _cspreset2 = new float[] { 1f, -0.711f, -0.343f, 1f, 1.4f, 0f, 1f, 0f, 1.765f, 0f, 128f, 128f };
+        /// <summary>
+        /// Presets 3 and 4 add a luma offset of 16 and scale by 1.164.
+        /// </summary>
+        private static float[] _cspreset3 = new float[] { 1.164f, -0.813f, -0.392f, 1.164f, 1.596f, 0f, 1.164f, 0f, 2.017f, 16f, 128f, 128f };
+        private static float[] _cspreset4 = new float[] { 1.164f, -0.553f, -0.213f, 1.164f, 1.793f, 0f, 1.164f, 0f, 2.112f, 16f, 128f, 128f };
+    }
+}

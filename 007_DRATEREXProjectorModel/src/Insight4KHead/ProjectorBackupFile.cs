@@ -1,0 +1,324 @@
+using System.Drawing;
+using System.Xml;
+using DRATEREX.Projector;
+using DRATEREX.Tools;
+
+namespace DRATEREX.Projector.Model.Insight4KHead
+{
+   #region ProjectorBackupFile
+
+   public sealed class ProjectorBackupFile : DRATEREX.Projector.ProjectorBackupFile
+   {
+
+      /// <summary>
+      /// The file name is stored only. Nothing is opened or checked here.
+      /// </summary>
+      public ProjectorBackupFile(string fileName)
+      {
+         _fileName = fileName;
+      }
+
+      #region Write
+
+      /// <summary>
+      /// Writes every setting of this projector head, one parameter per line, in a fixed order that
+      /// ReadSettings repeats. The order and the conditional blocks define the file layout.
+      /// </summary>
+      public override void WriteSettings(System.Xml.XmlTextWriter writer,
+            DRATEREX.Projector.Projector baseprojector)
+      {
+         // Any other projector type returns before anything is written, including the closing end
+         // element at the bottom of this method.
+         Projector projector = null;
+         if (baseprojector is Projector)
+            projector = (Projector)baseprojector;
+         else
+            return;
+
+         WriteParameter(writer, ProjectorCommand.SystemConfig, projector.SystemConfig);
+         WriteParameter(writer, ProjectorCommand.Input, projector.Input);
+         WriteParameter(writer, ProjectorCommand.GamutTable, projector.GamutTable);
+         WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
+         WriteParameter(writer, ProjectorCommand.FormatterPattern, projector.FormatterPattern);
+         WriteParameter(writer, ProjectorCommand.TestPattern, projector.TestPattern);
+         // The lamp count decides which command name is stored. A file written from a four-lamp
+         // head carries Lamp4Mode, and other heads carry Lamp2Mode. ReadSettings checks LampCount
+         // on the receiving projector, so restoring to a head with a different lamp count looks
+         // for the other name.
+         if (projector.LampCount == 4)
+            WriteParameter(writer, ProjectorCommand.Lamp4Mode, projector.LampMode);
+         else
+            WriteParameter(writer, ProjectorCommand.Lamp2Mode, projector.LampMode);
+         WriteParameter(writer, ProjectorCommand.LampPower, projector.LampPower);
+
+         WriteParameter(writer, ProjectorCommand.RedChipOnOff, projector.RedDMD);
+         WriteParameter(writer, ProjectorCommand.GreenChipOnOff, projector.GreenDMD);
+         WriteParameter(writer, ProjectorCommand.BlueChipOnOff, projector.BlueDMD);
+
+         // The 3D sync parameters exist in the file only when the source head is a 3D projector.
+         // ReadSettings tests Is3DProjector on the target projector, not on anything stored in the
+         // file, so a backup from a non-3D head restored onto a 3D head expects six parameters
+         // that were never written.
+         if (projector.Is3DProjector)
+         {
+            WriteParameter(writer, ProjectorCommand.DarkTime3D, projector.DarkTime3D);
+            WriteParameter(writer, ProjectorCommand.SyncDelay3D, projector.SynchOffset3D);
+            WriteParameter(writer, ProjectorCommand.SyncOutputEnable3D, projector.SyncOutEnable3D);
+            WriteParameter(writer, ProjectorCommand.SyncOutputPolarity3D, projector.SyncOutPolarity3D);
+            WriteParameter(writer, ProjectorCommand.SyncInputEnable3D, projector.SyncInEnable3D);
+            WriteParameter(writer, ProjectorCommand.SyncInputPolarity3D, projector.SyncInPolarity3D);
+         }
+
+         WriteParameter(writer, ProjectorCommand.Gamma, projector.Gamma);
+
+         WriteParameter(writer, ProjectorCommand.SizePositionScope, projector.SizePositionScope);
+         WriteParameter(writer, ProjectorCommand.HorzKeystone_X, projector.HorzKeystone);
+         WriteParameter(writer, ProjectorCommand.VKeystone_Y, projector.VertKeystone);
+         WriteParameter(writer, ProjectorCommand.PinBarrel, projector.PinBarrel);
+         WriteParameter(writer, ProjectorCommand.PicRotationAngle, projector.Rotation);
+         // Each corner point is split into separate X and Y parameters. ReadSettings rebuilds each
+         // Point from these pairs in the same order.
+         WriteParameter(writer, ProjectorCommand.Corner4UpperLeftX, projector.Corner4UL.X);
+         WriteParameter(writer, ProjectorCommand.Corner4UpperLeftY, projector.Corner4UL.Y);
+         WriteParameter(writer, ProjectorCommand.Corner4UpperRightX, projector.Corner4UR.X);
+         WriteParameter(writer, ProjectorCommand.Corner4UpperRightY, projector.Corner4UR.Y);
+         WriteParameter(writer, ProjectorCommand.Corner4LowerLeftX, projector.Corner4LL.X);
+         WriteParameter(writer, ProjectorCommand.Corner4LowerLeftY, projector.Corner4LL.Y);
+         WriteParameter(writer, ProjectorCommand.Corner4LowerRightX, projector.Corner4LR.X);
+         WriteParameter(writer, ProjectorCommand.Corner4LowerRightY, projector.Corner4LR.Y);
+
+         WriteParameter(writer, ProjectorCommand.DviBoostEq, projector.DviBoostEq);
+         WriteParameter(writer, ProjectorCommand.DigitalColorSpace, projector.DigitalColorSpace);
+         WriteParameter(writer, ProjectorCommand.DigitalRange, projector.DigitalRange);
+         WriteParameter(writer, ProjectorCommand.DviPort, projector.DviPort);
+         WriteParameter(writer, ProjectorCommand.ComponentColorSpace, projector.ComponentColorSpace);
+         WriteParameter(writer, ProjectorCommand.ComponentSync, projector.ComponentSyncType);
+
+         WriteParameter(writer, ProjectorCommand.Stream3GSDI, projector.Stream3GSDI);
+
+         WriteParameter(writer, ProjectorCommand.EdgeBlendT, projector.EdgeBlendT);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendB, projector.EdgeBlendB);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendL, projector.EdgeBlendL);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendR, projector.EdgeBlendR);
+
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueT, projector.EdgeBlendBluT);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueTL, projector.EdgeBlendBluTL);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueTR, projector.EdgeBlendBluTR);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueB, projector.EdgeBlendBluB);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueBL, projector.EdgeBlendBluBL);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueBR, projector.EdgeBlendBluBR);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueUnblended, projector.EdgeBlendBluUnblended);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueMiddleL, projector.EdgeBlendBluMiddleL);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueMiddleR, projector.EdgeBlendBluMiddleR);
+         // The reduced blue edge-blend points are stored as X/Y pairs, numbered 1 to 4 from
+         // top-left to bottom-right.
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedTLX1, projector.EdgeBlendBluReducedTLXY1.X);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedTLY1, projector.EdgeBlendBluReducedTLXY1.Y);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedTRX2, projector.EdgeBlendBluReducedTRXY2.X);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedTRY2, projector.EdgeBlendBluReducedTRXY2.Y);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedBLX3, projector.EdgeBlendBluReducedBLXY3.X);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedBLY3, projector.EdgeBlendBluReducedBLXY3.Y);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedBRX4, projector.EdgeBlendBluReducedBRXY4.X);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedBRY4, projector.EdgeBlendBluReducedBRXY4.Y);
+
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueBlending, projector.EdgeBlendBlending);
+
+         WriteParameter(writer, ProjectorCommand.ScurvePower, projector.ScurvePower);
+         WriteParameter(writer, ProjectorCommand.Segmentation, projector.Segmentation);
+         WriteParameter(writer, ProjectorCommand.ArrayHeight, projector.ArrayHeight);
+         WriteParameter(writer, ProjectorCommand.ArrayWidth, projector.ArrayWidth);
+         WriteParameter(writer, ProjectorCommand.ArrayHSetting, projector.ArrayHSet);
+         WriteParameter(writer, ProjectorCommand.ArrayVSetting, projector.ArrayVSet);
+
+         WriteParameter(writer, ProjectorCommand.PipInput, projector.PipInput);
+         WriteParameter(writer, ProjectorCommand.PipMode, projector.PipMode);
+         WriteParameter(writer, ProjectorCommand.PipSize, projector.PipSize);
+         WriteParameter(writer, ProjectorCommand.PipPosition, projector.PipPosition);
+         WriteParameter(writer, ProjectorCommand.PipHposition, projector.PipHposition);
+         WriteParameter(writer, ProjectorCommand.PipVposition, projector.PipVposition);
+
+         WriteParameter(writer, ProjectorCommand.LatencyMode, projector.Latency);
+
+         WriteParameter(writer, ProjectorCommand.VerticalMode, projector.VerticalMode);
+
+         // The calibration tables are written last. ReadSettings fills these same arrays in place
+         // and does not replace them.
+         WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+         WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+
+         WriteParameter(writer, ProjectorCommand.MCGDData, projector.McgdData);
+
+         // Closes an element that this method never opens, so the caller must already have started
+         // it. This call is skipped when the early return above is taken.
+         writer.WriteEndElement();
+      }
+      #endregion
+
+      #region Read
+
+      /// <summary>
+      /// Mirror of WriteSettings. Parameters are read in exactly the order they were written, with
+      /// the same two conditional blocks. Any parameter added, removed or moved in one method must
+      /// be changed the same way in the other.
+      /// </summary>
+      public override void ReadSettings(XmlTextReader reader,
+            DRATEREX.Projector.Projector baseprojector)
+      {
+         Projector projector = null;
+         if (baseprojector is Projector)
+            projector = (Projector)baseprojector;
+         else
+            return;
+
+         // The enum type given here must match the type of the value written. The result is cast
+         // back to the property's type.
+         projector.SystemConfig = (SystemConfig)ReadEnumParameter(reader,
+               ProjectorCommand.SystemConfig, typeof(SystemConfig));
+         // Input is stored as an int, but the value is parsed through the Input3D enum and then
+         // cast back to int.
+         projector.Input = (int)ReadEnumParameter(reader,
+               ProjectorCommand.Input, typeof(Input3D));
+         projector.GamutTable = (Gamut)ReadEnumParameter(reader,
+               ProjectorCommand.GamutTable, typeof(Gamut));
+         projector.Orientation = (Orientation1)ReadEnumParameter(reader,
+               ProjectorCommand.Orientation, typeof(Orientation1));
+         projector.FormatterPattern = (FormatterPattern)ReadEnumParameter(reader,
+               ProjectorCommand.FormatterPattern, typeof(FormatterPattern));
+         projector.TestPattern = (TestPattern)ReadEnumParameter(reader,
+               ProjectorCommand.TestPattern, typeof(TestPattern));
+         // The same lamp count test as in WriteSettings. It must give the same result on the
+         // target head as it did on the source head, or the wrong command name is read.
+         if (projector.LampCount == 4)
+            projector.LampMode = (int)ReadEnumParameter(reader,
+                  ProjectorCommand.Lamp4Mode, typeof(Lamp4Mode));
+         else
+            projector.LampMode = (int)ReadEnumParameter(reader,
+                  ProjectorCommand.Lamp2Mode, typeof(Lamp2Mode));
+         projector.LampPower = ReadIntParameter(reader,
+               ProjectorCommand.LampPower);
+
+         projector.RedDMD = ReadBoolParameter(reader, ProjectorCommand.RedChipOnOff);
+         projector.GreenDMD = ReadBoolParameter(reader, ProjectorCommand.GreenChipOnOff);
+         projector.BlueDMD = ReadBoolParameter(reader, ProjectorCommand.BlueChipOnOff);
+
+         // Evaluated on the projector being restored, not on the file. See the matching note in
+         // WriteSettings.
+         if (projector.Is3DProjector)
+         {
+            projector.DarkTime3D = ReadIntParameter(reader, ProjectorCommand.DarkTime3D);
+            projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SyncDelay3D);
+            projector.SyncOutEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncOutputEnable3D);
+            projector.SyncOutPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader,
+                  ProjectorCommand.SyncOutputPolarity3D, typeof(SynchPolarity3D));
+            projector.SyncInEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncInputEnable3D);
+            projector.SyncInPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader,
+                  ProjectorCommand.SyncInputPolarity3D, typeof(SynchPolarity3D));
+         }
+
+         projector.Gamma = ReadIntParameter(reader, ProjectorCommand.Gamma);
+
+         projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePositionScope,
+               typeof(SizePosScope));
+         projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HorzKeystone_X);
+         projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeystone_Y);
+         projector.PinBarrel = ReadIntParameter(reader, ProjectorCommand.PinBarrel);
+         projector.Rotation = ReadIntParameter(reader, ProjectorCommand.PicRotationAngle);
+         // Point is a value type. Each assignment to a corner property below copies p, so reusing
+         // the same local for all four corners, and later for the blend points, is correct. Both X
+         // and Y are overwritten before every copy, so no stale coordinate carries over.
+         Point p = Point.Empty;
+         p.X = ReadIntParameter(reader, ProjectorCommand.Corner4UpperLeftX);
+         p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4UpperLeftY);
+         projector.Corner4UL = p;
+         p.X = ReadIntParameter(reader, ProjectorCommand.Corner4UpperRightX);
+         p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4UpperRightY);
+         projector.Corner4UR = p;
+         p.X = ReadIntParameter(reader, ProjectorCommand.Corner4LowerLeftX);
+         p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LowerLeftY);
+         projector.Corner4LL = p;
+         p.X = ReadIntParameter(reader, ProjectorCommand.Corner4LowerRightX);
+         p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LowerRightY);
+         projector.Corner4LR = p;
+
+         projector.DviBoostEq = ReadBoolParameter(reader, ProjectorCommand.DviBoostEq);
+         projector.DigitalColorSpace = (DigitalColorSpace)ReadEnumParameter(reader,
+               ProjectorCommand.DigitalColorSpace, typeof(DigitalColorSpace));
+         projector.DigitalRange = (DigitalRange)ReadEnumParameter(reader,
+               ProjectorCommand.DigitalRange, typeof(DigitalRange));
+         projector.DviPort = (DviPort)ReadEnumParameter(reader,
+               ProjectorCommand.DviPort, typeof(DviPort));
+         projector.ComponentColorSpace = (ComponentColorSpace)ReadEnumParameter(reader,
+               ProjectorCommand.ComponentColorSpace, typeof(ComponentColorSpace));
+         projector.ComponentSyncType = (ComponentSyncType)ReadEnumParameter(reader,
+               ProjectorCommand.ComponentSync, typeof(ComponentSyncType));
+
+         projector.Stream3GSDI = (Stream3GSDI)ReadEnumParameter(reader,
+               ProjectorCommand.Stream3GSDI, typeof(Stream3GSDI));
+
+         projector.EdgeBlendT = ReadIntParameter(reader, ProjectorCommand.EdgeBlendT);
+         projector.EdgeBlendB = ReadIntParameter(reader, ProjectorCommand.EdgeBlendB);
+         projector.EdgeBlendL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendL);
+         projector.EdgeBlendR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendR);
+
+         projector.EdgeBlendBluT = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueT);
+         projector.EdgeBlendBluTL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueTL);
+         projector.EdgeBlendBluTR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueTR);
+         projector.EdgeBlendBluB = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueB);
+         projector.EdgeBlendBluBL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueBL);
+         projector.EdgeBlendBluBR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueBR);
+         projector.EdgeBlendBluUnblended = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueUnblended);
+         projector.EdgeBlendBluMiddleL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueMiddleL);
+         projector.EdgeBlendBluMiddleR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueMiddleR);
+         // Reuses p from the corner section. Both coordinates are set again before each
+         // assignment.
+         p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedTLX1);
+         p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedTLY1);
+         projector.EdgeBlendBluReducedTLXY1 = p;
+         p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedTRX2);
+         p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedTRY2);
+         projector.EdgeBlendBluReducedTRXY2 = p;
+         p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedBLX3);
+         p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedBLY3);
+         projector.EdgeBlendBluReducedBLXY3 = p;
+         p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedBRX4);
+         p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedBRY4);
+         projector.EdgeBlendBluReducedBRXY4 = p;
+
+         projector.EdgeBlendBlending = (EdgeBlendBlending)ReadEnumParameter(reader,
+               ProjectorCommand.EdgeBlendBlueBlending, typeof(EdgeBlendBlending));
+
+         projector.ScurvePower = ReadIntParameter(reader, ProjectorCommand.ScurvePower);
+         projector.Segmentation = ReadBoolParameter(reader, ProjectorCommand.Segmentation);
+         projector.ArrayHeight = ReadIntParameter(reader, ProjectorCommand.ArrayHeight);
+         projector.ArrayWidth = ReadIntParameter(reader, ProjectorCommand.ArrayWidth);
+         projector.ArrayHSet = ReadIntParameter(reader, ProjectorCommand.ArrayHSetting);
+         projector.ArrayVSet = ReadIntParameter(reader, ProjectorCommand.ArrayVSetting);
+
+         projector.PipInput = (PipInput)ReadEnumParameter(reader,
+               ProjectorCommand.PipInput, typeof(PipInput));
+         projector.PipMode = (PipMode)ReadEnumParameter(reader,
+               ProjectorCommand.PipMode, typeof(PipMode));
+         projector.PipSize = (PipSize)ReadEnumParameter(reader,
+               ProjectorCommand.PipSize, typeof(PipSize));
+         projector.PipPosition = (PipPosition)ReadEnumParameter(reader,
+               ProjectorCommand.PipPosition, typeof(PipPosition));
+         projector.PipHposition = ReadIntParameter(reader, ProjectorCommand.PipHposition);
+         projector.PipVposition = ReadIntParameter(reader, ProjectorCommand.PipVposition);
+
+         projector.Latency = (Latency)ReadEnumParameter(reader, ProjectorCommand.LatencyMode,
+               typeof(Latency));
+
+         projector.VerticalMode = (VerticalMode)ReadEnumParameter(reader, ProjectorCommand.VerticalMode,
+               typeof(VerticalMode));
+
+         // These three tables are filled into the projector's existing arrays, not assigned. The
+         // arrays must already exist and be sized for the stored data before this method runs.
+         ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+         ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+
+         ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
+      }
+      #endregion
+   }
+   #endregion
+}

@@ -1,0 +1,800 @@
+namespace DRATEREX.Projector.Model.Insight4KHead
+{
+	using System;
+	using System.Collections.Generic;
+	using System.ComponentModel;
+	using System.Drawing;
+	using System.Windows.Forms;
+	using DRATEREX.Tools;
+	using System.Xml.Serialization;
+
+	[ToolboxItem(false)]
+	public partial class TasksControl : UserControl, ITasksControl
+	{
+		/// <summary>
+		/// Lays out colour and blanking pages, then resumes every panel's layout; set controls up
+		/// before that.
+		/// </summary>
+		private void InitializeComponentPart6()
+		{
+			var resources = new ComponentResourceManager(typeof(TasksControl));
+			this.headingRGBDMD.BackColor = Color.Transparent;
+			this.headingRGBDMD.Caption = "RGB DMD";
+			this.headingRGBDMD.Dock = DockStyle.Top;
+			this.headingRGBDMD.Font = new Font("Segoe UI Semibold", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+			this.headingRGBDMD.Image = ((Image)(resources.GetObject("headingRGBDMD.Image")));
+			this.headingRGBDMD.Indent1 = 3;
+			this.headingRGBDMD.Indent2 = 0;
+			this.headingRGBDMD.Location = new Point(2, 635);
+			this.headingRGBDMD.Name = "headingRGBDMD";
+			this.headingRGBDMD.Padding = new Padding(0, 0, 0, EBMASK_M);
+			this.headingRGBDMD.SeperatorColor = SystemColors.ControlDark;
+			this.headingRGBDMD.Size = new Size(282, 32);
+			this.headingRGBDMD.TabIndex = EBMASK_L;
+			this.headingRGBDMD.TabStop = false;
+			this.headingRGBDMD.Visible = false;
+			// 
+			// paramBlueGain
+			// 
+			this.paramBlueGain.BackColor = Color.Transparent;
+			this.paramBlueGain.Caption = "Blue";
+			this.paramBlueGain.Dock = DockStyle.Top;
+			this.paramBlueGain.Indent1 = EBMASK_M;
+			this.paramBlueGain.Indent2 = 17;
+			this.paramBlueGain.Indent3 = 225;
+			this.paramBlueGain.Location = new Point(2, 588);
+			this.paramBlueGain.Name = "paramBlueGain";
+			this.paramBlueGain.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+			this.paramBlueGain.Parameter = ProjectorCommand.BasicGainCommandB;
+			this.paramBlueGain.Size = new Size(282, 47);
+			this.paramBlueGain.TabIndex = 5;
+			// 
+			// paramGreenGain
+			// 
+			this.paramGreenGain.BackColor = Color.Transparent;
+			this.paramGreenGain.Caption = "Green";
+			this.paramGreenGain.Dock = DockStyle.Top;
+			this.paramGreenGain.Indent1 = EBMASK_M;
+			this.paramGreenGain.Indent2 = 17;
+			this.paramGreenGain.Indent3 = 225;
+			this.paramGreenGain.Location = new Point(2, 551);
+			this.paramGreenGain.Name = "paramGreenGain";
+			this.paramGreenGain.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+			this.paramGreenGain.Parameter = ProjectorCommand.BasicGainCommandG;
+			this.paramGreenGain.Size = new Size(282, 37);
+			this.paramGreenGain.TabIndex = 4;
+			// 
+			// paramRedGain
+			// 
+			this.paramRedGain.BackColor = Color.Transparent;
+			this.paramRedGain.Caption = "Red";
+			this.paramRedGain.Dock = DockStyle.Top;
+			this.paramRedGain.Indent1 = EBMASK_M;
+			this.paramRedGain.Indent2 = 17;
+			this.paramRedGain.Indent3 = 225;
+			this.paramRedGain.Location = new Point(2, 514);
+			this.paramRedGain.Name = "paramRedGain";
+			this.paramRedGain.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+			this.paramRedGain.Parameter = ProjectorCommand.BasicGainCommandR;
+			this.paramRedGain.Size = new Size(282, 37);
+			this.paramRedGain.TabIndex = 3;
+			// 
+			// headingRGBGain
+			// 
+			this.headingRGBGain.BackColor = Color.Transparent;
+			this.headingRGBGain.Caption = "RGB Gain";
+			this.headingRGBGain.Dock = DockStyle.Top;
+			this.headingRGBGain.Font = new Font("Segoe UI Semibold", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+			this.headingRGBGain.Image = ((Image)(resources.GetObject("headingRGBGain.Image")));
+			this.headingRGBGain.Indent1 = 3;
+			this.headingRGBGain.Indent2 = 0;
+			this.headingRGBGain.Location = new Point(2, 482);
+			this.headingRGBGain.Name = "headingRGBGain";
+			this.headingRGBGain.Padding = new Padding(0, 0, 0, 8);
+			this.headingRGBGain.SeperatorColor = SystemColors.ControlDark;
+			this.headingRGBGain.Size = new Size(282, 32);
+			this.headingRGBGain.TabIndex = 6;
+			this.headingRGBGain.TabStop = false;
+			// 
+			// paramBlueLift
+			// 
+			this.paramBlueLift.BackColor = Color.Transparent;
+			this.paramBlueLift.Caption = "Blue";
+			this.paramBlueLift.Dock = DockStyle.Top;
+			this.paramBlueLift.Indent1 = EBMASK_M;
+			this.paramBlueLift.Indent2 = 17;
+			this.paramBlueLift.Indent3 = 225;
+			this.paramBlueLift.Location = new Point(2, 435);
+			this.paramBlueLift.Name = "paramBlueLift";
+			this.paramBlueLift.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+			this.paramBlueLift.Parameter = ProjectorCommand.BasicLiftCommandB;
+			this.paramBlueLift.Size = new Size(282, 47);
+			this.paramBlueLift.TabIndex = 2;
+			// 
+			// paramGreenLift
+			// 
+			this.paramGreenLift.BackColor = Color.Transparent;
+			this.paramGreenLift.Caption = "Green";
+			this.paramGreenLift.Dock = DockStyle.Top;
+			this.paramGreenLift.Indent1 = EBMASK_M;
+			this.paramGreenLift.Indent2 = 17;
+			this.paramGreenLift.Indent3 = 225;
+			this.paramGreenLift.Location = new Point(2, 398);
+			this.paramGreenLift.Name = "paramGreenLift";
+			this.paramGreenLift.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+			this.paramGreenLift.Parameter = ProjectorCommand.BasicLiftCommandG;
+			this.paramGreenLift.Size = new Size(282, 37);
+			this.paramGreenLift.TabIndex = 1;
+			// 
+			// paramRedLift
+			// 
+			this.paramRedLift.BackColor = Color.Transparent;
+			this.paramRedLift.Caption = "Red";
+			this.paramRedLift.Dock = DockStyle.Top;
+			this.paramRedLift.Indent1 = EBMASK_M;
+			this.paramRedLift.Indent2 = 17;
+			this.paramRedLift.Indent3 = 225;
+			this.paramRedLift.Location = new Point(2, 361);
+			this.paramRedLift.Name = "paramRedLift";
+			this.paramRedLift.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+			this.paramRedLift.Parameter = ProjectorCommand.BasicLiftCommandR;
+			this.paramRedLift.Size = new Size(282, 37);
+			this.paramRedLift.TabIndex = 0;
+			// 
+			// headingRGBLifts
+			// 
+			this.headingRGBLifts.BackColor = Color.Transparent;
+			this.headingRGBLifts.Caption = "RGB Lifts";
+			this.headingRGBLifts.Dock = DockStyle.Top;
+			this.headingRGBLifts.Font = new Font("Segoe UI Semibold", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+			this.headingRGBLifts.Image = ((Image)(resources.GetObject("headingRGBLifts.Image")));
+			this.headingRGBLifts.Indent1 = 3;
+			this.headingRGBLifts.Indent2 = 0;
+			this.headingRGBLifts.Location = new Point(2, 329);
+			this.headingRGBLifts.Name = "headingRGBLifts";
+			this.headingRGBLifts.Padding = new Padding(0, 0, 0, 8);
+			this.headingRGBLifts.SeperatorColor = SystemColors.ControlDark;
+			this.headingRGBLifts.Size = new Size(282, 32);
+			this.headingRGBLifts.TabIndex = 2;
+			this.headingRGBLifts.TabStop = false;
+			// 
+			// panelColorSpaceMatrix
+			// 
+			this.panelColorSpaceMatrix.Controls.Add(this.labelCSCr);
+			this.panelColorSpaceMatrix.Controls.Add(this.labelCSCb);
+			this.panelColorSpaceMatrix.Controls.Add(this.labelCSy);
+			this.panelColorSpaceMatrix.Controls.Add(this.cboCSPresets);
+			this.panelColorSpaceMatrix.Controls.Add(this.labelCSPreset);
+			this.panelColorSpaceMatrix.Controls.Add(this.labelEnterCS);
+			this.panelColorSpaceMatrix.Controls.Add(this.tableLayoutCSCMatrix);
+			this.panelColorSpaceMatrix.Controls.Add(this.buttonApplyCSC);
+			this.panelColorSpaceMatrix.Dock = DockStyle.Top;
+			this.panelColorSpaceMatrix.Location = new Point(2, 132);
+			this.panelColorSpaceMatrix.Name = "panelColorSpaceMatrix";
+			this.panelColorSpaceMatrix.Size = new Size(282, 197);
+			this.panelColorSpaceMatrix.TabIndex = 16;
+			// 
+			// labelCSCr
+			// 
+			this.labelCSCr.AutoSize = true;
+			this.labelCSCr.Font = new Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.labelCSCr.Location = new Point(257, 102);
+			this.labelCSCr.Name = "labelCSCr";
+			this.labelCSCr.Size = new Size(18, EBMASK_N);
+			this.labelCSCr.TabIndex = 25;
+			this.labelCSCr.Text = "Cr";
+			// 
+			// labelCSCb
+			// 
+			this.labelCSCb.AutoSize = true;
+			this.labelCSCb.Font = new Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.labelCSCb.Location = new Point(257, 69);
+			this.labelCSCb.Name = "labelCSCb";
+			this.labelCSCb.Size = new Size(21, EBMASK_N);
+			this.labelCSCb.TabIndex = 24;
+			this.labelCSCb.Text = "Cb";
+			// 
+			// labelCSy
+			// 
+			this.labelCSy.AutoSize = true;
+			this.labelCSy.Font = new Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.labelCSy.Location = new Point(258, 37);
+			this.labelCSy.Name = "labelCSy";
+			this.labelCSy.Size = new Size(EBMASK_M, EBMASK_N);
+			this.labelCSy.TabIndex = 23;
+			this.labelCSy.Text = "Y";
+			// 
+			// cboCSPresets
+			// 
+			this.cboCSPresets.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.cboCSPresets.FormattingEnabled = true;
+			this.cboCSPresets.Items.AddRange(new object[] {
+            "User",
+            "RGB",
+            "Rec601 Full",
+            "Rec601 Limited",
+            "Rec709 Limited"});
+			this.cboCSPresets.Location = new Point(95, 134);
+			this.cboCSPresets.Name = "cboCSPresets";
+			this.cboCSPresets.Size = new Size(161, 23);
+			this.cboCSPresets.TabIndex = 22;
+			this.cboCSPresets.SelectedIndexChanged += new EventHandler(this.cboCSPresets_SelectedIndexChanged);
+			// 
+			// labelCSPreset
+			// 
+			this.labelCSPreset.Location = new Point(3, 142);
+			this.labelCSPreset.Name = "labelCSPreset";
+			this.labelCSPreset.Size = new Size(86, EBMASK_ALL);
+			this.labelCSPreset.TabIndex = 21;
+			this.labelCSPreset.Text = "Select preset:";
+			// 
+			// labelEnterCS
+			// 
+			this.labelEnterCS.AutoSize = true;
+			this.labelEnterCS.Location = new Point(3, 5);
+			this.labelEnterCS.Name = "labelEnterCS";
+			this.labelEnterCS.Size = new Size(167, EBMASK_ALL);
+			this.labelEnterCS.TabIndex = 20;
+			this.labelEnterCS.Text = "Enter color space coefficients: ";
+			// 
+			// tableLayoutCSCMatrix
+			// 
+			this.tableLayoutCSCMatrix.BackColor = SystemColors.Window;
+			this.tableLayoutCSCMatrix.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
+			this.tableLayoutCSCMatrix.ColumnCount = 4;
+			this.tableLayoutCSCMatrix.ColumnStyles.Add(new ColumnStyle());
+			this.tableLayoutCSCMatrix.ColumnStyles.Add(new ColumnStyle());
+			this.tableLayoutCSCMatrix.ColumnStyles.Add(new ColumnStyle());
+			this.tableLayoutCSCMatrix.ColumnStyles.Add(new ColumnStyle());
+			this.tableLayoutCSCMatrix.Controls.Add(this.nudCSCb, 3, 1);
+			this.tableLayoutCSCMatrix.Controls.Add(this.nudCSC7, 0, 3);
+			this.tableLayoutCSCMatrix.Controls.Add(this.nudCSC9, 2, 3);
+			this.tableLayoutCSCMatrix.Controls.Add(this.nudCSC8, 1, 3);
+			this.tableLayoutCSCMatrix.Controls.Add(this.nudCSC1, 0, 0);
+			this.tableLayoutCSCMatrix.Controls.Add(this.nudCSC4, 0, 1);
+			this.tableLayoutCSCMatrix.Controls.Add(this.nudCSC6, 2, 1);
+			this.tableLayoutCSCMatrix.Controls.Add(this.nudCSC2, 1, 0);
+			this.tableLayoutCSCMatrix.Controls.Add(this.nudCSC3, 2, 0);
+			this.tableLayoutCSCMatrix.Controls.Add(this.nudCSy, 3, 0);
+			this.tableLayoutCSCMatrix.Controls.Add(this.nudCSCr, 3, 3);
+			this.tableLayoutCSCMatrix.Controls.Add(this.nudCSC5, 1, 1);
+			this.tableLayoutCSCMatrix.Location = new Point(6, 29);
+			this.tableLayoutCSCMatrix.Name = "tableLayoutCSCMatrix";
+			this.tableLayoutCSCMatrix.RowCount = 4;
+			this.tableLayoutCSCMatrix.RowStyles.Add(new RowStyle());
+			this.tableLayoutCSCMatrix.RowStyles.Add(new RowStyle());
+			this.tableLayoutCSCMatrix.RowStyles.Add(new RowStyle());
+			this.tableLayoutCSCMatrix.RowStyles.Add(new RowStyle());
+			this.tableLayoutCSCMatrix.Size = new Size(250, 99);
+			this.tableLayoutCSCMatrix.TabIndex = 19;
+			this.tableLayoutCSCMatrix.Tag = "XC";
+			// 
+			// nudCSCb
+			// 
+			this.nudCSCb.Location = new Point(199, 36);
+			this.nudCSCb.Maximum = new decimal(new int[] {
+            255,
+            0,
+            0,
+            0});
+			this.nudCSCb.Name = "nudCSCb";
+			this.nudCSCb.Size = new Size(48, 23);
+			this.nudCSCb.TabIndex = EBMASK_K;
+			// 
+			// nudCSC7
+			// 
+			this.nudCSC7.BorderStyle = BorderStyle.FixedSingle;
+			this.nudCSC7.DecimalPlaces = 4;
+			this.nudCSC7.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            196608});
+			this.nudCSC7.Location = new Point(4, 70);
+			this.nudCSC7.Margin = new Padding(3, 4, 3, 4);
+			this.nudCSC7.Maximum = new decimal(new int[] {
+            39999,
+            0,
+            0,
+            262144});
+			this.nudCSC7.Minimum = new decimal(new int[] {
+            40000,
+            0,
+            0,
+            -2147221504});
+			this.nudCSC7.Name = "nudCSC7";
+			this.nudCSC7.Size = new Size(58, 23);
+			this.nudCSC7.TabIndex = 7;
+			// 
+			// nudCSC9
+			// 
+			this.nudCSC9.BorderStyle = BorderStyle.FixedSingle;
+			this.nudCSC9.DecimalPlaces = 4;
+			this.nudCSC9.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            196608});
+			this.nudCSC9.Location = new Point(134, 70);
+			this.nudCSC9.Margin = new Padding(3, 4, 3, 4);
+			this.nudCSC9.Maximum = new decimal(new int[] {
+            39999,
+            0,
+            0,
+            262144});
+			this.nudCSC9.Minimum = new decimal(new int[] {
+            40000,
+            0,
+            0,
+            -2147221504});
+			this.nudCSC9.Name = "nudCSC9";
+			this.nudCSC9.Size = new Size(58, 23);
+			this.nudCSC9.TabIndex = 8;
+			// 
+			// nudCSC8
+			// 
+			this.nudCSC8.BorderStyle = BorderStyle.FixedSingle;
+			this.nudCSC8.DecimalPlaces = 4;
+			this.nudCSC8.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            196608});
+			this.nudCSC8.Location = new Point(69, 70);
+			this.nudCSC8.Margin = new Padding(3, 4, 3, 4);
+			this.nudCSC8.Maximum = new decimal(new int[] {
+            39999,
+            0,
+            0,
+            262144});
+			this.nudCSC8.Minimum = new decimal(new int[] {
+            40000,
+            0,
+            0,
+            -2147221504});
+			this.nudCSC8.Name = "nudCSC8";
+			this.nudCSC8.Size = new Size(58, 23);
+			this.nudCSC8.TabIndex = 7;
+			// 
+			// nudCSC1
+			// 
+			this.nudCSC1.BorderStyle = BorderStyle.FixedSingle;
+			this.nudCSC1.DecimalPlaces = 4;
+			this.nudCSC1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            196608});
+			this.nudCSC1.Location = new Point(4, 5);
+			this.nudCSC1.Margin = new Padding(3, 4, 3, 4);
+			this.nudCSC1.Maximum = new decimal(new int[] {
+            39999,
+            0,
+            0,
+            262144});
+			this.nudCSC1.Minimum = new decimal(new int[] {
+            40000,
+            0,
+            0,
+            -2147221504});
+			this.nudCSC1.Name = "nudCSC1";
+			this.nudCSC1.Size = new Size(58, 23);
+			this.nudCSC1.TabIndex = 1;
+			// 
+			// nudCSC4
+			// 
+			this.nudCSC4.BorderStyle = BorderStyle.FixedSingle;
+			this.nudCSC4.DecimalPlaces = 4;
+			this.nudCSC4.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            196608});
+			this.nudCSC4.Location = new Point(4, 37);
+			this.nudCSC4.Margin = new Padding(3, 4, 3, 4);
+			this.nudCSC4.Maximum = new decimal(new int[] {
+            39999,
+            0,
+            0,
+            262144});
+			this.nudCSC4.Minimum = new decimal(new int[] {
+            40000,
+            0,
+            0,
+            -2147221504});
+			this.nudCSC4.Name = "nudCSC4";
+			this.nudCSC4.Size = new Size(58, 23);
+			this.nudCSC4.TabIndex = 4;
+			// 
+			// nudCSC6
+			// 
+			this.nudCSC6.BorderStyle = BorderStyle.FixedSingle;
+			this.nudCSC6.DecimalPlaces = 4;
+			this.nudCSC6.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            196608});
+			this.nudCSC6.Location = new Point(134, 37);
+			this.nudCSC6.Margin = new Padding(3, 4, 3, 4);
+			this.nudCSC6.Maximum = new decimal(new int[] {
+            39999,
+            0,
+            0,
+            262144});
+			this.nudCSC6.Minimum = new decimal(new int[] {
+            40000,
+            0,
+            0,
+            -2147221504});
+			this.nudCSC6.Name = "nudCSC6";
+			this.nudCSC6.Size = new Size(58, 23);
+			this.nudCSC6.TabIndex = 6;
+			// 
+			// nudCSC2
+			// 
+			this.nudCSC2.BorderStyle = BorderStyle.FixedSingle;
+			this.nudCSC2.DecimalPlaces = 4;
+			this.nudCSC2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            196608});
+			this.nudCSC2.Location = new Point(69, 5);
+			this.nudCSC2.Margin = new Padding(3, 4, 3, 4);
+			this.nudCSC2.Maximum = new decimal(new int[] {
+            39999,
+            0,
+            0,
+            262144});
+			this.nudCSC2.Minimum = new decimal(new int[] {
+            40000,
+            0,
+            0,
+            -2147221504});
+			this.nudCSC2.Name = "nudCSC2";
+			this.nudCSC2.Size = new Size(58, 23);
+			this.nudCSC2.TabIndex = 2;
+			// 
+			// nudCSC3
+			// 
+			this.nudCSC3.BorderStyle = BorderStyle.FixedSingle;
+			this.nudCSC3.DecimalPlaces = 4;
+			this.nudCSC3.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            196608});
+			this.nudCSC3.Location = new Point(134, 5);
+			this.nudCSC3.Margin = new Padding(3, 4, 3, 4);
+			this.nudCSC3.Maximum = new decimal(new int[] {
+            39999,
+            0,
+            0,
+            262144});
+			this.nudCSC3.Minimum = new decimal(new int[] {
+            40000,
+            0,
+            0,
+            -2147221504});
+			this.nudCSC3.Name = "nudCSC3";
+			this.nudCSC3.Size = new Size(58, 23);
+			this.nudCSC3.TabIndex = 1;
+			// 
+			// nudCSy
+			// 
+			this.nudCSy.Location = new Point(199, 4);
+			this.nudCSy.Maximum = new decimal(new int[] {
+            255,
+            0,
+            0,
+            0});
+			this.nudCSy.Name = "nudCSy";
+			this.nudCSy.Size = new Size(48, 23);
+			this.nudCSy.TabIndex = 9;
+			// 
+			// nudCSCr
+			// 
+			this.nudCSCr.Location = new Point(199, 69);
+			this.nudCSCr.Maximum = new decimal(new int[] {
+            255,
+            0,
+            0,
+            0});
+			this.nudCSCr.Name = "nudCSCr";
+			this.nudCSCr.Size = new Size(48, 23);
+			this.nudCSCr.TabIndex = EBMASK_L;
+			// 
+			// nudCSC5
+			// 
+			this.nudCSC5.BorderStyle = BorderStyle.FixedSingle;
+			this.nudCSC5.DecimalPlaces = 4;
+			this.nudCSC5.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            196608});
+			this.nudCSC5.Location = new Point(69, 37);
+			this.nudCSC5.Margin = new Padding(3, 4, 3, 4);
+			this.nudCSC5.Maximum = new decimal(new int[] {
+            39999,
+            0,
+            0,
+            262144});
+			this.nudCSC5.Minimum = new decimal(new int[] {
+            40000,
+            0,
+            0,
+            -2147221504});
+			this.nudCSC5.Name = "nudCSC5";
+			this.nudCSC5.Size = new Size(58, 23);
+			this.nudCSC5.TabIndex = 5;
+			// 
+			// buttonApplyCSC
+			// 
+			this.buttonApplyCSC.Location = new Point(170, 163);
+			this.buttonApplyCSC.Name = "buttonApplyCSC";
+			this.buttonApplyCSC.Size = new Size(86, 23);
+			this.buttonApplyCSC.TabIndex = 18;
+			this.buttonApplyCSC.Text = "Apply";
+			this.buttonApplyCSC.UseVisualStyleBackColor = true;
+			this.buttonApplyCSC.Click += new EventHandler(this.buttonApplyCSC_Click);
+			// 
+			// headingColor
+			// 
+			this.headingColor.BackColor = Color.Transparent;
+			this.headingColor.Caption = "Color Space Converter";
+			this.headingColor.Dock = DockStyle.Top;
+			this.headingColor.Font = new Font("Segoe UI Semibold", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+			this.headingColor.Image = ((Image)(resources.GetObject("headingColor.Image")));
+			this.headingColor.Indent1 = 3;
+			this.headingColor.Indent2 = 0;
+			this.headingColor.Location = new Point(2, 105);
+			this.headingColor.Name = "headingColor";
+			this.headingColor.Padding = new Padding(0, 0, 0, 8);
+			this.headingColor.SeperatorColor = SystemColors.ControlDark;
+			this.headingColor.Size = new Size(282, 27);
+			this.headingColor.TabIndex = 0;
+			this.headingColor.TabStop = false;
+			// 
+			// linkColorColorMax
+			// 
+			this.linkColorColorMax.BackColor = Color.Transparent;
+			this.linkColorColorMax.Caption = "ColorMax Settings";
+			this.linkColorColorMax.Dock = DockStyle.Top;
+			this.linkColorColorMax.Image = ((Image)(resources.GetObject("linkColorColorMax.Image")));
+			this.linkColorColorMax.Indent1 = 16;
+			this.linkColorColorMax.Indent2 = 0;
+			this.linkColorColorMax.Location = new Point(2, 68);
+			this.linkColorColorMax.Name = "linkColorColorMax";
+			this.linkColorColorMax.Size = new Size(282, 37);
+			this.linkColorColorMax.TabIndex = EBMASK_K;
+			this.linkColorColorMax.Clicked += new EventHandler(this.linkColorColorMax_Clicked);
+			// 
+			// paramGamutTable
+			// 
+			this.paramGamutTable.BackColor = Color.Transparent;
+			this.paramGamutTable.Caption = "Gamut table";
+			this.paramGamutTable.DisplayNames = new string[] {
+        "Peak",
+        "REC709",
+        "REC601",
+        "C3200K",
+        "C5400K",
+        "C6500K",
+        "C8000K",
+        "C9000K",
+        " "};
+			this.paramGamutTable.Dock = DockStyle.Top;
+			this.paramGamutTable.Indent1 = EBMASK_M;
+			this.paramGamutTable.Indent2 = 109;
+			this.paramGamutTable.Indent3 = 248;
+			this.paramGamutTable.Location = new Point(2, 36);
+			this.paramGamutTable.Name = "paramGamutTable";
+			this.paramGamutTable.Parameter = ProjectorCommand.GamutTableC;
+			this.paramGamutTable.Size = new Size(282, 32);
+			this.paramGamutTable.TabIndex = 9;
+			// 
+			// parameterHeading4
+			// 
+			this.parameterHeading4.BackColor = Color.Transparent;
+			this.parameterHeading4.Caption = "Color Settings";
+			this.parameterHeading4.Dock = DockStyle.Top;
+			this.parameterHeading4.Font = new Font("Segoe UI Semibold", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+			this.parameterHeading4.Image = ((Image)(resources.GetObject("parameterHeading4.Image")));
+			this.parameterHeading4.Indent1 = 3;
+			this.parameterHeading4.Indent2 = 0;
+			this.parameterHeading4.Location = new Point(2, 9);
+			this.parameterHeading4.Name = "parameterHeading4";
+			this.parameterHeading4.Padding = new Padding(0, 0, 0, 8);
+			this.parameterHeading4.SeperatorColor = SystemColors.ControlDark;
+			this.parameterHeading4.Size = new Size(282, 27);
+			this.parameterHeading4.TabIndex = 17;
+			this.parameterHeading4.TabStop = false;
+			// 
+			// taskPaneBlanking
+			// 
+			this.taskPaneBlanking.Controls.Add(this.groupBlanking);
+			this.taskPaneBlanking.Dock = DockStyle.Fill;
+			this.taskPaneBlanking.Location = new Point(0, 0);
+			this.taskPaneBlanking.Name = "taskPaneBlanking";
+			this.taskPaneBlanking.Size = new Size(286, 822);
+			this.taskPaneBlanking.TabIndex = 24;
+			this.taskPaneBlanking.Visible = false;
+			// 
+			// groupBlanking
+			// 
+			this.groupBlanking.AutoScroll = true;
+			this.groupBlanking.Controls.Add(this.paramBlankingCoords);
+			this.groupBlanking.Controls.Add(this.headingBlanking);
+			this.groupBlanking.Dock = DockStyle.Fill;
+			this.groupBlanking.Location = new Point(0, 0);
+			this.groupBlanking.Name = "groupBlanking";
+			this.groupBlanking.Padding = new Padding(2, 9, 2, 2);
+			this.groupBlanking.Size = new Size(286, 822);
+			this.groupBlanking.TabIndex = 0;
+			// 
+			// paramBlankingCoords
+			// 
+			this.paramBlankingCoords.Dock = DockStyle.Top;
+			this.paramBlankingCoords.Indent1 = EBMASK_M;
+			this.paramBlankingCoords.Indent2 = 160;
+			this.paramBlankingCoords.Location = new Point(2, 41);
+			this.paramBlankingCoords.Name = "paramBlankingCoords";
+			this.paramBlankingCoords.Parameter = ProjectorCommand.Blanking16;
+			this.paramBlankingCoords.RangeX = 4095;
+			this.paramBlankingCoords.RangeY = 2159;
+			this.paramBlankingCoords.ResetButtonIndent = 202;
+			this.paramBlankingCoords.SelectButtonIndent = 96;
+			this.paramBlankingCoords.Size = new Size(282, 156);
+			this.paramBlankingCoords.TabIndex = EBMASK_ALL;
+			this.paramBlankingCoords.VerticalIndent = 30;
+			// 
+			// headingBlanking
+			// 
+			this.headingBlanking.BackColor = Color.Transparent;
+			this.headingBlanking.Caption = "Blanking";
+			this.headingBlanking.Dock = DockStyle.Top;
+			this.headingBlanking.Font = new Font("Segoe UI Semibold", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+			this.headingBlanking.Image = ((Image)(resources.GetObject("headingBlanking.Image")));
+			this.headingBlanking.Indent1 = 3;
+			this.headingBlanking.Indent2 = 0;
+			this.headingBlanking.Location = new Point(2, 9);
+			this.headingBlanking.Name = "headingBlanking";
+			this.headingBlanking.Padding = new Padding(0, 0, 0, 8);
+			this.headingBlanking.SeperatorColor = SystemColors.ControlDark;
+			this.headingBlanking.Size = new Size(282, 32);
+			this.headingBlanking.TabIndex = 0;
+			// 
+			// TasksControl
+			// 
+			this.AutoScaleMode = AutoScaleMode.None;
+			this.BackColor = SystemColors.Control;
+			this.Controls.Add(this.panelGroupContainer);
+			this.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.Name = "TasksControl";
+			this.Size = new Size(286, 822);
+			this.panelGroupContainer.ResumeLayout(false);
+			this.taskPane3D.ResumeLayout(false);
+			this.group3D.ResumeLayout(false);
+			this.taskPaneGeometry.ResumeLayout(false);
+			this.groupGeometry.ResumeLayout(false);
+			this.taskPaneHome.ResumeLayout(false);
+			this.groupTasks.ResumeLayout(false);
+			this.taskPaneWarp.ResumeLayout(false);
+			this.groupWarp.ResumeLayout(false);
+			this.taskPaneVideoFilters.ResumeLayout(false);
+			this.groupVideoFilters.ResumeLayout(false);
+			this.taskPaneVGASetup.ResumeLayout(false);
+			this.groupVGASetup.ResumeLayout(false);
+			this.taskPaneTOD.ResumeLayout(false);
+			this.groupTOD.ResumeLayout(false);
+			this.panelTODPresets.ResumeLayout(false);
+			this.tableLayoutPanelTODPresets.ResumeLayout(false);
+			this.tableLayoutPanelTODPresets.PerformLayout();
+			this.taskPaneSizePos.ResumeLayout(false);
+			this.groupSizePos.ResumeLayout(false);
+			this.taskPaneSetup.ResumeLayout(false);
+			this.groupSetup.ResumeLayout(false);
+			this.taskPanePIP.ResumeLayout(false);
+			this.groupPIP.ResumeLayout(false);
+			this.taskPaneNetworkSetup.ResumeLayout(false);
+			this.groupNetworkSetup.ResumeLayout(false);
+			this.taskPaneLens.ResumeLayout(false);
+			this.groupLens.ResumeLayout(false);
+			this.panelLensSaveRecall.ResumeLayout(false);
+			this.panelLensSaveRecall.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.nudLensMemory)).EndInit();
+			this.panelLensMove.ResumeLayout(false);
+			this.panelLensNudge.ResumeLayout(false);
+			this.panelLensFocus.ResumeLayout(false);
+			this.panelLensZoom.ResumeLayout(false);
+			this.taskPaneLamps.ResumeLayout(false);
+			this.taskPaneInputConfig.ResumeLayout(false);
+			this.groupInputConfig.ResumeLayout(false);
+			this.taskPaneInput.ResumeLayout(false);
+			this.groupInput.ResumeLayout(false);
+			this.taskPaneInformation.ResumeLayout(false);
+			this.groupInformation.ResumeLayout(false);
+			this.group3DInformation.ResumeLayout(false);
+			this.taskPaneImage.ResumeLayout(false);
+			this.groupImage.ResumeLayout(false);
+			this.taskPaneEBWidth.ResumeLayout(false);
+			this.groupEBWidth.ResumeLayout(false);
+			this.taskPaneEBBLUR.ResumeLayout(false);
+			this.groupEBBLUR.ResumeLayout(false);
+			this.taskPaneEBBLU.ResumeLayout(false);
+			this.groupEBBLU.ResumeLayout(false);
+			this.taskPaneEB.ResumeLayout(false);
+			this.groupEB.ResumeLayout(false);
+			this.taskPaneDiagnostics.ResumeLayout(false);
+			this.groupDiagnostics.ResumeLayout(false);
+			this.taskPaneColorMax.ResumeLayout(false);
+			this.groupColorMax.ResumeLayout(false);
+			this.panelMCGD.ResumeLayout(false);
+			this.tableLayoutMCGD.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.nudMCGDWY)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudMCGDBY)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudMCGDGY)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudMCGDWX)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudMCGDBX)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudMCGDGX)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudMCGDRX)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudMCGDRY)).EndInit();
+			this.panelTCGD1.ResumeLayout(false);
+			this.tableLayoutTCGD1.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.nudTCGDWY1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudTCGDRX1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudTCGDWX1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudTCGDRY1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudTCGDBY1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudTCGDGX1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudTCGDBX1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudTCGDGY1)).EndInit();
+			this.taskPaneColor.ResumeLayout(false);
+			this.groupColor.ResumeLayout(false);
+			this.panelColorSpaceMatrix.ResumeLayout(false);
+			this.panelColorSpaceMatrix.PerformLayout();
+			this.tableLayoutCSCMatrix.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.nudCSCb)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudCSC7)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudCSC9)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudCSC8)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudCSC1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudCSC4)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudCSC6)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudCSC2)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudCSC3)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudCSy)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudCSCr)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudCSC5)).EndInit();
+			this.taskPaneBlanking.ResumeLayout(false);
+			this.groupBlanking.ResumeLayout(false);
+			this.ResumeLayout(false);
+		}
+	}
+}

@@ -1,0 +1,842 @@
+namespace DRATEREX.Projector.Model.InsightLaser8KG2
+{
+	using DRATEREX.Projector.Groups;
+	using DRATEREX.Tools;
+	using DRATEREX.Tools.Comms;
+	using System.Collections.Generic;
+	using System.Diagnostics;
+
+
+	/// <summary>
+	/// The Insight Laser 8K Projector Binary Control Protocol information.
+	/// </summary>
+	public class Projector : DRATEREX.Projector.Projector, IGamutData, IGroupProjector
+	{
+		#region Constants
+
+		/// <summary>
+		/// This is the length of the McgdData array, which is indexed directly by the McgdTable
+		/// commands.
+		/// </summary>
+		private const int MCGD_TABLE_SIZE = 8;
+		/// <summary>
+		/// This is the length of each TCGD array. It is public so other code can size buffers to
+		/// match.
+		/// </summary>
+		public const int TCGD_TABLE_SIZE = 14;
+
+		#endregion
+
+		#region IGroupProjectors Interface
+
+		void IGroupProjector.SetGroup3DEnable(bool enabled)
+		{
+		}
+
+		void IGroupProjector.SetGroupParameter(GroupTestPattern parameter)
+		{
+		}
+
+		int IGroupProjector.GetGroupParameter(GroupTestPattern parameter)
+		{
+			// -1 tells the caller there is no model value for this group parameter.
+			return -1;
+		}
+
+		void IGroupProjector.SetGroupParameter(GroupInput parameter)
+		{
+			// Group inputs with no case here leave InputSrc unchanged.
+			switch (parameter)
+			{
+				case GroupInput.SDI3G:
+					InputSrc = Input8k.Sdi3G;
+					break;
+
+				case GroupInput.DisplayPort1:
+					InputSrc = Input8k.DisplayPort;
+					break;
+
+				case GroupInput.HDMI1:
+					InputSrc = Input8k.Hdmi;
+					break;
+			}
+		}
+
+		/// <summary>
+		/// Returns the model's input value for a group input, or -1 for any input this model has no
+		/// mapping for.
+		/// </summary>
+		int IGroupProjector.GetGroupParameter(GroupInput parameter)
+		{
+			switch (parameter)
+			{
+				case GroupInput.SDI3G:
+					return (int)Input8k.Sdi3G;
+
+				case GroupInput.DisplayPort1:
+					return (int)Input8k.DisplayPort;
+
+				case GroupInput.HDMI1:
+					return (int)Input8k.Hdmi;
+			}
+
+			return -1;
+		}
+
+		void IGroupProjector.SetGroupParameter(GroupOrientation parameter)
+		{
+			// Group orientations with no case here leave Orientation unchanged.
+			switch (parameter)
+			{
+				case GroupOrientation.DesktopFront:
+					Orientation = Orientation1.Desktop;
+					break;
+
+				case GroupOrientation.DesktopRear:
+					Orientation = Orientation1.DesktopRear;
+					break;
+
+				case GroupOrientation.CeilingFront:
+					Orientation = Orientation1.Ceiling;
+					break;
+
+				case GroupOrientation.CeilingRear:
+					Orientation = Orientation1.CeilingRear;
+					break;
+			}
+		}
+
+		/// <summary>
+		/// Returns the model's orientation value, or -1 when there is no mapping.
+		/// </summary>
+		int IGroupProjector.GetGroupParameter(GroupOrientation parameter)
+		{
+			switch (parameter)
+			{
+				case GroupOrientation.DesktopFront:
+					return (int)Orientation1.Desktop;
+
+				case GroupOrientation.DesktopRear:
+					return (int)Orientation1.DesktopRear;
+
+				case GroupOrientation.CeilingFront:
+					return (int)Orientation1.Ceiling;
+
+				case GroupOrientation.CeilingRear:
+					return (int)Orientation1.CeilingRear;
+			}
+
+			return -1;
+		}
+
+		void IGroupProjector.SetGroupParameter(GroupGamma parameter)
+		{
+		}
+
+		int IGroupProjector.GetGroupParameter(GroupGamma parameter)
+		{
+			return -1;
+		}
+
+		void IGroupProjector.SetGroupParameter(GroupColorTemp parameter)
+		{
+		}
+
+		int IGroupProjector.GetGroupParameter(GroupColorTemp parameter)
+		{
+			return -1;
+		}
+
+		void IGroupProjector.SetGroupParameter(GroupGamut parameter)
+		{
+		}
+
+		int IGroupProjector.GetGroupParameter(GroupGamut parameter)
+		{
+			return -1;
+		}
+
+		void IGroupProjector.SetGroupParameter(GroupFormat3D parameter)
+		{
+		}
+
+		int IGroupProjector.GetGroupParameter(GroupFormat3D parameter)
+		{
+			return -1;
+		}
+
+		void IGroupProjector.SetGroupParameter(GroupFrameRate3D parameter)
+		{
+		}
+
+		int IGroupProjector.GetGroupParameter(GroupFrameRate3D parameter)
+		{
+			return -1;
+		}
+
+		void IGroupProjector.SetGroupParameter(GroupDarkTime3D parameter)
+		{
+		}
+
+		int IGroupProjector.GetGroupParameter(GroupDarkTime3D parameter)
+		{
+			return -1;
+		}
+
+		void IGroupProjector.SetGroupParameter(GroupDominance3D parameter)
+		{
+		}
+
+		/// <summary>
+		/// Maps the group eye to this model's DominanceEye value. Any other value returns -1.
+		/// </summary>
+		int IGroupProjector.GetGroupParameter(GroupDominance3D parameter)
+		{
+			switch (parameter)
+			{
+				case GroupDominance3D.Left:
+					return (int)DominanceEye.Left;
+
+				case GroupDominance3D.Right:
+					return (int)DominanceEye.Right;
+			}
+
+			return -1;
+		}
+
+		#endregion
+
+		#region Properties
+
+		/// <summary>
+		/// Get the TCGD table count.
+		/// </summary>
+		public int TcgdCount
+		{
+			// Reports a single TCGD table, even though two data arrays are kept.
+			get { return 1; }
+		}
+
+		/// <summary>
+		/// Null marks a value that has not yet been read from the projector.
+		/// </summary>
+		public Input8k InputSrc { get; set; } = Input8k.Null;
+		public InputFormat InputFormat { get; set; } = InputFormat.Null;
+		public InputTransFormat InputTransFormat { get; set; } = InputTransFormat.Null;
+		public RGBRange RGBRange { get; set; } = RGBRange.Null;
+		public OnOff UpConvert { get; set; } = OnOff.Null;
+		public PatternIF PatternIF { get; set; } = PatternIF.Null;
+		public TestPattern8K TestPatternIF2 { get; set; } = TestPattern8K.Null;
+		public bool LensLock { get; set; } = false;
+		public bool DynamicBlackOn { get; set; } = false;
+		public bool Freeze { get; set; } = false;
+		public bool P8Enable { get; set; } = false;
+		public GammaSel GammaSel { get; set; } = GammaSel.Null;
+		public GammaSDR GammaSDR { get; set; } = GammaSDR.Null;
+		public GammaHDREOTF GammaHDREOTF { get; set; } = GammaHDREOTF.Null;
+		public GammaHLG GammaHLG { get; set; } = GammaHLG.Null;
+		public GammaHDRRange GammaHDRRange { get; set; } = GammaHDRRange.Null;
+		public bool KneeOn { get; set; } = false;
+		/// <summary>
+		/// These defaults hold until a read replaces them. They are also what a write would send if
+		/// nothing had been read first.
+		/// </summary>
+		public int KneePoint { get; set; } = 95;
+		public int KneeSlope { get; set; } = 0;
+		public int KneeSmooth { get; set; } = 0;
+		public int Brightness { get; set; } = 0;
+		public int Contrast { get; set; } = 100;
+		public int Saturation { get; set; } = 100;
+		public int Hue { get; set; } = 100;
+		public int Sharpness { get; set; } = 0;
+		public ColorSpace2 ColorSpace { get; set; } = ColorSpace2.Null;
+		public ColorTemp ColorTemp { get; set; } = ColorTemp.Ct6500;
+		public ColorMode2 ColorMode { get; set; } = ColorMode2.Null;
+		public ColorMax3 ColorMax { get; set; } = ColorMax3.Ext;
+		public int RedLift { get; set; } = 100;
+		public int GreenLift { get; set; } = 100;
+		public int BlueLift { get; set; } = 100;
+		public int RedGain { get; set; } = 100;
+		public int GreenGain { get; set; } = 100;
+		public int BlueGain { get; set; } = 100;
+		public int HSGHueRed { get; set; } = 100;
+		public int HSGHueGreen { get; set; } = 100;
+		public int HSGHueBlue { get; set; } = 100;
+		public int HSGHueCyan { get; set; } = 100;
+		public int HSGHueMagenta { get; set; } = 100;
+		public int HSGHueYellow { get; set; } = 100;
+		public int HSGSaturationRed { get; set; } = 50;
+		public int HSGSaturationGreen { get; set; } = 50;
+		public int HSGSaturationBlue { get; set; } = 50;
+		public int HSGSaturationCyan { get; set; } = 50;
+		public int HSGSaturationMagenta { get; set; } = 50;
+		public int HSGSaturationYellow { get; set; } = 50;
+		public int HSGGainRed { get; set; } = 50;
+		public int HSGGainGreen { get; set; } = 50;
+		public int HSGGainBlue { get; set; } = 50;
+		public int HSGGainCyan { get; set; } = 50;
+		public int HSGGainMagenta { get; set; } = 50;
+		public int HSGGainYellow { get; set; } = 50;
+		public int HSGWhiteBalanceRed { get; set; } = 50;
+		public int HSGWhiteBalanceGreen { get; set; } = 50;
+		public int HSGWhiteBalanceBlue { get; set; } = 50;
+		public int BlankingT { get; set; } = 0;
+		public int BlankingB { get; set; } = 0;
+		public int BlankingL { get; set; } = 0;
+		public int BlankingR { get; set; } = 0;
+		public LaserMode LaserMode { get; set; } = LaserMode.Normal;
+		public int LaserPower { get; set; } = 80;
+		/// <summary>
+		/// Hour, version and sensor readings are kept as the strings the projector returns. Empty
+		/// means not yet read.
+		/// </summary>
+		public string LaserHours { get; set; } = string.Empty;
+		public string FilterHours { get; set; } = string.Empty;
+		public Altitude1 HighAltitude { get; set; } = Altitude1.Normal;
+		public Orientation1 Orientation { get; set; } = Orientation1.Desktop;
+		public bool AutoPowerOff { get; set; } = false;
+		public bool AutoPowerOn { get; set; } = false;
+		public bool StartupLogo { get; set; } = true;
+		public BlankScreen1 BlankScreen { get; set; } = BlankScreen1.BgBlack;
+		public bool IREnable { get; set; } = true;
+		public OSDMenuPosition OSDMenuPosition { get; set; } = OSDMenuPosition.Center;
+		public OSDTransparency OSDTransparency { get; set; } = OSDTransparency.Off;
+		public OSDTimer OSDTimer { get; set; } = OSDTimer.S30;
+		public string LanMac { get; set; } = string.Empty;
+		public bool LanAmxControl { get; set; } = true;
+		public string SoftwareVersion { get; set; } = string.Empty;
+		public string Signal { get; set; } = string.Empty;
+		public string InputChStatus { get; set; } = string.Empty;
+		public string AtmosAltitude { get; set; } = string.Empty;
+		public string PowerInTemperature { get; set; } = string.Empty;
+		public string DmdTemp { get; set; } = string.Empty;
+		public string LaserTempInfo { get; set; } = string.Empty;
+		public string WheelSpeedInfo { get; set; } = string.Empty;
+		public string FansSpeedInfo { get; set; } = string.Empty;
+		public string Pump1Speed { get; set; } = string.Empty;
+		public string Pump2Speed { get; set; } = string.Empty;
+		public string Pump3Speed { get; set; } = string.Empty;
+		public string Pump4Speed { get; set; } = string.Empty;
+		public string Pump5Speed { get; set; } = string.Empty;
+		public string TotalHours { get; set; } = string.Empty;
+		public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.Null;
+		public string ErrorCode { get; set; } = string.Empty;
+		/// <summary>
+		/// There are eight MCGD entries, indexed 0 to 7 by McgdTable1 to McgdTable8. The array
+		/// length must stay equal to MCGD_TABLE_SIZE, or those cases will index past the end.
+		/// </summary>
+		public float[] McgdData { get; protected set; } = new float[MCGD_TABLE_SIZE];
+		/// <summary>
+		/// Each TCGD table has 14 entries, indexed 0 to 13 by TcgdTable1_1 to TcgdTable1_14.
+		/// TcgdTable2_n fills the second array in the same way.
+		/// </summary>
+		public float[] Tcgd1Data { get; protected set; } = new float[TCGD_TABLE_SIZE];
+		public float[] Tcgd2Data { get; protected set; } = new float[TCGD_TABLE_SIZE];
+
+		#endregion
+
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		public Projector()
+			: base()
+		{
+			// Both constructors tag the instance with this model type, so the shared base code
+			// treats it as this projector.
+			InitModel(ModelType.insightlaser8KG2);
+		}
+
+		/// <summary>
+		/// Builds the projector from stored information and applies the same model setup as the
+		/// default constructor.
+		/// </summary>
+		public Projector(ProjectorInformation information)
+			: base(information)
+		{
+			InitModel(ModelType.insightlaser8KG2);
+		}
+
+		#region Methods
+
+		public override bool SetCommandValue(DataPacket dat)
+		{
+			if (dat == null)
+				return false;
+
+			// Clears any parse error left from an earlier read, so an error seen afterwards
+			// belongs to this packet.
+			dat.ResetParseError();
+			bool bRet = true;
+
+			// Each case decodes the payload with the reader that matches the property's type: an
+			// enum, an integer, a 0/1 flag, a string, or a P7 value for the gamut tables.
+			switch (dat.Command)
+			{
+				case ProjectorCommand.Input: InputSrc = (Input8k)dat.GetEnum(typeof(Input8k)); break;
+				case ProjectorCommand.InputFormat: InputFormat = (InputFormat)dat.GetEnum(typeof(InputFormat)); break;
+				case ProjectorCommand.InputTransFormat: InputTransFormat = (InputTransFormat)dat.GetEnum(typeof(InputTransFormat)); break;
+				case ProjectorCommand.InputRGBRange: RGBRange = (RGBRange)dat.GetEnum(typeof(RGBRange)); break;
+				case ProjectorCommand.InputUpConv: UpConvert = (OnOff)dat.GetEnum(typeof(OnOff)); break;
+				case ProjectorCommand.PatternIF: PatternIF = (PatternIF)dat.GetEnum(typeof(PatternIF)); break;
+				case ProjectorCommand.PatternIF2: TestPatternIF2 = (TestPattern8K)dat.GetEnum(typeof(TestPattern8K)); break;
+				case ProjectorCommand.Brightness: Brightness = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Contrast: Contrast = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Saturation: Saturation = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Hue: Hue = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Sharpness: Sharpness = dat.GetIntegerValue(); break;
+				case ProjectorCommand.GammaSelect: GammaSel = (GammaSel)dat.GetEnum(typeof(GammaSel)); break;
+				case ProjectorCommand.GammaSDR: GammaSDR = (GammaSDR)dat.GetEnum(typeof(GammaSDR)); break;
+				case ProjectorCommand.GammaHDREOTF: GammaHDREOTF = (GammaHDREOTF)dat.GetEnum(typeof(GammaHDREOTF)); break;
+				case ProjectorCommand.GammaHLG: GammaHLG = (GammaHLG)dat.GetEnum(typeof(GammaHLG)); break;
+				case ProjectorCommand.GammaHDRRange: GammaHDRRange = (GammaHDRRange)dat.GetEnum(typeof(GammaHDRRange)); break;
+				case ProjectorCommand.DynamicBlackRiSe: DynamicBlackOn = dat.GetBoolValue(); break;
+				case ProjectorCommand.Freeze: Freeze = dat.GetBoolValue(); break;
+				case ProjectorCommand.P8Enable: P8Enable = dat.GetBoolValue(); break;
+				case ProjectorCommand.Advanced1: KneeOn = dat.GetBoolValue(); break;
+				case ProjectorCommand.Advanced2: KneePoint = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Advanced3: KneeSlope = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Advanced4: KneeSmooth = dat.GetIntegerValue(); break;
+				case ProjectorCommand.LensLock: LensLock = dat.GetBoolValue(); break;
+				case ProjectorCommand.Lift_R: RedLift = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Lift_G: GreenLift = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Lift_B: BlueLift = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Gain_R: RedGain = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Gain_G: GreenGain = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Gain_B: BlueGain = dat.GetIntegerValue(); break;
+				case ProjectorCommand.ColorSpace: ColorSpace = (ColorSpace2)dat.GetEnum(typeof(ColorSpace2)); break;
+				case ProjectorCommand.ColorTemp: ColorTemp = (ColorTemp)dat.GetEnum(typeof(ColorTemp)); break;
+				case ProjectorCommand.ColorMode: ColorMode = (ColorMode2)dat.GetEnum(typeof(ColorMode2)); break;
+				case ProjectorCommand.ColorMax: ColorMax = (ColorMax3)dat.GetEnum(typeof(ColorMax3)); break;
+				case ProjectorCommand.McgdTable1: McgdData[0] = dat.GetValueP7(); break;
+				case ProjectorCommand.McgdTable2: McgdData[1] = dat.GetValueP7(); break;
+				case ProjectorCommand.McgdTable3: McgdData[2] = dat.GetValueP7(); break;
+				case ProjectorCommand.McgdTable4: McgdData[3] = dat.GetValueP7(); break;
+				case ProjectorCommand.McgdTable5: McgdData[4] = dat.GetValueP7(); break;
+				case ProjectorCommand.McgdTable6: McgdData[5] = dat.GetValueP7(); break;
+				case ProjectorCommand.McgdTable7: McgdData[6] = dat.GetValueP7(); break;
+				case ProjectorCommand.McgdTable8: McgdData[7] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable1_1: Tcgd1Data[0] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable1_2: Tcgd1Data[1] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable1_3: Tcgd1Data[2] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable1_4: Tcgd1Data[3] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable1_5: Tcgd1Data[4] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable1_6: Tcgd1Data[5] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable1_7: Tcgd1Data[6] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable1_8: Tcgd1Data[7] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable1_9: Tcgd1Data[8] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable1_10: Tcgd1Data[9] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable1_11: Tcgd1Data[10] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable1_12: Tcgd1Data[11] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable1_13: Tcgd1Data[12] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable1_14: Tcgd1Data[13] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable2_1: Tcgd2Data[0] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable2_2: Tcgd2Data[1] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable2_3: Tcgd2Data[2] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable2_4: Tcgd2Data[3] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable2_5: Tcgd2Data[4] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable2_6: Tcgd2Data[5] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable2_7: Tcgd2Data[6] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable2_8: Tcgd2Data[7] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable2_9: Tcgd2Data[8] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable2_10: Tcgd2Data[9] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable2_11: Tcgd2Data[10] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable2_12: Tcgd2Data[11] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable2_13: Tcgd2Data[12] = dat.GetValueP7(); break;
+				case ProjectorCommand.TcgdTable2_14: Tcgd2Data[13] = dat.GetValueP7(); break;
+				case ProjectorCommand.HSGHueRed: HSGHueRed = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGHueGreen: HSGHueGreen = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGHueBlue: HSGHueBlue = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGHueCyan: HSGHueCyan = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGHueMagenta: HSGHueMagenta = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGHueYellow: HSGHueYellow = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGSaturationRed: HSGSaturationRed = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGSaturationGreen: HSGSaturationGreen = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGSaturationBlue: HSGSaturationBlue = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGSaturationCyan: HSGSaturationCyan = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGSaturationMagenta: HSGSaturationMagenta = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGSaturationYellow: HSGSaturationYellow = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGGainRed: HSGGainRed = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGGainGreen: HSGGainGreen = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGGainBlue: HSGGainBlue = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGGainCyan: HSGGainCyan = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGGainMagenta: HSGGainMagenta = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGGainYellow: HSGGainYellow = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGWhiteBalanceRed: HSGWhiteBalanceRed = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGWhiteBalanceGreen: HSGWhiteBalanceGreen = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGWhiteBalanceBlue: HSGWhiteBalanceBlue = dat.GetIntegerValue(); break;
+				case ProjectorCommand.BlankingT: BlankingT = dat.GetIntegerValue(); break;
+				case ProjectorCommand.BlankingB: BlankingB = dat.GetIntegerValue(); break;
+				case ProjectorCommand.BlankingL: BlankingL = dat.GetIntegerValue(); break;
+				case ProjectorCommand.BlankingR: BlankingR = dat.GetIntegerValue(); break;
+				case ProjectorCommand.LaserMode: LaserMode = (LaserMode)dat.GetEnum(typeof(LaserMode)); break;
+				case ProjectorCommand.LaserPower: LaserPower = dat.GetIntegerValue(); break;
+				case ProjectorCommand.LaserHours: LaserHours = dat.GetStringValue(); break;
+				case ProjectorCommand.FilterHours: FilterHours = dat.GetStringValue(); break;
+				case ProjectorCommand.LowAltModeAndAlarm: Orientation = (Orientation1)dat.GetEnum(typeof(Orientation1)); break;
+				case ProjectorCommand.Install: HighAltitude = (Altitude1)dat.GetEnum(typeof(Altitude1)); break;
+				case ProjectorCommand.AutoShutdown: AutoPowerOff = dat.GetBoolValue(); break;
+				case ProjectorCommand.AutoPowerOn: AutoPowerOn = dat.GetBoolValue(); break;
+				case ProjectorCommand.StartupLogo: StartupLogo = dat.GetBoolValue(); break;
+				case ProjectorCommand.BlankScreen: BlankScreen = (BlankScreen1)dat.GetEnum(typeof(BlankScreen1)); break;
+				case ProjectorCommand.IREnable: IREnable = dat.GetBoolValue(); break;
+				case ProjectorCommand.OSDMenuPosition: OSDMenuPosition = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
+				case ProjectorCommand.OSDTransparency: OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency)); break;
+				case ProjectorCommand.OSDTimer: OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer)); break;
+				case ProjectorCommand.LanDHCPEnable: LanDHCP = dat.GetBoolValue(); break;
+				case ProjectorCommand.LanIPAddress: LanIP = dat.GetStringValue(); break;
+				case ProjectorCommand.LanSubnetMask: LanSubnet = dat.GetStringValue(); break;
+				case ProjectorCommand.LanGateway: LanGateway = dat.GetStringValue(); break;
+				case ProjectorCommand.LanDNS: LanDNS = dat.GetStringValue(); break;
+				case ProjectorCommand.LanMAC: LanMac = dat.GetStringValue(); break;
+				case ProjectorCommand.LanAmxControl: LanAmxControl = dat.GetBoolValue(); break;
+				case ProjectorCommand.SoftwareVersion: SoftwareVersion = dat.GetStringValue(); break;
+				case ProjectorCommand.Signal: Signal = dat.GetStringValue(); break;
+				case ProjectorCommand.InputChStatus: InputChStatus = dat.GetStringValue(); break;
+				case ProjectorCommand.AtosSensor: AtmosAltitude = dat.GetStringValue(); break;
+				case ProjectorCommand.TemperatureSensor: PowerInTemperature = dat.GetStringValue(); break;
+				case ProjectorCommand.DmdTemp: DmdTemp = dat.GetStringValue(); break;
+				case ProjectorCommand.GetLaserTemperatureInfo: LaserTempInfo = dat.GetStringValue(); break;
+				case ProjectorCommand.GetWheelSpeedInfo: WheelSpeedInfo = dat.GetStringValue(); break;
+				case ProjectorCommand.GetFansSpeedInfo: FansSpeedInfo = dat.GetStringValue(); break;
+				case ProjectorCommand.Pump1Speed: Pump1Speed = dat.GetStringValue(); break;
+				case ProjectorCommand.Pump2Speed: Pump2Speed = dat.GetStringValue(); break;
+				case ProjectorCommand.Pump3Speed: Pump3Speed = dat.GetStringValue(); break;
+				case ProjectorCommand.Pump4Speed: Pump4Speed = dat.GetStringValue(); break;
+				case ProjectorCommand.Pump5Speed: Pump5Speed = dat.GetStringValue(); break;
+				// PowerStatus and Operation share one case. Both update the Shutter flag.
+				case ProjectorCommand.PowerStatus:
+				case ProjectorCommand.Operation: Shutter = dat.GetBoolValue(); break;
+				case ProjectorCommand.PowerOnOff: Power = dat.GetBoolValue(); break;
+				case ProjectorCommand.RuntimeInfo: TotalHours = dat.GetStringValue(); break;
+				case ProjectorCommand.ErrorStatus: ErrorStatus = (ErrorStatus)dat.GetEnum(typeof(ErrorStatus)); break;
+				case ProjectorCommand.ErrorCode: ErrorCode = dat.GetStringValue(); break;
+
+				default:
+					{
+						// Action commands carry no stored setting, so they fall through here and
+						// still count as handled. Only unknown non-action commands make the method
+						// return false.
+						if (!ProjectorCommands.IsAction(dat.Command))
+						{
+							bRet = false;
+						}
+					}
+					break;
+			}
+
+			return bRet;
+		}
+
+		public override bool GetCommandValue(DataPacket packet)
+		{
+			if (packet == null)
+				return false;
+
+			packet.ResetParseError();
+			bool bRet = true;
+
+			switch (packet.Command)
+			{
+				// Enums are sent as their integer value, and bools as 0/1 through SetValue01. This
+				// mirrors how SetCommandValue reads them, so a value read and then written back
+				// round-trips unchanged.
+				case ProjectorCommand.Input: packet.SetValue((int)InputSrc); break;
+				case ProjectorCommand.InputFormat: packet.SetValue((int)InputFormat); break;
+				case ProjectorCommand.InputTransFormat: packet.SetValue((int)InputTransFormat); break;
+				case ProjectorCommand.InputRGBRange: packet.SetValue((int)RGBRange); break;
+				case ProjectorCommand.InputUpConv: packet.SetValue((int)UpConvert); break;
+				case ProjectorCommand.PatternIF: packet.SetValue((int)PatternIF); break;
+				case ProjectorCommand.PatternIF2: packet.SetValue((int)TestPatternIF2); break;
+				case ProjectorCommand.LensLock: packet.SetValue01(LensLock); break;
+				case ProjectorCommand.DynamicBlackRiSe: packet.SetValue01(DynamicBlackOn); break;
+				case ProjectorCommand.Freeze: packet.SetValue01(Freeze); break;
+				case ProjectorCommand.P8Enable: packet.SetValue01(P8Enable); break;
+				case ProjectorCommand.GammaSelect: packet.SetValue((int)GammaSel); break;
+				case ProjectorCommand.GammaSDR: packet.SetValue((int)GammaSDR); break;
+				case ProjectorCommand.GammaHDREOTF: packet.SetValue((int)GammaHDREOTF); break;
+				case ProjectorCommand.GammaHLG: packet.SetValue((int)GammaHLG); break;
+				case ProjectorCommand.GammaHDRRange: packet.SetValue((int)GammaHDRRange); break;
+				case ProjectorCommand.Advanced1: packet.SetValue01(KneeOn); break;
+				case ProjectorCommand.Advanced2: packet.SetValue(KneePoint); break;
+				case ProjectorCommand.Advanced3: packet.SetValue(KneeSlope); break;
+				case ProjectorCommand.Advanced4: packet.SetValue(KneeSmooth); break;
+				case ProjectorCommand.Brightness: packet.SetValue(Brightness); break;
+				case ProjectorCommand.Contrast: packet.SetValue(Contrast); break;
+				case ProjectorCommand.Saturation: packet.SetValue(Saturation); break;
+				case ProjectorCommand.Hue: packet.SetValue(Hue); break;
+				case ProjectorCommand.Sharpness: packet.SetValue(Sharpness); break;
+				case ProjectorCommand.Lift_R: packet.SetValue(RedLift); break;
+				case ProjectorCommand.Lift_G: packet.SetValue(GreenLift); break;
+				case ProjectorCommand.Lift_B: packet.SetValue(BlueLift); break;
+				case ProjectorCommand.Gain_R: packet.SetValue(RedGain); break;
+				case ProjectorCommand.Gain_G: packet.SetValue(GreenGain); break;
+				case ProjectorCommand.Gain_B: packet.SetValue(BlueGain); break;
+				case ProjectorCommand.ColorSpace: packet.SetValue((int)ColorSpace); break;
+				case ProjectorCommand.ColorTemp: packet.SetValue((int)ColorTemp); break;
+				case ProjectorCommand.ColorMode: packet.SetValue((int)ColorMode); break;
+				case ProjectorCommand.ColorMax: packet.SetValue((int)ColorMax); break;
+				case ProjectorCommand.McgdTable1: packet.SetValueP7(McgdData[0]); break;
+				case ProjectorCommand.McgdTable2: packet.SetValueP7(McgdData[1]); break;
+				case ProjectorCommand.McgdTable3: packet.SetValueP7(McgdData[2]); break;
+				case ProjectorCommand.McgdTable4: packet.SetValueP7(McgdData[3]); break;
+				case ProjectorCommand.McgdTable5: packet.SetValueP7(McgdData[4]); break;
+				case ProjectorCommand.McgdTable6: packet.SetValueP7(McgdData[5]); break;
+				case ProjectorCommand.McgdTable7: packet.SetValueP7(McgdData[6]); break;
+				case ProjectorCommand.McgdTable8: packet.SetValueP7(McgdData[7]); break;
+				case ProjectorCommand.TcgdTable1_1: packet.SetValueP7(Tcgd1Data[0]); break;
+				case ProjectorCommand.TcgdTable1_2: packet.SetValueP7(Tcgd1Data[1]); break;
+				case ProjectorCommand.TcgdTable1_3: packet.SetValueP7(Tcgd1Data[2]); break;
+				case ProjectorCommand.TcgdTable1_4: packet.SetValueP7(Tcgd1Data[3]); break;
+				case ProjectorCommand.TcgdTable1_5: packet.SetValueP7(Tcgd1Data[4]); break;
+				case ProjectorCommand.TcgdTable1_6: packet.SetValueP7(Tcgd1Data[5]); break;
+				case ProjectorCommand.TcgdTable1_7: packet.SetValueP7(Tcgd1Data[6]); break;
+				case ProjectorCommand.TcgdTable1_8: packet.SetValueP7(Tcgd1Data[7]); break;
+				case ProjectorCommand.TcgdTable1_9: packet.SetValueP7(Tcgd1Data[8]); break;
+				case ProjectorCommand.TcgdTable1_10: packet.SetValueP7(Tcgd1Data[9]); break;
+				case ProjectorCommand.TcgdTable1_11: packet.SetValueP7(Tcgd1Data[10]); break;
+				case ProjectorCommand.TcgdTable1_12: packet.SetValueP7(Tcgd1Data[11]); break;
+				case ProjectorCommand.TcgdTable1_13: packet.SetValueP7(Tcgd1Data[12]); break;
+				case ProjectorCommand.TcgdTable1_14: packet.SetValueP7(Tcgd1Data[13]); break;
+				case ProjectorCommand.TcgdTable2_1: packet.SetValueP7(Tcgd2Data[0]); break;
+				case ProjectorCommand.TcgdTable2_2: packet.SetValueP7(Tcgd2Data[1]); break;
+				case ProjectorCommand.TcgdTable2_3: packet.SetValueP7(Tcgd2Data[2]); break;
+				case ProjectorCommand.TcgdTable2_4: packet.SetValueP7(Tcgd2Data[3]); break;
+				case ProjectorCommand.TcgdTable2_5: packet.SetValueP7(Tcgd2Data[4]); break;
+				case ProjectorCommand.TcgdTable2_6: packet.SetValueP7(Tcgd2Data[5]); break;
+				case ProjectorCommand.TcgdTable2_7: packet.SetValueP7(Tcgd2Data[6]); break;
+				case ProjectorCommand.TcgdTable2_8: packet.SetValueP7(Tcgd2Data[7]); break;
+				case ProjectorCommand.TcgdTable2_9: packet.SetValueP7(Tcgd2Data[8]); break;
+				case ProjectorCommand.TcgdTable2_10: packet.SetValueP7(Tcgd2Data[9]); break;
+				case ProjectorCommand.TcgdTable2_11: packet.SetValueP7(Tcgd2Data[10]); break;
+				case ProjectorCommand.TcgdTable2_12: packet.SetValueP7(Tcgd2Data[11]); break;
+				case ProjectorCommand.TcgdTable2_13: packet.SetValueP7(Tcgd2Data[12]); break;
+				case ProjectorCommand.TcgdTable2_14: packet.SetValueP7(Tcgd2Data[13]); break;
+				case ProjectorCommand.HSGHueRed: packet.SetValue(HSGHueRed); break;
+				case ProjectorCommand.HSGHueGreen: packet.SetValue(HSGHueGreen); break;
+				case ProjectorCommand.HSGHueBlue: packet.SetValue(HSGHueBlue); break;
+				case ProjectorCommand.HSGHueCyan: packet.SetValue(HSGHueCyan); break;
+				case ProjectorCommand.HSGHueMagenta: packet.SetValue(HSGHueMagenta); break;
+				case ProjectorCommand.HSGHueYellow: packet.SetValue(HSGHueYellow); break;
+				case ProjectorCommand.HSGSaturationRed: packet.SetValue(HSGSaturationRed); break;
+				case ProjectorCommand.HSGSaturationGreen: packet.SetValue(HSGSaturationGreen); break;
+				case ProjectorCommand.HSGSaturationBlue: packet.SetValue(HSGSaturationBlue); break;
+				case ProjectorCommand.HSGSaturationCyan: packet.SetValue(HSGSaturationCyan); break;
+				case ProjectorCommand.HSGSaturationMagenta: packet.SetValue(HSGSaturationMagenta); break;
+				case ProjectorCommand.HSGSaturationYellow: packet.SetValue(HSGSaturationYellow); break;
+				case ProjectorCommand.HSGGainRed: packet.SetValue(HSGGainRed); break;
+				case ProjectorCommand.HSGGainGreen: packet.SetValue(HSGGainGreen); break;
+				case ProjectorCommand.HSGGainBlue: packet.SetValue(HSGGainBlue); break;
+				case ProjectorCommand.HSGGainCyan: packet.SetValue(HSGGainCyan); break;
+				case ProjectorCommand.HSGGainMagenta: packet.SetValue(HSGGainMagenta); break;
+				case ProjectorCommand.HSGGainYellow: packet.SetValue(HSGGainYellow); break;
+				case ProjectorCommand.HSGWhiteBalanceRed: packet.SetValue(HSGWhiteBalanceRed); break;
+				case ProjectorCommand.HSGWhiteBalanceGreen: packet.SetValue(HSGWhiteBalanceGreen); break;
+				case ProjectorCommand.HSGWhiteBalanceBlue: packet.SetValue(HSGWhiteBalanceBlue); break;
+				case ProjectorCommand.BlankingT: packet.SetValue(BlankingT); break;
+				case ProjectorCommand.BlankingB: packet.SetValue(BlankingB); break;
+				case ProjectorCommand.BlankingL: packet.SetValue(BlankingL); break;
+				case ProjectorCommand.BlankingR: packet.SetValue(BlankingR); break;
+				case ProjectorCommand.LaserMode: packet.SetValue((int)LaserMode); break;
+				case ProjectorCommand.LaserPower: packet.SetValue(LaserPower); break;
+				case ProjectorCommand.LaserHours: packet.SetValue(LaserHours); break;
+				case ProjectorCommand.FilterHours: packet.SetValue(FilterHours); break;
+				case ProjectorCommand.Install: packet.SetValue((int)HighAltitude); break;
+				case ProjectorCommand.LowAltModeAndAlarm: packet.SetValue((int)Orientation); break;
+				case ProjectorCommand.AutoShutdown: packet.SetValue01(AutoPowerOff); break;
+				case ProjectorCommand.AutoPowerOn: packet.SetValue01(AutoPowerOn); break;
+				case ProjectorCommand.StartupLogo: packet.SetValue01(StartupLogo); break;
+				case ProjectorCommand.BlankScreen: packet.SetValue((int)BlankScreen); break;
+				case ProjectorCommand.IREnable: packet.SetValue01(IREnable); break;
+				case ProjectorCommand.OSDMenuPosition: packet.SetValue((int)OSDMenuPosition); break;
+				case ProjectorCommand.OSDTransparency: packet.SetValue((int)OSDTransparency); break;
+				case ProjectorCommand.OSDTimer: packet.SetValue((int)OSDTimer); break;
+				case ProjectorCommand.LanDHCPEnable: packet.SetValue01(LanDHCP); break;
+				case ProjectorCommand.LanIPAddress: packet.SetValue(LanIP); break;
+				case ProjectorCommand.LanSubnetMask: packet.SetValue(LanSubnet); break;
+				case ProjectorCommand.LanGateway: packet.SetValue(LanGateway); break;
+				case ProjectorCommand.LanDNS: packet.SetValue(LanDNS); break;
+				case ProjectorCommand.LanMAC: packet.SetValue(LanMac); break;
+				case ProjectorCommand.LanAmxControl: packet.SetValue01(LanAmxControl); break;
+				case ProjectorCommand.ModelName: packet.SetValue(ModelName); break;
+				case ProjectorCommand.SerialNo: packet.SetValue(SerialNo); break;
+				case ProjectorCommand.SoftwareVersion: packet.SetValue(SoftwareVersion); break;
+				case ProjectorCommand.Signal: packet.SetValue(Signal); break;
+				case ProjectorCommand.InputChStatus: packet.SetValue(InputChStatus); break;
+				case ProjectorCommand.AtosSensor: packet.SetValue(AtmosAltitude); break;
+				case ProjectorCommand.TemperatureSensor: packet.SetValue(PowerInTemperature); break;
+				case ProjectorCommand.DmdTemp: packet.SetValue(DmdTemp); break;
+				case ProjectorCommand.GetLaserTemperatureInfo: packet.SetValue(LaserTempInfo); break;
+				case ProjectorCommand.GetWheelSpeedInfo: packet.SetValue(WheelSpeedInfo); break;
+				case ProjectorCommand.GetFansSpeedInfo: packet.SetValue(FansSpeedInfo); break;
+				case ProjectorCommand.Pump1Speed: packet.SetValue(Pump1Speed); break;
+				case ProjectorCommand.Pump2Speed: packet.SetValue(Pump2Speed); break;
+				case ProjectorCommand.Pump3Speed: packet.SetValue(Pump3Speed); break;
+				case ProjectorCommand.Pump4Speed: packet.SetValue(Pump4Speed); break;
+				case ProjectorCommand.Pump5Speed: packet.SetValue(Pump5Speed); break;
+				case ProjectorCommand.RuntimeInfo: packet.SetValue(TotalHours); break;
+				// PowerStatus and Operation share one case here too, matching the read side.
+				case ProjectorCommand.PowerStatus:
+				case ProjectorCommand.Operation: packet.SetValue(Shutter); break;
+				case ProjectorCommand.PowerOnOff: packet.SetValue(Power); break;
+				case ProjectorCommand.ErrorCode: packet.SetValue(ErrorCode); break;
+				case ProjectorCommand.ErrorStatus: packet.SetValue((int)ErrorStatus); break;
+
+				default:
+					{
+						if (!ProjectorCommands.IsAction(packet.Command))
+						{
+							// A virtual projector keeps the packet's command and skips the assert.
+							// The method still returns false for it.
+							if (!IsVirtualProjector)
+							{
+								// This fires only in debug builds. It flags a parameter that is
+								// listed as writable but has no case here.
+								Debug.Assert(false, "Assert: No match parameter command for : " + packet.Command.ToString());
+								// Clearing the command tells CreateWritePackets to leave this
+								// packet out, instead of sending it with no value filled in.
+								packet.Command = ProjectorCommand.Null;
+							}
+
+							bRet = false;
+						}
+					}
+					break;
+			}
+
+			return bRet;
+		}
+
+		protected override void OnCommandSent(object sender, ConnectionDataEventArgs e)
+		{
+			// Only data replies without an error are written back into the cached properties.
+			// Error or non-data replies leave the last known values in place.
+			if (e.Response.IsDataPacket && !e.Response.IsError)
+			{
+				SetCommandValue(e.Response);
+			}
+
+			// The base handler runs after the cache is updated, so anything it raises sees the new
+			// value.
+			base.OnCommandSent(sender, e);
+		}
+
+		/// <summary>
+		/// Get a category parameter list.
+		/// </summary>
+		/// <param name="category">The category type</param>
+		/// <returns></returns>
+		public override List<ProjectorCommand> GetCategoryParameters(CommandCategory category)
+		{
+			// This is the shared parameter list for the category. The colour management database
+			// category also gets the RGB gain and lift commands added after it.
+			List<ProjectorCommand> parms = ProjectorParameters.GetParameters(category);
+
+			switch (category)
+			{
+				case CommandCategory.ColorManagementDatabase:
+					{
+						// Gains are added before lifts, so they are read or written in that order.
+						parms.Add(ProjectorCommand.Gain_R);
+						parms.Add(ProjectorCommand.Gain_G);
+						parms.Add(ProjectorCommand.Gain_B);
+						parms.Add(ProjectorCommand.Lift_R);
+						parms.Add(ProjectorCommand.Lift_G);
+						parms.Add(ProjectorCommand.Lift_B);
+					}
+					break;
+			}
+
+			return parms;
+		}
+
+		/// <summary>
+		/// Get a flag parameter list.
+		/// </summary>
+		/// <param name="flags">The parameter flags</param>
+		/// <returns></returns>
+		public override List<ProjectorCommand> GetParameters(ParameterFlags flags)
+		{
+			// No entries are added per model for flag queries. The shared table is returned as is.
+			return ProjectorParameters.GetParameters(flags);
+		}
+
+		protected override DataPacket[] CreateReadPackets(ProjectorCommand[] parameters)
+		{
+			List<DataPacket> packets = new List<DataPacket>();
+
+			// The output keeps the order of the parameters array, minus the skipped entries.
+			for (int i = 0; i < parameters.Length; ++i)
+			{
+				ParameterInfo cpi = ProjectorParameters.Parameters[parameters[i]];
+				// Write-only parameters have nothing to read back, so no request packet is built
+				// for them.
+				if (!cpi.WriteOnly)
+				{
+					packets.Add(new DataPacket(cpi.Command, MAC));
+				}
+			}
+
+			return packets.ToArray();
+		}
+
+		protected override DataPacket[] CreateWritePackets(ProjectorCommand[] parameters)
+		{
+			List<DataPacket> packets = new List<DataPacket>();
+
+			for (int i = 0; i < parameters.Length; ++i)
+			{
+				ParameterInfo cpi = ProjectorParameters.Parameters[parameters[i]];
+				// Read-only parameters are skipped, so status values such as hours and
+				// temperatures are never sent.
+				if (!cpi.ReadOnly)
+				{
+					// The packet starts with only the command and the MAC. GetCommandValue then
+					// fills in the current cached value.
+					DataPacket dat = new DataPacket(cpi.Command, MAC);
+					// GetCommandValue sets the packet's command to Null when a real projector has
+					// no mapping for it. This check is what drops such packets, so only values
+					// this class can supply go on the wire.
+					GetCommandValue(dat);
+					if (dat.Command != ProjectorCommand.Null)
+						packets.Add(dat);
+				}
+			}
+
+			return packets.ToArray();
+		}
+
+		public override void SaveSettings(string fileName)
+		{
+			// The backup file reads and writes this projector's settings at the given path. The
+			// file format is handled there.
+			ProjectorBackupFile bf = new ProjectorBackupFile(fileName);
+			bf.SaveSettings(this);
+		}
+
+		public override void RestoreSettings(string fileName)
+		{
+			ProjectorBackupFile bf = new ProjectorBackupFile(fileName);
+			// Restoring fills the properties of this instance. Nothing is sent to the projector
+			// here.
+			bf.RestoreSettings(this);
+		}
+
+		/// <summary>
+		/// Take the power and shutter state from the status.
+		/// </summary>
+		/// <param name="status"></param>
+		protected override void GetStatusSettings(ProjectorStatus status)
+		{
+			// Only the power and shutter state are taken from the status. The other cached values
+			// stay as they were.
+			Power = status.Power;
+			Shutter = status.Shutter;
+		}
+
+		/// <summary>
+		/// This model always reports a router as installed.
+		/// </summary>
+		public override bool HasRouterInstalled => true;
+		#endregion
+	}
+}

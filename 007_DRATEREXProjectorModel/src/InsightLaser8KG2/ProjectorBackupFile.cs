@@ -1,0 +1,448 @@
+using System;
+using System.IO;
+using System.Xml;
+using System.Text;
+using DRATEREX.Tools;
+
+namespace DRATEREX.Projector.Model.InsightLaser8KG2
+	{
+	/// <summary>
+	/// Class ProjectorBackupFile contains the settings of a projector
+	/// </summary>
+	public sealed class ProjectorBackupFile
+		{
+		#region Private Fields
+
+		string						_fileName;
+
+		// Constants
+      private const string ATTRIBUTE_PROJ_MAC		= "Mac";
+		private const string ATTRIBUTE_PROJ_MODEL		= "Model";
+		private const string ATTRIBUTE_PROJ_SERIAL	= "Serial";
+		private const string ATTRIBUTE_PROJ_FIRMWARE	= "FirmwareVersion";
+		private const string ATTRIBUTE_FILE_VERSION	= "FileVersion";
+		private const string ATTRIBUTE_PARAM_NAME		= "Name";
+		private const string ATTRIBUTE_PARAM_VALUE	= "Value";
+		private const string ATTRIBUTE_PARAM_COUNT	= "Count";
+		private const string ATTRIBUTE_PARAM_ARRAY	= "Array";
+
+		private const string ELEMENT_BACKUP				= "Backup";
+		private const string ELEMENT_PROJECTOR			= "Projector";
+		private const string ELEMENT_PARAMETER			= "Parameter";
+
+		/// <summary>
+		/// Written to the Backup element as FileVersion. RestoreSettings never reads it, so it does
+		/// not gate what gets restored.
+		/// </summary>
+		private const int FILE_VERSION					= 10;
+
+		#endregion Private Fields
+
+		#region Public Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the ProjectorBackupFile class.
+		/// </summary>
+		public ProjectorBackupFile(string fileName)
+			{
+			_fileName = fileName;
+			}
+
+		#endregion Public Constructors
+
+		#region Public Methods
+
+		public void SaveSettings(Projector projector)
+			{
+			// The file is created or overwritten and encoded as UTF-8; the using block disposes
+			// the writer, which closes the file even when writing throws.
+			using(XmlTextWriter writer = new XmlTextWriter(_fileName, Encoding.UTF8))
+				{
+			   // output some formating to make the file friendly to humans
+			   writer.Formatting = Formatting.Indented;
+			   writer.Indentation = 2;
+
+				writer.WriteStartDocument();
+				writer.WriteComment("Projector Controller Backup File - (C) 2013 Example Vision Ltd, All rights Reserved");
+
+				writer.WriteStartElement(ELEMENT_BACKUP);
+				writer.WriteAttributeString(ATTRIBUTE_FILE_VERSION, FILE_VERSION.ToString());
+
+				WriteSettings(writer, projector);
+
+				writer.WriteEndElement();
+				writer.WriteEndDocument();
+				writer.Flush();
+				}
+			}
+
+		public void RestoreSettings(Projector projector)
+			{
+			// The reader expects the exact layout SaveSettings produces: Backup, then one
+			// Projector, then Parameters in a fixed order. Any element out of place throws
+			// XmlException.
+			using(XmlTextReader reader = new XmlTextReader(_fileName))
+				{
+				// Rejects any DOCTYPE declaration, so the file cannot pull in external entities.
+				reader.DtdProcessing = DtdProcessing.Prohibit;
+				// Drops whitespace nodes, so the indented layout written by SaveSettings does not
+				// get in the way of the IsStartElement checks and the single Read calls between
+				// elements.
+				reader.WhitespaceHandling = WhitespaceHandling.None;
+
+				reader.MoveToContent();
+				reader.ReadStartElement(ELEMENT_BACKUP);
+
+				ReadSettings(reader, projector);
+
+				reader.ReadEndElement();
+				}
+			}
+
+		#endregion Public Methods
+
+		#region Internal Methods
+
+		/// <summary>
+		/// Writes the identity attributes and then every setting in a fixed order. ReadSettings
+		/// consumes them in the same order, so adding, removing or reordering a line here needs the
+		/// matching change there.
+		/// </summary>
+		internal void WriteSettings(XmlTextWriter writer, Projector projector)
+			{
+			writer.WriteStartElement(ELEMENT_PROJECTOR);
+			writer.WriteAttributeString(ATTRIBUTE_PROJ_MODEL, projector.Information.ModelID.ToString());
+			writer.WriteAttributeString(ATTRIBUTE_PROJ_SERIAL, projector.Information.SerialNo);
+			// Mac is the key that ReadSettings matches against the target projector. Model and
+			// Serial are informational only and are never read back.
+			writer.WriteAttributeString(ATTRIBUTE_PROJ_MAC, projector.Information.MAC);
+
+			WriteParameter(writer, ProjectorCommand.Input, projector.InputSrc);
+			// Orientation is written here and again in the menu group. ReadSettings relies on both
+			// entries being present.
+			WriteParameter(writer, ProjectorCommand.OrientationCurrent, projector.Orientation);
+
+			WriteParameter(writer, ProjectorCommand.DynamicBlackMode, projector.DynamicBlackOn);
+			WriteParameter(writer, ProjectorCommand.GammaSel, projector.GammaSel);
+			WriteParameter(writer, ProjectorCommand.GammaSDR, projector.GammaSDR);
+			WriteParameter(writer, ProjectorCommand.EOTFSel, projector.GammaHDREOTF);
+			WriteParameter(writer, ProjectorCommand.HLGSel, projector.GammaHLG);
+			WriteParameter(writer, ProjectorCommand.GammaMode, projector.GammaHDRRange);
+			WriteParameter(writer, ProjectorCommand.KneeMode, projector.KneeOn);
+			WriteParameter(writer, ProjectorCommand.KneePointSDR, projector.KneePoint);
+			WriteParameter(writer, ProjectorCommand.KneeSlopeSDR, projector.KneeSlope);
+			WriteParameter(writer, ProjectorCommand.KneeSmoothingSDR, projector.KneeSmooth);
+
+			WriteParameter(writer, ProjectorCommand.Brightness, projector.Brightness);
+			WriteParameter(writer, ProjectorCommand.Contrast, projector.Contrast);
+			WriteParameter(writer, ProjectorCommand.Saturation, projector.Saturation);
+			WriteParameter(writer, ProjectorCommand.Hue, projector.Hue);
+			WriteParameter(writer, ProjectorCommand.Sharpness, projector.Sharpness);
+
+			WriteParameter(writer, ProjectorCommand.ColorSpace, projector.ColorSpace);
+			WriteParameter(writer, ProjectorCommand.ColorTemp, projector.ColorTemp);
+			WriteParameter(writer, ProjectorCommand.ColorMode, projector.ColorMode);
+			WriteParameter(writer, ProjectorCommand.ColorMaxOutput, projector.ColorMax);
+			WriteParameter(writer, ProjectorCommand.ColorRedLift, projector.RedLift);
+			WriteParameter(writer, ProjectorCommand.ColorGreenLift, projector.GreenLift);
+			WriteParameter(writer, ProjectorCommand.ColorBlueLift, projector.BlueLift);
+			WriteParameter(writer, ProjectorCommand.ColorRedGain, projector.RedGain);
+			WriteParameter(writer, ProjectorCommand.ColorGreenGain, projector.GreenGain);
+			WriteParameter(writer, ProjectorCommand.ColorBlueGain, projector.BlueGain);
+
+			WriteParameter(writer, ProjectorCommand.ColorHueRedAdj, projector.HSGHueRed);
+			WriteParameter(writer, ProjectorCommand.ColorHueGreenAdj, projector.HSGHueGreen);
+			WriteParameter(writer, ProjectorCommand.ColorHueBlueAdj, projector.HSGHueBlue);
+			WriteParameter(writer, ProjectorCommand.ColorHueCyanAdj, projector.HSGHueCyan);
+			WriteParameter(writer, ProjectorCommand.ColorHueMagentaAdj, projector.HSGHueMagenta);
+			WriteParameter(writer, ProjectorCommand.ColorHueYellowAdj, projector.HSGHueYellow);
+			WriteParameter(writer, ProjectorCommand.ColorSaturationRedAdj, projector.HSGSaturationRed);
+			WriteParameter(writer, ProjectorCommand.ColorSaturationGreenAdj, projector.HSGSaturationGreen);
+			WriteParameter(writer, ProjectorCommand.ColorSaturationBlueAdj, projector.HSGSaturationBlue);
+			WriteParameter(writer, ProjectorCommand.ColorSaturationCyanAdj, projector.HSGSaturationCyan);
+			WriteParameter(writer, ProjectorCommand.ColorSaturationMagentaAdj, projector.HSGSaturationMagenta);
+			WriteParameter(writer, ProjectorCommand.ColorSaturationYellowAdj, projector.HSGSaturationYellow);
+			WriteParameter(writer, ProjectorCommand.ColorGainRedAdj, projector.HSGGainRed);
+			WriteParameter(writer, ProjectorCommand.ColorGainGreenAdj, projector.HSGGainGreen);
+			WriteParameter(writer, ProjectorCommand.ColorGainBlueAdj, projector.HSGGainBlue);
+			WriteParameter(writer, ProjectorCommand.ColorGainCyanAdj, projector.HSGGainCyan);
+			WriteParameter(writer, ProjectorCommand.ColorGainMagentaAdj, projector.HSGGainMagenta);
+			WriteParameter(writer, ProjectorCommand.ColorGainYellowAdj, projector.HSGGainYellow);
+			WriteParameter(writer, ProjectorCommand.ColorWhiteBalanceRed, projector.HSGWhiteBalanceRed);
+			WriteParameter(writer, ProjectorCommand.ColorWhiteBalanceGreen, projector.HSGWhiteBalanceGreen);
+			WriteParameter(writer, ProjectorCommand.ColorWhiteBalanceBlue, projector.HSGWhiteBalanceBlue);
+
+			WriteParameter(writer, ProjectorCommand.RegionUpper, projector.BlankingT);
+			WriteParameter(writer, ProjectorCommand.RegionLower, projector.BlankingB);
+			WriteParameter(writer, ProjectorCommand.RegionLeft, projector.BlankingL);
+			WriteParameter(writer, ProjectorCommand.RegionRight, projector.BlankingR);
+
+			WriteParameter(writer, ProjectorCommand.LaserMode, projector.LaserMode);
+			WriteParameter(writer, ProjectorCommand.LaserPower, projector.LaserPower);
+
+			WriteParameter(writer, ProjectorCommand.AltitudeMode, projector.HighAltitude);
+			WriteParameter(writer, ProjectorCommand.OrientationCurrent, projector.Orientation);
+			WriteParameter(writer, ProjectorCommand.AutoOff, projector.AutoPowerOff);
+			WriteParameter(writer, ProjectorCommand.AutoOn, projector.AutoPowerOn);
+			WriteParameter(writer, ProjectorCommand.BlankScreen, projector.BlankScreen);
+			WriteParameter(writer, ProjectorCommand.EnableIR, projector.IREnable);
+			WriteParameter(writer, ProjectorCommand.OSDMenuPos, projector.OSDMenuPosition);
+			WriteParameter(writer, ProjectorCommand.OSDTransparence, projector.OSDTransparency);
+			WriteParameter(writer, ProjectorCommand.OSDTimer, projector.OSDTimer);
+
+			WriteParameter(writer, ProjectorCommand.POC_TCGD1, projector.Tcgd1Data);
+			WriteParameter(writer, ProjectorCommand.POC_TCGD2, projector.Tcgd2Data);
+			WriteParameter(writer, ProjectorCommand.POC_MCGD, projector.McgdData);
+
+			writer.WriteEndElement();		// ELEMENT_PROJECTOR
+			}
+
+		internal void ReadSettings(XmlTextReader reader, Projector projector)
+			{
+			if(reader.IsStartElement(ELEMENT_PROJECTOR))
+				{
+				// The whole block runs only when the file's Mac attribute equals projector.MAC
+				// exactly (ordinal string comparison), so a backup taken from another projector is
+				// silently skipped and nothing is applied.
+				if(reader.GetAttribute(ATTRIBUTE_PROJ_MAC) == projector.MAC)
+					{
+            // Moves past the Projector start tag onto the first Parameter element; every read
+            // below then consumes one Parameter in the exact order WriteSettings wrote them.
+            reader.Read();
+
+           // Reads are positional: each call consumes whichever Parameter element comes next, so
+           // this sequence must mirror WriteSettings one for one, including the second Orientation
+           // entry further down.
+           projector.InputSrc = (Input8k)ReadEnumParameter(reader, ProjectorCommand.Input, typeof(Input8k));
+				projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.OrientationCurrent, typeof(Orientation1));
+
+				projector.DynamicBlackOn = ReadBoolParameter(reader, ProjectorCommand.DynamicBlackMode);
+				projector.GammaSel = (GammaSel)ReadEnumParameter(reader, ProjectorCommand.GammaSel, typeof(GammaSel));
+				projector.GammaSDR = (GammaSDR)ReadEnumParameter(reader, ProjectorCommand.GammaSDR, typeof(GammaSDR));
+				projector.GammaHDREOTF = (GammaHDREOTF)ReadEnumParameter(reader, ProjectorCommand.EOTFSel, typeof(GammaHDREOTF));
+				projector.GammaHLG = (GammaHLG)ReadEnumParameter(reader, ProjectorCommand.HLGSel, typeof(GammaHLG));
+				projector.GammaHDRRange = (GammaHDRRange)ReadEnumParameter(reader, ProjectorCommand.GammaMode, typeof(GammaHDRRange));
+				projector.KneeOn = ReadBoolParameter(reader, ProjectorCommand.KneeMode);
+				projector.KneePoint = ReadIntParameter(reader, ProjectorCommand.KneePointSDR);
+				projector.KneeSlope = ReadIntParameter(reader, ProjectorCommand.KneeSlopeSDR);
+				projector.KneeSmooth = ReadIntParameter(reader, ProjectorCommand.KneeSmoothingSDR);
+
+				projector.Brightness = ReadIntParameter(reader, ProjectorCommand.Brightness);
+				projector.Contrast = ReadIntParameter(reader, ProjectorCommand.Contrast);
+				projector.Saturation = ReadIntParameter(reader, ProjectorCommand.Saturation);
+				projector.Hue = ReadIntParameter(reader, ProjectorCommand.Hue);
+				projector.Sharpness = ReadIntParameter(reader, ProjectorCommand.Sharpness);
+
+				projector.ColorSpace = (ColorSpace2)ReadEnumParameter(reader, ProjectorCommand.ColorSpace, typeof(ColorSpace2));
+				projector.ColorTemp = (ColorTemp)ReadEnumParameter(reader, ProjectorCommand.ColorTemp, typeof(ColorTemp));
+				projector.ColorMode = (ColorMode2)ReadEnumParameter(reader, ProjectorCommand.ColorMode, typeof(ColorMode2));
+				projector.ColorMax = (ColorMax3)ReadEnumParameter(reader, ProjectorCommand.ColorMaxOutput, typeof(ColorMax3));
+				projector.RedLift = ReadIntParameter(reader, ProjectorCommand.ColorRedLift);
+				projector.GreenLift = ReadIntParameter(reader, ProjectorCommand.ColorGreenLift);
+				projector.BlueLift = ReadIntParameter(reader, ProjectorCommand.ColorBlueLift);
+				projector.RedGain = ReadIntParameter(reader, ProjectorCommand.ColorRedGain);
+				projector.GreenGain = ReadIntParameter(reader, ProjectorCommand.ColorGreenGain);
+				projector.BlueGain = ReadIntParameter(reader, ProjectorCommand.ColorBlueGain);
+				projector.HSGHueRed = ReadIntParameter(reader, ProjectorCommand.ColorHueRedAdj);
+				projector.HSGHueGreen = ReadIntParameter(reader, ProjectorCommand.ColorHueGreenAdj);
+				projector.HSGHueBlue = ReadIntParameter(reader, ProjectorCommand.ColorHueBlueAdj);
+				projector.HSGHueCyan = ReadIntParameter(reader, ProjectorCommand.ColorHueCyanAdj);
+				projector.HSGHueMagenta = ReadIntParameter(reader, ProjectorCommand.ColorHueMagentaAdj);
+				projector.HSGHueYellow = ReadIntParameter(reader, ProjectorCommand.ColorHueYellowAdj);
+				projector.HSGSaturationRed = ReadIntParameter(reader, ProjectorCommand.ColorSaturationRedAdj);
+				projector.HSGSaturationGreen = ReadIntParameter(reader, ProjectorCommand.ColorSaturationGreenAdj);
+				projector.HSGSaturationBlue = ReadIntParameter(reader, ProjectorCommand.ColorSaturationBlueAdj);
+				projector.HSGSaturationCyan = ReadIntParameter(reader, ProjectorCommand.ColorSaturationCyanAdj);
+				projector.HSGSaturationMagenta = ReadIntParameter(reader, ProjectorCommand.ColorSaturationMagentaAdj);
+				projector.HSGSaturationYellow = ReadIntParameter(reader, ProjectorCommand.ColorSaturationYellowAdj);
+				projector.HSGGainRed = ReadIntParameter(reader, ProjectorCommand.ColorGainRedAdj);
+				projector.HSGGainGreen = ReadIntParameter(reader, ProjectorCommand.ColorGainGreenAdj);
+				projector.HSGGainBlue = ReadIntParameter(reader, ProjectorCommand.ColorGainBlueAdj);
+				projector.HSGGainCyan = ReadIntParameter(reader, ProjectorCommand.ColorGainCyanAdj);
+				projector.HSGGainMagenta = ReadIntParameter(reader, ProjectorCommand.ColorGainMagentaAdj);
+				projector.HSGGainYellow = ReadIntParameter(reader, ProjectorCommand.ColorGainYellowAdj);
+				projector.HSGWhiteBalanceRed = ReadIntParameter(reader, ProjectorCommand.ColorWhiteBalanceRed);
+				projector.HSGWhiteBalanceGreen = ReadIntParameter(reader, ProjectorCommand.ColorWhiteBalanceGreen);
+				projector.HSGWhiteBalanceBlue = ReadIntParameter(reader, ProjectorCommand.ColorWhiteBalanceBlue);
+
+				projector.BlankingT = ReadIntParameter(reader, ProjectorCommand.RegionUpper);
+				projector.BlankingB = ReadIntParameter(reader, ProjectorCommand.RegionLower);
+				projector.BlankingL = ReadIntParameter(reader, ProjectorCommand.RegionLeft);
+				projector.BlankingR = ReadIntParameter(reader, ProjectorCommand.RegionRight);
+
+			projector.LaserMode = (LaserMode)ReadEnumParameter(reader, ProjectorCommand.LaserMode, typeof(LaserMode));
+			projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.LaserPower);
+
+				projector.HighAltitude = (Altitude1)ReadEnumParameter(reader, ProjectorCommand.AltitudeMode, typeof(Altitude1));
+				// Orientation is written twice by WriteSettings, so it is read twice here;
+				// dropping either the write or this read shifts every later parameter by one
+				// element.
+				projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.OrientationCurrent, typeof(Orientation1));
+				projector.AutoPowerOff = ReadBoolParameter(reader, ProjectorCommand.AutoOff);
+				projector.AutoPowerOn = ReadBoolParameter(reader, ProjectorCommand.AutoOn);
+				projector.BlankScreen = (BlankScreen1)ReadEnumParameter(reader, ProjectorCommand.BlankScreen, typeof(BlankScreen1));
+				projector.IREnable = ReadBoolParameter(reader, ProjectorCommand.EnableIR);
+				projector.OSDMenuPosition = (OSDMenuPosition)ReadEnumParameter(reader, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition));
+				projector.OSDTransparency = (OSDTransparency)ReadEnumParameter(reader, ProjectorCommand.OSDTransparence, typeof(OSDTransparency));
+				projector.OSDTimer = (OSDTimer)ReadEnumParameter(reader, ProjectorCommand.OSDTimer, typeof(OSDTimer));
+
+				// The correction tables are filled in place, so the target arrays must already
+				// exist and hold at least as many items as the file's Count attribute, or indexing
+				// throws.
+				ReadArrayParameter(reader, ProjectorCommand.POC_TCGD1, projector.Tcgd1Data);
+				ReadArrayParameter(reader, ProjectorCommand.POC_TCGD2, projector.Tcgd2Data);
+				ReadArrayParameter(reader, ProjectorCommand.POC_MCGD, projector.McgdData);
+
+				}
+			}
+			// Consumes the closing Projector tag so that RestoreSettings can then read the closing
+			// Backup tag.
+			reader.ReadEndElement();
+			}
+
+		/// <summary>
+		/// Reads the next Parameter element and always advances past it. If its Name does not match
+		/// the expected command (compared ignoring case), the element is still consumed and 0 is
+		/// returned, so a mismatch loses that setting rather than realigning the reader.
+		/// </summary>
+		internal int ReadIntParameter(XmlTextReader reader, ProjectorCommand parameter)
+			{
+			int value = 0;
+
+			if (reader.IsStartElement(ELEMENT_PARAMETER))
+				{
+				// A missing Value attribute gives null, which XmlConvert.ToInt32 rejects with an
+				// exception.
+				if(String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
+					value = XmlConvert.ToInt32(reader.GetAttribute(ATTRIBUTE_PARAM_VALUE));
+				reader.Read();
+				}
+			else
+				throw new XmlException("Invalid Parameter element");
+
+			return value;
+			}
+
+		/// <summary>
+		/// Same positional contract as ReadIntParameter, but on a name mismatch it returns null,
+		/// and the caller's cast to a value-type enum then throws NullReferenceException.
+		/// </summary>
+		internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
+			{
+			object value = null;
+
+			if (reader.IsStartElement(ELEMENT_PARAMETER))
+				{
+				if(String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
+					{
+					// Enum.Parse takes the member name written by Enum.ToString, for example "On";
+					// a name no longer in the enum throws ArgumentException.
+					value = Enum.Parse(enumType, reader.GetAttribute(ATTRIBUTE_PARAM_VALUE));
+					}
+				reader.Read();
+				}
+			else
+				throw new XmlException("Invalid Parameter element");
+
+			return value;
+			}
+
+		/// <summary>
+		/// Same positional contract; a name mismatch yields false.
+		/// </summary>
+		internal bool ReadBoolParameter(XmlTextReader reader, ProjectorCommand parameter)
+			{
+			bool value = false;
+
+			if (reader.IsStartElement(ELEMENT_PARAMETER))
+				{
+				if(String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
+					value = XmlConvert.ToBoolean(reader.GetAttribute(ATTRIBUTE_PARAM_VALUE));
+				reader.Read();
+				}
+			else
+				throw new XmlException("Invalid Parameter element");
+
+			return value;
+			}
+
+		/// <summary>
+		/// Reads a float table stored as numbered attributes, for example Count="3" with Array0,
+		/// Array1 and Array2. A name mismatch leaves the array unchanged but still consumes the
+		/// element.
+		/// </summary>
+		internal void ReadArrayParameter(XmlTextReader reader, ProjectorCommand parameter, float[] values)
+			{
+			if (reader.IsStartElement(ELEMENT_PARAMETER))
+				{
+				if(String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
+					{
+					// Count drives the loop, so a Count larger than values.Length throws
+					// IndexOutOfRangeException, while a smaller one leaves the remaining entries
+					// untouched.
+					int itemCount = XmlConvert.ToInt32(reader.GetAttribute(ATTRIBUTE_PARAM_COUNT));
+					for(int index = 0; index < itemCount; index++)
+						{
+						values[index] = XmlConvert.ToSingle(reader.GetAttribute(ATTRIBUTE_PARAM_ARRAY + index.ToString()));
+						}
+					}
+				reader.Read();
+				}
+			else
+				throw new XmlException("Invalid Parameter element");
+			}
+
+		/// <summary>
+		/// Each setting becomes one empty Parameter element whose Name is the ProjectorCommand
+		/// member name, which the readers compare case-insensitively.
+		/// </summary>
+		internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, int value)
+			{
+			writer.WriteStartElement(ELEMENT_PARAMETER);
+			writer.WriteAttributeString(ATTRIBUTE_PARAM_NAME, parameter.ToString());
+			// XmlConvert writes culture-invariant text, so the file reads back the same on any
+			// locale.
+			writer.WriteAttributeString(ATTRIBUTE_PARAM_VALUE, XmlConvert.ToString(value));
+			writer.WriteEndElement();
+			}
+
+		internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, bool value)
+			{
+			writer.WriteStartElement(ELEMENT_PARAMETER);
+			writer.WriteAttributeString(ATTRIBUTE_PARAM_NAME, parameter.ToString());
+			writer.WriteAttributeString(ATTRIBUTE_PARAM_VALUE, XmlConvert.ToString(value));
+			writer.WriteEndElement();
+			}
+
+		/// <summary>
+		/// Stores the enum member name, not its number, so ReadEnumParameter's Enum.Parse can map
+		/// it back. Renaming an enum member makes older files unreadable.
+		/// </summary>
+		internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, Enum value)
+			{
+			writer.WriteStartElement(ELEMENT_PARAMETER);
+			writer.WriteAttributeString(ATTRIBUTE_PARAM_NAME, parameter.ToString());
+			writer.WriteAttributeString(ATTRIBUTE_PARAM_VALUE, value.ToString());
+			writer.WriteEndElement();
+			}
+
+		/// <summary>
+		/// Writes Count followed by Array0..ArrayN-1 attributes on one element. An empty array
+		/// writes Count="0" and no items.
+		/// </summary>
+		internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, float[] values)
+			{
+			writer.WriteStartElement(ELEMENT_PARAMETER);
+			writer.WriteAttributeString(ATTRIBUTE_PARAM_NAME, parameter.ToString());
+			writer.WriteAttributeString(ATTRIBUTE_PARAM_COUNT, XmlConvert.ToString(values.Length));
+			for(int index = 0; index < values.Length; index++)
+				{
+				// XmlConvert.ToString(float) writes invariant round-trippable text, so ToSingle on
+				// restore gives back the same value.
+				writer.WriteAttributeString(ATTRIBUTE_PARAM_ARRAY + index.ToString(), XmlConvert.ToString(values[index]));
+				}
+			writer.WriteEndElement();
+			}
+		#endregion Internal Methods
+		}
+	}

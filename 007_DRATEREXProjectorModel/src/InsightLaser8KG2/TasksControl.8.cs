@@ -1,0 +1,35 @@
+using System.Windows.Forms;
+using TKG2WrapperLib;
+using TKG2MessageLib.GenericCommand;
+using ColorDepthFormats = TKG2MessageLib.GenericCommand.ColorDepthFormats;
+using DRATEREX.Projector.Plugin.InsightLaser8KG2;
+using TractionPowerSupplyProxyLib;
+using DRATEREX.Tools.Hardware.FTDIDevice;
+using DRATEREX.Projector.Model.InsightLaser8K;
+using TKG2MessageLib.GenericCommand.COByte;
+using ProjOperationModeAdvanced4K = TKG2MessageLib.GenericCommand.ProjOperationModeAdvanced4K;
+using DRATEREX.Tools.Management;
+using DRATEREX.Projector.Domain.Interface;
+using Newtonsoft.Json;
+using DRATEREX.Projector.Model.Arri.PL;
+using DRATEREX.Projector.Projector.Model.NEC.NC_1201ML;
+using TKG2MessageLib.GenericCommand.COInteger;
+
+namespace DRATEREX.Projector.Model.InsightLaser8KG2
+{
+    public partial class TasksControl : UserControl, ITasksControl
+    {
+        /// <summary>
+        /// Each preset holds twelve values: nine matrix coefficients, then three input offsets.
+        /// Preset 1 is the identity with zero offsets, so colour passes through unchanged.
+        /// </summary>
+        private static float[] _cspreset1 = new float[12] { 1, 0, 0, 0, 1, 0, 0, 0, 1, 0, 0, 0 };
+        private static float[] _cspreset2 = new float[12] { 1, -0.711f, -0.343f, 1, 1.400f, 0, 1, 0, 1.765f, 0, 128.000f, 128.000f };
+        /// <summary>
+        /// Limited-range presets scale luma by 1.164 after subtracting 16, e.g. input 235 gives
+        /// (235-16)*1.164 ≈ 255; chroma offsets stay 128.
+        /// </summary>
+        private static float[] _cspreset3 = new float[12] { 1.164f, -0.813f, -0.392f, 1.164f, 1.596f, 0, 1.164f, 0, 2.017f, 16, 128.000f, 128.000f };
+        private static float[] _cspreset4 = new float[12] { 1.164f, -0.553f, -0.213f, 1.164f, 1.793f, 0, 1.164f, 0, 2.112f, 16, 128.000f, 128.000f };
+    }
+}

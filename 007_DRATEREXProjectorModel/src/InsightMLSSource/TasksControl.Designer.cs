@@ -1,0 +1,3143 @@
+namespace DRATEREX.Projector.Model.InsightMLSSource
+{
+    partial class TasksControl
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
+            this.panelGroupContainer = new DRATEREX.Controls.PanelGroupContainer();
+            this.taskPaneInformation = new System.Windows.Forms.Panel();
+            this.groupInformation = new DRATEREX.Controls.ParameterGroup();
+            this.paramRouterVersion2 = new DRATEREX.Controls.ParameterTextBox();
+            this.paramLanSubnet2 = new DRATEREX.Controls.ParameterTextBox();
+            this.paramLanIP2 = new DRATEREX.Controls.ParameterTextBox();
+            this.paramLanDHCP2 = new DRATEREX.Controls.ParameterCheckBox();
+            this.headingSetupFurther = new DRATEREX.Controls.ParameterHeading();
+            this.paramLaserHours = new DRATEREX.Controls.ParameterTextBox();
+            this.headingLamp1 = new DRATEREX.Controls.ParameterHeading();
+            this.paramSoftVersion = new DRATEREX.Controls.ParameterTextBox();
+            this.paramProjectorSerial = new DRATEREX.Controls.ParameterTextBox();
+            this.paramProjectorModel = new DRATEREX.Controls.ParameterTextBox();
+            this.headingProjectorInfo = new DRATEREX.Controls.ParameterHeading();
+            this.taskPaneSetup = new System.Windows.Forms.Panel();
+            this.groupSetup = new DRATEREX.Controls.ParameterGroup();
+            this.buttonResetDefaults = new DRATEREX.Controls.ParameterButton();
+            this.headingFactoryDefaults = new DRATEREX.Controls.ParameterHeading();
+            this.taskPaneNetworkSetup = new System.Windows.Forms.Panel();
+            this.groupNetworkSetup = new DRATEREX.Controls.ParameterGroup();
+            this.buttonApplyLan = new DRATEREX.Controls.ParameterButton();
+            this.paramLanAmxControl = new DRATEREX.Controls.ParameterCheckBox();
+            this.paramLanMac = new DRATEREX.Controls.ParameterTextBox();
+            this.paramLanDNS = new DRATEREX.Controls.ParameterTextBox();
+            this.paramLanGateway = new DRATEREX.Controls.ParameterTextBox();
+            this.paramRouterVersion = new DRATEREX.Controls.ParameterTextBox();
+            this.paramLanSubnet = new DRATEREX.Controls.ParameterTextBox();
+            this.paramLanIP = new DRATEREX.Controls.ParameterTextBox();
+            this.paramLanDHCP = new DRATEREX.Controls.ParameterCheckBox();
+            this.headingLanInterface = new DRATEREX.Controls.ParameterHeading();
+            this.taskPaneLaser = new System.Windows.Forms.Panel();
+            this.groupLaser = new DRATEREX.Controls.ParameterGroup();
+            this.paramLaserPower = new DRATEREX.Controls.ParameterSlider();
+            this.paramPower2 = new DRATEREX.Controls.ParameterCheckBox();
+            this.paramLaserMode = new DRATEREX.Controls.ParameterComboBox();
+            this.headingLampMode = new DRATEREX.Controls.ParameterHeading();
+            this.taskPaneHome = new System.Windows.Forms.Panel();
+            this.groupTasks = new DRATEREX.Controls.ParameterGroup();
+            this.linkSysSetup = new DRATEREX.Controls.ParameterLink();
+            this.linkNetworkSetup = new DRATEREX.Controls.ParameterLink();
+            this.headingTasksSetup = new DRATEREX.Controls.ParameterHeading();
+            this.linkInformation = new DRATEREX.Controls.ParameterLink();
+            this.linkLaser = new DRATEREX.Controls.ParameterLink();
+            this.linkColorMax = new DRATEREX.Controls.ParameterLink();
+            this.linkColor = new DRATEREX.Controls.ParameterLink();
+            this.taskPaneColorMax = new System.Windows.Forms.Panel();
+            this.groupColorMax = new DRATEREX.Controls.ParameterGroup();
+            this.panelTCGD2 = new System.Windows.Forms.Panel();
+            this.btnSendTCGD2 = new System.Windows.Forms.Button();
+            this.tableLayoutTCGD2 = new System.Windows.Forms.TableLayoutPanel();
+            this.lblTCGDR2 = new System.Windows.Forms.Label();
+            this.nudTCGDWY2 = new System.Windows.Forms.NumericUpDown();
+            this.nudTCGDRX2 = new System.Windows.Forms.NumericUpDown();
+            this.nudTCGDWX2 = new System.Windows.Forms.NumericUpDown();
+            this.nudTCGDRY2 = new System.Windows.Forms.NumericUpDown();
+            this.lblTCGDW2 = new System.Windows.Forms.Label();
+            this.lblTCGDG2 = new System.Windows.Forms.Label();
+            this.nudTCGDBY2 = new System.Windows.Forms.NumericUpDown();
+            this.nudTCGDGX2 = new System.Windows.Forms.NumericUpDown();
+            this.nudTCGDBX2 = new System.Windows.Forms.NumericUpDown();
+            this.nudTCGDGY2 = new System.Windows.Forms.NumericUpDown();
+            this.lblTCGDB2 = new System.Windows.Forms.Label();
+            this.lblTCGDM2 = new System.Windows.Forms.Label();
+            this.nudTCGDMX2 = new System.Windows.Forms.NumericUpDown();
+            this.nudTCGDMY2 = new System.Windows.Forms.NumericUpDown();
+            this.lblTCGDY2 = new System.Windows.Forms.Label();
+            this.nudTCGDYX2 = new System.Windows.Forms.NumericUpDown();
+            this.nudTCGDYY2 = new System.Windows.Forms.NumericUpDown();
+            this.lblTCGDC2 = new System.Windows.Forms.Label();
+            this.nudTCGDCX2 = new System.Windows.Forms.NumericUpDown();
+            this.nudTCGDCY2 = new System.Windows.Forms.NumericUpDown();
+            this.parameterHeading8 = new DRATEREX.Controls.ParameterHeading();
+            this.panelTCGD1 = new System.Windows.Forms.Panel();
+            this.tableLayoutTCGD1 = new System.Windows.Forms.TableLayoutPanel();
+            this.nudTCGDCY1 = new System.Windows.Forms.NumericUpDown();
+            this.nudTCGDCX1 = new System.Windows.Forms.NumericUpDown();
+            this.lblTCGDC1 = new System.Windows.Forms.Label();
+            this.nudTCGDYY1 = new System.Windows.Forms.NumericUpDown();
+            this.nudTCGDYX1 = new System.Windows.Forms.NumericUpDown();
+            this.lblTCGDY1 = new System.Windows.Forms.Label();
+            this.nudTCGDMY1 = new System.Windows.Forms.NumericUpDown();
+            this.nudTCGDMX1 = new System.Windows.Forms.NumericUpDown();
+            this.lblTCGDM1 = new System.Windows.Forms.Label();
+            this.lblTCGDR1 = new System.Windows.Forms.Label();
+            this.nudTCGDWY1 = new System.Windows.Forms.NumericUpDown();
+            this.nudTCGDRX1 = new System.Windows.Forms.NumericUpDown();
+            this.nudTCGDWX1 = new System.Windows.Forms.NumericUpDown();
+            this.nudTCGDRY1 = new System.Windows.Forms.NumericUpDown();
+            this.lblTCGDW1 = new System.Windows.Forms.Label();
+            this.lblTCGDG1 = new System.Windows.Forms.Label();
+            this.nudTCGDBY1 = new System.Windows.Forms.NumericUpDown();
+            this.nudTCGDGX1 = new System.Windows.Forms.NumericUpDown();
+            this.nudTCGDBX1 = new System.Windows.Forms.NumericUpDown();
+            this.nudTCGDGY1 = new System.Windows.Forms.NumericUpDown();
+            this.lblTCGDB1 = new System.Windows.Forms.Label();
+            this.btnSendTCGD1 = new System.Windows.Forms.Button();
+            this.headingTCGD1 = new DRATEREX.Controls.ParameterHeading();
+            this.panelMCGD = new System.Windows.Forms.Panel();
+            this.tableLayoutMCGD = new System.Windows.Forms.TableLayoutPanel();
+            this.nudMCGDWY = new System.Windows.Forms.NumericUpDown();
+            this.nudMCGDBY = new System.Windows.Forms.NumericUpDown();
+            this.nudMCGDGY = new System.Windows.Forms.NumericUpDown();
+            this.lblMCGDR = new System.Windows.Forms.Label();
+            this.nudMCGDWX = new System.Windows.Forms.NumericUpDown();
+            this.lblMCGDG = new System.Windows.Forms.Label();
+            this.nudMCGDBX = new System.Windows.Forms.NumericUpDown();
+            this.lblMCGDW = new System.Windows.Forms.Label();
+            this.nudMCGDGX = new System.Windows.Forms.NumericUpDown();
+            this.lblMCGDB = new System.Windows.Forms.Label();
+            this.nudMCGDRX = new System.Windows.Forms.NumericUpDown();
+            this.nudMCGDRY = new System.Windows.Forms.NumericUpDown();
+            this.btnSendMCGD = new System.Windows.Forms.Button();
+            this.headingMCGD = new DRATEREX.Controls.ParameterHeading();
+            this.paramColorMax = new DRATEREX.Controls.ParameterComboBox();
+            this.taskPaneColor = new System.Windows.Forms.Panel();
+            this.groupColor = new DRATEREX.Controls.ParameterGroup();
+            this.paramBlueGain = new DRATEREX.Controls.ParameterSliderTop();
+            this.paramGreenGain = new DRATEREX.Controls.ParameterSliderTop();
+            this.paramRedGain = new DRATEREX.Controls.ParameterSliderTop();
+            this.headingRGBGain = new DRATEREX.Controls.ParameterHeading();
+            this.paramBlueLift = new DRATEREX.Controls.ParameterSliderTop();
+            this.paramGreenLift = new DRATEREX.Controls.ParameterSliderTop();
+            this.paramRedLift = new DRATEREX.Controls.ParameterSliderTop();
+            this.headingRGBLifts = new DRATEREX.Controls.ParameterHeading();
+            this.linkColorManualColorMatching = new DRATEREX.Controls.ParameterLink();
+            this.linkColorColorMax = new DRATEREX.Controls.ParameterLink();
+            this.paramColorMode = new DRATEREX.Controls.ParameterComboBox();
+            this.paramColorTemp = new DRATEREX.Controls.ParameterComboBox();
+            this.paramColorSpace = new DRATEREX.Controls.ParameterComboBox();
+            this.parameterHeading4 = new DRATEREX.Controls.ParameterHeading();
+            this.taskPaneManualColorMatching = new System.Windows.Forms.Panel();
+            this.groupManualColorMatching = new DRATEREX.Controls.ParameterGroup();
+            this.buttonResetManualColorMatch = new DRATEREX.Controls.ParameterButton();
+            this.expandableContainerColorWB = new DRATEREX.Controls.ExpandableContainer();
+            this.paramColorWBBlue = new DRATEREX.Controls.ParameterSliderTop();
+            this.paramColorWBGreen = new DRATEREX.Controls.ParameterSliderTop();
+            this.paramColorWBRed = new DRATEREX.Controls.ParameterSliderTop();
+            this.expandableContainerColorYellow = new DRATEREX.Controls.ExpandableContainer();
+            this.paramColorYellowGain = new DRATEREX.Controls.ParameterSliderTop();
+            this.paramColorYellowSaturation = new DRATEREX.Controls.ParameterSliderTop();
+            this.paramColorYellowHue = new DRATEREX.Controls.ParameterSliderTop();
+            this.expandableContainerColorMagenta = new DRATEREX.Controls.ExpandableContainer();
+            this.paramColorMagentaGain = new DRATEREX.Controls.ParameterSliderTop();
+            this.paramColorMagentaSaturation = new DRATEREX.Controls.ParameterSliderTop();
+            this.paramColorMagentaHue = new DRATEREX.Controls.ParameterSliderTop();
+            this.expandableContainerColorCyan = new DRATEREX.Controls.ExpandableContainer();
+            this.paramColorCyanGain = new DRATEREX.Controls.ParameterSliderTop();
+            this.paramColorCyanSaturation = new DRATEREX.Controls.ParameterSliderTop();
+            this.paramColorCyanHue = new DRATEREX.Controls.ParameterSliderTop();
+            this.expandableContainerColorBlue = new DRATEREX.Controls.ExpandableContainer();
+            this.paramColorBlueGain = new DRATEREX.Controls.ParameterSliderTop();
+            this.paramColorBlueSaturation = new DRATEREX.Controls.ParameterSliderTop();
+            this.paramColorBlueHue = new DRATEREX.Controls.ParameterSliderTop();
+            this.expandableContainerColorGreen = new DRATEREX.Controls.ExpandableContainer();
+            this.paramColorGreenGain = new DRATEREX.Controls.ParameterSliderTop();
+            this.paramColorGreenSaturation = new DRATEREX.Controls.ParameterSliderTop();
+            this.paramColorGreenHue = new DRATEREX.Controls.ParameterSliderTop();
+            this.expandableContainerColorRed = new DRATEREX.Controls.ExpandableContainer();
+            this.paramColorRedGain = new DRATEREX.Controls.ParameterSliderTop();
+            this.paramColorRedSaturation = new DRATEREX.Controls.ParameterSliderTop();
+            this.paramColorRedHue = new DRATEREX.Controls.ParameterSliderTop();
+            this.headingManualColorMatching = new DRATEREX.Controls.ParameterHeading();
+            this.panelGroupContainer.SuspendLayout();
+            this.taskPaneInformation.SuspendLayout();
+            this.groupInformation.SuspendLayout();
+            this.taskPaneSetup.SuspendLayout();
+            this.groupSetup.SuspendLayout();
+            this.taskPaneNetworkSetup.SuspendLayout();
+            this.groupNetworkSetup.SuspendLayout();
+            this.taskPaneLaser.SuspendLayout();
+            this.groupLaser.SuspendLayout();
+            this.taskPaneHome.SuspendLayout();
+            this.groupTasks.SuspendLayout();
+            this.taskPaneColorMax.SuspendLayout();
+            this.groupColorMax.SuspendLayout();
+            this.panelTCGD2.SuspendLayout();
+            this.tableLayoutTCGD2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDWY2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDRX2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDWX2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDRY2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDBY2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDGX2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDBX2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDGY2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDMX2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDMY2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDYX2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDYY2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDCX2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDCY2)).BeginInit();
+            this.panelTCGD1.SuspendLayout();
+            this.tableLayoutTCGD1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDCY1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDCX1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDYY1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDYX1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDMY1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDMX1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDWY1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDRX1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDWX1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDRY1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDBY1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDGX1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDBX1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDGY1)).BeginInit();
+            this.panelMCGD.SuspendLayout();
+            this.tableLayoutMCGD.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudMCGDWY)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudMCGDBY)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudMCGDGY)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudMCGDWX)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudMCGDBX)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudMCGDGX)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudMCGDRX)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudMCGDRY)).BeginInit();
+            this.taskPaneColor.SuspendLayout();
+            this.groupColor.SuspendLayout();
+            this.taskPaneManualColorMatching.SuspendLayout();
+            this.groupManualColorMatching.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.expandableContainerColorWB)).BeginInit();
+            this.expandableContainerColorWB.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.expandableContainerColorYellow)).BeginInit();
+            this.expandableContainerColorYellow.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.expandableContainerColorMagenta)).BeginInit();
+            this.expandableContainerColorMagenta.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.expandableContainerColorCyan)).BeginInit();
+            this.expandableContainerColorCyan.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.expandableContainerColorBlue)).BeginInit();
+            this.expandableContainerColorBlue.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.expandableContainerColorGreen)).BeginInit();
+            this.expandableContainerColorGreen.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.expandableContainerColorRed)).BeginInit();
+            this.expandableContainerColorRed.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panelGroupContainer
+            // 
+            this.panelGroupContainer.Controls.Add(this.taskPaneHome);
+            this.panelGroupContainer.Controls.Add(this.taskPaneManualColorMatching);
+            this.panelGroupContainer.Controls.Add(this.taskPaneInformation);
+            this.panelGroupContainer.Controls.Add(this.taskPaneSetup);
+            this.panelGroupContainer.Controls.Add(this.taskPaneNetworkSetup);
+            this.panelGroupContainer.Controls.Add(this.taskPaneLaser);
+            this.panelGroupContainer.Controls.Add(this.taskPaneColorMax);
+            this.panelGroupContainer.Controls.Add(this.taskPaneColor);
+            this.panelGroupContainer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelGroupContainer.Location = new System.Drawing.Point(0, 0);
+            this.panelGroupContainer.Name = "panelGroupContainer";
+            this.panelGroupContainer.SelectedPanel = this.taskPaneHome;
+            this.panelGroupContainer.Size = new System.Drawing.Size(286, 822);
+            this.panelGroupContainer.TabIndex = 105;
+            // 
+            // taskPaneInformation
+            // 
+            this.taskPaneInformation.Controls.Add(this.groupInformation);
+            this.taskPaneInformation.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneInformation.Location = new System.Drawing.Point(0, 0);
+            this.taskPaneInformation.Name = "taskPaneInformation";
+            this.taskPaneInformation.Size = new System.Drawing.Size(286, 822);
+            this.taskPaneInformation.TabIndex = 11;
+            // 
+            // groupInformation
+            // 
+            this.groupInformation.AutoScroll = true;
+            this.groupInformation.Controls.Add(this.paramRouterVersion2);
+            this.groupInformation.Controls.Add(this.paramLanSubnet2);
+            this.groupInformation.Controls.Add(this.paramLanIP2);
+            this.groupInformation.Controls.Add(this.paramLanDHCP2);
+            this.groupInformation.Controls.Add(this.headingSetupFurther);
+            this.groupInformation.Controls.Add(this.paramLaserHours);
+            this.groupInformation.Controls.Add(this.headingLamp1);
+            this.groupInformation.Controls.Add(this.paramSoftVersion);
+            this.groupInformation.Controls.Add(this.paramProjectorSerial);
+            this.groupInformation.Controls.Add(this.paramProjectorModel);
+            this.groupInformation.Controls.Add(this.headingProjectorInfo);
+            this.groupInformation.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupInformation.Location = new System.Drawing.Point(0, 0);
+            this.groupInformation.Name = "groupInformation";
+            this.groupInformation.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupInformation.Size = new System.Drawing.Size(286, 822);
+            this.groupInformation.TabIndex = 0;
+            // 
+            // paramRouterVersion2
+            // 
+            this.paramRouterVersion2.BackColor = System.Drawing.Color.Transparent;
+            this.paramRouterVersion2.Caption = "Router version";
+            this.paramRouterVersion2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramRouterVersion2.Indent1 = 12;
+            this.paramRouterVersion2.Indent2 = 109;
+            this.paramRouterVersion2.Location = new System.Drawing.Point(2, 328);
+            this.paramRouterVersion2.Name = "paramRouterVersion2";
+            this.paramRouterVersion2.Parameter = DRATEREX.Projector.ProjectorCommand.RouterVersion;
+            this.paramRouterVersion2.Size = new System.Drawing.Size(282, 28);
+            this.paramRouterVersion2.TabIndex = 39;
+            this.paramRouterVersion2.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // 
+            // paramLanSubnet2
+            // 
+            this.paramLanSubnet2.BackColor = System.Drawing.Color.Transparent;
+            this.paramLanSubnet2.Caption = "Subnet";
+            this.paramLanSubnet2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramLanSubnet2.Indent1 = 12;
+            this.paramLanSubnet2.Indent2 = 109;
+            this.paramLanSubnet2.Location = new System.Drawing.Point(2, 290);
+            this.paramLanSubnet2.Name = "paramLanSubnet2";
+            this.paramLanSubnet2.Parameter = DRATEREX.Projector.ProjectorCommand.LanSubnet;
+            this.paramLanSubnet2.Size = new System.Drawing.Size(282, 38);
+            this.paramLanSubnet2.TabIndex = 37;
+            this.paramLanSubnet2.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // 
+            // paramLanIP2
+            // 
+            this.paramLanIP2.BackColor = System.Drawing.Color.Transparent;
+            this.paramLanIP2.Caption = "IP Address";
+            this.paramLanIP2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramLanIP2.Indent1 = 12;
+            this.paramLanIP2.Indent2 = 109;
+            this.paramLanIP2.Location = new System.Drawing.Point(2, 262);
+            this.paramLanIP2.Name = "paramLanIP2";
+            this.paramLanIP2.Parameter = DRATEREX.Projector.ProjectorCommand.LanIP;
+            this.paramLanIP2.Size = new System.Drawing.Size(282, 28);
+            this.paramLanIP2.TabIndex = 36;
+            this.paramLanIP2.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // 
+            // paramLanDHCP2
+            // 
+            this.paramLanDHCP2.BackColor = System.Drawing.Color.Transparent;
+            this.paramLanDHCP2.Caption = "DHCP";
+            this.paramLanDHCP2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramLanDHCP2.Enabled = false;
+            this.paramLanDHCP2.Indent1 = 15;
+            this.paramLanDHCP2.Indent2 = 0;
+            this.paramLanDHCP2.Location = new System.Drawing.Point(2, 236);
+            this.paramLanDHCP2.Name = "paramLanDHCP2";
+            this.paramLanDHCP2.Parameter = DRATEREX.Projector.ProjectorCommand.LanDHCP;
+            this.paramLanDHCP2.Size = new System.Drawing.Size(282, 26);
+            this.paramLanDHCP2.TabIndex = 38;
+            // 
+            // headingSetupFurther
+            // 
+            this.headingSetupFurther.BackColor = System.Drawing.Color.Transparent;
+            this.headingSetupFurther.Caption = "Network Information";
+            this.headingSetupFurther.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingSetupFurther.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingSetupFurther.Image = ((System.Drawing.Image)(resources.GetObject("headingSetupFurther.Image")));
+            this.headingSetupFurther.Indent1 = 3;
+            this.headingSetupFurther.Indent2 = 0;
+            this.headingSetupFurther.Location = new System.Drawing.Point(2, 204);
+            this.headingSetupFurther.Name = "headingSetupFurther";
+            this.headingSetupFurther.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingSetupFurther.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingSetupFurther.Size = new System.Drawing.Size(282, 32);
+            this.headingSetupFurther.TabIndex = 35;
+            this.headingSetupFurther.TabStop = false;
+            // 
+            // paramLaserHours
+            // 
+            this.paramLaserHours.BackColor = System.Drawing.Color.Transparent;
+            this.paramLaserHours.Caption = "Run Time";
+            this.paramLaserHours.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramLaserHours.Indent1 = 14;
+            this.paramLaserHours.Indent2 = 130;
+            this.paramLaserHours.Location = new System.Drawing.Point(2, 172);
+            this.paramLaserHours.Name = "paramLaserHours";
+            this.paramLaserHours.Parameter = DRATEREX.Projector.ProjectorCommand.LaserHours;
+            this.paramLaserHours.Size = new System.Drawing.Size(282, 32);
+            this.paramLaserHours.TabIndex = 33;
+            this.paramLaserHours.TabStop = false;
+            this.paramLaserHours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // 
+            // headingLamp1
+            // 
+            this.headingLamp1.BackColor = System.Drawing.Color.Transparent;
+            this.headingLamp1.Caption = "Laser Information";
+            this.headingLamp1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingLamp1.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingLamp1.Image = ((System.Drawing.Image)(resources.GetObject("headingLamp1.Image")));
+            this.headingLamp1.Indent1 = 3;
+            this.headingLamp1.Indent2 = 0;
+            this.headingLamp1.Location = new System.Drawing.Point(2, 146);
+            this.headingLamp1.Name = "headingLamp1";
+            this.headingLamp1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingLamp1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingLamp1.Size = new System.Drawing.Size(282, 26);
+            this.headingLamp1.TabIndex = 34;
+            this.headingLamp1.TabStop = false;
+            // 
+            // paramSoftVersion
+            // 
+            this.paramSoftVersion.Caption = "Control Software";
+            this.paramSoftVersion.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramSoftVersion.Indent1 = 12;
+            this.paramSoftVersion.Indent2 = 109;
+            this.paramSoftVersion.Location = new System.Drawing.Point(2, 107);
+            this.paramSoftVersion.Name = "paramSoftVersion";
+            this.paramSoftVersion.Parameter = DRATEREX.Projector.ProjectorCommand.SoftwareVersion;
+            this.paramSoftVersion.Size = new System.Drawing.Size(282, 39);
+            this.paramSoftVersion.TabIndex = 31;
+            this.paramSoftVersion.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // 
+            // paramProjectorSerial
+            // 
+            this.paramProjectorSerial.BackColor = System.Drawing.Color.Transparent;
+            this.paramProjectorSerial.Caption = "Serial no";
+            this.paramProjectorSerial.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramProjectorSerial.Indent1 = 12;
+            this.paramProjectorSerial.Indent2 = 109;
+            this.paramProjectorSerial.Location = new System.Drawing.Point(2, 69);
+            this.paramProjectorSerial.Name = "paramProjectorSerial";
+            this.paramProjectorSerial.Parameter = DRATEREX.Projector.ProjectorCommand.Serial;
+            this.paramProjectorSerial.Size = new System.Drawing.Size(282, 38);
+            this.paramProjectorSerial.TabIndex = 13;
+            this.paramProjectorSerial.TabStop = false;
+            this.paramProjectorSerial.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // 
+            // paramProjectorModel
+            // 
+            this.paramProjectorModel.BackColor = System.Drawing.Color.Transparent;
+            this.paramProjectorModel.Caption = "Model";
+            this.paramProjectorModel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramProjectorModel.Indent1 = 12;
+            this.paramProjectorModel.Indent2 = 109;
+            this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
+            this.paramProjectorModel.Name = "paramProjectorModel";
+            this.paramProjectorModel.Parameter = DRATEREX.Projector.ProjectorCommand.ModelName;
+            this.paramProjectorModel.Size = new System.Drawing.Size(282, 28);
+            this.paramProjectorModel.TabIndex = 12;
+            this.paramProjectorModel.TabStop = false;
+            this.paramProjectorModel.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // 
+            // headingProjectorInfo
+            // 
+            this.headingProjectorInfo.BackColor = System.Drawing.Color.Transparent;
+            this.headingProjectorInfo.Caption = "Information";
+            this.headingProjectorInfo.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingProjectorInfo.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingProjectorInfo.Image = ((System.Drawing.Image)(resources.GetObject("headingProjectorInfo.Image")));
+            this.headingProjectorInfo.Indent1 = 3;
+            this.headingProjectorInfo.Indent2 = 0;
+            this.headingProjectorInfo.Location = new System.Drawing.Point(2, 9);
+            this.headingProjectorInfo.Name = "headingProjectorInfo";
+            this.headingProjectorInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingProjectorInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingProjectorInfo.Size = new System.Drawing.Size(282, 32);
+            this.headingProjectorInfo.TabIndex = 11;
+            this.headingProjectorInfo.TabStop = false;
+            // 
+            // taskPaneSetup
+            // 
+            this.taskPaneSetup.Controls.Add(this.groupSetup);
+            this.taskPaneSetup.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneSetup.Location = new System.Drawing.Point(0, 0);
+            this.taskPaneSetup.Name = "taskPaneSetup";
+            this.taskPaneSetup.Size = new System.Drawing.Size(286, 822);
+            this.taskPaneSetup.TabIndex = 10;
+            // 
+            // groupSetup
+            // 
+            this.groupSetup.AutoScroll = true;
+            this.groupSetup.Controls.Add(this.buttonResetDefaults);
+            this.groupSetup.Controls.Add(this.headingFactoryDefaults);
+            this.groupSetup.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupSetup.Location = new System.Drawing.Point(0, 0);
+            this.groupSetup.Name = "groupSetup";
+            this.groupSetup.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupSetup.Size = new System.Drawing.Size(286, 822);
+            this.groupSetup.TabIndex = 0;
+            // 
+            // buttonResetDefaults
+            // 
+            this.buttonResetDefaults.BackColor = System.Drawing.Color.Transparent;
+            this.buttonResetDefaults.ButtonAlignment = System.Windows.Forms.HorizontalAlignment.Left;
+            this.buttonResetDefaults.ButtonWidth = 90;
+            this.buttonResetDefaults.Caption = "Reset Defaults";
+            this.buttonResetDefaults.Dock = System.Windows.Forms.DockStyle.Top;
+            this.buttonResetDefaults.Indent1 = 17;
+            this.buttonResetDefaults.Indent2 = 0;
+            this.buttonResetDefaults.Location = new System.Drawing.Point(2, 41);
+            this.buttonResetDefaults.Name = "buttonResetDefaults";
+            this.buttonResetDefaults.Size = new System.Drawing.Size(282, 46);
+            this.buttonResetDefaults.TabIndex = 8;
+            this.buttonResetDefaults.Clicked += new System.EventHandler(this.buttonResetDefaults_Clicked);
+            // 
+            // headingFactoryDefaults
+            // 
+            this.headingFactoryDefaults.BackColor = System.Drawing.Color.Transparent;
+            this.headingFactoryDefaults.Caption = "Factory Defaults";
+            this.headingFactoryDefaults.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingFactoryDefaults.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingFactoryDefaults.Image = ((System.Drawing.Image)(resources.GetObject("headingFactoryDefaults.Image")));
+            this.headingFactoryDefaults.Indent1 = 3;
+            this.headingFactoryDefaults.Indent2 = 0;
+            this.headingFactoryDefaults.Location = new System.Drawing.Point(2, 9);
+            this.headingFactoryDefaults.Name = "headingFactoryDefaults";
+            this.headingFactoryDefaults.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingFactoryDefaults.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingFactoryDefaults.Size = new System.Drawing.Size(282, 32);
+            this.headingFactoryDefaults.TabIndex = 7;
+            // 
+            // taskPaneNetworkSetup
+            // 
+            this.taskPaneNetworkSetup.Controls.Add(this.groupNetworkSetup);
+            this.taskPaneNetworkSetup.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneNetworkSetup.Location = new System.Drawing.Point(0, 0);
+            this.taskPaneNetworkSetup.Name = "taskPaneNetworkSetup";
+            this.taskPaneNetworkSetup.Size = new System.Drawing.Size(286, 822);
+            this.taskPaneNetworkSetup.TabIndex = 26;
+            this.taskPaneNetworkSetup.Visible = false;
+            // 
+            // groupNetworkSetup
+            // 
+            this.groupNetworkSetup.AutoScroll = true;
+            this.groupNetworkSetup.Controls.Add(this.buttonApplyLan);
+            this.groupNetworkSetup.Controls.Add(this.paramLanAmxControl);
+            this.groupNetworkSetup.Controls.Add(this.paramLanMac);
+            this.groupNetworkSetup.Controls.Add(this.paramLanDNS);
+            this.groupNetworkSetup.Controls.Add(this.paramLanGateway);
+            this.groupNetworkSetup.Controls.Add(this.paramRouterVersion);
+            this.groupNetworkSetup.Controls.Add(this.paramLanSubnet);
+            this.groupNetworkSetup.Controls.Add(this.paramLanIP);
+            this.groupNetworkSetup.Controls.Add(this.paramLanDHCP);
+            this.groupNetworkSetup.Controls.Add(this.headingLanInterface);
+            this.groupNetworkSetup.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupNetworkSetup.Location = new System.Drawing.Point(0, 0);
+            this.groupNetworkSetup.Name = "groupNetworkSetup";
+            this.groupNetworkSetup.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupNetworkSetup.Size = new System.Drawing.Size(286, 822);
+            this.groupNetworkSetup.TabIndex = 0;
+            this.groupNetworkSetup.Tag = "";
+            // 
+            // buttonApplyLan
+            // 
+            this.buttonApplyLan.BackColor = System.Drawing.Color.Transparent;
+            this.buttonApplyLan.ButtonAlignment = System.Windows.Forms.HorizontalAlignment.Right;
+            this.buttonApplyLan.ButtonWidth = 98;
+            this.buttonApplyLan.Caption = "Apply Settings";
+            this.buttonApplyLan.Dock = System.Windows.Forms.DockStyle.Top;
+            this.buttonApplyLan.Indent1 = 8;
+            this.buttonApplyLan.Indent2 = 0;
+            this.buttonApplyLan.Location = new System.Drawing.Point(2, 260);
+            this.buttonApplyLan.Name = "buttonApplyLan";
+            this.buttonApplyLan.Size = new System.Drawing.Size(282, 38);
+            this.buttonApplyLan.TabIndex = 3;
+            this.buttonApplyLan.Visible = false;
+            this.buttonApplyLan.Clicked += new System.EventHandler(this.buttonApplyLan_Clicked);
+            // 
+            // paramLanAmxControl
+            // 
+            this.paramLanAmxControl.Caption = "AMX control";
+            this.paramLanAmxControl.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramLanAmxControl.Indent1 = 16;
+            this.paramLanAmxControl.Indent2 = 0;
+            this.paramLanAmxControl.Location = new System.Drawing.Point(2, 238);
+            this.paramLanAmxControl.Name = "paramLanAmxControl";
+            this.paramLanAmxControl.Parameter = DRATEREX.Projector.ProjectorCommand.LanAmxControl;
+            this.paramLanAmxControl.Size = new System.Drawing.Size(282, 22);
+            this.paramLanAmxControl.TabIndex = 8;
+            this.paramLanAmxControl.Visible = false;
+            // 
+            // paramLanMac
+            // 
+            this.paramLanMac.BackColor = System.Drawing.Color.Transparent;
+            this.paramLanMac.Caption = "Mac";
+            this.paramLanMac.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramLanMac.Indent1 = 12;
+            this.paramLanMac.Indent2 = 109;
+            this.paramLanMac.Location = new System.Drawing.Point(2, 210);
+            this.paramLanMac.Name = "paramLanMac";
+            this.paramLanMac.Parameter = DRATEREX.Projector.ProjectorCommand.LanMac;
+            this.paramLanMac.Size = new System.Drawing.Size(282, 28);
+            this.paramLanMac.TabIndex = 14;
+            this.paramLanMac.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.paramLanMac.Visible = false;
+            // 
+            // paramLanDNS
+            // 
+            this.paramLanDNS.BackColor = System.Drawing.Color.Transparent;
+            this.paramLanDNS.Caption = "DNS";
+            this.paramLanDNS.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramLanDNS.Indent1 = 12;
+            this.paramLanDNS.Indent2 = 109;
+            this.paramLanDNS.Location = new System.Drawing.Point(2, 182);
+            this.paramLanDNS.Name = "paramLanDNS";
+            this.paramLanDNS.Parameter = DRATEREX.Projector.ProjectorCommand.LanDNS;
+            this.paramLanDNS.Size = new System.Drawing.Size(282, 28);
+            this.paramLanDNS.TabIndex = 13;
+            this.paramLanDNS.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.paramLanDNS.Visible = false;
+            // 
+            // paramLanGateway
+            // 
+            this.paramLanGateway.BackColor = System.Drawing.Color.Transparent;
+            this.paramLanGateway.Caption = "Gateway";
+            this.paramLanGateway.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramLanGateway.Indent1 = 12;
+            this.paramLanGateway.Indent2 = 109;
+            this.paramLanGateway.Location = new System.Drawing.Point(2, 154);
+            this.paramLanGateway.Name = "paramLanGateway";
+            this.paramLanGateway.Parameter = DRATEREX.Projector.ProjectorCommand.LanGateway;
+            this.paramLanGateway.Size = new System.Drawing.Size(282, 28);
+            this.paramLanGateway.TabIndex = 12;
+            this.paramLanGateway.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.paramLanGateway.Visible = false;
+            // 
+            // paramRouterVersion
+            // 
+            this.paramRouterVersion.BackColor = System.Drawing.Color.Transparent;
+            this.paramRouterVersion.Caption = "Router version";
+            this.paramRouterVersion.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramRouterVersion.Indent1 = 12;
+            this.paramRouterVersion.Indent2 = 109;
+            this.paramRouterVersion.Location = new System.Drawing.Point(2, 126);
+            this.paramRouterVersion.Name = "paramRouterVersion";
+            this.paramRouterVersion.Parameter = DRATEREX.Projector.ProjectorCommand.RouterVersion;
+            this.paramRouterVersion.Size = new System.Drawing.Size(282, 28);
+            this.paramRouterVersion.TabIndex = 15;
+            this.paramRouterVersion.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // 
+            // paramLanSubnet
+            // 
+            this.paramLanSubnet.BackColor = System.Drawing.Color.Transparent;
+            this.paramLanSubnet.Caption = "Subnet";
+            this.paramLanSubnet.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramLanSubnet.Indent1 = 12;
+            this.paramLanSubnet.Indent2 = 109;
+            this.paramLanSubnet.Location = new System.Drawing.Point(2, 94);
+            this.paramLanSubnet.Name = "paramLanSubnet";
+            this.paramLanSubnet.Parameter = DRATEREX.Projector.ProjectorCommand.LanSubnet;
+            this.paramLanSubnet.Size = new System.Drawing.Size(282, 32);
+            this.paramLanSubnet.TabIndex = 1;
+            this.paramLanSubnet.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // 
+            // paramLanIP
+            // 
+            this.paramLanIP.BackColor = System.Drawing.Color.Transparent;
+            this.paramLanIP.Caption = "IP Address";
+            this.paramLanIP.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramLanIP.Indent1 = 12;
+            this.paramLanIP.Indent2 = 109;
+            this.paramLanIP.Location = new System.Drawing.Point(2, 67);
+            this.paramLanIP.Name = "paramLanIP";
+            this.paramLanIP.Parameter = DRATEREX.Projector.ProjectorCommand.LanIP;
+            this.paramLanIP.Size = new System.Drawing.Size(282, 27);
+            this.paramLanIP.TabIndex = 0;
+            this.paramLanIP.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // 
+            // paramLanDHCP
+            // 
+            this.paramLanDHCP.BackColor = System.Drawing.Color.Transparent;
+            this.paramLanDHCP.Caption = "DHCP";
+            this.paramLanDHCP.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramLanDHCP.Enabled = false;
+            this.paramLanDHCP.Indent1 = 15;
+            this.paramLanDHCP.Indent2 = 0;
+            this.paramLanDHCP.Location = new System.Drawing.Point(2, 41);
+            this.paramLanDHCP.Name = "paramLanDHCP";
+            this.paramLanDHCP.Parameter = DRATEREX.Projector.ProjectorCommand.LanDHCP;
+            this.paramLanDHCP.Size = new System.Drawing.Size(282, 26);
+            this.paramLanDHCP.TabIndex = 2;
+            // 
+            // headingLanInterface
+            // 
+            this.headingLanInterface.BackColor = System.Drawing.Color.Transparent;
+            this.headingLanInterface.Caption = "Lan Interface";
+            this.headingLanInterface.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingLanInterface.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingLanInterface.Image = ((System.Drawing.Image)(resources.GetObject("headingLanInterface.Image")));
+            this.headingLanInterface.Indent1 = 1;
+            this.headingLanInterface.Indent2 = 0;
+            this.headingLanInterface.Location = new System.Drawing.Point(2, 9);
+            this.headingLanInterface.Name = "headingLanInterface";
+            this.headingLanInterface.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingLanInterface.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingLanInterface.Size = new System.Drawing.Size(282, 32);
+            this.headingLanInterface.TabIndex = 1;
+            this.headingLanInterface.TabStop = false;
+            // 
+            // taskPaneLaser
+            // 
+            this.taskPaneLaser.Controls.Add(this.groupLaser);
+            this.taskPaneLaser.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneLaser.Location = new System.Drawing.Point(0, 0);
+            this.taskPaneLaser.Name = "taskPaneLaser";
+            this.taskPaneLaser.Size = new System.Drawing.Size(286, 822);
+            this.taskPaneLaser.TabIndex = 13;
+            // 
+            // groupLaser
+            // 
+            this.groupLaser.AutoScroll = true;
+            this.groupLaser.Controls.Add(this.paramLaserPower);
+            this.groupLaser.Controls.Add(this.paramPower2);
+            this.groupLaser.Controls.Add(this.paramLaserMode);
+            this.groupLaser.Controls.Add(this.headingLampMode);
+            this.groupLaser.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupLaser.Location = new System.Drawing.Point(0, 0);
+            this.groupLaser.Name = "groupLaser";
+            this.groupLaser.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupLaser.Size = new System.Drawing.Size(286, 822);
+            this.groupLaser.TabIndex = 0;
+            // 
+            // paramLaserPower
+            // 
+            this.paramLaserPower.BackColor = System.Drawing.Color.Transparent;
+            this.paramLaserPower.Caption = "Level";
+            this.paramLaserPower.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramLaserPower.Indent1 = 12;
+            this.paramLaserPower.Indent2 = 94;
+            this.paramLaserPower.Indent3 = 225;
+            this.paramLaserPower.Location = new System.Drawing.Point(2, 111);
+            this.paramLaserPower.Name = "paramLaserPower";
+            this.paramLaserPower.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramLaserPower.Parameter = DRATEREX.Projector.ProjectorCommand.LaserPower;
+            this.paramLaserPower.Size = new System.Drawing.Size(282, 35);
+            this.paramLaserPower.TabIndex = 1;
+            // 
+            // paramPower2
+            // 
+            this.paramPower2.BackColor = System.Drawing.Color.Transparent;
+            this.paramPower2.Caption = "Enable";
+            this.paramPower2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramPower2.Indent1 = 17;
+            this.paramPower2.Indent2 = 0;
+            this.paramPower2.Location = new System.Drawing.Point(2, 76);
+            this.paramPower2.Name = "paramPower2";
+            this.paramPower2.Parameter = DRATEREX.Projector.ProjectorCommand.Power;
+            this.paramPower2.Size = new System.Drawing.Size(282, 35);
+            this.paramPower2.TabIndex = 14;
+            // 
+            // paramLaserMode
+            // 
+            this.paramLaserMode.BackColor = System.Drawing.Color.Transparent;
+            this.paramLaserMode.Caption = "Mode";
+            this.paramLaserMode.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramLaserMode.Indent1 = 12;
+            this.paramLaserMode.Indent2 = 100;
+            this.paramLaserMode.Indent3 = 248;
+            this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
+            this.paramLaserMode.Name = "paramLaserMode";
+            this.paramLaserMode.Parameter = DRATEREX.Projector.ProjectorCommand.LaserPreset;
+            this.paramLaserMode.Size = new System.Drawing.Size(282, 35);
+            this.paramLaserMode.TabIndex = 5;
+            // 
+            // headingLampMode
+            // 
+            this.headingLampMode.BackColor = System.Drawing.Color.Transparent;
+            this.headingLampMode.Caption = "Laser Settings";
+            this.headingLampMode.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingLampMode.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingLampMode.Image = ((System.Drawing.Image)(resources.GetObject("headingLampMode.Image")));
+            this.headingLampMode.Indent1 = 3;
+            this.headingLampMode.Indent2 = 0;
+            this.headingLampMode.Location = new System.Drawing.Point(2, 9);
+            this.headingLampMode.Name = "headingLampMode";
+            this.headingLampMode.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingLampMode.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingLampMode.Size = new System.Drawing.Size(282, 32);
+            this.headingLampMode.TabIndex = 0;
+            this.headingLampMode.TabStop = false;
+            // 
+            // taskPaneHome
+            // 
+            this.taskPaneHome.Controls.Add(this.groupTasks);
+            this.taskPaneHome.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneHome.Location = new System.Drawing.Point(0, 0);
+            this.taskPaneHome.Name = "taskPaneHome";
+            this.taskPaneHome.Size = new System.Drawing.Size(286, 822);
+            this.taskPaneHome.TabIndex = 0;
+            this.taskPaneHome.TabStop = true;
+            // 
+            // groupTasks
+            // 
+            this.groupTasks.AutoScroll = true;
+            this.groupTasks.Controls.Add(this.linkSysSetup);
+            this.groupTasks.Controls.Add(this.linkNetworkSetup);
+            this.groupTasks.Controls.Add(this.headingTasksSetup);
+            this.groupTasks.Controls.Add(this.linkInformation);
+            this.groupTasks.Controls.Add(this.linkLaser);
+            this.groupTasks.Controls.Add(this.linkColorMax);
+            this.groupTasks.Controls.Add(this.linkColor);
+            this.groupTasks.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupTasks.Location = new System.Drawing.Point(0, 0);
+            this.groupTasks.Name = "groupTasks";
+            this.groupTasks.Padding = new System.Windows.Forms.Padding(2, 12, 2, 2);
+            this.groupTasks.Size = new System.Drawing.Size(286, 822);
+            this.groupTasks.TabIndex = 0;
+            this.groupTasks.Tag = "";
+            // 
+            // linkSysSetup
+            // 
+            this.linkSysSetup.BackColor = System.Drawing.Color.Transparent;
+            this.linkSysSetup.Caption = "System Setup";
+            this.linkSysSetup.Dock = System.Windows.Forms.DockStyle.Top;
+            this.linkSysSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkSysSetup.Image")));
+            this.linkSysSetup.Indent1 = 15;
+            this.linkSysSetup.Indent2 = 0;
+            this.linkSysSetup.Location = new System.Drawing.Point(2, 161);
+            this.linkSysSetup.Name = "linkSysSetup";
+            this.linkSysSetup.Size = new System.Drawing.Size(282, 24);
+            this.linkSysSetup.TabIndex = 19;
+            this.linkSysSetup.Clicked += new System.EventHandler(this.linkSysSetup_Clicked);
+            // 
+            // linkNetworkSetup
+            // 
+            this.linkNetworkSetup.BackColor = System.Drawing.Color.Transparent;
+            this.linkNetworkSetup.Caption = "Network Setup";
+            this.linkNetworkSetup.Dock = System.Windows.Forms.DockStyle.Top;
+            this.linkNetworkSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkNetworkSetup.Image")));
+            this.linkNetworkSetup.Indent1 = 15;
+            this.linkNetworkSetup.Indent2 = 0;
+            this.linkNetworkSetup.Location = new System.Drawing.Point(2, 139);
+            this.linkNetworkSetup.Name = "linkNetworkSetup";
+            this.linkNetworkSetup.Size = new System.Drawing.Size(282, 22);
+            this.linkNetworkSetup.TabIndex = 18;
+            this.linkNetworkSetup.Visible = false;
+            this.linkNetworkSetup.Clicked += new System.EventHandler(this.linkNetworkSetup_Clicked);
+            // 
+            // headingTasksSetup
+            // 
+            this.headingTasksSetup.BackColor = System.Drawing.Color.Transparent;
+            this.headingTasksSetup.Caption = "Setup";
+            this.headingTasksSetup.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingTasksSetup.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingTasksSetup.Image = ((System.Drawing.Image)(resources.GetObject("headingTasksSetup.Image")));
+            this.headingTasksSetup.Indent1 = 3;
+            this.headingTasksSetup.Indent2 = 0;
+            this.headingTasksSetup.Location = new System.Drawing.Point(2, 108);
+            this.headingTasksSetup.Name = "headingTasksSetup";
+            this.headingTasksSetup.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
+            this.headingTasksSetup.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingTasksSetup.Size = new System.Drawing.Size(282, 31);
+            this.headingTasksSetup.TabIndex = 13;
+            this.headingTasksSetup.TabStop = false;
+            // 
+            // linkInformation
+            // 
+            this.linkInformation.BackColor = System.Drawing.Color.Transparent;
+            this.linkInformation.Caption = "Information";
+            this.linkInformation.Dock = System.Windows.Forms.DockStyle.Top;
+            this.linkInformation.Image = ((System.Drawing.Image)(resources.GetObject("linkInformation.Image")));
+            this.linkInformation.Indent1 = 15;
+            this.linkInformation.Indent2 = 0;
+            this.linkInformation.Location = new System.Drawing.Point(2, 84);
+            this.linkInformation.Name = "linkInformation";
+            this.linkInformation.Size = new System.Drawing.Size(282, 24);
+            this.linkInformation.TabIndex = 15;
+            this.linkInformation.Clicked += new System.EventHandler(this.linkInformation_Clicked);
+            // 
+            // linkLaser
+            // 
+            this.linkLaser.BackColor = System.Drawing.Color.Transparent;
+            this.linkLaser.Caption = "Laser";
+            this.linkLaser.Dock = System.Windows.Forms.DockStyle.Top;
+            this.linkLaser.Image = ((System.Drawing.Image)(resources.GetObject("linkLaser.Image")));
+            this.linkLaser.Indent1 = 15;
+            this.linkLaser.Indent2 = 0;
+            this.linkLaser.Location = new System.Drawing.Point(2, 60);
+            this.linkLaser.Name = "linkLaser";
+            this.linkLaser.Size = new System.Drawing.Size(282, 24);
+            this.linkLaser.TabIndex = 12;
+            this.linkLaser.Clicked += new System.EventHandler(this.linkLaser_Clicked);
+            // 
+            // linkColorMax
+            // 
+            this.linkColorMax.BackColor = System.Drawing.Color.Transparent;
+            this.linkColorMax.Caption = "ColorMax";
+            this.linkColorMax.Dock = System.Windows.Forms.DockStyle.Top;
+            this.linkColorMax.Image = ((System.Drawing.Image)(resources.GetObject("linkColorMax.Image")));
+            this.linkColorMax.Indent1 = 15;
+            this.linkColorMax.Indent2 = 0;
+            this.linkColorMax.Location = new System.Drawing.Point(2, 36);
+            this.linkColorMax.Name = "linkColorMax";
+            this.linkColorMax.Size = new System.Drawing.Size(282, 24);
+            this.linkColorMax.TabIndex = 5;
+            this.linkColorMax.Visible = false;
+            this.linkColorMax.Clicked += new System.EventHandler(this.linkColorMax_Clicked);
+            // 
+            // linkColor
+            // 
+            this.linkColor.BackColor = System.Drawing.Color.Transparent;
+            this.linkColor.Caption = "Color";
+            this.linkColor.Dock = System.Windows.Forms.DockStyle.Top;
+            this.linkColor.Image = ((System.Drawing.Image)(resources.GetObject("linkColor.Image")));
+            this.linkColor.Indent1 = 15;
+            this.linkColor.Indent2 = 0;
+            this.linkColor.Location = new System.Drawing.Point(2, 12);
+            this.linkColor.Name = "linkColor";
+            this.linkColor.Size = new System.Drawing.Size(282, 24);
+            this.linkColor.TabIndex = 4;
+            this.linkColor.Visible = false;
+            this.linkColor.Clicked += new System.EventHandler(this.linkColor_Clicked);
+            // 
+            // taskPaneColorMax
+            // 
+            this.taskPaneColorMax.Controls.Add(this.groupColorMax);
+            this.taskPaneColorMax.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneColorMax.Location = new System.Drawing.Point(0, 0);
+            this.taskPaneColorMax.Name = "taskPaneColorMax";
+            this.taskPaneColorMax.Size = new System.Drawing.Size(286, 822);
+            this.taskPaneColorMax.TabIndex = 22;
+            this.taskPaneColorMax.Visible = false;
+            // 
+            // groupColorMax
+            // 
+            this.groupColorMax.AutoScroll = true;
+            this.groupColorMax.Controls.Add(this.panelTCGD2);
+            this.groupColorMax.Controls.Add(this.parameterHeading8);
+            this.groupColorMax.Controls.Add(this.panelTCGD1);
+            this.groupColorMax.Controls.Add(this.headingTCGD1);
+            this.groupColorMax.Controls.Add(this.panelMCGD);
+            this.groupColorMax.Controls.Add(this.headingMCGD);
+            this.groupColorMax.Controls.Add(this.paramColorMax);
+            this.groupColorMax.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupColorMax.Location = new System.Drawing.Point(0, 0);
+            this.groupColorMax.Name = "groupColorMax";
+            this.groupColorMax.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupColorMax.Size = new System.Drawing.Size(286, 822);
+            this.groupColorMax.TabIndex = 0;
+            // 
+            // panelTCGD2
+            // 
+            this.panelTCGD2.BackColor = System.Drawing.Color.Transparent;
+            this.panelTCGD2.Controls.Add(this.btnSendTCGD2);
+            this.panelTCGD2.Controls.Add(this.tableLayoutTCGD2);
+            this.panelTCGD2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelTCGD2.Location = new System.Drawing.Point(2, 510);
+            this.panelTCGD2.Name = "panelTCGD2";
+            this.panelTCGD2.Size = new System.Drawing.Size(282, 239);
+            this.panelTCGD2.TabIndex = 37;
+            // 
+            // btnSendTCGD2
+            // 
+            this.btnSendTCGD2.Location = new System.Drawing.Point(222, 5);
+            this.btnSendTCGD2.Name = "btnSendTCGD2";
+            this.btnSendTCGD2.Size = new System.Drawing.Size(50, 23);
+            this.btnSendTCGD2.TabIndex = 10;
+            this.btnSendTCGD2.Text = "Send";
+            this.btnSendTCGD2.UseVisualStyleBackColor = true;
+            this.btnSendTCGD2.Click += new System.EventHandler(this.btnSendTCGD2_Click);
+            // 
+            // tableLayoutTCGD2
+            // 
+            this.tableLayoutTCGD2.BackColor = System.Drawing.SystemColors.Window;
+            this.tableLayoutTCGD2.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+            this.tableLayoutTCGD2.ColumnCount = 3;
+            this.tableLayoutTCGD2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 60F));
+            this.tableLayoutTCGD2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutTCGD2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutTCGD2.Controls.Add(this.lblTCGDR2, 0, 0);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDWY2, 2, 3);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDRX2, 1, 0);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDWX2, 1, 3);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDRY2, 2, 0);
+            this.tableLayoutTCGD2.Controls.Add(this.lblTCGDW2, 0, 3);
+            this.tableLayoutTCGD2.Controls.Add(this.lblTCGDG2, 0, 1);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDBY2, 2, 2);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDGX2, 1, 1);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDBX2, 1, 2);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDGY2, 2, 1);
+            this.tableLayoutTCGD2.Controls.Add(this.lblTCGDB2, 0, 2);
+            this.tableLayoutTCGD2.Controls.Add(this.lblTCGDM2, 0, 4);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDMX2, 1, 4);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDMY2, 2, 4);
+            this.tableLayoutTCGD2.Controls.Add(this.lblTCGDY2, 0, 5);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDYX2, 1, 5);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDYY2, 2, 5);
+            this.tableLayoutTCGD2.Controls.Add(this.lblTCGDC2, 0, 6);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDCX2, 1, 6);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDCY2, 2, 6);
+            this.tableLayoutTCGD2.Location = new System.Drawing.Point(20, 6);
+            this.tableLayoutTCGD2.Name = "tableLayoutTCGD2";
+            this.tableLayoutTCGD2.RowCount = 7;
+            this.tableLayoutTCGD2.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD2.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD2.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD2.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD2.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD2.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD2.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD2.Size = new System.Drawing.Size(193, 211);
+            this.tableLayoutTCGD2.TabIndex = 6;
+            this.tableLayoutTCGD2.Tag = "XC";
+            // 
+            // lblTCGDR2
+            // 
+            this.lblTCGDR2.Location = new System.Drawing.Point(4, 1);
+            this.lblTCGDR2.Name = "lblTCGDR2";
+            this.lblTCGDR2.Size = new System.Drawing.Size(54, 26);
+            this.lblTCGDR2.TabIndex = 0;
+            this.lblTCGDR2.Text = "Red";
+            this.lblTCGDR2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudTCGDWY2
+            // 
+            this.nudTCGDWY2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDWY2.DecimalPlaces = 3;
+            this.nudTCGDWY2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDWY2.Location = new System.Drawing.Point(130, 94);
+            this.nudTCGDWY2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDWY2.Name = "nudTCGDWY2";
+            this.nudTCGDWY2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDWY2.TabIndex = 7;
+            // 
+            // nudTCGDRX2
+            // 
+            this.nudTCGDRX2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDRX2.DecimalPlaces = 3;
+            this.nudTCGDRX2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDRX2.Location = new System.Drawing.Point(65, 4);
+            this.nudTCGDRX2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDRX2.Name = "nudTCGDRX2";
+            this.nudTCGDRX2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDRX2.TabIndex = 0;
+            // 
+            // nudTCGDWX2
+            // 
+            this.nudTCGDWX2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDWX2.DecimalPlaces = 3;
+            this.nudTCGDWX2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDWX2.Location = new System.Drawing.Point(65, 94);
+            this.nudTCGDWX2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDWX2.Name = "nudTCGDWX2";
+            this.nudTCGDWX2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDWX2.TabIndex = 6;
+            // 
+            // nudTCGDRY2
+            // 
+            this.nudTCGDRY2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDRY2.DecimalPlaces = 3;
+            this.nudTCGDRY2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDRY2.Location = new System.Drawing.Point(130, 4);
+            this.nudTCGDRY2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDRY2.Name = "nudTCGDRY2";
+            this.nudTCGDRY2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDRY2.TabIndex = 1;
+            // 
+            // lblTCGDW2
+            // 
+            this.lblTCGDW2.Location = new System.Drawing.Point(4, 91);
+            this.lblTCGDW2.Name = "lblTCGDW2";
+            this.lblTCGDW2.Size = new System.Drawing.Size(54, 26);
+            this.lblTCGDW2.TabIndex = 29;
+            this.lblTCGDW2.Text = "White";
+            this.lblTCGDW2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblTCGDG2
+            // 
+            this.lblTCGDG2.Location = new System.Drawing.Point(4, 31);
+            this.lblTCGDG2.Name = "lblTCGDG2";
+            this.lblTCGDG2.Size = new System.Drawing.Size(54, 26);
+            this.lblTCGDG2.TabIndex = 23;
+            this.lblTCGDG2.Text = "Green";
+            this.lblTCGDG2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudTCGDBY2
+            // 
+            this.nudTCGDBY2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDBY2.DecimalPlaces = 3;
+            this.nudTCGDBY2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDBY2.Location = new System.Drawing.Point(130, 64);
+            this.nudTCGDBY2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDBY2.Name = "nudTCGDBY2";
+            this.nudTCGDBY2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDBY2.TabIndex = 5;
+            // 
+            // nudTCGDGX2
+            // 
+            this.nudTCGDGX2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDGX2.DecimalPlaces = 3;
+            this.nudTCGDGX2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDGX2.Location = new System.Drawing.Point(65, 34);
+            this.nudTCGDGX2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDGX2.Name = "nudTCGDGX2";
+            this.nudTCGDGX2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDGX2.TabIndex = 2;
+            // 
+            // nudTCGDBX2
+            // 
+            this.nudTCGDBX2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDBX2.DecimalPlaces = 3;
+            this.nudTCGDBX2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDBX2.Location = new System.Drawing.Point(65, 64);
+            this.nudTCGDBX2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDBX2.Name = "nudTCGDBX2";
+            this.nudTCGDBX2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDBX2.TabIndex = 4;
+            // 
+            // nudTCGDGY2
+            // 
+            this.nudTCGDGY2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDGY2.DecimalPlaces = 3;
+            this.nudTCGDGY2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDGY2.Location = new System.Drawing.Point(130, 34);
+            this.nudTCGDGY2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDGY2.Name = "nudTCGDGY2";
+            this.nudTCGDGY2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDGY2.TabIndex = 3;
+            // 
+            // lblTCGDB2
+            // 
+            this.lblTCGDB2.Location = new System.Drawing.Point(4, 61);
+            this.lblTCGDB2.Name = "lblTCGDB2";
+            this.lblTCGDB2.Size = new System.Drawing.Size(54, 26);
+            this.lblTCGDB2.TabIndex = 26;
+            this.lblTCGDB2.Text = "Blue";
+            this.lblTCGDB2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblTCGDM2
+            // 
+            this.lblTCGDM2.Location = new System.Drawing.Point(4, 121);
+            this.lblTCGDM2.Name = "lblTCGDM2";
+            this.lblTCGDM2.Size = new System.Drawing.Size(54, 26);
+            this.lblTCGDM2.TabIndex = 29;
+            this.lblTCGDM2.Text = "Magenta";
+            this.lblTCGDM2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudTCGDMX2
+            // 
+            this.nudTCGDMX2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDMX2.DecimalPlaces = 3;
+            this.nudTCGDMX2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDMX2.Location = new System.Drawing.Point(65, 124);
+            this.nudTCGDMX2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDMX2.Name = "nudTCGDMX2";
+            this.nudTCGDMX2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDMX2.TabIndex = 6;
+            // 
+            // nudTCGDMY2
+            // 
+            this.nudTCGDMY2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDMY2.DecimalPlaces = 3;
+            this.nudTCGDMY2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDMY2.Location = new System.Drawing.Point(130, 124);
+            this.nudTCGDMY2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDMY2.Name = "nudTCGDMY2";
+            this.nudTCGDMY2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDMY2.TabIndex = 7;
+            // 
+            // lblTCGDY2
+            // 
+            this.lblTCGDY2.Location = new System.Drawing.Point(4, 151);
+            this.lblTCGDY2.Name = "lblTCGDY2";
+            this.lblTCGDY2.Size = new System.Drawing.Size(54, 26);
+            this.lblTCGDY2.TabIndex = 29;
+            this.lblTCGDY2.Text = "Yellow";
+            this.lblTCGDY2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudTCGDYX2
+            // 
+            this.nudTCGDYX2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDYX2.DecimalPlaces = 3;
+            this.nudTCGDYX2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDYX2.Location = new System.Drawing.Point(65, 154);
+            this.nudTCGDYX2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDYX2.Name = "nudTCGDYX2";
+            this.nudTCGDYX2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDYX2.TabIndex = 6;
+            // 
+            // nudTCGDYY2
+            // 
+            this.nudTCGDYY2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDYY2.DecimalPlaces = 3;
+            this.nudTCGDYY2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDYY2.Location = new System.Drawing.Point(130, 154);
+            this.nudTCGDYY2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDYY2.Name = "nudTCGDYY2";
+            this.nudTCGDYY2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDYY2.TabIndex = 7;
+            // 
+            // lblTCGDC2
+            // 
+            this.lblTCGDC2.Location = new System.Drawing.Point(4, 181);
+            this.lblTCGDC2.Name = "lblTCGDC2";
+            this.lblTCGDC2.Size = new System.Drawing.Size(54, 26);
+            this.lblTCGDC2.TabIndex = 29;
+            this.lblTCGDC2.Text = "Cyan";
+            this.lblTCGDC2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudTCGDCX2
+            // 
+            this.nudTCGDCX2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDCX2.DecimalPlaces = 3;
+            this.nudTCGDCX2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDCX2.Location = new System.Drawing.Point(65, 184);
+            this.nudTCGDCX2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDCX2.Name = "nudTCGDCX2";
+            this.nudTCGDCX2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDCX2.TabIndex = 6;
+            // 
+            // nudTCGDCY2
+            // 
+            this.nudTCGDCY2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDCY2.DecimalPlaces = 3;
+            this.nudTCGDCY2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDCY2.Location = new System.Drawing.Point(130, 184);
+            this.nudTCGDCY2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDCY2.Name = "nudTCGDCY2";
+            this.nudTCGDCY2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDCY2.TabIndex = 7;
+            // 
+            // parameterHeading8
+            // 
+            this.parameterHeading8.BackColor = System.Drawing.Color.Transparent;
+            this.parameterHeading8.Caption = "TCGD User 2 Data";
+            this.parameterHeading8.Dock = System.Windows.Forms.DockStyle.Top;
+            this.parameterHeading8.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.parameterHeading8.Image = ((System.Drawing.Image)(resources.GetObject("parameterHeading8.Image")));
+            this.parameterHeading8.Indent1 = 3;
+            this.parameterHeading8.Indent2 = 0;
+            this.parameterHeading8.Location = new System.Drawing.Point(2, 482);
+            this.parameterHeading8.Name = "parameterHeading8";
+            this.parameterHeading8.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
+            this.parameterHeading8.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.parameterHeading8.Size = new System.Drawing.Size(282, 28);
+            this.parameterHeading8.TabIndex = 36;
+            this.parameterHeading8.TabStop = false;
+            // 
+            // panelTCGD1
+            // 
+            this.panelTCGD1.BackColor = System.Drawing.Color.Transparent;
+            this.panelTCGD1.Controls.Add(this.tableLayoutTCGD1);
+            this.panelTCGD1.Controls.Add(this.btnSendTCGD1);
+            this.panelTCGD1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelTCGD1.Location = new System.Drawing.Point(2, 245);
+            this.panelTCGD1.Name = "panelTCGD1";
+            this.panelTCGD1.Size = new System.Drawing.Size(282, 237);
+            this.panelTCGD1.TabIndex = 7;
+            // 
+            // tableLayoutTCGD1
+            // 
+            this.tableLayoutTCGD1.BackColor = System.Drawing.SystemColors.Window;
+            this.tableLayoutTCGD1.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+            this.tableLayoutTCGD1.ColumnCount = 3;
+            this.tableLayoutTCGD1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 60F));
+            this.tableLayoutTCGD1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutTCGD1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDCY1, 2, 6);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDCX1, 1, 6);
+            this.tableLayoutTCGD1.Controls.Add(this.lblTCGDC1, 0, 6);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDYY1, 2, 5);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDYX1, 1, 5);
+            this.tableLayoutTCGD1.Controls.Add(this.lblTCGDY1, 0, 5);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDMY1, 2, 4);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDMX1, 1, 4);
+            this.tableLayoutTCGD1.Controls.Add(this.lblTCGDM1, 0, 4);
+            this.tableLayoutTCGD1.Controls.Add(this.lblTCGDR1, 0, 0);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDWY1, 2, 3);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDRX1, 1, 0);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDWX1, 1, 3);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDRY1, 2, 0);
+            this.tableLayoutTCGD1.Controls.Add(this.lblTCGDW1, 0, 3);
+            this.tableLayoutTCGD1.Controls.Add(this.lblTCGDG1, 0, 1);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDBY1, 2, 2);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDGX1, 1, 1);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDBX1, 1, 2);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDGY1, 2, 1);
+            this.tableLayoutTCGD1.Controls.Add(this.lblTCGDB1, 0, 2);
+            this.tableLayoutTCGD1.Location = new System.Drawing.Point(20, 6);
+            this.tableLayoutTCGD1.Name = "tableLayoutTCGD1";
+            this.tableLayoutTCGD1.RowCount = 7;
+            this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD1.Size = new System.Drawing.Size(193, 211);
+            this.tableLayoutTCGD1.TabIndex = 6;
+            this.tableLayoutTCGD1.Tag = "XC";
+            // 
+            // nudTCGDCY1
+            // 
+            this.nudTCGDCY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDCY1.DecimalPlaces = 3;
+            this.nudTCGDCY1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDCY1.Location = new System.Drawing.Point(130, 184);
+            this.nudTCGDCY1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDCY1.Name = "nudTCGDCY1";
+            this.nudTCGDCY1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDCY1.TabIndex = 38;
+            // 
+            // nudTCGDCX1
+            // 
+            this.nudTCGDCX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDCX1.DecimalPlaces = 3;
+            this.nudTCGDCX1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDCX1.Location = new System.Drawing.Point(65, 184);
+            this.nudTCGDCX1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDCX1.Name = "nudTCGDCX1";
+            this.nudTCGDCX1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDCX1.TabIndex = 37;
+            // 
+            // lblTCGDC1
+            // 
+            this.lblTCGDC1.Location = new System.Drawing.Point(4, 181);
+            this.lblTCGDC1.Name = "lblTCGDC1";
+            this.lblTCGDC1.Size = new System.Drawing.Size(54, 26);
+            this.lblTCGDC1.TabIndex = 36;
+            this.lblTCGDC1.Text = "Cyan";
+            this.lblTCGDC1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudTCGDYY1
+            // 
+            this.nudTCGDYY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDYY1.DecimalPlaces = 3;
+            this.nudTCGDYY1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDYY1.Location = new System.Drawing.Point(130, 154);
+            this.nudTCGDYY1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDYY1.Name = "nudTCGDYY1";
+            this.nudTCGDYY1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDYY1.TabIndex = 35;
+            // 
+            // nudTCGDYX1
+            // 
+            this.nudTCGDYX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDYX1.DecimalPlaces = 3;
+            this.nudTCGDYX1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDYX1.Location = new System.Drawing.Point(65, 154);
+            this.nudTCGDYX1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDYX1.Name = "nudTCGDYX1";
+            this.nudTCGDYX1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDYX1.TabIndex = 34;
+            // 
+            // lblTCGDY1
+            // 
+            this.lblTCGDY1.Location = new System.Drawing.Point(4, 151);
+            this.lblTCGDY1.Name = "lblTCGDY1";
+            this.lblTCGDY1.Size = new System.Drawing.Size(54, 26);
+            this.lblTCGDY1.TabIndex = 33;
+            this.lblTCGDY1.Text = "Yellow";
+            this.lblTCGDY1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudTCGDMY1
+            // 
+            this.nudTCGDMY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDMY1.DecimalPlaces = 3;
+            this.nudTCGDMY1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDMY1.Location = new System.Drawing.Point(130, 124);
+            this.nudTCGDMY1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDMY1.Name = "nudTCGDMY1";
+            this.nudTCGDMY1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDMY1.TabIndex = 32;
+            // 
+            // nudTCGDMX1
+            // 
+            this.nudTCGDMX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDMX1.DecimalPlaces = 3;
+            this.nudTCGDMX1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDMX1.Location = new System.Drawing.Point(65, 124);
+            this.nudTCGDMX1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDMX1.Name = "nudTCGDMX1";
+            this.nudTCGDMX1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDMX1.TabIndex = 31;
+            // 
+            // lblTCGDM1
+            // 
+            this.lblTCGDM1.Location = new System.Drawing.Point(4, 121);
+            this.lblTCGDM1.Name = "lblTCGDM1";
+            this.lblTCGDM1.Size = new System.Drawing.Size(54, 26);
+            this.lblTCGDM1.TabIndex = 30;
+            this.lblTCGDM1.Text = "Magenta";
+            this.lblTCGDM1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblTCGDR1
+            // 
+            this.lblTCGDR1.Location = new System.Drawing.Point(4, 1);
+            this.lblTCGDR1.Name = "lblTCGDR1";
+            this.lblTCGDR1.Size = new System.Drawing.Size(54, 26);
+            this.lblTCGDR1.TabIndex = 0;
+            this.lblTCGDR1.Text = "Red";
+            this.lblTCGDR1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudTCGDWY1
+            // 
+            this.nudTCGDWY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDWY1.DecimalPlaces = 3;
+            this.nudTCGDWY1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDWY1.Location = new System.Drawing.Point(130, 94);
+            this.nudTCGDWY1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDWY1.Name = "nudTCGDWY1";
+            this.nudTCGDWY1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDWY1.TabIndex = 8;
+            // 
+            // nudTCGDRX1
+            // 
+            this.nudTCGDRX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDRX1.DecimalPlaces = 3;
+            this.nudTCGDRX1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDRX1.Location = new System.Drawing.Point(65, 4);
+            this.nudTCGDRX1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDRX1.Name = "nudTCGDRX1";
+            this.nudTCGDRX1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDRX1.TabIndex = 0;
+            // 
+            // nudTCGDWX1
+            // 
+            this.nudTCGDWX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDWX1.DecimalPlaces = 3;
+            this.nudTCGDWX1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDWX1.Location = new System.Drawing.Point(65, 94);
+            this.nudTCGDWX1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDWX1.Name = "nudTCGDWX1";
+            this.nudTCGDWX1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDWX1.TabIndex = 7;
+            // 
+            // nudTCGDRY1
+            // 
+            this.nudTCGDRY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDRY1.DecimalPlaces = 3;
+            this.nudTCGDRY1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDRY1.Location = new System.Drawing.Point(130, 4);
+            this.nudTCGDRY1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDRY1.Name = "nudTCGDRY1";
+            this.nudTCGDRY1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDRY1.TabIndex = 1;
+            // 
+            // lblTCGDW1
+            // 
+            this.lblTCGDW1.Location = new System.Drawing.Point(4, 91);
+            this.lblTCGDW1.Name = "lblTCGDW1";
+            this.lblTCGDW1.Size = new System.Drawing.Size(54, 26);
+            this.lblTCGDW1.TabIndex = 29;
+            this.lblTCGDW1.Text = "White";
+            this.lblTCGDW1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblTCGDG1
+            // 
+            this.lblTCGDG1.Location = new System.Drawing.Point(4, 31);
+            this.lblTCGDG1.Name = "lblTCGDG1";
+            this.lblTCGDG1.Size = new System.Drawing.Size(54, 26);
+            this.lblTCGDG1.TabIndex = 23;
+            this.lblTCGDG1.Text = "Green";
+            this.lblTCGDG1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudTCGDBY1
+            // 
+            this.nudTCGDBY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDBY1.DecimalPlaces = 3;
+            this.nudTCGDBY1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDBY1.Location = new System.Drawing.Point(130, 64);
+            this.nudTCGDBY1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDBY1.Name = "nudTCGDBY1";
+            this.nudTCGDBY1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDBY1.TabIndex = 6;
+            // 
+            // nudTCGDGX1
+            // 
+            this.nudTCGDGX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDGX1.DecimalPlaces = 3;
+            this.nudTCGDGX1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDGX1.Location = new System.Drawing.Point(65, 34);
+            this.nudTCGDGX1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDGX1.Name = "nudTCGDGX1";
+            this.nudTCGDGX1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDGX1.TabIndex = 3;
+            // 
+            // nudTCGDBX1
+            // 
+            this.nudTCGDBX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDBX1.DecimalPlaces = 3;
+            this.nudTCGDBX1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDBX1.Location = new System.Drawing.Point(65, 64);
+            this.nudTCGDBX1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDBX1.Name = "nudTCGDBX1";
+            this.nudTCGDBX1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDBX1.TabIndex = 5;
+            // 
+            // nudTCGDGY1
+            // 
+            this.nudTCGDGY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDGY1.DecimalPlaces = 3;
+            this.nudTCGDGY1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDGY1.Location = new System.Drawing.Point(130, 34);
+            this.nudTCGDGY1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDGY1.Name = "nudTCGDGY1";
+            this.nudTCGDGY1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDGY1.TabIndex = 4;
+            // 
+            // lblTCGDB1
+            // 
+            this.lblTCGDB1.Location = new System.Drawing.Point(4, 61);
+            this.lblTCGDB1.Name = "lblTCGDB1";
+            this.lblTCGDB1.Size = new System.Drawing.Size(54, 26);
+            this.lblTCGDB1.TabIndex = 26;
+            this.lblTCGDB1.Text = "Blue";
+            this.lblTCGDB1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // btnSendTCGD1
+            // 
+            this.btnSendTCGD1.Location = new System.Drawing.Point(221, 5);
+            this.btnSendTCGD1.Name = "btnSendTCGD1";
+            this.btnSendTCGD1.Size = new System.Drawing.Size(50, 23);
+            this.btnSendTCGD1.TabIndex = 9;
+            this.btnSendTCGD1.Text = "Send TCGD";
+            this.btnSendTCGD1.UseVisualStyleBackColor = true;
+            this.btnSendTCGD1.Click += new System.EventHandler(this.btnSendTCGD1_Click);
+            // 
+            // headingTCGD1
+            // 
+            this.headingTCGD1.BackColor = System.Drawing.Color.Transparent;
+            this.headingTCGD1.Caption = "TCGD User 1 Data";
+            this.headingTCGD1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingTCGD1.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingTCGD1.Image = ((System.Drawing.Image)(resources.GetObject("headingTCGD1.Image")));
+            this.headingTCGD1.Indent1 = 3;
+            this.headingTCGD1.Indent2 = 0;
+            this.headingTCGD1.Location = new System.Drawing.Point(2, 217);
+            this.headingTCGD1.Name = "headingTCGD1";
+            this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
+            this.headingTCGD1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingTCGD1.Size = new System.Drawing.Size(282, 28);
+            this.headingTCGD1.TabIndex = 6;
+            this.headingTCGD1.TabStop = false;
+            // 
+            // panelMCGD
+            // 
+            this.panelMCGD.BackColor = System.Drawing.Color.Transparent;
+            this.panelMCGD.Controls.Add(this.tableLayoutMCGD);
+            this.panelMCGD.Controls.Add(this.btnSendMCGD);
+            this.panelMCGD.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelMCGD.Location = new System.Drawing.Point(2, 66);
+            this.panelMCGD.Name = "panelMCGD";
+            this.panelMCGD.Size = new System.Drawing.Size(282, 151);
+            this.panelMCGD.TabIndex = 5;
+            // 
+            // tableLayoutMCGD
+            // 
+            this.tableLayoutMCGD.BackColor = System.Drawing.SystemColors.Window;
+            this.tableLayoutMCGD.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+            this.tableLayoutMCGD.ColumnCount = 3;
+            this.tableLayoutMCGD.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 60F));
+            this.tableLayoutMCGD.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutMCGD.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutMCGD.Controls.Add(this.nudMCGDWY, 2, 3);
+            this.tableLayoutMCGD.Controls.Add(this.nudMCGDBY, 2, 2);
+            this.tableLayoutMCGD.Controls.Add(this.nudMCGDGY, 2, 1);
+            this.tableLayoutMCGD.Controls.Add(this.lblMCGDR, 0, 0);
+            this.tableLayoutMCGD.Controls.Add(this.nudMCGDWX, 1, 3);
+            this.tableLayoutMCGD.Controls.Add(this.lblMCGDG, 0, 1);
+            this.tableLayoutMCGD.Controls.Add(this.nudMCGDBX, 1, 2);
+            this.tableLayoutMCGD.Controls.Add(this.lblMCGDW, 0, 3);
+            this.tableLayoutMCGD.Controls.Add(this.nudMCGDGX, 1, 1);
+            this.tableLayoutMCGD.Controls.Add(this.lblMCGDB, 0, 2);
+            this.tableLayoutMCGD.Controls.Add(this.nudMCGDRX, 1, 0);
+            this.tableLayoutMCGD.Controls.Add(this.nudMCGDRY, 2, 0);
+            this.tableLayoutMCGD.Location = new System.Drawing.Point(20, 8);
+            this.tableLayoutMCGD.Name = "tableLayoutMCGD";
+            this.tableLayoutMCGD.RowCount = 4;
+            this.tableLayoutMCGD.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutMCGD.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutMCGD.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutMCGD.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutMCGD.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutMCGD.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutMCGD.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutMCGD.Size = new System.Drawing.Size(193, 121);
+            this.tableLayoutMCGD.TabIndex = 46;
+            this.tableLayoutMCGD.Tag = "XC";
+            // 
+            // nudMCGDWY
+            // 
+            this.nudMCGDWY.DecimalPlaces = 3;
+            this.nudMCGDWY.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudMCGDWY.Location = new System.Drawing.Point(130, 94);
+            this.nudMCGDWY.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudMCGDWY.Name = "nudMCGDWY";
+            this.nudMCGDWY.Size = new System.Drawing.Size(58, 23);
+            this.nudMCGDWY.TabIndex = 27;
+            // 
+            // nudMCGDBY
+            // 
+            this.nudMCGDBY.DecimalPlaces = 3;
+            this.nudMCGDBY.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudMCGDBY.Location = new System.Drawing.Point(130, 64);
+            this.nudMCGDBY.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudMCGDBY.Name = "nudMCGDBY";
+            this.nudMCGDBY.Size = new System.Drawing.Size(58, 23);
+            this.nudMCGDBY.TabIndex = 25;
+            // 
+            // nudMCGDGY
+            // 
+            this.nudMCGDGY.DecimalPlaces = 3;
+            this.nudMCGDGY.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudMCGDGY.Location = new System.Drawing.Point(130, 34);
+            this.nudMCGDGY.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudMCGDGY.Name = "nudMCGDGY";
+            this.nudMCGDGY.Size = new System.Drawing.Size(58, 23);
+            this.nudMCGDGY.TabIndex = 23;
+            // 
+            // lblMCGDR
+            // 
+            this.lblMCGDR.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblMCGDR.Location = new System.Drawing.Point(4, 1);
+            this.lblMCGDR.Name = "lblMCGDR";
+            this.lblMCGDR.Size = new System.Drawing.Size(54, 29);
+            this.lblMCGDR.TabIndex = 33;
+            this.lblMCGDR.Text = "Red";
+            this.lblMCGDR.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudMCGDWX
+            // 
+            this.nudMCGDWX.DecimalPlaces = 3;
+            this.nudMCGDWX.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudMCGDWX.Location = new System.Drawing.Point(65, 94);
+            this.nudMCGDWX.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudMCGDWX.Name = "nudMCGDWX";
+            this.nudMCGDWX.Size = new System.Drawing.Size(58, 23);
+            this.nudMCGDWX.TabIndex = 26;
+            // 
+            // lblMCGDG
+            // 
+            this.lblMCGDG.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblMCGDG.Location = new System.Drawing.Point(4, 31);
+            this.lblMCGDG.Name = "lblMCGDG";
+            this.lblMCGDG.Size = new System.Drawing.Size(54, 29);
+            this.lblMCGDG.TabIndex = 36;
+            this.lblMCGDG.Text = "Green";
+            this.lblMCGDG.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudMCGDBX
+            // 
+            this.nudMCGDBX.DecimalPlaces = 3;
+            this.nudMCGDBX.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudMCGDBX.Location = new System.Drawing.Point(65, 64);
+            this.nudMCGDBX.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudMCGDBX.Name = "nudMCGDBX";
+            this.nudMCGDBX.Size = new System.Drawing.Size(58, 23);
+            this.nudMCGDBX.TabIndex = 24;
+            // 
+            // lblMCGDW
+            // 
+            this.lblMCGDW.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblMCGDW.Location = new System.Drawing.Point(4, 91);
+            this.lblMCGDW.Name = "lblMCGDW";
+            this.lblMCGDW.Size = new System.Drawing.Size(54, 29);
+            this.lblMCGDW.TabIndex = 42;
+            this.lblMCGDW.Text = "White";
+            this.lblMCGDW.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudMCGDGX
+            // 
+            this.nudMCGDGX.DecimalPlaces = 3;
+            this.nudMCGDGX.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudMCGDGX.Location = new System.Drawing.Point(65, 34);
+            this.nudMCGDGX.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudMCGDGX.Name = "nudMCGDGX";
+            this.nudMCGDGX.Size = new System.Drawing.Size(58, 23);
+            this.nudMCGDGX.TabIndex = 22;
+            // 
+            // lblMCGDB
+            // 
+            this.lblMCGDB.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblMCGDB.Location = new System.Drawing.Point(4, 61);
+            this.lblMCGDB.Name = "lblMCGDB";
+            this.lblMCGDB.Size = new System.Drawing.Size(54, 29);
+            this.lblMCGDB.TabIndex = 39;
+            this.lblMCGDB.Text = "Blue";
+            this.lblMCGDB.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudMCGDRX
+            // 
+            this.nudMCGDRX.DecimalPlaces = 3;
+            this.nudMCGDRX.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudMCGDRX.Location = new System.Drawing.Point(65, 4);
+            this.nudMCGDRX.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudMCGDRX.Name = "nudMCGDRX";
+            this.nudMCGDRX.Size = new System.Drawing.Size(58, 23);
+            this.nudMCGDRX.TabIndex = 20;
+            // 
+            // nudMCGDRY
+            // 
+            this.nudMCGDRY.DecimalPlaces = 3;
+            this.nudMCGDRY.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudMCGDRY.Location = new System.Drawing.Point(130, 4);
+            this.nudMCGDRY.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudMCGDRY.Name = "nudMCGDRY";
+            this.nudMCGDRY.Size = new System.Drawing.Size(58, 23);
+            this.nudMCGDRY.TabIndex = 21;
+            // 
+            // btnSendMCGD
+            // 
+            this.btnSendMCGD.Location = new System.Drawing.Point(221, 7);
+            this.btnSendMCGD.Name = "btnSendMCGD";
+            this.btnSendMCGD.Size = new System.Drawing.Size(50, 23);
+            this.btnSendMCGD.TabIndex = 28;
+            this.btnSendMCGD.Text = "Send";
+            this.btnSendMCGD.UseVisualStyleBackColor = true;
+            this.btnSendMCGD.Click += new System.EventHandler(this.btnSendMCGD_Click);
+            // 
+            // headingMCGD
+            // 
+            this.headingMCGD.BackColor = System.Drawing.Color.Transparent;
+            this.headingMCGD.Caption = "MCGD Data";
+            this.headingMCGD.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingMCGD.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingMCGD.Image = ((System.Drawing.Image)(resources.GetObject("headingMCGD.Image")));
+            this.headingMCGD.Indent1 = 3;
+            this.headingMCGD.Indent2 = 0;
+            this.headingMCGD.Location = new System.Drawing.Point(2, 38);
+            this.headingMCGD.Name = "headingMCGD";
+            this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
+            this.headingMCGD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingMCGD.Size = new System.Drawing.Size(282, 28);
+            this.headingMCGD.TabIndex = 4;
+            this.headingMCGD.TabStop = false;
+            // 
+            // paramColorMax
+            // 
+            this.paramColorMax.BackColor = System.Drawing.Color.Transparent;
+            this.paramColorMax.Caption = "ColorMax";
+            this.paramColorMax.DisplayNames = new string[] {
+        "REC709",
+        "REC2020",
+        "DCI-P3",
+        "Native",
+        "User1",
+        "User2"};
+            this.paramColorMax.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorMax.Indent1 = 12;
+            this.paramColorMax.Indent2 = 130;
+            this.paramColorMax.Indent3 = 248;
+            this.paramColorMax.Location = new System.Drawing.Point(2, 9);
+            this.paramColorMax.Name = "paramColorMax";
+            this.paramColorMax.Parameter = DRATEREX.Projector.ProjectorCommand.ColorMax;
+            this.paramColorMax.Size = new System.Drawing.Size(282, 29);
+            this.paramColorMax.TabIndex = 35;
+            // 
+            // taskPaneColor
+            // 
+            this.taskPaneColor.Controls.Add(this.groupColor);
+            this.taskPaneColor.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneColor.Location = new System.Drawing.Point(0, 0);
+            this.taskPaneColor.Name = "taskPaneColor";
+            this.taskPaneColor.Size = new System.Drawing.Size(286, 822);
+            this.taskPaneColor.TabIndex = 5;
+            // 
+            // groupColor
+            // 
+            this.groupColor.AutoScroll = true;
+            this.groupColor.Controls.Add(this.paramBlueGain);
+            this.groupColor.Controls.Add(this.paramGreenGain);
+            this.groupColor.Controls.Add(this.paramRedGain);
+            this.groupColor.Controls.Add(this.headingRGBGain);
+            this.groupColor.Controls.Add(this.paramBlueLift);
+            this.groupColor.Controls.Add(this.paramGreenLift);
+            this.groupColor.Controls.Add(this.paramRedLift);
+            this.groupColor.Controls.Add(this.headingRGBLifts);
+            this.groupColor.Controls.Add(this.linkColorManualColorMatching);
+            this.groupColor.Controls.Add(this.linkColorColorMax);
+            this.groupColor.Controls.Add(this.paramColorMode);
+            this.groupColor.Controls.Add(this.paramColorTemp);
+            this.groupColor.Controls.Add(this.paramColorSpace);
+            this.groupColor.Controls.Add(this.parameterHeading4);
+            this.groupColor.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupColor.Location = new System.Drawing.Point(0, 0);
+            this.groupColor.Name = "groupColor";
+            this.groupColor.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupColor.Size = new System.Drawing.Size(286, 822);
+            this.groupColor.TabIndex = 0;
+            // 
+            // paramBlueGain
+            // 
+            this.paramBlueGain.BackColor = System.Drawing.Color.Transparent;
+            this.paramBlueGain.Caption = "Blue";
+            this.paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramBlueGain.Indent1 = 12;
+            this.paramBlueGain.Indent2 = 17;
+            this.paramBlueGain.Indent3 = 225;
+            this.paramBlueGain.Location = new System.Drawing.Point(2, 446);
+            this.paramBlueGain.Name = "paramBlueGain";
+            this.paramBlueGain.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramBlueGain.Parameter = DRATEREX.Projector.ProjectorCommand.BlueGain;
+            this.paramBlueGain.Size = new System.Drawing.Size(282, 47);
+            this.paramBlueGain.TabIndex = 5;
+            // 
+            // paramGreenGain
+            // 
+            this.paramGreenGain.BackColor = System.Drawing.Color.Transparent;
+            this.paramGreenGain.Caption = "Green";
+            this.paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramGreenGain.Indent1 = 12;
+            this.paramGreenGain.Indent2 = 17;
+            this.paramGreenGain.Indent3 = 225;
+            this.paramGreenGain.Location = new System.Drawing.Point(2, 409);
+            this.paramGreenGain.Name = "paramGreenGain";
+            this.paramGreenGain.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramGreenGain.Parameter = DRATEREX.Projector.ProjectorCommand.GreenGain;
+            this.paramGreenGain.Size = new System.Drawing.Size(282, 37);
+            this.paramGreenGain.TabIndex = 4;
+            // 
+            // paramRedGain
+            // 
+            this.paramRedGain.BackColor = System.Drawing.Color.Transparent;
+            this.paramRedGain.Caption = "Red";
+            this.paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramRedGain.Indent1 = 12;
+            this.paramRedGain.Indent2 = 17;
+            this.paramRedGain.Indent3 = 225;
+            this.paramRedGain.Location = new System.Drawing.Point(2, 372);
+            this.paramRedGain.Name = "paramRedGain";
+            this.paramRedGain.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramRedGain.Parameter = DRATEREX.Projector.ProjectorCommand.RedGain;
+            this.paramRedGain.Size = new System.Drawing.Size(282, 37);
+            this.paramRedGain.TabIndex = 3;
+            // 
+            // headingRGBGain
+            // 
+            this.headingRGBGain.BackColor = System.Drawing.Color.Transparent;
+            this.headingRGBGain.Caption = "RGB Gain";
+            this.headingRGBGain.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingRGBGain.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingRGBGain.Image = ((System.Drawing.Image)(resources.GetObject("headingRGBGain.Image")));
+            this.headingRGBGain.Indent1 = 3;
+            this.headingRGBGain.Indent2 = 0;
+            this.headingRGBGain.Location = new System.Drawing.Point(2, 340);
+            this.headingRGBGain.Name = "headingRGBGain";
+            this.headingRGBGain.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingRGBGain.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingRGBGain.Size = new System.Drawing.Size(282, 32);
+            this.headingRGBGain.TabIndex = 6;
+            this.headingRGBGain.TabStop = false;
+            // 
+            // paramBlueLift
+            // 
+            this.paramBlueLift.BackColor = System.Drawing.Color.Transparent;
+            this.paramBlueLift.Caption = "Blue";
+            this.paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramBlueLift.Indent1 = 12;
+            this.paramBlueLift.Indent2 = 17;
+            this.paramBlueLift.Indent3 = 225;
+            this.paramBlueLift.Location = new System.Drawing.Point(2, 293);
+            this.paramBlueLift.Name = "paramBlueLift";
+            this.paramBlueLift.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramBlueLift.Parameter = DRATEREX.Projector.ProjectorCommand.BlueLift;
+            this.paramBlueLift.Size = new System.Drawing.Size(282, 47);
+            this.paramBlueLift.TabIndex = 2;
+            // 
+            // paramGreenLift
+            // 
+            this.paramGreenLift.BackColor = System.Drawing.Color.Transparent;
+            this.paramGreenLift.Caption = "Green";
+            this.paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramGreenLift.Indent1 = 12;
+            this.paramGreenLift.Indent2 = 17;
+            this.paramGreenLift.Indent3 = 225;
+            this.paramGreenLift.Location = new System.Drawing.Point(2, 256);
+            this.paramGreenLift.Name = "paramGreenLift";
+            this.paramGreenLift.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramGreenLift.Parameter = DRATEREX.Projector.ProjectorCommand.GreenLift;
+            this.paramGreenLift.Size = new System.Drawing.Size(282, 37);
+            this.paramGreenLift.TabIndex = 1;
+            // 
+            // paramRedLift
+            // 
+            this.paramRedLift.BackColor = System.Drawing.Color.Transparent;
+            this.paramRedLift.Caption = "Red";
+            this.paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramRedLift.Indent1 = 12;
+            this.paramRedLift.Indent2 = 17;
+            this.paramRedLift.Indent3 = 225;
+            this.paramRedLift.Location = new System.Drawing.Point(2, 219);
+            this.paramRedLift.Name = "paramRedLift";
+            this.paramRedLift.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramRedLift.Parameter = DRATEREX.Projector.ProjectorCommand.RedLift;
+            this.paramRedLift.Size = new System.Drawing.Size(282, 37);
+            this.paramRedLift.TabIndex = 0;
+            // 
+            // headingRGBLifts
+            // 
+            this.headingRGBLifts.BackColor = System.Drawing.Color.Transparent;
+            this.headingRGBLifts.Caption = "RGB Lifts";
+            this.headingRGBLifts.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingRGBLifts.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingRGBLifts.Image = ((System.Drawing.Image)(resources.GetObject("headingRGBLifts.Image")));
+            this.headingRGBLifts.Indent1 = 3;
+            this.headingRGBLifts.Indent2 = 0;
+            this.headingRGBLifts.Location = new System.Drawing.Point(2, 187);
+            this.headingRGBLifts.Name = "headingRGBLifts";
+            this.headingRGBLifts.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingRGBLifts.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingRGBLifts.Size = new System.Drawing.Size(282, 32);
+            this.headingRGBLifts.TabIndex = 2;
+            this.headingRGBLifts.TabStop = false;
+            // 
+            // linkColorManualColorMatching
+            // 
+            this.linkColorManualColorMatching.BackColor = System.Drawing.Color.Transparent;
+            this.linkColorManualColorMatching.Caption = "Manual Color Matching Settings";
+            this.linkColorManualColorMatching.Dock = System.Windows.Forms.DockStyle.Top;
+            this.linkColorManualColorMatching.Image = ((System.Drawing.Image)(resources.GetObject("linkColorManualColorMatching.Image")));
+            this.linkColorManualColorMatching.Indent1 = 14;
+            this.linkColorManualColorMatching.Indent2 = 0;
+            this.linkColorManualColorMatching.Location = new System.Drawing.Point(2, 155);
+            this.linkColorManualColorMatching.Name = "linkColorManualColorMatching";
+            this.linkColorManualColorMatching.Size = new System.Drawing.Size(282, 32);
+            this.linkColorManualColorMatching.TabIndex = 28;
+            this.linkColorManualColorMatching.Clicked += new System.EventHandler(this.linkColorManualColorMatching_Clicked);
+            // 
+            // linkColorColorMax
+            // 
+            this.linkColorColorMax.BackColor = System.Drawing.Color.Transparent;
+            this.linkColorColorMax.Caption = "ColorMax Settings";
+            this.linkColorColorMax.Dock = System.Windows.Forms.DockStyle.Top;
+            this.linkColorColorMax.Image = ((System.Drawing.Image)(resources.GetObject("linkColorColorMax.Image")));
+            this.linkColorColorMax.Indent1 = 14;
+            this.linkColorColorMax.Indent2 = 0;
+            this.linkColorColorMax.Location = new System.Drawing.Point(2, 130);
+            this.linkColorColorMax.Name = "linkColorColorMax";
+            this.linkColorColorMax.Size = new System.Drawing.Size(282, 25);
+            this.linkColorColorMax.TabIndex = 10;
+            this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
+            // 
+            // paramColorMode
+            // 
+            this.paramColorMode.BackColor = System.Drawing.Color.Transparent;
+            this.paramColorMode.Caption = "Color Mode";
+            this.paramColorMode.DisplayNames = new string[] {
+        "ColorMax",
+        "Manual Color Matching"};
+            this.paramColorMode.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorMode.Indent1 = 12;
+            this.paramColorMode.Indent2 = 130;
+            this.paramColorMode.Indent3 = 248;
+            this.paramColorMode.Location = new System.Drawing.Point(2, 92);
+            this.paramColorMode.Name = "paramColorMode";
+            this.paramColorMode.Parameter = DRATEREX.Projector.ProjectorCommand.ColorMode;
+            this.paramColorMode.Size = new System.Drawing.Size(282, 38);
+            this.paramColorMode.TabIndex = 20;
+            // 
+            // paramColorTemp
+            // 
+            this.paramColorTemp.BackColor = System.Drawing.Color.Transparent;
+            this.paramColorTemp.Caption = "Color temperature";
+            this.paramColorTemp.DisplayNames = new string[] {
+        "3200K",
+        "5400K",
+        "6500K",
+        "7500K",
+        "9300K",
+        "Native"};
+            this.paramColorTemp.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorTemp.Indent1 = 12;
+            this.paramColorTemp.Indent2 = 130;
+            this.paramColorTemp.Indent3 = 248;
+            this.paramColorTemp.Location = new System.Drawing.Point(2, 63);
+            this.paramColorTemp.Name = "paramColorTemp";
+            this.paramColorTemp.Parameter = DRATEREX.Projector.ProjectorCommand.ColorTemp;
+            this.paramColorTemp.Size = new System.Drawing.Size(282, 29);
+            this.paramColorTemp.TabIndex = 19;
+            // 
+            // paramColorSpace
+            // 
+            this.paramColorSpace.BackColor = System.Drawing.Color.Transparent;
+            this.paramColorSpace.Caption = "Color Space";
+            this.paramColorSpace.DisplayNames = new string[] {
+        "Auto",
+        "REC 709",
+        "REC 2020"};
+            this.paramColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorSpace.Indent1 = 12;
+            this.paramColorSpace.Indent2 = 130;
+            this.paramColorSpace.Indent3 = 248;
+            this.paramColorSpace.Location = new System.Drawing.Point(2, 36);
+            this.paramColorSpace.Name = "paramColorSpace";
+            this.paramColorSpace.Parameter = DRATEREX.Projector.ProjectorCommand.ColorSpace;
+            this.paramColorSpace.Size = new System.Drawing.Size(282, 27);
+            this.paramColorSpace.TabIndex = 18;
+            // 
+            // parameterHeading4
+            // 
+            this.parameterHeading4.BackColor = System.Drawing.Color.Transparent;
+            this.parameterHeading4.Caption = "Color Settings";
+            this.parameterHeading4.Dock = System.Windows.Forms.DockStyle.Top;
+            this.parameterHeading4.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.parameterHeading4.Image = ((System.Drawing.Image)(resources.GetObject("parameterHeading4.Image")));
+            this.parameterHeading4.Indent1 = 3;
+            this.parameterHeading4.Indent2 = 0;
+            this.parameterHeading4.Location = new System.Drawing.Point(2, 9);
+            this.parameterHeading4.Name = "parameterHeading4";
+            this.parameterHeading4.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.parameterHeading4.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.parameterHeading4.Size = new System.Drawing.Size(282, 27);
+            this.parameterHeading4.TabIndex = 17;
+            this.parameterHeading4.TabStop = false;
+            // 
+            // taskPaneManualColorMatching
+            // 
+            this.taskPaneManualColorMatching.Controls.Add(this.groupManualColorMatching);
+            this.taskPaneManualColorMatching.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneManualColorMatching.Location = new System.Drawing.Point(0, 0);
+            this.taskPaneManualColorMatching.Name = "taskPaneManualColorMatching";
+            this.taskPaneManualColorMatching.Size = new System.Drawing.Size(286, 822);
+            this.taskPaneManualColorMatching.TabIndex = 28;
+            this.taskPaneManualColorMatching.Visible = false;
+            // 
+            // groupManualColorMatching
+            // 
+            this.groupManualColorMatching.AutoScroll = true;
+            this.groupManualColorMatching.Controls.Add(this.buttonResetManualColorMatch);
+            this.groupManualColorMatching.Controls.Add(this.expandableContainerColorWB);
+            this.groupManualColorMatching.Controls.Add(this.expandableContainerColorYellow);
+            this.groupManualColorMatching.Controls.Add(this.expandableContainerColorMagenta);
+            this.groupManualColorMatching.Controls.Add(this.expandableContainerColorCyan);
+            this.groupManualColorMatching.Controls.Add(this.expandableContainerColorBlue);
+            this.groupManualColorMatching.Controls.Add(this.expandableContainerColorGreen);
+            this.groupManualColorMatching.Controls.Add(this.expandableContainerColorRed);
+            this.groupManualColorMatching.Controls.Add(this.headingManualColorMatching);
+            this.groupManualColorMatching.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupManualColorMatching.Location = new System.Drawing.Point(0, 0);
+            this.groupManualColorMatching.Name = "groupManualColorMatching";
+            this.groupManualColorMatching.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupManualColorMatching.Size = new System.Drawing.Size(286, 822);
+            this.groupManualColorMatching.TabIndex = 0;
+            // 
+            // buttonResetManualColorMatch
+            // 
+            this.buttonResetManualColorMatch.ButtonAlignment = System.Windows.Forms.HorizontalAlignment.Right;
+            this.buttonResetManualColorMatch.ButtonWidth = 78;
+            this.buttonResetManualColorMatch.Caption = "Reset";
+            this.buttonResetManualColorMatch.Dock = System.Windows.Forms.DockStyle.Top;
+            this.buttonResetManualColorMatch.Indent1 = 9;
+            this.buttonResetManualColorMatch.Indent2 = 0;
+            this.buttonResetManualColorMatch.Location = new System.Drawing.Point(2, 223);
+            this.buttonResetManualColorMatch.Name = "buttonResetManualColorMatch";
+            this.buttonResetManualColorMatch.Size = new System.Drawing.Size(282, 30);
+            this.buttonResetManualColorMatch.TabIndex = 114;
+            this.buttonResetManualColorMatch.Clicked += new System.EventHandler(this.buttonResetManualColorMatch_Clicked);
+            // 
+            // expandableContainerColorWB
+            // 
+            this.expandableContainerColorWB.Caption = "White Balance";
+            this.expandableContainerColorWB.CollapseImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerColorWB.CollapseImage")));
+            this.expandableContainerColorWB.Controls.Add(this.paramColorWBBlue);
+            this.expandableContainerColorWB.Controls.Add(this.paramColorWBGreen);
+            this.expandableContainerColorWB.Controls.Add(this.paramColorWBRed);
+            this.expandableContainerColorWB.Dock = System.Windows.Forms.DockStyle.Top;
+            this.expandableContainerColorWB.ExpandedHeight = 161;
+            this.expandableContainerColorWB.ExpandImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerColorWB.ExpandImage")));
+            this.expandableContainerColorWB.IsExpanded = false;
+            this.expandableContainerColorWB.Location = new System.Drawing.Point(2, 197);
+            this.expandableContainerColorWB.Name = "expandableContainerColorWB";
+            this.expandableContainerColorWB.Size = new System.Drawing.Size(282, 26);
+            this.expandableContainerColorWB.TabIndex = 113;
+            // 
+            // paramColorWBBlue
+            // 
+            this.paramColorWBBlue.Caption = "Blue";
+            this.paramColorWBBlue.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorWBBlue.Indent1 = 12;
+            this.paramColorWBBlue.Indent2 = 17;
+            this.paramColorWBBlue.Indent3 = 225;
+            this.paramColorWBBlue.Location = new System.Drawing.Point(0, 114);
+            this.paramColorWBBlue.Name = "paramColorWBBlue";
+            this.paramColorWBBlue.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorWBBlue.Parameter = DRATEREX.Projector.ProjectorCommand.HSGWhiteBalanceBlue;
+            this.paramColorWBBlue.Size = new System.Drawing.Size(282, 44);
+            this.paramColorWBBlue.TabIndex = 57;
+            // 
+            // paramColorWBGreen
+            // 
+            this.paramColorWBGreen.Caption = "Green";
+            this.paramColorWBGreen.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorWBGreen.Indent1 = 12;
+            this.paramColorWBGreen.Indent2 = 17;
+            this.paramColorWBGreen.Indent3 = 225;
+            this.paramColorWBGreen.Location = new System.Drawing.Point(0, 70);
+            this.paramColorWBGreen.Name = "paramColorWBGreen";
+            this.paramColorWBGreen.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorWBGreen.Parameter = DRATEREX.Projector.ProjectorCommand.HSGWhiteBalanceGreen;
+            this.paramColorWBGreen.Size = new System.Drawing.Size(282, 44);
+            this.paramColorWBGreen.TabIndex = 56;
+            // 
+            // paramColorWBRed
+            // 
+            this.paramColorWBRed.Caption = "Red";
+            this.paramColorWBRed.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorWBRed.Indent1 = 12;
+            this.paramColorWBRed.Indent2 = 17;
+            this.paramColorWBRed.Indent3 = 225;
+            this.paramColorWBRed.Location = new System.Drawing.Point(0, 26);
+            this.paramColorWBRed.Name = "paramColorWBRed";
+            this.paramColorWBRed.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorWBRed.Parameter = DRATEREX.Projector.ProjectorCommand.HSGWhiteBalanceRed;
+            this.paramColorWBRed.Size = new System.Drawing.Size(282, 44);
+            this.paramColorWBRed.TabIndex = 55;
+            // 
+            // expandableContainerColorYellow
+            // 
+            this.expandableContainerColorYellow.Caption = "Yellow";
+            this.expandableContainerColorYellow.CollapseImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerColorYellow.CollapseImage")));
+            this.expandableContainerColorYellow.Controls.Add(this.paramColorYellowGain);
+            this.expandableContainerColorYellow.Controls.Add(this.paramColorYellowSaturation);
+            this.expandableContainerColorYellow.Controls.Add(this.paramColorYellowHue);
+            this.expandableContainerColorYellow.Dock = System.Windows.Forms.DockStyle.Top;
+            this.expandableContainerColorYellow.ExpandedHeight = 161;
+            this.expandableContainerColorYellow.ExpandImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerColorYellow.ExpandImage")));
+            this.expandableContainerColorYellow.IsExpanded = false;
+            this.expandableContainerColorYellow.Location = new System.Drawing.Point(2, 171);
+            this.expandableContainerColorYellow.Name = "expandableContainerColorYellow";
+            this.expandableContainerColorYellow.Size = new System.Drawing.Size(282, 26);
+            this.expandableContainerColorYellow.TabIndex = 112;
+            // 
+            // paramColorYellowGain
+            // 
+            this.paramColorYellowGain.Caption = "Gain";
+            this.paramColorYellowGain.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorYellowGain.Indent1 = 12;
+            this.paramColorYellowGain.Indent2 = 17;
+            this.paramColorYellowGain.Indent3 = 225;
+            this.paramColorYellowGain.Location = new System.Drawing.Point(0, 114);
+            this.paramColorYellowGain.Name = "paramColorYellowGain";
+            this.paramColorYellowGain.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorYellowGain.Parameter = DRATEREX.Projector.ProjectorCommand.HSGGainYellow;
+            this.paramColorYellowGain.Size = new System.Drawing.Size(282, 44);
+            this.paramColorYellowGain.TabIndex = 57;
+            // 
+            // paramColorYellowSaturation
+            // 
+            this.paramColorYellowSaturation.Caption = "Saturation";
+            this.paramColorYellowSaturation.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorYellowSaturation.Indent1 = 12;
+            this.paramColorYellowSaturation.Indent2 = 17;
+            this.paramColorYellowSaturation.Indent3 = 225;
+            this.paramColorYellowSaturation.Location = new System.Drawing.Point(0, 70);
+            this.paramColorYellowSaturation.Name = "paramColorYellowSaturation";
+            this.paramColorYellowSaturation.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorYellowSaturation.Parameter = DRATEREX.Projector.ProjectorCommand.HSGSaturationYellow;
+            this.paramColorYellowSaturation.Size = new System.Drawing.Size(282, 44);
+            this.paramColorYellowSaturation.TabIndex = 56;
+            // 
+            // paramColorYellowHue
+            // 
+            this.paramColorYellowHue.Caption = "Hue";
+            this.paramColorYellowHue.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorYellowHue.Indent1 = 12;
+            this.paramColorYellowHue.Indent2 = 17;
+            this.paramColorYellowHue.Indent3 = 225;
+            this.paramColorYellowHue.Location = new System.Drawing.Point(0, 26);
+            this.paramColorYellowHue.Name = "paramColorYellowHue";
+            this.paramColorYellowHue.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorYellowHue.Parameter = DRATEREX.Projector.ProjectorCommand.HSGHueYellow;
+            this.paramColorYellowHue.Size = new System.Drawing.Size(282, 44);
+            this.paramColorYellowHue.TabIndex = 55;
+            // 
+            // expandableContainerColorMagenta
+            // 
+            this.expandableContainerColorMagenta.Caption = "Magenta";
+            this.expandableContainerColorMagenta.CollapseImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerColorMagenta.CollapseImage")));
+            this.expandableContainerColorMagenta.Controls.Add(this.paramColorMagentaGain);
+            this.expandableContainerColorMagenta.Controls.Add(this.paramColorMagentaSaturation);
+            this.expandableContainerColorMagenta.Controls.Add(this.paramColorMagentaHue);
+            this.expandableContainerColorMagenta.Dock = System.Windows.Forms.DockStyle.Top;
+            this.expandableContainerColorMagenta.ExpandedHeight = 161;
+            this.expandableContainerColorMagenta.ExpandImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerColorMagenta.ExpandImage")));
+            this.expandableContainerColorMagenta.IsExpanded = false;
+            this.expandableContainerColorMagenta.Location = new System.Drawing.Point(2, 145);
+            this.expandableContainerColorMagenta.Name = "expandableContainerColorMagenta";
+            this.expandableContainerColorMagenta.Size = new System.Drawing.Size(282, 26);
+            this.expandableContainerColorMagenta.TabIndex = 111;
+            // 
+            // paramColorMagentaGain
+            // 
+            this.paramColorMagentaGain.Caption = "Gain";
+            this.paramColorMagentaGain.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorMagentaGain.Indent1 = 12;
+            this.paramColorMagentaGain.Indent2 = 17;
+            this.paramColorMagentaGain.Indent3 = 225;
+            this.paramColorMagentaGain.Location = new System.Drawing.Point(0, 114);
+            this.paramColorMagentaGain.Name = "paramColorMagentaGain";
+            this.paramColorMagentaGain.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorMagentaGain.Parameter = DRATEREX.Projector.ProjectorCommand.HSGGainMagenta;
+            this.paramColorMagentaGain.Size = new System.Drawing.Size(282, 44);
+            this.paramColorMagentaGain.TabIndex = 57;
+            // 
+            // paramColorMagentaSaturation
+            // 
+            this.paramColorMagentaSaturation.Caption = "Saturation";
+            this.paramColorMagentaSaturation.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorMagentaSaturation.Indent1 = 12;
+            this.paramColorMagentaSaturation.Indent2 = 17;
+            this.paramColorMagentaSaturation.Indent3 = 225;
+            this.paramColorMagentaSaturation.Location = new System.Drawing.Point(0, 70);
+            this.paramColorMagentaSaturation.Name = "paramColorMagentaSaturation";
+            this.paramColorMagentaSaturation.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorMagentaSaturation.Parameter = DRATEREX.Projector.ProjectorCommand.HSGSaturationMagenta;
+            this.paramColorMagentaSaturation.Size = new System.Drawing.Size(282, 44);
+            this.paramColorMagentaSaturation.TabIndex = 56;
+            // 
+            // paramColorMagentaHue
+            // 
+            this.paramColorMagentaHue.Caption = "Hue";
+            this.paramColorMagentaHue.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorMagentaHue.Indent1 = 12;
+            this.paramColorMagentaHue.Indent2 = 17;
+            this.paramColorMagentaHue.Indent3 = 225;
+            this.paramColorMagentaHue.Location = new System.Drawing.Point(0, 26);
+            this.paramColorMagentaHue.Name = "paramColorMagentaHue";
+            this.paramColorMagentaHue.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorMagentaHue.Parameter = DRATEREX.Projector.ProjectorCommand.HSGHueMagenta;
+            this.paramColorMagentaHue.Size = new System.Drawing.Size(282, 44);
+            this.paramColorMagentaHue.TabIndex = 55;
+            // 
+            // expandableContainerColorCyan
+            // 
+            this.expandableContainerColorCyan.Caption = "Cyan";
+            this.expandableContainerColorCyan.CollapseImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerColorCyan.CollapseImage")));
+            this.expandableContainerColorCyan.Controls.Add(this.paramColorCyanGain);
+            this.expandableContainerColorCyan.Controls.Add(this.paramColorCyanSaturation);
+            this.expandableContainerColorCyan.Controls.Add(this.paramColorCyanHue);
+            this.expandableContainerColorCyan.Dock = System.Windows.Forms.DockStyle.Top;
+            this.expandableContainerColorCyan.ExpandedHeight = 161;
+            this.expandableContainerColorCyan.ExpandImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerColorCyan.ExpandImage")));
+            this.expandableContainerColorCyan.IsExpanded = false;
+            this.expandableContainerColorCyan.Location = new System.Drawing.Point(2, 119);
+            this.expandableContainerColorCyan.Name = "expandableContainerColorCyan";
+            this.expandableContainerColorCyan.Size = new System.Drawing.Size(282, 26);
+            this.expandableContainerColorCyan.TabIndex = 110;
+            // 
+            // paramColorCyanGain
+            // 
+            this.paramColorCyanGain.Caption = "Gain";
+            this.paramColorCyanGain.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorCyanGain.Indent1 = 12;
+            this.paramColorCyanGain.Indent2 = 17;
+            this.paramColorCyanGain.Indent3 = 225;
+            this.paramColorCyanGain.Location = new System.Drawing.Point(0, 114);
+            this.paramColorCyanGain.Name = "paramColorCyanGain";
+            this.paramColorCyanGain.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorCyanGain.Parameter = DRATEREX.Projector.ProjectorCommand.HSGGainCyan;
+            this.paramColorCyanGain.Size = new System.Drawing.Size(282, 44);
+            this.paramColorCyanGain.TabIndex = 57;
+            // 
+            // paramColorCyanSaturation
+            // 
+            this.paramColorCyanSaturation.Caption = "Saturation";
+            this.paramColorCyanSaturation.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorCyanSaturation.Indent1 = 12;
+            this.paramColorCyanSaturation.Indent2 = 17;
+            this.paramColorCyanSaturation.Indent3 = 225;
+            this.paramColorCyanSaturation.Location = new System.Drawing.Point(0, 70);
+            this.paramColorCyanSaturation.Name = "paramColorCyanSaturation";
+            this.paramColorCyanSaturation.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorCyanSaturation.Parameter = DRATEREX.Projector.ProjectorCommand.HSGSaturationCyan;
+            this.paramColorCyanSaturation.Size = new System.Drawing.Size(282, 44);
+            this.paramColorCyanSaturation.TabIndex = 56;
+            // 
+            // paramColorCyanHue
+            // 
+            this.paramColorCyanHue.Caption = "Hue";
+            this.paramColorCyanHue.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorCyanHue.Indent1 = 12;
+            this.paramColorCyanHue.Indent2 = 17;
+            this.paramColorCyanHue.Indent3 = 225;
+            this.paramColorCyanHue.Location = new System.Drawing.Point(0, 26);
+            this.paramColorCyanHue.Name = "paramColorCyanHue";
+            this.paramColorCyanHue.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorCyanHue.Parameter = DRATEREX.Projector.ProjectorCommand.HSGHueCyan;
+            this.paramColorCyanHue.Size = new System.Drawing.Size(282, 44);
+            this.paramColorCyanHue.TabIndex = 55;
+            // 
+            // expandableContainerColorBlue
+            // 
+            this.expandableContainerColorBlue.Caption = "Blue";
+            this.expandableContainerColorBlue.CollapseImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerColorBlue.CollapseImage")));
+            this.expandableContainerColorBlue.Controls.Add(this.paramColorBlueGain);
+            this.expandableContainerColorBlue.Controls.Add(this.paramColorBlueSaturation);
+            this.expandableContainerColorBlue.Controls.Add(this.paramColorBlueHue);
+            this.expandableContainerColorBlue.Dock = System.Windows.Forms.DockStyle.Top;
+            this.expandableContainerColorBlue.ExpandedHeight = 161;
+            this.expandableContainerColorBlue.ExpandImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerColorBlue.ExpandImage")));
+            this.expandableContainerColorBlue.IsExpanded = false;
+            this.expandableContainerColorBlue.Location = new System.Drawing.Point(2, 93);
+            this.expandableContainerColorBlue.Name = "expandableContainerColorBlue";
+            this.expandableContainerColorBlue.Size = new System.Drawing.Size(282, 26);
+            this.expandableContainerColorBlue.TabIndex = 109;
+            // 
+            // paramColorBlueGain
+            // 
+            this.paramColorBlueGain.Caption = "Gain";
+            this.paramColorBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorBlueGain.Indent1 = 12;
+            this.paramColorBlueGain.Indent2 = 17;
+            this.paramColorBlueGain.Indent3 = 225;
+            this.paramColorBlueGain.Location = new System.Drawing.Point(0, 114);
+            this.paramColorBlueGain.Name = "paramColorBlueGain";
+            this.paramColorBlueGain.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorBlueGain.Parameter = DRATEREX.Projector.ProjectorCommand.HSGGainBlue;
+            this.paramColorBlueGain.Size = new System.Drawing.Size(282, 44);
+            this.paramColorBlueGain.TabIndex = 57;
+            // 
+            // paramColorBlueSaturation
+            // 
+            this.paramColorBlueSaturation.Caption = "Saturation";
+            this.paramColorBlueSaturation.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorBlueSaturation.Indent1 = 12;
+            this.paramColorBlueSaturation.Indent2 = 17;
+            this.paramColorBlueSaturation.Indent3 = 225;
+            this.paramColorBlueSaturation.Location = new System.Drawing.Point(0, 70);
+            this.paramColorBlueSaturation.Name = "paramColorBlueSaturation";
+            this.paramColorBlueSaturation.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorBlueSaturation.Parameter = DRATEREX.Projector.ProjectorCommand.HSGSaturationBlue;
+            this.paramColorBlueSaturation.Size = new System.Drawing.Size(282, 44);
+            this.paramColorBlueSaturation.TabIndex = 56;
+            // 
+            // paramColorBlueHue
+            // 
+            this.paramColorBlueHue.Caption = "Hue";
+            this.paramColorBlueHue.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorBlueHue.Indent1 = 12;
+            this.paramColorBlueHue.Indent2 = 17;
+            this.paramColorBlueHue.Indent3 = 225;
+            this.paramColorBlueHue.Location = new System.Drawing.Point(0, 26);
+            this.paramColorBlueHue.Name = "paramColorBlueHue";
+            this.paramColorBlueHue.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorBlueHue.Parameter = DRATEREX.Projector.ProjectorCommand.HSGHueBlue;
+            this.paramColorBlueHue.Size = new System.Drawing.Size(282, 44);
+            this.paramColorBlueHue.TabIndex = 55;
+            // 
+            // expandableContainerColorGreen
+            // 
+            this.expandableContainerColorGreen.Caption = "Green";
+            this.expandableContainerColorGreen.CollapseImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerColorGreen.CollapseImage")));
+            this.expandableContainerColorGreen.Controls.Add(this.paramColorGreenGain);
+            this.expandableContainerColorGreen.Controls.Add(this.paramColorGreenSaturation);
+            this.expandableContainerColorGreen.Controls.Add(this.paramColorGreenHue);
+            this.expandableContainerColorGreen.Dock = System.Windows.Forms.DockStyle.Top;
+            this.expandableContainerColorGreen.ExpandedHeight = 161;
+            this.expandableContainerColorGreen.ExpandImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerColorGreen.ExpandImage")));
+            this.expandableContainerColorGreen.IsExpanded = false;
+            this.expandableContainerColorGreen.Location = new System.Drawing.Point(2, 67);
+            this.expandableContainerColorGreen.Name = "expandableContainerColorGreen";
+            this.expandableContainerColorGreen.Size = new System.Drawing.Size(282, 26);
+            this.expandableContainerColorGreen.TabIndex = 108;
+            // 
+            // paramColorGreenGain
+            // 
+            this.paramColorGreenGain.Caption = "Gain";
+            this.paramColorGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorGreenGain.Indent1 = 12;
+            this.paramColorGreenGain.Indent2 = 17;
+            this.paramColorGreenGain.Indent3 = 225;
+            this.paramColorGreenGain.Location = new System.Drawing.Point(0, 114);
+            this.paramColorGreenGain.Name = "paramColorGreenGain";
+            this.paramColorGreenGain.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorGreenGain.Parameter = DRATEREX.Projector.ProjectorCommand.HSGGainGreen;
+            this.paramColorGreenGain.Size = new System.Drawing.Size(282, 44);
+            this.paramColorGreenGain.TabIndex = 57;
+            // 
+            // paramColorGreenSaturation
+            // 
+            this.paramColorGreenSaturation.Caption = "Saturation";
+            this.paramColorGreenSaturation.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorGreenSaturation.Indent1 = 12;
+            this.paramColorGreenSaturation.Indent2 = 17;
+            this.paramColorGreenSaturation.Indent3 = 225;
+            this.paramColorGreenSaturation.Location = new System.Drawing.Point(0, 70);
+            this.paramColorGreenSaturation.Name = "paramColorGreenSaturation";
+            this.paramColorGreenSaturation.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorGreenSaturation.Parameter = DRATEREX.Projector.ProjectorCommand.HSGSaturationGreen;
+            this.paramColorGreenSaturation.Size = new System.Drawing.Size(282, 44);
+            this.paramColorGreenSaturation.TabIndex = 56;
+            // 
+            // paramColorGreenHue
+            // 
+            this.paramColorGreenHue.Caption = "Hue";
+            this.paramColorGreenHue.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorGreenHue.Indent1 = 12;
+            this.paramColorGreenHue.Indent2 = 17;
+            this.paramColorGreenHue.Indent3 = 225;
+            this.paramColorGreenHue.Location = new System.Drawing.Point(0, 26);
+            this.paramColorGreenHue.Name = "paramColorGreenHue";
+            this.paramColorGreenHue.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorGreenHue.Parameter = DRATEREX.Projector.ProjectorCommand.HSGHueGreen;
+            this.paramColorGreenHue.Size = new System.Drawing.Size(282, 44);
+            this.paramColorGreenHue.TabIndex = 55;
+            // 
+            // expandableContainerColorRed
+            // 
+            this.expandableContainerColorRed.Caption = "Red";
+            this.expandableContainerColorRed.CollapseImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerColorRed.CollapseImage")));
+            this.expandableContainerColorRed.Controls.Add(this.paramColorRedGain);
+            this.expandableContainerColorRed.Controls.Add(this.paramColorRedSaturation);
+            this.expandableContainerColorRed.Controls.Add(this.paramColorRedHue);
+            this.expandableContainerColorRed.Dock = System.Windows.Forms.DockStyle.Top;
+            this.expandableContainerColorRed.ExpandedHeight = 161;
+            this.expandableContainerColorRed.ExpandImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerColorRed.ExpandImage")));
+            this.expandableContainerColorRed.IsExpanded = false;
+            this.expandableContainerColorRed.Location = new System.Drawing.Point(2, 41);
+            this.expandableContainerColorRed.Name = "expandableContainerColorRed";
+            this.expandableContainerColorRed.Size = new System.Drawing.Size(282, 26);
+            this.expandableContainerColorRed.TabIndex = 107;
+            // 
+            // paramColorRedGain
+            // 
+            this.paramColorRedGain.Caption = "Gain";
+            this.paramColorRedGain.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorRedGain.Indent1 = 12;
+            this.paramColorRedGain.Indent2 = 17;
+            this.paramColorRedGain.Indent3 = 225;
+            this.paramColorRedGain.Location = new System.Drawing.Point(0, 114);
+            this.paramColorRedGain.Name = "paramColorRedGain";
+            this.paramColorRedGain.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorRedGain.Parameter = DRATEREX.Projector.ProjectorCommand.HSGGainRed;
+            this.paramColorRedGain.Size = new System.Drawing.Size(282, 44);
+            this.paramColorRedGain.TabIndex = 57;
+            // 
+            // paramColorRedSaturation
+            // 
+            this.paramColorRedSaturation.Caption = "Saturation";
+            this.paramColorRedSaturation.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorRedSaturation.Indent1 = 12;
+            this.paramColorRedSaturation.Indent2 = 17;
+            this.paramColorRedSaturation.Indent3 = 225;
+            this.paramColorRedSaturation.Location = new System.Drawing.Point(0, 70);
+            this.paramColorRedSaturation.Name = "paramColorRedSaturation";
+            this.paramColorRedSaturation.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorRedSaturation.Parameter = DRATEREX.Projector.ProjectorCommand.HSGSaturationRed;
+            this.paramColorRedSaturation.Size = new System.Drawing.Size(282, 44);
+            this.paramColorRedSaturation.TabIndex = 56;
+            // 
+            // paramColorRedHue
+            // 
+            this.paramColorRedHue.Caption = "Hue";
+            this.paramColorRedHue.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramColorRedHue.Indent1 = 12;
+            this.paramColorRedHue.Indent2 = 17;
+            this.paramColorRedHue.Indent3 = 225;
+            this.paramColorRedHue.Location = new System.Drawing.Point(0, 26);
+            this.paramColorRedHue.Name = "paramColorRedHue";
+            this.paramColorRedHue.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramColorRedHue.Parameter = DRATEREX.Projector.ProjectorCommand.HSGHueRed;
+            this.paramColorRedHue.Size = new System.Drawing.Size(282, 44);
+            this.paramColorRedHue.TabIndex = 55;
+            // 
+            // headingManualColorMatching
+            // 
+            this.headingManualColorMatching.BackColor = System.Drawing.Color.Transparent;
+            this.headingManualColorMatching.Caption = "Manual Color Matching";
+            this.headingManualColorMatching.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingManualColorMatching.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingManualColorMatching.Image = ((System.Drawing.Image)(resources.GetObject("headingManualColorMatching.Image")));
+            this.headingManualColorMatching.Indent1 = 3;
+            this.headingManualColorMatching.Indent2 = 0;
+            this.headingManualColorMatching.Location = new System.Drawing.Point(2, 9);
+            this.headingManualColorMatching.Name = "headingManualColorMatching";
+            this.headingManualColorMatching.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingManualColorMatching.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingManualColorMatching.Size = new System.Drawing.Size(282, 32);
+            this.headingManualColorMatching.TabIndex = 106;
+            this.headingManualColorMatching.TabStop = false;
+            // 
+            // TasksControl
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.SystemColors.Control;
+            this.Controls.Add(this.panelGroupContainer);
+            this.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Name = "TasksControl";
+            this.Size = new System.Drawing.Size(286, 822);
+            this.panelGroupContainer.ResumeLayout(false);
+            this.taskPaneInformation.ResumeLayout(false);
+            this.groupInformation.ResumeLayout(false);
+            this.taskPaneSetup.ResumeLayout(false);
+            this.groupSetup.ResumeLayout(false);
+            this.taskPaneNetworkSetup.ResumeLayout(false);
+            this.groupNetworkSetup.ResumeLayout(false);
+            this.taskPaneLaser.ResumeLayout(false);
+            this.groupLaser.ResumeLayout(false);
+            this.taskPaneHome.ResumeLayout(false);
+            this.groupTasks.ResumeLayout(false);
+            this.taskPaneColorMax.ResumeLayout(false);
+            this.groupColorMax.ResumeLayout(false);
+            this.panelTCGD2.ResumeLayout(false);
+            this.tableLayoutTCGD2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDWY2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDRX2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDWX2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDRY2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDBY2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDGX2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDBX2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDGY2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDMX2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDMY2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDYX2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDYY2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDCX2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDCY2)).EndInit();
+            this.panelTCGD1.ResumeLayout(false);
+            this.tableLayoutTCGD1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDCY1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDCX1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDYY1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDYX1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDMY1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDMX1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDWY1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDRX1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDWX1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDRY1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDBY1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDGX1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDBX1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudTCGDGY1)).EndInit();
+            this.panelMCGD.ResumeLayout(false);
+            this.tableLayoutMCGD.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.nudMCGDWY)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudMCGDBY)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudMCGDGY)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudMCGDWX)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudMCGDBX)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudMCGDGX)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudMCGDRX)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudMCGDRY)).EndInit();
+            this.taskPaneColor.ResumeLayout(false);
+            this.groupColor.ResumeLayout(false);
+            this.taskPaneManualColorMatching.ResumeLayout(false);
+            this.groupManualColorMatching.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.expandableContainerColorWB)).EndInit();
+            this.expandableContainerColorWB.ResumeLayout(false);
+            this.expandableContainerColorWB.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.expandableContainerColorYellow)).EndInit();
+            this.expandableContainerColorYellow.ResumeLayout(false);
+            this.expandableContainerColorYellow.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.expandableContainerColorMagenta)).EndInit();
+            this.expandableContainerColorMagenta.ResumeLayout(false);
+            this.expandableContainerColorMagenta.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.expandableContainerColorCyan)).EndInit();
+            this.expandableContainerColorCyan.ResumeLayout(false);
+            this.expandableContainerColorCyan.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.expandableContainerColorBlue)).EndInit();
+            this.expandableContainerColorBlue.ResumeLayout(false);
+            this.expandableContainerColorBlue.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.expandableContainerColorGreen)).EndInit();
+            this.expandableContainerColorGreen.ResumeLayout(false);
+            this.expandableContainerColorGreen.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.expandableContainerColorRed)).EndInit();
+            this.expandableContainerColorRed.ResumeLayout(false);
+            this.expandableContainerColorRed.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private DRATEREX.Controls.PanelGroupContainer panelGroupContainer;
+        private System.Windows.Forms.Panel taskPaneHome;
+        private System.Windows.Forms.Panel taskPaneColor;
+        private System.Windows.Forms.Panel taskPaneInformation;
+        private System.Windows.Forms.Panel taskPaneSetup;
+        private DRATEREX.Controls.ParameterGroup groupTasks;
+        private DRATEREX.Controls.ParameterLink linkColor;
+        private DRATEREX.Controls.ParameterGroup groupColor;
+        private DRATEREX.Controls.ParameterSliderTop paramBlueGain;
+        private DRATEREX.Controls.ParameterSliderTop paramGreenGain;
+        private DRATEREX.Controls.ParameterSliderTop paramRedGain;
+        private DRATEREX.Controls.ParameterHeading headingRGBGain;
+        private DRATEREX.Controls.ParameterSliderTop paramBlueLift;
+        private DRATEREX.Controls.ParameterSliderTop paramGreenLift;
+        private DRATEREX.Controls.ParameterSliderTop paramRedLift;
+        private DRATEREX.Controls.ParameterHeading headingRGBLifts;
+        private DRATEREX.Controls.ParameterLink linkInformation;
+        private DRATEREX.Controls.ParameterLink linkLaser;
+        private DRATEREX.Controls.ParameterLink linkSysSetup;
+        private DRATEREX.Controls.ParameterHeading headingTasksSetup;
+        private System.Windows.Forms.Panel taskPaneLaser;
+        private DRATEREX.Controls.ParameterGroup groupLaser;
+        private DRATEREX.Controls.ParameterHeading headingLampMode;
+        private DRATEREX.Controls.ParameterSlider paramLaserPower;
+        private DRATEREX.Controls.ParameterGroup groupInformation;
+        private DRATEREX.Controls.ParameterTextBox paramProjectorSerial;
+        private DRATEREX.Controls.ParameterTextBox paramProjectorModel;
+        private DRATEREX.Controls.ParameterHeading headingProjectorInfo;
+        private DRATEREX.Controls.ParameterGroup groupSetup;
+        private System.Windows.Forms.Panel taskPaneColorMax;
+        private DRATEREX.Controls.ParameterGroup groupColorMax;
+        private DRATEREX.Controls.ParameterHeading headingMCGD;
+        private System.Windows.Forms.Panel panelMCGD;
+        private System.Windows.Forms.Button btnSendMCGD;
+        private DRATEREX.Controls.ParameterLink linkColorMax;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutMCGD;
+        private System.Windows.Forms.NumericUpDown nudMCGDWY;
+        private System.Windows.Forms.NumericUpDown nudMCGDBY;
+        private System.Windows.Forms.NumericUpDown nudMCGDGY;
+        private System.Windows.Forms.Label lblMCGDR;
+        private System.Windows.Forms.NumericUpDown nudMCGDWX;
+        private System.Windows.Forms.Label lblMCGDG;
+        private System.Windows.Forms.NumericUpDown nudMCGDBX;
+        private System.Windows.Forms.Label lblMCGDW;
+        private System.Windows.Forms.NumericUpDown nudMCGDGX;
+        private System.Windows.Forms.Label lblMCGDB;
+        private System.Windows.Forms.NumericUpDown nudMCGDRX;
+        private System.Windows.Forms.NumericUpDown nudMCGDRY;
+        private DRATEREX.Controls.ParameterLink linkColorColorMax;
+        private DRATEREX.Controls.ParameterButton buttonResetDefaults;
+        private DRATEREX.Controls.ParameterHeading headingFactoryDefaults;
+        private DRATEREX.Controls.ParameterLink linkNetworkSetup;
+        private System.Windows.Forms.Panel taskPaneNetworkSetup;
+        private DRATEREX.Controls.ParameterGroup groupNetworkSetup;
+        private DRATEREX.Controls.ParameterHeading headingLanInterface;
+        private DRATEREX.Controls.ParameterTextBox paramLanIP;
+        private DRATEREX.Controls.ParameterTextBox paramLanSubnet;
+        private DRATEREX.Controls.ParameterCheckBox paramLanDHCP;
+        private DRATEREX.Controls.ParameterButton buttonApplyLan;
+        private DRATEREX.Controls.ParameterHeading parameterHeading4;
+        private DRATEREX.Controls.ParameterComboBox paramColorMode;
+        private DRATEREX.Controls.ParameterComboBox paramColorTemp;
+        private DRATEREX.Controls.ParameterComboBox paramColorSpace;
+        private DRATEREX.Controls.ParameterLink linkColorManualColorMatching;
+        private System.Windows.Forms.Panel taskPaneManualColorMatching;
+        private DRATEREX.Controls.ParameterGroup groupManualColorMatching;
+        private DRATEREX.Controls.ParameterButton buttonResetManualColorMatch;
+        private DRATEREX.Controls.ExpandableContainer expandableContainerColorWB;
+        private DRATEREX.Controls.ParameterSliderTop paramColorWBBlue;
+        private DRATEREX.Controls.ParameterSliderTop paramColorWBGreen;
+        private DRATEREX.Controls.ParameterSliderTop paramColorWBRed;
+        private DRATEREX.Controls.ExpandableContainer expandableContainerColorYellow;
+        private DRATEREX.Controls.ParameterSliderTop paramColorYellowGain;
+        private DRATEREX.Controls.ParameterSliderTop paramColorYellowSaturation;
+        private DRATEREX.Controls.ParameterSliderTop paramColorYellowHue;
+        private DRATEREX.Controls.ExpandableContainer expandableContainerColorMagenta;
+        private DRATEREX.Controls.ParameterSliderTop paramColorMagentaGain;
+        private DRATEREX.Controls.ParameterSliderTop paramColorMagentaSaturation;
+        private DRATEREX.Controls.ParameterSliderTop paramColorMagentaHue;
+        private DRATEREX.Controls.ExpandableContainer expandableContainerColorCyan;
+        private DRATEREX.Controls.ParameterSliderTop paramColorCyanGain;
+        private DRATEREX.Controls.ParameterSliderTop paramColorCyanSaturation;
+        private DRATEREX.Controls.ParameterSliderTop paramColorCyanHue;
+        private DRATEREX.Controls.ExpandableContainer expandableContainerColorBlue;
+        private DRATEREX.Controls.ParameterSliderTop paramColorBlueGain;
+        private DRATEREX.Controls.ParameterSliderTop paramColorBlueSaturation;
+        private DRATEREX.Controls.ParameterSliderTop paramColorBlueHue;
+        private DRATEREX.Controls.ExpandableContainer expandableContainerColorGreen;
+        private DRATEREX.Controls.ParameterSliderTop paramColorGreenGain;
+        private DRATEREX.Controls.ParameterSliderTop paramColorGreenSaturation;
+        private DRATEREX.Controls.ParameterSliderTop paramColorGreenHue;
+        private DRATEREX.Controls.ExpandableContainer expandableContainerColorRed;
+        private DRATEREX.Controls.ParameterSliderTop paramColorRedGain;
+        private DRATEREX.Controls.ParameterSliderTop paramColorRedSaturation;
+        private DRATEREX.Controls.ParameterSliderTop paramColorRedHue;
+        private DRATEREX.Controls.ParameterHeading headingManualColorMatching;
+        private System.Windows.Forms.Panel panelTCGD1;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutTCGD1;
+        private System.Windows.Forms.Label lblTCGDR1;
+        private System.Windows.Forms.NumericUpDown nudTCGDWY1;
+        private System.Windows.Forms.NumericUpDown nudTCGDRX1;
+        private System.Windows.Forms.NumericUpDown nudTCGDWX1;
+        private System.Windows.Forms.NumericUpDown nudTCGDRY1;
+        private System.Windows.Forms.Label lblTCGDW1;
+        private System.Windows.Forms.Label lblTCGDG1;
+        private System.Windows.Forms.NumericUpDown nudTCGDBY1;
+        private System.Windows.Forms.NumericUpDown nudTCGDGX1;
+        private System.Windows.Forms.NumericUpDown nudTCGDBX1;
+        private System.Windows.Forms.NumericUpDown nudTCGDGY1;
+        private System.Windows.Forms.Label lblTCGDB1;
+        private System.Windows.Forms.Button btnSendTCGD1;
+        private DRATEREX.Controls.ParameterHeading headingTCGD1;
+        private DRATEREX.Controls.ParameterComboBox paramColorMax;
+        private System.Windows.Forms.Panel panelTCGD2;
+        private System.Windows.Forms.Button btnSendTCGD2;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutTCGD2;
+        private System.Windows.Forms.Label lblTCGDR2;
+        private System.Windows.Forms.NumericUpDown nudTCGDWY2;
+        private System.Windows.Forms.NumericUpDown nudTCGDRX2;
+        private System.Windows.Forms.NumericUpDown nudTCGDWX2;
+        private System.Windows.Forms.NumericUpDown nudTCGDRY2;
+        private System.Windows.Forms.Label lblTCGDW2;
+        private System.Windows.Forms.Label lblTCGDG2;
+        private System.Windows.Forms.NumericUpDown nudTCGDBY2;
+        private System.Windows.Forms.NumericUpDown nudTCGDGX2;
+        private System.Windows.Forms.NumericUpDown nudTCGDBX2;
+        private System.Windows.Forms.NumericUpDown nudTCGDGY2;
+        private System.Windows.Forms.Label lblTCGDB2;
+        private System.Windows.Forms.Label lblTCGDM2;
+        private System.Windows.Forms.NumericUpDown nudTCGDMX2;
+        private System.Windows.Forms.NumericUpDown nudTCGDMY2;
+        private System.Windows.Forms.Label lblTCGDY2;
+        private System.Windows.Forms.NumericUpDown nudTCGDYX2;
+        private System.Windows.Forms.NumericUpDown nudTCGDYY2;
+        private System.Windows.Forms.Label lblTCGDC2;
+        private System.Windows.Forms.NumericUpDown nudTCGDCX2;
+        private System.Windows.Forms.NumericUpDown nudTCGDCY2;
+        private DRATEREX.Controls.ParameterHeading parameterHeading8;
+        private System.Windows.Forms.NumericUpDown nudTCGDCY1;
+        private System.Windows.Forms.NumericUpDown nudTCGDCX1;
+        private System.Windows.Forms.Label lblTCGDC1;
+        private System.Windows.Forms.NumericUpDown nudTCGDYY1;
+        private System.Windows.Forms.NumericUpDown nudTCGDYX1;
+        private System.Windows.Forms.Label lblTCGDY1;
+        private System.Windows.Forms.NumericUpDown nudTCGDMY1;
+        private System.Windows.Forms.NumericUpDown nudTCGDMX1;
+        private System.Windows.Forms.Label lblTCGDM1;
+        private DRATEREX.Controls.ParameterComboBox paramLaserMode;
+        private DRATEREX.Controls.ParameterCheckBox paramLanAmxControl;
+        private DRATEREX.Controls.ParameterTextBox paramLanMac;
+        private DRATEREX.Controls.ParameterTextBox paramLanDNS;
+        private DRATEREX.Controls.ParameterTextBox paramLanGateway;
+        private DRATEREX.Controls.ParameterTextBox paramSoftVersion;
+        private DRATEREX.Controls.ParameterCheckBox paramPower2;
+        private DRATEREX.Controls.ParameterTextBox paramLaserHours;
+        private DRATEREX.Controls.ParameterHeading headingLamp1;
+        private DRATEREX.Controls.ParameterTextBox paramRouterVersion;
+        private DRATEREX.Controls.ParameterHeading headingSetupFurther;
+        private DRATEREX.Controls.ParameterTextBox paramRouterVersion2;
+        private DRATEREX.Controls.ParameterTextBox paramLanSubnet2;
+        private DRATEREX.Controls.ParameterTextBox paramLanIP2;
+        private DRATEREX.Controls.ParameterCheckBox paramLanDHCP2;
+    }
+}

@@ -1,0 +1,2666 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.Xml.Serialization;
+
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
+using DRATEREX.Tools.Serialization;
+using DRATEREX.Tools.Warp;
+
+using DRATEREX.Projector.Groups;
+
+namespace DRATEREX.Projector.Model.MVision21000WU
+{
+     public class Projector :
+          DRATEREX.Projector.Projector , IGroupProjector , IGamutData , IDPIChipsWarpProjector, IWarpProjector, IBlankingMask, IGrabHandle, IPicMuteProjector
+          , IEdgeBlendData
+     {
+          /// <summary>
+          /// This is the number of entries in McgdData. The colour commands use indices 0 to 7.
+          /// </summary>
+          private const int MCGD_TABLE_SIZE = 8;
+          /// <summary>
+          /// This is the number of entries in each of Tcgd1Data and Tcgd2Data. The colour commands
+          /// use indices 0 to 13.
+          /// </summary>
+          private const int TCGD_TABLE_SIZE = 14;
+          /// <summary>
+          /// This is the TCP port used for the warp connection, together with LanIP.
+          /// </summary>
+          private const int WARP_IP_PORTNO = 8000;
+
+          /// <summary>
+          /// This matches the two tables, Tcgd1Data and Tcgd2Data.
+          /// </summary>
+          public int TcgdCount
+          {
+               get { return 2; }
+          }
+
+          public float[] McgdData { get; protected set; }
+          public float[] Tcgd1Data { get; protected set; }
+          public float[] Tcgd2Data { get; protected set; }
+
+          public bool LensLock { get; set; }
+          public LensTypeMV LensType { get; set; }
+          public WarpFilter WarpFilter { get; set; }
+          public int WarpHFilter { get; set; }
+          public int WarpVFilter { get; set; }
+          public NoSignalLightOff NoSignalLightOff { get; set; }
+
+          /// <summary>
+          /// The four corner points are held as fields, so single X or Y commands can update one
+          /// coordinate in place.
+          /// </summary>
+          private Point _4cornerUL;
+          private Point _4cornerUR;
+          private Point _4cornerLL;
+          private Point _4cornerLR;
+
+          private void Init()
+          {
+               this.InitModel( ModelType.MV21000WU );
+          }
+
+          #region Virtual
+
+          /// <summary>
+          /// These are fixed sample values so that the status and information pages have content
+          /// when no hardware is connected.
+          /// </summary>
+          public override void InitVirtualProjector()
+          {
+               SoftVersion = "Version 49.43 sp6";
+               ActiveSource = "ASource";
+               Signal = "1920x1200@60Hz RB";
+               HRefresh  = "HR";
+               VRefresh  = "VR";
+               PixelClock = "pclock";
+               AtmosAltitude = "30";
+               AtmosPressure = "0.01(5120)";
+               ACVoltage = "50";
+               TiltDegree = 30;
+               PortraitDegree = 40;
+               PowerInTemp = 28;
+               RadiatorInTemp = 42;
+               DMDTemp = 43;
+               LaserBank1Temp = 10;
+               LaserBank2Temp = 11;
+               WaterPumpSpeed = 99;
+               WaterPumpSpeed2 = 100;
+               FanSpeed1_4   = "fs1";
+               FanSpeed5_8   = "fs5";
+               FanSpeed9_12  = "fs9";
+               FanSpeed13_16 = "fs13";
+               FanSpeed17_20 = "fs17";
+               FanSpeed21_24 = "fs21";
+               DMDTempHot = "dmdhot";
+               PWNbr1Temp = "pwn1";
+               PWNbr2Temp = "pwn1";
+               LanIP = "1.2.3.4";
+               LanSubnet = "1.0.0.0";
+               LanGateway = "4.3.2.1";
+               LanDNS = "1.1.1.1";
+               TotalHours = 12345;
+               LaserHours = "1hr 1min 1sec";
+               ErrorStatus = ErrorStatus.Error;
+          }
+
+          #endregion
+
+          #region IGroupProjector Members
+          /// <summary>
+          /// Enabling 3D chooses Auto detection, and disabling turns 3D off.
+          /// </summary>
+          void IGroupProjector.SetGroup3DEnable( bool enabled )
+          {
+               Format3D = enabled ? Format3D.Auto : Format3D.Off;
+          }
+
+          void IGroupProjector.SetGroupParameter(GroupTestPattern parameter)
+          {
+               switch (parameter)
+               {
+                    case GroupTestPattern.Black:
+                         TestPattern = TestPattern2.Black;
+                         break;
+                    case GroupTestPattern.CheckerBoard:
+                         TestPattern = TestPattern2.CheckerBoard;
+                         break;
+                    case GroupTestPattern.ColourBar:
+                         TestPattern = TestPattern2.ColorBar;
+                         break;
+                    case GroupTestPattern.White:
+                         TestPattern = TestPattern2.White;
+                         break;
+                    case GroupTestPattern.Off:
+                         TestPattern = TestPattern2.Off;
+                         break;
+                    case GroupTestPattern.AlignmentGrid:
+                         TestPattern = TestPattern2.AlignmentGrid;
+                         break;
+               }
+          }
+
+          /// <summary>
+          /// The group getters translate a group value into this model's enum value. They do not
+          /// read the current setting.
+          /// </summary>
+          int IGroupProjector.GetGroupParameter(GroupTestPattern parameter)
+          {
+               switch (parameter)
+               {
+                    case GroupTestPattern.Black:
+                         return (int)TestPattern2.Black;
+                    case GroupTestPattern.CheckerBoard:
+                         return (int)TestPattern2.CheckerBoard;
+                    case GroupTestPattern.ColourBar:
+                         return (int)TestPattern2.ColorBar;
+                    case GroupTestPattern.White:
+                         return (int)TestPattern2.White;
+                    case GroupTestPattern.Off:
+                         return (int)TestPattern2.Off;
+                    case GroupTestPattern.AlignmentGrid:
+                         return (int)TestPattern2.AlignmentGrid;
+               }
+               // -1 is returned for any group value this model does not map.
+               return -1;
+          }
+
+          void IGroupProjector.SetGroupParameter(GroupInput parameter)
+          {
+               switch (parameter)
+               {
+                    case GroupInput.HDMI1:
+                         Input = InputMV.HDMI1;
+                         break;
+                    case GroupInput.HDMI2:
+                         Input = InputMV.HDMI2;
+                         break;
+                    case GroupInput.HDBaseT:
+                         Input = InputMV.HDBaseT;
+                         break;
+                    case GroupInput.SDI3G:
+                         Input = InputMV.SDI3G;
+                         break;
+                    case GroupInput.DisplayPort1:
+                         Input = InputMV.DisplayPort1;
+                         break;
+                    case GroupInput.DisplayPort2:
+                         Input = InputMV.DisplayPort2;
+                         break;
+               }
+          }
+
+          int IGroupProjector.GetGroupParameter(GroupInput parameter)
+          {
+               switch (parameter)
+               {
+                    case GroupInput.HDMI1:
+                         return (int)InputMV.HDMI1;
+                    case GroupInput.HDMI2:
+                         return (int)InputMV.HDMI2;
+                    case GroupInput.HDBaseT:
+                         return (int)InputMV.HDBaseT;
+                    case GroupInput.SDI3G:
+                         return (int)InputMV.SDI3G;
+                    case GroupInput.DisplayPort1:
+                         return (int)InputMV.DisplayPort1;
+                    case GroupInput.DisplayPort2:
+                         return (int)InputMV.DisplayPort2;
+               }
+               return -1;
+          }
+
+          /// <summary>
+          /// The group orientation is translated into this model's Orientation value through the
+          /// fixed pairs below. The getter uses the same pairs.
+          /// </summary>
+          void IGroupProjector.SetGroupParameter(GroupOrientation parameter)
+          {
+               switch (parameter)
+               {
+                    case GroupOrientation.DesktopFront:
+                         Orientation = Orientation.RearRight;
+                         break;
+                    case GroupOrientation.DesktopRear:
+                         Orientation = Orientation.Frontright;
+                         break;
+                    case GroupOrientation.CeilingFront:
+                         Orientation = Orientation.RearCeiling;
+                         break;
+                    case GroupOrientation.CeilingRear:
+                         Orientation = Orientation.FrontCeiling;
+                         break;
+               }
+          }
+
+          int IGroupProjector.GetGroupParameter(GroupOrientation parameter)
+          {
+               switch (parameter)
+               {
+                    case GroupOrientation.DesktopFront:
+                         return (int)Orientation.RearRight;
+                    case GroupOrientation.DesktopRear:
+                         return (int)Orientation.Frontright;
+                    case GroupOrientation.CeilingFront:
+                         return (int)Orientation.RearCeiling;
+                    case GroupOrientation.CeilingRear:
+                         return (int)Orientation.FrontCeiling;
+               }
+               return -1;
+          }
+
+          void IGroupProjector.SetGroupParameter(GroupGamma parameter)
+          {
+               switch (parameter)
+               {
+                    case GroupGamma.G10:
+                         Gamma = Gamma.G10;
+                         break;
+                    case GroupGamma.G18:
+                         Gamma = Gamma.G18;
+                         break;
+                    case GroupGamma.G20:
+                         Gamma = Gamma.G20;
+                         break;
+                    case GroupGamma.G22:
+                         Gamma = Gamma.G22;
+                         break;
+                    case GroupGamma.G235:
+                         Gamma = Gamma.G235;
+                         break;
+                    case GroupGamma.G25:
+                         Gamma = Gamma.G25;
+                         break;
+                    case GroupGamma.SCurve:
+                         Gamma = Gamma.SCurve;
+                         break;
+               }
+          }
+
+          int IGroupProjector.GetGroupParameter(GroupGamma parameter)
+          {
+               switch (parameter)
+               {
+                    case GroupGamma.G10:
+                         return (int)Gamma.G10;
+                    case GroupGamma.G18:
+                         return (int)Gamma.G18;
+                    case GroupGamma.G20:
+                         return (int)Gamma.G20;
+                    case GroupGamma.G22:
+                         return (int)Gamma.G22;
+                    case GroupGamma.G235:
+                         return (int)Gamma.G235;
+                    case GroupGamma.G25:
+                         return (int)Gamma.G25;
+                    case GroupGamma.SCurve:
+                         return (int)Gamma.SCurve;
+               }
+               return -1;
+          }
+
+          void IGroupProjector.SetGroupParameter(GroupColorTemp parameter)
+          {
+               switch (parameter)
+               {
+                    case GroupColorTemp.Native:
+                         // Setting a colour temperature first switches the colour mode to
+                         // UserDefined.
+                         ColorMode = ColorMode.UserDefined;
+                         ColorTemp = ColorTemp.Native;
+                         break;
+                    case GroupColorTemp.C3200K:
+                         ColorMode = ColorMode.UserDefined;
+                         ColorTemp = ColorTemp.C3200K;
+                         break;
+                    case GroupColorTemp.C5400K:
+                         ColorMode = ColorMode.UserDefined;
+                         ColorTemp = ColorTemp.C5400K;
+                         break;
+                    case GroupColorTemp.C6500K:
+                         ColorMode = ColorMode.UserDefined;
+                         ColorTemp = ColorTemp.C6500K;
+                         break;
+                    case GroupColorTemp.C7500K:
+                         ColorMode = ColorMode.UserDefined;
+                         ColorTemp = ColorTemp.C7500K;
+                         break;
+                    case GroupColorTemp.C9300K:
+                         ColorMode = ColorMode.UserDefined;
+                         ColorTemp = ColorTemp.C9300K;
+                         break;
+               }
+          }
+
+          int IGroupProjector.GetGroupParameter(GroupColorTemp parameter)
+          {
+               switch (parameter)
+               {
+                    case GroupColorTemp.Native:
+                         return (int)ColorTemp.Native;
+                    case GroupColorTemp.C3200K:
+                         return (int)ColorTemp.C3200K;
+                    case GroupColorTemp.C5400K:
+                         return (int)ColorTemp.C5400K;
+                    case GroupColorTemp.C6500K:
+                         return (int)ColorTemp.C6500K;
+                    case GroupColorTemp.C7500K:
+                         return (int)ColorTemp.C7500K;
+                    case GroupColorTemp.C9300K:
+                         return (int)ColorTemp.C9300K;
+               }
+               return -1;
+          }
+
+          /// <summary>
+          /// Gamut presets set the colour mode before the value that depends on it. Temperature
+          /// entries use UserDefined, and HDTV, Peak and the user entries use Video with ColorMax.
+          /// </summary>
+          void IGroupProjector.SetGroupParameter(GroupGamut parameter)
+          {
+               switch (parameter)
+               {
+                    // Auto only changes ColorSpace. ColorMode, ColorTemp and ColorMax are left as
+                    // they are.
+                    case GroupGamut.Auto:
+                         ColorSpace = ColorSpace.Auto;
+                         break;
+                    case GroupGamut.Native:
+                         ColorMode = ColorMode.UserDefined;
+                         ColorTemp = ColorTemp.Native;
+                         break;
+                    case GroupGamut.HDTV:
+                         ColorMode = ColorMode.Video;
+                         ColorMax = ColorMax.HDTV;
+                         break;
+                    case GroupGamut.Peak:
+                         ColorMode = ColorMode.Video;
+                         ColorMax = ColorMax.Peak;
+                         break;
+                    case GroupGamut.User1:
+                         ColorMode = ColorMode.Video;
+                         ColorMax = ColorMax.User1;
+                         break;
+                    case GroupGamut.User2:
+                         ColorMode = ColorMode.Video;
+                         ColorMax = ColorMax.User2;
+                         break;
+                    case GroupGamut.C3200K:
+                         ColorMode = ColorMode.UserDefined;
+                         ColorTemp = ColorTemp.C3200K;
+                         break;
+                    case GroupGamut.C5400K:
+                         ColorMode =ColorMode.UserDefined;
+                         ColorTemp = ColorTemp.C5400K;
+                         break;
+                    case GroupGamut.C6500K:
+                         ColorMode = ColorMode.UserDefined;
+                         ColorTemp = ColorTemp.C6500K;
+                         break;
+                    case GroupGamut.C7500K:
+                         ColorMode = ColorMode.UserDefined;
+                         ColorTemp = ColorTemp.C7500K;
+                         break;
+                    case GroupGamut.C9300K:
+                         ColorMode = ColorMode.UserDefined;
+                         ColorTemp = ColorTemp.C9300K;
+                         break;
+               }
+          }
+
+          /// <summary>
+          /// This returns the ColorTemp value only for entries that map to a temperature. Every
+          /// other gamut gives -1.
+          /// </summary>
+          int IGroupProjector.GetGroupParameter(GroupGamut parameter)
+          {
+               switch (parameter)
+               {
+                    case GroupGamut.Auto:
+                         break;
+                    case GroupGamut.Native:
+                         return (int)ColorTemp.Native;
+                    case GroupGamut.HDTV:
+                         break;
+                    case GroupGamut.Peak:
+                         break;
+                    case GroupGamut.User1:
+                         break;
+                    case GroupGamut.User2:
+                         break;
+                    case GroupGamut.C3200K:
+                         return (int)ColorTemp.C3200K;
+                    case GroupGamut.C5400K:
+                         return (int)ColorTemp.C5400K;
+                    case GroupGamut.C5500K:
+                         break;
+                    case GroupGamut.C6500K:
+                         return (int)ColorTemp.C6500K;
+                    case GroupGamut.C7500K:
+                         return (int)ColorTemp.C7500K;
+                    case GroupGamut.C8000K:
+                         break;
+                    case GroupGamut.C9000K:
+                         break;
+                    case GroupGamut.C9300K:
+                         return (int)ColorTemp.C9300K;
+               }
+               return -1;
+          }
+
+          void IGroupProjector.SetGroupParameter(GroupFormat3D parameter)
+          {
+               switch (parameter)
+               {
+                    case GroupFormat3D.Auto:
+                         Format3D = Format3D.Auto;
+                         break;
+                    case GroupFormat3D.SideBySide:
+                         Format3D = Format3D.SideBySide;
+                         break;
+                    case GroupFormat3D.TopAndBottom:
+                         Format3D = Format3D.TopAndBottom;
+                         break;
+                    case GroupFormat3D.DualPipe:
+                         Format3D = Format3D.DualPipe;
+                         break;
+                    // The group's Sequential option maps to this model's ThreeDSync format.
+                    case GroupFormat3D.Sequential:
+                         Format3D = Format3D.ThreeDSync;
+                         break;
+               }
+          }
+
+          int IGroupProjector.GetGroupParameter(GroupFormat3D parameter)
+          {
+               switch (parameter)
+               {
+                    case GroupFormat3D.Auto:
+                         return (int)Format3D.Auto;
+                    case GroupFormat3D.SideBySide:
+                         return (int)Format3D.SideBySide;
+                    case GroupFormat3D.TopAndBottom:
+                         return (int)Format3D.TopAndBottom;
+                    case GroupFormat3D.DualPipe:
+                         return (int)Format3D.DualPipe;
+                    case GroupFormat3D.Sequential:
+                         return (int)Format3D.ThreeDSync;
+               }
+               return -1;
+          }
+
+          /// <summary>
+          /// This model has no 3D frame-rate setting. The setter does nothing and the getter always
+          /// returns -1.
+          /// </summary>
+          void IGroupProjector.SetGroupParameter(GroupFrameRate3D parameter)
+          {
+          }
+
+          int IGroupProjector.GetGroupParameter(GroupFrameRate3D parameter)
+          {
+               return -1;
+          }
+
+          void IGroupProjector.SetGroupParameter(GroupDarkTime3D parameter)
+          {
+               switch (parameter)
+               {
+                    case GroupDarkTime3D.t650µs:
+                         DarkTime3D = DarkTime3D.t650µs;
+                         break;
+                    case GroupDarkTime3D.t1300µs:
+                         DarkTime3D = DarkTime3D.t1300µs;
+                         break;
+                    case GroupDarkTime3D.t1950µs:
+                         DarkTime3D = DarkTime3D.t1950µs;
+                         break;
+               }
+          }
+
+          int IGroupProjector.GetGroupParameter(GroupDarkTime3D parameter)
+          {
+               switch (parameter)
+               {
+                    case GroupDarkTime3D.t650µs:
+                         return (int)DarkTime3D.t650µs;
+                    case GroupDarkTime3D.t1300µs:
+                         return (int)DarkTime3D.t1300µs;
+                    case GroupDarkTime3D.t1950µs:
+                         return (int)DarkTime3D.t1950µs;
+               }
+               return -1;
+          }
+
+          void IGroupProjector.SetGroupParameter(GroupDominance3D parameter)
+          {
+               switch (parameter)
+               {
+                    case GroupDominance3D.Left:
+                         Dominance3D = Dominance3D.Left;
+                         break;
+                    case GroupDominance3D.Right:
+                         Dominance3D = Dominance3D.Right;
+                         break;
+               }
+          }
+
+          int IGroupProjector.GetGroupParameter(GroupDominance3D parameter)
+          {
+               switch (parameter)
+               {
+                    case GroupDominance3D.Left:
+                         return (int)Dominance3D.Left;
+                    case GroupDominance3D.Right:
+                         return (int)Dominance3D.Right;
+               }
+               return -1;
+          }
+          #endregion
+
+          /// <summary>
+          /// Returns a table containing the ParameterInfo for the EdgeBlend commands on this projector
+          /// </summary>
+          public Dictionary<ProjectorCommand, ParameterInfo> EdgeBlendProjectorParameterInfoTable
+          {
+               get
+               {
+                    // This builds a new dictionary on each access. Callers get their own copy, and
+                    // changing it does not change the projector.
+                    Dictionary<ProjectorCommand, ParameterInfo> ret = new Dictionary<ProjectorCommand, ParameterInfo>();
+                    try
+                    {
+                         ParameterInfo[] infos = ProjectorParameters.GetParameterInfo(CommandCategory.EdgeBlend);
+                         ProjectorCommand command = 0;
+                         // add and command are reset for every entry, so an entry that is not an
+                         // edge-blend command never reuses the previous key.
+                         bool add = false;
+                         foreach (var info in infos)
+                         {
+                              switch (info.Command)
+                              {
+                                   case ProjectorCommand.EdgeBlendStatus:
+                                   case ProjectorCommand.EdgeBlendAlignPattern:
+                                   case ProjectorCommand.EdgeBlendLeft:
+                                   case ProjectorCommand.EdgeBlendTop:
+                                   case ProjectorCommand.EdgeBlendRight:
+                                   case ProjectorCommand.EdgeBlendBottom:
+                                   case ProjectorCommand.EdgeBlendBluTop:
+                                   case ProjectorCommand.EdgeBlendBluBottom:
+                                   case ProjectorCommand.EdgeBlendBluLeft:
+                                   case ProjectorCommand.EdgeBlendBluRight:
+                                   case ProjectorCommand.EdgeBlendBluRed:
+                                   case ProjectorCommand.EdgeBlendBluGreen:
+                                   case ProjectorCommand.EdgeBlendBluBlue:
+                                   case ProjectorCommand.EdgeBlendBluAll:
+                                   case ProjectorCommand.EdgeBlendLeftStart:
+                                   case ProjectorCommand.EdgeBlendRightStart:
+                                   case ProjectorCommand.EdgeBlendTopStart:
+                                   case ProjectorCommand.EdgeBlendBottomStart:
+                                   case ProjectorCommand.EdgeBlendGammaAdjust:
+                                   case ProjectorCommand.EdgeBlendBluGammaAdjust:
+                                        add = true;
+                                        command = info.Command;
+                                        break;
+                                   default:
+                                        add = false;
+                                        command = 0;
+                                        break;
+                              }
+                              if(add)
+                              {
+                                   // An indexer assignment is used instead of Add, so a repeated
+                                   // command overwrites the earlier entry and does not throw.
+                                   ret[command] = info;
+                              }
+                         }
+                    }
+                    catch (Exception) { }
+                    return ret;
+               }
+          }
+
+          #region IWarpProjector Members
+
+          WarpProcessor IWarpProjector.Processor
+          {
+               get { return (WarpProcessor)2; }
+          }
+
+          WarpConnectionType IWarpProjector.ConnectionType
+          {
+               get { return WarpConnectionType.TcpIp; }
+          }
+
+          bool IWarpProjector.SupportsOverlay
+          {
+               get { return false; } 
+          }
+
+          string IWarpProjector.ConnectionIP
+          {
+               get { return LanIP; }
+          }
+
+          int IWarpProjector.ConnectionPort
+          {
+               get { return WARP_IP_PORTNO; }
+          }
+
+          string IWarpProjector.ComPort
+          {
+               get; set;
+          }
+
+          bool IWarpProjector.WarpEnabled
+          {
+               get; set;
+          }
+
+          #endregion
+
+          #region Read/Write/Exe Functions
+          public override bool GetCommandValue( DataPacket packet )
+          {
+               // A null packet is rejected with false before anything is parsed.
+               if (packet == null) return false;
+
+               // Earlier parse errors on the packet are cleared, so this call reports only its own
+               // result.
+               packet.ResetParseError();
+               bool found = true;
+
+               switch( packet.Command )
+               {
+                    case ProjectorCommand.Input:
+                         packet.SetValue( (int)Input );
+                         break;
+                    case ProjectorCommand.TestPattern:
+                         packet.SetValue( (int)TestPattern );
+                         break;
+                    case ProjectorCommand.LensLock:
+                         packet.SetValue01(LensLock);
+                         break;
+                    case ProjectorCommand.LensType:
+                         packet.SetValue((int)LensType);
+                         break;
+                    case ProjectorCommand.Brightness:
+                         packet.SetValue(Brightness);
+                         break;
+                    case ProjectorCommand.Contrast:
+                         packet.SetValue(Contrast);
+                         break;
+                    case ProjectorCommand.Gamma:
+                         packet.SetValue((int)Gamma);
+                         break;
+                    case ProjectorCommand.Hue:
+                         packet.SetValue(Hue);
+                         break;
+                    case ProjectorCommand.Saturation:
+                         packet.SetValue(Saturation);
+                         break;
+                    case ProjectorCommand.Freeze:
+                         packet.SetValue01(Freeze);
+                         break;
+                    case ProjectorCommand.PictureMode:
+                         packet.SetValue((int)PictureMode);
+                         break;
+                    case ProjectorCommand.DynamicBlack:
+                         packet.SetValue01(DynamicBlack);
+                         break;
+                    case ProjectorCommand.LightOffTimer:
+                         packet.SetValue((int)LightOffTimer);
+                         break;
+                    case ProjectorCommand.ColorSpace:
+                         packet.SetValue((int)ColorSpace);
+                         break;
+                    case ProjectorCommand.ColorTemperature:
+                         packet.SetValue((int)ColorTemp);
+                         break;
+                    case ProjectorCommand.ColorMode:
+                         packet.SetValue((int)ColorMode);
+                         break;
+                    case ProjectorCommand.ColorMax:
+                         packet.SetValue((int)ColorMax);
+                         break;
+                    case ProjectorCommand.RedLift:
+                         packet.SetValue(RedLift);
+                         break;
+                    case ProjectorCommand.GreenLift:
+                         packet.SetValue(GreenLift);
+                         break;
+                    case ProjectorCommand.BlueLift:
+                         packet.SetValue(BlueLift);
+                         break;
+                    case ProjectorCommand.RedGain:
+                         packet.SetValue(RedGain);
+                         break;
+                    case ProjectorCommand.GreenGain:
+                         packet.SetValue(GreenGain);
+                         break;
+                    case ProjectorCommand.BlueGain:
+                         packet.SetValue(BlueGain);
+                         break;
+                    case ProjectorCommand.AutoPattern:
+                         packet.SetValue01(AutoTestPattern);
+                        break;
+                    case ProjectorCommand.RedChromaX:
+                        packet.SetValueP7(McgdData[0]);
+                        break;
+                    case ProjectorCommand.WhiteChromaX:
+                        packet.SetValueP7(McgdData[1]);
+                        break;
+                    case ProjectorCommand.GreenChromaY:
+                        packet.SetValueP7(McgdData[2]);
+                        break;
+                    case ProjectorCommand.BlueChromaY:
+                        packet.SetValueP7(McgdData[3]);
+                        break;
+                    case ProjectorCommand.GainOffsetRed:
+                        packet.SetValueP7(McgdData[4]);
+                        break;
+                    case ProjectorCommand.GainOffsetGreen:
+                        packet.SetValueP7(McgdData[5]);
+                        break;
+                    case ProjectorCommand.GainOffsetBlue:
+                        packet.SetValueP7(McgdData[6]);
+                        break;
+                    case ProjectorCommand.GammaFactor:
+                        packet.SetValueP7(McgdData[7]);
+                        break;
+                    case ProjectorCommand.RedChromaX_1:
+                        packet.SetValueP7(Tcgd1Data[0]);
+                        break;
+                    case ProjectorCommand.WhiteChromaX_1:
+                        packet.SetValueP7(Tcgd1Data[1]);
+                        break;
+                    case ProjectorCommand.GreenChromaY_1:
+                        packet.SetValueP7(Tcgd1Data[2]);
+                        break;
+                    case ProjectorCommand.BlueChromaY_1:
+                        packet.SetValueP7(Tcgd1Data[3]);
+                        break;
+                    case ProjectorCommand.GainOffsetRed_1:
+                        packet.SetValueP7(Tcgd1Data[4]);
+                        break;
+                    case ProjectorCommand.GainOffsetGreen_1:
+                        packet.SetValueP7(Tcgd1Data[5]);
+                        break;
+                    case ProjectorCommand.GainOffsetBlue_1:
+                        packet.SetValueP7(Tcgd1Data[6]);
+                        break;
+                    case ProjectorCommand.GammaFactor_1:
+                        packet.SetValueP7(Tcgd1Data[7]);
+                        break;
+                    case ProjectorCommand.CustomS1Ofs_1:
+                        packet.SetValueP7(Tcgd1Data[8]);
+                        break;
+                    case ProjectorCommand.CustomS2Ofs_1:
+                        packet.SetValueP7(Tcgd1Data[9]);
+                        break;
+                    case ProjectorCommand.CustomS3Ofs_1:
+                        packet.SetValueP7(Tcgd1Data[10]);
+                        break;
+                    case ProjectorCommand.CustomS4Ofs_1:
+                        packet.SetValueP7(Tcgd1Data[11]);
+                        break;
+                    case ProjectorCommand.CustomS5Ofs_1:
+                        packet.SetValueP7(Tcgd1Data[12]);
+                        break;
+                    case ProjectorCommand.CustomS6Ofs_1:
+                        packet.SetValueP7(Tcgd1Data[13]);
+                        break;
+                    case ProjectorCommand.RedChromaX_2:
+                        packet.SetValueP7(Tcgd2Data[0]);
+                        break;
+                    case ProjectorCommand.WhiteChromaX_2:
+                        packet.SetValueP7(Tcgd2Data[1]);
+                        break;
+                    case ProjectorCommand.GreenChromaY_2:
+                        packet.SetValueP7(Tcgd2Data[2]);
+                        break;
+                    case ProjectorCommand.BlueChromaY_2:
+                        packet.SetValueP7(Tcgd2Data[3]);
+                        break;
+                    case ProjectorCommand.GainOffsetRed_2:
+                        packet.SetValueP7(Tcgd2Data[4]);
+                        break;
+                    case ProjectorCommand.GainOffsetGreen_2:
+                        packet.SetValueP7(Tcgd2Data[5]);
+                        break;
+                    case ProjectorCommand.GainOffsetBlue_2:
+                        packet.SetValueP7(Tcgd2Data[6]);
+                        break;
+                    case ProjectorCommand.GammaFactor_2:
+                        packet.SetValueP7(Tcgd2Data[7]);
+                        break;
+                    case ProjectorCommand.CustomS1Ofs_2:
+                        packet.SetValueP7(Tcgd2Data[8]);
+                        break;
+                    case ProjectorCommand.CustomS2Ofs_2:
+                        packet.SetValueP7(Tcgd2Data[9]);
+                        break;
+                    case ProjectorCommand.CustomS3Ofs_2:
+                        packet.SetValueP7(Tcgd2Data[10]);
+                        break;
+                    case ProjectorCommand.CustomS4Ofs_2:
+                        packet.SetValueP7(Tcgd2Data[11]);
+                        break;
+                    case ProjectorCommand.CustomS5Ofs_2:
+                        packet.SetValueP7(Tcgd2Data[12]);
+                        break;
+                    case ProjectorCommand.CustomS6Ofs_2:
+                        packet.SetValueP7(Tcgd2Data[13]);
+                        break;
+                    case ProjectorCommand.HSGHueRed:
+                         packet.SetValue(HSGHueRed);
+                         break;
+                    case ProjectorCommand.HSGHueGreen:
+                         packet.SetValue(HSGHueGreen);
+                         break;
+                    case ProjectorCommand.HSGHueBlue:
+                         packet.SetValue(HSGHueBlue);
+                         break;
+                    case ProjectorCommand.HSGHueCyan:
+                         packet.SetValue(HSGHueCyan);
+                         break;
+                    case ProjectorCommand.HSGHueMagenta:
+                         packet.SetValue(HSGHueMagenta);
+                         break;
+                    case ProjectorCommand.HSGHueYellow:
+                         packet.SetValue(HSGHueYellow);
+                         break;
+                    case ProjectorCommand.HSGSaturationRed:
+                         packet.SetValue(HSGSaturationRed);
+                         break;
+                    case ProjectorCommand.HSGSaturationGreen:
+                         packet.SetValue(HSGSaturationGreen);
+                         break;
+                    case ProjectorCommand.HSGSaturationBlue:
+                         packet.SetValue(HSGSaturationBlue);
+                         break;
+                    case ProjectorCommand.HSGSaturationCyan:
+                         packet.SetValue(HSGSaturationCyan);
+                         break;
+                    case ProjectorCommand.HSGSaturationMagenta:
+                         packet.SetValue(HSGSaturationMagenta);
+                         break;
+                    case ProjectorCommand.HSGSaturationYellow:
+                         packet.SetValue(HSGSaturationYellow);
+                         break;
+                    case ProjectorCommand.HSGGainRed:
+                         packet.SetValue(HSGGainRed);
+                         break;
+                    case ProjectorCommand.HSGGainGreen:
+                         packet.SetValue(HSGGainGreen);
+                         break;
+                    case ProjectorCommand.HSGGainBlue:
+                         packet.SetValue(HSGGainBlue);
+                         break;
+                    case ProjectorCommand.HSGGainCyan:
+                         packet.SetValue(HSGGainCyan);
+                         break;
+                    case ProjectorCommand.HSGGainMagenta:
+                         packet.SetValue(HSGGainMagenta);
+                         break;
+                    case ProjectorCommand.HSGGainYellow:
+                         packet.SetValue(HSGGainYellow);
+                         break;
+                    case ProjectorCommand.HSGWhiteBalanceRed:
+                         packet.SetValue(HSGWhiteBalanceRed);
+                         break;
+                    case ProjectorCommand.HSGWhiteBalanceGreen:
+                         packet.SetValue(HSGWhiteBalanceGreen);
+                         break;
+                    case ProjectorCommand.HSGWhiteBalanceBlue:
+                         packet.SetValue(HSGWhiteBalanceBlue);
+                         break;
+                    case ProjectorCommand.AspectRatio:
+                        packet.SetValue( (int)AspectRatio );
+                         break;
+                    case ProjectorCommand.OverScan:
+                        packet.SetValue( (int)OverScan );
+                         break;
+                    case ProjectorCommand.DigitalZoom:
+                         packet.SetValue(DigitalZoom);
+                         break;
+                    case ProjectorCommand.DigitalZoomPan:
+                         packet.SetValue(DigitalZoomPan);
+                         break;
+                    case ProjectorCommand.DigitalZoomScan:
+                         packet.SetValue(DigitalZoomScan);
+                         break;
+                    case ProjectorCommand.ActiveWarp:
+                        packet.SetValue( (int)ActiveWarp );
+                        break;
+                    case ProjectorCommand.HorzKeystone:
+                        packet.SetValue( HorzKeystone );
+                        break;
+                    case ProjectorCommand.VertKeystone:
+                        packet.SetValue( VertKeystone );
+                        break;
+                    case ProjectorCommand.HorzPinBarrel:
+                        packet.SetValue( HorzPinBarrel );
+                        break;
+                    case ProjectorCommand.VertPinBarrel:
+                        packet.SetValue( VertPinBarrel );
+                        break;
+                    case ProjectorCommand.Rotation:
+                        packet.SetValue( Rotation );
+                        break;
+                    case ProjectorCommand.UpperLeftX:
+                        packet.SetValue( _4cornerUL.X );
+                        break;
+                    case ProjectorCommand.UpperLeftY:
+                        packet.SetValue( _4cornerUL.Y );
+                        break;
+                    case ProjectorCommand.UpperRightX:
+                        packet.SetValue( _4cornerUR.X );
+                        break;
+                    case ProjectorCommand.UpperRightY:
+                        packet.SetValue( _4cornerUR.Y );
+                        break;
+                    case ProjectorCommand.LowerLeftX:
+                        packet.SetValue( _4cornerLL.X );
+                        break;
+                    case ProjectorCommand.LowerLeftY:
+                        packet.SetValue( _4cornerLL.Y );
+                        break;
+                    case ProjectorCommand.LowerRightX:
+                        packet.SetValue( _4cornerLR.X );
+                        break;
+                    case ProjectorCommand.LowerRightY:
+                        packet.SetValue( _4cornerLR.Y );
+                        break;
+                    case ProjectorCommand.ArcTop:
+                        packet.SetValue(ArcTop);
+                        break;
+                    case ProjectorCommand.ArcBottom:
+                        packet.SetValue(ArcBottom);
+                        break;
+                    case ProjectorCommand.ArcLeft:
+                        packet.SetValue(ArcLeft);
+                        break;
+                    case ProjectorCommand.ArcRight:
+                        packet.SetValue(ArcRight);
+                        break;
+                    case ProjectorCommand.WarpFilter:
+                        packet.SetValue((int)WarpFilter);
+                        break;
+                    case ProjectorCommand.WarpHFilter:
+                        packet.SetValue(WarpHFilter);
+                        break;
+                    case ProjectorCommand.WarpVFilter:
+                        packet.SetValue(WarpVFilter);
+                        break;
+                    case ProjectorCommand.Sharpness:
+                        packet.SetValue( Sharpness );
+                        break;
+                    case ProjectorCommand.NoiseReduction:
+                         packet.SetValue(NoiseReduction);
+                         break;
+                    case ProjectorCommand.Format3D:
+                         packet.SetValue((int)Format3D);
+                         break;
+                    case ProjectorCommand.DarkTime3D:
+                         packet.SetValue((int)DarkTime3D);
+                         break;
+                    case ProjectorCommand.SyncOffset3D:
+                         packet.SetValue(SynchOffset3D);
+                         break;
+                    case ProjectorCommand.Dominance3D:
+                         packet.SetValue((int)Dominance3D);
+                         break;
+                    case ProjectorCommand.SyncRef3D:
+                         packet.SetValue((int)SyncRef3D);
+                         break;
+                    case ProjectorCommand.DLPlink3D:
+                         packet.SetValue01(DLPlink3D);
+                         break;
+                    case ProjectorCommand.LaserMode:
+                         packet.SetValue((int)LaserMode);
+                         break;
+                    case ProjectorCommand.LaserPower:
+                         packet.SetValue(LaserPower);
+                         break;
+                    case ProjectorCommand.LaserHours:
+                         packet.SetValue(LaserHours);
+                         break;
+                    case ProjectorCommand.ConstantBrightness:
+                         packet.SetValue01(ConstantBrightness);
+                         break;
+                    case ProjectorCommand.EdgeBlendStatus:
+                         packet.SetValue01(EdgeBlendStatus);
+                         break;
+                    case ProjectorCommand.EdgeBlendAlignPattern:
+                         packet.SetValue01(EdgeBlendAlignPattern);
+                         break;
+                    case ProjectorCommand.EdgeBlendLeft:
+                         packet.SetValue(EdgeBlendLeft);
+                         break;
+                    case ProjectorCommand.EdgeBlendTop:
+                         packet.SetValue(EdgeBlendTop);
+                         break;
+                    case ProjectorCommand.EdgeBlendRight:
+                         packet.SetValue(EdgeBlendRight);
+                         break;
+                    case ProjectorCommand.EdgeBlendBottom:
+                         packet.SetValue(EdgeBlendBottom);
+                         break;
+                    case ProjectorCommand.EdgeBlendBluTop:
+                         packet.SetValue(EdgeBlendBluTop);
+                         break;
+                    case ProjectorCommand.EdgeBlendBluBottom:
+                         packet.SetValue(EdgeBlendBluBottom);
+                         break;
+                    case ProjectorCommand.EdgeBlendBluLeft:
+                         packet.SetValue(EdgeBlendBluLeft);
+                         break;
+                    case ProjectorCommand.EdgeBlendBluRight:
+                         packet.SetValue(EdgeBlendBluRight);
+                         break;
+                    case ProjectorCommand.EdgeBlendBluRed:
+                         packet.SetValue(EdgeBlendBluRed);
+                         break;
+                    case ProjectorCommand.EdgeBlendBluGreen:
+                         packet.SetValue(EdgeBlendBluGreen);
+                         break;
+                    case ProjectorCommand.EdgeBlendBluBlue:
+                         packet.SetValue(EdgeBlendBluBlue);
+                         break;
+                    case ProjectorCommand.EdgeBlendBluAll:
+                         packet.SetValue(EdgeBlendBluAll);
+                         break;
+                    case ProjectorCommand.EdgeBlendLeftStart:
+                         packet.SetValue(EdgeBlendLeftStart);
+                         break;
+                    case ProjectorCommand.EdgeBlendRightStart:
+                         packet.SetValue(EdgeBlendRightStart);
+                         break;
+                    case ProjectorCommand.EdgeBlendTopStart:
+                         packet.SetValue(EdgeBlendTopStart);
+                         break;
+                    case ProjectorCommand.EdgeBlendBottomStart:
+                         packet.SetValue(EdgeBlendBottomStart);
+                         break;
+                    case ProjectorCommand.ShutterActive:
+                         packet.SetValue01(ShutterActive);
+                         break;
+                    case ProjectorCommand.Shutter:
+                    // Shutter and PictureMute both report the same flag, because PictureMute is
+                    // backed by Shutter.
+                    case ProjectorCommand.PictureMute:
+                         packet.SetValue01( PictureMute );
+                         break;
+                    case ProjectorCommand.Power:
+                        packet.SetValue01(Power);
+                        break;
+                    case ProjectorCommand.ModelName:
+                         packet.SetValue(ModelName);
+                         break;
+                    case ProjectorCommand.SerialNumber:
+                         packet.SetValue(SerialNo);
+                         break;
+                    case ProjectorCommand.ActiveSource:
+                        packet.SetValue(ActiveSource);
+                        break;
+                    case ProjectorCommand.SoftVersion:
+                        packet.SetValue(SoftVersion);
+                        break;
+                    case ProjectorCommand.Signal:
+                        packet.SetValue(Signal);
+                        break;
+                    case ProjectorCommand.HorizontalRate:
+                        packet.SetValue(HRefresh);
+                        break;
+                    case ProjectorCommand.VerticalRate:
+                        packet.SetValue(VRefresh);
+                        break;
+                    case ProjectorCommand.PixelClock:
+                        packet.SetValue(PixelClock);
+                        break;
+                    case ProjectorCommand.TotalHours:
+                         packet.SetValue(TotalHours);
+                         break;
+                    case ProjectorCommand.VGATracking:
+                        packet.SetValue( VGATracking );
+                        break;
+                    case ProjectorCommand.VGASyncLevel:
+                        packet.SetValue( VGASyncLevel );
+                        break;
+                    case ProjectorCommand.VGAPhase:
+                        packet.SetValue( VGAPhase );
+                        break;
+                    case ProjectorCommand.BlankingTop:
+                        packet.SetValue(BlankingTop);
+                        break;
+                    case ProjectorCommand.BlankingBottom:
+                        packet.SetValue(BlankingBottom);
+                        break;
+                    case ProjectorCommand.BlankingLeft:
+                        packet.SetValue(BlankingLeft);
+                        break;
+                    case ProjectorCommand.BlankingRight:
+                        packet.SetValue(BlankingRight);
+                         break;
+                    case ProjectorCommand.Orientation:
+                         packet.SetValue((int)Orientation);
+                         break;
+                    case ProjectorCommand.StartupLogo:
+                         packet.SetValue((int)StartupLogo);
+                         break;
+                    case ProjectorCommand.NoSignalLightOff:
+                         packet.SetValue((int)NoSignalLightOff);
+                         break;
+                    case ProjectorCommand.BlankScreen:
+                         packet.SetValue((int)BlankScreen);
+                         break;
+                    case ProjectorCommand.Trigger1:
+                         packet.SetValue((int)Trigger1);
+                         break;
+                    case ProjectorCommand.Trigger2:
+                         packet.SetValue((int)Trigger2);
+                         break;
+                    case ProjectorCommand.AutoSource:
+                         packet.SetValue01(AutoSource);
+                         break;
+                    case ProjectorCommand.WarpCustomMode:
+                         packet.SetValue((int)WarpCustomMode);
+                         break;
+                    case ProjectorCommand.CustomMask:
+                         packet.SetValue((int)CustomMask);
+                         break;
+                    case ProjectorCommand.ScreenSetting:
+                         packet.SetValue((int)ScreenSetting);
+                        break;
+                    case ProjectorCommand.HighAltitude:
+                         packet.SetValue( (int)HighAltitude );
+                         break;
+                    case ProjectorCommand.StandbyMode:
+                         packet.SetValue((int)StandbyMode);
+                        break;
+                    case ProjectorCommand.ImageLatency:
+                         packet.SetValue((int)ImageLatency );
+                         break;
+                    case ProjectorCommand.PicMuteConfig:
+                         packet.SetValue((int)PicMuteConfig);
+                        break;
+                    case ProjectorCommand.RecallPreset:
+                         packet.SetValue((int)RecallPreset);
+                         break;
+                    case ProjectorCommand.SavePreset:
+                         packet.SetValue((int)SavePreset);
+                         break;
+                    case ProjectorCommand.OSDLanguage:
+                         packet.SetValue((int)OSDLanguage);
+                         break;
+                    case ProjectorCommand.OSDMenuPosition:
+                         packet.SetValue((int)OSDMenuPos);
+                         break;
+                    case ProjectorCommand.OSDTransparency:
+                         packet.SetValue((int)OSDTransparency);
+                         break;
+                    case ProjectorCommand.OSDTimer:
+                         packet.SetValue((int)OSDTimer);
+                         break;
+                    case ProjectorCommand.OSDRotation:
+                         packet.SetValue((int)OSDRotation);
+                         break;
+                    case ProjectorCommand.OSDMessageBox:
+                         packet.SetValue01(OSDMessageBox);
+                         break;
+                    case ProjectorCommand.LanMode:
+                         packet.SetValue((int)NetworkMode);
+                         break;
+                    case ProjectorCommand.LanDHCP:
+                         packet.SetValue01( LanDHCP );
+                         break;
+                    case ProjectorCommand.LanIP:
+                         packet.SetValue(LanIP);
+                         break;
+                    case ProjectorCommand.LanSubnetMask:
+                         packet.SetValue(LanSubnet);
+                         break;
+                    case ProjectorCommand.LanGateway:
+                         packet.SetValue(LanGateway);
+                         break;
+                    case ProjectorCommand.LanDNS:
+                         packet.SetValue(LanDNS);
+                         break;
+                    case ProjectorCommand.LanAmxControl:
+                         packet.SetValue01(LanAmxControl);
+                         break;
+                    case ProjectorCommand.LanMAC:
+                         packet.SetValue(MAC);
+                         break;
+                    case ProjectorCommand.IREnable:
+                        packet.SetValue01( IREnable);
+                        break;
+                    case ProjectorCommand.IRCode:
+                        packet.SetValue( IRCode);
+                        break;
+                    case ProjectorCommand.PipMode:
+                        packet.SetValue01(PipMode);
+                        break;
+                    case ProjectorCommand.PipInput:
+                        packet.SetValue((int)PipInput);
+                        break;
+                    case ProjectorCommand.PipPosition:
+                         packet.SetValue((int)PipPosition);
+                         break;
+                    case ProjectorCommand.ACvoltage:
+                        packet.SetValue(ACVoltage);
+                        break;
+                    case ProjectorCommand.AtmosAltitude:
+                        packet.SetValue(AtmosAltitude);
+                        break;
+                    case ProjectorCommand.AtmosPressure:
+                        packet.SetValue(AtmosPressure);
+                        break;
+                    case ProjectorCommand.TiltDegree:
+                        packet.SetValue(TiltDegree);
+                        break;
+                    case ProjectorCommand.PortraitDegree:
+                        packet.SetValue(PortraitDegree);
+                        break;
+                    case ProjectorCommand.Tilt:
+                         packet.SetValue((int)Tilt);
+                         break;
+                    case ProjectorCommand.AltitudeInfo:
+                         packet.SetValue((int)AltitudeInfo);
+                         break;
+                    case ProjectorCommand.LaserPowerInfo:
+                        packet.SetValue(LaserPowerInfo);
+                        break;
+                    case ProjectorCommand.PowerInTemp:
+                         packet.SetValue(PowerInTemp);
+                         break;
+                    case ProjectorCommand.RadiatorInTemp:
+                         packet.SetValue(RadiatorInTemp);
+                         break;
+                    case ProjectorCommand.DMDTemp:
+                         packet.SetValue(DMDTemp);
+                         break;
+                    case ProjectorCommand.LaserBank1Temp:
+                         packet.SetValue(LaserBank1Temp);
+                         break;
+                    case ProjectorCommand.LaserBank2Temp:
+                         packet.SetValue(LaserBank2Temp);
+                         break;
+                    case ProjectorCommand.WaterPumpSpeed:
+                         packet.SetValue(WaterPumpSpeed);
+                         break;
+                    case ProjectorCommand.WaterPumpSpeed2:
+                         packet.SetValue(WaterPumpSpeed2);
+                         break;
+                    case ProjectorCommand.FanSpeed1_4:
+                         packet.SetValue(FanSpeed1_4);
+                         break;
+                    case ProjectorCommand.FanSpeed5_8:
+                         packet.SetValue(FanSpeed5_8);
+                         break;
+                    case ProjectorCommand.FanSpeed9_12:
+                         packet.SetValue(FanSpeed9_12);
+                         break;
+                    case ProjectorCommand.FanSpeed13_16:
+                         packet.SetValue(FanSpeed13_16);
+                         break;
+                    case ProjectorCommand.FanSpeed17_20:
+                         packet.SetValue(FanSpeed17_20);
+                         break;
+                    case ProjectorCommand.FanSpeed21_24:
+                         packet.SetValue(FanSpeed21_24);
+                         break;
+                    case ProjectorCommand.DMDTemp_Hot:
+                         packet.SetValue(DMDTempHot);
+                         break;
+                    case ProjectorCommand.PWNbr1Temp:
+                         packet.SetValue(PWNbr1Temp);
+                         break;
+                    case ProjectorCommand.PWNbr2Temp:
+                         packet.SetValue(PWNbr2Temp);
+                         break;
+                    case ProjectorCommand.AutoPowerOn:
+                         packet.SetValue01(AutoPowerOn);
+                         break;
+                    case ProjectorCommand.AutoPowerOff:
+                         packet.SetValue01(AutoPowerOff);
+                         break;
+                    case ProjectorCommand.SchedulePower:
+                         packet.SetValue01(SchedulePower);
+                         break;
+                    case ProjectorCommand.Schedule1OnDay:
+                         packet.SetDaysValue(Schedule1OnDay);
+                         break;
+                    case ProjectorCommand.Schedule1OnTime:
+                         packet.SetTimeValue(Schedule1OnTime);
+                         break;
+                    case ProjectorCommand.Schedule1OffDay:
+                         packet.SetDaysValue(Schedule1OffDay);
+                         break;
+                    case ProjectorCommand.Schedule1OffTime:
+                         packet.SetTimeValue(Schedule1OffTime);
+                         break;
+                    case ProjectorCommand.Schedule2OnDay:
+                         packet.SetDaysValue(Schedule2OnDay);
+                         break;
+                    case ProjectorCommand.Schedule2OnTime:
+                         packet.SetTimeValue(Schedule2OnTime);
+                         break;
+                    case ProjectorCommand.Schedule2OffDay:
+                         packet.SetDaysValue(Schedule2OffDay);
+                         break;
+                    case ProjectorCommand.Schedule2OffTime:
+                         packet.SetTimeValue(Schedule2OffTime);
+                         break;
+                    case ProjectorCommand.ClockDate:
+                         packet.SetDateValue(Date);
+                         break;
+                    case ProjectorCommand.ClockTime:
+                         packet.SetValue(Time);
+                         break;
+                    case ProjectorCommand.TimeZone:
+                         packet.SetValue(TimeZone);
+                         break;
+                    case ProjectorCommand.EdidModeHdmi:
+                         packet.SetValue((int)EdidModeHdmi);
+                         break;
+                    case ProjectorCommand.EdidModeHdmi2:
+                         packet.SetValue((int)EdidModeHdmi2);
+                         break;
+                    case ProjectorCommand.EdidModeDp:
+                         packet.SetValue((int)EdidModeDp);
+                         break;
+                    case ProjectorCommand.EdidModeHdbt:
+                         packet.SetValue((int)EdidModeHdbt);
+                         break;
+                    case ProjectorCommand.ErrorStatus:
+                         packet.SetValue((int)ErrorStatus);
+                         break;
+                    case ProjectorCommand.ConstantBrightnessState:
+                        packet.SetValue(ConstantBrightnessState);
+                        break;
+                    case ProjectorCommand.ErrorCode:
+                        packet.SetValue(ErrorCode);
+                        break;
+                    default:
+                         // Action commands carry no stored value. They fall out of the switch with
+                         // found still true, so callers do not treat them as unknown.
+                         if( ProjectorCommands.IsAction( packet.Command ) )
+                         {
+                              break;
+                         }
+
+                         // On the simulated projector the command is kept even when it is
+                         // unmatched. Only found = false reports the miss, and no assert fires.
+                         if( !IsVirtualProjector )
+                         {
+                              Debug.Assert( false, "Assert: No match parameter command for : " + packet.Command.ToString() );
+                              // The command is cleared so that callers such as CreateWritePackets
+                              // can tell a packet with no value from one that was filled in.
+                              packet.Command = ProjectorCommand.None;
+                         }
+                         found = false;
+                         break;
+               }
+
+               return found;
+          }
+
+          /// <summary>
+          /// This applies a received value to the matching property. It returns false for a command
+          /// it does not know that is not an action.
+          /// </summary>
+          public override bool SetCommandValue( DataPacket dat )
+          {
+               if (dat == null) return false;
+
+               dat.ResetParseError();
+
+               bool found = true;
+
+               switch (dat.Command)
+               {
+                    case ProjectorCommand.Input:
+                         // The parsed enum value is cast to the model's enum type.
+                         Input = (InputMV)dat.GetEnum(typeof(InputMV));
+                         break;
+                    case ProjectorCommand.TestPattern:
+                         TestPattern = (TestPattern2)dat.GetEnum( typeof(TestPattern2) );
+                         break;
+                    case ProjectorCommand.LensLock:
+                         LensLock = dat.GetBoolValue();
+                         break;
+                    case ProjectorCommand.LensType:
+                         LensType = (LensTypeMV)dat.GetEnum(typeof(LensTypeMV));
+                         break;
+                    case ProjectorCommand.ColorSpace:
+                         ColorSpace = (ColorSpace)dat.GetEnum( typeof(ColorSpace) );
+                         break;
+                    case ProjectorCommand.ColorTemperature:
+                         ColorTemp = (ColorTemp)dat.GetEnum( typeof(ColorTemp) );
+                         break;
+                    case ProjectorCommand.ColorMode:
+                         ColorMode = (ColorMode)dat.GetEnum(typeof(ColorMode));
+                         break;
+                    case ProjectorCommand.ColorMax:
+                         ColorMax = (ColorMax)dat.GetEnum(typeof(ColorMax));
+                         break;
+                    case ProjectorCommand.RedGain:
+                         RedGain = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.GreenGain:
+                         GreenGain = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.BlueGain:
+                         BlueGain = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.RedLift:
+                         RedLift = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.GreenLift:
+                         GreenLift = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.BlueLift:
+                         BlueLift = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.AutoPattern:
+                         AutoTestPattern = dat.GetBoolValue();
+                         break;
+                    case ProjectorCommand.RedChromaX:
+                        McgdData[0] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.WhiteChromaX:
+                        McgdData[1] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.GreenChromaY:
+                        McgdData[2] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.BlueChromaY:
+                        McgdData[3] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.GainOffsetRed:
+                        McgdData[4] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.GainOffsetGreen:
+                        McgdData[5] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.GainOffsetBlue:
+                        McgdData[6] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.GammaFactor:
+                        McgdData[7] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.RedChromaX_1:
+                        Tcgd1Data[0] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.WhiteChromaX_1:
+                        Tcgd1Data[1] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.GreenChromaY_1:
+                        Tcgd1Data[2] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.BlueChromaY_1:
+                        Tcgd1Data[3] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.GainOffsetRed_1:
+                        Tcgd1Data[4] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.GainOffsetGreen_1:
+                        Tcgd1Data[5] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.GainOffsetBlue_1:
+                        Tcgd1Data[6] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.GammaFactor_1:
+                        Tcgd1Data[7] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.CustomS1Ofs_1:
+                        Tcgd1Data[8] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.CustomS2Ofs_1:
+                        Tcgd1Data[9] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.CustomS3Ofs_1:
+                        Tcgd1Data[10] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.CustomS4Ofs_1:
+                        Tcgd1Data[11] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.CustomS5Ofs_1:
+                        Tcgd1Data[12] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.CustomS6Ofs_1:
+                        Tcgd1Data[13] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.RedChromaX_2:
+                        Tcgd2Data[0] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.WhiteChromaX_2:
+                        Tcgd2Data[1] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.GreenChromaY_2:
+                        Tcgd2Data[2] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.BlueChromaY_2:
+                        Tcgd2Data[3] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.GainOffsetRed_2:
+                        Tcgd2Data[4] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.GainOffsetGreen_2:
+                        Tcgd2Data[5] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.GainOffsetBlue_2:
+                        Tcgd2Data[6] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.GammaFactor_2:
+                        Tcgd2Data[7] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.CustomS1Ofs_2:
+                        Tcgd2Data[8] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.CustomS2Ofs_2:
+                        Tcgd2Data[9] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.CustomS3Ofs_2:
+                        Tcgd2Data[10] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.CustomS4Ofs_2:
+                        Tcgd2Data[11] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.CustomS5Ofs_2:
+                        Tcgd2Data[12] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.CustomS6Ofs_2:
+                        Tcgd2Data[13] = dat.GetValueP7();
+                        break;
+                    case ProjectorCommand.HSGHueRed:
+                         HSGHueRed = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGHueGreen:
+                         HSGHueGreen = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGHueBlue:
+                         HSGHueBlue = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGHueCyan:
+                         HSGHueCyan = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGHueMagenta:
+                         HSGHueMagenta = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGHueYellow:
+                         HSGHueYellow = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGSaturationRed:
+                         HSGSaturationRed = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGSaturationGreen:
+                         HSGSaturationGreen = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGSaturationBlue:
+                         HSGSaturationBlue = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGSaturationCyan:
+                         HSGSaturationCyan = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGSaturationMagenta:
+                         HSGSaturationMagenta = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGSaturationYellow:
+                         HSGSaturationYellow = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGGainRed:
+                         HSGGainRed = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGGainGreen:
+                         HSGGainGreen = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGGainBlue:
+                         HSGGainBlue = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGGainCyan:
+                         HSGGainCyan = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGGainMagenta:
+                         HSGGainMagenta = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGGainYellow:
+                         HSGGainYellow = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGWhiteBalanceRed:
+                         HSGWhiteBalanceRed = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGWhiteBalanceGreen:
+                         HSGWhiteBalanceGreen = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HSGWhiteBalanceBlue:
+                         HSGWhiteBalanceBlue = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.Brightness:
+                        Brightness = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.Contrast:
+                        Contrast = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.Gamma:
+                        Gamma = (Gamma)dat.GetEnum( typeof(Gamma) );
+                        break;
+                    case ProjectorCommand.Hue:
+                        Hue = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.Saturation:
+                        Saturation = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.Freeze:
+                        Freeze = dat.GetBoolValue();
+                        break;
+                    case ProjectorCommand.PictureMode:
+                        PictureMode = (PicMode)dat.GetEnum( typeof( PicMode ) );
+                         break;
+                    case ProjectorCommand.DynamicBlack:
+                         DynamicBlack = dat.GetBoolValue();
+                         break;
+                    case ProjectorCommand.LightOffTimer:
+                         LightOffTimer = (LightOffTimer)dat.GetEnum(typeof(LightOffTimer));
+                         break;
+                    case ProjectorCommand.LaserMode:
+                         LaserMode = (LaserMode)dat.GetEnum( typeof(LaserMode) );
+                         break;
+                    case ProjectorCommand.LaserPower:
+                         LaserPower = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.LaserHours:
+                         LaserHours = dat.GetStringValue();
+                         break;
+                    case ProjectorCommand.ConstantBrightness:
+                         ConstantBrightness = dat.GetBoolValue();
+                         break;
+                    case ProjectorCommand.OverScan:
+                        OverScan = (Overscan)dat.GetEnum( typeof(Overscan) );
+                         break;
+                    case ProjectorCommand.AspectRatio:
+                        AspectRatio = (AspectRatio)dat.GetEnum( typeof( AspectRatio ) );
+                        break;
+                    case ProjectorCommand.DigitalZoom:
+                         DigitalZoom = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.DigitalZoomPan:
+                         DigitalZoomPan = dat.GetIntegerValue();
+                         break;
+                    // One bounds packet carries both limits, and the high and low values are taken
+                    // from it separately.
+                    case ProjectorCommand.DigitalZoomPanBounds:
+                         DigitalZoomPanBoundsHigh = dat.GetDigiHighValue();
+                         DigitalZoomPanBoundsLow = dat.GetDigiLowValue();
+                         break;
+                    case ProjectorCommand.DigitalZoomScan:
+                         DigitalZoomScan = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.DigitalZoomScanBounds:
+                         DigitalZoomScanBoundsHigh = dat.GetDigiHighValue();
+                         DigitalZoomScanBoundsLow = dat.GetDigiLowValue();
+                         break;
+                    case ProjectorCommand.VGATracking:
+                        VGATracking = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.VGASyncLevel:
+                        VGASyncLevel = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.VGAPhase:
+                        VGAPhase = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.ActiveWarp:
+                        ActiveWarp = (WarpMode)dat.GetEnum( typeof(WarpMode) );
+                         break;
+                    case ProjectorCommand.HorzKeystone:
+                         HorzKeystone = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.VertKeystone:
+                         VertKeystone = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.HorzPinBarrel:
+                        HorzPinBarrel = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.VertPinBarrel:
+                        VertPinBarrel = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.Rotation:
+                        Rotation = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.UpperLeftX:
+                         _4cornerUL.X = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.UpperLeftY:
+                         _4cornerUL.Y = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.UpperRightX:
+                         _4cornerUR.X = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.UpperRightY:
+                         _4cornerUR.Y = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.LowerLeftX:
+                         _4cornerLL.X = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.LowerLeftY:
+                         _4cornerLL.Y = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.LowerRightX:
+                         _4cornerLR.X = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.LowerRightY:
+                         _4cornerLR.Y = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.ArcTop:
+                        ArcTop = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.ArcBottom:
+                        ArcBottom = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.ArcLeft:
+                        ArcLeft = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.ArcRight:
+                        ArcRight = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.WarpFilter:
+                        WarpFilter = (WarpFilter)dat.GetEnum(typeof(WarpFilter));
+                            break;
+                    case ProjectorCommand.WarpHFilter:
+                        WarpHFilter = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.WarpVFilter:
+                        WarpVFilter = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.Format3D:
+                         Format3D = (Format3D)dat.GetEnum(typeof(Format3D));
+                         break;
+                    case ProjectorCommand.DarkTime3D:
+                         DarkTime3D = (DarkTime3D)dat.GetEnum( typeof(DarkTime3D) );
+                         break;
+                    case ProjectorCommand.Dominance3D:
+                         Dominance3D = (Dominance3D)dat.GetEnum( typeof(Dominance3D) );
+                         break;
+                    case ProjectorCommand.SyncOffset3D:
+                         SynchOffset3D = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.SyncRef3D:
+                         SyncRef3D = (SyncRef3D)dat.GetEnum(typeof(SyncRef3D));
+                         break;
+                    case ProjectorCommand.DLPlink3D:
+                         DLPlink3D = dat.GetBoolValue();
+                         break;
+                    case ProjectorCommand.EdgeBlendStatus:
+                         EdgeBlendStatus = dat.GetBoolValue();
+                         break;
+                    case ProjectorCommand.EdgeBlendAlignPattern:
+                         EdgeBlendAlignPattern = dat.GetBoolValue();
+                         break;
+                    case ProjectorCommand.EdgeBlendLeft:
+                         EdgeBlendLeft = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.EdgeBlendTop:
+                         EdgeBlendTop = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.EdgeBlendRight:
+                         EdgeBlendRight = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.EdgeBlendBottom:
+                         EdgeBlendBottom = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.EdgeBlendBluTop:
+                         EdgeBlendBluTop = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.EdgeBlendBluBottom:
+                         EdgeBlendBluBottom = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.EdgeBlendBluLeft:
+                         EdgeBlendBluLeft = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.EdgeBlendBluRight:
+                         EdgeBlendBluRight = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.EdgeBlendBluRed:
+                         EdgeBlendBluRed = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.EdgeBlendBluGreen:
+                         EdgeBlendBluGreen = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.EdgeBlendBluBlue:
+                         EdgeBlendBluBlue = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.EdgeBlendBluAll:
+                         EdgeBlendBluAll = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.EdgeBlendLeftStart:
+                         EdgeBlendLeftStart = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.EdgeBlendRightStart:
+                         EdgeBlendRightStart = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.EdgeBlendTopStart:
+                         EdgeBlendTopStart = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.EdgeBlendBottomStart:
+                         EdgeBlendBottomStart = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.Sharpness:
+                         Sharpness = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.NoiseReduction:
+                         NoiseReduction = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.BlankingTop:
+                         BlankingTop = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.BlankingBottom:
+                         BlankingBottom = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.BlankingLeft:
+                         BlankingLeft = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.BlankingRight:
+                         BlankingRight = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.RecallPreset:
+                         RecallPreset = (MemoryPreset)dat.GetEnum( typeof(MemoryPreset) );
+                         break;
+                    case ProjectorCommand.OSDLanguage:
+                         OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage));
+                         break;
+                    case ProjectorCommand.OSDMenuPosition:
+                         OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition));
+                         break;
+                    case ProjectorCommand.OSDTransparency:
+                         OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency));
+                         break;
+                    case ProjectorCommand.OSDTimer:
+                         OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer));
+                         break;
+                    case ProjectorCommand.OSDRotation:
+                         OSDRotation = (OSDRotation) dat.GetEnum(typeof(OSDRotation));
+                         break;
+                    case ProjectorCommand.OSDMessageBox:
+                         OSDMessageBox = dat.GetBoolValue();
+                        break;
+                    case ProjectorCommand.Orientation:
+                         Orientation = (Orientation)dat.GetEnum(typeof(Orientation));
+                         break;
+                    case ProjectorCommand.StartupLogo:
+                         StartupLogo = (StartupLogo)dat.GetEnum( typeof(StartupLogo) );
+                         break;
+                    case ProjectorCommand.NoSignalLightOff:
+                         NoSignalLightOff = (NoSignalLightOff)dat.GetEnum( typeof(NoSignalLightOff) );
+                         break;
+                    case ProjectorCommand.BlankScreen:
+                         BlankScreen = (BlankScreen)dat.GetEnum( typeof(BlankScreen) );
+                         break;
+                    case ProjectorCommand.Trigger1:
+                         Trigger1 = (Trigger)dat.GetEnum( typeof(Trigger) );
+                         break;
+                    case ProjectorCommand.Trigger2:
+                         Trigger2 = (Trigger)dat.GetEnum( typeof(Trigger) );
+                         break;
+                    case ProjectorCommand.AutoSource:
+                         AutoSource = dat.GetBoolValue();
+                         break;
+                    case ProjectorCommand.WarpCustomMode:
+                         WarpCustomMode = (WarpCustomMode2)dat.GetEnum(typeof(WarpCustomMode2));
+                         break;
+                    case ProjectorCommand.CustomMask:
+                         CustomMask = (CustomMask)dat.GetEnum(typeof(CustomMask));
+                         break;
+                    case ProjectorCommand.ScreenSetting:
+                         ScreenSetting = (ScreenSetting)dat.GetEnum(typeof(ScreenSetting));
+                         break;
+                    case ProjectorCommand.HighAltitude:
+                         HighAltitude = (Altitude)dat.GetEnum( typeof(Altitude) );
+                         break;
+                    case ProjectorCommand.StandbyMode:
+                         StandbyMode = (StandbyModeMV)dat.GetEnum(typeof(StandbyModeMV));
+                         break;
+                    case ProjectorCommand.ImageLatency:
+                         ImageLatency = (ImageLatency)dat.GetEnum(typeof(ImageLatency));
+                         break;
+                    case ProjectorCommand.PicMuteConfig:
+                         PicMuteConfig = (PicMuteConfig)dat.GetEnum(typeof(PicMuteConfig));
+                    break;
+                    case ProjectorCommand.LanMode:
+                         NetworkMode = (NetworkMode)dat.GetEnum(typeof(NetworkMode));
+                         break;
+                    case ProjectorCommand.LanIP:
+                         LanIP = dat.GetStringValue();
+                         break;
+                    case ProjectorCommand.LanSubnetMask:
+                         LanSubnet = dat.GetStringValue();
+                         break;
+                    case ProjectorCommand.LanGateway:
+                         LanGateway = dat.GetStringValue();
+                         break;
+                    case ProjectorCommand.LanDNS:
+                         LanDNS = dat.GetStringValue();
+                         break;
+                    case ProjectorCommand.LanDHCP:
+                         LanDHCP = dat.GetBoolValue();
+                         break;
+                    case ProjectorCommand.LanAmxControl:
+                         LanAmxControl = dat.GetBoolValue();
+                         break;
+                    // The MAC value is not taken from replies, so MAC is left unchanged.
+                    case ProjectorCommand.LanMAC:
+                         break;
+                    case ProjectorCommand.ShutterActive:
+                         ShutterActive = dat.GetBoolValue();
+                         break;
+                    case ProjectorCommand.Shutter:
+                    // Both commands set the shutter through PictureMute.
+                    case ProjectorCommand.PictureMute:
+                         PictureMute = dat.GetBoolValue();
+                         break;
+                    case ProjectorCommand.Power:
+                        Power = dat.GetBoolValue();
+                        break;
+                    case ProjectorCommand.ActiveSource:
+                        ActiveSource = dat.GetStringValue();
+                        break;
+                    case ProjectorCommand.SoftVersion:
+                        SoftVersion = dat.GetStringValue();
+                        break;
+                    case ProjectorCommand.Signal:
+                        Signal = dat.GetStringValue();
+                        break;
+                    case ProjectorCommand.HorizontalRate:
+                        HRefresh  = dat.GetStringValue();
+                        break;
+                    case ProjectorCommand.VerticalRate:
+                        VRefresh  = dat.GetStringValue();
+                        break;
+                    case ProjectorCommand.PixelClock:
+                        PixelClock = dat.GetStringValue();
+                        break;
+                    case ProjectorCommand.TotalHours:
+                         TotalHours = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.ACvoltage:
+                        ACVoltage = dat.GetStringValue();
+                        break;
+                    case ProjectorCommand.AtmosAltitude:
+                        AtmosAltitude = dat.GetStringValue();
+                        break;
+                    case ProjectorCommand.AtmosPressure:
+                        AtmosPressure = dat.GetStringValue();
+                        break;
+                    case ProjectorCommand.TiltDegree:
+                        TiltDegree = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.PortraitDegree:
+                        PortraitDegree = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.Tilt:
+                         Tilt = (Tilt)dat.GetEnum( typeof(Tilt) );
+                         break;
+                    case ProjectorCommand.AltitudeInfo:
+                         AltitudeInfo = (AltitudeInfoMV)dat.GetEnum( typeof(AltitudeInfoMV) );
+                         break;
+                    case ProjectorCommand.LaserPowerInfo:
+                        LaserPowerInfo = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.PowerInTemp:
+                         PowerInTemp = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.RadiatorInTemp:
+                         RadiatorInTemp = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.DMDTemp:
+                         DMDTemp = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.LaserBank1Temp:
+                         LaserBank1Temp = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.LaserBank2Temp:
+                         LaserBank2Temp = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.WaterPumpSpeed:
+                         WaterPumpSpeed = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.WaterPumpSpeed2:
+                         WaterPumpSpeed2 = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.FanSpeed1_4:
+                         FanSpeed1_4 = dat.GetStringValue();
+                         break;
+                    case ProjectorCommand.FanSpeed5_8:
+                         FanSpeed5_8 = dat.GetStringValue();
+                         break;
+                    case ProjectorCommand.FanSpeed9_12:
+                         FanSpeed9_12 = dat.GetStringValue();
+                         break;
+                    case ProjectorCommand.FanSpeed13_16:
+                         FanSpeed13_16 = dat.GetStringValue();
+                         break;
+                    case ProjectorCommand.FanSpeed17_20:
+                         FanSpeed17_20 = dat.GetStringValue();
+                         break;
+                    case ProjectorCommand.FanSpeed21_24:
+                         FanSpeed21_24 = dat.GetStringValue();
+                         break;
+                    case ProjectorCommand.DMDTemp_Hot:
+                         DMDTempHot = dat.GetStringValue();
+                         break;
+                    case ProjectorCommand.PWNbr1Temp:
+                         PWNbr1Temp = dat.GetStringValue();
+                         break;
+                    case ProjectorCommand.PWNbr2Temp:
+                         PWNbr2Temp = dat.GetStringValue();
+                         break;
+                    case ProjectorCommand.ErrorStatus:
+                         ErrorStatus = (ErrorStatus)dat.GetEnum(typeof(ErrorStatus));
+                         // An error code only has meaning while the status is AlarmError. Any
+                         // other status zeroes it, so an old code is not shown once the alarm
+                         // clears.
+                         if(ErrorStatus != ErrorStatus.AlarmError)
+                              ErrorCode = 0;
+                         break;
+                    case ProjectorCommand.ErrorCode:
+                         ErrorCode = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.IREnable:
+                        IREnable = dat.GetBoolValue();
+                        break;
+                    case ProjectorCommand.IRCode:
+                        IRCode = dat.GetIntegerValue();
+                        break;
+                    case ProjectorCommand.PipMode:
+                        PipMode = dat.GetBoolValue();
+                        break;
+                    case ProjectorCommand.PipInput:
+                         PipInput = (PipInputMV)dat.GetEnum(typeof(PipInputMV));
+                        break;
+                    case ProjectorCommand.PipPosition:
+                        PipPosition = (PipPosition)dat.GetEnum(typeof(PipPosition));
+                        break;
+                    case ProjectorCommand.AutoPowerOn:
+                         AutoPowerOn = dat.GetBoolValue();
+                         break;
+                    case ProjectorCommand.AutoPowerOff:
+                         AutoPowerOff = dat.GetBoolValue();
+                         break;
+                    case ProjectorCommand.SchedulePower:
+                         SchedulePower = dat.GetBoolValue();
+                         break;
+                    case ProjectorCommand.Schedule1OnDay:
+                         // A null from the parser means the days text could not be read. The
+                         // previous value is kept rather than being wiped to null.
+                         Schedule1OnDay = dat.GetDaysValue() ?? Schedule1OnDay;
+                         break;
+                    case ProjectorCommand.Schedule1OnTime:
+                         // The same rule applies here: an unreadable time leaves the stored
+                         // schedule time unchanged.
+                         Schedule1OnTime = dat.GetTimeValue() ?? Schedule1OnTime;
+                         break;
+                    case ProjectorCommand.Schedule1OffDay:
+                         Schedule1OffDay = dat.GetDaysValue() ?? Schedule1OffDay;
+                         break;
+                    case ProjectorCommand.Schedule1OffTime:
+                         Schedule1OffTime = dat.GetTimeValue() ?? Schedule1OffTime;
+                         break;
+                    case ProjectorCommand.Schedule2OnDay:
+                         Schedule2OnDay = dat.GetDaysValue() ?? Schedule2OnDay;
+                         break;
+                    case ProjectorCommand.Schedule2OnTime:
+                         Schedule2OnTime = dat.GetStringValue() ?? Schedule2OnTime;
+                         break;
+                    case ProjectorCommand.Schedule2OffDay:
+                         Schedule2OffDay = dat.GetDaysValue() ?? Schedule2OffDay;
+                         break;
+                    case ProjectorCommand.Schedule2OffTime:
+                         Schedule2OffTime = dat.GetTimeValue() ?? Schedule2OffTime;
+                         break;
+                    case ProjectorCommand.ClockDate:
+                         // An unreadable date leaves Date unchanged, because of the null fallback.
+                         Date = dat.GetDateValue() ?? Date;
+                         break;
+                    case ProjectorCommand.ClockTime:
+                         // An unreadable clock time leaves Time unchanged.
+                         Time = dat.GetTimeValue() ?? Time;
+                         break;
+                    case ProjectorCommand.TimeZone:
+                         TimeZone = dat.GetIntegerValue();
+                         break;
+                    case ProjectorCommand.EdidModeHdmi:
+                         EdidModeHdmi = (EdidMode)dat.GetEnum(typeof(EdidMode));
+                        break;
+                    case ProjectorCommand.EdidModeHdmi2:
+                         EdidModeHdmi2 = (EdidMode)dat.GetEnum(typeof(EdidMode));
+                        break;
+                    case ProjectorCommand.EdidModeDp:
+                         EdidModeDp = (EdidMode)dat.GetEnum(typeof(EdidMode));
+                        break;
+                    case ProjectorCommand.EdidModeHdbt:
+                         EdidModeHdbt = (EdidMode)dat.GetEnum(typeof(EdidMode));
+                        break;
+                    case ProjectorCommand.ConstantBrightnessState:
+                        ConstantBrightnessState = dat.GetIntegerValue();
+                        break;
+                    default:
+                         if( ProjectorCommands.IsAction( dat.Command ) )
+                         {
+                              break;
+                         }
+                         found = false;
+                         break;
+               }
+
+               return found;
+          }
+
+          /// <summary>
+          /// This handles commands that have no stored parameter.
+          /// </summary>
+          public override bool ExeCommandOnly( DataPacket packet )
+          {
+               if (packet == null) return false;
+
+               packet.ResetParseError();
+               bool found = true;
+
+               // Only power on and power off change local state. Every other command packet passes
+               // through with found still true.
+               switch (packet.Command)
+               {
+                    case ProjectorCommand.PowerOn:
+                        // Powering on sets a fixed signal text and an error status on this object,
+                        // the same values the simulated projector starts with.
+                        ErrorStatus = ErrorStatus.Error;
+                        Signal = "1920x1200@60Hz RB";
+                        break;
+                    case ProjectorCommand.PowerOff:
+                        // Powering off clears the error status and empties the signal text.
+                        ErrorStatus = ErrorStatus.None;
+                        Signal = string.Empty;
+                        break;                    
+               }
+
+               // The reply value is always an empty string, whatever the command was.
+               packet.SetValue(string.Empty);
+               return found;
+          }
+          #endregion
+
+          protected override void OnCommandSent(object sender, ConnectionDataEventArgs e)
+          {
+               // Only replies that carry data and are not errors are copied into local state. An
+               // error reply never overwrites the cached values.
+               if (e.Response.IsDataPacket && !e.Response.IsError)
+               {
+                    // Each successful reply is fed back through SetCommandValue, so the properties
+                    // mirror what the projector last reported.
+                    SetCommandValue(e.Response);
+               }
+               // The base handler runs after the local state is updated, so anything it raises
+               // already sees the new values.
+               base.OnCommandSent(sender, e);
+          }
+
+          public override Dictionary<ProjectorCommand, ParameterInfo> GetParameterDictionary()
+          {
+               return ProjectorParameters.Parameters;
+          }
+
+          public override List<ProjectorCommand> GetCategoryParameters(CommandCategory category)
+          {
+               List<ProjectorCommand> ret = null;
+
+               if (category == CommandCategory.Call)
+               {
+                    // The Call category lists parameters only while the projector is powered. When
+                    // it is off, ret stays null and null is returned.
+                    if( GetPowerStatus() )
+                    {
+                         ret = new List<ProjectorCommand>(  new ProjectorCommand[]{ 
+                              ProjectorCommand.Input,
+                              ProjectorCommand.EdgeBlendStatus,
+                              ProjectorCommand.Format3D
+                              } );
+                    }
+               }
+               else if (category == CommandCategory.PictureImg)
+               {
+                    ret = ProjectorParameters.GetParameters(CommandCategory.PictureImg);
+               }
+               else if (category == CommandCategory.PictureAll)
+               {
+                    // PictureAll is the PictureImg list followed by the PictureAll list, so image
+                    // settings come first.
+                    ret = ProjectorParameters.GetParameters(CommandCategory.PictureImg);
+                    ret.AddRange(ProjectorParameters.GetParameters(CommandCategory.PictureAll));
+               }
+               else if (category == CommandCategory.PictureExt)
+               {
+                    ret = ProjectorParameters.GetParameters(CommandCategory.PictureExt);
+               }
+               else if (category == CommandCategory.DataAdjust)
+               {
+                    ret = ProjectorParameters.GetParameters(CommandCategory.DataAdjust);
+                    // ErrorCode is taken out of the data-adjust read set, so it is read separately
+                    // and not as part of this group.
+                    ret.Remove( ProjectorCommand.ErrorCode );
+               }
+               else if (category == CommandCategory.Source)
+               {
+                    ret = ProjectorParameters.GetParameters(CommandCategory.Source);
+               }
+               else if (category == CommandCategory.WarpDataAll)
+               {
+                    // Warp data also carries the edge-blend and colour-management parameters, so
+                    // these three sets are read or written together.
+                    ret = ProjectorParameters.GetParameters(CommandCategory.WarpDataAll);
+                    ret.AddRange(ProjectorParameters.GetParameters(CommandCategory.EdgeBlend));
+                    ret.AddRange(ProjectorParameters.GetParameters(CommandCategory.ColorMgt));
+               }
+               else if (category == CommandCategory.Config)
+               {
+                    ret = ProjectorParameters.GetParameters(CommandCategory.Config);
+
+                    if (NetworkMode == NetworkMode.DHCP)
+                    {
+                         ret.Remove( ProjectorCommand.LanAmxControl );     // not AMX compatible. Only in manual mode
+                         ret.Remove( ProjectorCommand.LanDHCP );           // no need to get this if we're in DHCP mode - it can only be off if we're manual
+                    }
+               }
+               else if (category == CommandCategory.None)
+               {
+                    // The None category gives an empty list, not null.
+                    ret = new List<ProjectorCommand>();
+               }
+               else ret = ProjectorParameters.GetParameters(category);
+
+               return ret;
+          }
+
+          public override List<ProjectorCommand> GetParameters(ParameterFlags flags)
+          {
+               return ProjectorParameters.GetParameters(flags);
+          }
+
+          protected override DataPacket[] CreateReadPackets(ProjectorCommand[] parameters)
+          {
+               List<DataPacket> packets = new List<DataPacket>();
+               for (int i = 0; i < parameters.Length; i++)
+               {
+                    // The indexer throws KeyNotFoundException if a command is missing from the
+                    // parameter table.
+                    ParameterInfo info = ProjectorParameters.Parameters[parameters[i]];
+
+                    // Write-only parameters cannot be read back, so no read packet is built for
+                    // them.
+                    if (!info.WriteOnly)
+                    {
+                         // Each packet is addressed with this projector's MAC.
+                         packets.Add(new DataPacket(info.Command, MAC));
+                    }
+               }
+
+               return packets.ToArray();
+          }
+
+          protected override DataPacket[] CreateWritePackets(ProjectorCommand[] parameters)
+          {
+               List<DataPacket> packets = new List<DataPacket>();
+               int count = 0;
+               while (count < parameters.Length)
+               {
+                    ParameterInfo info = ProjectorParameters.Parameters[parameters[count]];
+
+                    // Read-only parameters assert in debug builds and are skipped, so no write
+                    // packet is built for them.
+                    if (info.ReadOnly)
+                    {
+                         Debug.Assert(false, "Assert: Can't write to read-only parameter for :" + info.Command.ToString());
+                    }
+                    else
+                    {
+                         // The packet is filled from the current property values before it is
+                         // sent.
+                         DataPacket packet = new DataPacket(info.Command, MAC);
+                         // GetCommandValue sets the packet's command to None when it has no value
+                         // for it on a real projector. Such packets are dropped here, so one
+                         // unknown parameter does not put an empty write on the wire.
+                         GetCommandValue(packet);
+                         if (packet.Command != ProjectorCommand.None)
+                              packets.Add(packet);
+                    }
+                    count++;
+               }
+               return packets.ToArray();
+          }
+
+          public override void SaveSettings(string fileName)
+          {
+               ProjectorBackupFile file = new ProjectorBackupFile(fileName);
+               file.SaveSettings(this);
+          }
+
+          public override void RestoreSettings(string fileName)
+          {
+               ProjectorBackupFile file = new ProjectorBackupFile(fileName);
+               file.RestoreSettings(this);
+          }
+
+          /// <summary>
+          /// Only power and shutter are taken from a status poll. Every other setting needs its own
+          /// read.
+          /// </summary>
+          protected override void GetStatusSettings(ProjectorStatus status)
+          {
+               Power = status.Power;
+               Shutter = status.Shutter;
+          }
+
+          /// <summary>
+          /// This is an alias of the base Shutter flag, so setting either one changes both.
+          /// </summary>
+          public bool PictureMute
+          {
+               get { return Shutter; }
+               set { Shutter = value; }
+          }
+
+          public bool GetPowerStatus()
+          {
+               return Power;
+          }
+
+          public bool ShutterActive { get; set; }
+
+          /// <summary>
+          /// The lamp count comes from the model information, not from a reply.
+          /// </summary>
+          public override int LampCount
+          {
+               get { return this.Information.Status.LampCount; }
+          }
+
+          public LaserMode LaserMode { get; set; }
+          public int LaserPower { get; set; }
+          /// <summary>
+          /// The setter is private: this value changes only through SetCommandValue or the
+          /// simulated values.
+          /// </summary>
+          public string LaserHours { get; private set; }
+          public bool ConstantBrightness { get; set; }
+          public Dominance3D Dominance3D { get; set; }
+          public Format3D Format3D { get; set; }
+          public DarkTime3D DarkTime3D { get; set; }
+          public SyncRef3D SyncRef3D { get; set; }
+          public int SynchOffset3D { get; set; }
+          public bool DLPlink3D { get; set; }
+          /// <summary>
+          /// This hides the base Input with the model's own input enum. Code that calls through the
+          /// base type sees the other property.
+          /// </summary>
+          public new InputMV Input { get; set; }
+          public TestPattern2 TestPattern { get; set; }
+          public ColorTemp ColorTemp { get; set; }
+          public ColorMode ColorMode { get; set; }
+          public ColorMax ColorMax { get; set; }
+          public AspectRatio AspectRatio { get; set; }
+          public Orientation Orientation { get; set; }
+          public Point Corner4UL
+          {
+               get { return _4cornerUL; }
+               set { _4cornerUL = value; }
+          }
+          public Point Corner4UR
+          {
+               get { return _4cornerUR; }
+               set { _4cornerUR = value; }
+          }
+          public Point Corner4LL
+          {
+               get { return _4cornerLL; }
+               set { _4cornerLL = value; }
+          }
+          public Point Corner4LR
+          {
+               get { return _4cornerLR; }
+               set { _4cornerLR = value; }
+          }
+          public int Brightness { get; set; }
+          public int Contrast { get; set; }
+          public Gamma Gamma { get; set; }
+          public int Hue { get; set; }
+          public int Saturation { get; set; }
+          public int Sharpness { get; set; }
+          public int RedLift { get; set; }
+          public int GreenLift { get; set; }
+          public int BlueLift { get; set; }
+          public int RedGain { get; set; }
+          public int GreenGain { get; set; }
+          public int BlueGain { get; set; }
+          public int HorzKeystone { get; set; }
+          public int VertKeystone { get; set; }
+          public int HorzPinBarrel { get; set; }
+          public int VertPinBarrel { get; set; }
+          public int Rotation { get; set; }
+          public bool EdgeBlendStatus { get; set; }
+          public bool EdgeBlendAlignPattern { get; set; }
+          public int EdgeBlendTop { get; set; }
+          public int EdgeBlendBottom { get; set; }
+          public int EdgeBlendLeft { get; set; }
+          public int EdgeBlendRight { get; set; }
+          public int EdgeBlendBluTop { get; set; }
+          public int EdgeBlendBluBottom { get; set; }
+          public int EdgeBlendBluLeft { get; set; }
+          public int EdgeBlendBluRight { get; set; }
+          public int EdgeBlendBluRed { get; set; }
+          public int EdgeBlendBluBlue { get; set; }
+          public int EdgeBlendBluGreen { get; set; }
+          public int EdgeBlendBluAll { get; set; }
+          public int EdgeBlendTopStart { get; set; }
+          public int EdgeBlendBottomStart { get; set; }
+          public int EdgeBlendLeftStart { get; set; }
+          public int EdgeBlendRightStart { get; set; }
+          public int EdgeBlendGammaAdjust { get; set; }
+          public int EdgeBlendBluGammaAdjust { get; set; }
+          public Overscan OverScan { get; set; }
+          public int BlankingTop{ get; set; }
+          public int BlankingBottom{ get; set; }
+          public int BlankingLeft{ get; set; }
+          public int BlankingRight{ get; set; }
+          public int VGATracking { get; set; }
+          public int VGASyncLevel { get; set; }
+          public int VGAPhase { get; set; }
+          public ColorSpace ColorSpace { get; set; }
+          public Altitude HighAltitude { get; set; }
+          public BlankScreen BlankScreen { get; set; }
+          public StartupLogo StartupLogo { get; set; }
+          public Trigger Trigger1 { get; set; }
+          public Trigger Trigger2 { get; set; }
+          public bool AutoSource { get; set; }
+          public bool IREnable { get; set; }
+          public int IRCode { get; set; }
+          public OSDLanguage OSDLanguage { get; set; }
+          public OSDMenuPosition OSDMenuPos { get; set; }
+          public OSDTransparency OSDTransparency { get; set; }
+          public OSDTimer OSDTimer { get; set; }
+          public OSDRotation OSDRotation { get; set; }
+          public bool OSDMessageBox { get; set; }
+          public NetworkMode NetworkMode { get; set; }
+          public bool LanAmxControl { get; set; }
+          public MemoryPreset RecallPreset { get; set; }
+          /// <summary>
+          /// The getter is private: the preset is read only inside this class, when a write packet
+          /// is filled.
+          /// </summary>
+          public MemoryPreset SavePreset { private get; set; }
+          /// <summary>
+          /// Status text such as this is set only by replies or by the simulated projector.
+          /// </summary>
+          public string ActiveSource { get; private set; }
+          public string Signal { get; private set; }
+          public string HRefresh { get; private set; }
+          public string VRefresh { get; private set; }
+          public string PixelClock { get; private set; }
+          public int TotalHours { get; private set; }
+          public string SoftVersion { get; private set; }
+          public bool Freeze { get; set; }
+          public bool AutoTestPattern { get; set; }
+          // MVisionV3
+          public WarpMode ActiveWarp { get; set; }
+          public PicMode PictureMode { get; set; }
+          public bool DynamicBlack { get; set; }
+          public LightOffTimer LightOffTimer { get; set; }
+          public int NoiseReduction { get; set; }
+          public ScreenSetting ScreenSetting { get; set; }
+          public bool PipMode { get; set; }
+          public PipInputMV PipInput { get; set; }
+          public PipPosition PipPosition { get; set; }
+          public string ACVoltage { get; set; }
+          public string AtmosAltitude { get; set; }
+          public string AtmosPressure { get; set; }
+          public ErrorStatus ErrorStatus { get; set; }
+          public int ErrorCode { get; set; }
+          public int TiltDegree { get; set; }
+          public int PortraitDegree { get; set; }
+          public Tilt Tilt { get; set; }
+          public AltitudeInfoMV AltitudeInfo { get; set; }
+          public int LaserPowerInfo { get; set; }
+          public int PowerInTemp { get; private set; }
+          public int RadiatorInTemp { get; private set; }
+          public int DMDTemp { get; private set; }
+          public int LaserBank1Temp { get; private set; }
+          public int LaserBank2Temp { get; private set; }
+          public int WaterPumpSpeed { get; private set; }
+          public int WaterPumpSpeed2 { get; private set; }
+          public string DMDTempHot { get; private set; }
+          public string PWNbr1Temp { get; private set; }
+          public string PWNbr2Temp { get; private set; }
+          public string FanSpeed1_4 { get; private set; }
+          public string FanSpeed5_8 { get; private set; }
+          public string FanSpeed9_12 { get; private set; }
+          public string FanSpeed13_16 { get; private set; }
+          public string FanSpeed17_20 { get; private set; }
+          public string FanSpeed21_24 { get; private set; }
+          public int HSGHueRed { get; set; }
+          public int HSGHueGreen { get; set; }
+          public int HSGHueBlue { get; set; }
+          public int HSGHueCyan { get; set; }
+          public int HSGHueMagenta { get; set; }
+          public int HSGHueYellow { get; set; }
+          public int HSGSaturationRed { get; set; }
+          public int HSGSaturationGreen { get; set; }
+          public int HSGSaturationBlue { get; set; }
+          public int HSGSaturationCyan { get; set; }
+          public int HSGSaturationMagenta { get; set; }
+          public int HSGSaturationYellow { get; set; }
+          public int HSGGainRed { get; set; }
+          public int HSGGainGreen { get; set; }
+          public int HSGGainBlue { get; set; }
+          public int HSGGainCyan { get; set; }
+          public int HSGGainMagenta { get; set; }
+          public int HSGGainYellow { get; set; }
+          public int HSGWhiteBalanceRed { get; set; }
+          public int HSGWhiteBalanceGreen { get; set; }
+          public int HSGWhiteBalanceBlue { get; set; }
+          // Digital Zoom
+          public int DigitalZoom { get; set; }
+          public int DigitalZoomPan { get; set; }
+          public int DigitalZoomScan { get; set; }
+          public int DigitalZoomPanBoundsLow { get; set; }
+          public int DigitalZoomPanBoundsHigh { get; set; }
+          public int DigitalZoomScanBoundsLow { get; set; }
+          public int DigitalZoomScanBoundsHigh { get; set; }
+          public string Date { get; set; }
+          public string Time { get; set; }
+          public int TimeZone { get; set; }
+          public bool AutoPowerOn { get; set; }
+          public bool AutoPowerOff { get; set; }
+          public bool SchedulePower { get; set; }
+          public string Schedule1OnDay { get; set; }
+          public string Schedule1OnTime { get; set; }
+          public string Schedule1OffDay { get; set; }
+          public string Schedule1OffTime { get; set; }
+          public string Schedule2OnDay { get; set; }
+          public string Schedule2OnTime { get; set; }
+          public string Schedule2OffDay { get; set; }
+          public string Schedule2OffTime { get; set; }
+          // MVisionV4
+          public int ArcTop { get; set; }
+          public int ArcBottom { get; set; }
+          public int ArcLeft { get; set; }
+          public int ArcRight { get; set; }
+          public EdidMode EdidModeHdmi { get; set; }
+          public EdidMode EdidModeHdmi2 { get; set; }
+          public EdidMode EdidModeDp { get; set; }
+          public EdidMode EdidModeHdbt { get; set; }
+          public StandbyModeMV StandbyMode { get; set; }
+          public ImageLatency ImageLatency { get; set; }
+          public WarpCustomMode2 WarpCustomMode { get; set; }
+          public PicMuteConfig PicMuteConfig { get; set; }
+
+          #region IDPIChipsWarpProjector Members
+          public ResFormat DPWarpType
+          {
+               get { return ResFormat.DPfmt; }
+          }
+          #endregion
+
+          /// <summary>
+          /// This exposes NetworkMode as an int for callers that use plain numbers. The value is
+          /// cast in both directions without a range check.
+          /// </summary>
+          public int LanMode
+          {
+               get { return (int)NetworkMode; }
+               set { NetworkMode = (NetworkMode)value; }
+          }
+
+          #region IBlankingMask Members
+          /// <summary>
+          /// The mask slot is the numeric value of CustomMask.
+          /// </summary>
+          public override int MaskSlotID
+          {
+               get { return (int)CustomMask; } 
+          }
+
+          public CustomMask CustomMask
+          {
+               get; set;
+          }
+          #endregion
+
+          #region IGrabHandle Members
+          /// <summary>
+          /// The mask mode always follows DPWarpType.
+          /// </summary>
+          public ResFormat MaskMode
+          {
+               get { return DPWarpType; }
+          }
+
+          #endregion
+
+          #region IPicMuteProjector Members
+
+          /// <summary>
+          /// This projector always reports that its IP address can be set over UDP.
+          /// </summary>
+          public override bool CanSetIPByUDP
+          {
+               get { return true; }
+          }
+
+          public int ConstantBrightnessState { get; set; }
+
+          #endregion
+     }
+}

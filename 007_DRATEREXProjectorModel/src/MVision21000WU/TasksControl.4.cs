@@ -1,0 +1,570 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DRATEREX.Tools;
+using DRATEREX.Controls;
+
+namespace DRATEREX.Projector.Model.MVision21000WU
+{
+	public partial class TasksControl : UserControl, ITasksControl
+	{
+		internal void DisplayTaskPaneParameters(CommandCategory category)
+		{
+			// With no projector selected, nothing is written and the flag is left untouched.
+			if (_selectedProjector == null)
+				return;
+
+			// The flag stays raised while the controls are filled from device values, and it is
+			// cleared only at the end. Every case falls through to the reset below, so a new case
+			// must not return early.
+			_internalChanging = true;
+
+			switch (category)
+			{
+				case CommandCategory.Input:
+					paramInput.Value = (int)_selectedProjector.Input;
+					paramTestPattern.Value = (int)_selectedProjector.TestPattern;
+					break;
+
+				case CommandCategory.Lens:
+					paramLensLock.Value = _selectedProjector.LensLock;
+					paramLensType.Value = (int)_selectedProjector.LensType;
+					// Every lens movement control follows one rule: enabled exactly when the lens
+					// is not locked. The lock checkbox itself stays usable.
+					panelLensFocus.Enabled = !_selectedProjector.LensLock;
+					panelLensSaveRecall.Enabled = !_selectedProjector.LensLock;
+					panelLensZoom.Enabled = !_selectedProjector.LensLock;
+					buttonLensCenter.Enabled = !_selectedProjector.LensLock;
+					buttonLensDown.Enabled = !_selectedProjector.LensLock;
+					buttonLensUp.Enabled = !_selectedProjector.LensLock;
+					buttonLensLeft.Enabled = !_selectedProjector.LensLock;
+					buttonLensRight.Enabled = !_selectedProjector.LensLock;
+					break;
+
+				case CommandCategory.Color:
+					paramColorSpace.Value = (int)_selectedProjector.ColorSpace;
+					paramColorTemp.Value = (int)_selectedProjector.ColorTemp;
+					paramColorMode.Value = (int)_selectedProjector.ColorMode;
+					break;
+
+				case CommandCategory.ColorMax:
+					paramColorMax.Value = (int)_selectedProjector.ColorMax;
+					break;
+
+				case CommandCategory.ManualColorMatchingMcgdConfig:
+					// The device value is clamped into the control's Minimum..Maximum range before
+					// being written. NumericUpDown.Value throws ArgumentOutOfRangeException for
+					// values outside that range. For example, with a range of 0..1 and a reading
+					// of 1.2, the control shows 1. McgdData must hold at least 8 entries, indexed
+					// 0 to 7 in the order G, R, B, W and then x, y.
+					nudMCGDGX.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[0], (float)nudMCGDGX.Maximum), (float)nudMCGDGX.Minimum);
+					nudMCGDGY.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[1], (float)nudMCGDGY.Maximum), (float)nudMCGDGY.Minimum);
+					nudMCGDRX.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[2], (float)nudMCGDRX.Maximum), (float)nudMCGDRX.Minimum);
+					nudMCGDRY.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[3], (float)nudMCGDRY.Maximum), (float)nudMCGDRY.Minimum);
+					nudMCGDBX.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[4], (float)nudMCGDBX.Maximum), (float)nudMCGDBX.Minimum);
+					nudMCGDBY.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[5], (float)nudMCGDBY.Maximum), (float)nudMCGDBY.Minimum);
+					nudMCGDWX.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[6], (float)nudMCGDWX.Maximum), (float)nudMCGDWX.Minimum);
+					nudMCGDWY.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[7], (float)nudMCGDWY.Maximum), (float)nudMCGDWY.Minimum);
+					break;
+
+				case CommandCategory.ManualColorMatchingTcgd1Config:
+					// This uses the same clamping as the MCGD block. Tcgd1Data must hold at least
+					// 14 entries in the order G, R, B, W, M, Y, C and then x, y.
+					nudTCGDGX1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[0], (float)nudTCGDGX1.Maximum), (float)nudTCGDGX1.Minimum);
+					nudTCGDGY1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[1], (float)nudTCGDGY1.Maximum), (float)nudTCGDGY1.Minimum);
+					nudTCGDRX1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[2], (float)nudTCGDRX1.Maximum), (float)nudTCGDRX1.Minimum);
+					nudTCGDRY1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[3], (float)nudTCGDRY1.Maximum), (float)nudTCGDRY1.Minimum);
+					nudTCGDBX1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[4], (float)nudTCGDBX1.Maximum), (float)nudTCGDBX1.Minimum);
+					nudTCGDBY1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[5], (float)nudTCGDBY1.Maximum), (float)nudTCGDBY1.Minimum);
+					nudTCGDWX1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[6], (float)nudTCGDWX1.Maximum), (float)nudTCGDWX1.Minimum);
+					nudTCGDWY1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[7], (float)nudTCGDWY1.Maximum), (float)nudTCGDWY1.Minimum);
+					nudTCGDMX1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[8], (float)nudTCGDMX1.Maximum), (float)nudTCGDMX1.Minimum);
+					nudTCGDMY1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[9], (float)nudTCGDMY1.Maximum), (float)nudTCGDMY1.Minimum);
+					nudTCGDYX1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[10], (float)nudTCGDYX1.Maximum), (float)nudTCGDYX1.Minimum);
+					nudTCGDYY1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[11], (float)nudTCGDYY1.Maximum), (float)nudTCGDYY1.Minimum);
+					nudTCGDCX1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[12], (float)nudTCGDCX1.Maximum), (float)nudTCGDCX1.Minimum);
+					nudTCGDCY1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[13], (float)nudTCGDCY1.Maximum), (float)nudTCGDCY1.Minimum);
+					break;
+
+				case CommandCategory.ManualColorMatchingTcgd2Config:
+					// This mirrors the Tcgd1 block index for index. Tcgd2Data must hold at least
+					// 14 entries.
+					nudTCGDGX2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[0], (float)nudTCGDGX2.Maximum), (float)nudTCGDGX2.Minimum);
+					nudTCGDGY2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[1], (float)nudTCGDGY2.Maximum), (float)nudTCGDGY2.Minimum);
+					nudTCGDRX2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[2], (float)nudTCGDRX2.Maximum), (float)nudTCGDRX2.Minimum);
+					nudTCGDRY2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[3], (float)nudTCGDRY2.Maximum), (float)nudTCGDRY2.Minimum);
+					nudTCGDBX2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[4], (float)nudTCGDBX2.Maximum), (float)nudTCGDBX2.Minimum);
+					nudTCGDBY2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[5], (float)nudTCGDBY2.Maximum), (float)nudTCGDBY2.Minimum);
+					nudTCGDWX2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[6], (float)nudTCGDWX2.Maximum), (float)nudTCGDWX2.Minimum);
+					nudTCGDWY2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[7], (float)nudTCGDWY2.Maximum), (float)nudTCGDWY2.Minimum);
+					nudTCGDMX2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[8], (float)nudTCGDMX2.Maximum), (float)nudTCGDMX2.Minimum);
+					nudTCGDMY2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[9], (float)nudTCGDMY2.Maximum), (float)nudTCGDMY2.Minimum);
+					nudTCGDYX2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[10], (float)nudTCGDYX2.Maximum), (float)nudTCGDYX2.Minimum);
+					nudTCGDYY2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[11], (float)nudTCGDYY2.Maximum), (float)nudTCGDYY2.Minimum);
+					nudTCGDCX2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[12], (float)nudTCGDCX2.Maximum), (float)nudTCGDCX2.Minimum);
+					nudTCGDCY2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[13], (float)nudTCGDCY2.Maximum), (float)nudTCGDCY2.Minimum);
+					break;
+
+				case CommandCategory.ManualColorMatching:
+					paramAutoTestPattern.Value = _selectedProjector.AutoTestPattern;
+					paramColorBlueGain.Value = _selectedProjector.HSGGainBlue;
+					paramColorBlueHue.Value = _selectedProjector.HSGHueBlue;
+					paramColorBlueSaturation.Value = _selectedProjector.HSGSaturationBlue;
+					paramColorCyanGain.Value = _selectedProjector.HSGGainCyan;
+					paramColorCyanHue.Value = _selectedProjector.HSGHueCyan;
+					paramColorCyanSaturation.Value = _selectedProjector.HSGSaturationCyan;
+					paramColorGreenGain.Value = _selectedProjector.HSGGainGreen;
+					paramColorGreenHue.Value = _selectedProjector.HSGHueGreen;
+					paramColorGreenSaturation.Value = _selectedProjector.HSGSaturationGreen;
+					paramColorMagentaGain.Value = _selectedProjector.HSGGainMagenta;
+					paramColorMagentaHue.Value = _selectedProjector.HSGHueMagenta;
+					paramColorMagentaSaturation.Value = _selectedProjector.HSGSaturationMagenta;
+					paramColorRedGain.Value = _selectedProjector.HSGGainRed;
+					paramColorRedHue.Value = _selectedProjector.HSGHueRed;
+					paramColorRedSaturation.Value = _selectedProjector.HSGSaturationRed;
+					paramColorYellowGain.Value = _selectedProjector.HSGGainYellow;
+					paramColorYellowHue.Value = _selectedProjector.HSGHueYellow;
+					paramColorYellowSaturation.Value = _selectedProjector.HSGSaturationYellow;
+					paramColorWBBlue.Value = _selectedProjector.HSGWhiteBalanceBlue;
+					paramColorWBGreen.Value = _selectedProjector.HSGWhiteBalanceGreen;
+					paramColorWBRed.Value = _selectedProjector.HSGWhiteBalanceRed;
+					break;
+
+				case CommandCategory.LiftsAndGains:
+					paramRedGain.Value = _selectedProjector.RedGain;
+					paramGreenGain.Value = _selectedProjector.GreenGain;
+					paramBlueGain.Value = _selectedProjector.BlueGain;
+					paramRedLift.Value = _selectedProjector.RedLift;
+					paramGreenLift.Value = _selectedProjector.GreenLift;
+					paramBlueLift.Value = _selectedProjector.BlueLift;
+					break;
+
+				case CommandCategory.Picture:
+					paramBrightness.Value = _selectedProjector.Brightness;
+					paramContrast.Value = _selectedProjector.Contrast;
+					paramGamma.Value = (int)_selectedProjector.Gamma;
+					paramHue.Value = _selectedProjector.Hue;
+					paramSaturation.Value = _selectedProjector.Saturation;
+					paramFreeze.Value = _selectedProjector.Freeze;
+					paramPictureMode.Value = (int)_selectedProjector.PictureMode;
+					paramDynamicBlack.Value = _selectedProjector.DynamicBlack;
+					paramLightOffTimer.Value = (int)_selectedProjector.LightOffTimer;
+					break;
+
+				// LightControl and Driver fill the same laser controls. Driver also refreshes
+				// their enabled state in UpdateTaskPaneUI.
+				case CommandCategory.LightControl:
+				case CommandCategory.Driver:
+					paramLaserMode.Value = (int)_selectedProjector.LaserMode;
+					paramLaserPower.Value = _selectedProjector.LaserPower;
+					paramLaserHours.Value = _selectedProjector.LaserHours;
+					paramConstantBrightness.Value = _selectedProjector.ConstantBrightness;
+					break;
+
+				case CommandCategory.OverScanAndAspectRatio:
+					// Clamps the current pan into the device's reported bounds before it becomes
+					// the slider's start value. For example, with bounds -50..50 and a reported
+					// pan of 70, the start is 50.
+					int overScanPanStart = Math.Max(Math.Min(_selectedProjector.DigitalZoomPan, _selectedProjector.DigitalZoomPanBoundsHigh), _selectedProjector.DigitalZoomPanBoundsLow);
+					// The scan start is clamped the same way as the pan. The lower bound is taken
+					// as the negation of DigitalZoomScanBoundsLow.
+					int overScanScanStart = Math.Max(Math.Min(_selectedProjector.DigitalZoomScan, _selectedProjector.DigitalZoomScanBoundsHigh), -_selectedProjector.DigitalZoomScanBoundsLow);
+
+					// The unbound limits are set before the Value assignments at the end of this
+					// case. The new range must be in place when the pan and scan values are
+					// written.
+					paramDigitalPan.SetUnboundLimits(_selectedProjector.DigitalZoomPanBoundsLow, _selectedProjector.DigitalZoomPanBoundsHigh, overScanPanStart);
+					paramDigitalScan.SetUnboundLimits(_selectedProjector.DigitalZoomScanBoundsLow, _selectedProjector.DigitalZoomScanBoundsHigh, overScanScanStart);
+
+					paramOverscan.Value = (int)_selectedProjector.OverScan;
+					paramAspectRatio.Value = (int)_selectedProjector.AspectRatio;
+					paramDigitalZoom.Value = _selectedProjector.DigitalZoom;
+					paramDigitalPan.Value = _selectedProjector.DigitalZoomPan;
+					paramDigitalScan.Value = _selectedProjector.DigitalZoomScan;
+					break;
+
+				case CommandCategory.HDMIConfig:
+					paramEdidModeHdmi.Value = (int)_selectedProjector.EdidModeHdmi;
+					paramEdidModeHdmi2.Value = (int)_selectedProjector.EdidModeHdmi2;
+					paramEdidModeDp.Value = (int)_selectedProjector.EdidModeDp;
+					paramEdidModeHdbt.Value = (int)_selectedProjector.EdidModeHdbt;
+					break;
+
+				// VGAConfig and VGA_02_VOWON have no values to fill here.
+				case CommandCategory.VGAConfig:
+					break;
+
+				case CommandCategory.VGA_01_VOIP:
+					paramVGATracking.Value = _selectedProjector.VGATracking;
+					paramVGASyncLevel.Value = _selectedProjector.VGASyncLevel;
+					paramVGAPhase.Value = _selectedProjector.VGAPhase;
+					break;
+
+				case CommandCategory.VGA_02_VOWON:
+					break;
+
+				case CommandCategory.Warp:
+					cboWarpMode.Value = (int)_selectedProjector.ActiveWarp;
+					paramCustomWarp.Value = (int)_selectedProjector.WarpCustomMode;
+					paramHKeystone.Value = _selectedProjector.HorzKeystone;
+					paramVKeystone.Value = _selectedProjector.VertKeystone;
+					paramRotation.Value = _selectedProjector.Rotation;
+					paramHorzPinBarrel.Value = _selectedProjector.HorzPinBarrel;
+					paramVertPinBarrel.Value = _selectedProjector.VertPinBarrel;
+					param4CornerULX.Value = _selectedProjector.Corner4UL.X;
+					param4CornerULY.Value = _selectedProjector.Corner4UL.Y;
+					param4CornerURX.Value = _selectedProjector.Corner4UR.X;
+					param4CornerURY.Value = _selectedProjector.Corner4UR.Y;
+					param4CornerLLX.Value = _selectedProjector.Corner4LL.X;
+					param4CornerLLY.Value = _selectedProjector.Corner4LL.Y;
+					param4CornerLRX.Value = _selectedProjector.Corner4LR.X;
+					param4CornerLRY.Value = _selectedProjector.Corner4LR.Y;
+					paramArcTop.Value = _selectedProjector.ArcTop;
+					paramArcBottom.Value = _selectedProjector.ArcBottom;
+					paramArcLeft.Value = _selectedProjector.ArcLeft;
+					paramArcRight.Value = _selectedProjector.ArcRight;
+					paramWarpFilter.Value = (int)_selectedProjector.WarpFilter;
+					paramSliderWarpH.Value = _selectedProjector.WarpHFilter;
+					paramSliderWarpV.Value = _selectedProjector.WarpVFilter;
+
+					// Custom warp selection and the warp reset button are mutually exclusive. Only
+					// one of them is ever enabled, depending on whether the active warp is Custom.
+					paramCustomWarp.Enabled = _selectedProjector.ActiveWarp == WarpMode.Custom;
+					buttonResetWarp.Enabled = _selectedProjector.ActiveWarp != WarpMode.Custom;
+					break;
+
+				case CommandCategory.ThreeD:
+					param3DFormat.Value = (int)_selectedProjector.Format3D;
+					param3DDarktime.Value = (int)_selectedProjector.DarkTime3D;
+					param3DEyeSwap.Value = (int)_selectedProjector.Dominance3D;
+					param3DSyncDelay.Value = _selectedProjector.SynchOffset3D;
+					paramSyncRef3D.Value = (int)_selectedProjector.SyncRef3D;
+					param3DDLPLink.Value = _selectedProjector.DLPlink3D;
+					break;
+
+				case CommandCategory.EdgeBlend:
+					paramEBStatus.Value = _selectedProjector.EdgeBlendStatus;
+					paramEBAlignPattern.Value = _selectedProjector.EdgeBlendAlignPattern;
+					// A width of 0 from the device is shown as EB_WIDTH_OFF rather than as 0. Any
+					// nonzero width is shown unchanged.
+					paramEBWidthT.Value = _selectedProjector.EdgeBlendTop == 0 ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendTop;
+					paramEBWidthB.Value = _selectedProjector.EdgeBlendBottom == 0 ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendBottom;
+					paramEBWidthL.Value = _selectedProjector.EdgeBlendLeft == 0 ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendLeft;
+					paramEBWidthR.Value = _selectedProjector.EdgeBlendRight == 0 ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendRight;
+					paramEBBLUT.Value = _selectedProjector.EdgeBlendBluTop;
+					paramEBBLUB.Value = _selectedProjector.EdgeBlendBluBottom;
+					paramEBBLUL.Value = _selectedProjector.EdgeBlendBluLeft;
+					paramEBBLUR.Value = _selectedProjector.EdgeBlendBluRight;
+					paramEBBLURed.Value = _selectedProjector.EdgeBlendBluRed;
+					paramEBBLUGreen.Value = _selectedProjector.EdgeBlendBluGreen;
+					paramEBBLUBlue.Value = _selectedProjector.EdgeBlendBluBlue;
+					paramEBBLUAll.Value = _selectedProjector.EdgeBlendBluAll;
+					paramEBStartL.Value = _selectedProjector.EdgeBlendLeftStart;
+					paramEBStartR.Value = _selectedProjector.EdgeBlendRightStart;
+					paramEBStartT.Value = _selectedProjector.EdgeBlendTopStart;
+					paramEBStartB.Value = _selectedProjector.EdgeBlendBottomStart;
+					break;
+
+				case CommandCategory.Filter:
+					paramSharpness.Value = _selectedProjector.Sharpness;
+					paramNoiseReduction.Value = _selectedProjector.NoiseReduction;
+					break;
+
+				case CommandCategory.Blanking:
+					paramBlankingT.Value = _selectedProjector.BlankingTop;
+					paramBlankingB.Value = _selectedProjector.BlankingBottom;
+					paramBlankingL.Value = _selectedProjector.BlankingLeft;
+					paramBlankingR.Value = _selectedProjector.BlankingRight;
+					break;
+
+				case CommandCategory.Setup:
+					paramSetupOrientation.Value = (int)_selectedProjector.Orientation;
+					paramStartupLogo.Value = (int)_selectedProjector.StartupLogo;
+					paramBlankScreen.Value = (int)_selectedProjector.BlankScreen;
+					paramTrigger1.Value = (int)_selectedProjector.Trigger1;
+					paramTrigger2.Value = (int)_selectedProjector.Trigger2;
+					paramAutoSourceInput.Value = _selectedProjector.AutoSource;
+					paramScreenSetting.Value = (int)_selectedProjector.ScreenSetting;
+					paramHighAltitude.Value = (int)_selectedProjector.HighAltitude;
+					paramStandbyModeSetup.Value = (int)_selectedProjector.StandbyMode;
+					paramImageLatency.Value = (int)_selectedProjector.ImageLatency;
+					paramPicMuteConfig.Value = (int)_selectedProjector.PicMuteConfig;
+					paramNoSignalLightOff.Value = (int)_selectedProjector.NoSignalLightOff;
+					break;
+
+				case CommandCategory.MemoryRecall:
+					paramMemoryPreset.Value = (int)_selectedProjector.RecallPreset;
+					break;
+
+				case CommandCategory.NetworkConfiguration:
+					paramLanMode.Value = (int)_selectedProjector.NetworkMode;
+					paramLanIP.Value = _selectedProjector.LanIP;
+					paramLanSubnet.Value = _selectedProjector.LanSubnet;
+					paramLanGateway.Value = _selectedProjector.LanGateway;
+					paramLanDNS.Value = _selectedProjector.LanDNS;
+					paramLanDHCP.Value = _selectedProjector.LanDHCP;
+					paramLanAmxControl.Value = _selectedProjector.LanAmxControl;
+					paramLanMac.Value = _selectedProjector.MAC;
+					break;
+
+				case CommandCategory.SystemConfig:
+					paramSoftVersion.Value = _selectedProjector.SoftVersion;
+					paramProjectorSerial.Value = _selectedProjector.SerialNo;
+					paramProjectorModel.Value = _selectedProjector.ModelName;
+					// These are read-only status fields, so enum and numeric values are shown as
+					// text.
+					paramActiveSource.Value = _selectedProjector.ActiveSource.ToString();
+					paramSignalInfo.Value = _selectedProjector.Signal;
+					paramHRefresh.Value = _selectedProjector.HRefresh;
+					paramVRefresh.Value = _selectedProjector.VRefresh;
+					paramPixelClock.Value = _selectedProjector.PixelClock;
+					paramTotalHours.Value = _selectedProjector.TotalHours.ToString();
+					break;
+
+				case CommandCategory.Status:
+					paramACVoltage.Value = _selectedProjector.ACVoltage;
+					paramAtmosAltitude.Value = _selectedProjector.AtmosAltitude;
+					paramAtmosPressure.Value = _selectedProjector.AtmosPressure;
+					paramTiltDegree.Value = _selectedProjector.TiltDegree.ToString();
+					paramPortraitDegree.Value = _selectedProjector.PortraitDegree.ToString();
+					paramTilt.Value = _selectedProjector.Tilt.ToString();
+					paramAltitudeInfo.Value = _selectedProjector.AltitudeInfo.ToString();
+					paramLaserPowerInfo.Value = _selectedProjector.LaserPowerInfo.ToString();
+					break;
+
+				case CommandCategory.Temperatures:
+					paramPowerInTemp.Value = _selectedProjector.PowerInTemp.ToString();
+					paramRadiatorInTemp.Value = _selectedProjector.RadiatorInTemp.ToString();
+					paramDmdTemp.Value = _selectedProjector.DMDTemp.ToString();
+					paramLaserBank1Temp.Value = _selectedProjector.LaserBank1Temp.ToString();
+					paramLaserBank2Temp.Value = _selectedProjector.LaserBank2Temp.ToString();
+					paramWaterPumpSpeed.Value = _selectedProjector.WaterPumpSpeed.ToString();
+					paramWaterPumpSpeed2.Value = _selectedProjector.WaterPumpSpeed2.ToString();
+					paramFanSpeed1_4.Value = _selectedProjector.FanSpeed1_4;
+					paramFanSpeed5_8.Value = _selectedProjector.FanSpeed5_8;
+					paramFanSpeed9_12.Value = _selectedProjector.FanSpeed9_12;
+					paramFanSpeed13_16.Value = _selectedProjector.FanSpeed13_16;
+					paramFanSpeed17_20.Value = _selectedProjector.FanSpeed17_20;
+					paramFanSpeed21_24.Value = _selectedProjector.FanSpeed21_24;
+					paramDmdTempHot.Value = _selectedProjector.DMDTempHot;
+					paramPWNbr1Temp.Value = _selectedProjector.PWNbr1Temp;
+					paramPWNbr2Temp.Value = _selectedProjector.PWNbr2Temp;
+					break;
+
+				case CommandCategory.ErrorInformation:
+					paramErrorStatus.Value = _selectedProjector.ErrorStatus.ToString();
+					paramErrorCode.Value = _selectedProjector.ErrorCode.ToString();
+					break;
+
+				case CommandCategory.Osd:
+					paramOSDLanguage.Value = (int)_selectedProjector.OSDLanguage;
+					paramOSDMenuPos.Value = (int)_selectedProjector.OSDMenuPos;
+					paramOSDTransparency.Value = (int)_selectedProjector.OSDTransparency;
+					paramOSDTimer.Value = (int)_selectedProjector.OSDTimer;
+					paramOSDRotation.Value = (int)_selectedProjector.OSDRotation;
+					paramOSDMessageBox.Value = _selectedProjector.OSDMessageBox;
+					break;
+
+				case CommandCategory.Infrared:
+					paramInfraredEnable.Value = _selectedProjector.IREnable;
+					paramInfraredCode.Value = _selectedProjector.IRCode;
+					break;
+
+				case CommandCategory.PIP:
+					paramPIPMode.Value = _selectedProjector.PipMode;
+					paramPIPInput.Value = (int)_selectedProjector.PipInput;
+					paramPIPPosition.Value = (int)_selectedProjector.PipPosition;
+					break;
+
+				case CommandCategory.SchedulePower:
+					paramAutoPowerOn.Value = _selectedProjector.AutoPowerOn;
+					paramAutoPowerOff.Value = _selectedProjector.AutoPowerOff;
+					paramSchedulePower.Value = _selectedProjector.SchedulePower;
+					paramSchedule1OnDay.Value = _selectedProjector.Schedule1OnDay;
+					paramSchedule1OnTime.Value = _selectedProjector.Schedule1OnTime;
+					paramSchedule1OffDay.Value = _selectedProjector.Schedule1OffDay;
+					paramSchedule1OffTime.Value = _selectedProjector.Schedule1OffTime;
+					paramSchedule2OnDay.Value = _selectedProjector.Schedule2OnDay;
+					paramSchedule2OnTime.Value = _selectedProjector.Schedule2OnTime;
+					paramSchedule2OffDay.Value = _selectedProjector.Schedule2OffDay;
+					paramSchedule2OffTime.Value = _selectedProjector.Schedule2OffTime;
+					break;
+
+				case CommandCategory.SetClock:
+					paramClockDate.Value = _selectedProjector.Date;
+					paramClockTime.Value = _selectedProjector.Time;
+					paramClockTimeZone.Value = _selectedProjector.TimeZone;
+					break;
+
+				case CommandCategory.ImageBlock:
+					paramCustomMask.Value = (int)_selectedProjector.CustomMask;
+					break;
+			}
+
+			_internalChanging = false;
+		}
+
+		/// <summary>
+		/// Applies enable and disable rules that depend on other values. These methods read the
+		/// controls rather than the projector, so they should run after DisplayTaskPaneParameters
+		/// has filled the same category. Categories with no case are left as they are.
+		/// </summary>
+		internal void UpdateTaskPaneUI(CommandCategory category)
+		{
+			// Check for dependant hidden params first //
+			switch (category)
+			{
+				case CommandCategory.Driver:
+					UpdateLaserTaskPaneUI();
+					break;
+
+				case CommandCategory.Input:
+					UpdateInputTaskPaneUI();
+					break;
+
+				case CommandCategory.Color:
+					UpdateColorTaskPaneUI();
+					break;
+
+				case CommandCategory.ColorMax:
+					UpdateColorMaxTaskPaneUI();
+					break;
+
+				case CommandCategory.Warp:
+					UpdateWarpTaskPaneUI();
+					break;
+
+				case CommandCategory.EdgeBlend:
+					UpdateEdgeBlendTaskPaneUI();
+					break;
+
+				case CommandCategory.Blanking:
+					UpdateBlankingTaskPaneUI();
+					break;
+
+				case CommandCategory.ThreeD:
+					UpdateSettings3DTaskPaneUI();
+					break;
+
+				// The key here is SystemSetup, while DisplayTaskPaneParameters fills SystemConfig.
+				case CommandCategory.SystemSetup:
+					UpdateSystemConfigTaskPaneUI();
+					break;
+
+				case CommandCategory.ErrorInformation:
+					UpdateErrorInformationTaskPaneUI();
+					break;
+
+				case CommandCategory.PIP:
+					UpdatePIPTaskPaneUI();
+					break;
+
+				case CommandCategory.NetworkConfiguration:
+					UpdateNetworkPanelUI();
+					break;
+
+				case CommandCategory.SchedulePower:
+					UpdateSchedulePowerDayTime();
+					break;
+
+				case CommandCategory.HDMIConfig:
+					break;
+
+				case CommandCategory.VGAConfig:
+					break;
+
+			}
+		}
+		/// <summary>
+		/// Derives the laser control states from the values currently shown. For example, in Manual
+		/// mode with constant brightness off, both controls are enabled. In Manual mode with it on,
+		/// only the checkbox is enabled. In any other mode, both are disabled.
+		/// </summary>
+		internal void UpdateLaserTaskPaneUI()
+		{
+			LaserMode laserMode = (LaserMode)paramLaserMode.Value;
+			bool constantbrightness = paramConstantBrightness.Value;
+
+			// You can only adjust the Laser Power in Manual mode with Constant
+			// Brightness disabled.
+			paramLaserPower.Enabled = laserMode == LaserMode.Manual && !constantbrightness;
+
+			// You can only adjust Constant Brightness if you are in Manual mode.
+			paramConstantBrightness.Enabled = (laserMode == LaserMode.Manual);
+		}
+		/// <summary>
+		/// Every VGA entry point is disabled unconditionally, whatever the input values.
+		/// </summary>
+		internal void UpdateInputTaskPaneUI()
+		{
+			linkVGASetup.Enabled = false;
+			linkInputVGASetup.Enabled = false;
+			linkImageVGASetup.Enabled = false;
+
+			linkSetupVGA.Enabled = false;
+			taskPaneVGASetup.Enabled = false;
+		}
+
+		/// <summary>
+		/// The colour controls depend on the 3D format shown in the 3D pane. If that pane has not
+		/// been filled yet, the format is read from whatever the control currently holds.
+		/// </summary>
+		internal void UpdateColorTaskPaneUI()
+		{
+			Format3D format = (Format3D)param3DFormat.Value;
+
+			// Colour mode can only be changed when 3D is OFF or Dual. For any other format, every
+			// colour control is disabled in the else branch.
+			if (format == Format3D.OFF || format == Format3D.Dual)
+			{
+				paramColorMode.Enabled = true;
+
+				// Each mode enables exactly one follow-up control. Mode 0 enables ColorMax, 1
+				// enables manual matching together with the auto test pattern, 2 enables colour
+				// temperature, and 3 enables lifts and gains. A value outside 0 to 3 leaves all of
+				// these states unchanged.
+				switch (paramColorMode.Value)
+				{
+					case 0:
+						paramColorTemp.Enabled = false;
+						linkColorColorMax.Enabled = true;
+						linkColorManualColorMatching.Enabled = false;
+						linkColorLiftsAndGains.Enabled = false;
+						paramAutoTestPattern.Enabled = false;
+						break;
+					case 2:
+						paramColorTemp.Enabled = true;
+						linkColorColorMax.Enabled = false;
+						linkColorManualColorMatching.Enabled = false;
+						linkColorLiftsAndGains.Enabled = false;
+						paramAutoTestPattern.Enabled = false;
+						break;
+					case 3:
+						paramColorTemp.Enabled = false;
+						linkColorColorMax.Enabled = false;
+						linkColorManualColorMatching.Enabled = false;
+						linkColorLiftsAndGains.Enabled = true;
+						paramAutoTestPattern.Enabled = false;
+						break;
+					case 1:
+						paramColorTemp.Enabled = false;
+						linkColorColorMax.Enabled = false;
+						linkColorManualColorMatching.Enabled = true;
+						linkColorLiftsAndGains.Enabled = false;
+						paramAutoTestPattern.Enabled = true;
+						break;
+
+				} 
+			}
+			else
+			{
+				paramColorTemp.Enabled = false;
+				paramColorMode.Enabled = false;
+				linkColorColorMax.Enabled = false;
+				linkColorManualColorMatching.Enabled = false;
+				linkColorLiftsAndGains.Enabled = false;
+				paramAutoTestPattern.Enabled = false;
+			}
+		}
+	}
+}

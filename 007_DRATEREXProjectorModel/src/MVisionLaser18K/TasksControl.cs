@@ -1,0 +1,676 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DRATEREX.Tools;
+using DRATEREX.Controls;
+using DRATEREX.Projector.Common;
+
+namespace DRATEREX.Projector.Model.MVisionLaser18K
+{
+    [ToolboxItem(false)]
+    public partial class TasksControl: UserControl, ITasksControl
+	{
+		/// <summary>
+		/// Completed reads update the panes only when their view element is this one; results for
+		/// any other view are dropped from the display.
+		/// </summary>
+		private ProjectorViewElement _selectedView;
+		private CommandCategory _selectedcategory;
+
+        private DRATEREX.Projector.Projector _projector;
+
+		/// <summary>
+		/// Set by the link handlers to the pane that was showing when the link was clicked, before
+		/// the new pane is displayed.
+		/// </summary>
+		private Panel _previousTaskPane;
+        private IAppSettings _appSettings;
+
+        private bool _internalChanging = false;
+        private const int WRITE_BUSY_DELAY = 1000;
+        private const int EB_WIDTH_OFF = 199;
+
+        /// <summary>
+        /// These are public constants, so their values are compiled into any assembly that uses
+        /// them, and changing one means rebuilding those assemblies too. Each minimum/maximum pair
+        /// spans exactly 200, e.g. CX runs from 125 to 325 and MY from 50 to 250; keep that width
+        /// if a pair is moved.
+        /// </summary>
+        public const Int32 TCGDCX_MINIMUM = 125;
+        public const Int32 TCGDCX_MAXIMUM = 325;
+        public const Int32 TCGDCY_MINIMUM = 225;
+        public const Int32 TCGDCY_MAXIMUM = 425;
+        public const Int32 TCGDYX_MINIMUM = 300;
+        public const Int32 TCGDYX_MAXIMUM = 500;
+        public const Int32 TCGDYY_MINIMUM = 400;
+        public const Int32 TCGDYY_MAXIMUM = 600;
+        public const Int32 TCGDMX_MINIMUM = 200;
+        public const Int32 TCGDMX_MAXIMUM = 400;
+        public const Int32 TCGDMY_MINIMUM = 50;
+        public const Int32 TCGDMY_MAXIMUM = 250;
+
+
+		#region Global Fields --/
+
+		private PanelGroupContainer panelGroupContainer;
+
+		private Panel taskPaneHome;
+		
+		private Panel taskPaneInput;
+		private Panel taskPane3D;
+		private Panel taskPaneEB;
+		private Panel taskPaneGeometry;
+		private Panel taskPaneColor;
+		private Panel taskPaneImage;
+		private Panel taskPaneLens;
+		private Panel taskPaneInformation;
+		private Panel taskPaneSetup;
+
+		private ParameterGroup groupInput;
+		private ParameterComboBox paramInput;
+		private ParameterHeading paramInputCaption;
+		
+		private ParameterGroup groupTasks;
+
+		private ParameterLink linkLens;
+		private ParameterLink linkInput;
+		
+		private ParameterLink linkGeometry;
+					
+		private ParameterLink linkColor;
+
+		private ParameterLink linkImage;
+		private ParameterGroup groupImage;
+		private ParameterHeading headingBrightness;
+		private ParameterSliderTop paramContrast;
+		private ParameterSliderTop paramBrightness;
+		private ParameterComboBox paramGamma;
+		private ParameterHeading headingHue;
+		private ParameterSliderTop paramHue;
+		private ParameterSliderTop paramSaturation;
+		
+		private ParameterGroup groupGeometry;
+		
+		private ParameterHeading headingGeometryGeneral;
+		private ParameterComboBox paramAspectRatio;
+
+		private ParameterLink linkVideoFilters;
+		private ParameterLink linkEdgeBlend;
+
+		private ParameterLink linkInformation;
+		private ParameterLink linkLaser;
+		private ParameterLink linkWarpMode;
+		private ParameterLink linkSysSetup;
+		private ParameterLink linkVGASetup;
+
+		private ParameterHeading headingTasksSetup;
+		private Panel taskPaneLaser;
+		private ParameterGroup groupLaser;
+
+		private ParameterHeading headingLampMode;
+		private ParameterGroup group3D;
+		private ParameterComboBox param3DEyeSwap;
+		private ParameterComboBox param3DDarktime;
+		private ParameterComboBox param3DFormat;
+		private ParameterHeading heading3DConfig;
+		private ParameterHeading heading3DEnabled;
+		private ParameterSliderTop param3DSyncDelay;
+		private ParameterGroup groupInformation;
+		private ParameterHeading headingSignalFormat;
+		private ParameterTextBox paramSignalInfo;
+		private ParameterTextBox paramHRefresh;
+		private ParameterTextBox paramVRefresh;
+		private Panel taskPaneWarp;
+		private Panel taskPaneVideoFilters;
+		private Panel taskPaneVGASetup;
+		private ParameterGroup groupWarp;
+		private ParameterHeading headingWarpMode;
+		private ParameterLink linkGeometryWarp;
+		private ParameterGroup groupVideoFilters;
+		private ParameterGroup groupVGASetup;
+		private ParameterHeading headingVGASetup;
+		private ParameterSliderTop paramVGATracking;
+		private ParameterSliderTop paramVGAPhase;
+		private ParameterTextBox paramProjectorSerial;
+		private ParameterTextBox paramProjectorModel;
+		private ParameterHeading headingProjectorInfo;
+		private ParameterLink link3DSettings;
+		private ParameterLink linkImageVGASetup;
+		private ParameterLink linkImageVideoFilters;
+		private ParameterHeading headingImageFurther;
+		private ParameterGroup groupSetup;
+		private ParameterHeading headingSetupConfig;
+		private ParameterComboBox paramSetupOrientation;
+		private ParameterComboBox paramTrigger2;
+		private ParameterHeading headingSetupFurther;
+		private ParameterLink linkSetupVGA;
+		private ParameterGroup groupEB;
+		private ParameterHeading headingEBSettings;
+		private ParameterCheckBox paramEBAlignPattern;
+		private ParameterHeading headingSharpness;
+		private ParameterHeading headingNoiseReduction;
+		private ParameterSliderTop paramSharpness;
+		private ParameterGroup groupLens;
+		private ParameterHeading headingLensZoom;
+		private ParameterHeading headingLensFocus;
+		private Panel panelLensZoom;
+		private Panel panelLensFocus;
+		private Button buttonZoomIn;
+		private Button buttonZoomOut;
+		private Button buttonFocusFar;
+		private Button buttonFocusNear;
+		private ParameterComboBox paramTestPattern;
+		private ParameterLink linkInputVGASetup;
+		private ParameterHeading headingInputFutherOptions;
+		private Panel taskPaneSizePos;
+		private ParameterGroup groupSizePos;
+		private ParameterHeading headingGeometryPos;
+		private Panel taskPaneBlanking;
+		private ParameterGroup groupBlanking;
+		private ParameterSliderTop paramBlankingR;
+		private ParameterSliderTop paramBlankingL;
+		private ParameterSliderTop paramBlankingB;
+		private ParameterSliderTop paramBlankingT;
+		private ParameterHeading headingBlanking;
+		private ParameterLink linkGeometryBlanking;
+		private ParameterLink linkGeometrySizePos;
+		private ParameterHeading parameterHeading1;
+		private ParameterLink linkSizePosition;
+		private Panel panelLensMove;
+		private ParameterHeading headingLensMove;
+		private Button buttonLensCenter;
+		private Button buttonLensDown;
+		private Button buttonLensUp;
+		private Button buttonLensRight;
+		private Button buttonLensLeft;
+		private ParameterButton buttonResetDefaults;
+		private ParameterHeading headingFactoryDefaults;
+		private ParameterButton buttonEBReset;
+		private ParameterLink linkNetworkSetup;
+		private Panel taskPaneNetworkSetup;
+		private ParameterGroup groupNetworkSetup;
+		private ParameterTextBox paramLanIP;
+		private ParameterTextBox paramLanSubnet;
+		private ParameterCheckBox paramLanDHCP;
+		private ParameterButton buttonApplyLan;
+		private ParameterLink linkSetupNetwork;
+		private ParameterSliderTop paramVGASyncLevel;
+		private ParameterButton buttonBlankingReset;
+		private ParameterTextBox paramPixelClock;
+		private ParameterButton buttonInputReSync;
+		private ParameterTextBox paramLanDNS;
+		private ParameterTextBox paramLanGateway;
+		private ParameterComboBox paramTrigger1;
+		private ParameterCheckBox paramStartupLogo;
+		private ParameterCheckBox paramAutoSourceInput;
+		private ParameterComboBox paramBlankScreen;
+		private ParameterComboBox paramOverscan;
+		private ExpandableContainer expandableContainerKeystone;
+		private ExpandableContainer expandableContainerCornerstone;
+		private ParameterSliderTop paramVKeystone;
+		private ParameterSliderTop paramHKeystone;
+		private ParameterSliderTop param4CornerLRY;
+		private ParameterSliderTop param4CornerLRX;
+		private ParameterSliderTop param4CornerLLY;
+		private ParameterSliderTop param4CornerLLX;
+		private ParameterSliderTop param4CornerURY;
+		private ParameterSliderTop param4CornerURX;
+		private ParameterSliderTop param4CornerULY;
+		private ParameterSliderTop param4CornerULX;
+		private Panel panelWarpSettings;
+		private Label labelWarpMode;
+		private Button buttonResetWarp;
+		private ExpandableContainer expandableContainerEBWidth;
+		private ParameterSliderTop paramEBWidthR;
+		private ParameterSliderTop paramEBWidthL;
+		private ParameterSliderTop paramEBWidthB;
+		private ParameterSliderTop paramEBWidthT;
+		private ExpandableContainer expandableContainerEBBLU;
+		private ParameterSliderTop paramEBBLUR;
+		private ParameterSliderTop paramEBBLUL;
+		private ParameterSliderTop paramEBBLUB;
+		private ParameterSliderTop paramEBBLUT;
+		private ExpandableContainer expandableContainerEBBLURGB;
+		private ParameterSliderTop paramEBBLUBlue;
+		private ParameterSliderTop paramEBBLUGreen;
+		private ParameterSliderTop paramEBBLURed;
+		private Panel taskPanePresets;
+		private ParameterGroup groupPresets;
+		private ParameterComboBox paramMemoryPreset;
+		private ParameterHeading headingMemoryPresets;
+		private ParameterLink linkMemoryPresets;
+		private ParameterButton buttonSavePreset;
+		private ParameterButton buttonRecallPreset;
+		private ParameterTextBox paramLaserHours;
+		private ParameterHeading headingLamp1;
+		private ParameterComboBox paramLaserMode;
+		private ParameterSliderTop paramLaserPower;
+		private ParameterTextBox paramLaserStatus;
+		private ParameterTextBox paramActiveSource;
+		private ParameterLink linkSetupOSD;
+		private ParameterLink linkSetupMemoryPresets;
+		private Panel taskPaneOSD;
+		private ParameterGroup paramGroupOSDSettings;
+		private ParameterComboBox paramOSDTimer;
+		private ParameterComboBox paramOSDTransparency;
+		private ParameterComboBox paramOSDMenuPos;
+		private ParameterHeading headingOSDSetup;
+		private ParameterCheckBox paramOSDMessageBox;
+		private Panel taskPaneColorMax;
+		private ParameterGroup groupColorMax;
+		private ParameterHeading headingColorMax;
+		private ParameterHeading parameterHeading3;
+		private Panel panelLensSaveRecall;
+		private Button buttonLensClear;
+		private Button buttonLensRecall;
+		private Button buttonLensSave;
+		private NumericUpDown nudLensMemory;
+		private Label labelSaveLens;
+		private ParameterCheckBox paramLensLock;
+		private ParameterCheckBox paramFreeze;
+		private ParameterHeading headingImagePicture;
+		private ParameterSliderTop paramDigitalScan;
+		private ParameterSliderTop paramDigitalPan;
+		private ParameterSliderTop paramDigitalZoom;
+		private ParameterHeading headingDigitalZoom;
+		private ParameterButton buttonResetDigitalZoom;
+		private ExpandableContainer expandableContainerPincushion;
+		private ParameterSliderTop paramVertPinBarrel;
+		private ParameterSliderTop paramHorzPinBarrel;
+		private ExpandableContainer expandableContainerRotation;
+		private ParameterSliderTop paramRotation;
+		private ParameterComboBox param3DEmitterOutControl;
+		private ParameterComboBox paramCoolingCondition;
+		private ParameterCheckBox paramDynamicBlack;
+		private ParameterComboBox paramPictureMode;
+		private ParameterComboBox paramNoiseReduction;
+		private ParameterCheckBox param3DDLPLink;
+		private ParameterComboBox paramScreenSetting;
+		private ParameterLink linkSetupInfrared;
+		private Panel taskPaneIR;
+		private ParameterGroup groupIR;
+		private ParameterHeading parameterHeading6;
+		private ParameterButton buttonInfraredReset;
+		private ParameterSliderTop paramInfraredCode;
+		private ParameterCheckBox paramInfraredEnable;
+		private ParameterHeading parameterHeading7;
+		private ParameterComboBox paramOSDLanguage;
+		private Panel taskPanePIP;
+		private ParameterGroup parameterGroupPIP;
+		private ParameterLink linkPIPMode;
+		private ParameterComboBox paramPIPPosition;
+		private ParameterComboBox paramPIPInput;
+		private ParameterCheckBox paramPIPMode;
+		private ParameterButton buttonPIPSwap;
+		private ParameterHeading headingPIPSettings;
+		private ParameterHeading headingLanProjectorControl;
+		private ParameterCheckBox paramLanAmxControl;
+		private ParameterTextBox paramLanMac;
+		private ParameterTextBox paramTotalHours;
+		private Panel taskPaneSystemInformation;
+		private ParameterGroup groupSystemInformation;
+		private ParameterHeading heading;
+		private Panel taskPaneThermalInformation;
+		private ParameterGroup groupThermalInformation;
+		private ParameterHeading parameterHeading9;
+		private ParameterLink linkThermalInformation;
+		private ParameterLink linkSystemInformation;
+		private ParameterHeading parameterHeading10;
+		private ParameterTextBox paramACVoltage;
+		private ParameterTextBox paramAtmosPressure;
+		private ParameterTextBox paramAtmosAltitude;
+		private ParameterTextBox paramSoftVersion;
+		private ParameterLink linkErrorInformation;
+		private Panel taskPaneErrorInformation;
+		private ParameterGroup groupErrorInformation;
+		private ParameterTextBox paramErrorCode;
+		private ParameterTextBox paramErrorStatus;
+		private ParameterHeading headingStatus;
+		private ParameterTextBox paramPortraitDegree;
+		private ParameterTextBox paramTiltDegree;
+		private ParameterTextBox paramTilt;
+		private ParameterHeading headerTilt;
+		private ParameterTextBox paramLaserPowerInfo;
+		private ParameterTextBox paramAltitudeInfo;
+		private ParameterTextBox paramPowerInTemp;
+		private ParameterTextBox paramWaterPumpSpeed;
+		private ParameterTextBox paramLaserBank2Temp;
+		private ParameterTextBox paramLaserBank1Temp;
+		private ParameterTextBox paramDmdTemp;
+		private ParameterTextBox paramRadiatorInTemp;
+		private ParameterGroup groupColor;
+		private ParameterLink linkColorColorMax;
+		private ParameterComboBox paramColorMode;
+		private ParameterComboBox paramColorTemp;
+		private ParameterComboBox paramColorSpace;
+		private ParameterHeading headingColor;
+		private ParameterLink linkColorManualColorMatching;
+		private Panel taskPaneManualColorMatching;
+		private ParameterGroup groupManualColorMatching;
+		private ParameterHeading headingManualColorMatching;
+		private ExpandableContainer expandableContainerColorWB;
+		private ParameterSliderTop paramColorWBBlue;
+		private ParameterSliderTop paramColorWBGreen;
+		private ParameterSliderTop paramColorWBRed;
+		private ExpandableContainer expandableContainerColorYellow;
+		private ParameterSliderTop paramColorYellowGain;
+		private ParameterSliderTop paramColorYellowSaturation;
+		private ParameterSliderTop paramColorYellowHue;
+		private ExpandableContainer expandableContainerColorMagenta;
+		private ParameterSliderTop paramColorMagentaGain;
+		private ParameterSliderTop paramColorMagentaSaturation;
+		private ParameterSliderTop paramColorMagentaHue;
+		private ExpandableContainer expandableContainerColorCyan;
+		private ParameterSliderTop paramColorCyanGain;
+		private ParameterSliderTop paramColorCyanSaturation;
+		private ParameterSliderTop paramColorCyanHue;
+		private ExpandableContainer expandableContainerColorBlue;
+		private ParameterSliderTop paramColorBlueGain;
+		private ParameterSliderTop paramColorBlueSaturation;
+		private ParameterSliderTop paramColorBlueHue;
+		private ExpandableContainer expandableContainerColorGreen;
+		private ParameterSliderTop paramColorGreenGain;
+		private ParameterSliderTop paramColorGreenSaturation;
+		private ParameterSliderTop paramColorGreenHue;
+		private ExpandableContainer expandableContainerColorRed;
+		private ParameterSliderTop paramColorRedGain;
+		private ParameterSliderTop paramColorRedSaturation;
+		private ParameterSliderTop paramColorRedHue;
+		private ParameterButton buttonResetManualColorMatch;
+		private Panel taskPanePower;
+		private ParameterGroup groupPower;
+		private Panel taskPaneClockAdjust;
+		private ParameterGroup groupClockAdjust;
+		private ParameterCheckBox paramAutoPowerOff;
+		private ParameterCheckBox paramAutoPowerOn;
+		private ParameterHeading headingPower;
+		private ParameterHeading headingClockAdjust;
+		private ParameterLink linkClockSetup;
+		private ParameterLink linkPowerSetup;
+		private ParameterDatePicker paramClockDate;
+		private ParameterTimePicker paramClockTime;
+		private ParameterSlider paramClockTimeZone;
+		private ParameterHeading headingPowerSchedule2;
+		private ParameterHeading headingPowerSchedule1;
+		private ParameterHeading headingPowerSchedule;
+		private ParameterTimePicker paramSchedule2OffTime;
+		private ParameterTimePicker paramSchedule2OnTime;
+		private ParameterTimePicker paramSchedule1OffTime;
+		private ParameterTimePicker paramSchedule1OnTime;
+		private ParameterDayPicker paramSchedule1OnDay;
+		private ParameterDayPicker paramSchedule2OffDay;
+		private ParameterDayPicker paramSchedule2OnDay;
+		private ParameterDayPicker paramSchedule1OffDay;
+		private ParameterLink linkSizeAndPosition;
+		private ParameterComboBox paramHighAltitude;
+		private Panel taskPaneLiftsAndGains;
+		private ParameterLink linkColorLiftsAndGains;
+		private ParameterGroup parameterGroup1;
+		private ParameterButton buttonLiftsGainsReset;
+		private ParameterSliderTop paramBlueGain;
+		private ParameterSliderTop paramGreenGain;
+		private ParameterSliderTop paramRedGain;
+		private ParameterHeading headingRGBGain;
+		private ParameterSliderTop paramBlueLift;
+		private ParameterSliderTop paramGreenLift;
+		private ParameterSliderTop paramRedLift;
+		private ParameterHeading headingRGBLifts;
+		private ParameterCheckBox paramAutoTestPattern;
+		private Panel taskPaneColorMaxTCGD1;
+		private ParameterGroup parameterGroup3;
+		private Button btnResetTCGD1;
+		private Button btnSendTCGD1;
+		private Panel panel2;
+		private TableLayoutPanel tableLayoutPanel2;
+		private Label label5;
+		private NumericUpDown nudTCGDWY1;
+		private NumericUpDown nudTCGDRX1;
+		private NumericUpDown nudTCGDWX1;
+		private NumericUpDown nudTCGDRY1;
+		private Label label6;
+		private Label label7;
+		private NumericUpDown nudTCGDBY1;
+		private NumericUpDown nudTCGDGX1;
+		private NumericUpDown nudTCGDBX1;
+		private NumericUpDown nudTCGDGY1;
+		private Label label8;
+		private Label label9;
+		private NumericUpDown nudTCGDMX1;
+		private NumericUpDown nudTCGDMY1;
+		private Label label10;
+		private NumericUpDown nudTCGDYX1;
+		private NumericUpDown nudTCGDYY1;
+		private Label label11;
+		private NumericUpDown nudTCGDCX1;
+		private NumericUpDown nudTCGDCY1;
+		private ParameterHeading parameterHeading2;
+		private Panel taskPaneColorMaxMCGD;
+		private ParameterGroup parameterGroup2;
+		private Button btnResetMCGD;
+		private Button btnSendMCGD;
+		private Panel panel1;
+		private TableLayoutPanel tableLayoutPanel1;
+		private NumericUpDown nudMCGDWY;
+		private NumericUpDown nudMCGDBY;
+		private NumericUpDown nudMCGDGY;
+		private Label label1;
+		private NumericUpDown nudMCGDWX;
+		private Label label2;
+		private NumericUpDown nudMCGDBX;
+		private Label label3;
+		private NumericUpDown nudMCGDGX;
+		private Label label4;
+		private NumericUpDown nudMCGDRX;
+		private NumericUpDown nudMCGDRY;
+		private ParameterHeading parameterHeading4;
+		private Panel taskPaneColorMaxTCGD2;
+		private ParameterGroup parameterGroup4;
+		private Button btnResetTCGD2;
+		private Button btnSendTCGD2;
+		private Panel panel4;
+		private TableLayoutPanel tableLayoutPanel3;
+		private Label label12;
+		private NumericUpDown nudTCGDWY2;
+		private NumericUpDown nudTCGDRX2;
+		private NumericUpDown nudTCGDWX2;
+		private NumericUpDown nudTCGDRY2;
+		private Label label13;
+		private Label label14;
+		private NumericUpDown nudTCGDBY2;
+		private NumericUpDown nudTCGDGX2;
+		private NumericUpDown nudTCGDBX2;
+		private NumericUpDown nudTCGDGY2;
+		private Label label15;
+		private Label label16;
+		private NumericUpDown nudTCGDMX2;
+		private NumericUpDown nudTCGDMY2;
+		private Label label17;
+		private NumericUpDown nudTCGDYX2;
+		private NumericUpDown nudTCGDYY2;
+		private Label label18;
+		private NumericUpDown nudTCGDCX2;
+		private NumericUpDown nudTCGDCY2;
+		private ParameterHeading parameterHeading8;
+		private ParameterComboBox paramColorMax;
+		private ParameterLink linkColorMaxTCGD2;
+		private ParameterLink linkColorMaxTCGD1;
+		private ParameterLink linkColorMaxMCGD;
+		private ParameterComboBox paramLanMode;
+		private ExpandableContainer expandableContainerArc;
+		private ParameterSliderTop paramArcRight;
+		private ParameterSliderTop paramArcLeft;
+		private ParameterSliderTop paramArcBottom;
+		private ParameterSliderTop paramArcTop;
+		private ParameterCheckBox paramConstantBrightness;
+		private ParameterComboBox paramStandbyModeNetwork;
+		private ParameterComboBox paramImageLatency;
+		private ParameterComboBox paramStandbyModeSetup;
+		private RangedComboBox cboWarpMode;
+		private ParameterCheckBox paramEBStatus;
+		private ParameterCheckBox paramSchedulePower;
+		private ParameterSliderTop paramEBBLUAll;
+		#endregion Global Fields --/
+
+		/// <summary>
+		/// Stays null unless the designer code creates a container, which is why Dispose checks it
+		/// before use.
+		/// </summary>
+		private IContainer components = null;
+
+    #region Constructor, Dispose --/
+
+    /// <summary>
+    /// BindParameterControls has to run after InitializeComponent because it walks this control and
+    /// needs the child controls created there. InitializeControl runs only after binding has
+    /// finished.
+    /// </summary>
+    public TasksControl()
+		{
+			InitializeComponent();
+
+			if(!DesignMode)
+			{
+                BindParameterControls(this);
+
+				InitializeControl();
+			}
+		}
+
+        /// <summary>
+        /// The components container is released only on an explicit Dispose, not when called from a
+        /// finalizer. The base call always runs so the child controls and handle are released too.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+		{
+			if(disposing && components != null)
+			{
+				components.Dispose();
+			}
+			
+			base.Dispose(disposing);
+		}
+		#endregion Constructor, Dispose --/
+    	#region ProjectorMethods --/
+
+        /// <summary>
+        /// This callback may run on the thread that finished the read, not the UI thread. Both pane
+        /// updates touch controls, so the handler goes through ThreadSafeCallback instead of being
+        /// called directly. The result is wrapped in an object array as the handler's argument
+        /// list.
+        /// </summary>
+        private void Projector_ReadCategoryAsyncCallback(IAsyncResult asyncResult)
+        {
+            // Note that this method executes after each category is read
+            // from the projector.
+            ThreadSafeCallback(new AsyncCallback(OnProjectorReadCategoryCompleted), new object[] { asyncResult });
+        }
+
+        /// <summary>
+        /// Handles the end of one category read. Its cleanup and Busy handling apply to every view
+        /// element, but pane updates apply only to the selected one.
+        /// </summary>
+        private void OnProjectorReadCategoryCompleted(IAsyncResult asyncResult)
+        {
+            // AsyncState must be an AsyncStateData. Any other state leaves this null, and the next
+            // line then throws before the read is ended.
+            AsyncStateData state = asyncResult.AsyncState as AsyncStateData;
+            // The projector is taken from the view element that started the read, not from
+            // _projector, so the End call matches the object that began it.
+            DRATEREX.Projector.Projector projector = state.ViewElement.Projector;
+
+            // Call clean up method.
+            projector.EndReadCategorySettings(asyncResult);
+
+            // Only a single-category read clears Busy here. A read of AllCategories leaves Busy as
+            // it was.
+            if (state.Category != CommandCategory.AllCategories)
+            {
+                state.ViewElement.Busy = false;
+            }
+
+            // EndReadCategorySettings has already run above for every result. This check only
+            // decides whether the display changes, so a view that was deselected mid-read still
+            // has its read ended.
+            if (state.ViewElement == _selectedView)
+            {
+                // The values are shown first and then the pane UI is updated for the same
+                // category. Both calls also run for AllCategories.
+                DisplayTaskPaneParameters(state.Category);
+                UpdateTaskPaneUI(state.Category);
+
+                // Enabled is set on whichever panel is selected at the moment the result arrives,
+                // and only for single-category reads.
+                if (state.Category != CommandCategory.AllCategories)
+                {
+                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Fires once per parameter, so during a full read this can run many times before the
+        /// category callback.
+        /// </summary>
+        private void Projector_ReadParameterAsyncCallback(IAsyncResult asyncResult)
+        {
+            // Note that this method executes after each individual parameter is
+            // read from the projector.
+            ThreadSafeCallback(new AsyncCallback(OnProjectorReadParameterCompleted), new object[] { asyncResult });
+        }
+
+        /// <summary>
+        /// Unlike the category handler, this one leaves Busy alone, skips UpdateTaskPaneUI, and
+        /// refreshes the display without comparing the view element to _selectedView.
+        /// </summary>
+        private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
+        {
+            // Same precondition as the category handler: AsyncState must be an AsyncStateData, or
+            // the next line throws.
+            AsyncStateData state = asyncResult.AsyncState as AsyncStateData;
+            DRATEREX.Projector.Projector projector = state.ViewElement.Projector;
+
+            // Call clean up method.
+            projector.EndReadParameter(asyncResult);
+
+            // The End call comes before the display refresh, so the parameter read is ended even
+            // if refreshing the pane throws.
+            DisplayTaskPaneParameters(state.Category);
+        }
+
+        #endregion ProjectorMethods --/
+
+        #region Private Methods --/
+        /// <summary>
+        /// _previousTaskPane is assigned before DisplayTaskPane runs, so it already names the setup
+        /// pane while the VGA setup pane is being shown.
+        /// </summary>
+        private void linkSetupVGA_Clicked(object sender, EventArgs e)
+        {
+            _previousTaskPane = taskPaneSetup;
+            DisplayTaskPane(taskPaneVGASetup);
+        }
+        #endregion
+
+		#region Event Actions --/
+		/// <summary>
+		/// Same order as the other setup links: the setup pane is recorded first, then the network
+		/// setup pane is displayed.
+		/// </summary>
+		private void linkSetupNetwork_Clicked(object sender, EventArgs e)
+		{
+			_previousTaskPane = taskPaneSetup;
+			DisplayTaskPane(taskPaneNetworkSetup);
+		}
+
+		/// <summary>
+		/// The setup pane is recorded before the OSD pane is shown, matching the other links that
+		/// open from the setup pane.
+		/// </summary>
+		private void linkSetupOSD_Clicked(object sender, EventArgs e)
+		{
+			_previousTaskPane = taskPaneSetup;
+			DisplayTaskPane(taskPaneOSD);
+		}
+        #endregion Event Actions --/
+    }
+}

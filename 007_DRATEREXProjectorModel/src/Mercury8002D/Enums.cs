@@ -1,0 +1,400 @@
+/*
+ * Declares this model's option sets as int enums numbered from zero in list order. The exception
+ * is the single-bit EdgeBlendReset, which uses the Flags attribute from System. Each enum lists
+ * the same members in the same order as its namesake in the Lightning2D and Lightning3D
+ * namespaces, so equal names have equal numbers. The types are still separate, and exchanging
+ * values between them needs a cast.
+ */
+using System;
+
+namespace DRATEREX.Projector.Model.Mercury8002D
+{
+  /// <summary>aspect ratio options</summary>
+  public enum AspectRatio
+  {
+    Source,
+    FillDisplay,
+    FillCrop,
+    Anamorphic,
+    TheatreScope
+  }
+
+  /// <summary>black level offset for RGB/YPbPr Off options</summary>
+  public enum BlackLevelOffset
+  {
+    IRE,
+    IRE75
+  }
+
+  /// <summary>chroma sharpness enum</summary>
+  public enum ChromaSharpness
+  {
+    Off,
+    Low,
+    High
+  }
+
+  /// <summary>color temperature options</summary>
+  public enum ColorTemp
+  {
+    C5500K,
+    C6500K,
+    C7500K,
+    C9300K
+  }
+
+  /// <summary>Compensation mode</summary>
+  public enum CompensationMode
+  {
+    Auto,
+    Manual
+  }
+
+  /// <summary>component video color space</summary>
+  public enum ComponentColorSpace
+  {
+    RGB,
+    YPbPr
+  }
+
+  /// <summary>component sync type</summary>
+  public enum ComponentSyncType
+  {
+    ThreeWire,
+    FourWire,
+    Auto,
+  }
+
+  /// <summary>Dark Time integer argument in 3D</summary>
+  public enum DarkTime3D
+  {
+    /// <summary>
+    /// t1300us is 2; the index is sent, not a duration.
+    /// </summary>
+    t0us,
+    t650us,
+    t1300us,
+    t7500us
+  }
+
+  /// <summary>Digital color space</summary>
+  public enum DigitalColorSpace
+  {
+    RGB,
+    YPbPr,
+    Auto
+  }
+
+  /// <summary>DigitalRange opitons</summary>
+  public enum DigitalRange
+  {
+    Full,
+    Limited,
+    Auto
+  }
+
+  /// <summary>3D Dominance options</summary>
+  public enum Dominance3D
+  {
+    Left,
+    Right
+  }
+
+  /// <summary>dvi port</summary>
+  public enum DviPort
+  {
+    Digital,
+    Analog,
+  }
+
+  /// <summary>edge blend blending</summary>
+  public enum EdgeBlendBlending
+  {
+    Off,
+    SCurve,
+    AlignmentPattern
+  }
+
+  /// <summary>edge blend resetv values</summary>
+  [Flags]
+  public enum EdgeBlendReset
+  {
+    /// <summary>
+    /// The single bits 1, 2 and 4 allow any mix from 1 to 7, so Width | Offset is 3. An empty set
+    /// is 0 and has no member name.
+    /// </summary>
+    Width = 1 << 0,
+    Offset = 1 << 1,
+    BLU = 1 << 2
+  }
+
+  /// <summary>focus distance</summary>
+  public enum FocusDistance
+  {
+    Near,
+    Far,
+  }
+
+  /// <summary>3D format options</summary>
+  public enum Format3D
+  {
+    /// <summary>
+    /// Auto is 0 and is the default; SideBySide is 4.
+    /// </summary>
+    Auto,
+    Sequential,
+    FramePack,
+    TopAndBottom,
+    SideBySide,
+  }
+
+  /// <summary>Formatter Pattern</summary>
+  public enum FormatterPattern
+  {
+    /// <summary>
+    /// Off comes last at 21, so the default value 0 selects White.
+    /// </summary>
+    White,
+    Black,
+    Green,
+    Red,
+    Blue,
+    Magenta,
+    Cyan,
+    Yellow,
+    Checker,
+    Align,
+    hRamp,
+    VRamp,
+    MaxLumens,
+    NativeWhite,
+    NativeBlack,
+    NativeGreen,
+    NativeRed,
+    NativeBlue,
+    NativeMagenta,
+    NativeCyan,
+    NativeYellow,
+    Off
+  }
+
+  /// <summary>frame multiplier opions</summary>
+  public enum FrameMultiplier3D
+  {
+    /// <summary>
+    /// X1 is 0, X2 is 1 and X3 is 2.
+    /// </summary>
+    X1,
+    X2,
+    X3
+  }
+
+  /// <summary>Gamma options</summary>
+  public enum Gamma
+  {
+    G10,
+    G18,
+    G20,
+    G22,
+    G24,
+    G26,
+    G28
+  }
+
+  /// <summary>Gamut options</summary>
+  public enum Gamut
+  {
+    /// <summary>
+    /// The eight fixed gamuts take 0 to 7, and User1 and User2 take 8 and 9.
+    /// </summary>
+    Peak,
+    HDTV,
+    SDTV,
+    C3200K,
+    C5400K,
+    C6500K,
+    C8000K,
+    C9000K,
+    User1,
+    User2
+  }
+
+  /// <summary>Input 2D enum</summary>
+  public enum Input2D
+  {
+    CVBS1,
+    CVBS2,
+    SVideo,
+    Component,
+    VGA,
+    SDI3G,
+    DVI,
+    HDMI,
+    TestPattern
+  }
+
+  /// <summary>Input 3D enum</summary>
+  public enum Input3D
+  {
+    /// <summary>
+    /// Indexes 0 to 8 equal Input2D's. MainDVI at 9, SubHDMI at 10 and DualPipe at 11 exist only
+    /// here.
+    /// </summary>
+    CVBS1,
+    CVBS2,
+    SVideo,
+    Component,
+    VGA,
+    SDI3G,
+    DVI,
+    HDMI,
+    TestPattern,
+    MainDVI,
+    SubHDMI,
+    DualPipe
+  }
+
+  /// <summary>Latency mode</summary>
+  public enum Latency
+  {
+    LowLatency,
+    BestPicture
+  }
+
+  /// <summary>lens actions</summary>
+  public enum LensAction
+  {
+    Up,
+    Down,
+    Left,
+    Right,
+    Centre,
+    Stop
+  }
+
+  /// <summary>luma sharpness</summary>
+  public enum LumaSharpness
+  {
+    Off,
+    Low,
+    High
+  }
+
+  /// <summary>mosquito nr values</summary>
+  public enum MosquitoNR
+  {
+    Off,
+    Low,
+    Medium,
+    High
+  }
+
+  /// <summary>Nudge actions</summary>
+  public enum NudgeAction
+  {
+    Up,
+    Down,
+    Left,
+    Right
+  }
+
+  /// <summary>orientation enum</summary>
+  public enum Orientation
+  {
+    DesktopFront,
+    CeilingFront,
+    DesktopRear,
+    CeilingRear
+  }
+
+  /// <summary>overscan enum</summary>
+  public enum Overscan
+  {
+    /// <summary>
+    /// Values follow position: P0 is 0, P25 is 1, P5 is 2 and P75 is 3.
+    /// </summary>
+    P0,
+    P25,
+    P5,
+    P75
+  }
+
+  /// <summary>PIP input enum</summary>
+  public enum PipInput
+  {
+    Composite1,
+    Composite2,
+    SVideo,
+    Component,
+    VGA,
+    HDSDI,
+    DVI,
+    HDMI,
+  }
+
+  /// <summary>Pip mode enum</summary>
+  public enum PipMode
+  {
+    Off,
+    PIP,
+    PAP,
+    POP
+  }
+
+  /// <summary>PIP Position</summary>
+  public enum PipPosition
+  {
+    TopLeft,
+    TopRight,
+    BottomLeft,
+    BottomRight,
+    /// <summary>
+    /// FreeHV is 4, after the corner positions at 0 to 3.
+    /// </summary>
+    FreeHV,
+  }
+
+  /// <summary>PIP Image Size</summary>
+  public enum PipSize
+  {
+    Small,
+    Medium,
+    Large,
+  }
+
+  /// <summary>recursive nr values</summary>
+  public enum RecursiveNR
+  {
+    Off,
+    Low,
+    Medium,
+    High
+  }
+
+  /// <summary>size and position scope</summary>
+  public enum SizePosScope
+  {
+    /// <summary>
+    /// Global is 0 and is the default; Modal is 1.
+    /// </summary>
+    Global,
+    Modal,
+  }
+
+  /// <summary>stream 3gsdi</summary>
+  public enum Stream3GSDI
+  {
+    Stream1,
+    Stream2
+  }
+
+  /// <summary>sync polarity</summary>
+  public enum SynchPolarity3D
+  {
+    /// <summary>
+    /// Positive is 0 and is the default; Negative is 1.
+    /// </summary>
+    Positive,
+    Negative
+  }
+}

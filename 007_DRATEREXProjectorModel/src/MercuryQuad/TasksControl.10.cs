@@ -1,0 +1,1367 @@
+/*
+ * Sets the layout, numeric ranges and click handlers for the gamut, ColorMax, colour, clock,
+ * blanking and 3D task panes, and starts most panes hidden.
+ */
+using DRATEREX.Tools.Forms;
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DRATEREX.Projector.Model.MercuryQuad
+{
+  public partial class TasksControl : UserControl, ITasksControl
+  {
+    #region Component designer generated code
+
+    /// <summary>
+    /// Each decimal array holds the scale in bits 16–23 of its fourth element, so {8,0,0,65536} is
+    /// 0.8 and {1,0,0,131072} is 0.01.
+    /// </summary>
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
+    private void InitializeComponentPart6()
+    {
+      System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
+      this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+      this.nudTCGDYX2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudTCGDYX2.DecimalPlaces = 3;
+      this.nudTCGDYX2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudTCGDYX2.Location = new System.Drawing.Point(85, 155);
+      this.nudTCGDYX2.Maximum = new decimal(new int[] {
+            8,
+            0,
+            0,
+            65536});
+      this.nudTCGDYX2.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            131072});
+      this.nudTCGDYX2.Name = "nudTCGDYX2";
+      this.nudTCGDYX2.Size = new System.Drawing.Size(58, 23);
+      this.nudTCGDYX2.TabIndex = 6;
+      this.nudTCGDYX2.Value = new decimal(new int[] {
+            2,
+            0,
+            0,
+            65536});
+      this.nudTCGDYY2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudTCGDYY2.DecimalPlaces = 3;
+      this.nudTCGDYY2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudTCGDYY2.Location = new System.Drawing.Point(150, 155);
+      this.nudTCGDYY2.Maximum = new decimal(new int[] {
+            8,
+            0,
+            0,
+            65536});
+      this.nudTCGDYY2.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            131072});
+      this.nudTCGDYY2.Name = "nudTCGDYY2";
+      this.nudTCGDYY2.Size = new System.Drawing.Size(58, 23);
+      this.nudTCGDYY2.TabIndex = 7;
+      this.nudTCGDYY2.Value = new decimal(new int[] {
+            25,
+            0,
+            0,
+            131072});
+      this.label18.Location = new System.Drawing.Point(4, 183);
+      this.label18.Name = "label18";
+      this.label18.Size = new System.Drawing.Size(74, 26);
+      this.label18.TabIndex = 29;
+      this.label18.Text = "Cyan";
+      this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+      this.nudTCGDCX2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudTCGDCX2.DecimalPlaces = 3;
+      this.nudTCGDCX2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudTCGDCX2.Location = new System.Drawing.Point(85, 186);
+      this.nudTCGDCX2.Maximum = new decimal(new int[] {
+            8,
+            0,
+            0,
+            65536});
+      this.nudTCGDCX2.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            131072});
+      this.nudTCGDCX2.Name = "nudTCGDCX2";
+      this.nudTCGDCX2.Size = new System.Drawing.Size(58, 23);
+      this.nudTCGDCX2.TabIndex = 6;
+      this.nudTCGDCX2.Value = new decimal(new int[] {
+            2,
+            0,
+            0,
+            65536});
+      this.nudTCGDCY2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudTCGDCY2.DecimalPlaces = 3;
+      this.nudTCGDCY2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudTCGDCY2.Location = new System.Drawing.Point(150, 186);
+      this.nudTCGDCY2.Maximum = new decimal(new int[] {
+            8,
+            0,
+            0,
+            65536});
+      this.nudTCGDCY2.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            131072});
+      this.nudTCGDCY2.Name = "nudTCGDCY2";
+      this.nudTCGDCY2.Size = new System.Drawing.Size(58, 23);
+      this.nudTCGDCY2.TabIndex = 7;
+      this.nudTCGDCY2.Value = new decimal(new int[] {
+            25,
+            0,
+            0,
+            131072});
+      this.parameterHeading8.BackColor = System.Drawing.Color.Transparent;
+      this.parameterHeading8.Caption = "TCGD User 2 Data";
+      this.parameterHeading8.Dock = System.Windows.Forms.DockStyle.Top;
+      this.parameterHeading8.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.parameterHeading8.Image = ((System.Drawing.Image)(resources.GetObject("parameterHeading8.Image")));
+      this.parameterHeading8.Indent1 = 3;
+      this.parameterHeading8.Indent2 = 0;
+      this.parameterHeading8.Location = new System.Drawing.Point(2, 9);
+      this.parameterHeading8.Name = "parameterHeading8";
+      this.parameterHeading8.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
+      this.parameterHeading8.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+      this.parameterHeading8.Size = new System.Drawing.Size(275, 28);
+      this.parameterHeading8.TabIndex = 7;
+      this.parameterHeading8.TabStop = false;
+      this.taskPaneColorMaxTCGD1.Controls.Add(this.parameterGroup3);
+      this.taskPaneColorMaxTCGD1.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.taskPaneColorMaxTCGD1.Location = new System.Drawing.Point(0, 0);
+      this.taskPaneColorMaxTCGD1.Name = "taskPaneColorMaxTCGD1";
+      this.taskPaneColorMaxTCGD1.Size = new System.Drawing.Size(279, 822);
+      this.taskPaneColorMaxTCGD1.TabIndex = 41;
+      this.taskPaneColorMaxTCGD1.Visible = false;
+      this.parameterGroup3.AutoScroll = true;
+      this.parameterGroup3.Controls.Add(this.btnResetTCGD1);
+      this.parameterGroup3.Controls.Add(this.btnSendTCGD1);
+      this.parameterGroup3.Controls.Add(this.panel2);
+      this.parameterGroup3.Controls.Add(this.parameterHeading2);
+      this.parameterGroup3.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.parameterGroup3.Location = new System.Drawing.Point(0, 0);
+      this.parameterGroup3.Name = "parameterGroup3";
+      this.parameterGroup3.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+      this.parameterGroup3.Size = new System.Drawing.Size(279, 822);
+      this.parameterGroup3.TabIndex = 0;
+      this.btnResetTCGD1.Image = ((System.Drawing.Image)(resources.GetObject("btnResetTCGD1.Image")));
+      this.btnResetTCGD1.Location = new System.Drawing.Point(138, 277);
+      this.btnResetTCGD1.Name = "btnResetTCGD1";
+      this.btnResetTCGD1.Size = new System.Drawing.Size(115, 40);
+      this.btnResetTCGD1.TabIndex = 4;
+      this.btnResetTCGD1.Text = "Reset Gamut";
+      this.btnResetTCGD1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.btnResetTCGD1.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+      this.btnResetTCGD1.UseVisualStyleBackColor = true;
+      this.btnResetTCGD1.Click += new System.EventHandler(this.btnResetTCGD1_Click);
+      this.btnSendTCGD1.Image = ((System.Drawing.Image)(resources.GetObject("btnSendTCGD1.Image")));
+      this.btnSendTCGD1.Location = new System.Drawing.Point(17, 277);
+      this.btnSendTCGD1.Name = "btnSendTCGD1";
+      this.btnSendTCGD1.Size = new System.Drawing.Size(115, 40);
+      this.btnSendTCGD1.TabIndex = 2;
+      this.btnSendTCGD1.Text = "Send Gamut";
+      this.btnSendTCGD1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.btnSendTCGD1.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+      this.btnSendTCGD1.UseVisualStyleBackColor = true;
+      this.btnSendTCGD1.Click += new System.EventHandler(this.btnSendTCGD1_Click);
+      this.panel2.BackColor = System.Drawing.Color.Transparent;
+      this.panel2.Controls.Add(this.tableLayoutPanel2);
+      this.panel2.Dock = System.Windows.Forms.DockStyle.Top;
+      this.panel2.Location = new System.Drawing.Point(2, 37);
+      this.panel2.Name = "panel2";
+      this.panel2.Size = new System.Drawing.Size(275, 231);
+      this.panel2.TabIndex = 5;
+      this.tableLayoutPanel2.BackColor = System.Drawing.SystemColors.Window;
+      this.tableLayoutPanel2.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+      this.tableLayoutPanel2.ColumnCount = 3;
+      this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 80F));
+      this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+      this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+      this.tableLayoutPanel2.Controls.Add(this.label5, 0, 0);
+      this.tableLayoutPanel2.Controls.Add(this.nudTCGDWY1, 2, 3);
+      this.tableLayoutPanel2.Controls.Add(this.nudTCGDRX1, 1, 0);
+      this.tableLayoutPanel2.Controls.Add(this.nudTCGDWX1, 1, 3);
+      this.tableLayoutPanel2.Controls.Add(this.nudTCGDRY1, 2, 0);
+      this.tableLayoutPanel2.Controls.Add(this.label6, 0, 3);
+      this.tableLayoutPanel2.Controls.Add(this.label7, 0, 1);
+      this.tableLayoutPanel2.Controls.Add(this.nudTCGDBY1, 2, 2);
+      this.tableLayoutPanel2.Controls.Add(this.nudTCGDGX1, 1, 1);
+      this.tableLayoutPanel2.Controls.Add(this.nudTCGDBX1, 1, 2);
+      this.tableLayoutPanel2.Controls.Add(this.nudTCGDGY1, 2, 1);
+      this.tableLayoutPanel2.Controls.Add(this.label8, 0, 2);
+      this.tableLayoutPanel2.Controls.Add(this.label9, 0, 4);
+      this.tableLayoutPanel2.Controls.Add(this.nudTCGDMX1, 1, 4);
+      this.tableLayoutPanel2.Controls.Add(this.nudTCGDMY1, 2, 4);
+      this.tableLayoutPanel2.Controls.Add(this.label10, 0, 5);
+      this.tableLayoutPanel2.Controls.Add(this.nudTCGDYX1, 1, 5);
+      this.tableLayoutPanel2.Controls.Add(this.nudTCGDYY1, 2, 5);
+      this.tableLayoutPanel2.Controls.Add(this.label11, 0, 6);
+      this.tableLayoutPanel2.Controls.Add(this.nudTCGDCX1, 1, 6);
+      this.tableLayoutPanel2.Controls.Add(this.nudTCGDCY1, 2, 6);
+      this.tableLayoutPanel2.Location = new System.Drawing.Point(15, 6);
+      this.tableLayoutPanel2.Name = "tableLayoutPanel2";
+      this.tableLayoutPanel2.RowCount = 7;
+      this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle());
+      this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle());
+      this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle());
+      this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+      this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 29F));
+      this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+      this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 51F));
+      this.tableLayoutPanel2.Size = new System.Drawing.Size(236, 216);
+      this.tableLayoutPanel2.TabIndex = 6;
+      this.tableLayoutPanel2.Tag = "XC";
+      this.label5.Location = new System.Drawing.Point(4, 1);
+      this.label5.Name = "label5";
+      this.label5.Size = new System.Drawing.Size(74, 26);
+      this.label5.TabIndex = 0;
+      this.label5.Text = "Red";
+      this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+      this.nudTCGDWY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudTCGDWY1.DecimalPlaces = 3;
+      this.nudTCGDWY1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudTCGDWY1.Location = new System.Drawing.Point(150, 94);
+      this.nudTCGDWY1.Maximum = new decimal(new int[] {
+            45,
+            0,
+            0,
+            131072});
+      this.nudTCGDWY1.Minimum = new decimal(new int[] {
+            25,
+            0,
+            0,
+            131072});
+      this.nudTCGDWY1.Name = "nudTCGDWY1";
+      this.nudTCGDWY1.Size = new System.Drawing.Size(58, 23);
+      this.nudTCGDWY1.TabIndex = 7;
+      this.nudTCGDWY1.Value = new decimal(new int[] {
+            25,
+            0,
+            0,
+            131072});
+      this.nudTCGDRX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudTCGDRX1.DecimalPlaces = 3;
+      this.nudTCGDRX1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudTCGDRX1.Location = new System.Drawing.Point(85, 4);
+      this.nudTCGDRX1.Maximum = new decimal(new int[] {
+            75,
+            0,
+            0,
+            131072});
+      this.nudTCGDRX1.Minimum = new decimal(new int[] {
+            55,
+            0,
+            0,
+            131072});
+      this.nudTCGDRX1.Name = "nudTCGDRX1";
+      this.nudTCGDRX1.Size = new System.Drawing.Size(58, 23);
+      this.nudTCGDRX1.TabIndex = 0;
+      this.nudTCGDRX1.Value = new decimal(new int[] {
+            55,
+            0,
+            0,
+            131072});
+      this.nudTCGDWX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudTCGDWX1.DecimalPlaces = 3;
+      this.nudTCGDWX1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudTCGDWX1.Location = new System.Drawing.Point(85, 94);
+      this.nudTCGDWX1.Maximum = new decimal(new int[] {
+            4,
+            0,
+            0,
+            65536});
+      this.nudTCGDWX1.Minimum = new decimal(new int[] {
+            2,
+            0,
+            0,
+            65536});
+      this.nudTCGDWX1.Name = "nudTCGDWX1";
+      this.nudTCGDWX1.Size = new System.Drawing.Size(58, 23);
+      this.nudTCGDWX1.TabIndex = 6;
+      this.nudTCGDWX1.Value = new decimal(new int[] {
+            2,
+            0,
+            0,
+            65536});
+      this.nudTCGDRY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudTCGDRY1.DecimalPlaces = 3;
+      this.nudTCGDRY1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudTCGDRY1.Location = new System.Drawing.Point(150, 4);
+      this.nudTCGDRY1.Maximum = new decimal(new int[] {
+            45,
+            0,
+            0,
+            131072});
+      this.nudTCGDRY1.Minimum = new decimal(new int[] {
+            25,
+            0,
+            0,
+            131072});
+      this.nudTCGDRY1.Name = "nudTCGDRY1";
+      this.nudTCGDRY1.Size = new System.Drawing.Size(58, 23);
+      this.nudTCGDRY1.TabIndex = 1;
+      this.nudTCGDRY1.Value = new decimal(new int[] {
+            25,
+            0,
+            0,
+            131072});
+      this.label6.Location = new System.Drawing.Point(4, 91);
+      this.label6.Name = "label6";
+      this.label6.Size = new System.Drawing.Size(74, 26);
+      this.label6.TabIndex = 29;
+      this.label6.Text = "White";
+      this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+      this.label7.Location = new System.Drawing.Point(4, 31);
+      this.label7.Name = "label7";
+      this.label7.Size = new System.Drawing.Size(74, 26);
+      this.label7.TabIndex = 23;
+      this.label7.Text = "Green";
+      this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+      this.nudTCGDBY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudTCGDBY1.DecimalPlaces = 3;
+      this.nudTCGDBY1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudTCGDBY1.Location = new System.Drawing.Point(150, 64);
+      this.nudTCGDBY1.Maximum = new decimal(new int[] {
+            12,
+            0,
+            0,
+            131072});
+      this.nudTCGDBY1.Name = "nudTCGDBY1";
+      this.nudTCGDBY1.Size = new System.Drawing.Size(58, 23);
+      this.nudTCGDBY1.TabIndex = 5;
+      this.nudTCGDGX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudTCGDGX1.DecimalPlaces = 3;
+      this.nudTCGDGX1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudTCGDGX1.Location = new System.Drawing.Point(85, 34);
+      this.nudTCGDGX1.Maximum = new decimal(new int[] {
+            4,
+            0,
+            0,
+            65536});
+      this.nudTCGDGX1.Minimum = new decimal(new int[] {
+            2,
+            0,
+            0,
+            65536});
+      this.nudTCGDGX1.Name = "nudTCGDGX1";
+      this.nudTCGDGX1.Size = new System.Drawing.Size(58, 23);
+      this.nudTCGDGX1.TabIndex = 2;
+      this.nudTCGDGX1.Value = new decimal(new int[] {
+            2,
+            0,
+            0,
+            65536});
+      this.nudTCGDBX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudTCGDBX1.DecimalPlaces = 3;
+      this.nudTCGDBX1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudTCGDBX1.Location = new System.Drawing.Point(85, 64);
+      this.nudTCGDBX1.Maximum = new decimal(new int[] {
+            25,
+            0,
+            0,
+            131072});
+      this.nudTCGDBX1.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            131072});
+      this.nudTCGDBX1.Name = "nudTCGDBX1";
+      this.nudTCGDBX1.Size = new System.Drawing.Size(58, 23);
+      this.nudTCGDBX1.TabIndex = 4;
+      this.nudTCGDBX1.Value = new decimal(new int[] {
+            5,
+            0,
+            0,
+            131072});
+      this.nudTCGDGY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudTCGDGY1.DecimalPlaces = 3;
+      this.nudTCGDGY1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudTCGDGY1.Location = new System.Drawing.Point(150, 34);
+      this.nudTCGDGY1.Maximum = new decimal(new int[] {
+            75,
+            0,
+            0,
+            131072});
+      this.nudTCGDGY1.Minimum = new decimal(new int[] {
+            4,
+            0,
+            0,
+            65536});
+      this.nudTCGDGY1.Name = "nudTCGDGY1";
+      this.nudTCGDGY1.Size = new System.Drawing.Size(58, 23);
+      this.nudTCGDGY1.TabIndex = 3;
+      this.nudTCGDGY1.Value = new decimal(new int[] {
+            4,
+            0,
+            0,
+            65536});
+      this.label8.Location = new System.Drawing.Point(4, 61);
+      this.label8.Name = "label8";
+      this.label8.Size = new System.Drawing.Size(74, 26);
+      this.label8.TabIndex = 26;
+      this.label8.Text = "Blue";
+      this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+      this.label9.Location = new System.Drawing.Point(4, 122);
+      this.label9.Name = "label9";
+      this.label9.Size = new System.Drawing.Size(74, 26);
+      this.label9.TabIndex = 29;
+      this.label9.Text = "Magenta";
+      this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+      this.nudTCGDMX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudTCGDMX1.DecimalPlaces = 3;
+      this.nudTCGDMX1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudTCGDMX1.Location = new System.Drawing.Point(85, 125);
+      this.nudTCGDMX1.Maximum = new decimal(new int[] {
+            8,
+            0,
+            0,
+            65536});
+      this.nudTCGDMX1.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            131072});
+      this.nudTCGDMX1.Name = "nudTCGDMX1";
+      this.nudTCGDMX1.Size = new System.Drawing.Size(58, 23);
+      this.nudTCGDMX1.TabIndex = 6;
+      this.nudTCGDMX1.Value = new decimal(new int[] {
+            2,
+            0,
+            0,
+            65536});
+      this.nudTCGDMY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudTCGDMY1.DecimalPlaces = 3;
+      this.nudTCGDMY1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudTCGDMY1.Location = new System.Drawing.Point(150, 125);
+      this.nudTCGDMY1.Maximum = new decimal(new int[] {
+            8,
+            0,
+            0,
+            65536});
+      this.nudTCGDMY1.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            131072});
+      this.nudTCGDMY1.Name = "nudTCGDMY1";
+      this.nudTCGDMY1.Size = new System.Drawing.Size(58, 23);
+      this.nudTCGDMY1.TabIndex = 7;
+      this.nudTCGDMY1.Value = new decimal(new int[] {
+            25,
+            0,
+            0,
+            131072});
+      this.label10.Location = new System.Drawing.Point(4, 152);
+      this.label10.Name = "label10";
+      this.label10.Size = new System.Drawing.Size(74, 26);
+      this.label10.TabIndex = 29;
+      this.label10.Text = "Yellow";
+      this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+      this.nudTCGDYX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudTCGDYX1.DecimalPlaces = 3;
+      this.nudTCGDYX1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudTCGDYX1.Location = new System.Drawing.Point(85, 155);
+      this.nudTCGDYX1.Maximum = new decimal(new int[] {
+            8,
+            0,
+            0,
+            65536});
+      this.nudTCGDYX1.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            131072});
+      this.nudTCGDYX1.Name = "nudTCGDYX1";
+      this.nudTCGDYX1.Size = new System.Drawing.Size(58, 23);
+      this.nudTCGDYX1.TabIndex = 6;
+      this.nudTCGDYX1.Value = new decimal(new int[] {
+            2,
+            0,
+            0,
+            65536});
+      this.nudTCGDYY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudTCGDYY1.DecimalPlaces = 3;
+      this.nudTCGDYY1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudTCGDYY1.Location = new System.Drawing.Point(150, 155);
+      this.nudTCGDYY1.Maximum = new decimal(new int[] {
+            8,
+            0,
+            0,
+            65536});
+      this.nudTCGDYY1.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            131072});
+      this.nudTCGDYY1.Name = "nudTCGDYY1";
+      this.nudTCGDYY1.Size = new System.Drawing.Size(58, 23);
+      this.nudTCGDYY1.TabIndex = 7;
+      this.nudTCGDYY1.Value = new decimal(new int[] {
+            25,
+            0,
+            0,
+            131072});
+      this.label11.Location = new System.Drawing.Point(4, 183);
+      this.label11.Name = "label11";
+      this.label11.Size = new System.Drawing.Size(74, 26);
+      this.label11.TabIndex = 29;
+      this.label11.Text = "Cyan";
+      this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+      this.nudTCGDCX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudTCGDCX1.DecimalPlaces = 3;
+      this.nudTCGDCX1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudTCGDCX1.Location = new System.Drawing.Point(85, 186);
+      this.nudTCGDCX1.Maximum = new decimal(new int[] {
+            8,
+            0,
+            0,
+            65536});
+      this.nudTCGDCX1.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            131072});
+      this.nudTCGDCX1.Name = "nudTCGDCX1";
+      this.nudTCGDCX1.Size = new System.Drawing.Size(58, 23);
+      this.nudTCGDCX1.TabIndex = 6;
+      this.nudTCGDCX1.Value = new decimal(new int[] {
+            2,
+            0,
+            0,
+            65536});
+      this.nudTCGDCY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudTCGDCY1.DecimalPlaces = 3;
+      this.nudTCGDCY1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudTCGDCY1.Location = new System.Drawing.Point(150, 186);
+      this.nudTCGDCY1.Maximum = new decimal(new int[] {
+            8,
+            0,
+            0,
+            65536});
+      this.nudTCGDCY1.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            131072});
+      this.nudTCGDCY1.Name = "nudTCGDCY1";
+      this.nudTCGDCY1.Size = new System.Drawing.Size(58, 23);
+      this.nudTCGDCY1.TabIndex = 7;
+      this.nudTCGDCY1.Value = new decimal(new int[] {
+            25,
+            0,
+            0,
+            131072});
+      this.parameterHeading2.BackColor = System.Drawing.Color.Transparent;
+      this.parameterHeading2.Caption = "TCGD User 1 Data";
+      this.parameterHeading2.Dock = System.Windows.Forms.DockStyle.Top;
+      this.parameterHeading2.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.parameterHeading2.Image = ((System.Drawing.Image)(resources.GetObject("parameterHeading2.Image")));
+      this.parameterHeading2.Indent1 = 3;
+      this.parameterHeading2.Indent2 = 0;
+      this.parameterHeading2.Location = new System.Drawing.Point(2, 9);
+      this.parameterHeading2.Name = "parameterHeading2";
+      this.parameterHeading2.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
+      this.parameterHeading2.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+      this.parameterHeading2.Size = new System.Drawing.Size(275, 28);
+      this.parameterHeading2.TabIndex = 3;
+      this.parameterHeading2.TabStop = false;
+      this.taskPaneColorMaxMCGD.Controls.Add(this.parameterGroup2);
+      this.taskPaneColorMaxMCGD.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.taskPaneColorMaxMCGD.Location = new System.Drawing.Point(0, 0);
+      this.taskPaneColorMaxMCGD.Name = "taskPaneColorMaxMCGD";
+      this.taskPaneColorMaxMCGD.Size = new System.Drawing.Size(279, 822);
+      this.taskPaneColorMaxMCGD.TabIndex = 40;
+      this.taskPaneColorMaxMCGD.Visible = false;
+      this.parameterGroup2.AutoScroll = true;
+      this.parameterGroup2.Controls.Add(this.btnResetMCGD);
+      this.parameterGroup2.Controls.Add(this.btnSendMCGD);
+      this.parameterGroup2.Controls.Add(this.panel1);
+      this.parameterGroup2.Controls.Add(this.parameterHeading4);
+      this.parameterGroup2.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.parameterGroup2.Location = new System.Drawing.Point(0, 0);
+      this.parameterGroup2.Name = "parameterGroup2";
+      this.parameterGroup2.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+      this.parameterGroup2.Size = new System.Drawing.Size(279, 822);
+      this.parameterGroup2.TabIndex = 0;
+      this.btnResetMCGD.Image = ((System.Drawing.Image)(resources.GetObject("btnResetMCGD.Image")));
+      this.btnResetMCGD.Location = new System.Drawing.Point(138, 176);
+      this.btnResetMCGD.Name = "btnResetMCGD";
+      this.btnResetMCGD.Size = new System.Drawing.Size(115, 40);
+      this.btnResetMCGD.TabIndex = 7;
+      this.btnResetMCGD.Text = "Reset Gamut";
+      this.btnResetMCGD.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.btnResetMCGD.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+      this.btnResetMCGD.UseVisualStyleBackColor = true;
+      this.btnResetMCGD.Click += new System.EventHandler(this.btnResetMCGD_Click);
+      this.btnSendMCGD.Image = ((System.Drawing.Image)(resources.GetObject("btnSendMCGD.Image")));
+      this.btnSendMCGD.Location = new System.Drawing.Point(17, 176);
+      this.btnSendMCGD.Name = "btnSendMCGD";
+      this.btnSendMCGD.Size = new System.Drawing.Size(115, 40);
+      this.btnSendMCGD.TabIndex = 6;
+      this.btnSendMCGD.Text = "Send Gamut";
+      this.btnSendMCGD.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.btnSendMCGD.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+      this.btnSendMCGD.UseVisualStyleBackColor = true;
+      this.btnSendMCGD.Click += new System.EventHandler(this.btnSendMCGD_Click);
+      this.panel1.BackColor = System.Drawing.Color.Transparent;
+      this.panel1.Controls.Add(this.tableLayoutPanel1);
+      this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+      this.panel1.Location = new System.Drawing.Point(2, 37);
+      this.panel1.Name = "panel1";
+      this.panel1.Size = new System.Drawing.Size(275, 137);
+      this.panel1.TabIndex = 9;
+      this.tableLayoutPanel1.BackColor = System.Drawing.SystemColors.Window;
+      this.tableLayoutPanel1.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+      this.tableLayoutPanel1.ColumnCount = 3;
+      this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 80F));
+      this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+      this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+      this.tableLayoutPanel1.Controls.Add(this.nudMCGDWY, 2, 3);
+      this.tableLayoutPanel1.Controls.Add(this.nudMCGDBY, 2, 2);
+      this.tableLayoutPanel1.Controls.Add(this.nudMCGDGY, 2, 1);
+      this.tableLayoutPanel1.Controls.Add(this.label1, 0, 0);
+      this.tableLayoutPanel1.Controls.Add(this.nudMCGDWX, 1, 3);
+      this.tableLayoutPanel1.Controls.Add(this.label2, 0, 1);
+      this.tableLayoutPanel1.Controls.Add(this.nudMCGDBX, 1, 2);
+      this.tableLayoutPanel1.Controls.Add(this.label3, 0, 3);
+      this.tableLayoutPanel1.Controls.Add(this.nudMCGDGX, 1, 1);
+      this.tableLayoutPanel1.Controls.Add(this.label4, 0, 2);
+      this.tableLayoutPanel1.Controls.Add(this.nudMCGDRX, 1, 0);
+      this.tableLayoutPanel1.Controls.Add(this.nudMCGDRY, 2, 0);
+      this.tableLayoutPanel1.Location = new System.Drawing.Point(15, 6);
+      this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+      this.tableLayoutPanel1.RowCount = 4;
+      this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+      this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+      this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+      this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+      this.tableLayoutPanel1.Size = new System.Drawing.Size(236, 123);
+      this.tableLayoutPanel1.TabIndex = 46;
+      this.tableLayoutPanel1.Tag = "XC";
+      this.nudMCGDWY.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudMCGDWY.DecimalPlaces = 3;
+      this.nudMCGDWY.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudMCGDWY.Location = new System.Drawing.Point(150, 94);
+      this.nudMCGDWY.Maximum = new decimal(new int[] {
+            45,
+            0,
+            0,
+            131072});
+      this.nudMCGDWY.Minimum = new decimal(new int[] {
+            25,
+            0,
+            0,
+            131072});
+      this.nudMCGDWY.Name = "nudMCGDWY";
+      this.nudMCGDWY.Size = new System.Drawing.Size(58, 23);
+      this.nudMCGDWY.TabIndex = 7;
+      this.nudMCGDWY.Value = new decimal(new int[] {
+            25,
+            0,
+            0,
+            131072});
+      this.nudMCGDBY.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudMCGDBY.DecimalPlaces = 3;
+      this.nudMCGDBY.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudMCGDBY.Location = new System.Drawing.Point(150, 64);
+      this.nudMCGDBY.Maximum = new decimal(new int[] {
+            12,
+            0,
+            0,
+            131072});
+      this.nudMCGDBY.Name = "nudMCGDBY";
+      this.nudMCGDBY.Size = new System.Drawing.Size(58, 23);
+      this.nudMCGDBY.TabIndex = 5;
+      this.nudMCGDGY.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudMCGDGY.DecimalPlaces = 3;
+      this.nudMCGDGY.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudMCGDGY.Location = new System.Drawing.Point(150, 34);
+      this.nudMCGDGY.Maximum = new decimal(new int[] {
+            75,
+            0,
+            0,
+            131072});
+      this.nudMCGDGY.Minimum = new decimal(new int[] {
+            4,
+            0,
+            0,
+            65536});
+      this.nudMCGDGY.Name = "nudMCGDGY";
+      this.nudMCGDGY.Size = new System.Drawing.Size(58, 23);
+      this.nudMCGDGY.TabIndex = 3;
+      this.nudMCGDGY.Value = new decimal(new int[] {
+            4,
+            0,
+            0,
+            65536});
+      this.label1.Location = new System.Drawing.Point(4, 1);
+      this.label1.Name = "label1";
+      this.label1.Size = new System.Drawing.Size(74, 26);
+      this.label1.TabIndex = 33;
+      this.label1.Text = "Red";
+      this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+      this.nudMCGDWX.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudMCGDWX.DecimalPlaces = 3;
+      this.nudMCGDWX.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudMCGDWX.Location = new System.Drawing.Point(85, 94);
+      this.nudMCGDWX.Maximum = new decimal(new int[] {
+            4,
+            0,
+            0,
+            65536});
+      this.nudMCGDWX.Minimum = new decimal(new int[] {
+            2,
+            0,
+            0,
+            65536});
+      this.nudMCGDWX.Name = "nudMCGDWX";
+      this.nudMCGDWX.Size = new System.Drawing.Size(58, 23);
+      this.nudMCGDWX.TabIndex = 6;
+      this.nudMCGDWX.Value = new decimal(new int[] {
+            2,
+            0,
+            0,
+            65536});
+      this.label2.Location = new System.Drawing.Point(4, 31);
+      this.label2.Name = "label2";
+      this.label2.Size = new System.Drawing.Size(73, 26);
+      this.label2.TabIndex = 36;
+      this.label2.Text = "Green";
+      this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+      this.nudMCGDBX.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudMCGDBX.DecimalPlaces = 3;
+      this.nudMCGDBX.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudMCGDBX.Location = new System.Drawing.Point(85, 64);
+      this.nudMCGDBX.Maximum = new decimal(new int[] {
+            25,
+            0,
+            0,
+            131072});
+      this.nudMCGDBX.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            131072});
+      this.nudMCGDBX.Name = "nudMCGDBX";
+      this.nudMCGDBX.Size = new System.Drawing.Size(58, 23);
+      this.nudMCGDBX.TabIndex = 4;
+      this.nudMCGDBX.Value = new decimal(new int[] {
+            5,
+            0,
+            0,
+            131072});
+      this.label3.Location = new System.Drawing.Point(4, 91);
+      this.label3.Name = "label3";
+      this.label3.Size = new System.Drawing.Size(74, 21);
+      this.label3.TabIndex = 42;
+      this.label3.Text = "White";
+      this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+      this.nudMCGDGX.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudMCGDGX.DecimalPlaces = 3;
+      this.nudMCGDGX.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudMCGDGX.Location = new System.Drawing.Point(85, 34);
+      this.nudMCGDGX.Maximum = new decimal(new int[] {
+            4,
+            0,
+            0,
+            65536});
+      this.nudMCGDGX.Minimum = new decimal(new int[] {
+            2,
+            0,
+            0,
+            65536});
+      this.nudMCGDGX.Name = "nudMCGDGX";
+      this.nudMCGDGX.Size = new System.Drawing.Size(58, 23);
+      this.nudMCGDGX.TabIndex = 2;
+      this.nudMCGDGX.Value = new decimal(new int[] {
+            2,
+            0,
+            0,
+            65536});
+      this.label4.Location = new System.Drawing.Point(4, 61);
+      this.label4.Name = "label4";
+      this.label4.Size = new System.Drawing.Size(74, 26);
+      this.label4.TabIndex = 39;
+      this.label4.Text = "Blue";
+      this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+      this.nudMCGDRX.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudMCGDRX.DecimalPlaces = 3;
+      this.nudMCGDRX.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudMCGDRX.Location = new System.Drawing.Point(85, 4);
+      this.nudMCGDRX.Maximum = new decimal(new int[] {
+            75,
+            0,
+            0,
+            131072});
+      this.nudMCGDRX.Minimum = new decimal(new int[] {
+            55,
+            0,
+            0,
+            131072});
+      this.nudMCGDRX.Name = "nudMCGDRX";
+      this.nudMCGDRX.Size = new System.Drawing.Size(58, 23);
+      this.nudMCGDRX.TabIndex = 1;
+      this.nudMCGDRX.Value = new decimal(new int[] {
+            55,
+            0,
+            0,
+            131072});
+      this.nudMCGDRY.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.nudMCGDRY.DecimalPlaces = 3;
+      this.nudMCGDRY.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+      this.nudMCGDRY.Location = new System.Drawing.Point(150, 4);
+      this.nudMCGDRY.Maximum = new decimal(new int[] {
+            45,
+            0,
+            0,
+            131072});
+      this.nudMCGDRY.Minimum = new decimal(new int[] {
+            25,
+            0,
+            0,
+            131072});
+      this.nudMCGDRY.Name = "nudMCGDRY";
+      this.nudMCGDRY.Size = new System.Drawing.Size(58, 23);
+      this.nudMCGDRY.TabIndex = 21;
+      this.nudMCGDRY.Value = new decimal(new int[] {
+            25,
+            0,
+            0,
+            131072});
+      this.parameterHeading4.BackColor = System.Drawing.Color.Transparent;
+      this.parameterHeading4.Caption = "MCGD Data";
+      this.parameterHeading4.Dock = System.Windows.Forms.DockStyle.Top;
+      this.parameterHeading4.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.parameterHeading4.Image = ((System.Drawing.Image)(resources.GetObject("parameterHeading4.Image")));
+      this.parameterHeading4.Indent1 = 3;
+      this.parameterHeading4.Indent2 = 0;
+      this.parameterHeading4.Location = new System.Drawing.Point(2, 9);
+      this.parameterHeading4.Name = "parameterHeading4";
+      this.parameterHeading4.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
+      this.parameterHeading4.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+      this.parameterHeading4.Size = new System.Drawing.Size(275, 28);
+      this.parameterHeading4.TabIndex = 8;
+      this.parameterHeading4.TabStop = false;
+      this.taskPaneColorMax.Controls.Add(this.groupColorMax);
+      this.taskPaneColorMax.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.taskPaneColorMax.Location = new System.Drawing.Point(0, 0);
+      this.taskPaneColorMax.Name = "taskPaneColorMax";
+      this.taskPaneColorMax.Size = new System.Drawing.Size(279, 822);
+      this.taskPaneColorMax.TabIndex = 29;
+      this.taskPaneColorMax.Visible = false;
+      this.groupColorMax.AutoScroll = true;
+      this.groupColorMax.Controls.Add(this.linkColorMaxTCGD2);
+      this.groupColorMax.Controls.Add(this.linkColorMaxTCGD1);
+      this.groupColorMax.Controls.Add(this.linkColorMaxMCGD);
+      this.groupColorMax.Controls.Add(this.paramColorMax);
+      this.groupColorMax.Controls.Add(this.headingColorMax);
+      this.groupColorMax.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.groupColorMax.Location = new System.Drawing.Point(0, 0);
+      this.groupColorMax.Name = "groupColorMax";
+      this.groupColorMax.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+      this.groupColorMax.Size = new System.Drawing.Size(279, 822);
+      this.groupColorMax.TabIndex = 1;
+      this.linkColorMaxTCGD2.BackColor = System.Drawing.Color.Transparent;
+      this.linkColorMaxTCGD2.Caption = "TCGD 2 Settings";
+      this.linkColorMaxTCGD2.Dock = System.Windows.Forms.DockStyle.Top;
+      this.linkColorMaxTCGD2.Image = ((System.Drawing.Image)(resources.GetObject("linkColorMaxTCGD2.Image")));
+      this.linkColorMaxTCGD2.Indent1 = 14;
+      this.linkColorMaxTCGD2.Indent2 = 0;
+      this.linkColorMaxTCGD2.Location = new System.Drawing.Point(2, 126);
+      this.linkColorMaxTCGD2.Name = "linkColorMaxTCGD2";
+      this.linkColorMaxTCGD2.Size = new System.Drawing.Size(275, 30);
+      this.linkColorMaxTCGD2.TabIndex = 31;
+      this.linkColorMaxTCGD2.Clicked += new System.EventHandler(this.linkColorMaxTCGD2_Clicked);
+      this.linkColorMaxTCGD1.BackColor = System.Drawing.Color.Transparent;
+      this.linkColorMaxTCGD1.Caption = "TCGD 1 Settings";
+      this.linkColorMaxTCGD1.Dock = System.Windows.Forms.DockStyle.Top;
+      this.linkColorMaxTCGD1.Image = ((System.Drawing.Image)(resources.GetObject("linkColorMaxTCGD1.Image")));
+      this.linkColorMaxTCGD1.Indent1 = 14;
+      this.linkColorMaxTCGD1.Indent2 = 0;
+      this.linkColorMaxTCGD1.Location = new System.Drawing.Point(2, 101);
+      this.linkColorMaxTCGD1.Name = "linkColorMaxTCGD1";
+      this.linkColorMaxTCGD1.Size = new System.Drawing.Size(275, 25);
+      this.linkColorMaxTCGD1.TabIndex = 30;
+      this.linkColorMaxTCGD1.Clicked += new System.EventHandler(this.linkColorMaxTCGD1_Clicked);
+      this.linkColorMaxMCGD.BackColor = System.Drawing.Color.Transparent;
+      this.linkColorMaxMCGD.Caption = "MCGD Settings";
+      this.linkColorMaxMCGD.Dock = System.Windows.Forms.DockStyle.Top;
+      this.linkColorMaxMCGD.Image = ((System.Drawing.Image)(resources.GetObject("linkColorMaxMCGD.Image")));
+      this.linkColorMaxMCGD.Indent1 = 14;
+      this.linkColorMaxMCGD.Indent2 = 0;
+      this.linkColorMaxMCGD.Location = new System.Drawing.Point(2, 76);
+      this.linkColorMaxMCGD.Name = "linkColorMaxMCGD";
+      this.linkColorMaxMCGD.Size = new System.Drawing.Size(275, 25);
+      this.linkColorMaxMCGD.TabIndex = 29;
+      this.linkColorMaxMCGD.Clicked += new System.EventHandler(this.linkColorMaxMCGD_Clicked);
+      this.paramColorMax.BackColor = System.Drawing.Color.Transparent;
+      this.paramColorMax.Caption = "ColorMax";
+      this.paramColorMax.DisplayNames = new string[] {
+        "REC709",
+        "EBU",
+        "SMPTE",
+        "Native",
+        "User 1",
+        "User 2"};
+      this.paramColorMax.Dock = System.Windows.Forms.DockStyle.Top;
+      this.paramColorMax.Indent1 = 12;
+      this.paramColorMax.Indent2 = 130;
+      this.paramColorMax.Indent3 = 248;
+      this.paramColorMax.Location = new System.Drawing.Point(2, 41);
+      this.paramColorMax.Name = "paramColorMax";
+      this.paramColorMax.Parameter = ProjectorCommand.ColorMax;
+      this.paramColorMax.Size = new System.Drawing.Size(275, 35);
+      this.paramColorMax.TabIndex = 1;
+      this.headingColorMax.BackColor = System.Drawing.Color.Transparent;
+      this.headingColorMax.Caption = "ColorMax";
+      this.headingColorMax.Dock = System.Windows.Forms.DockStyle.Top;
+      this.headingColorMax.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.headingColorMax.Image = ((System.Drawing.Image)(resources.GetObject("headingColorMax.Image")));
+      this.headingColorMax.Indent1 = 3;
+      this.headingColorMax.Indent2 = 0;
+      this.headingColorMax.Location = new System.Drawing.Point(2, 9);
+      this.headingColorMax.Name = "headingColorMax";
+      this.headingColorMax.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
+      this.headingColorMax.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+      this.headingColorMax.Size = new System.Drawing.Size(275, 32);
+      this.headingColorMax.TabIndex = 0;
+      this.headingColorMax.TabStop = false;
+      this.taskPaneColor.Controls.Add(this.groupColor);
+      this.taskPaneColor.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.taskPaneColor.Location = new System.Drawing.Point(0, 0);
+      this.taskPaneColor.Name = "taskPaneColor";
+      this.taskPaneColor.Size = new System.Drawing.Size(279, 822);
+      this.taskPaneColor.TabIndex = 5;
+      this.groupColor.AutoScroll = true;
+      this.groupColor.Controls.Add(this.linkColorLiftsAndGains);
+      this.groupColor.Controls.Add(this.linkColorManualColorMatching);
+      this.groupColor.Controls.Add(this.linkColorColorMax);
+      this.groupColor.Controls.Add(this.paramColorTemp);
+      this.groupColor.Controls.Add(this.paramColorMode);
+      this.groupColor.Controls.Add(this.paramColorSpace);
+      this.groupColor.Controls.Add(this.headingColor);
+      this.groupColor.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.groupColor.Location = new System.Drawing.Point(0, 0);
+      this.groupColor.Name = "groupColor";
+      this.groupColor.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+      this.groupColor.Size = new System.Drawing.Size(279, 822);
+      this.groupColor.TabIndex = 0;
+      this.linkColorLiftsAndGains.BackColor = System.Drawing.Color.Transparent;
+      this.linkColorLiftsAndGains.Caption = "Lifts and Gains";
+      this.linkColorLiftsAndGains.Dock = System.Windows.Forms.DockStyle.Top;
+      this.linkColorLiftsAndGains.Image = ((System.Drawing.Image)(resources.GetObject("linkColorLiftsAndGains.Image")));
+      this.linkColorLiftsAndGains.Indent1 = 14;
+      this.linkColorLiftsAndGains.Indent2 = 0;
+      this.linkColorLiftsAndGains.Location = new System.Drawing.Point(2, 180);
+      this.linkColorLiftsAndGains.Name = "linkColorLiftsAndGains";
+      this.linkColorLiftsAndGains.Size = new System.Drawing.Size(275, 30);
+      this.linkColorLiftsAndGains.TabIndex = 28;
+      this.linkColorLiftsAndGains.Clicked += new System.EventHandler(this.linkColorLiftsAndGains_Clicked);
+      this.linkColorManualColorMatching.BackColor = System.Drawing.Color.Transparent;
+      this.linkColorManualColorMatching.Caption = "Manual Color Matching Settings";
+      this.linkColorManualColorMatching.Dock = System.Windows.Forms.DockStyle.Top;
+      this.linkColorManualColorMatching.Image = ((System.Drawing.Image)(resources.GetObject("linkColorManualColorMatching.Image")));
+      this.linkColorManualColorMatching.Indent1 = 14;
+      this.linkColorManualColorMatching.Indent2 = 0;
+      this.linkColorManualColorMatching.Location = new System.Drawing.Point(2, 155);
+      this.linkColorManualColorMatching.Name = "linkColorManualColorMatching";
+      this.linkColorManualColorMatching.Size = new System.Drawing.Size(275, 25);
+      this.linkColorManualColorMatching.TabIndex = 27;
+      this.linkColorManualColorMatching.Clicked += new System.EventHandler(this.linkColorManualColorMatching_Clicked);
+      this.linkColorColorMax.BackColor = System.Drawing.Color.Transparent;
+      this.linkColorColorMax.Caption = "ColorMax Settings";
+      this.linkColorColorMax.Dock = System.Windows.Forms.DockStyle.Top;
+      this.linkColorColorMax.Image = ((System.Drawing.Image)(resources.GetObject("linkColorColorMax.Image")));
+      this.linkColorColorMax.Indent1 = 14;
+      this.linkColorColorMax.Indent2 = 0;
+      this.linkColorColorMax.Location = new System.Drawing.Point(2, 130);
+      this.linkColorColorMax.Name = "linkColorColorMax";
+      this.linkColorColorMax.Size = new System.Drawing.Size(275, 25);
+      this.linkColorColorMax.TabIndex = 22;
+      this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
+      this.paramColorTemp.BackColor = System.Drawing.Color.Transparent;
+      this.paramColorTemp.Caption = "Color temperature";
+      this.paramColorTemp.DisplayNames = new string[] {
+        "3200K",
+        "5400K",
+        "6500K",
+        "7500K",
+        "9300K",
+        "Native"};
+      this.paramColorTemp.Dock = System.Windows.Forms.DockStyle.Top;
+      this.paramColorTemp.Indent1 = 12;
+      this.paramColorTemp.Indent2 = 130;
+      this.paramColorTemp.Indent3 = 248;
+      this.paramColorTemp.Location = new System.Drawing.Point(2, 95);
+      this.paramColorTemp.Name = "paramColorTemp";
+      this.paramColorTemp.Parameter = ProjectorCommand.ColorTemp;
+      this.paramColorTemp.Size = new System.Drawing.Size(275, 35);
+      this.paramColorTemp.TabIndex = 1;
+      this.paramColorMode.BackColor = System.Drawing.Color.Transparent;
+      this.paramColorMode.Caption = "Color Mode";
+      this.paramColorMode.DisplayNames = new string[] {
+        "ColorMax",
+        "Manual Color Matching",
+        "Color Temperature",
+        "Gains and Lifts"};
+      this.paramColorMode.Dock = System.Windows.Forms.DockStyle.Top;
+      this.paramColorMode.Indent1 = 12;
+      this.paramColorMode.Indent2 = 130;
+      this.paramColorMode.Indent3 = 248;
+      this.paramColorMode.Location = new System.Drawing.Point(2, 68);
+      this.paramColorMode.Name = "paramColorMode";
+      this.paramColorMode.Parameter = ProjectorCommand.ColorMode;
+      this.paramColorMode.Size = new System.Drawing.Size(275, 27);
+      this.paramColorMode.TabIndex = 2;
+      this.paramColorSpace.BackColor = System.Drawing.Color.Transparent;
+      this.paramColorSpace.Caption = "Color Space";
+      this.paramColorSpace.DisplayNames = new string[] {
+        "Auto",
+        "YPbPr",
+        "YCbCr",
+        "RGB-PC",
+        "RGB-Video"};
+      this.paramColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
+      this.paramColorSpace.Indent1 = 12;
+      this.paramColorSpace.Indent2 = 130;
+      this.paramColorSpace.Indent3 = 248;
+      this.paramColorSpace.Location = new System.Drawing.Point(2, 41);
+      this.paramColorSpace.Name = "paramColorSpace";
+      this.paramColorSpace.Parameter = ProjectorCommand.ColorSpace;
+      this.paramColorSpace.Size = new System.Drawing.Size(275, 27);
+      this.paramColorSpace.TabIndex = 0;
+      this.headingColor.BackColor = System.Drawing.Color.Transparent;
+      this.headingColor.Caption = "Color Settings";
+      this.headingColor.Dock = System.Windows.Forms.DockStyle.Top;
+      this.headingColor.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.headingColor.Image = ((System.Drawing.Image)(resources.GetObject("headingColor.Image")));
+      this.headingColor.Indent1 = 3;
+      this.headingColor.Indent2 = 0;
+      this.headingColor.Location = new System.Drawing.Point(2, 9);
+      this.headingColor.Name = "headingColor";
+      this.headingColor.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+      this.headingColor.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+      this.headingColor.Size = new System.Drawing.Size(275, 32);
+      this.headingColor.TabIndex = 0;
+      this.headingColor.TabStop = false;
+      this.taskPaneClockAdjust.Controls.Add(this.groupClockAdjust);
+      this.taskPaneClockAdjust.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.taskPaneClockAdjust.Location = new System.Drawing.Point(0, 0);
+      this.taskPaneClockAdjust.Name = "taskPaneClockAdjust";
+      this.taskPaneClockAdjust.Size = new System.Drawing.Size(279, 822);
+      this.taskPaneClockAdjust.TabIndex = 37;
+      this.taskPaneClockAdjust.Visible = false;
+      this.groupClockAdjust.AutoScroll = true;
+      this.groupClockAdjust.Controls.Add(this.paramClockTimeZone);
+      this.groupClockAdjust.Controls.Add(this.paramClockTime);
+      this.groupClockAdjust.Controls.Add(this.paramClockDate);
+      this.groupClockAdjust.Controls.Add(this.headingClockAdjust);
+      this.groupClockAdjust.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.groupClockAdjust.Location = new System.Drawing.Point(0, 0);
+      this.groupClockAdjust.Name = "groupClockAdjust";
+      this.groupClockAdjust.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+      this.groupClockAdjust.Size = new System.Drawing.Size(279, 822);
+      this.groupClockAdjust.TabIndex = 0;
+      this.paramClockTimeZone.Caption = "Time Zone";
+      this.paramClockTimeZone.Dock = System.Windows.Forms.DockStyle.Top;
+      this.paramClockTimeZone.Indent1 = 12;
+      this.paramClockTimeZone.Indent2 = 125;
+      this.paramClockTimeZone.Indent3 = 230;
+      this.paramClockTimeZone.Location = new System.Drawing.Point(2, 95);
+      this.paramClockTimeZone.Name = "paramClockTimeZone";
+      this.paramClockTimeZone.NUDIncrement = new decimal(new int[] {
+        1,
+        0,
+        0,
+        0});
+      this.paramClockTimeZone.Parameter = ProjectorCommand.TimeZone;
+      this.paramClockTimeZone.Size = new System.Drawing.Size(275, 24);
+      this.paramClockTimeZone.TabIndex = 25;
+      this.paramClockTime.Caption = "Time";
+      this.paramClockTime.Dock = System.Windows.Forms.DockStyle.Top;
+      this.paramClockTime.Indent1 = 12;
+      this.paramClockTime.Indent2 = 130;
+      this.paramClockTime.Location = new System.Drawing.Point(2, 68);
+      this.paramClockTime.Name = "paramClockTime";
+      this.paramClockTime.Parameter = ProjectorCommand.Time;
+      this.paramClockTime.Size = new System.Drawing.Size(275, 27);
+      this.paramClockTime.TabIndex = 24;
+      this.paramClockDate.Caption = "Date";
+      this.paramClockDate.Dock = System.Windows.Forms.DockStyle.Top;
+      this.paramClockDate.Indent1 = 12;
+      this.paramClockDate.Indent2 = 130;
+      this.paramClockDate.Location = new System.Drawing.Point(2, 41);
+      this.paramClockDate.Name = "paramClockDate";
+      this.paramClockDate.Parameter = ProjectorCommand.Date;
+      this.paramClockDate.Size = new System.Drawing.Size(275, 27);
+      this.paramClockDate.TabIndex = 23;
+      this.headingClockAdjust.BackColor = System.Drawing.Color.Transparent;
+      this.headingClockAdjust.Caption = "Clock Adjust";
+      this.headingClockAdjust.Dock = System.Windows.Forms.DockStyle.Top;
+      this.headingClockAdjust.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.headingClockAdjust.Image = ((System.Drawing.Image)(resources.GetObject("headingClockAdjust.Image")));
+      this.headingClockAdjust.Indent1 = 3;
+      this.headingClockAdjust.Indent2 = 0;
+      this.headingClockAdjust.Location = new System.Drawing.Point(2, 9);
+      this.headingClockAdjust.Name = "headingClockAdjust";
+      this.headingClockAdjust.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+      this.headingClockAdjust.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+      this.headingClockAdjust.Size = new System.Drawing.Size(275, 32);
+      this.headingClockAdjust.TabIndex = 21;
+      this.taskPaneBlanking.Controls.Add(this.groupBlanking);
+      this.taskPaneBlanking.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.taskPaneBlanking.Location = new System.Drawing.Point(0, 0);
+      this.taskPaneBlanking.Name = "taskPaneBlanking";
+      this.taskPaneBlanking.Size = new System.Drawing.Size(279, 822);
+      this.taskPaneBlanking.TabIndex = 24;
+      this.taskPaneBlanking.Visible = false;
+      this.groupBlanking.AutoScroll = true;
+      this.groupBlanking.Controls.Add(this.buttonBlankingReset);
+      this.groupBlanking.Controls.Add(this.paramBlankingR);
+      this.groupBlanking.Controls.Add(this.paramBlankingL);
+      this.groupBlanking.Controls.Add(this.paramBlankingB);
+      this.groupBlanking.Controls.Add(this.paramBlankingT);
+      this.groupBlanking.Controls.Add(this.headingBlanking);
+      this.groupBlanking.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.groupBlanking.Location = new System.Drawing.Point(0, 0);
+      this.groupBlanking.Name = "groupBlanking";
+      this.groupBlanking.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+      this.groupBlanking.Size = new System.Drawing.Size(279, 822);
+      this.groupBlanking.TabIndex = 0;
+      this.buttonBlankingReset.ButtonAlignment = System.Windows.Forms.HorizontalAlignment.Right;
+      this.buttonBlankingReset.ButtonWidth = 78;
+      this.buttonBlankingReset.Caption = "Reset";
+      this.buttonBlankingReset.Dock = System.Windows.Forms.DockStyle.Top;
+      this.buttonBlankingReset.Indent1 = 6;
+      this.buttonBlankingReset.Indent2 = 0;
+      this.buttonBlankingReset.Location = new System.Drawing.Point(2, 217);
+      this.buttonBlankingReset.Name = "buttonBlankingReset";
+      this.buttonBlankingReset.Size = new System.Drawing.Size(275, 30);
+      this.buttonBlankingReset.TabIndex = 5;
+      this.buttonBlankingReset.Clicked += new System.EventHandler(this.buttonBlankingReset_Clicked);
+      this.paramBlankingR.BackColor = System.Drawing.Color.Transparent;
+      this.paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
+      this.paramBlankingR.Indent1 = 12;
+      this.paramBlankingR.Indent2 = 17;
+      this.paramBlankingR.Indent3 = 225;
+      this.paramBlankingR.Location = new System.Drawing.Point(2, 173);
+      this.paramBlankingR.Name = "paramBlankingR";
+      this.paramBlankingR.NUDIncrement = new decimal(new int[] {
+        1,
+        0,
+        0,
+        0});
+      this.paramBlankingR.Parameter = ProjectorCommand.BlankingRight;
+      this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
+      this.paramBlankingR.TabIndex = 4;
+      this.paramBlankingL.BackColor = System.Drawing.Color.Transparent;
+      this.paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
+      this.paramBlankingL.Indent1 = 12;
+      this.paramBlankingL.Indent2 = 17;
+      this.paramBlankingL.Indent3 = 225;
+      this.paramBlankingL.Location = new System.Drawing.Point(2, 129);
+      this.paramBlankingL.Name = "paramBlankingL";
+      this.paramBlankingL.NUDIncrement = new decimal(new int[] {
+        1,
+        0,
+        0,
+        0});
+      this.paramBlankingL.Parameter = ProjectorCommand.BlankingLeft;
+      this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
+      this.paramBlankingL.TabIndex = 3;
+      this.paramBlankingB.BackColor = System.Drawing.Color.Transparent;
+      this.paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
+      this.paramBlankingB.Indent1 = 12;
+      this.paramBlankingB.Indent2 = 17;
+      this.paramBlankingB.Indent3 = 225;
+      this.paramBlankingB.Location = new System.Drawing.Point(2, 85);
+      this.paramBlankingB.Name = "paramBlankingB";
+      this.paramBlankingB.NUDIncrement = new decimal(new int[] {
+        1,
+        0,
+        0,
+        0});
+      this.paramBlankingB.Parameter = ProjectorCommand.BlankingBottom;
+      this.paramBlankingB.Size = new System.Drawing.Size(275, 44);
+      this.paramBlankingB.TabIndex = 2;
+      this.paramBlankingT.BackColor = System.Drawing.Color.Transparent;
+      this.paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
+      this.paramBlankingT.Indent1 = 12;
+      this.paramBlankingT.Indent2 = 17;
+      this.paramBlankingT.Indent3 = 225;
+      this.paramBlankingT.Location = new System.Drawing.Point(2, 41);
+      this.paramBlankingT.Name = "paramBlankingT";
+      this.paramBlankingT.NUDIncrement = new decimal(new int[] {
+        1,
+        0,
+        0,
+        0});
+      this.paramBlankingT.Parameter = ProjectorCommand.BlankingTop;
+      this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
+      this.paramBlankingT.TabIndex = 1;
+      this.headingBlanking.BackColor = System.Drawing.Color.Transparent;
+      this.headingBlanking.Caption = "Blanking";
+      this.headingBlanking.Dock = System.Windows.Forms.DockStyle.Top;
+      this.headingBlanking.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.headingBlanking.Image = ((System.Drawing.Image)(resources.GetObject("headingBlanking.Image")));
+      this.headingBlanking.Indent1 = 3;
+      this.headingBlanking.Indent2 = 0;
+      this.headingBlanking.Location = new System.Drawing.Point(2, 9);
+      this.headingBlanking.Name = "headingBlanking";
+      this.headingBlanking.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+      this.headingBlanking.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+      this.headingBlanking.Size = new System.Drawing.Size(275, 32);
+      this.headingBlanking.TabIndex = 0;
+      this.taskPane3D.Controls.Add(this.group3D);
+      this.taskPane3D.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.taskPane3D.Location = new System.Drawing.Point(0, 0);
+      this.taskPane3D.Name = "taskPane3D";
+      this.taskPane3D.Size = new System.Drawing.Size(279, 822);
+      this.taskPane3D.TabIndex = 8;
+      this.group3D.AutoScroll = true;
+      this.group3D.Controls.Add(this.param3DSyncDelay);
+      this.group3D.Controls.Add(this.param3DEmitterOutControl);
+      this.group3D.Controls.Add(this.param3DEyeSwap);
+      this.group3D.Controls.Add(this.param3DDarktime);
+      this.group3D.Controls.Add(this.param3DDLPLink);
+      this.group3D.Controls.Add(this.heading3DConfig);
+      this.group3D.Controls.Add(this.param3DFormat);
+      this.group3D.Controls.Add(this.heading3DEnabled);
+      this.group3D.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.group3D.Location = new System.Drawing.Point(0, 0);
+      this.group3D.Name = "group3D";
+      this.group3D.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+      this.group3D.Size = new System.Drawing.Size(279, 822);
+      this.group3D.TabIndex = 0;
+      this.param3DSyncDelay.BackColor = System.Drawing.Color.Transparent;
+      this.param3DSyncDelay.Caption = "Sync offset";
+      this.param3DSyncDelay.Dock = System.Windows.Forms.DockStyle.Top;
+      this.param3DSyncDelay.Indent1 = 12;
+      this.param3DSyncDelay.Indent2 = 17;
+      this.param3DSyncDelay.Indent3 = 220;
+      this.param3DSyncDelay.Location = new System.Drawing.Point(2, 226);
+      this.param3DSyncDelay.Name = "param3DSyncDelay";
+      this.param3DSyncDelay.NUDIncrement = new decimal(new int[] {
+        1,
+        0,
+        0,
+        0});
+      this.param3DSyncDelay.Parameter = ProjectorCommand.SynchOffset3D;
+      this.param3DSyncDelay.Size = new System.Drawing.Size(275, 47);
+      this.param3DSyncDelay.TabIndex = 6;
+      this.param3DEmitterOutControl.Caption = "Sync reference";
+    }
+
+    #endregion //Component designer generated code
+  }
+
+}

@@ -1,0 +1,1499 @@
+/*
+ * Fills several setting panes with scrolling groups of top-docked rows, and hooks the send, apply
+ * and link clicks to their handlers.
+ */
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using DRATEREX.Tools.Node;
+using DRATEREX.Tools.Misc;
+using DRATEREX.Tools.Debug;
+using DRATEREX.Tools.Definition;
+using DRATEREX.Tools.Interface;
+using DRATEREX.Tools.Controls;
+using DRATEREX.Tools.Settings;
+using DRATEREX.Tools.Exceptions;
+
+namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
+{
+    [ToolboxItem(false)]
+    public partial class TasksControl : UserControl, ITasksControl
+    {
+        /// <summary>
+        /// Each group adds its rows bottom-first, because Dock Top puts the last-added control
+        /// highest, so changing the order of the Add calls reorders the pane.
+        /// </summary>
+        private void InitializeComponentPart2()
+        {
+            global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
+            this.group3D.AutoScroll = true;
+            this.group3D.Controls.Add(this.param3DSourceDominance);
+            this.group3D.Controls.Add(this.param3DSyncPolarity);
+            this.group3D.Controls.Add(this.param3DSyncOffset);
+            this.group3D.Controls.Add(this.param3DDarktime);
+            this.group3D.Controls.Add(this.param3DFormat);
+            this.group3D.Controls.Add(this.param3DFrameRate);
+            this.group3D.Controls.Add(this.heading3DConfig);
+            this.group3D.Controls.Add(this.param3DEnable);
+            this.group3D.Controls.Add(this.heading3DEnabled);
+            this.group3D.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.group3D.Location = new System.Drawing.Point(0, 0);
+            this.group3D.Name = "group3D";
+            this.group3D.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.group3D.Size = new System.Drawing.Size(279, 822);
+            this.group3D.TabIndex = 0;
+            // 
+            // param3DSourceDominance
+            // 
+            this.param3DSourceDominance.BackColor = System.Drawing.Color.Transparent;
+            this.param3DSourceDominance.Caption = "Source dominance";
+            this.param3DSourceDominance.Dock = System.Windows.Forms.DockStyle.Top;
+            this.param3DSourceDominance.Indent1 = EBMASK_M;
+            this.param3DSourceDominance.Indent2 = 142;
+            this.param3DSourceDominance.Indent3 = 248;
+            this.param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
+            this.param3DSourceDominance.Name = "param3DSourceDominance";
+            this.param3DSourceDominance.Parameter = ProjectorCommand.Dominance3D;
+            this.param3DSourceDominance.Size = new System.Drawing.Size(275, 49);
+            this.param3DSourceDominance.TabIndex = 5;
+            // 
+            // param3DSyncPolarity
+            // 
+            this.param3DSyncPolarity.BackColor = System.Drawing.Color.Transparent;
+            this.param3DSyncPolarity.Caption = "Sync polarity";
+            this.param3DSyncPolarity.Dock = System.Windows.Forms.DockStyle.Top;
+            this.param3DSyncPolarity.Indent1 = EBMASK_M;
+            this.param3DSyncPolarity.Indent2 = 142;
+            this.param3DSyncPolarity.Indent3 = 248;
+            this.param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
+            this.param3DSyncPolarity.Name = "param3DSyncPolarity";
+            this.param3DSyncPolarity.Parameter = ProjectorCommand.SynchPolarity3D;
+            this.param3DSyncPolarity.Size = new System.Drawing.Size(275, 28);
+            this.param3DSyncPolarity.TabIndex = 7;
+            // 
+            // param3DSyncOffset
+            // 
+            this.param3DSyncOffset.BackColor = System.Drawing.Color.Transparent;
+            this.param3DSyncOffset.Caption = "Sync offset";
+            this.param3DSyncOffset.Dock = System.Windows.Forms.DockStyle.Top;
+            this.param3DSyncOffset.Indent1 = EBMASK_M;
+            this.param3DSyncOffset.Indent2 = 17;
+            this.param3DSyncOffset.Indent3 = 220;
+            this.param3DSyncOffset.Location = new System.Drawing.Point(2, 200);
+            this.param3DSyncOffset.Name = "param3DSyncOffset";
+            this.param3DSyncOffset.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.param3DSyncOffset.Parameter = ProjectorCommand.SynchOffset3D;
+            this.param3DSyncOffset.Size = new System.Drawing.Size(275, 47);
+            this.param3DSyncOffset.TabIndex = 6;
+            // 
+            // param3DDarktime
+            // 
+            this.param3DDarktime.BackColor = System.Drawing.Color.Transparent;
+            this.param3DDarktime.Caption = "Dark time";
+            this.param3DDarktime.DisplayNames = new string[] {
+        "Minimum",
+        "650 µs",
+        "1300 µs",
+        "7500 µs"};
+            this.param3DDarktime.Dock = System.Windows.Forms.DockStyle.Top;
+            this.param3DDarktime.Indent1 = EBMASK_M;
+            this.param3DDarktime.Indent2 = 142;
+            this.param3DDarktime.Indent3 = 248;
+            this.param3DDarktime.Location = new System.Drawing.Point(2, 165);
+            this.param3DDarktime.Name = "param3DDarktime";
+            this.param3DDarktime.Parameter = ProjectorCommand.DarkTime3D;
+            this.param3DDarktime.Size = new System.Drawing.Size(275, 35);
+            this.param3DDarktime.TabIndex = 4;
+            // 
+            // param3DFormat
+            // 
+            this.param3DFormat.BackColor = System.Drawing.Color.Transparent;
+            this.param3DFormat.Caption = "Format";
+            this.param3DFormat.Dock = System.Windows.Forms.DockStyle.Top;
+            this.param3DFormat.Indent1 = EBMASK_M;
+            this.param3DFormat.Indent2 = 142;
+            this.param3DFormat.Indent3 = 248;
+            this.param3DFormat.Location = new System.Drawing.Point(2, 137);
+            this.param3DFormat.Name = "param3DFormat";
+            this.param3DFormat.Parameter = ProjectorCommand.Format3D;
+            this.param3DFormat.Size = new System.Drawing.Size(275, 28);
+            this.param3DFormat.TabIndex = 2;
+            // 
+            // param3DFrameRate
+            // 
+            this.param3DFrameRate.BackColor = System.Drawing.Color.Transparent;
+            this.param3DFrameRate.Caption = "Frame rate multiplier";
+            this.param3DFrameRate.Dock = System.Windows.Forms.DockStyle.Top;
+            this.param3DFrameRate.Indent1 = EBMASK_M;
+            this.param3DFrameRate.Indent2 = 142;
+            this.param3DFrameRate.Indent3 = 248;
+            this.param3DFrameRate.Location = new System.Drawing.Point(2, 109);
+            this.param3DFrameRate.Name = "param3DFrameRate";
+            this.param3DFrameRate.Parameter = ProjectorCommand.FrameMultiplier3D;
+            this.param3DFrameRate.Size = new System.Drawing.Size(275, 28);
+            this.param3DFrameRate.TabIndex = 1;
+            // 
+            // heading3DConfig
+            // 
+            this.heading3DConfig.BackColor = System.Drawing.Color.Transparent;
+            this.heading3DConfig.Caption = "3D Config";
+            this.heading3DConfig.Dock = System.Windows.Forms.DockStyle.Top;
+            this.heading3DConfig.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.heading3DConfig.Image = ((System.Drawing.Image)(resources.GetObject("heading3DConfig.Image")));
+            this.heading3DConfig.Indent1 = 3;
+            this.heading3DConfig.Indent2 = 0;
+            this.heading3DConfig.Location = new System.Drawing.Point(2, 77);
+            this.heading3DConfig.Name = "heading3DConfig";
+            this.heading3DConfig.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.heading3DConfig.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.heading3DConfig.Size = new System.Drawing.Size(275, 32);
+            this.heading3DConfig.TabIndex = 2;
+            this.heading3DConfig.TabStop = false;
+            // 
+            // param3DEnable
+            // 
+            this.param3DEnable.BackColor = System.Drawing.Color.Transparent;
+            this.param3DEnable.Caption = "Enable 3D";
+            this.param3DEnable.Dock = System.Windows.Forms.DockStyle.Top;
+            this.param3DEnable.Indent1 = EBMASK_M;
+            this.param3DEnable.Indent2 = 0;
+            this.param3DEnable.Location = new System.Drawing.Point(2, 41);
+            this.param3DEnable.Name = "param3DEnable";
+            this.param3DEnable.Parameter = ProjectorCommand.Enable3D;
+            this.param3DEnable.Size = new System.Drawing.Size(275, 36);
+            this.param3DEnable.TabIndex = 0;
+            // 
+            // heading3DEnabled
+            // 
+            this.heading3DEnabled.BackColor = System.Drawing.Color.Transparent;
+            this.heading3DEnabled.Caption = "3D Mode";
+            this.heading3DEnabled.Dock = System.Windows.Forms.DockStyle.Top;
+            this.heading3DEnabled.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.heading3DEnabled.Image = ((System.Drawing.Image)(resources.GetObject("heading3DEnabled.Image")));
+            this.heading3DEnabled.Indent1 = 3;
+            this.heading3DEnabled.Indent2 = 0;
+            this.heading3DEnabled.Location = new System.Drawing.Point(2, 9);
+            this.heading3DEnabled.Name = "heading3DEnabled";
+            this.heading3DEnabled.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.heading3DEnabled.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.heading3DEnabled.Size = new System.Drawing.Size(275, 32);
+            this.heading3DEnabled.TabIndex = 0;
+            // 
+            // taskPaneBlanking
+            // 
+            this.taskPaneBlanking.Controls.Add(this.groupBlanking);
+            this.taskPaneBlanking.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneBlanking.Location = new System.Drawing.Point(0, 0);
+            this.taskPaneBlanking.Name = "taskPaneBlanking";
+            this.taskPaneBlanking.Size = new System.Drawing.Size(279, 822);
+            this.taskPaneBlanking.TabIndex = 24;
+            this.taskPaneBlanking.Visible = false;
+            // 
+            // groupBlanking
+            // 
+            this.groupBlanking.AutoScroll = true;
+            this.groupBlanking.Controls.Add(this.paramBlankingR);
+            this.groupBlanking.Controls.Add(this.paramBlankingL);
+            this.groupBlanking.Controls.Add(this.paramBlankingB);
+            this.groupBlanking.Controls.Add(this.paramBlankingT);
+            this.groupBlanking.Controls.Add(this.paramBlankingEnable);
+            this.groupBlanking.Controls.Add(this.headingBlanking);
+            this.groupBlanking.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBlanking.Location = new System.Drawing.Point(0, 0);
+            this.groupBlanking.Name = "groupBlanking";
+            this.groupBlanking.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupBlanking.Size = new System.Drawing.Size(279, 822);
+            this.groupBlanking.TabIndex = 0;
+            // 
+            // paramBlankingR
+            // 
+            this.paramBlankingR.BackColor = System.Drawing.Color.Transparent;
+            this.paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramBlankingR.Indent1 = EBMASK_M;
+            this.paramBlankingR.Indent2 = 17;
+            this.paramBlankingR.Indent3 = 225;
+            this.paramBlankingR.Location = new System.Drawing.Point(2, 209);
+            this.paramBlankingR.Name = "paramBlankingR";
+            this.paramBlankingR.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramBlankingR.Parameter = ProjectorCommand.BlankingRight;
+            this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
+            this.paramBlankingR.TabIndex = 4;
+            // 
+            // paramBlankingL
+            // 
+            this.paramBlankingL.BackColor = System.Drawing.Color.Transparent;
+            this.paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramBlankingL.Indent1 = EBMASK_M;
+            this.paramBlankingL.Indent2 = 17;
+            this.paramBlankingL.Indent3 = 225;
+            this.paramBlankingL.Location = new System.Drawing.Point(2, 165);
+            this.paramBlankingL.Name = "paramBlankingL";
+            this.paramBlankingL.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramBlankingL.Parameter = ProjectorCommand.BlankingLeft;
+            this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
+            this.paramBlankingL.TabIndex = 3;
+            // 
+            // paramBlankingB
+            // 
+            this.paramBlankingB.BackColor = System.Drawing.Color.Transparent;
+            this.paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramBlankingB.Indent1 = EBMASK_M;
+            this.paramBlankingB.Indent2 = 17;
+            this.paramBlankingB.Indent3 = 225;
+            this.paramBlankingB.Location = new System.Drawing.Point(2, 121);
+            this.paramBlankingB.Name = "paramBlankingB";
+            this.paramBlankingB.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramBlankingB.Parameter = ProjectorCommand.BlankingBottom;
+            this.paramBlankingB.Size = new System.Drawing.Size(275, 44);
+            this.paramBlankingB.TabIndex = 2;
+            // 
+            // paramBlankingT
+            // 
+            this.paramBlankingT.BackColor = System.Drawing.Color.Transparent;
+            this.paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramBlankingT.Indent1 = EBMASK_M;
+            this.paramBlankingT.Indent2 = 17;
+            this.paramBlankingT.Indent3 = 225;
+            this.paramBlankingT.Location = new System.Drawing.Point(2, 77);
+            this.paramBlankingT.Name = "paramBlankingT";
+            this.paramBlankingT.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramBlankingT.Parameter = ProjectorCommand.BlankingTop;
+            this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
+            this.paramBlankingT.TabIndex = 1;
+            // 
+            // paramBlankingEnable
+            // 
+            this.paramBlankingEnable.BackColor = System.Drawing.Color.Transparent;
+            this.paramBlankingEnable.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramBlankingEnable.Indent1 = 16;
+            this.paramBlankingEnable.Indent2 = 0;
+            this.paramBlankingEnable.Location = new System.Drawing.Point(2, 41);
+            this.paramBlankingEnable.Name = "paramBlankingEnable";
+            this.paramBlankingEnable.Parameter = ProjectorCommand.BlankingEnable;
+            this.paramBlankingEnable.Size = new System.Drawing.Size(275, 36);
+            this.paramBlankingEnable.TabIndex = 0;
+            // 
+            // headingBlanking
+            // 
+            this.headingBlanking.BackColor = System.Drawing.Color.Transparent;
+            this.headingBlanking.Caption = "Blanking";
+            this.headingBlanking.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingBlanking.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingBlanking.Image = ((System.Drawing.Image)(resources.GetObject("headingBlanking.Image")));
+            this.headingBlanking.Indent1 = 3;
+            this.headingBlanking.Indent2 = 0;
+            this.headingBlanking.Location = new System.Drawing.Point(2, 9);
+            this.headingBlanking.Name = "headingBlanking";
+            this.headingBlanking.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingBlanking.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingBlanking.Size = new System.Drawing.Size(275, 32);
+            this.headingBlanking.TabIndex = 0;
+            // 
+            // taskPaneColorMax
+            // 
+            this.taskPaneColorMax.Controls.Add(this.groupColorMax);
+            this.taskPaneColorMax.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneColorMax.Location = new System.Drawing.Point(0, 0);
+            this.taskPaneColorMax.Name = "taskPaneColorMax";
+            this.taskPaneColorMax.Size = new System.Drawing.Size(279, 822);
+            this.taskPaneColorMax.TabIndex = 22;
+            this.taskPaneColorMax.Visible = false;
+            // 
+            // groupColorMax
+            // 
+            this.groupColorMax.AutoScroll = true;
+            this.groupColorMax.Controls.Add(this.panelMCGD);
+            this.groupColorMax.Controls.Add(this.headingMCGD);
+            this.groupColorMax.Controls.Add(this.panelTCGD2);
+            this.groupColorMax.Controls.Add(this.headingTCGD2);
+            this.groupColorMax.Controls.Add(this.panelTCGD1);
+            this.groupColorMax.Controls.Add(this.headingTCGD1);
+            this.groupColorMax.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupColorMax.Location = new System.Drawing.Point(0, 0);
+            this.groupColorMax.Name = "groupColorMax";
+            this.groupColorMax.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupColorMax.Size = new System.Drawing.Size(279, 822);
+            this.groupColorMax.TabIndex = 0;
+            // 
+            // panelMCGD
+            // 
+            this.panelMCGD.BackColor = System.Drawing.Color.Transparent;
+            this.panelMCGD.Controls.Add(this.tableLayoutMCGD);
+            this.panelMCGD.Controls.Add(this.btnSendMCGD);
+            this.panelMCGD.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelMCGD.Location = new System.Drawing.Point(2, 419);
+            this.panelMCGD.Name = "panelMCGD";
+            this.panelMCGD.Size = new System.Drawing.Size(275, 165);
+            this.panelMCGD.TabIndex = 5;
+            // 
+            // tableLayoutMCGD
+            // 
+            this.tableLayoutMCGD.BackColor = System.Drawing.SystemColors.Window;
+            this.tableLayoutMCGD.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+            this.tableLayoutMCGD.ColumnCount = 3;
+            this.tableLayoutMCGD.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 80F));
+            this.tableLayoutMCGD.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutMCGD.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutMCGD.Controls.Add(this.nudMCGDWY, 2, 3);
+            this.tableLayoutMCGD.Controls.Add(this.nudMCGDBY, 2, 2);
+            this.tableLayoutMCGD.Controls.Add(this.nudMCGDGY, 2, 1);
+            this.tableLayoutMCGD.Controls.Add(this.lblMCGDR, 0, 0);
+            this.tableLayoutMCGD.Controls.Add(this.nudMCGDWX, 1, 3);
+            this.tableLayoutMCGD.Controls.Add(this.lblMCGDG, 0, 1);
+            this.tableLayoutMCGD.Controls.Add(this.nudMCGDBX, 1, 2);
+            this.tableLayoutMCGD.Controls.Add(this.lblMCGDW, 0, 3);
+            this.tableLayoutMCGD.Controls.Add(this.nudMCGDGX, 1, 1);
+            this.tableLayoutMCGD.Controls.Add(this.lblMCGDB, 0, 2);
+            this.tableLayoutMCGD.Controls.Add(this.nudMCGDRX, 1, 0);
+            this.tableLayoutMCGD.Controls.Add(this.nudMCGDRY, 2, 0);
+            this.tableLayoutMCGD.Location = new System.Drawing.Point(24, 8);
+            this.tableLayoutMCGD.Name = "tableLayoutMCGD";
+            this.tableLayoutMCGD.RowCount = 4;
+            this.tableLayoutMCGD.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutMCGD.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutMCGD.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutMCGD.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutMCGD.Size = new System.Drawing.Size(217, 123);
+            this.tableLayoutMCGD.TabIndex = 46;
+            this.tableLayoutMCGD.Tag = "XC";
+            // 
+            // nudMCGDWY
+            // 
+            this.nudMCGDWY.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudMCGDWY.DecimalPlaces = 3;
+            this.nudMCGDWY.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudMCGDWY.Location = new System.Drawing.Point(150, 94);
+            this.nudMCGDWY.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudMCGDWY.Name = "nudMCGDWY";
+            this.nudMCGDWY.Size = new System.Drawing.Size(58, 23);
+            this.nudMCGDWY.TabIndex = 27;
+            // 
+            // nudMCGDBY
+            // 
+            this.nudMCGDBY.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudMCGDBY.DecimalPlaces = 3;
+            this.nudMCGDBY.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudMCGDBY.Location = new System.Drawing.Point(150, 64);
+            this.nudMCGDBY.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudMCGDBY.Name = "nudMCGDBY";
+            this.nudMCGDBY.Size = new System.Drawing.Size(58, 23);
+            this.nudMCGDBY.TabIndex = 25;
+            // 
+            // nudMCGDGY
+            // 
+            this.nudMCGDGY.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudMCGDGY.DecimalPlaces = 3;
+            this.nudMCGDGY.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudMCGDGY.Location = new System.Drawing.Point(150, 34);
+            this.nudMCGDGY.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudMCGDGY.Name = "nudMCGDGY";
+            this.nudMCGDGY.Size = new System.Drawing.Size(58, 23);
+            this.nudMCGDGY.TabIndex = 23;
+            // 
+            // lblMCGDR
+            // 
+            this.lblMCGDR.Location = new System.Drawing.Point(4, 1);
+            this.lblMCGDR.Name = "lblMCGDR";
+            this.lblMCGDR.Size = new System.Drawing.Size(74, 26);
+            this.lblMCGDR.TabIndex = 33;
+            this.lblMCGDR.Text = "Red";
+            this.lblMCGDR.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudMCGDWX
+            // 
+            this.nudMCGDWX.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudMCGDWX.DecimalPlaces = 3;
+            this.nudMCGDWX.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudMCGDWX.Location = new System.Drawing.Point(85, 94);
+            this.nudMCGDWX.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudMCGDWX.Name = "nudMCGDWX";
+            this.nudMCGDWX.Size = new System.Drawing.Size(58, 23);
+            this.nudMCGDWX.TabIndex = 26;
+            // 
+            // lblMCGDG
+            // 
+            this.lblMCGDG.Location = new System.Drawing.Point(4, 31);
+            this.lblMCGDG.Name = "lblMCGDG";
+            this.lblMCGDG.Size = new System.Drawing.Size(73, 26);
+            this.lblMCGDG.TabIndex = 36;
+            this.lblMCGDG.Text = "Green";
+            this.lblMCGDG.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudMCGDBX
+            // 
+            this.nudMCGDBX.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudMCGDBX.DecimalPlaces = 3;
+            this.nudMCGDBX.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudMCGDBX.Location = new System.Drawing.Point(85, 64);
+            this.nudMCGDBX.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudMCGDBX.Name = "nudMCGDBX";
+            this.nudMCGDBX.Size = new System.Drawing.Size(58, 23);
+            this.nudMCGDBX.TabIndex = 24;
+            // 
+            // lblMCGDW
+            // 
+            this.lblMCGDW.Location = new System.Drawing.Point(4, 91);
+            this.lblMCGDW.Name = "lblMCGDW";
+            this.lblMCGDW.Size = new System.Drawing.Size(74, 21);
+            this.lblMCGDW.TabIndex = 42;
+            this.lblMCGDW.Text = "White";
+            this.lblMCGDW.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudMCGDGX
+            // 
+            this.nudMCGDGX.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudMCGDGX.DecimalPlaces = 3;
+            this.nudMCGDGX.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudMCGDGX.Location = new System.Drawing.Point(85, 34);
+            this.nudMCGDGX.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudMCGDGX.Name = "nudMCGDGX";
+            this.nudMCGDGX.Size = new System.Drawing.Size(58, 23);
+            this.nudMCGDGX.TabIndex = 22;
+            // 
+            // lblMCGDB
+            // 
+            this.lblMCGDB.Location = new System.Drawing.Point(4, 61);
+            this.lblMCGDB.Name = "lblMCGDB";
+            this.lblMCGDB.Size = new System.Drawing.Size(74, 26);
+            this.lblMCGDB.TabIndex = 39;
+            this.lblMCGDB.Text = "Blue";
+            this.lblMCGDB.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudMCGDRX
+            // 
+            this.nudMCGDRX.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudMCGDRX.DecimalPlaces = 3;
+            this.nudMCGDRX.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudMCGDRX.Location = new System.Drawing.Point(85, 4);
+            this.nudMCGDRX.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudMCGDRX.Name = "nudMCGDRX";
+            this.nudMCGDRX.Size = new System.Drawing.Size(58, 23);
+            this.nudMCGDRX.TabIndex = 20;
+            // 
+            // nudMCGDRY
+            // 
+            this.nudMCGDRY.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudMCGDRY.DecimalPlaces = 3;
+            this.nudMCGDRY.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudMCGDRY.Location = new System.Drawing.Point(150, 4);
+            this.nudMCGDRY.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudMCGDRY.Name = "nudMCGDRY";
+            this.nudMCGDRY.Size = new System.Drawing.Size(58, 23);
+            this.nudMCGDRY.TabIndex = 21;
+            // 
+            // btnSendMCGD
+            // 
+            this.btnSendMCGD.Location = new System.Drawing.Point(160, 137);
+            this.btnSendMCGD.Name = "btnSendMCGD";
+            this.btnSendMCGD.Size = new System.Drawing.Size(81, 23);
+            this.btnSendMCGD.TabIndex = 28;
+            this.btnSendMCGD.Text = "Send MCGD";
+            this.btnSendMCGD.UseVisualStyleBackColor = true;
+            this.btnSendMCGD.Click += new System.EventHandler(this.btnSendMCGD_Click);
+            // 
+            // headingMCGD
+            // 
+            this.headingMCGD.BackColor = System.Drawing.Color.Transparent;
+            this.headingMCGD.Caption = "MCGD Data";
+            this.headingMCGD.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingMCGD.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingMCGD.Image = ((System.Drawing.Image)(resources.GetObject("headingMCGD.Image")));
+            this.headingMCGD.Indent1 = 3;
+            this.headingMCGD.Indent2 = 0;
+            this.headingMCGD.Location = new System.Drawing.Point(2, 391);
+            this.headingMCGD.Name = "headingMCGD";
+            this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingMCGD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingMCGD.Size = new System.Drawing.Size(275, 28);
+            this.headingMCGD.TabIndex = 4;
+            this.headingMCGD.TabStop = false;
+            // 
+            // panelTCGD2
+            // 
+            this.panelTCGD2.BackColor = System.Drawing.Color.Transparent;
+            this.panelTCGD2.Controls.Add(this.tableLayoutTCGD2);
+            this.panelTCGD2.Controls.Add(this.btnSendTCGD2);
+            this.panelTCGD2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelTCGD2.Location = new System.Drawing.Point(2, 228);
+            this.panelTCGD2.Name = "panelTCGD2";
+            this.panelTCGD2.Size = new System.Drawing.Size(275, 163);
+            this.panelTCGD2.TabIndex = 3;
+            // 
+            // tableLayoutTCGD2
+            // 
+            this.tableLayoutTCGD2.BackColor = System.Drawing.SystemColors.Window;
+            this.tableLayoutTCGD2.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+            this.tableLayoutTCGD2.ColumnCount = 3;
+            this.tableLayoutTCGD2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 80F));
+            this.tableLayoutTCGD2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutTCGD2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutTCGD2.Controls.Add(this.lblTCGDR2, 0, 0);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDWY2, 2, 3);
+            this.tableLayoutTCGD2.Controls.Add(this.lblTCGDG2, 0, 1);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDWX2, 1, 3);
+            this.tableLayoutTCGD2.Controls.Add(this.lblTCGDB2, 0, 2);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDBY2, 2, 2);
+            this.tableLayoutTCGD2.Controls.Add(this.lblTCGDW2, 0, 3);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDBX2, 1, 2);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDRX2, 1, 0);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDGY2, 2, 1);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDRY2, 2, 0);
+            this.tableLayoutTCGD2.Controls.Add(this.nudTCGDGX2, 1, 1);
+            this.tableLayoutTCGD2.Location = new System.Drawing.Point(24, 6);
+            this.tableLayoutTCGD2.Name = "tableLayoutTCGD2";
+            this.tableLayoutTCGD2.RowCount = 4;
+            this.tableLayoutTCGD2.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD2.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD2.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD2.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD2.Size = new System.Drawing.Size(217, 122);
+            this.tableLayoutTCGD2.TabIndex = 6;
+            this.tableLayoutTCGD2.Tag = "XC";
+            // 
+            // lblTCGDR2
+            // 
+            this.lblTCGDR2.Location = new System.Drawing.Point(4, 1);
+            this.lblTCGDR2.Name = "lblTCGDR2";
+            this.lblTCGDR2.Size = new System.Drawing.Size(74, 26);
+            this.lblTCGDR2.TabIndex = 33;
+            this.lblTCGDR2.Text = "Red";
+            this.lblTCGDR2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudTCGDWY2
+            // 
+            this.nudTCGDWY2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDWY2.DecimalPlaces = 3;
+            this.nudTCGDWY2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDWY2.Location = new System.Drawing.Point(150, 94);
+            this.nudTCGDWY2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDWY2.Name = "nudTCGDWY2";
+            this.nudTCGDWY2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDWY2.TabIndex = 17;
+            // 
+            // lblTCGDG2
+            // 
+            this.lblTCGDG2.Location = new System.Drawing.Point(4, 31);
+            this.lblTCGDG2.Name = "lblTCGDG2";
+            this.lblTCGDG2.Size = new System.Drawing.Size(74, 26);
+            this.lblTCGDG2.TabIndex = 36;
+            this.lblTCGDG2.Text = "Green";
+            this.lblTCGDG2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudTCGDWX2
+            // 
+            this.nudTCGDWX2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDWX2.DecimalPlaces = 3;
+            this.nudTCGDWX2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDWX2.Location = new System.Drawing.Point(85, 94);
+            this.nudTCGDWX2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDWX2.Name = "nudTCGDWX2";
+            this.nudTCGDWX2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDWX2.TabIndex = 16;
+            // 
+            // lblTCGDB2
+            // 
+            this.lblTCGDB2.Location = new System.Drawing.Point(4, 61);
+            this.lblTCGDB2.Name = "lblTCGDB2";
+            this.lblTCGDB2.Size = new System.Drawing.Size(74, 26);
+            this.lblTCGDB2.TabIndex = 39;
+            this.lblTCGDB2.Text = "Blue";
+            this.lblTCGDB2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudTCGDBY2
+            // 
+            this.nudTCGDBY2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDBY2.DecimalPlaces = 3;
+            this.nudTCGDBY2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDBY2.Location = new System.Drawing.Point(150, 64);
+            this.nudTCGDBY2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDBY2.Name = "nudTCGDBY2";
+            this.nudTCGDBY2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDBY2.TabIndex = EBMASK_ALL;
+            // 
+            // lblTCGDW2
+            // 
+            this.lblTCGDW2.Location = new System.Drawing.Point(4, 91);
+            this.lblTCGDW2.Name = "lblTCGDW2";
+            this.lblTCGDW2.Size = new System.Drawing.Size(74, 26);
+            this.lblTCGDW2.TabIndex = 42;
+            this.lblTCGDW2.Text = "White";
+            this.lblTCGDW2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudTCGDBX2
+            // 
+            this.nudTCGDBX2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDBX2.DecimalPlaces = 3;
+            this.nudTCGDBX2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDBX2.Location = new System.Drawing.Point(85, 64);
+            this.nudTCGDBX2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDBX2.Name = "nudTCGDBX2";
+            this.nudTCGDBX2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDBX2.TabIndex = EBMASK_O;
+            // 
+            // nudTCGDRX2
+            // 
+            this.nudTCGDRX2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDRX2.DecimalPlaces = 3;
+            this.nudTCGDRX2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDRX2.Location = new System.Drawing.Point(85, 4);
+            this.nudTCGDRX2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDRX2.Name = "nudTCGDRX2";
+            this.nudTCGDRX2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDRX2.TabIndex = EBMASK_K;
+            // 
+            // nudTCGDGY2
+            // 
+            this.nudTCGDGY2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDGY2.DecimalPlaces = 3;
+            this.nudTCGDGY2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDGY2.Location = new System.Drawing.Point(150, 34);
+            this.nudTCGDGY2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDGY2.Name = "nudTCGDGY2";
+            this.nudTCGDGY2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDGY2.TabIndex = EBMASK_N;
+            // 
+            // nudTCGDRY2
+            // 
+            this.nudTCGDRY2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDRY2.DecimalPlaces = 3;
+            this.nudTCGDRY2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDRY2.Location = new System.Drawing.Point(150, 4);
+            this.nudTCGDRY2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDRY2.Name = "nudTCGDRY2";
+            this.nudTCGDRY2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDRY2.TabIndex = EBMASK_L;
+            // 
+            // nudTCGDGX2
+            // 
+            this.nudTCGDGX2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDGX2.DecimalPlaces = 3;
+            this.nudTCGDGX2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDGX2.Location = new System.Drawing.Point(85, 34);
+            this.nudTCGDGX2.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDGX2.Name = "nudTCGDGX2";
+            this.nudTCGDGX2.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDGX2.TabIndex = EBMASK_M;
+            // 
+            // btnSendTCGD2
+            // 
+            this.btnSendTCGD2.Location = new System.Drawing.Point(160, 134);
+            this.btnSendTCGD2.Name = "btnSendTCGD2";
+            this.btnSendTCGD2.Size = new System.Drawing.Size(81, 23);
+            this.btnSendTCGD2.TabIndex = 18;
+            this.btnSendTCGD2.Text = "Send TCGD2";
+            this.btnSendTCGD2.UseVisualStyleBackColor = true;
+            this.btnSendTCGD2.Click += new System.EventHandler(this.btnSendTCGD2_Click);
+            // 
+            // headingTCGD2
+            // 
+            this.headingTCGD2.BackColor = System.Drawing.Color.Transparent;
+            this.headingTCGD2.Caption = "Gamut User 2";
+            this.headingTCGD2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingTCGD2.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingTCGD2.Image = ((System.Drawing.Image)(resources.GetObject("headingTCGD2.Image")));
+            this.headingTCGD2.Indent1 = 3;
+            this.headingTCGD2.Indent2 = 0;
+            this.headingTCGD2.Location = new System.Drawing.Point(2, 200);
+            this.headingTCGD2.Name = "headingTCGD2";
+            this.headingTCGD2.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingTCGD2.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingTCGD2.Size = new System.Drawing.Size(275, 28);
+            this.headingTCGD2.TabIndex = 2;
+            this.headingTCGD2.TabStop = false;
+            // 
+            // panelTCGD1
+            // 
+            this.panelTCGD1.BackColor = System.Drawing.Color.Transparent;
+            this.panelTCGD1.Controls.Add(this.tableLayoutTCGD1);
+            this.panelTCGD1.Controls.Add(this.btnSendTCGD1);
+            this.panelTCGD1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelTCGD1.Location = new System.Drawing.Point(2, 37);
+            this.panelTCGD1.Name = "panelTCGD1";
+            this.panelTCGD1.Size = new System.Drawing.Size(275, 163);
+            this.panelTCGD1.TabIndex = 1;
+            // 
+            // tableLayoutTCGD1
+            // 
+            this.tableLayoutTCGD1.BackColor = System.Drawing.SystemColors.Window;
+            this.tableLayoutTCGD1.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+            this.tableLayoutTCGD1.ColumnCount = 3;
+            this.tableLayoutTCGD1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 80F));
+            this.tableLayoutTCGD1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutTCGD1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutTCGD1.Controls.Add(this.lblTCGDR1, 0, 0);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDWY1, 2, 3);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDRX1, 1, 0);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDWX1, 1, 3);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDRY1, 2, 0);
+            this.tableLayoutTCGD1.Controls.Add(this.lblTCGDW1, 0, 3);
+            this.tableLayoutTCGD1.Controls.Add(this.lblTCGDG1, 0, 1);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDBY1, 2, 2);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDGX1, 1, 1);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDBX1, 1, 2);
+            this.tableLayoutTCGD1.Controls.Add(this.nudTCGDGY1, 2, 1);
+            this.tableLayoutTCGD1.Controls.Add(this.lblTCGDB1, 0, 2);
+            this.tableLayoutTCGD1.Location = new System.Drawing.Point(24, 6);
+            this.tableLayoutTCGD1.Name = "tableLayoutTCGD1";
+            this.tableLayoutTCGD1.RowCount = 4;
+            this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 80F));
+            this.tableLayoutTCGD1.Size = new System.Drawing.Size(217, 122);
+            this.tableLayoutTCGD1.TabIndex = 6;
+            this.tableLayoutTCGD1.Tag = "XC";
+            // 
+            // lblTCGDR1
+            // 
+            this.lblTCGDR1.Location = new System.Drawing.Point(4, 1);
+            this.lblTCGDR1.Name = "lblTCGDR1";
+            this.lblTCGDR1.Size = new System.Drawing.Size(74, 26);
+            this.lblTCGDR1.TabIndex = 0;
+            this.lblTCGDR1.Text = "Red";
+            this.lblTCGDR1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudTCGDWY1
+            // 
+            this.nudTCGDWY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDWY1.DecimalPlaces = 3;
+            this.nudTCGDWY1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDWY1.Location = new System.Drawing.Point(150, 94);
+            this.nudTCGDWY1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDWY1.Name = "nudTCGDWY1";
+            this.nudTCGDWY1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDWY1.TabIndex = 8;
+            // 
+            // nudTCGDRX1
+            // 
+            this.nudTCGDRX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDRX1.DecimalPlaces = 3;
+            this.nudTCGDRX1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDRX1.Location = new System.Drawing.Point(85, 4);
+            this.nudTCGDRX1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDRX1.Name = "nudTCGDRX1";
+            this.nudTCGDRX1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDRX1.TabIndex = 0;
+            // 
+            // nudTCGDWX1
+            // 
+            this.nudTCGDWX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDWX1.DecimalPlaces = 3;
+            this.nudTCGDWX1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDWX1.Location = new System.Drawing.Point(85, 94);
+            this.nudTCGDWX1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDWX1.Name = "nudTCGDWX1";
+            this.nudTCGDWX1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDWX1.TabIndex = 7;
+            // 
+            // nudTCGDRY1
+            // 
+            this.nudTCGDRY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDRY1.DecimalPlaces = 3;
+            this.nudTCGDRY1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDRY1.Location = new System.Drawing.Point(150, 4);
+            this.nudTCGDRY1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDRY1.Name = "nudTCGDRY1";
+            this.nudTCGDRY1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDRY1.TabIndex = 1;
+            // 
+            // lblTCGDW1
+            // 
+            this.lblTCGDW1.Location = new System.Drawing.Point(4, 91);
+            this.lblTCGDW1.Name = "lblTCGDW1";
+            this.lblTCGDW1.Size = new System.Drawing.Size(74, 26);
+            this.lblTCGDW1.TabIndex = 29;
+            this.lblTCGDW1.Text = "White";
+            this.lblTCGDW1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblTCGDG1
+            // 
+            this.lblTCGDG1.Location = new System.Drawing.Point(4, 31);
+            this.lblTCGDG1.Name = "lblTCGDG1";
+            this.lblTCGDG1.Size = new System.Drawing.Size(74, 26);
+            this.lblTCGDG1.TabIndex = 23;
+            this.lblTCGDG1.Text = "Green";
+            this.lblTCGDG1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // nudTCGDBY1
+            // 
+            this.nudTCGDBY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDBY1.DecimalPlaces = 3;
+            this.nudTCGDBY1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDBY1.Location = new System.Drawing.Point(150, 64);
+            this.nudTCGDBY1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDBY1.Name = "nudTCGDBY1";
+            this.nudTCGDBY1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDBY1.TabIndex = 6;
+            // 
+            // nudTCGDGX1
+            // 
+            this.nudTCGDGX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDGX1.DecimalPlaces = 3;
+            this.nudTCGDGX1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDGX1.Location = new System.Drawing.Point(85, 34);
+            this.nudTCGDGX1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDGX1.Name = "nudTCGDGX1";
+            this.nudTCGDGX1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDGX1.TabIndex = 3;
+            // 
+            // nudTCGDBX1
+            // 
+            this.nudTCGDBX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDBX1.DecimalPlaces = 3;
+            this.nudTCGDBX1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDBX1.Location = new System.Drawing.Point(85, 64);
+            this.nudTCGDBX1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDBX1.Name = "nudTCGDBX1";
+            this.nudTCGDBX1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDBX1.TabIndex = 5;
+            // 
+            // nudTCGDGY1
+            // 
+            this.nudTCGDGY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudTCGDGY1.DecimalPlaces = 3;
+            this.nudTCGDGY1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.nudTCGDGY1.Location = new System.Drawing.Point(150, 34);
+            this.nudTCGDGY1.Maximum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudTCGDGY1.Name = "nudTCGDGY1";
+            this.nudTCGDGY1.Size = new System.Drawing.Size(58, 23);
+            this.nudTCGDGY1.TabIndex = 4;
+            // 
+            // lblTCGDB1
+            // 
+            this.lblTCGDB1.Location = new System.Drawing.Point(4, 61);
+            this.lblTCGDB1.Name = "lblTCGDB1";
+            this.lblTCGDB1.Size = new System.Drawing.Size(74, 26);
+            this.lblTCGDB1.TabIndex = 26;
+            this.lblTCGDB1.Text = "Blue";
+            this.lblTCGDB1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // btnSendTCGD1
+            // 
+            this.btnSendTCGD1.Location = new System.Drawing.Point(160, 134);
+            this.btnSendTCGD1.Name = "btnSendTCGD1";
+            this.btnSendTCGD1.Size = new System.Drawing.Size(81, 23);
+            this.btnSendTCGD1.TabIndex = 9;
+            this.btnSendTCGD1.Text = "Send TCGD1";
+            this.btnSendTCGD1.UseVisualStyleBackColor = true;
+            this.btnSendTCGD1.Click += new System.EventHandler(this.btnSendTCGD1_Click);
+            // 
+            // headingTCGD1
+            // 
+            this.headingTCGD1.BackColor = System.Drawing.Color.Transparent;
+            this.headingTCGD1.Caption = "Gamut User 1";
+            this.headingTCGD1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingTCGD1.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingTCGD1.Image = ((System.Drawing.Image)(resources.GetObject("headingTCGD1.Image")));
+            this.headingTCGD1.Indent1 = 3;
+            this.headingTCGD1.Indent2 = 0;
+            this.headingTCGD1.Location = new System.Drawing.Point(2, 9);
+            this.headingTCGD1.Name = "headingTCGD1";
+            this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingTCGD1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingTCGD1.Size = new System.Drawing.Size(275, 28);
+            this.headingTCGD1.TabIndex = 0;
+            this.headingTCGD1.TabStop = false;
+            // 
+            // taskPaneDiagnostics
+            // 
+            this.taskPaneDiagnostics.Controls.Add(this.groupDiagnostics);
+            this.taskPaneDiagnostics.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneDiagnostics.Location = new System.Drawing.Point(0, 0);
+            this.taskPaneDiagnostics.Name = "taskPaneDiagnostics";
+            this.taskPaneDiagnostics.Size = new System.Drawing.Size(279, 822);
+            this.taskPaneDiagnostics.TabIndex = 21;
+            // 
+            // groupDiagnostics
+            // 
+            this.groupDiagnostics.AutoScroll = true;
+            this.groupDiagnostics.Controls.Add(this.paramDMDTemp);
+            this.groupDiagnostics.Controls.Add(this.paramInletTemp);
+            this.groupDiagnostics.Controls.Add(this.headingDiagnostics);
+            this.groupDiagnostics.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupDiagnostics.Location = new System.Drawing.Point(0, 0);
+            this.groupDiagnostics.Name = "groupDiagnostics";
+            this.groupDiagnostics.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupDiagnostics.Size = new System.Drawing.Size(279, 822);
+            this.groupDiagnostics.TabIndex = 0;
+            // 
+            // paramDMDTemp
+            // 
+            this.paramDMDTemp.BackColor = System.Drawing.Color.Transparent;
+            this.paramDMDTemp.Caption = "DMD";
+            this.paramDMDTemp.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramDMDTemp.Indent1 = EBMASK_M;
+            this.paramDMDTemp.Indent2 = 118;
+            this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
+            this.paramDMDTemp.Name = "paramDMDTemp";
+            this.paramDMDTemp.Parameter = ProjectorCommand.DMDTemp;
+            this.paramDMDTemp.Size = new System.Drawing.Size(275, 38);
+            this.paramDMDTemp.TabIndex = EBMASK_O;
+            this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // 
+            // paramInletTemp
+            // 
+            this.paramInletTemp.BackColor = System.Drawing.Color.Transparent;
+            this.paramInletTemp.Caption = "Inlet ";
+            this.paramInletTemp.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramInletTemp.Indent1 = EBMASK_M;
+            this.paramInletTemp.Indent2 = 118;
+            this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
+            this.paramInletTemp.Name = "paramInletTemp";
+            this.paramInletTemp.Parameter = ProjectorCommand.InLetTemp;
+            this.paramInletTemp.Size = new System.Drawing.Size(275, 26);
+            this.paramInletTemp.TabIndex = EBMASK_N;
+            this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // 
+            // headingDiagnostics
+            // 
+            this.headingDiagnostics.BackColor = System.Drawing.Color.Transparent;
+            this.headingDiagnostics.Caption = "Temperature";
+            this.headingDiagnostics.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingDiagnostics.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingDiagnostics.Image = ((System.Drawing.Image)(resources.GetObject("headingDiagnostics.Image")));
+            this.headingDiagnostics.Indent1 = 3;
+            this.headingDiagnostics.Indent2 = 0;
+            this.headingDiagnostics.Location = new System.Drawing.Point(2, 9);
+            this.headingDiagnostics.Name = "headingDiagnostics";
+            this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingDiagnostics.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingDiagnostics.Size = new System.Drawing.Size(275, 38);
+            this.headingDiagnostics.TabIndex = EBMASK_M;
+            // 
+            // taskPaneEB
+            // 
+            this.taskPaneEB.Controls.Add(this.groupEB);
+            this.taskPaneEB.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneEB.Location = new System.Drawing.Point(0, 0);
+            this.taskPaneEB.Name = "taskPaneEB";
+            this.taskPaneEB.Size = new System.Drawing.Size(279, 822);
+            this.taskPaneEB.TabIndex = 7;
+            // 
+            // groupEB
+            // 
+            this.groupEB.AutoScroll = true;
+            this.groupEB.Controls.Add(this.linkEBBLURRegion);
+            this.groupEB.Controls.Add(this.linkEBBLURegion);
+            this.groupEB.Controls.Add(this.linkEBWidthRegion);
+            this.groupEB.Controls.Add(this.headingEBRegions);
+            this.groupEB.Controls.Add(this.buttonEBApplyDimensions);
+            this.groupEB.Controls.Add(this.paramEBVPosition);
+            this.groupEB.Controls.Add(this.paramEBHPosition);
+            this.groupEB.Controls.Add(this.paramEBArrayHeight);
+            this.groupEB.Controls.Add(this.paramEBArrayWidth);
+            this.groupEB.Controls.Add(this.headingEBArrayDim);
+            this.groupEB.Controls.Add(this.paramEBSegmentation);
+            this.groupEB.Controls.Add(this.paramEBSCurveLevel);
+            this.groupEB.Controls.Add(this.paramEBMode);
+            this.groupEB.Controls.Add(this.headingEBSettings);
+            this.groupEB.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupEB.Location = new System.Drawing.Point(0, 0);
+            this.groupEB.Name = "groupEB";
+            this.groupEB.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupEB.Size = new System.Drawing.Size(279, 822);
+            this.groupEB.TabIndex = 0;
+            // 
+            // linkEBBLURRegion
+            // 
+            this.linkEBBLURRegion.BackColor = System.Drawing.Color.Transparent;
+            this.linkEBBLURRegion.Caption = "Reduced Black Level Uplift";
+            this.linkEBBLURRegion.Dock = System.Windows.Forms.DockStyle.Top;
+            this.linkEBBLURRegion.Image = ((System.Drawing.Image)(resources.GetObject("linkEBBLURRegion.Image")));
+            this.linkEBBLURRegion.Indent1 = 16;
+            this.linkEBBLURRegion.Indent2 = 0;
+            this.linkEBBLURRegion.Location = new System.Drawing.Point(2, 486);
+            this.linkEBBLURRegion.Name = "linkEBBLURRegion";
+            this.linkEBBLURRegion.Size = new System.Drawing.Size(275, 33);
+            this.linkEBBLURRegion.TabIndex = 9;
+            this.linkEBBLURRegion.Clicked += new System.EventHandler(this.linkEBBLURRegion_Clicked);
+            // 
+            // linkEBBLURegion
+            // 
+            this.linkEBBLURegion.BackColor = System.Drawing.Color.Transparent;
+            this.linkEBBLURegion.Caption = "Black Level Uplift";
+            this.linkEBBLURegion.Dock = System.Windows.Forms.DockStyle.Top;
+            this.linkEBBLURegion.Image = ((System.Drawing.Image)(resources.GetObject("linkEBBLURegion.Image")));
+            this.linkEBBLURegion.Indent1 = 16;
+            this.linkEBBLURegion.Indent2 = 0;
+            this.linkEBBLURegion.Location = new System.Drawing.Point(2, 464);
+            this.linkEBBLURegion.Name = "linkEBBLURegion";
+            this.linkEBBLURegion.Size = new System.Drawing.Size(275, 22);
+            this.linkEBBLURegion.TabIndex = 8;
+            this.linkEBBLURegion.Clicked += new System.EventHandler(this.linkEBBLURegion_Clicked);
+            // 
+            // linkEBWidthRegion
+            // 
+            this.linkEBWidthRegion.BackColor = System.Drawing.Color.Transparent;
+            this.linkEBWidthRegion.Caption = "Blend Width";
+            this.linkEBWidthRegion.Dock = System.Windows.Forms.DockStyle.Top;
+            this.linkEBWidthRegion.Image = ((System.Drawing.Image)(resources.GetObject("linkEBWidthRegion.Image")));
+            this.linkEBWidthRegion.Indent1 = 16;
+            this.linkEBWidthRegion.Indent2 = 0;
+            this.linkEBWidthRegion.Location = new System.Drawing.Point(2, 443);
+            this.linkEBWidthRegion.Name = "linkEBWidthRegion";
+            this.linkEBWidthRegion.Size = new System.Drawing.Size(275, 21);
+            this.linkEBWidthRegion.TabIndex = 7;
+            this.linkEBWidthRegion.Clicked += new System.EventHandler(this.linkEBWidthRegion_Clicked);
+            // 
+            // headingEBRegions
+            // 
+            this.headingEBRegions.BackColor = System.Drawing.Color.Transparent;
+            this.headingEBRegions.Caption = "Blend Regions";
+            this.headingEBRegions.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingEBRegions.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingEBRegions.Image = ((System.Drawing.Image)(resources.GetObject("headingEBRegions.Image")));
+            this.headingEBRegions.Indent1 = 3;
+            this.headingEBRegions.Indent2 = 0;
+            this.headingEBRegions.Location = new System.Drawing.Point(2, 408);
+            this.headingEBRegions.Name = "headingEBRegions";
+            this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBRegions.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingEBRegions.Size = new System.Drawing.Size(275, 35);
+            this.headingEBRegions.TabIndex = 8;
+            this.headingEBRegions.TabStop = false;
+            // 
+            // buttonEBApplyDimensions
+            // 
+            this.buttonEBApplyDimensions.BackColor = System.Drawing.Color.Transparent;
+            this.buttonEBApplyDimensions.ButtonAlignment = System.Windows.Forms.HorizontalAlignment.Right;
+            this.buttonEBApplyDimensions.ButtonWidth = 78;
+            this.buttonEBApplyDimensions.Caption = "Apply";
+            this.buttonEBApplyDimensions.Dock = System.Windows.Forms.DockStyle.Top;
+            this.buttonEBApplyDimensions.Indent1 = 8;
+            this.buttonEBApplyDimensions.Indent2 = 0;
+            this.buttonEBApplyDimensions.Location = new System.Drawing.Point(2, 366);
+            this.buttonEBApplyDimensions.Name = "buttonEBApplyDimensions";
+            this.buttonEBApplyDimensions.Size = new System.Drawing.Size(275, 42);
+            this.buttonEBApplyDimensions.TabIndex = EBMASK_K;
+            this.buttonEBApplyDimensions.Clicked += new System.EventHandler(this.buttonEBApplyDimensions_Clicked);
+            // 
+            // paramEBVPosition
+            // 
+            this.paramEBVPosition.BackColor = System.Drawing.Color.Transparent;
+            this.paramEBVPosition.Caption = "V-Position";
+            this.paramEBVPosition.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramEBVPosition.Indent1 = EBMASK_M;
+            this.paramEBVPosition.Indent2 = 17;
+            this.paramEBVPosition.Indent3 = 228;
+            this.paramEBVPosition.Location = new System.Drawing.Point(2, 320);
+            this.paramEBVPosition.Name = "paramEBVPosition";
+            this.paramEBVPosition.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramEBVPosition.Parameter = ProjectorCommand.ArrayVSet;
+            this.paramEBVPosition.Size = new System.Drawing.Size(275, 46);
+            this.paramEBVPosition.TabIndex = 6;
+            // 
+            // paramEBHPosition
+            // 
+            this.paramEBHPosition.BackColor = System.Drawing.Color.Transparent;
+            this.paramEBHPosition.Caption = "H-Position";
+            this.paramEBHPosition.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramEBHPosition.Indent1 = EBMASK_M;
+            this.paramEBHPosition.Indent2 = 17;
+            this.paramEBHPosition.Indent3 = 228;
+            this.paramEBHPosition.Location = new System.Drawing.Point(2, 282);
+            this.paramEBHPosition.Name = "paramEBHPosition";
+            this.paramEBHPosition.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramEBHPosition.Parameter = ProjectorCommand.ArrayHSet;
+            this.paramEBHPosition.Size = new System.Drawing.Size(275, 38);
+            this.paramEBHPosition.TabIndex = 5;
+            // 
+            // paramEBArrayHeight
+            // 
+            this.paramEBArrayHeight.BackColor = System.Drawing.Color.Transparent;
+            this.paramEBArrayHeight.Caption = "Height";
+            this.paramEBArrayHeight.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramEBArrayHeight.Indent1 = EBMASK_M;
+            this.paramEBArrayHeight.Indent2 = 17;
+            this.paramEBArrayHeight.Indent3 = 228;
+            this.paramEBArrayHeight.Location = new System.Drawing.Point(2, 244);
+            this.paramEBArrayHeight.Name = "paramEBArrayHeight";
+            this.paramEBArrayHeight.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramEBArrayHeight.Parameter = ProjectorCommand.ArrayHeight;
+            this.paramEBArrayHeight.Size = new System.Drawing.Size(275, 38);
+            this.paramEBArrayHeight.TabIndex = 4;
+            // 
+            // paramEBArrayWidth
+            // 
+            this.paramEBArrayWidth.BackColor = System.Drawing.Color.Transparent;
+            this.paramEBArrayWidth.Caption = "Width";
+            this.paramEBArrayWidth.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramEBArrayWidth.Indent1 = EBMASK_M;
+            this.paramEBArrayWidth.Indent2 = 17;
+            this.paramEBArrayWidth.Indent3 = 228;
+            this.paramEBArrayWidth.Location = new System.Drawing.Point(2, 206);
+            this.paramEBArrayWidth.Name = "paramEBArrayWidth";
+            this.paramEBArrayWidth.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramEBArrayWidth.Parameter = ProjectorCommand.ArrayWidth;
+            this.paramEBArrayWidth.Size = new System.Drawing.Size(275, 38);
+            this.paramEBArrayWidth.TabIndex = 3;
+            // 
+            // headingEBArrayDim
+            // 
+            this.headingEBArrayDim.BackColor = System.Drawing.Color.Transparent;
+            this.headingEBArrayDim.Caption = "Array Dimensions";
+            this.headingEBArrayDim.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingEBArrayDim.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingEBArrayDim.Image = ((System.Drawing.Image)(resources.GetObject("headingEBArrayDim.Image")));
+            this.headingEBArrayDim.Indent1 = 3;
+            this.headingEBArrayDim.Indent2 = 0;
+            this.headingEBArrayDim.Location = new System.Drawing.Point(2, 168);
+            this.headingEBArrayDim.Name = "headingEBArrayDim";
+            this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBArrayDim.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingEBArrayDim.Size = new System.Drawing.Size(275, 38);
+            this.headingEBArrayDim.TabIndex = 3;
+            this.headingEBArrayDim.TabStop = false;
+            // 
+            // paramEBSegmentation
+            // 
+            this.paramEBSegmentation.BackColor = System.Drawing.Color.Transparent;
+            this.paramEBSegmentation.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramEBSegmentation.Indent1 = 20;
+            this.paramEBSegmentation.Indent2 = 0;
+            this.paramEBSegmentation.Location = new System.Drawing.Point(2, 127);
+            this.paramEBSegmentation.Name = "paramEBSegmentation";
+            this.paramEBSegmentation.Parameter = ProjectorCommand.Segmentation;
+            this.paramEBSegmentation.Size = new System.Drawing.Size(275, 41);
+            this.paramEBSegmentation.TabIndex = 2;
+            // 
+            // paramEBSCurveLevel
+            // 
+            this.paramEBSCurveLevel.BackColor = System.Drawing.Color.Transparent;
+            this.paramEBSCurveLevel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramEBSCurveLevel.Indent1 = EBMASK_M;
+            this.paramEBSCurveLevel.Indent2 = 17;
+            this.paramEBSCurveLevel.Indent3 = 228;
+            this.paramEBSCurveLevel.Location = new System.Drawing.Point(2, 84);
+            this.paramEBSCurveLevel.Name = "paramEBSCurveLevel";
+            this.paramEBSCurveLevel.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramEBSCurveLevel.Parameter = ProjectorCommand.SCurvePower;
+            this.paramEBSCurveLevel.Size = new System.Drawing.Size(275, 43);
+            this.paramEBSCurveLevel.TabIndex = 1;
+            // 
+            // paramEBMode
+            // 
+            this.paramEBMode.BackColor = System.Drawing.Color.Transparent;
+            this.paramEBMode.Caption = "Blend mode";
+            this.paramEBMode.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramEBMode.Indent1 = EBMASK_M;
+            this.paramEBMode.Indent2 = 86;
+            this.paramEBMode.Indent3 = 48;
+            this.paramEBMode.Location = new System.Drawing.Point(2, 46);
+            this.paramEBMode.Name = "paramEBMode";
+            this.paramEBMode.Parameter = ProjectorCommand.EdgeBlendBlending;
+            this.paramEBMode.Size = new System.Drawing.Size(275, 38);
+            this.paramEBMode.TabIndex = 0;
+            // 
+            // headingEBSettings
+            // 
+            this.headingEBSettings.BackColor = System.Drawing.Color.Transparent;
+            this.headingEBSettings.Caption = "Edge Blend Settings";
+            this.headingEBSettings.Dock = System.Windows.Forms.DockStyle.Top;
+            this.headingEBSettings.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingEBSettings.Image = ((System.Drawing.Image)(resources.GetObject("headingEBSettings.Image")));
+            this.headingEBSettings.Indent1 = 3;
+            this.headingEBSettings.Indent2 = 0;
+            this.headingEBSettings.Location = new System.Drawing.Point(2, 9);
+            this.headingEBSettings.Name = "headingEBSettings";
+            this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBSettings.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+            this.headingEBSettings.Size = new System.Drawing.Size(275, 37);
+            this.headingEBSettings.TabIndex = 0;
+            this.headingEBSettings.TabStop = false;
+            // 
+            // taskPaneEBBLU
+            // 
+            this.taskPaneEBBLU.Controls.Add(this.groupEBBLU);
+            this.taskPaneEBBLU.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneEBBLU.Location = new System.Drawing.Point(0, 0);
+            this.taskPaneEBBLU.Name = "taskPaneEBBLU";
+            this.taskPaneEBBLU.Size = new System.Drawing.Size(279, 822);
+            this.taskPaneEBBLU.TabIndex = 19;
+            // 
+            // groupEBBLU
+            // 
+            this.groupEBBLU.AutoScroll = true;
+            this.groupEBBLU.Controls.Add(this.paramEBBLUBR);
+            this.groupEBBLU.Controls.Add(this.paramEBBLUBL);
+            this.groupEBBLU.Controls.Add(this.paramEBBLUB);
+            this.groupEBBLU.Controls.Add(this.headingEBBLUB);
+            this.groupEBBLU.Controls.Add(this.paramEBBLUMR);
+            this.groupEBBLU.Controls.Add(this.paramEBBLUML);
+            this.groupEBBLU.Controls.Add(this.paramEBBLUUnBlended);
+            this.groupEBBLU.Controls.Add(this.headingEBBLUM);
+            this.groupEBBLU.Controls.Add(this.paramEBBLUTR);
+            this.groupEBBLU.Controls.Add(this.paramEBBLUTL);
+            this.groupEBBLU.Controls.Add(this.paramEBBLUT);
+            this.groupEBBLU.Controls.Add(this.headingEBBLUT);
+            this.groupEBBLU.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupEBBLU.Location = new System.Drawing.Point(0, 0);
+            this.groupEBBLU.Name = "groupEBBLU";
+            this.groupEBBLU.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupEBBLU.Size = new System.Drawing.Size(279, 822);
+            this.groupEBBLU.TabIndex = 0;
+            // 
+            // paramEBBLUBR
+            // 
+            this.paramEBBLUBR.BackColor = System.Drawing.Color.Transparent;
+            this.paramEBBLUBR.Caption = "Lower-Right";
+            this.paramEBBLUBR.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramEBBLUBR.Indent1 = EBMASK_M;
+            this.paramEBBLUBR.Indent2 = 17;
+            this.paramEBBLUBR.Indent3 = 220;
+            this.paramEBBLUBR.Location = new System.Drawing.Point(2, 448);
+            this.paramEBBLUBR.Name = "paramEBBLUBR";
+            this.paramEBBLUBR.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramEBBLUBR.Parameter = ProjectorCommand.EdgeBlendBLUBottomRight;
+            this.paramEBBLUBR.Size = new System.Drawing.Size(275, 49);
+            this.paramEBBLUBR.TabIndex = 8;
+            // 
+            // paramEBBLUBL
+            // 
+            this.paramEBBLUBL.BackColor = System.Drawing.Color.Transparent;
+            this.paramEBBLUBL.Caption = "Lower-Left";
+            this.paramEBBLUBL.Dock = System.Windows.Forms.DockStyle.Top;
+            this.paramEBBLUBL.Indent1 = EBMASK_M;
+            this.paramEBBLUBL.Indent2 = 17;
+            this.paramEBBLUBL.Indent3 = 220;
+            this.paramEBBLUBL.Location = new System.Drawing.Point(2, 410);
+            this.paramEBBLUBL.Name = "paramEBBLUBL";
+        }
+    }
+}

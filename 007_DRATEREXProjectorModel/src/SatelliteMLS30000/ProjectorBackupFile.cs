@@ -1,0 +1,80 @@
+using System.Xml;
+
+using DRATEREX.Tools;
+
+namespace DRATEREX.Projector.Model.SatelliteMLS30000
+{
+    /// <summary>
+    /// Backup file handler for this model. It stores the colour target and sensor tables, the
+    /// sensor type and the laser calibration values.
+    /// </summary>
+    public sealed class ProjectorBackupFile : DRATEREX.Projector.ProjectorBackupFile
+    {
+        #region Constructor
+        public ProjectorBackupFile(string fileName)
+        {
+            _fileName = fileName;
+        }
+        #endregion
+
+        #region Project Methods
+
+        /// <summary>
+        /// write the parameters to the backup file.
+        /// </summary>
+        /// <param name="writer"></param>
+        /// <param name="baseprojector"></param>
+        public override void WriteSettings(XmlTextWriter writer, DRATEREX.Projector.Projector baseprojector)
+        {
+            // Returns silently for any other projector type, so nothing model-specific is written
+            // for it.
+            if (!(baseprojector is Projector))
+                return;
+
+            Projector projector = ((Projector)baseprojector);
+
+            WriteParameter(writer, ProjectorCommand.CmdColorTarget, projector.ColorTarget);
+            WriteParameter(writer, ProjectorCommand.CmdColorSensor, projector.ColorSensor);
+            WriteParameter(writer, ProjectorCommand.CmdColorSensorType, projector.ColorSensorType);
+
+            // The command names are used as written, since they identify the entries in the backup
+            // file.
+            WriteParameter(writer, ProjectorCommand.CmdLaserPuwerCalibrationEnable, projector.LaserCalibEnable);
+            WriteParameter(writer, ProjectorCommand.CmdLaserCalibrationRed, projector.LaserCalibRed);
+            WriteParameter(writer, ProjectorCommand.CmdLaserCalibrationGreen, projector.LaserCalibGreen);
+            WriteParameter(writer, ProjectorCommand.CmdLaserCalibrationBlue, projector.LaserCalibBlue);
+            WriteParameter(writer, ProjectorCommand.CmdLaserPowerCalibrationDACBitSize, projector.LaserDACBitSize);
+            WriteParameter(writer, ProjectorCommand.CmdLaserPowerCalibrationStringSize, projector.LaserStringSize);
+
+        }
+        /// <summary>
+        ///  read the parameters from the backup file.
+        /// </summary>
+        /// <param name="reader"></param>
+        /// <param name="baseprojector"></param>
+        public override void ReadSettings(XmlTextReader reader, DRATEREX.Projector.Projector baseprojector)
+        {
+            // Returns silently for other projector types, leaving them unchanged.
+            if (!(baseprojector is Projector))
+                return;
+
+            Projector projector = ((Projector)baseprojector);
+
+            // Laser power is read back here, although the write method does not store it.
+            projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.CmdLaserPower);
+
+            // Arrays are filled in place, so each table keeps its fixed length.
+            ReadParameter(reader, ProjectorCommand.CmdColorTarget, projector.ColorTarget);
+            ReadParameter(reader, ProjectorCommand.CmdColorSensor, projector.ColorSensor);
+            projector.ColorSensorType = ReadStringParameter(reader, ProjectorCommand.CmdColorSensorType);
+
+            projector.LaserCalibEnable = ReadBoolParameter(reader, ProjectorCommand.CmdLaserPuwerCalibrationEnable);
+            projector.LaserCalibRed = ReadIntParameter(reader, ProjectorCommand.CmdLaserCalibrationRed);
+            projector.LaserCalibGreen = ReadIntParameter(reader, ProjectorCommand.CmdLaserCalibrationGreen);
+            projector.LaserCalibBlue = ReadIntParameter(reader, ProjectorCommand.CmdLaserCalibrationBlue);
+            projector.LaserDACBitSize = ReadIntParameter(reader, ProjectorCommand.CmdLaserPowerCalibrationDACBitSize);
+            ReadParameter(reader, ProjectorCommand.CmdLaserPowerCalibrationStringSize, projector.LaserStringSize);
+        }
+        #endregion
+    }
+}

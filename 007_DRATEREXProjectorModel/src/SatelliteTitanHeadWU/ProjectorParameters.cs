@@ -1,0 +1,636 @@
+#pragma warning disable 1591
+
+namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
+{
+    using DRATEREX.Tools;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Static catalogue of the settings this projector model exposes. Each ProjectorCommand maps to
+    /// one ParameterInfo entry, and the lookup helpers below read from that one table.
+    /// </summary>
+    public sealed class ProjectorParameters
+    {
+        #region Fields
+
+        /// <summary>
+        /// Stays null until the Parameters property is first read. After that it holds the one
+        /// table that every caller shares, so a change any caller makes to the dictionary is seen
+        /// by all of them.
+        /// </summary>
+        private static Dictionary<ProjectorCommand, ParameterInfo> _parameters;
+
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Builds a new table each time it is called; the Parameters getter calls it only while the
+        /// cached field is null. Entries are added through the indexer, so if the same command is
+        /// assigned twice the later assignment silently replaces the earlier one. Only commands
+        /// listed here can be found by the lookup helpers.
+        /// </summary>
+        private static Dictionary<ProjectorCommand, ParameterInfo> CreateParameterTable()
+        {
+            // Keys are ProjectorCommand values, so each command can carry at most one description
+            // in this table.
+            var dictionary = new Dictionary<ProjectorCommand, ParameterInfo>();
+
+            // Gives None an entry of its own, so a lookup keyed by None finds an entry in this
+            // table. It uses the one-argument constructor, so any category, type or flags it
+            // carries come from that constructor, not from values written here.
+            dictionary[ProjectorCommand.None] = new ParameterInfo(ProjectorCommand.None);
+
+            // BUS
+            dictionary[ProjectorCommand.Discovery] = new ParameterInfo(CommandCategory.BUS, ProjectorCommand.Discovery, typeof(string), "Discovery", ParameterFlags.ReadOnly);
+
+            // CATALOG.INPUT
+            dictionary[ProjectorCommand.InputSource] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.InputSource, typeof(InputMLS4K), "Input source", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // CATALOG.INPUT.TEST
+            dictionary[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.TestPattern, typeof(TestPatternMLS4K), "Test Pattern", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // CATALOG.INPUT.AUTOSOURCE
+            dictionary[ProjectorCommand.AutoSource] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.AutoSource, typeof(bool), "Auto Source", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // SETUP.ADVANCED.EDID
+            dictionary[ProjectorCommand.EDIDMODE_HDMI] = new ParameterInfo(CommandCategory.Advanced_EDID, ProjectorCommand.EDIDMODE_HDMI, typeof(EdidModeHdmi), "Edid Mode HDMI", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            // Shares the Advanced_EDID category with the HDMI and HDBT entries. A category query
+            // for Advanced_EDID therefore returns all three EDID commands together.
+            dictionary[ProjectorCommand.EDIDMODE_DP] = new ParameterInfo(CommandCategory.Advanced_EDID, ProjectorCommand.EDIDMODE_DP, typeof(EdidModeHdmi), "Edid Mode DRATEREX", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            // Last of the three Advanced_EDID entries. This one is described by the EdidModeHdbt
+            // type.
+            dictionary[ProjectorCommand.EDIDMODE_HDBT] = new ParameterInfo(CommandCategory.Advanced_EDID, ProjectorCommand.EDIDMODE_HDBT, typeof(EdidModeHdbt), "Edid Mode HDBT", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // CATALOG.Lens Lock
+            dictionary[ProjectorCommand.LENS_LOCK] = new ParameterInfo(CommandCategory.LensLock, ProjectorCommand.LENS_LOCK, typeof(bool), "Lens lock", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // CATALOG.PICTURE.GAMMA
+            dictionary[ProjectorCommand.Gamma] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.Gamma, typeof(Gamma2), "Gamma", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // CATALOG.PICTURE.HDR
+            dictionary[ProjectorCommand.HDR] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.HDR, typeof(Hdr), "Hdr", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // CATALOG.PICTURE.BRIGHTNESS
+            dictionary[ProjectorCommand.Brightness] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.Brightness, typeof(int), "Brightness", 0, 200, 100, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.CONTRAST
+            dictionary[ProjectorCommand.Contrast] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.Contrast, typeof(int), "Contrast", 0, 200, 100, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.SATURATION
+            dictionary[ProjectorCommand.Saturation] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.Saturation, typeof(int), "Saturation", 0, 200, 100, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.HUE
+            dictionary[ProjectorCommand.Hue] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.Hue, typeof(int), "Hue", 0, 200, 100, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.SHARPNESS
+            dictionary[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 10, 5, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.NR
+            dictionary[ProjectorCommand.NR] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.NR, typeof(NoiseReduction), "NoiseReduction", ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.FREEZE
+            dictionary[ProjectorCommand.Freeze] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.Freeze, typeof(bool), "Freeze", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // CATALOG.PICTURE.BRIGHTNESS_CORRECTION
+            dictionary[ProjectorCommand.BrightnessCorrection] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.BrightnessCorrection, typeof(BrightnessCorrection), "Brightness Correction", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // CATALOG.PICTURE.DynBlack
+            dictionary[ProjectorCommand.DYN_BLACK] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.DYN_BLACK, typeof(bool), "Dynamic Black", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // CATALOG.PICTURE.Light Off Timer
+            dictionary[ProjectorCommand.LIGHT_OFF_TIMER0] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.LIGHT_OFF_TIMER0, typeof(LightOffTimer0), "Light Off Timer", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.Color Space
+            dictionary[ProjectorCommand.CspaceSet] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment, ProjectorCommand.CspaceSet, typeof(ColorSpace), "Color Space", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.Color Mode
+            dictionary[ProjectorCommand.COLOR_MODE] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment, ProjectorCommand.COLOR_MODE, typeof(ColorMode), "Color Mode", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.COLOR TEMPERATURE
+            dictionary[ProjectorCommand.COLOR_TEMP] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment, ProjectorCommand.COLOR_TEMP, typeof(ColorTemp), "Color Temp", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.COLOR MAX
+
+            dictionary[ProjectorCommand.Color_Max] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_ColorMax, ProjectorCommand.Color_Max, typeof(ColorMax2), "Color Max", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.MCGD.RX
+            dictionary[ProjectorCommand.MCGD_RX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_MCGD, ProjectorCommand.MCGD_RX, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.MCGD.RY
+            dictionary[ProjectorCommand.MCGD_RY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_MCGD, ProjectorCommand.MCGD_RY, typeof(int), "MCGD RY", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.MCGD.GREENX
+            dictionary[ProjectorCommand.MCGD_GX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_MCGD, ProjectorCommand.MCGD_GX, typeof(int), "MCGD GX", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.MCGD.GREENY
+            dictionary[ProjectorCommand.MCGD_GY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_MCGD, ProjectorCommand.MCGD_GY, typeof(int), "MCGD GY", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.MCGD.BLUEX
+            dictionary[ProjectorCommand.MCGD_BX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_MCGD, ProjectorCommand.MCGD_BX, typeof(int), "MCGD BX", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.MCGD.BLUEY
+            dictionary[ProjectorCommand.MCGD_BY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_MCGD, ProjectorCommand.MCGD_BY, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.MCGD.WHITEX
+            dictionary[ProjectorCommand.MCGD_WX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_MCGD, ProjectorCommand.MCGD_WX, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.MCGD.WHITY
+            dictionary[ProjectorCommand.MCGD_WY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_MCGD, ProjectorCommand.MCGD_WY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.RX
+            dictionary[ProjectorCommand.CMS_NCOLOR_RX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_RX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.RY
+            dictionary[ProjectorCommand.CMS_NCOLOR_RY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_RY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.GX
+            dictionary[ProjectorCommand.CMS_NCOLOR_GX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_GX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.GY
+            dictionary[ProjectorCommand.CMS_NCOLOR_GY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_GY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.BX
+            dictionary[ProjectorCommand.CMS_NCOLOR_BX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_BX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.BY
+            dictionary[ProjectorCommand.CMS_NCOLOR_BY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_BY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.CX
+            dictionary[ProjectorCommand.CMS_NCOLOR_CX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_CX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.CY
+            dictionary[ProjectorCommand.CMS_NCOLOR_CY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_CY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.MX
+            dictionary[ProjectorCommand.CMS_NCOLOR_MX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_MX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.MY
+            dictionary[ProjectorCommand.CMS_NCOLOR_MY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_MY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.YX
+            dictionary[ProjectorCommand.CMS_NCOLOR_YX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_YX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.YY
+            dictionary[ProjectorCommand.CMS_NCOLOR_YY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_YY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.WX
+            dictionary[ProjectorCommand.CMS_NCOLOR_WX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_WX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.WY
+            dictionary[ProjectorCommand.CMS_NCOLOR_WY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_WY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.RX
+            dictionary[ProjectorCommand.CMS_VCOLOR_RX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_RX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.RY
+            dictionary[ProjectorCommand.CMS_VCOLOR_RY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_RY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.GX
+            dictionary[ProjectorCommand.CMS_VCOLOR_GX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_GX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.GY
+            dictionary[ProjectorCommand.CMS_VCOLOR_GY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_GY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.BX
+            dictionary[ProjectorCommand.CMS_VCOLOR_BX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_BX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.BY
+            dictionary[ProjectorCommand.CMS_VCOLOR_BY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_BY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.CX
+            dictionary[ProjectorCommand.CMS_VCOLOR_CX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_CX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.CY
+            dictionary[ProjectorCommand.CMS_VCOLOR_CY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_CY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.MX
+            dictionary[ProjectorCommand.CMS_VCOLOR_MX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_MX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.MY
+            dictionary[ProjectorCommand.CMS_VCOLOR_MY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_MY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.YX
+            dictionary[ProjectorCommand.CMS_VCOLOR_YX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_YX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.YY
+            dictionary[ProjectorCommand.CMS_VCOLOR_YY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_YY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.WX
+            dictionary[ProjectorCommand.CMS_VCOLOR_WX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_WX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.WY
+            dictionary[ProjectorCommand.CMS_VCOLOR_WY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_WY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.RED HUE
+            dictionary[ProjectorCommand.CMS_RHUE] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_RHUE, typeof(int), "Red Hue", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.GREEN HUE
+            dictionary[ProjectorCommand.CMS_GHUE] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_GHUE, typeof(int), "Green Hue", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.BLUE HUE
+            dictionary[ProjectorCommand.CMS_BHUE] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_BHUE, typeof(int), "Blue Hue", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.CYAN HUE
+            dictionary[ProjectorCommand.CMS_CHUE] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_CHUE, typeof(int), "Cyan Hue", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.MAGENTA HUE
+            dictionary[ProjectorCommand.CMS_MHUE] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_MHUE, typeof(int), "Magenta Hue", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.YELLOW HUE
+            dictionary[ProjectorCommand.CMS_YHUE] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_YHUE, typeof(int), "Yellow Hue", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.RED SATURATION
+            dictionary[ProjectorCommand.CMS_RSAT] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_RSAT, typeof(int), "Red Saturation", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.GREEN SATURATION
+            dictionary[ProjectorCommand.CMS_GSAT] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_GSAT, typeof(int), "Green Saturation", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.BLUE SATURATION
+            dictionary[ProjectorCommand.CMS_BSAT] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_BSAT, typeof(int), "Blue Saturation", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.CYAN SATURATION
+            dictionary[ProjectorCommand.CMS_CSAT] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_CSAT, typeof(int), "Cyan Saturation", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.MAGENTA SATURATION
+            dictionary[ProjectorCommand.CMS_MSAT] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_MSAT, typeof(int), "Magenta Saturation", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.YELLOW SATURATION
+            dictionary[ProjectorCommand.CMS_YSAT] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_YSAT, typeof(int), "Yellow Saturation", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.RED GAIN
+            dictionary[ProjectorCommand.CMS_RGAIN] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_RGAIN, typeof(int), "Red Gain", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.GREEN GAIN
+            dictionary[ProjectorCommand.CMS_GGAIN] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_GGAIN, typeof(int), "Green Gain", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.BLUE GAIN
+            dictionary[ProjectorCommand.CMS_BGAIN] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_BGAIN, typeof(int), "Blue Gain", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.CYAN GAIN
+            dictionary[ProjectorCommand.CMS_CGAIN] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_CGAIN, typeof(int), "Cyan Gain", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.MAGENTA GAIN
+            dictionary[ProjectorCommand.CMS_MGAIN] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_MGAIN, typeof(int), "Magenta Gain", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.YELLOW GAIN
+            dictionary[ProjectorCommand.CMS_YGAIN] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_YGAIN, typeof(int), "Yellow Gain", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.WB.RED
+            dictionary[ProjectorCommand.CMS_WBRED] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_WBRED, typeof(int), "White Balance Red", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.WB.GREEN
+            dictionary[ProjectorCommand.CMS_WBGREEN] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_WBGREEN, typeof(int), "White Balance Green", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.WB.BLUE
+            dictionary[ProjectorCommand.CMS_WBBLUE] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_WBBLUE, typeof(int), "White Balance Blue", 0, 1000, 500, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.BOTTOM MAPPING.RED GAIN
+            dictionary[ProjectorCommand.CWB_RGAIN] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.CWB_RGAIN, typeof(int), "Red gain", 0, 200, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.BOTTOM MAPPING.RED OFFSET
+            dictionary[ProjectorCommand.CWB_ROFFSET] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.CWB_ROFFSET, typeof(int), "Red lift", 0, 200, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.BOTTOM MAPPING.BLUE GAIN
+            dictionary[ProjectorCommand.CWB_BGAIN] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.CWB_BGAIN, typeof(int), "Blue gain", 0, 200, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.BOTTOM MAPPING.BLUE OFFSET
+            dictionary[ProjectorCommand.CWB_BOFFSET] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.CWB_BOFFSET, typeof(int), "Blue lift", 0, 200, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.BOTTOM MAPPING.GREEN GAIN
+            dictionary[ProjectorCommand.CWB_GGAIN] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.CWB_GGAIN, typeof(int), "Green gain", 0, 200, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.BOTTOM MAPPING.GREEN OFFSET
+            dictionary[ProjectorCommand.CWB_GOFFSET] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.CWB_GOFFSET, typeof(int), "Green lift", 0, 200, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.ASPECTRATIO
+            dictionary[ProjectorCommand.ASPECT_RATIO] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.ASPECT_RATIO, typeof(AspectRatio), "Aspect ratio", ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.OVERSCAN
+            dictionary[ProjectorCommand.OVER_SCAN] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.OVER_SCAN, typeof(Overscan), "Overscan", ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.DIGITAL FUNCTION.DIGITAL ZOOM
+            dictionary[ProjectorCommand.DIGITAL_ZOOM] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.DIGITAL_ZOOM, typeof(int), "Digital Zoom", 0, 100, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.DIGITAL FUNCTION.DIGITAL PAN
+            dictionary[ProjectorCommand.DIGITAL_PAN] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.DIGITAL_PAN, typeof(int), "Digital Pan", -1280, 1280, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.PICTURE.DIGITAL FUNCTION.DIGITAL SHIFT
+            dictionary[ProjectorCommand.DIGITAL_SHIFT] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.DIGITAL_SHIFT, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.FAVORITE.INPUT 1.REGULAR.TOP
+            dictionary[ProjectorCommand.TOP] = new ParameterInfo(CommandCategory.FavoriteInput1Regular, ProjectorCommand.TOP, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 1.REGULAR.BOTTOM
+            dictionary[ProjectorCommand.BOTTOM] = new ParameterInfo(CommandCategory.FavoriteInput1Regular, ProjectorCommand.BOTTOM, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 1.REGULAR.LEFT
+            dictionary[ProjectorCommand.LEFT] = new ParameterInfo(CommandCategory.FavoriteInput1Regular, ProjectorCommand.LEFT, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 1.REGULAR.RIGHT
+            dictionary[ProjectorCommand.RIGHT] = new ParameterInfo(CommandCategory.FavoriteInput1Regular, ProjectorCommand.RIGHT, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 2.REGULAR.ORIENTATION
+            dictionary[ProjectorCommand.ORIENTATION] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.ORIENTATION, typeof(Orientation), "Orientation", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 2.REGULAR.HIGHALTITUDE
+            dictionary[ProjectorCommand.HIGH_ALTITUDE] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.HIGH_ALTITUDE, typeof(Altitude3), "High Altitude", ParameterFlags.ReadWrite);
+
+            // CATALOG.FAVORITE.INPUT 2.REGULAR.LOGO
+            dictionary[ProjectorCommand.STARTUP_LOGO] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.STARTUP_LOGO, typeof(StartupLogo), "Startup Logo", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 2.REGULAR.BLANK SCREEN
+            dictionary[ProjectorCommand.BLANK_SCREEN] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.BLANK_SCREEN, typeof(BlankScreen1), "Blank Screen", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 2.REGULAR.SMEAR REDUCTION
+            dictionary[ProjectorCommand.SMEAR_REDUCTION] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.SMEAR_REDUCTION, typeof(SmearReduction), "Smear reduction", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 2.REGULAR.OUTPUT FRAMERATE
+            dictionary[ProjectorCommand.OUTPUT_FRAMERATE] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.OUTPUT_FRAMERATE, typeof(OutputFramerate), "Output framerate", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 2.REGULAR.SCREEN SETTING
+            dictionary[ProjectorCommand.SCREEN_SETTING] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.SCREEN_SETTING, typeof(ScreenSetting), "Screen setting", ParameterFlags.ReadWrite);
+
+            // CATALOG.FAVORITE.INPUT 2.REGULAR.SCREEN POSITION
+            dictionary[ProjectorCommand.SCREEN_POSITION] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.SCREEN_POSITION, typeof(int), "Screen Position", -60, 60, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.FAVORITE.INPUT 2.REGULAR.HDMI EQ
+            dictionary[ProjectorCommand.HDMIEQ] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.HDMIEQ, typeof(HdmiEQ), "Hdmi Equalizer", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 2.REGULAR.LASER COLOUR CAL
+            dictionary[ProjectorCommand.COLOUR_CAL] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.COLOUR_CAL, typeof(bool), "Laser Colour Cal", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 2.REGULAR.PICTURE MUTE CONFIG
+            dictionary[ProjectorCommand.PMUTE_CONFIG] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.PMUTE_CONFIG, typeof(PicMuteConfig), "Picture Mute Config", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 2.REGULAR.PICTURE MUTE
+            dictionary[ProjectorCommand.PicMute] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.PicMute, typeof(bool), "Picture Mute", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 2.REGULAR.POWER STATUS
+            dictionary[ProjectorCommand.POWER_STATUS] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.POWER_STATUS, typeof(bool), "Power status", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 3.AUTO POWER ON
+            dictionary[ProjectorCommand.AUTO_POWER_ON] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.AUTO_POWER_ON, typeof(bool), "Auto Power On", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 3.AUTO POWER OFF
+            dictionary[ProjectorCommand.AUTO_POWER_OFF] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.AUTO_POWER_OFF, typeof(AutoPowerOff), "Auto Power Off", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 3.INSTANT START UP
+            dictionary[ProjectorCommand.INSTANT_START_UP] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.INSTANT_START_UP, typeof(bool), "Instant startup", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 3.STANDBY PERIOD
+            dictionary[ProjectorCommand.STANDBY_PERIOD] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.STANDBY_PERIOD, typeof(StandbyPeriod), "Standby period", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 3.STANDBY MODE
+            dictionary[ProjectorCommand.STANDBY_MODE] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.STANDBY_MODE, typeof(StandbyModeMV), "Standby Mode", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 3.SCHEDULE POWER
+            dictionary[ProjectorCommand.SCHEDULE_POWER] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SCHEDULE_POWER, typeof(bool), "Schedule Power", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 3.SCHEDULE1 ON DAY
+            dictionary[ProjectorCommand.SCHEDULE1_ON_DAY] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SCHEDULE1_ON_DAY, typeof(string), "Schedule 1 On Day", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 3.SCHEDULE1 ON TIME
+            dictionary[ProjectorCommand.SCHEDULE1_ON_TIME] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SCHEDULE1_ON_TIME, typeof(string), "Schedule 1 On Time", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 3.SCHEDULE1 OFF DAY
+            dictionary[ProjectorCommand.SCHEDULE1_OFF_DAY] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SCHEDULE1_OFF_DAY, typeof(string), "Schedule 1 Off Day", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 3.SCHEDULE1 OFF TIME
+            dictionary[ProjectorCommand.SCHEDULE1_OFF_TIME] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SCHEDULE1_OFF_TIME, typeof(string), "Schedule 1 Off Time", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 3.SCHEDULE2 ON DAY
+            dictionary[ProjectorCommand.SCHEDULE2_ON_DAY] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SCHEDULE2_ON_DAY, typeof(string), "Schedule 2 On Day", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 3.SCHEDULE2 ON TIME
+            dictionary[ProjectorCommand.SCHEDULE2_ON_TIME] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SCHEDULE2_ON_TIME, typeof(string), "Schedule 2 On Time", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 3.SCHEDULE2 OFF DAY
+            dictionary[ProjectorCommand.SCHEDULE2_OFF_DAY] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SCHEDULE2_OFF_DAY, typeof(string), "Schedule 2 Off Day", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.INPUT 3.SCHEDULE2 OFF TIME
+            dictionary[ProjectorCommand.SCHEDULE2_OFF_TIME] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SCHEDULE2_OFF_TIME, typeof(string), "Schedule 2 Off Time", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.EVENT SCHEDULING.DATE
+            dictionary[ProjectorCommand.SYSTEM_DATE] = new ParameterInfo(CommandCategory.FavoriteEventScheduling, ProjectorCommand.SYSTEM_DATE, typeof(string), "Date", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.EVENT SCHEDULING.TIME
+            dictionary[ProjectorCommand.SYSTEM_TIME] = new ParameterInfo(CommandCategory.FavoriteEventScheduling, ProjectorCommand.SYSTEM_TIME, typeof(string), "Time", ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.EVENT SCHEDULING.TIMEZONE
+            dictionary[ProjectorCommand.TIMEZONE] = new ParameterInfo(CommandCategory.FavoriteEventScheduling, ProjectorCommand.TIMEZONE, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.ReadWrite | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.IR SETTING.IR ENABLE
+            dictionary[ProjectorCommand.IREnable] = new ParameterInfo(CommandCategory.FavoriteIRSetting, ProjectorCommand.IREnable, typeof(bool), "IR Enable", ParameterFlags.ReadWrite);
+
+            // CATALOG.FAVORITE.IR SETTING.IR CODE
+            dictionary[ProjectorCommand.IR_CODE] = new ParameterInfo(CommandCategory.FavoriteIRSetting, ProjectorCommand.IR_CODE, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.ReadWrite);
+
+            // CATALOG.FAVORITE.MISC.KEY BACKLIGHT CONTROL
+            dictionary[ProjectorCommand.KeyBacklightControl] = new ParameterInfo(CommandCategory.FavoriteMisc, ProjectorCommand.KeyBacklightControl, typeof(bool), "Key Backlight", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.MISC.Hotkey 1
+            dictionary[ProjectorCommand.HOTKEY1_COMMAND] = new ParameterInfo(CommandCategory.FavoriteMisc, ProjectorCommand.HOTKEY1_COMMAND, typeof(HotKey), "Hotkey 1", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.MISC.Hotkey 2
+            dictionary[ProjectorCommand.HOTKEY2_COMMAND] = new ParameterInfo(CommandCategory.FavoriteMisc, ProjectorCommand.HOTKEY2_COMMAND, typeof(HotKey), "Hotkey 2", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.MISC.Hotkey 3
+            dictionary[ProjectorCommand.HOTKEY3_COMMAND] = new ParameterInfo(CommandCategory.FavoriteMisc, ProjectorCommand.HOTKEY3_COMMAND, typeof(HotKey), "Hotkey 3", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // CATALOG.FAVORITE.OSD.LANGUAGE
+            dictionary[ProjectorCommand.LANGUAGE] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.LANGUAGE, typeof(OSDLanguageUFT), "Language", ParameterFlags.ReadWrite);
+
+            // CATALOG.FAVORITE.OSD.OSD POSITION
+            dictionary[ProjectorCommand.OSD_MENU_POSITION] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.OSD_MENU_POSITION, typeof(OSDMenuPosition), "Position", ParameterFlags.ReadWrite);
+
+            // CATALOG.FAVORITE.OSD.OSD TIMER
+            dictionary[ProjectorCommand.OSD_TIMER] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.OSD_TIMER, typeof(OSDTimer), "Timer", ParameterFlags.ReadWrite);
+
+            // CATALOG.FAVORITE.OSD.OSD ROTATION
+            dictionary[ProjectorCommand.OSD_ROTATION] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.OSD_ROTATION, typeof(OSDRotation), "Rotation", ParameterFlags.ReadWrite);
+
+            // ACTION
+            dictionary[ProjectorCommand.LOAD] = new ParameterInfo(CommandCategory.Page, ProjectorCommand.LOAD, typeof(MemoryPreset), "Recall Preset", ParameterFlags.ReadWrite);
+
+            // ACTION
+            dictionary[ProjectorCommand.SAVE] = new ParameterInfo(CommandCategory.Page, ProjectorCommand.SAVE, typeof(MemoryPreset), "Save Preset", ParameterFlags.WriteOnly);
+
+            // CATALOG.FAVORITE.NET.LAN DHCP
+            dictionary[ProjectorCommand.LAN_DHCP] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.LAN_DHCP, typeof(bool), "Lan DHCP", ParameterFlags.ReadWrite);
+
+            // CATALOG.FAVORITE.NET.LAN IP
+            dictionary[ProjectorCommand.LAN_IP] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.LAN_IP, typeof(string), "Lan IP", ParameterFlags.ReadWrite);
+
+            // CATALOG.FAVORITE.NET.LAN SUBNET
+            dictionary[ProjectorCommand.LAN_SUBNET] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.LAN_SUBNET, typeof(string), "Lan Subnet", ParameterFlags.ReadWrite);
+
+            // CATALOG.FAVORITE.NET.NET GATEWAY
+            dictionary[ProjectorCommand.NET_GATEWAY] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.NET_GATEWAY, typeof(string), "Net Gateway", ParameterFlags.ReadWrite);
+
+            // CATALOG.FAVORITE.NET.NET DNS
+            dictionary[ProjectorCommand.NET_DNS] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.NET_DNS, typeof(string), "Net DNS", ParameterFlags.ReadWrite);
+
+            // CATALOG.PROJECTOR INFO.NAME
+            dictionary[ProjectorCommand.NAME] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.NAME, typeof(string), "Model name", ParameterFlags.ReadOnly);
+
+            // CATALOG.PROJECTOR INFO.SERIAL NO
+            dictionary[ProjectorCommand.SERNO] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SERNO, typeof(string), "Serial number", ParameterFlags.ReadOnly);
+
+            // CATALOG.PROJECTOR INFO.SOFTWARE V
+            dictionary[ProjectorCommand.SOFTWARE_VERSION] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SOFTWARE_VERSION, typeof(string), "Software Version", ParameterFlags.ReadOnly);
+            // The numbered software version entries use the same ProjectorInfo category and
+            // ReadOnly flag as SOFTWARE_VERSION. Category and flag queries therefore return them
+            // next to it, though the dictionary gives no fixed order among them.
+            dictionary[ProjectorCommand.SOFTWARE_VERSION1] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SOFTWARE_VERSION1, typeof(string), "Software Version1", ParameterFlags.ReadOnly);
+            // Same category and flags as the entries around it, so any query that returns one of
+            // them returns all of them.
+            dictionary[ProjectorCommand.SOFTWARE_VERSION2] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SOFTWARE_VERSION2, typeof(string), "Software Version2", ParameterFlags.ReadOnly);
+            // Last of the numbered version entries. Like the others it is string typed and
+            // ReadOnly.
+            dictionary[ProjectorCommand.SOFTWARE_VERSION3] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SOFTWARE_VERSION3, typeof(string), "Software Version3", ParameterFlags.ReadOnly);
+
+            // CATALOG.PROJECTOR INFO.INPUT SOURCE
+            dictionary[ProjectorCommand.SOURCE_RGB] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SOURCE_RGB, typeof(string), "Active Source", ParameterFlags.ReadOnly);
+
+            // CATALOG.PROJECTOR INFO.SIGNAL
+            dictionary[ProjectorCommand.SIGNAL] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SIGNAL, typeof(string), "Signal", ParameterFlags.ReadOnly);
+
+            // CATALOG.PROJECTOR INFO.H-REFRESH (khz)
+            dictionary[ProjectorCommand.SIG_HREFRESH] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SIG_HREFRESH, typeof(string), "H-Refresh", ParameterFlags.ReadOnly);
+
+            // CATALOG.PROJECTOR INFO.V-REFRESH (khz)
+            dictionary[ProjectorCommand.SIG_VREFRESH] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SIG_VREFRESH, typeof(string), "V-Refresh", ParameterFlags.ReadOnly);
+
+            // CATALOG.PROJECTOR INFO.P-CLOCK (MHz)
+            dictionary[ProjectorCommand.SIG_FREQ] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SIG_FREQ, typeof(string), "Pixel Clock", ParameterFlags.ReadOnly);
+
+            // CATALOG.PROJECTOR INFO.COLOR FORMAT
+            dictionary[ProjectorCommand.SIG_COLORSPACE] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SIG_COLORSPACE, typeof(string), "Color Format", ParameterFlags.ReadOnly);
+
+            // CATALOG.PROJECTOR INFO.HDR FORMAT
+            dictionary[ProjectorCommand.SIG_HDR_TYPE] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SIG_HDR_TYPE, typeof(string), "HDR Format", ParameterFlags.ReadOnly);
+
+            // CATALOG.FAVORITE.HW WORKING TIME.KENKIN
+            dictionary[ProjectorCommand.ALTITUDE_INFO] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.ALTITUDE_INFO, typeof(string), "Altitude", ParameterFlags.ReadOnly);
+
+            // CATALOG.FAVORITE.HW WORKING TIME.KIATSU
+            dictionary[ProjectorCommand.ATMOSPHERIC_PRESSURE] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.ATMOSPHERIC_PRESSURE, typeof(string), "Pressure", ParameterFlags.ReadOnly);
+
+            // CATALOG.FAVORITE.HW WORKING TIME.ALTITUDE
+            dictionary[ProjectorCommand.FAN_H] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.FAN_H, typeof(AltitudeInfo), "Altitude", ParameterFlags.ReadOnly);
+
+            // CATALOG.FAVORITE.HW WORKING TIME.RESOLUTION X
+            dictionary[ProjectorCommand.RESOLUTION_X] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.RESOLUTION_X, typeof(string), "Resolution X", ParameterFlags.ReadOnly);
+
+            // CATALOG.FAVORITE.HW WORKING TIME.RESOLUTION Y
+            dictionary[ProjectorCommand.RESOLUTION_Y] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.RESOLUTION_Y, typeof(string), "Resolution Y", ParameterFlags.ReadOnly);
+
+            // CATALOG.FAVORITE.HW WORKING TIME.COLOR TYPE
+            dictionary[ProjectorCommand.COLOR_TYPE] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.COLOR_TYPE, typeof(ProjectorColor), "Projector Color", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+
+            // TEMPERATURE INFORMATION.POWER IN TEMP
+            dictionary[ProjectorCommand.TMP_POW_IN] = new ParameterInfo(CommandCategory.TemperatureInformation, ProjectorCommand.TMP_POW_IN, typeof(int), "Power In Temp", ParameterFlags.ReadOnly);
+
+            // TEMPERATURE INFORMATION.DMD RED TEMP
+            dictionary[ProjectorCommand.TMP_DMD_R] = new ParameterInfo(CommandCategory.TemperatureInformation, ProjectorCommand.TMP_DMD_R, typeof(int), "DMD Red Temp", ParameterFlags.ReadOnly);
+
+            // TEMPERATURE INFORMATION.DMD GREEN TEMP
+            dictionary[ProjectorCommand.TMP_DMD_G] = new ParameterInfo(CommandCategory.TemperatureInformation, ProjectorCommand.TMP_DMD_G, typeof(int), "DMD Green Temp", ParameterFlags.ReadOnly);
+
+            // TEMPERATURE INFORMATION.DMD BLUE TEMP
+            dictionary[ProjectorCommand.TMP_DMD_B] = new ParameterInfo(CommandCategory.TemperatureInformation, ProjectorCommand.TMP_DMD_B, typeof(int), "DMD Blue Temp", ParameterFlags.ReadOnly);
+
+            // TEMPERATURE INFORMATION.WATER PUMP SPEED
+            dictionary[ProjectorCommand.WATERPUMP_SPEED] = new ParameterInfo(CommandCategory.TemperatureInformation, ProjectorCommand.WATERPUMP_SPEED, typeof(int), "Water Pump Speed1", ParameterFlags.ReadOnly);
+
+            // ERROR INFORMATION.ERROR STATUS
+            dictionary[ProjectorCommand.ERROR_STATUS] = new ParameterInfo(CommandCategory.ErrorInformation, ProjectorCommand.ERROR_STATUS, typeof(ErrorStatus), "Error Status", ParameterFlags.ReadOnly);
+
+            // ERROR INFORMATION.ERROR CODE
+            dictionary[ProjectorCommand.ERROR_CODE] = new ParameterInfo(CommandCategory.ErrorInformation, ProjectorCommand.ERROR_CODE, typeof(string), "Error Code", ParameterFlags.ReadOnly);
+
+            // Hands back the completed table. The Parameters getter caches this instance, so later
+            // calls return the same object instead of building a new one.
+            return dictionary;
+        }
+
+        /// <summary>
+        /// Returns the commands whose entry category equals the given category exactly. Nested
+        /// groups are separate enum values, so asking for Picture does not return
+        /// Picture_ColorAdjustment or Picture_ColorAdjustment_CMS entries; each of those must be
+        /// queried on its own. An unknown or unused category returns an empty list, never null.
+        /// </summary>
+        public static List<ProjectorCommand> GetParameters(CommandCategory category)
+        {
+            // A new list is built on every call, so the caller may change it without affecting the
+            // table or other callers.
+            var list = new List<ProjectorCommand>();
+
+            // Reading Parameters here builds the table on first use, so this method works even if
+            // nothing has touched the table yet. The order follows Dictionary enumeration, which
+            // the language does not promise to match the order the entries were added.
+            foreach (var pair in Parameters)
+            {
+                // Uses plain equality, so only entries in exactly this category are added.
+                if (pair.Value.Category == category) { list.Add(pair.Key); }
+            }
+
+            // Returns an empty list when no entry matches.
+            return list;
+        }
+
+        /// <summary>
+        /// Returns the commands whose flags contain every bit set in the given flags. Extra bits on
+        /// an entry do not exclude it. For example, a query for ReadOnly alone matches the entries
+        /// built with ReadOnly | WriteOnly | Save as well as the entries built with ReadOnly only.
+        /// A query for ReadOnly | Save matches the first group but not entries whose flags are
+        /// ReadOnly only. Passing a value with no bits set matches every entry, because anything
+        /// ANDed with zero equals zero.
+        /// </summary>
+        public static List<ProjectorCommand> GetParameters(ParameterFlags flags)
+        {
+            // A new list is built per call, so callers own the result.
+            var list = new List<ProjectorCommand>();
+
+            // Reading Parameters here also builds the table on first use. The result order follows
+            // the dictionary's enumeration order.
+            foreach (var pair in Parameters)
+            {
+                // The masked result must equal the whole request, so one missing bit excludes the
+                // entry. This is a superset test, not a test for any overlap between the two sets
+                // of flags.
+                if ((pair.Value.Flags & flags) == flags) { list.Add(pair.Key); }
+            }
+
+            // Returns an empty list, never null, when no entry carries all the requested bits.
+            return list;
+        }
+
+        #endregion
+
+        #region Properties
+
+        /// <summary>
+        /// Lazily built table shared by the whole program. The first read builds it, and every read
+        /// after that returns the same dictionary instance.
+        /// </summary>
+        public static Dictionary<ProjectorCommand, ParameterInfo> Parameters
+        {
+            get
+            {
+                // Builds the table only while the cached field is null. After the first successful
+                // build, later reads skip the construction.
+                if (_parameters == null) _parameters = CreateParameterTable();
+                // Returns the cached instance itself, not a copy. Adding or removing entries
+                // through this reference changes what both GetParameters overloads return
+                // afterwards.
+                return _parameters;
+            }
+        }
+
+        #endregion
+    }
+}
+
+#pragma warning restore 1591

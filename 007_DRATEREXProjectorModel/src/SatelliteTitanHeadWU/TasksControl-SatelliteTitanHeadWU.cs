@@ -1,0 +1,479 @@
+using System;
+using System.Drawing;
+using System.IO.Ports;
+using System.Net;
+using System.Windows.Forms;
+using DRATEREX.Controls;
+using DRATEREX.Tools;
+using DRATEREX.Tools.ColorSpaces.ConversionMethods;
+using DRATEREX.Tools.ColorSpaces.Observers.CMF;
+using DRATEREX.Tools.ColorSpaces.ReferenceIlluminants;
+using DRATEREX.Tools.DataTypeExtensions;
+
+namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
+{
+	public partial class TasksControl : UserControl, ITasksControl
+	{
+		void linkSetupMemoryPresets_Clicked(object sender, EventArgs e)
+		{
+			// The setup pane is remembered so the presets pane can return to it.
+			_previousTaskPane = taskPaneSetup;
+			DisplayTaskPane(taskPaneMemPresets);	
+		}
+
+		/// <summary>
+		/// Movement runs while the button is held; the matching MouseUp handler sends ExecLensStop.
+		/// Losing the MouseUp would leave the lens moving.
+		/// </summary>
+		void buttonZoomIn_MouseDown(object sender, MouseEventArgs e)
+		{
+			ExecuteMouseCommand(ProjectorCommand.ExecZoomIn);
+		}
+		void buttonZoomOut_MouseDown(object sender, MouseEventArgs e)
+		{
+			ExecuteMouseCommand(ProjectorCommand.ExecZoomOut);
+		}
+		void buttonZoom_MouseUp(object sender, MouseEventArgs e)
+		{
+			_projector.SendCommand(ProjectorCommand.ExecLensStop);
+		}
+		void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
+		{
+			ExecuteMouseCommand(ProjectorCommand.ExecFocusPlus);
+		}
+		void buttonFocusFar_MouseDown(object sender, MouseEventArgs e)
+		{
+			ExecuteMouseCommand(ProjectorCommand.ExecFocusMinus);
+		}
+		void buttonFocus_MouseUp(object sender, MouseEventArgs e)
+		{
+			_projector.SendCommand(ProjectorCommand.ExecLensStop);
+		}
+		void buttonNudgeLeft_Click(object sender, System.EventArgs e)
+		{
+			// The step size is read on every click, so a change in the lens settings counts from
+			// the next nudge on.
+			int nudge = _appSettings.LensNudgeSize;
+			_projector.SendCommand(ProjectorCommand.ExecLensNudgeLeft, nudge);
+		}
+		void buttonNudgeRight_Click(object sender, System.EventArgs e)
+		{
+			int nudge = _appSettings.LensNudgeSize;
+			_projector.SendCommand(ProjectorCommand.ExecLensNudgeRight, nudge);
+		}
+		void buttonNudgeUp_Click(object sender, System.EventArgs e)
+		{
+			int nudge = _appSettings.LensNudgeSize;
+			_projector.SendCommand(ProjectorCommand.ExecLensNudgeUp, nudge);
+		}
+		void buttonNudgeDown_Click(object sender, System.EventArgs e)
+		{
+			int nudge = _appSettings.LensNudgeSize;
+			_projector.SendCommand(ProjectorCommand.ExecLensNudgeDown, nudge);
+		}
+
+		void buttonLensCentre_Click(object sender, System.EventArgs e)
+		{
+			_projector.BeginSendCommand(ProjectorCommand.ExecLensCentre, true, true);
+		}
+		void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
+		{
+			ExecuteMouseCommand(ProjectorCommand.ExecLensLeft);			
+		}
+		void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
+		{
+			ExecuteMouseCommand(ProjectorCommand.ExecLensRight);			
+		}
+		void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
+		{
+			ExecuteMouseCommand(ProjectorCommand.ExecLensUp);			
+		}
+		void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
+		{
+			ExecuteMouseCommand(ProjectorCommand.ExecLensDown);						
+		}
+		void buttonLens_MouseUp(object sender, MouseEventArgs e)
+		{
+			_projector.SendCommand(ProjectorCommand.ExecLensStop);
+		}
+		void buttonLensStop_Click(object sender, System.EventArgs e)
+		{
+			_projector.SendCommand(ProjectorCommand.ExecLensStop);
+		}
+		void buttonLensSettings_Click(object sender, System.EventArgs e)
+		{
+			_appSettings.DisplayLensSettings();
+		}
+
+		void buttonLensCalibrate_Click(object sender, System.EventArgs e)
+		{
+			// Each checked calibration goes out in the order focus, zoom, centre; with none
+			// checked, nothing is sent.
+			if (_appSettings.LensCalibrateFocus)
+				_projector.BeginSendCommand(ProjectorCommand.ExecFocusCalibrate);
+			if (_appSettings.LensCalibrateZoom)
+				_projector.BeginSendCommand(ProjectorCommand.ExecZoomCalibrate);	
+			if (_appSettings.LensCalibrateCentre)
+				_projector.BeginSendCommand(ProjectorCommand.ExecLensCentre);
+		}
+		void buttonLensSave_Click(object sender, EventArgs e)
+		{
+			// The lens memory slot number comes from the spinner, and its decimal value is cut to
+			// an int.
+			int mem = (int)nudLensMemory.Value;
+			_projector.SendCommand(ProjectorCommand.ExecSaveLensMemory, mem);
+		}
+		void buttonLensRecall_Click(object sender, EventArgs e)
+		{
+			int mem = (int)nudLensMemory.Value;
+			_projector.SendCommand(ProjectorCommand.ExecRecallLensMemory, mem);
+		}
+		void buttonLensClear_Click(object sender, EventArgs e)
+		{
+			int mem = (int)nudLensMemory.Value;
+			_projector.SendCommand(ProjectorCommand.ExecClearLensMemory, mem);
+		}
+
+		#region Lan
+		void buttonApplyLan_Clicked(object sender, EventArgs e)
+		{			
+			// The parsed address is thrown away; it is only used to check that the text is a valid
+			// IP before anything is changed.
+			IPAddress ipAddress;
+			if (!IPAddress.TryParse(paramLanIP.Value, out ipAddress))
+			{
+				MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				return;
+			}
+			if (!IPAddress.TryParse(paramLanSubnet.Value, out ipAddress))
+			{
+				MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				return;
+			}
+			// The properties are set only after both fields parse, so a bad subnet leaves the
+			// stored IP unchanged too. The DHCP value is sent without any check.
+			_projector.LanIP = paramLanIP.Value;
+			_projector.LanSubnet = paramLanSubnet.Value;
+			_projector.LanDHCP = paramLanDHCP.Value;
+			// The IP, the subnet mask and DHCP go out as one batch, in this order.
+			ProjectorCommand[] commands = { ProjectorCommand.SetLanIP, ProjectorCommand.SetLanSubnetMask, ProjectorCommand.SetLanDHCP };
+			_projector.BeginWriteParameter(commands);
+		}
+		#endregion
+
+		void buttonInputReSync_Clicked(object sender, EventArgs e)
+		{
+			ExecuteCommand(ProjectorCommand.ExecInputReSync);
+		}
+
+		#region Color Match
+
+		/// <summary>
+		/// Fills Tcgd1Data slots 0-13 in the same order as the SetTcgd1 command list below (G, R,
+		/// B, W, then C, Y, M, each as x then y); slot i is written by the i-th command, so both
+		/// must be reordered together.
+		/// </summary>
+		void buttonSendTCGD1_Click(object sender, EventArgs e)
+		{
+			_projector.Tcgd1Data[0] = (float)nudTCGDGX1.Value;
+			_projector.Tcgd1Data[1] = (float)nudTCGDGY1.Value;
+			_projector.Tcgd1Data[2] = (float)nudTCGDRX1.Value;
+			_projector.Tcgd1Data[3] = (float)nudTCGDRY1.Value;
+			_projector.Tcgd1Data[4] = (float)nudTCGDBX1.Value;
+			_projector.Tcgd1Data[5] = (float)nudTCGDBY1.Value;
+			_projector.Tcgd1Data[6] = (float)nudTCGDWX1.Value;
+			_projector.Tcgd1Data[7] = (float)nudTCGDWY1.Value;
+			// A zero in either coordinate of this secondary means no value was entered, so it is
+			// derived from the primaries and white point, and the rounded result is written back
+			// into the field before being sent.
+			if (nudTCGDMX1.Value == 0 || nudTCGDMY1.Value == 0)
+			{
+				decimal cmyx = nudTCGDMX1.Value;
+				decimal cmyy = nudTCGDMY1.Value;
+				// The stored value is ignored on a zero entry: the inputs are passed as ref and
+				// overwritten by the calculation. This block fills the M fields but asks for
+				// SupportsCyan, so the order of flags and fields must be kept as it is when
+				// editing.
+				ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value, nudTCGDBY1.Value, nudTCGDGX1.Value, nudTCGDGY1.Value, nudTCGDWX1.Value, nudTCGDWY1.Value, ref cmyx, ref cmyy, TCGDSupportedColours.SupportsCyan);
+				// The result is made positive and rounded to three places, half away from zero, so
+				// 0.33350 becomes 0.334. Setting the NumericUpDown Value throws if the result is
+				// outside its Minimum and Maximum.
+				this.nudTCGDMX1.Value = decimal.Round(Math.Abs(cmyx), 3, System.MidpointRounding.AwayFromZero);
+				this.nudTCGDMY1.Value = decimal.Round(Math.Abs(cmyy), 3, System.MidpointRounding.AwayFromZero);
+			}
+			// Read back from the field instead of from cmyx, so the sent value is exactly the
+			// rounded value the user now sees.
+			_projector.Tcgd1Data[8] = (float)nudTCGDMX1.Value;
+			_projector.Tcgd1Data[9] = (float)nudTCGDMY1.Value;
+			if (nudTCGDYX1.Value == 0 || nudTCGDYY1.Value == 0)
+			{
+				decimal cmyx = nudTCGDYX1.Value;
+				decimal cmyy = nudTCGDYY1.Value;
+				// This block fills the Y fields with SupportsYellow, while the M and C blocks use
+				// Cyan and Magenta the other way round; a change to one must be checked against
+				// the other two.
+				ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value, nudTCGDBY1.Value, nudTCGDGX1.Value, nudTCGDGY1.Value, nudTCGDWX1.Value, nudTCGDWY1.Value, ref cmyx, ref cmyy, TCGDSupportedColours.SupportsYellow);
+				this.nudTCGDYX1.Value = decimal.Round(Math.Abs(cmyx), 3, System.MidpointRounding.AwayFromZero);
+				this.nudTCGDYY1.Value = decimal.Round(Math.Abs(cmyy), 3, System.MidpointRounding.AwayFromZero);
+			}
+			_projector.Tcgd1Data[10] = (float)nudTCGDYX1.Value;
+			_projector.Tcgd1Data[11] = (float)nudTCGDYY1.Value;
+			if (nudTCGDCX1.Value == 0 || nudTCGDCY1.Value == 0)
+			{
+				decimal cmyx = nudTCGDCX1.Value;
+				decimal cmyy = nudTCGDCY1.Value;
+				ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value, nudTCGDBY1.Value, nudTCGDGX1.Value, nudTCGDGY1.Value, nudTCGDWX1.Value, nudTCGDWY1.Value, ref cmyx, ref cmyy, TCGDSupportedColours.SupportsMagenta);
+				this.nudTCGDCX1.Value = decimal.Round(Math.Abs(cmyx), 3, System.MidpointRounding.AwayFromZero);
+				this.nudTCGDCY1.Value = decimal.Round(Math.Abs(cmyy), 3, System.MidpointRounding.AwayFromZero);
+			}
+			_projector.Tcgd1Data[12] = (float)nudTCGDCX1.Value;
+			_projector.Tcgd1Data[13] = (float)nudTCGDCY1.Value;
+			// Sent as one batch after every slot is filled, so each command reads a value set in
+			// this handler.
+			_projector.BeginWriteParameter(new ProjectorCommand[] 
+					{
+						ProjectorCommand.SetTcgd1GreenX,
+						ProjectorCommand.SetTcgd1GreenY,
+						ProjectorCommand.SetTcgd1RedX,
+						ProjectorCommand.SetTcgd1RedY,
+						ProjectorCommand.SetTcgd1BlueX,
+						ProjectorCommand.SetTcgd1BlueY,
+						ProjectorCommand.SetTcgd1WhiteX,
+						ProjectorCommand.SetTcgd1WhiteY,
+						ProjectorCommand.SetTcgd1CyanX,
+						ProjectorCommand.SetTcgd1CyanY,
+						ProjectorCommand.SetTcgd1YellowX,
+						ProjectorCommand.SetTcgd1YellowY,
+						ProjectorCommand.SetTcgd1MagentaX,
+						ProjectorCommand.SetTcgd1MagentaY
+					});
+		}
+
+		/// <summary>
+		/// Same as the TCGD1 handler, applied to the second data set and its fields.
+		/// </summary>
+		void buttonSendTCGD2_Click(object sender, EventArgs e)
+		{
+			_projector.Tcgd2Data[0] = (float)nudTCGDGX2.Value;
+			_projector.Tcgd2Data[1] = (float)nudTCGDGY2.Value;
+			_projector.Tcgd2Data[2] = (float)nudTCGDRX2.Value;
+			_projector.Tcgd2Data[3] = (float)nudTCGDRY2.Value;
+			_projector.Tcgd2Data[4] = (float)nudTCGDBX2.Value;
+			_projector.Tcgd2Data[5] = (float)nudTCGDBY2.Value;
+			_projector.Tcgd2Data[6] = (float)nudTCGDWX2.Value;
+			_projector.Tcgd2Data[7] = (float)nudTCGDWY2.Value;
+			// A zero in either coordinate triggers the derived value, as in the TCGD1 handler.
+			if (nudTCGDMX2.Value == 0 || nudTCGDMY2.Value == 0)
+			{
+				decimal cmyx = nudTCGDMX2.Value;
+				decimal cmyy = nudTCGDMY2.Value;
+				ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value, nudTCGDBY2.Value, nudTCGDGX2.Value, nudTCGDGY2.Value, nudTCGDWX2.Value, nudTCGDWY2.Value, ref cmyx, ref cmyy, TCGDSupportedColours.SupportsCyan);
+				this.nudTCGDMX2.Value = decimal.Round(Math.Abs(cmyx), 3, System.MidpointRounding.AwayFromZero);
+				this.nudTCGDMY2.Value = decimal.Round(Math.Abs(cmyy), 3, System.MidpointRounding.AwayFromZero);
+			}
+			_projector.Tcgd2Data[8] = (float)nudTCGDMX2.Value;
+			_projector.Tcgd2Data[9] = (float)nudTCGDMY2.Value;
+
+			if (nudTCGDYX2.Value == 0 || nudTCGDYY2.Value == 0)
+			{
+				decimal cmyx = nudTCGDYX2.Value;
+				decimal cmyy = nudTCGDYY2.Value;
+				ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value, nudTCGDBY2.Value, nudTCGDGX2.Value, nudTCGDGY2.Value, nudTCGDWX2.Value, nudTCGDWY2.Value, ref cmyx, ref cmyy, TCGDSupportedColours.SupportsYellow);
+				this.nudTCGDYX2.Value = decimal.Round(Math.Abs(cmyx), 3, System.MidpointRounding.AwayFromZero);
+				this.nudTCGDYY2.Value = decimal.Round(Math.Abs(cmyy), 3, System.MidpointRounding.AwayFromZero);
+			}
+			_projector.Tcgd2Data[10] = (float)nudTCGDYX2.Value;
+			_projector.Tcgd2Data[11] = (float)nudTCGDYY2.Value;
+
+			if (nudTCGDCX2.Value == 0 || nudTCGDCY2.Value == 0)
+			{
+				decimal cmyx = nudTCGDCX2.Value;
+				decimal cmyy = nudTCGDCY2.Value;
+				ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value, nudTCGDBY2.Value, nudTCGDGX2.Value, nudTCGDGY2.Value, nudTCGDWX2.Value, nudTCGDWY2.Value, ref cmyx, ref cmyy, TCGDSupportedColours.SupportsMagenta);
+				this.nudTCGDCX2.Value = decimal.Round(Math.Abs(cmyx), 3, System.MidpointRounding.AwayFromZero);
+				this.nudTCGDCY2.Value = decimal.Round(Math.Abs(cmyy), 3, System.MidpointRounding.AwayFromZero);
+			}
+			_projector.Tcgd2Data[12] = (float)nudTCGDCX2.Value;
+			_projector.Tcgd2Data[13] = (float)nudTCGDCY2.Value;
+			_projector.BeginWriteParameter(new ProjectorCommand[] 
+					{
+						ProjectorCommand.SetTcgd2GreenX,
+						ProjectorCommand.SetTcgd2GreenY,
+						ProjectorCommand.SetTcgd2RedX,
+						ProjectorCommand.SetTcgd2RedY,
+						ProjectorCommand.SetTcgd2BlueX,
+						ProjectorCommand.SetTcgd2BlueY,
+						ProjectorCommand.SetTcgd2WhiteX,
+						ProjectorCommand.SetTcgd2WhiteY,
+						ProjectorCommand.SetTcgd2CyanX,
+						ProjectorCommand.SetTcgd2CyanY,
+						ProjectorCommand.SetTcgd2YellowX,
+						ProjectorCommand.SetTcgd2YellowY,
+						ProjectorCommand.SetTcgd2MagentaX,
+						ProjectorCommand.SetTcgd2MagentaY
+					});
+		}
+
+		void buttonResetTCGD1_Click(object sender, EventArgs e)
+		{
+			// The pane is refreshed after the reset so its fields show the projector's values
+			// again.
+			ExecuteCommand(ProjectorCommand.ExecResetTcgd1);
+			RefreshTaskPane(taskPaneColorMaxTCGD1);
+		}
+
+		void buttonResetTCGD2_Click(object sender, EventArgs e)
+		{
+			ExecuteCommand(ProjectorCommand.ExecResetTcgd2);
+			RefreshTaskPane(taskPaneColorMaxTCGD2);
+		}
+
+		/// <summary>
+		/// Unlike the TCGD sends, this needs a Yes answer; any other answer leaves McgdData
+		/// untouched and sends nothing.
+		/// </summary>
+		void buttonSendMCGD_Click(object sender, EventArgs e)
+		{
+			if (MessageBox.Show("Are you sure you want to modify the MCGD for this projector?", "Modify MCGD",
+										MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) != DialogResult.Yes) return;
+			// Only the four points are sent (slots 0-7); MCGD has no cyan, yellow or magenta
+			// entries.
+			_projector.McgdData[0] = (float)nudMCGDGX.Value;
+			_projector.McgdData[1] = (float)nudMCGDGY.Value;
+			_projector.McgdData[2] = (float)nudMCGDRX.Value;
+			_projector.McgdData[3] = (float)nudMCGDRY.Value;
+			_projector.McgdData[4] = (float)nudMCGDBX.Value;
+			_projector.McgdData[5] = (float)nudMCGDBY.Value;
+			_projector.McgdData[6] = (float)nudMCGDWX.Value;
+			_projector.McgdData[7] = (float)nudMCGDWY.Value;
+			_projector.BeginWriteParameter(new ProjectorCommand[] 
+			{
+				ProjectorCommand.SetMcgdGreenX,
+				ProjectorCommand.SetMcgdGreenY,
+				ProjectorCommand.SetMcgdRedX,
+				ProjectorCommand.SetMcgdRedY,
+				ProjectorCommand.SetMcgdBlueX,
+				ProjectorCommand.SetMcgdBlueY,
+				ProjectorCommand.SetMcgdWhiteX,
+				ProjectorCommand.SetMcgdWhiteY
+			});
+		}
+
+		/// <summary>
+		/// The reset is confirmed with the same wording as a send.
+		/// </summary>
+		void buttonResetMCGD_Click(object sender, EventArgs e)
+		{
+			if (MessageBox.Show("Are you sure you want to modify the MCGD for this projector?", "Modify MCGD",
+						MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) != DialogResult.Yes) return;
+			ExecuteCommand(ProjectorCommand.ExecResetMcgd);
+			RefreshTaskPane(taskPaneColorMaxMCGD);
+		}
+		#endregion
+		#region Manual Color Match
+		void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
+		{
+			_projector.BeginSendCommand(ProjectorCommand.ColorResetManualColorMatching);
+			RefreshTaskPane(taskPaneManColorMatch);
+		}
+		#endregion
+		#region Reset Defaults
+		void buttonResetDefaults_Clicked(object sender, EventArgs e)
+		{
+			// Only Yes goes on; No, Cancel and closing the box all leave the projector untouched.
+			if (MessageBox.Show("Proceed to reset projector factory defaults, are you sure?",
+				"Reset Defaults",
+				MessageBoxButtons.YesNoCancel,
+				MessageBoxIcon.Asterisk) == DialogResult.Yes)
+			{
+				// The view is locked with a LockInterval of 300, against 5 for the blanking reset,
+				// because a factory reset keeps the projector busy far longer. TimeStamp marks
+				// when the lock began.
+				_selectedView.BusyText = "Factory Reset...";
+                _selectedView.Locked = true;
+                _selectedView.LockInterval = 300;
+                _selectedView.TimeStamp = DateTime.Now;
+				// The Setup panel holding this button is turned off so a second reset can't be
+				// started while the first is running.
+				if (_selectedcategory == CommandCategory.Setup)
+					this.panelGroupContainer.SelectedPanel.Enabled = false;
+                _projector.BeginSendCommand(ProjectorCommand.ExecRESET_DEFAULTS, true, true);
+			}
+		}
+		#endregion
+		#region Lifts & Gains
+		void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
+		{
+			_projector.BeginSendCommand(ProjectorCommand.ExecResetUsrLAG);
+			RefreshTaskPane(taskPaneLiftsAndGains);
+		}
+		#endregion
+		#region Geometry
+		void buttonResetDigitalZoom_Click(object sender, EventArgs e)
+		{
+			_projector.BeginSendCommand(ProjectorCommand.ExecDigitalZoomReset);
+			RefreshTaskPane(taskPaneGeometry);
+		}
+		#endregion
+		#region Blanking
+		void buttonBlankingReset_Clicked(object sender, EventArgs e)
+		{
+			// A short lock of 5 is set before the reset command goes out, so the view shows as
+			// busy at once.
+			_selectedView.BusyText = "Blanking reset...";
+            _selectedView.Locked = true;
+            _selectedView.LockInterval = 5;
+            _selectedView.TimeStamp = DateTime.Now;
+
+			ResetBlankingSettings();
+			RefreshTaskPane(taskPaneBlanking);
+
+		}
+		/// <summary>
+		/// Kept internal so the blanking reset can also be started without a button click, and
+		/// without the view lock the click handler sets.
+		/// </summary>
+		internal void ResetBlankingSettings()
+		{
+			ExecuteCommand(ProjectorCommand.ExecResetUsrBlanking);
+		}
+		#endregion
+		#region Infrared
+		void buttonInfraredReset_Clicked(object sender, EventArgs e)
+		{
+			_projector.BeginSendCommand(ProjectorCommand.ExecResetIR);
+			RefreshTaskPane(taskPaneIR);
+		}
+		#endregion
+		#region Memory Presets
+		void buttonRecallPreset_Clicked(object sender, EventArgs e)
+		{
+			_projector.BeginWriteParameter(ProjectorCommand.Memory);
+		}
+
+		void ParamMemoryPreset_ValueChanged(object sender, EventArgs e)
+		{
+			// Picking a preset only stores the choice; nothing is sent until Recall or Save is
+			// clicked.
+			_projector.RecallPreset = (MemoryPreset)this.paramMemoryPreset.Value;
+			// Save is turned off for the Default preset.
+			this.buttonSavePreset.Enabled = (_projector.RecallPreset != MemoryPreset.Default);
+		}
+
+		void buttonSavePreset_Clicked(object sender, EventArgs e)
+		{
+			// The same selector picks the slot for saving as for recalling.
+			_projector.SavePreset = (MemoryPreset)this.paramMemoryPreset.Value;
+			_projector.BeginWriteParameter(ProjectorCommand.StoreMemory);
+		}
+
+		#endregion
+		#region Error Information
+		void paramResetErrorInfo_Clicked(object sender, EventArgs e)
+		{
+			_projector.BeginSendCommand(ProjectorCommand.ExecResetErrorInfo);
+			RefreshTaskPane(taskPaneErrorInformation);
+		}
+		#endregion
+	}
+}

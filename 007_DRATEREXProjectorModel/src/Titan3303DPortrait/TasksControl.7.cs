@@ -1,0 +1,1164 @@
+/*
+ * Builds the lens, setup, home and geometry task panes and wires their controls to handlers.
+ */
+namespace DRATEREX.Projector.Model.Titan3303DPortrait
+{
+	using DRATEREX.Projector;
+	using System;
+	using System.ComponentModel;
+	using System.Drawing;
+	using System.Windows.Forms;
+
+	public partial class TasksControl : UserControl, ITasksControl
+	{
+		/// <summary>
+		/// Top-docked children stack in reverse Add order, so the last control added sits at the
+		/// top.
+		/// </summary>
+		private void InitializeComponentPart2()
+		{
+            global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(global::DRATEREX.Projector.Model.Titan3303DPortrait.TasksControl));
+            this.taskPaneLens.TabIndex = 3;
+            this.groupLens.AutoScroll = true;
+            this.groupLens.Controls.Add(this.panelLensSaveRecall);
+            this.groupLens.Controls.Add(this.headingLensSaveRecall);
+            this.groupLens.Controls.Add(this.panelLensMove);
+            this.groupLens.Controls.Add(this.headingLensMove);
+            this.groupLens.Controls.Add(this.panelLensNudge);
+            this.groupLens.Controls.Add(this.headingLensNudge);
+            this.groupLens.Controls.Add(this.panelLensFocus);
+            this.groupLens.Controls.Add(this.headingLensFocus);
+            this.groupLens.Controls.Add(this.panelLensZoom);
+            this.groupLens.Controls.Add(this.headingLensZoom);
+            this.groupLens.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.groupLens.Location = new global::System.Drawing.Point(0, 0);
+            this.groupLens.Name = "groupLens";
+            this.groupLens.Padding = new global::System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupLens.Size = new global::System.Drawing.Size(279, 822);
+            this.groupLens.TabIndex = 0;
+            // 
+            // panelLensSaveRecall
+            // 
+            this.panelLensSaveRecall.Controls.Add(this.buttonLensCalibrate);
+            this.panelLensSaveRecall.Controls.Add(this.buttonLensSettings);
+            this.panelLensSaveRecall.Controls.Add(this.buttonLensRecall);
+            this.panelLensSaveRecall.Controls.Add(this.buttonLensSave);
+            this.panelLensSaveRecall.Controls.Add(this.nudLensMemory);
+            this.panelLensSaveRecall.Controls.Add(this.labelSaveLens);
+            this.panelLensSaveRecall.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.panelLensSaveRecall.Location = new global::System.Drawing.Point(2, 465);
+            this.panelLensSaveRecall.Name = "panelLensSaveRecall";
+            this.panelLensSaveRecall.Size = new global::System.Drawing.Size(275, 109);
+            this.panelLensSaveRecall.TabIndex = 9;
+            // 
+            // buttonLensCalibrate
+            // 
+            this.buttonLensCalibrate.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonLensCalibrate.Image")));
+            this.buttonLensCalibrate.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+            this.buttonLensCalibrate.Location = new global::System.Drawing.Point(164, 73);
+            this.buttonLensCalibrate.Name = "buttonLensCalibrate";
+            this.buttonLensCalibrate.Size = new global::System.Drawing.Size(98, 24);
+            this.buttonLensCalibrate.TabIndex = 27;
+            this.buttonLensCalibrate.Text = "Calibrate";
+            this.buttonLensCalibrate.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.buttonLensCalibrate.UseVisualStyleBackColor = true;
+            this.buttonLensCalibrate.Click += new global::System.EventHandler(this.buttonLensCalibrate_Click);
+            // 
+            // buttonLensSettings
+            // 
+            this.buttonLensSettings.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonLensSettings.Image")));
+            this.buttonLensSettings.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+            this.buttonLensSettings.Location = new global::System.Drawing.Point(164, 46);
+            this.buttonLensSettings.Name = "buttonLensSettings";
+            this.buttonLensSettings.Size = new global::System.Drawing.Size(98, 24);
+            this.buttonLensSettings.TabIndex = 26;
+            this.buttonLensSettings.Text = "Settings";
+            this.buttonLensSettings.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.buttonLensSettings.UseVisualStyleBackColor = true;
+            this.buttonLensSettings.Click += new global::System.EventHandler(this.buttonLensSettings_Click);
+            // 
+            // buttonLensRecall
+            // 
+            this.buttonLensRecall.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonLensRecall.Image")));
+            this.buttonLensRecall.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+            this.buttonLensRecall.Location = new global::System.Drawing.Point(9, 73);
+            this.buttonLensRecall.Name = "buttonLensRecall";
+            this.buttonLensRecall.Size = new global::System.Drawing.Size(98, 24);
+            this.buttonLensRecall.TabIndex = 3;
+            this.buttonLensRecall.Text = "Recall Lens";
+            this.buttonLensRecall.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.buttonLensRecall.UseVisualStyleBackColor = true;
+            this.buttonLensRecall.Click += new global::System.EventHandler(this.buttonLensRecall_Click);
+            // 
+            // buttonLensSave
+            // 
+            this.buttonLensSave.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonLensSave.Image")));
+            this.buttonLensSave.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+            this.buttonLensSave.Location = new global::System.Drawing.Point(9, 46);
+            this.buttonLensSave.Name = "buttonLensSave";
+            this.buttonLensSave.Size = new global::System.Drawing.Size(98, 24);
+            this.buttonLensSave.TabIndex = 2;
+            this.buttonLensSave.Text = "Save Lens";
+            this.buttonLensSave.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.buttonLensSave.UseVisualStyleBackColor = true;
+            this.buttonLensSave.Click += new global::System.EventHandler(this.buttonLensSave_Click);
+            // 
+            // nudLensMemory
+            // 
+            this.nudLensMemory.Location = new global::System.Drawing.Point(166, 17);
+            this.nudLensMemory.Maximum = new decimal(new int[] {
+            9,
+            0,
+            0,
+            0});
+            this.nudLensMemory.Name = "nudLensMemory";
+            this.nudLensMemory.Size = new global::System.Drawing.Size(96, 23);
+            this.nudLensMemory.TabIndex = 1;
+            // 
+            // labelSaveLens
+            // 
+            this.labelSaveLens.AutoSize = true;
+            this.labelSaveLens.Location = new global::System.Drawing.Point(9, 18);
+            this.labelSaveLens.Name = "labelSaveLens";
+            this.labelSaveLens.Size = new global::System.Drawing.Size(111, 15);
+            this.labelSaveLens.TabIndex = 0;
+            this.labelSaveLens.Text = "Select memory slot:";
+            // 
+            // headingLensSaveRecall
+            // 
+            this.headingLensSaveRecall.BackColor = global::System.Drawing.Color.Transparent;
+            this.headingLensSaveRecall.Caption = "Save / Recall";
+            this.headingLensSaveRecall.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingLensSaveRecall.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingLensSaveRecall.Image = ((global::System.Drawing.Image)(resources.GetObject("headingLensSaveRecall.Image")));
+            this.headingLensSaveRecall.Indent1 = 3;
+            this.headingLensSaveRecall.Indent2 = 0;
+            this.headingLensSaveRecall.Location = new global::System.Drawing.Point(2, 439);
+            this.headingLensSaveRecall.Name = "headingLensSaveRecall";
+            this.headingLensSaveRecall.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingLensSaveRecall.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingLensSaveRecall.Size = new global::System.Drawing.Size(275, 26);
+            this.headingLensSaveRecall.TabIndex = 8;
+            this.headingLensSaveRecall.TabStop = false;
+            // 
+            // panelLensMove
+            // 
+            this.panelLensMove.BackColor = global::System.Drawing.Color.Transparent;
+            this.panelLensMove.Controls.Add(this.buttonLensCentre2);
+            this.panelLensMove.Controls.Add(this.buttonLensMoveStop);
+            this.panelLensMove.Controls.Add(this.buttonLensDown);
+            this.panelLensMove.Controls.Add(this.buttonLensUp);
+            this.panelLensMove.Controls.Add(this.buttonLensRight);
+            this.panelLensMove.Controls.Add(this.buttonLensLeft);
+            this.panelLensMove.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.panelLensMove.Location = new global::System.Drawing.Point(2, 324);
+            this.panelLensMove.Name = "panelLensMove";
+            this.panelLensMove.Size = new global::System.Drawing.Size(275, 115);
+            this.panelLensMove.TabIndex = 7;
+            // 
+            // buttonLensCentre2
+            // 
+            this.buttonLensCentre2.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonLensCentre2.Image")));
+            this.buttonLensCentre2.Location = new global::System.Drawing.Point(111, 3);
+            this.buttonLensCentre2.Name = "buttonLensCentre2";
+            this.buttonLensCentre2.Padding = new global::System.Windows.Forms.Padding(0, 3, 0, 0);
+            this.buttonLensCentre2.Size = new global::System.Drawing.Size(50, 44);
+            this.buttonLensCentre2.TabIndex = 32;
+            this.buttonLensCentre2.TabStop = false;
+            this.buttonLensCentre2.Text = "Centre";
+            this.buttonLensCentre2.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonLensCentre2.UseVisualStyleBackColor = true;
+            this.buttonLensCentre2.Click += new global::System.EventHandler(this.buttonLensCentre_Click);
+            // 
+            // buttonLensMoveStop
+            // 
+            this.buttonLensMoveStop.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonLensMoveStop.Image")));
+            this.buttonLensMoveStop.Location = new global::System.Drawing.Point(111, 62);
+            this.buttonLensMoveStop.Name = "buttonLensMoveStop";
+            this.buttonLensMoveStop.Padding = new global::System.Windows.Forms.Padding(0, 3, 0, 0);
+            this.buttonLensMoveStop.Size = new global::System.Drawing.Size(50, 44);
+            this.buttonLensMoveStop.TabIndex = 3;
+            this.buttonLensMoveStop.TabStop = false;
+            this.buttonLensMoveStop.Text = "Stop";
+            this.buttonLensMoveStop.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonLensMoveStop.UseVisualStyleBackColor = true;
+            this.buttonLensMoveStop.Click += new global::System.EventHandler(this.buttonLensMoveStop_Click);
+            // 
+            // buttonLensDown
+            // 
+            this.buttonLensDown.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonLensDown.Image")));
+            this.buttonLensDown.Location = new global::System.Drawing.Point(216, 3);
+            this.buttonLensDown.Name = "buttonLensDown";
+            this.buttonLensDown.Size = new global::System.Drawing.Size(46, 44);
+            this.buttonLensDown.TabIndex = 30;
+            this.buttonLensDown.Text = "Down";
+            this.buttonLensDown.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonLensDown.UseVisualStyleBackColor = true;
+            this.buttonLensDown.MouseDown += new global::System.Windows.Forms.MouseEventHandler(this.buttonLensDown_MouseDown);
+            this.buttonLensDown.MouseUp += new global::System.Windows.Forms.MouseEventHandler(this.buttonLensDown_MouseUp);
+            // 
+            // buttonLensUp
+            // 
+            this.buttonLensUp.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonLensUp.Image")));
+            this.buttonLensUp.Location = new global::System.Drawing.Point(170, 3);
+            this.buttonLensUp.Margin = new global::System.Windows.Forms.Padding(0);
+            this.buttonLensUp.Name = "buttonLensUp";
+            this.buttonLensUp.Size = new global::System.Drawing.Size(45, 44);
+            this.buttonLensUp.TabIndex = 28;
+            this.buttonLensUp.Text = "Up";
+            this.buttonLensUp.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonLensUp.UseVisualStyleBackColor = true;
+            this.buttonLensUp.MouseDown += new global::System.Windows.Forms.MouseEventHandler(this.buttonLensUp_MouseDown);
+            this.buttonLensUp.MouseUp += new global::System.Windows.Forms.MouseEventHandler(this.buttonLensUp_MouseUp);
+            // 
+            // buttonLensRight
+            // 
+            this.buttonLensRight.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonLensRight.Image")));
+            this.buttonLensRight.Location = new global::System.Drawing.Point(57, 3);
+            this.buttonLensRight.Name = "buttonLensRight";
+            this.buttonLensRight.Size = new global::System.Drawing.Size(45, 44);
+            this.buttonLensRight.TabIndex = 31;
+            this.buttonLensRight.Text = "Right";
+            this.buttonLensRight.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonLensRight.UseVisualStyleBackColor = true;
+            this.buttonLensRight.MouseDown += new global::System.Windows.Forms.MouseEventHandler(this.buttonLensRight_MouseDown);
+            this.buttonLensRight.MouseUp += new global::System.Windows.Forms.MouseEventHandler(this.buttonLensRight_MouseUp);
+            // 
+            // buttonLensLeft
+            // 
+            this.buttonLensLeft.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonLensLeft.Image")));
+            this.buttonLensLeft.Location = new global::System.Drawing.Point(9, 3);
+            this.buttonLensLeft.Name = "buttonLensLeft";
+            this.buttonLensLeft.Size = new global::System.Drawing.Size(45, 44);
+            this.buttonLensLeft.TabIndex = 29;
+            this.buttonLensLeft.Text = "Left";
+            this.buttonLensLeft.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonLensLeft.UseVisualStyleBackColor = true;
+            this.buttonLensLeft.MouseDown += new global::System.Windows.Forms.MouseEventHandler(this.buttonLensLeft_MouseDown);
+            this.buttonLensLeft.MouseUp += new global::System.Windows.Forms.MouseEventHandler(this.buttonLensLeft_MouseUp);
+            // 
+            // headingLensMove
+            // 
+            this.headingLensMove.BackColor = global::System.Drawing.Color.Transparent;
+            this.headingLensMove.Caption = "Move";
+            this.headingLensMove.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingLensMove.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingLensMove.Image = ((global::System.Drawing.Image)(resources.GetObject("headingLensMove.Image")));
+            this.headingLensMove.Indent1 = 3;
+            this.headingLensMove.Indent2 = 0;
+            this.headingLensMove.Location = new global::System.Drawing.Point(2, 298);
+            this.headingLensMove.Name = "headingLensMove";
+            this.headingLensMove.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingLensMove.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingLensMove.Size = new global::System.Drawing.Size(275, 26);
+            this.headingLensMove.TabIndex = 6;
+            this.headingLensMove.TabStop = false;
+            // 
+            // panelLensNudge
+            // 
+            this.panelLensNudge.BackColor = global::System.Drawing.Color.Transparent;
+            this.panelLensNudge.Controls.Add(this.buttonLensCentre);
+            this.panelLensNudge.Controls.Add(this.buttonNudgeDown);
+            this.panelLensNudge.Controls.Add(this.buttonNudgeUp);
+            this.panelLensNudge.Controls.Add(this.buttonNudgeRight);
+            this.panelLensNudge.Controls.Add(this.buttonNudgeLeft);
+            this.panelLensNudge.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.panelLensNudge.Location = new global::System.Drawing.Point(2, 227);
+            this.panelLensNudge.Name = "panelLensNudge";
+            this.panelLensNudge.Size = new global::System.Drawing.Size(275, 71);
+            this.panelLensNudge.TabIndex = 5;
+            // 
+            // buttonLensCentre
+            // 
+            this.buttonLensCentre.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonLensCentre.Image")));
+            this.buttonLensCentre.Location = new global::System.Drawing.Point(111, 3);
+            this.buttonLensCentre.Name = "buttonLensCentre";
+            this.buttonLensCentre.Padding = new global::System.Windows.Forms.Padding(0, 3, 0, 0);
+            this.buttonLensCentre.Size = new global::System.Drawing.Size(50, 44);
+            this.buttonLensCentre.TabIndex = 22;
+            this.buttonLensCentre.TabStop = false;
+            this.buttonLensCentre.Text = "Centre";
+            this.buttonLensCentre.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonLensCentre.UseVisualStyleBackColor = true;
+            this.buttonLensCentre.Click += new global::System.EventHandler(this.buttonLensCentre_Click);
+            // 
+            // buttonNudgeDown
+            // 
+            this.buttonNudgeDown.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonNudgeDown.Image")));
+            this.buttonNudgeDown.Location = new global::System.Drawing.Point(216, 3);
+            this.buttonNudgeDown.Name = "buttonNudgeDown";
+            this.buttonNudgeDown.Size = new global::System.Drawing.Size(46, 44);
+            this.buttonNudgeDown.TabIndex = 24;
+            this.buttonNudgeDown.Text = "Down";
+            this.buttonNudgeDown.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonNudgeDown.UseVisualStyleBackColor = true;
+            this.buttonNudgeDown.Click += new global::System.EventHandler(this.buttonNudgeDown_Click);
+            // 
+            // buttonNudgeUp
+            // 
+            this.buttonNudgeUp.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonNudgeUp.Image")));
+            this.buttonNudgeUp.Location = new global::System.Drawing.Point(170, 3);
+            this.buttonNudgeUp.Margin = new global::System.Windows.Forms.Padding(0);
+            this.buttonNudgeUp.Name = "buttonNudgeUp";
+            this.buttonNudgeUp.Size = new global::System.Drawing.Size(45, 44);
+            this.buttonNudgeUp.TabIndex = 20;
+            this.buttonNudgeUp.Text = "Up";
+            this.buttonNudgeUp.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonNudgeUp.UseVisualStyleBackColor = true;
+            this.buttonNudgeUp.Click += new global::System.EventHandler(this.buttonNudgeUp_Click);
+            // 
+            // buttonNudgeRight
+            // 
+            this.buttonNudgeRight.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonNudgeRight.Image")));
+            this.buttonNudgeRight.Location = new global::System.Drawing.Point(57, 3);
+            this.buttonNudgeRight.Name = "buttonNudgeRight";
+            this.buttonNudgeRight.Size = new global::System.Drawing.Size(45, 44);
+            this.buttonNudgeRight.TabIndex = 23;
+            this.buttonNudgeRight.Text = "Right";
+            this.buttonNudgeRight.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonNudgeRight.UseVisualStyleBackColor = true;
+            this.buttonNudgeRight.Click += new global::System.EventHandler(this.buttonNudgeRight_Click);
+            // 
+            // buttonNudgeLeft
+            // 
+            this.buttonNudgeLeft.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonNudgeLeft.Image")));
+            this.buttonNudgeLeft.Location = new global::System.Drawing.Point(9, 3);
+            this.buttonNudgeLeft.Name = "buttonNudgeLeft";
+            this.buttonNudgeLeft.Size = new global::System.Drawing.Size(45, 44);
+            this.buttonNudgeLeft.TabIndex = 21;
+            this.buttonNudgeLeft.Text = "Left";
+            this.buttonNudgeLeft.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.buttonNudgeLeft.UseVisualStyleBackColor = true;
+            this.buttonNudgeLeft.Click += new global::System.EventHandler(this.buttonNudgeLeft_Click);
+            // 
+            // headingLensNudge
+            // 
+            this.headingLensNudge.BackColor = global::System.Drawing.Color.Transparent;
+            this.headingLensNudge.Caption = "Nudge";
+            this.headingLensNudge.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingLensNudge.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingLensNudge.Image = ((global::System.Drawing.Image)(resources.GetObject("headingLensNudge.Image")));
+            this.headingLensNudge.Indent1 = 3;
+            this.headingLensNudge.Indent2 = 0;
+            this.headingLensNudge.Location = new global::System.Drawing.Point(2, 201);
+            this.headingLensNudge.Name = "headingLensNudge";
+            this.headingLensNudge.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingLensNudge.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingLensNudge.Size = new global::System.Drawing.Size(275, 26);
+            this.headingLensNudge.TabIndex = 4;
+            this.headingLensNudge.TabStop = false;
+            // 
+            // panelLensFocus
+            // 
+            this.panelLensFocus.BackColor = global::System.Drawing.Color.Transparent;
+            this.panelLensFocus.Controls.Add(this.buttonFocusStop);
+            this.panelLensFocus.Controls.Add(this.buttonFocusFar);
+            this.panelLensFocus.Controls.Add(this.buttonFocusNear);
+            this.panelLensFocus.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.panelLensFocus.Location = new global::System.Drawing.Point(2, 131);
+            this.panelLensFocus.Name = "panelLensFocus";
+            this.panelLensFocus.Size = new global::System.Drawing.Size(275, 70);
+            this.panelLensFocus.TabIndex = 3;
+            // 
+            // buttonFocusStop
+            // 
+            this.buttonFocusStop.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonFocusStop.Image")));
+            this.buttonFocusStop.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+            this.buttonFocusStop.Location = new global::System.Drawing.Point(164, 17);
+            this.buttonFocusStop.Name = "buttonFocusStop";
+            this.buttonFocusStop.Size = new global::System.Drawing.Size(98, 24);
+            this.buttonFocusStop.TabIndex = 6;
+            this.buttonFocusStop.Text = "Focus Stop";
+            this.buttonFocusStop.TextAlign = global::System.Drawing.ContentAlignment.MiddleRight;
+            this.buttonFocusStop.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.buttonFocusStop.UseVisualStyleBackColor = true;
+            this.buttonFocusStop.Click += new global::System.EventHandler(this.buttonFocusStop_Click);
+            // 
+            // buttonFocusFar
+            // 
+            this.buttonFocusFar.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonFocusFar.Image")));
+            this.buttonFocusFar.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+            this.buttonFocusFar.Location = new global::System.Drawing.Point(9, 37);
+            this.buttonFocusFar.Name = "buttonFocusFar";
+            this.buttonFocusFar.Size = new global::System.Drawing.Size(98, 24);
+            this.buttonFocusFar.TabIndex = 5;
+            this.buttonFocusFar.Text = "Focus Far";
+            this.buttonFocusFar.TextAlign = global::System.Drawing.ContentAlignment.MiddleRight;
+            this.buttonFocusFar.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.buttonFocusFar.UseVisualStyleBackColor = true;
+            this.buttonFocusFar.MouseDown += new global::System.Windows.Forms.MouseEventHandler(this.buttonFocusFar_MouseDown);
+            this.buttonFocusFar.MouseUp += new global::System.Windows.Forms.MouseEventHandler(this.buttonFocus_MouseUp);
+            // 
+            // buttonFocusNear
+            // 
+            this.buttonFocusNear.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonFocusNear.Image")));
+            this.buttonFocusNear.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+            this.buttonFocusNear.Location = new global::System.Drawing.Point(9, 17);
+            this.buttonFocusNear.Name = "buttonFocusNear";
+            this.buttonFocusNear.Size = new global::System.Drawing.Size(98, 24);
+            this.buttonFocusNear.TabIndex = 4;
+            this.buttonFocusNear.Text = "Focus Near";
+            this.buttonFocusNear.TextAlign = global::System.Drawing.ContentAlignment.MiddleRight;
+            this.buttonFocusNear.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.buttonFocusNear.UseVisualStyleBackColor = true;
+            this.buttonFocusNear.MouseDown += new global::System.Windows.Forms.MouseEventHandler(this.buttonFocusNear_MouseDown);
+            this.buttonFocusNear.MouseUp += new global::System.Windows.Forms.MouseEventHandler(this.buttonFocus_MouseUp);
+            // 
+            // headingLensFocus
+            // 
+            this.headingLensFocus.BackColor = global::System.Drawing.Color.Transparent;
+            this.headingLensFocus.Caption = "Focus";
+            this.headingLensFocus.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingLensFocus.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingLensFocus.Image = ((global::System.Drawing.Image)(resources.GetObject("headingLensFocus.Image")));
+            this.headingLensFocus.Indent1 = 3;
+            this.headingLensFocus.Indent2 = 0;
+            this.headingLensFocus.Location = new global::System.Drawing.Point(2, 105);
+            this.headingLensFocus.Name = "headingLensFocus";
+            this.headingLensFocus.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingLensFocus.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingLensFocus.Size = new global::System.Drawing.Size(275, 26);
+            this.headingLensFocus.TabIndex = 2;
+            this.headingLensFocus.TabStop = false;
+            // 
+            // panelLensZoom
+            // 
+            this.panelLensZoom.BackColor = global::System.Drawing.Color.Transparent;
+            this.panelLensZoom.Controls.Add(this.buttonZoomStop);
+            this.panelLensZoom.Controls.Add(this.buttonZoomOut);
+            this.panelLensZoom.Controls.Add(this.buttonZoomIn);
+            this.panelLensZoom.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.panelLensZoom.Location = new global::System.Drawing.Point(2, 35);
+            this.panelLensZoom.Name = "panelLensZoom";
+            this.panelLensZoom.Size = new global::System.Drawing.Size(275, 70);
+            this.panelLensZoom.TabIndex = 1;
+            // 
+            // buttonZoomStop
+            // 
+            this.buttonZoomStop.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonZoomStop.Image")));
+            this.buttonZoomStop.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+            this.buttonZoomStop.Location = new global::System.Drawing.Point(164, 9);
+            this.buttonZoomStop.Name = "buttonZoomStop";
+            this.buttonZoomStop.Size = new global::System.Drawing.Size(98, 24);
+            this.buttonZoomStop.TabIndex = 2;
+            this.buttonZoomStop.Text = "Zoom Stop";
+            this.buttonZoomStop.TextAlign = global::System.Drawing.ContentAlignment.MiddleRight;
+            this.buttonZoomStop.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.buttonZoomStop.UseVisualStyleBackColor = true;
+            this.buttonZoomStop.Click += new global::System.EventHandler(this.buttonZoomStop_Click);
+            // 
+            // buttonZoomOut
+            // 
+            this.buttonZoomOut.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonZoomOut.Image")));
+            this.buttonZoomOut.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+            this.buttonZoomOut.Location = new global::System.Drawing.Point(9, 36);
+            this.buttonZoomOut.Name = "buttonZoomOut";
+            this.buttonZoomOut.Size = new global::System.Drawing.Size(98, 24);
+            this.buttonZoomOut.TabIndex = 1;
+            this.buttonZoomOut.Text = "Zoom (-)";
+            this.buttonZoomOut.TextAlign = global::System.Drawing.ContentAlignment.MiddleRight;
+            this.buttonZoomOut.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.buttonZoomOut.UseVisualStyleBackColor = true;
+            this.buttonZoomOut.MouseDown += new global::System.Windows.Forms.MouseEventHandler(this.buttonZoomOut_MouseDown);
+            this.buttonZoomOut.MouseUp += new global::System.Windows.Forms.MouseEventHandler(this.buttonZoom_MouseUp);
+            // 
+            // buttonZoomIn
+            // 
+            this.buttonZoomIn.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonZoomIn.Image")));
+            this.buttonZoomIn.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+            this.buttonZoomIn.Location = new global::System.Drawing.Point(9, 9);
+            this.buttonZoomIn.Name = "buttonZoomIn";
+            this.buttonZoomIn.Size = new global::System.Drawing.Size(98, 24);
+            this.buttonZoomIn.TabIndex = 0;
+            this.buttonZoomIn.Text = "Zoom (+)";
+            this.buttonZoomIn.TextAlign = global::System.Drawing.ContentAlignment.MiddleRight;
+            this.buttonZoomIn.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.buttonZoomIn.UseVisualStyleBackColor = true;
+            this.buttonZoomIn.MouseDown += new global::System.Windows.Forms.MouseEventHandler(this.buttonZoomIn_MouseDown);
+            this.buttonZoomIn.MouseUp += new global::System.Windows.Forms.MouseEventHandler(this.buttonZoom_MouseUp);
+            // 
+            // headingLensZoom
+            // 
+            this.headingLensZoom.BackColor = global::System.Drawing.Color.Transparent;
+            this.headingLensZoom.Caption = "Zoom";
+            this.headingLensZoom.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingLensZoom.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingLensZoom.Image = ((global::System.Drawing.Image)(resources.GetObject("headingLensZoom.Image")));
+            this.headingLensZoom.Indent1 = 3;
+            this.headingLensZoom.Indent2 = 0;
+            this.headingLensZoom.Location = new global::System.Drawing.Point(2, 9);
+            this.headingLensZoom.Name = "headingLensZoom";
+            this.headingLensZoom.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingLensZoom.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingLensZoom.Size = new global::System.Drawing.Size(275, 26);
+            this.headingLensZoom.TabIndex = 0;
+            this.headingLensZoom.TabStop = false;
+            // 
+            // taskPaneSetup
+            // 
+            this.taskPaneSetup.Controls.Add(this.groupSetup);
+            this.taskPaneSetup.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneSetup.Location = new global::System.Drawing.Point(0, 0);
+            this.taskPaneSetup.Name = "taskPaneSetup";
+            this.taskPaneSetup.Size = new global::System.Drawing.Size(279, 822);
+            this.taskPaneSetup.TabIndex = 1;
+            // 
+            // groupSetup
+            // 
+            this.groupSetup.AutoScroll = true;
+            this.groupSetup.Controls.Add(this.linkSetupInputConfig);
+            this.groupSetup.Controls.Add(this.linkSetupNetwork);
+            this.groupSetup.Controls.Add(this.linkSetupVGA);
+            this.groupSetup.Controls.Add(this.headingSetupFurther);
+            this.groupSetup.Controls.Add(this.buttonResetDefaults);
+            this.groupSetup.Controls.Add(this.headingFactoryDefaults);
+            this.groupSetup.Controls.Add(this.paramIRAddress);
+            this.groupSetup.Controls.Add(this.headingRCUAddress);
+            this.groupSetup.Controls.Add(this.paramPicMute);
+            this.groupSetup.Controls.Add(this.paramPower);
+            this.groupSetup.Controls.Add(this.paramSystemConfig);
+            this.groupSetup.Controls.Add(this.headingSystem);
+            this.groupSetup.Controls.Add(this.paramSetupDisplayMode);
+            this.groupSetup.Controls.Add(this.paramSetupOrientation);
+            this.groupSetup.Controls.Add(this.headingSetupConfig);
+            this.groupSetup.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.groupSetup.Location = new global::System.Drawing.Point(0, 0);
+            this.groupSetup.Name = "groupSetup";
+            this.groupSetup.Padding = new global::System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupSetup.Size = new global::System.Drawing.Size(279, 822);
+            this.groupSetup.TabIndex = 0;
+            // 
+            // linkSetupInputConfig
+            // 
+            this.linkSetupInputConfig.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkSetupInputConfig.Caption = "Input Configuration";
+            this.linkSetupInputConfig.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkSetupInputConfig.Image = ((global::System.Drawing.Image)(resources.GetObject("linkSetupInputConfig.Image")));
+            this.linkSetupInputConfig.Indent1 = 17;
+            this.linkSetupInputConfig.Indent2 = 0;
+            this.linkSetupInputConfig.Location = new global::System.Drawing.Point(2, 496);
+            this.linkSetupInputConfig.Name = "linkSetupInputConfig";
+            this.linkSetupInputConfig.Size = new global::System.Drawing.Size(275, 61);
+            this.linkSetupInputConfig.TabIndex = 6;
+            this.linkSetupInputConfig.Clicked += new global::System.EventHandler(this.linkSetupInputConfig_Clicked);
+            // 
+            // linkSetupNetwork
+            // 
+            this.linkSetupNetwork.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkSetupNetwork.Caption = "Network Setup";
+            this.linkSetupNetwork.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkSetupNetwork.Image = ((global::System.Drawing.Image)(resources.GetObject("linkSetupNetwork.Image")));
+            this.linkSetupNetwork.Indent1 = 17;
+            this.linkSetupNetwork.Indent2 = 0;
+            this.linkSetupNetwork.Location = new global::System.Drawing.Point(2, 474);
+            this.linkSetupNetwork.Name = "linkSetupNetwork";
+            this.linkSetupNetwork.Size = new global::System.Drawing.Size(275, 22);
+            this.linkSetupNetwork.TabIndex = 9;
+            this.linkSetupNetwork.Clicked += new global::System.EventHandler(this.linkSetupNetwork_Clicked);
+            // 
+            // linkSetupVGA
+            // 
+            this.linkSetupVGA.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkSetupVGA.Caption = "VGA Setup";
+            this.linkSetupVGA.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkSetupVGA.Image = ((global::System.Drawing.Image)(resources.GetObject("linkSetupVGA.Image")));
+            this.linkSetupVGA.Indent1 = 17;
+            this.linkSetupVGA.Indent2 = 0;
+            this.linkSetupVGA.Location = new global::System.Drawing.Point(2, 452);
+            this.linkSetupVGA.Name = "linkSetupVGA";
+            this.linkSetupVGA.Size = new global::System.Drawing.Size(275, 22);
+            this.linkSetupVGA.TabIndex = 5;
+            this.linkSetupVGA.Clicked += new global::System.EventHandler(this.linkSetupVGA_Clicked);
+            // 
+            // headingSetupFurther
+            // 
+            this.headingSetupFurther.BackColor = global::System.Drawing.Color.Transparent;
+            this.headingSetupFurther.Caption = "Further Setup";
+            this.headingSetupFurther.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingSetupFurther.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingSetupFurther.Image = ((global::System.Drawing.Image)(resources.GetObject("headingSetupFurther.Image")));
+            this.headingSetupFurther.Indent1 = 3;
+            this.headingSetupFurther.Indent2 = 0;
+            this.headingSetupFurther.Location = new global::System.Drawing.Point(2, 420);
+            this.headingSetupFurther.Name = "headingSetupFurther";
+            this.headingSetupFurther.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingSetupFurther.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingSetupFurther.Size = new global::System.Drawing.Size(275, 32);
+            this.headingSetupFurther.TabIndex = 3;
+            this.headingSetupFurther.TabStop = false;
+            // 
+            // buttonResetDefaults
+            // 
+            this.buttonResetDefaults.BackColor = global::System.Drawing.Color.Transparent;
+            this.buttonResetDefaults.ButtonAlignment = global::System.Windows.Forms.HorizontalAlignment.Left;
+            this.buttonResetDefaults.ButtonWidth = 90;
+            this.buttonResetDefaults.Caption = "Reset Defaults";
+            this.buttonResetDefaults.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.buttonResetDefaults.Indent1 = 17;
+            this.buttonResetDefaults.Indent2 = 0;
+            this.buttonResetDefaults.Location = new global::System.Drawing.Point(2, 374);
+            this.buttonResetDefaults.Name = "buttonResetDefaults";
+            this.buttonResetDefaults.Size = new global::System.Drawing.Size(275, 46);
+            this.buttonResetDefaults.TabIndex = 8;
+            this.buttonResetDefaults.Clicked += new global::System.EventHandler(this.buttonResetDefaults_Clicked);
+            // 
+            // headingFactoryDefaults
+            // 
+            this.headingFactoryDefaults.BackColor = global::System.Drawing.Color.Transparent;
+            this.headingFactoryDefaults.Caption = "Factory Defaults";
+            this.headingFactoryDefaults.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingFactoryDefaults.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingFactoryDefaults.Image = ((global::System.Drawing.Image)(resources.GetObject("headingFactoryDefaults.Image")));
+            this.headingFactoryDefaults.Indent1 = 3;
+            this.headingFactoryDefaults.Indent2 = 0;
+            this.headingFactoryDefaults.Location = new global::System.Drawing.Point(2, 342);
+            this.headingFactoryDefaults.Name = "headingFactoryDefaults";
+            this.headingFactoryDefaults.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingFactoryDefaults.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingFactoryDefaults.Size = new global::System.Drawing.Size(275, 32);
+            this.headingFactoryDefaults.TabIndex = 7;
+            // 
+            // paramIRAddress
+            // 
+            this.paramIRAddress.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramIRAddress.Caption = "Address";
+            this.paramIRAddress.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramIRAddress.Indent1 = 9;
+            this.paramIRAddress.Indent2 = 17;
+            this.paramIRAddress.Indent3 = 225;
+            this.paramIRAddress.Location = new global::System.Drawing.Point(2, 286);
+            this.paramIRAddress.Name = "paramIRAddress";
+            this.paramIRAddress.NUDIncrement = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramIRAddress.Parameter = global::DRATEREX.Projector.ProjectorCommand.IRAddress;
+            this.paramIRAddress.Size = new global::System.Drawing.Size(275, 56);
+            this.paramIRAddress.TabIndex = 18;
+            // 
+            // headingRCUAddress
+            // 
+            this.headingRCUAddress.BackColor = global::System.Drawing.Color.Transparent;
+            this.headingRCUAddress.Caption = "IR Remote";
+            this.headingRCUAddress.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingRCUAddress.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingRCUAddress.Image = ((global::System.Drawing.Image)(resources.GetObject("headingRCUAddress.Image")));
+            this.headingRCUAddress.Indent1 = 3;
+            this.headingRCUAddress.Indent2 = 0;
+            this.headingRCUAddress.Location = new global::System.Drawing.Point(2, 254);
+            this.headingRCUAddress.Name = "headingRCUAddress";
+            this.headingRCUAddress.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingRCUAddress.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingRCUAddress.Size = new global::System.Drawing.Size(275, 32);
+            this.headingRCUAddress.TabIndex = 19;
+            // 
+            // paramPicMute
+            // 
+            this.paramPicMute.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramPicMute.Caption = " Picture Mute";
+            this.paramPicMute.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramPicMute.Image = ((global::System.Drawing.Image)(resources.GetObject("paramPicMute.Image")));
+            this.paramPicMute.Indent1 = 17;
+            this.paramPicMute.Indent2 = 0;
+            this.paramPicMute.Location = new global::System.Drawing.Point(2, 212);
+            this.paramPicMute.Name = "paramPicMute";
+            this.paramPicMute.Parameter = global::DRATEREX.Projector.ProjectorCommand.Shutter;
+            this.paramPicMute.Size = new global::System.Drawing.Size(275, 42);
+            this.paramPicMute.TabIndex = 4;
+            // 
+            // paramPower
+            // 
+            this.paramPower.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramPower.Caption = " Power On";
+            this.paramPower.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramPower.Image = ((global::System.Drawing.Image)(resources.GetObject("paramPower.Image")));
+            this.paramPower.Indent1 = 17;
+            this.paramPower.Indent2 = 0;
+            this.paramPower.Location = new global::System.Drawing.Point(2, 193);
+            this.paramPower.Name = "paramPower";
+            this.paramPower.Parameter = global::DRATEREX.Projector.ProjectorCommand.Power;
+            this.paramPower.Size = new global::System.Drawing.Size(275, 19);
+            this.paramPower.TabIndex = 3;
+            // 
+            // paramSystemConfig
+            // 
+            this.paramSystemConfig.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramSystemConfig.Caption = "Configuration";
+            this.paramSystemConfig.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramSystemConfig.Indent1 = 9;
+            this.paramSystemConfig.Indent2 = 118;
+            this.paramSystemConfig.Indent3 = 0;
+            this.paramSystemConfig.Location = new global::System.Drawing.Point(2, 148);
+            this.paramSystemConfig.Name = "paramSystemConfig";
+            this.paramSystemConfig.Parameter = global::DRATEREX.Projector.ProjectorCommand.SystemConfig;
+            this.paramSystemConfig.Size = new global::System.Drawing.Size(275, 45);
+            this.paramSystemConfig.TabIndex = 2;
+            // 
+            // headingSystem
+            // 
+            this.headingSystem.BackColor = global::System.Drawing.Color.Transparent;
+            this.headingSystem.Caption = "System";
+            this.headingSystem.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingSystem.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingSystem.Image = ((global::System.Drawing.Image)(resources.GetObject("headingSystem.Image")));
+            this.headingSystem.Indent1 = 3;
+            this.headingSystem.Indent2 = 0;
+            this.headingSystem.Location = new global::System.Drawing.Point(2, 116);
+            this.headingSystem.Name = "headingSystem";
+            this.headingSystem.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 9);
+            this.headingSystem.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingSystem.Size = new global::System.Drawing.Size(275, 32);
+            this.headingSystem.TabIndex = 6;
+            this.headingSystem.TabStop = false;
+            // 
+            // paramSetupDisplayMode
+            // 
+            this.paramSetupDisplayMode.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramSetupDisplayMode.Caption = "Latency";
+            this.paramSetupDisplayMode.DisplayNames = new string[] {
+        "Lowest",
+        "Best Video"};
+            this.paramSetupDisplayMode.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramSetupDisplayMode.Indent1 = 9;
+            this.paramSetupDisplayMode.Indent2 = 118;
+            this.paramSetupDisplayMode.Indent3 = 248;
+            this.paramSetupDisplayMode.Location = new global::System.Drawing.Point(2, 68);
+            this.paramSetupDisplayMode.Name = "paramSetupDisplayMode";
+            this.paramSetupDisplayMode.Parameter = global::DRATEREX.Projector.ProjectorCommand.Latency;
+            this.paramSetupDisplayMode.Size = new global::System.Drawing.Size(275, 48);
+            this.paramSetupDisplayMode.TabIndex = 1;
+            // 
+            // paramSetupOrientation
+            // 
+            this.paramSetupOrientation.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramSetupOrientation.Caption = "Orientation";
+            this.paramSetupOrientation.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramSetupOrientation.Indent1 = 9;
+            this.paramSetupOrientation.Indent2 = 118;
+            this.paramSetupOrientation.Indent3 = 248;
+            this.paramSetupOrientation.Location = new global::System.Drawing.Point(2, 41);
+            this.paramSetupOrientation.Name = "paramSetupOrientation";
+            this.paramSetupOrientation.Parameter = global::DRATEREX.Projector.ProjectorCommand.Orientation;
+            this.paramSetupOrientation.Size = new global::System.Drawing.Size(275, 27);
+            this.paramSetupOrientation.TabIndex = 0;
+            // 
+            // headingSetupConfig
+            // 
+            this.headingSetupConfig.BackColor = global::System.Drawing.Color.Transparent;
+            this.headingSetupConfig.Caption = "Setup";
+            this.headingSetupConfig.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingSetupConfig.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingSetupConfig.Image = ((global::System.Drawing.Image)(resources.GetObject("headingSetupConfig.Image")));
+            this.headingSetupConfig.Indent1 = 3;
+            this.headingSetupConfig.Indent2 = 0;
+            this.headingSetupConfig.Location = new global::System.Drawing.Point(2, 9);
+            this.headingSetupConfig.Name = "headingSetupConfig";
+            this.headingSetupConfig.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingSetupConfig.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingSetupConfig.Size = new global::System.Drawing.Size(275, 32);
+            this.headingSetupConfig.TabIndex = 0;
+            this.headingSetupConfig.TabStop = false;
+            // 
+            // taskPaneHome
+            // 
+            this.taskPaneHome.Controls.Add(this.groupTasks);
+            this.taskPaneHome.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneHome.Location = new global::System.Drawing.Point(0, 0);
+            this.taskPaneHome.Name = "taskPaneHome";
+            this.taskPaneHome.Size = new global::System.Drawing.Size(279, 822);
+            this.taskPaneHome.TabIndex = 0;
+            this.taskPaneHome.TabStop = true;
+            // 
+            // groupTasks
+            // 
+            this.groupTasks.AutoScroll = true;
+            this.groupTasks.Controls.Add(this.linkSysSetup);
+            this.groupTasks.Controls.Add(this.linkNetworkSetup);
+            this.groupTasks.Controls.Add(this.linkVGASetup);
+            this.groupTasks.Controls.Add(this.headingTasksSetup);
+            this.groupTasks.Controls.Add(this.linkInformation);
+            this.groupTasks.Controls.Add(this.linkDiagnostics);
+            this.groupTasks.Controls.Add(this.link3DSettings);
+            this.groupTasks.Controls.Add(this.linkLamps);
+            this.groupTasks.Controls.Add(this.linkPIPMode);
+            this.groupTasks.Controls.Add(this.linkEdgeBlend);
+            this.groupTasks.Controls.Add(this.linkVideoFilters);
+            this.groupTasks.Controls.Add(this.linkWarpMode);
+            this.groupTasks.Controls.Add(this.linkSizePosition);
+            this.groupTasks.Controls.Add(this.linkGeometry);
+            this.groupTasks.Controls.Add(this.linkColorMax);
+            this.groupTasks.Controls.Add(this.linkColor);
+            this.groupTasks.Controls.Add(this.linkImage);
+            this.groupTasks.Controls.Add(this.linkLens);
+            this.groupTasks.Controls.Add(this.linkInputConfig);
+            this.groupTasks.Controls.Add(this.linkInput);
+            this.groupTasks.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.groupTasks.Location = new global::System.Drawing.Point(0, 0);
+            this.groupTasks.Name = "groupTasks";
+            this.groupTasks.Padding = new global::System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupTasks.Size = new global::System.Drawing.Size(279, 822);
+            this.groupTasks.TabIndex = 0;
+            this.groupTasks.Tag = "";
+            // 
+            // linkSysSetup
+            // 
+            this.linkSysSetup.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkSysSetup.Caption = "System Setup";
+            this.linkSysSetup.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkSysSetup.Image = ((global::System.Drawing.Image)(resources.GetObject("linkSysSetup.Image")));
+            this.linkSysSetup.Indent1 = 17;
+            this.linkSysSetup.Indent2 = 0;
+            this.linkSysSetup.Location = new global::System.Drawing.Point(2, 473);
+            this.linkSysSetup.Name = "linkSysSetup";
+            this.linkSysSetup.Size = new global::System.Drawing.Size(275, 24);
+            this.linkSysSetup.TabIndex = 19;
+            this.linkSysSetup.Clicked += new global::System.EventHandler(this.linkSysSetup_Clicked);
+            // 
+            // linkNetworkSetup
+            // 
+            this.linkNetworkSetup.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkNetworkSetup.Caption = "Network Setup";
+            this.linkNetworkSetup.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkNetworkSetup.Image = ((global::System.Drawing.Image)(resources.GetObject("linkNetworkSetup.Image")));
+            this.linkNetworkSetup.Indent1 = 17;
+            this.linkNetworkSetup.Indent2 = 0;
+            this.linkNetworkSetup.Location = new global::System.Drawing.Point(2, 451);
+            this.linkNetworkSetup.Name = "linkNetworkSetup";
+            this.linkNetworkSetup.Size = new global::System.Drawing.Size(275, 22);
+            this.linkNetworkSetup.TabIndex = 18;
+            this.linkNetworkSetup.Clicked += new global::System.EventHandler(this.linkNetworkSetup_Clicked);
+            // 
+            // linkVGASetup
+            // 
+            this.linkVGASetup.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkVGASetup.Caption = "VGA Setup";
+            this.linkVGASetup.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkVGASetup.Image = ((global::System.Drawing.Image)(resources.GetObject("linkVGASetup.Image")));
+            this.linkVGASetup.Indent1 = 17;
+            this.linkVGASetup.Indent2 = 0;
+            this.linkVGASetup.Location = new global::System.Drawing.Point(2, 427);
+            this.linkVGASetup.Name = "linkVGASetup";
+            this.linkVGASetup.Size = new global::System.Drawing.Size(275, 24);
+            this.linkVGASetup.TabIndex = 17;
+            this.linkVGASetup.Clicked += new global::System.EventHandler(this.linkVGASetup_Clicked);
+            // 
+            // headingTasksSetup
+            // 
+            this.headingTasksSetup.BackColor = global::System.Drawing.Color.Transparent;
+            this.headingTasksSetup.Caption = "Setup";
+            this.headingTasksSetup.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingTasksSetup.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingTasksSetup.Image = ((global::System.Drawing.Image)(resources.GetObject("headingTasksSetup.Image")));
+            this.headingTasksSetup.Indent1 = 3;
+            this.headingTasksSetup.Indent2 = 0;
+            this.headingTasksSetup.Location = new global::System.Drawing.Point(2, 396);
+            this.headingTasksSetup.Name = "headingTasksSetup";
+            this.headingTasksSetup.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 9);
+            this.headingTasksSetup.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingTasksSetup.Size = new global::System.Drawing.Size(275, 31);
+            this.headingTasksSetup.TabIndex = 12;
+            this.headingTasksSetup.TabStop = false;
+            // 
+            // linkInformation
+            // 
+            this.linkInformation.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkInformation.Caption = "Information";
+            this.linkInformation.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkInformation.Image = ((global::System.Drawing.Image)(resources.GetObject("linkInformation.Image")));
+            this.linkInformation.Indent1 = 17;
+            this.linkInformation.Indent2 = 0;
+            this.linkInformation.Location = new global::System.Drawing.Point(2, 372);
+            this.linkInformation.Name = "linkInformation";
+            this.linkInformation.Size = new global::System.Drawing.Size(275, 24);
+            this.linkInformation.TabIndex = 10;
+            this.linkInformation.Clicked += new global::System.EventHandler(this.linkInformation_Clicked);
+            // 
+            // linkDiagnostics
+            // 
+            this.linkDiagnostics.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkDiagnostics.Caption = "Diagnostics";
+            this.linkDiagnostics.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkDiagnostics.Image = ((global::System.Drawing.Image)(resources.GetObject("linkDiagnostics.Image")));
+            this.linkDiagnostics.Indent1 = 17;
+            this.linkDiagnostics.Indent2 = 0;
+            this.linkDiagnostics.Location = new global::System.Drawing.Point(2, 348);
+            this.linkDiagnostics.Name = "linkDiagnostics";
+            this.linkDiagnostics.Size = new global::System.Drawing.Size(275, 24);
+            this.linkDiagnostics.TabIndex = 23;
+            this.linkDiagnostics.Visible = false;
+            this.linkDiagnostics.Clicked += new global::System.EventHandler(this.linkDiagnostics_Clicked);
+            // 
+            // link3DSettings
+            // 
+            this.link3DSettings.BackColor = global::System.Drawing.Color.Transparent;
+            this.link3DSettings.Caption = "3D Settings";
+            this.link3DSettings.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.link3DSettings.Image = ((global::System.Drawing.Image)(resources.GetObject("link3DSettings.Image")));
+            this.link3DSettings.Indent1 = 17;
+            this.link3DSettings.Indent2 = 0;
+            this.link3DSettings.Location = new global::System.Drawing.Point(2, 324);
+            this.link3DSettings.Name = "link3DSettings";
+            this.link3DSettings.Size = new global::System.Drawing.Size(275, 24);
+            this.link3DSettings.TabIndex = 11;
+            this.link3DSettings.Clicked += new global::System.EventHandler(this.link3DSettings_Clicked);
+            // 
+            // linkLamps
+            // 
+            this.linkLamps.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkLamps.Caption = "Lamps";
+            this.linkLamps.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkLamps.Image = ((global::System.Drawing.Image)(resources.GetObject("linkLamps.Image")));
+            this.linkLamps.Indent1 = 17;
+            this.linkLamps.Indent2 = 0;
+            this.linkLamps.Location = new global::System.Drawing.Point(2, 300);
+            this.linkLamps.Name = "linkLamps";
+            this.linkLamps.Size = new global::System.Drawing.Size(275, 24);
+            this.linkLamps.TabIndex = 13;
+            this.linkLamps.Clicked += new global::System.EventHandler(this.linkLamps_Clicked);
+            // 
+            // linkPIPMode
+            // 
+            this.linkPIPMode.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkPIPMode.Caption = "PIP Mode";
+            this.linkPIPMode.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkPIPMode.Image = ((global::System.Drawing.Image)(resources.GetObject("linkPIPMode.Image")));
+            this.linkPIPMode.Indent1 = 17;
+            this.linkPIPMode.Indent2 = 0;
+            this.linkPIPMode.Location = new global::System.Drawing.Point(2, 276);
+            this.linkPIPMode.Name = "linkPIPMode";
+            this.linkPIPMode.Size = new global::System.Drawing.Size(275, 24);
+            this.linkPIPMode.TabIndex = 14;
+            this.linkPIPMode.Clicked += new global::System.EventHandler(this.linkPIPMode_Clicked);
+            // 
+            // linkEdgeBlend
+            // 
+            this.linkEdgeBlend.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkEdgeBlend.Caption = "Edge Blend";
+            this.linkEdgeBlend.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkEdgeBlend.Image = ((global::System.Drawing.Image)(resources.GetObject("linkEdgeBlend.Image")));
+            this.linkEdgeBlend.Indent1 = 17;
+            this.linkEdgeBlend.Indent2 = 0;
+            this.linkEdgeBlend.Location = new global::System.Drawing.Point(2, 252);
+            this.linkEdgeBlend.Name = "linkEdgeBlend";
+            this.linkEdgeBlend.Size = new global::System.Drawing.Size(275, 24);
+            this.linkEdgeBlend.TabIndex = 16;
+            this.linkEdgeBlend.Clicked += new global::System.EventHandler(this.linkEdgeBlend_Clicked);
+            // 
+            // linkVideoFilters
+            // 
+            this.linkVideoFilters.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkVideoFilters.Caption = "Video Filters";
+            this.linkVideoFilters.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkVideoFilters.Image = ((global::System.Drawing.Image)(resources.GetObject("linkVideoFilters.Image")));
+            this.linkVideoFilters.Indent1 = 17;
+            this.linkVideoFilters.Indent2 = 0;
+            this.linkVideoFilters.Location = new global::System.Drawing.Point(2, 228);
+            this.linkVideoFilters.Name = "linkVideoFilters";
+            this.linkVideoFilters.Size = new global::System.Drawing.Size(275, 24);
+            this.linkVideoFilters.TabIndex = 9;
+            this.linkVideoFilters.Clicked += new global::System.EventHandler(this.linkVideoFilters_Clicked);
+            // 
+            // linkWarpMode
+            // 
+            this.linkWarpMode.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkWarpMode.Caption = "Warp Mode";
+            this.linkWarpMode.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkWarpMode.Image = ((global::System.Drawing.Image)(resources.GetObject("linkWarpMode.Image")));
+            this.linkWarpMode.Indent1 = 17;
+            this.linkWarpMode.Indent2 = 0;
+            this.linkWarpMode.Location = new global::System.Drawing.Point(2, 204);
+            this.linkWarpMode.Name = "linkWarpMode";
+            this.linkWarpMode.Size = new global::System.Drawing.Size(275, 24);
+            this.linkWarpMode.TabIndex = 8;
+            this.linkWarpMode.Clicked += new global::System.EventHandler(this.linkWarpMode_Clicked);
+            // 
+            // linkSizePosition
+            // 
+            this.linkSizePosition.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkSizePosition.Caption = "Size and Position";
+            this.linkSizePosition.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkSizePosition.Image = ((global::System.Drawing.Image)(resources.GetObject("linkSizePosition.Image")));
+            this.linkSizePosition.Indent1 = 17;
+            this.linkSizePosition.Indent2 = 0;
+            this.linkSizePosition.Location = new global::System.Drawing.Point(2, 180);
+            this.linkSizePosition.Name = "linkSizePosition";
+            this.linkSizePosition.Size = new global::System.Drawing.Size(275, 24);
+            this.linkSizePosition.TabIndex = 7;
+            this.linkSizePosition.Clicked += new global::System.EventHandler(this.linkSizePosition_Clicked);
+            // 
+            // linkGeometry
+            // 
+            this.linkGeometry.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkGeometry.Caption = "Geometry";
+            this.linkGeometry.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkGeometry.Image = ((global::System.Drawing.Image)(resources.GetObject("linkGeometry.Image")));
+            this.linkGeometry.Indent1 = 17;
+            this.linkGeometry.Indent2 = 0;
+            this.linkGeometry.Location = new global::System.Drawing.Point(2, 156);
+            this.linkGeometry.Name = "linkGeometry";
+            this.linkGeometry.Size = new global::System.Drawing.Size(275, 24);
+            this.linkGeometry.TabIndex = 6;
+            this.linkGeometry.Clicked += new global::System.EventHandler(this.linkGeometry_Clicked);
+            // 
+            // linkColorMax
+            // 
+            this.linkColorMax.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkColorMax.Caption = "ColorMax";
+            this.linkColorMax.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkColorMax.Image = ((global::System.Drawing.Image)(resources.GetObject("linkColorMax.Image")));
+            this.linkColorMax.Indent1 = 17;
+            this.linkColorMax.Indent2 = 0;
+            this.linkColorMax.Location = new global::System.Drawing.Point(2, 132);
+            this.linkColorMax.Name = "linkColorMax";
+            this.linkColorMax.Size = new global::System.Drawing.Size(275, 24);
+            this.linkColorMax.TabIndex = 5;
+            this.linkColorMax.Clicked += new global::System.EventHandler(this.linkColorMax_Clicked);
+            // 
+            // linkColor
+            // 
+            this.linkColor.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkColor.Caption = "Color";
+            this.linkColor.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkColor.Image = ((global::System.Drawing.Image)(resources.GetObject("linkColor.Image")));
+            this.linkColor.Indent1 = 17;
+            this.linkColor.Indent2 = 0;
+            this.linkColor.Location = new global::System.Drawing.Point(2, 108);
+            this.linkColor.Name = "linkColor";
+            this.linkColor.Size = new global::System.Drawing.Size(275, 24);
+            this.linkColor.TabIndex = 4;
+            this.linkColor.Clicked += new global::System.EventHandler(this.linkColor_Clicked);
+            // 
+            // linkImage
+            // 
+            this.linkImage.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkImage.Caption = "Image";
+            this.linkImage.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkImage.Image = ((global::System.Drawing.Image)(resources.GetObject("linkImage.Image")));
+            this.linkImage.Indent1 = 17;
+            this.linkImage.Indent2 = 0;
+            this.linkImage.Location = new global::System.Drawing.Point(2, 84);
+            this.linkImage.Name = "linkImage";
+            this.linkImage.Size = new global::System.Drawing.Size(275, 24);
+            this.linkImage.TabIndex = 3;
+            this.linkImage.Clicked += new global::System.EventHandler(this.linkImage_Clicked);
+            // 
+            // linkLens
+            // 
+            this.linkLens.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkLens.Caption = "Lens";
+            this.linkLens.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkLens.Image = ((global::System.Drawing.Image)(resources.GetObject("linkLens.Image")));
+            this.linkLens.Indent1 = 17;
+            this.linkLens.Indent2 = 0;
+            this.linkLens.Location = new global::System.Drawing.Point(2, 60);
+            this.linkLens.Name = "linkLens";
+            this.linkLens.Size = new global::System.Drawing.Size(275, 24);
+            this.linkLens.TabIndex = 2;
+            this.linkLens.Clicked += new global::System.EventHandler(this.linkLens_Clicked);
+            // 
+            // linkInputConfig
+            // 
+            this.linkInputConfig.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkInputConfig.Caption = "Input Config";
+            this.linkInputConfig.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkInputConfig.Image = ((global::System.Drawing.Image)(resources.GetObject("linkInputConfig.Image")));
+            this.linkInputConfig.Indent1 = 17;
+            this.linkInputConfig.Indent2 = 0;
+            this.linkInputConfig.Location = new global::System.Drawing.Point(2, 36);
+            this.linkInputConfig.Name = "linkInputConfig";
+            this.linkInputConfig.Size = new global::System.Drawing.Size(275, 24);
+            this.linkInputConfig.TabIndex = 1;
+            this.linkInputConfig.Clicked += new global::System.EventHandler(this.linkInputConfig_Clicked);
+            // 
+            // linkInput
+            // 
+            this.linkInput.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkInput.Caption = "Input Source";
+            this.linkInput.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkInput.Image = ((global::System.Drawing.Image)(resources.GetObject("linkInput.Image")));
+            this.linkInput.Indent1 = 17;
+            this.linkInput.Indent2 = 0;
+            this.linkInput.Location = new global::System.Drawing.Point(2, 9);
+            this.linkInput.Name = "linkInput";
+            this.linkInput.Size = new global::System.Drawing.Size(275, 24);
+            this.linkInput.TabIndex = 0;
+            this.linkInput.Clicked += new global::System.EventHandler(this.linkInput_Clicked);
+            // 
+            // taskPaneGeometry
+            // 
+            this.taskPaneGeometry.Controls.Add(this.groupGeometry);
+            this.taskPaneGeometry.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneGeometry.Location = new global::System.Drawing.Point(0, 0);
+            this.taskPaneGeometry.Name = "taskPaneGeometry";
+            this.taskPaneGeometry.Size = new global::System.Drawing.Size(279, 822);
+            this.taskPaneGeometry.TabIndex = 6;
+            // 
+            // groupGeometry
+            // 
+            this.groupGeometry.AutoScroll = true;
+            this.groupGeometry.Controls.Add(this.linkGeometryWarp);
+            this.groupGeometry.Controls.Add(this.linkGeometryBlanking);
+            this.groupGeometry.Controls.Add(this.linkGeometrySizePos);
+            this.groupGeometry.Controls.Add(this.parameterHeading1);
+            this.groupGeometry.Controls.Add(this.paramOverscan);
+            this.groupGeometry.Controls.Add(this.paramAspectRatio);
+            this.groupGeometry.Controls.Add(this.headingGeometryGeneral);
+            this.groupGeometry.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.groupGeometry.Location = new global::System.Drawing.Point(0, 0);
+            this.groupGeometry.Name = "groupGeometry";
+            this.groupGeometry.Padding = new global::System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupGeometry.Size = new global::System.Drawing.Size(279, 822);
+            this.groupGeometry.TabIndex = 0;
+            // 
+            // linkGeometryWarp
+            // 
+            this.linkGeometryWarp.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkGeometryWarp.Caption = "Warp Settings";
+            this.linkGeometryWarp.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkGeometryWarp.Image = ((global::System.Drawing.Image)(resources.GetObject("linkGeometryWarp.Image")));
+            this.linkGeometryWarp.Indent1 = 17;
+            this.linkGeometryWarp.Indent2 = 0;
+            this.linkGeometryWarp.Location = new global::System.Drawing.Point(2, 207);
+            this.linkGeometryWarp.Name = "linkGeometryWarp";
+            this.linkGeometryWarp.Size = new global::System.Drawing.Size(275, 24);
+            this.linkGeometryWarp.TabIndex = 5;
+            this.linkGeometryWarp.Clicked += new global::System.EventHandler(this.linkGeometryWarp_Clicked);
+            // 
+            // linkGeometryBlanking
+            // 
+            this.linkGeometryBlanking.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkGeometryBlanking.Caption = "Adjust Blanking";
+            this.linkGeometryBlanking.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkGeometryBlanking.Image = ((global::System.Drawing.Image)(resources.GetObject("linkGeometryBlanking.Image")));
+            this.linkGeometryBlanking.Indent1 = 17;
+            this.linkGeometryBlanking.Indent2 = 0;
+            this.linkGeometryBlanking.Location = new global::System.Drawing.Point(2, 183);
+            this.linkGeometryBlanking.Name = "linkGeometryBlanking";
+            this.linkGeometryBlanking.Size = new global::System.Drawing.Size(275, 24);
+            this.linkGeometryBlanking.TabIndex = 4;
+            this.linkGeometryBlanking.Clicked += new global::System.EventHandler(this.linkGeometryBlanking_Clicked);
+            // 
+            // linkGeometrySizePos
+            // 
+            this.linkGeometrySizePos.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkGeometrySizePos.Caption = "Adjust Size and Position";
+            this.linkGeometrySizePos.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkGeometrySizePos.Image = ((global::System.Drawing.Image)(resources.GetObject("linkGeometrySizePos.Image")));
+            this.linkGeometrySizePos.Indent1 = 17;
+            this.linkGeometrySizePos.Indent2 = 0;
+            this.linkGeometrySizePos.Location = new global::System.Drawing.Point(2, 159);
+            this.linkGeometrySizePos.Name = "linkGeometrySizePos";
+            this.linkGeometrySizePos.Size = new global::System.Drawing.Size(275, 24);
+            this.linkGeometrySizePos.TabIndex = 8;
+            this.linkGeometrySizePos.Clicked += new global::System.EventHandler(this.linkGeometrySizePos_Clicked);
+            // 
+            // parameterHeading1
+            // 
+            this.parameterHeading1.BackColor = global::System.Drawing.Color.Transparent;
+            this.parameterHeading1.Caption = "Further Settings";
+            this.parameterHeading1.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.parameterHeading1.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        }
+	}
+}

@@ -1,0 +1,327 @@
+/*
+ * Configures the blanking and temperature pages, then resumes every paused layout, inner panels
+ * before the control itself, without forcing an immediate relayout.
+ */
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DRATEREX.Projector.Model.Titan3303DPortrait
+{
+    public partial class TasksControl : UserControl, ITasksControl
+    {
+        void InitializeComponentPart6()
+        {
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(TasksControl));
+            this.headingColor.Font = new Font("Segoe UI Semibold", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.headingColor.Image = ((Image)(resources.GetObject("headingColor.Image")));
+            this.headingColor.Indent1 = 3;
+            this.headingColor.Indent2 = 0;
+            this.headingColor.Location = new Point(2, 9);
+            this.headingColor.Name = "headingColor";
+            this.headingColor.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingColor.SeperatorColor = SystemColors.ControlDark;
+            this.headingColor.Size = new Size(275, 32);
+            this.headingColor.TabIndex = 0;
+            this.headingColor.TabStop = false;
+
+            //
+            // taskPaneBlanking
+            //
+            this.taskPaneBlanking.Controls.Add(this.groupBlanking);
+            this.taskPaneBlanking.Dock = DockStyle.Fill;
+            this.taskPaneBlanking.Location = new Point(0, 0);
+            this.taskPaneBlanking.Name = "taskPaneBlanking";
+            this.taskPaneBlanking.Size = new Size(279, 822);
+            this.taskPaneBlanking.TabIndex = 24;
+            this.taskPaneBlanking.Visible = false;
+            //
+            // groupBlanking
+            //
+            this.groupBlanking.AutoScroll = true;
+            this.groupBlanking.Controls.Add(this.paramBlankingR);
+            this.groupBlanking.Controls.Add(this.paramBlankingL);
+            this.groupBlanking.Controls.Add(this.paramBlankingB);
+            this.groupBlanking.Controls.Add(this.paramBlankingT);
+            this.groupBlanking.Controls.Add(this.paramBlankingEnable);
+            this.groupBlanking.Controls.Add(this.headingBlanking);
+            this.groupBlanking.Dock = DockStyle.Fill;
+            this.groupBlanking.Location = new Point(0, 0);
+            this.groupBlanking.Name = "groupBlanking";
+            this.groupBlanking.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupBlanking.Size = new Size(279, 822);
+            this.groupBlanking.TabIndex = 0;
+            //
+            // paramBlankingR
+            //
+            this.paramBlankingR.BackColor = Color.Transparent;
+            this.paramBlankingR.Dock = DockStyle.Top;
+            this.paramBlankingR.Indent1 = EBMASK_M;
+            this.paramBlankingR.Indent2 = 17;
+            this.paramBlankingR.Indent3 = 225;
+            this.paramBlankingR.Location = new Point(2, 209);
+            this.paramBlankingR.Name = "paramBlankingR";
+            this.paramBlankingR.NUDIncrement = new decimal(new int[] {
+                1,
+                0,
+                0,
+                0});
+            this.paramBlankingR.Parameter = ProjectorCommand.BlankingRight;
+            this.paramBlankingR.Size = new Size(275, 44);
+            this.paramBlankingR.TabIndex = 4;
+            //
+            // paramBlankingL
+            //
+            this.paramBlankingL.BackColor = Color.Transparent;
+            this.paramBlankingL.Dock = DockStyle.Top;
+            this.paramBlankingL.Indent1 = EBMASK_M;
+            this.paramBlankingL.Indent2 = 17;
+            this.paramBlankingL.Indent3 = 225;
+            this.paramBlankingL.Location = new Point(2, 165);
+            this.paramBlankingL.Name = "paramBlankingL";
+            this.paramBlankingL.NUDIncrement = new decimal(new int[] {
+                1,
+                0,
+                0,
+                0});
+            this.paramBlankingL.Parameter = ProjectorCommand.BlankingLeft;
+            this.paramBlankingL.Size = new Size(275, 44);
+            this.paramBlankingL.TabIndex = 3;
+            //
+            // paramBlankingB
+            //
+            this.paramBlankingB.BackColor = Color.Transparent;
+            this.paramBlankingB.Dock = DockStyle.Top;
+            this.paramBlankingB.Indent1 = EBMASK_M;
+            this.paramBlankingB.Indent2 = 17;
+            this.paramBlankingB.Indent3 = 225;
+            this.paramBlankingB.Location = new Point(2, 121);
+            this.paramBlankingB.Name = "paramBlankingB";
+            this.paramBlankingB.NUDIncrement = new decimal(new int[] {
+                1,
+                0,
+                0,
+                0});
+            this.paramBlankingB.Parameter = ProjectorCommand.BlankingBottom;
+            this.paramBlankingB.Size = new Size(275, 44);
+            this.paramBlankingB.TabIndex = 2;
+            //
+            // paramBlankingT
+            //
+            this.paramBlankingT.BackColor = Color.Transparent;
+            this.paramBlankingT.Dock = DockStyle.Top;
+            this.paramBlankingT.Indent1 = EBMASK_M;
+            this.paramBlankingT.Indent2 = 17;
+            this.paramBlankingT.Indent3 = 225;
+            this.paramBlankingT.Location = new Point(2, 77);
+            this.paramBlankingT.Name = "paramBlankingT";
+            this.paramBlankingT.NUDIncrement = new decimal(new int[] {
+                1,
+                0,
+                0,
+                0});
+            this.paramBlankingT.Parameter = ProjectorCommand.BlankingTop;
+            this.paramBlankingT.Size = new Size(275, 44);
+            this.paramBlankingT.TabIndex = 1;
+            //
+            // paramBlankingEnable
+            //
+            this.paramBlankingEnable.BackColor = Color.Transparent;
+            this.paramBlankingEnable.Dock = DockStyle.Top;
+            this.paramBlankingEnable.Indent1 = 16;
+            this.paramBlankingEnable.Indent2 = 0;
+            this.paramBlankingEnable.Location = new Point(2, 41);
+            this.paramBlankingEnable.Name = "paramBlankingEnable";
+            this.paramBlankingEnable.Parameter = ProjectorCommand.BlankingEnable;
+            this.paramBlankingEnable.Size = new Size(275, 36);
+            this.paramBlankingEnable.TabIndex = 0;
+            //
+            // headingBlanking
+            //
+            this.headingBlanking.BackColor = Color.Transparent;
+            this.headingBlanking.Caption = "Blanking";
+            this.headingBlanking.Dock = DockStyle.Top;
+            this.headingBlanking.Font = new Font("Segoe UI Semibold", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.headingBlanking.Image = ((Image)(resources.GetObject("headingBlanking.Image")));
+            this.headingBlanking.Indent1 = 3;
+            this.headingBlanking.Indent2 = 0;
+            this.headingBlanking.Location = new Point(2, 9);
+            this.headingBlanking.Name = "headingBlanking";
+            this.headingBlanking.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingBlanking.SeperatorColor = SystemColors.ControlDark;
+            this.headingBlanking.Size = new Size(275, 32);
+            this.headingBlanking.TabIndex = 0;
+
+            //
+            // taskPaneDiagnostics
+            //
+            this.taskPaneDiagnostics.Controls.Add(this.groupDiagnostics);
+            this.taskPaneDiagnostics.Dock = DockStyle.Fill;
+            this.taskPaneDiagnostics.Location = new Point(0, 0);
+            this.taskPaneDiagnostics.Name = "taskPaneDiagnostics";
+            this.taskPaneDiagnostics.Size = new Size(279, 822);
+            this.taskPaneDiagnostics.TabIndex = 21;
+            //
+            // groupDiagnostics
+            //
+            this.groupDiagnostics.AutoScroll = true;
+            this.groupDiagnostics.Controls.Add(this.paramDMDTemp);
+            this.groupDiagnostics.Controls.Add(this.paramInletTemp);
+            this.groupDiagnostics.Controls.Add(this.headingDiagnostics);
+            this.groupDiagnostics.Dock = DockStyle.Fill;
+            this.groupDiagnostics.Location = new Point(0, 0);
+            this.groupDiagnostics.Name = "groupDiagnostics";
+            this.groupDiagnostics.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupDiagnostics.Size = new Size(279, 822);
+            this.groupDiagnostics.TabIndex = 0;
+            //
+            // paramDMDTemp
+            //
+            this.paramDMDTemp.BackColor = Color.Transparent;
+            this.paramDMDTemp.Caption = "DMD";
+            this.paramDMDTemp.Dock = DockStyle.Top;
+            this.paramDMDTemp.Indent1 = EBMASK_M;
+            this.paramDMDTemp.Indent2 = 118;
+            this.paramDMDTemp.Location = new Point(2, 73);
+            this.paramDMDTemp.Name = "paramDMDTemp";
+            this.paramDMDTemp.Parameter = ProjectorCommand.DMDTemp;
+            this.paramDMDTemp.Size = new Size(275, 38);
+            this.paramDMDTemp.TabIndex = EBMASK_O;
+            this.paramDMDTemp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            //
+            // paramInletTemp
+            //
+            this.paramInletTemp.BackColor = Color.Transparent;
+            this.paramInletTemp.Caption = "Inlet ";
+            this.paramInletTemp.Dock = DockStyle.Top;
+            this.paramInletTemp.Indent1 = EBMASK_M;
+            this.paramInletTemp.Indent2 = 118;
+            this.paramInletTemp.Location = new Point(2, 47);
+            this.paramInletTemp.Name = "paramInletTemp";
+            this.paramInletTemp.Parameter = ProjectorCommand.InLetTemp;
+            this.paramInletTemp.Size = new Size(275, 26);
+            this.paramInletTemp.TabIndex = EBMASK_N;
+            this.paramInletTemp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            //
+            // headingDiagnostics
+            //
+            this.headingDiagnostics.BackColor = Color.Transparent;
+            this.headingDiagnostics.Caption = "Temperature";
+            this.headingDiagnostics.Dock = DockStyle.Top;
+            this.headingDiagnostics.Font = new Font("Segoe UI Semibold", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.headingDiagnostics.Image = ((Image)(resources.GetObject("headingDiagnostics.Image")));
+            this.headingDiagnostics.Indent1 = 3;
+            this.headingDiagnostics.Indent2 = 0;
+            this.headingDiagnostics.Location = new Point(2, 9);
+            this.headingDiagnostics.Name = "headingDiagnostics";
+            this.headingDiagnostics.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingDiagnostics.SeperatorColor = SystemColors.ControlDark;
+            this.headingDiagnostics.Size = new Size(275, 38);
+            this.headingDiagnostics.TabIndex = EBMASK_M;
+
+            //
+            // TasksControl
+            //
+            this.AutoScaleMode = AutoScaleMode.None;
+            this.BackColor = SystemColors.Control;
+            this.Controls.Add(this.panelGroupContainer);
+            this.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.Name = "TasksControl";
+            this.Size = new Size(279, 822);
+            this.panelGroupContainer.ResumeLayout(false);
+            this.taskPaneColorMax.ResumeLayout(false);
+            this.groupColorMax.ResumeLayout(false);
+            this.panelMCGD.ResumeLayout(false);
+            this.tableLayoutMCGD.ResumeLayout(false);
+            ((ISupportInitialize)(this.nudMCGDWY)).EndInit();
+            ((ISupportInitialize)(this.nudMCGDBY)).EndInit();
+            ((ISupportInitialize)(this.nudMCGDGY)).EndInit();
+            ((ISupportInitialize)(this.nudMCGDWX)).EndInit();
+            ((ISupportInitialize)(this.nudMCGDBX)).EndInit();
+            ((ISupportInitialize)(this.nudMCGDGX)).EndInit();
+            ((ISupportInitialize)(this.nudMCGDRX)).EndInit();
+            ((ISupportInitialize)(this.nudMCGDRY)).EndInit();
+            this.panelTCGD2.ResumeLayout(false);
+            this.tableLayoutTCGD2.ResumeLayout(false);
+            ((ISupportInitialize)(this.nudTCGDWY2)).EndInit();
+            ((ISupportInitialize)(this.nudTCGDWX2)).EndInit();
+            ((ISupportInitialize)(this.nudTCGDBY2)).EndInit();
+            ((ISupportInitialize)(this.nudTCGDBX2)).EndInit();
+            ((ISupportInitialize)(this.nudTCGDRX2)).EndInit();
+            ((ISupportInitialize)(this.nudTCGDGY2)).EndInit();
+            ((ISupportInitialize)(this.nudTCGDRY2)).EndInit();
+            ((ISupportInitialize)(this.nudTCGDGX2)).EndInit();
+            this.panelTCGD1.ResumeLayout(false);
+            this.tableLayoutTCGD1.ResumeLayout(false);
+            ((ISupportInitialize)(this.nudTCGDWY1)).EndInit();
+            ((ISupportInitialize)(this.nudTCGDRX1)).EndInit();
+            ((ISupportInitialize)(this.nudTCGDWX1)).EndInit();
+            ((ISupportInitialize)(this.nudTCGDRY1)).EndInit();
+            ((ISupportInitialize)(this.nudTCGDBY1)).EndInit();
+            ((ISupportInitialize)(this.nudTCGDGX1)).EndInit();
+            ((ISupportInitialize)(this.nudTCGDBX1)).EndInit();
+            ((ISupportInitialize)(this.nudTCGDGY1)).EndInit();
+            this.taskPaneLens.ResumeLayout(false);
+            this.groupLens.ResumeLayout(false);
+            this.panelLensSaveRecall.ResumeLayout(false);
+            this.panelLensSaveRecall.PerformLayout();
+            ((ISupportInitialize)(this.nudLensMemory)).EndInit();
+            this.panelLensMove.ResumeLayout(false);
+            this.panelLensNudge.ResumeLayout(false);
+            this.panelLensFocus.ResumeLayout(false);
+            this.panelLensZoom.ResumeLayout(false);
+            this.taskPaneSetup.ResumeLayout(false);
+            this.groupSetup.ResumeLayout(false);
+            this.taskPaneHome.ResumeLayout(false);
+            this.groupTasks.ResumeLayout(false);
+            this.taskPaneGeometry.ResumeLayout(false);
+            this.groupGeometry.ResumeLayout(false);
+            this.taskPane3D.ResumeLayout(false);
+            this.group3D.ResumeLayout(false);
+            this.taskPaneNetworkSetup.ResumeLayout(false);
+            this.groupNetworkSetup.ResumeLayout(false);
+            this.taskPaneVideoFilters.ResumeLayout(false);
+            this.groupVideoFilters.ResumeLayout(false);
+            this.taskPaneVGASetup.ResumeLayout(false);
+            this.groupVGASetup.ResumeLayout(false);
+            this.taskPaneInput.ResumeLayout(false);
+            this.groupInput.ResumeLayout(false);
+            this.taskPaneInformation.ResumeLayout(false);
+            this.groupInformation.ResumeLayout(false);
+            this.groupInfoLamps.ResumeLayout(false);
+            this.group3DInformation.ResumeLayout(false);
+            this.taskPaneLamps.ResumeLayout(false);
+            this.groupLamps.ResumeLayout(false);
+            this.groupLampAdvanced.ResumeLayout(false);
+            this.groupLamp4.ResumeLayout(false);
+            this.groupLamp3.ResumeLayout(false);
+            this.groupLamp2.ResumeLayout(false);
+            this.groupLamp1.ResumeLayout(false);
+            this.taskPaneEB.ResumeLayout(false);
+            this.groupEB.ResumeLayout(false);
+            this.taskPaneWarp.ResumeLayout(false);
+            this.groupWarp.ResumeLayout(false);
+            this.taskPaneInputConfig.ResumeLayout(false);
+            this.groupInputConfig.ResumeLayout(false);
+            this.taskPaneImage.ResumeLayout(false);
+            this.groupImage.ResumeLayout(false);
+            this.taskPaneSizePos.ResumeLayout(false);
+            this.groupSizePos.ResumeLayout(false);
+            this.taskPanePIP.ResumeLayout(false);
+            this.groupPIP.ResumeLayout(false);
+            this.taskPaneEBWidth.ResumeLayout(false);
+            this.groupEBWidth.ResumeLayout(false);
+            this.taskPaneEBBLUR.ResumeLayout(false);
+            this.groupEBBLUR.ResumeLayout(false);
+            this.taskPaneEBBLU.ResumeLayout(false);
+            this.groupEBBLU.ResumeLayout(false);
+            this.taskPaneColor.ResumeLayout(false);
+            this.groupColor.ResumeLayout(false);
+            this.taskPaneBlanking.ResumeLayout(false);
+            this.groupBlanking.ResumeLayout(false);
+            this.taskPaneDiagnostics.ResumeLayout(false);
+            this.groupDiagnostics.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+    }
+}

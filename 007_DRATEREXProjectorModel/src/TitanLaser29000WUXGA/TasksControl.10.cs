@@ -1,0 +1,1301 @@
+namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
+{
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Drawing.Design;
+    using System.IO.Ports;
+    using System.Security.AccessControl;
+    using System.Windows.Forms;
+    using DRATEREX.Projector.UI;
+    using DRATEREX.Tools;
+    using DRATEREX.Projector.Properties;
+
+    public partial class TasksControl : UserControl, ITasksControl
+    {
+        /// <summary>
+        /// Top-docked controls stack in reverse of their Controls.Add order, so the last one added
+        /// sits highest.
+        /// </summary>
+        private void InitializeComponentPart2()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
+            this.paramVertPinBarrel.NUDIncrement = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.PIN_BARREL_VERTICAL;
+            this.paramVertPinBarrel.Size = new global::System.Drawing.Size(275, 44);
+            this.paramVertPinBarrel.TabIndex = 55;
+            this.paramVertPinBarrel.ValueEnum = 0;
+            // 
+            // paramHorzPinBarrel
+            // 
+            this.paramHorzPinBarrel.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramHorzPinBarrel.Caption = "Horizontal pin barrel";
+            this.paramHorzPinBarrel.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramHorzPinBarrel.Indent1 = 12;
+            this.paramHorzPinBarrel.Indent2 = 17;
+            this.paramHorzPinBarrel.Indent3 = 222;
+            this.paramHorzPinBarrel.Location = new global::System.Drawing.Point(0, 26);
+            this.paramHorzPinBarrel.Name = "paramHorzPinBarrel";
+            this.paramHorzPinBarrel.NUDIncrement = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramHorzPinBarrel.Padding = new global::System.Windows.Forms.Padding(0, 8, 0, 0);
+            this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.PIN_BARREL_HORIZONTAL;
+            this.paramHorzPinBarrel.Size = new global::System.Drawing.Size(275, 51);
+            this.paramHorzPinBarrel.TabIndex = 7;
+            this.paramHorzPinBarrel.ValueEnum = 0;
+            // 
+            // expandableContainerRotation
+            // 
+            this.expandableContainerRotation.Caption = "Rotation";
+            this.expandableContainerRotation.CaptionImage = ((global::System.Drawing.Image)(resources.GetObject("expandableContainerRotation.CaptionImage")));
+            this.expandableContainerRotation.CollapseImage = ((global::System.Drawing.Image)(resources.GetObject("expandableContainerRotation.CollapseImage")));
+            this.expandableContainerRotation.Controls.Add(this.paramRotation);
+            this.expandableContainerRotation.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.expandableContainerRotation.Enabled = false;
+            this.expandableContainerRotation.ExpandedHeight = 88;
+            this.expandableContainerRotation.ExpandImage = ((global::System.Drawing.Image)(resources.GetObject("expandableContainerRotation.ExpandImage")));
+            this.expandableContainerRotation.IsExpanded = false;
+            this.expandableContainerRotation.Location = new global::System.Drawing.Point(2, 217);
+            this.expandableContainerRotation.Name = "expandableContainerRotation";
+            this.expandableContainerRotation.Size = new global::System.Drawing.Size(275, 26);
+            this.expandableContainerRotation.TabIndex = 54;
+            this.paramRotation.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramRotation.Caption = "Angle";
+            this.paramRotation.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramRotation.Indent1 = 12;
+            this.paramRotation.Indent2 = 17;
+            this.paramRotation.Indent3 = 222;
+            this.paramRotation.Location = new global::System.Drawing.Point(0, 26);
+            this.paramRotation.Name = "paramRotation";
+            this.paramRotation.NUDIncrement = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramRotation.Padding = new global::System.Windows.Forms.Padding(0, 8, 0, 0);
+            this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.MODEL_ROTATION;
+            this.paramRotation.Size = new global::System.Drawing.Size(275, 44);
+            this.paramRotation.TabIndex = 6;
+            this.paramRotation.ValueEnum = 0;
+            // 
+            // expandableContainerCornerstone
+            // 
+            this.expandableContainerCornerstone.Caption = "Cornerstone";
+            this.expandableContainerCornerstone.CaptionImage = ((global::System.Drawing.Image)(resources.GetObject("expandableContainerCornerstone.CaptionImage")));
+            this.expandableContainerCornerstone.CollapseImage = ((global::System.Drawing.Image)(resources.GetObject("expandableContainerCornerstone.CollapseImage")));
+            this.expandableContainerCornerstone.Controls.Add(this.param4CornerLRY);
+            this.expandableContainerCornerstone.Controls.Add(this.param4CornerLRX);
+            this.expandableContainerCornerstone.Controls.Add(this.param4CornerLLY);
+            this.expandableContainerCornerstone.Controls.Add(this.param4CornerLLX);
+            this.expandableContainerCornerstone.Controls.Add(this.param4CornerURY);
+            this.expandableContainerCornerstone.Controls.Add(this.param4CornerURX);
+            this.expandableContainerCornerstone.Controls.Add(this.param4CornerULY);
+            this.expandableContainerCornerstone.Controls.Add(this.param4CornerULX);
+            this.expandableContainerCornerstone.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.expandableContainerCornerstone.Enabled = false;
+            this.expandableContainerCornerstone.ExpandedHeight = 399;
+            this.expandableContainerCornerstone.ExpandImage = ((global::System.Drawing.Image)(resources.GetObject("expandableContainerCornerstone.ExpandImage")));
+            this.expandableContainerCornerstone.IsExpanded = false;
+            this.expandableContainerCornerstone.Location = new global::System.Drawing.Point(2, 191);
+            this.expandableContainerCornerstone.Name = "expandableContainerCornerstone";
+            this.expandableContainerCornerstone.Size = new global::System.Drawing.Size(275, 26);
+            this.expandableContainerCornerstone.TabIndex = 52;
+            this.param4CornerLRY.BackColor = global::System.Drawing.Color.Transparent;
+            this.param4CornerLRY.Caption = "Low-Right Y";
+            this.param4CornerLRY.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.param4CornerLRY.Indent1 = 12;
+            this.param4CornerLRY.Indent2 = 17;
+            this.param4CornerLRY.Indent3 = 216;
+            this.param4CornerLRY.Location = new global::System.Drawing.Point(0, 334);
+            this.param4CornerLRY.Name = "param4CornerLRY";
+            this.param4CornerLRY.NUDIncrement = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.param4CornerLRY.Padding = new global::System.Windows.Forms.Padding(0, 8, 0, 0);
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.CORNER_FOUR_LOW_RIGHT_CORNER_VERTICAL;
+            this.param4CornerLRY.Size = new global::System.Drawing.Size(275, 44);
+            this.param4CornerLRY.TabIndex = 29;
+            this.param4CornerLRY.ValueEnum = 0;
+            // 
+            // param4CornerLRX
+            // 
+            this.param4CornerLRX.BackColor = global::System.Drawing.Color.Transparent;
+            this.param4CornerLRX.Caption = "Low-Right X";
+            this.param4CornerLRX.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.param4CornerLRX.Indent1 = 12;
+            this.param4CornerLRX.Indent2 = 17;
+            this.param4CornerLRX.Indent3 = 216;
+            this.param4CornerLRX.Location = new global::System.Drawing.Point(0, 290);
+            this.param4CornerLRX.Name = "param4CornerLRX";
+            this.param4CornerLRX.NUDIncrement = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.param4CornerLRX.Padding = new global::System.Windows.Forms.Padding(0, 8, 0, 0);
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.CORNER_FOUR_LOW_RIGHT_CORNER_HORIZONTAL;
+            this.param4CornerLRX.Size = new global::System.Drawing.Size(275, 44);
+            this.param4CornerLRX.TabIndex = 28;
+            this.param4CornerLRX.ValueEnum = 0;
+            // 
+            // param4CornerLLY
+            // 
+            this.param4CornerLLY.BackColor = global::System.Drawing.Color.Transparent;
+            this.param4CornerLLY.Caption = "Low-Left Y";
+            this.param4CornerLLY.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.param4CornerLLY.Indent1 = 12;
+            this.param4CornerLLY.Indent2 = 17;
+            this.param4CornerLLY.Indent3 = 216;
+            this.param4CornerLLY.Location = new global::System.Drawing.Point(0, 246);
+            this.param4CornerLLY.Name = "param4CornerLLY";
+            this.param4CornerLLY.NUDIncrement = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.param4CornerLLY.Padding = new global::System.Windows.Forms.Padding(0, 8, 0, 0);
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.CORNER_FOUR_LOW_LEFT_CORNER_VERTICAL;
+            this.param4CornerLLY.Size = new global::System.Drawing.Size(275, 44);
+            this.param4CornerLLY.TabIndex = 27;
+            this.param4CornerLLY.ValueEnum = 0;
+            // 
+            // param4CornerLLX
+            // 
+            this.param4CornerLLX.BackColor = global::System.Drawing.Color.Transparent;
+            this.param4CornerLLX.Caption = "Low-Left X";
+            this.param4CornerLLX.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.param4CornerLLX.Indent1 = 12;
+            this.param4CornerLLX.Indent2 = 17;
+            this.param4CornerLLX.Indent3 = 216;
+            this.param4CornerLLX.Location = new global::System.Drawing.Point(0, 202);
+            this.param4CornerLLX.Name = "param4CornerLLX";
+            this.param4CornerLLX.NUDIncrement = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.param4CornerLLX.Padding = new global::System.Windows.Forms.Padding(0, 8, 0, 0);
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.CORNER_FOUR_LOW_LEFT_CORNER_HORIZONTAL;
+            this.param4CornerLLX.Size = new global::System.Drawing.Size(275, 44);
+            this.param4CornerLLX.TabIndex = 26;
+            this.param4CornerLLX.ValueEnum = 0;
+            // 
+            // param4CornerURY
+            // 
+            this.param4CornerURY.BackColor = global::System.Drawing.Color.Transparent;
+            this.param4CornerURY.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.param4CornerURY.Indent1 = 12;
+            this.param4CornerURY.Indent2 = 17;
+            this.param4CornerURY.Indent3 = 216;
+            this.param4CornerURY.Location = new global::System.Drawing.Point(0, 158);
+            this.param4CornerURY.Name = "param4CornerURY";
+            this.param4CornerURY.NUDIncrement = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.param4CornerURY.Padding = new global::System.Windows.Forms.Padding(0, 8, 0, 0);
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.CORNER_FOUR_UPPER_RIGHT_CORNER_VERTICAL;
+            this.param4CornerURY.Size = new global::System.Drawing.Size(275, 44);
+            this.param4CornerURY.TabIndex = 25;
+            this.param4CornerURY.ValueEnum = 0;
+            // 
+            // param4CornerURX
+            // 
+            this.param4CornerURX.BackColor = global::System.Drawing.Color.Transparent;
+            this.param4CornerURX.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.param4CornerURX.Indent1 = 12;
+            this.param4CornerURX.Indent2 = 17;
+            this.param4CornerURX.Indent3 = 216;
+            this.param4CornerURX.Location = new global::System.Drawing.Point(0, 114);
+            this.param4CornerURX.Name = "param4CornerURX";
+            this.param4CornerURX.NUDIncrement = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.param4CornerURX.Padding = new global::System.Windows.Forms.Padding(0, 8, 0, 0);
+            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.CORNER_FOUR_UPPER_RIGHT_CORNER_HORIZONTAL;
+            this.param4CornerURX.Size = new global::System.Drawing.Size(275, 44);
+            this.param4CornerURX.TabIndex = 24;
+            this.param4CornerURX.ValueEnum = 0;
+            // 
+            // param4CornerULY
+            // 
+            this.param4CornerULY.BackColor = global::System.Drawing.Color.Transparent;
+            this.param4CornerULY.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.param4CornerULY.Indent1 = 12;
+            this.param4CornerULY.Indent2 = 17;
+            this.param4CornerULY.Indent3 = 216;
+            this.param4CornerULY.Location = new global::System.Drawing.Point(0, 70);
+            this.param4CornerULY.Name = "param4CornerULY";
+            this.param4CornerULY.NUDIncrement = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.param4CornerULY.Padding = new global::System.Windows.Forms.Padding(0, 8, 0, 0);
+            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.CORNER_FOUR_UPPER_LEFT_CORNER_VERTICAL;
+            this.param4CornerULY.Size = new global::System.Drawing.Size(275, 44);
+            this.param4CornerULY.TabIndex = 23;
+            this.param4CornerULY.ValueEnum = 0;
+            // 
+            // param4CornerULX
+            // 
+            this.param4CornerULX.BackColor = global::System.Drawing.Color.Transparent;
+            this.param4CornerULX.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.param4CornerULX.Indent1 = 12;
+            this.param4CornerULX.Indent2 = 17;
+            this.param4CornerULX.Indent3 = 216;
+            this.param4CornerULX.Location = new global::System.Drawing.Point(0, 26);
+            this.param4CornerULX.Margin = new global::System.Windows.Forms.Padding(3, 9, 3, 3);
+            this.param4CornerULX.Name = "param4CornerULX";
+            this.param4CornerULX.NUDIncrement = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.param4CornerULX.Padding = new global::System.Windows.Forms.Padding(0, 8, 0, 0);
+            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.CORNER_FOUR_UPPER_LEFT_CORNER_HORIZONTAL;
+            this.param4CornerULX.Size = new global::System.Drawing.Size(275, 44);
+            this.param4CornerULX.TabIndex = 22;
+            this.param4CornerULX.ValueEnum = 0;
+            // 
+            // expandableContainerKeystone
+            // 
+            this.expandableContainerKeystone.Caption = "Keystone";
+            this.expandableContainerKeystone.CaptionImage = ((global::System.Drawing.Image)(resources.GetObject("expandableContainerKeystone.CaptionImage")));
+            this.expandableContainerKeystone.CollapseImage = ((global::System.Drawing.Image)(resources.GetObject("expandableContainerKeystone.CollapseImage")));
+            this.expandableContainerKeystone.Controls.Add(this.nudKeystoneLensThrow);
+            this.expandableContainerKeystone.Controls.Add(this.labelKeystoneLensThrow);
+            this.expandableContainerKeystone.Controls.Add(this.paramKeystoneRotation);
+            this.expandableContainerKeystone.Controls.Add(this.paramVKeystone);
+            this.expandableContainerKeystone.Controls.Add(this.paramHKeystone);
+            this.expandableContainerKeystone.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.expandableContainerKeystone.Enabled = false;
+            this.expandableContainerKeystone.ExpandedHeight = 204;
+            this.expandableContainerKeystone.ExpandImage = ((global::System.Drawing.Image)(resources.GetObject("expandableContainerKeystone.ExpandImage")));
+            this.expandableContainerKeystone.IsExpanded = false;
+            this.expandableContainerKeystone.Location = new global::System.Drawing.Point(2, 165);
+            this.expandableContainerKeystone.Name = "expandableContainerKeystone";
+            this.expandableContainerKeystone.Size = new global::System.Drawing.Size(275, 26);
+            this.expandableContainerKeystone.TabIndex = 48;
+            // 
+            // nudKeystoneLensThrow
+            // 
+            this.nudKeystoneLensThrow.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nudKeystoneLensThrow.DecimalPlaces = 1;
+            this.nudKeystoneLensThrow.Increment = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.nudKeystoneLensThrow.Location = new global::System.Drawing.Point(120, 170);
+            this.nudKeystoneLensThrow.Minimum = new global::System.Decimal(new int[] {
+            10,
+            0,
+            0,
+            65536});
+            this.nudKeystoneLensThrow.Name = "nudKeystoneLensThrow";
+            this.nudKeystoneLensThrow.Size = new global::System.Drawing.Size(58, 23);
+            this.nudKeystoneLensThrow.TabIndex = 6;
+            this.nudKeystoneLensThrow.Value = new global::System.Decimal(new int[] {
+            10,
+            0,
+            0,
+            65536});
+            // 
+            // labelKeystoneLensThrow
+            // 
+            this.labelKeystoneLensThrow.AutoSize = true;
+            this.labelKeystoneLensThrow.Location = new global::System.Drawing.Point(15, 179);
+            this.labelKeystoneLensThrow.Name = "labelKeystoneLensThrow";
+            this.labelKeystoneLensThrow.Size = new global::System.Drawing.Size(100, 15);
+            this.labelKeystoneLensThrow.TabIndex = 0;
+            this.labelKeystoneLensThrow.Text = "Lens Throw Ratio:";
+            // 
+            // paramKeystoneRotation
+            // 
+            this.paramKeystoneRotation.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramKeystoneRotation.Caption = "Rotation";
+            this.paramKeystoneRotation.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramKeystoneRotation.Indent1 = 12;
+            this.paramKeystoneRotation.Indent2 = 17;
+            this.paramKeystoneRotation.Indent3 = 222;
+            this.paramKeystoneRotation.Location = new global::System.Drawing.Point(0, 114);
+            this.paramKeystoneRotation.Name = "paramKeystoneRotation";
+            this.paramKeystoneRotation.NUDIncrement = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramKeystoneRotation.Padding = new global::System.Windows.Forms.Padding(0, 8, 0, 0);
+            this.paramKeystoneRotation.Parameter = DRATEREX.Tools.ProjectorCommand.KEYSTONE_ROTATION;
+            this.paramKeystoneRotation.Size = new global::System.Drawing.Size(275, 44);
+            this.paramKeystoneRotation.TabIndex = 10;
+            this.paramKeystoneRotation.ValueEnum = 0;
+            // 
+            // paramVKeystone
+            // 
+            this.paramVKeystone.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramVKeystone.Caption = "V-Keystone";
+            this.paramVKeystone.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramVKeystone.Indent1 = 12;
+            this.paramVKeystone.Indent2 = 17;
+            this.paramVKeystone.Indent3 = 222;
+            this.paramVKeystone.Location = new global::System.Drawing.Point(0, 70);
+            this.paramVKeystone.Name = "paramVKeystone";
+            this.paramVKeystone.NUDIncrement = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramVKeystone.Padding = new global::System.Windows.Forms.Padding(0, 8, 0, 0);
+            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.KEYSTONE_VERTICAL;
+            this.paramVKeystone.Size = new global::System.Drawing.Size(275, 44);
+            this.paramVKeystone.TabIndex = 9;
+            this.paramVKeystone.ValueEnum = 0;
+            // 
+            // paramHKeystone
+            // 
+            this.paramHKeystone.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramHKeystone.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramHKeystone.Indent1 = 12;
+            this.paramHKeystone.Indent2 = 17;
+            this.paramHKeystone.Indent3 = 222;
+            this.paramHKeystone.Location = new global::System.Drawing.Point(0, 26);
+            this.paramHKeystone.Name = "paramHKeystone";
+            this.paramHKeystone.NUDIncrement = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramHKeystone.Padding = new global::System.Windows.Forms.Padding(0, 8, 0, 0);
+            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.KEYSTONE_HORIZONTAL;
+            this.paramHKeystone.Size = new global::System.Drawing.Size(275, 44);
+            this.paramHKeystone.TabIndex = 8;
+            this.paramHKeystone.ValueEnum = 0;
+            // 
+            // paramCustomWarp
+            // 
+            this.paramCustomWarp.Caption = "Custom Warp";
+            this.paramCustomWarp.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramCustomWarp.Indent1 = 12;
+            this.paramCustomWarp.Indent2 = 110;
+            this.paramCustomWarp.Indent3 = 0;
+            this.paramCustomWarp.Location = new global::System.Drawing.Point(2, 116);
+            this.paramCustomWarp.Name = "paramCustomWarp";
+            this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.CUSTOM_WARP;
+            this.paramCustomWarp.Size = new global::System.Drawing.Size(275, 49);
+            this.paramCustomWarp.TabIndex = 58;
+            this.paramCustomWarp.ValueEnum = 0;
+            // 
+            // panelWarpSettings
+            // 
+            this.panelWarpSettings.Controls.Add(this.cboWarpMode);
+            this.panelWarpSettings.Controls.Add(this.buttonResetWarp);
+            this.panelWarpSettings.Controls.Add(this.labelWarpMode);
+            this.panelWarpSettings.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.panelWarpSettings.Location = new global::System.Drawing.Point(2, 41);
+            this.panelWarpSettings.Name = "panelWarpSettings";
+            this.panelWarpSettings.Size = new global::System.Drawing.Size(275, 75);
+            this.panelWarpSettings.TabIndex = 53;
+            // 
+            // cboWarpMode
+            // 
+            this.cboWarpMode.Anchor = global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Left | global::System.Windows.Forms.AnchorStyles.Right;
+            this.cboWarpMode.FormattingEnabled = true;
+            this.cboWarpMode.Items.AddRange(new object[] {
+            "None",
+            "Keystone",
+            "Cornerstone",
+            "Rotation",
+            "Pincushion",
+            "Arc",
+            "Custom Warp"});
+            this.cboWarpMode.Location = new global::System.Drawing.Point(110, 16);
+            this.cboWarpMode.Name = "cboWarpMode";
+            this.cboWarpMode.Size = new global::System.Drawing.Size(159, 23);
+            this.cboWarpMode.TabIndex = 3;
+            this.cboWarpMode.SelectedIndexChanged += new global::System.EventHandler(this.cboWarpMode_SelectedIndexChanged);
+            // 
+            // buttonResetWarp
+            // 
+            this.buttonResetWarp.Anchor = global::System.Windows.Forms.AnchorStyles.Bottom | global::System.Windows.Forms.AnchorStyles.Right;
+            this.buttonResetWarp.Location = new global::System.Drawing.Point(10, 45);
+            this.buttonResetWarp.Name = "buttonResetWarp";
+            this.buttonResetWarp.Size = new global::System.Drawing.Size(75, 23);
+            this.buttonResetWarp.TabIndex = 2;
+            this.buttonResetWarp.Text = "Reset Warp";
+            this.buttonResetWarp.UseVisualStyleBackColor = true;
+            this.buttonResetWarp.Click += new global::System.EventHandler(this.buttonResetWarp_Clicked);
+            // 
+            // labelWarpMode
+            // 
+            this.labelWarpMode.AutoSize = true;
+            this.labelWarpMode.Location = new global::System.Drawing.Point(13, 21);
+            this.labelWarpMode.Name = "labelWarpMode";
+            this.labelWarpMode.Size = new global::System.Drawing.Size(69, 15);
+            this.labelWarpMode.TabIndex = 1;
+            this.labelWarpMode.Text = "Warp Mode";
+            // 
+            // headingWarpMode
+            // 
+            this.headingWarpMode.BackColor = global::System.Drawing.Color.Transparent;
+            this.headingWarpMode.Caption = "Warp Settings";
+            this.headingWarpMode.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingWarpMode.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingWarpMode.Image = ((global::System.Drawing.Image)(resources.GetObject("headingWarpMode.Image")));
+            this.headingWarpMode.Indent1 = 3;
+            this.headingWarpMode.Indent2 = 0;
+            this.headingWarpMode.Location = new global::System.Drawing.Point(2, 9);
+            this.headingWarpMode.Name = "headingWarpMode";
+            this.headingWarpMode.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingWarpMode.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingWarpMode.Size = new global::System.Drawing.Size(275, 32);
+            this.headingWarpMode.TabIndex = 39;
+            this.headingWarpMode.TabStop = false;
+            this.headingWarpMode.ValueEnum = 0;
+            // 
+            // taskPaneImage
+            // 
+            this.taskPaneImage.Controls.Add(this.groupImage);
+            this.taskPaneImage.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneImage.Location = new global::System.Drawing.Point(0, 0);
+            this.taskPaneImage.Name = "taskPaneImage";
+            this.taskPaneImage.Size = new global::System.Drawing.Size(279, 822);
+            this.taskPaneImage.TabIndex = 4;
+            // 
+            // groupImage
+            // 
+            this.groupImage.AutoScroll = true;
+            this.groupImage.Controls.Add(this.linkImageVGASetup);
+            this.groupImage.Controls.Add(this.linkImageVideoFilters);
+            this.groupImage.Controls.Add(this.linkSizeAndPosition);
+            this.groupImage.Controls.Add(this.headingImageFurther);
+            this.groupImage.Controls.Add(this.paramFreeze);
+            this.groupImage.Controls.Add(this.paramDynamicBlack);
+            this.groupImage.Controls.Add(this.paramSmoothPicture);
+            this.groupImage.Controls.Add(this.paramLightOffTimer);
+            this.groupImage.Controls.Add(this.headingImagePicture);
+            this.groupImage.Controls.Add(this.paramSaturation);
+            this.groupImage.Controls.Add(this.paramHue);
+            this.groupImage.Controls.Add(this.headingHue);
+            this.groupImage.Controls.Add(this.paramBrightnessCorrection);
+            this.groupImage.Controls.Add(this.paramHdr);
+            this.groupImage.Controls.Add(this.paramGamma);
+            this.groupImage.Controls.Add(this.paramContrast);
+            this.groupImage.Controls.Add(this.paramBrightness);
+            this.groupImage.Controls.Add(this.headingBrightness);
+            this.groupImage.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.groupImage.Location = new global::System.Drawing.Point(0, 0);
+            this.groupImage.Name = "groupImage";
+            this.groupImage.Padding = new global::System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupImage.Size = new global::System.Drawing.Size(279, 822);
+            this.groupImage.TabIndex = 0;
+            // 
+            // linkImageVGASetup
+            // 
+            this.linkImageVGASetup.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkImageVGASetup.Caption = "VGA Setup";
+            this.linkImageVGASetup.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkImageVGASetup.Image = ((global::System.Drawing.Image)(resources.GetObject("linkImageVGASetup.Image")));
+            this.linkImageVGASetup.Indent1 = 17;
+            this.linkImageVGASetup.Indent2 = 0;
+            this.linkImageVGASetup.Location = new global::System.Drawing.Point(2, 645);
+            this.linkImageVGASetup.Name = "linkImageVGASetup";
+            this.linkImageVGASetup.Size = new global::System.Drawing.Size(275, 24);
+            this.linkImageVGASetup.TabIndex = 7;
+            this.linkImageVGASetup.ValueEnum = 0;
+            this.linkImageVGASetup.Visible = false;
+            this.linkImageVGASetup.Clicked += new global::System.EventHandler(this.linkImageVGASetup_Clicked);
+            // 
+            // linkImageVideoFilters
+            // 
+            this.linkImageVideoFilters.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkImageVideoFilters.Caption = "Video Filters";
+            this.linkImageVideoFilters.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkImageVideoFilters.Image = ((global::System.Drawing.Image)(resources.GetObject("linkImageVideoFilters.Image")));
+            this.linkImageVideoFilters.Indent1 = 17;
+            this.linkImageVideoFilters.Indent2 = 0;
+            this.linkImageVideoFilters.Location = new global::System.Drawing.Point(2, 621);
+            this.linkImageVideoFilters.Name = "linkImageVideoFilters";
+            this.linkImageVideoFilters.Size = new global::System.Drawing.Size(275, 24);
+            this.linkImageVideoFilters.TabIndex = 6;
+            this.linkImageVideoFilters.ValueEnum = 0;
+            this.linkImageVideoFilters.Clicked += new global::System.EventHandler(this.linkImageVideoFilters_Clicked);
+            // 
+            // linkSizeAndPosition
+            // 
+            this.linkSizeAndPosition.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkSizeAndPosition.Caption = "Adjust Size and Position";
+            this.linkSizeAndPosition.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkSizeAndPosition.Image = ((global::System.Drawing.Image)(resources.GetObject("linkSizeAndPosition.Image")));
+            this.linkSizeAndPosition.Indent1 = 17;
+            this.linkSizeAndPosition.Indent2 = 0;
+            this.linkSizeAndPosition.Location = new global::System.Drawing.Point(2, 596);
+            this.linkSizeAndPosition.Name = "linkSizeAndPosition";
+            this.linkSizeAndPosition.Size = new global::System.Drawing.Size(275, 25);
+            this.linkSizeAndPosition.TabIndex = 13;
+            this.linkSizeAndPosition.ValueEnum = 0;
+            this.linkSizeAndPosition.Visible = false;
+            this.linkSizeAndPosition.Clicked += new global::System.EventHandler(this.linkSizeAndPosition_Clicked);
+            // 
+            // headingImageFurther
+            // 
+            this.headingImageFurther.BackColor = global::System.Drawing.Color.Transparent;
+            this.headingImageFurther.Caption = "Further Settings";
+            this.headingImageFurther.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingImageFurther.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingImageFurther.Image = ((global::System.Drawing.Image)(resources.GetObject("headingImageFurther.Image")));
+            this.headingImageFurther.Indent1 = 3;
+            this.headingImageFurther.Indent2 = 0;
+            this.headingImageFurther.Location = new global::System.Drawing.Point(2, 559);
+            this.headingImageFurther.Name = "headingImageFurther";
+            this.headingImageFurther.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 9);
+            this.headingImageFurther.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingImageFurther.Size = new global::System.Drawing.Size(275, 37);
+            this.headingImageFurther.TabIndex = 8;
+            this.headingImageFurther.TabStop = false;
+            this.headingImageFurther.ValueEnum = 0;
+            // 
+            // paramFreeze
+            // 
+            this.paramFreeze.Caption = "Freeze";
+            this.paramFreeze.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramFreeze.Indent1 = 17;
+            this.paramFreeze.Indent2 = 0;
+            this.paramFreeze.Location = new global::System.Drawing.Point(2, 521);
+            this.paramFreeze.Name = "paramFreeze";
+            this.paramFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.FREEZE;
+            this.paramFreeze.Size = new global::System.Drawing.Size(275, 38);
+            this.paramFreeze.TabIndex = 10;
+            this.paramFreeze.ValueEnum = 0;
+            // 
+            // paramDynamicBlack
+            // 
+            this.paramDynamicBlack.Caption = "Dynamic black";
+            this.paramDynamicBlack.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramDynamicBlack.Indent1 = 17;
+            this.paramDynamicBlack.Indent2 = 0;
+            this.paramDynamicBlack.Location = new global::System.Drawing.Point(2, 499);
+            this.paramDynamicBlack.Name = "paramDynamicBlack";
+            this.paramDynamicBlack.Parameter = DRATEREX.Tools.ProjectorCommand.DYNAMIC_BLACK;
+            this.paramDynamicBlack.Size = new global::System.Drawing.Size(275, 22);
+            this.paramDynamicBlack.TabIndex = 12;
+            this.paramDynamicBlack.ValueEnum = 0;
+            // 
+            // paramSmoothPicture
+            // 
+            this.paramSmoothPicture.Caption = "Smooth picture";
+            this.paramSmoothPicture.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramSmoothPicture.Indent1 = 12;
+            this.paramSmoothPicture.Indent2 = 135;
+            this.paramSmoothPicture.Indent3 = 245;
+            this.paramSmoothPicture.Location = new global::System.Drawing.Point(2, 461);
+            this.paramSmoothPicture.Name = "paramSmoothPicture";
+            this.paramSmoothPicture.Parameter = DRATEREX.Tools.ProjectorCommand.SMOOTH_PICTURE;
+            this.paramSmoothPicture.Size = new global::System.Drawing.Size(275, 38);
+            this.paramSmoothPicture.TabIndex = 14;
+            this.paramSmoothPicture.ValueEnum = 0;
+            this.paramSmoothPicture.Visible = false;
+            // 
+            // paramLightOffTimer
+            // 
+            this.paramLightOffTimer.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramLightOffTimer.Caption = "Light Off Timer";
+            this.paramLightOffTimer.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramLightOffTimer.Indent1 = 12;
+            this.paramLightOffTimer.Indent2 = 135;
+            this.paramLightOffTimer.Indent3 = 245;
+            this.paramLightOffTimer.Location = new global::System.Drawing.Point(2, 417);
+            this.paramLightOffTimer.Name = "paramLightOffTimer";
+            this.paramLightOffTimer.Parameter = DRATEREX.Tools.ProjectorCommand.LIGHT_OFF_TIMER;
+            this.paramLightOffTimer.Size = new global::System.Drawing.Size(275, 44);
+            this.paramLightOffTimer.TabIndex = 2;
+            this.paramLightOffTimer.ValueEnum = 0;
+            // 
+            // headingImagePicture
+            // 
+            this.headingImagePicture.Caption = "Picture";
+            this.headingImagePicture.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingImagePicture.Image = ((global::System.Drawing.Image)(resources.GetObject("headingImagePicture.Image")));
+            this.headingImagePicture.Indent1 = 3;
+            this.headingImagePicture.Indent2 = 0;
+            this.headingImagePicture.Location = new global::System.Drawing.Point(2, 385);
+            this.headingImagePicture.Name = "headingImagePicture";
+            this.headingImagePicture.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingImagePicture.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingImagePicture.Size = new global::System.Drawing.Size(275, 32);
+            this.headingImagePicture.TabIndex = 9;
+            this.headingImagePicture.ValueEnum = 0;
+            // 
+            // paramSaturation
+            // 
+            this.paramSaturation.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramSaturation.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramSaturation.Indent1 = 12;
+            this.paramSaturation.Indent2 = 17;
+            this.paramSaturation.Indent3 = TCGDCY_MINIMUM;
+            this.paramSaturation.Location = new global::System.Drawing.Point(2, 338);
+            this.paramSaturation.Name = "paramSaturation";
+            this.paramSaturation.NUDIncrement = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SATURATION;
+            this.paramSaturation.Size = new global::System.Drawing.Size(275, 47);
+            this.paramSaturation.TabIndex = 4;
+            this.paramSaturation.ValueEnum = 0;
+            // 
+            // paramHue
+            // 
+            this.paramHue.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramHue.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramHue.Indent1 = 12;
+            this.paramHue.Indent2 = 17;
+            this.paramHue.Indent3 = TCGDCY_MINIMUM;
+            this.paramHue.Location = new global::System.Drawing.Point(2, TCGDYX_MINIMUM);
+            this.paramHue.Name = "paramHue";
+            this.paramHue.NUDIncrement = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.HUE;
+            this.paramHue.Size = new global::System.Drawing.Size(275, 38);
+            this.paramHue.TabIndex = 3;
+            this.paramHue.ValueEnum = 0;
+            // 
+            // headingHue
+            // 
+            this.headingHue.BackColor = global::System.Drawing.Color.Transparent;
+            this.headingHue.Caption = "Hue and Saturation";
+            this.headingHue.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingHue.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingHue.Image = ((global::System.Drawing.Image)(resources.GetObject("headingHue.Image")));
+            this.headingHue.Indent1 = 3;
+            this.headingHue.Indent2 = 0;
+            this.headingHue.Location = new global::System.Drawing.Point(2, 263);
+            this.headingHue.Name = "headingHue";
+            this.headingHue.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 9);
+            this.headingHue.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingHue.Size = new global::System.Drawing.Size(275, 37);
+            this.headingHue.TabIndex = 4;
+            this.headingHue.TabStop = false;
+            this.headingHue.ValueEnum = 0;
+            // 
+            // paramBrightnessCorrection
+            // 
+            this.paramBrightnessCorrection.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramBrightnessCorrection.Caption = "Amb Bright Correction";
+            this.paramBrightnessCorrection.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramBrightnessCorrection.Indent1 = 12;
+            this.paramBrightnessCorrection.Indent2 = 135;
+            this.paramBrightnessCorrection.Indent3 = 245;
+            this.paramBrightnessCorrection.Location = new global::System.Drawing.Point(2, 219);
+            this.paramBrightnessCorrection.Name = "paramBrightnessCorrection";
+            this.paramBrightnessCorrection.Parameter = DRATEREX.Tools.ProjectorCommand.AMBIENT_BRIGHTNESS_CORRECTION;
+            this.paramBrightnessCorrection.Size = new global::System.Drawing.Size(275, 44);
+            this.paramBrightnessCorrection.TabIndex = 2;
+            this.paramBrightnessCorrection.ValueEnum = 0;
+            // 
+            // paramHdr
+            // 
+            this.paramHdr.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramHdr.Caption = "Hdr";
+            this.paramHdr.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramHdr.Indent1 = 12;
+            this.paramHdr.Indent2 = 135;
+            this.paramHdr.Indent3 = 245;
+            this.paramHdr.Location = new global::System.Drawing.Point(2, 175);
+            this.paramHdr.Name = "paramHdr";
+            this.paramHdr.Parameter = DRATEREX.Tools.ProjectorCommand.HDR;
+            this.paramHdr.Size = new global::System.Drawing.Size(275, 44);
+            this.paramHdr.TabIndex = 2;
+            this.paramHdr.ValueEnum = 0;
+            this.paramHdr.Visible = false;
+            // 
+            // paramGamma
+            // 
+            this.paramGamma.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramGamma.Caption = "Gamma";
+            this.paramGamma.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramGamma.Indent1 = 12;
+            this.paramGamma.Indent2 = 135;
+            this.paramGamma.Indent3 = 245;
+            this.paramGamma.Location = new global::System.Drawing.Point(2, 131);
+            this.paramGamma.Name = "paramGamma";
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.GAMMA;
+            this.paramGamma.Size = new global::System.Drawing.Size(275, 44);
+            this.paramGamma.TabIndex = 2;
+            this.paramGamma.ValueEnum = 0;
+            // 
+            // paramContrast
+            // 
+            this.paramContrast.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramContrast.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramContrast.Indent1 = 12;
+            this.paramContrast.Indent2 = 17;
+            this.paramContrast.Indent3 = TCGDCY_MINIMUM;
+            this.paramContrast.Location = new global::System.Drawing.Point(2, 84);
+            this.paramContrast.Name = "paramContrast";
+            this.paramContrast.NUDIncrement = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.CONTRAST;
+            this.paramContrast.Size = new global::System.Drawing.Size(275, 47);
+            this.paramContrast.TabIndex = 1;
+            this.paramContrast.ValueEnum = 0;
+            // 
+            // paramBrightness
+            // 
+            this.paramBrightness.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramBrightness.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramBrightness.Indent1 = 12;
+            this.paramBrightness.Indent2 = 17;
+            this.paramBrightness.Indent3 = TCGDCY_MINIMUM;
+            this.paramBrightness.Location = new global::System.Drawing.Point(2, 46);
+            this.paramBrightness.Name = "paramBrightness";
+            this.paramBrightness.NUDIncrement = new global::System.Decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.BRIGHTNESS;
+            this.paramBrightness.Size = new global::System.Drawing.Size(275, 38);
+            this.paramBrightness.TabIndex = 0;
+            this.paramBrightness.ValueEnum = 0;
+            // 
+            // headingBrightness
+            // 
+            this.headingBrightness.BackColor = global::System.Drawing.Color.Transparent;
+            this.headingBrightness.Caption = "Brightness and Contrast";
+            this.headingBrightness.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingBrightness.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingBrightness.Image = ((global::System.Drawing.Image)(resources.GetObject("headingBrightness.Image")));
+            this.headingBrightness.Indent1 = 3;
+            this.headingBrightness.Indent2 = 0;
+            this.headingBrightness.Location = new global::System.Drawing.Point(2, 9);
+            this.headingBrightness.Name = "headingBrightness";
+            this.headingBrightness.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 9);
+            this.headingBrightness.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingBrightness.Size = new global::System.Drawing.Size(275, 37);
+            this.headingBrightness.TabIndex = 0;
+            this.headingBrightness.TabStop = false;
+            this.headingBrightness.Tag = "XC";
+            this.headingBrightness.ValueEnum = 0;
+            // 
+            // taskPaneOSD
+            // 
+            this.taskPaneOSD.Controls.Add(this.paramGroupOSDSettings);
+            this.taskPaneOSD.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneOSD.Location = new global::System.Drawing.Point(0, 0);
+            this.taskPaneOSD.Name = "taskPaneOSD";
+            this.taskPaneOSD.Size = new global::System.Drawing.Size(279, 822);
+            this.taskPaneOSD.TabIndex = 28;
+            this.taskPaneOSD.Visible = false;
+            // 
+            // paramGroupOSDSettings
+            // 
+            this.paramGroupOSDSettings.AutoScroll = true;
+            this.paramGroupOSDSettings.Controls.Add(this.paramOSDRotation);
+            this.paramGroupOSDSettings.Controls.Add(this.paramOSDMessageBox);
+            this.paramGroupOSDSettings.Controls.Add(this.paramOSDTimer);
+            this.paramGroupOSDSettings.Controls.Add(this.paramOSDTransparency);
+            this.paramGroupOSDSettings.Controls.Add(this.paramOSDMenuPos);
+            this.paramGroupOSDSettings.Controls.Add(this.paramOSDLanguage);
+            this.paramGroupOSDSettings.Controls.Add(this.headingOSDSetup);
+            this.paramGroupOSDSettings.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.paramGroupOSDSettings.Location = new global::System.Drawing.Point(0, 0);
+            this.paramGroupOSDSettings.Name = "paramGroupOSDSettings";
+            this.paramGroupOSDSettings.Padding = new global::System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.paramGroupOSDSettings.Size = new global::System.Drawing.Size(279, 822);
+            this.paramGroupOSDSettings.TabIndex = 1;
+            // 
+            // paramOSDRotation
+            // 
+            this.paramOSDRotation.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramOSDRotation.Caption = "Menu Rotation";
+            this.paramOSDRotation.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramOSDRotation.Indent1 = 12;
+            this.paramOSDRotation.Indent2 = 130;
+            this.paramOSDRotation.Indent3 = 248;
+            this.paramOSDRotation.Location = new global::System.Drawing.Point(2, 210);
+            this.paramOSDRotation.Name = "paramOSDRotation";
+            this.paramOSDRotation.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_MENU_ROTATION;
+            this.paramOSDRotation.Size = new global::System.Drawing.Size(275, 41);
+            this.paramOSDRotation.TabIndex = 2;
+            this.paramOSDRotation.ValueEnum = 0;
+            // 
+            // paramOSDMessageBox
+            // 
+            this.paramOSDMessageBox.Caption = "Message Box";
+            this.paramOSDMessageBox.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramOSDMessageBox.Indent1 = 17;
+            this.paramOSDMessageBox.Indent2 = 0;
+            this.paramOSDMessageBox.Location = new global::System.Drawing.Point(2, 178);
+            this.paramOSDMessageBox.Name = "paramOSDMessageBox";
+            this.paramOSDMessageBox.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_MESSAGE_BOX;
+            this.paramOSDMessageBox.Size = new global::System.Drawing.Size(275, 32);
+            this.paramOSDMessageBox.TabIndex = 3;
+            this.paramOSDMessageBox.ValueEnum = 0;
+            // 
+            // paramOSDTimer
+            // 
+            this.paramOSDTimer.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramOSDTimer.Caption = "Timer";
+            this.paramOSDTimer.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramOSDTimer.Indent1 = 12;
+            this.paramOSDTimer.Indent2 = 130;
+            this.paramOSDTimer.Indent3 = 248;
+            this.paramOSDTimer.Location = new global::System.Drawing.Point(2, 137);
+            this.paramOSDTimer.Name = "paramOSDTimer";
+            this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_TIMER;
+            this.paramOSDTimer.Size = new global::System.Drawing.Size(275, 41);
+            this.paramOSDTimer.TabIndex = 2;
+            this.paramOSDTimer.ValueEnum = 0;
+            // 
+            // paramOSDTransparency
+            // 
+            this.paramOSDTransparency.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramOSDTransparency.Caption = "Transparency";
+            this.paramOSDTransparency.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramOSDTransparency.Indent1 = 12;
+            this.paramOSDTransparency.Indent2 = 130;
+            this.paramOSDTransparency.Indent3 = 248;
+            this.paramOSDTransparency.Location = new global::System.Drawing.Point(2, 105);
+            this.paramOSDTransparency.Name = "paramOSDTransparency";
+            this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_TRANSPARENCY;
+            this.paramOSDTransparency.Size = new global::System.Drawing.Size(275, 32);
+            this.paramOSDTransparency.TabIndex = 1;
+            this.paramOSDTransparency.ValueEnum = 0;
+            // 
+            // paramOSDMenuPos
+            // 
+            this.paramOSDMenuPos.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramOSDMenuPos.Caption = "Position";
+            this.paramOSDMenuPos.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramOSDMenuPos.Indent1 = 12;
+            this.paramOSDMenuPos.Indent2 = 130;
+            this.paramOSDMenuPos.Indent3 = 248;
+            this.paramOSDMenuPos.Location = new global::System.Drawing.Point(2, 73);
+            this.paramOSDMenuPos.Name = "paramOSDMenuPos";
+            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_MENU_POSITION;
+            this.paramOSDMenuPos.Size = new global::System.Drawing.Size(275, 32);
+            this.paramOSDMenuPos.TabIndex = 0;
+            this.paramOSDMenuPos.ValueEnum = 0;
+            // 
+            // paramOSDLanguage
+            // 
+            this.paramOSDLanguage.Caption = "Language";
+            this.paramOSDLanguage.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramOSDLanguage.Indent1 = 12;
+            this.paramOSDLanguage.Indent2 = 130;
+            this.paramOSDLanguage.Indent3 = 248;
+            this.paramOSDLanguage.Location = new global::System.Drawing.Point(2, 41);
+            this.paramOSDLanguage.Name = "paramOSDLanguage";
+            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_LANGUAGE;
+            this.paramOSDLanguage.Size = new global::System.Drawing.Size(275, 32);
+            this.paramOSDLanguage.TabIndex = 4;
+            this.paramOSDLanguage.ValueEnum = 0;
+            // 
+            // headingOSDSetup
+            // 
+            this.headingOSDSetup.BackColor = global::System.Drawing.Color.Transparent;
+            this.headingOSDSetup.Caption = "OSD Settings";
+            this.headingOSDSetup.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingOSDSetup.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingOSDSetup.Image = ((global::System.Drawing.Image)(resources.GetObject("headingOSDSetup.Image")));
+            this.headingOSDSetup.Indent1 = 3;
+            this.headingOSDSetup.Indent2 = 0;
+            this.headingOSDSetup.Location = new global::System.Drawing.Point(2, 9);
+            this.headingOSDSetup.Name = "headingOSDSetup";
+            this.headingOSDSetup.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingOSDSetup.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingOSDSetup.Size = new global::System.Drawing.Size(275, 32);
+            this.headingOSDSetup.TabIndex = 0;
+            this.headingOSDSetup.TabStop = false;
+            this.headingOSDSetup.ValueEnum = 0;
+            // 
+            // taskPaneSetup
+            // 
+            this.taskPaneSetup.Controls.Add(this.groupSetup);
+            this.taskPaneSetup.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.taskPaneSetup.Location = new global::System.Drawing.Point(0, 0);
+            this.taskPaneSetup.Name = "taskPaneSetup";
+            this.taskPaneSetup.Size = new global::System.Drawing.Size(279, 822);
+            this.taskPaneSetup.TabIndex = 10;
+            // 
+            // groupSetup
+            // 
+            this.groupSetup.AutoScroll = true;
+            this.groupSetup.Controls.Add(this.linkEdidMode);
+            this.groupSetup.Controls.Add(this.linkPicMuteSettings);
+            this.groupSetup.Controls.Add(this.linkHotkey);
+            this.groupSetup.Controls.Add(this.linkClockSetup);
+            this.groupSetup.Controls.Add(this.linkPowerSetup);
+            this.groupSetup.Controls.Add(this.linkSetupInfrared);
+            this.groupSetup.Controls.Add(this.linkSetupMemoryPresets);
+            this.groupSetup.Controls.Add(this.linkSetupOSD);
+            this.groupSetup.Controls.Add(this.linkSetupNetwork);
+            this.groupSetup.Controls.Add(this.linkSetupVGA);
+            this.groupSetup.Controls.Add(this.headingSetupFurther);
+            this.groupSetup.Controls.Add(this.buttonResetDefaults);
+            this.groupSetup.Controls.Add(this.headingFactoryDefaults);
+            this.groupSetup.Controls.Add(this.paramOutputFramerate);
+            this.groupSetup.Controls.Add(this.paramSmearReduction);
+            this.groupSetup.Controls.Add(this.paramKeyBacklight);
+            this.groupSetup.Controls.Add(this.paramInstantStartup);
+            this.groupSetup.Controls.Add(this.paramStartupLogo);
+            this.groupSetup.Controls.Add(this.paramAutoSourceInput);
+            this.groupSetup.Controls.Add(this.paramStandbyPeriod);
+            this.groupSetup.Controls.Add(this.paramStandbyPowerSetup);
+            this.groupSetup.Controls.Add(this.paramHighAltitude);
+            this.groupSetup.Controls.Add(this.paramScreenSetting);
+            this.groupSetup.Controls.Add(this.paramBlankScreen);
+            this.groupSetup.Controls.Add(this.paramTrigger2);
+            this.groupSetup.Controls.Add(this.paramTrigger1);
+            this.groupSetup.Controls.Add(this.paramSetupOrientation);
+            this.groupSetup.Controls.Add(this.headingSetupConfig);
+            this.groupSetup.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.groupSetup.Location = new global::System.Drawing.Point(0, 0);
+            this.groupSetup.Name = "groupSetup";
+            this.groupSetup.Padding = new global::System.Windows.Forms.Padding(2, 9, 2, 2);
+            this.groupSetup.Size = new global::System.Drawing.Size(279, 822);
+            this.groupSetup.TabIndex = 0;
+            // 
+            // linkEdidMode
+            // 
+            this.linkEdidMode.Caption = "EDID Mode";
+            this.linkEdidMode.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkEdidMode.Image = global::DRATEREX.Projector.Properties.Resources.monitor_16x16;
+            this.linkEdidMode.Indent1 = 15;
+            this.linkEdidMode.Indent2 = 0;
+            this.linkEdidMode.Location = new global::System.Drawing.Point(2, 753);
+            this.linkEdidMode.Name = "linkEdidMode";
+            this.linkEdidMode.Size = new global::System.Drawing.Size(275, 22);
+            this.linkEdidMode.TabIndex = 30;
+            this.linkEdidMode.ValueEnum = 0;
+            this.linkEdidMode.Clicked += new global::System.EventHandler(this.linkSetuplinkEdidModeSetup_Clicked);
+            // 
+            // linkPicMuteSettings
+            // 
+            this.linkPicMuteSettings.Caption = "Pic Mute Setting";
+            this.linkPicMuteSettings.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkPicMuteSettings.Image = global::DRATEREX.Projector.Properties.Resources.lens;
+            this.linkPicMuteSettings.Indent1 = 15;
+            this.linkPicMuteSettings.Indent2 = 0;
+            this.linkPicMuteSettings.Location = new global::System.Drawing.Point(2, 731);
+            this.linkPicMuteSettings.Name = "linkPicMuteSettings";
+            this.linkPicMuteSettings.Size = new global::System.Drawing.Size(275, 22);
+            this.linkPicMuteSettings.TabIndex = 30;
+            this.linkPicMuteSettings.ValueEnum = 0;
+            this.linkPicMuteSettings.Clicked += new global::System.EventHandler(this.linkSetupPicMuteSettingsSetup_Clicked);
+            // 
+            // linkHotkey
+            // 
+            this.linkHotkey.Caption = "Hotkey Setup";
+            this.linkHotkey.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkHotkey.Image = global::DRATEREX.Projector.Properties.Resources.flame_16_x_16;
+            this.linkHotkey.Indent1 = 15;
+            this.linkHotkey.Indent2 = 0;
+            this.linkHotkey.Location = new global::System.Drawing.Point(2, 709);
+            this.linkHotkey.Name = "linkHotkey";
+            this.linkHotkey.Size = new global::System.Drawing.Size(275, 22);
+            this.linkHotkey.TabIndex = 30;
+            this.linkHotkey.ValueEnum = 0;
+            this.linkHotkey.Clicked += new global::System.EventHandler(this.linkSetupHotkeySetup_Clicked);
+            // 
+            // linkClockSetup
+            // 
+            this.linkClockSetup.Caption = "Clock Setup";
+            this.linkClockSetup.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkClockSetup.Image = ((global::System.Drawing.Image)(resources.GetObject("linkClockSetup.Image")));
+            this.linkClockSetup.Indent1 = 15;
+            this.linkClockSetup.Indent2 = 0;
+            this.linkClockSetup.Location = new global::System.Drawing.Point(2, 687);
+            this.linkClockSetup.Name = "linkClockSetup";
+            this.linkClockSetup.Size = new global::System.Drawing.Size(275, 22);
+            this.linkClockSetup.TabIndex = 30;
+            this.linkClockSetup.ValueEnum = 0;
+            this.linkClockSetup.Clicked += new global::System.EventHandler(this.linkSetupClockSetup_Clicked);
+            // 
+            // linkPowerSetup
+            // 
+            this.linkPowerSetup.Caption = "Power Setup";
+            this.linkPowerSetup.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkPowerSetup.Image = ((global::System.Drawing.Image)(resources.GetObject("linkPowerSetup.Image")));
+            this.linkPowerSetup.Indent1 = 15;
+            this.linkPowerSetup.Indent2 = 0;
+            this.linkPowerSetup.Location = new global::System.Drawing.Point(2, 665);
+            this.linkPowerSetup.Name = "linkPowerSetup";
+            this.linkPowerSetup.Size = new global::System.Drawing.Size(275, 22);
+            this.linkPowerSetup.TabIndex = 29;
+            this.linkPowerSetup.ValueEnum = 0;
+            this.linkPowerSetup.Clicked += new global::System.EventHandler(this.linkSetupPowerSetup_Clicked);
+            // 
+            // linkSetupInfrared
+            // 
+            this.linkSetupInfrared.Caption = "Infrared Setup";
+            this.linkSetupInfrared.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkSetupInfrared.Image = ((global::System.Drawing.Image)(resources.GetObject("linkSetupInfrared.Image")));
+            this.linkSetupInfrared.Indent1 = 15;
+            this.linkSetupInfrared.Indent2 = 0;
+            this.linkSetupInfrared.Location = new global::System.Drawing.Point(2, 643);
+            this.linkSetupInfrared.Name = "linkSetupInfrared";
+            this.linkSetupInfrared.Size = new global::System.Drawing.Size(275, 22);
+            this.linkSetupInfrared.TabIndex = 28;
+            this.linkSetupInfrared.ValueEnum = 0;
+            this.linkSetupInfrared.Clicked += new global::System.EventHandler(this.linkSetupInfrared_Clicked);
+            // 
+            // linkSetupMemoryPresets
+            // 
+            this.linkSetupMemoryPresets.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkSetupMemoryPresets.Caption = "Memory Presets Setup";
+            this.linkSetupMemoryPresets.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkSetupMemoryPresets.Image = ((global::System.Drawing.Image)(resources.GetObject("linkSetupMemoryPresets.Image")));
+            this.linkSetupMemoryPresets.Indent1 = 15;
+            this.linkSetupMemoryPresets.Indent2 = 0;
+            this.linkSetupMemoryPresets.Location = new global::System.Drawing.Point(2, 621);
+            this.linkSetupMemoryPresets.Name = "linkSetupMemoryPresets";
+            this.linkSetupMemoryPresets.Size = new global::System.Drawing.Size(275, 22);
+            this.linkSetupMemoryPresets.TabIndex = 25;
+            this.linkSetupMemoryPresets.ValueEnum = 0;
+            this.linkSetupMemoryPresets.Clicked += new global::System.EventHandler(this.linkSetupMemoryPresets_Clicked);
+            // 
+            // linkSetupOSD
+            // 
+            this.linkSetupOSD.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkSetupOSD.Caption = "On Screen Display Setup";
+            this.linkSetupOSD.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkSetupOSD.Image = ((global::System.Drawing.Image)(resources.GetObject("linkSetupOSD.Image")));
+            this.linkSetupOSD.Indent1 = 15;
+            this.linkSetupOSD.Indent2 = 0;
+            this.linkSetupOSD.Location = new global::System.Drawing.Point(2, 599);
+            this.linkSetupOSD.Name = "linkSetupOSD";
+            this.linkSetupOSD.Size = new global::System.Drawing.Size(275, 22);
+            this.linkSetupOSD.TabIndex = 24;
+            this.linkSetupOSD.ValueEnum = 0;
+            this.linkSetupOSD.Clicked += new global::System.EventHandler(this.linkSetupOSD_Clicked);
+            // 
+            // linkSetupNetwork
+            // 
+            this.linkSetupNetwork.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkSetupNetwork.Caption = "Network Setup";
+            this.linkSetupNetwork.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkSetupNetwork.Image = ((global::System.Drawing.Image)(resources.GetObject("linkSetupNetwork.Image")));
+            this.linkSetupNetwork.Indent1 = 15;
+            this.linkSetupNetwork.Indent2 = 0;
+            this.linkSetupNetwork.Location = new global::System.Drawing.Point(2, 577);
+            this.linkSetupNetwork.Name = "linkSetupNetwork";
+            this.linkSetupNetwork.Size = new global::System.Drawing.Size(275, 22);
+            this.linkSetupNetwork.TabIndex = 9;
+            this.linkSetupNetwork.ValueEnum = 0;
+            this.linkSetupNetwork.Clicked += new global::System.EventHandler(this.linkSetupNetwork_Clicked);
+            // 
+            // linkSetupVGA
+            // 
+            this.linkSetupVGA.BackColor = global::System.Drawing.Color.Transparent;
+            this.linkSetupVGA.Caption = "VGA Setup";
+            this.linkSetupVGA.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.linkSetupVGA.Image = ((global::System.Drawing.Image)(resources.GetObject("linkSetupVGA.Image")));
+            this.linkSetupVGA.Indent1 = 15;
+            this.linkSetupVGA.Indent2 = 0;
+            this.linkSetupVGA.Location = new global::System.Drawing.Point(2, 555);
+            this.linkSetupVGA.Name = "linkSetupVGA";
+            this.linkSetupVGA.Size = new global::System.Drawing.Size(275, 22);
+            this.linkSetupVGA.TabIndex = 5;
+            this.linkSetupVGA.ValueEnum = 0;
+            this.linkSetupVGA.Visible = false;
+            this.linkSetupVGA.Clicked += new global::System.EventHandler(this.linkSetupVGA_Clicked);
+            // 
+            // headingSetupFurther
+            // 
+            this.headingSetupFurther.BackColor = global::System.Drawing.Color.Transparent;
+            this.headingSetupFurther.Caption = "Further Setup";
+            this.headingSetupFurther.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingSetupFurther.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingSetupFurther.Image = ((global::System.Drawing.Image)(resources.GetObject("headingSetupFurther.Image")));
+            this.headingSetupFurther.Indent1 = 3;
+            this.headingSetupFurther.Indent2 = 0;
+            this.headingSetupFurther.Location = new global::System.Drawing.Point(2, 523);
+            this.headingSetupFurther.Name = "headingSetupFurther";
+            this.headingSetupFurther.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingSetupFurther.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingSetupFurther.Size = new global::System.Drawing.Size(275, 32);
+            this.headingSetupFurther.TabIndex = 3;
+            this.headingSetupFurther.TabStop = false;
+            this.headingSetupFurther.ValueEnum = 0;
+            // 
+            // buttonResetDefaults
+            // 
+            this.buttonResetDefaults.BackColor = global::System.Drawing.Color.Transparent;
+            this.buttonResetDefaults.ButtonAlignment = global::System.Windows.Forms.HorizontalAlignment.Left;
+            this.buttonResetDefaults.ButtonWidth = 90;
+            this.buttonResetDefaults.Caption = "Reset Defaults";
+            this.buttonResetDefaults.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.buttonResetDefaults.Indent1 = 17;
+            this.buttonResetDefaults.Indent2 = 0;
+            this.buttonResetDefaults.Location = new global::System.Drawing.Point(2, 477);
+            this.buttonResetDefaults.Name = "buttonResetDefaults";
+            this.buttonResetDefaults.Size = new global::System.Drawing.Size(275, 46);
+            this.buttonResetDefaults.TabIndex = 8;
+            this.buttonResetDefaults.ValueEnum = 0;
+            this.buttonResetDefaults.Clicked += new global::System.EventHandler(this.buttonResetDefaults_Clicked);
+            // 
+            // headingFactoryDefaults
+            // 
+            this.headingFactoryDefaults.BackColor = global::System.Drawing.Color.Transparent;
+            this.headingFactoryDefaults.Caption = "Factory Defaults";
+            this.headingFactoryDefaults.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headingFactoryDefaults.Font = new global::System.Drawing.Font("Segoe UI Semibold", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingFactoryDefaults.Image = ((global::System.Drawing.Image)(resources.GetObject("headingFactoryDefaults.Image")));
+            this.headingFactoryDefaults.Indent1 = 3;
+            this.headingFactoryDefaults.Indent2 = 0;
+            this.headingFactoryDefaults.Location = new global::System.Drawing.Point(2, 445);
+            this.headingFactoryDefaults.Name = "headingFactoryDefaults";
+            this.headingFactoryDefaults.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
+            this.headingFactoryDefaults.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
+            this.headingFactoryDefaults.Size = new global::System.Drawing.Size(275, 32);
+            this.headingFactoryDefaults.TabIndex = 7;
+            this.headingFactoryDefaults.ValueEnum = 0;
+            // 
+            // paramOutputFramerate
+            // 
+            this.paramOutputFramerate.Caption = "Output Framerate";
+            this.paramOutputFramerate.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramOutputFramerate.Indent1 = 12;
+            this.paramOutputFramerate.Indent2 = 118;
+            this.paramOutputFramerate.Indent3 = 248;
+            this.paramOutputFramerate.Location = new global::System.Drawing.Point(2, 419);
+            this.paramOutputFramerate.Name = "paramOutputFramerate";
+            this.paramOutputFramerate.Parameter = DRATEREX.Tools.ProjectorCommand.OUTPUT_FRAMERATE;
+            this.paramOutputFramerate.Size = new global::System.Drawing.Size(275, 26);
+            this.paramOutputFramerate.TabIndex = 12;
+            this.paramOutputFramerate.ValueEnum = 0;
+            // 
+            // paramSmearReduction
+            // 
+            this.paramSmearReduction.Caption = "Smear Reduction";
+            this.paramSmearReduction.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramSmearReduction.Indent1 = 12;
+            this.paramSmearReduction.Indent2 = 118;
+            this.paramSmearReduction.Indent3 = 248;
+            this.paramSmearReduction.Location = new global::System.Drawing.Point(2, 393);
+            this.paramSmearReduction.Name = "paramSmearReduction";
+            this.paramSmearReduction.Parameter = DRATEREX.Tools.ProjectorCommand.SMEAR_REDUCTION;
+            this.paramSmearReduction.Size = new global::System.Drawing.Size(275, 26);
+            this.paramSmearReduction.TabIndex = 12;
+            this.paramSmearReduction.ValueEnum = 0;
+            // 
+            // paramKeyBacklight
+            // 
+            this.paramKeyBacklight.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramKeyBacklight.Caption = "Key Backlight";
+            this.paramKeyBacklight.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramKeyBacklight.Indent1 = 17;
+            this.paramKeyBacklight.Indent2 = 0;
+            this.paramKeyBacklight.Location = new global::System.Drawing.Point(2, 361);
+            this.paramKeyBacklight.Name = "paramKeyBacklight";
+            this.paramKeyBacklight.Parameter = DRATEREX.Tools.ProjectorCommand.KEY_BACKLIGHT;
+            this.paramKeyBacklight.Size = new global::System.Drawing.Size(275, 32);
+            this.paramKeyBacklight.TabIndex = 33;
+            this.paramKeyBacklight.ValueEnum = 0;
+            // 
+            // paramInstantStartup
+            // 
+            this.paramInstantStartup.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramInstantStartup.Caption = "Instant Startup";
+            this.paramInstantStartup.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramInstantStartup.Indent1 = 17;
+            this.paramInstantStartup.Indent2 = 0;
+            this.paramInstantStartup.Location = new global::System.Drawing.Point(2, 329);
+            this.paramInstantStartup.Name = "paramInstantStartup";
+            this.paramInstantStartup.Parameter = DRATEREX.Tools.ProjectorCommand.INSTANT_STARTUP;
+            this.paramInstantStartup.Size = new global::System.Drawing.Size(275, 32);
+            this.paramInstantStartup.TabIndex = 33;
+            this.paramInstantStartup.ValueEnum = 0;
+            // 
+            // paramStartupLogo
+            // 
+            this.paramStartupLogo.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramStartupLogo.Caption = "Startup Logo";
+            this.paramStartupLogo.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramStartupLogo.Indent1 = 12;
+            this.paramStartupLogo.Indent2 = 118;
+            this.paramStartupLogo.Indent3 = 248;
+            this.paramStartupLogo.Location = new global::System.Drawing.Point(2, 297);
+            this.paramStartupLogo.Name = "paramStartupLogo";
+            this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.STARTUP_LOGO;
+            this.paramStartupLogo.Size = new global::System.Drawing.Size(275, 32);
+            this.paramStartupLogo.TabIndex = 14;
+            this.paramStartupLogo.ValueEnum = 0;
+            // 
+            // paramAutoSourceInput
+            // 
+            this.paramAutoSourceInput.BackColor = global::System.Drawing.Color.Transparent;
+            this.paramAutoSourceInput.Caption = "Auto Source Input";
+            this.paramAutoSourceInput.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramAutoSourceInput.Indent1 = 17;
+            this.paramAutoSourceInput.Indent2 = 0;
+            this.paramAutoSourceInput.Location = new global::System.Drawing.Point(2, 271);
+            this.paramAutoSourceInput.Name = "paramAutoSourceInput";
+            this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.AUTO_SOURCE_INPUT;
+            this.paramAutoSourceInput.Size = new global::System.Drawing.Size(275, 26);
+            this.paramAutoSourceInput.TabIndex = 15;
+            this.paramAutoSourceInput.ValueEnum = 0;
+            // 
+            // paramStandbyPeriod
+            // 
+            this.paramStandbyPeriod.Caption = "Standby Period";
+            this.paramStandbyPeriod.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramStandbyPeriod.Indent1 = 12;
+            this.paramStandbyPeriod.Indent2 = 118;
+            this.paramStandbyPeriod.Indent3 = 248;
+            this.paramStandbyPeriod.Location = new global::System.Drawing.Point(2, 237);
+            this.paramStandbyPeriod.Name = "paramStandbyPeriod";
+            this.paramStandbyPeriod.Parameter = DRATEREX.Tools.ProjectorCommand.STANDBY_PERIOD;
+            this.paramStandbyPeriod.Size = new global::System.Drawing.Size(275, 34);
+            this.paramStandbyPeriod.TabIndex = 34;
+            this.paramStandbyPeriod.ValueEnum = 0;
+            // 
+            // paramStandbyPowerSetup
+            // 
+            this.paramStandbyPowerSetup.Caption = "Standby Power";
+            this.paramStandbyPowerSetup.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramStandbyPowerSetup.Indent1 = 12;
+            this.paramStandbyPowerSetup.Indent2 = 118;
+            this.paramStandbyPowerSetup.Indent3 = 248;
+            this.paramStandbyPowerSetup.Location = new global::System.Drawing.Point(2, 209);
+            this.paramStandbyPowerSetup.Name = "paramStandbyPowerSetup";
+            this.paramStandbyPowerSetup.Parameter = DRATEREX.Tools.ProjectorCommand.STANDBY_POWER;
+            this.paramStandbyPowerSetup.Size = new global::System.Drawing.Size(275, 28);
+            this.paramStandbyPowerSetup.TabIndex = 32;
+            this.paramStandbyPowerSetup.ValueEnum = 0;
+            // 
+            // paramHighAltitude
+            // 
+            this.paramHighAltitude.Caption = "High Altitude";
+            this.paramHighAltitude.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.paramHighAltitude.Indent1 = 12;
+            this.paramHighAltitude.Indent2 = 118;
+            this.paramHighAltitude.Indent3 = 248;
+            this.paramHighAltitude.Location = new global::System.Drawing.Point(2, 181);
+            this.paramHighAltitude.Name = "paramHighAltitude";
+            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HIGH_ALTITUDE;
+        }
+    }
+}

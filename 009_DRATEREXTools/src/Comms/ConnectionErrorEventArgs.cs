@@ -1,0 +1,7 @@
+namespace DRATEREX.Tools.Comms
+{
+    /// <summary>
+    /// Handler for connection errors.
+    /// </summary>
+    public delegate void ConnectionErrorEventHandler(object sender, ConnectionErrorEventArgs e);
+}

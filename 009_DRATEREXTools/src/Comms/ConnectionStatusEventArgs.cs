@@ -1,0 +1,7 @@
+namespace DRATEREX.Tools.Comms
+{
+    /// <summary>
+    /// Handler for connection status changes.
+    /// </summary>
+    public delegate void ConnectionStatusEventHandler(object sender, ConnectionStatusEventArgs e);
+}

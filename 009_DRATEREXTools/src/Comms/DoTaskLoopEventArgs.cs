@@ -1,0 +1,10 @@
+using System;
+
+namespace DRATEREX.Tools.Comms
+{
+    /// <summary>
+    /// Uses plain EventArgs, so no data is passed.
+    /// </summary>
+    public delegate void DoTaskLoopEventHandler(object sender, EventArgs e);
+    
+}

@@ -1,0 +1,19 @@
+namespace DRATEREX.Tools
+{
+// ReSharper disable InconsistentNaming
+    public enum ResFormat
+    {
+        /// <summary>
+        /// Values are implicit and start at 0. Inserting or reordering members shifts every later
+        /// number.
+        /// </summary>
+        ICHIPS,
+        DELTA_ICHIPS,
+        DELTA_FPGA_SINGLE_RES_4064,
+        DELTA_FPGA_SINGLE_RES_2760,
+        DELTA_FPGA_DUAL_RES,
+        DELTA_WUXGA_ONLY,
+        DELTA_DUAL_RES_WUXGA
+    }
+
+}

@@ -1,0 +1,12 @@
+namespace DRATEREX.Tools
+{
+    /// <summary>
+    /// Implicit values, so External is 0 and the default.
+    /// </summary>
+    public enum SyncRef3D
+    {
+        External,
+        Internal
+    }
+
+}

@@ -1,0 +1,29 @@
+using DRATEREX.Tools.Comms;
+using DRATEREX.Tools.Extension;
+using DRATEREX.Tools.Messages;
+using DRATEREX.Tools.Projector;
+using Newtonsoft.Json.Linq;
+
+namespace DRATEREX.Tools.Warp
+{
+    /// <summary>
+    ///     Represents a projector performing Omnitek warping.
+    /// </summary>
+    public interface IDPOmnitekWarpProjector : IWarpProjector
+    {
+        /// <summary>
+        ///     The warping format.
+        /// </summary>
+        ResFormat DPWarpType { get; }
+
+        /// <summary>
+        ///     The LAN IP address.
+        /// </summary>
+        string LanIP { get; set; }
+
+        /// <summary>
+        ///     The LAN subnet.
+        /// </summary>
+        string LanSubnet { get; set; }
+    }
+}

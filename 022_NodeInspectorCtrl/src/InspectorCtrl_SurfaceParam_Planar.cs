@@ -1,0 +1,13 @@
+namespace NodeInspectorCtrl
+{
+    using System.Windows;
+
+    public class InspectorCtrl_SurfaceParam_Planar : InspectorCtrl_Base
+    {
+        static InspectorCtrl_SurfaceParam_Planar()
+        {
+            // Makes WPF look up the default style by this type, not by InspectorCtrl_Base.
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(InspectorCtrl_SurfaceParam_Planar), new FrameworkPropertyMetadata(typeof(InspectorCtrl_SurfaceParam_Planar)));
+        }
+    }
+}

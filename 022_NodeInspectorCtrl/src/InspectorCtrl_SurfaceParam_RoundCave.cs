@@ -1,0 +1,14 @@
+namespace NodeInspectorCtrl
+{
+    using System.Windows;
+
+    public class InspectorCtrl_SurfaceParam_RoundCave : InspectorCtrl_Base
+    {
+        static InspectorCtrl_SurfaceParam_RoundCave()
+        {
+            // Keys the default style to this type, so it does not inherit InspectorCtrl_Base's
+            // look.
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(InspectorCtrl_SurfaceParam_RoundCave), new FrameworkPropertyMetadata(typeof(InspectorCtrl_SurfaceParam_RoundCave)));
+        }
+    }
+}
