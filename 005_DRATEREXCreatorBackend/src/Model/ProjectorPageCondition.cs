@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GalaSoft.MvvmLight;
-using DRATEREX.Creator.Backend.Type.General;
 using DRATEREX.Creator.Backend.Type.ParameterControl;
 
 namespace DRATEREX.Creator.Backend.Model

@@ -20,7 +20,7 @@ namespace DRATEREX.Creator.Backend.Service
      * projector OSD).
      */
 
-    public class JavaScriptService
+    public static class JavaScriptService
     {
         public static bool Export(string folder, string guid)
         {
@@ -68,7 +68,7 @@ namespace DRATEREX.Creator.Backend.Service
         /// "{name}Vals" keys written by ExportCustomTypes, because the main file looks up lists by
         /// the same call.
         /// </summary>
-        public static string ToJavaScriptName(string name, bool isClass)
+        public static string ToJavaScriptName(this string name, bool isClass)
         {
             // Use invariant culture as the name may be represented as a variable.
             string jsString = new CultureInfo("en-US", false).TextInfo.ToTitleCase(name).Replace(" ", "");
@@ -81,7 +81,7 @@ namespace DRATEREX.Creator.Backend.Service
             return jsString;
         }
 
-        public static string ToJavaScriptUnderscoreFormat(string name)
+        public static string ToJavaScriptUnderscoreFormat(this string name)
         {
             if (!string.IsNullOrEmpty(name))
             {

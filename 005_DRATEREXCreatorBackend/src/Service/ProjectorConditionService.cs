@@ -87,14 +87,14 @@ namespace DRATEREX.Creator.Backend.Service
                 // remove the last empty item
                 var projectorCondition = viewModel.ProjectorConditions.Last();
                 // The last row is dropped only when every field still holds its default, with
-                // Availability at ALL and both enum fields at NOT_SET. A row with any field
+                // Availability at ALL, the type at NONE and the comparison at EQUAL. A row with any field
                 // changed is kept and validated.
                 if (string.IsNullOrEmpty(projectorCondition.Name) &&
                     projectorCondition.TargetParameter == null &&
                     projectorCondition.ConditionParameter == null &&
-                    projectorCondition.ConditionType == ConditionType.NOT_SET &&
+                    projectorCondition.ConditionType == Type.Projector.ProjectorConditionType.NONE &&
                     string.IsNullOrEmpty(projectorCondition.ConditionData) &&
-                    projectorCondition.ConditionCompareType == ConditionCompareType.NOT_SET &&
+                    projectorCondition.ConditionCompareType == Type.Projector.ProjectorConditionCompareType.EQUAL &&
                     projectorCondition.Availability == ControlTarget.ALL)
                 {
                     viewModel.ProjectorConditions.Remove(projectorCondition);

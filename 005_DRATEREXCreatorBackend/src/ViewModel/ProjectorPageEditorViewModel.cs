@@ -1,6 +1,5 @@
 using DRATEREX.Creator.Backend.Model;
 using DRATEREX.Creator.Backend.Service;
-using DRATEREX.Creator.Backend.Type.Parameter;
 using DRATEREX.Creator.Backend.Type.ParameterControl;
 using DRATEREX.Creator.Backend.Type.Projector;
 using DRATEREX.Creator.Backend.Type.View;

@@ -1,4 +1,3 @@
-using DRATEREX.Creator.Backend.Model.Data;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

@@ -45,6 +45,8 @@ namespace DRATEREX.Creator.Backend.Type.ParameterControl
         /// in code.
         /// </summary>
         [Description("PDF Document")]
-        PDF_DOCUMENT
+        PDF_DOCUMENT,
+
+        SELF_MADE = LINK
     }
 }

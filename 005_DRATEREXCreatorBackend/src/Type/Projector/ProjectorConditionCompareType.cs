@@ -13,6 +13,8 @@ namespace DRATEREX.Creator.Backend.Type.Projector
         EQUAL,
 
         [Description("Not equal")]
-        NOT_EQUAL
+        NOT_EQUAL,
+
+        EQUALS = EQUAL
     }
 }

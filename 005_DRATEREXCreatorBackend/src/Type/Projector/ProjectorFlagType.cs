@@ -50,6 +50,8 @@ namespace DRATEREX.Creator.Backend.Type.Projector
         STATIC,
 
         [Description("Write only")]
-        WRITE_ONLY
+        WRITE_ONLY,
+
+        UNKNOWN = UNSPECIFIED
     }
 }

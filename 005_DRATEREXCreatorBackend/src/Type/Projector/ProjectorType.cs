@@ -25,6 +25,8 @@ namespace DRATEREX.Creator.Backend.Type.Projector
         LED,
 
         [Description("Head")]
-        HEAD
+        HEAD,
+
+        UNDEFINED = UNSPECIFIED
     }
 }

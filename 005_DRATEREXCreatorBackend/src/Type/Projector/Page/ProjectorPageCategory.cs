@@ -67,6 +67,8 @@ namespace DRATEREX.Creator.Backend.Type.Projector.Page
         /// Setup page
         /// </summary>
         [Description("Setup")]
-        SETUP
+        SETUP,
+
+        UNKNOWN = NONE
     }
 }
