@@ -9,7 +9,11 @@ namespace CommonHelper_UI
    public enum CommonState
    {  Err = -1,
       No =  0,
-      Yes = 1
+      Yes = 1,
+      Ok = Yes,
+      OK = Yes,
+      Sucess = Yes,
+      Error = Err
    }
 
 

@@ -10,7 +10,12 @@ public enum ViewAnimationTyp
    Scale_Pos,
    Pos,
    Test_Active,   //-- Test method involvement
-   Undef
+   Undef,
+   Stop,
+   ScaleToFocusPos = Scale,
+   ToFocusPos = Scale_Pos,
+   FocusPosOnly = Pos,
+   SetToValue = Scale_Pos
 }
 
 public enum QueuedViewAnimationTyp

@@ -63,6 +63,14 @@ namespace CommonHelper_UI
       Translate            = 2,  /* Translating a single node or a group of nodes */
       Translate_Child      = 3,  /* Translating a child node or a group of child nodes */
       Select_Rect          = 4,  /* selecting area */
+      DownAction           = Prepare,
+      EditProp             = Prepare,
+      Select               = Prepare,
+      SingleSelect         = Prepare,
+      Move                 = Translate,
+      Scroll               = Translate,
+      Drag                 = Translate,
+      DragProp             = Translate,
    }//- Reduced ActionCode     -----------------------------------
 
 

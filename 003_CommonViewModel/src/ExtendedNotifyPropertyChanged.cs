@@ -210,7 +210,7 @@ namespace CommonViewModel
 
         #region Method (protected) ---------------------------------------
 
-        protected virtual void OnPropertyChanged(string propertyName, bool bRaiseDependedProperty = true)
+        protected virtual void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null, bool bRaiseDependedProperty = true)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
 
@@ -223,6 +223,26 @@ namespace CommonViewModel
         protected virtual void OnDependedPropertyChanged(string srcPropertyName)
         {
             DependedPropertyChanged?.Invoke(this, new DependedPropertyChangedEventArgs(srcPropertyName));
+        }
+
+        /// <summary>
+        /// Links this object's property dstPropertyName to srcPropertyName of srcObject: a change of the
+        /// source notifies (bSetDstProperty: also sets) the destination; bReflect writes destination changes
+        /// back to the source; bNotifyNow raises the destination's PropertyChanged at once.
+        /// </summary>
+        protected void RegisterDependedProperty(bool bNotifyNow, bool bSetDstProperty, bool bReflect, ExtendedNotifyPropertyChanged srcObject,
+                                                string srcPropertyName, string dstPropertyName, System.Windows.Data.IValueConverter valueConverter = null)
+        {
+            DependedParamPropertyIdentList.Add(new DependedParameterPropertyIdent(srcObject, srcPropertyName, dstPropertyName, bSetDstProperty, valueConverter));
+            srcObject.DependedPropertyChanged += NotifyDependedProperty;
+            if (bReflect)
+            {
+                DependedPropertyChanged += srcObject.ReflectDependedProperty;
+            }
+            if (bNotifyNow)
+            {
+                OnPropertyChanged(dstPropertyName, false);
+            }
         }
 
         /// <summary>

@@ -21,7 +21,9 @@ namespace CommonViewModel
         /// </summary>
         Invalidate_Measure = (1 << (int)ForceUpdateUITyp.Invalidate_Measure),
         Recenter_Fit = (1 << (int)ForceUpdateUITyp.Recenter_Fit),
-        All = Invalidate_Measure | Recenter_Fit
+        All = Invalidate_Measure | Recenter_Fit,
+        CorrectCurrentView = Invalidate_Measure,
+        AppropiateToDesign = Recenter_Fit
     };
 
     /// <summary>

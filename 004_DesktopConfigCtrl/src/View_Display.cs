@@ -14,6 +14,7 @@ namespace DesktopConfigCtrl
     using System.Windows.Media;
 
     using CommonHelper_UI;
+    using MouseAction = CommonHelper_UI.MouseAction;
 
     using CommonViewModel;
 

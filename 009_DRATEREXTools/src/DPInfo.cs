@@ -1,4 +1,3 @@
-using DRATEREX.Utils.Loggers;
 
 namespace DRATEREX.Tools
 {

@@ -65,6 +65,7 @@ namespace DRATEREX.Tools
         Default
     }
 
+#if false // built once in 007 Projector/Enums.cs (the fuller copy)
     /// <summary>
     /// Model Groups.
     /// </summary>
@@ -78,6 +79,7 @@ namespace DRATEREX.Tools
         Titan_Quad,
         None,
     }
+#endif
 
     /// <summary>
     /// Model Types.
@@ -298,6 +300,10 @@ namespace DRATEREX.Tools
         /// blocks.
         /// </summary>
         Generic = 0x9999,
+        TitanLaserWUXGA_2 = 0x0137,
+        InsightMLSHead = 0x1000,
+        InsightMLS4K3D360 = 0x1003,
+        InsightMLSSource = 0x2000,
     }
 
     /// <summary>

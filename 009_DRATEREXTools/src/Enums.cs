@@ -456,7 +456,8 @@ namespace DRATEREX.Tools
         Shutter = 46,
         Hotkey = 47,
         PicMuteSettings = 48,
-        Inventory = 49
+        Inventory = 49,
+        TestPattern = 50
     }
 
     public enum Direction

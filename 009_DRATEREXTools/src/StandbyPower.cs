@@ -1,4 +1,3 @@
-using DRATEREX.Tools.Extension;
 
 
 namespace DRATEREX.Tools

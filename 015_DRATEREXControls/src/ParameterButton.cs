@@ -10,7 +10,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Controls
 {
@@ -93,7 +93,7 @@ namespace DRATEREX.Controls
         /// Gets/Sets the parameter this ParameterButton displays
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public override ProjectorParameter Parameter
+        public override ProjectorCommand Parameter
         {
             // Assignments are discarded and the getter always returns 0. The base _parameter field
             // therefore stays 0, and the ParametersList setter never performs a lookup for this

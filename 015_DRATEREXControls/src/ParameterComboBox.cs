@@ -9,10 +9,12 @@
  * Indent2.
  */
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Controls
 {
@@ -33,6 +35,7 @@ namespace DRATEREX.Controls
         /// </summary>
         private bool _initDefaultValue;
         private int _indent3;
+        private List<KeyValuePair<int, string>> _dataSource;
         private IContainer components;
         private Label lblCaption;
         private ComboBox cboValues;
@@ -134,7 +137,9 @@ namespace DRATEREX.Controls
             // The items are rebuilt on every call, so repeated displays never duplicate entries.
             // If there are neither DisplayNames nor enumeration names, the list stays empty.
             cboValues.Items.Clear();
-            if (_displayNames != null)
+            if (_dataSource != null)
+                cboValues.Items.AddRange(_dataSource.Select(kv => (object)kv.Value).ToArray());
+            else if (_displayNames != null)
                 cboValues.Items.AddRange(_displayNames);
             else if (parameter.IsEnumerated)
                 cboValues.Items.AddRange(parameter.EnumNames);
@@ -174,6 +179,42 @@ namespace DRATEREX.Controls
         {
             set { _displayNames = value; }
             get { return _displayNames;  }
+        }
+
+        /// <summary>
+        /// Gets or sets the (key, name) entries listed instead of DisplayNames; RedrawList shows them.
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public List<KeyValuePair<int, string>> ComboBoxDataSource
+        {
+            set { _dataSource = value; }
+            get { return _dataSource; }
+        }
+
+        /// <summary>
+        /// Refills the list from ComboBoxDataSource, keeping the selected position where it still exists.
+        /// </summary>
+        public void RedrawList()
+        {
+            if (_dataSource == null) return;
+            int selected = cboValues.SelectedIndex;
+            EventsEnabled = false;
+            cboValues.BeginUpdate();
+            cboValues.Items.Clear();
+            cboValues.Items.AddRange(_dataSource.Select(kv => (object)kv.Value).ToArray());
+            cboValues.SelectedIndex = selected < cboValues.Items.Count ? selected : -1;
+            cboValues.EndUpdate();
+            EventsEnabled = true;
+        }
+
+        /// <summary>
+        /// Gets the key of the ComboBoxDataSource entry at a list position, or -1 when there is none.
+        /// </summary>
+        public int GetKeyFromDataSourceIndex(int index)
+        {
+            if (_dataSource == null || index < 0 || index >= _dataSource.Count) return -1;
+            return _dataSource[index].Key;
         }
 
         /// <summary>

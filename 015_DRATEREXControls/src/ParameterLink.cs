@@ -9,7 +9,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using DRATEREX.Projector;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Controls
 {
@@ -106,10 +106,10 @@ namespace DRATEREX.Controls
 		/// </summary>
 		[Browsable(false)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public override ProjectorParameter Parameter
+		public override ProjectorCommand Parameter
 		{
 			// A link holds no parameter: the getter returns 0 and sets are ignored.
-			get { return (ProjectorParameter)0; }
+			get { return (ProjectorCommand)0; }
 			set { }
 		}
 		/// <summary>

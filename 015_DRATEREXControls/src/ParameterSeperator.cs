@@ -7,7 +7,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using DRATEREX.Projector;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Controls
 {
@@ -57,11 +57,11 @@ namespace DRATEREX.Controls
         /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public override ProjectorParameter Parameter
+        public override ProjectorCommand Parameter
         {
             // No parameter is held: 0 is returned and sets are ignored, and the property is hidden
             // from the grid and from generated code.
-            get { return (ProjectorParameter)0; }
+            get { return (ProjectorCommand)0; }
             set { }
         }
         /// <summary>

@@ -9,7 +9,7 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
-using DRATEREX.Projector;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Controls
 {
@@ -20,6 +20,7 @@ namespace DRATEREX.Controls
 	{
 		private Label lblCaption;
 		private TextBox textBox;
+		private int _multiLineHeight = 20;
 
 		/// <summary> 
 		/// Required designer variable.
@@ -142,6 +143,39 @@ namespace DRATEREX.Controls
 
 		}
 		#endregion	// TextFont
+
+		#region MultiLine
+		/// <summary>
+		/// Gets / sets whether the box shows several lines, MultiLineHeight pixels high
+		/// </summary>
+		[Category("Behavior")]
+		[DefaultValue(false)]
+		public bool MultiLine
+		{
+			get {return textBox.Multiline;}
+			set
+			{
+				textBox.Multiline = value;
+				if (value)
+					textBox.Height = _multiLineHeight;
+			}
+		}
+
+		/// <summary>
+		/// Gets / sets the height of the box when MultiLine is set
+		/// </summary>
+		[Category("Layout")]
+		public int MultiLineHeight
+		{
+			get {return _multiLineHeight;}
+			set
+			{
+				_multiLineHeight = value;
+				if (textBox.Multiline)
+					textBox.Height = value;
+			}
+		}
+		#endregion	// MultiLine
 
 		#region Value
 		//////////////////////////////////////////////////////////////////////////////////

@@ -11,7 +11,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Controls
 {

@@ -7,6 +7,7 @@ using System.Windows.Media;
 using System.Windows.Media.Animation;
 using System.Windows.Ink;
 using CommonHelper_UI;
+using MouseAction = CommonHelper_UI.MouseAction;
 using System.Diagnostics;
 using W = System.Windows;
 using System.Windows.Media.Media3D;

@@ -9,6 +9,7 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Threading;
 using System;
+using PD_DisplayProtocolTyp = PDProxy.DisplayProtocolTyp;
 
 namespace NodeInspectorCtrl
 {
@@ -86,7 +87,7 @@ namespace NodeInspectorCtrl
 
             if ((nd_this = (this.DataContext as ViewModel_Node)) != null)
             {
-                ViewModel_NodeElement_Area nea_interface = nd_this.GetArea_ByTyp((int)PD_NodeElement_Typ.Nodeinterface);
+                ViewModel_NodeElement_Area nea_interface = nd_this.GetArea_ByTyp((int)PDProxy.ItemAreaTyp.Signal_Image_Input);
 
                 // Only the first sub-node of the interface area is checked; a null area skips the
                 // binding, but an area with no sub-nodes makes ElementAt throw.

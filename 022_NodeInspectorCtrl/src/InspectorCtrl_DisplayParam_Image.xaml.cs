@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Windows.Threading;
 using CommonViewModel;
 using Microsoft.Win32;
-using WPFCommonHelper;
 
 namespace NodeInspectorCtrl
 {

@@ -58,7 +58,7 @@ namespace NodeInspectorCtrl
                 if (oa != null)
                 {
                     Binding binding;
-                    ViewModel_NodeElement_Param param = node.GetParam_ByTyp(PDProxy.ParamTyp._Description);
+                    ViewModel_NodeElement_Param param = node.GetParam_ByTyp((int)PDProxy.ParamTyp._Description);
                     if (param != null)
                     {
                         binding = new Binding("Value");
@@ -76,7 +76,7 @@ namespace NodeInspectorCtrl
                 if (_OwnLink != null)
                 {
                     Binding binding;
-                    ViewModel_NodeElement_Param param = node.GetParam_ByTyp(PDProxy.ParamTyp._UsedRessources_First);
+                    ViewModel_NodeElement_Param param = node.GetParam_ByTyp((int)PDProxy.ParamTyp._UsedRessources_First);
                     if (param != null)
                     {
                         binding = new Binding("Value");
@@ -113,7 +113,7 @@ namespace NodeInspectorCtrl
                     // The name parameter is looked up separately from the resource; a link can
                     // carry a resource without a name, and then it falls back to "more...".
                     Run ob2 = _OwnLink.Inlines?.FirstInline as Run;
-                    param = node.GetParam_ByTyp(PDProxy.ParamTyp._UsedRessources_First_Name);
+                    param = node.GetParam_ByTyp((int)PDProxy.ParamTyp._UsedRessources_First_Name);
                     if (ob2 != null)
                     {
                         if (param != null)

@@ -2,7 +2,6 @@ using ProjectDesignViewModel;
 
 using PDProxy;
 
-using CommonHelper;
 using CommonViewModel;
 
 using System.Windows;
@@ -135,7 +134,7 @@ namespace NodeInspectorCtrl
                 // The type must be stored before SetBinding, because setting SrcText runs the
                 // coerce callback, which reads _tValue to decide on trimming.
                 _tValue = param.ValueTyp;
-                _tSemantic = param.SemanticTyp;
+                _tSemantic = (ParamTyp)param.SemanticTyp;
                 
                 // With no Source set, the path resolves against the DataContext, which is the
                 // parameter.
@@ -143,7 +142,7 @@ namespace NodeInspectorCtrl
                 binding.Mode = BindingMode.OneWay;
                 SetBinding(SrcTextProperty, binding);
 
-                _ValidationRule.Init(_tValue, param.SettingsFlag, param.ValueRangeInfo, _tSemantic);
+                _ValidationRule.Init(_tValue, (ParamSettingFlag)param.SettingsFlag, param.ValueRangeInfo, _tSemantic);
             }
             else
             {

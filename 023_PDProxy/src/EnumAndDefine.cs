@@ -94,7 +94,8 @@ namespace PDProxy
     {
         Native,
         NDI,
-        Undef
+        Undef,
+        Virtual = NDI
     };
 
     public enum DisplayTyp
@@ -204,7 +205,8 @@ namespace PDProxy
         Eyepoint_Pose,
         Canvas,
         Helper_Data,
-        Undef
+        Undef,
+        LocalDisplay = Desktop_Displays
     };
 
     public enum ItemClassTyp
@@ -257,7 +259,8 @@ namespace PDProxy
         Signal_Transceiver,
         Helper_Organisation,
         Helper_Data,
-        Undef
+        Undef,
+        TransferInterface = Signal_Transfer
     };
 
     public enum ItemTyp
@@ -284,7 +287,29 @@ namespace PDProxy
         Helper_Description,
         Network_Switch,
         Helper_Export,
-        Undef
+        Undef,
+        Node_Computer = Computer,
+        itMonitor = Display,
+        itVirtualScreen = Projector,
+        itNetworkSwitch = Network_Switch,
+        itEyePoint = Helper_Eye_Point,
+        itExportParam = Helper_Export,
+        itNetworkCable = Transfer_Network_Signal,
+        itTransferData = Transfer_Data_Signal,
+        itTransferImage = Transfer_Image_Signal,
+        itTransferLight = Transfer_Light_Signal,
+        itInterfaceDataIn = Interface_Data_Signal_In,
+        itInterfaceDataOut = Interface_Data_Signal_Out,
+        itInterfaceImageIn = Interface_Image_Signal_In,
+        itInterfaceImageOut = Interface_Image_Signal_Out,
+        itInterfaceLightIn = Interface_Light_Signal_In,
+        itInterfaceLightOut = Interface_Light_Signal_Out,
+        itInterfaceNetworkAdapter = Interface_Network,
+        DataStreamIn = Interface_Data_Signal_In,
+        DataStreamOut = Interface_Data_Signal_Out,
+        ImgSignalIn = Interface_Image_Signal_In,
+        ImgSignalOut = Interface_Image_Signal_Out,
+        NetworkAdapter = Interface_Network
     }
 
     public enum NativeWarpDisplayDimTyp
@@ -312,7 +337,20 @@ namespace PDProxy
         NetClient_Removed,
         NetClient_Changed,
         Area_Changed,
-        Undef
+        Undef,
+        ProjectDesignNew = Design_New,
+        ItemCreated = Item_Created,
+        ItemDestroyed = Item_Destroyed,
+        ParamGroupCreated = Paramgroup_Created,
+        ParamGroupDestroyed = Paramgroup_Destroyed,
+        ParamGroupChanged = Paramgroup_Changed,
+        ParamCreated = Param_Created,
+        ParamDestroyed = Param_Destroyed,
+        ParamChanged = Param_Changed,
+        NetClientAdded = NetClient_Added,
+        NetClientRemoved = NetClient_Removed,
+        NetClientChanged = NetClient_Changed,
+        AreaChanged = Area_Changed
 
     };
 
@@ -415,7 +453,22 @@ namespace PDProxy
         Export_MPCDI,
         Frustum_Special,
         Explicit_Calib_Apply,
-        Undef
+        Undef,
+        Text = Item_Text,
+        ClosedLayerMultiAdapter = Export_Exclude,
+        VCROS_DisplaySplit = Export_Display_Split,
+        VCROS_MappingSpecial = Export_Mapping_Special,
+        VCROS_SpecialContent = Export_Special,
+        VCROS_GridContent = Export_Grid,
+        VCROS_AddonContent = Export_Addon,
+        CVROS_DestinationList = Export_Destination,
+        CVROS_DestinationAddonList = Export_Destination_Addon,
+        CVROS_TransferChannels = Export_Transfer,
+        CVROS_TransferRemote = Export_Transfer_Remote,
+        AccelVCROS_AutoStart = Export_AutoStart,
+        AccelVCROS_SpecialAPI = Export_Special_API,
+        VCROS_MappingVCnt = Export_Mapping_VCnt,
+        MPCDI = Export_MPCDI
     };
     public enum ParamMetricTyp
     {
@@ -469,7 +522,15 @@ namespace PDProxy
         Mark_All = Mark_Changed,
         No_Mark_All = (Unspecific | Range_All | Interval_Open_All),
         All = (Unspecific | Range_All | Interval_Open_All | Mark_All),
-        No_Range_All = (Unspecific | Mark_Changed)
+        No_Range_All = (Unspecific | Mark_Changed),
+        none = None,
+        Set_No = None,
+        Set_MinFirst = Min,
+        Set_MaxLast = Max,
+        DefinedRange = Range_All,
+        BooleanRange = 64,
+        ConstRange = 128,
+        RangeAdapted = 256
     };
 
     public enum ParamSettingTyp
@@ -638,7 +699,31 @@ namespace PDProxy
         Native_Warp_Feature,
         OS_ID_String,
         Switch_Use,
-        Undef
+        Undef,
+        ReceipeName,
+        JobName,
+        RemoteClientIp,
+        RemoteClientDhcpStatic,
+        Normal = Unspecific,
+        undefined = Undef,
+        FileName = Filename,
+        IPaddress = Ip_Address,
+        FileDirectory = Destination_Path,
+        _Description = Text,
+        _UsedRessources_First = Link_Destination,
+        _UsedRessources_First_Name = Link_Description,
+        DesktopDisplay_Name = Name,
+        DesktopDisplay_Rows = Split_Rows,
+        DesktopDisplay_Cols = Split_Cols,
+        DesktopDisplay_Width = Px_Width,
+        DesktopDisplay_Height = Px_Height,
+        DesktopDisplay_PosX = Px_Pos_X,
+        DesktopDisplay_PosY = Px_Pos_Y,
+        DesktopDisplay_CustomDimType = Px_Dim_Custom_Typ,
+        DesktopDisplay_CustomWidth = Px_Width_Custom,
+        DesktopDisplay_CustomHeight = Px_Height_Custom,
+        DesktopDisplay_NativeWarp = Switch_Native_Warp,
+        DesktopDisplay_TesselationQ = NW_Tesselation_Quantum
     }
     public enum ParamValTyp
     {
@@ -658,7 +743,21 @@ namespace PDProxy
         Bool,
         Ptr_Char,
         Ptr_WChar,
-        Undef
+        Undef,
+        undefined = Undef,
+        SignedByte = I8,
+        SignedWord = I16,
+        SignedInt = I32,
+        SignedLong = I64,
+        UnsignedByte = UI8,
+        UnsignedWord = UI16,
+        UnsignedInt = UI32,
+        UnsignedLong = UI64,
+        Float = F32,
+        floating = F32,
+        Double = F64,
+        real = F64,
+        String = Ptr_WChar
     }
 
     /// <summary>
@@ -698,7 +797,8 @@ namespace PDProxy
         None = 0,
         In = 1,
         Out = 2,
-        All = (In | Out)
+        All = (In | Out),
+        sdOut = Out
     };
 
     public enum SignalDirectionTyp

@@ -8,7 +8,7 @@ namespace PDProxy
   public static class ParamGroupHlp
   {
     public static bool IsHidden(int f)
-    { return (0 != (f & (int)ParamGroupFlag.Hidden)); }
+    { return (0 != (f & (int)ParamGroupSettingFlag.Hidden)); }
 
     /// <summary>
     /// The group counts as enabled only when both bits of mask 24 (8 and 16) are clear.

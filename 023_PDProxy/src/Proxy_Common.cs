@@ -288,7 +288,7 @@ namespace PDProxy
     {
       _ID = -1;
       _tSemantic = (int)ParamTyp.Unspecific;
-      _fSettings = (int)ParamSettingsFlag.None;
+      _fSettings = (int)ParamSettingFlag.None;
 
       _LinkID = -1;
       _tValParam = ParamValTyp.Unspecific;
@@ -401,7 +401,7 @@ namespace PDProxy
     {
       _ID = -1;
       _tSemantic = (int)ParamTyp.Unspecific;
-      _fSettings = (int)ParamSettingsFlag.None;
+      _fSettings = (int)ParamSettingFlag.None;
 
       _LinkID = -1;
       _tValParam = ParamValTyp.Unspecific;
@@ -933,7 +933,7 @@ namespace PDProxy
     {
       _ID = -1;
       _tSemantic = (int)ParamTyp.Unspecific;
-      _fSettings = (int)ParamSettingsFlag.None;
+      _fSettings = (int)ParamSettingFlag.None;
 
       _LinkID = -1;
       _tValParam = ParamValTyp.Unspecific;

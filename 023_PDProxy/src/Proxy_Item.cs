@@ -147,6 +147,6 @@ namespace PDProxy
   public static class ItemAreaHlp
   {
     public static bool IsHidden(int f)
-    { return (0 != (f & (int)ItemAreaFlag.Hidden)); }
+    { return (0 != (f & (int)ItemAreaSettingFlag.Hidden)); }
   }
 }

@@ -1,4 +1,6 @@
 using CommonHelper_UI;
+using MouseAction = CommonHelper_UI.MouseAction;
+using eSignalDirectionFlag = PDProxy.SignalDirectionFlag;
 using CommonViewModel;
 using ProjectDesignViewModel;
 using System;

@@ -6,8 +6,8 @@ using System.Windows.Media;
 using System.Windows.Controls;
 using CommonViewModel;
 using CommonHelper_UI;
+using MouseAction = CommonHelper_UI.MouseAction;
 using ProjectDesignViewModel;
-using ProjectDesignSkin;
 
 namespace ProjectDesignView
 {

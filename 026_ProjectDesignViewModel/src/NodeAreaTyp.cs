@@ -20,6 +20,7 @@ namespace ProjectDesignViewModel
         Data_Signal_Out,
         Network_Adapter,
         Canvas,
-        Undef
+        Undef,
+        NetworkAdapter = Network_Adapter
     }
 }

@@ -41,6 +41,8 @@ namespace ProjectDesignViewModel
         As_Interface_Data_Out,
         As_Interface_Network,
         As_Interface_Network_On_Camera,
-        Undef
+        Undef,
+        Computer = As_Computer,
+        IRcvWThis = As_Interface_Light_In_Reflected
     }
 }

@@ -27,11 +27,11 @@ namespace ProjectDesignViewModel
          {
             if (Parent == null)
             {
-               if (ItemHlp.IsComputerItem(_tNode)) return PreferedElementViewTyp.As_Computer;
+               if (ItemHlp.IsComputerItem((ItemTyp)_tNode)) return PreferedElementViewTyp.As_Computer;
                else if (_tNode == (int)ItemTyp.itMonitor) return PreferedElementViewTyp.As_Monitor;
                else if (_tNode == (int)ItemTyp.itVirtualScreen) return PreferedElementViewTyp.As_Projector;
-               else if (ItemHlp.IsCameraItem(_tNode)) return PreferedElementViewTyp.As_Camera;
-               else if (ItemHlp.IsSurfaceItem(_tNode)) return PreferedElementViewTyp.As_Surface;
+               else if (ItemHlp.IsCameraItem((ItemTyp)_tNode)) return PreferedElementViewTyp.As_Camera;
+               else if (ItemHlp.IsSurfaceItem((ItemTyp)_tNode)) return PreferedElementViewTyp.As_Surface;
                else if (_tNode == (int)ItemTyp.itNetworkSwitch) return PreferedElementViewTyp.As_Network_Switch;
                else if (_tNode == (int)ItemTyp.itEyePoint) return PreferedElementViewTyp.As_Eye_Point;
                else if (_tNode == (int)ItemTyp.itExportParam) return PreferedElementViewTyp.As_Export_Param;
@@ -48,20 +48,20 @@ namespace ProjectDesignViewModel
                         // source device. A surface at that level means the light comes back from
                         // it.
                         var parent = (transFerDlg.InterfaceIn as ExtendedNotifyPropertyChanged)?.Parent?.Parent as ViewModel_Node;
-                        if (parent != null && ItemHlp.IsSurfaceItem(parent.NodeTyp))
+                        if (parent != null && ItemHlp.IsSurfaceItem((ItemTyp)parent.NodeTyp))
                            return PreferedElementViewTyp.As_Transfer_Light_Reflected;
                      }
                   }
                   return PreferedElementViewTyp.As_Transfer_Light;
                }
-               else if (ItemHlp.IsSignalTransferHandler(_tNode)) return PreferedElementViewTyp.As_Transfer_Common;
+               else if (ItemHlp.IsSignalTransferHandler((ItemTyp)_tNode)) return PreferedElementViewTyp.As_Transfer_Common;
             }
             else
             {
                if (_tNode == (int)ItemTyp.itInterfaceLightIn)
                {
                   var parent = (this as ExtendedNotifyPropertyChanged)?.Parent?.Parent as ViewModel_Node;
-                  if (parent != null && ItemHlp.IsCameraItem(parent.NodeTyp))
+                  if (parent != null && ItemHlp.IsCameraItem((ItemTyp)parent.NodeTyp))
                      return PreferedElementViewTyp.As_Interface_Light_In_Reflected;
                   else
                      return PreferedElementViewTyp.As_Interface_Light_In;
@@ -69,7 +69,7 @@ namespace ProjectDesignViewModel
                else if (_tNode == (int)ItemTyp.itInterfaceLightOut)
                {
                   var parent = (this as ExtendedNotifyPropertyChanged)?.Parent?.Parent as ViewModel_Node;
-                  if (parent != null && ItemHlp.IsSurfaceItem(parent.NodeTyp))
+                  if (parent != null && ItemHlp.IsSurfaceItem((ItemTyp)parent.NodeTyp))
                      return PreferedElementViewTyp.As_Interface_Light_Out_Reflected;
                   else 
                      return PreferedElementViewTyp.As_Interface_Light_Out;
@@ -81,7 +81,7 @@ namespace ProjectDesignViewModel
                else if (_tNode == (int)ItemTyp.itInterfaceNetworkAdapter)
                {
                   var parent = (this as ExtendedNotifyPropertyChanged)?.Parent?.Parent as ViewModel_Node;
-                  if (parent != null && ItemHlp.IsCameraItem(parent.NodeTyp))
+                  if (parent != null && ItemHlp.IsCameraItem((ItemTyp)parent.NodeTyp))
                      return PreferedElementViewTyp.As_Interface_Network_On_Camera;
                   else
                      return PreferedElementViewTyp.As_Interface_Network;
@@ -166,12 +166,12 @@ namespace ProjectDesignViewModel
       /// </summary>
       public bool IsItemFix
       {
-         get { return ((_fSettings & (int)ItemSettingFlags.Fix) != 0); }
+         get { return ((_fSettings & (int)ItemSettingFlag.Fix) != 0); }
       }
 
       public bool IsItemNotFix
       {
-         get { return ((_fSettings & (int)ItemSettingFlags.Fix) == 0); }
+         get { return ((_fSettings & (int)ItemSettingFlag.Fix) == 0); }
       }
 
       public string ShortName

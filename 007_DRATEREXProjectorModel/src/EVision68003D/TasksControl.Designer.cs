@@ -327,7 +327,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramAutoPowerOff.Indent2 = 0;
             this.paramAutoPowerOff.Location = new System.Drawing.Point(2, 285);
             this.paramAutoPowerOff.Name = "paramAutoPowerOff";
-            this.paramAutoPowerOff.Parameter = DRATEREX.Projector.Model.ProjectorCommand.AutoPowerOff;
+            this.paramAutoPowerOff.Parameter = DRATEREX.Tools.ProjectorCommand.AutoPowerOff;
             this.paramAutoPowerOff.Size = new System.Drawing.Size(275, 40);
             this.paramAutoPowerOff.TabIndex = 12;
             // 
@@ -340,7 +340,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramAutoPowerOn.Indent2 = 0;
             this.paramAutoPowerOn.Location = new System.Drawing.Point(2, 259);
             this.paramAutoPowerOn.Name = "paramAutoPowerOn";
-            this.paramAutoPowerOn.Parameter = DRATEREX.Projector.Model.ProjectorCommand.AutoPowerOn;
+            this.paramAutoPowerOn.Parameter = DRATEREX.Tools.ProjectorCommand.AutoPowerOn;
             this.paramAutoPowerOn.Size = new System.Drawing.Size(275, 26);
             this.paramAutoPowerOn.TabIndex = 11;
             // 
@@ -369,7 +369,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramEnableIR.Indent2 = 0;
             this.paramEnableIR.Location = new System.Drawing.Point(2, 189);
             this.paramEnableIR.Name = "paramEnableIR";
-            this.paramEnableIR.Parameter = DRATEREX.Projector.Model.ProjectorCommand.IREnable;
+            this.paramEnableIR.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
             this.paramEnableIR.Size = new System.Drawing.Size(275, 38);
             this.paramEnableIR.TabIndex = 16;
             // 
@@ -382,7 +382,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramStartupLogo.Indent2 = 0;
             this.paramStartupLogo.Location = new System.Drawing.Point(2, 163);
             this.paramStartupLogo.Name = "paramStartupLogo";
-            this.paramStartupLogo.Parameter = DRATEREX.Projector.Model.ProjectorCommand.StartupLogo;
+            this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.StartupLogo;
             this.paramStartupLogo.Size = new System.Drawing.Size(275, 26);
             this.paramStartupLogo.TabIndex = 14;
             // 
@@ -395,7 +395,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramAutoSourceInput.Indent2 = 0;
             this.paramAutoSourceInput.Location = new System.Drawing.Point(2, 137);
             this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-            this.paramAutoSourceInput.Parameter = DRATEREX.Projector.Model.ProjectorCommand.AutoSource;
+            this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.AutoSource;
             this.paramAutoSourceInput.Size = new System.Drawing.Size(275, 26);
             this.paramAutoSourceInput.TabIndex = 15;
             // 
@@ -412,7 +412,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramTrigger1.Indent3 = 248;
             this.paramTrigger1.Location = new System.Drawing.Point(2, 97);
             this.paramTrigger1.Name = "paramTrigger1";
-            this.paramTrigger1.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Trigger1;
+            this.paramTrigger1.Parameter = DRATEREX.Tools.ProjectorCommand.Trigger1;
             this.paramTrigger1.Size = new System.Drawing.Size(275, 40);
             this.paramTrigger1.TabIndex = 10;
             // 
@@ -426,7 +426,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramBlankScreen.Indent3 = 248;
             this.paramBlankScreen.Location = new System.Drawing.Point(2, 69);
             this.paramBlankScreen.Name = "paramBlankScreen";
-            this.paramBlankScreen.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlankScreen;
+            this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.BlankScreen;
             this.paramBlankScreen.Size = new System.Drawing.Size(275, 28);
             this.paramBlankScreen.TabIndex = 13;
             // 
@@ -445,7 +445,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Orientation;
+            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new System.Drawing.Size(275, 28);
             this.paramSetupOrientation.TabIndex = 0;
             // 
@@ -507,7 +507,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             0,
             0});
             this.paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramVKeystone.Parameter = DRATEREX.Projector.Model.ProjectorCommand.VKeyStone;
+            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramVKeystone.TabIndex = 14;
             // 
@@ -527,7 +527,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             0,
             0});
             this.paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHKeystone.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HKeyStone;
+            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
             this.paramHKeystone.Size = new System.Drawing.Size(275, 47);
             this.paramHKeystone.TabIndex = 13;
             // 
@@ -558,7 +558,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramOverscan.Indent3 = 248;
             this.paramOverscan.Location = new System.Drawing.Point(2, 75);
             this.paramOverscan.Name = "paramOverscan";
-            this.paramOverscan.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Overscan;
+            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(275, 44);
             this.paramOverscan.TabIndex = 12;
             // 
@@ -581,7 +581,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = DRATEREX.Projector.Model.ProjectorCommand.AspectRatio;
+            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(275, 34);
             this.paramAspectRatio.TabIndex = 0;
             // 
@@ -650,7 +650,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramLamp2Hours.Indent2 = 130;
             this.paramLamp2Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp2Hours.Name = "paramLamp2Hours";
-            this.paramLamp2Hours.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Lamp2Hours;
+            this.paramLamp2Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
             this.paramLamp2Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp2Hours.TabIndex = 12;
             this.paramLamp2Hours.TabStop = false;
@@ -695,7 +695,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramLamp1Hours.Indent2 = 130;
             this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp1Hours.Name = "paramLamp1Hours";
-            this.paramLamp1Hours.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Lamp1Hours;
+            this.paramLamp1Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Hours;
             this.paramLamp1Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp1Hours.TabIndex = 8;
             this.paramLamp1Hours.TabStop = false;
@@ -726,7 +726,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramHighAltitude.Indent2 = 0;
             this.paramHighAltitude.Location = new System.Drawing.Point(2, 160);
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HighAltitude;
+            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HighAltitude;
             this.paramHighAltitude.Size = new System.Drawing.Size(275, 38);
             this.paramHighAltitude.TabIndex = 10;
             // 
@@ -745,7 +745,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             0,
             0,
             0});
-            this.paramLampPower.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LampPower;
+            this.paramLampPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
             this.paramLampPower.Size = new System.Drawing.Size(275, 40);
             this.paramLampPower.TabIndex = 1;
             // 
@@ -759,7 +759,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramPowerMode.Indent3 = 230;
             this.paramPowerMode.Location = new System.Drawing.Point(2, 73);
             this.paramPowerMode.Name = "paramPowerMode";
-            this.paramPowerMode.Parameter = DRATEREX.Projector.Model.ProjectorCommand.PowerMode;
+            this.paramPowerMode.Parameter = DRATEREX.Tools.ProjectorCommand.PowerMode;
             this.paramPowerMode.Size = new System.Drawing.Size(275, 47);
             this.paramPowerMode.TabIndex = 11;
             // 
@@ -773,7 +773,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramLampMode.Indent3 = 230;
             this.paramLampMode.Location = new System.Drawing.Point(2, 41);
             this.paramLampMode.Name = "paramLampMode";
-            this.paramLampMode.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LampMode;
+            this.paramLampMode.Parameter = DRATEREX.Tools.ProjectorCommand.LampMode;
             this.paramLampMode.Size = new System.Drawing.Size(275, 32);
             this.paramLampMode.TabIndex = 0;
             // 
@@ -842,7 +842,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 145);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = DRATEREX.Projector.Model.ProjectorCommand.TestPattern;
+            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(275, 32);
             this.paramTestPattern.TabIndex = 2;
             // 
@@ -895,7 +895,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Input;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
             this.paramInput.Size = new System.Drawing.Size(275, 30);
             this.paramInput.TabIndex = 0;
             // 
@@ -969,7 +969,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramLanStandby.Indent2 = 0;
             this.paramLanStandby.Location = new System.Drawing.Point(2, 184);
             this.paramLanStandby.Name = "paramLanStandby";
-            this.paramLanStandby.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LanStandby;
+            this.paramLanStandby.Parameter = DRATEREX.Tools.ProjectorCommand.LanStandby;
             this.paramLanStandby.Size = new System.Drawing.Size(275, 26);
             this.paramLanStandby.TabIndex = 6;
             // 
@@ -982,7 +982,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 158);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LanDHCP;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(275, 26);
             this.paramLanDHCP.TabIndex = 2;
             // 
@@ -995,7 +995,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramLanDNS.Indent2 = 109;
             this.paramLanDNS.Location = new System.Drawing.Point(2, 125);
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LanDNS;
+            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LanDNS;
             this.paramLanDNS.ReadOnly = false;
             this.paramLanDNS.Size = new System.Drawing.Size(275, 33);
             this.paramLanDNS.TabIndex = 5;
@@ -1011,7 +1011,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramLanGateway.Indent2 = 109;
             this.paramLanGateway.Location = new System.Drawing.Point(2, 97);
             this.paramLanGateway.Name = "paramLanGateway";
-            this.paramLanGateway.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LanGateway;
+            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LanGateway;
             this.paramLanGateway.ReadOnly = false;
             this.paramLanGateway.Size = new System.Drawing.Size(275, 28);
             this.paramLanGateway.TabIndex = 4;
@@ -1027,7 +1027,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 69);
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LanSubnet;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(275, 28);
             this.paramLanSubnet.TabIndex = 1;
@@ -1043,7 +1043,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new System.Drawing.Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LanIP;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(275, 28);
             this.paramLanIP.TabIndex = 0;
@@ -1353,7 +1353,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramPixelClock.Indent2 = 109;
             this.paramPixelClock.Location = new System.Drawing.Point(2, 311);
             this.paramPixelClock.Name = "paramPixelClock";
-            this.paramPixelClock.Parameter = DRATEREX.Projector.Model.ProjectorCommand.PixelClock;
+            this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.PixelClock;
             this.paramPixelClock.Size = new System.Drawing.Size(275, 44);
             this.paramPixelClock.TabIndex = 14;
             this.paramPixelClock.TabStop = false;
@@ -1368,7 +1368,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramVRefresh.Indent2 = 109;
             this.paramVRefresh.Location = new System.Drawing.Point(2, 284);
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = DRATEREX.Projector.Model.ProjectorCommand.VRefresh;
+            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.VRefresh;
             this.paramVRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramVRefresh.TabIndex = 7;
             this.paramVRefresh.TabStop = false;
@@ -1383,7 +1383,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramHRefresh.Indent2 = 109;
             this.paramHRefresh.Location = new System.Drawing.Point(2, 257);
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HRefresh;
+            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.HRefresh;
             this.paramHRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramHRefresh.TabIndex = 6;
             this.paramHRefresh.TabStop = false;
@@ -1415,7 +1415,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramSoftwareVer1.Indent2 = 109;
             this.paramSoftwareVer1.Location = new System.Drawing.Point(2, 177);
             this.paramSoftwareVer1.Name = "paramSoftwareVer1";
-            this.paramSoftwareVer1.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SoftwareVersion;
+            this.paramSoftwareVer1.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftwareVer1.Size = new System.Drawing.Size(275, 48);
             this.paramSoftwareVer1.TabIndex = 1;
             this.paramSoftwareVer1.TabStop = false;
@@ -1447,7 +1447,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramActiveSource.Indent2 = 109;
             this.paramActiveSource.Location = new System.Drawing.Point(2, 97);
             this.paramActiveSource.Name = "paramActiveSource";
-            this.paramActiveSource.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ActiveSource;
+            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.ActiveSource;
             this.paramActiveSource.Size = new System.Drawing.Size(275, 48);
             this.paramActiveSource.TabIndex = 15;
             this.paramActiveSource.TabStop = false;
@@ -1462,7 +1462,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Serial;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 29);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -1477,7 +1477,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ModelName;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -1544,7 +1544,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             0,
             0,
             0});
-            this.paramNoiseReduction.Parameter = DRATEREX.Projector.Model.ProjectorCommand.NoiseReduction;
+            this.paramNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.NoiseReduction;
             this.paramNoiseReduction.Size = new System.Drawing.Size(275, 51);
             this.paramNoiseReduction.TabIndex = 33;
             // 
@@ -1563,7 +1563,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             0,
             0,
             0});
-            this.paramSharpness.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Sharpness;
+            this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
             this.paramSharpness.Size = new System.Drawing.Size(275, 51);
             this.paramSharpness.TabIndex = 32;
             // 
@@ -1592,7 +1592,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramDynamicBlack.Indent2 = 0;
             this.paramDynamicBlack.Location = new System.Drawing.Point(2, 262);
             this.paramDynamicBlack.Name = "paramDynamicBlack";
-            this.paramDynamicBlack.Parameter = DRATEREX.Projector.Model.ProjectorCommand.DynamicBlack;
+            this.paramDynamicBlack.Parameter = DRATEREX.Tools.ProjectorCommand.DynamicBlack;
             this.paramDynamicBlack.Size = new System.Drawing.Size(275, 38);
             this.paramDynamicBlack.TabIndex = 5;
             // 
@@ -1605,7 +1605,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramPictureMode.Indent3 = 248;
             this.paramPictureMode.Location = new System.Drawing.Point(2, 216);
             this.paramPictureMode.Name = "paramPictureMode";
-            this.paramPictureMode.Parameter = DRATEREX.Projector.Model.ProjectorCommand.PictureMode;
+            this.paramPictureMode.Parameter = DRATEREX.Tools.ProjectorCommand.PictureMode;
             this.paramPictureMode.Size = new System.Drawing.Size(275, 46);
             this.paramPictureMode.TabIndex = 34;
             // 
@@ -1643,7 +1643,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 131);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Gamma;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(275, 48);
             this.paramGamma.TabIndex = 2;
             // 
@@ -1662,7 +1662,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             0,
             0,
             0});
-            this.paramContrast.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Contrast;
+            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(275, 47);
             this.paramContrast.TabIndex = 1;
             // 
@@ -1681,7 +1681,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             0,
             0,
             0});
-            this.paramBrightness.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Brightness;
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             // 
@@ -1736,7 +1736,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.param3DDLpLink.Indent2 = 130;
             this.param3DDLpLink.Location = new System.Drawing.Point(2, 158);
             this.param3DDLpLink.Name = "param3DDLpLink";
-            this.param3DDLpLink.Parameter = DRATEREX.Projector.Model.ProjectorCommand.DLPlink3D;
+            this.param3DDLpLink.Parameter = DRATEREX.Tools.ProjectorCommand.DLPlink3D;
             this.param3DDLpLink.Size = new System.Drawing.Size(275, 36);
             this.param3DDLpLink.TabIndex = 0;
             // 
@@ -1750,7 +1750,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.param3DEyeSwap.Indent3 = 248;
             this.param3DEyeSwap.Location = new System.Drawing.Point(2, 116);
             this.param3DEyeSwap.Name = "param3DEyeSwap";
-            this.param3DEyeSwap.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Dominance3D;
+            this.param3DEyeSwap.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             this.param3DEyeSwap.Size = new System.Drawing.Size(275, 42);
             this.param3DEyeSwap.TabIndex = 5;
             // 
@@ -1787,7 +1787,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 41);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Format3D;
+            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(275, 43);
             this.param3DFormat.TabIndex = 2;
             // 
@@ -1852,7 +1852,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlueGain;
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(275, 57);
             this.paramBlueGain.TabIndex = 8;
             // 
@@ -1871,7 +1871,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = DRATEREX.Projector.Model.ProjectorCommand.GreenGain;
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(275, 37);
             this.paramGreenGain.TabIndex = 7;
             // 
@@ -1890,7 +1890,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             0,
             0,
             0});
-            this.paramRedGain.Parameter = DRATEREX.Projector.Model.ProjectorCommand.RedGain;
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(275, 37);
             this.paramRedGain.TabIndex = 6;
             // 
@@ -1926,7 +1926,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlueLift;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(275, 57);
             this.paramBlueLift.TabIndex = 5;
             // 
@@ -1945,7 +1945,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = DRATEREX.Projector.Model.ProjectorCommand.GreenLift;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(275, 37);
             this.paramGreenLift.TabIndex = 4;
             // 
@@ -1964,7 +1964,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             0,
             0,
             0});
-            this.paramRedLift.Parameter = DRATEREX.Projector.Model.ProjectorCommand.RedLift;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(275, 37);
             this.paramRedLift.TabIndex = 3;
             // 
@@ -2001,7 +2001,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramColorTemp.Indent3 = 248;
             this.paramColorTemp.Location = new System.Drawing.Point(2, 73);
             this.paramColorTemp.Name = "paramColorTemp";
-            this.paramColorTemp.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ColorTemp;
+            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
             this.paramColorTemp.Size = new System.Drawing.Size(275, 46);
             this.paramColorTemp.TabIndex = 1;
             // 
@@ -2015,7 +2015,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
             this.paramColorSpace.Indent3 = 248;
             this.paramColorSpace.Location = new System.Drawing.Point(2, 41);
             this.paramColorSpace.Name = "paramColorSpace";
-            this.paramColorSpace.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ColorSpace;
+            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
             this.paramColorSpace.Size = new System.Drawing.Size(275, 32);
             this.paramColorSpace.TabIndex = 0;
             // 

@@ -93,7 +93,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.paramBlackLevelOffset.Indent3 = 245;
             this.paramBlackLevelOffset.Location = new System.Drawing.Point(2, 293);
             this.paramBlackLevelOffset.Name = "paramBlackLevelOffset";
-            this.paramBlackLevelOffset.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlackLevelOffset;
+            this.paramBlackLevelOffset.Parameter = DRATEREX.Tools.ProjectorCommand.BlackLevelOffset;
             this.paramBlackLevelOffset.Size = new System.Drawing.Size(275, 50);
             this.paramBlackLevelOffset.TabIndex = 5;
             this.paramSaturation.BackColor = System.Drawing.Color.Transparent;
@@ -108,7 +108,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
         0,
         0,
         0});
-            this.paramSaturation.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Saturation;
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 42);
             this.paramSaturation.TabIndex = 4;
             this.paramHue.BackColor = System.Drawing.Color.Transparent;
@@ -123,7 +123,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
         0,
         0,
         0});
-            this.paramHue.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Hue;
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(275, 38);
             this.paramHue.TabIndex = 3;
             this.headingHue.BackColor = System.Drawing.Color.Transparent;
@@ -156,7 +156,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 126);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Gamma;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(275, 50);
             this.paramGamma.TabIndex = 2;
             this.paramContrast.BackColor = System.Drawing.Color.Transparent;
@@ -171,7 +171,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
         0,
         0,
         0});
-            this.paramContrast.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Contrast;
+            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(275, 42);
             this.paramContrast.TabIndex = 1;
             this.paramBrightness.BackColor = System.Drawing.Color.Transparent;
@@ -186,7 +186,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
         0,
         0,
         0});
-            this.paramBrightness.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Brightness;
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             this.headingBrightness.BackColor = System.Drawing.Color.Transparent;
@@ -485,7 +485,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.paramDMDTemp.Indent2 = 118;
             this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
             this.paramDMDTemp.Name = "paramDMDTemp";
-            this.paramDMDTemp.Parameter = DRATEREX.Projector.Model.ProjectorCommand.DMDTemp;
+            this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new System.Drawing.Size(275, 38);
             this.paramDMDTemp.TabIndex = EBMASK_O;
             this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -496,7 +496,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.paramInletTemp.Indent2 = 118;
             this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
             this.paramInletTemp.Name = "paramInletTemp";
-            this.paramInletTemp.Parameter = DRATEREX.Projector.Model.ProjectorCommand.InLetTemp;
+            this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new System.Drawing.Size(275, 26);
             this.paramInletTemp.TabIndex = EBMASK_N;
             this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -593,7 +593,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
         0,
         0,
         0});
-            this.paramOverscan.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Overscan;
+            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(275, 56);
             this.paramOverscan.TabIndex = 1;
             this.paramAspectRatio.BackColor = System.Drawing.Color.Transparent;
@@ -603,7 +603,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = DRATEREX.Projector.Model.ProjectorCommand.AspectRatio;
+            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(275, 36);
             this.paramAspectRatio.TabIndex = 0;
             this.headingGeometryGeneral.BackColor = System.Drawing.Color.Transparent;
@@ -650,7 +650,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
             this.param3DSourceDominance.Name = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Dominance3D;
+            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size = new System.Drawing.Size(275, 49);
             this.param3DSourceDominance.TabIndex = 5;
             this.param3DSyncPolarity.BackColor = System.Drawing.Color.Transparent;
@@ -661,7 +661,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.param3DSyncPolarity.Indent3 = 248;
             this.param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
             this.param3DSyncPolarity.Name = "param3DSyncPolarity";
-            this.param3DSyncPolarity.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SynchPolarity3D;
+            this.param3DSyncPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SynchPolarity3D;
             this.param3DSyncPolarity.Size = new System.Drawing.Size(275, 28);
             this.param3DSyncPolarity.TabIndex = 7;
             this.param3DSyncOffset.BackColor = System.Drawing.Color.Transparent;
@@ -677,7 +677,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
         0,
         0,
         0});
-            this.param3DSyncOffset.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SynchOffset3D;
+            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size = new System.Drawing.Size(275, 47);
             this.param3DSyncOffset.TabIndex = 6;
             this.param3DDarktime.BackColor = System.Drawing.Color.Transparent;
@@ -693,7 +693,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 165);
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = DRATEREX.Projector.Model.ProjectorCommand.DarkTime3D;
+            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(275, 35);
             this.param3DDarktime.TabIndex = 4;
             this.param3DFormat.BackColor = System.Drawing.Color.Transparent;
@@ -704,7 +704,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 137);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Format3D;
+            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(275, 28);
             this.param3DFormat.TabIndex = 2;
             this.param3DFrameRate.BackColor = System.Drawing.Color.Transparent;
@@ -715,7 +715,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 109);
             this.param3DFrameRate.Name = "param3DFrameRate";
-            this.param3DFrameRate.Parameter = DRATEREX.Projector.Model.ProjectorCommand.FrameMultiplier3D;
+            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
             this.param3DFrameRate.Size = new System.Drawing.Size(275, 28);
             this.param3DFrameRate.TabIndex = 1;
             this.heading3DConfig.BackColor = System.Drawing.Color.Transparent;
@@ -739,7 +739,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
-            this.param3DEnable.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Enable3D;
+            this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
             this.param3DEnable.Size = new System.Drawing.Size(275, 36);
             this.param3DEnable.TabIndex = 0;
             this.heading3DEnabled.BackColor = System.Drawing.Color.Transparent;
@@ -799,7 +799,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
-            this.paramControlDHCP.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ControlDHCP;
+            this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlDHCP;
             this.paramControlDHCP.Size = new System.Drawing.Size(275, 26);
             this.paramControlDHCP.TabIndex = 6;
             this.paramControlSubnet.BackColor = System.Drawing.Color.Transparent;
@@ -809,7 +809,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.paramControlSubnet.Indent2 = 109;
             this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
             this.paramControlSubnet.Name = "paramControlSubnet";
-            this.paramControlSubnet.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ControlSubnet;
+            this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.ControlSubnet;
             this.paramControlSubnet.ReadOnly = false;
             this.paramControlSubnet.Size = new System.Drawing.Size(275, 32);
             this.paramControlSubnet.TabIndex = 5;
@@ -822,7 +822,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.paramControlIP.Indent2 = 109;
             this.paramControlIP.Location = new System.Drawing.Point(2, 196);
             this.paramControlIP.Name = "paramControlIP";
-            this.paramControlIP.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ControlIP;
+            this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlIP;
             this.paramControlIP.ReadOnly = false;
             this.paramControlIP.Size = new System.Drawing.Size(275, 27);
             this.paramControlIP.TabIndex = 4;
@@ -861,7 +861,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 100);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LanDHCP;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(275, 26);
             this.paramLanDHCP.TabIndex = 2;
             this.paramLanSubnet.BackColor = System.Drawing.Color.Transparent;
@@ -871,7 +871,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 68);
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LanSubnet;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(275, 32);
             this.paramLanSubnet.TabIndex = 1;
@@ -884,7 +884,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new System.Drawing.Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LanIP;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(275, 27);
             this.paramLanIP.TabIndex = 0;
@@ -933,7 +933,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.paramCCS.Indent2 = 0;
             this.paramCCS.Location = new System.Drawing.Point(2, 369);
             this.paramCCS.Name = "paramCCS";
-            this.paramCCS.Parameter = DRATEREX.Projector.Model.ProjectorCommand.CCSEnabled;
+            this.paramCCS.Parameter = DRATEREX.Tools.ProjectorCommand.CCSEnabled;
             this.paramCCS.Size = new System.Drawing.Size(275, 62);
             this.paramCCS.TabIndex = 6;
             this.paramMpegNR.BackColor = System.Drawing.Color.Transparent;
@@ -944,7 +944,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.paramMpegNR.Indent3 = 248;
             this.paramMpegNR.Location = new System.Drawing.Point(2, 329);
             this.paramMpegNR.Name = "paramMpegNR";
-            this.paramMpegNR.Parameter = DRATEREX.Projector.Model.ProjectorCommand.MosquitoNR;
+            this.paramMpegNR.Parameter = DRATEREX.Tools.ProjectorCommand.MosquitoNR;
             this.paramMpegNR.Size = new System.Drawing.Size(275, 40);
             this.paramMpegNR.TabIndex = 5;
             this.paramRecursiveNR.BackColor = System.Drawing.Color.Transparent;
@@ -955,7 +955,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.paramRecursiveNR.Indent3 = 248;
             this.paramRecursiveNR.Location = new System.Drawing.Point(2, 302);
             this.paramRecursiveNR.Name = "paramRecursiveNR";
-            this.paramRecursiveNR.Parameter = DRATEREX.Projector.Model.ProjectorCommand.RecursiveNR;
+            this.paramRecursiveNR.Parameter = DRATEREX.Tools.ProjectorCommand.RecursiveNR;
             this.paramRecursiveNR.Size = new System.Drawing.Size(275, 27);
             this.paramRecursiveNR.TabIndex = 4;
             this.headingNoiseReduction.BackColor = System.Drawing.Color.Transparent;
@@ -980,7 +980,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.paramChromaFilter.Indent3 = 248;
             this.paramChromaFilter.Location = new System.Drawing.Point(2, 212);
             this.paramChromaFilter.Name = "paramChromaFilter";
-            this.paramChromaFilter.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ChromaSharpness;
+            this.paramChromaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.ChromaSharpness;
             this.paramChromaFilter.Size = new System.Drawing.Size(275, 51);
             this.paramChromaFilter.TabIndex = 3;
             this.paramLumaFilter.BackColor = System.Drawing.Color.Transparent;
@@ -991,7 +991,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             this.paramLumaFilter.Indent3 = 248;
             this.paramLumaFilter.Location = new System.Drawing.Point(2, 185);
             this.paramLumaFilter.Name = "paramLumaFilter";
-            this.paramLumaFilter.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LumaSharpness;
+            this.paramLumaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.LumaSharpness;
             this.paramLumaFilter.Size = new System.Drawing.Size(275, 27);
             this.paramLumaFilter.TabIndex = 2;
             this.paramSharpness.BackColor = System.Drawing.Color.Transparent;
@@ -1007,7 +1007,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
         0,
         0,
         0});
-            this.paramSharpness.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Sharpness;
+            this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
             this.paramSharpness.Size = new System.Drawing.Size(275, 51);
             this.paramSharpness.TabIndex = 1;
         }

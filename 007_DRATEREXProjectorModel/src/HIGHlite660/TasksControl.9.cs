@@ -8,7 +8,7 @@ using System.Drawing;
 
 
 using DRATEREX.Tools.TaskPane;
-using WKey = System.Collections.Generic.KeyValuePair<DRATEREX.Projector.ProjectorCommand, System.Windows.Forms.Control>;
+using WKey = System.Collections.Generic.KeyValuePair<DRATEREX.Tools.ProjectorCommand, System.Windows.Forms.Control>;
 
 namespace DRATEREX.Projector.Model.HIGHlite660
 {

@@ -22,7 +22,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramLamp2Serial.Indent2 = 109;
             this.paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
             this.paramLamp2Serial.Name = "paramLamp2Serial";
-            this.paramLamp2Serial.Parameter = DRATEREX.Projector.ProjectorCommand.Lamp2Serial;
+            this.paramLamp2Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Serial;
             this.paramLamp2Serial.Size = new System.Drawing.Size(271, 27);
             this.paramLamp2Serial.TabIndex = 28;
             this.paramLamp2Serial.TabStop = false;
@@ -37,7 +37,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramLamp1Serial.Indent2 = 109;
             this.paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
             this.paramLamp1Serial.Name = "paramLamp1Serial";
-            this.paramLamp1Serial.Parameter = DRATEREX.Projector.ProjectorCommand.Lamp1Serial;
+            this.paramLamp1Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Serial;
             this.paramLamp1Serial.Size = new System.Drawing.Size(271, 27);
             this.paramLamp1Serial.TabIndex = 27;
             this.paramLamp1Serial.TabStop = false;
@@ -83,7 +83,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
-            this.param3DBoardID.Parameter = DRATEREX.Projector.ProjectorCommand.BoardID3D;
+            this.param3DBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new System.Drawing.Size(271, 33);
             this.param3DBoardID.TabIndex = EBMASK_N;
             this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -97,7 +97,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
-            this.param3DFirmwareVer.Parameter = DRATEREX.Projector.ProjectorCommand.FirmwareVersion3D;
+            this.param3DFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion3D;
             this.param3DFirmwareVer.Size = new System.Drawing.Size(271, 27);
             this.param3DFirmwareVer.TabIndex = EBMASK_M;
             this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -127,7 +127,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new System.Drawing.Point(2, 322);
             this.paramSeqVer.Name = "paramSeqVer";
-            this.paramSeqVer.Parameter = DRATEREX.Projector.ProjectorCommand.SequenceVersion;
+            this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SequenceVersion;
             this.paramSeqVer.Size = new System.Drawing.Size(275, 44);
             this.paramSeqVer.TabIndex = 7;
             this.paramSeqVer.TabStop = false;
@@ -142,7 +142,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramLensVer.Indent2 = 109;
             this.paramLensVer.Location = new System.Drawing.Point(2, 295);
             this.paramLensVer.Name = "paramLensVer";
-            this.paramLensVer.Parameter = DRATEREX.Projector.ProjectorCommand.LensVersion;
+            this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.LensVersion;
             this.paramLensVer.Size = new System.Drawing.Size(275, 27);
             this.paramLensVer.TabIndex = 6;
             this.paramLensVer.TabStop = false;
@@ -157,7 +157,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramBoardID.Indent2 = 109;
             this.paramBoardID.Location = new System.Drawing.Point(2, 268);
             this.paramBoardID.Name = "paramBoardID";
-            this.paramBoardID.Parameter = DRATEREX.Projector.ProjectorCommand.BoardID;
+            this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID;
             this.paramBoardID.Size = new System.Drawing.Size(275, 27);
             this.paramBoardID.TabIndex = 5;
             this.paramBoardID.TabStop = false;
@@ -189,7 +189,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";
-            this.paramFactoryROM.Parameter = DRATEREX.Projector.ProjectorCommand.FactoryROMVersion;
+            this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryROMVersion;
             this.paramFactoryROM.Size = new System.Drawing.Size(275, 44);
             this.paramFactoryROM.TabIndex = 3;
             this.paramFactoryROM.TabStop = false;
@@ -204,7 +204,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramFirmwareVer.Indent2 = 109;
             this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
             this.paramFirmwareVer.Name = "paramFirmwareVer";
-            this.paramFirmwareVer.Parameter = DRATEREX.Projector.ProjectorCommand.FirmwareVersion;
+            this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion;
             this.paramFirmwareVer.Size = new System.Drawing.Size(275, 27);
             this.paramFirmwareVer.TabIndex = 2;
             this.paramFirmwareVer.TabStop = false;
@@ -219,7 +219,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramSoftwareVer.Indent2 = 109;
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
             this.paramSoftwareVer.Name = "paramSoftwareVer";
-            this.paramSoftwareVer.Parameter = DRATEREX.Projector.ProjectorCommand.SoftwareVersion;
+            this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftwareVer.Size = new System.Drawing.Size(275, 27);
             this.paramSoftwareVer.TabIndex = 1;
             this.paramSoftwareVer.TabStop = false;
@@ -251,7 +251,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Projector.ProjectorCommand.Serial;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 38);
             this.paramProjectorSerial.TabIndex = EBMASK_N;
             this.paramProjectorSerial.TabStop = false;
@@ -266,7 +266,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Projector.ProjectorCommand.ModelName;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorModel.TabIndex = EBMASK_M;
             this.paramProjectorModel.TabStop = false;
@@ -376,7 +376,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramBlackLevelOffset.Indent3 = 245;
             this.paramBlackLevelOffset.Location = new System.Drawing.Point(2, 293);
             this.paramBlackLevelOffset.Name = "paramBlackLevelOffset";
-            this.paramBlackLevelOffset.Parameter = DRATEREX.Projector.ProjectorCommand.BlackLevelOffset;
+            this.paramBlackLevelOffset.Parameter = DRATEREX.Tools.ProjectorCommand.BlackLevelOffset;
             this.paramBlackLevelOffset.Size = new System.Drawing.Size(275, 50);
             this.paramBlackLevelOffset.TabIndex = 5;
             //
@@ -390,7 +390,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramSaturation.Location = new System.Drawing.Point(2, 251);
             this.paramSaturation.Name = "paramSaturation";
             this.paramSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramSaturation.Parameter = DRATEREX.Projector.ProjectorCommand.Saturation;
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 42);
             this.paramSaturation.TabIndex = 4;
             //
@@ -404,7 +404,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramHue.Location = new System.Drawing.Point(2, 213);
             this.paramHue.Name = "paramHue";
             this.paramHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramHue.Parameter = DRATEREX.Projector.ProjectorCommand.Hue;
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(275, 38);
             this.paramHue.TabIndex = 3;
             //
@@ -443,7 +443,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 126);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = DRATEREX.Projector.ProjectorCommand.Gamma;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(275, 50);
             this.paramGamma.TabIndex = 2;
             //
@@ -457,7 +457,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramContrast.Location = new System.Drawing.Point(2, 84);
             this.paramContrast.Name = "paramContrast";
             this.paramContrast.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramContrast.Parameter = DRATEREX.Projector.ProjectorCommand.Contrast;
+            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(275, 42);
             this.paramContrast.TabIndex = 1;
             //
@@ -471,7 +471,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramBrightness.Location = new System.Drawing.Point(2, 46);
             this.paramBrightness.Name = "paramBrightness";
             this.paramBrightness.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBrightness.Parameter = DRATEREX.Projector.ProjectorCommand.Brightness;
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             //
@@ -589,7 +589,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramOverscan.Location = new System.Drawing.Point(2, 77);
             this.paramOverscan.Name = "paramOverscan";
             this.paramOverscan.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramOverscan.Parameter = DRATEREX.Projector.ProjectorCommand.Overscan;
+            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(275, 56);
             this.paramOverscan.TabIndex = 1;
             //
@@ -602,7 +602,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = DRATEREX.Projector.ProjectorCommand.AspectRatio;
+            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(275, 36);
             this.paramAspectRatio.TabIndex = 0;
             //
@@ -658,7 +658,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBWidthR.Location = new System.Drawing.Point(2, 173);
             this.paramEBWidthR.Name = "paramEBWidthR";
             this.paramEBWidthR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBWidthR.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendRight;
+            this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRight;
             this.paramEBWidthR.Size = new System.Drawing.Size(275, 50);
             this.paramEBWidthR.TabIndex = 3;
             //
@@ -673,7 +673,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBWidthL.Location = new System.Drawing.Point(2, 131);
             this.paramEBWidthL.Name = "paramEBWidthL";
             this.paramEBWidthL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBWidthL.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendLeft;
+            this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft;
             this.paramEBWidthL.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthL.TabIndex = 2;
             //
@@ -688,7 +688,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBWidthB.Location = new System.Drawing.Point(2, 89);
             this.paramEBWidthB.Name = "paramEBWidthB";
             this.paramEBWidthB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBWidthB.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBottom;
+            this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom;
             this.paramEBWidthB.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthB.TabIndex = 1;
             //
@@ -703,7 +703,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBWidthT.Location = new System.Drawing.Point(2, 47);
             this.paramEBWidthT.Name = "paramEBWidthT";
             this.paramEBWidthT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBWidthT.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendTop;
+            this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTop;
             this.paramEBWidthT.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthT.TabIndex = 0;
             //
@@ -766,7 +766,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBBLURBRY4.Location = new System.Drawing.Point(2, 439);
             this.paramEBBLURBRY4.Name = "paramEBBLURBRY4";
             this.paramEBBLURBRY4.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBBLURBRY4.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY4;
+            this.paramEBBLURBRY4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY4;
             this.paramEBBLURBRY4.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURBRY4.TabIndex = 7;
             //
@@ -781,7 +781,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBBLURBRX4.Location = new System.Drawing.Point(2, 401);
             this.paramEBBLURBRX4.Name = "paramEBBLURBRX4";
             this.paramEBBLURBRX4.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBBLURBRX4.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX4;
+            this.paramEBBLURBRX4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX4;
             this.paramEBBLURBRX4.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURBRX4.TabIndex = 6;
             //
@@ -813,7 +813,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBBLURBLY3.Location = new System.Drawing.Point(2, 319);
             this.paramEBBLURBLY3.Name = "paramEBBLURBLY3";
             this.paramEBBLURBLY3.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBBLURBLY3.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY3;
+            this.paramEBBLURBLY3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY3;
             this.paramEBBLURBLY3.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURBLY3.TabIndex = 5;
             //
@@ -828,7 +828,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBBLURBLX3.Location = new System.Drawing.Point(2, 281);
             this.paramEBBLURBLX3.Name = "paramEBBLURBLX3";
             this.paramEBBLURBLX3.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBBLURBLX3.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX3;
+            this.paramEBBLURBLX3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX3;
             this.paramEBBLURBLX3.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURBLX3.TabIndex = 4;
             //
@@ -860,7 +860,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBBLURTRY2.Location = new System.Drawing.Point(2, 199);
             this.paramEBBLURTRY2.Name = "paramEBBLURTRY2";
             this.paramEBBLURTRY2.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBBLURTRY2.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY2;
+            this.paramEBBLURTRY2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY2;
             this.paramEBBLURTRY2.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURTRY2.TabIndex = 3;
             //
@@ -875,7 +875,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBBLURTRX2.Location = new System.Drawing.Point(2, 161);
             this.paramEBBLURTRX2.Name = "paramEBBLURTRX2";
             this.paramEBBLURTRX2.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBBLURTRX2.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX2;
+            this.paramEBBLURTRX2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX2;
             this.paramEBBLURTRX2.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURTRX2.TabIndex = 2;
             //
@@ -907,7 +907,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBBLURTLY1.Location = new System.Drawing.Point(2, 79);
             this.paramEBBLURTLY1.Name = "paramEBBLURTLY1";
             this.paramEBBLURTLY1.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBBLURTLY1.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY1;
+            this.paramEBBLURTLY1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY1;
             this.paramEBBLURTLY1.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURTLY1.TabIndex = 1;
             //
@@ -922,7 +922,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBBLURTLX1.Location = new System.Drawing.Point(2, 41);
             this.paramEBBLURTLX1.Name = "paramEBBLURTLX1";
             this.paramEBBLURTLX1.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBBLURTLX1.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX1;
+            this.paramEBBLURTLX1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX1;
             this.paramEBBLURTLX1.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURTLX1.TabIndex = 0;
             //
@@ -985,7 +985,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBBLUBR.Location = new System.Drawing.Point(2, 448);
             this.paramEBBLUBR.Name = "paramEBBLUBR";
             this.paramEBBLUBR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBBLUBR.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUBottomRight;
+            this.paramEBBLUBR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomRight;
             this.paramEBBLUBR.Size = new System.Drawing.Size(275, 49);
             this.paramEBBLUBR.TabIndex = 8;
             //
@@ -1000,7 +1000,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBBLUBL.Location = new System.Drawing.Point(2, 410);
             this.paramEBBLUBL.Name = "paramEBBLUBL";
             this.paramEBBLUBL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBBLUBL.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUBottomLeft;
+            this.paramEBBLUBL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomLeft;
             this.paramEBBLUBL.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUBL.TabIndex = 7;
             //
@@ -1015,7 +1015,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBBLUB.Location = new System.Drawing.Point(2, 372);
             this.paramEBBLUB.Name = "paramEBBLUB";
             this.paramEBBLUB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBBLUB.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUBottom;
+            this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom;
             this.paramEBBLUB.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUB.TabIndex = 6;
             //
@@ -1047,7 +1047,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBBLUMR.Location = new System.Drawing.Point(2, 285);
             this.paramEBBLUMR.Name = "paramEBBLUMR";
             this.paramEBBLUMR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBBLUMR.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUMiddleRight;
+            this.paramEBBLUMR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleRight;
             this.paramEBBLUMR.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLUMR.TabIndex = 5;
             //
@@ -1062,7 +1062,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBBLUML.Location = new System.Drawing.Point(2, 247);
             this.paramEBBLUML.Name = "paramEBBLUML";
             this.paramEBBLUML.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBBLUML.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUMiddleLeft;
+            this.paramEBBLUML.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleLeft;
             this.paramEBBLUML.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUML.TabIndex = 4;
             //
@@ -1077,7 +1077,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBBLUUnBlended.Location = new System.Drawing.Point(2, 209);
             this.paramEBBLUUnBlended.Name = "paramEBBLUUnBlended";
             this.paramEBBLUUnBlended.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBBLUUnBlended.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUUnBlended;
+            this.paramEBBLUUnBlended.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUUnBlended;
             this.paramEBBLUUnBlended.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUUnBlended.TabIndex = 3;
             //
@@ -1109,7 +1109,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBBLUTR.Location = new System.Drawing.Point(2, 122);
             this.paramEBBLUTR.Name = "paramEBBLUTR";
             this.paramEBBLUTR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBBLUTR.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUTopRight;
+            this.paramEBBLUTR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopRight;
             this.paramEBBLUTR.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLUTR.TabIndex = 2;
             //
@@ -1124,7 +1124,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBBLUTL.Location = new System.Drawing.Point(2, 84);
             this.paramEBBLUTL.Name = "paramEBBLUTL";
             this.paramEBBLUTL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBBLUTL.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUTopLeft;
+            this.paramEBBLUTL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopLeft;
             this.paramEBBLUTL.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUTL.TabIndex = 1;
             //
@@ -1139,7 +1139,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.paramEBBLUT.Location = new System.Drawing.Point(2, 46);
             this.paramEBBLUT.Name = "paramEBBLUT";
             this.paramEBBLUT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBBLUT.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUTop;
+            this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop;
             this.paramEBBLUT.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUT.TabIndex = 0;
             //

@@ -903,7 +903,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             0,
             0,
             0});
-            this.param4CornerLRY.Parameter = DRATEREX.Projector.ProjectorCommand.Corner4LRY;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
             this.param4CornerLRY.TabIndex = EBMASK_N;
             // 
@@ -922,7 +922,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             0,
             0,
             0});
-            this.param4CornerLRX.Parameter = DRATEREX.Projector.ProjectorCommand.Corner4LRX;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLRX.TabIndex = EBMASK_M;
             // 
@@ -941,7 +941,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             0,
             0,
             0});
-            this.param4CornerLLY.Parameter = DRATEREX.Projector.ProjectorCommand.Corner4LLY;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLLY.TabIndex = EBMASK_L;
             // 
@@ -960,7 +960,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             0,
             0,
             0});
-            this.param4CornerLLX.Parameter = DRATEREX.Projector.ProjectorCommand.Corner4LLX;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLLX.TabIndex = EBMASK_K;
             // 
@@ -978,7 +978,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             0,
             0,
             0});
-            this.param4CornerURY.Parameter = DRATEREX.Projector.ProjectorCommand.Corner4URY;
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerURY.TabIndex = 9;
             // 
@@ -996,7 +996,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             0,
             0,
             0});
-            this.param4CornerURX.Parameter = DRATEREX.Projector.ProjectorCommand.Corner4URX;
+            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerURX.TabIndex = 8;
             // 
@@ -1014,7 +1014,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             0,
             0,
             0});
-            this.param4CornerULY.Parameter = DRATEREX.Projector.ProjectorCommand.Corner4ULY;
+            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerULY.TabIndex = 7;
             // 
@@ -1032,7 +1032,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             0,
             0,
             0});
-            this.param4CornerULX.Parameter = DRATEREX.Projector.ProjectorCommand.Corner4ULX;
+            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerULX.TabIndex = 6;
             // 
@@ -1068,7 +1068,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             0,
             0,
             0});
-            paramPincushion.Parameter = DRATEREX.Projector.ProjectorCommand.PinBarrel;
+            paramPincushion.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrel;
             paramPincushion.Size = new System.Drawing.Size(275, 50);
             paramPincushion.TabIndex = 5;
             // 
@@ -1086,7 +1086,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             0,
             0,
             0});
-            paramRotation.Parameter = DRATEREX.Projector.ProjectorCommand.Rotation;
+            paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
             paramRotation.Size = new System.Drawing.Size(275, 41);
             paramRotation.TabIndex = 4;
             // 
@@ -1121,7 +1121,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             0,
             0,
             0});
-            paramVKeystone.Parameter = DRATEREX.Projector.ProjectorCommand.VKeyStone;
+            paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
             paramVKeystone.Size = new System.Drawing.Size(275, 38);
             paramVKeystone.TabIndex = 3;
             // 
@@ -1139,7 +1139,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             0,
             0,
             0});
-            paramHKeyStone.Parameter = DRATEREX.Projector.ProjectorCommand.HKeyStone;
+            paramHKeyStone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
             paramHKeyStone.Size = new System.Drawing.Size(275, 26);
             paramHKeyStone.TabIndex = 2;
             // 

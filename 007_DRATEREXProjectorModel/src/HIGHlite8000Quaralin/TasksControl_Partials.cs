@@ -13,7 +13,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
             this.paramBlackLevelOffset.Name = "paramBlackLevelOffset";
-            this.paramBlackLevelOffset.Parameter = DRATEREX.Projector.ProjectorCommand.BlackLevelOffset;
+            this.paramBlackLevelOffset.Parameter = DRATEREX.Tools.ProjectorCommand.BlackLevelOffset;
             this.paramBlackLevelOffset.Size = new System.Drawing.Size(275, 50);
             this.paramBlackLevelOffset.TabIndex = 5;
             this.paramSaturation.BackColor = System.Drawing.Color.Transparent;
@@ -28,7 +28,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramSaturation.Parameter = DRATEREX.Projector.ProjectorCommand.Saturation;
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 42);
             this.paramSaturation.TabIndex = 4;
             this.paramHue.BackColor = System.Drawing.Color.Transparent;
@@ -43,7 +43,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramHue.Parameter = DRATEREX.Projector.ProjectorCommand.Hue;
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(275, 38);
             this.paramHue.TabIndex = 3;
             this.headingHue.BackColor = System.Drawing.Color.Transparent;
@@ -76,7 +76,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 126);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = DRATEREX.Projector.ProjectorCommand.Gamma;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(275, 50);
             this.paramGamma.TabIndex = 2;
             this.paramContrast.BackColor = System.Drawing.Color.Transparent;
@@ -91,7 +91,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramContrast.Parameter = DRATEREX.Projector.ProjectorCommand.Contrast;
+            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(275, 42);
             this.paramContrast.TabIndex = 1;
             this.paramBrightness.BackColor = System.Drawing.Color.Transparent;
@@ -106,7 +106,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramBrightness.Parameter = DRATEREX.Projector.ProjectorCommand.Brightness;
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             this.headingBrightness.BackColor = System.Drawing.Color.Transparent;
@@ -159,7 +159,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramVSize.Parameter = DRATEREX.Projector.ProjectorCommand.VSize;
+            this.paramVSize.Parameter = DRATEREX.Tools.ProjectorCommand.VSize;
             this.paramVSize.Size = new System.Drawing.Size(275, 51);
             this.paramVSize.TabIndex = 19;
             this.paramHSize.BackColor = System.Drawing.Color.Transparent;
@@ -175,7 +175,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramHSize.Parameter = DRATEREX.Projector.ProjectorCommand.HSize;
+            this.paramHSize.Parameter = DRATEREX.Tools.ProjectorCommand.HSize;
             this.paramHSize.Size = new System.Drawing.Size(275, 44);
             this.paramHSize.TabIndex = 18;
             this.paramAspectLock.BackColor = System.Drawing.Color.Transparent;
@@ -184,7 +184,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramAspectLock.Indent2 = 0;
             this.paramAspectLock.Location = new System.Drawing.Point(2, 203);
             this.paramAspectLock.Name = "paramAspectLock";
-            this.paramAspectLock.Parameter = DRATEREX.Projector.ProjectorCommand.SizePosAspectLock;
+            this.paramAspectLock.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosAspectLock;
             this.paramAspectLock.Size = new System.Drawing.Size(275, 29);
             this.paramAspectLock.TabIndex = 20;
             this.paramVPos.BackColor = System.Drawing.Color.Transparent;
@@ -199,7 +199,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramVPos.Parameter = DRATEREX.Projector.ProjectorCommand.VPosition;
+            this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPosition;
             this.paramVPos.Size = new System.Drawing.Size(275, 52);
             this.paramVPos.TabIndex = EBMASK_ALL;
             this.paramHPos.BackColor = System.Drawing.Color.Transparent;
@@ -214,7 +214,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramHPos.Parameter = DRATEREX.Projector.ProjectorCommand.HPosition;
+            this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(275, 42);
             this.paramHPos.TabIndex = EBMASK_N;
             this.paramSizePosScope.BackColor = System.Drawing.Color.Transparent;
@@ -229,7 +229,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramSizePosScope.Indent3 = 0;
             this.paramSizePosScope.Location = new System.Drawing.Point(2, 65);
             this.paramSizePosScope.Name = "paramSizePosScope";
-            this.paramSizePosScope.Parameter = DRATEREX.Projector.ProjectorCommand.SizePosScope;
+            this.paramSizePosScope.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosScope;
             this.paramSizePosScope.Size = new System.Drawing.Size(275, 44);
             this.paramSizePosScope.TabIndex = 17;
             this.paramSizePosEnable.BackColor = System.Drawing.Color.Transparent;
@@ -238,7 +238,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramSizePosEnable.Indent2 = 0;
             this.paramSizePosEnable.Location = new System.Drawing.Point(2, 43);
             this.paramSizePosEnable.Name = "paramSizePosEnable";
-            this.paramSizePosEnable.Parameter = DRATEREX.Projector.ProjectorCommand.SizePosEnable;
+            this.paramSizePosEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosEnable;
             this.paramSizePosEnable.Size = new System.Drawing.Size(275, 22);
             this.paramSizePosEnable.TabIndex = 16;
             this.headingGeometryPos.BackColor = System.Drawing.Color.Transparent;
@@ -290,7 +290,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramPIPCustomVPosition.Parameter = DRATEREX.Projector.ProjectorCommand.PipVPosition;
+            this.paramPIPCustomVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipVPosition;
             this.paramPIPCustomVPosition.Size = new System.Drawing.Size(275, 60);
             this.paramPIPCustomVPosition.TabIndex = 5;
             this.paramPIPCustomHPosition.BackColor = System.Drawing.Color.Transparent;
@@ -306,7 +306,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramPIPCustomHPosition.Parameter = DRATEREX.Projector.ProjectorCommand.PipHPosition;
+            this.paramPIPCustomHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipHPosition;
             this.paramPIPCustomHPosition.Size = new System.Drawing.Size(275, 44);
             this.paramPIPCustomHPosition.TabIndex = 4;
             this.headingPIPCustomPosition.BackColor = System.Drawing.Color.Transparent;
@@ -331,7 +331,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = DRATEREX.Projector.ProjectorCommand.PipPosition;
+            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(275, 50);
             this.paramPIPPosition.TabIndex = 3;
             this.paramPIPSize.BackColor = System.Drawing.Color.Transparent;
@@ -342,7 +342,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
             this.paramPIPSize.Name = "paramPIPSize";
-            this.paramPIPSize.Parameter = DRATEREX.Projector.ProjectorCommand.PipSize;
+            this.paramPIPSize.Parameter = DRATEREX.Tools.ProjectorCommand.PipSize;
             this.paramPIPSize.Size = new System.Drawing.Size(275, 27);
             this.paramPIPSize.TabIndex = 2;
             this.headingPipSizePosition.BackColor = System.Drawing.Color.Transparent;
@@ -367,7 +367,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = DRATEREX.Projector.ProjectorCommand.PipInput;
+            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(275, 50);
             this.paramPIPInput.TabIndex = 1;
             this.paramPIPMode.BackColor = System.Drawing.Color.Transparent;
@@ -378,7 +378,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = DRATEREX.Projector.ProjectorCommand.PipMode;
+            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
             this.paramPIPMode.Size = new System.Drawing.Size(275, 27);
             this.paramPIPMode.TabIndex = 0;
             this.headingPIPSettings.BackColor = System.Drawing.Color.Transparent;
@@ -426,7 +426,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBWidthR.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendRight;
+            this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRight;
             this.paramEBWidthR.Size = new System.Drawing.Size(275, 50);
             this.paramEBWidthR.TabIndex = 3;
             this.paramEBWidthL.BackColor = System.Drawing.Color.Transparent;
@@ -442,7 +442,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBWidthL.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendLeft;
+            this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft;
             this.paramEBWidthL.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthL.TabIndex = 2;
             this.paramEBWidthB.BackColor = System.Drawing.Color.Transparent;
@@ -458,7 +458,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBWidthB.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBottom;
+            this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom;
             this.paramEBWidthB.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthB.TabIndex = 1;
             this.paramEBWidthT.BackColor = System.Drawing.Color.Transparent;
@@ -474,7 +474,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBWidthT.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendTop;
+            this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTop;
             this.paramEBWidthT.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthT.TabIndex = 0;
             this.headingEBWidth.BackColor = System.Drawing.Color.Transparent;
@@ -529,7 +529,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBBLURBRY4.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY4;
+            this.paramEBBLURBRY4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY4;
             this.paramEBBLURBRY4.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURBRY4.TabIndex = 7;
             this.paramEBBLURBRX4.BackColor = System.Drawing.Color.Transparent;
@@ -545,7 +545,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBBLURBRX4.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX4;
+            this.paramEBBLURBRX4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX4;
             this.paramEBBLURBRX4.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURBRX4.TabIndex = 6;
             this.headingEBBLURBR.BackColor = System.Drawing.Color.Transparent;
@@ -575,7 +575,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBBLURBLY3.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY3;
+            this.paramEBBLURBLY3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY3;
             this.paramEBBLURBLY3.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURBLY3.TabIndex = 5;
             this.paramEBBLURBLX3.BackColor = System.Drawing.Color.Transparent;
@@ -591,7 +591,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBBLURBLX3.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX3;
+            this.paramEBBLURBLX3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX3;
             this.paramEBBLURBLX3.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURBLX3.TabIndex = 4;
             this.headingEBBLURBL.BackColor = System.Drawing.Color.Transparent;
@@ -621,7 +621,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBBLURTRY2.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY2;
+            this.paramEBBLURTRY2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY2;
             this.paramEBBLURTRY2.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURTRY2.TabIndex = 3;
             this.paramEBBLURTRX2.BackColor = System.Drawing.Color.Transparent;
@@ -637,7 +637,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBBLURTRX2.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX2;
+            this.paramEBBLURTRX2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX2;
             this.paramEBBLURTRX2.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURTRX2.TabIndex = 2;
             this.headingEBBLUTTR.BackColor = System.Drawing.Color.Transparent;
@@ -667,7 +667,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBBLURTLY1.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY1;
+            this.paramEBBLURTLY1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY1;
             this.paramEBBLURTLY1.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURTLY1.TabIndex = 1;
             this.paramEBBLURTLX1.BackColor = System.Drawing.Color.Transparent;
@@ -683,7 +683,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBBLURTLX1.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX1;
+            this.paramEBBLURTLX1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX1;
             this.paramEBBLURTLX1.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURTLX1.TabIndex = 0;
             this.headingEBBLURTL.BackColor = System.Drawing.Color.Transparent;
@@ -738,7 +738,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBBLUBR.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUBottomRight;
+            this.paramEBBLUBR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomRight;
             this.paramEBBLUBR.Size = new System.Drawing.Size(275, 49);
             this.paramEBBLUBR.TabIndex = 8;
             this.paramEBBLUBL.BackColor = System.Drawing.Color.Transparent;
@@ -754,7 +754,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBBLUBL.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUBottomLeft;
+            this.paramEBBLUBL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomLeft;
             this.paramEBBLUBL.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUBL.TabIndex = 7;
             this.paramEBBLUB.BackColor = System.Drawing.Color.Transparent;
@@ -770,7 +770,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBBLUB.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUBottom;
+            this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom;
             this.paramEBBLUB.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUB.TabIndex = 6;
             this.headingEBBLUB.BackColor = System.Drawing.Color.Transparent;
@@ -800,7 +800,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBBLUMR.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUMiddleRight;
+            this.paramEBBLUMR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleRight;
             this.paramEBBLUMR.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLUMR.TabIndex = 5;
             this.paramEBBLUML.BackColor = System.Drawing.Color.Transparent;
@@ -816,7 +816,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBBLUML.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUMiddleLeft;
+            this.paramEBBLUML.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleLeft;
             this.paramEBBLUML.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUML.TabIndex = 4;
             this.paramEBBLUUnBlended.BackColor = System.Drawing.Color.Transparent;
@@ -832,7 +832,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBBLUUnBlended.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUUnBlended;
+            this.paramEBBLUUnBlended.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUUnBlended;
             this.paramEBBLUUnBlended.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUUnBlended.TabIndex = 3;
             this.headingEBBLUM.BackColor = System.Drawing.Color.Transparent;
@@ -862,7 +862,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBBLUTR.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUTopRight;
+            this.paramEBBLUTR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopRight;
             this.paramEBBLUTR.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLUTR.TabIndex = 2;
             this.paramEBBLUTL.BackColor = System.Drawing.Color.Transparent;
@@ -878,7 +878,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBBLUTL.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUTopLeft;
+            this.paramEBBLUTL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopLeft;
             this.paramEBBLUTL.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUTL.TabIndex = 1;
             this.paramEBBLUT.BackColor = System.Drawing.Color.Transparent;
@@ -894,7 +894,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramEBBLUT.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUTop;
+            this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop;
             this.paramEBBLUT.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUT.TabIndex = 0;
             this.headingEBBLUT.BackColor = System.Drawing.Color.Transparent;
@@ -946,7 +946,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramBlueDMD.Indent2 = 0;
             this.paramBlueDMD.Location = new System.Drawing.Point(2, 520);
             this.paramBlueDMD.Name = "paramBlueDMD";
-            this.paramBlueDMD.Parameter = DRATEREX.Projector.ProjectorCommand.BlueDmd;
+            this.paramBlueDMD.Parameter = DRATEREX.Tools.ProjectorCommand.BlueDmd;
             this.paramBlueDMD.Size = new System.Drawing.Size(275, 33);
             this.paramBlueDMD.TabIndex = 9;
             this.paramGreenDMD.BackColor = System.Drawing.Color.Transparent;
@@ -956,7 +956,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramGreenDMD.Indent2 = 0;
             this.paramGreenDMD.Location = new System.Drawing.Point(2, 499);
             this.paramGreenDMD.Name = "paramGreenDMD";
-            this.paramGreenDMD.Parameter = DRATEREX.Projector.ProjectorCommand.GreenDmd;
+            this.paramGreenDMD.Parameter = DRATEREX.Tools.ProjectorCommand.GreenDmd;
             this.paramGreenDMD.Size = new System.Drawing.Size(275, 21);
             this.paramGreenDMD.TabIndex = EBMASK_N;
             this.paramRedDMD.BackColor = System.Drawing.Color.Transparent;
@@ -966,7 +966,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramRedDMD.Indent2 = 0;
             this.paramRedDMD.Location = new System.Drawing.Point(2, 478);
             this.paramRedDMD.Name = "paramRedDMD";
-            this.paramRedDMD.Parameter = DRATEREX.Projector.ProjectorCommand.RedDmd;
+            this.paramRedDMD.Parameter = DRATEREX.Tools.ProjectorCommand.RedDmd;
             this.paramRedDMD.Size = new System.Drawing.Size(275, 21);
             this.paramRedDMD.TabIndex = 8;
             this.headingRGBDMD.BackColor = System.Drawing.Color.Transparent;
@@ -995,7 +995,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = DRATEREX.Projector.ProjectorCommand.BlueGain;
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(275, 57);
             this.paramBlueGain.TabIndex = 6;
             this.paramGreenGain.BackColor = System.Drawing.Color.Transparent;
@@ -1010,7 +1010,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = DRATEREX.Projector.ProjectorCommand.GreenGain;
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(275, 37);
             this.paramGreenGain.TabIndex = 5;
             this.paramRedGain.BackColor = System.Drawing.Color.Transparent;
@@ -1025,7 +1025,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramRedGain.Parameter = DRATEREX.Projector.ProjectorCommand.RedGain;
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(275, 37);
             this.paramRedGain.TabIndex = 4;
             this.headingRGBGain.BackColor = System.Drawing.Color.Transparent;
@@ -1054,7 +1054,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = DRATEREX.Projector.ProjectorCommand.BlueLift;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(275, 57);
             this.paramBlueLift.TabIndex = 3;
             this.paramGreenLift.BackColor = System.Drawing.Color.Transparent;
@@ -1069,7 +1069,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = DRATEREX.Projector.ProjectorCommand.GreenLift;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(275, 37);
             this.paramGreenLift.TabIndex = 2;
             this.paramRedLift.BackColor = System.Drawing.Color.Transparent;
@@ -1084,7 +1084,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramRedLift.Parameter = DRATEREX.Projector.ProjectorCommand.RedLift;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(275, 37);
             this.paramRedLift.TabIndex = 1;
             this.headingRGBLifts.BackColor = System.Drawing.Color.Transparent;
@@ -1120,7 +1120,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new System.Drawing.Point(2, 41);
             this.paramGamutTable.Name = "paramGamutTable";
-            this.paramGamutTable.Parameter = DRATEREX.Projector.ProjectorCommand.Gamut;
+            this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.Gamut;
             this.paramGamutTable.Size = new System.Drawing.Size(275, 32);
             this.paramGamutTable.TabIndex = 0;
             this.headingColor.BackColor = System.Drawing.Color.Transparent;

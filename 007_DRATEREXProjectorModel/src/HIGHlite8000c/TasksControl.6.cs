@@ -778,7 +778,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.paramBlueDMD.Indent2 = 0;
             this.paramBlueDMD.Location = new System.Drawing.Point(2, 520);
             this.paramBlueDMD.Name = "paramBlueDMD";
-            this.paramBlueDMD.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlueDmd;
+            this.paramBlueDMD.Parameter = DRATEREX.Tools.ProjectorCommand.BlueDmd;
             this.paramBlueDMD.Size = new System.Drawing.Size(275, 33);
             this.paramBlueDMD.TabIndex = 9;
             // paramGreenDMD
@@ -789,7 +789,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.paramGreenDMD.Indent2 = 0;
             this.paramGreenDMD.Location = new System.Drawing.Point(2, 499);
             this.paramGreenDMD.Name = "paramGreenDMD";
-            this.paramGreenDMD.Parameter = DRATEREX.Projector.Model.ProjectorCommand.GreenDmd;
+            this.paramGreenDMD.Parameter = DRATEREX.Tools.ProjectorCommand.GreenDmd;
             this.paramGreenDMD.Size = new System.Drawing.Size(275, 21);
             this.paramGreenDMD.TabIndex = 13;
             // paramRedDMD
@@ -800,7 +800,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.paramRedDMD.Indent2 = 0;
             this.paramRedDMD.Location = new System.Drawing.Point(2, 478);
             this.paramRedDMD.Name = "paramRedDMD";
-            this.paramRedDMD.Parameter = DRATEREX.Projector.Model.ProjectorCommand.RedDmd;
+            this.paramRedDMD.Parameter = DRATEREX.Tools.ProjectorCommand.RedDmd;
             this.paramRedDMD.Size = new System.Drawing.Size(275, 21);
             this.paramRedDMD.TabIndex = 8;
             // headingRGBDMD
@@ -832,7 +832,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlueGain;
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(275, 57);
             this.paramBlueGain.TabIndex = 6;
             // paramGreenGain
@@ -848,7 +848,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = DRATEREX.Projector.Model.ProjectorCommand.GreenGain;
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(275, 37);
             this.paramGreenGain.TabIndex = 5;
             // paramRedGain
@@ -864,7 +864,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.paramRedGain.Parameter = DRATEREX.Projector.Model.ProjectorCommand.RedGain;
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(275, 37);
             this.paramRedGain.TabIndex = 4;
             // headingRGBGain
@@ -896,7 +896,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlueLift;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(275, 57);
             this.paramBlueLift.TabIndex = 3;
             // paramGreenLift
@@ -912,7 +912,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = DRATEREX.Projector.Model.ProjectorCommand.GreenLift;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(275, 37);
             this.paramGreenLift.TabIndex = 2;
             // paramRedLift
@@ -928,7 +928,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.paramRedLift.Parameter = DRATEREX.Projector.Model.ProjectorCommand.RedLift;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(275, 37);
             this.paramRedLift.TabIndex = 1;
             // headingRGBLifts
@@ -968,7 +968,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new System.Drawing.Point(2, 41);
             this.paramGamutTable.Name = "paramGamutTable";
-            this.paramGamutTable.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Gamut;
+            this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.Gamut;
             this.paramGamutTable.Size = new System.Drawing.Size(275, 32);
             this.paramGamutTable.TabIndex = 0;
             // headingColor
@@ -1022,7 +1022,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.paramBlankingR.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlankingRight;
+            this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRight;
             this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingR.TabIndex = 4;
             // paramBlankingL
@@ -1038,7 +1038,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.paramBlankingL.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlankingLeft;
+            this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingLeft;
             this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingL.TabIndex = 3;
             // paramBlankingB
@@ -1054,7 +1054,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.paramBlankingB.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlankingBottom;
+            this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingBottom;
             this.paramBlankingB.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingB.TabIndex = 2;
             // paramBlankingT
@@ -1070,7 +1070,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.paramBlankingT.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlankingTop;
+            this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTop;
             this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingT.TabIndex = 1;
             // paramBlankingEnable
@@ -1080,7 +1080,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.paramBlankingEnable.Indent2 = 0;
             this.paramBlankingEnable.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingEnable.Name = "paramBlankingEnable";
-            this.paramBlankingEnable.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlankingEnable;
+            this.paramBlankingEnable.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingEnable;
             this.paramBlankingEnable.Size = new System.Drawing.Size(275, 36);
             this.paramBlankingEnable.TabIndex = 0;
             // headingBlanking
@@ -1137,7 +1137,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
             this.param3DSourceDominance.Name = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Dominance3D;
+            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size = new System.Drawing.Size(275, 49);
             this.param3DSourceDominance.TabIndex = 5;
             //
@@ -1151,7 +1151,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.param3DSyncPolarity.Indent3 = 248;
             this.param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
             this.param3DSyncPolarity.Name = "param3DSyncPolarity";
-            this.param3DSyncPolarity.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SynchPolarity3D;
+            this.param3DSyncPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SynchPolarity3D;
             this.param3DSyncPolarity.Size = new System.Drawing.Size(275, 28);
             this.param3DSyncPolarity.TabIndex = 7;
             //
@@ -1170,7 +1170,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.param3DSyncOffset.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SynchOffset3D;
+            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size = new System.Drawing.Size(275, 47);
             this.param3DSyncOffset.TabIndex = 6;
             //
@@ -1185,7 +1185,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 165);
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = DRATEREX.Projector.Model.ProjectorCommand.DarkTime3D;
+            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(275, 35);
             this.param3DDarktime.TabIndex = 4;
             //
@@ -1199,7 +1199,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 137);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Format3D;
+            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(275, 28);
             this.param3DFormat.TabIndex = 2;
             //
@@ -1213,7 +1213,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 109);
             this.param3DFrameRate.Name = "param3DFrameRate";
-            this.param3DFrameRate.Parameter = DRATEREX.Projector.Model.ProjectorCommand.FrameMultiplier3D;
+            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
             this.param3DFrameRate.Size = new System.Drawing.Size(275, 28);
             this.param3DFrameRate.TabIndex = 1;
             //
@@ -1244,7 +1244,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
-            this.param3DEnable.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Enable3D;
+            this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
             this.param3DEnable.Size = new System.Drawing.Size(275, 36);
             this.param3DEnable.TabIndex = 0;
             //

@@ -399,117 +399,117 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					// Shutter, Power and LampMode call UpdateProjectorStatus on every data packet,
 					// even when the value is unchanged, whereas the matching properties only
 					// notify on a real change.
-					case DRATEREX.Projector.ProjectorCommand.Shutter:						_pictureMute			= e.Command.GetBoolValue();			UpdateProjectorStatus(_power, _pictureMute, _lampMode);	break;
-					case DRATEREX.Projector.ProjectorCommand.Power:						_power					= e.Command.GetBoolValue();			UpdateProjectorStatus(_power, _pictureMute, _lampMode);	break;
-					case DRATEREX.Projector.ProjectorCommand.LampMode:					_lampMode				= e.Command.GetIntegerValue();		UpdateProjectorStatus(_power, _pictureMute, _lampMode);	break;
-					case DRATEREX.Projector.ProjectorCommand.Input:						_input					= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.Shutter:						_pictureMute			= e.Command.GetBoolValue();			UpdateProjectorStatus(_power, _pictureMute, _lampMode);	break;
+					case DRATEREX.Tools.ProjectorCommand.Power:						_power					= e.Command.GetBoolValue();			UpdateProjectorStatus(_power, _pictureMute, _lampMode);	break;
+					case DRATEREX.Tools.ProjectorCommand.LampMode:					_lampMode				= e.Command.GetIntegerValue();		UpdateProjectorStatus(_power, _pictureMute, _lampMode);	break;
+					case DRATEREX.Tools.ProjectorCommand.Input:						_input					= e.Command.GetIntegerValue();		break;
 					// TestPattern is resolved against the command's value list from
 					// ProjectorParameters instead of being read as a number; the response then
 					// sends the enum's integer value.
-					case DRATEREX.Projector.ProjectorCommand.TestPattern:					_testPattern			= (TestPattern)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetCommandValues(DRATEREX.Projector.ProjectorCommand.TestPattern)); break;
-					case DRATEREX.Projector.ProjectorCommand.Brightness:					_brightness				= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.Contrast:					_contrast				= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.Gamma:						_gamma					= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.Hue:							_hue					= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.Saturation:					_saturation				= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.TestPattern:					_testPattern			= (TestPattern)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetCommandValues(DRATEREX.Tools.ProjectorCommand.TestPattern)); break;
+					case DRATEREX.Tools.ProjectorCommand.Brightness:					_brightness				= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.Contrast:					_contrast				= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.Gamma:						_gamma					= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.Hue:							_hue					= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.Saturation:					_saturation				= e.Command.GetIntegerValue();		break;
 					// Enum settings that arrive as integers are cast straight to the enum. Any
 					// integer is accepted by the cast, so an out-of-range number is stored and
 					// later echoed back unchanged.
-					case DRATEREX.Projector.ProjectorCommand.BlackLevelOffset:			_blackLevelOffset		= (BlackLevelOffset)e.Command.GetIntegerValue();	break;
-					case DRATEREX.Projector.ProjectorCommand.Sharpness:					_sharpness				= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.ColorTemp:					_colorTemp				= (ColorTemp)e.Command.GetIntegerValue();			break;
-					case DRATEREX.Projector.ProjectorCommand.RedLift:						_redLift				= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.GreenLift:					_greenLift				= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.BlueLift:					_blueLift				= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.RedGain:						_redGain				= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.GreenGain:					_greenGain				= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.BlueGain:					_blueGain				= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.AspectRatio:					_aspectRatio			= (AspectRatio)e.Command.GetIntegerValue();			break;
-					case DRATEREX.Projector.ProjectorCommand.HPosition:					_horzPosition			= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.VPosition:					_vertPosition			= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.ScalerEnabled:				_scalerEnabled			= e.Command.GetBoolValue();			break;
+					case DRATEREX.Tools.ProjectorCommand.BlackLevelOffset:			_blackLevelOffset		= (BlackLevelOffset)e.Command.GetIntegerValue();	break;
+					case DRATEREX.Tools.ProjectorCommand.Sharpness:					_sharpness				= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.ColorTemp:					_colorTemp				= (ColorTemp)e.Command.GetIntegerValue();			break;
+					case DRATEREX.Tools.ProjectorCommand.RedLift:						_redLift				= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.GreenLift:					_greenLift				= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.BlueLift:					_blueLift				= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.RedGain:						_redGain				= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.GreenGain:					_greenGain				= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.BlueGain:					_blueGain				= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.AspectRatio:					_aspectRatio			= (AspectRatio)e.Command.GetIntegerValue();			break;
+					case DRATEREX.Tools.ProjectorCommand.HPosition:					_horzPosition			= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.VPosition:					_vertPosition			= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.ScalerEnabled:				_scalerEnabled			= e.Command.GetBoolValue();			break;
 					// Scaler and blanking coordinates are stored as the raw text of the command,
 					// with no parsing, count check or range check.
-					case DRATEREX.Projector.ProjectorCommand.ScalerCoordinates:			_scalerCoords			= e.Command.GetStringValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.BlankingCoordinates:			_blankingCoords			= e.Command.GetStringValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.ScalerCoordinates:			_scalerCoords			= e.Command.GetStringValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.BlankingCoordinates:			_blankingCoords			= e.Command.GetStringValue();		break;
 					// The geometry engine value is cast from the received integer to the shared
 					// warp enum and stored as is.
-					case DRATEREX.Projector.ProjectorCommand.GeometryEngine:				_geometryEngine			= (DRATEREX.Projector.Warp.GeometryEngine)e.Command.GetIntegerValue();	break;
-					case DRATEREX.Projector.ProjectorCommand.HKeyStone:					_horzKeystone			= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.VKeyStone:					_vertKeystone			= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.PinBarrel:					_pinBarrel				= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.GeometryEngine:				_geometryEngine			= (DRATEREX.Projector.Warp.GeometryEngine)e.Command.GetIntegerValue();	break;
+					case DRATEREX.Tools.ProjectorCommand.HKeyStone:					_horzKeystone			= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.VKeyStone:					_vertKeystone			= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.PinBarrel:					_pinBarrel				= e.Command.GetIntegerValue();		break;
 					// Each corner axis arrives as its own command and updates only X or only Y of
 					// the Point field; the other axis keeps whatever value it had.
-					case DRATEREX.Projector.ProjectorCommand.Corner4ULX:					_4cornerUL.X			= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.Corner4ULY:					_4cornerUL.Y			= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.Corner4URX:					_4cornerUR.X			= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.Corner4URY:					_4cornerUR.Y			= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.Corner4LLX:					_4cornerLL.X			= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.Corner4LLY:					_4cornerLL.Y			= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.Corner4LRX:					_4cornerLR.X			= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.Corner4LRY:					_4cornerLR.Y			= e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.Rotation:					_rotation				= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.Corner4ULX:					_4cornerUL.X			= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.Corner4ULY:					_4cornerUL.Y			= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.Corner4URX:					_4cornerUR.X			= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.Corner4URY:					_4cornerUR.Y			= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.Corner4LLX:					_4cornerLL.X			= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.Corner4LLY:					_4cornerLL.Y			= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.Corner4LRX:					_4cornerLR.X			= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.Corner4LRY:					_4cornerLR.Y			= e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.Rotation:					_rotation				= e.Command.GetIntegerValue();		break;
 					// The 3D enable flag, like the other booleans here, is read with GetBoolValue
 					// and answered through the bool overload of DataPacket.
-					case DRATEREX.Projector.ProjectorCommand.Enable3D:					_3dEnable				= e.Command.GetBoolValue();			break;
+					case DRATEREX.Tools.ProjectorCommand.Enable3D:					_3dEnable				= e.Command.GetBoolValue();			break;
 					// Format3D and the two sync polarities are resolved against
 					// GetParameterValues, the same list their responses index with the stored
 					// enum's integer value.
-					case DRATEREX.Projector.ProjectorCommand.Format3D:					_3dFormat				= (Format3D)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Projector.ProjectorCommand.Format3D)); break;
-					case DRATEREX.Projector.ProjectorCommand.FrameMultiplier3D:			_3dFrameMultiplier		= (FrameMultiplier3D)e.Command.GetIntegerValue();	break;
-					case DRATEREX.Projector.ProjectorCommand.DarkTime3D:					_3dDarkTime				= e.Command.GetIntegerValue();					    break;
-					case DRATEREX.Projector.ProjectorCommand.SynchOffset3D:				_3dSynchOffset			= e.Command.GetIntegerValue();					    break;
-					case DRATEREX.Projector.ProjectorCommand.SyncOutEnabled3D:			_3dSyncOutEnable		= e.Command.GetBoolValue();							break;
-					case DRATEREX.Projector.ProjectorCommand.SyncOutPolarity3D:			_3dSyncOutPolarity		= (SynchPolarity3D)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Projector.ProjectorCommand.SyncOutPolarity3D)); break;
-					case DRATEREX.Projector.ProjectorCommand.SyncInEnabled3D:				_3dSyncInEnable			= e.Command.GetBoolValue();							break;
-					case DRATEREX.Projector.ProjectorCommand.SyncInPolarity3D:			_3dSyncInPolarity		= (SynchPolarity3D)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Projector.ProjectorCommand.SyncInPolarity3D)); break;
-					case DRATEREX.Projector.ProjectorCommand.Dominance3D:					_3dDominance			= (Dominance3D)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetCommandValues(DRATEREX.Projector.ProjectorCommand.Dominance3D)); break;
+					case DRATEREX.Tools.ProjectorCommand.Format3D:					_3dFormat				= (Format3D)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.Format3D)); break;
+					case DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D:			_3dFrameMultiplier		= (FrameMultiplier3D)e.Command.GetIntegerValue();	break;
+					case DRATEREX.Tools.ProjectorCommand.DarkTime3D:					_3dDarkTime				= e.Command.GetIntegerValue();					    break;
+					case DRATEREX.Tools.ProjectorCommand.SynchOffset3D:				_3dSynchOffset			= e.Command.GetIntegerValue();					    break;
+					case DRATEREX.Tools.ProjectorCommand.SyncOutEnabled3D:			_3dSyncOutEnable		= e.Command.GetBoolValue();							break;
+					case DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D:			_3dSyncOutPolarity		= (SynchPolarity3D)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D)); break;
+					case DRATEREX.Tools.ProjectorCommand.SyncInEnabled3D:				_3dSyncInEnable			= e.Command.GetBoolValue();							break;
+					case DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D:			_3dSyncInPolarity		= (SynchPolarity3D)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D)); break;
+					case DRATEREX.Tools.ProjectorCommand.Dominance3D:					_3dDominance			= (Dominance3D)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetCommandValues(DRATEREX.Tools.ProjectorCommand.Dominance3D)); break;
 					// Lamp power is accepted as any integer; the value 100 set by the constructor
 					// and by ResetDefaults is replaced until the next reset.
-					case DRATEREX.Projector.ProjectorCommand.LampPower:					_lampPower				= e.Command.GetIntegerValue();					    break;
+					case DRATEREX.Tools.ProjectorCommand.LampPower:					_lampPower				= e.Command.GetIntegerValue();					    break;
 					// Lamp hours, starts and serials received as data replace the values Connect
 					// generated, and they are answered exactly as received.
-					case DRATEREX.Projector.ProjectorCommand.Lamp1Hours:					_lamp1Hours				= e.Command.GetStringValue();					    break;
-					case DRATEREX.Projector.ProjectorCommand.Lamp2Hours:					_lamp2Hours				= e.Command.GetStringValue();					    break;
-					case DRATEREX.Projector.ProjectorCommand.Lamp3Hours:					_lamp3Hours				= e.Command.GetStringValue();					    break;
-					case DRATEREX.Projector.ProjectorCommand.Lamp4Hours:					_lamp4Hours				= e.Command.GetStringValue();					    break;
-					case DRATEREX.Projector.ProjectorCommand.Lamp1Starts:					_lamp1Starts			= e.Command.GetIntegerValue();						break;
-					case DRATEREX.Projector.ProjectorCommand.Lamp2Starts:					_lamp2Starts			= e.Command.GetIntegerValue();						break;
-					case DRATEREX.Projector.ProjectorCommand.Lamp3Starts:					_lamp3Starts			= e.Command.GetIntegerValue();						break;
-					case DRATEREX.Projector.ProjectorCommand.Lamp4Starts:					_lamp4Starts			= e.Command.GetIntegerValue();						break;
-					case DRATEREX.Projector.ProjectorCommand.Lamp1Serial:					_lamp1SerialNo			= e.Command.GetStringValue();							break;
-					case DRATEREX.Projector.ProjectorCommand.Lamp2Serial:					_lamp2SerialNo			= e.Command.GetStringValue();							break;
-					case DRATEREX.Projector.ProjectorCommand.Lamp3Serial:					_lamp3SerialNo			= e.Command.GetStringValue();							break;
-					case DRATEREX.Projector.ProjectorCommand.Lamp4Serial:					_lamp4SerialNo			= e.Command.GetStringValue();							break;
-					case DRATEREX.Projector.ProjectorCommand.Orientation:					_orientation			= (Orientation)e.Command.GetIntegerValue();				break;
-					case DRATEREX.Projector.ProjectorCommand.DviBoostEq:					_dviBoostEq				= e.Command.GetBoolValue();								break;
-					case DRATEREX.Projector.ProjectorCommand.DigitalColorSpace:			_digitalColorSpace		= (DigitalColorSpace)e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.DigitalRange:				_digitalRange			= (DigitalRange)e.Command.GetIntegerValue();			break;
-					case DRATEREX.Projector.ProjectorCommand.DviPort:						_dviPort				= (DviPort)e.Command.GetIntegerValue();					break;
-					case DRATEREX.Projector.ProjectorCommand.ComponentColorSpace:			_componentColorSpace	= (ComponentColorSpace)e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.ComponentSyncType:			_componentMode			= (ComponentSyncType)e.Command.GetIntegerValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.Stream3GSDI:					_3gsdiStream			= (Stream3GSDI)e.Command.GetIntegerValue();				break;
+					case DRATEREX.Tools.ProjectorCommand.Lamp1Hours:					_lamp1Hours				= e.Command.GetStringValue();					    break;
+					case DRATEREX.Tools.ProjectorCommand.Lamp2Hours:					_lamp2Hours				= e.Command.GetStringValue();					    break;
+					case DRATEREX.Tools.ProjectorCommand.Lamp3Hours:					_lamp3Hours				= e.Command.GetStringValue();					    break;
+					case DRATEREX.Tools.ProjectorCommand.Lamp4Hours:					_lamp4Hours				= e.Command.GetStringValue();					    break;
+					case DRATEREX.Tools.ProjectorCommand.Lamp1Starts:					_lamp1Starts			= e.Command.GetIntegerValue();						break;
+					case DRATEREX.Tools.ProjectorCommand.Lamp2Starts:					_lamp2Starts			= e.Command.GetIntegerValue();						break;
+					case DRATEREX.Tools.ProjectorCommand.Lamp3Starts:					_lamp3Starts			= e.Command.GetIntegerValue();						break;
+					case DRATEREX.Tools.ProjectorCommand.Lamp4Starts:					_lamp4Starts			= e.Command.GetIntegerValue();						break;
+					case DRATEREX.Tools.ProjectorCommand.Lamp1Serial:					_lamp1SerialNo			= e.Command.GetStringValue();							break;
+					case DRATEREX.Tools.ProjectorCommand.Lamp2Serial:					_lamp2SerialNo			= e.Command.GetStringValue();							break;
+					case DRATEREX.Tools.ProjectorCommand.Lamp3Serial:					_lamp3SerialNo			= e.Command.GetStringValue();							break;
+					case DRATEREX.Tools.ProjectorCommand.Lamp4Serial:					_lamp4SerialNo			= e.Command.GetStringValue();							break;
+					case DRATEREX.Tools.ProjectorCommand.Orientation:					_orientation			= (Orientation)e.Command.GetIntegerValue();				break;
+					case DRATEREX.Tools.ProjectorCommand.DviBoostEq:					_dviBoostEq				= e.Command.GetBoolValue();								break;
+					case DRATEREX.Tools.ProjectorCommand.DigitalColorSpace:			_digitalColorSpace		= (DigitalColorSpace)e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.DigitalRange:				_digitalRange			= (DigitalRange)e.Command.GetIntegerValue();			break;
+					case DRATEREX.Tools.ProjectorCommand.DviPort:						_dviPort				= (DviPort)e.Command.GetIntegerValue();					break;
+					case DRATEREX.Tools.ProjectorCommand.ComponentColorSpace:			_componentColorSpace	= (ComponentColorSpace)e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.ComponentSyncType:			_componentMode			= (ComponentSyncType)e.Command.GetIntegerValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.Stream3GSDI:					_3gsdiStream			= (Stream3GSDI)e.Command.GetIntegerValue();				break;
 					// Version, board and identity strings sent as data replace the stored ones;
 					// because ResetDefaults keeps non-null strings, they stay in place after a
 					// reset.
-					case DRATEREX.Projector.ProjectorCommand.SoftwareVersion:				_swVersion				= e.Command.GetStringValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.BoardID:						_boardID				= e.Command.GetStringValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.FirmwareVersion:				_fwVersion				= e.Command.GetStringValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.FactoryROMVersion:			_romVersion				= e.Command.GetStringValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.LensVersion:					_lensVersion			= e.Command.GetStringValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.BoardID3D:					_boardID3d				= e.Command.GetStringValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.FirmwareVersion3D:			_fwVersion3d			= e.Command.GetStringValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.SequenceVersion:				_seqVersion				= e.Command.GetStringValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.SoftwareVersion:				_swVersion				= e.Command.GetStringValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.BoardID:						_boardID				= e.Command.GetStringValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.FirmwareVersion:				_fwVersion				= e.Command.GetStringValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.FactoryROMVersion:			_romVersion				= e.Command.GetStringValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.LensVersion:					_lensVersion			= e.Command.GetStringValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.BoardID3D:					_boardID3d				= e.Command.GetStringValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.FirmwareVersion3D:			_fwVersion3d			= e.Command.GetStringValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.SequenceVersion:				_seqVersion				= e.Command.GetStringValue();		break;
 					// ModelName and Serial only change their fields; ModelID keeps the value
 					// copied in Connect.
-					case DRATEREX.Projector.ProjectorCommand.ModelName:					_modelName				= e.Command.GetStringValue();		break;
-					case DRATEREX.Projector.ProjectorCommand.Serial:						_serialNo				= e.Command.GetStringValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.ModelName:					_modelName				= e.Command.GetStringValue();		break;
+					case DRATEREX.Tools.ProjectorCommand.Serial:						_serialNo				= e.Command.GetStringValue();		break;
 					// The DMD flags default to true after a reset, so a false value here stays
 					// until the next reset or command.
-					case DRATEREX.Projector.ProjectorCommand.RedDmd:						_redDMD					= e.Command.GetBoolValue();			break;
-					case DRATEREX.Projector.ProjectorCommand.GreenDmd:					_greenDMD				= e.Command.GetBoolValue();			break;
-					case DRATEREX.Projector.ProjectorCommand.BlueDmd:						_blueDMD				= e.Command.GetBoolValue();			break;
-					case DRATEREX.Projector.ProjectorCommand.CSCMatrix:
+					case DRATEREX.Tools.ProjectorCommand.RedDmd:						_redDMD					= e.Command.GetBoolValue();			break;
+					case DRATEREX.Tools.ProjectorCommand.GreenDmd:					_greenDMD				= e.Command.GetBoolValue();			break;
+					case DRATEREX.Tools.ProjectorCommand.BlueDmd:						_blueDMD				= e.Command.GetBoolValue();			break;
+					case DRATEREX.Tools.ProjectorCommand.CSCMatrix:
 					{
 						// The payload is split on commas into floats. Array.Copy with a fixed
 						// length of twelve needs at least twelve values and throws
@@ -518,7 +518,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 						Array.Copy(cscData, _cscMatrix, CSC_TABLE_SIZE);
 						break;
 					}
-					case DRATEREX.Projector.ProjectorCommand.TODSetting:
+					case DRATEREX.Tools.ProjectorCommand.TODSetting:
 					{
 						// Expects at least five comma-separated integers in the order global, red,
 						// green, blue, IR; fewer raise IndexOutOfRangeException and extras are
@@ -533,7 +533,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 						_todIR			= todData[4];
 						break;
 					}
-					case DRATEREX.Projector.ProjectorCommand.MCGDData:
+					case DRATEREX.Tools.ProjectorCommand.MCGDData:
 					{
 						float[] mcgdData = e.Command.GetFloatValues(',');
 						// Math.Min caps the copy at eight values and also allows shorter input;
@@ -542,7 +542,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 						Array.Copy(mcgdData, _mcgdData, Math.Min(mcgdData.Length, MCGD_TABLE_SIZE));
 						break;
 					}
-					case DRATEREX.Projector.ProjectorCommand.TCGD1Data:
+					case DRATEREX.Tools.ProjectorCommand.TCGD1Data:
 					{
 						float[] tcgdData = e.Command.GetFloatValues(',');
 						// Only a full fourteen-value table is rearranged: elements 6 and 7 trade
@@ -565,7 +565,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 						Array.Copy(tcgdData, _tcgd1Data, Math.Min(tcgdData.Length, TCGD_TABLE_SIZE));
 						break;
 					}
-					case DRATEREX.Projector.ProjectorCommand.TCGD2Data:
+					case DRATEREX.Tools.ProjectorCommand.TCGD2Data:
 					{
 						float[] tcgdData	= e.Command.GetFloatValues(',');
 
@@ -584,11 +584,11 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 						Array.Copy(tcgdData, _tcgd2Data, Math.Min(tcgdData.Length, TCGD_TABLE_SIZE));
 						break;
 					}
-					case DRATEREX.Projector.ProjectorCommand.Gamut:						_gamutTable				= (Gamut)e.Command.GetIntegerValue();	break;
-					case DRATEREX.Projector.ProjectorCommand.FormatterPattern:			_formatterPattern		= (FormatterPattern)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetCommandValues(DRATEREX.Projector.ProjectorCommand.FormatterPattern));	break;
-					case DRATEREX.Projector.ProjectorCommand.Indentify:					_identify				= e.Command.GetBoolValue();				break;
-					case DRATEREX.Projector.ProjectorCommand.Freeze:						_freeze					= e.Command.GetBoolValue();				break;
-					case DRATEREX.Projector.ProjectorCommand.InLetTemp:
+					case DRATEREX.Tools.ProjectorCommand.Gamut:						_gamutTable				= (Gamut)e.Command.GetIntegerValue();	break;
+					case DRATEREX.Tools.ProjectorCommand.FormatterPattern:			_formatterPattern		= (FormatterPattern)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetCommandValues(DRATEREX.Tools.ProjectorCommand.FormatterPattern));	break;
+					case DRATEREX.Tools.ProjectorCommand.Indentify:					_identify				= e.Command.GetBoolValue();				break;
+					case DRATEREX.Tools.ProjectorCommand.Freeze:						_freeze					= e.Command.GetBoolValue();				break;
+					case DRATEREX.Tools.ProjectorCommand.InLetTemp:
 					{
 						string strValue			= e.Command.GetStringValue();
 						// Keeps the text before the first '?' and parses it as an integer, so
@@ -599,7 +599,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 						_inletTemp				= int.Parse(strTemp);
 						break;
 					}
-					case DRATEREX.Projector.ProjectorCommand.DMDTemp:
+					case DRATEREX.Tools.ProjectorCommand.DMDTemp:
 					{
 						string strValue			= e.Command.GetStringValue();
 						// Same parsing as the inlet temperature, with the same exceptions, stored
@@ -610,91 +610,91 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					}
 					// Edge-blend widths and the BLU values after them are plain integers with no
 					// range check; each command sets exactly one field.
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendLeft:						_edgeBlendL				= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendTop:						_edgeBlendT				= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendRight:						_edgeBlendR				= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBottom:						_edgeBlendB				= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUBottom:					_edgeBlendBluB			= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUBottomLeft:				_edgeBlendBluBL			= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUBottomRight:				_edgeBlendBluBR			= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUUnBlended:				_edgeBlendBluUnblended	= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUMiddleLeft:				_edgeBlendBluML			= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUMiddleRight:				_edgeBlendBluMR			= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUTop:						_edgeBlendBluT			= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUTopLeft:					_edgeBlendBluTL			= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUTopRight:				_edgeBlendBluTR			= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft:						_edgeBlendL				= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendTop:						_edgeBlendT				= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendRight:						_edgeBlendR				= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom:						_edgeBlendB				= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom:					_edgeBlendBluB			= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomLeft:				_edgeBlendBluBL			= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomRight:				_edgeBlendBluBR			= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUUnBlended:				_edgeBlendBluUnblended	= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleLeft:				_edgeBlendBluML			= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleRight:				_edgeBlendBluMR			= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop:						_edgeBlendBluT			= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopLeft:					_edgeBlendBluTL			= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopRight:				_edgeBlendBluTR			= e.Command.GetIntegerValue();											break;
 					// Reduced-area points are again set one axis per command, X with the odd
 					// command names and Y with the even ones.
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX1:						_edgeBlendBluReducedTLXY1.X = e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY1:						_edgeBlendBluReducedTLXY1.Y = e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX2:						_edgeBlendBluReducedTRXY2.X = e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY2:						_edgeBlendBluReducedTRXY2.Y = e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX3:						_edgeBlendBluReducedBLXY3.X = e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY3:						_edgeBlendBluReducedBLXY3.Y = e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX4:						_edgeBlendBluReducedBRXY4.X = e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY4:						_edgeBlendBluReducedBRXY4.Y = e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.EdgeBlendBlending:					_edgeBlendBlending		=(EdgeBlendBlending)e.Command.GetIntegerValue();							break;
-					case DRATEREX.Projector.ProjectorCommand.Segmentation:						_segmentation			= e.Command.GetBoolValue();												break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX1:						_edgeBlendBluReducedTLXY1.X = e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY1:						_edgeBlendBluReducedTLXY1.Y = e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX2:						_edgeBlendBluReducedTRXY2.X = e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY2:						_edgeBlendBluReducedTRXY2.Y = e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX3:						_edgeBlendBluReducedBLXY3.X = e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY3:						_edgeBlendBluReducedBLXY3.Y = e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX4:						_edgeBlendBluReducedBRXY4.X = e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY4:						_edgeBlendBluReducedBRXY4.Y = e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.EdgeBlendBlending:					_edgeBlendBlending		=(EdgeBlendBlending)e.Command.GetIntegerValue();							break;
+					case DRATEREX.Tools.ProjectorCommand.Segmentation:						_segmentation			= e.Command.GetBoolValue();												break;
 					// Array height, width and the H and V set positions are accepted as given,
 					// with no check that a set position fits inside the array size.
-					case DRATEREX.Projector.ProjectorCommand.ArrayHeight:							_arrayHeight			= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.ArrayWidth:							_arrayWidth				= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.ArrayHSet:							_arrayHSet				= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.ArrayVSet:							_arrayVSet				= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.VGASamples:							_vgaSamples				= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.VGAPhase:							_vgaPhase				= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.Overscan:							_overScan				=(Overscan)e.Command.GetIntegerValue();									break;
-					case DRATEREX.Projector.ProjectorCommand.PipInput:							_pipInput				=(PipInput)e.Command.GetIntegerValue();										break;
-					case DRATEREX.Projector.ProjectorCommand.PipMode:								_pipMode				=(PipMode)e.Command.GetIntegerValue();										break;
-					case DRATEREX.Projector.ProjectorCommand.PipSize:								_pipSize				=(PipSize)e.Command.GetIntegerValue();										break;
-					case DRATEREX.Projector.ProjectorCommand.PipPosition:							_pipPosition			=(PipPosition)e.Command.GetIntegerValue();									break;
-					case DRATEREX.Projector.ProjectorCommand.PipHPosition:						_pipHposition			= e.Command.GetIntegerValue();										break;
-					case DRATEREX.Projector.ProjectorCommand.PipVPosition:						_pipVposition			= e.Command.GetIntegerValue();										break;
-					case DRATEREX.Projector.ProjectorCommand.SystemConfig:						_systemConfig			=(SystemConfig)e.Command.GetIntegerValue();									break;
-					case DRATEREX.Projector.ProjectorCommand.Detail:								_detail					= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.LumaSharpness:						_ltiLevel				=(LumaSharpness)e.Command.GetIntegerValue();								break;
-					case DRATEREX.Projector.ProjectorCommand.ChromaSharpness:						_ctiLevel				=(ChromaSharpness)e.Command.GetIntegerValue();							break;
-					case DRATEREX.Projector.ProjectorCommand.RecursiveNR:							_trnrLevel				=(RecursiveNR)e.Command.GetIntegerValue();								break;
-					case DRATEREX.Projector.ProjectorCommand.MosquitoNR:							_mnrLevel				=(MosquitoNR)e.Command.GetIntegerValue();								break;
+					case DRATEREX.Tools.ProjectorCommand.ArrayHeight:							_arrayHeight			= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.ArrayWidth:							_arrayWidth				= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.ArrayHSet:							_arrayHSet				= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.ArrayVSet:							_arrayVSet				= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.VGASamples:							_vgaSamples				= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.VGAPhase:							_vgaPhase				= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.Overscan:							_overScan				=(Overscan)e.Command.GetIntegerValue();									break;
+					case DRATEREX.Tools.ProjectorCommand.PipInput:							_pipInput				=(PipInput)e.Command.GetIntegerValue();										break;
+					case DRATEREX.Tools.ProjectorCommand.PipMode:								_pipMode				=(PipMode)e.Command.GetIntegerValue();										break;
+					case DRATEREX.Tools.ProjectorCommand.PipSize:								_pipSize				=(PipSize)e.Command.GetIntegerValue();										break;
+					case DRATEREX.Tools.ProjectorCommand.PipPosition:							_pipPosition			=(PipPosition)e.Command.GetIntegerValue();									break;
+					case DRATEREX.Tools.ProjectorCommand.PipHPosition:						_pipHposition			= e.Command.GetIntegerValue();										break;
+					case DRATEREX.Tools.ProjectorCommand.PipVPosition:						_pipVposition			= e.Command.GetIntegerValue();										break;
+					case DRATEREX.Tools.ProjectorCommand.SystemConfig:						_systemConfig			=(SystemConfig)e.Command.GetIntegerValue();									break;
+					case DRATEREX.Tools.ProjectorCommand.Detail:								_detail					= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.LumaSharpness:						_ltiLevel				=(LumaSharpness)e.Command.GetIntegerValue();								break;
+					case DRATEREX.Tools.ProjectorCommand.ChromaSharpness:						_ctiLevel				=(ChromaSharpness)e.Command.GetIntegerValue();							break;
+					case DRATEREX.Tools.ProjectorCommand.RecursiveNR:							_trnrLevel				=(RecursiveNR)e.Command.GetIntegerValue();								break;
+					case DRATEREX.Tools.ProjectorCommand.MosquitoNR:							_mnrLevel				=(MosquitoNR)e.Command.GetIntegerValue();								break;
 					// Any integer other than 1, including 0 and negative values, stores false.
-					case DRATEREX.Projector.ProjectorCommand.CCSEnabled:							_ccsEnabled				= e.Command.GetIntegerValue() == 1;										break;
-					case DRATEREX.Projector.ProjectorCommand.Latency:								_displayMode			=(Latency)e.Command.GetIntegerValue();									break;
-					case DRATEREX.Projector.ProjectorCommand.SCurvePower:							_scurvePower			= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.CCSEnabled:							_ccsEnabled				= e.Command.GetIntegerValue() == 1;										break;
+					case DRATEREX.Tools.ProjectorCommand.Latency:								_displayMode			=(Latency)e.Command.GetIntegerValue();									break;
+					case DRATEREX.Tools.ProjectorCommand.SCurvePower:							_scurvePower			= e.Command.GetIntegerValue();											break;
 					// Lamp stages can only be set here, through their status commands; the
 					// LampNStage properties offer no setter.
-					case DRATEREX.Projector.ProjectorCommand.Lamp1Status:							_lamp1Stage				=(LampStage)e.Command.GetIntegerValue();								break;
-					case DRATEREX.Projector.ProjectorCommand.Lamp2Status:							_lamp2Stage				=(LampStage)e.Command.GetIntegerValue();								break;
-					case DRATEREX.Projector.ProjectorCommand.Lamp3Status:							_lamp3Stage				=(LampStage)e.Command.GetIntegerValue();								break;
-					case DRATEREX.Projector.ProjectorCommand.Lamp4Status:							_lamp4Stage				=(LampStage)e.Command.GetIntegerValue();								break;
-					case DRATEREX.Projector.ProjectorCommand.SizePosEnable:						_sizeposEnable			= e.Command.GetBoolValue();												break;
-					case DRATEREX.Projector.ProjectorCommand.SizePosScope:						_sizePosScope			= (SizePosScope)e.Command.GetIntegerValue();							break;
-					case DRATEREX.Projector.ProjectorCommand.SizePosAspectLock:					_sizePosAspectLock		= e.Command.GetBoolValue();												break;					
-					case DRATEREX.Projector.ProjectorCommand.HSize:								_horzSize				= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.VSize:								_vertSize				= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.Lamp1Status:							_lamp1Stage				=(LampStage)e.Command.GetIntegerValue();								break;
+					case DRATEREX.Tools.ProjectorCommand.Lamp2Status:							_lamp2Stage				=(LampStage)e.Command.GetIntegerValue();								break;
+					case DRATEREX.Tools.ProjectorCommand.Lamp3Status:							_lamp3Stage				=(LampStage)e.Command.GetIntegerValue();								break;
+					case DRATEREX.Tools.ProjectorCommand.Lamp4Status:							_lamp4Stage				=(LampStage)e.Command.GetIntegerValue();								break;
+					case DRATEREX.Tools.ProjectorCommand.SizePosEnable:						_sizeposEnable			= e.Command.GetBoolValue();												break;
+					case DRATEREX.Tools.ProjectorCommand.SizePosScope:						_sizePosScope			= (SizePosScope)e.Command.GetIntegerValue();							break;
+					case DRATEREX.Tools.ProjectorCommand.SizePosAspectLock:					_sizePosAspectLock		= e.Command.GetBoolValue();												break;					
+					case DRATEREX.Tools.ProjectorCommand.HSize:								_horzSize				= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.VSize:								_vertSize				= e.Command.GetIntegerValue();											break;
 					// The blanking enable flag and edges are stored here and never reset, so they
 					// persist until another command replaces them.
-					case DRATEREX.Projector.ProjectorCommand.BlankingEnable:						_enableBlanking			= e.Command.GetBoolValue();												break;
-					case DRATEREX.Projector.ProjectorCommand.BlankingTop:							_blankingT				= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.BlankingBottom:						_blankingB				= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.BlankingLeft:						_blankingL				= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.BlankingRight:						_blankingR				= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.IRAddress:							_irAddress				= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.CompensationMode:					_compensationMode		= (CompensationMode)e.Command.GetIntegerValue();						break;
-					case DRATEREX.Projector.ProjectorCommand.Compensation:						_compensation			= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.Conditioning:						_conditioning			= e.Command.GetBoolValue();												break;
+					case DRATEREX.Tools.ProjectorCommand.BlankingEnable:						_enableBlanking			= e.Command.GetBoolValue();												break;
+					case DRATEREX.Tools.ProjectorCommand.BlankingTop:							_blankingT				= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.BlankingBottom:						_blankingB				= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.BlankingLeft:						_blankingL				= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.BlankingRight:						_blankingR				= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.IRAddress:							_irAddress				= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.CompensationMode:					_compensationMode		= (CompensationMode)e.Command.GetIntegerValue();						break;
+					case DRATEREX.Tools.ProjectorCommand.Compensation:						_compensation			= e.Command.GetIntegerValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.Conditioning:						_conditioning			= e.Command.GetBoolValue();												break;
 					// VerticalMode is resolved against GetCommandValues, the same list its
 					// response indexes by the stored enum's integer value.
-					case DRATEREX.Projector.ProjectorCommand.VerticalMode:						_verticalMode			= (VerticalMode)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetCommandValues(DRATEREX.Projector.ProjectorCommand.VerticalMode)); break;
+					case DRATEREX.Tools.ProjectorCommand.VerticalMode:						_verticalMode			= (VerticalMode)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetCommandValues(DRATEREX.Tools.ProjectorCommand.VerticalMode)); break;
 					// Network strings are stored without validation; the DHCP flags are separate
 					// booleans and setting one does not clear the stored address or subnet.
-					case DRATEREX.Projector.ProjectorCommand.LanIP:								_lanIP					= e.Command.GetStringValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.LanSubnet:							_lanSubnet				= e.Command.GetStringValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.LanDHCP:								_lanDHCP				= e.Command.GetBoolValue();												break;
-					case DRATEREX.Projector.ProjectorCommand.ControlIP:							_controlIP				= e.Command.GetStringValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.ControlSubnet:						_controlSubnet			= e.Command.GetStringValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.ControlDHCP:							_controlDHCP			= e.Command.GetBoolValue();												break;
-					case DRATEREX.Projector.ProjectorCommand.VideoSoftwareVersion:				_videoSoftwareVersion	= e.Command.GetStringValue();											break;
-					case DRATEREX.Projector.ProjectorCommand.VideoBoardId:						_videoBoardId			= e.Command.GetStringValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.LanIP:								_lanIP					= e.Command.GetStringValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.LanSubnet:							_lanSubnet				= e.Command.GetStringValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.LanDHCP:								_lanDHCP				= e.Command.GetBoolValue();												break;
+					case DRATEREX.Tools.ProjectorCommand.ControlIP:							_controlIP				= e.Command.GetStringValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.ControlSubnet:						_controlSubnet			= e.Command.GetStringValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.ControlDHCP:							_controlDHCP			= e.Command.GetBoolValue();												break;
+					case DRATEREX.Tools.ProjectorCommand.VideoSoftwareVersion:				_videoSoftwareVersion	= e.Command.GetStringValue();											break;
+					case DRATEREX.Tools.ProjectorCommand.VideoBoardId:						_videoBoardId			= e.Command.GetStringValue();											break;
 				}
 			}
 
@@ -704,221 +704,221 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				// Second pass: runs for queries and sets alike and builds the answer from the
 				// fields after any update above. Most cases wrap the value in a DataPacket with
 				// _mac, passing ints and bools as they are and enums cast to int.
-				case DRATEREX.Projector.ProjectorCommand.Input:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _input,		_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.TestPattern:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_testPattern,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Brightness:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _brightness,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Contrast:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _contrast,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Gamma:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _gamma,		_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Hue:									e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _hue,		_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Saturation:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _saturation,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.BlackLevelOffset:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_blackLevelOffset,_mac);							break;
-				case DRATEREX.Projector.ProjectorCommand.Sharpness:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _sharpness,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.ColorTemp:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_colorTemp,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.RedLift:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _redLift,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.GreenLift:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _greenLift, _mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.BlueLift:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _blueLift,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.RedGain:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _redGain, _mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.GreenGain:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _greenGain,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.BlueGain:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _blueGain,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.AspectRatio:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_aspectRatio,_mac);								break;
-				case DRATEREX.Projector.ProjectorCommand.HPosition:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _horzPosition,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.VPosition:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _vertPosition,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.ScalerEnabled:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _scalerEnabled,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.ScalerCoordinates:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _scalerCoords,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.BlankingCoordinates:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _blankingCoords,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.GeometryEngine:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_geometryEngine,_mac);								break;
-				case DRATEREX.Projector.ProjectorCommand.HKeyStone:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _horzKeystone,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.VKeyStone:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _vertKeystone,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.PinBarrel:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _pinBarrel,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Corner4ULX:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _4cornerUL.X,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Corner4ULY:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _4cornerUL.Y,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Corner4URX:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _4cornerUR.X,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Corner4URY:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _4cornerUR.Y,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Corner4LLX:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _4cornerLL.X,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Corner4LLY:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _4cornerLL.Y,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Corner4LRX:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _4cornerLR.X,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Corner4LRY:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _4cornerLR.Y,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Rotation:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _rotation,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Enable3D:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _3dEnable,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Input:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _input,		_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.TestPattern:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_testPattern,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Brightness:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _brightness,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Contrast:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _contrast,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Gamma:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _gamma,		_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Hue:									e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _hue,		_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Saturation:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _saturation,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.BlackLevelOffset:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_blackLevelOffset,_mac);							break;
+				case DRATEREX.Tools.ProjectorCommand.Sharpness:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _sharpness,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.ColorTemp:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_colorTemp,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.RedLift:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _redLift,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.GreenLift:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _greenLift, _mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.BlueLift:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _blueLift,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.RedGain:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _redGain, _mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.GreenGain:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _greenGain,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.BlueGain:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _blueGain,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.AspectRatio:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_aspectRatio,_mac);								break;
+				case DRATEREX.Tools.ProjectorCommand.HPosition:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _horzPosition,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.VPosition:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _vertPosition,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.ScalerEnabled:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _scalerEnabled,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.ScalerCoordinates:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _scalerCoords,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.BlankingCoordinates:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _blankingCoords,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.GeometryEngine:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_geometryEngine,_mac);								break;
+				case DRATEREX.Tools.ProjectorCommand.HKeyStone:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _horzKeystone,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.VKeyStone:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _vertKeystone,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.PinBarrel:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _pinBarrel,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Corner4ULX:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _4cornerUL.X,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Corner4ULY:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _4cornerUL.Y,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Corner4URX:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _4cornerUR.X,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Corner4URY:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _4cornerUR.Y,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Corner4LLX:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _4cornerLL.X,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Corner4LLY:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _4cornerLL.Y,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Corner4LRX:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _4cornerLR.X,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Corner4LRY:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _4cornerLR.Y,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Rotation:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _rotation,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Enable3D:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _3dEnable,	_mac);										break;
 				// Answers with text rather than a number: the list from GetParameterValues is
 				// indexed by the stored enum's integer, so the enum numbering has to follow the
 				// list order or the lookup picks another entry or throws IndexOutOfRangeException.
-				case DRATEREX.Projector.ProjectorCommand.Format3D:
+				case DRATEREX.Tools.ProjectorCommand.Format3D:
 				{
-					string[] parValues = DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Projector.ProjectorCommand.Format3D);
+					string[] parValues = DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.Format3D);
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, parValues[(int)_3dFormat], _mac);
 					break;
 				}
-				case DRATEREX.Projector.ProjectorCommand.FrameMultiplier3D:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_3dFrameMultiplier, _mac);							break;
-				case DRATEREX.Projector.ProjectorCommand.DarkTime3D:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _3dDarkTime,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.SynchOffset3D:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _3dSynchOffset,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.SyncOutEnabled3D:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _3dSyncOutEnable, _mac);								break;
+				case DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_3dFrameMultiplier, _mac);							break;
+				case DRATEREX.Tools.ProjectorCommand.DarkTime3D:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _3dDarkTime,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.SynchOffset3D:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _3dSynchOffset,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.SyncOutEnabled3D:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _3dSyncOutEnable, _mac);								break;
 				// Both sync polarities answer with text chosen the same way, from their own
 				// parameter list indexed by the stored enum value.
-				case DRATEREX.Projector.ProjectorCommand.SyncOutPolarity3D:
+				case DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D:
 				{
-					string[] parValues = DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Projector.ProjectorCommand.SyncOutPolarity3D);
+					string[] parValues = DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D);
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, parValues[(int)_3dSyncOutPolarity], _mac);
 					break;
 				}
-				case DRATEREX.Projector.ProjectorCommand.SyncInEnabled3D:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _3dSyncInEnable, _mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.SyncInPolarity3D:
+				case DRATEREX.Tools.ProjectorCommand.SyncInEnabled3D:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _3dSyncInEnable, _mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D:
 				{
-					string[] parValues = DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Projector.ProjectorCommand.SyncInPolarity3D);
+					string[] parValues = DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D);
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, parValues[(int)_3dSyncInPolarity], _mac);
 					break;
 				}
 				// Dominance3D likewise answers with an entry from GetParameterValues selected by
 				// the stored enum's integer.
-				case DRATEREX.Projector.ProjectorCommand.Dominance3D:
+				case DRATEREX.Tools.ProjectorCommand.Dominance3D:
 				{
-					string[] parValues = DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Projector.ProjectorCommand.Dominance3D);
+					string[] parValues = DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.Dominance3D);
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, parValues[(int)_3dDominance], _mac);
 					break;
 				}
 				// Querying LampMode, not only setting it, sends the status through
 				// UpdateProjectorStatus again.
-				case DRATEREX.Projector.ProjectorCommand.LampMode:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lampMode, _mac); UpdateProjectorStatus(_power, _pictureMute, _lampMode); break;
-				case DRATEREX.Projector.ProjectorCommand.LampPower:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lampPower, _mac);										break;  
-				case DRATEREX.Projector.ProjectorCommand.Orientation:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_orientation,_mac);								break;
-				case DRATEREX.Projector.ProjectorCommand.DviBoostEq:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _dviBoostEq,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.DigitalColorSpace:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_digitalColorSpace,_mac);							break;
-				case DRATEREX.Projector.ProjectorCommand.DigitalRange:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_digitalRange,_mac);								break;
-				case DRATEREX.Projector.ProjectorCommand.DviPort:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_dviPort,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.ComponentColorSpace:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_componentColorSpace,_mac);						break;
-				case DRATEREX.Projector.ProjectorCommand.ComponentSyncType:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_componentMode,_mac);								break;
-				case DRATEREX.Projector.ProjectorCommand.Stream3GSDI:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_3gsdiStream,_mac);								break;
-				case DRATEREX.Projector.ProjectorCommand.Shutter:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _pictureMute, _mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.LampMode:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lampMode, _mac); UpdateProjectorStatus(_power, _pictureMute, _lampMode); break;
+				case DRATEREX.Tools.ProjectorCommand.LampPower:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lampPower, _mac);										break;  
+				case DRATEREX.Tools.ProjectorCommand.Orientation:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_orientation,_mac);								break;
+				case DRATEREX.Tools.ProjectorCommand.DviBoostEq:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _dviBoostEq,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.DigitalColorSpace:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_digitalColorSpace,_mac);							break;
+				case DRATEREX.Tools.ProjectorCommand.DigitalRange:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_digitalRange,_mac);								break;
+				case DRATEREX.Tools.ProjectorCommand.DviPort:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_dviPort,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.ComponentColorSpace:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_componentColorSpace,_mac);						break;
+				case DRATEREX.Tools.ProjectorCommand.ComponentSyncType:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_componentMode,_mac);								break;
+				case DRATEREX.Tools.ProjectorCommand.Stream3GSDI:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_3gsdiStream,_mac);								break;
+				case DRATEREX.Tools.ProjectorCommand.Shutter:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _pictureMute, _mac);									break;
 				// Power is answered as text: bool.ToString gives "True" or "False", lowered to
 				// "true" or "false", while Shutter and the other booleans use the bool overload.
-				case DRATEREX.Projector.ProjectorCommand.Power:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _power.ToString().ToLowerInvariant(), _mac);			break;
-				case DRATEREX.Projector.ProjectorCommand.RedDmd:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _redDMD,	_mac);											break;
-				case DRATEREX.Projector.ProjectorCommand.GreenDmd:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _greenDMD, _mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.BlueDmd:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _blueDMD,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Gamut:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_gamutTable,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.FormatterPattern:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_formatterPattern,_mac);							break;
-				case DRATEREX.Projector.ProjectorCommand.Indentify:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _identify,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Freeze:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _freeze,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.SoftwareVersion:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _swVersion,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.BoardID:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _boardID,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.FirmwareVersion:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _fwVersion,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.FactoryROMVersion:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _romVersion,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.LensVersion:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lensVersion,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.BoardID3D:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _boardID3d,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.FirmwareVersion3D:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _fwVersion3d,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.SequenceVersion:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _seqVersion,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.ModelName:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _modelName,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Serial:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _serialNo,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Lamp1Serial:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp1SerialNo,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.Lamp2Serial:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp2SerialNo,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.Lamp3Serial:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp3SerialNo,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.Lamp4Serial:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp4SerialNo,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.Lamp1Hours:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp1Hours,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Lamp2Hours:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp2Hours,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Lamp3Hours:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp3Hours,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Lamp4Hours:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp4Hours,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Lamp1Starts:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp1Starts,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Lamp2Starts:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp2Starts,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Lamp3Starts:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp3Starts,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.Lamp4Starts:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp4Starts,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Power:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _power.ToString().ToLowerInvariant(), _mac);			break;
+				case DRATEREX.Tools.ProjectorCommand.RedDmd:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _redDMD,	_mac);											break;
+				case DRATEREX.Tools.ProjectorCommand.GreenDmd:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _greenDMD, _mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.BlueDmd:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _blueDMD,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Gamut:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_gamutTable,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.FormatterPattern:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_formatterPattern,_mac);							break;
+				case DRATEREX.Tools.ProjectorCommand.Indentify:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _identify,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Freeze:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _freeze,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.SoftwareVersion:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _swVersion,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.BoardID:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _boardID,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.FirmwareVersion:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _fwVersion,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.FactoryROMVersion:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _romVersion,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.LensVersion:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lensVersion,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.BoardID3D:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _boardID3d,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.FirmwareVersion3D:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _fwVersion3d,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.SequenceVersion:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _seqVersion,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.ModelName:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _modelName,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Serial:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _serialNo,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Lamp1Serial:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp1SerialNo,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.Lamp2Serial:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp2SerialNo,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.Lamp3Serial:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp3SerialNo,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.Lamp4Serial:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp4SerialNo,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.Lamp1Hours:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp1Hours,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Lamp2Hours:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp2Hours,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Lamp3Hours:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp3Hours,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Lamp4Hours:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp4Hours,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Lamp1Starts:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp1Starts,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Lamp2Starts:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp2Starts,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Lamp3Starts:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp3Starts,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Lamp4Starts:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lamp4Starts,_mac);										break;
 				// Temperatures are answered as integers, not in the '?'-suffixed text form in
 				// which they are set.
-				case DRATEREX.Projector.ProjectorCommand.InLetTemp:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _inletTemp,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.DMDTemp:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _dmdTemp,	_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendLeft:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendL,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendTop:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendT,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendRight:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendR,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBottom:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendB,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUBottom:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluB,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUBottomLeft:				e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluBL,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUBottomRight:				e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluBR,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUUnBlended:				e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluUnblended,_mac);							break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUMiddleLeft:				e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluML,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUMiddleRight:				e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluMR,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUTop:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluT,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUTopLeft:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluTL,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUTopRight:				e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluTR,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX1:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluReducedTLXY1.X, _mac);						break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY1:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluReducedTLXY1.Y, _mac);						break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX2:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluReducedTRXY2.X, _mac);						break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY2:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluReducedTRXY2.Y, _mac);						break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX3:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluReducedBLXY3.X, _mac);						break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY3:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluReducedBLXY3.Y, _mac);						break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX4:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluReducedBRXY4.X, _mac);						break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY4:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluReducedBRXY4.Y, _mac);						break;
-				case DRATEREX.Projector.ProjectorCommand.EdgeBlendBlending:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_edgeBlendBlending, _mac);							break;
-				case DRATEREX.Projector.ProjectorCommand.Segmentation:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _segmentation,_mac);                                    break;
-				case DRATEREX.Projector.ProjectorCommand.ArrayHeight:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _arrayHeight,_mac);                                     break;
-				case DRATEREX.Projector.ProjectorCommand.ArrayWidth:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _arrayWidth,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.ArrayHSet:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _arrayHSet,_mac);	  									break;
-				case DRATEREX.Projector.ProjectorCommand.ArrayVSet:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _arrayVSet,_mac);	   									break;
-				case DRATEREX.Projector.ProjectorCommand.VGASamples:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _vgaSamples,_mac);	   									break;
-				case DRATEREX.Projector.ProjectorCommand.VGAPhase:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _vgaPhase,_mac);	  									break;
-				case DRATEREX.Projector.ProjectorCommand.Overscan:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_overScan,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.PipInput:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_pipInput,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.PipMode:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_pipMode,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.PipSize:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_pipSize,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.PipPosition:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_pipPosition,_mac);								break;
-				case DRATEREX.Projector.ProjectorCommand.PipHPosition:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _pipHposition,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.PipVPosition:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _pipVposition,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.SystemConfig:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_systemConfig,_mac);								break;
-				case DRATEREX.Projector.ProjectorCommand.Detail:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _detail,_mac);											break;
-				case DRATEREX.Projector.ProjectorCommand.LumaSharpness:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_ltiLevel,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.ChromaSharpness:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_ctiLevel,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.RecursiveNR:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_trnrLevel,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.MosquitoNR:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_mnrLevel,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.InLetTemp:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _inletTemp,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.DMDTemp:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _dmdTemp,	_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendL,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendTop:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendT,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendRight:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendR,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendB,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluB,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomLeft:				e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluBL,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomRight:				e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluBR,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUUnBlended:				e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluUnblended,_mac);							break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleLeft:				e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluML,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleRight:				e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluMR,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluT,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopLeft:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluTL,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopRight:				e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluTR,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX1:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluReducedTLXY1.X, _mac);						break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY1:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluReducedTLXY1.Y, _mac);						break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX2:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluReducedTRXY2.X, _mac);						break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY2:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluReducedTRXY2.Y, _mac);						break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX3:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluReducedBLXY3.X, _mac);						break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY3:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluReducedBLXY3.Y, _mac);						break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX4:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluReducedBRXY4.X, _mac);						break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY4:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _edgeBlendBluReducedBRXY4.Y, _mac);						break;
+				case DRATEREX.Tools.ProjectorCommand.EdgeBlendBlending:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_edgeBlendBlending, _mac);							break;
+				case DRATEREX.Tools.ProjectorCommand.Segmentation:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _segmentation,_mac);                                    break;
+				case DRATEREX.Tools.ProjectorCommand.ArrayHeight:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _arrayHeight,_mac);                                     break;
+				case DRATEREX.Tools.ProjectorCommand.ArrayWidth:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _arrayWidth,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.ArrayHSet:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _arrayHSet,_mac);	  									break;
+				case DRATEREX.Tools.ProjectorCommand.ArrayVSet:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _arrayVSet,_mac);	   									break;
+				case DRATEREX.Tools.ProjectorCommand.VGASamples:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _vgaSamples,_mac);	   									break;
+				case DRATEREX.Tools.ProjectorCommand.VGAPhase:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _vgaPhase,_mac);	  									break;
+				case DRATEREX.Tools.ProjectorCommand.Overscan:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_overScan,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.PipInput:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_pipInput,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.PipMode:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_pipMode,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.PipSize:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_pipSize,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.PipPosition:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_pipPosition,_mac);								break;
+				case DRATEREX.Tools.ProjectorCommand.PipHPosition:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _pipHposition,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.PipVPosition:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _pipVposition,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.SystemConfig:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_systemConfig,_mac);								break;
+				case DRATEREX.Tools.ProjectorCommand.Detail:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _detail,_mac);											break;
+				case DRATEREX.Tools.ProjectorCommand.LumaSharpness:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_ltiLevel,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.ChromaSharpness:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_ctiLevel,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.RecursiveNR:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_trnrLevel,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.MosquitoNR:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_mnrLevel,_mac);									break;
 				// Turns the flag back into 1 or 0 so a query returns the same integer form the set
 				// command uses.
-				case DRATEREX.Projector.ProjectorCommand.CCSEnabled:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)(_ccsEnabled ? 1 : 0),_mac);						break;
-				case DRATEREX.Projector.ProjectorCommand.Latency:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_displayMode,_mac);								break;
-				case DRATEREX.Projector.ProjectorCommand.SCurvePower:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _scurvePower,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.SizePosEnable:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _sizeposEnable,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.CCSEnabled:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)(_ccsEnabled ? 1 : 0),_mac);						break;
+				case DRATEREX.Tools.ProjectorCommand.Latency:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_displayMode,_mac);								break;
+				case DRATEREX.Tools.ProjectorCommand.SCurvePower:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _scurvePower,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.SizePosEnable:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _sizeposEnable,_mac);									break;
 				// SizePosScope, CompensationMode and VerticalMode answer with an entry from
 				// GetCommandValues chosen by the enum's integer value, so that list order and the
 				// enum numbering have to agree.
-				case DRATEREX.Projector.ProjectorCommand.SizePosScope:
+				case DRATEREX.Tools.ProjectorCommand.SizePosScope:
 				{
 					string[] parValues = DRATEREX.Projector.ProjectorParameters.GetCommandValues(e.Command.Command);
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, parValues[(int)_sizePosScope], _mac);
 					break;
 				}
-				case DRATEREX.Projector.ProjectorCommand.SizePosAspectLock:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _sizePosAspectLock,_mac);								break;				
-				case DRATEREX.Projector.ProjectorCommand.HSize:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _horzSize,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.VSize:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _vertSize,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.BlankingEnable:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _enableBlanking,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.BlankingTop:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _blankingT,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.BlankingBottom:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _blankingB,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.BlankingLeft:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _blankingL,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.BlankingRight:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _blankingR,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.IRAddress:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _irAddress,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.CompensationMode:
+				case DRATEREX.Tools.ProjectorCommand.SizePosAspectLock:					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _sizePosAspectLock,_mac);								break;				
+				case DRATEREX.Tools.ProjectorCommand.HSize:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _horzSize,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.VSize:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _vertSize,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.BlankingEnable:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _enableBlanking,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.BlankingTop:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _blankingT,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.BlankingBottom:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _blankingB,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.BlankingLeft:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _blankingL,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.BlankingRight:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _blankingR,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.IRAddress:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _irAddress,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.CompensationMode:
 				{
 					string[] parValues = DRATEREX.Projector.ProjectorParameters.GetCommandValues(e.Command.Command);
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, parValues[(int)_compensationMode], _mac);
 					break;
 				}
-				case DRATEREX.Projector.ProjectorCommand.Compensation:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _compensation,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.Conditioning:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _conditioning,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.VerticalMode:
+				case DRATEREX.Tools.ProjectorCommand.Compensation:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _compensation,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.Conditioning:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _conditioning,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.VerticalMode:
 				{
 					string[] parValues = DRATEREX.Projector.ProjectorParameters.GetCommandValues(e.Command.Command);
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, parValues[(int)_verticalMode], _mac);
 					break;
 				}
-				case DRATEREX.Projector.ProjectorCommand.Lamp1Status:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_lamp1Stage,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.Lamp2Status:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_lamp2Stage,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.Lamp3Status:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_lamp3Stage,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.Lamp4Status:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_lamp4Stage,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.LanIP:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lanIP,_mac);											break;
-				case DRATEREX.Projector.ProjectorCommand.LanSubnet:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lanSubnet,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.LanDHCP:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lanDHCP,_mac);											break;
-				case DRATEREX.Projector.ProjectorCommand.ControlIP:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _controlIP,_mac);										break;
-				case DRATEREX.Projector.ProjectorCommand.ControlSubnet:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _controlSubnet,_mac);									break;
-				case DRATEREX.Projector.ProjectorCommand.ControlDHCP:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _controlDHCP,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.Lamp1Status:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_lamp1Stage,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.Lamp2Status:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_lamp2Stage,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.Lamp3Status:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_lamp3Stage,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.Lamp4Status:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, (int)_lamp4Stage,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.LanIP:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lanIP,_mac);											break;
+				case DRATEREX.Tools.ProjectorCommand.LanSubnet:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lanSubnet,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.LanDHCP:								e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _lanDHCP,_mac);											break;
+				case DRATEREX.Tools.ProjectorCommand.ControlIP:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _controlIP,_mac);										break;
+				case DRATEREX.Tools.ProjectorCommand.ControlSubnet:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _controlSubnet,_mac);									break;
+				case DRATEREX.Tools.ProjectorCommand.ControlDHCP:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _controlDHCP,_mac);										break;
 					
 				// Formats the five current TOD values as comma-separated integers in the order
 				// they were set; "G" on an int gives plain digits, such as "80,90,95,100,0".
-				case DRATEREX.Projector.ProjectorCommand.TODSetting:
+				case DRATEREX.Tools.ProjectorCommand.TODSetting:
 				{
 					string tod	= string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todGlobal, _todRed, _todGreen, _todBlue, _todIR);
 					e.Response	= new DRATEREX.Projector.DataPacket(e.Command.Command, tod, _mac);
@@ -928,7 +928,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				// its row of _todData. A query therefore returns the current TODSetting values;
 				// after TODSetting 80,90,95,100,0, a TODPreset1 query returns "80,90,95,100,0" and
 				// row 0 holds those numbers.
-				case DRATEREX.Projector.ProjectorCommand.TODPreset1:
+				case DRATEREX.Tools.ProjectorCommand.TODPreset1:
 				{
 					_todData[0, 0] = _todGlobal;
 					_todData[0, 1] = _todRed;
@@ -949,7 +949,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					break;
 				}
 				// Same steps as TODPreset1, using row 1 of _todData.
-				case DRATEREX.Projector.ProjectorCommand.TODPreset2:
+				case DRATEREX.Tools.ProjectorCommand.TODPreset2:
 				{
 					_todData[1, 0] = _todGlobal;
 					_todData[1, 1] = _todRed;
@@ -968,7 +968,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					break;
 				}
 				// Same steps, using row 2 for TODPreset3.
-				case DRATEREX.Projector.ProjectorCommand.TODPreset3:
+				case DRATEREX.Tools.ProjectorCommand.TODPreset3:
 				{
 					_todData[2, 0] = _todGlobal;
 					_todData[2, 1] = _todRed;
@@ -987,7 +987,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					break;
 				}
 				// Same steps, using row 3 for TODPreset4.
-				case DRATEREX.Projector.ProjectorCommand.TODPreset4:
+				case DRATEREX.Tools.ProjectorCommand.TODPreset4:
 				{
 					_todData[3, 0] = _todGlobal;
 					_todData[3, 1] = _todRed;
@@ -1006,7 +1006,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					break;
 				}
 				// Same steps, using row 4 for TODPreset5.
-				case DRATEREX.Projector.ProjectorCommand.TODPreset5:
+				case DRATEREX.Tools.ProjectorCommand.TODPreset5:
 				{
 					_todData[4, 0] = _todGlobal;
 					_todData[4, 1] = _todRed;
@@ -1025,7 +1025,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					break;
 				}
 				// Same steps, using row 5 for TODPreset6.
-				case DRATEREX.Projector.ProjectorCommand.TODPreset6:
+				case DRATEREX.Tools.ProjectorCommand.TODPreset6:
 				{
 					_todData[5, 0] = _todGlobal;
 					_todData[5, 1] = _todRed;
@@ -1047,7 +1047,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				// blocks, so they do not clash, but every switch section shares one declaration
 				// space, so a new local declared directly in one of these cases must not reuse a
 				// name from another case.
-				case DRATEREX.Projector.ProjectorCommand.TODPreset7:
+				case DRATEREX.Tools.ProjectorCommand.TODPreset7:
 					_todData[6, 0] = _todGlobal;
 					_todData[6, 1] = _todRed;
 					_todData[6, 2] = _todGreen;
@@ -1066,7 +1066,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					break;
 
 				// Row 7 for TODPreset8, otherwise identical.
-				case DRATEREX.Projector.ProjectorCommand.TODPreset8:
+				case DRATEREX.Tools.ProjectorCommand.TODPreset8:
 					_todData[7, 0] = _todGlobal;
 					_todData[7, 1] = _todRed;
 					_todData[7, 2] = _todGreen;
@@ -1084,7 +1084,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					break;
 
 				// Row 8 for TODPreset9, otherwise identical.
-				case DRATEREX.Projector.ProjectorCommand.TODPreset9:
+				case DRATEREX.Tools.ProjectorCommand.TODPreset9:
 					_todData[8, 0] = _todGlobal;
 					_todData[8, 1] = _todRed;
 					_todData[8, 2] = _todGreen;
@@ -1102,7 +1102,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					break;
 
 				// Row 9 for TODPreset10, the last row the ten-row table has.
-				case DRATEREX.Projector.ProjectorCommand.TODPreset10:
+				case DRATEREX.Tools.ProjectorCommand.TODPreset10:
 					_todData[9, 0] = _todGlobal;
 					_todData[9, 1] = _todRed;
 					_todData[9, 2] = _todGreen;
@@ -1121,12 +1121,12 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				
 				// Echoes the received value back unchanged and stores nothing, so a UserData query
 				// without data returns whatever Value the command holds.
-				case DRATEREX.Projector.ProjectorCommand.UserData:
+				case DRATEREX.Tools.ProjectorCommand.UserData:
 				{
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, e.Command.Value, _mac);
 					break;
 				}
-				case DRATEREX.Projector.ProjectorCommand.CSCMatrix:
+				case DRATEREX.Tools.ProjectorCommand.CSCMatrix:
 				{
 					// Prints the twelve matrix entries with four decimals each using the current
 					// culture, so 1f is written as "1.0000", in the order they were stored.
@@ -1137,7 +1137,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					e.Response	= new DRATEREX.Projector.DataPacket(e.Command.Command, csc, _mac);
 					break;
 				}
-				case DRATEREX.Projector.ProjectorCommand.MCGDData:
+				case DRATEREX.Tools.ProjectorCommand.MCGDData:
 				{
 					// All eight MCGD values with three decimals each, such as 0.64f printed as
 					// "0.640".
@@ -1147,7 +1147,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, mcgd, _mac);
 					break;
 				}
-				case DRATEREX.Projector.ProjectorCommand.TCGD1Data:
+				case DRATEREX.Tools.ProjectorCommand.TCGD1Data:
 				{
 					// Only the first eight of the fourteen stored TCGD values are returned; after
 					// a full-length set, positions 6 and 7 of the answer hold the values that
@@ -1158,7 +1158,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, tcgd, _mac);
 					break;
 				}
-				case DRATEREX.Projector.ProjectorCommand.TCGD2Data:
+				case DRATEREX.Tools.ProjectorCommand.TCGD2Data:
 				{
 					// Same eight-value answer built from the second TCGD table.
 					string tcgd	= string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
@@ -1167,38 +1167,38 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, tcgd, _mac);
 					break;
 				}
-				case DRATEREX.Projector.ProjectorCommand.VideoSoftwareVersion:
+				case DRATEREX.Tools.ProjectorCommand.VideoSoftwareVersion:
 				{
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _videoSoftwareVersion,	_mac);
 					break;
 				}
-				case DRATEREX.Projector.ProjectorCommand.VideoBoardId:
+				case DRATEREX.Tools.ProjectorCommand.VideoBoardId:
 				{
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _videoBoardId,	_mac);
 					break;
 				}
 				// Lens movement, calibration, lens memory, VGA auto and factory-reset commands
 				// change no state here and all receive an acknowledgement packet with no value.
-				case DRATEREX.Projector.ProjectorCommand.ZoomIn:
-				case DRATEREX.Projector.ProjectorCommand.ZoomOut:
-				case DRATEREX.Projector.ProjectorCommand.FocusNear:
-				case DRATEREX.Projector.ProjectorCommand.FocusFar:
-				case DRATEREX.Projector.ProjectorCommand.NudgeUp:
-				case DRATEREX.Projector.ProjectorCommand.NudgeDown:
-				case DRATEREX.Projector.ProjectorCommand.NudgeLeft:
-				case DRATEREX.Projector.ProjectorCommand.NudgeRight:
-				case DRATEREX.Projector.ProjectorCommand.LensUp:
-				case DRATEREX.Projector.ProjectorCommand.LensDown:
-				case DRATEREX.Projector.ProjectorCommand.LensLeft:
-				case DRATEREX.Projector.ProjectorCommand.LensRight:
-				case DRATEREX.Projector.ProjectorCommand.LensStop:
-				case DRATEREX.Projector.ProjectorCommand.LensCentre:
-				case DRATEREX.Projector.ProjectorCommand.CalibrateZoom:
-				case DRATEREX.Projector.ProjectorCommand.CalibrateFocus:
-				case DRATEREX.Projector.ProjectorCommand.LensSave:
-				case DRATEREX.Projector.ProjectorCommand.LensRecall:
-				case DRATEREX.Projector.ProjectorCommand.AutoVGA:
-				case DRATEREX.Projector.ProjectorCommand.FactoryReset:
+				case DRATEREX.Tools.ProjectorCommand.ZoomIn:
+				case DRATEREX.Tools.ProjectorCommand.ZoomOut:
+				case DRATEREX.Tools.ProjectorCommand.FocusNear:
+				case DRATEREX.Tools.ProjectorCommand.FocusFar:
+				case DRATEREX.Tools.ProjectorCommand.NudgeUp:
+				case DRATEREX.Tools.ProjectorCommand.NudgeDown:
+				case DRATEREX.Tools.ProjectorCommand.NudgeLeft:
+				case DRATEREX.Tools.ProjectorCommand.NudgeRight:
+				case DRATEREX.Tools.ProjectorCommand.LensUp:
+				case DRATEREX.Tools.ProjectorCommand.LensDown:
+				case DRATEREX.Tools.ProjectorCommand.LensLeft:
+				case DRATEREX.Tools.ProjectorCommand.LensRight:
+				case DRATEREX.Tools.ProjectorCommand.LensStop:
+				case DRATEREX.Tools.ProjectorCommand.LensCentre:
+				case DRATEREX.Tools.ProjectorCommand.CalibrateZoom:
+				case DRATEREX.Tools.ProjectorCommand.CalibrateFocus:
+				case DRATEREX.Tools.ProjectorCommand.LensSave:
+				case DRATEREX.Tools.ProjectorCommand.LensRecall:
+				case DRATEREX.Tools.ProjectorCommand.AutoVGA:
+				case DRATEREX.Tools.ProjectorCommand.FactoryReset:
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _mac);
 					break;
 				// A command with no case above is answered with the text "Unknown command" and its

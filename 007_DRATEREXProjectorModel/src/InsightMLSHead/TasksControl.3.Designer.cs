@@ -25,7 +25,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorWBBlue.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGWhiteBalanceBlue;
+            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
             this.paramColorWBBlue.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBBlue.TabIndex = 57;
 
@@ -41,7 +41,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorWBGreen.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGWhiteBalanceGreen;
+            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
             this.paramColorWBGreen.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBGreen.TabIndex = 56;
 
@@ -57,7 +57,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorWBRed.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGWhiteBalanceRed;
+            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
             this.paramColorWBRed.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBRed.TabIndex = 55;
 
@@ -87,7 +87,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorYellowGain.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGGainYellow;
+            this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
             this.paramColorYellowGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowGain.TabIndex = 57;
 
@@ -103,7 +103,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorYellowSaturation.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGSaturationYellow;
+            this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
             this.paramColorYellowSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowSaturation.TabIndex = 56;
 
@@ -119,7 +119,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorYellowHue.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGHueYellow;
+            this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
             this.paramColorYellowHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowHue.TabIndex = 55;
 
@@ -149,7 +149,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorMagentaGain.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGGainMagenta;
+            this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
             this.paramColorMagentaGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaGain.TabIndex = 57;
 
@@ -165,7 +165,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorMagentaSaturation.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGSaturationMagenta;
+            this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
             this.paramColorMagentaSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaSaturation.TabIndex = 56;
 
@@ -181,7 +181,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorMagentaHue.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGHueMagenta;
+            this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
             this.paramColorMagentaHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaHue.TabIndex = 55;
 
@@ -211,7 +211,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorCyanGain.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGGainCyan;
+            this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
             this.paramColorCyanGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanGain.TabIndex = 57;
 
@@ -227,7 +227,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorCyanSaturation.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGSaturationCyan;
+            this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
             this.paramColorCyanSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanSaturation.TabIndex = 56;
 
@@ -243,7 +243,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorCyanHue.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGHueCyan;
+            this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
             this.paramColorCyanHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanHue.TabIndex = 55;
 
@@ -273,7 +273,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorBlueGain.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGGainBlue;
+            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
             this.paramColorBlueGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueGain.TabIndex = 57;
 
@@ -289,7 +289,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorBlueSaturation.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGSaturationBlue;
+            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
             this.paramColorBlueSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueSaturation.TabIndex = 56;
 
@@ -305,7 +305,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorBlueHue.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGHueBlue;
+            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
             this.paramColorBlueHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueHue.TabIndex = 55;
 
@@ -335,7 +335,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorGreenGain.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGGainGreen;
+            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
             this.paramColorGreenGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenGain.TabIndex = 57;
 
@@ -351,7 +351,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorGreenSaturation.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGSaturationGreen;
+            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
             this.paramColorGreenSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenSaturation.TabIndex = 56;
 
@@ -367,7 +367,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorGreenHue.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGHueGreen;
+            this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
             this.paramColorGreenHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenHue.TabIndex = 55;
 
@@ -397,7 +397,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorRedGain.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGGainRed;
+            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
             this.paramColorRedGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedGain.TabIndex = 57;
 
@@ -413,7 +413,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorRedSaturation.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGSaturationRed;
+            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
             this.paramColorRedSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedSaturation.TabIndex = 56;
 
@@ -429,7 +429,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramColorRedHue.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSGHueRed;
+            this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
             this.paramColorRedHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedHue.TabIndex = 55;
 
@@ -889,7 +889,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             this.paramLaserHours.Indent2 = 130;
             this.paramLaserHours.Location = new System.Drawing.Point(2, 137);
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LaserHours;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserHours.Size = new System.Drawing.Size(282, 32);
             this.paramLaserHours.TabIndex = 12;
             this.paramLaserHours.TabStop = false;
@@ -923,7 +923,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             0, 
             0, 
             0});
-            this.paramLaserPower.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LaserPower;
+            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;
             this.paramLaserPower.Size = new System.Drawing.Size(282, 35);
             this.paramLaserPower.TabIndex = 1;
 
@@ -939,7 +939,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead {
             this.paramLaserMode.Indent3 = 248;
             this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
             this.paramLaserMode.Name = "paramLaserMode";
-            this.paramLaserMode.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LaserMode;
+            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserMode;
             this.paramLaserMode.Size = new System.Drawing.Size(282, 35);
             this.paramLaserMode.TabIndex = 5;
 

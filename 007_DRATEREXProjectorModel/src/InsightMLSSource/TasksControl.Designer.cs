@@ -323,7 +323,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramRouterVersion2.Indent2 = 109;
             this.paramRouterVersion2.Location = new System.Drawing.Point(2, 328);
             this.paramRouterVersion2.Name = "paramRouterVersion2";
-            this.paramRouterVersion2.Parameter = DRATEREX.Projector.ProjectorCommand.RouterVersion;
+            this.paramRouterVersion2.Parameter = DRATEREX.Tools.ProjectorCommand.RouterVersion;
             this.paramRouterVersion2.Size = new System.Drawing.Size(282, 28);
             this.paramRouterVersion2.TabIndex = 39;
             this.paramRouterVersion2.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -337,7 +337,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramLanSubnet2.Indent2 = 109;
             this.paramLanSubnet2.Location = new System.Drawing.Point(2, 290);
             this.paramLanSubnet2.Name = "paramLanSubnet2";
-            this.paramLanSubnet2.Parameter = DRATEREX.Projector.ProjectorCommand.LanSubnet;
+            this.paramLanSubnet2.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet2.Size = new System.Drawing.Size(282, 38);
             this.paramLanSubnet2.TabIndex = 37;
             this.paramLanSubnet2.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -351,7 +351,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramLanIP2.Indent2 = 109;
             this.paramLanIP2.Location = new System.Drawing.Point(2, 262);
             this.paramLanIP2.Name = "paramLanIP2";
-            this.paramLanIP2.Parameter = DRATEREX.Projector.ProjectorCommand.LanIP;
+            this.paramLanIP2.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP2.Size = new System.Drawing.Size(282, 28);
             this.paramLanIP2.TabIndex = 36;
             this.paramLanIP2.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -366,7 +366,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramLanDHCP2.Indent2 = 0;
             this.paramLanDHCP2.Location = new System.Drawing.Point(2, 236);
             this.paramLanDHCP2.Name = "paramLanDHCP2";
-            this.paramLanDHCP2.Parameter = DRATEREX.Projector.ProjectorCommand.LanDHCP;
+            this.paramLanDHCP2.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP2.Size = new System.Drawing.Size(282, 26);
             this.paramLanDHCP2.TabIndex = 38;
             // 
@@ -396,7 +396,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramLaserHours.Indent2 = 130;
             this.paramLaserHours.Location = new System.Drawing.Point(2, 172);
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Projector.ProjectorCommand.LaserHours;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserHours.Size = new System.Drawing.Size(282, 32);
             this.paramLaserHours.TabIndex = 33;
             this.paramLaserHours.TabStop = false;
@@ -427,7 +427,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramSoftVersion.Indent2 = 109;
             this.paramSoftVersion.Location = new System.Drawing.Point(2, 107);
             this.paramSoftVersion.Name = "paramSoftVersion";
-            this.paramSoftVersion.Parameter = DRATEREX.Projector.ProjectorCommand.SoftwareVersion;
+            this.paramSoftVersion.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftVersion.Size = new System.Drawing.Size(282, 39);
             this.paramSoftVersion.TabIndex = 31;
             this.paramSoftVersion.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -441,7 +441,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 69);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Projector.ProjectorCommand.Serial;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(282, 38);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -456,7 +456,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Projector.ProjectorCommand.ModelName;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(282, 28);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -586,7 +586,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramLanAmxControl.Indent2 = 0;
             this.paramLanAmxControl.Location = new System.Drawing.Point(2, 238);
             this.paramLanAmxControl.Name = "paramLanAmxControl";
-            this.paramLanAmxControl.Parameter = DRATEREX.Projector.ProjectorCommand.LanAmxControl;
+            this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.LanAmxControl;
             this.paramLanAmxControl.Size = new System.Drawing.Size(282, 22);
             this.paramLanAmxControl.TabIndex = 8;
             this.paramLanAmxControl.Visible = false;
@@ -600,7 +600,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramLanMac.Indent2 = 109;
             this.paramLanMac.Location = new System.Drawing.Point(2, 210);
             this.paramLanMac.Name = "paramLanMac";
-            this.paramLanMac.Parameter = DRATEREX.Projector.ProjectorCommand.LanMac;
+            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;
             this.paramLanMac.Size = new System.Drawing.Size(282, 28);
             this.paramLanMac.TabIndex = 14;
             this.paramLanMac.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -615,7 +615,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramLanDNS.Indent2 = 109;
             this.paramLanDNS.Location = new System.Drawing.Point(2, 182);
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = DRATEREX.Projector.ProjectorCommand.LanDNS;
+            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LanDNS;
             this.paramLanDNS.Size = new System.Drawing.Size(282, 28);
             this.paramLanDNS.TabIndex = 13;
             this.paramLanDNS.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -630,7 +630,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramLanGateway.Indent2 = 109;
             this.paramLanGateway.Location = new System.Drawing.Point(2, 154);
             this.paramLanGateway.Name = "paramLanGateway";
-            this.paramLanGateway.Parameter = DRATEREX.Projector.ProjectorCommand.LanGateway;
+            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LanGateway;
             this.paramLanGateway.Size = new System.Drawing.Size(282, 28);
             this.paramLanGateway.TabIndex = 12;
             this.paramLanGateway.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -645,7 +645,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramRouterVersion.Indent2 = 109;
             this.paramRouterVersion.Location = new System.Drawing.Point(2, 126);
             this.paramRouterVersion.Name = "paramRouterVersion";
-            this.paramRouterVersion.Parameter = DRATEREX.Projector.ProjectorCommand.RouterVersion;
+            this.paramRouterVersion.Parameter = DRATEREX.Tools.ProjectorCommand.RouterVersion;
             this.paramRouterVersion.Size = new System.Drawing.Size(282, 28);
             this.paramRouterVersion.TabIndex = 15;
             this.paramRouterVersion.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -659,7 +659,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 94);
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Projector.ProjectorCommand.LanSubnet;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.Size = new System.Drawing.Size(282, 32);
             this.paramLanSubnet.TabIndex = 1;
             this.paramLanSubnet.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -673,7 +673,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new System.Drawing.Point(2, 67);
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Projector.ProjectorCommand.LanIP;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.Size = new System.Drawing.Size(282, 27);
             this.paramLanIP.TabIndex = 0;
             this.paramLanIP.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -688,7 +688,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 41);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Projector.ProjectorCommand.LanDHCP;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramLanDHCP.TabIndex = 2;
             // 
@@ -747,7 +747,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramLaserPower.Parameter = DRATEREX.Projector.ProjectorCommand.LaserPower;
+            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;
             this.paramLaserPower.Size = new System.Drawing.Size(282, 35);
             this.paramLaserPower.TabIndex = 1;
             // 
@@ -760,7 +760,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramPower2.Indent2 = 0;
             this.paramPower2.Location = new System.Drawing.Point(2, 76);
             this.paramPower2.Name = "paramPower2";
-            this.paramPower2.Parameter = DRATEREX.Projector.ProjectorCommand.Power;
+            this.paramPower2.Parameter = DRATEREX.Tools.ProjectorCommand.Power;
             this.paramPower2.Size = new System.Drawing.Size(282, 35);
             this.paramPower2.TabIndex = 14;
             // 
@@ -774,7 +774,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramLaserMode.Indent3 = 248;
             this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
             this.paramLaserMode.Name = "paramLaserMode";
-            this.paramLaserMode.Parameter = DRATEREX.Projector.ProjectorCommand.LaserPreset;
+            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPreset;
             this.paramLaserMode.Size = new System.Drawing.Size(282, 35);
             this.paramLaserMode.TabIndex = 5;
             // 
@@ -2047,7 +2047,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramColorMax.Indent3 = 248;
             this.paramColorMax.Location = new System.Drawing.Point(2, 9);
             this.paramColorMax.Name = "paramColorMax";
-            this.paramColorMax.Parameter = DRATEREX.Projector.ProjectorCommand.ColorMax;
+            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMax;
             this.paramColorMax.Size = new System.Drawing.Size(282, 29);
             this.paramColorMax.TabIndex = 35;
             // 
@@ -2099,7 +2099,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = DRATEREX.Projector.ProjectorCommand.BlueGain;
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(282, 47);
             this.paramBlueGain.TabIndex = 5;
             // 
@@ -2118,7 +2118,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = DRATEREX.Projector.ProjectorCommand.GreenGain;
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(282, 37);
             this.paramGreenGain.TabIndex = 4;
             // 
@@ -2137,7 +2137,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramRedGain.Parameter = DRATEREX.Projector.ProjectorCommand.RedGain;
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(282, 37);
             this.paramRedGain.TabIndex = 3;
             // 
@@ -2173,7 +2173,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = DRATEREX.Projector.ProjectorCommand.BlueLift;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(282, 47);
             this.paramBlueLift.TabIndex = 2;
             // 
@@ -2192,7 +2192,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = DRATEREX.Projector.ProjectorCommand.GreenLift;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(282, 37);
             this.paramGreenLift.TabIndex = 1;
             // 
@@ -2211,7 +2211,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramRedLift.Parameter = DRATEREX.Projector.ProjectorCommand.RedLift;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(282, 37);
             this.paramRedLift.TabIndex = 0;
             // 
@@ -2273,7 +2273,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramColorMode.Indent3 = 248;
             this.paramColorMode.Location = new System.Drawing.Point(2, 92);
             this.paramColorMode.Name = "paramColorMode";
-            this.paramColorMode.Parameter = DRATEREX.Projector.ProjectorCommand.ColorMode;
+            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMode;
             this.paramColorMode.Size = new System.Drawing.Size(282, 38);
             this.paramColorMode.TabIndex = 20;
             // 
@@ -2294,7 +2294,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramColorTemp.Indent3 = 248;
             this.paramColorTemp.Location = new System.Drawing.Point(2, 63);
             this.paramColorTemp.Name = "paramColorTemp";
-            this.paramColorTemp.Parameter = DRATEREX.Projector.ProjectorCommand.ColorTemp;
+            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
             this.paramColorTemp.Size = new System.Drawing.Size(282, 29);
             this.paramColorTemp.TabIndex = 19;
             // 
@@ -2312,7 +2312,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             this.paramColorSpace.Indent3 = 248;
             this.paramColorSpace.Location = new System.Drawing.Point(2, 36);
             this.paramColorSpace.Name = "paramColorSpace";
-            this.paramColorSpace.Parameter = DRATEREX.Projector.ProjectorCommand.ColorSpace;
+            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
             this.paramColorSpace.Size = new System.Drawing.Size(282, 27);
             this.paramColorSpace.TabIndex = 18;
             // 
@@ -2406,7 +2406,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorWBBlue.Parameter = DRATEREX.Projector.ProjectorCommand.HSGWhiteBalanceBlue;
+            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
             this.paramColorWBBlue.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBBlue.TabIndex = 57;
             // 
@@ -2424,7 +2424,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorWBGreen.Parameter = DRATEREX.Projector.ProjectorCommand.HSGWhiteBalanceGreen;
+            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
             this.paramColorWBGreen.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBGreen.TabIndex = 56;
             // 
@@ -2442,7 +2442,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorWBRed.Parameter = DRATEREX.Projector.ProjectorCommand.HSGWhiteBalanceRed;
+            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
             this.paramColorWBRed.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBRed.TabIndex = 55;
             // 
@@ -2476,7 +2476,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorYellowGain.Parameter = DRATEREX.Projector.ProjectorCommand.HSGGainYellow;
+            this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
             this.paramColorYellowGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowGain.TabIndex = 57;
             // 
@@ -2494,7 +2494,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorYellowSaturation.Parameter = DRATEREX.Projector.ProjectorCommand.HSGSaturationYellow;
+            this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
             this.paramColorYellowSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowSaturation.TabIndex = 56;
             // 
@@ -2512,7 +2512,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorYellowHue.Parameter = DRATEREX.Projector.ProjectorCommand.HSGHueYellow;
+            this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
             this.paramColorYellowHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowHue.TabIndex = 55;
             // 
@@ -2546,7 +2546,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorMagentaGain.Parameter = DRATEREX.Projector.ProjectorCommand.HSGGainMagenta;
+            this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
             this.paramColorMagentaGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaGain.TabIndex = 57;
             // 
@@ -2564,7 +2564,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorMagentaSaturation.Parameter = DRATEREX.Projector.ProjectorCommand.HSGSaturationMagenta;
+            this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
             this.paramColorMagentaSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaSaturation.TabIndex = 56;
             // 
@@ -2582,7 +2582,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorMagentaHue.Parameter = DRATEREX.Projector.ProjectorCommand.HSGHueMagenta;
+            this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
             this.paramColorMagentaHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaHue.TabIndex = 55;
             // 
@@ -2616,7 +2616,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorCyanGain.Parameter = DRATEREX.Projector.ProjectorCommand.HSGGainCyan;
+            this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
             this.paramColorCyanGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanGain.TabIndex = 57;
             // 
@@ -2634,7 +2634,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorCyanSaturation.Parameter = DRATEREX.Projector.ProjectorCommand.HSGSaturationCyan;
+            this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
             this.paramColorCyanSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanSaturation.TabIndex = 56;
             // 
@@ -2652,7 +2652,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorCyanHue.Parameter = DRATEREX.Projector.ProjectorCommand.HSGHueCyan;
+            this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
             this.paramColorCyanHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanHue.TabIndex = 55;
             // 
@@ -2686,7 +2686,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorBlueGain.Parameter = DRATEREX.Projector.ProjectorCommand.HSGGainBlue;
+            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
             this.paramColorBlueGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueGain.TabIndex = 57;
             // 
@@ -2704,7 +2704,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorBlueSaturation.Parameter = DRATEREX.Projector.ProjectorCommand.HSGSaturationBlue;
+            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
             this.paramColorBlueSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueSaturation.TabIndex = 56;
             // 
@@ -2722,7 +2722,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorBlueHue.Parameter = DRATEREX.Projector.ProjectorCommand.HSGHueBlue;
+            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
             this.paramColorBlueHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueHue.TabIndex = 55;
             // 
@@ -2756,7 +2756,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorGreenGain.Parameter = DRATEREX.Projector.ProjectorCommand.HSGGainGreen;
+            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
             this.paramColorGreenGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenGain.TabIndex = 57;
             // 
@@ -2774,7 +2774,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorGreenSaturation.Parameter = DRATEREX.Projector.ProjectorCommand.HSGSaturationGreen;
+            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
             this.paramColorGreenSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenSaturation.TabIndex = 56;
             // 
@@ -2792,7 +2792,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorGreenHue.Parameter = DRATEREX.Projector.ProjectorCommand.HSGHueGreen;
+            this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
             this.paramColorGreenHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenHue.TabIndex = 55;
             // 
@@ -2826,7 +2826,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorRedGain.Parameter = DRATEREX.Projector.ProjectorCommand.HSGGainRed;
+            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
             this.paramColorRedGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedGain.TabIndex = 57;
             // 
@@ -2844,7 +2844,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorRedSaturation.Parameter = DRATEREX.Projector.ProjectorCommand.HSGSaturationRed;
+            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
             this.paramColorRedSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedSaturation.TabIndex = 56;
             // 
@@ -2862,7 +2862,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             0,
             0,
             0});
-            this.paramColorRedHue.Parameter = DRATEREX.Projector.ProjectorCommand.HSGHueRed;
+            this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
             this.paramColorRedHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedHue.TabIndex = 55;
             // 

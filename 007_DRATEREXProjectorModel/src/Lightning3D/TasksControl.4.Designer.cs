@@ -450,7 +450,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramLampConditioning.Indent2 = 0;
 			this.paramLampConditioning.Location = new global::System.Drawing.Point(2, 114);
 			this.paramLampConditioning.Name = "paramLampConditioning";
-			this.paramLampConditioning.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Conditioning;
+			this.paramLampConditioning.Parameter = global::DRATEREX.Tools.ProjectorCommand.Conditioning;
 			this.paramLampConditioning.Size = new global::System.Drawing.Size(271, 32);
 			this.paramLampConditioning.TabIndex = 2;
 			// 
@@ -469,7 +469,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-			this.paramLampCompLevel.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Compensation;
+			this.paramLampCompLevel.Parameter = global::DRATEREX.Tools.ProjectorCommand.Compensation;
 			this.paramLampCompLevel.Size = new global::System.Drawing.Size(271, 48);
 			this.paramLampCompLevel.TabIndex = 1;
 			// 
@@ -483,7 +483,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramLampCompMode.Indent3 = 0;
 			this.paramLampCompMode.Location = new global::System.Drawing.Point(2, 31);
 			this.paramLampCompMode.Name = "paramLampCompMode";
-			this.paramLampCompMode.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.CompensationMode;
+			this.paramLampCompMode.Parameter = global::DRATEREX.Tools.ProjectorCommand.CompensationMode;
 			this.paramLampCompMode.Size = new global::System.Drawing.Size(271, 35);
 			this.paramLampCompMode.TabIndex = 1;
 			// 
@@ -526,7 +526,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramLamp4Starts.Indent2 = 130;
 			this.paramLamp4Starts.Location = new global::System.Drawing.Point(2, 55);
 			this.paramLamp4Starts.Name = "paramLamp4Starts";
-			this.paramLamp4Starts.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.AspectRatio;
+			this.paramLamp4Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp4Starts.Size = new global::System.Drawing.Size(271, 27);
 			this.paramLamp4Starts.TabIndex = 21;
 			this.paramLamp4Starts.TabStop = false;
@@ -542,7 +542,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramLamp4Hours.Indent2 = 130;
 			this.paramLamp4Hours.Location = new global::System.Drawing.Point(2, 28);
 			this.paramLamp4Hours.Name = "paramLamp4Hours";
-			this.paramLamp4Hours.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Lamp4Hours;
+			this.paramLamp4Hours.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp4Hours;
 			this.paramLamp4Hours.Size = new global::System.Drawing.Size(271, 27);
 			this.paramLamp4Hours.TabIndex = 20;
 			this.paramLamp4Hours.TabStop = false;
@@ -588,7 +588,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramLamp3Starts.Indent2 = 130;
 			this.paramLamp3Starts.Location = new global::System.Drawing.Point(2, 55);
 			this.paramLamp3Starts.Name = "paramLamp3Starts";
-			this.paramLamp3Starts.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.AspectRatio;
+			this.paramLamp3Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp3Starts.Size = new global::System.Drawing.Size(271, 27);
 			this.paramLamp3Starts.TabIndex = 17;
 			this.paramLamp3Starts.TabStop = false;
@@ -604,7 +604,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramLamp3Hours.Indent2 = 130;
 			this.paramLamp3Hours.Location = new global::System.Drawing.Point(2, 28);
 			this.paramLamp3Hours.Name = "paramLamp3Hours";
-			this.paramLamp3Hours.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Lamp3Hours;
+			this.paramLamp3Hours.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp3Hours;
 			this.paramLamp3Hours.Size = new global::System.Drawing.Size(271, 27);
 			this.paramLamp3Hours.TabIndex = 16;
 			this.paramLamp3Hours.TabStop = false;
@@ -650,7 +650,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramLamp2Starts.Indent2 = 130;
 			this.paramLamp2Starts.Location = new global::System.Drawing.Point(2, 55);
 			this.paramLamp2Starts.Name = "paramLamp2Starts";
-			this.paramLamp2Starts.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.AspectRatio;
+			this.paramLamp2Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp2Starts.Size = new global::System.Drawing.Size(271, 27);
 			this.paramLamp2Starts.TabIndex = 2;
 			this.paramLamp2Starts.TabStop = false;
@@ -666,7 +666,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramLamp2Hours.Indent2 = 130;
 			this.paramLamp2Hours.Location = new global::System.Drawing.Point(2, 28);
 			this.paramLamp2Hours.Name = "paramLamp2Hours";
-			this.paramLamp2Hours.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Lamp2Hours;
+			this.paramLamp2Hours.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
 			this.paramLamp2Hours.Size = new global::System.Drawing.Size(271, 27);
 			this.paramLamp2Hours.TabIndex = 3;
 			this.paramLamp2Hours.TabStop = false;
@@ -712,7 +712,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramLamp1Starts.Indent2 = 130;
 			this.paramLamp1Starts.Location = new global::System.Drawing.Point(2, 55);
 			this.paramLamp1Starts.Name = "paramLamp1Starts";
-			this.paramLamp1Starts.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.AspectRatio;
+			this.paramLamp1Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp1Starts.Size = new global::System.Drawing.Size(271, 27);
 			this.paramLamp1Starts.TabIndex = 9;
 			this.paramLamp1Starts.TabStop = false;
@@ -728,7 +728,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramLamp1Hours.Indent2 = 130;
 			this.paramLamp1Hours.Location = new global::System.Drawing.Point(2, 28);
 			this.paramLamp1Hours.Name = "paramLamp1Hours";
-			this.paramLamp1Hours.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Lamp1Hours;
+			this.paramLamp1Hours.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp1Hours;
 			this.paramLamp1Hours.Size = new global::System.Drawing.Size(271, 27);
 			this.paramLamp1Hours.TabIndex = 8;
 			this.paramLamp1Hours.TabStop = false;
@@ -766,7 +766,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-			this.paramLampPower.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.LampPower;
+			this.paramLampPower.Parameter = global::DRATEREX.Tools.ProjectorCommand.LampPower;
 			this.paramLampPower.Size = new global::System.Drawing.Size(275, 35);
 			this.paramLampPower.TabIndex = 1;
 			// 
@@ -780,7 +780,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramLampMode.Indent3 = 230;
 			this.paramLampMode.Location = new global::System.Drawing.Point(2, 41);
 			this.paramLampMode.Name = "paramLampMode";
-			this.paramLampMode.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Lamp4Mode;
+			this.paramLampMode.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp4Mode;
 			this.paramLampMode.Size = new global::System.Drawing.Size(275, 32);
 			this.paramLampMode.TabIndex = 0;
 			// 
@@ -840,7 +840,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.param3GSDI.Indent3 = 248;
 			this.param3GSDI.Location = new global::System.Drawing.Point(2, 313);
 			this.param3GSDI.Name = "param3GSDI";
-			this.param3GSDI.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Stream3GSDI;
+			this.param3GSDI.Parameter = global::DRATEREX.Tools.ProjectorCommand.Stream3GSDI;
 			this.param3GSDI.Size = new global::System.Drawing.Size(275, 40);
 			this.param3GSDI.TabIndex = 6;
 			// 
@@ -871,7 +871,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramCompSyncType.Indent3 = 248;
 			this.paramCompSyncType.Location = new global::System.Drawing.Point(2, 233);
 			this.paramCompSyncType.Name = "paramCompSyncType";
-			this.paramCompSyncType.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.ComponentSyncType;
+			this.paramCompSyncType.Parameter = global::DRATEREX.Tools.ProjectorCommand.ComponentSyncType;
 			this.paramCompSyncType.Size = new global::System.Drawing.Size(275, 48);
 			this.paramCompSyncType.TabIndex = 5;
 			// 
@@ -885,7 +885,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramCompColorSpace.Indent3 = 248;
 			this.paramCompColorSpace.Location = new global::System.Drawing.Point(2, 206);
 			this.paramCompColorSpace.Name = "paramCompColorSpace";
-			this.paramCompColorSpace.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.ComponentColorSpace;
+			this.paramCompColorSpace.Parameter = global::DRATEREX.Tools.ProjectorCommand.ComponentColorSpace;
 			this.paramCompColorSpace.Size = new global::System.Drawing.Size(275, 27);
 			this.paramCompColorSpace.TabIndex = 4;
 			// 
@@ -914,7 +914,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramDVIBoostEQ.Indent2 = 0;
 			this.paramDVIBoostEQ.Location = new global::System.Drawing.Point(2, 130);
 			this.paramDVIBoostEQ.Name = "paramDVIBoostEQ";
-			this.paramDVIBoostEQ.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.DviBoostEq;
+			this.paramDVIBoostEQ.Parameter = global::DRATEREX.Tools.ProjectorCommand.DviBoostEq;
 			this.paramDVIBoostEQ.Size = new global::System.Drawing.Size(275, 44);
 			this.paramDVIBoostEQ.TabIndex = 3;
 			// 
@@ -927,7 +927,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramDVIPort.Indent3 = 248;
 			this.paramDVIPort.Location = new global::System.Drawing.Point(2, 95);
 			this.paramDVIPort.Name = "paramDVIPort";
-			this.paramDVIPort.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.DviPort;
+			this.paramDVIPort.Parameter = global::DRATEREX.Tools.ProjectorCommand.DviPort;
 			this.paramDVIPort.Size = new global::System.Drawing.Size(275, 35);
 			this.paramDVIPort.TabIndex = 2;
 			// 
@@ -941,7 +941,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramDigitalRange.Indent3 = 248;
 			this.paramDigitalRange.Location = new global::System.Drawing.Point(2, 68);
 			this.paramDigitalRange.Name = "paramDigitalRange";
-			this.paramDigitalRange.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.DigitalRange;
+			this.paramDigitalRange.Parameter = global::DRATEREX.Tools.ProjectorCommand.DigitalRange;
 			this.paramDigitalRange.Size = new global::System.Drawing.Size(275, 27);
 			this.paramDigitalRange.TabIndex = 1;
 			// 
@@ -955,7 +955,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramDigitalColorSpace.Indent3 = 248;
 			this.paramDigitalColorSpace.Location = new global::System.Drawing.Point(2, 41);
 			this.paramDigitalColorSpace.Name = "paramDigitalColorSpace";
-			this.paramDigitalColorSpace.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.DigitalColorSpace;
+			this.paramDigitalColorSpace.Parameter = global::DRATEREX.Tools.ProjectorCommand.DigitalColorSpace;
 			this.paramDigitalColorSpace.Size = new global::System.Drawing.Size(275, 27);
 			this.paramDigitalColorSpace.TabIndex = 0;
 			// 
@@ -1029,7 +1029,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramTestPattern.Indent3 = 248;
 			this.paramTestPattern.Location = new global::System.Drawing.Point(2, 120);
 			this.paramTestPattern.Name = "paramTestPattern";
-			this.paramTestPattern.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.TestPattern;
+			this.paramTestPattern.Parameter = global::DRATEREX.Tools.ProjectorCommand.TestPattern;
 			this.paramTestPattern.Size = new global::System.Drawing.Size(275, 32);
 			this.paramTestPattern.TabIndex = 1;
 			// 
@@ -1058,7 +1058,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramInput.Indent3 = 248;
 			this.paramInput.Location = new global::System.Drawing.Point(2, 41);
 			this.paramInput.Name = "paramInput";
-			this.paramInput.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Input2D;
+			this.paramInput.Parameter = global::DRATEREX.Tools.ProjectorCommand.Input2D;
 			this.paramInput.Size = new global::System.Drawing.Size(275, 47);
 			this.paramInput.TabIndex = 0;
 			// 
@@ -1136,7 +1136,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramLamp4Serial.Indent2 = 109;
 			this.paramLamp4Serial.Location = new global::System.Drawing.Point(2, 115);
 			this.paramLamp4Serial.Name = "paramLamp4Serial";
-			this.paramLamp4Serial.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Lamp4Serial;
+			this.paramLamp4Serial.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp4Serial;
 			this.paramLamp4Serial.Size = new global::System.Drawing.Size(271, 30);
 			this.paramLamp4Serial.TabIndex = 30;
 			this.paramLamp4Serial.TabStop = false;
@@ -1152,7 +1152,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramLamp3Serial.Indent2 = 109;
 			this.paramLamp3Serial.Location = new global::System.Drawing.Point(2, 88);
 			this.paramLamp3Serial.Name = "paramLamp3Serial";
-			this.paramLamp3Serial.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Lamp3Serial;
+			this.paramLamp3Serial.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp3Serial;
 			this.paramLamp3Serial.Size = new global::System.Drawing.Size(271, 27);
 			this.paramLamp3Serial.TabIndex = 29;
 			this.paramLamp3Serial.TabStop = false;

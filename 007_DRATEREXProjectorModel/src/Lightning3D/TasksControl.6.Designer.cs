@@ -71,7 +71,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             param3DSourceDominance.Indent3 = 248;
             param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
             param3DSourceDominance.Name = "param3DSourceDominance";
-            param3DSourceDominance.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Dominance3D;
+            param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             param3DSourceDominance.Size = new System.Drawing.Size(275, 49);
             param3DSourceDominance.TabIndex = 5;
 
@@ -83,7 +83,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             param3DSyncPolarity.Indent3 = 248;
             param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
             param3DSyncPolarity.Name = "param3DSyncPolarity";
-            param3DSyncPolarity.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SynchPolarity3D;
+            param3DSyncPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SynchPolarity3D;
             param3DSyncPolarity.Size = new System.Drawing.Size(275, 28);
             param3DSyncPolarity.TabIndex = 7;
 
@@ -101,7 +101,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            param3DSyncOffset.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SynchOffset3D;
+            param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             param3DSyncOffset.Size = new System.Drawing.Size(275, 47);
             param3DSyncOffset.TabIndex = 6;
 
@@ -118,7 +118,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             param3DDarktime.Indent3 = 248;
             param3DDarktime.Location = new System.Drawing.Point(2, 165);
             param3DDarktime.Name = "param3DDarktime";
-            param3DDarktime.Parameter = DRATEREX.Projector.Model.ProjectorCommand.DarkTime3D;
+            param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
             param3DDarktime.Size = new System.Drawing.Size(275, 35);
             param3DDarktime.TabIndex = 4;
 
@@ -130,7 +130,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             param3DFormat.Indent3 = 248;
             param3DFormat.Location = new System.Drawing.Point(2, 137);
             param3DFormat.Name = "param3DFormat";
-            param3DFormat.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Format3D;
+            param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
             param3DFormat.Size = new System.Drawing.Size(275, 28);
             param3DFormat.TabIndex = 2;
 
@@ -142,7 +142,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             param3DFrameRate.Indent3 = 248;
             param3DFrameRate.Location = new System.Drawing.Point(2, 109);
             param3DFrameRate.Name = "param3DFrameRate";
-            param3DFrameRate.Parameter = DRATEREX.Projector.Model.ProjectorCommand.FrameMultiplier3D;
+            param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
             param3DFrameRate.Size = new System.Drawing.Size(275, 28);
             param3DFrameRate.TabIndex = 1;
 
@@ -168,7 +168,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             param3DEnable.Indent2 = 0;
             param3DEnable.Location = new System.Drawing.Point(2, 41);
             param3DEnable.Name = "param3DEnable";
-            param3DEnable.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Enable3D;
+            param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
             param3DEnable.Size = new System.Drawing.Size(275, 36);
             param3DEnable.TabIndex = 0;
 

@@ -25,7 +25,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLanIP.Indent2 = 109;
       paramLanIP.Location = new Point( 2, 41 );
       paramLanIP.Name = "paramLanIP";
-      paramLanIP.Parameter = DRATEREX.Projector.ProjectorCommand.LanIP;
+      paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
       paramLanIP.ReadOnly = false;
       paramLanIP.Size = new Size( 275, 27 );
       paramLanIP.TabIndex = 0;
@@ -639,7 +639,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLampCompLevel.Location = new Point( 2, 66 );
       paramLampCompLevel.Name = "paramLampCompLevel";
       paramLampCompLevel.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
-      paramLampCompLevel.Parameter = DRATEREX.Projector.ProjectorCommand.Compensation;
+      paramLampCompLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Compensation;
       paramLampCompLevel.Size = new Size( 271, 48 );
       paramLampCompLevel.TabIndex = EBMASK_M;
 
@@ -654,7 +654,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLampCompMode.Indent3 = 0;
       paramLampCompMode.Location = new Point( 2, 31 );
       paramLampCompMode.Name = "paramLampCompMode";
-      paramLampCompMode.Parameter = DRATEREX.Projector.ProjectorCommand.CompensationMode;
+      paramLampCompMode.Parameter = DRATEREX.Tools.ProjectorCommand.CompensationMode;
       paramLampCompMode.Size = new Size( 271, 35 );
       paramLampCompMode.TabIndex = EBMASK_L;
 
@@ -700,7 +700,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp4Starts.Indent2 = 130;
       paramLamp4Starts.Location = new Point( 2, 55 );
       paramLamp4Starts.Name = "paramLamp4Starts";
-      paramLamp4Starts.Parameter = DRATEREX.Projector.ProjectorCommand.AspectRatio;
+      paramLamp4Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
       paramLamp4Starts.Size = new Size( 271, 27 );
       paramLamp4Starts.TabIndex = 21;
       paramLamp4Starts.TabStop = false;
@@ -716,7 +716,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp4Hours.Indent2 = 130;
       paramLamp4Hours.Location = new Point( 2, 28 );
       paramLamp4Hours.Name = "paramLamp4Hours";
-      paramLamp4Hours.Parameter = DRATEREX.Projector.ProjectorCommand.Lamp4Hours;
+      paramLamp4Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Hours;
       paramLamp4Hours.Size = new Size( 271, 27 );
       paramLamp4Hours.TabIndex = 20;
       paramLamp4Hours.TabStop = false;
@@ -765,7 +765,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp3Starts.Indent2 = 130;
       paramLamp3Starts.Location = new Point( 2, 55 );
       paramLamp3Starts.Name = "paramLamp3Starts";
-      paramLamp3Starts.Parameter = DRATEREX.Projector.ProjectorCommand.AspectRatio;
+      paramLamp3Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
       paramLamp3Starts.Size = new Size( 271, 27 );
       paramLamp3Starts.TabIndex = 17;
       paramLamp3Starts.TabStop = false;
@@ -781,7 +781,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp3Hours.Indent2 = 130;
       paramLamp3Hours.Location = new Point( 2, 28 );
       paramLamp3Hours.Name = "paramLamp3Hours";
-      paramLamp3Hours.Parameter = DRATEREX.Projector.ProjectorCommand.Lamp3Hours;
+      paramLamp3Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp3Hours;
       paramLamp3Hours.Size = new Size( 271, 27 );
       paramLamp3Hours.TabIndex = 16;
       paramLamp3Hours.TabStop = false;
@@ -830,7 +830,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp2Starts.Indent2 = 130;
       paramLamp2Starts.Location = new Point( 2, 55 );
       paramLamp2Starts.Name = "paramLamp2Starts";
-      paramLamp2Starts.Parameter = DRATEREX.Projector.ProjectorCommand.AspectRatio;
+      paramLamp2Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
       paramLamp2Starts.Size = new Size( 271, 27 );
       paramLamp2Starts.TabIndex = EBMASK_N;
       paramLamp2Starts.TabStop = false;
@@ -846,7 +846,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp2Hours.Indent2 = 130;
       paramLamp2Hours.Location = new Point( 2, 28 );
       paramLamp2Hours.Name = "paramLamp2Hours";
-      paramLamp2Hours.Parameter = DRATEREX.Projector.ProjectorCommand.Lamp2Hours;
+      paramLamp2Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
       paramLamp2Hours.Size = new Size( 271, 27 );
       paramLamp2Hours.TabIndex = EBMASK_M;
       paramLamp2Hours.TabStop = false;
@@ -895,7 +895,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp1Starts.Indent2 = 130;
       paramLamp1Starts.Location = new Point( 2, 55 );
       paramLamp1Starts.Name = "paramLamp1Starts";
-      paramLamp1Starts.Parameter = DRATEREX.Projector.ProjectorCommand.AspectRatio;
+      paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
       paramLamp1Starts.Size = new Size( 271, 27 );
       paramLamp1Starts.TabIndex = 9;
       paramLamp1Starts.TabStop = false;
@@ -911,7 +911,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp1Hours.Indent2 = 130;
       paramLamp1Hours.Location = new Point( 2, 28 );
       paramLamp1Hours.Name = "paramLamp1Hours";
-      paramLamp1Hours.Parameter = DRATEREX.Projector.ProjectorCommand.Lamp1Hours;
+      paramLamp1Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Hours;
       paramLamp1Hours.Size = new Size( 271, 27 );
       paramLamp1Hours.TabIndex = 8;
       paramLamp1Hours.TabStop = false;
@@ -947,7 +947,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLampPower.Location = new Point( 2, 73 );
       paramLampPower.Name = "paramLampPower";
       paramLampPower.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
-      paramLampPower.Parameter = DRATEREX.Projector.ProjectorCommand.LampPower;
+      paramLampPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
       paramLampPower.Size = new Size( 275, 35 );
       paramLampPower.TabIndex = 1;
 
@@ -1025,7 +1025,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       param3GSDI.Indent3 = 248;
       param3GSDI.Location = new Point( 2, 313 );
       param3GSDI.Name = "param3GSDI";
-      param3GSDI.Parameter = DRATEREX.Projector.ProjectorCommand.Stream3GSDI;
+      param3GSDI.Parameter = DRATEREX.Tools.ProjectorCommand.Stream3GSDI;
       param3GSDI.Size = new Size( 275, 40 );
       param3GSDI.TabIndex = 6;
 
@@ -1058,7 +1058,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramCompSyncType.Indent3 = 248;
       paramCompSyncType.Location = new Point( 2, 233 );
       paramCompSyncType.Name = "paramCompSyncType";
-      paramCompSyncType.Parameter = DRATEREX.Projector.ProjectorCommand.ComponentSyncType;
+      paramCompSyncType.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentSyncType;
       paramCompSyncType.Size = new Size( 275, 48 );
       paramCompSyncType.TabIndex = 5;
 
@@ -1073,7 +1073,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramCompColorSpace.Indent3 = 248;
       paramCompColorSpace.Location = new Point( 2, 206 );
       paramCompColorSpace.Name = "paramCompColorSpace";
-      paramCompColorSpace.Parameter = DRATEREX.Projector.ProjectorCommand.ComponentColorSpace;
+      paramCompColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentColorSpace;
       paramCompColorSpace.Size = new Size( 275, 27 );
       paramCompColorSpace.TabIndex = 4;
 
@@ -1104,7 +1104,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramDVIBoostEQ.Indent2 = 0;
       paramDVIBoostEQ.Location = new Point( 2, 130 );
       paramDVIBoostEQ.Name = "paramDVIBoostEQ";
-      paramDVIBoostEQ.Parameter = DRATEREX.Projector.ProjectorCommand.DviBoostEq;
+      paramDVIBoostEQ.Parameter = DRATEREX.Tools.ProjectorCommand.DviBoostEq;
       paramDVIBoostEQ.Size = new Size( 275, 44 );
       paramDVIBoostEQ.TabIndex = 3;
 
@@ -1118,7 +1118,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramDVIPort.Indent3 = 248;
       paramDVIPort.Location = new Point( 2, 95 );
       paramDVIPort.Name = "paramDVIPort";
-      paramDVIPort.Parameter = DRATEREX.Projector.ProjectorCommand.DviPort;
+      paramDVIPort.Parameter = DRATEREX.Tools.ProjectorCommand.DviPort;
       paramDVIPort.Size = new Size( 275, 35 );
       paramDVIPort.TabIndex = 2;
 
@@ -1133,7 +1133,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramDigitalRange.Indent3 = 248;
       paramDigitalRange.Location = new Point( 2, 68 );
       paramDigitalRange.Name = "paramDigitalRange";
-      paramDigitalRange.Parameter = DRATEREX.Projector.ProjectorCommand.DigitalRange;
+      paramDigitalRange.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalRange;
       paramDigitalRange.Size = new Size( 275, 27 );
       paramDigitalRange.TabIndex = 1;
 
@@ -1148,7 +1148,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramDigitalColorSpace.Indent3 = 248;
       paramDigitalColorSpace.Location = new Point( 2, 41 );
       paramDigitalColorSpace.Name = "paramDigitalColorSpace";
-      paramDigitalColorSpace.Parameter = DRATEREX.Projector.ProjectorCommand.DigitalColorSpace;
+      paramDigitalColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalColorSpace;
       paramDigitalColorSpace.Size = new Size( 275, 27 );
       paramDigitalColorSpace.TabIndex = 0;
 
@@ -1225,7 +1225,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramTestPattern.Indent3 = 248;
       paramTestPattern.Location = new Point( 2, 120 );
       paramTestPattern.Name = "paramTestPattern";
-      paramTestPattern.Parameter = DRATEREX.Projector.ProjectorCommand.TestPattern;
+      paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
       paramTestPattern.Size = new Size( 275, 32 );
       paramTestPattern.TabIndex = 1;
 

@@ -24,7 +24,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramPicMute.Indent2 = 0;
             this.paramPicMute.Location = new System.Drawing.Point(2, 212);
             this.paramPicMute.Name = "paramPicMute";
-            this.paramPicMute.Parameter = DRATEREX.Projector.ProjectorCommand.Shutter;
+            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.Shutter;
             this.paramPicMute.Size = new System.Drawing.Size(275, 42);
             this.paramPicMute.TabIndex = 4;
             // 
@@ -38,7 +38,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramPower.Indent2 = 0;
             this.paramPower.Location = new System.Drawing.Point(2, 193);
             this.paramPower.Name = "paramPower";
-            this.paramPower.Parameter = DRATEREX.Projector.ProjectorCommand.Power;
+            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.Power;
             this.paramPower.Size = new System.Drawing.Size(275, 19);
             this.paramPower.TabIndex = 3;
             // 
@@ -52,7 +52,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramSystemConfig.Indent3 = 0;
             this.paramSystemConfig.Location = new System.Drawing.Point(2, 148);
             this.paramSystemConfig.Name = "paramSystemConfig";
-            this.paramSystemConfig.Parameter = DRATEREX.Projector.ProjectorCommand.SystemConfig;
+            this.paramSystemConfig.Parameter = DRATEREX.Tools.ProjectorCommand.SystemConfig;
             this.paramSystemConfig.Size = new System.Drawing.Size(275, 45);
             this.paramSystemConfig.TabIndex = 2;
             // 
@@ -85,7 +85,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramSetupDisplayMode.Indent3 = 248;
             this.paramSetupDisplayMode.Location = new System.Drawing.Point(2, 68);
             this.paramSetupDisplayMode.Name = "paramSetupDisplayMode";
-            this.paramSetupDisplayMode.Parameter = DRATEREX.Projector.ProjectorCommand.Latency;
+            this.paramSetupDisplayMode.Parameter = DRATEREX.Tools.ProjectorCommand.Latency;
             this.paramSetupDisplayMode.Size = new System.Drawing.Size(275, 48);
             this.paramSetupDisplayMode.TabIndex = 1;
             // 
@@ -99,7 +99,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = DRATEREX.Projector.ProjectorCommand.Orientation;
+            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new System.Drawing.Size(275, 27);
             this.paramSetupOrientation.TabIndex = 0;
             // 
@@ -160,7 +160,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramPIPCustomVPosition.Location = new System.Drawing.Point(2, 303);
             this.paramPIPCustomVPosition.Name = "paramPIPCustomVPosition";
             this.paramPIPCustomVPosition.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramPIPCustomVPosition.Parameter = DRATEREX.Projector.ProjectorCommand.PipVPosition;
+            this.paramPIPCustomVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipVPosition;
             this.paramPIPCustomVPosition.Size = new System.Drawing.Size(275, 60);
             this.paramPIPCustomVPosition.TabIndex = 5;
             // 
@@ -175,7 +175,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramPIPCustomHPosition.Location = new System.Drawing.Point(2, 259);
             this.paramPIPCustomHPosition.Name = "paramPIPCustomHPosition";
             this.paramPIPCustomHPosition.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramPIPCustomHPosition.Parameter = DRATEREX.Projector.ProjectorCommand.PipHPosition;
+            this.paramPIPCustomHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipHPosition;
             this.paramPIPCustomHPosition.Size = new System.Drawing.Size(275, 44);
             this.paramPIPCustomHPosition.TabIndex = 4;
             // 
@@ -207,7 +207,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = DRATEREX.Projector.ProjectorCommand.PipPosition;
+            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(275, 50);
             this.paramPIPPosition.TabIndex = 3;
             // 
@@ -221,7 +221,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
             this.paramPIPSize.Name = "paramPIPSize";
-            this.paramPIPSize.Parameter = DRATEREX.Projector.ProjectorCommand.PipSize;
+            this.paramPIPSize.Parameter = DRATEREX.Tools.ProjectorCommand.PipSize;
             this.paramPIPSize.Size = new System.Drawing.Size(275, 27);
             this.paramPIPSize.TabIndex = 2;
             // 
@@ -253,7 +253,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = DRATEREX.Projector.ProjectorCommand.PipInput;
+            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(275, 50);
             this.paramPIPInput.TabIndex = 1;
             // 
@@ -267,7 +267,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = DRATEREX.Projector.ProjectorCommand.PipMode;
+            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
             this.paramPIPMode.Size = new System.Drawing.Size(275, 27);
             this.paramPIPMode.TabIndex = 0;
             // 
@@ -712,7 +712,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramOverscan.Location = new System.Drawing.Point(2, 77);
             this.paramOverscan.Name = "paramOverscan";
             this.paramOverscan.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramOverscan.Parameter = DRATEREX.Projector.ProjectorCommand.Overscan;
+            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(275, 56);
             this.paramOverscan.TabIndex = 1;
             // 
@@ -725,7 +725,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = DRATEREX.Projector.ProjectorCommand.AspectRatio;
+            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(275, 36);
             this.paramAspectRatio.TabIndex = 0;
             // 
@@ -785,7 +785,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
             this.param3DSourceDominance.Name = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter = DRATEREX.Projector.ProjectorCommand.Dominance3D;
+            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size = new System.Drawing.Size(275, 49);
             this.param3DSourceDominance.TabIndex = 5;
             // 
@@ -799,7 +799,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.param3DSyncPolarity.Indent3 = 248;
             this.param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
             this.param3DSyncPolarity.Name = "param3DSyncPolarity";
-            this.param3DSyncPolarity.Parameter = DRATEREX.Projector.ProjectorCommand.SynchPolarity3D;
+            this.param3DSyncPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SynchPolarity3D;
             this.param3DSyncPolarity.Size = new System.Drawing.Size(275, 28);
             this.param3DSyncPolarity.TabIndex = 7;
             // 
@@ -814,7 +814,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.param3DSyncOffset.Location = new System.Drawing.Point(2, 200);
             this.param3DSyncOffset.Name = "param3DSyncOffset";
             this.param3DSyncOffset.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.param3DSyncOffset.Parameter = DRATEREX.Projector.ProjectorCommand.SynchOffset3D;
+            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size = new System.Drawing.Size(275, 47);
             this.param3DSyncOffset.TabIndex = 6;
             // 
@@ -833,7 +833,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 165);
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = DRATEREX.Projector.ProjectorCommand.DarkTime3D;
+            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(275, 35);
             this.param3DDarktime.TabIndex = 4;
             // 
@@ -847,7 +847,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 137);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = DRATEREX.Projector.ProjectorCommand.Format3D;
+            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(275, 28);
             this.param3DFormat.TabIndex = 2;
             // 
@@ -861,7 +861,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 109);
             this.param3DFrameRate.Name = "param3DFrameRate";
-            this.param3DFrameRate.Parameter = DRATEREX.Projector.ProjectorCommand.FrameMultiplier3D;
+            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
             this.param3DFrameRate.Size = new System.Drawing.Size(275, 28);
             this.param3DFrameRate.TabIndex = 1;
             // 
@@ -892,7 +892,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
-            this.param3DEnable.Parameter = DRATEREX.Projector.ProjectorCommand.Enable3D;
+            this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
             this.param3DEnable.Size = new System.Drawing.Size(275, 36);
             this.param3DEnable.TabIndex = 0;
             // 
@@ -968,7 +968,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
-            this.paramControlDHCP.Parameter = DRATEREX.Projector.ProjectorCommand.ControlDHCP;
+            this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlDHCP;
             this.paramControlDHCP.Size = new System.Drawing.Size(275, 26);
             this.paramControlDHCP.TabIndex = 6;
             // 
@@ -981,7 +981,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramControlSubnet.Indent2 = 109;
             this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
             this.paramControlSubnet.Name = "paramControlSubnet";
-            this.paramControlSubnet.Parameter = DRATEREX.Projector.ProjectorCommand.ControlSubnet;
+            this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.ControlSubnet;
             this.paramControlSubnet.ReadOnly = false;
             this.paramControlSubnet.Size = new System.Drawing.Size(275, 32);
             this.paramControlSubnet.TabIndex = 5;
@@ -998,7 +998,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramControlIP.Indent2 = 109;
             this.paramControlIP.Location = new System.Drawing.Point(2, 196);
             this.paramControlIP.Name = "paramControlIP";
-            this.paramControlIP.Parameter = DRATEREX.Projector.ProjectorCommand.ControlIP;
+            this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlIP;
             this.paramControlIP.ReadOnly = false;
             this.paramControlIP.Size = new System.Drawing.Size(275, 27);
             this.paramControlIP.TabIndex = 4;
@@ -1048,7 +1048,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 100);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Projector.ProjectorCommand.LanDHCP;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(275, 26);
             this.paramLanDHCP.TabIndex = 2;
             // 
@@ -1061,7 +1061,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 68);
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Projector.ProjectorCommand.LanSubnet;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(275, 32);
             this.paramLanSubnet.TabIndex = 1;
@@ -1078,7 +1078,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new System.Drawing.Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Projector.ProjectorCommand.LanIP;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(275, 27);
             this.paramLanIP.TabIndex = 0;
@@ -1141,7 +1141,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramCCS.Indent2 = 0;
             this.paramCCS.Location = new System.Drawing.Point(2, 369);
             this.paramCCS.Name = "paramCCS";
-            this.paramCCS.Parameter = DRATEREX.Projector.ProjectorCommand.CCSEnabled;
+            this.paramCCS.Parameter = DRATEREX.Tools.ProjectorCommand.CCSEnabled;
             this.paramCCS.Size = new System.Drawing.Size(275, 62);
             this.paramCCS.TabIndex = 6;
             // 
@@ -1155,7 +1155,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramMpegNR.Indent3 = 248;
             this.paramMpegNR.Location = new System.Drawing.Point(2, 329);
             this.paramMpegNR.Name = "paramMpegNR";
-            this.paramMpegNR.Parameter = DRATEREX.Projector.ProjectorCommand.MosquitoNR;
+            this.paramMpegNR.Parameter = DRATEREX.Tools.ProjectorCommand.MosquitoNR;
             this.paramMpegNR.Size = new System.Drawing.Size(275, 40);
             this.paramMpegNR.TabIndex = 5;
             // 
@@ -1169,7 +1169,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramRecursiveNR.Indent3 = 248;
             this.paramRecursiveNR.Location = new System.Drawing.Point(2, 302);
             this.paramRecursiveNR.Name = "paramRecursiveNR";
-            this.paramRecursiveNR.Parameter = DRATEREX.Projector.ProjectorCommand.RecursiveNR;
+            this.paramRecursiveNR.Parameter = DRATEREX.Tools.ProjectorCommand.RecursiveNR;
             this.paramRecursiveNR.Size = new System.Drawing.Size(275, 27);
             this.paramRecursiveNR.TabIndex = 4;
             // 
@@ -1201,7 +1201,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             this.paramChromaFilter.Indent3 = 248;
             this.paramChromaFilter.Location = new System.Drawing.Point(2, 212);
             this.paramChromaFilter.Name = "paramChromaFilter";
-            this.paramChromaFilter.Parameter = DRATEREX.Projector.ProjectorCommand.ChromaSharpness;
+            this.paramChromaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.ChromaSharpness;
             this.paramChromaFilter.Size = new System.Drawing.Size(275, 51);
             this.paramChromaFilter.TabIndex = 3;
             // 

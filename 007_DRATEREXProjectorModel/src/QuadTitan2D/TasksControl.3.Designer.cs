@@ -321,7 +321,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramOverscan.Parameter = DRATEREX.Projector.ProjectorCommand.Overscan;
+            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(275, 56);
             this.paramOverscan.TabIndex = 1;
             // 
@@ -334,7 +334,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = DRATEREX.Projector.ProjectorCommand.AspectRatio;
+            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(275, 36);
             this.paramAspectRatio.TabIndex = 0;
             // 
@@ -394,7 +394,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBWidthR.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendRight;
+            this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRight;
             this.paramEBWidthR.Size = new System.Drawing.Size(275, 50);
             this.paramEBWidthR.TabIndex = 3;
             // 
@@ -413,7 +413,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBWidthL.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendLeft;
+            this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft;
             this.paramEBWidthL.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthL.TabIndex = 2;
             // 
@@ -432,7 +432,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBWidthB.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBottom;
+            this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom;
             this.paramEBWidthB.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthB.TabIndex = 1;
             // 
@@ -451,7 +451,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBWidthT.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendTop;
+            this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTop;
             this.paramEBWidthT.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthT.TabIndex = 0;
             // 
@@ -518,7 +518,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBBLURBRY4.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY4;
+            this.paramEBBLURBRY4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY4;
             this.paramEBBLURBRY4.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURBRY4.TabIndex = 7;
             // 
@@ -537,7 +537,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBBLURBRX4.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX4;
+            this.paramEBBLURBRX4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX4;
             this.paramEBBLURBRX4.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURBRX4.TabIndex = 6;
             // 
@@ -573,7 +573,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBBLURBLY3.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY3;
+            this.paramEBBLURBLY3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY3;
             this.paramEBBLURBLY3.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURBLY3.TabIndex = 5;
             // 
@@ -592,7 +592,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBBLURBLX3.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX3;
+            this.paramEBBLURBLX3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX3;
             this.paramEBBLURBLX3.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURBLX3.TabIndex = 4;
             // 
@@ -628,7 +628,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBBLURTRY2.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY2;
+            this.paramEBBLURTRY2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY2;
             this.paramEBBLURTRY2.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURTRY2.TabIndex = 3;
             // 
@@ -647,7 +647,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBBLURTRX2.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX2;
+            this.paramEBBLURTRX2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX2;
             this.paramEBBLURTRX2.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURTRX2.TabIndex = 2;
             // 
@@ -683,7 +683,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBBLURTLY1.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUY1;
+            this.paramEBBLURTLY1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY1;
             this.paramEBBLURTLY1.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURTLY1.TabIndex = 1;
             // 
@@ -702,7 +702,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBBLURTLX1.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUX1;
+            this.paramEBBLURTLX1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX1;
             this.paramEBBLURTLX1.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURTLX1.TabIndex = 0;
             // 
@@ -769,7 +769,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBBLUBR.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUBottomRight;
+            this.paramEBBLUBR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomRight;
             this.paramEBBLUBR.Size = new System.Drawing.Size(275, 49);
             this.paramEBBLUBR.TabIndex = 8;
             // 
@@ -788,7 +788,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBBLUBL.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUBottomLeft;
+            this.paramEBBLUBL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomLeft;
             this.paramEBBLUBL.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUBL.TabIndex = 7;
             // 
@@ -807,7 +807,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBBLUB.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUBottom;
+            this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom;
             this.paramEBBLUB.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUB.TabIndex = 6;
             // 
@@ -843,7 +843,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBBLUMR.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUMiddleRight;
+            this.paramEBBLUMR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleRight;
             this.paramEBBLUMR.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLUMR.TabIndex = 5;
             // 
@@ -862,7 +862,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBBLUML.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUMiddleLeft;
+            this.paramEBBLUML.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleLeft;
             this.paramEBBLUML.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUML.TabIndex = 4;
             // 
@@ -881,7 +881,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBBLUUnBlended.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUUnBlended;
+            this.paramEBBLUUnBlended.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUUnBlended;
             this.paramEBBLUUnBlended.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUUnBlended.TabIndex = 3;
             // 
@@ -917,7 +917,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBBLUTR.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUTopRight;
+            this.paramEBBLUTR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopRight;
             this.paramEBBLUTR.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLUTR.TabIndex = 2;
             // 
@@ -936,7 +936,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBBLUTL.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUTopLeft;
+            this.paramEBBLUTL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopLeft;
             this.paramEBBLUTL.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUTL.TabIndex = 1;
             // 
@@ -955,7 +955,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBBLUT.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBLUTop;
+            this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop;
             this.paramEBBLUT.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUT.TabIndex = 0;
             // 
@@ -1098,7 +1098,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBVPosition.Parameter = DRATEREX.Projector.ProjectorCommand.ArrayVSet;
+            this.paramEBVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayVSet;
             this.paramEBVPosition.Size = new System.Drawing.Size(275, 46);
             this.paramEBVPosition.TabIndex = 6;
             // 
@@ -1117,7 +1117,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBHPosition.Parameter = DRATEREX.Projector.ProjectorCommand.ArrayHSet;
+            this.paramEBHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHSet;
             this.paramEBHPosition.Size = new System.Drawing.Size(275, 38);
             this.paramEBHPosition.TabIndex = 5;
             // 
@@ -1136,7 +1136,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBArrayHeight.Parameter = DRATEREX.Projector.ProjectorCommand.ArrayHeight;
+            this.paramEBArrayHeight.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHeight;
             this.paramEBArrayHeight.Size = new System.Drawing.Size(275, 38);
             this.paramEBArrayHeight.TabIndex = 4;
             // 
@@ -1155,7 +1155,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBArrayWidth.Parameter = DRATEREX.Projector.ProjectorCommand.ArrayWidth;
+            this.paramEBArrayWidth.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayWidth;
             this.paramEBArrayWidth.Size = new System.Drawing.Size(275, 38);
             this.paramEBArrayWidth.TabIndex = 3;
             // 
@@ -1184,7 +1184,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramEBSegmentation.Indent2 = 0;
             this.paramEBSegmentation.Location = new System.Drawing.Point(2, 127);
             this.paramEBSegmentation.Name = "paramEBSegmentation";
-            this.paramEBSegmentation.Parameter = DRATEREX.Projector.ProjectorCommand.Segmentation;
+            this.paramEBSegmentation.Parameter = DRATEREX.Tools.ProjectorCommand.Segmentation;
             this.paramEBSegmentation.Size = new System.Drawing.Size(275, 41);
             this.paramEBSegmentation.TabIndex = 2;
             // 
@@ -1202,7 +1202,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramEBSCurveLevel.Parameter = DRATEREX.Projector.ProjectorCommand.SCurvePower;
+            this.paramEBSCurveLevel.Parameter = DRATEREX.Tools.ProjectorCommand.SCurvePower;
             this.paramEBSCurveLevel.Size = new System.Drawing.Size(275, 43);
             this.paramEBSCurveLevel.TabIndex = 1;
             // 
@@ -1216,7 +1216,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramEBMode.Indent3 = 48;
             this.paramEBMode.Location = new System.Drawing.Point(2, 46);
             this.paramEBMode.Name = "paramEBMode";
-            this.paramEBMode.Parameter = DRATEREX.Projector.ProjectorCommand.EdgeBlendBlending;
+            this.paramEBMode.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBlending;
             this.paramEBMode.Size = new System.Drawing.Size(275, 38);
             this.paramEBMode.TabIndex = 0;
             // 
@@ -1268,7 +1268,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramDMDTemp.Indent2 = 118;
             this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
             this.paramDMDTemp.Name = "paramDMDTemp";
-            this.paramDMDTemp.Parameter = DRATEREX.Projector.ProjectorCommand.DMDTemp;
+            this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new System.Drawing.Size(275, 38);
             this.paramDMDTemp.TabIndex = 14;
             this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1282,7 +1282,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramInletTemp.Indent2 = 118;
             this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
             this.paramInletTemp.Name = "paramInletTemp";
-            this.paramInletTemp.Parameter = DRATEREX.Projector.ProjectorCommand.InLetTemp;
+            this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new System.Drawing.Size(275, 26);
             this.paramInletTemp.TabIndex = 13;
             this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

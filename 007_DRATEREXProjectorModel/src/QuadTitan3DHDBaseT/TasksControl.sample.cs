@@ -87,7 +87,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
-            this.paramControlDHCP.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ControlDHCP;
+            this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlDHCP;
             this.paramControlDHCP.Size = new System.Drawing.Size(275, 26);
             this.paramControlDHCP.TabIndex = 6;
             // 
@@ -100,7 +100,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramControlSubnet.Indent2 = 109;
             this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
             this.paramControlSubnet.Name = "paramControlSubnet";
-            this.paramControlSubnet.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ControlSubnet;
+            this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.ControlSubnet;
             this.paramControlSubnet.ReadOnly = false;
             this.paramControlSubnet.Size = new System.Drawing.Size(275, 32);
             this.paramControlSubnet.TabIndex = 5;
@@ -116,7 +116,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramControlIP.Indent2 = 109;
             this.paramControlIP.Location = new System.Drawing.Point(2, 196);
             this.paramControlIP.Name = "paramControlIP";
-            this.paramControlIP.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ControlIP;
+            this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlIP;
             this.paramControlIP.ReadOnly = false;
             this.paramControlIP.Size = new System.Drawing.Size(275, 27);
             this.paramControlIP.TabIndex = 4;
@@ -164,7 +164,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 100);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LanDHCP;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(275, 26);
             this.paramLanDHCP.TabIndex = 2;
             // 
@@ -177,7 +177,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 68);
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LanSubnet;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(275, 32);
             this.paramLanSubnet.TabIndex = 1;
@@ -193,7 +193,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new System.Drawing.Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LanIP;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(275, 27);
             this.paramLanIP.TabIndex = 0;
@@ -256,7 +256,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramPIPCustomVPosition.Location = new System.Drawing.Point(2, 303);
             this.paramPIPCustomVPosition.Name = "paramPIPCustomVPosition";
             this.paramPIPCustomVPosition.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramPIPCustomVPosition.Parameter = DRATEREX.Projector.Model.ProjectorCommand.PipVPosition;
+            this.paramPIPCustomVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipVPosition;
             this.paramPIPCustomVPosition.Size = new System.Drawing.Size(275, 60);
             this.paramPIPCustomVPosition.TabIndex = 5;
             // 
@@ -271,7 +271,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramPIPCustomHPosition.Location = new System.Drawing.Point(2, 259);
             this.paramPIPCustomHPosition.Name = "paramPIPCustomHPosition";
             this.paramPIPCustomHPosition.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramPIPCustomHPosition.Parameter = DRATEREX.Projector.Model.ProjectorCommand.PipHPosition;
+            this.paramPIPCustomHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipHPosition;
             this.paramPIPCustomHPosition.Size = new System.Drawing.Size(275, 44);
             this.paramPIPCustomHPosition.TabIndex = 4;
             // 
@@ -302,7 +302,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = DRATEREX.Projector.Model.ProjectorCommand.PipPosition;
+            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(275, 50);
             this.paramPIPPosition.TabIndex = 3;
             // 
@@ -316,7 +316,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
             this.paramPIPSize.Name = "paramPIPSize";
-            this.paramPIPSize.Parameter = DRATEREX.Projector.Model.ProjectorCommand.PipSize;
+            this.paramPIPSize.Parameter = DRATEREX.Tools.ProjectorCommand.PipSize;
             this.paramPIPSize.Size = new System.Drawing.Size(275, 27);
             this.paramPIPSize.TabIndex = 2;
             // 
@@ -347,7 +347,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = DRATEREX.Projector.Model.ProjectorCommand.PipInput;
+            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(275, 50);
             this.paramPIPInput.TabIndex = 1;
             // 
@@ -361,7 +361,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = DRATEREX.Projector.Model.ProjectorCommand.PipMode;
+            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
             this.paramPIPMode.Size = new System.Drawing.Size(275, 27);
             this.paramPIPMode.TabIndex = 0;
             // 
@@ -517,7 +517,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramIRAddress.Location = new System.Drawing.Point(2, 286);
             this.paramIRAddress.Name = "paramIRAddress";
             this.paramIRAddress.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramIRAddress.Parameter = DRATEREX.Projector.Model.ProjectorCommand.IRAddress;
+            this.paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.IRAddress;
             this.paramIRAddress.Size = new System.Drawing.Size(275, 56);
             this.paramIRAddress.TabIndex = EBMASK_O;
             // 
@@ -547,7 +547,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramPicMute.Indent2 = 0;
             this.paramPicMute.Location = new System.Drawing.Point(2, 212);
             this.paramPicMute.Name = "paramPicMute";
-            this.paramPicMute.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Shutter;
+            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.Shutter;
             this.paramPicMute.Size = new System.Drawing.Size(275, 42);
             this.paramPicMute.TabIndex = 4;
             // 
@@ -561,7 +561,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramPower.Indent2 = 0;
             this.paramPower.Location = new System.Drawing.Point(2, 193);
             this.paramPower.Name = "paramPower";
-            this.paramPower.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Power;
+            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.Power;
             this.paramPower.Size = new System.Drawing.Size(275, 19);
             this.paramPower.TabIndex = 3;
             // 
@@ -575,7 +575,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramSystemConfig.Indent3 = 0;
             this.paramSystemConfig.Location = new System.Drawing.Point(2, 148);
             this.paramSystemConfig.Name = "paramSystemConfig";
-            this.paramSystemConfig.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SystemConfig;
+            this.paramSystemConfig.Parameter = DRATEREX.Tools.ProjectorCommand.SystemConfig;
             this.paramSystemConfig.Size = new System.Drawing.Size(275, 45);
             this.paramSystemConfig.TabIndex = 2;
             // 
@@ -609,7 +609,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramSetupDisplayMode.Indent3 = 248;
             this.paramSetupDisplayMode.Location = new System.Drawing.Point(2, 68);
             this.paramSetupDisplayMode.Name = "paramSetupDisplayMode";
-            this.paramSetupDisplayMode.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Latency;
+            this.paramSetupDisplayMode.Parameter = DRATEREX.Tools.ProjectorCommand.Latency;
             this.paramSetupDisplayMode.Size = new System.Drawing.Size(275, 48);
             this.paramSetupDisplayMode.TabIndex = 1;
             // 
@@ -623,7 +623,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Orientation;
+            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new System.Drawing.Size(275, 27);
             this.paramSetupOrientation.TabIndex = 0;
             // 
@@ -683,7 +683,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramVSize.Location = new System.Drawing.Point(2, 276);
             this.paramVSize.Name = "paramVSize";
             this.paramVSize.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramVSize.Parameter = DRATEREX.Projector.Model.ProjectorCommand.VSize;
+            this.paramVSize.Parameter = DRATEREX.Tools.ProjectorCommand.VSize;
             this.paramVSize.Size = new System.Drawing.Size(275, 51);
             this.paramVSize.TabIndex = 19;
             // 
@@ -698,7 +698,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramHSize.Location = new System.Drawing.Point(2, 232);
             this.paramHSize.Name = "paramHSize";
             this.paramHSize.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramHSize.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSize;
+            this.paramHSize.Parameter = DRATEREX.Tools.ProjectorCommand.HSize;
             this.paramHSize.Size = new System.Drawing.Size(275, 44);
             this.paramHSize.TabIndex = 18;
             // 
@@ -710,7 +710,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramAspectLock.Indent2 = 0;
             this.paramAspectLock.Location = new System.Drawing.Point(2, 203);
             this.paramAspectLock.Name = "paramAspectLock";
-            this.paramAspectLock.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SizePosAspectLock;
+            this.paramAspectLock.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosAspectLock;
             this.paramAspectLock.Size = new System.Drawing.Size(275, 29);
             this.paramAspectLock.TabIndex = 20;
             // 
@@ -724,7 +724,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramVPos.Location = new System.Drawing.Point(2, 151);
             this.paramVPos.Name = "paramVPos";
             this.paramVPos.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramVPos.Parameter = DRATEREX.Projector.Model.ProjectorCommand.VPosition;
+            this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPosition;
             this.paramVPos.Size = new System.Drawing.Size(275, 52);
             this.paramVPos.TabIndex = 7;
             // 
@@ -738,7 +738,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramHPos.Location = new System.Drawing.Point(2, 109);
             this.paramHPos.Name = "paramHPos";
             this.paramHPos.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramHPos.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HPosition;
+            this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(275, 42);
             this.paramHPos.TabIndex = EBMASK_N;
             // 
@@ -754,7 +754,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramSizePosScope.Indent3 = 0;
             this.paramSizePosScope.Location = new System.Drawing.Point(2, 65);
             this.paramSizePosScope.Name = "paramSizePosScope";
-            this.paramSizePosScope.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SizePosScope;
+            this.paramSizePosScope.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosScope;
             this.paramSizePosScope.Size = new System.Drawing.Size(275, 44);
             this.paramSizePosScope.TabIndex = 17;
             // 
@@ -766,7 +766,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramSizePosEnable.Indent2 = 0;
             this.paramSizePosEnable.Location = new System.Drawing.Point(2, 43);
             this.paramSizePosEnable.Name = "paramSizePosEnable";
-            this.paramSizePosEnable.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SizePosEnable;
+            this.paramSizePosEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosEnable;
             this.paramSizePosEnable.Size = new System.Drawing.Size(275, 22);
             this.paramSizePosEnable.TabIndex = 16;
             // 
@@ -836,7 +836,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramHSamples.Location = new System.Drawing.Point(2, 83);
             this.paramHSamples.Name = "paramHSamples";
             this.paramHSamples.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramHSamples.Parameter = DRATEREX.Projector.Model.ProjectorCommand.VGASamples;
+            this.paramHSamples.Parameter = DRATEREX.Tools.ProjectorCommand.VGASamples;
             this.paramHSamples.Size = new System.Drawing.Size(275, 49);
             this.paramHSamples.TabIndex = 1;
             // 
@@ -851,7 +851,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramVGAPhase.Location = new System.Drawing.Point(2, 41);
             this.paramVGAPhase.Name = "paramVGAPhase";
             this.paramVGAPhase.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramVGAPhase.Parameter = DRATEREX.Projector.Model.ProjectorCommand.VGAPhase;
+            this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGAPhase;
             this.paramVGAPhase.Size = new System.Drawing.Size(275, 42);
             this.paramVGAPhase.TabIndex = 0;
             // 
@@ -909,7 +909,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramCCS.Indent2 = 0;
             this.paramCCS.Location = new System.Drawing.Point(2, 369);
             this.paramCCS.Name = "paramCCS";
-            this.paramCCS.Parameter = DRATEREX.Projector.Model.ProjectorCommand.CCSEnabled;
+            this.paramCCS.Parameter = DRATEREX.Tools.ProjectorCommand.CCSEnabled;
             this.paramCCS.Size = new System.Drawing.Size(275, 62);
             this.paramCCS.TabIndex = 6;
             // 
@@ -923,7 +923,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramMpegNR.Indent3 = 248;
             this.paramMpegNR.Location = new System.Drawing.Point(2, 329);
             this.paramMpegNR.Name = "paramMpegNR";
-            this.paramMpegNR.Parameter = DRATEREX.Projector.Model.ProjectorCommand.MosquitoNR;
+            this.paramMpegNR.Parameter = DRATEREX.Tools.ProjectorCommand.MosquitoNR;
             this.paramMpegNR.Size = new System.Drawing.Size(275, 40);
             this.paramMpegNR.TabIndex = 5;
             // 
@@ -937,7 +937,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramRecursiveNR.Indent3 = 248;
             this.paramRecursiveNR.Location = new System.Drawing.Point(2, 302);
             this.paramRecursiveNR.Name = "paramRecursiveNR";
-            this.paramRecursiveNR.Parameter = DRATEREX.Projector.Model.ProjectorCommand.RecursiveNR;
+            this.paramRecursiveNR.Parameter = DRATEREX.Tools.ProjectorCommand.RecursiveNR;
             this.paramRecursiveNR.Size = new System.Drawing.Size(275, 27);
             this.paramRecursiveNR.TabIndex = 4;
             // 
@@ -968,7 +968,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramChromaFilter.Indent3 = 248;
             this.paramChromaFilter.Location = new System.Drawing.Point(2, 212);
             this.paramChromaFilter.Name = "paramChromaFilter";
-            this.paramChromaFilter.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ChromaSharpness;
+            this.paramChromaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.ChromaSharpness;
             this.paramChromaFilter.Size = new System.Drawing.Size(275, 51);
             this.paramChromaFilter.TabIndex = 3;
             // 
@@ -982,7 +982,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramLumaFilter.Indent3 = 248;
             this.paramLumaFilter.Location = new System.Drawing.Point(2, 185);
             this.paramLumaFilter.Name = "paramLumaFilter";
-            this.paramLumaFilter.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LumaSharpness;
+            this.paramLumaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.LumaSharpness;
             this.paramLumaFilter.Size = new System.Drawing.Size(275, 27);
             this.paramLumaFilter.TabIndex = 2;
             // 
@@ -997,7 +997,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramSharpness.Location = new System.Drawing.Point(2, 134);
             this.paramSharpness.Name = "paramSharpness";
             this.paramSharpness.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramSharpness.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Sharpness;
+            this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
             this.paramSharpness.Size = new System.Drawing.Size(275, 51);
             this.paramSharpness.TabIndex = 1;
             // 
@@ -1029,7 +1029,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramDetail.Location = new System.Drawing.Point(2, 41);
             this.paramDetail.Name = "paramDetail";
             this.paramDetail.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramDetail.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Detail;
+            this.paramDetail.Parameter = DRATEREX.Tools.ProjectorCommand.Detail;
             this.paramDetail.Size = new System.Drawing.Size(275, 53);
             this.paramDetail.TabIndex = 0;
             // 
@@ -1098,7 +1098,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.param4CornerLRY.Location = new System.Drawing.Point(2, 632);
             this.param4CornerLRY.Name = "param4CornerLRY";
             this.param4CornerLRY.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.param4CornerLRY.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Corner4LRY;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
             this.param4CornerLRY.TabIndex = EBMASK_N;
             // 
@@ -1113,7 +1113,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.param4CornerLRX.Location = new System.Drawing.Point(2, 594);
             this.param4CornerLRX.Name = "param4CornerLRX";
             this.param4CornerLRX.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.param4CornerLRX.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Corner4LRX;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLRX.TabIndex = 8;
             // 
@@ -1128,7 +1128,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.param4CornerLLY.Location = new System.Drawing.Point(2, 556);
             this.param4CornerLLY.Name = "param4CornerLLY";
             this.param4CornerLLY.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.param4CornerLLY.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Corner4LLY;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLLY.TabIndex = EBMASK_L;
             // 
@@ -1143,7 +1143,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.param4CornerLLX.Location = new System.Drawing.Point(2, 518);
             this.param4CornerLLX.Name = "param4CornerLLX";
             this.param4CornerLLX.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.param4CornerLLX.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Corner4LLX;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLLX.TabIndex = EBMASK_K;
             // 
@@ -1157,7 +1157,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.param4CornerURY.Location = new System.Drawing.Point(2, 480);
             this.param4CornerURY.Name = "param4CornerURY";
             this.param4CornerURY.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.param4CornerURY.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Corner4URY;
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerURY.TabIndex = 9;
         }

@@ -73,7 +73,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramPIPCustomVPosition.Parameter = DRATEREX.Projector.Model.ProjectorCommand.PipVPosition;
+            this.paramPIPCustomVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipVPosition;
             this.paramPIPCustomVPosition.Size = new System.Drawing.Size(275, 60);
             this.paramPIPCustomVPosition.TabIndex = 5;
             // 
@@ -92,7 +92,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramPIPCustomHPosition.Parameter = DRATEREX.Projector.Model.ProjectorCommand.PipHPosition;
+            this.paramPIPCustomHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipHPosition;
             this.paramPIPCustomHPosition.Size = new System.Drawing.Size(275, 44);
             this.paramPIPCustomHPosition.TabIndex = 4;
             // 
@@ -123,7 +123,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = DRATEREX.Projector.Model.ProjectorCommand.PipPosition;
+            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(275, 50);
             this.paramPIPPosition.TabIndex = 3;
             // 
@@ -137,7 +137,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
             this.paramPIPSize.Name = "paramPIPSize";
-            this.paramPIPSize.Parameter = DRATEREX.Projector.Model.ProjectorCommand.PipSize;
+            this.paramPIPSize.Parameter = DRATEREX.Tools.ProjectorCommand.PipSize;
             this.paramPIPSize.Size = new System.Drawing.Size(275, 27);
             this.paramPIPSize.TabIndex = 2;
             // 
@@ -168,7 +168,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = DRATEREX.Projector.Model.ProjectorCommand.PipInput;
+            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(275, 50);
             this.paramPIPInput.TabIndex = 1;
             // 
@@ -182,7 +182,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = DRATEREX.Projector.Model.ProjectorCommand.PipMode;
+            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
             this.paramPIPMode.Size = new System.Drawing.Size(275, 27);
             this.paramPIPMode.TabIndex = 0;
             // 

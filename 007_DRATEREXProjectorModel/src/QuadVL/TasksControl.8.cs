@@ -315,7 +315,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
-            this.paramControlDHCP.Parameter = DRATEREX.Projector.ProjectorCommand.ControlDHCP;
+            this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlDHCP;
             this.paramControlDHCP.Size = new System.Drawing.Size(275, 26);
             this.paramControlDHCP.TabIndex = 6;
             // 
@@ -328,7 +328,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramControlSubnet.Indent2 = 109;
             this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
             this.paramControlSubnet.Name = "paramControlSubnet";
-            this.paramControlSubnet.Parameter = DRATEREX.Projector.ProjectorCommand.ControlSubnet;
+            this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.ControlSubnet;
             this.paramControlSubnet.ReadOnly = false;
             this.paramControlSubnet.Size = new System.Drawing.Size(275, 32);
             this.paramControlSubnet.TabIndex = 5;
@@ -344,7 +344,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramControlIP.Indent2 = 109;
             this.paramControlIP.Location = new System.Drawing.Point(2, 196);
             this.paramControlIP.Name = "paramControlIP";
-            this.paramControlIP.Parameter = DRATEREX.Projector.ProjectorCommand.ControlIP;
+            this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlIP;
             this.paramControlIP.ReadOnly = false;
             this.paramControlIP.Size = new System.Drawing.Size(275, 27);
             this.paramControlIP.TabIndex = 4;
@@ -392,7 +392,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 100);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Projector.ProjectorCommand.LanDHCP;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(275, 26);
             this.paramLanDHCP.TabIndex = 2;
             // 
@@ -405,7 +405,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 68);
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Projector.ProjectorCommand.LanSubnet;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(275, 32);
             this.paramLanSubnet.TabIndex = 1;
@@ -421,7 +421,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new System.Drawing.Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Projector.ProjectorCommand.LanIP;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(275, 27);
             this.paramLanIP.TabIndex = 0;
@@ -482,7 +482,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramCCS.Indent2 = 0;
             this.paramCCS.Location = new System.Drawing.Point(2, 369);
             this.paramCCS.Name = "paramCCS";
-            this.paramCCS.Parameter = DRATEREX.Projector.ProjectorCommand.CCSEnabled;
+            this.paramCCS.Parameter = DRATEREX.Tools.ProjectorCommand.CCSEnabled;
             this.paramCCS.Size = new System.Drawing.Size(275, 62);
             this.paramCCS.TabIndex = 6;
             // 
@@ -496,7 +496,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramMpegNR.Indent3 = 248;
             this.paramMpegNR.Location = new System.Drawing.Point(2, 329);
             this.paramMpegNR.Name = "paramMpegNR";
-            this.paramMpegNR.Parameter = DRATEREX.Projector.ProjectorCommand.MosquitoNR;
+            this.paramMpegNR.Parameter = DRATEREX.Tools.ProjectorCommand.MosquitoNR;
             this.paramMpegNR.Size = new System.Drawing.Size(275, 40);
             this.paramMpegNR.TabIndex = 5;
             // 
@@ -510,7 +510,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramRecursiveNR.Indent3 = 248;
             this.paramRecursiveNR.Location = new System.Drawing.Point(2, 302);
             this.paramRecursiveNR.Name = "paramRecursiveNR";
-            this.paramRecursiveNR.Parameter = DRATEREX.Projector.ProjectorCommand.RecursiveNR;
+            this.paramRecursiveNR.Parameter = DRATEREX.Tools.ProjectorCommand.RecursiveNR;
             this.paramRecursiveNR.Size = new System.Drawing.Size(275, 27);
             this.paramRecursiveNR.TabIndex = 4;
             // 
@@ -541,7 +541,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramChromaFilter.Indent3 = 248;
             this.paramChromaFilter.Location = new System.Drawing.Point(2, 212);
             this.paramChromaFilter.Name = "paramChromaFilter";
-            this.paramChromaFilter.Parameter = DRATEREX.Projector.ProjectorCommand.ChromaSharpness;
+            this.paramChromaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.ChromaSharpness;
             this.paramChromaFilter.Size = new System.Drawing.Size(275, 51);
             this.paramChromaFilter.TabIndex = 3;
             // 
@@ -555,7 +555,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLumaFilter.Indent3 = 248;
             this.paramLumaFilter.Location = new System.Drawing.Point(2, 185);
             this.paramLumaFilter.Name = "paramLumaFilter";
-            this.paramLumaFilter.Parameter = DRATEREX.Projector.ProjectorCommand.LumaSharpness;
+            this.paramLumaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.LumaSharpness;
             this.paramLumaFilter.Size = new System.Drawing.Size(275, 27);
             this.paramLumaFilter.TabIndex = 2;
             // 
@@ -574,7 +574,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramSharpness.Parameter = DRATEREX.Projector.ProjectorCommand.Sharpness;
+            this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
             this.paramSharpness.Size = new System.Drawing.Size(275, 51);
             this.paramSharpness.TabIndex = 1;
             // 
@@ -610,7 +610,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramDetail.Parameter = DRATEREX.Projector.ProjectorCommand.Detail;
+            this.paramDetail.Parameter = DRATEREX.Tools.ProjectorCommand.Detail;
             this.paramDetail.Size = new System.Drawing.Size(275, 53);
             this.paramDetail.TabIndex = 0;
             // 
@@ -684,7 +684,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramHSamples.Parameter = DRATEREX.Projector.ProjectorCommand.VGASamples;
+            this.paramHSamples.Parameter = DRATEREX.Tools.ProjectorCommand.VGASamples;
             this.paramHSamples.Size = new System.Drawing.Size(275, 49);
             this.paramHSamples.TabIndex = 1;
             // 
@@ -703,7 +703,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramVGAPhase.Parameter = DRATEREX.Projector.ProjectorCommand.VGAPhase;
+            this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGAPhase;
             this.paramVGAPhase.Size = new System.Drawing.Size(275, 42);
             this.paramVGAPhase.TabIndex = 0;
             // 
@@ -775,7 +775,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 120);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = DRATEREX.Projector.ProjectorCommand.TestPattern;
+            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(275, 32);
             this.paramTestPattern.TabIndex = 1;
             // 
@@ -804,7 +804,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Projector.ProjectorCommand.Input2D;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input2D;
             this.paramInput.Size = new System.Drawing.Size(275, 47);
             this.paramInput.TabIndex = 0;
             // 
@@ -882,7 +882,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLamp4Serial.Indent2 = 109;
             this.paramLamp4Serial.Location = new System.Drawing.Point(2, 115);
             this.paramLamp4Serial.Name = "paramLamp4Serial";
-            this.paramLamp4Serial.Parameter = DRATEREX.Projector.ProjectorCommand.Lamp4Serial;
+            this.paramLamp4Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Serial;
             this.paramLamp4Serial.Size = new System.Drawing.Size(271, 30);
             this.paramLamp4Serial.TabIndex = 30;
             this.paramLamp4Serial.TabStop = false;
@@ -897,7 +897,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLamp3Serial.Indent2 = 109;
             this.paramLamp3Serial.Location = new System.Drawing.Point(2, 88);
             this.paramLamp3Serial.Name = "paramLamp3Serial";
-            this.paramLamp3Serial.Parameter = DRATEREX.Projector.ProjectorCommand.Lamp3Serial;
+            this.paramLamp3Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp3Serial;
             this.paramLamp3Serial.Size = new System.Drawing.Size(271, 27);
             this.paramLamp3Serial.TabIndex = 29;
             this.paramLamp3Serial.TabStop = false;
@@ -912,7 +912,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLamp2Serial.Indent2 = 109;
             this.paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
             this.paramLamp2Serial.Name = "paramLamp2Serial";
-            this.paramLamp2Serial.Parameter = DRATEREX.Projector.ProjectorCommand.Lamp2Serial;
+            this.paramLamp2Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Serial;
             this.paramLamp2Serial.Size = new System.Drawing.Size(271, 27);
             this.paramLamp2Serial.TabIndex = 28;
             this.paramLamp2Serial.TabStop = false;
@@ -927,7 +927,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLamp1Serial.Indent2 = 109;
             this.paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
             this.paramLamp1Serial.Name = "paramLamp1Serial";
-            this.paramLamp1Serial.Parameter = DRATEREX.Projector.ProjectorCommand.Lamp1Serial;
+            this.paramLamp1Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Serial;
             this.paramLamp1Serial.Size = new System.Drawing.Size(271, 27);
             this.paramLamp1Serial.TabIndex = 27;
             this.paramLamp1Serial.TabStop = false;
@@ -973,7 +973,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
-            this.param3DBoardID.Parameter = DRATEREX.Projector.ProjectorCommand.BoardID3D;
+            this.param3DBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new System.Drawing.Size(271, 33);
             this.param3DBoardID.TabIndex = 33;
             this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -987,7 +987,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
-            this.param3DFirmwareVer.Parameter = DRATEREX.Projector.ProjectorCommand.FirmwareVersion3D;
+            this.param3DFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion3D;
             this.param3DFirmwareVer.Size = new System.Drawing.Size(271, 27);
             this.param3DFirmwareVer.TabIndex = 31;
             this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1017,7 +1017,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new System.Drawing.Point(2, 322);
             this.paramSeqVer.Name = "paramSeqVer";
-            this.paramSeqVer.Parameter = DRATEREX.Projector.ProjectorCommand.SequenceVersion;
+            this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SequenceVersion;
             this.paramSeqVer.Size = new System.Drawing.Size(275, 44);
             this.paramSeqVer.TabIndex = 7;
             this.paramSeqVer.TabStop = false;
@@ -1032,7 +1032,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLensVer.Indent2 = 109;
             this.paramLensVer.Location = new System.Drawing.Point(2, 295);
             this.paramLensVer.Name = "paramLensVer";
-            this.paramLensVer.Parameter = DRATEREX.Projector.ProjectorCommand.LensVersion;
+            this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.LensVersion;
             this.paramLensVer.Size = new System.Drawing.Size(275, 27);
             this.paramLensVer.TabIndex = 6;
             this.paramLensVer.TabStop = false;
@@ -1047,7 +1047,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramBoardID.Indent2 = 109;
             this.paramBoardID.Location = new System.Drawing.Point(2, 268);
             this.paramBoardID.Name = "paramBoardID";
-            this.paramBoardID.Parameter = DRATEREX.Projector.ProjectorCommand.BoardID;
+            this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID;
             this.paramBoardID.Size = new System.Drawing.Size(275, 27);
             this.paramBoardID.TabIndex = 5;
             this.paramBoardID.TabStop = false;
@@ -1079,7 +1079,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";
-            this.paramFactoryROM.Parameter = DRATEREX.Projector.ProjectorCommand.FactoryROMVersion;
+            this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryROMVersion;
             this.paramFactoryROM.Size = new System.Drawing.Size(275, 44);
             this.paramFactoryROM.TabIndex = 3;
             this.paramFactoryROM.TabStop = false;
@@ -1094,7 +1094,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramFirmwareVer.Indent2 = 109;
             this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
             this.paramFirmwareVer.Name = "paramFirmwareVer";
-            this.paramFirmwareVer.Parameter = DRATEREX.Projector.ProjectorCommand.FirmwareVersion;
+            this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion;
             this.paramFirmwareVer.Size = new System.Drawing.Size(275, 27);
             this.paramFirmwareVer.TabIndex = 2;
             this.paramFirmwareVer.TabStop = false;
@@ -1109,7 +1109,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramSoftwareVer.Indent2 = 109;
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
             this.paramSoftwareVer.Name = "paramSoftwareVer";
-            this.paramSoftwareVer.Parameter = DRATEREX.Projector.ProjectorCommand.SoftwareVersion;
+            this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftwareVer.Size = new System.Drawing.Size(275, 27);
             this.paramSoftwareVer.TabIndex = 1;
             this.paramSoftwareVer.TabStop = false;
@@ -1141,7 +1141,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Projector.ProjectorCommand.Serial;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 38);
             this.paramProjectorSerial.TabIndex = 6;
             this.paramProjectorSerial.TabStop = false;
@@ -1156,7 +1156,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Projector.ProjectorCommand.ModelName;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorModel.TabIndex = 5;
             this.paramProjectorModel.TabStop = false;

@@ -52,7 +52,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLampConditioning.Indent2 = 0;
             this.paramLampConditioning.Location = new System.Drawing.Point(2, 114);
             this.paramLampConditioning.Name = "paramLampConditioning";
-            this.paramLampConditioning.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Conditioning;
+            this.paramLampConditioning.Parameter = DRATEREX.Tools.ProjectorCommand.Conditioning;
             this.paramLampConditioning.Size = new System.Drawing.Size(271, 32);
             this.paramLampConditioning.TabIndex = 2;
             // 
@@ -71,7 +71,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramLampCompLevel.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Compensation;
+            this.paramLampCompLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Compensation;
             this.paramLampCompLevel.Size = new System.Drawing.Size(271, 48);
             this.paramLampCompLevel.TabIndex = 1;
             // 
@@ -85,7 +85,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLampCompMode.Indent3 = 0;
             this.paramLampCompMode.Location = new System.Drawing.Point(2, 31);
             this.paramLampCompMode.Name = "paramLampCompMode";
-            this.paramLampCompMode.Parameter = DRATEREX.Projector.Model.ProjectorCommand.CompensationMode;
+            this.paramLampCompMode.Parameter = DRATEREX.Tools.ProjectorCommand.CompensationMode;
             this.paramLampCompMode.Size = new System.Drawing.Size(271, 35);
             this.paramLampCompMode.TabIndex = 0;
             // 
@@ -128,7 +128,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLamp4Starts.Indent2 = 130;
             this.paramLamp4Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp4Starts.Name = "paramLamp4Starts";
-            this.paramLamp4Starts.Parameter = DRATEREX.Projector.Model.ProjectorCommand.AspectRatio;
+            this.paramLamp4Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp4Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp4Starts.TabIndex = 21;
             this.paramLamp4Starts.TabStop = false;
@@ -143,7 +143,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLamp4Hours.Indent2 = 130;
             this.paramLamp4Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp4Hours.Name = "paramLamp4Hours";
-            this.paramLamp4Hours.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Lamp4Hours;
+            this.paramLamp4Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Hours;
             this.paramLamp4Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp4Hours.TabIndex = 20;
             this.paramLamp4Hours.TabStop = false;
@@ -189,7 +189,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLamp3Starts.Indent2 = 130;
             this.paramLamp3Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp3Starts.Name = "paramLamp3Starts";
-            this.paramLamp3Starts.Parameter = DRATEREX.Projector.Model.ProjectorCommand.AspectRatio;
+            this.paramLamp3Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp3Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp3Starts.TabIndex = 17;
             this.paramLamp3Starts.TabStop = false;
@@ -204,7 +204,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLamp3Hours.Indent2 = 130;
             this.paramLamp3Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp3Hours.Name = "paramLamp3Hours";
-            this.paramLamp3Hours.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Lamp3Hours;
+            this.paramLamp3Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp3Hours;
             this.paramLamp3Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp3Hours.TabIndex = 16;
             this.paramLamp3Hours.TabStop = false;
@@ -250,7 +250,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLamp2Starts.Indent2 = 130;
             this.paramLamp2Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp2Starts.Name = "paramLamp2Starts";
-            this.paramLamp2Starts.Parameter = DRATEREX.Projector.Model.ProjectorCommand.AspectRatio;
+            this.paramLamp2Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp2Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp2Starts.TabIndex = 14;
             this.paramLamp2Starts.TabStop = false;
@@ -265,7 +265,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLamp2Hours.Indent2 = 130;
             this.paramLamp2Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp2Hours.Name = "paramLamp2Hours";
-            this.paramLamp2Hours.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Lamp2Hours;
+            this.paramLamp2Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
             this.paramLamp2Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp2Hours.TabIndex = 13;
             this.paramLamp2Hours.TabStop = false;
@@ -311,7 +311,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLamp1Starts.Indent2 = 130;
             this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp1Starts.Name = "paramLamp1Starts";
-            this.paramLamp1Starts.Parameter = DRATEREX.Projector.Model.ProjectorCommand.AspectRatio;
+            this.paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp1Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp1Starts.TabIndex = 9;
             this.paramLamp1Starts.TabStop = false;
@@ -326,7 +326,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLamp1Hours.Indent2 = 130;
             this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp1Hours.Name = "paramLamp1Hours";
-            this.paramLamp1Hours.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Lamp1Hours;
+            this.paramLamp1Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Hours;
             this.paramLamp1Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp1Hours.TabIndex = 8;
             this.paramLamp1Hours.TabStop = false;
@@ -364,7 +364,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramLampPower.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LampPower;
+            this.paramLampPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
             this.paramLampPower.Size = new System.Drawing.Size(275, 35);
             this.paramLampPower.TabIndex = 1;
             // 
@@ -378,7 +378,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramLampMode.Indent3 = 230;
             this.paramLampMode.Location = new System.Drawing.Point(2, 41);
             this.paramLampMode.Name = "paramLampMode";
-            this.paramLampMode.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Lamp4Mode;
+            this.paramLampMode.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Mode;
             this.paramLampMode.Size = new System.Drawing.Size(275, 32);
             this.paramLampMode.TabIndex = 0;
             // 
@@ -451,7 +451,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.param4CornerLRY.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Corner4LRY;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
             this.param4CornerLRY.TabIndex = 19;
             // 
@@ -470,7 +470,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.param4CornerLRX.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Corner4LRX;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLRX.TabIndex = 18;
             // 
@@ -489,7 +489,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.param4CornerLLY.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Corner4LLY;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLLY.TabIndex = 17;
             // 
@@ -508,7 +508,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.param4CornerLLX.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Corner4LLX;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLLX.TabIndex = 16;
             // 
@@ -526,7 +526,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.param4CornerURY.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Corner4URY;
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerURY.TabIndex = 9;
             // 
@@ -544,7 +544,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.param4CornerURX.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Corner4URX;
+            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerURX.TabIndex = 8;
             // 
@@ -562,7 +562,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.param4CornerULY.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Corner4ULY;
+            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerULY.TabIndex = 7;
             // 
@@ -580,7 +580,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.param4CornerULX.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Corner4ULX;
+            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerULX.TabIndex = 6;
             // 
@@ -616,7 +616,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramPincushion.Parameter = DRATEREX.Projector.Model.ProjectorCommand.PinBarrel;
+            this.paramPincushion.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrel;
             this.paramPincushion.Size = new System.Drawing.Size(275, 50);
             this.paramPincushion.TabIndex = 5;
             // 
@@ -634,7 +634,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramRotation.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Rotation;
+            this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
             this.paramRotation.Size = new System.Drawing.Size(275, 41);
             this.paramRotation.TabIndex = 4;
             // 
@@ -669,7 +669,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramVKeystone.Parameter = DRATEREX.Projector.Model.ProjectorCommand.VKeyStone;
+            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new System.Drawing.Size(275, 38);
             this.paramVKeystone.TabIndex = 3;
             // 
@@ -687,7 +687,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramHKeyStone.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HKeyStone;
+            this.paramHKeyStone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
             this.paramHKeyStone.Size = new System.Drawing.Size(275, 26);
             this.paramHKeyStone.TabIndex = 2;
             // 
@@ -718,7 +718,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramWarpMap.Indent3 = 248;
             this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
             this.paramWarpMap.Name = "paramWarpMap";
-            this.paramWarpMap.Parameter = DRATEREX.Projector.Model.ProjectorCommand.WarpSlot;
+            this.paramWarpMap.Parameter = DRATEREX.Tools.ProjectorCommand.WarpSlot;
             this.paramWarpMap.Size = new System.Drawing.Size(275, 43);
             this.paramWarpMap.TabIndex = 1;
             // 
@@ -732,7 +732,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramWarpMode.Indent3 = 248;
             this.paramWarpMode.Location = new System.Drawing.Point(2, 41);
             this.paramWarpMode.Name = "paramWarpMode";
-            this.paramWarpMode.Parameter = DRATEREX.Projector.Model.ProjectorCommand.GeometryEngine;
+            this.paramWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.GeometryEngine;
             this.paramWarpMode.Size = new System.Drawing.Size(275, 27);
             this.paramWarpMode.TabIndex = 0;
             // 
@@ -791,7 +791,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.param3GSDI.Indent3 = 248;
             this.param3GSDI.Location = new System.Drawing.Point(2, 313);
             this.param3GSDI.Name = "param3GSDI";
-            this.param3GSDI.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Stream3GSDI;
+            this.param3GSDI.Parameter = DRATEREX.Tools.ProjectorCommand.Stream3GSDI;
             this.param3GSDI.Size = new System.Drawing.Size(275, 40);
             this.param3GSDI.TabIndex = 6;
             // 
@@ -822,7 +822,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramCompSyncType.Indent3 = 248;
             this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
             this.paramCompSyncType.Name = "paramCompSyncType";
-            this.paramCompSyncType.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ComponentSyncType;
+            this.paramCompSyncType.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentSyncType;
             this.paramCompSyncType.Size = new System.Drawing.Size(275, 48);
             this.paramCompSyncType.TabIndex = 5;
             // 
@@ -836,7 +836,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramCompColorSpace.Indent3 = 248;
             this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
             this.paramCompColorSpace.Name = "paramCompColorSpace";
-            this.paramCompColorSpace.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ComponentColorSpace;
+            this.paramCompColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentColorSpace;
             this.paramCompColorSpace.Size = new System.Drawing.Size(275, 27);
             this.paramCompColorSpace.TabIndex = 4;
             // 
@@ -865,7 +865,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramDVIBoostEQ.Indent2 = 0;
             this.paramDVIBoostEQ.Location = new System.Drawing.Point(2, 130);
             this.paramDVIBoostEQ.Name = "paramDVIBoostEQ";
-            this.paramDVIBoostEQ.Parameter = DRATEREX.Projector.Model.ProjectorCommand.DviBoostEq;
+            this.paramDVIBoostEQ.Parameter = DRATEREX.Tools.ProjectorCommand.DviBoostEq;
             this.paramDVIBoostEQ.Size = new System.Drawing.Size(275, 44);
             this.paramDVIBoostEQ.TabIndex = 3;
             // 
@@ -878,7 +878,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramDVIPort.Indent3 = 248;
             this.paramDVIPort.Location = new System.Drawing.Point(2, 95);
             this.paramDVIPort.Name = "paramDVIPort";
-            this.paramDVIPort.Parameter = DRATEREX.Projector.Model.ProjectorCommand.DviPort;
+            this.paramDVIPort.Parameter = DRATEREX.Tools.ProjectorCommand.DviPort;
             this.paramDVIPort.Size = new System.Drawing.Size(275, 35);
             this.paramDVIPort.TabIndex = 2;
             // 
@@ -892,7 +892,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramDigitalRange.Indent3 = 248;
             this.paramDigitalRange.Location = new System.Drawing.Point(2, 68);
             this.paramDigitalRange.Name = "paramDigitalRange";
-            this.paramDigitalRange.Parameter = DRATEREX.Projector.Model.ProjectorCommand.DigitalRange;
+            this.paramDigitalRange.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalRange;
             this.paramDigitalRange.Size = new System.Drawing.Size(275, 27);
             this.paramDigitalRange.TabIndex = 1;
             // 
@@ -906,7 +906,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramDigitalColorSpace.Indent3 = 248;
             this.paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
             this.paramDigitalColorSpace.Name = "paramDigitalColorSpace";
-            this.paramDigitalColorSpace.Parameter = DRATEREX.Projector.Model.ProjectorCommand.DigitalColorSpace;
+            this.paramDigitalColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalColorSpace;
             this.paramDigitalColorSpace.Size = new System.Drawing.Size(275, 27);
             this.paramDigitalColorSpace.TabIndex = 0;
             // 
@@ -1014,7 +1014,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramBlackLevelOffset.Indent3 = 245;
             this.paramBlackLevelOffset.Location = new System.Drawing.Point(2, 293);
             this.paramBlackLevelOffset.Name = "paramBlackLevelOffset";
-            this.paramBlackLevelOffset.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlackLevelOffset;
+            this.paramBlackLevelOffset.Parameter = DRATEREX.Tools.ProjectorCommand.BlackLevelOffset;
             this.paramBlackLevelOffset.Size = new System.Drawing.Size(275, 50);
             this.paramBlackLevelOffset.TabIndex = 5;
             // 
@@ -1032,7 +1032,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramSaturation.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Saturation;
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 42);
             this.paramSaturation.TabIndex = 4;
             // 
@@ -1050,7 +1050,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramHue.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Hue;
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(275, 38);
             this.paramHue.TabIndex = 3;
             // 
@@ -1089,7 +1089,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 126);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Gamma;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(275, 50);
             this.paramGamma.TabIndex = 2;
             // 
@@ -1107,7 +1107,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramContrast.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Contrast;
+            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(275, 42);
             this.paramContrast.TabIndex = 1;
             // 
@@ -1125,7 +1125,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramBrightness.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Brightness;
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             // 
@@ -1190,7 +1190,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramVSize.Parameter = DRATEREX.Projector.Model.ProjectorCommand.VSize;
+            this.paramVSize.Parameter = DRATEREX.Tools.ProjectorCommand.VSize;
             this.paramVSize.Size = new System.Drawing.Size(275, 51);
             this.paramVSize.TabIndex = 19;
             // 
@@ -1209,7 +1209,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramHSize.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HSize;
+            this.paramHSize.Parameter = DRATEREX.Tools.ProjectorCommand.HSize;
             this.paramHSize.Size = new System.Drawing.Size(275, 44);
             this.paramHSize.TabIndex = 18;
             // 
@@ -1221,7 +1221,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramAspectLock.Indent2 = 0;
             this.paramAspectLock.Location = new System.Drawing.Point(2, 203);
             this.paramAspectLock.Name = "paramAspectLock";
-            this.paramAspectLock.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SizePosAspectLock;
+            this.paramAspectLock.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosAspectLock;
             this.paramAspectLock.Size = new System.Drawing.Size(275, 29);
             this.paramAspectLock.TabIndex = 20;
             // 
@@ -1239,7 +1239,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramVPos.Parameter = DRATEREX.Projector.Model.ProjectorCommand.VPosition;
+            this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPosition;
             this.paramVPos.Size = new System.Drawing.Size(275, 52);
             this.paramVPos.TabIndex = 117;
             // 
@@ -1257,7 +1257,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0,
             0,
             0});
-            this.paramHPos.Parameter = DRATEREX.Projector.Model.ProjectorCommand.HPosition;
+            this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(275, 42);
             this.paramHPos.TabIndex = 116;
             // 
@@ -1275,7 +1275,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramSizePosScope.Indent3 = 0;
             this.paramSizePosScope.Location = new System.Drawing.Point(2, 65);
             this.paramSizePosScope.Name = "paramSizePosScope";
-            this.paramSizePosScope.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SizePosScope;
+            this.paramSizePosScope.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosScope;
             this.paramSizePosScope.Size = new System.Drawing.Size(275, 44);
             this.paramSizePosScope.TabIndex = 17;
             // 
@@ -1287,7 +1287,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramSizePosEnable.Indent2 = 0;
             this.paramSizePosEnable.Location = new System.Drawing.Point(2, 43);
             this.paramSizePosEnable.Name = "paramSizePosEnable";
-            this.paramSizePosEnable.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SizePosEnable;
+            this.paramSizePosEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosEnable;
             this.paramSizePosEnable.Size = new System.Drawing.Size(275, 22);
             this.paramSizePosEnable.TabIndex = 16;
             // 

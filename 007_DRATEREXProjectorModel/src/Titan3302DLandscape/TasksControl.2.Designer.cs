@@ -289,7 +289,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0,
             0,
             0});
-            this.paramIRAddress.Parameter = DRATEREX.Projector.Model.ProjectorCommand.IRAddress;
+            this.paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.IRAddress;
             this.paramIRAddress.Size = new System.Drawing.Size(275, 56);
             this.paramIRAddress.TabIndex = 16;
             // 
@@ -319,7 +319,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramPicMute.Indent2 = 0;
             this.paramPicMute.Location = new System.Drawing.Point(2, 212);
             this.paramPicMute.Name = "paramPicMute";
-            this.paramPicMute.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Shutter;
+            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.Shutter;
             this.paramPicMute.Size = new System.Drawing.Size(275, 42);
             this.paramPicMute.TabIndex = 4;
             // 
@@ -333,7 +333,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramPower.Indent2 = 0;
             this.paramPower.Location = new System.Drawing.Point(2, 193);
             this.paramPower.Name = "paramPower";
-            this.paramPower.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Power;
+            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.Power;
             this.paramPower.Size = new System.Drawing.Size(275, 19);
             this.paramPower.TabIndex = 3;
             // 
@@ -347,7 +347,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramSystemConfig.Indent3 = 0;
             this.paramSystemConfig.Location = new System.Drawing.Point(2, 148);
             this.paramSystemConfig.Name = "paramSystemConfig";
-            this.paramSystemConfig.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SystemConfig;
+            this.paramSystemConfig.Parameter = DRATEREX.Tools.ProjectorCommand.SystemConfig;
             this.paramSystemConfig.Size = new System.Drawing.Size(275, 45);
             this.paramSystemConfig.TabIndex = 2;
             // 
@@ -381,7 +381,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramSetupDisplayMode.Indent3 = 248;
             this.paramSetupDisplayMode.Location = new System.Drawing.Point(2, 68);
             this.paramSetupDisplayMode.Name = "paramSetupDisplayMode";
-            this.paramSetupDisplayMode.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Latency;
+            this.paramSetupDisplayMode.Parameter = DRATEREX.Tools.ProjectorCommand.Latency;
             this.paramSetupDisplayMode.Size = new System.Drawing.Size(275, 48);
             this.paramSetupDisplayMode.TabIndex = 1;
             // 
@@ -395,7 +395,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Orientation;
+            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new System.Drawing.Size(275, 27);
             this.paramSetupOrientation.TabIndex = 0;
             // 
@@ -841,7 +841,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0,
             0,
             0});
-            this.paramOverscan.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Overscan;
+            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(275, 56);
             this.paramOverscan.TabIndex = 1;
             // 
@@ -854,7 +854,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = DRATEREX.Projector.Model.ProjectorCommand.AspectRatio;
+            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(275, 36);
             this.paramAspectRatio.TabIndex = 0;
             // 
@@ -930,7 +930,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
-            this.paramControlDHCP.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ControlDHCP;
+            this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlDHCP;
             this.paramControlDHCP.Size = new System.Drawing.Size(275, 26);
             this.paramControlDHCP.TabIndex = 6;
             // 
@@ -943,7 +943,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramControlSubnet.Indent2 = 109;
             this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
             this.paramControlSubnet.Name = "paramControlSubnet";
-            this.paramControlSubnet.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ControlSubnet;
+            this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.ControlSubnet;
             this.paramControlSubnet.ReadOnly = false;
             this.paramControlSubnet.Size = new System.Drawing.Size(275, 32);
             this.paramControlSubnet.TabIndex = 5;
@@ -959,7 +959,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramControlIP.Indent2 = 109;
             this.paramControlIP.Location = new System.Drawing.Point(2, 196);
             this.paramControlIP.Name = "paramControlIP";
-            this.paramControlIP.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ControlIP;
+            this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlIP;
             this.paramControlIP.ReadOnly = false;
             this.paramControlIP.Size = new System.Drawing.Size(275, 27);
             this.paramControlIP.TabIndex = 4;
@@ -1007,7 +1007,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 100);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LanDHCP;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(275, 26);
             this.paramLanDHCP.TabIndex = 2;
             // 
@@ -1020,7 +1020,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 68);
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LanSubnet;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(275, 32);
             this.paramLanSubnet.TabIndex = 1;
@@ -1036,7 +1036,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new System.Drawing.Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LanIP;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(275, 27);
             this.paramLanIP.TabIndex = 0;
@@ -1097,7 +1097,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramCCS.Indent2 = 0;
             this.paramCCS.Location = new System.Drawing.Point(2, 369);
             this.paramCCS.Name = "paramCCS";
-            this.paramCCS.Parameter = DRATEREX.Projector.Model.ProjectorCommand.CCSEnabled;
+            this.paramCCS.Parameter = DRATEREX.Tools.ProjectorCommand.CCSEnabled;
             this.paramCCS.Size = new System.Drawing.Size(275, 62);
             this.paramCCS.TabIndex = 6;
             // 
@@ -1111,7 +1111,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramMpegNR.Indent3 = 248;
             this.paramMpegNR.Location = new System.Drawing.Point(2, 329);
             this.paramMpegNR.Name = "paramMpegNR";
-            this.paramMpegNR.Parameter = DRATEREX.Projector.Model.ProjectorCommand.MosquitoNR;
+            this.paramMpegNR.Parameter = DRATEREX.Tools.ProjectorCommand.MosquitoNR;
             this.paramMpegNR.Size = new System.Drawing.Size(275, 40);
             this.paramMpegNR.TabIndex = 5;
             // 
@@ -1125,7 +1125,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramRecursiveNR.Indent3 = 248;
             this.paramRecursiveNR.Location = new System.Drawing.Point(2, 302);
             this.paramRecursiveNR.Name = "paramRecursiveNR";
-            this.paramRecursiveNR.Parameter = DRATEREX.Projector.Model.ProjectorCommand.RecursiveNR;
+            this.paramRecursiveNR.Parameter = DRATEREX.Tools.ProjectorCommand.RecursiveNR;
             this.paramRecursiveNR.Size = new System.Drawing.Size(275, 27);
             this.paramRecursiveNR.TabIndex = 4;
             // 
@@ -1156,7 +1156,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramChromaFilter.Indent3 = 248;
             this.paramChromaFilter.Location = new System.Drawing.Point(2, 212);
             this.paramChromaFilter.Name = "paramChromaFilter";
-            this.paramChromaFilter.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ChromaSharpness;
+            this.paramChromaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.ChromaSharpness;
             this.paramChromaFilter.Size = new System.Drawing.Size(275, 51);
             this.paramChromaFilter.TabIndex = 3;
             // 
@@ -1170,7 +1170,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLumaFilter.Indent3 = 248;
             this.paramLumaFilter.Location = new System.Drawing.Point(2, 185);
             this.paramLumaFilter.Name = "paramLumaFilter";
-            this.paramLumaFilter.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LumaSharpness;
+            this.paramLumaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.LumaSharpness;
             this.paramLumaFilter.Size = new System.Drawing.Size(275, 27);
         }
     }

@@ -633,7 +633,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             0,
             0,
             0});
-            this.paramIRAddress.Parameter = global::DRATEREX.Projector.ProjectorCommand.IRAddress;
+            this.paramIRAddress.Parameter = global::DRATEREX.Tools.ProjectorCommand.IRAddress;
             this.paramIRAddress.Size = new global::System.Drawing.Size(275, 56);
             this.paramIRAddress.TabIndex = 18;
             // 
@@ -663,7 +663,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramPicMute.Indent2 = 0;
             this.paramPicMute.Location = new global::System.Drawing.Point(2, 212);
             this.paramPicMute.Name = "paramPicMute";
-            this.paramPicMute.Parameter = global::DRATEREX.Projector.ProjectorCommand.Shutter;
+            this.paramPicMute.Parameter = global::DRATEREX.Tools.ProjectorCommand.Shutter;
             this.paramPicMute.Size = new global::System.Drawing.Size(275, 42);
             this.paramPicMute.TabIndex = 4;
             // 
@@ -677,7 +677,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramPower.Indent2 = 0;
             this.paramPower.Location = new global::System.Drawing.Point(2, 193);
             this.paramPower.Name = "paramPower";
-            this.paramPower.Parameter = global::DRATEREX.Projector.ProjectorCommand.Power;
+            this.paramPower.Parameter = global::DRATEREX.Tools.ProjectorCommand.Power;
             this.paramPower.Size = new global::System.Drawing.Size(275, 19);
             this.paramPower.TabIndex = 3;
             // 
@@ -691,7 +691,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramSystemConfig.Indent3 = 0;
             this.paramSystemConfig.Location = new global::System.Drawing.Point(2, 148);
             this.paramSystemConfig.Name = "paramSystemConfig";
-            this.paramSystemConfig.Parameter = global::DRATEREX.Projector.ProjectorCommand.SystemConfig;
+            this.paramSystemConfig.Parameter = global::DRATEREX.Tools.ProjectorCommand.SystemConfig;
             this.paramSystemConfig.Size = new global::System.Drawing.Size(275, 45);
             this.paramSystemConfig.TabIndex = 2;
             // 
@@ -725,7 +725,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramSetupDisplayMode.Indent3 = 248;
             this.paramSetupDisplayMode.Location = new global::System.Drawing.Point(2, 68);
             this.paramSetupDisplayMode.Name = "paramSetupDisplayMode";
-            this.paramSetupDisplayMode.Parameter = global::DRATEREX.Projector.ProjectorCommand.Latency;
+            this.paramSetupDisplayMode.Parameter = global::DRATEREX.Tools.ProjectorCommand.Latency;
             this.paramSetupDisplayMode.Size = new global::System.Drawing.Size(275, 48);
             this.paramSetupDisplayMode.TabIndex = 1;
             // 
@@ -739,7 +739,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new global::System.Drawing.Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = global::DRATEREX.Projector.ProjectorCommand.Orientation;
+            this.paramSetupOrientation.Parameter = global::DRATEREX.Tools.ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new global::System.Drawing.Size(275, 27);
             this.paramSetupOrientation.TabIndex = 0;
             // 

@@ -583,7 +583,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramLamp4Serial.Indent2 = 109;
             this.paramLamp4Serial.Location = new System.Drawing.Point(2, 115);
             this.paramLamp4Serial.Name = "paramLamp4Serial";
-            this.paramLamp4Serial.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Lamp4Serial;
+            this.paramLamp4Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Serial;
             this.paramLamp4Serial.Size = new System.Drawing.Size(271, 30);
             this.paramLamp4Serial.TabIndex = 30;
             this.paramLamp4Serial.TabStop = false;
@@ -598,7 +598,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramLamp3Serial.Indent2 = 109;
             this.paramLamp3Serial.Location = new System.Drawing.Point(2, 88);
             this.paramLamp3Serial.Name = "paramLamp3Serial";
-            this.paramLamp3Serial.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Lamp3Serial;
+            this.paramLamp3Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp3Serial;
             this.paramLamp3Serial.Size = new System.Drawing.Size(271, 27);
             this.paramLamp3Serial.TabIndex = 29;
             this.paramLamp3Serial.TabStop = false;
@@ -613,7 +613,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramLamp2Serial.Indent2 = 109;
             this.paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
             this.paramLamp2Serial.Name = "paramLamp2Serial";
-            this.paramLamp2Serial.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Lamp2Serial;
+            this.paramLamp2Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Serial;
             this.paramLamp2Serial.Size = new System.Drawing.Size(271, 27);
             this.paramLamp2Serial.TabIndex = 28;
             this.paramLamp2Serial.TabStop = false;
@@ -628,7 +628,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramLamp1Serial.Indent2 = 109;
             this.paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
             this.paramLamp1Serial.Name = "paramLamp1Serial";
-            this.paramLamp1Serial.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Lamp1Serial;
+            this.paramLamp1Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Serial;
             this.paramLamp1Serial.Size = new System.Drawing.Size(271, 27);
             this.paramLamp1Serial.TabIndex = 27;
             this.paramLamp1Serial.TabStop = false;
@@ -674,7 +674,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
-            this.param3DBoardID.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BoardID3D;
+            this.param3DBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new System.Drawing.Size(271, 33);
             this.param3DBoardID.TabIndex = EBMASK_N;
             this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -688,7 +688,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
-            this.param3DFirmwareVer.Parameter = DRATEREX.Projector.Model.ProjectorCommand.FirmwareVersion3D;
+            this.param3DFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion3D;
             this.param3DFirmwareVer.Size = new System.Drawing.Size(271, 27);
             this.param3DFirmwareVer.TabIndex = EBMASK_M;
             this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -718,7 +718,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new System.Drawing.Point(2, 322);
             this.paramSeqVer.Name = "paramSeqVer";
-            this.paramSeqVer.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SequenceVersion;
+            this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SequenceVersion;
             this.paramSeqVer.Size = new System.Drawing.Size(275, 44);
             this.paramSeqVer.TabIndex = 7;
             this.paramSeqVer.TabStop = false;
@@ -733,7 +733,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramLensVer.Indent2 = 109;
             this.paramLensVer.Location = new System.Drawing.Point(2, 295);
             this.paramLensVer.Name = "paramLensVer";
-            this.paramLensVer.Parameter = DRATEREX.Projector.Model.ProjectorCommand.LensVersion;
+            this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.LensVersion;
             this.paramLensVer.Size = new System.Drawing.Size(275, 27);
             this.paramLensVer.TabIndex = 6;
             this.paramLensVer.TabStop = false;
@@ -748,7 +748,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramBoardID.Indent2 = 109;
             this.paramBoardID.Location = new System.Drawing.Point(2, 268);
             this.paramBoardID.Name = "paramBoardID";
-            this.paramBoardID.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BoardID;
+            this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID;
             this.paramBoardID.Size = new System.Drawing.Size(275, 27);
             this.paramBoardID.TabIndex = 5;
             this.paramBoardID.TabStop = false;
@@ -780,7 +780,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";
-            this.paramFactoryROM.Parameter = DRATEREX.Projector.Model.ProjectorCommand.FactoryROMVersion;
+            this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryROMVersion;
             this.paramFactoryROM.Size = new System.Drawing.Size(275, 44);
             this.paramFactoryROM.TabIndex = 3;
             this.paramFactoryROM.TabStop = false;
@@ -795,7 +795,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramFirmwareVer.Indent2 = 109;
             this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
             this.paramFirmwareVer.Name = "paramFirmwareVer";
-            this.paramFirmwareVer.Parameter = DRATEREX.Projector.Model.ProjectorCommand.FirmwareVersion;
+            this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion;
             this.paramFirmwareVer.Size = new System.Drawing.Size(275, 27);
             this.paramFirmwareVer.TabIndex = 2;
             this.paramFirmwareVer.TabStop = false;
@@ -810,7 +810,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramSoftwareVer.Indent2 = 109;
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
             this.paramSoftwareVer.Name = "paramSoftwareVer";
-            this.paramSoftwareVer.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SoftwareVersion;
+            this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftwareVer.Size = new System.Drawing.Size(275, 27);
             this.paramSoftwareVer.TabIndex = 1;
             this.paramSoftwareVer.TabStop = false;
@@ -842,7 +842,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Serial;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 38);
             this.paramProjectorSerial.TabIndex = EBMASK_N;
             this.paramProjectorSerial.TabStop = false;
@@ -857,7 +857,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Projector.Model.ProjectorCommand.ModelName;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorModel.TabIndex = EBMASK_M;
             this.paramProjectorModel.TabStop = false;
@@ -967,7 +967,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramBlackLevelOffset.Indent3 = 245;
             this.paramBlackLevelOffset.Location = new System.Drawing.Point(2, 293);
             this.paramBlackLevelOffset.Name = "paramBlackLevelOffset";
-            this.paramBlackLevelOffset.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlackLevelOffset;
+            this.paramBlackLevelOffset.Parameter = DRATEREX.Tools.ProjectorCommand.BlackLevelOffset;
             this.paramBlackLevelOffset.Size = new System.Drawing.Size(275, 50);
             this.paramBlackLevelOffset.TabIndex = 5;
             // 
@@ -985,7 +985,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             0,
             0,
             0});
-            this.paramSaturation.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Saturation;
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 42);
             this.paramSaturation.TabIndex = 4;
             // 
@@ -1003,7 +1003,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             0,
             0,
             0});
-            this.paramHue.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Hue;
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(275, 38);
             this.paramHue.TabIndex = 3;
             // 
@@ -1042,7 +1042,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 126);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Gamma;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(275, 50);
             this.paramGamma.TabIndex = 2;
             // 
@@ -1060,7 +1060,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             0,
             0,
             0});
-            this.paramContrast.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Contrast;
+            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(275, 42);
             this.paramContrast.TabIndex = 1;
             // 
@@ -1078,7 +1078,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             0,
             0,
             0});
-            this.paramBrightness.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Brightness;
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             // 

@@ -26,7 +26,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramEBSegmentation.Indent2 = 0;
             this.paramEBSegmentation.Location = new System.Drawing.Point(2, 127);
             this.paramEBSegmentation.Name = "paramEBSegmentation";
-            this.paramEBSegmentation.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Segmentation;
+            this.paramEBSegmentation.Parameter = DRATEREX.Tools.ProjectorCommand.Segmentation;
             this.paramEBSegmentation.Size = new System.Drawing.Size(275, 41);
             this.paramEBSegmentation.TabIndex = 2;
             //
@@ -40,7 +40,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramEBSCurveLevel.Location = new System.Drawing.Point(2, 84);
             this.paramEBSCurveLevel.Name = "paramEBSCurveLevel";
             this.paramEBSCurveLevel.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramEBSCurveLevel.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SCurvePower;
+            this.paramEBSCurveLevel.Parameter = DRATEREX.Tools.ProjectorCommand.SCurvePower;
             this.paramEBSCurveLevel.Size = new System.Drawing.Size(275, 43);
             this.paramEBSCurveLevel.TabIndex = 1;
             //
@@ -54,7 +54,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramEBMode.Indent3 = 48;
             this.paramEBMode.Location = new System.Drawing.Point(2, 46);
             this.paramEBMode.Name = "paramEBMode";
-            this.paramEBMode.Parameter = DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBlending;
+            this.paramEBMode.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBlending;
             this.paramEBMode.Size = new System.Drawing.Size(275, 38);
             this.paramEBMode.TabIndex = 0;
             //
@@ -107,7 +107,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramDMDTemp.Indent2 = 118;
             this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
             this.paramDMDTemp.Name = "paramDMDTemp";
-            this.paramDMDTemp.Parameter = DRATEREX.Projector.Model.ProjectorCommand.DMDTemp;
+            this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new System.Drawing.Size(275, 38);
             this.paramDMDTemp.TabIndex = EBMASK_O;
             this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -121,7 +121,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramInletTemp.Indent2 = 118;
             this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
             this.paramInletTemp.Name = "paramInletTemp";
-            this.paramInletTemp.Parameter = DRATEREX.Projector.Model.ProjectorCommand.InLetTemp;
+            this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new System.Drawing.Size(275, 26);
             this.paramInletTemp.TabIndex = EBMASK_N;
             this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -982,7 +982,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramBlueDMD.Indent2 = 0;
             this.paramBlueDMD.Location = new System.Drawing.Point(2, 520);
             this.paramBlueDMD.Name = "paramBlueDMD";
-            this.paramBlueDMD.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlueDmd;
+            this.paramBlueDMD.Parameter = DRATEREX.Tools.ProjectorCommand.BlueDmd;
             this.paramBlueDMD.Size = new System.Drawing.Size(275, 33);
             this.paramBlueDMD.TabIndex = 9;
             //
@@ -995,7 +995,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramGreenDMD.Indent2 = 0;
             this.paramGreenDMD.Location = new System.Drawing.Point(2, 499);
             this.paramGreenDMD.Name = "paramGreenDMD";
-            this.paramGreenDMD.Parameter = DRATEREX.Projector.Model.ProjectorCommand.GreenDmd;
+            this.paramGreenDMD.Parameter = DRATEREX.Tools.ProjectorCommand.GreenDmd;
             this.paramGreenDMD.Size = new System.Drawing.Size(275, 21);
             this.paramGreenDMD.TabIndex = EBMASK_N;
             //
@@ -1008,7 +1008,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramRedDMD.Indent2 = 0;
             this.paramRedDMD.Location = new System.Drawing.Point(2, 478);
             this.paramRedDMD.Name = "paramRedDMD";
-            this.paramRedDMD.Parameter = DRATEREX.Projector.Model.ProjectorCommand.RedDmd;
+            this.paramRedDMD.Parameter = DRATEREX.Tools.ProjectorCommand.RedDmd;
             this.paramRedDMD.Size = new System.Drawing.Size(275, 21);
             this.paramRedDMD.TabIndex = 8;
             //
@@ -1039,7 +1039,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramBlueGain.Location = new System.Drawing.Point(2, 389);
             this.paramBlueGain.Name = "paramBlueGain";
             this.paramBlueGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlueGain.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlueGain;
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(275, 57);
             this.paramBlueGain.TabIndex = 6;
             //
@@ -1053,7 +1053,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramGreenGain.Location = new System.Drawing.Point(2, 352);
             this.paramGreenGain.Name = "paramGreenGain";
             this.paramGreenGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramGreenGain.Parameter = DRATEREX.Projector.Model.ProjectorCommand.GreenGain;
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(275, 37);
             this.paramGreenGain.TabIndex = 5;
             //
@@ -1067,7 +1067,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramRedGain.Location = new System.Drawing.Point(2, 315);
             this.paramRedGain.Name = "paramRedGain";
             this.paramRedGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramRedGain.Parameter = DRATEREX.Projector.Model.ProjectorCommand.RedGain;
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(275, 37);
             this.paramRedGain.TabIndex = 4;
             //
@@ -1098,7 +1098,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramBlueLift.Location = new System.Drawing.Point(2, 226);
             this.paramBlueLift.Name = "paramBlueLift";
             this.paramBlueLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlueLift.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlueLift;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(275, 57);
             this.paramBlueLift.TabIndex = 3;
             //
@@ -1112,7 +1112,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramGreenLift.Location = new System.Drawing.Point(2, 189);
             this.paramGreenLift.Name = "paramGreenLift";
             this.paramGreenLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramGreenLift.Parameter = DRATEREX.Projector.Model.ProjectorCommand.GreenLift;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(275, 37);
             this.paramGreenLift.TabIndex = 2;
             //
@@ -1126,7 +1126,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramRedLift.Location = new System.Drawing.Point(2, 152);
             this.paramRedLift.Name = "paramRedLift";
             this.paramRedLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramRedLift.Parameter = DRATEREX.Projector.Model.ProjectorCommand.RedLift;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(275, 37);
             this.paramRedLift.TabIndex = 1;
             //
@@ -1171,7 +1171,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new System.Drawing.Point(2, 41);
             this.paramGamutTable.Name = "paramGamutTable";
-            this.paramGamutTable.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Gamut;
+            this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.Gamut;
             this.paramGamutTable.Size = new System.Drawing.Size(275, 32);
             this.paramGamutTable.TabIndex = 0;
             //
@@ -1228,7 +1228,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramBlankingR.Location = new System.Drawing.Point(2, 209);
             this.paramBlankingR.Name = "paramBlankingR";
             this.paramBlankingR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingR.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlankingRight;
+            this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRight;
             this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingR.TabIndex = 4;
             //
@@ -1242,7 +1242,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramBlankingL.Location = new System.Drawing.Point(2, 165);
             this.paramBlankingL.Name = "paramBlankingL";
             this.paramBlankingL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingL.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlankingLeft;
+            this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingLeft;
             this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingL.TabIndex = 3;
             //
@@ -1256,7 +1256,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramBlankingB.Location = new System.Drawing.Point(2, 121);
             this.paramBlankingB.Name = "paramBlankingB";
             this.paramBlankingB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingB.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlankingBottom;
+            this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingBottom;
             this.paramBlankingB.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingB.TabIndex = 2;
             //
@@ -1270,7 +1270,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramBlankingT.Location = new System.Drawing.Point(2, 77);
             this.paramBlankingT.Name = "paramBlankingT";
             this.paramBlankingT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingT.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlankingTop;
+            this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTop;
             this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingT.TabIndex = 1;
             //
@@ -1282,7 +1282,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.paramBlankingEnable.Indent2 = 0;
             this.paramBlankingEnable.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingEnable.Name = "paramBlankingEnable";
-            this.paramBlankingEnable.Parameter = DRATEREX.Projector.Model.ProjectorCommand.BlankingEnable;
+            this.paramBlankingEnable.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingEnable;
             this.paramBlankingEnable.Size = new System.Drawing.Size(275, 36);
             this.paramBlankingEnable.TabIndex = 0;
             //
@@ -1340,7 +1340,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
             this.param3DSourceDominance.Name = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Dominance3D;
+            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size = new System.Drawing.Size(275, 49);
             this.param3DSourceDominance.TabIndex = 5;
             //
@@ -1354,7 +1354,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.param3DSyncPolarity.Indent3 = 248;
             this.param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
             this.param3DSyncPolarity.Name = "param3DSyncPolarity";
-            this.param3DSyncPolarity.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SynchPolarity3D;
+            this.param3DSyncPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SynchPolarity3D;
             this.param3DSyncPolarity.Size = new System.Drawing.Size(275, 28);
             this.param3DSyncPolarity.TabIndex = 7;
             //
@@ -1369,7 +1369,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.param3DSyncOffset.Location = new System.Drawing.Point(2, 200);
             this.param3DSyncOffset.Name = "param3DSyncOffset";
             this.param3DSyncOffset.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.param3DSyncOffset.Parameter = DRATEREX.Projector.Model.ProjectorCommand.SynchOffset3D;
+            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size = new System.Drawing.Size(275, 47);
             this.param3DSyncOffset.TabIndex = 6;
             //
@@ -1388,7 +1388,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 165);
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = DRATEREX.Projector.Model.ProjectorCommand.DarkTime3D;
+            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(275, 35);
             this.param3DDarktime.TabIndex = 4;
             //
@@ -1402,7 +1402,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 137);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Format3D;
+            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(275, 28);
             this.param3DFormat.TabIndex = 2;
             //
@@ -1416,7 +1416,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 109);
             this.param3DFrameRate.Name = "param3DFrameRate";
-            this.param3DFrameRate.Parameter = DRATEREX.Projector.Model.ProjectorCommand.FrameMultiplier3D;
+            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
             this.param3DFrameRate.Size = new System.Drawing.Size(275, 28);
             this.param3DFrameRate.TabIndex = 1;
             //
@@ -1446,7 +1446,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
-            this.param3DEnable.Parameter = DRATEREX.Projector.Model.ProjectorCommand.Enable3D;
+            this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
             this.param3DEnable.Size = new System.Drawing.Size(275, 36);
             this.param3DEnable.TabIndex = 0;
             //

@@ -8,7 +8,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
         private void InitializeComponentPart5()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
-            this.paramBlackLevelOffset.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.BlackLevelOffset;
+            this.paramBlackLevelOffset.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlackLevelOffset;
             this.paramBlackLevelOffset.Size = new System.Drawing.Size(275, 50);
             this.paramBlackLevelOffset.TabIndex = 5;
             // 
@@ -26,7 +26,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramSaturation.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Saturation;
+            this.paramSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 42);
             this.paramSaturation.TabIndex = 4;
             // 
@@ -44,7 +44,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramHue.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Hue;
+            this.paramHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(275, 38);
             this.paramHue.TabIndex = 3;
             // 
@@ -83,7 +83,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 126);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Gamma;
+            this.paramGamma.Parameter = global::DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(275, 50);
             this.paramGamma.TabIndex = 2;
             // 
@@ -101,7 +101,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramContrast.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Contrast;
+            this.paramContrast.Parameter = global::DRATEREX.Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(275, 42);
             this.paramContrast.TabIndex = 1;
             // 
@@ -119,7 +119,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramBrightness.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Brightness;
+            this.paramBrightness.Parameter = global::DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             // 
@@ -184,7 +184,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramVSize.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.VSize;
+            this.paramVSize.Parameter = global::DRATEREX.Tools.ProjectorCommand.VSize;
             this.paramVSize.Size = new System.Drawing.Size(275, 51);
             this.paramVSize.TabIndex = 19;
             // 
@@ -203,7 +203,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramHSize.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.HSize;
+            this.paramHSize.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSize;
             this.paramHSize.Size = new System.Drawing.Size(275, 44);
             this.paramHSize.TabIndex = 18;
             // 
@@ -215,7 +215,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramAspectLock.Indent2 = 0;
             this.paramAspectLock.Location = new System.Drawing.Point(2, 203);
             this.paramAspectLock.Name = "paramAspectLock";
-            this.paramAspectLock.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.SizePosAspectLock;
+            this.paramAspectLock.Parameter = global::DRATEREX.Tools.ProjectorCommand.SizePosAspectLock;
             this.paramAspectLock.Size = new System.Drawing.Size(275, 29);
             this.paramAspectLock.TabIndex = 20;
             // 
@@ -233,7 +233,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramVPos.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.VPosition;
+            this.paramVPos.Parameter = global::DRATEREX.Tools.ProjectorCommand.VPosition;
             this.paramVPos.Size = new System.Drawing.Size(275, 52);
             this.paramVPos.TabIndex = EBMASK_ALL;
             // 
@@ -251,7 +251,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramHPos.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.HPosition;
+            this.paramHPos.Parameter = global::DRATEREX.Tools.ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(275, 42);
             this.paramHPos.TabIndex = EBMASK_N;
             // 
@@ -269,7 +269,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramSizePosScope.Indent3 = 0;
             this.paramSizePosScope.Location = new System.Drawing.Point(2, 65);
             this.paramSizePosScope.Name = "paramSizePosScope";
-            this.paramSizePosScope.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.SizePosScope;
+            this.paramSizePosScope.Parameter = global::DRATEREX.Tools.ProjectorCommand.SizePosScope;
             this.paramSizePosScope.Size = new System.Drawing.Size(275, 44);
             this.paramSizePosScope.TabIndex = 17;
             // 
@@ -281,7 +281,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramSizePosEnable.Indent2 = 0;
             this.paramSizePosEnable.Location = new System.Drawing.Point(2, 43);
             this.paramSizePosEnable.Name = "paramSizePosEnable";
-            this.paramSizePosEnable.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.SizePosEnable;
+            this.paramSizePosEnable.Parameter = global::DRATEREX.Tools.ProjectorCommand.SizePosEnable;
             this.paramSizePosEnable.Size = new System.Drawing.Size(275, 22);
             this.paramSizePosEnable.TabIndex = 16;
             // 
@@ -345,7 +345,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramPIPCustomVPosition.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.PipVPosition;
+            this.paramPIPCustomVPosition.Parameter = global::DRATEREX.Tools.ProjectorCommand.PipVPosition;
             this.paramPIPCustomVPosition.Size = new System.Drawing.Size(275, 60);
             this.paramPIPCustomVPosition.TabIndex = 5;
             // 
@@ -364,7 +364,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramPIPCustomHPosition.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.PipHPosition;
+            this.paramPIPCustomHPosition.Parameter = global::DRATEREX.Tools.ProjectorCommand.PipHPosition;
             this.paramPIPCustomHPosition.Size = new System.Drawing.Size(275, 44);
             this.paramPIPCustomHPosition.TabIndex = 4;
             // 
@@ -395,7 +395,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.PipPosition;
+            this.paramPIPPosition.Parameter = global::DRATEREX.Tools.ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(275, 50);
             this.paramPIPPosition.TabIndex = 3;
             // 
@@ -409,7 +409,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
             this.paramPIPSize.Name = "paramPIPSize";
-            this.paramPIPSize.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.PipSize;
+            this.paramPIPSize.Parameter = global::DRATEREX.Tools.ProjectorCommand.PipSize;
             this.paramPIPSize.Size = new System.Drawing.Size(275, 27);
             this.paramPIPSize.TabIndex = 2;
             // 
@@ -440,7 +440,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.PipInput;
+            this.paramPIPInput.Parameter = global::DRATEREX.Tools.ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(275, 50);
             this.paramPIPInput.TabIndex = 1;
             // 
@@ -454,7 +454,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.PipMode;
+            this.paramPIPMode.Parameter = global::DRATEREX.Tools.ProjectorCommand.PipMode;
             this.paramPIPMode.Size = new System.Drawing.Size(275, 27);
             this.paramPIPMode.TabIndex = 0;
             // 
@@ -514,7 +514,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBWidthR.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendRight;
+            this.paramEBWidthR.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendRight;
             this.paramEBWidthR.Size = new System.Drawing.Size(275, 50);
             this.paramEBWidthR.TabIndex = 3;
             // 
@@ -533,7 +533,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBWidthL.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendLeft;
+            this.paramEBWidthL.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft;
             this.paramEBWidthL.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthL.TabIndex = 2;
             // 
@@ -552,7 +552,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBWidthB.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBottom;
+            this.paramEBWidthB.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom;
             this.paramEBWidthB.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthB.TabIndex = 1;
             // 
@@ -571,7 +571,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBWidthT.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendTop;
+            this.paramEBWidthT.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendTop;
             this.paramEBWidthT.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthT.TabIndex = 0;
             // 
@@ -638,7 +638,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBBLURBRY4.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBLUY4;
+            this.paramEBBLURBRY4.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY4;
             this.paramEBBLURBRY4.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURBRY4.TabIndex = 7;
             // 
@@ -657,7 +657,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBBLURBRX4.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBLUX4;
+            this.paramEBBLURBRX4.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX4;
             this.paramEBBLURBRX4.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURBRX4.TabIndex = 6;
             // 
@@ -693,7 +693,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBBLURBLY3.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBLUY3;
+            this.paramEBBLURBLY3.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY3;
             this.paramEBBLURBLY3.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURBLY3.TabIndex = 5;
             // 
@@ -712,7 +712,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBBLURBLX3.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBLUX3;
+            this.paramEBBLURBLX3.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX3;
             this.paramEBBLURBLX3.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURBLX3.TabIndex = 4;
             // 
@@ -748,7 +748,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBBLURTRY2.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBLUY2;
+            this.paramEBBLURTRY2.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY2;
             this.paramEBBLURTRY2.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURTRY2.TabIndex = 3;
             // 
@@ -767,7 +767,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBBLURTRX2.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBLUX2;
+            this.paramEBBLURTRX2.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX2;
             this.paramEBBLURTRX2.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURTRX2.TabIndex = 2;
             // 
@@ -803,7 +803,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBBLURTLY1.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBLUY1;
+            this.paramEBBLURTLY1.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY1;
             this.paramEBBLURTLY1.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURTLY1.TabIndex = 1;
             // 
@@ -822,7 +822,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBBLURTLX1.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBLUX1;
+            this.paramEBBLURTLX1.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX1;
             this.paramEBBLURTLX1.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURTLX1.TabIndex = 0;
             // 
@@ -889,7 +889,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBBLUBR.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBLUBottomRight;
+            this.paramEBBLUBR.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomRight;
             this.paramEBBLUBR.Size = new System.Drawing.Size(275, 49);
             this.paramEBBLUBR.TabIndex = 8;
             // 
@@ -908,7 +908,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBBLUBL.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBLUBottomLeft;
+            this.paramEBBLUBL.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomLeft;
             this.paramEBBLUBL.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUBL.TabIndex = 7;
             // 
@@ -927,7 +927,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBBLUB.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBLUBottom;
+            this.paramEBBLUB.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom;
             this.paramEBBLUB.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUB.TabIndex = 6;
             // 
@@ -963,7 +963,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBBLUMR.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBLUMiddleRight;
+            this.paramEBBLUMR.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleRight;
             this.paramEBBLUMR.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLUMR.TabIndex = 5;
             // 
@@ -982,7 +982,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBBLUML.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBLUMiddleLeft;
+            this.paramEBBLUML.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleLeft;
             this.paramEBBLUML.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUML.TabIndex = 4;
             // 
@@ -1001,7 +1001,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBBLUUnBlended.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBLUUnBlended;
+            this.paramEBBLUUnBlended.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUUnBlended;
             this.paramEBBLUUnBlended.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUUnBlended.TabIndex = 3;
             // 
@@ -1037,7 +1037,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBBLUTR.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBLUTopRight;
+            this.paramEBBLUTR.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopRight;
             this.paramEBBLUTR.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLUTR.TabIndex = 2;
             // 
@@ -1056,7 +1056,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBBLUTL.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBLUTopLeft;
+            this.paramEBBLUTL.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopLeft;
             this.paramEBBLUTL.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUTL.TabIndex = 1;
             // 
@@ -1075,7 +1075,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramEBBLUT.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBLUTop;
+            this.paramEBBLUT.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop;
             this.paramEBBLUT.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUT.TabIndex = 0;
             // 
@@ -1139,7 +1139,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramBlueDMD.Indent2 = 0;
             this.paramBlueDMD.Location = new System.Drawing.Point(2, 520);
             this.paramBlueDMD.Name = "paramBlueDMD";
-            this.paramBlueDMD.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.BlueDmd;
+            this.paramBlueDMD.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlueDmd;
             this.paramBlueDMD.Size = new System.Drawing.Size(275, 33);
             this.paramBlueDMD.TabIndex = 9;
             // 
@@ -1152,7 +1152,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramGreenDMD.Indent2 = 0;
             this.paramGreenDMD.Location = new System.Drawing.Point(2, 499);
             this.paramGreenDMD.Name = "paramGreenDMD";
-            this.paramGreenDMD.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.GreenDmd;
+            this.paramGreenDMD.Parameter = global::DRATEREX.Tools.ProjectorCommand.GreenDmd;
             this.paramGreenDMD.Size = new System.Drawing.Size(275, 21);
             this.paramGreenDMD.TabIndex = EBMASK_N;
             // 
@@ -1165,7 +1165,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramRedDMD.Indent2 = 0;
             this.paramRedDMD.Location = new System.Drawing.Point(2, 478);
             this.paramRedDMD.Name = "paramRedDMD";
-            this.paramRedDMD.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.RedDmd;
+            this.paramRedDMD.Parameter = global::DRATEREX.Tools.ProjectorCommand.RedDmd;
             this.paramRedDMD.Size = new System.Drawing.Size(275, 21);
             this.paramRedDMD.TabIndex = 8;
             // 
@@ -1200,7 +1200,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.BlueGain;
+            this.paramBlueGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(275, 57);
             this.paramBlueGain.TabIndex = 6;
             // 
@@ -1218,7 +1218,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.GreenGain;
+            this.paramGreenGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(275, 37);
             this.paramGreenGain.TabIndex = 5;
             // 
@@ -1236,7 +1236,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramRedGain.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.RedGain;
+            this.paramRedGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(275, 37);
             this.paramRedGain.TabIndex = 4;
             // 
@@ -1271,7 +1271,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.BlueLift;
+            this.paramBlueLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(275, 57);
             this.paramBlueLift.TabIndex = 3;
             // 
@@ -1289,7 +1289,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.GreenLift;
+            this.paramGreenLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(275, 37);
             this.paramGreenLift.TabIndex = 2;
             // 
@@ -1307,7 +1307,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0,
             0,
             0});
-            this.paramRedLift.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.RedLift;
+            this.paramRedLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(275, 37);
             this.paramRedLift.TabIndex = 1;
             // 
@@ -1352,7 +1352,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new System.Drawing.Point(2, 41);
             this.paramGamutTable.Name = "paramGamutTable";
-            this.paramGamutTable.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Gamut;
+            this.paramGamutTable.Parameter = global::DRATEREX.Tools.ProjectorCommand.Gamut;
             this.paramGamutTable.Size = new System.Drawing.Size(275, 32);
             this.paramGamutTable.TabIndex = 0;
             // 

@@ -72,7 +72,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             0,
             0,
             0});
-            this.paramBlankingR.Parameter = DRATEREX.Projector.ProjectorCommand.BlankingRight;
+            this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRight;
             this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingR.TabIndex = 4;
             // 
@@ -90,7 +90,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             0,
             0,
             0});
-            this.paramBlankingL.Parameter = DRATEREX.Projector.ProjectorCommand.BlankingLeft;
+            this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingLeft;
             this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingL.TabIndex = 3;
             // 
@@ -108,7 +108,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             0,
             0,
             0});
-            this.paramBlankingB.Parameter = DRATEREX.Projector.ProjectorCommand.BlankingBottom;
+            this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingBottom;
             this.paramBlankingB.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingB.TabIndex = 2;
             // 
@@ -126,7 +126,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             0,
             0,
             0});
-            this.paramBlankingT.Parameter = DRATEREX.Projector.ProjectorCommand.BlankingTop;
+            this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTop;
             this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingT.TabIndex = 1;
             // 
@@ -138,7 +138,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramBlankingEnable.Indent2 = 0;
             this.paramBlankingEnable.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingEnable.Name = "paramBlankingEnable";
-            this.paramBlankingEnable.Parameter = DRATEREX.Projector.ProjectorCommand.BlankingEnable;
+            this.paramBlankingEnable.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingEnable;
             this.paramBlankingEnable.Size = new System.Drawing.Size(275, 36);
             this.paramBlankingEnable.TabIndex = 0;
             // 
@@ -189,7 +189,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramDMDTemp.Indent2 = 118;
             this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
             this.paramDMDTemp.Name = "paramDMDTemp";
-            this.paramDMDTemp.Parameter = DRATEREX.Projector.ProjectorCommand.DMDTemp;
+            this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new System.Drawing.Size(275, 38);
             this.paramDMDTemp.TabIndex = EBMASK_O;
             this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -203,7 +203,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramInletTemp.Indent2 = 118;
             this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
             this.paramInletTemp.Name = "paramInletTemp";
-            this.paramInletTemp.Parameter = DRATEREX.Projector.ProjectorCommand.InLetTemp;
+            this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new System.Drawing.Size(275, 26);
             this.paramInletTemp.TabIndex = EBMASK_N;
             this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

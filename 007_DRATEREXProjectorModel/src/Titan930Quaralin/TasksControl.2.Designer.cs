@@ -28,7 +28,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLampConditioning.Indent2 = 0;
             this.paramLampConditioning.Location = new global::System.Drawing.Point(2, 114);
             this.paramLampConditioning.Name = "paramLampConditioning";
-            this.paramLampConditioning.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Conditioning;
+            this.paramLampConditioning.Parameter = global::DRATEREX.Tools.ProjectorCommand.Conditioning;
             this.paramLampConditioning.Size = new global::System.Drawing.Size(271, 32);
             this.paramLampConditioning.TabIndex = EBMASK_N;
 
@@ -45,7 +45,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.paramLampCompLevel.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Compensation;
+            this.paramLampCompLevel.Parameter = global::DRATEREX.Tools.ProjectorCommand.Compensation;
             this.paramLampCompLevel.Size = new global::System.Drawing.Size(271, 48);
             this.paramLampCompLevel.TabIndex = EBMASK_M;
 
@@ -57,7 +57,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLampCompMode.Indent3 = 0;
             this.paramLampCompMode.Location = new global::System.Drawing.Point(2, 31);
             this.paramLampCompMode.Name = "paramLampCompMode";
-            this.paramLampCompMode.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.CompensationMode;
+            this.paramLampCompMode.Parameter = global::DRATEREX.Tools.ProjectorCommand.CompensationMode;
             this.paramLampCompMode.Size = new global::System.Drawing.Size(271, 35);
             this.paramLampCompMode.TabIndex = EBMASK_L;
 
@@ -94,7 +94,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp4Starts.Indent2 = 130;
             this.paramLamp4Starts.Location = new global::System.Drawing.Point(2, 55);
             this.paramLamp4Starts.Name = "paramLamp4Starts";
-            this.paramLamp4Starts.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.AspectRatio;
+            this.paramLamp4Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp4Starts.Size = new global::System.Drawing.Size(271, 27);
             this.paramLamp4Starts.TabIndex = 21;
             this.paramLamp4Starts.TabStop = false;
@@ -107,7 +107,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp4Hours.Indent2 = 130;
             this.paramLamp4Hours.Location = new global::System.Drawing.Point(2, 28);
             this.paramLamp4Hours.Name = "paramLamp4Hours";
-            this.paramLamp4Hours.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Lamp4Hours;
+            this.paramLamp4Hours.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp4Hours;
             this.paramLamp4Hours.Size = new global::System.Drawing.Size(271, 27);
             this.paramLamp4Hours.TabIndex = 20;
             this.paramLamp4Hours.TabStop = false;
@@ -147,7 +147,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp3Starts.Indent2 = 130;
             this.paramLamp3Starts.Location = new global::System.Drawing.Point(2, 55);
             this.paramLamp3Starts.Name = "paramLamp3Starts";
-            this.paramLamp3Starts.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.AspectRatio;
+            this.paramLamp3Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp3Starts.Size = new global::System.Drawing.Size(271, 27);
             this.paramLamp3Starts.TabIndex = 17;
             this.paramLamp3Starts.TabStop = false;
@@ -160,7 +160,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp3Hours.Indent2 = 130;
             this.paramLamp3Hours.Location = new global::System.Drawing.Point(2, 28);
             this.paramLamp3Hours.Name = "paramLamp3Hours";
-            this.paramLamp3Hours.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Lamp3Hours;
+            this.paramLamp3Hours.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp3Hours;
             this.paramLamp3Hours.Size = new global::System.Drawing.Size(271, 27);
             this.paramLamp3Hours.TabIndex = 16;
             this.paramLamp3Hours.TabStop = false;
@@ -200,7 +200,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp2Starts.Indent2 = 130;
             this.paramLamp2Starts.Location = new global::System.Drawing.Point(2, 55);
             this.paramLamp2Starts.Name = "paramLamp2Starts";
-            this.paramLamp2Starts.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.AspectRatio;
+            this.paramLamp2Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp2Starts.Size = new global::System.Drawing.Size(271, 27);
             this.paramLamp2Starts.TabIndex = EBMASK_N;
             this.paramLamp2Starts.TabStop = false;
@@ -213,7 +213,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp2Hours.Indent2 = 130;
             this.paramLamp2Hours.Location = new global::System.Drawing.Point(2, 28);
             this.paramLamp2Hours.Name = "paramLamp2Hours";
-            this.paramLamp2Hours.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Lamp2Hours;
+            this.paramLamp2Hours.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
             this.paramLamp2Hours.Size = new global::System.Drawing.Size(271, 27);
             this.paramLamp2Hours.TabIndex = EBMASK_M;
             this.paramLamp2Hours.TabStop = false;
@@ -253,7 +253,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp1Starts.Indent2 = 130;
             this.paramLamp1Starts.Location = new global::System.Drawing.Point(2, 55);
             this.paramLamp1Starts.Name = "paramLamp1Starts";
-            this.paramLamp1Starts.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.AspectRatio;
+            this.paramLamp1Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp1Starts.Size = new global::System.Drawing.Size(271, 27);
             this.paramLamp1Starts.TabIndex = 9;
             this.paramLamp1Starts.TabStop = false;
@@ -266,7 +266,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp1Hours.Indent2 = 130;
             this.paramLamp1Hours.Location = new global::System.Drawing.Point(2, 28);
             this.paramLamp1Hours.Name = "paramLamp1Hours";
-            this.paramLamp1Hours.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Lamp1Hours;
+            this.paramLamp1Hours.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp1Hours;
             this.paramLamp1Hours.Size = new global::System.Drawing.Size(271, 27);
             this.paramLamp1Hours.TabIndex = 8;
             this.paramLamp1Hours.TabStop = false;
@@ -300,7 +300,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.paramLampPower.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.LampPower;
+            this.paramLampPower.Parameter = global::DRATEREX.Tools.ProjectorCommand.LampPower;
             this.paramLampPower.Size = new global::System.Drawing.Size(275, 35);
             this.paramLampPower.TabIndex = 1;
 
@@ -312,7 +312,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLampMode.Indent3 = 230;
             this.paramLampMode.Location = new global::System.Drawing.Point(2, 41);
             this.paramLampMode.Name = "paramLampMode";
-            this.paramLampMode.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Lamp4Mode;
+            this.paramLampMode.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp4Mode;
             this.paramLampMode.Size = new global::System.Drawing.Size(275, 32);
             this.paramLampMode.TabIndex = 0;
 
@@ -437,7 +437,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.paramEBVPosition.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.ArrayVSet;
+            this.paramEBVPosition.Parameter = global::DRATEREX.Tools.ProjectorCommand.ArrayVSet;
             this.paramEBVPosition.Size = new global::System.Drawing.Size(275, 46);
             this.paramEBVPosition.TabIndex = 6;
 
@@ -454,7 +454,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.paramEBHPosition.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.ArrayHSet;
+            this.paramEBHPosition.Parameter = global::DRATEREX.Tools.ProjectorCommand.ArrayHSet;
             this.paramEBHPosition.Size = new global::System.Drawing.Size(275, 38);
             this.paramEBHPosition.TabIndex = 5;
 
@@ -471,7 +471,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.paramEBArrayHeight.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.ArrayHeight;
+            this.paramEBArrayHeight.Parameter = global::DRATEREX.Tools.ProjectorCommand.ArrayHeight;
             this.paramEBArrayHeight.Size = new global::System.Drawing.Size(275, 38);
             this.paramEBArrayHeight.TabIndex = 4;
 
@@ -488,7 +488,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.paramEBArrayWidth.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.ArrayWidth;
+            this.paramEBArrayWidth.Parameter = global::DRATEREX.Tools.ProjectorCommand.ArrayWidth;
             this.paramEBArrayWidth.Size = new global::System.Drawing.Size(275, 38);
             this.paramEBArrayWidth.TabIndex = 3;
 
@@ -513,7 +513,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramEBSegmentation.Indent2 = 0;
             this.paramEBSegmentation.Location = new global::System.Drawing.Point(2, 127);
             this.paramEBSegmentation.Name = "paramEBSegmentation";
-            this.paramEBSegmentation.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Segmentation;
+            this.paramEBSegmentation.Parameter = global::DRATEREX.Tools.ProjectorCommand.Segmentation;
             this.paramEBSegmentation.Size = new global::System.Drawing.Size(275, 41);
             this.paramEBSegmentation.TabIndex = 2;
 
@@ -529,7 +529,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.paramEBSCurveLevel.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.SCurvePower;
+            this.paramEBSCurveLevel.Parameter = global::DRATEREX.Tools.ProjectorCommand.SCurvePower;
             this.paramEBSCurveLevel.Size = new global::System.Drawing.Size(275, 43);
             this.paramEBSCurveLevel.TabIndex = 1;
 
@@ -541,7 +541,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramEBMode.Indent3 = 48;
             this.paramEBMode.Location = new global::System.Drawing.Point(2, 46);
             this.paramEBMode.Name = "paramEBMode";
-            this.paramEBMode.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.EdgeBlendBlending;
+            this.paramEBMode.Parameter = global::DRATEREX.Tools.ProjectorCommand.EdgeBlendBlending;
             this.paramEBMode.Size = new global::System.Drawing.Size(275, 38);
             this.paramEBMode.TabIndex = 0;
 
@@ -606,7 +606,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.param4CornerLRY.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Corner4LRY;
+            this.param4CornerLRY.Parameter = global::DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new global::System.Drawing.Size(275, 43);
             this.param4CornerLRY.TabIndex = EBMASK_N;
 
@@ -623,7 +623,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.param4CornerLRX.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Corner4LRX;
+            this.param4CornerLRX.Parameter = global::DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new global::System.Drawing.Size(275, 38);
             this.param4CornerLRX.TabIndex = EBMASK_M;
 
@@ -640,7 +640,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.param4CornerLLY.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Corner4LLY;
+            this.param4CornerLLY.Parameter = global::DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new global::System.Drawing.Size(275, 38);
             this.param4CornerLLY.TabIndex = EBMASK_L;
 
@@ -657,7 +657,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.param4CornerLLX.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Corner4LLX;
+            this.param4CornerLLX.Parameter = global::DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new global::System.Drawing.Size(275, 38);
             this.param4CornerLLX.TabIndex = EBMASK_K;
 
@@ -673,7 +673,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.param4CornerURY.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Corner4URY;
+            this.param4CornerURY.Parameter = global::DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new global::System.Drawing.Size(275, 38);
             this.param4CornerURY.TabIndex = 9;
 
@@ -689,7 +689,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.param4CornerURX.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Corner4URX;
+            this.param4CornerURX.Parameter = global::DRATEREX.Tools.ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new global::System.Drawing.Size(275, 38);
             this.param4CornerURX.TabIndex = 8;
 
@@ -705,7 +705,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.param4CornerULY.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Corner4ULY;
+            this.param4CornerULY.Parameter = global::DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new global::System.Drawing.Size(275, 38);
             this.param4CornerULY.TabIndex = 7;
 
@@ -721,7 +721,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.param4CornerULX.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Corner4ULX;
+            this.param4CornerULX.Parameter = global::DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new global::System.Drawing.Size(275, 38);
             this.param4CornerULX.TabIndex = 6;
 
@@ -753,7 +753,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.paramPincushion.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.PinBarrel;
+            this.paramPincushion.Parameter = global::DRATEREX.Tools.ProjectorCommand.PinBarrel;
             this.paramPincushion.Size = new global::System.Drawing.Size(275, 50);
             this.paramPincushion.TabIndex = 5;
 
@@ -769,7 +769,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.paramRotation.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Rotation;
+            this.paramRotation.Parameter = global::DRATEREX.Tools.ProjectorCommand.Rotation;
             this.paramRotation.Size = new global::System.Drawing.Size(275, 41);
             this.paramRotation.TabIndex = 4;
 
@@ -800,7 +800,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.paramVKeystone.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.VKeyStone;
+            this.paramVKeystone.Parameter = global::DRATEREX.Tools.ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new global::System.Drawing.Size(275, 38);
             this.paramVKeystone.TabIndex = 3;
 
@@ -816,7 +816,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0,
             0,
             0});
-            this.paramHKeyStone.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.HKeyStone;
+            this.paramHKeyStone.Parameter = global::DRATEREX.Tools.ProjectorCommand.HKeyStone;
             this.paramHKeyStone.Size = new global::System.Drawing.Size(275, 26);
             this.paramHKeyStone.TabIndex = 2;
 
@@ -843,7 +843,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramWarpMap.Indent3 = 248;
             this.paramWarpMap.Location = new global::System.Drawing.Point(2, 68);
             this.paramWarpMap.Name = "paramWarpMap";
-            this.paramWarpMap.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.WarpSlot;
+            this.paramWarpMap.Parameter = global::DRATEREX.Tools.ProjectorCommand.WarpSlot;
             this.paramWarpMap.Size = new global::System.Drawing.Size(275, 43);
             this.paramWarpMap.TabIndex = 1;
 
@@ -855,7 +855,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramWarpMode.Indent3 = 248;
             this.paramWarpMode.Location = new global::System.Drawing.Point(2, 41);
             this.paramWarpMode.Name = "paramWarpMode";
-            this.paramWarpMode.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.GeometryEngine;
+            this.paramWarpMode.Parameter = global::DRATEREX.Tools.ProjectorCommand.GeometryEngine;
             this.paramWarpMode.Size = new global::System.Drawing.Size(275, 27);
             this.paramWarpMode.TabIndex = 0;
 
@@ -906,7 +906,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.param3GSDI.Indent3 = 248;
             this.param3GSDI.Location = new global::System.Drawing.Point(2, 313);
             this.param3GSDI.Name = "param3GSDI";
-            this.param3GSDI.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.Stream3GSDI;
+            this.param3GSDI.Parameter = global::DRATEREX.Tools.ProjectorCommand.Stream3GSDI;
             this.param3GSDI.Size = new global::System.Drawing.Size(275, 40);
             this.param3GSDI.TabIndex = 6;
 
@@ -933,7 +933,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramCompSyncType.Indent3 = 248;
             this.paramCompSyncType.Location = new global::System.Drawing.Point(2, 233);
             this.paramCompSyncType.Name = "paramCompSyncType";
-            this.paramCompSyncType.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.ComponentSyncType;
+            this.paramCompSyncType.Parameter = global::DRATEREX.Tools.ProjectorCommand.ComponentSyncType;
             this.paramCompSyncType.Size = new global::System.Drawing.Size(275, 48);
             this.paramCompSyncType.TabIndex = 5;
 
@@ -945,7 +945,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramCompColorSpace.Indent3 = 248;
             this.paramCompColorSpace.Location = new global::System.Drawing.Point(2, 206);
             this.paramCompColorSpace.Name = "paramCompColorSpace";
-            this.paramCompColorSpace.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.ComponentColorSpace;
+            this.paramCompColorSpace.Parameter = global::DRATEREX.Tools.ProjectorCommand.ComponentColorSpace;
             this.paramCompColorSpace.Size = new global::System.Drawing.Size(275, 27);
             this.paramCompColorSpace.TabIndex = 4;
 
@@ -970,7 +970,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramDVIBoostEQ.Indent2 = 0;
             this.paramDVIBoostEQ.Location = new global::System.Drawing.Point(2, 130);
             this.paramDVIBoostEQ.Name = "paramDVIBoostEQ";
-            this.paramDVIBoostEQ.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.DviBoostEq;
+            this.paramDVIBoostEQ.Parameter = global::DRATEREX.Tools.ProjectorCommand.DviBoostEq;
             this.paramDVIBoostEQ.Size = new global::System.Drawing.Size(275, 44);
             this.paramDVIBoostEQ.TabIndex = 3;
 
@@ -981,7 +981,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramDVIPort.Indent3 = 248;
             this.paramDVIPort.Location = new global::System.Drawing.Point(2, 95);
             this.paramDVIPort.Name = "paramDVIPort";
-            this.paramDVIPort.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.DviPort;
+            this.paramDVIPort.Parameter = global::DRATEREX.Tools.ProjectorCommand.DviPort;
             this.paramDVIPort.Size = new global::System.Drawing.Size(275, 35);
             this.paramDVIPort.TabIndex = 2;
 
@@ -993,7 +993,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramDigitalRange.Indent3 = 248;
             this.paramDigitalRange.Location = new global::System.Drawing.Point(2, 68);
             this.paramDigitalRange.Name = "paramDigitalRange";
-            this.paramDigitalRange.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.DigitalRange;
+            this.paramDigitalRange.Parameter = global::DRATEREX.Tools.ProjectorCommand.DigitalRange;
             this.paramDigitalRange.Size = new global::System.Drawing.Size(275, 27);
             this.paramDigitalRange.TabIndex = 1;
 
@@ -1005,7 +1005,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramDigitalColorSpace.Indent3 = 248;
             this.paramDigitalColorSpace.Location = new global::System.Drawing.Point(2, 41);
             this.paramDigitalColorSpace.Name = "paramDigitalColorSpace";
-            this.paramDigitalColorSpace.Parameter = global::DRATEREX.Projector.Model.ProjectorCommand.DigitalColorSpace;
+            this.paramDigitalColorSpace.Parameter = global::DRATEREX.Tools.ProjectorCommand.DigitalColorSpace;
             this.paramDigitalColorSpace.Size = new global::System.Drawing.Size(275, 27);
             this.paramDigitalColorSpace.TabIndex = 0;
 

@@ -42,7 +42,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramOverscan.Location = new System.Drawing.Point(2, 77);
             this.paramOverscan.Name = "paramOverscan";
             this.paramOverscan.NUDIncrement = 1;
-            this.paramOverscan.Parameter = global::DRATEREX.Projector.ProjectorCommand.Overscan;
+            this.paramOverscan.Parameter = global::DRATEREX.Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(275, 56);
             this.paramOverscan.TabIndex = 1;
             // 
@@ -55,7 +55,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = global::DRATEREX.Projector.ProjectorCommand.AspectRatio;
+            this.paramAspectRatio.Parameter = global::DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(275, 36);
             this.paramAspectRatio.TabIndex = 0;
             // 
@@ -114,7 +114,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
             this.param3DSourceDominance.Name = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter = global::DRATEREX.Projector.ProjectorCommand.Dominance3D;
+            this.param3DSourceDominance.Parameter = global::DRATEREX.Tools.ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size = new System.Drawing.Size(275, 49);
             this.param3DSourceDominance.TabIndex = 5;
             // 
@@ -128,7 +128,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.param3DSyncPolarity.Indent3 = 248;
             this.param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
             this.param3DSyncPolarity.Name = "param3DSyncPolarity";
-            this.param3DSyncPolarity.Parameter = global::DRATEREX.Projector.ProjectorCommand.SynchPolarity3D;
+            this.param3DSyncPolarity.Parameter = global::DRATEREX.Tools.ProjectorCommand.SynchPolarity3D;
             this.param3DSyncPolarity.Size = new System.Drawing.Size(275, 28);
             this.param3DSyncPolarity.TabIndex = 7;
             // 
@@ -143,7 +143,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.param3DSyncOffset.Location = new System.Drawing.Point(2, 200);
             this.param3DSyncOffset.Name = "param3DSyncOffset";
             this.param3DSyncOffset.NUDIncrement = 1;
-            this.param3DSyncOffset.Parameter = global::DRATEREX.Projector.ProjectorCommand.SynchOffset3D;
+            this.param3DSyncOffset.Parameter = global::DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size = new System.Drawing.Size(275, 47);
             this.param3DSyncOffset.TabIndex = 6;
             // 
@@ -162,7 +162,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 165);
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = global::DRATEREX.Projector.ProjectorCommand.DarkTime3D;
+            this.param3DDarktime.Parameter = global::DRATEREX.Tools.ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(275, 35);
             this.param3DDarktime.TabIndex = 4;
             // 
@@ -176,7 +176,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 137);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = global::DRATEREX.Projector.ProjectorCommand.Format3D;
+            this.param3DFormat.Parameter = global::DRATEREX.Tools.ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(275, 28);
             this.param3DFormat.TabIndex = 2;
             // 
@@ -190,7 +190,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 109);
             this.param3DFrameRate.Name = "param3DFrameRate";
-            this.param3DFrameRate.Parameter = global::DRATEREX.Projector.ProjectorCommand.FrameMultiplier3D;
+            this.param3DFrameRate.Parameter = global::DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
             this.param3DFrameRate.Size = new System.Drawing.Size(275, 28);
             this.param3DFrameRate.TabIndex = 1;
             // 
@@ -220,7 +220,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
-            this.param3DEnable.Parameter = global::DRATEREX.Projector.ProjectorCommand.Enable3D;
+            this.param3DEnable.Parameter = global::DRATEREX.Tools.ProjectorCommand.Enable3D;
             this.param3DEnable.Size = new System.Drawing.Size(275, 36);
             this.param3DEnable.TabIndex = 0;
             // 
@@ -295,7 +295,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
-            this.paramControlDHCP.Parameter = global::DRATEREX.Projector.ProjectorCommand.ControlDHCP;
+            this.paramControlDHCP.Parameter = global::DRATEREX.Tools.ProjectorCommand.ControlDHCP;
             this.paramControlDHCP.Size = new System.Drawing.Size(275, 26);
             this.paramControlDHCP.TabIndex = 6;
             // 
@@ -308,7 +308,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramControlSubnet.Indent2 = 109;
             this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
             this.paramControlSubnet.Name = "paramControlSubnet";
-            this.paramControlSubnet.Parameter = global::DRATEREX.Projector.ProjectorCommand.ControlSubnet;
+            this.paramControlSubnet.Parameter = global::DRATEREX.Tools.ProjectorCommand.ControlSubnet;
             this.paramControlSubnet.ReadOnly = false;
             this.paramControlSubnet.Size = new System.Drawing.Size(275, 32);
             this.paramControlSubnet.TabIndex = 5;
@@ -324,7 +324,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramControlIP.Indent2 = 109;
             this.paramControlIP.Location = new System.Drawing.Point(2, 196);
             this.paramControlIP.Name = "paramControlIP";
-            this.paramControlIP.Parameter = global::DRATEREX.Projector.ProjectorCommand.ControlIP;
+            this.paramControlIP.Parameter = global::DRATEREX.Tools.ProjectorCommand.ControlIP;
             this.paramControlIP.ReadOnly = false;
             this.paramControlIP.Size = new System.Drawing.Size(275, 27);
             this.paramControlIP.TabIndex = 4;
@@ -372,7 +372,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 100);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = global::DRATEREX.Projector.ProjectorCommand.LanDHCP;
+            this.paramLanDHCP.Parameter = global::DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(275, 26);
             this.paramLanDHCP.TabIndex = 2;
             // 
@@ -385,7 +385,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 68);
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = global::DRATEREX.Projector.ProjectorCommand.LanSubnet;
+            this.paramLanSubnet.Parameter = global::DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(275, 32);
             this.paramLanSubnet.TabIndex = 1;
@@ -401,7 +401,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new System.Drawing.Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = global::DRATEREX.Projector.ProjectorCommand.LanIP;
+            this.paramLanIP.Parameter = global::DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(275, 27);
             this.paramLanIP.TabIndex = 0;
@@ -462,7 +462,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramCCS.Indent2 = 0;
             this.paramCCS.Location = new System.Drawing.Point(2, 369);
             this.paramCCS.Name = "paramCCS";
-            this.paramCCS.Parameter = global::DRATEREX.Projector.ProjectorCommand.CCSEnabled;
+            this.paramCCS.Parameter = global::DRATEREX.Tools.ProjectorCommand.CCSEnabled;
             this.paramCCS.Size = new System.Drawing.Size(275, 62);
             this.paramCCS.TabIndex = 6;
             // 
@@ -476,7 +476,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramMpegNR.Indent3 = 248;
             this.paramMpegNR.Location = new System.Drawing.Point(2, 329);
             this.paramMpegNR.Name = "paramMpegNR";
-            this.paramMpegNR.Parameter = global::DRATEREX.Projector.ProjectorCommand.MosquitoNR;
+            this.paramMpegNR.Parameter = global::DRATEREX.Tools.ProjectorCommand.MosquitoNR;
             this.paramMpegNR.Size = new System.Drawing.Size(275, 40);
             this.paramMpegNR.TabIndex = 5;
             // 
@@ -490,7 +490,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramRecursiveNR.Indent3 = 248;
             this.paramRecursiveNR.Location = new System.Drawing.Point(2, 302);
             this.paramRecursiveNR.Name = "paramRecursiveNR";
-            this.paramRecursiveNR.Parameter = global::DRATEREX.Projector.ProjectorCommand.RecursiveNR;
+            this.paramRecursiveNR.Parameter = global::DRATEREX.Tools.ProjectorCommand.RecursiveNR;
             this.paramRecursiveNR.Size = new System.Drawing.Size(275, 27);
             this.paramRecursiveNR.TabIndex = 4;
             // 
@@ -521,7 +521,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramChromaFilter.Indent3 = 248;
             this.paramChromaFilter.Location = new System.Drawing.Point(2, 212);
             this.paramChromaFilter.Name = "paramChromaFilter";
-            this.paramChromaFilter.Parameter = global::DRATEREX.Projector.ProjectorCommand.ChromaSharpness;
+            this.paramChromaFilter.Parameter = global::DRATEREX.Tools.ProjectorCommand.ChromaSharpness;
             this.paramChromaFilter.Size = new System.Drawing.Size(275, 51);
             this.paramChromaFilter.TabIndex = 3;
             // 
@@ -535,7 +535,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramLumaFilter.Indent3 = 248;
             this.paramLumaFilter.Location = new System.Drawing.Point(2, 185);
             this.paramLumaFilter.Name = "paramLumaFilter";
-            this.paramLumaFilter.Parameter = global::DRATEREX.Projector.ProjectorCommand.LumaSharpness;
+            this.paramLumaFilter.Parameter = global::DRATEREX.Tools.ProjectorCommand.LumaSharpness;
             this.paramLumaFilter.Size = new System.Drawing.Size(275, 27);
             this.paramLumaFilter.TabIndex = 2;
             // 
@@ -550,7 +550,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramSharpness.Location = new System.Drawing.Point(2, 134);
             this.paramSharpness.Name = "paramSharpness";
             this.paramSharpness.NUDIncrement = 1;
-            this.paramSharpness.Parameter = global::DRATEREX.Projector.ProjectorCommand.Sharpness;
+            this.paramSharpness.Parameter = global::DRATEREX.Tools.ProjectorCommand.Sharpness;
             this.paramSharpness.Size = new System.Drawing.Size(275, 51);
             this.paramSharpness.TabIndex = 1;
             // 
@@ -582,7 +582,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramDetail.Location = new System.Drawing.Point(2, 41);
             this.paramDetail.Name = "paramDetail";
             this.paramDetail.NUDIncrement = 1;
-            this.paramDetail.Parameter = global::DRATEREX.Projector.ProjectorCommand.Detail;
+            this.paramDetail.Parameter = global::DRATEREX.Tools.ProjectorCommand.Detail;
             this.paramDetail.Size = new System.Drawing.Size(275, 53);
             this.paramDetail.TabIndex = 0;
             // 
@@ -652,7 +652,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramHSamples.Location = new System.Drawing.Point(2, 83);
             this.paramHSamples.Name = "paramHSamples";
             this.paramHSamples.NUDIncrement = 1;
-            this.paramHSamples.Parameter = global::DRATEREX.Projector.ProjectorCommand.VGASamples;
+            this.paramHSamples.Parameter = global::DRATEREX.Tools.ProjectorCommand.VGASamples;
             this.paramHSamples.Size = new System.Drawing.Size(275, 49);
             this.paramHSamples.TabIndex = 1;
             // 
@@ -667,7 +667,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramVGAPhase.Location = new System.Drawing.Point(2, 41);
             this.paramVGAPhase.Name = "paramVGAPhase";
             this.paramVGAPhase.NUDIncrement = 1;
-            this.paramVGAPhase.Parameter = global::DRATEREX.Projector.ProjectorCommand.VGAPhase;
+            this.paramVGAPhase.Parameter = global::DRATEREX.Tools.ProjectorCommand.VGAPhase;
             this.paramVGAPhase.Size = new System.Drawing.Size(275, 42);
             this.paramVGAPhase.TabIndex = 0;
             // 
@@ -739,7 +739,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 120);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = global::DRATEREX.Projector.ProjectorCommand.TestPattern;
+            this.paramTestPattern.Parameter = global::DRATEREX.Tools.ProjectorCommand.TestPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(275, 32);
             this.paramTestPattern.TabIndex = 1;
             // 
@@ -768,7 +768,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = global::DRATEREX.Projector.ProjectorCommand.Input2D;
+            this.paramInput.Parameter = global::DRATEREX.Tools.ProjectorCommand.Input2D;
             this.paramInput.Size = new System.Drawing.Size(275, 47);
             this.paramInput.TabIndex = 0;
             // 
@@ -846,7 +846,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramLamp4Serial.Indent2 = 109;
             this.paramLamp4Serial.Location = new System.Drawing.Point(2, 115);
             this.paramLamp4Serial.Name = "paramLamp4Serial";
-            this.paramLamp4Serial.Parameter = global::DRATEREX.Projector.ProjectorCommand.Lamp4Serial;
+            this.paramLamp4Serial.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp4Serial;
             this.paramLamp4Serial.Size = new System.Drawing.Size(271, 30);
             this.paramLamp4Serial.TabIndex = 30;
             this.paramLamp4Serial.TabStop = false;
@@ -861,7 +861,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramLamp3Serial.Indent2 = 109;
             this.paramLamp3Serial.Location = new System.Drawing.Point(2, 88);
             this.paramLamp3Serial.Name = "paramLamp3Serial";
-            this.paramLamp3Serial.Parameter = global::DRATEREX.Projector.ProjectorCommand.Lamp3Serial;
+            this.paramLamp3Serial.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp3Serial;
             this.paramLamp3Serial.Size = new System.Drawing.Size(271, 27);
             this.paramLamp3Serial.TabIndex = 29;
             this.paramLamp3Serial.TabStop = false;
@@ -876,7 +876,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramLamp2Serial.Indent2 = 109;
             this.paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
             this.paramLamp2Serial.Name = "paramLamp2Serial";
-            this.paramLamp2Serial.Parameter = global::DRATEREX.Projector.ProjectorCommand.Lamp2Serial;
+            this.paramLamp2Serial.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp2Serial;
             this.paramLamp2Serial.Size = new System.Drawing.Size(271, 27);
             this.paramLamp2Serial.TabIndex = 28;
             this.paramLamp2Serial.TabStop = false;
@@ -891,7 +891,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramLamp1Serial.Indent2 = 109;
             this.paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
             this.paramLamp1Serial.Name = "paramLamp1Serial";
-            this.paramLamp1Serial.Parameter = global::DRATEREX.Projector.ProjectorCommand.Lamp1Serial;
+            this.paramLamp1Serial.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp1Serial;
             this.paramLamp1Serial.Size = new System.Drawing.Size(271, 27);
             this.paramLamp1Serial.TabIndex = 27;
             this.paramLamp1Serial.TabStop = false;
@@ -937,7 +937,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
-            this.param3DBoardID.Parameter = global::DRATEREX.Projector.ProjectorCommand.BoardID3D;
+            this.param3DBoardID.Parameter = global::DRATEREX.Tools.ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new System.Drawing.Size(271, 33);
             this.param3DBoardID.TabIndex = EBMASK_N;
             this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -951,7 +951,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
-            this.param3DFirmwareVer.Parameter = global::DRATEREX.Projector.ProjectorCommand.FirmwareVersion3D;
+            this.param3DFirmwareVer.Parameter = global::DRATEREX.Tools.ProjectorCommand.FirmwareVersion3D;
             this.param3DFirmwareVer.Size = new System.Drawing.Size(271, 27);
             this.param3DFirmwareVer.TabIndex = EBMASK_M;
             this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -981,7 +981,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new System.Drawing.Point(2, 322);
             this.paramSeqVer.Name = "paramSeqVer";
-            this.paramSeqVer.Parameter = global::DRATEREX.Projector.ProjectorCommand.SequenceVersion;
+            this.paramSeqVer.Parameter = global::DRATEREX.Tools.ProjectorCommand.SequenceVersion;
             this.paramSeqVer.Size = new System.Drawing.Size(275, 44);
             this.paramSeqVer.TabIndex = 7;
             this.paramSeqVer.TabStop = false;
@@ -996,7 +996,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramLensVer.Indent2 = 109;
             this.paramLensVer.Location = new System.Drawing.Point(2, 295);
             this.paramLensVer.Name = "paramLensVer";
-            this.paramLensVer.Parameter = global::DRATEREX.Projector.ProjectorCommand.LensVersion;
+            this.paramLensVer.Parameter = global::DRATEREX.Tools.ProjectorCommand.LensVersion;
             this.paramLensVer.Size = new System.Drawing.Size(275, 27);
             this.paramLensVer.TabIndex = 6;
             this.paramLensVer.TabStop = false;
@@ -1011,7 +1011,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramBoardID.Indent2 = 109;
             this.paramBoardID.Location = new System.Drawing.Point(2, 268);
             this.paramBoardID.Name = "paramBoardID";
-            this.paramBoardID.Parameter = global::DRATEREX.Projector.ProjectorCommand.BoardID;
+            this.paramBoardID.Parameter = global::DRATEREX.Tools.ProjectorCommand.BoardID;
             this.paramBoardID.Size = new System.Drawing.Size(275, 27);
             this.paramBoardID.TabIndex = 5;
             this.paramBoardID.TabStop = false;
@@ -1043,7 +1043,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";
-            this.paramFactoryROM.Parameter = global::DRATEREX.Projector.ProjectorCommand.FactoryROMVersion;
+            this.paramFactoryROM.Parameter = global::DRATEREX.Tools.ProjectorCommand.FactoryROMVersion;
             this.paramFactoryROM.Size = new System.Drawing.Size(275, 44);
             this.paramFactoryROM.TabIndex = 3;
             this.paramFactoryROM.TabStop = false;
@@ -1058,7 +1058,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramFirmwareVer.Indent2 = 109;
             this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
             this.paramFirmwareVer.Name = "paramFirmwareVer";
-            this.paramFirmwareVer.Parameter = global::DRATEREX.Projector.ProjectorCommand.FirmwareVersion;
+            this.paramFirmwareVer.Parameter = global::DRATEREX.Tools.ProjectorCommand.FirmwareVersion;
             this.paramFirmwareVer.Size = new System.Drawing.Size(275, 27);
             this.paramFirmwareVer.TabIndex = 2;
             this.paramFirmwareVer.TabStop = false;
@@ -1073,7 +1073,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramSoftwareVer.Indent2 = 109;
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
             this.paramSoftwareVer.Name = "paramSoftwareVer";
-            this.paramSoftwareVer.Parameter = global::DRATEREX.Projector.ProjectorCommand.SoftwareVersion;
+            this.paramSoftwareVer.Parameter = global::DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftwareVer.Size = new System.Drawing.Size(275, 27);
             this.paramSoftwareVer.TabIndex = 1;
             this.paramSoftwareVer.TabStop = false;
@@ -1105,7 +1105,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = global::DRATEREX.Projector.ProjectorCommand.Serial;
+            this.paramProjectorSerial.Parameter = global::DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 38);
             this.paramProjectorSerial.TabIndex = EBMASK_N;
             this.paramProjectorSerial.TabStop = false;
@@ -1120,7 +1120,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = global::DRATEREX.Projector.ProjectorCommand.ModelName;
+            this.paramProjectorModel.Parameter = global::DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorModel.TabIndex = EBMASK_M;
             this.paramProjectorModel.TabStop = false;

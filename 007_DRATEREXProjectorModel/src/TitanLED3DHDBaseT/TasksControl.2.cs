@@ -25,7 +25,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// </summary>
         private void buttonZoom_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.LensStop);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.LensStop);
         }
 
         /// <summary>
@@ -34,12 +34,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// </summary>
         private void buttonFocusNear_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.FocusNear);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.FocusNear);
         }
 
         private void buttonFocusFar_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.FocusFar);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.FocusFar);
         }
 
         /// <summary>
@@ -48,12 +48,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// </summary>
         private void buttonFocusStop_Click(object sender, System.EventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.LensStop);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.LensStop);
         }
 
         private void buttonFocus_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.LensStop);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.LensStop);
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// </summary>
         private void buttonZoomStop_Click(object sender, System.EventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.LensStop);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.LensStop);
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// </summary>
         private void buttonZoomCalibrate_Click(object sender, System.EventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.CalibrateZoom);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.CalibrateZoom);
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// </summary>
         private void buttonFocusCalibrate_Click(object sender, System.EventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.CalibrateFocus);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.CalibrateFocus);
         }
 
         /// <summary>
@@ -89,22 +89,22 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// </summary>
         private void buttonNudgeUp_Click(object sender, System.EventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.NudgeUp, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.NudgeUp, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeLeft_Click(object sender, System.EventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.NudgeLeft, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.NudgeLeft, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeRight_Click(object sender, System.EventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.NudgeRight, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.NudgeRight, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeDown_Click(object sender, System.EventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.NudgeDown, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.NudgeDown, _appSettings.LensNudgeSize);
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// </summary>
         private void buttonLensCentre_Click(object sender, System.EventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.LensCentre);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.LensCentre);
         }
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// </summary>
         private void buttonLensStop_Click(object sender, System.EventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.LensStop);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.LensStop);
         }
 
         /// <summary>
@@ -131,22 +131,22 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// </summary>
         private void buttonLensUp_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.LensUp, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.LensUp, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensLeft_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.LensLeft, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.LensLeft, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensRight_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.LensRight, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.LensRight, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensDown_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.LensDown, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.LensDown, _appSettings.LensMoveSpeed);
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// </summary>
         private void buttonLensMoveStop_Click(object sender, System.EventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.LensStop);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.LensStop);
         }
 
         /// <summary>
@@ -163,22 +163,22 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// </summary>
         private void buttonLensUp_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.LensStop);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.LensStop);
         }
 
         private void buttonLensLeft_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.LensStop);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.LensStop);
         }
 
         private void buttonLensRight_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.LensStop);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.LensStop);
         }
 
         private void buttonLensDown_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.LensStop);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.LensStop);
         }
 
         /// <summary>
@@ -200,15 +200,15 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         {
             if (_appSettings.LensCalibrateFocus)
             {
-                _selectedProjector.BeginSendCommand(DRATEREX.Projector.Model.ProjectorCommand.CalibrateFocus);
+                _selectedProjector.BeginSendCommand(DRATEREX.Tools.ProjectorCommand.CalibrateFocus);
             }
             if (_appSettings.LensCalibrateZoom)
             {
-                _selectedProjector.BeginSendCommand(DRATEREX.Projector.Model.ProjectorCommand.CalibrateZoom);
+                _selectedProjector.BeginSendCommand(DRATEREX.Tools.ProjectorCommand.CalibrateZoom);
             }
             if (_appSettings.LensCalibrateCentre)
             {
-                _selectedProjector.BeginSendCommand(DRATEREX.Projector.Model.ProjectorCommand.LensCenter);
+                _selectedProjector.BeginSendCommand(DRATEREX.Tools.ProjectorCommand.LensCenter);
             }
         }
 
@@ -218,13 +218,13 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
             // 2.7 becomes 2. Save and recall read the same control, so a position saved under one
             // number is recalled by entering that number again.
             int memory = (int)this.nudLensMemory.Value;
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.LensSave, memory);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.LensSave, memory);
         }
 
         private void buttonLensRecall_Click(object sender, System.EventArgs e)
         {
             int memory = (int)this.nudLensMemory.Value;
-            _selectedProjector.SendCommand(DRATEREX.Projector.Model.ProjectorCommand.LensRecall, memory);
+            _selectedProjector.SendCommand(DRATEREX.Tools.ProjectorCommand.LensRecall, memory);
         }
 
         /// <summary>
@@ -235,30 +235,30 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// </summary>
         private void buttonEBApplyDimensions_Clicked(object sender, System.EventArgs e)
         {
-            System.Collections.Generic.List<DRATEREX.Projector.Model.ProjectorCommand> toSet
-                = new System.Collections.Generic.List<DRATEREX.Projector.Model.ProjectorCommand>();
+            System.Collections.Generic.List<DRATEREX.Tools.ProjectorCommand> toSet
+                = new System.Collections.Generic.List<DRATEREX.Tools.ProjectorCommand>();
 
             // Each comparison uses the projector object's cached value, so a field the form shows
             // unchanged is never resent, even if the device itself differs.
             if (_selectedProjector.ArrayHeight != this.paramEBArrayHeight.Value)
             {
                 _selectedProjector.ArrayHeight = this.paramEBArrayHeight.Value;
-                toSet.Add(DRATEREX.Projector.Model.ProjectorCommand.ArrayHeight);
+                toSet.Add(DRATEREX.Tools.ProjectorCommand.ArrayHeight);
             }
             if (_selectedProjector.ArrayWidth != this.paramEBArrayWidth.Value)
             {
                 _selectedProjector.ArrayWidth = this.paramEBArrayWidth.Value;
-                toSet.Add(DRATEREX.Projector.Model.ProjectorCommand.ArrayWidth);
+                toSet.Add(DRATEREX.Tools.ProjectorCommand.ArrayWidth);
             }
             if (_selectedProjector.ArrayHSet != this.paramEBHPosition.Value)
             {
                 _selectedProjector.ArrayHSet = this.paramEBHPosition.Value;
-                toSet.Add(DRATEREX.Projector.Model.ProjectorCommand.ArrayHSet);
+                toSet.Add(DRATEREX.Tools.ProjectorCommand.ArrayHSet);
             }
             if (_selectedProjector.ArrayVSet != this.paramEBVPosition.Value)
             {
                 _selectedProjector.ArrayVSet = this.paramEBVPosition.Value;
-                toSet.Add(DRATEREX.Projector.Model.ProjectorCommand.ArrayVSet);
+                toSet.Add(DRATEREX.Tools.ProjectorCommand.ArrayVSet);
             }
 
             // With nothing changed, no command at all is sent, not even the blank lock. Otherwise

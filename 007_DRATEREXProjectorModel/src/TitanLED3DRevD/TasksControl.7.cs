@@ -46,7 +46,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 				0,
 				0,
 				0});
-			paramOverscan.Parameter = DRATEREX.Projector.ProjectorCommand.Overscan;
+			paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
 			paramOverscan.Size = new System.Drawing.Size(275, 56);
 			paramOverscan.TabIndex = 1;
 			// 
@@ -59,7 +59,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramAspectRatio.Indent3 = 248;
 			paramAspectRatio.Location = new System.Drawing.Point(2, 41);
 			paramAspectRatio.Name = "paramAspectRatio";
-			paramAspectRatio.Parameter = DRATEREX.Projector.ProjectorCommand.AspectRatio;
+			paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			paramAspectRatio.Size = new System.Drawing.Size(275, 36);
 			paramAspectRatio.TabIndex = 0;
 			// 
@@ -118,7 +118,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			param3DSourceDominance.Indent3 = 248;
 			param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
 			param3DSourceDominance.Name = "param3DSourceDominance";
-			param3DSourceDominance.Parameter = DRATEREX.Projector.ProjectorCommand.Dominance3D;
+			param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
 			param3DSourceDominance.Size = new System.Drawing.Size(275, 49);
 			param3DSourceDominance.TabIndex = 5;
 			// 
@@ -132,7 +132,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			param3DSyncPolarity.Indent3 = 248;
 			param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
 			param3DSyncPolarity.Name = "param3DSyncPolarity";
-			param3DSyncPolarity.Parameter = DRATEREX.Projector.ProjectorCommand.SynchPolarity3D;
+			param3DSyncPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SynchPolarity3D;
 			param3DSyncPolarity.Size = new System.Drawing.Size(275, 28);
 			param3DSyncPolarity.TabIndex = 7;
 			// 
@@ -151,7 +151,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 				0,
 				0,
 				0});
-			param3DSyncOffset.Parameter = DRATEREX.Projector.ProjectorCommand.SynchOffset3D;
+			param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
 			param3DSyncOffset.Size = new System.Drawing.Size(275, 47);
 			param3DSyncOffset.TabIndex = 6;
 			// 
@@ -170,7 +170,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			param3DDarktime.Indent3 = 248;
 			param3DDarktime.Location = new System.Drawing.Point(2, 165);
 			param3DDarktime.Name = "param3DDarktime";
-			param3DDarktime.Parameter = DRATEREX.Projector.ProjectorCommand.DarkTime3D;
+			param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
 			param3DDarktime.Size = new System.Drawing.Size(275, 35);
 			param3DDarktime.TabIndex = 4;
 			// 
@@ -184,7 +184,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			param3DFormat.Indent3 = 248;
 			param3DFormat.Location = new System.Drawing.Point(2, 137);
 			param3DFormat.Name = "param3DFormat";
-			param3DFormat.Parameter = DRATEREX.Projector.ProjectorCommand.Format3D;
+			param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
 			param3DFormat.Size = new System.Drawing.Size(275, 28);
 			param3DFormat.TabIndex = 2;
 			// 
@@ -198,7 +198,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			param3DFrameRate.Indent3 = 248;
 			param3DFrameRate.Location = new System.Drawing.Point(2, 109);
 			param3DFrameRate.Name = "param3DFrameRate";
-			param3DFrameRate.Parameter = DRATEREX.Projector.ProjectorCommand.FrameMultiplier3D;
+			param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
 			param3DFrameRate.Size = new System.Drawing.Size(275, 28);
 			param3DFrameRate.TabIndex = 1;
 			// 
@@ -228,7 +228,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			param3DEnable.Indent2 = 0;
 			param3DEnable.Location = new System.Drawing.Point(2, 41);
 			param3DEnable.Name = "param3DEnable";
-			param3DEnable.Parameter = DRATEREX.Projector.ProjectorCommand.Enable3D;
+			param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
 			param3DEnable.Size = new System.Drawing.Size(275, 36);
 			param3DEnable.TabIndex = 0;
 			// 
@@ -303,7 +303,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramControlDHCP.Indent2 = 0;
 			paramControlDHCP.Location = new System.Drawing.Point(2, 255);
 			paramControlDHCP.Name = "paramControlDHCP";
-			paramControlDHCP.Parameter = DRATEREX.Projector.ProjectorCommand.ControlDHCP;
+			paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlDHCP;
 			paramControlDHCP.Size = new System.Drawing.Size(275, 26);
 			paramControlDHCP.TabIndex = 6;
 			// 
@@ -316,7 +316,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramControlSubnet.Indent2 = 109;
 			paramControlSubnet.Location = new System.Drawing.Point(2, 223);
 			paramControlSubnet.Name = "paramControlSubnet";
-			paramControlSubnet.Parameter = DRATEREX.Projector.ProjectorCommand.ControlSubnet;
+			paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.ControlSubnet;
 			paramControlSubnet.ReadOnly = false;
 			paramControlSubnet.Size = new System.Drawing.Size(275, 32);
 			paramControlSubnet.TabIndex = 5;
@@ -332,7 +332,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramControlIP.Indent2 = 109;
 			paramControlIP.Location = new System.Drawing.Point(2, 196);
 			paramControlIP.Name = "paramControlIP";
-			paramControlIP.Parameter = DRATEREX.Projector.ProjectorCommand.ControlIP;
+			paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlIP;
 			paramControlIP.ReadOnly = false;
 			paramControlIP.Size = new System.Drawing.Size(275, 27);
 			paramControlIP.TabIndex = 4;
@@ -380,7 +380,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramLanDHCP.Indent2 = 0;
 			paramLanDHCP.Location = new System.Drawing.Point(2, 100);
 			paramLanDHCP.Name = "paramLanDHCP";
-			paramLanDHCP.Parameter = DRATEREX.Projector.ProjectorCommand.LanDHCP;
+			paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
 			paramLanDHCP.Size = new System.Drawing.Size(275, 26);
 			paramLanDHCP.TabIndex = 2;
 			// 
@@ -393,7 +393,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramLanSubnet.Indent2 = 109;
 			paramLanSubnet.Location = new System.Drawing.Point(2, 68);
 			paramLanSubnet.Name = "paramLanSubnet";
-			paramLanSubnet.Parameter = DRATEREX.Projector.ProjectorCommand.LanSubnet;
+			paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
 			paramLanSubnet.ReadOnly = false;
 			paramLanSubnet.Size = new System.Drawing.Size(275, 32);
 			paramLanSubnet.TabIndex = 1;
@@ -409,7 +409,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramLanIP.Indent2 = 109;
 			paramLanIP.Location = new System.Drawing.Point(2, 41);
 			paramLanIP.Name = "paramLanIP";
-			paramLanIP.Parameter = DRATEREX.Projector.ProjectorCommand.LanIP;
+			paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
 			paramLanIP.ReadOnly = false;
 			paramLanIP.Size = new System.Drawing.Size(275, 27);
 			paramLanIP.TabIndex = 0;
@@ -470,7 +470,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramCCS.Indent2 = 0;
 			paramCCS.Location = new System.Drawing.Point(2, 369);
 			paramCCS.Name = "paramCCS";
-			paramCCS.Parameter = DRATEREX.Projector.ProjectorCommand.CCSEnabled;
+			paramCCS.Parameter = DRATEREX.Tools.ProjectorCommand.CCSEnabled;
 			paramCCS.Size = new System.Drawing.Size(275, 62);
 			paramCCS.TabIndex = 6;
 			// 
@@ -484,7 +484,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramMpegNR.Indent3 = 248;
 			paramMpegNR.Location = new System.Drawing.Point(2, 329);
 			paramMpegNR.Name = "paramMpegNR";
-			paramMpegNR.Parameter = DRATEREX.Projector.ProjectorCommand.MosquitoNR;
+			paramMpegNR.Parameter = DRATEREX.Tools.ProjectorCommand.MosquitoNR;
 			paramMpegNR.Size = new System.Drawing.Size(275, 40);
 			paramMpegNR.TabIndex = 5;
 			// 
@@ -498,7 +498,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramRecursiveNR.Indent3 = 248;
 			paramRecursiveNR.Location = new System.Drawing.Point(2, 302);
 			paramRecursiveNR.Name = "paramRecursiveNR";
-			paramRecursiveNR.Parameter = DRATEREX.Projector.ProjectorCommand.RecursiveNR;
+			paramRecursiveNR.Parameter = DRATEREX.Tools.ProjectorCommand.RecursiveNR;
 			paramRecursiveNR.Size = new System.Drawing.Size(275, 27);
 			paramRecursiveNR.TabIndex = 4;
 			// 
@@ -529,7 +529,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramChromaFilter.Indent3 = 248;
 			paramChromaFilter.Location = new System.Drawing.Point(2, 212);
 			paramChromaFilter.Name = "paramChromaFilter";
-			paramChromaFilter.Parameter = DRATEREX.Projector.ProjectorCommand.ChromaSharpness;
+			paramChromaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.ChromaSharpness;
 			paramChromaFilter.Size = new System.Drawing.Size(275, 51);
 			paramChromaFilter.TabIndex = 3;
 			// 
@@ -543,7 +543,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramLumaFilter.Indent3 = 248;
 			paramLumaFilter.Location = new System.Drawing.Point(2, 185);
 			paramLumaFilter.Name = "paramLumaFilter";
-			paramLumaFilter.Parameter = DRATEREX.Projector.ProjectorCommand.LumaSharpness;
+			paramLumaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.LumaSharpness;
 			paramLumaFilter.Size = new System.Drawing.Size(275, 27);
 			paramLumaFilter.TabIndex = 2;
 			// 
@@ -562,7 +562,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 				0,
 				0,
 				0});
-			paramSharpness.Parameter = DRATEREX.Projector.ProjectorCommand.Sharpness;
+			paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
 			paramSharpness.Size = new System.Drawing.Size(275, 51);
 			paramSharpness.TabIndex = 1;
 			// 
@@ -598,7 +598,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 				0,
 				0,
 				0});
-			paramDetail.Parameter = DRATEREX.Projector.ProjectorCommand.Detail;
+			paramDetail.Parameter = DRATEREX.Tools.ProjectorCommand.Detail;
 			paramDetail.Size = new System.Drawing.Size(275, 53);
 			paramDetail.TabIndex = 0;
 			// 
@@ -672,7 +672,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 				0,
 				0,
 				0});
-			paramHSamples.Parameter = DRATEREX.Projector.ProjectorCommand.VGASamples;
+			paramHSamples.Parameter = DRATEREX.Tools.ProjectorCommand.VGASamples;
 			paramHSamples.Size = new System.Drawing.Size(275, 49);
 			paramHSamples.TabIndex = 1;
 			// 
@@ -691,7 +691,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 				0,
 				0,
 				0});
-			paramVGAPhase.Parameter = DRATEREX.Projector.ProjectorCommand.VGAPhase;
+			paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGAPhase;
 			paramVGAPhase.Size = new System.Drawing.Size(275, 42);
 			paramVGAPhase.TabIndex = 0;
 			// 
@@ -763,7 +763,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramTestPattern.Indent3 = 248;
 			paramTestPattern.Location = new System.Drawing.Point(2, 120);
 			paramTestPattern.Name = "paramTestPattern";
-			paramTestPattern.Parameter = DRATEREX.Projector.ProjectorCommand.TestPattern;
+			paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
 			paramTestPattern.Size = new System.Drawing.Size(275, 32);
 			paramTestPattern.TabIndex = 1;
 			// 
@@ -792,7 +792,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramInput.Indent3 = 248;
 			paramInput.Location = new System.Drawing.Point(2, 41);
 			paramInput.Name = "paramInput";
-			paramInput.Parameter = DRATEREX.Projector.ProjectorCommand.Input2D;
+			paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input2D;
 			paramInput.Size = new System.Drawing.Size(275, 47);
 			paramInput.TabIndex = 0;
 			// 
@@ -870,7 +870,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramLamp4Serial.Indent2 = 109;
 			paramLamp4Serial.Location = new System.Drawing.Point(2, 115);
 			paramLamp4Serial.Name = "paramLamp4Serial";
-			paramLamp4Serial.Parameter = DRATEREX.Projector.ProjectorCommand.Lamp4Serial;
+			paramLamp4Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Serial;
 			paramLamp4Serial.Size = new System.Drawing.Size(271, 30);
 			paramLamp4Serial.TabIndex = 30;
 			paramLamp4Serial.TabStop = false;
@@ -885,7 +885,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramLamp3Serial.Indent2 = 109;
 			paramLamp3Serial.Location = new System.Drawing.Point(2, 88);
 			paramLamp3Serial.Name = "paramLamp3Serial";
-			paramLamp3Serial.Parameter = DRATEREX.Projector.ProjectorCommand.Lamp3Serial;
+			paramLamp3Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp3Serial;
 			paramLamp3Serial.Size = new System.Drawing.Size(271, 27);
 			paramLamp3Serial.TabIndex = 29;
 			paramLamp3Serial.TabStop = false;
@@ -900,7 +900,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramLamp2Serial.Indent2 = 109;
 			paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
 			paramLamp2Serial.Name = "paramLamp2Serial";
-			paramLamp2Serial.Parameter = DRATEREX.Projector.ProjectorCommand.Lamp2Serial;
+			paramLamp2Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Serial;
 			paramLamp2Serial.Size = new System.Drawing.Size(271, 27);
 			paramLamp2Serial.TabIndex = 28;
 			paramLamp2Serial.TabStop = false;
@@ -915,7 +915,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramLamp1Serial.Indent2 = 109;
 			paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
 			paramLamp1Serial.Name = "paramLamp1Serial";
-			paramLamp1Serial.Parameter = DRATEREX.Projector.ProjectorCommand.Lamp1Serial;
+			paramLamp1Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Serial;
 			paramLamp1Serial.Size = new System.Drawing.Size(271, 27);
 			paramLamp1Serial.TabIndex = 27;
 			paramLamp1Serial.TabStop = false;
@@ -961,7 +961,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			param3DBoardID.Indent2 = 109;
 			param3DBoardID.Location = new System.Drawing.Point(2, 61);
 			param3DBoardID.Name = "param3DBoardID";
-			param3DBoardID.Parameter = DRATEREX.Projector.ProjectorCommand.BoardID3D;
+			param3DBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID3D;
 			param3DBoardID.Size = new System.Drawing.Size(271, 33);
 			param3DBoardID.TabIndex = EBMASK_N;
 			param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F);
@@ -975,7 +975,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			param3DFirmwareVer.Indent2 = 109;
 			param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
 			param3DFirmwareVer.Name = "param3DFirmwareVer";
-			param3DFirmwareVer.Parameter = DRATEREX.Projector.ProjectorCommand.FirmwareVersion3D;
+			param3DFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion3D;
 			param3DFirmwareVer.Size = new System.Drawing.Size(271, 27);
 			param3DFirmwareVer.TabIndex = EBMASK_M;
 			param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F);
@@ -1005,7 +1005,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramSeqVer.Indent2 = 109;
 			paramSeqVer.Location = new System.Drawing.Point(2, 322);
 			paramSeqVer.Name = "paramSeqVer";
-			paramSeqVer.Parameter = DRATEREX.Projector.ProjectorCommand.SequenceVersion;
+			paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SequenceVersion;
 			paramSeqVer.Size = new System.Drawing.Size(275, 44);
 			paramSeqVer.TabIndex = 7;
 			paramSeqVer.TabStop = false;
@@ -1020,7 +1020,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramLensVer.Indent2 = 109;
 			paramLensVer.Location = new System.Drawing.Point(2, 295);
 			paramLensVer.Name = "paramLensVer";
-			paramLensVer.Parameter = DRATEREX.Projector.ProjectorCommand.LensVersion;
+			paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.LensVersion;
 			paramLensVer.Size = new System.Drawing.Size(275, 27);
 			paramLensVer.TabIndex = 6;
 			paramLensVer.TabStop = false;
@@ -1035,7 +1035,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramBoardID.Indent2 = 109;
 			paramBoardID.Location = new System.Drawing.Point(2, 268);
 			paramBoardID.Name = "paramBoardID";
-			paramBoardID.Parameter = DRATEREX.Projector.ProjectorCommand.BoardID;
+			paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID;
 			paramBoardID.Size = new System.Drawing.Size(275, 27);
 			paramBoardID.TabIndex = 5;
 			paramBoardID.TabStop = false;
@@ -1067,7 +1067,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramFactoryROM.Indent2 = 109;
 			paramFactoryROM.Location = new System.Drawing.Point(2, 192);
 			paramFactoryROM.Name = "paramFactoryROM";
-			paramFactoryROM.Parameter = DRATEREX.Projector.ProjectorCommand.FactoryROMVersion;
+			paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryROMVersion;
 			paramFactoryROM.Size = new System.Drawing.Size(275, 44);
 			paramFactoryROM.TabIndex = 3;
 			paramFactoryROM.TabStop = false;
@@ -1082,7 +1082,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramFirmwareVer.Indent2 = 109;
 			paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
 			paramFirmwareVer.Name = "paramFirmwareVer";
-			paramFirmwareVer.Parameter = DRATEREX.Projector.ProjectorCommand.FirmwareVersion;
+			paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion;
 			paramFirmwareVer.Size = new System.Drawing.Size(275, 27);
 			paramFirmwareVer.TabIndex = 2;
 			paramFirmwareVer.TabStop = false;
@@ -1097,7 +1097,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramSoftwareVer.Indent2 = 109;
 			paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
 			paramSoftwareVer.Name = "paramSoftwareVer";
-			paramSoftwareVer.Parameter = DRATEREX.Projector.ProjectorCommand.SoftwareVersion;
+			paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
 			paramSoftwareVer.Size = new System.Drawing.Size(275, 27);
 			paramSoftwareVer.TabIndex = 1;
 			paramSoftwareVer.TabStop = false;
@@ -1129,7 +1129,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramProjectorSerial.Indent2 = 109;
 			paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
 			paramProjectorSerial.Name = "paramProjectorSerial";
-			paramProjectorSerial.Parameter = DRATEREX.Projector.ProjectorCommand.Serial;
+			paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
 			paramProjectorSerial.Size = new System.Drawing.Size(275, 38);
 			paramProjectorSerial.TabIndex = EBMASK_N;
 			paramProjectorSerial.TabStop = false;
@@ -1144,7 +1144,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramProjectorModel.Indent2 = 109;
 			paramProjectorModel.Location = new System.Drawing.Point(2, 41);
 			paramProjectorModel.Name = "paramProjectorModel";
-			paramProjectorModel.Parameter = DRATEREX.Projector.ProjectorCommand.ModelName;
+			paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
 			paramProjectorModel.Size = new System.Drawing.Size(275, 27);
 			paramProjectorModel.TabIndex = EBMASK_M;
 			paramProjectorModel.TabStop = false;

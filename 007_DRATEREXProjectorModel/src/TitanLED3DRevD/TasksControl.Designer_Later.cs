@@ -61,7 +61,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             this.paramBlankingR.Location = new System.Drawing.Point(2, 209);
             this.paramBlankingR.Name = "paramBlankingR";
             this.paramBlankingR.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramBlankingR.Parameter = global::DRATEREX.Projector.ProjectorCommand.BlankingRight;
+            this.paramBlankingR.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlankingRight;
             this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingR.TabIndex = 4;
             // 
@@ -75,7 +75,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             this.paramBlankingL.Location = new System.Drawing.Point(2, 165);
             this.paramBlankingL.Name = "paramBlankingL";
             this.paramBlankingL.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramBlankingL.Parameter = global::DRATEREX.Projector.ProjectorCommand.BlankingLeft;
+            this.paramBlankingL.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlankingLeft;
             this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingL.TabIndex = 3;
             // 
@@ -89,7 +89,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             this.paramBlankingB.Location = new System.Drawing.Point(2, 121);
             this.paramBlankingB.Name = "paramBlankingB";
             this.paramBlankingB.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramBlankingB.Parameter = global::DRATEREX.Projector.ProjectorCommand.BlankingBottom;
+            this.paramBlankingB.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlankingBottom;
             this.paramBlankingB.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingB.TabIndex = 2;
             // 
@@ -103,7 +103,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             this.paramBlankingT.Location = new System.Drawing.Point(2, 77);
             this.paramBlankingT.Name = "paramBlankingT";
             this.paramBlankingT.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramBlankingT.Parameter = global::DRATEREX.Projector.ProjectorCommand.BlankingTop;
+            this.paramBlankingT.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlankingTop;
             this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingT.TabIndex = 1;
             // 
@@ -115,7 +115,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             this.paramBlankingEnable.Indent2 = 0;
             this.paramBlankingEnable.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingEnable.Name = "paramBlankingEnable";
-            this.paramBlankingEnable.Parameter = global::DRATEREX.Projector.ProjectorCommand.BlankingEnable;
+            this.paramBlankingEnable.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlankingEnable;
             this.paramBlankingEnable.Size = new System.Drawing.Size(275, 36);
             this.paramBlankingEnable.TabIndex = 0;
             // 
@@ -167,7 +167,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             this.paramDMDTemp.Indent2 = 118;
             this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
             this.paramDMDTemp.Name = "paramDMDTemp";
-            this.paramDMDTemp.Parameter = global::DRATEREX.Projector.ProjectorCommand.DMDTemp;
+            this.paramDMDTemp.Parameter = global::DRATEREX.Tools.ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new System.Drawing.Size(275, 38);
             this.paramDMDTemp.TabIndex = EBMASK_O;
             this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -181,7 +181,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             this.paramInletTemp.Indent2 = 118;
             this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
             this.paramInletTemp.Name = "paramInletTemp";
-            this.paramInletTemp.Parameter = global::DRATEREX.Projector.ProjectorCommand.InLetTemp;
+            this.paramInletTemp.Parameter = global::DRATEREX.Tools.ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new System.Drawing.Size(275, 26);
             this.paramInletTemp.TabIndex = EBMASK_N;
             this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -3,6 +3,7 @@ using System.Net;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Globalization;
+using DRATEREX.Projector;
 
 namespace DRATEREX.Tools.Comms
 {

@@ -7,7 +7,11 @@ namespace DRATEREX.Tools.Comms
         /// </summary>
         Udp = 0, 
         TcpIP , 
-        Serial 
+        Serial ,
+        UDP = Udp,
+        TCP = TcpIP,
+        RS232 = Serial,
+        COM = Serial,
     }
     /// <summary>
     /// Handler for raw data events.

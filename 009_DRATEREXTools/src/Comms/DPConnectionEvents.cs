@@ -1,4 +1,5 @@
 using System;
+using DRATEREX.Projector;
 
 namespace DRATEREX.Tools.Comms
 {

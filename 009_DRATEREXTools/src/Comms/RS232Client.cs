@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using System.IO.Ports;
+using DRATEREX.Projector;
 
 namespace DRATEREX.Tools.Comms
 {

@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using DRATEREX.Projector;
 
 namespace DRATEREX.Tools.Comms
 {
@@ -551,6 +552,12 @@ namespace DRATEREX.Tools.Comms
 		{
 			CommandQueueItem command    = new CommandQueueItem( commands, state, completedCallback);
 			return Enqueue( command );
+		}
+
+		public override IAsyncResult BeginSendBulk( DataPacket[] commands, AsyncCallback completedCallback, object state )
+		{
+			CommandQueueItem command    = new CommandQueueItem( commands, state, completedCallback);
+			return Enqueue( command ) ? command : null;
 		}
 
 		public override void EndSend( IAsyncResult asyncResult )

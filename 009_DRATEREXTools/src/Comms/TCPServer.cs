@@ -2,6 +2,8 @@ using System;
 using System.Net.Sockets;
 using System.Threading;
 
+using DRATEREX.Projector;
+
 namespace DRATEREX.Tools.Comms
 {
 	/// <summary>

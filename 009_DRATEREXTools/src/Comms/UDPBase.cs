@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using DRATEREX.Projector;
 
 namespace DRATEREX.Tools.Comms
 {
@@ -21,6 +22,14 @@ namespace DRATEREX.Tools.Comms
 		/// </summary>
 		protected IPEndPoint IPEndPointMulticast    = new IPEndPoint(IPAddress.Parse( "224.68.80.76" ) , 30818);
 		protected IPEndPoint IPEndPointBroadcast    = new IPEndPoint(IPAddress.Broadcast, 30718);
+
+		/// <summary>
+		/// The local port that commands are sent from, the projector's port they go to, and the
+		/// receive time-out that a normal command uses.
+		/// </summary>
+		protected const int UDP_PORT_NO = 30717;
+		protected const int UDP_PORT_RESPONSE_NO = 30718;
+		protected const int TIME_OUT_MS = 5000;
 
 		protected bool NicsChanged { get; set; } = false;
 

@@ -2,8 +2,8 @@ using System;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using DRATEREX.Projector;
 
-using DRATEREX.Utils.Loggers;
 
 namespace DRATEREX.Tools.Comms
 {

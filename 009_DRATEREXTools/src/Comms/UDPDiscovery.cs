@@ -4,8 +4,8 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
+using DRATEREX.Projector;
 
-using DRATEREX.Utils.Loggers;
 
 namespace DRATEREX.Tools.Comms
 {

@@ -4,7 +4,8 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 
-using DRATEREX.Utils.Loggers;
+
+using DRATEREX.Projector;
 
 namespace DRATEREX.Tools.Comms
 {

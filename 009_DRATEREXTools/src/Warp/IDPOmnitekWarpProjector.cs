@@ -1,7 +1,4 @@
 using DRATEREX.Tools.Comms;
-using DRATEREX.Tools.Extension;
-using DRATEREX.Tools.Messages;
-using DRATEREX.Tools.Projector;
 using Newtonsoft.Json.Linq;
 
 namespace DRATEREX.Tools.Warp

@@ -1,9 +1,4 @@
 using DRATEREX.Tools.Comms;
-using DRATEREX.Tools.Messages;
-using DRATEREX.Tools.MVVM;
-using DRATEREX.Tools.Projector;
-using DRATEREX.Tools.Warp.Pandora;
-using DRATEREX.Tools.Warp.Pandora.Messages;
 using Newtonsoft.Json.Linq;
 
 namespace DRATEREX.Tools.Warp

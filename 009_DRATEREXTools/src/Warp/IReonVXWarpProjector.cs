@@ -1,11 +1,4 @@
 using DRATEREX.Tools.Comms;
-using DRATEREX.Tools.Messages;
-using DRATEREX.Tools.MVVM;
-using DRATEREX.Tools.Projector;
-using DRATEREX.Tools.Warp.Pandora;
-using DRATEREX.Tools.Warp.Pandora.Messages;
-using DRATEREX.Tools.Warp.Reon;
-using DRATEREX.Tools.Warp.Reon.Messages;
 using Newtonsoft.Json.Linq;
 
 namespace DRATEREX.Tools.Warp

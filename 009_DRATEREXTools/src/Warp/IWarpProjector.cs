@@ -1,6 +1,4 @@
 using System;
-using DRATEREX.Tools.Messages;
-using DRATEREX.Tools.Projector;
 
 namespace DRATEREX.Tools.Warp
 {

@@ -111,6 +111,7 @@ namespace DRATEREX.Tools.Warp
         ExtremeWarp,
         Error
     }
+#if false // built once in 007 Projector/Warp/Enum.cs (WarpMapSlot there is WarpSlot)
 
     /// <summary>
     ///     Processors supporting warping. Each value represents the firmware name.
@@ -273,4 +274,5 @@ namespace DRATEREX.Tools.Warp
         DB9ToWarpChip1  = 1,
         DB9ToWarpChip2  = 2
     }
+#endif
 }

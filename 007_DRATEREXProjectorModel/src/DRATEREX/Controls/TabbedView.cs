@@ -7,8 +7,6 @@ using System.Windows.Forms.Layout;
 using System.Windows.Forms.Design;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.DataTables;
-using ProjectPlan.Data;
 
 namespace DRATEREX.Controls
 {

@@ -1,6 +1,8 @@
 /*
  * Gives each command its wire name and marks whether it is an action.
  */
+using DRATEREX.Tools;
+
 namespace DRATEREX.Projector
 {
     public class CommandAttr : EnumAttr

@@ -142,6 +142,18 @@ namespace DRATEREX.Projector
         /// <value>The maximum count.</value>
         public Int32 MaxCount { get; set; }
 
+        /// <summary>
+        /// True when no item has been taken yet or the item taken last has completed.
+        /// </summary>
+        public Boolean IsCurrentQueueItemCompleted
+        {
+            get
+            {
+                CommandQueueItem item = _currentItem;
+                return item == null || item.IsCompleted;
+            }
+        }
+
         #endregion
     }
 }

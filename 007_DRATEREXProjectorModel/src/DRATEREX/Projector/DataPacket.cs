@@ -11,6 +11,7 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector
 {
@@ -1056,6 +1057,94 @@ namespace DRATEREX.Projector
         }
 
         /// <summary>
+        /// Parses the reply to the command that was sent. A reply to a generic parameter names it by
+        /// its own text, which no command keyword matches, so it is taken as the sent command's reply.
+        /// </summary>
+        public static DataPacket TcpResponseToCommand(Byte[] message, Int32 length, DataPacket command)
+        {
+            return AsReplyTo(TcpResponseToCommand(message, length), command);
+        }
+
+        public static DataPacket RS232ResponseToCommand(String message, DataPacket command)
+        {
+            return AsReplyTo(RS232ResponseToCommand(message), command);
+        }
+
+        private static DataPacket AsReplyTo(DataPacket response, DataPacket command)
+        {
+            if (response.Command == ProjectorCommand.Invalid && !response.IsError && command != null &&
+                command.Command == ProjectorCommand.GenericParameter)
+            {
+                response.Command = command.Command;
+            }
+            return response;
+        }
+
+        /// <summary>
+        /// The text of a change-IP message, as the four-argument constructor writes it: "text;mac;ip;mask".
+        /// </summary>
+        public static String FormatIPMessage(ProjectorCommand command, String ipAddress, String macAddress, String subnetMask)
+        {
+            return String.Format("{0};{1};{2};{3}", ProjectorCommands.GetCommandText(command), macAddress, ipAddress, subnetMask);
+        }
+
+        /// <summary>
+        /// An integer as packet value text, as the Int32 constructor writes it.
+        /// </summary>
+        public static String IntStr(Int32 value)
+        {
+            return value.ToString("g");
+        }
+
+        public static String GetString(Byte[] message)
+        {
+            return Encoding.ASCII.GetString(message);
+        }
+
+        public static String GetString(Byte[] message, Int32 length)
+        {
+            return Encoding.ASCII.GetString(message, 0, length);
+        }
+
+        public static Byte[] GetBytes(String message)
+        {
+            return Encoding.ASCII.GetBytes(message);
+        }
+
+        /// <summary>
+        /// The MLS component that handles this packet's sent event instead of the connection's owner.
+        /// </summary>
+        public IMLSOnCommandSentHandler OnCommandSentHandler { get; set; }
+
+        /// <summary>
+        /// The type of the MLS component that a controller forwards this command to; empty for the
+        /// controller itself.
+        /// </summary>
+        public String CmdPre { get; set; } = String.Empty;
+
+        public Boolean IsComponentCmd => !String.IsNullOrEmpty(CmdPre);
+
+        public String GetCommandTextPrepender()
+        {
+            return CmdPre;
+        }
+
+        /// <summary>
+        /// The extension of a variable parameter's keyword, which names the entry that is read.
+        /// </summary>
+        public String CmdExt { get; set; } = String.Empty;
+
+        /// <summary>
+        /// The text that a SendString command carries.
+        /// </summary>
+        public String CmdTxt { get; set; } = String.Empty;
+
+        /// <summary>
+        /// True for a command in the Delta projectors' operation format; the reply keeps it.
+        /// </summary>
+        public Boolean IsDeltaOpCmd { get; set; }
+
+        /// <summary>
         /// Builds the same text as ToTcpIPCommand, but no terminator is appended and the string is
         /// returned without encoding.
         /// </summary>
@@ -1498,7 +1587,14 @@ namespace DRATEREX.Projector
             Nack,
             PV6Error,
             SocketError,
-            SerialError
+            SerialError,
+            NONE = None,
+            Success = None,
+            NetworkError = SocketError,
+            SetValueError = Nack,
+            GetValueError = Nack,
+            CommandError = Nack,
+            UnrecognizedCommand = Nack,
         }
 
         /// <summary>
@@ -1530,7 +1626,7 @@ namespace DRATEREX.Projector
         private const String RESPONSE_ACK = "ack";
         private const String RESPONSE_NAK = "nack";
 
-        private const Char RESPONSE_UDP = '&';
+        internal const Char RESPONSE_UDP = '&';
         private const Char RESPONSE_LF = '\n';
 
 

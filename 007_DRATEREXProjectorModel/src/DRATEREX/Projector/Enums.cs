@@ -7,6 +7,7 @@
  */
 namespace DRATEREX.Projector
 {
+#if false // built once in 009 Enums.cs and Comms/Connection.cs
     /// <summary>
     /// Numbered from zero in declaration order, so adding a member anywhere but at the end shifts
     /// every later value.
@@ -146,6 +147,7 @@ namespace DRATEREX.Projector
         WarmUp,
         CoolDown
     }
+#endif
     /// <summary>
     /// The trailing comments record each member's implicit value. None is 8, and a member inserted
     /// before it would renumber None and every member after the insertion point.
@@ -160,8 +162,10 @@ namespace DRATEREX.Projector
         MVision,    // 5
         Titan,      // 6
         Titan_Quad, // 7
-        None
+        None,
+        MLS
     }
+#if false // built once in 009 DRATEREX.Tools.optimized.cs
     /// <summary>
     /// Unknown is -1. The rest fall into separate blocks: 0 to 54 consecutively, then hexadecimal
     /// 0x0100 to 0x0144, then 0x1000, 0x1003, 0x2000 and Generic. Casting an int that is not listed
@@ -320,6 +324,7 @@ namespace DRATEREX.Projector
         GlobalSetting = 4,
         ModalSetting = 8
     }
+#endif
     /// <summary>
     /// Off is 0 and On is 1, so a bool converts as (Power)(b ? 1 : 0).
     /// </summary>

@@ -5,6 +5,7 @@
  * own methods.
  */
 using System;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector
 {

@@ -4,12 +4,15 @@
  * IsConnected and SyncObject, and Close when done.
  */
 using System;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector
 {
+#if false // built once in 009 Comms
     public delegate void ConnectionStatusEventHandler(object sender, ConnectionStatusEventArgs e);
     public delegate void ConnectionDataEventHandler(object sender, ConnectionDataEventArgs e);
     public delegate void ConnectionErrorEventHandler(object sender, ConnectionErrorEventArgs e);
+#endif
 
     public interface IHostConnection
     {

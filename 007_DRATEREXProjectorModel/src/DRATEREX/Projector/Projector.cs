@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
 using DRATEREX.Tools.Warp;
+using DRATEREX.Projector.PlugIn;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector
 {
@@ -71,7 +73,7 @@ namespace DRATEREX.Projector
 
         public string ModelName { get; protected set; } = String.Empty;
 
-        public ModelType ModelType { get; protected set; } =  ModelType.NONE;
+        public ModelType ModelType { get; protected set; } =  ModelType.Unknown;
 
         public string ComponentName => Information?.Type;
 
@@ -102,7 +104,7 @@ namespace DRATEREX.Projector
         #region  Construction and Destruction
 
         /// <summary>
-        /// Models not registered in ProjectorLoader fall back to NONE for the type, model name and
+        /// Models not registered in ProjectorLoader fall back to Unknown for the type, model name and
         /// projector name.
         /// </summary>
         protected void InitModel(ModelType projectorModel)
@@ -122,8 +124,8 @@ namespace DRATEREX.Projector
             }
             else
             {
-                ModelType = ModelType.NONE;
-                ModelName = ModelType.NONE.ToString();
+                ModelType = ModelType.Unknown;
+                ModelName = ModelType.Unknown.ToString();
                 ProjectorName = ModelName;
             }
 

@@ -7,9 +7,9 @@
  * each sends its own keyword as written.
  */
 using System;
-using DRATEREX.Tools;
+using DRATEREX.Projector;
 
-namespace DRATEREX.Projector
+namespace DRATEREX.Tools
 {
     /// <summary>
     /// No base type or explicit values are given, so the underlying type is int and each member's

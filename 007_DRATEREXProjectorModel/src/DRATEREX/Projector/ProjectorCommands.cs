@@ -5,6 +5,7 @@
  * command without a CommandAttr has empty text and is never an action.
  */
 using System;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector
 {

@@ -30,7 +30,20 @@ namespace DRATEREX.Projector {
 			/// <summary>
 			/// Multicast format, introduced in Titan Opus and onwards models (Titan 3303D and related products).
 			/// </summary>
-			Multicast
+			Multicast,
+			ERROR,
+			SerialCom,
+			TOLink,
+			BlueLCPowerLink = SerialCom,
+		}
+
+		/// <summary>
+		/// The header the emulator writes before a discovery reply.
+		/// </summary>
+		public enum DiscoveryHeaderType {
+			Block,
+			ProjectorMLS,
+			Update
 		}
 		#endregion // Enumerations
 
@@ -458,6 +471,70 @@ namespace DRATEREX.Projector {
 		/// The TCP/IP port number to talk to the projector on.  Default is 7000.
 		/// </summary>
 		public int PortNo { get; set; } = DEFAULT_TCP_PORT;
+
+		/// <summary>
+		/// The address and port the emulator listens on, when it is given one of its own.
+		/// </summary>
+		public string IpAddressForVP { get; set; } = string.Empty;
+		public int PortNoForVP { get; set; }
+
+		/// <summary>
+		/// The serial line speed of a projector found on a COM port.
+		/// </summary>
+		public int BaudRate { get; set; }
+
+		/// <summary>
+		/// The header the emulator writes before its discovery reply.
+		/// </summary>
+		public DiscoveryHeaderType HeaderType { get; set; } = DiscoveryHeaderType.Block;
+
+		/// <summary>
+		/// The plug-in that drives this projector's model.
+		/// </summary>
+		public PlugIn.PlugInInformation PlugInInfo { get; set; }
+
+		/// <summary>
+		/// The warp processor of the projector, set when its warp editor starts.
+		/// </summary>
+		public Warp.IWarpProjector WarpChipType { get; set; }
+
+		/// <summary>
+		/// True for a projector that is a component of an MLS controller, at MLSStatusPos in the controller's status.
+		/// </summary>
+		public bool InMLSController { get; set; }
+		public ProjectorStatusMLS.StatusPos MLSStatusPos { get; set; }
+
+		/// <summary>
+		/// True for a model that this program knows, rather than one driven as generic.
+		/// </summary>
+		public bool IsDigitalProjectionProjector => ModelID != ModelType.Generic && Enum.IsDefined(typeof(ModelType), ModelID);
+
+		public void SetIpAddress(string ipAddress) { IpAddress = ipAddress; }
+		public void SetIpAddressForVP(string ipAddress) { IpAddressForVP = ipAddress; }
+		public void SetType(string type) { Type = type; }
+		public void SetPR(string protocolVersion) { ProtocolVersion = Convert.ToInt32(protocolVersion); }
+		public void SetVersion(string version) { Version = version; }
+		public void SetMAC(string mac) { MAC = mac; }
+		public void SetSerial(string serial) { SerialNo = serial; }
+		public void SetHostName(string hostName) { HostName = hostName; }
+		public void SetModelIDStrFromStatus(string hexId) { ModelID = (ModelType)Convert.ToInt32(hexId, 16); }
+
+		/// <summary>
+		/// Drives a projector of an unknown model ID as generic, keeping the ID as its model number.
+		/// </summary>
+		public void SetGenericModel(int modelId) {
+			ModelNumber = modelId;
+			ModelID = ModelType.Generic;
+		}
+
+		/// <summary>
+		/// Reads the discovery reply that a projector sends on a serial port.
+		/// </summary>
+		public static ProjectorInformation FromSerialComDiscoveryMessage(string message) {
+			ProjectorInformation rval = FromDiscoveryMessage(message);
+			rval.ProtocolType = DiscoveryProtocolType.SerialCom;
+			return rval;
+		}
 
 		#endregion // Public Properties
 	}

@@ -17,60 +17,60 @@ namespace DRATEREX.Projector
         /// <remarks></remarks>
         public static Dictionary<ModelType,PlugInInformation> ProjectorList = new Dictionary<ModelType,PlugInInformation>
         {
-            [ModelType.Evision_Laser10K] = Load(ModelGroup.EVision, ModelType.Evision_Laser10K, "E-Vision Laser 10K" ),
-            [ModelType.Evision_Laser_13000WU] = Load(ModelGroup.EVision, ModelType.Evision_Laser_13000WU, "E-Vision Laser 13000 WU" ),
-            [ModelType.Evision_Laser_15000WU] = Load(ModelGroup.EVision, ModelType.Evision_Laser_15000WU, "E-Vision Laser 15000 WU" ),
-            [ModelType.Evision_13000WU] = Load(ModelGroup.EVision, ModelType.Evision_13000WU, "E-Vision 13000 WU" ),
-            [ModelType.Evision_Laser4K] = Load(ModelGroup.EVision, ModelType.Evision_Laser4K, "E-Vision Laser 4K" ),
+            [ModelType.EVisionLaser10K] = Load(ModelGroup.EVision, ModelType.EVisionLaser10K, "E-Vision Laser 10K" ),
+            [ModelType.EVisionLaser13KWU] = Load(ModelGroup.EVision, ModelType.EVisionLaser13KWU, "E-Vision Laser 13000 WU" ),
+            [ModelType.EVisionLaser15KWU] = Load(ModelGroup.EVision, ModelType.EVisionLaser15KWU, "E-Vision Laser 15000 WU" ),
+            [ModelType.EVision13000WU] = Load(ModelGroup.EVision, ModelType.EVision13000WU, "E-Vision 13000 WU" ),
+            [ModelType.EVisionLaser4K] = Load(ModelGroup.EVision, ModelType.EVisionLaser4K, "E-Vision Laser 4K" ),
 
-            [ModelType.Evision_Laser_11000_4K_UHD] = Load(ModelGroup.EVision, ModelType.Evision_Laser_11000_4K_UHD, "E-Vision Laser 11000 4K-UHD" ),
-            [ModelType.Evision_7500] = Load(ModelGroup.EVision, ModelType.Evision_7500, "E-Vision 7500" ),
-            [ModelType.Evision_Laser_8500] = Load(ModelGroup.EVision, ModelType.Evision_Laser_8500, "E-Vision Laser 8500" ),
-            [ModelType.Highlite_Laser_Spinner]  = Load(ModelGroup.Highlite, ModelType.Highlite_Laser_Spinner, "HIGHlite Laser" ),
-            [ModelType.Highlite_Laser_4K]  = Load(ModelGroup.Highlite, ModelType.Highlite_Laser_4K, "HIGHlite Laser 4K" ),
-            [ModelType.Highlite_Laser_Spinner2] = Load(ModelGroup.Highlite, ModelType.Highlite_Laser_Spinner2, "HIGHlite Laser II" ),
-            [ModelType.Insight2K_Head] = Load(ModelGroup.Insight,ModelType.Insight2K_Head, "Insight 2K Head" ),
-            [ModelType.Insight4K_3D_120] = Load(ModelGroup.Insight, ModelType.Insight4K_3D_120, "Insight 4K 3D 120" ),
-            [ModelType.Insight4K_3D_240] = Load(ModelGroup.Insight, ModelType.Insight4K_3D_240, "Insight 4K 3D 240" ),
-            [ModelType.Insight4K_3D_360] = Load(ModelGroup.Insight, ModelType.Insight4K_3D_360, "Insight 4K 3D 360" ),
-            [ModelType.Insight4K_3D_40K] = Load(ModelGroup.Insight, ModelType.Insight4K_3D_40K, "Insight 4K 3D 40K" ),
-            [ModelType.Insight4K_DUAL_Laser] = Load(ModelGroup.Insight, ModelType.Insight4K_DUAL_Laser, "Insight 4K Dual Laser" ),
-            [ModelType.Insight4K_Head] = Load(ModelGroup.Insight, ModelType.Insight4K_Head, "Insight 4K Head" ),
-            [ModelType.Insight8K_G2] = Load(ModelGroup.Insight, ModelType.Insight8K_G2, "Insight 8K G2" ),
+            [ModelType.EVision4K11KUHD] = Load(ModelGroup.EVision, ModelType.EVision4K11KUHD, "E-Vision Laser 11000 4K-UHD" ),
+            [ModelType.EVision7500] = Load(ModelGroup.EVision, ModelType.EVision7500, "E-Vision 7500" ),
+            [ModelType.EVision8500] = Load(ModelGroup.EVision, ModelType.EVision8500, "E-Vision Laser 8500" ),
+            [ModelType.HIGHliteLaser]  = Load(ModelGroup.HIGHlite, ModelType.HIGHliteLaser, "HIGHlite Laser" ),
+            [ModelType.HIGHliteLaser4K]  = Load(ModelGroup.HIGHlite, ModelType.HIGHliteLaser4K, "HIGHlite Laser 4K" ),
+            [ModelType.HIGHliteLaser2] = Load(ModelGroup.HIGHlite, ModelType.HIGHliteLaser2, "HIGHlite Laser II" ),
+            [ModelType.Insight2KHead] = Load(ModelGroup.Insight,ModelType.Insight2KHead, "Insight 2K Head" ),
+            [ModelType.Insight4K3D120] = Load(ModelGroup.Insight, ModelType.Insight4K3D120, "Insight 4K 3D 120" ),
+            [ModelType.Insight4K3D240] = Load(ModelGroup.Insight, ModelType.Insight4K3D240, "Insight 4K 3D 240" ),
+            [ModelType.Insight4K3D360] = Load(ModelGroup.Insight, ModelType.Insight4K3D360, "Insight 4K 3D 360" ),
+            [ModelType.Insight4K3D40K] = Load(ModelGroup.Insight, ModelType.Insight4K3D40K, "Insight 4K 3D 40K" ),
+            [ModelType.Insight4KDualLaser] = Load(ModelGroup.Insight, ModelType.Insight4KDualLaser, "Insight 4K Dual Laser" ),
+            [ModelType.Insight4KHead] = Load(ModelGroup.Insight, ModelType.Insight4KHead, "Insight 4K Head" ),
+            [ModelType.InsightLaser8KG2] = Load(ModelGroup.Insight, ModelType.InsightLaser8KG2, "Insight 8K G2" ),
 
-            [ModelType.Satellite_Insight_Controller_Primary] = Load(ModelGroup.Insight, ModelType.Satellite_Insight_Controller_Primary, "Satellite Insight Controller" ),
-            [ModelType.Satellite_Insight_Head] = Load(ModelGroup.Insight, ModelType.Satellite_Insight_Head, "Satellite Insight Head" ),
-            [ModelType.Satellite_Insight_4KD_3D_120] = Load(ModelGroup.Insight, ModelType.Satellite_Insight_4KD_3D_120, "Satellite Insight Head 4K3D120" ),
-            [ModelType.Satellite_Insight_4KD_3D_360] = Load(ModelGroup.Insight, ModelType.Satellite_Insight_4KD_3D_360, "Satellite Insight Head 4K3D360" ),
-            [ModelType.Satellite_Insight_4KD_3D_360_v2] = Load(ModelGroup.Insight, ModelType.Satellite_Insight_4KD_3D_360_v2, "Satellite Insight Head 4K3D360v2" ),
-            [ModelType.Satellite_Insight_SPH_4K] = Load(ModelGroup.Insight, ModelType.Satellite_Insight_SPH_4K, "Satellite Insight SPH 4K" ),
-            [ModelType.Satellite_Insight_SPH_4K_MV] = Load(ModelGroup.Insight, ModelType.Satellite_Insight_SPH_4K_MV, "Satellite Insight SPH 4K MV" ),
-            [ModelType.Satellite_Insight_Server] = Load(ModelGroup.Insight, ModelType.Satellite_Insight_Server, "Satellite Insight Source" ),
-            [ModelType.Satellite_Insight_Server_V2] = Load(ModelGroup.Insight, ModelType.Satellite_Insight_Server_V2, "Satellite Insight Source V2" ),
-            [ModelType.Satellite_Insight_8KD_120] = Load(ModelGroup.Insight, ModelType.Satellite_Insight_8KD_120, "Satellite Insight Head 8K 120" ),
+            [ModelType.SatelliteInsightController] = Load(ModelGroup.Insight, ModelType.SatelliteInsightController, "Satellite Insight Controller" ),
+            [ModelType.SatelliteInsightHead] = Load(ModelGroup.Insight, ModelType.SatelliteInsightHead, "Satellite Insight Head" ),
+            [ModelType.SatelliteInsightHead4K3D120] = Load(ModelGroup.Insight, ModelType.SatelliteInsightHead4K3D120, "Satellite Insight Head 4K3D120" ),
+            [ModelType.SatelliteInsightHead4K3D360] = Load(ModelGroup.Insight, ModelType.SatelliteInsightHead4K3D360, "Satellite Insight Head 4K3D360" ),
+            [ModelType.SatelliteInsightHead4K3D360v2] = Load(ModelGroup.Insight, ModelType.SatelliteInsightHead4K3D360v2, "Satellite Insight Head 4K3D360v2" ),
+            [ModelType.SatelliteInsightSPH4K] = Load(ModelGroup.Insight, ModelType.SatelliteInsightSPH4K, "Satellite Insight SPH 4K" ),
+            [ModelType.SatelliteInsightSPH4KMV] = Load(ModelGroup.Insight, ModelType.SatelliteInsightSPH4KMV, "Satellite Insight SPH 4K MV" ),
+            [ModelType.SatelliteInsightSource] = Load(ModelGroup.Insight, ModelType.SatelliteInsightSource, "Satellite Insight Source" ),
+            [ModelType.SatelliteInsightSourceV2] = Load(ModelGroup.Insight, ModelType.SatelliteInsightSourceV2, "Satellite Insight Source V2" ),
+            [ModelType.SatelliteInsightHead8K120] = Load(ModelGroup.Insight, ModelType.SatelliteInsightHead8K120, "Satellite Insight Head 8K 120" ),
 
-            [ModelType.MVision_Laser_18K]  = Load(ModelGroup.MVision, ModelType.MVision_Laser_18K, "M-Vision Laser 18K" ),
-            [ModelType.MVision_Laser_21K]  = Load(ModelGroup.MVision, ModelType.MVision_Laser_21K, "M-Vision Laser 21K" ),
-            [ModelType.MVision_21000_WU] = Load(ModelGroup.MVision, ModelType.MVision_21000_WU, "M-Vision 21000 WU" ),
-            [ModelType.MVision_Laser_23K]  = Load(ModelGroup.MVision, ModelType.MVision_Laser_23K, "M-Vision Laser 23K" ),
-            [ModelType.Satellite_HighLite_Head_4K_UHD] = Load(ModelGroup.Highlite, ModelType.Satellite_HighLite_Head_4K_UHD, "Satellite HIGHlite Head 4KUHD" ),
-            [ModelType.Satellite_HighLite_Head_WU] = Load(ModelGroup.Highlite, ModelType.Satellite_HighLite_Head_WU, "Satellite HIGHlite Head WU" ),
+            [ModelType.MVisionLaser18K]  = Load(ModelGroup.MVision, ModelType.MVisionLaser18K, "M-Vision Laser 18K" ),
+            [ModelType.MVisionLaser21K]  = Load(ModelGroup.MVision, ModelType.MVisionLaser21K, "M-Vision Laser 21K" ),
+            [ModelType.MVision21000WU] = Load(ModelGroup.MVision, ModelType.MVision21000WU, "M-Vision 21000 WU" ),
+            [ModelType.MVisionLaser23000]  = Load(ModelGroup.MVision, ModelType.MVisionLaser23000, "M-Vision Laser 23K" ),
+            [ModelType.SatelliteHIGHliteHead4KUHD] = Load(ModelGroup.HIGHlite, ModelType.SatelliteHIGHliteHead4KUHD, "Satellite HIGHlite Head 4KUHD" ),
+            [ModelType.SatelliteHIGHliteHeadWU] = Load(ModelGroup.HIGHlite, ModelType.SatelliteHIGHliteHeadWU, "Satellite HIGHlite Head WU" ),
 
-            [ModelType.MLS_Primary_Controller] = Load(ModelGroup.MLS, ModelType.MLS_Primary_Controller, "Satellite MLS Controller" ),
-            [ModelType.Satellite_Titan_Head_4K_UHD] = Load(ModelGroup.MLS, ModelType.Satellite_Titan_Head_4K_UHD, "Satellite Titan Head 4KUHD" ),
-            [ModelType.Satellite_Titan_Head_WU] = Load(ModelGroup.MLS, ModelType.Satellite_Titan_Head_WU, "Satellite Titan Head WU" ),
+            [ModelType.SatelliteMLSController] = Load(ModelGroup.MLS, ModelType.SatelliteMLSController, "Satellite MLS Controller" ),
+            [ModelType.SatelliteTitanHead4KUHD] = Load(ModelGroup.MLS, ModelType.SatelliteTitanHead4KUHD, "Satellite Titan Head 4KUHD" ),
+            [ModelType.SatelliteTitanHeadWU] = Load(ModelGroup.MLS, ModelType.SatelliteTitanHeadWU, "Satellite Titan Head WU" ),
 
-            [ModelType.MLS10000] = Load(ModelGroup.MLS, ModelType.MLS10000, "Satellite MLS10000" ),
-            [ModelType.MLS20000] = Load(ModelGroup.MLS, ModelType.MLS20000, "Satellite MLS20000" ),
-            [ModelType.MLS30000] = Load(ModelGroup.MLS, ModelType.MLS30000, "Satellite MLS30000" ),
+            [ModelType.SatelliteMLS10000] = Load(ModelGroup.MLS, ModelType.SatelliteMLS10000, "Satellite MLS10000" ),
+            [ModelType.SatelliteMLS20000] = Load(ModelGroup.MLS, ModelType.SatelliteMLS20000, "Satellite MLS20000" ),
+            [ModelType.SatelliteMLS30000] = Load(ModelGroup.MLS, ModelType.SatelliteMLS30000, "Satellite MLS30000" ),
 
-            [ModelType.Titan_Laser_4KD_26000] = Load(ModelGroup.MLS, ModelType.Titan_Laser_4KD_26000, "Titan Laser 26000 4K UHD" ),
-            [ModelType.Titan_Laser_WU_29000] = Load(ModelGroup.MLS, ModelType.Titan_Laser_WU_29000, "Titan Laser 29000 WUXGA" ),
-            [ModelType.Titan_Laser_4KD_33000] = Load(ModelGroup.MLS, ModelType.Titan_Laser_4KD_33000, "Titan Laser 33000 4K-UHD" ),
-            [ModelType.Titan_Laser_WU_37000] = Load(ModelGroup.MLS, ModelType.Titan_Laser_WU_37000, "Titan Laser 37000 WU" ),
+            [ModelType.TitanLaser260004KUHD] = Load(ModelGroup.MLS, ModelType.TitanLaser260004KUHD, "Titan Laser 26000 4K UHD" ),
+            [ModelType.TitanLaser29000WUXGA] = Load(ModelGroup.MLS, ModelType.TitanLaser29000WUXGA, "Titan Laser 29000 WUXGA" ),
+            [ModelType.TitanLaser330004KUHD] = Load(ModelGroup.MLS, ModelType.TitanLaser330004KUHD, "Titan Laser 33000 4K-UHD" ),
+            [ModelType.TitanLaserWUXGA] = Load(ModelGroup.MLS, ModelType.TitanLaserWUXGA, "Titan Laser 37000 WU" ),
 
-            [ModelType.Titan_47000_WU] = Load(ModelGroup.MLS, ModelType.Titan_47000_WU, "Titan 47000 WU" ),
-            [ModelType.Titan_41000_4K_UHD] = Load(ModelGroup.MLS, ModelType.Titan_41000_4K_UHD, "Titan 41000 4K-UHD" ),
+            [ModelType.Titan47000WU] = Load(ModelGroup.MLS, ModelType.Titan47000WU, "Titan 47000 WU" ),
+            [ModelType.Titan410004KUHD] = Load(ModelGroup.MLS, ModelType.Titan410004KUHD, "Titan 41000 4K-UHD" ),
 
         };
 
@@ -81,8 +81,8 @@ namespace DRATEREX.Projector
         /// </summary>
         private static PlugInInformation Load(ModelGroup grp, ModelType model, string projector, bool supported = true )
         {
-            // spath is the enum member name. For ModelType.MLS10000 the projector type becomes
-            // DRATEREX.Projector.Model.MLS10000.Projector.
+            // spath is the enum member name. For ModelType.SatelliteMLS10000 the projector type becomes
+            // DRATEREX.Projector.Model.SatelliteMLS10000.Projector.
             string spath = model.ToString();
 
             string spathProj = "DRATEREX.Projector.Model." + spath + ".Projector";

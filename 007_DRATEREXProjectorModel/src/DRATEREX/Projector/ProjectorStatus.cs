@@ -7,6 +7,7 @@
  * folds the detailed stages into on, off, warm-up, cool-down or error, and Equals compares the
  * written field plus IsActive.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector {
 	using System;
 	using System.Diagnostics;

@@ -88,7 +88,7 @@ namespace DRATEREX.Projector
 
         /// <summary>
         /// Each call uses up one MAC and serial step. Status characters '0', '1', '6', '7', '8' and
-        /// any unlisted character give ModelType.UnKnown, with a type string that is just the hex
+        /// any unlisted character give ModelType.Unknown, with a type string that is just the hex
         /// suffix.
         /// </summary>
         public ProjectorInformation CreateSampleProbeStatus(char c, ModelType controllerType)
@@ -97,7 +97,7 @@ namespace DRATEREX.Projector
 
             this.GetNext(out mac, out serial);
 
-            ModelType mtype = ModelType.UnKnown;
+            ModelType mtype = ModelType.Unknown;
             // This is the suffix alone. The cases below prefix it with the role, for example
             // "SPH_Active_0B".
             string strType = string.Empty + _Ext_.ToString("X2");
@@ -105,47 +105,47 @@ namespace DRATEREX.Projector
             switch (c)
             {
                 case '5': //SPH - Active 
-                    if (controllerType == ModelType.Satellite_Insight_Controller_Primary)
+                    if (controllerType == ModelType.SatelliteInsightController)
                     {
-                        mtype = ModelType.Satellite_Insight_4KD_3D_120;
+                        mtype = ModelType.SatelliteInsightHead4K3D120;
                     }
                     else
                     {
-                        mtype = ModelType.Satellite_Titan_Head_4K_UHD;
+                        mtype = ModelType.SatelliteTitanHead4KUHD;
                     }
                     strType = "SPH_Active_" + strType;
                     break;
                 case '4': //SPH - Inactive 
-                    if (controllerType == ModelType.Satellite_Insight_Controller_Primary)
+                    if (controllerType == ModelType.SatelliteInsightController)
                     {
-                        mtype = ModelType.Satellite_Insight_4KD_3D_360;
+                        mtype = ModelType.SatelliteInsightHead4K3D360;
                     }
                     else
                     {
-                        mtype = ModelType.Satellite_Titan_Head_4K_UHD;
+                        mtype = ModelType.SatelliteTitanHead4KUHD;
                     }
 
                     strType = "SPH_Inactive_" + strType;
                     break;
                 case '3': //MLS - Active 
-                    if (controllerType == ModelType.Satellite_Insight_Controller_Primary)
+                    if (controllerType == ModelType.SatelliteInsightController)
                     {
-                        mtype = ModelType.Satellite_Insight_Server_V2;
+                        mtype = ModelType.SatelliteInsightSourceV2;
                     }
                     else
                     {
-                        mtype = ModelType.MLS10000;
+                        mtype = ModelType.SatelliteMLS10000;
                     }
                     strType = "MLS_Active_" + strType;
                     break;
                 case '2': //MLS - InActive 
-                    if (controllerType == ModelType.Satellite_Insight_Controller_Primary)
+                    if (controllerType == ModelType.SatelliteInsightController)
                     {
-                        mtype = ModelType.Satellite_Insight_Server_V2;
+                        mtype = ModelType.SatelliteInsightSourceV2;
                     }
                     else
                     {
-                        mtype = ModelType.MLS10000;
+                        mtype = ModelType.SatelliteMLS10000;
                     }
 
                     strType = "MLS_InActive_" + strType;

@@ -30,7 +30,7 @@ namespace DRATEREX.Projector
         public event EventHandler VisibleChanged;
         public event EventHandler ProjectorChanged;
         public event EventHandler ModelNameChanged;
-        public DRATEREX.Tools.ModelType ModelType { get; private set; } = DRATEREX.Tools.ModelType.UNDEFINED;
+        public DRATEREX.Tools.ModelType ModelType { get; private set; } = DRATEREX.Tools.ModelType.Unknown;
         public event EventHandler NameChanged;
         public string Serial { get; private set; } = string.Empty;
         public string MAC { get; private set; } = string.Empty;
@@ -47,8 +47,8 @@ namespace DRATEREX.Projector
             if (projector != null && projector.Information != null)
             {
                 // The model enum name is preferred and the reported ModelName is used only while
-                // the model is UNDEFINED.
-                if (projector.Information.ModelID != DRATEREX.Tools.ModelType.UNDEFINED)
+                // the model is Unknown.
+                if (projector.Information.ModelID != DRATEREX.Tools.ModelType.Unknown)
                     this._model = projector.Information.ModelID.ToString();
                 else
                     this._model = projector.ModelName;

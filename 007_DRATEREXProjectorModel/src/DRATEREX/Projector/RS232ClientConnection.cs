@@ -18,6 +18,8 @@ using System.Threading;
 using System.Globalization;
 
 using DRATEREX.Projector.Logging;
+using DRATEREX.Tools.Comms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector
 {

@@ -7,6 +7,7 @@ namespace DRATEREX.Projector
     {
         Success,
         Error,
-        SocketError
+        SocketError,
+        SoketError_CONNECTION_CLOSE = SocketError
     }
 }

@@ -13,6 +13,8 @@ using System.Net.Sockets;
 using System.Threading;
 using DRATEREX.Projector.Logging;
 using System.Globalization;
+using DRATEREX.Tools.Comms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector
 {
@@ -785,7 +787,7 @@ namespace DRATEREX.Projector
 
                 // Check for an ACK response
                 // [PP-55][QA] Fix response for "Read Source" on DC500
-                if (response.Command == DataPacket.CommandEnum.Invalid)
+                if (response.Command == ProjectorCommand.Invalid)
                 {
                     // A reply that DataPacket cannot parse comes back as CommandEnum.Invalid. If
                     // its text contains "tcgd" or "mcgd" together with "ACK", it is rewritten as

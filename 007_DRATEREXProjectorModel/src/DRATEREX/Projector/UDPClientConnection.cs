@@ -16,6 +16,7 @@ using System.Text;
 using System.Threading;
 using DRATEREX.Tools;
 using DRATEREX.Projector.Logging;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector
 {

@@ -18,5 +18,6 @@ namespace DRATEREX.Projector.Logging
         EIGHT = 0x080,
         NINE  = 0x100,
         TEN   = 0x200,
+        NONE  = 0,
     }
 }

@@ -4,6 +4,7 @@
  * model type and model group it handles; apart from FileName, the properties are set one by one
  * after construction.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.PlugIn {
 	using System;
 
