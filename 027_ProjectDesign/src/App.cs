@@ -12,7 +12,7 @@ namespace ProjectDesign
         public static void Main()
         {
             App app = new App();
-            app.Resources.MergedDictionaries.Add(new ResourceDictionary { Source = new Uri("pack://application:,,,/ProjectDesignSkin;component/Skins/Default/SkinColors.xaml") });
+            PDSkin.SkinResourceDictonary.AddResourceDictionary(PDSkin.SkinTyp.Default, app.Resources);
             app.Run(new MainWindow());
         }
     }

@@ -103,7 +103,11 @@ namespace PDProxy
 
     #region build items
     Area AddArea(Item it, ItemAreaTyp t)
-    { Area a = new Area { ID = _NextID++, Typ = (int)t }; it.Areas.Add(a); return a; }
+    {
+      // interfaces may be added to and removed from the signal and network areas of a node
+      int f = (PossibleInterfaceTyps((int)t).Length > 0 && !ItemHlp.IsSignalTransferInterface(it.Typ)) ? (int)(ItemAreaSettingFlag.Item_Add | ItemAreaSettingFlag.Item_Remove) : 0;
+      Area a = new Area { ID = _NextID++, Typ = (int)t, Flags = f }; it.Areas.Add(a); return a;
+    }
 
     Group AddGroup(Area a, ParamGroupTyp t, params object[] prm)
     {

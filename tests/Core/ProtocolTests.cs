@@ -4,7 +4,7 @@ using DRATEREX.Projector;
 using DRATEREX.Tools;
 using Xunit;
 
-namespace DRATEREX.Tests.Core
+namespace CoreTests
 {
     public class ProtocolTests
     {

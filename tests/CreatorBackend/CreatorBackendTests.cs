@@ -11,7 +11,7 @@ using DRATEREX.Creator.Backend.ViewModel;
 using GalaSoft.MvvmLight.Ioc;
 using Xunit;
 
-namespace DRATEREX.Tests.CreatorBackend
+namespace CreatorBackendTests
 {
     // The back end keeps its view models in SimpleIoc.Default, so these tests run one at a time.
     [Collection("CreatorBackend")]

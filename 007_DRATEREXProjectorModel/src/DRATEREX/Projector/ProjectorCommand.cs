@@ -1420,10 +1420,85 @@ namespace DRATEREX.Tools
         [CommandAttr(Cmd = "pj.color")]
         ProjectorColor,
         /// <summary>
-        /// ZZZ sits last and so holds the highest value. A member added after it takes the next
-        /// number, while one inserted before it shifts ZZZ up.
+        /// A member added after ZZZ takes the next number, while one inserted before it shifts ZZZ up.
         /// </summary>
         [CommandAttr(Cmd = "zzz")]
-        ZZZ
+        ZZZ,
+        /// <summary>
+        /// Commands the core names that have no keyword in its files; values follow ZZZ.
+        /// </summary>
+        MLS_GET_CUE,
+        MLS_GET_FILES,
+        MLS_GET_PROJECTOR_STATUS,
+        SendString,
+        /// <summary>
+        /// Other names for the members above. Each carries its target's CommandAttr, because
+        /// GetAttr finds the field by ToString(), which may give either name. A member added
+        /// after this block needs an explicit value.
+        /// </summary>
+        [CommandAttr(Cmd = "Invalid")]
+        None = Invalid,
+        [CommandAttr(Cmd = "Invalid")]
+        NONE = Invalid,
+        [CommandAttr(Cmd = "Invalid")]
+        Unknown = Invalid,
+        [CommandAttr(Cmd = "Invalid")]
+        cmdNone = Invalid,
+        [CommandAttr(Cmd = "Invalid")]
+        GenericParameter = Invalid,
+        [CommandAttr(Cmd = "lan.ip")]
+        SET_LANIP_GENERIC = LanIP,
+        [CommandAttr(Cmd = "lan.subnet")]
+        SET_LANSM_GENERIC = LanSubnet,
+        [CommandAttr(Cmd = "lan.ip")]
+        STATUS_CHANGE_IP_GENERIC = LanIP,
+        [CommandAttr(Cmd = "tod.preset1", IsAction = true)]
+        PRESET_1 = TODPreset1,
+        [CommandAttr(Cmd = "tod.preset2", IsAction = true)]
+        PRESET_2 = TODPreset2,
+        [CommandAttr(Cmd = "tod.preset3", IsAction = true)]
+        PRESET_3 = TODPreset3,
+        [CommandAttr(Cmd = "tod.preset4", IsAction = true)]
+        PRESET_4 = TODPreset4,
+        [CommandAttr(Cmd = "tod.preset5", IsAction = true)]
+        PRESET_5 = TODPreset5,
+        [CommandAttr(Cmd = "tod.preset6", IsAction = true)]
+        PRESET_6 = TODPreset6,
+        [CommandAttr(Cmd = "tod.preset7", IsAction = true)]
+        PRESET_7 = TODPreset7,
+        [CommandAttr(Cmd = "tod.preset8", IsAction = true)]
+        PRESET_8 = TODPreset8,
+        [CommandAttr(Cmd = "tod.preset9", IsAction = true)]
+        PRESET_9 = TODPreset9,
+        [CommandAttr(Cmd = "tod.preset10", IsAction = true)]
+        PRESET_10 = TODPreset10,
+        [CommandAttr(Cmd = "tod.preset1", IsAction = true)]
+        TOD_RECALL_PRESET1_QRY = TODPreset1,
+        [CommandAttr(Cmd = "tod.preset2", IsAction = true)]
+        TOD_RECALL_PRESET2_QRY = TODPreset2,
+        [CommandAttr(Cmd = "tod.preset3", IsAction = true)]
+        TOD_RECALL_PRESET3_QRY = TODPreset3,
+        [CommandAttr(Cmd = "tod.preset4", IsAction = true)]
+        TOD_RECALL_PRESET4_QRY = TODPreset4,
+        [CommandAttr(Cmd = "tod.preset5", IsAction = true)]
+        TOD_RECALL_PRESET5_QRY = TODPreset5,
+        [CommandAttr(Cmd = "tod.preset6", IsAction = true)]
+        TOD_RECALL_PRESET6_QRY = TODPreset6,
+        [CommandAttr(Cmd = "tod.preset7", IsAction = true)]
+        TOD_RECALL_PRESET7_QRY = TODPreset7,
+        [CommandAttr(Cmd = "tod.preset8", IsAction = true)]
+        TOD_RECALL_PRESET8_QRY = TODPreset8,
+        [CommandAttr(Cmd = "tod.preset9", IsAction = true)]
+        TOD_RECALL_PRESET9_QRY = TODPreset9,
+        [CommandAttr(Cmd = "tod.preset10", IsAction = true)]
+        TOD_RECALL_PRESET10_QRY = TODPreset10,
+        [CommandAttr(Cmd = "power")]
+        GetPower = Power,
+        [CommandAttr(Cmd = "power")]
+        SetPower = Power,
+        [CommandAttr(Cmd = "shutter")]
+        GetShutter = Shutter,
+        [CommandAttr(Cmd = "pic.mute")]
+        GetPictureMuteStatus = PicMute,
     }
 }
