@@ -54,6 +54,9 @@ namespace ProjectDesign
             oInspector.SetBinding(DataContextProperty, new Binding("SelectedItem") { Source = _ViewMain });
 
             _Canvas.Content = _ViewMain;
+            _Canvas.SetBinding(InfiniteCanvasCtrl.OwnCtrl.CntScaleProperty, new Binding("CntScale") { Mode = BindingMode.TwoWay });
+            _Canvas.SetBinding(InfiniteCanvasCtrl.OwnCtrl.CntOffsXProperty, new Binding("CntOffsX") { Mode = BindingMode.TwoWay });
+            _Canvas.SetBinding(InfiniteCanvasCtrl.OwnCtrl.CntOffsYProperty, new Binding("CntOffsY") { Mode = BindingMode.TwoWay });
 
             DockPanel oDock = new DockPanel();
             DockPanel.SetDock(oMenu, Dock.Top);
