@@ -32,7 +32,7 @@ namespace PDProxy
     readonly List<Transform> _Transforms = new List<Transform>();
     Guid _Design = Guid.NewGuid();
     string _FileName = string.Empty;
-    PD_CommonViewParam _View = PD_CommonViewParam.Empty;
+    PD_CommonViewParam _View = new PD_CommonViewParam(false);
     int _NextID = 1;
 
     static readonly string[] clWarpTyp = { "None", "Grid", "Mesh" }, clBlendTyp = { "None", "Soft Edge" }, clBlacklevelTyp = { "None", "Uniform" };
@@ -195,7 +195,7 @@ namespace PDProxy
       AddGroup(it.Areas[1], ParamGroupTyp.Item_Description_Computer,
                ParamTyp.Switch_Master, ParamValTyp.Bool, "0", ParamTyp.Switch_Fix_Param_Device, ParamValTyp.Bool, "0");
       AddDesktopDisplay(AddArea(it, ItemAreaTyp.Desktop_Displays), 1);
-      AddArea(it, ItemAreaTyp.Signal_Image_Output);
+      AddInterfaces(it, ItemAreaTyp.Signal_Image_Output, ItemTyp.Interface_Image_Signal_Out, 1);
       AddArea(it, ItemAreaTyp.Signal_Data_Input);
       AddArea(it, ItemAreaTyp.Signal_Data_Output);
       AddInterfaces(it, ItemAreaTyp.Network_Adapter, ItemTyp.Interface_Network, qNetworkAdapter);
@@ -213,7 +213,7 @@ namespace PDProxy
     {
       Item it = NewNode(ItemTyp.Projector, pt, "Projector");
       AddGroup(it.Areas[1], ParamGroupTyp.Image, ParamTyp.Px_Width, ParamValTyp.I32, "1920", ParamTyp.Px_Height, ParamValTyp.I32, "1080");
-      AddArea(it, ItemAreaTyp.Signal_Image_Input);
+      AddInterfaces(it, ItemAreaTyp.Signal_Image_Input, ItemTyp.Interface_Image_Signal_In, 1);
       AddInterfaces(it, ItemAreaTyp.Signal_Light_Output, ItemTyp.Interface_Light_Signal_Out, 1);
       return Created(ref g, it, ref iErr);
     }
@@ -222,7 +222,7 @@ namespace PDProxy
     {
       Item it = NewNode(ItemTyp.Display, pt, "Display");
       AddGroup(it.Areas[1], ParamGroupTyp.Image, ParamTyp.Px_Width, ParamValTyp.I32, "1920", ParamTyp.Px_Height, ParamValTyp.I32, "1080");
-      AddArea(it, ItemAreaTyp.Signal_Image_Input);
+      AddInterfaces(it, ItemAreaTyp.Signal_Image_Input, ItemTyp.Interface_Image_Signal_In, 1);
       return Created(ref g, it, ref iErr);
     }
 
