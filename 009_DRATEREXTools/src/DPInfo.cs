@@ -42,7 +42,8 @@ namespace DRATEREX.Tools
 
     public enum AltitudeInfo
     {
-        Low, High
+        Low, High,
+        Normal = 2,
     }
 
     public enum AltitudeInfoMV
@@ -66,6 +67,7 @@ namespace DRATEREX.Tools
         ProfessionalWhite,
         [ParamAttr(Label = "Microsoft Zune Theme")]
         XPRoyaleZune,
+        [ParamAttr(Label = "CyveRo Dark")] CyveRoDark = 7,
     }
     /// <summary>
     /// Each BlankScreen variant has its own value set for different models, and values do not line
@@ -128,7 +130,9 @@ namespace DRATEREX.Tools
         [ParamAttr(Label = "Source")]
         Source = 7,
         [ParamAttr(Label = "Unscaled")]
-        Unscaled =  8
+        Unscaled =  8,
+        vHighResZoom = 9,
+        Native = 10,
     }
 
     public enum Corrections { off, on, auto }
@@ -158,7 +162,8 @@ namespace DRATEREX.Tools
         [ParamAttr(Label = "Auto")]
         Auto,
         [ParamAttr(Label = "Quiet")]
-        Quiet
+        Quiet,
+        High = 4,
     }
 
     public enum Altitude3

@@ -62,7 +62,9 @@ namespace DRATEREX.Tools
         PresetD,
 
         [ParamAttr(Label = "Default")]
-        Default
+        Default,
+        PresetOff = 5,
+        None = 6,
     }
 
 #if false // built once in 007 Projector/Enums.cs (the fuller copy)
@@ -304,6 +306,70 @@ namespace DRATEREX.Tools
         InsightMLSHead = 0x1000,
         InsightMLS4K3D360 = 0x1003,
         InsightMLSSource = 0x2000,
+        CS23Q8500U = 39322,
+        CS30QL7000 = 39323,
+        Catalina2050Core = 39324,
+        Catalina2Core = 39325,
+        Catalina3000Core = 39326,
+        Catalina3000HPCore = 39327,
+        Catalina4K30Core = 39328,
+        Catalina4K35Core = 39329,
+        Catalina4K45Core = 39330,
+        Catalina4K50Core = 39331,
+        Catalina4K55Core = 39332,
+        Catalina4K60Core = 39333,
+        Catalina4K75Core = 39334,
+        DP4KHSThor = 39335,
+        G50 = 39336,
+        G51 = 39337,
+        G52 = 39338,
+        G53 = 39339,
+        G54 = 39340,
+        G55 = 39341,
+        G56 = 39342,
+        G60 = 39343,
+        G61 = 39344,
+        GU50 = 39345,
+        GU51 = 39346,
+        GU52 = 39347,
+        GU53 = 39348,
+        GU60 = 39349,
+        GU61 = 39350,
+        GU65 = 39351,
+        GU70 = 39352,
+        GU71 = 39353,
+        GU75 = 39354,
+        Mosaic075Core = 39355,
+        Mosaic15PCore = 39356,
+        Mosaic20B = 39357,
+        Mosaic20C = 39358,
+        Mosaic20P = 39359,
+        PT_F716 = 39360,
+        PT_G5100_O5000 = 39361,
+        PT_G5200_O5000 = 39362,
+        PT_G5500_O5000 = 39363,
+        PT_G5600_O5500 = 39364,
+        PT_G5650_O5500 = 39365,
+        PT_G5900_O5000 = 39366,
+        PT_G6500_O4000 = 39367,
+        PT_G6550_O8000 = 39368,
+        PT_G6800_O4000 = 39369,
+        PT_G6850_O8000 = 39370,
+        PT_G7350_O7500 = 39371,
+        PT_G7500_O5000 = 39372,
+        PT_G7550_O7500 = 39373,
+        PT_G7600_O7500 = 39374,
+        PT_G7850_OU8500 = 39375,
+        PT_REALIS_E715_LS9800 = 39376,
+        PX60 = 39377,
+        PX65 = 39378,
+        PX70 = 39379,
+        PX75 = 39380,
+        PX80 = 39381,
+        W61 = 39382,
+        W62 = 39383,
+        X4K25 = 39384,
+        CinemaWarp = 39385,
     }
 
     /// <summary>
@@ -322,6 +388,9 @@ namespace DRATEREX.Tools
         /// </summary>
         [ParamAttr(Label = "on (Slave)")]
         OnSlave = 0x02,
+        Individual = 3,
+        On = 4,
+        Clear = 5,
     }
 
     /// <summary>
@@ -363,6 +432,7 @@ namespace DRATEREX.Tools
 
         [ParamAttr(Label = "High")]
         NR_3,
+        Medium = 4,
     }
 
     /// <summary>
@@ -603,6 +673,8 @@ namespace DRATEREX.Tools
 
         [ParamAttr(Label = "60 Seconds")]
         T60,
+        sec15 = 4,
+        n15 = 5,
     }
 
     /// <summary>
@@ -624,6 +696,7 @@ namespace DRATEREX.Tools
 
         [ParamAttr(Label = "75%")]
         P75,
+        Opaque = 4,
     }
 
     /// <summary>
@@ -679,6 +752,8 @@ namespace DRATEREX.Tools
 
         [ParamAttr(Label = "Rear Ceiling")]
         RearCeiling,
+        [ParamAttr(Label = "Front Table Top")] FrontDesktop = FrontTableTop,
+        [ParamAttr(Label = "Rear Table Top")] RearDesktop = RearTableTop,
     }
 
     /// <summary>
@@ -697,6 +772,7 @@ namespace DRATEREX.Tools
 
         [ParamAttr(Label = "60Hz")]
         Hz60,
+        None = 4,
     }
 
     /// <summary>
@@ -712,6 +788,7 @@ namespace DRATEREX.Tools
 
         [ParamAttr(Label = "Zoom")]
         Zoom,
+        Auto = 3,
     }
 
     /// <summary>
@@ -730,6 +807,28 @@ namespace DRATEREX.Tools
         ReadWrite = Read | Write,
         GlobalSetting = 0x04,
         ModalSetting = 0x08,
+        BackupRestore = GlobalSetting,
+        Settable = ReadWrite,
+        ReadOnly = Read,
+        Global = GlobalSetting,
+        RequiresRefresh = 0x10,
+        Drivers = 0x20,
+        Get = Read,
+        Set = Write,
+        FactorySetup = GlobalSetting,
+        Control = ReadWrite,
+        ControlLocked = ReadWrite,
+        ControlUnlocked = ReadWrite,
+        General = Read,
+        ProtocolPreset = ModalSetting,
+        Saveable = BackupRestore,
+        Preload = 0x20,
+        Count = 0x40,
+        ColorMode0or3 = 0x80,
+        Incr = 0x100,
+        System = 0x200,
+        Preset = 0x400,
+        Direct = 0x800,
     }
 
     /// <summary>
@@ -801,6 +900,8 @@ namespace DRATEREX.Tools
 
         [ParamAttr(Label = "Laser")]
         Laser,
+        PictureMute = 2,
+        BlackOnly = 3,
     }
 
     /// <summary>
@@ -850,6 +951,10 @@ namespace DRATEREX.Tools
 
         [ParamAttr(Label = "3G-SDI")]
         ThreeGSDI,
+        Bnc1 = 5,
+        Bnc2 = 6,
+        VGA1 = 7,
+        Analog = 8,
     }
 
     /// <summary>

@@ -97,6 +97,14 @@ namespace DRATEREX.Tools
 			}
 		}
 
+		public ParameterInfo(CommandCategory cat, ProjectorCommand cmd, Type type, string desc)
+			: this(cat, cmd, type, desc, ParameterFlags.ReadWrite)
+		{ }
+
+		public ParameterInfo(CommandCategory cat, ProjectorCommand cmd, Type type, string desc, int minimum, int maximum, int defaultValue)
+			: this(cat, cmd, type, desc, minimum, maximum, defaultValue, ParameterFlags.ReadWrite)
+		{ }
+
 		public ParameterInfo(
 			CommandCategory cat,
 			ProjectorCommand cmd,

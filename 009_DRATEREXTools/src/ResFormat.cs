@@ -13,7 +13,15 @@ namespace DRATEREX.Tools
         DELTA_FPGA_SINGLE_RES_2760,
         DELTA_FPGA_DUAL_RES,
         DELTA_WUXGA_ONLY,
-        DELTA_DUAL_RES_WUXGA
+        DELTA_DUAL_RES_WUXGA,
+        WUXGA = DELTA_WUXGA_ONLY,
+        FHD = 7,
+        UHD = 8,
+        Voice = 9,
+        Off = 10,
+        Res_4096_2160 = 11,
+        Unknown = 12,
+        IPHS = 13,
     }
 
 }

@@ -26,5 +26,8 @@ namespace DRATEREX.Tools
         A169 = 1,
         [ParamAttr(Label = "4:3")]
         A43 = 2,
+        SCREENceiling = 3,
+        Name1 = 4,
+        FrontTable = 5,
     }
 }

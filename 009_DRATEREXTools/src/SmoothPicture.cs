@@ -10,6 +10,8 @@ namespace DRATEREX.Tools
         [ParamAttr(Label = "On")]
         On      = 1,
         [ParamAttr(Label = "Auto")]
-        Auto    = 2
+        Auto    = 2,
+        HQ60HzOFF = 3,
+        Auto4KVideo = 4,
     }
 }

@@ -11,5 +11,6 @@ namespace DRATEREX.Tools
         Mins60 = 1,
         [ParamAttr(Label = "90 mins")]
         Mins90 = 2,
+        Off = 3,
     }
 }

@@ -12,7 +12,8 @@ namespace DRATEREX.Tools
         [ParamAttr(Label = "ECO")]
         Eco = 1,
         [ParamAttr(Label = "Normal")]
-        Normal = 2
+        Normal = 2,
+        Off = 3,
     }
 
 }

@@ -7,7 +7,8 @@ namespace DRATEREX.Tools
     {
         Off,
         Original,
-        User
+        User,
+        Orange = 3,
     }
 
 }

@@ -6,7 +6,10 @@ namespace DRATEREX.Tools
     public enum SyncRef3D
     {
         External,
-        Internal
+        Internal,
+        Signal = 2,
+        DLP_LINK = 3,
+        ExternalSync = 4,
     }
 
 }

@@ -32,6 +32,15 @@ namespace DRATEREX.Tools
         [ParamAttr(Label = "Color Bar")]
         ColorBar            = 10,
         [ParamAttr(Label = "Plunge")]
-        Plunge              = 11
+        Plunge              = 11,
+        GrayFullHorizontal = 12,
+        GrayFullVertical = 13,
+        GrayHorizontal = 14,
+        GrayVertical = 15,
+        AlignmentGrid = 16,
+        BlackWhiteCheckerboard = 17,
+        ColorBarHorz = 18,
+        GrayScaleHorz = 19,
+        GrayScaleVert = 20,
     }
 }

@@ -11,6 +11,7 @@ namespace DRATEREX.Tools
         [ParamAttr(Label = "User(slot) 1")]
         User1    = 1,
         [ParamAttr(Label = "User(slot) 2")]
-        User2    = 2
+        User2    = 2,
+        Custom1 = 3,
     }
 }

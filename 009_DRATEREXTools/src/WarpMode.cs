@@ -12,7 +12,14 @@ namespace DRATEREX.Tools
         Rotation,
         Pincushion,
         Arc,
-        CustomWarp
+        CustomWarp,
+        CornerstoneEx = 7,
+        Custom = 8,
+        PinBarrel = 9,
+        Ceiling = 10,
+        None = 11,
+        SlantVertical = 12,
+        UserDefine = 13,
     }
 
 }

@@ -64,8 +64,6 @@ namespace DRATEREX.Application
                     switch (cmd)
                     {
                         case ProjectorCommand.SetShutter:
-                        case ProjectorCommand.SetShutterOff:
-                        case ProjectorCommand.SetShutterOn:
                         case ProjectorCommand.SetPower:
                             // used to update projector emulator panels status
                             base.UpdateProjectorStatus(host.Power, host.Shutter);

@@ -20,9 +20,9 @@ namespace DRATEREX.Application
 		private const int	MAX_LIST_ITEM = 100;
 		private DRATEREX.Projector.Projector host = null;
 		private DRATEREX.Projector.ProjectorHost _projectorHost = null;
-		private DRATEREX.Tools.ProjectorInformation _projectorInfo = null;
+		private DRATEREX.Projector.ProjectorInformation _projectorInfo = null;
 		private DRATEREX.Tools.CmdParser cmdline = new CmdParser(true);
-		private DRATEREX.Tools.ModelType Model = ModelType.Undefined;
+		private DRATEREX.Tools.ModelType Model = ModelType.Unknown;
 		private bool ClosingApp = false;
 
 		private int CountSent { get; set; } = 0;	
@@ -831,7 +831,7 @@ namespace DRATEREX.Application
 		internal void InitializeForm()
 		{
 			// --- Create a new host and the needed status objects
-			this._projectorInfo = new DRATEREX.Tools.ProjectorInformation();
+			this._projectorInfo = new DRATEREX.Projector.ProjectorInformation();
 
 			// --- Seed the unit's specifics
 			// --- Type
@@ -1218,9 +1218,9 @@ namespace DRATEREX.Application
         {
             try
             {
-                // Only defined enum values other than Undefined change Model; any other number
+                // Only defined enum values other than Unknown change Model; any other number
                 // leaves the previous model in place.
-                if (Enum.IsDefined(typeof(ModelType), m) && (m != (int)ModelType.Undefined))
+                if (Enum.IsDefined(typeof(ModelType), m) && (m != (int)ModelType.Unknown))
                 {
                     Model = (ModelType)m;
                     log.Debug($"Set model as: {Model.ToString()}");

@@ -1,3 +1,4 @@
+using DRATEREX.Tools;
 namespace DRATEREX
 {
     namespace Projector
@@ -6,7 +7,6 @@ namespace DRATEREX
         {
             namespace Mercury9303DHDBaseT
             {
-                [System.ComponentModel.ToolboxItem(false)]
                 public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
                 {
                     private void InitializeComponentPart5()

@@ -12,6 +12,7 @@ namespace DRATEREX.Tools.Comms
         TCP = TcpIP,
         RS232 = Serial,
         COM = Serial,
+        SerialPort = Serial,
     }
     /// <summary>
     /// Handler for raw data events.

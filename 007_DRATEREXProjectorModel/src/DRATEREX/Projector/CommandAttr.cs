@@ -9,6 +9,10 @@ namespace DRATEREX.Projector
     {
         public string Cmd { get; set; } = "";
         public bool IsAction { get; set; }
+        /// <summary>
+        /// True for a command whose keyword takes an extension (DataPacket.CmdExt) naming the entry it reads.
+        /// </summary>
+        public bool IsVariable { get; set; }
 
         public CommandAttr ()
         {

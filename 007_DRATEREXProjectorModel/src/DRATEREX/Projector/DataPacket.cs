@@ -1112,6 +1112,19 @@ namespace DRATEREX.Projector
         }
 
         /// <summary>
+        /// A fraction sent as thousandths, as the gamut (P7) parameters are: 0.3125 is sent as "312".
+        /// </summary>
+        public void SetValueP7(float value)
+        {
+            SetValue((int)(value * 1000));
+        }
+
+        public float GetValueP7()
+        {
+            return GetFloatValue() / 1000f;
+        }
+
+        /// <summary>
         /// The MLS component that handles this packet's sent event instead of the connection's owner.
         /// </summary>
         public IMLSOnCommandSentHandler OnCommandSentHandler { get; set; }
@@ -1595,6 +1608,7 @@ namespace DRATEREX.Projector
             GetValueError = Nack,
             CommandError = Nack,
             UnrecognizedCommand = Nack,
+            Error = Nack,
         }
 
         /// <summary>

@@ -163,7 +163,9 @@ namespace DRATEREX.Projector
         Titan,      // 6
         Titan_Quad, // 7
         None,
-        MLS
+        MLS,
+        Fake = 10,
+        Generic = 11,
     }
 #if false // built once in 009 DRATEREX.Tools.optimized.cs
     /// <summary>

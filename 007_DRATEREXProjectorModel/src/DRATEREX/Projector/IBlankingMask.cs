@@ -23,5 +23,14 @@ namespace DRATEREX.Projector
         /// Gets/Sets the Lan connection mode.
         /// </summary>
         int LanMode { get; set;}
+
+        /// <summary>
+        /// The LanMode values: the network mode of the projector's NetworkMode setting.
+        /// </summary>
+        public static class LanModes
+        {
+            public const int Lan = (int)NetworkMode.Control;
+            public const int Service = (int)NetworkMode.Service;
+        }
     }
 }

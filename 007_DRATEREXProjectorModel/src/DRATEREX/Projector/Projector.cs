@@ -61,11 +61,11 @@ namespace DRATEREX.Projector
 
         public string SerialNo { get; private set; } = String.Empty;
 
-        public bool LanDHCP { get; set; } = false;
+        public virtual bool LanDHCP { get; set; } = false;
 
-        public string LanIP { get; set; } = String.Empty;        
+        public virtual string LanIP { get; set; } = String.Empty;        
 
-        public string LanSubnet { get; set; } = String.Empty;
+        public virtual string LanSubnet { get; set; } = String.Empty;
 
         public string LanGateway { get; set; } = String.Empty;
 
@@ -952,6 +952,11 @@ namespace DRATEREX.Projector
             return false;
         }
 
+        public bool ReadParameter(ProjectorCommand cmd, int timeOut)
+        {
+            return ReadParameter(new[] { cmd }, timeOut);
+        }
+
         public bool ReadParameter(ProjectorCommand[] parameters)
         {
             try
@@ -1057,7 +1062,7 @@ namespace DRATEREX.Projector
             return BeginWriteParameter(new ProjectorCommand[] { cmd }, new AsyncCallback(DefaultAsyncCallbackHandler), "Not Handled", fireAndForget);
         }
 
-        public bool BeginWriteParameter(ProjectorCommand[] parameters)
+        public bool BeginWriteParameter(params ProjectorCommand[] parameters)
         {
             log.Debug("BeginWriteParameter - ProjectorCommand[]");
             return BeginWriteParameter(parameters, new AsyncCallback(DefaultAsyncCallbackHandler), "Not Handled");

@@ -168,7 +168,7 @@ namespace DRATEREX.Projector
         /// Writes an int array as Count plus numbered attributes. For example, {5, 7} gives
         /// Count="2" Array0="5" Array1="7".
         /// </summary>
-        internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, int[] values)
+        protected internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, int[] values)
         {
             writer.WriteStartElement(ELEMENT_PARAMETER);
             writer.WriteAttributeString(ATTRIBUTE_PARAM_NAME, parameter.ToString());
@@ -185,7 +185,7 @@ namespace DRATEREX.Projector
         /// place. If the name does not match, values is left unchanged but the element is still
         /// skipped. A missing element throws.
         /// </summary>
-        internal void ReadParameter(XmlTextReader reader, ProjectorCommand parameter, int[] values)
+        protected internal void ReadParameter(XmlTextReader reader, ProjectorCommand parameter, int[] values)
         {
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
@@ -213,7 +213,7 @@ namespace DRATEREX.Projector
         /// consumed in both cases, so a parameter that is out of order loses its stored value
         /// without any error.
         /// </summary>
-        internal int ReadIntParameter(XmlTextReader reader, ProjectorCommand parameter)
+        protected internal int ReadIntParameter(XmlTextReader reader, ProjectorCommand parameter)
         {
             int value = 0;
             if (reader.IsStartElement(ELEMENT_PARAMETER))
@@ -233,7 +233,7 @@ namespace DRATEREX.Projector
         /// Returns null when the name does not match. Enum.Parse takes the member name that
         /// WriteParameter(Enum) stored, so renaming an enum member breaks restoring older backups.
         /// </summary>
-        internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
+        protected internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
             object value = null;
             if (reader.IsStartElement(ELEMENT_PARAMETER))
@@ -254,7 +254,7 @@ namespace DRATEREX.Projector
         /// <summary>
         /// Returns false when the name does not match. The element is still consumed.
         /// </summary>
-        internal bool ReadBoolParameter(XmlTextReader reader, ProjectorCommand parameter)
+        protected internal bool ReadBoolParameter(XmlTextReader reader, ProjectorCommand parameter)
         {
             bool value = false;
             if (reader.IsStartElement(ELEMENT_PARAMETER))
@@ -274,7 +274,7 @@ namespace DRATEREX.Projector
         /// Returns an empty string when the name does not match. It returns null when the name
         /// matches but the Value attribute is absent.
         /// </summary>
-        internal string ReadStringParameter(XmlTextReader reader, ProjectorCommand parameter)
+        protected internal string ReadStringParameter(XmlTextReader reader, ProjectorCommand parameter)
         {
             string value = "";
 
@@ -296,7 +296,7 @@ namespace DRATEREX.Projector
         /// This is the float form of ReadParameter. values must have room for Count entries, and
         /// XmlConvert reads them culture-invariantly.
         /// </summary>
-        internal void ReadArrayParameter(XmlTextReader reader, ProjectorCommand parameter, float[] values)
+        protected internal void ReadArrayParameter(XmlTextReader reader, ProjectorCommand parameter, float[] values)
         {
 
             if (reader.IsStartElement(ELEMENT_PARAMETER))
@@ -318,7 +318,7 @@ namespace DRATEREX.Projector
             }
         }
 
-        internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, int value)
+        protected internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, int value)
         {
             writer.WriteStartElement(ELEMENT_PARAMETER);
             writer.WriteAttributeString(ATTRIBUTE_PARAM_NAME, parameter.ToString());
@@ -326,7 +326,7 @@ namespace DRATEREX.Projector
             writer.WriteEndElement();
         }
 
-        internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, bool value)
+        protected internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, bool value)
         {
             writer.WriteStartElement(ELEMENT_PARAMETER);
             writer.WriteAttributeString(ATTRIBUTE_PARAM_NAME, parameter.ToString());
@@ -334,7 +334,7 @@ namespace DRATEREX.Projector
             writer.WriteEndElement();
         }
 
-        internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, Enum value)
+        protected internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, Enum value)
         {
             writer.WriteStartElement(ELEMENT_PARAMETER);
             writer.WriteAttributeString(ATTRIBUTE_PARAM_NAME, parameter.ToString());
@@ -342,7 +342,7 @@ namespace DRATEREX.Projector
             writer.WriteEndElement();
         }
 
-        internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, string value)
+        protected internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, string value)
         {
             writer.WriteStartElement(ELEMENT_PARAMETER);
             writer.WriteAttributeString(ATTRIBUTE_PARAM_NAME, parameter.ToString());
@@ -354,7 +354,7 @@ namespace DRATEREX.Projector
         /// XmlConvert writes the floats culture-invariantly, so a file saved under one locale reads
         /// back under another.
         /// </summary>
-        internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, float[] values)
+        protected internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, float[] values)
         {
             writer.WriteStartElement(ELEMENT_PARAMETER);
             writer.WriteAttributeString(ATTRIBUTE_PARAM_NAME, parameter.ToString());

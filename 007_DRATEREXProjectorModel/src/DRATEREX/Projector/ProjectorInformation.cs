@@ -517,7 +517,17 @@ namespace DRATEREX.Projector {
 		public void SetMAC(string mac) { MAC = mac; }
 		public void SetSerial(string serial) { SerialNo = serial; }
 		public void SetHostName(string hostName) { HostName = hostName; }
-		public void SetModelIDStrFromStatus(string hexId) { ModelID = (ModelType)Convert.ToInt32(hexId, 16); }
+		public void SetModelIDStrFromStatus(string hexId) { ModelIDStrFromStatus = hexId; }
+
+		/// <summary>
+		/// The model ID as hex text, as the emulator was last told it; ModelID is kept apart.
+		/// </summary>
+		public string ModelIDStrFromStatus { get; private set; } = string.Empty;
+
+		/// <summary>
+		/// True when this projector is an MLS controller that forwards commands to its components.
+		/// </summary>
+		public bool IsMLSController { get; set; }
 
 		/// <summary>
 		/// Drives a projector of an unknown model ID as generic, keeping the ID as its model number.
@@ -525,6 +535,31 @@ namespace DRATEREX.Projector {
 		public void SetGenericModel(int modelId) {
 			ModelNumber = modelId;
 			ModelID = ModelType.Generic;
+		}
+
+		/// <summary>
+		/// Records the component's slot in its MLS controller's status.
+		/// </summary>
+		public void SetMLSStatusPos(int idx, char comp) {
+			MLSStatusPos = new ProjectorStatusMLS.StatusPos() { idx = idx, comp = comp, mac = MAC };
+		}
+
+		/// <summary>
+		/// The reply an MLS controller gives for one of its components, in the discovery reply layout.
+		/// </summary>
+		public string ToStringPR() {
+			return ToString();
+		}
+
+		/// <summary>
+		/// Reads a component reply written by ToStringPR; a reply that can't be read gives ProtocolType ERROR.
+		/// </summary>
+		public static ProjectorInformation FromComponentMessage(string message) {
+			try {
+				return FromDiscoveryMessage(message);
+			} catch (InvalidOperationException) {
+				return new ProjectorInformation() { ProtocolType = DiscoveryProtocolType.ERROR };
+			}
 		}
 
 		/// <summary>

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Net;
 using System.IO;
 using System.Threading;
 using System.Diagnostics;
@@ -411,7 +413,16 @@ namespace DRATEREX.Projector
         /// <summary>
         /// Creates virtual projector application.
         /// </summary>
-        public static bool CreateVirtualProjector(ModelType modelType, AppThemeStyle theme)
+        /// <summary>
+        /// Creates the virtual projector on this machine's address in the subnet of subnetIp, or on the
+        /// first local address when subnetIp is empty or no adapter is in its subnet.
+        /// </summary>
+        public static bool CreateVirtualProjector(ModelType modelType, string subnetIp)
+        {
+            return CreateVirtualProjector(modelType, default(AppThemeStyle), subnetIp);
+        }
+
+        public static bool CreateVirtualProjector(ModelType modelType, AppThemeStyle theme, string subnetIp = null)
         {
             string path = AppDomain.CurrentDomain.BaseDirectory + "DRATEREX.Virtual.Projector.exe";
             if (!File.Exists(path))
@@ -432,6 +443,8 @@ namespace DRATEREX.Projector
                 // random.Next(9999) gives 0 to 9998.
                 parser.SetSerial("#DRATEREX" + random.Next(9999).ToString("####"));
                 string localIP = NetworkTools.GetFirstLocalIPv4Address();
+                if (IPAddress.TryParse(subnetIp, out IPAddress subnet))
+                    localIP = NetworkTools.GetNicList().FirstOrDefault(n => NetworkTools.IsInSameSubnet(n.IPAddress, subnet, n.SubnetMask))?.IPAddress.ToString() ?? localIP;
                 parser.SetIP(localIP);
                 // Each launch takes the next TCP port, starting at 7100. The counter is never
                 // reset, so ports are unique for the life of the process.

@@ -22,6 +22,7 @@ namespace DRATEREX.Projector.Groups
         HDBaseT,
         DisplayPort1,
         DisplayPort2,
-        TestPattern
+        TestPattern,
+        Test_Pattern = TestPattern,
     }
 }

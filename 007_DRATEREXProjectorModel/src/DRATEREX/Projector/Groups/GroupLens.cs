@@ -7,6 +7,9 @@ namespace DRATEREX.Projector.Groups
     {
         CalibrateZoom,
         CalibrateFocus,
-        CentreLens
+        CentreLens,
+        Center = CentreLens,
+        Focus = CalibrateFocus,
+        Zoom = CalibrateZoom,
     }
 }

@@ -12,6 +12,12 @@ namespace DRATEREX.Projector.Groups
         GreyVertical,
         GreyHorizontal,
         ColourBar,
-        AlignmentGrid
+        AlignmentGrid,
+        Check = CheckerBoard,
+        GreyVert = GreyVertical,
+        GreyHoriz = GreyHorizontal,
+        Bars = ColourBar,
+        Grid = AlignmentGrid,
+        Disabled = Off,
     }
 }

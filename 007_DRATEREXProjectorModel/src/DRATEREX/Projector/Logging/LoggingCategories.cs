@@ -14,5 +14,10 @@ namespace DRATEREX.Projector.Logging
         COMMS = 0x008,
         UI = 0x010,
         PLUGIN = 0x020,
+        Application = UI,
+        MAINAPPLICATION = UI,
+        GUI = UI,
+        Form = UI,
+        DPProprietaryProtocol = COMMS,
     }
 }

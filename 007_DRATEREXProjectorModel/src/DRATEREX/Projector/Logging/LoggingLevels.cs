@@ -19,5 +19,10 @@ namespace DRATEREX.Projector.Logging
         NINE  = 0x100,
         TEN   = 0x200,
         NONE  = 0,
+        Standard = ONE,
+        Normal = ONE,
+        Event = TWO,
+        Enter = THREE,
+        Debug = FOUR,
     }
 }

@@ -9,7 +9,7 @@ namespace DRATEREX.Projector.Properties {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "15.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class Resources {
+    public class Resources {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
@@ -47,21 +47,21 @@ namespace DRATEREX.Projector.Properties {
             }
         }
 
-        internal static global::System.Drawing.Bitmap flame_16_x_16 {
+        public static global::System.Drawing.Bitmap flame_16_x_16 {
             get {
                 object obj = ResourceManager.GetObject("flame_16_x_16", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
-        internal static global::System.Drawing.Bitmap lens {
+        public static global::System.Drawing.Bitmap lens {
             get {
                 object obj = ResourceManager.GetObject("lens", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
-        internal static global::System.Drawing.Bitmap monitor_16x16 {
+        public static global::System.Drawing.Bitmap monitor_16x16 {
             get {
                 object obj = ResourceManager.GetObject("monitor_16x16", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));

@@ -2757,6 +2757,8 @@ namespace DRATEREX.Projector.SiliconOptix {
         /// 9998 and 9999 are the highest codes defined, well within the ushort limit.
         /// </summary>
         byPrintOutputModeTable = 9998,
-        byPrintInputModeTable = 9999
+        byPrintInputModeTable = 9999,
+        get_ctrl_param = byGetBoardName,
+        RemoteMapMatrixEnableFile = 10000,
     }
 }

@@ -74,7 +74,11 @@ namespace DRATEREX.Projector.Warp
     {
         Realta,
         ReonVX,
-        Geo
+        Geo,
+        DPIChips = 3,
+        PJLink = 4,
+        Titan = 5,
+        CR260 = 6,
     }
 
     public enum WarpDB9Mode
@@ -92,14 +96,19 @@ namespace DRATEREX.Projector.Warp
     {
         None,
         WarpChip1,
-        WarpChip2
+        WarpChip2,
+        LeftHand = WarpChip1,
+        RightHand = WarpChip2,
     }
 
     public enum WarpConnectionType
     {
         TcpIP,
         Serial,
-        VirtualSerial
+        VirtualSerial,
+        Ethernet = TcpIP,
+        Virtual = VirtualSerial,
+        PJLink = 3,
     }
 
     public enum WarpInput
