@@ -5,14 +5,13 @@
 #region using
 
 
-using Divelements.SandRibbon.Theming;
-
 #endregion using
 
 
 namespace DRATEREX.Application
 {
 	#region Public Enums
+#if false // built once in 009 DPInfo.cs (DRATEREX.Tools.AppThemeStyle, used by the core)
 	/// <summary>
 	/// Enumeration for built-in OfficeTheme styles
 	/// </summary>
@@ -47,6 +46,7 @@ namespace DRATEREX.Application
 		/// </summary>
 		HorrificInternal
 	}
+#endif
 
 	/// <summary>
 	/// Enumeration for lease clearance
@@ -63,6 +63,12 @@ namespace DRATEREX.Application
 		Expires_1_day,
 		Expires_1_week,
 		Expires_custom,
+		ThirtyMinutes = Expires_30_mins,
+		FourHours = Expires_4_hours,
+		EightHours = Expires_8_hours,
+		TwentyFourHours = Expires_1_day,
+		SevenDays = Expires_1_week,
+		Custom = Expires_custom,
 	}
 
 	#endregion

@@ -19,6 +19,7 @@ using DRATEREX.Projector;
 using DRATEREX.Projector.Logging;
 
 using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Application
 {

@@ -3,8 +3,8 @@ using System.IO;
 using System.Net.Mail;
 using DRATEREX.Application.Properties;
 using DRATEREX.Tools.Comms;
-using DRATEREX.Tools.Controllers;
 using DRATEREX.Tools;
+using DRATEREX.Projector;
 
 
 namespace DRATEREX.Application
@@ -231,6 +231,59 @@ namespace DRATEREX.Application
                 {
                     LogStatus(new ProjectorDiagnosticEventArgs() { Msg = ("Failed to email status log: " + ex.Message) });
                 }
+            }
+        }
+
+        static StreamWriter _commsLog;
+        static StreamWriter _errorLog;
+        static bool _isInternalRelease;
+
+        /// <summary>
+        /// Records whether this is an internal release.
+        /// </summary>
+        public static void SetInternalFlag(bool isInternal)
+        {
+            _isInternalRelease = isInternal;
+        }
+
+        public static void LogCommand(DataPacket command)
+        {
+            if (command != null)
+                WriteComms("TX: " + command.ToString());
+        }
+
+        public static void LogResponse(DataPacket response)
+        {
+            if (response != null)
+                WriteComms("RX: " + response.ToString());
+        }
+
+        public static void LogLongRunningTask(LongRunningTaskEventArgs args)
+        {
+            if (args != null)
+                WriteComms("TASK: " + args.Command + " " + args.Message);
+        }
+
+        public static void LogError(ProjectorErrorEventArgs args)
+        {
+            if (args == null) return;
+            if (_errorLog == null)
+                _errorLog = CreateLogFile("ERROR.LOG");
+            if (_errorLog != null)
+            {
+                _errorLog.WriteLine(DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString() + ":    " + args.MAC + " " + args.ErrorCode + " " + args.Description + " " + args.Message);
+                _errorLog.Flush();
+            }
+        }
+
+        private static void WriteComms(string msg)
+        {
+            if (_commsLog == null)
+                _commsLog = CreateLogFile("COMMS.LOG");
+            if (_commsLog != null)
+            {
+                _commsLog.WriteLine(DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + ":    " + msg);
+                _commsLog.Flush();
             }
         }
 

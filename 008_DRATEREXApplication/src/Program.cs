@@ -26,8 +26,9 @@ namespace DRATEREX.Application
 		static void Main()
 		{
 			// Attaching to the parent console lets log output appear when started from a command
-			// prompt; if there is no parent console the call fails and startup continues.
-			AttachConsole(ATTACH_PARENT_PROCESS);
+			// prompt; if there is no parent console the call fails and startup continues, as it
+			// does where kernel32 has no AttachConsole (Mono on Linux).
+			try { AttachConsole(ATTACH_PARENT_PROCESS); } catch (EntryPointNotFoundException) { } catch (DllNotFoundException) { }
 
 			// This check also creates and holds the named mutex for this instance, so it must run
 			// before any other startup work.
@@ -46,7 +47,7 @@ namespace DRATEREX.Application
 					System.Windows.Forms.Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
 					AppDomain.CurrentDomain.UnhandledException += Application_UnhandledException;
 
-					System.Windows.Forms.Application.Run(new Forms.MainForm1()); 
+					System.Windows.Forms.Application.Run(new Forms.MainForm()); 
 				}
 			}
 			else

@@ -12,12 +12,13 @@ using DRATEREX.Projector.SiliconOptix;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
 using DRATEREX.Tools.Warp;
+using DRATEREX.Projector.Warp;
 using DPWarpGeneratorLib;
 using Newtonsoft.Json;
-using IWarpProjector = DRATEREX.Tools.Warp.IWarpProjector;
-using IDPIChipsWarpProjector = DRATEREX.Tools.Warp.IDPIChipsWarpProjector;
-using IDPOmnitekWarpProjector = DRATEREX.Tools.Warp.IDPOmnitekWarpProjector;
-using IGEOWarpProjector = DRATEREX.Tools.Warp.IGEOWarpProjector;
+using IWarpProjector = DRATEREX.Projector.Warp.IWarpProjector;
+using IDPIChipsWarpProjector = DRATEREX.Projector.Warp.IDPIChipsWarpProjector;
+using IDPOmnitekWarpProjector = DRATEREX.Projector.Warp.IDPOmnitekWarpProjector;
+using IGEOWarpProjector = DRATEREX.Projector.Warp.IGEOWarpProjector;
 
 namespace DRATEREX.Application
 {
@@ -63,6 +64,16 @@ namespace DRATEREX.Application
         public const int GENERIC_TYPE_OMNITEK_DUAL = 4;
         public delegate void WarpGridClosedEventHandler();
         public static event WarpGridClosedEventHandler WarpGridClosed;
+
+        private static bool _isInternalRelease;
+
+        /// <summary>
+        /// Records whether this is an internal release.
+        /// </summary>
+        internal static void SetInternalFlag(bool isInternal)
+        {
+            _isInternalRelease = isInternal;
+        }
 
         #endregion
 

@@ -1,4 +1,4 @@
-using Main = DRATEREX.Application.Forms.MainForm1;
+using Main = DRATEREX.Application.Forms.MainForm;
 using DRATEREX.Projector;
 using DRATEREX.Tools;
 using log4net;

@@ -87,7 +87,8 @@ namespace DRATEREX.Tools
         Logo = 0,
         Black,
         Blue,
-        White
+        White,
+        DarkBlue = 4,
     }
 
     public enum BlankScreen2
@@ -164,6 +165,8 @@ namespace DRATEREX.Tools
         [ParamAttr(Label = "Quiet")]
         Quiet,
         High = 4,
+        T0_2500m = 5,
+        Standard = 6,
     }
 
     public enum Altitude3

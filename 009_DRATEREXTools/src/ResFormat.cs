@@ -22,6 +22,10 @@ namespace DRATEREX.Tools
         Res_4096_2160 = 11,
         Unknown = 12,
         IPHS = 13,
+        D4K = 14,
+        XGA = 15,
+        XGA_ALT = 16,
+        Reservd5 = 17,
     }
 
 }

@@ -29,5 +29,8 @@ namespace DRATEREX.Tools
         SCREENceiling = 3,
         Name1 = 4,
         FrontTable = 5,
+        AutoRadiator = 6,
+        Normal = 7,
+        Cinema = 8,
     }
 }

@@ -10,6 +10,9 @@ namespace DRATEREX.Tools
         Signal = 2,
         DLP_LINK = 3,
         ExternalSync = 4,
+        None = 5,
+        IR = 6,
+        ActiveLow = 7,
     }
 
 }

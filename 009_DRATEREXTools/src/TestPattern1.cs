@@ -42,5 +42,13 @@ namespace DRATEREX.Tools
         ColorBarHorz = 18,
         GrayScaleHorz = 19,
         GrayScaleVert = 20,
+        ColourBar = 21,
+        GreyHorizontal = 22,
+        GreyVertical = 23,
+        ColorBand = 24,
+        Grey = 25,
+        Noise = 26,
+        GreyRampH = 27,
+        GreyRampV = 28,
     }
 }

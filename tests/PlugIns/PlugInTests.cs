@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -13,8 +14,80 @@ namespace PlugInTests
     /// <summary>
     /// Every plug-in that the build puts in PlugIns/, loaded through PlugInManager as the program loads them.
     /// </summary>
+    [Collection("Network")]
     public class PlugInTests
     {
+        [Fact]
+        public void EveryPlugInLoadsAndItsHostAnswersASetAndAGet()
+        {
+            // The program's app base ends with a separator, which PlugInManager relies on; the test host's lacks it.
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/" };
+            AppDomain domain = AppDomain.CreateDomain("PlugIns", null, setup);
+            try
+            {
+                var check = (PlugInCheck)domain.CreateInstanceAndUnwrap(typeof(PlugInCheck).Assembly.FullName, typeof(PlugInCheck).FullName);
+                string failures = check.Run();
+                Assert.True(failures == "", failures);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+    }
+
+    [Collection("Network")]
+    public class EmulatorTests
+    {
+        [Fact]
+        public void ProjectorSetsAndGetsAValueOfTheEmulatedHostOverTcp()
+        {
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/" };
+            AppDomain domain = AppDomain.CreateDomain("Tcp", null, setup);
+            try
+            {
+                var check = (PlugInCheck)domain.CreateInstanceAndUnwrap(typeof(PlugInCheck).Assembly.FullName, typeof(PlugInCheck).FullName);
+                Assert.Equal("", check.RoundTripOverTcp(ModelType.Lightning2D, 7191));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+    }
+
+    public class PlugInCheck : MarshalByRefObject
+    {
+        /// <summary>
+        /// The program's Projector of a model writes and reads Power over TCP on this machine against the model's
+        /// ProjectorHost, as the emulator runs it. Returns what went wrong, empty when the round trip worked.
+        /// </summary>
+        public string RoundTripOverTcp(ModelType model, int port)
+        {
+            PlugInManager.LoadPlugIns();
+            var host = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(model);
+            host.Connect(new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), IpAddress = "127.0.0.1", PortNo = port, MAC = "00:30:07:00:00:02" });
+            var info = new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), IpAddress = "127.0.0.1", PortNo = port, MAC = "00:30:07:00:00:02" };
+            var projector = (Projector)PlugInManager.CreateProjectorPlugIn((int)model, info);
+            try
+            {
+                if (!projector.Connect(ConnectionType.TcpIP))
+                    return "no TCP connection";
+                projector.Power = true;
+                if (!projector.WriteParameter(ProjectorCommand.Power, 5000))
+                    return "set not answered";
+                projector.Power = false;
+                if (!projector.ReadParameter(ProjectorCommand.Power, 5000))
+                    return "get not answered";
+                return projector.Power ? "" : "the value read back is not the value set";
+            }
+            finally
+            {
+                projector.Close();
+                host.Close();
+            }
+        }
+
         private static DataPacket Ask(ProjectorHost host, DataPacket command)
         {
             var e = new ConnectionDataEventArgs(command);
@@ -23,35 +96,63 @@ namespace PlugInTests
             return e.Response;
         }
 
-        [Fact]
-        public void EveryPlugInLoadsAndItsHostAnswersASetAndAGet()
+        /// <summary>
+        /// Returns one line for each plug-in that fails, empty when all pass.
+        /// </summary>
+        public string Run()
         {
             PlugInManager.LoadPlugIns();
             string[] files = Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory + "PlugIns", "*.Plugin.dll");
             PlugInInformation[] loaded = PlugInManager.GetLoadedPlugIns();
-
-            Assert.NotEmpty(files);
+            var failures = new List<string>();
+            if (files.Length == 0)
+                failures.Add("no plug-in in PlugIns/");
             foreach (string file in files)
             {
-                PlugInInformation info = loaded.SingleOrDefault(p => Path.GetFileName(p.FileName) == Path.GetFileName(file));
-                Assert.True(info != null, file + " was not loaded");
-                Assert.True(info.ProjectorType != null && info.UIType != null, file + " names no Projector or TasksControl");
-
-                var pinfo = new ProjectorInformation { ModelID = info.ModelType, Status = new ProjectorStatus(info.ModelType) };
-                Assert.IsAssignableFrom<Projector>(PlugInManager.CreateProjectorPlugIn((int)info.ModelType, pinfo));
-                using (var ui = (System.Windows.Forms.Control)PlugInManager.CreateUIPlugIn((int)info.ModelType))
-                    Assert.IsAssignableFrom<ITasksControl>(ui);
-
-                if (info.ProjectorHostType == null)
-                    continue;
-                var host = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(info.ModelType);
-                foreach (bool power in new[] { true, false })
+                string name = Path.GetFileName(file);
+                try
                 {
-                    Ask(host, new DataPacket(ProjectorCommand.Power, power, host.MAC));
-                    DataPacket reply = Ask(host, new DataPacket(ProjectorCommand.Power, host.MAC));
-                    Assert.True(reply != null && reply.GetBoolValue() == power, file + ": power " + power + " did not round-trip");
+                    PlugInInformation info = loaded.SingleOrDefault(p => Path.GetFileName(p.FileName) == name);
+                    if (info == null || info.ProjectorType == null || info.UIType == null)
+                    {
+                        failures.Add(name + ": not loaded, or names no Projector or TasksControl");
+                        continue;
+                    }
+                    var pinfo = new ProjectorInformation { ModelID = info.ModelType, Status = new ProjectorStatus(info.ModelType) };
+                    if (!(PlugInManager.CreateProjectorPlugIn((int)info.ModelType, pinfo) is Projector))
+                        failures.Add(name + ": no Projector");
+                    using (var ui = (System.Windows.Forms.Control)PlugInManager.CreateUIPlugIn((int)info.ModelType))
+                        if (!(ui is ITasksControl))
+                            failures.Add(name + ": TasksControl is no ITasksControl");
+
+                    if (info.ProjectorHostType == null)
+                        continue;
+                    var host = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(info.ModelType);
+                    // The host answers once connected, as the emulator connects it; here on this machine only.
+                    var hostInfo = new ProjectorInformation { ModelID = info.ModelType, Status = new ProjectorStatus(info.ModelType), IpAddress = "127.0.0.1", PortNo = 7190, MAC = "00:30:07:00:00:01" };
+                    host.Connect(hostInfo);
+                    try
+                    {
+                    foreach (bool power in new[] { true, false })
+                    {
+                        Ask(host, new DataPacket(ProjectorCommand.Power, power, "00:30:07:00:00:01"));
+                        DataPacket reply = Ask(host, new DataPacket(ProjectorCommand.Power, "00:30:07:00:00:01"));
+                        if (reply == null || reply.GetBoolValue() != power)
+                            failures.Add(name + ": power " + power + " did not round-trip");
+                    }
+                    }
+                    finally
+                    {
+                        host.Close();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Exception cause = ex.InnerException ?? ex;
+                    failures.Add(name + ": " + cause.GetType().Name + " " + cause.Message + " " + cause.StackTrace?.Split('\n')[0]);
                 }
             }
+            return string.Join("\n", failures);
         }
     }
 }

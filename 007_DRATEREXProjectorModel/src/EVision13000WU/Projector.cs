@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Warp;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.EVision13000WU {
 	/// <summary>
@@ -61,11 +62,19 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 		System.Drawing.Point _4cornerLL;
 		System.Drawing.Point _4cornerLR;
 
+		public Projector() : base() {
+			Init();
+		}
+
+		public Projector(ProjectorInformation information) : base(information) {
+			Init();
+		}
+
 		/// <summary>
-		/// Initialises the model table with ModelType.EVision300.
+		/// Initialises the model table with ModelType.EVision13000WU.
 		/// </summary>
 		private void Init() {
-			InitModel(ModelType.EVision300);
+			InitModel(ModelType.EVision13000WU);
 		}
 
 		/// <summary>
@@ -105,7 +114,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 
 			// Read back through the ErrorStatus command. The virtual reset in ExeCommandOnly
 			// changes it to Warning.
-			ErrorStatus = DRATEREX.Tools.ErrorStatus.LampFail;
+			ErrorStatus = DRATEREX.Tools.ErrorStatus.Error;
 			Power = false;
 		}
 
@@ -116,7 +125,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 		void IGroupProjector.SetGroup3DEnable(bool enabled) {
 			// Enabling picks the Auto 3D format and disabling picks None. Any previously chosen
 			// explicit 3D format is overwritten either way.
-			Format3D = enabled ? DRATEREX.Tools.Format3D.Auto : DRATEREX.Tools.Format3D.None;
+			Format3D = enabled ? DRATEREX.Tools.Format3D.Auto : DRATEREX.Tools.Format3D.Off;
 		}
 
 		/// <summary>
@@ -131,11 +140,11 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				break;
 
 			case GroupTestPattern.CheckerBoard:
-				TestPattern = DRATEREX.Tools.TestPattern2.Cross_Hatch;
+				TestPattern = DRATEREX.Tools.TestPattern2.Crosshatch;
 				break;
 
 			case GroupTestPattern.ColourBar:
-				TestPattern = DRATEREX.Tools.TestPattern2.Color_Bars;
+				TestPattern = DRATEREX.Tools.TestPattern2.ColorBar;
 				break;
 
 			case GroupTestPattern.White:
@@ -147,7 +156,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				break;
 
 			case GroupTestPattern.AlignmentGrid:
-				TestPattern = DRATEREX.Tools.TestPattern2.Alignment_Grid;
+				TestPattern = DRATEREX.Tools.TestPattern2.Crosshatch;
 				break;
 			}
 		}
@@ -163,10 +172,10 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				return (int)DRATEREX.Tools.TestPattern2.Black;
 
 			case GroupTestPattern.CheckerBoard:
-				return (int)DRATEREX.Tools.TestPattern2.Cross_Hatch;
+				return (int)DRATEREX.Tools.TestPattern2.Crosshatch;
 
 			case GroupTestPattern.ColourBar:
-				return (int)DRATEREX.Tools.TestPattern2.Color_Bars;
+				return (int)DRATEREX.Tools.TestPattern2.ColorBar;
 
 			case GroupTestPattern.White:
 				return (int)DRATEREX.Tools.TestPattern2.White;
@@ -175,7 +184,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				return (int)DRATEREX.Tools.TestPattern2.Off;
 
 			case GroupTestPattern.AlignmentGrid:
-				return (int)DRATEREX.Tools.TestPattern2.Alignment_Grid;
+				return (int)DRATEREX.Tools.TestPattern2.Crosshatch;
 
 			default:
 				return -1;
@@ -190,7 +199,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			// Group inputs with no matching InputEV leave Input unchanged.
 			switch (parameter) {
 			case GroupInput.HDMI1:
-			Input = InputEV.HDMI;
+			Input = InputEV.HDMI1;
 				break;
 
 			case GroupInput.HDMI2:
@@ -214,7 +223,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				break;
 
 			case GroupInput.SDI3G:
-				Input = InputEV.SDI3G;
+				Input = InputEV.ThreeGSDI;
 				break;
 
 			case GroupInput.DisplayPort1:
@@ -231,7 +240,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			// has no mapping.
 			switch (parameter) {
 			case GroupInput.HDMI1:
-				return (int)InputEV.HDMI;
+				return (int)InputEV.HDMI1;
 
 			case GroupInput.HDMI2:
 				return (int)InputEV.HDMI2;
@@ -249,7 +258,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				return (int)InputEV.DVI;
 
 			case GroupInput.SDI3G:
-				return (int)InputEV.SDI3G;
+				return (int)InputEV.ThreeGSDI;
 
 			case GroupInput.DisplayPort1:
 				return (int)InputEV.DisplayPort;
@@ -267,19 +276,19 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			// Unknown orientations leave Orientation unchanged.
 			switch (parameter) {
 			case GroupOrientation.DesktopFront:
-				Orientation = DRATEREX.Tools.Orientation.DesktopFront;
+				Orientation = DRATEREX.Tools.Orientation.FrontTableTop;
 				break;
 
 			case GroupOrientation.DesktopRear:
-				Orientation = DRATEREX.Tools.Orientation.DesktopRear;
+				Orientation = DRATEREX.Tools.Orientation.RearTableTop;
 				break;
 
 			case GroupOrientation.CeilingFront:
-				Orientation = DRATEREX.Tools.Orientation.CeilingFront;
+				Orientation = DRATEREX.Tools.Orientation.FrontCeiling;
 				break;
 
 			case GroupOrientation.CeilingRear:
-				Orientation = DRATEREX.Tools.Orientation.CeilingRear;
+				Orientation = DRATEREX.Tools.Orientation.RearCeiling;
 				break;
 			}
 		}
@@ -290,16 +299,16 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 		int IGroupProjector.GetGroupParameter(GroupOrientation parameter) {
 			switch (parameter) {
 			case GroupOrientation.DesktopFront:
-				return (int)DRATEREX.Tools.Orientation.DesktopFront;
+				return (int)DRATEREX.Tools.Orientation.FrontTableTop;
 
 			case GroupOrientation.DesktopRear:
-				return (int)DRATEREX.Tools.Orientation.DesktopRear;
+				return (int)DRATEREX.Tools.Orientation.RearTableTop;
 
 			case GroupOrientation.CeilingFront:
-				return (int)DRATEREX.Tools.Orientation.CeilingFront;
+				return (int)DRATEREX.Tools.Orientation.FrontCeiling;
 
 			case GroupOrientation.CeilingRear:
-				return (int)DRATEREX.Tools.Orientation.CeilingRear;
+				return (int)DRATEREX.Tools.Orientation.RearCeiling;
 
 			default:
 				return -1;
@@ -314,27 +323,27 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			// Unknown gamma values leave Gamma unchanged.
 			switch (parameter) {
 			case GroupGamma.G10:
-				Gamma = DRATEREX.Tools.Gamma.Gamma10;
+				Gamma = DRATEREX.Tools.Gamma.G10;
 				break;
 
 			case GroupGamma.G18:
-				Gamma = DRATEREX.Tools.Gamma.Gamma18;
+				Gamma = DRATEREX.Tools.Gamma.G18;
 				break;
 
 			case GroupGamma.G20:
-				Gamma = DRATEREX.Tools.Gamma.Gamma20;
+				Gamma = DRATEREX.Tools.Gamma.G20;
 				break;
 
 			case GroupGamma.G22:
-				Gamma = DRATEREX.Tools.Gamma.Gamma22;
+				Gamma = DRATEREX.Tools.Gamma.G22;
 				break;
 
 			case GroupGamma.G235:
-				Gamma = DRATEREX.Tools.Gamma.Gamma235;
+				Gamma = DRATEREX.Tools.Gamma.G235;
 				break;
 
 			case GroupGamma.G25:
-				Gamma = DRATEREX.Tools.Gamma.Gamma25;
+				Gamma = DRATEREX.Tools.Gamma.G25;
 				break;
 
 			case GroupGamma.SCurve:
@@ -349,22 +358,22 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 		int IGroupProjector.GetGroupParameter(GroupGamma parameter) {
 			switch (parameter) {
 			case GroupGamma.G10:
-				return (int)DRATEREX.Tools.Gamma.Gamma10;
+				return (int)DRATEREX.Tools.Gamma.G10;
 
 			case GroupGamma.G18:
-				return (int)DRATEREX.Tools.Gamma.Gamma18;
+				return (int)DRATEREX.Tools.Gamma.G18;
 
 			case GroupGamma.G20:
-				return (int)DRATEREX.Tools.Gamma.Gamma20;
+				return (int)DRATEREX.Tools.Gamma.G20;
 
 			case GroupGamma.G22:
-				return (int)DRATEREX.Tools.Gamma.Gamma22;
+				return (int)DRATEREX.Tools.Gamma.G22;
 
 			case GroupGamma.G235:
-				return (int)DRATEREX.Tools.Gamma.Gamma235;
+				return (int)DRATEREX.Tools.Gamma.G235;
 
 			case GroupGamma.G25:
-				return (int)DRATEREX.Tools.Gamma.Gamma25;
+				return (int)DRATEREX.Tools.Gamma.G25;
 
 			case GroupGamma.SCurve:
 				return (int)DRATEREX.Tools.Gamma.SCurve;
@@ -383,33 +392,33 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			// chosen temperature takes effect even if a ColorMax gamut was active.
 			switch (parameter) {
 			case GroupColorTemp.Native:
-				ColorMode = DRATEREX.Tools.ColorMode.ColorTemp;
+				ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
 				ColorTemp = DRATEREX.Tools.ColorTemp.Native;
 				break;
 
 			case GroupColorTemp.C3200K:
-				ColorMode = DRATEREX.Tools.ColorMode.ColorTemp;
-				ColorTemp = DRATEREX.Tools.ColorTemp.T3200;
+				ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+				ColorTemp = DRATEREX.Tools.ColorTemp.C3200K;
 				break;
 
 			case GroupColorTemp.C5400K:
-				ColorMode = DRATEREX.Tools.ColorMode.ColorTemp;
-				ColorTemp = DRATEREX.Tools.ColorTemp.T5400;
+				ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+				ColorTemp = DRATEREX.Tools.ColorTemp.C5400K;
 				break;
 
 			case GroupColorTemp.C6500K:
-				ColorMode = DRATEREX.Tools.ColorMode.ColorTemp;
-				ColorTemp = DRATEREX.Tools.ColorTemp.T6500;
+				ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+				ColorTemp = DRATEREX.Tools.ColorTemp.C6500K;
 				break;
 
 			case GroupColorTemp.C7500K:
-				ColorMode = DRATEREX.Tools.ColorMode.ColorTemp;
-				ColorTemp = DRATEREX.Tools.ColorTemp.T7500;
+				ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+				ColorTemp = DRATEREX.Tools.ColorTemp.C7500K;
 				break;
 
 			case GroupColorTemp.C9300K:
-				ColorMode = DRATEREX.Tools.ColorMode.ColorTemp;
-				ColorTemp = DRATEREX.Tools.ColorTemp.T9300;
+				ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+				ColorTemp = DRATEREX.Tools.ColorTemp.C9300K;
 				break;
 			}
 		}
@@ -423,19 +432,19 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				return (int)(DRATEREX.Tools.ColorTemp.Native);
 
 			case GroupColorTemp.C3200K:
-				return (int)(DRATEREX.Tools.ColorTemp.T3200);
+				return (int)(DRATEREX.Tools.ColorTemp.C3200K);
 
 			case GroupColorTemp.C5400K:
-				return (int)(DRATEREX.Tools.ColorTemp.T5400);
+				return (int)(DRATEREX.Tools.ColorTemp.C5400K);
 
 			case GroupColorTemp.C6500K:
-				return (int)(DRATEREX.Tools.ColorTemp.T6500);
+				return (int)(DRATEREX.Tools.ColorTemp.C6500K);
 
 			case GroupColorTemp.C7500K:
-				return (int)(DRATEREX.Tools.ColorTemp.T7500);
+				return (int)(DRATEREX.Tools.ColorTemp.C7500K);
 
 			case GroupColorTemp.C9300K:
-				return (int)(DRATEREX.Tools.ColorTemp.T9300);
+				return (int)(DRATEREX.Tools.ColorTemp.C9300K);
 
 			default:
 				return -1;
@@ -456,7 +465,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				break;
 
 			case GroupGamut.Native:
-				ColorMode = DRATEREX.Tools.ColorMode.ColorTemp;
+				ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
 				ColorTemp = DRATEREX.Tools.ColorTemp.Native;
 				break;
 
@@ -481,28 +490,28 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				break;
 
 			case GroupGamut.C3200K:
-				ColorMode = DRATEREX.Tools.ColorMode.ColorTemp;
-				ColorTemp = DRATEREX.Tools.ColorTemp.T3200;
+				ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+				ColorTemp = DRATEREX.Tools.ColorTemp.C3200K;
 				break;
 
 			case GroupGamut.C5400K:
-				ColorMode = DRATEREX.Tools.ColorMode.ColorTemp;
-				ColorTemp = DRATEREX.Tools.ColorTemp.T5400;
+				ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+				ColorTemp = DRATEREX.Tools.ColorTemp.C5400K;
 				break;
 
 			case GroupGamut.C6500K:
-				ColorMode = DRATEREX.Tools.ColorMode.ColorTemp;
-				ColorTemp = DRATEREX.Tools.ColorTemp.T6500;
+				ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+				ColorTemp = DRATEREX.Tools.ColorTemp.C6500K;
 				break;
 
 			case GroupGamut.C7500K:
-				ColorMode = DRATEREX.Tools.ColorMode.ColorTemp;
-				ColorTemp = DRATEREX.Tools.ColorTemp.T7500;
+				ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+				ColorTemp = DRATEREX.Tools.ColorTemp.C7500K;
 				break;
 
 			case GroupGamut.C9300K:
-				ColorMode = DRATEREX.Tools.ColorMode.ColorTemp;
-				ColorTemp = DRATEREX.Tools.ColorTemp.T9300;
+				ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+				ColorTemp = DRATEREX.Tools.ColorTemp.C9300K;
 				break;
 			}
 		}
@@ -515,19 +524,19 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			// User1, User2 and the three unmapped temperatures all fall through to -1.
 			switch (parameter) {
 			case GroupGamut.C3200K:
-				return (int)DRATEREX.Tools.ColorTemp.T3200;
+				return (int)DRATEREX.Tools.ColorTemp.C3200K;
 
 			case GroupGamut.C5400K:
-				return (int)DRATEREX.Tools.ColorTemp.T5400;
+				return (int)DRATEREX.Tools.ColorTemp.C5400K;
 
 			case GroupGamut.C6500K:
-				return (int)DRATEREX.Tools.ColorTemp.T6500;
+				return (int)DRATEREX.Tools.ColorTemp.C6500K;
 
 			case GroupGamut.C7500K:
-				return (int)DRATEREX.Tools.ColorTemp.T7500;
+				return (int)DRATEREX.Tools.ColorTemp.C7500K;
 
 			case GroupGamut.C9300K:
-				return (int)DRATEREX.Tools.ColorTemp.T9300;
+				return (int)DRATEREX.Tools.ColorTemp.C9300K;
 
 			case GroupGamut.Native:
 				return (int)(DRATEREX.Tools.ColorTemp.Native);
@@ -570,7 +579,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				break;
 
 			case GroupFormat3D.Sequential:
-				Format3D = DRATEREX.Tools.Format3D.Sequential;
+				Format3D = DRATEREX.Tools.Format3D.FrameSequential;
 				break;
 			}
 		}
@@ -593,7 +602,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				return (int)DRATEREX.Tools.Format3D.DualPipe;
 
 			case GroupFormat3D.Sequential:
-				return (int)DRATEREX.Tools.Format3D.Sequential;
+				return (int)DRATEREX.Tools.Format3D.FrameSequential;
 
 			default:
 				return -1;
@@ -623,15 +632,15 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			// unchanged.
 			switch (parameter) {
 			case GroupDarkTime3D.t650µs:
-				DarkTime3D = DRATEREX.Tools.DarkTime3D.Normal_650us;
+				DarkTime3D = DRATEREX.Tools.DarkTime3D.t650us;
 				break;
 
 			case GroupDarkTime3D.t1300µs:
-				DarkTime3D = DRATEREX.Tools.DarkTime3D.Long_1300us;
+				DarkTime3D = DRATEREX.Tools.DarkTime3D.t1300us;
 				break;
 
 			case GroupDarkTime3D.t1950µs:
-				DarkTime3D = DRATEREX.Tools.DarkTime3D.SuperLong_1950us;
+				DarkTime3D = DRATEREX.Tools.DarkTime3D.t1950us;
 				break;
 			}
 		}
@@ -642,13 +651,13 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 		int IGroupProjector.GetGroupParameter(GroupDarkTime3D parameter) {
 			switch (parameter) {
 			case GroupDarkTime3D.t650µs:
-				return (int)DRATEREX.Tools.DarkTime3D.Normal_650us;
+				return (int)DRATEREX.Tools.DarkTime3D.t650us;
 
 			case GroupDarkTime3D.t1300µs:
-				return (int)DRATEREX.Tools.DarkTime3D.Long_1300us;
+				return (int)DRATEREX.Tools.DarkTime3D.t1300us;
 
 			case GroupDarkTime3D.t1950µs:
-				return (int)DRATEREX.Tools.DarkTime3D.SuperLong_1950us;
+				return (int)DRATEREX.Tools.DarkTime3D.t1950us;
 
 			default:
 				return -1;
@@ -736,23 +745,23 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 							isValid = true;
 							break;
 
-						case ProjectorCommand.EdgeBlendBluTop:
-							command = ProjectorCommand.EdgeBlendBluTop;
+						case ProjectorCommand.EdgeBlendBLUTop:
+							command = ProjectorCommand.EdgeBlendBLUTop;
 							isValid = true;
 							break;
 
-						case ProjectorCommand.EdgeBlendBluBottom:
-							command = ProjectorCommand.EdgeBlendBluBottom;
+						case ProjectorCommand.EdgeBlendBLUBottom:
+							command = ProjectorCommand.EdgeBlendBLUBottom;
 							isValid = true;
 							break;
 
-						case ProjectorCommand.EdgeBlendBluLeft:
-							command = ProjectorCommand.EdgeBlendBluLeft;
+						case ProjectorCommand.EdgeBlendBLULeft:
+							command = ProjectorCommand.EdgeBlendBLULeft;
 							isValid = true;
 							break;
 
-						case ProjectorCommand.EdgeBlendBluRight:
-							command = ProjectorCommand.EdgeBlendBluRight;
+						case ProjectorCommand.EdgeBlendBLURight:
+							command = ProjectorCommand.EdgeBlendBLURight;
 							isValid = true;
 							break;
 
@@ -825,11 +834,11 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 		/// </summary>
 		WarpProcessor IWarpProjector.Processor {
 			get {
-				return WarpProcessor.Fusion;
+				return WarpProcessor.DPIChips;
 			}
 		}
 		WarpConnectionType IWarpProjector.ConnectionType {
-			get { return WarpConnectionType.Tcp; }
+			get { return WarpConnectionType.TcpIP; }
 		}
 		/// <summary>
 		/// Overlay is reported as unsupported for this model.
@@ -924,7 +933,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				packet.SetValue01(DynamicBlack);
 				break;
 
-			case ProjectorCommand.LightOutTimer:
+			case ProjectorCommand.LightOffTimer:
 				// The command is named LightOutTimer but is backed by LightOffTimer.
 				packet.SetValue((int)LightOffTimer);
 				break;
@@ -984,38 +993,38 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 
 			#region MCGD
 
-			case ProjectorCommand.McgdaicF11:
+			case ProjectorCommand.UserMCGDGX:
 				// McgdData must already be allocated with MCGD_TABLE_SIZE entries, otherwise these
 				// cases throw. SetValueP7 and GetValueP7 are used in matching pairs, so both
 				// switches must change together.
 				packet.SetValueP7(McgdData[0]);
 				break;
 
-			case ProjectorCommand.McgdaicF21:
+			case ProjectorCommand.UserMCGDGY:
 				packet.SetValueP7(McgdData[1]);
 				break;
 
-			case ProjectorCommand.McgdaicF13:
+			case ProjectorCommand.UserMCGDRX:
 				packet.SetValueP7(McgdData[2]);
 				break;
 
-			case ProjectorCommand.McgdaicF23:
+			case ProjectorCommand.UserMCGDRY:
 				packet.SetValueP7(McgdData[3]);
 				break;
 
-			case ProjectorCommand.McgdaicF12:
+			case ProjectorCommand.UserMCGDBX:
 				packet.SetValueP7(McgdData[4]);
 				break;
 
-			case ProjectorCommand.McgdaicF22:
+			case ProjectorCommand.UserMCGDBY:
 				packet.SetValueP7(McgdData[5]);
 				break;
 
-			case ProjectorCommand.McgdaicF14:
+			case ProjectorCommand.UserMCGDWX:
 				packet.SetValueP7(McgdData[6]);
 				break;
 
-			case ProjectorCommand.McgdaicF24:
+			case ProjectorCommand.UserMCGDWY:
 				packet.SetValueP7(McgdData[7]);
 				break;
 
@@ -1023,206 +1032,206 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 
 			#region TCGD1
 
-			case ProjectorCommand.TCgd1F11:
+			case ProjectorCommand.UserTCGDGX:
 				packet.SetValueP7(Tcgd1Data[0]);
 				break;
 
-			case ProjectorCommand.TCgd1F21:
+			case ProjectorCommand.UserTCGDGY:
 				packet.SetValueP7(Tcgd1Data[1]);
 				break;
 
-			case ProjectorCommand.TCgd1F13:
+			case ProjectorCommand.UserTCGDRX:
 				packet.SetValueP7(Tcgd1Data[2]);
 				break;
 
-			case ProjectorCommand.TCgd1F23:
+			case ProjectorCommand.UserTCGDRY:
 				packet.SetValueP7(Tcgd1Data[3]);
 				break;
 
-			case ProjectorCommand.TCgd1F12:
+			case ProjectorCommand.UserTCGDBX:
 				packet.SetValueP7(Tcgd1Data[4]);
 				break;
 
-			case ProjectorCommand.TCgd1F22:
+			case ProjectorCommand.UserTCGDBY:
 				packet.SetValueP7(Tcgd1Data[5]);
 				break;
 
 			// F3_1 at index 6 and F31 at index 7 are separate entries. The same positions are used
 			// in SetCommandValue.
-			case ProjectorCommand.TCgd1F3_1:
+			case ProjectorCommand.UserTCGDWX:
 				packet.SetValueP7(Tcgd1Data[6]);
 				break;
 
-			case ProjectorCommand.TCgd1F31:
+			case ProjectorCommand.UserTCGDWY:
 				packet.SetValueP7(Tcgd1Data[7]);
 				break;
 
-			case ProjectorCommand.TCgd1F41:
+			case ProjectorCommand.UserTCGDMX:
 				packet.SetValueP7(Tcgd1Data[8]);
 				break;
 
-			case ProjectorCommand.TCgd1F51:
+			case ProjectorCommand.UserTCGDMY:
 				packet.SetValueP7(Tcgd1Data[9]);
 				break;
 
-			case ProjectorCommand.TCgd1F61:
+			case ProjectorCommand.UserTCGDYX:
 				packet.SetValueP7(Tcgd1Data[10]);
 				break;
 
-			case ProjectorCommand.TCgd1F71:
+			case ProjectorCommand.UserTCGDYY:
 				packet.SetValueP7(Tcgd1Data[11]);
 				break;
 
-			case ProjectorCommand.TCgd1F42:
+			case ProjectorCommand.UserTCGDCX:
 				packet.SetValueP7(Tcgd1Data[12]);
 				break;
 
-			case ProjectorCommand.TCgd1F52:
+			case ProjectorCommand.UserTCGDCY:
 				packet.SetValueP7(Tcgd1Data[13]);
 				break;
 			#endregion //TCGD1
 
 			#region TCGD2
 
-			case ProjectorCommand.TCgd2F11:
+			case ProjectorCommand.UserTCGDGX2:
 				packet.SetValueP7(Tcgd2Data[0]);
 				break;
 
-			case ProjectorCommand.TCgd2F21:
+			case ProjectorCommand.UserTCGDGY2:
 				packet.SetValueP7(Tcgd2Data[1]);
 				break;
 
-			case ProjectorCommand.TCgd2F13:
+			case ProjectorCommand.UserTCGDRX2:
 				packet.SetValueP7(Tcgd2Data[2]);
 				break;
 
-			case ProjectorCommand.TCgd2F23:
+			case ProjectorCommand.UserTCGDRY2:
 				packet.SetValueP7(Tcgd2Data[3]);
 				break;
 
-			case ProjectorCommand.TCgd2F12:
+			case ProjectorCommand.UserTCGDBX2:
 				packet.SetValueP7(Tcgd2Data[4]);
 				break;
 
-			case ProjectorCommand.TCgd2F22:
+			case ProjectorCommand.UserTCGDBY2:
 				packet.SetValueP7(Tcgd2Data[5]);
 				break;
 
-			case ProjectorCommand.TCgd2F3_1:
+			case ProjectorCommand.UserTCGDWX2:
 				packet.SetValueP7(Tcgd2Data[6]);
 				break;
 
-			case ProjectorCommand.TCgd2F31:
+			case ProjectorCommand.UserTCGDWY2:
 				packet.SetValueP7(Tcgd2Data[7]);
 				break;
 
-			case ProjectorCommand.TCgd2F41:
+			case ProjectorCommand.UserTCGDMX2:
 				packet.SetValueP7(Tcgd2Data[8]);
 				break;
 
-			case ProjectorCommand.TCgd2F51:
+			case ProjectorCommand.UserTCGDMY2:
 				packet.SetValueP7(Tcgd2Data[9]);
 				break;
 
-			case ProjectorCommand.TCgd2F61:
+			case ProjectorCommand.UserTCGDYX2:
 				packet.SetValueP7(Tcgd2Data[10]);
 				break;
 
-			case ProjectorCommand.TCgd2F71:
+			case ProjectorCommand.UserTCGDYY2:
 				packet.SetValueP7(Tcgd2Data[11]);
 				break;
 
-			case ProjectorCommand.TCgd2F42:
+			case ProjectorCommand.UserTCGDCX2:
 				packet.SetValueP7(Tcgd2Data[12]);
 				break;
 
-			case ProjectorCommand.TCgd2F52:
+			case ProjectorCommand.UserTCGDCY2:
 				packet.SetValueP7(Tcgd2Data[13]);
 				break;
 			#endregion //TCGD2
 
 			#region HSG
-			case ProjectorCommand.HsgHueRed:
+			case ProjectorCommand.HSGHueRed:
 				packet.SetValue(HSGHueRed);
 				break;
 
-			case ProjectorCommand.HsgHueGreen:
+			case ProjectorCommand.HSGHueGreen:
 				packet.SetValue(HSGHueGreen);
 				break;
 
-			case ProjectorCommand.HsgHueBlue:
+			case ProjectorCommand.HSGHueBlue:
 				packet.SetValue(HSGHueBlue);
 				break;
 
-			case ProjectorCommand.HsgHueCyan:
+			case ProjectorCommand.HSGHueCyan:
 				packet.SetValue(HSGHueCyan);
 				break;
 
-			case ProjectorCommand.HsgHueMagenta:
+			case ProjectorCommand.HSGHueMagenta:
 				packet.SetValue(HSGHueMagenta);
 				break;
 
-			case ProjectorCommand.HsgHueYellow:
+			case ProjectorCommand.HSGHueYellow:
 				packet.SetValue(HSGHueYellow);
 				break;
 
-			case ProjectorCommand.HsgSaturationRed:
+			case ProjectorCommand.HSGSaturationRed:
 				packet.SetValue(HSGSaturationRed);
 				break;
 
-			case ProjectorCommand.HsgSaturationGreen:
+			case ProjectorCommand.HSGSaturationGreen:
 				packet.SetValue(HSGSaturationGreen);
 				break;
 
-			case ProjectorCommand.HsgSaturationBlue:
+			case ProjectorCommand.HSGSaturationBlue:
 				packet.SetValue(HSGSaturationBlue);
 				break;
 
-			case ProjectorCommand.HsgSaturationCyan:
+			case ProjectorCommand.HSGSaturationCyan:
 				packet.SetValue(HSGSaturationCyan);
 				break;
 
-			case ProjectorCommand.HsgSaturationMagenta:
+			case ProjectorCommand.HSGSaturationMagenta:
 				packet.SetValue(HSGSaturationMagenta);
 				break;
 
-			case ProjectorCommand.HsgSaturationYellow:
+			case ProjectorCommand.HSGSaturationYellow:
 				packet.SetValue(HSGSaturationYellow);
 				break;
 
-			case ProjectorCommand.HsgGainRed:
+			case ProjectorCommand.HSGGainRed:
 				packet.SetValue(HSGGainRed);
 				break;
 
-			case ProjectorCommand.HsgGainGreen:
+			case ProjectorCommand.HSGGainGreen:
 				packet.SetValue(HSGGainGreen);
 				break;
 
-			case ProjectorCommand.HsgGainBlue:
+			case ProjectorCommand.HSGGainBlue:
 				packet.SetValue(HSGGainBlue);
 				break;
 
-			case ProjectorCommand.HsgGainCyan:
+			case ProjectorCommand.HSGGainCyan:
 				packet.SetValue(HSGGainCyan);
 				break;
 
-			case ProjectorCommand.HsgGainMagenta:
+			case ProjectorCommand.HSGGainMagenta:
 				packet.SetValue(HSGGainMagenta);
 				break;
 
-			case ProjectorCommand.HsgGainYellow:
+			case ProjectorCommand.HSGGainYellow:
 				packet.SetValue(HSGGainYellow);
 				break;
 
-			case ProjectorCommand.HsgWhiteBalanceRed:
+			case ProjectorCommand.HSGWhiteBalanceRed:
 				packet.SetValue(HSGWhiteBalanceRed);
 				break;
 
-			case ProjectorCommand.HsgWhiteBalanceGreen:
+			case ProjectorCommand.HSGWhiteBalanceGreen:
 				packet.SetValue(HSGWhiteBalanceGreen);
 				break;
 
-			case ProjectorCommand.HsgWhiteBalanceBlue:
+			case ProjectorCommand.HSGWhiteBalanceBlue:
 				packet.SetValue(HSGWhiteBalanceBlue);
 				break;
 			#endregion // HSG
@@ -1234,7 +1243,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				packet.SetValue((int)AspectRatio);
 				break;
 
-			case ProjectorCommand.OverScan:
+			case ProjectorCommand.Overscan:
 				packet.SetValue((int)OverScan);
 				break;
 
@@ -1276,37 +1285,37 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				packet.SetValue(Rotation);
 				break;
 
-			case ProjectorCommand.Corner4xUL:
+			case ProjectorCommand.Corner4ULX:
 				// Each corner is sent one axis at a time, so a full four-corner write is eight
 				// packets.
 				packet.SetValue(_4cornerUL.X);
 				break;
 
-			case ProjectorCommand.Corner4yUL:
+			case ProjectorCommand.Corner4ULY:
 				packet.SetValue(_4cornerUL.Y);
 				break;
 
-			case ProjectorCommand.Corner4xUR:
+			case ProjectorCommand.Corner4URX:
 				packet.SetValue(_4cornerUR.X);
 				break;
 
-			case ProjectorCommand.Corner4yUR:
+			case ProjectorCommand.Corner4URY:
 				packet.SetValue(_4cornerUR.Y);
 				break;
 
-			case ProjectorCommand.Corner4xLL:
+			case ProjectorCommand.Corner4LLX:
 				packet.SetValue(_4cornerLL.X);
 				break;
 
-			case ProjectorCommand.Corner4yLL:
+			case ProjectorCommand.Corner4LLY:
 				packet.SetValue(_4cornerLL.Y);
 				break;
 
-			case ProjectorCommand.Corner4xLR:
+			case ProjectorCommand.Corner4LRX:
 				packet.SetValue(_4cornerLR.X);
 				break;
 
-			case ProjectorCommand.Corner4yLR:
+			case ProjectorCommand.Corner4LRY:
 				packet.SetValue(_4cornerLR.Y);
 				break;
 
@@ -1346,17 +1355,17 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 
 			// The command name NoiseReductuionEx is spelled as in ProjectorCommand and is backed
 			// by NoiseReduction.
-			case ProjectorCommand.NoiseReductuionEx:
+			case ProjectorCommand.NoiseReduction:
 				packet.SetValue(NoiseReduction);
 				break;
 			#endregion
 
 			#region PositionImage
-			case ProjectorCommand.HorzPosition:
+			case ProjectorCommand.HPosition:
 				packet.SetValue(HorzPosition);
 				break;
 
-			case ProjectorCommand.VertPosition:
+			case ProjectorCommand.VPosition:
 				packet.SetValue(VertPosition);
 				break;
 			#endregion
@@ -1389,7 +1398,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			#endregion // 3D
 
 			#region LampLaser
-			case ProjectorCommand.LampType:
+			case ProjectorCommand.LaserMode:
 				// The lamp commands are backed by the laser properties on this model.
 				packet.SetValue((int)LaserMode);
 				break;
@@ -1403,7 +1412,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				packet.SetValue(LaserHours);
 				break;
 
-			case ProjectorCommand.ConstBrightness:
+			case ProjectorCommand.ConstantBrightness:
 				packet.SetValue01(ConstantBrightness);
 				break;
 
@@ -1434,19 +1443,19 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				packet.SetValue(EdgeBlendBottom);
 				break;
 
-			case ProjectorCommand.EdgeBlendBluTop:
+			case ProjectorCommand.EdgeBlendBLUTop:
 				packet.SetValue(EdgeBlendBluTop);
 				break;
 
-			case ProjectorCommand.EdgeBlendBluBottom:
+			case ProjectorCommand.EdgeBlendBLUBottom:
 				packet.SetValue(EdgeBlendBluBottom);
 				break;
 
-			case ProjectorCommand.EdgeBlendBluLeft:
+			case ProjectorCommand.EdgeBlendBLULeft:
 				packet.SetValue(EdgeBlendBluLeft);
 				break;
 
-			case ProjectorCommand.EdgeBlendBluRight:
+			case ProjectorCommand.EdgeBlendBLURight:
 				packet.SetValue(EdgeBlendBluRight);
 				break;
 
@@ -1486,13 +1495,13 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 
 			#region System
 
-			case ProjectorCommand.ShutterClosed:
+			case ProjectorCommand.Shutter:
 			// Both shutter commands read and write the single Shutter flag.
-			case ProjectorCommand.ShutterClosed2:
+			case ProjectorCommand.ShutterActive:
 				packet.SetValue01(Shutter);
 				break;
 
-			case ProjectorCommand.PowerStatus:
+			case ProjectorCommand.Power:
 				packet.SetValue01(Power);
 				break;
 
@@ -1511,19 +1520,19 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 
 			#region HDMI
 
-			case ProjectorCommand.VideoSignalStatus:
+			case ProjectorCommand.Signal:
 				packet.SetValue(Signal);
 				break;
 
-			case ProjectorCommand.SignalHRefreshRate:
+			case ProjectorCommand.HRefresh:
 				packet.SetValue(HRefresh);
 				break;
 
-			case ProjectorCommand.SignalVRefreshRate:
+			case ProjectorCommand.VRefresh:
 				packet.SetValue(VRefresh);
 				break;
 
-			case ProjectorCommand.SignalPixelClock:
+			case ProjectorCommand.PixelClock:
 				packet.SetValue(PixelClock);
 				break;
 
@@ -1534,7 +1543,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				packet.SetValue(VGATracking);
 				break;
 
-			case ProjectorCommand.SyncLevel:
+			case ProjectorCommand.VGASyncLevel:
 				packet.SetValue(VGASyncLevel);
 				break;
 
@@ -1564,16 +1573,16 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			#endregion
 
 			#region Installation
-			case ProjectorCommand.InstallationStatus:
+			case ProjectorCommand.Orientation:
 				// The installation-status command carries the orientation value.
 				packet.SetValue((int)Orientation);
 				break;
 
-			case ProjectorCommand.StartupLogoSelection:
+			case ProjectorCommand.StartupLogo:
 				packet.SetValue((int)StartupLogo);
 				break;
 
-			case ProjectorCommand.BlankScreenSelection:
+			case ProjectorCommand.BlankScreen:
 				packet.SetValue((int)BlankScreen);
 				break;
 
@@ -1581,7 +1590,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				packet.SetValue((int)StandbyMode);
 				break;
 
-			case ProjectorCommand.ImageProcessing:
+			case ProjectorCommand.Latency:
 				packet.SetValue((int)ImageLatency);
 				break;
 
@@ -1605,7 +1614,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				packet.SetValue((int)HighAltitude);
 				break;
 
-			case ProjectorCommand.PictureMuteConfig:
+			case ProjectorCommand.PicMuteConfig:
 				packet.SetValue((int)PicMuteConfig);
 				break;
 
@@ -1621,23 +1630,23 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			#endregion
 
 			#region OSD
-			case ProjectorCommand.OSD_Language:
+			case ProjectorCommand.OSDLanguage:
 				packet.SetValue((int)OSDLanguage);
 				break;
 
-			case ProjectorCommand.OSD_MenuPosition:
+			case ProjectorCommand.OSDMenuPos:
 				packet.SetValue((int)OSDMenuPos);
 				break;
 
-			case ProjectorCommand.OSD_Transparency:
+			case ProjectorCommand.OSDTransparency:
 				packet.SetValue((int)OSDTransparency);
 				break;
 
-			case ProjectorCommand.OSD_Timer:
+			case ProjectorCommand.OSDTimer:
 				packet.SetValue((int)OSDTimer);
 				break;
 
-			case ProjectorCommand.OSD_MessageBox:
+			case ProjectorCommand.OSDMessageBox:
 				packet.SetValue01(OSDMessageBox);
 				break;
 
@@ -1648,11 +1657,11 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				packet.SetValue((int)NetworkMode);
 				break;
 
-			case ProjectorCommand.LanDhcp:
+			case ProjectorCommand.LanDHCP:
 				packet.SetValue01(LanDHCP);
 				break;
 
-			case ProjectorCommand.LanIp:
+			case ProjectorCommand.LanIP:
 				packet.SetValue(LanIP);
 				break;
 
@@ -1664,7 +1673,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				packet.SetValue(LanGateway);
 				break;
 
-			case ProjectorCommand.LanDns:
+			case ProjectorCommand.LanDNS:
 				packet.SetValue(LanDNS);
 				break;
 
@@ -1672,7 +1681,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				packet.SetValue01(LanAmxControl);
 				break;
 
-			case ProjectorCommand.MAC:
+			case ProjectorCommand.LanMac:
 				// The MAC is also the address given to every packet built in CreateReadPackets and
 				// CreateWritePackets.
 				packet.SetValue(MAC);
@@ -1681,7 +1690,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			#endregion
 
 			#region IR
-			case ProjectorCommand.IRReciver:
+			case ProjectorCommand.IREnable:
 				packet.SetValue01(IREnable);
 				break;
 
@@ -1726,7 +1735,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				packet.SetValue(PortraitDegree);
 				break;
 
-			case ProjectorCommand.TiltSetting:
+			case ProjectorCommand.Tilt:
 				packet.SetValue((int)Tilt);
 				break;
 
@@ -1742,7 +1751,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				packet.SetValue(LaserPowerInfo);
 				break;
 
-			case ProjectorCommand.PowerInTemp:
+			case ProjectorCommand.PowerInTemperature:
 				packet.SetValue(PowerInTemp);
 				break;
 
@@ -1750,11 +1759,11 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				packet.SetValue(DMDTemp);
 				break;
 
-			case ProjectorCommand.LaserBank1Temp:
+			case ProjectorCommand.LaserBank1Temperature:
 				packet.SetValue(LaserBank1Temp);
 				break;
 
-			case ProjectorCommand.LaserBank2Temp:
+			case ProjectorCommand.LaserBank2Temperature:
 				packet.SetValue(LaserBank2Temp);
 				break;
 
@@ -1801,7 +1810,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				packet.SetValue01(AutoPowerOff);
 				break;
 
-			case ProjectorCommand.Scheduler:
+			case ProjectorCommand.SchedulePower:
 				packet.SetValue01(SchedulePower);
 				break;
 
@@ -1885,7 +1894,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				// requests still round-trip in tests.
 				if (!IsVirtualProjector) {
 					System.Diagnostics.Debug.Assert(false, "Assert: No match parameter command for : " + packet.Command.ToString());
-					packet.Command = ProjectorCommand.Null;
+					packet.Command = ProjectorCommand.Invalid;
 				}
 				handled = false;
 				break;
@@ -1976,37 +1985,37 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 
 			#region MCGD
 
-			case ProjectorCommand.McgdaicF11:
+			case ProjectorCommand.UserMCGDGX:
 				// Writes in place into the shared array, so anyone holding a reference to McgdData
 				// sees the change.
 				McgdData[0] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.McgdaicF21:
+			case ProjectorCommand.UserMCGDGY:
 				McgdData[1] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.McgdaicF13:
+			case ProjectorCommand.UserMCGDRX:
 				McgdData[2] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.McgdaicF23:
+			case ProjectorCommand.UserMCGDRY:
 				McgdData[3] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.McgdaicF12:
+			case ProjectorCommand.UserMCGDBX:
 				McgdData[4] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.McgdaicF22:
+			case ProjectorCommand.UserMCGDBY:
 				McgdData[5] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.McgdaicF14:
+			case ProjectorCommand.UserMCGDWX:
 				McgdData[6] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.McgdaicF24:
+			case ProjectorCommand.UserMCGDWY:
 				McgdData[7] = dat.GetValueP7();
 				break;
 
@@ -2014,204 +2023,204 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 
 			#region TCGD1
 
-			case ProjectorCommand.TCgd1F11:
+			case ProjectorCommand.UserTCGDGX:
 				Tcgd1Data[0] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd1F21:
+			case ProjectorCommand.UserTCGDGY:
 				Tcgd1Data[1] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd1F13:
+			case ProjectorCommand.UserTCGDRX:
 				Tcgd1Data[2] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd1F23:
+			case ProjectorCommand.UserTCGDRY:
 				Tcgd1Data[3] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd1F12:
+			case ProjectorCommand.UserTCGDBX:
 				Tcgd1Data[4] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd1F22:
+			case ProjectorCommand.UserTCGDBY:
 				Tcgd1Data[5] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd1F3_1:
+			case ProjectorCommand.UserTCGDWX:
 				Tcgd1Data[6] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd1F31:
+			case ProjectorCommand.UserTCGDWY:
 				Tcgd1Data[7] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd1F41:
+			case ProjectorCommand.UserTCGDMX:
 				Tcgd1Data[8] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd1F51:
+			case ProjectorCommand.UserTCGDMY:
 				Tcgd1Data[9] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd1F61:
+			case ProjectorCommand.UserTCGDYX:
 				Tcgd1Data[10] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd1F71:
+			case ProjectorCommand.UserTCGDYY:
 				Tcgd1Data[11] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd1F42:
+			case ProjectorCommand.UserTCGDCX:
 				Tcgd1Data[12] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd1F52:
+			case ProjectorCommand.UserTCGDCY:
 				Tcgd1Data[13] = dat.GetValueP7();
 				break;
 			#endregion //TCGD1
 
 			#region TCGD2
 
-			case ProjectorCommand.TCgd2F11:
+			case ProjectorCommand.UserTCGDGX2:
 				Tcgd2Data[0] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd2F21:
+			case ProjectorCommand.UserTCGDGY2:
 				Tcgd2Data[1] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd2F13:
+			case ProjectorCommand.UserTCGDRX2:
 				Tcgd2Data[2] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd2F23:
+			case ProjectorCommand.UserTCGDRY2:
 				Tcgd2Data[3] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd2F12:
+			case ProjectorCommand.UserTCGDBX2:
 				Tcgd2Data[4] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd2F22:
+			case ProjectorCommand.UserTCGDBY2:
 				Tcgd2Data[5] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd2F3_1:
+			case ProjectorCommand.UserTCGDWX2:
 				Tcgd2Data[6] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd2F31:
+			case ProjectorCommand.UserTCGDWY2:
 				Tcgd2Data[7] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd2F41:
+			case ProjectorCommand.UserTCGDMX2:
 				Tcgd2Data[8] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd2F51:
+			case ProjectorCommand.UserTCGDMY2:
 				Tcgd2Data[9] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd2F61:
+			case ProjectorCommand.UserTCGDYX2:
 				Tcgd2Data[10] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd2F71:
+			case ProjectorCommand.UserTCGDYY2:
 				Tcgd2Data[11] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd2F42:
+			case ProjectorCommand.UserTCGDCX2:
 				Tcgd2Data[12] = dat.GetValueP7();
 				break;
 
-			case ProjectorCommand.TCgd2F52:
+			case ProjectorCommand.UserTCGDCY2:
 				Tcgd2Data[13] = dat.GetValueP7();
 				break;
 			#endregion //TCGD2
 
 			#region HSG
-			case ProjectorCommand.HsgHueRed:
+			case ProjectorCommand.HSGHueRed:
 				HSGHueRed = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgHueGreen:
+			case ProjectorCommand.HSGHueGreen:
 				HSGHueGreen = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgHueBlue:
+			case ProjectorCommand.HSGHueBlue:
 				HSGHueBlue = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgHueCyan:
+			case ProjectorCommand.HSGHueCyan:
 				HSGHueCyan = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgHueMagenta:
+			case ProjectorCommand.HSGHueMagenta:
 				HSGHueMagenta = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgHueYellow:
+			case ProjectorCommand.HSGHueYellow:
 				HSGHueYellow = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgSaturationRed:
+			case ProjectorCommand.HSGSaturationRed:
 				HSGSaturationRed = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgSaturationGreen:
+			case ProjectorCommand.HSGSaturationGreen:
 				HSGSaturationGreen = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgSaturationBlue:
+			case ProjectorCommand.HSGSaturationBlue:
 				HSGSaturationBlue = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgSaturationCyan:
+			case ProjectorCommand.HSGSaturationCyan:
 				HSGSaturationCyan = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgSaturationMagenta:
+			case ProjectorCommand.HSGSaturationMagenta:
 				HSGSaturationMagenta = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgSaturationYellow:
+			case ProjectorCommand.HSGSaturationYellow:
 				HSGSaturationYellow = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgGainRed:
+			case ProjectorCommand.HSGGainRed:
 				HSGGainRed = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgGainGreen:
+			case ProjectorCommand.HSGGainGreen:
 				HSGGainGreen = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgGainBlue:
+			case ProjectorCommand.HSGGainBlue:
 				HSGGainBlue = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgGainCyan:
+			case ProjectorCommand.HSGGainCyan:
 				HSGGainCyan = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgGainMagenta:
+			case ProjectorCommand.HSGGainMagenta:
 				HSGGainMagenta = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgGainYellow:
+			case ProjectorCommand.HSGGainYellow:
 				HSGGainYellow = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgWhiteBalanceRed:
+			case ProjectorCommand.HSGWhiteBalanceRed:
 				HSGWhiteBalanceRed = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgWhiteBalanceGreen:
+			case ProjectorCommand.HSGWhiteBalanceGreen:
 				HSGWhiteBalanceGreen = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.HsgWhiteBalanceBlue:
+			case ProjectorCommand.HSGWhiteBalanceBlue:
 				HSGWhiteBalanceBlue = dat.GetIntegerValue();
 				break;
 
@@ -2253,7 +2262,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				DynamicBlack = dat.GetBoolValue();
 				break;
 
-			case ProjectorCommand.LightOutTimer:
+			case ProjectorCommand.LightOffTimer:
 				LightOffTimer = (DRATEREX.Tools.LightOffTimer)dat.GetEnum(typeof(DRATEREX.Tools.LightOffTimer));
 				break;
 
@@ -2264,7 +2273,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			#endregion
 
 			#region LampLaser
-			case ProjectorCommand.LampType:
+			case ProjectorCommand.LaserMode:
 				LaserMode = (DRATEREX.Tools.LaserMode)dat.GetEnum(typeof(DRATEREX.Tools.LaserMode));
 				break;
 
@@ -2276,14 +2285,14 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				LaserHours = dat.GetStringValue();
 				break;
 
-			case ProjectorCommand.ConstBrightness:
+			case ProjectorCommand.ConstantBrightness:
 				ConstantBrightness = dat.GetBoolValue();
 				break;
 			#endregion
 
 			#region Screen Format
 
-			case ProjectorCommand.OverScan:
+			case ProjectorCommand.Overscan:
 				OverScan = (DRATEREX.Tools.Overscan)dat.GetEnum(typeof(DRATEREX.Tools.Overscan));
 				break;
 
@@ -2299,7 +2308,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				DigitalZoomPan = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.DigitalZoomPanBounds:
+			case ProjectorCommand.DigitalPanBounds:
 				// A single bounds reply carries both limits, so high and low are read from the
 				// same packet.
 				DigitalZoomPanBoundsHigh = dat.GetDigiHighValue();
@@ -2310,7 +2319,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				DigitalZoomScan = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.DigitalZoomScanBounds:
+			case ProjectorCommand.DigitalScanBounds:
 				// A single bounds reply carries both limits, so high and low are read from the
 				// same packet.
 				DigitalZoomScanBoundsHigh = dat.GetDigiHighValue();
@@ -2321,7 +2330,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				VGATracking = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.SyncLevel:
+			case ProjectorCommand.VGASyncLevel:
 				VGASyncLevel = dat.GetIntegerValue();
 				break;
 
@@ -2333,11 +2342,11 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				AutoSource = dat.GetBoolValue();
 				break;
 
-			case ProjectorCommand.HorzPosition:
+			case ProjectorCommand.HPosition:
 				HorzPosition = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.VertPosition:
+			case ProjectorCommand.VPosition:
 				VertPosition = dat.GetIntegerValue();
 				break;
 
@@ -2368,37 +2377,37 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				VertPinBarrel = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.Corner4xUL:
+			case ProjectorCommand.Corner4ULX:
 				// Assigns through the field so the struct is changed in place, not a temporary
 				// copy.
 				_4cornerUL.X = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.Corner4yUL:
+			case ProjectorCommand.Corner4ULY:
 				_4cornerUL.Y = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.Corner4xUR:
+			case ProjectorCommand.Corner4URX:
 				_4cornerUR.X = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.Corner4yUR:
+			case ProjectorCommand.Corner4URY:
 				_4cornerUR.Y = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.Corner4xLL:
+			case ProjectorCommand.Corner4LLX:
 				_4cornerLL.X = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.Corner4yLL:
+			case ProjectorCommand.Corner4LLY:
 				_4cornerLL.Y = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.Corner4xLR:
+			case ProjectorCommand.Corner4LRX:
 				_4cornerLR.X = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.Corner4yLR:
+			case ProjectorCommand.Corner4LRY:
 				_4cornerLR.Y = dat.GetIntegerValue();
 				break;
 
@@ -2484,19 +2493,19 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				EdgeBlendBottom = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.EdgeBlendBluTop:
+			case ProjectorCommand.EdgeBlendBLUTop:
 				EdgeBlendBluTop = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.EdgeBlendBluBottom:
+			case ProjectorCommand.EdgeBlendBLUBottom:
 				EdgeBlendBluBottom = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.EdgeBlendBluLeft:
+			case ProjectorCommand.EdgeBlendBLULeft:
 				EdgeBlendBluLeft = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.EdgeBlendBluRight:
+			case ProjectorCommand.EdgeBlendBLURight:
 				EdgeBlendBluRight = dat.GetIntegerValue();
 				break;
 
@@ -2540,7 +2549,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				Sharpness = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.NoiseReductuionEx:
+			case ProjectorCommand.NoiseReduction:
 				NoiseReduction = dat.GetIntegerValue();
 				break;
 
@@ -2572,35 +2581,35 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				RecallPreset = (DRATEREX.Tools.MemoryPreset)dat.GetEnum(typeof(DRATEREX.Tools.MemoryPreset));
 				break;
 
-			case ProjectorCommand.OSD_Language:
+			case ProjectorCommand.OSDLanguage:
 				OSDLanguage = (DRATEREX.Tools.OSDLanguage)dat.GetEnum(typeof(DRATEREX.Tools.OSDLanguage));
 				break;
 
-			case ProjectorCommand.OSD_MenuPosition:
+			case ProjectorCommand.OSDMenuPos:
 				OSDMenuPos = (DRATEREX.Tools.OSDMenuPosition)dat.GetEnum(typeof(DRATEREX.Tools.OSDMenuPosition));
 				break;
 
-			case ProjectorCommand.OSD_Transparency:
+			case ProjectorCommand.OSDTransparency:
 				OSDTransparency = (DRATEREX.Tools.OSDTransparency)dat.GetEnum(typeof(DRATEREX.Tools.OSDTransparency));
 				break;
 
-			case ProjectorCommand.OSD_Timer:
+			case ProjectorCommand.OSDTimer:
 				OSDTimer = (DRATEREX.Tools.OSDTimer)dat.GetEnum(typeof(DRATEREX.Tools.OSDTimer));
 				break;
 
-			case ProjectorCommand.OSD_MessageBox:
+			case ProjectorCommand.OSDMessageBox:
 				OSDMessageBox = dat.GetBoolValue();
 				break;
 
-			case ProjectorCommand.InstallationStatus:
+			case ProjectorCommand.Orientation:
 				Orientation = (DRATEREX.Tools.Orientation)dat.GetEnum(typeof(DRATEREX.Tools.Orientation));
 				break;
 
-			case ProjectorCommand.StartupLogoSelection:
+			case ProjectorCommand.StartupLogo:
 				StartupLogo = (DRATEREX.Tools.StartupLogo)dat.GetEnum(typeof(DRATEREX.Tools.StartupLogo));
 				break;
 
-			case ProjectorCommand.BlankScreenSelection:
+			case ProjectorCommand.BlankScreen:
 				BlankScreen = (DRATEREX.Tools.BlankScreen)dat.GetEnum(typeof(DRATEREX.Tools.BlankScreen));
 				break;
 
@@ -2608,7 +2617,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				StandbyMode = (DRATEREX.Tools.StandbyModeEV)dat.GetEnum(typeof(DRATEREX.Tools.StandbyModeEV));
 				break;
 
-			case ProjectorCommand.ImageProcessing:
+			case ProjectorCommand.Latency:
 				ImageLatency = (DRATEREX.Tools.ImageLatency)dat.GetEnum(typeof(DRATEREX.Tools.ImageLatency));
 				break;
 
@@ -2628,7 +2637,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				HighAltitude = (DRATEREX.Tools.Altitude)dat.GetEnum(typeof(DRATEREX.Tools.Altitude));
 				break;
 
-			case ProjectorCommand.PictureMuteConfig:
+			case ProjectorCommand.PicMuteConfig:
 				PicMuteConfig = (DRATEREX.Tools.PicMuteConfig)dat.GetEnum(typeof(DRATEREX.Tools.PicMuteConfig));
 				break;
 			#endregion
@@ -2638,7 +2647,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				NetworkMode = (DRATEREX.Tools.NetworkMode)dat.GetEnum(typeof(DRATEREX.Tools.NetworkMode));
 				break;
 
-			case ProjectorCommand.LanIp:
+			case ProjectorCommand.LanIP:
 				LanIP = dat.GetStringValue();
 				break;
 
@@ -2650,11 +2659,11 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				LanGateway = dat.GetStringValue();
 				break;
 
-			case ProjectorCommand.LanDns:
+			case ProjectorCommand.LanDNS:
 				LanDNS = dat.GetStringValue();
 				break;
 
-			case ProjectorCommand.LanDhcp:
+			case ProjectorCommand.LanDHCP:
 				LanDHCP = dat.GetBoolValue();
 				break;
 
@@ -2662,7 +2671,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				LanAmxControl = dat.GetBoolValue();
 				break;
 
-			case ProjectorCommand.MAC:
+			case ProjectorCommand.LanMac:
 				// Accepted but ignored, so a reply cannot change the address used for later
 				// packets.
 				break;
@@ -2671,13 +2680,13 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 
 			#region Shutter
 
-			case ProjectorCommand.ShutterClosed:
-			case ProjectorCommand.ShutterClosed2:
+			case ProjectorCommand.Shutter:
+			case ProjectorCommand.ShutterActive:
 				// Both shutter commands feed the same flag.
 				Shutter = dat.GetBoolValue();
 				break;
 
-			case ProjectorCommand.PowerStatus:
+			case ProjectorCommand.Power:
 				Power = dat.GetBoolValue();
 				break;
 
@@ -2697,19 +2706,19 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 
 			#region HDMI
 
-			case ProjectorCommand.VideoSignalStatus:
+			case ProjectorCommand.Signal:
 				Signal = dat.GetStringValue();
 				break;
 
-			case ProjectorCommand.SignalHRefreshRate:
+			case ProjectorCommand.HRefresh:
 				HRefresh = dat.GetStringValue();
 				break;
 
-			case ProjectorCommand.SignalVRefreshRate:
+			case ProjectorCommand.VRefresh:
 				VRefresh = dat.GetStringValue();
 				break;
 
-			case ProjectorCommand.SignalPixelClock:
+			case ProjectorCommand.PixelClock:
 				PixelClock = dat.GetStringValue();
 				break;
 
@@ -2736,7 +2745,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				PortraitDegree = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.TiltSetting:
+			case ProjectorCommand.Tilt:
 				Tilt = (DRATEREX.Tools.Tilt)dat.GetEnum(typeof(DRATEREX.Tools.Tilt));
 				break;
 
@@ -2752,7 +2761,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				LaserPowerInfo = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.PowerInTemp:
+			case ProjectorCommand.PowerInTemperature:
 				PowerInTemp = dat.GetIntegerValue();
 				break;
 
@@ -2760,11 +2769,11 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				DMDTemp = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.LaserBank1Temp:
+			case ProjectorCommand.LaserBank1Temperature:
 				LaserBank1Temp = dat.GetIntegerValue();
 				break;
 
-			case ProjectorCommand.LaserBank2Temp:
+			case ProjectorCommand.LaserBank2Temperature:
 				LaserBank2Temp = dat.GetIntegerValue();
 				break;
 
@@ -2818,7 +2827,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			#endregion
 
 			#region IR
-			case ProjectorCommand.IRReciver:
+			case ProjectorCommand.IREnable:
 				IREnable = dat.GetBoolValue();
 				break;
 
@@ -2853,7 +2862,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				AutoPowerOff = dat.GetBoolValue();
 				break;
 
-			case ProjectorCommand.Scheduler:
+			case ProjectorCommand.SchedulePower:
 				SchedulePower = dat.GetBoolValue();
 				break;
 
@@ -2935,13 +2944,13 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			case ProjectorCommand.NoSignal:
 				// The simulated no-signal state sets LampFail and a fixed signal description that
 				// tests can read back through VideoSignalStatus.
-				ErrorStatus = DRATEREX.Tools.ErrorStatus.LampFail;
+				ErrorStatus = DRATEREX.Tools.ErrorStatus.Error;
 				Signal = "1920x1200@60Hz RB";
 				break;
 
-			case ProjectorCommand.ExecuteResetAll:
+			case ProjectorCommand.FactoryReset:
 				// The simulated reset leaves a Warning status and clears the signal text.
-				ErrorStatus = DRATEREX.Tools.ErrorStatus.Warning;
+				ErrorStatus = DRATEREX.Tools.ErrorStatus.Warmup;
 				Signal = string.Empty;
 				break;
 			}
@@ -3007,9 +3016,9 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			} else if (category == CommandCategory.BrighterSlot2) {
 				parameterList = ProjectorParameters.GetParameters(CommandCategory.BrighterSlot2);
 				// In Advanced network mode the AMX and DHCP settings are dropped from this group.
-				if (NetworkMode == NetworkMode.Advanced) {
+				if (NetworkMode == NetworkMode.Service) {
 					parameterList.Remove(ProjectorCommand.LanAmxControl);
-					parameterList.Remove(ProjectorCommand.LanDhcp);
+					parameterList.Remove(ProjectorCommand.LanDHCP);
 				}
 
 			} else
@@ -3053,7 +3062,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 					// The value comes from the local copy. Commands GetCommandValue does not know
 					// are marked Null on a real projector and are filtered out on the next line.
 					GetCommandValue(packet);
-					if (packet.Command != ProjectorCommand.Null)
+					if (packet.Command != ProjectorCommand.Invalid)
 						packets.Add(packet);
 				}
 			}
@@ -3457,7 +3466,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 		/// <summary>
 		/// Fixed at WXGA for this model.
 		/// </summary>
-		public ResFormat DPWarpType { get { return ResFormat.WXGA; } }
+		public ResFormat DPWarpType { get { return ResFormat.WUXGA; } }
 		/// <summary>
 		/// Integer view of NetworkMode, cast both ways with no range check.
 		/// </summary>

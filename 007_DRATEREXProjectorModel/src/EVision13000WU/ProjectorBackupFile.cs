@@ -4,7 +4,6 @@
 // projector backup files for EVision 13000 WU projectors.
 // These files are in XML format.
 using System.Xml;
-using DRATEREX.Projector.Model.EVision10000;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.EVision13000WU
@@ -40,7 +39,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 
 			// This order defines the file layout that ReadSettings expects, so both methods must
 			// change together.
-			WriteParameter(writer, ProjectorCommand.InputSource, projector.Input);
+			WriteParameter(writer, ProjectorCommand.Input, projector.Input);
 			WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
 			WriteParameter(writer, ProjectorCommand.TestPattern, projector.TestPattern);
 			WriteParameter(writer, ProjectorCommand.LaserMode, projector.LaserMode);
@@ -68,14 +67,14 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			// The warp corners are System.Drawing.Point values, split into separate X and Y
 			// parameters. For example, Corner4UL (10, 20) is written as Corner4UL_X = 10 and
 			// Corner4UL_Y = 20.
-			WriteParameter(writer, ProjectorCommand.Corner4UL_X, projector.Corner4UL.X);
-			WriteParameter(writer, ProjectorCommand.Corner4UL_Y, projector.Corner4UL.Y);
-			WriteParameter(writer, ProjectorCommand.Corner4UR_X, projector.Corner4UR.X);
-			WriteParameter(writer, ProjectorCommand.Corner4UR_Y, projector.Corner4UR.Y);
-			WriteParameter(writer, ProjectorCommand.Corner4LL_X, projector.Corner4LL.X);
-			WriteParameter(writer, ProjectorCommand.Corner4LL_Y, projector.Corner4LL.Y);
-			WriteParameter(writer, ProjectorCommand.Corner4LR_X, projector.Corner4LR.X);
-			WriteParameter(writer, ProjectorCommand.Corner4LR_Y, projector.Corner4LR.Y);
+			WriteParameter(writer, ProjectorCommand.Corner4ULX, projector.Corner4UL.X);
+			WriteParameter(writer, ProjectorCommand.Corner4ULY, projector.Corner4UL.Y);
+			WriteParameter(writer, ProjectorCommand.Corner4URX, projector.Corner4UR.X);
+			WriteParameter(writer, ProjectorCommand.Corner4URY, projector.Corner4UR.Y);
+			WriteParameter(writer, ProjectorCommand.Corner4LLX, projector.Corner4LL.X);
+			WriteParameter(writer, ProjectorCommand.Corner4LLY, projector.Corner4LL.Y);
+			WriteParameter(writer, ProjectorCommand.Corner4LRX, projector.Corner4LR.X);
+			WriteParameter(writer, ProjectorCommand.Corner4LRY, projector.Corner4LR.Y);
 
 			// The edge blend values cover the top, bottom, left and right widths, then the
 			// matching Blu values and the red, green and blue levels. ReadSettings reads them back
@@ -84,10 +83,10 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			WriteParameter(writer, ProjectorCommand.EdgeBlendBottom, projector.EdgeBlendBottom);
 			WriteParameter(writer, ProjectorCommand.EdgeBlendLeft, projector.EdgeBlendLeft);
 			WriteParameter(writer, ProjectorCommand.EdgeBlendRight, projector.EdgeBlendRight);
-			WriteParameter(writer, ProjectorCommand.EdgeBlendBluTop, projector.EdgeBlendBluTop);
-			WriteParameter(writer, ProjectorCommand.EdgeBlendBluBottom, projector.EdgeBlendBluBottom);
-			WriteParameter(writer, ProjectorCommand.EdgeBlendBluLeft, projector.EdgeBlendBluLeft);
-			WriteParameter(writer, ProjectorCommand.EdgeBlendBluRight, projector.EdgeBlendBluRight);
+			WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTop, projector.EdgeBlendBluTop);
+			WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottom, projector.EdgeBlendBluBottom);
+			WriteParameter(writer, ProjectorCommand.EdgeBlendBLULeft, projector.EdgeBlendBluLeft);
+			WriteParameter(writer, ProjectorCommand.EdgeBlendBLURight, projector.EdgeBlendBluRight);
 			WriteParameter(writer, ProjectorCommand.EdgeBlendBluRed, projector.EdgeBlendBluRed);
 			WriteParameter(writer, ProjectorCommand.EdgeBlendBluGreen, projector.EdgeBlendBluGreen);
 			WriteParameter(writer, ProjectorCommand.EdgeBlendBluBlue, projector.EdgeBlendBluBlue);
@@ -136,7 +135,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 
 			// Parameters are read in the same order WriteSettings writes them. Keep both methods
 			// in step when adding, removing or reordering a setting.
-			projector.Input = (InputEV)ReadEnumParameter(reader, ProjectorCommand.InputSource,  typeof(InputEV));
+			projector.Input = (InputEV)ReadEnumParameter(reader, ProjectorCommand.Input,  typeof(InputEV));
 			projector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation,  typeof(Orientation));
 			projector.TestPattern = (TestPattern2)ReadEnumParameter(reader, ProjectorCommand.TestPattern, typeof(TestPattern2));
 			projector.LaserMode = (LaserMode)ReadEnumParameter(reader, ProjectorCommand.LaserMode, typeof(LaserMode));
@@ -172,27 +171,27 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 
 			// Each corner is stored as two separate parameters, X then Y. A corner is assigned
 			// only after both halves are read.
-			p.X = ReadIntParameter(reader, ProjectorCommand.Corner4UL_X);
-			p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4UL_Y);
+			p.X = ReadIntParameter(reader, ProjectorCommand.Corner4ULX);
+			p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4ULY);
 			projector.Corner4UL = p;
-			p.X = ReadIntParameter(reader, ProjectorCommand.Corner4UR_X);
-			p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4UR_Y);
+			p.X = ReadIntParameter(reader, ProjectorCommand.Corner4URX);
+			p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4URY);
 			projector.Corner4UR = p;
-			p.X = ReadIntParameter(reader, ProjectorCommand.Corner4LL_X);
-			p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LL_Y);
+			p.X = ReadIntParameter(reader, ProjectorCommand.Corner4LLX);
+			p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LLY);
 			projector.Corner4LL = p;
-			p.X = ReadIntParameter(reader, ProjectorCommand.Corner4LR_X);
-			p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LR_Y);
+			p.X = ReadIntParameter(reader, ProjectorCommand.Corner4LRX);
+			p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LRY);
 			projector.Corner4LR = p;
 
 			projector.EdgeBlendTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendTop);
 			projector.EdgeBlendBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBottom);
 			projector.EdgeBlendLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendLeft);
 			projector.EdgeBlendRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendRight);
-			projector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluTop);
-			projector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluBottom);
-			projector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluLeft);
-			projector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRight);
+			projector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTop);
+			projector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottom);
+			projector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLULeft);
+			projector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLURight);
 			projector.EdgeBlendBluRed = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRed);
 			projector.EdgeBlendBluGreen = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluGreen);
 			projector.EdgeBlendBluBlue = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluBlue);

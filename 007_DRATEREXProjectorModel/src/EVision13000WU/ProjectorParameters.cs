@@ -66,101 +66,101 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             parameterInfo[ProjectorCommand.ColorMax] = new ParameterInfo(CommandCategory.ColorGamut, ProjectorCommand.ColorMax, typeof(ColorMax), "ColorMax", (ParameterFlags.Read | ParameterFlags.Save));
 
             // MCGDRX
-            parameterInfo[ProjectorCommand.MCGDRX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.MCGDRX, typeof(int), "MCGD RX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.MCGDRY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.MCGDRY, typeof(int), "MCGD RY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserMCGDRX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDRX, typeof(int), "MCGD RX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserMCGDRY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDRY, typeof(int), "MCGD RY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
-            parameterInfo[ProjectorCommand.MCGDGX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.MCGDGX, typeof(int), "MCGD GX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.MCGDGY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.MCGDGY, typeof(int), "MCGD GY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserMCGDGX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDGX, typeof(int), "MCGD GX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserMCGDGY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDGY, typeof(int), "MCGD GY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
-            parameterInfo[ProjectorCommand.MCGDBX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.MCGDBX, typeof(int), "MCGD BX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.MCGDBY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.MCGDBY, typeof(int), "MCGD BY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserMCGDBX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDBX, typeof(int), "MCGD BX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserMCGDBY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDBY, typeof(int), "MCGD BY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
-            parameterInfo[ProjectorCommand.MCGDWX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.MCGDWX, typeof(int), "MCGD WX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.MCGDWY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.MCGDWY, typeof(int), "MCGD WY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserMCGDWX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDWX, typeof(int), "MCGD WX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserMCGDWY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDWY, typeof(int), "MCGD WY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
             // TCGDRX
-            parameterInfo[ProjectorCommand.TCGDNormalRX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalRX, typeof(int), "TCGD RX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.TCGDNormalRY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalRY, typeof(int), "TCGD RY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDRX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.UserTCGDRX, typeof(int), "TCGD RX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDRY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.UserTCGDRY, typeof(int), "TCGD RY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
-            parameterInfo[ProjectorCommand.TCGDNormalGX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalGX, typeof(int), "TCGD GX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.TCGDNormalGY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalGY, typeof(int), "TCGD GY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDGX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.UserTCGDGX, typeof(int), "TCGD GX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDGY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.UserTCGDGY, typeof(int), "TCGD GY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
-            parameterInfo[ProjectorCommand.TCGDNormalBX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalBX, typeof(int), "TCGD BX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.TCGDNormalBY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalBY, typeof(int), "TCGD BY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDBX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.UserTCGDBX, typeof(int), "TCGD BX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDBY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.UserTCGDBY, typeof(int), "TCGD BY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
-            parameterInfo[ProjectorCommand.TCGDNormalCX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalCX, typeof(int), "TCGD CX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.TCGDNormalCY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalCY, typeof(int), "TCGD CY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDCX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.UserTCGDCX, typeof(int), "TCGD CX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDCY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.UserTCGDCY, typeof(int), "TCGD CY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
-            parameterInfo[ProjectorCommand.TCGDNormalMX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalMX, typeof(int), "TCGD MX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.TCGDNormalMY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalMY, typeof(int), "TCGD MY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDMX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.UserTCGDMX, typeof(int), "TCGD MX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDMY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.UserTCGDMY, typeof(int), "TCGD MY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
-            parameterInfo[ProjectorCommand.TCGDNormalYX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalYX, typeof(int), "TCGD YX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.TCGDNormalYY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalYY, typeof(int), "TCGD YY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDYX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.UserTCGDYX, typeof(int), "TCGD YX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDYY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.UserTCGDYY, typeof(int), "TCGD YY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
-            parameterInfo[ProjectorCommand.TCGDNormalWX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalWX, typeof(int), "TCGD WX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.TCGDNormalWY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.TCGDNormalWY, typeof(int), "TCGD WY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDWX] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.UserTCGDWX, typeof(int), "TCGD WX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDWY] = new ParameterInfo(CommandCategory.TCGDNormal, ProjectorCommand.UserTCGDWY, typeof(int), "TCGD WY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
             // TCGD Custom
-            parameterInfo[ProjectorCommand.TCGDCustomRX] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomRX, typeof(int), "TCGD RX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.TCGDCustomRY] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomRY, typeof(int), "TCGD RY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDRX2] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.UserTCGDRX2, typeof(int), "TCGD RX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDRY2] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.UserTCGDRY2, typeof(int), "TCGD RY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
-            parameterInfo[ProjectorCommand.TCGDCustomGX] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomGX, typeof(int), "TCGD GX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.TCGDCustomGY] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomGY, typeof(int), "TCGD GY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDGX2] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.UserTCGDGX2, typeof(int), "TCGD GX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDGY2] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.UserTCGDGY2, typeof(int), "TCGD GY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
-            parameterInfo[ProjectorCommand.TCGDCustomBX] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomBX, typeof(int), "TCGD BX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.TCGDCustomBY] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomBY, typeof(int), "TCGD BY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDBX2] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.UserTCGDBX2, typeof(int), "TCGD BX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDBY2] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.UserTCGDBY2, typeof(int), "TCGD BY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
-            parameterInfo[ProjectorCommand.TCGDCustomCX] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomCX, typeof(int), "TCGD CX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.TCGDCustomCY] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomCY, typeof(int), "TCGD CY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDCX2] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.UserTCGDCX2, typeof(int), "TCGD CX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDCY2] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.UserTCGDCY2, typeof(int), "TCGD CY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
-            parameterInfo[ProjectorCommand.TCGDCustomMX] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomMX, typeof(int), "TCGD MX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.TCGDCustomMY] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomMY, typeof(int), "TCGD MY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDMX2] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.UserTCGDMX2, typeof(int), "TCGD MX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDMY2] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.UserTCGDMY2, typeof(int), "TCGD MY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
-            parameterInfo[ProjectorCommand.TCGDCustomYX] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomYX, typeof(int), "TCGD YX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.TCGDCustomYY] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomYY, typeof(int), "TCGD YY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDYX2] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.UserTCGDYX2, typeof(int), "TCGD YX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDYY2] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.UserTCGDYY2, typeof(int), "TCGD YY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
-            parameterInfo[ProjectorCommand.TCGDCustomWX] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomWX, typeof(int), "TCGD WX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.TCGDCustomWY] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.TCGDCustomWY, typeof(int), "TCGD WY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDWX2] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.UserTCGDWX2, typeof(int), "TCGD WX", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.UserTCGDWY2] = new ParameterInfo(CommandCategory.TCGDCustom, ProjectorCommand.UserTCGDWY2, typeof(int), "TCGD WY", 0, 999, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
             parameterInfo[ProjectorCommand.AutoTestPattern] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.AutoTestPattern, typeof(bool), "Auto Test Pattern", (ParameterFlags.Read | ParameterFlags.Save));
 
             // The range is 0 to 200 with the default of 100 at the midpoint, so an unadjusted
             // value sits in the middle of the slider.
-            parameterInfo[ProjectorCommand.RedHue] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.RedHue, typeof(int), "Red Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.GreenHue] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.GreenHue, typeof(int), "Green Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.BlueHue] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.BlueHue, typeof(int), "Blue Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.CyanHue] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.CyanHue, typeof(int), "Cyan Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.MagentaHue] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.MagentaHue, typeof(int), "Magenta Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.YellowHue] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.YellowHue, typeof(int), "Yellow Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGHueRed] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGHueRed, typeof(int), "Red Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGHueGreen] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGHueGreen, typeof(int), "Green Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGHueBlue] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGHueBlue, typeof(int), "Blue Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGHueCyan] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGHueCyan, typeof(int), "Cyan Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGHueMagenta] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGHueMagenta, typeof(int), "Magenta Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGHueYellow] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGHueYellow, typeof(int), "Yellow Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
 
-            parameterInfo[ProjectorCommand.RedSaturation] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.RedSaturation, typeof(int), "Red Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.GreenSaturation] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.GreenSaturation, typeof(int), "Green Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.BlueSaturation] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.BlueSaturation, typeof(int), "Blue Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.CyanSaturation] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.CyanSaturation, typeof(int), "Cyan Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.MagentaSaturation] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.MagentaSaturation, typeof(int), "Magenta Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.YellowSaturation] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.YellowSaturation, typeof(int), "Yellow Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGSaturationRed] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGSaturationRed, typeof(int), "Red Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGSaturationGreen] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGSaturationGreen, typeof(int), "Green Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGSaturationBlue] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGSaturationBlue, typeof(int), "Blue Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGSaturationCyan] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGSaturationCyan, typeof(int), "Cyan Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGSaturationMagenta] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGSaturationMagenta, typeof(int), "Magenta Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGSaturationYellow] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGSaturationYellow, typeof(int), "Yellow Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
 
             parameterInfo[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.RedGain, typeof(int), "Red Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
             parameterInfo[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.GreenGain, typeof(int), "Green Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
             parameterInfo[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.BlueGain, typeof(int), "Blue Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.CyanGain] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.CyanGain, typeof(int), "Cyan Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.MagentaGain] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.MagentaGain, typeof(int), "Magenta Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.YellowGain] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.YellowGain, typeof(int), "Yellow Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGGainCyan] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGGainCyan, typeof(int), "Cyan Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGGainMagenta] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGGainMagenta, typeof(int), "Magenta Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGGainYellow] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGGainYellow, typeof(int), "Yellow Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
 
-            parameterInfo[ProjectorCommand.WhiteBalanceR] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.WhiteBalanceR, typeof(int), "White Balance Red", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.WhiteBalanceG] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.WhiteBalanceG, typeof(int), "White Balance Green", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.WhiteBalanceB] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.WhiteBalanceB, typeof(int), "White Balance Blue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGWhiteBalanceRed] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGWhiteBalanceRed, typeof(int), "White Balance Red", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGWhiteBalanceGreen] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGWhiteBalanceGreen, typeof(int), "White Balance Green", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGWhiteBalanceBlue] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGWhiteBalanceBlue, typeof(int), "White Balance Blue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
 
             // The labels here ("Red gain", "Red lift" and so on) differ from the enum names WhiteR
             // and WhiteR2. Display text comes from the label string, not from the command name.
-            parameterInfo[ProjectorCommand.WhiteR] = new ParameterInfo(CommandCategory.WhitePoints, ProjectorCommand.WhiteR, typeof(int), "Red gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.WhiteG] = new ParameterInfo(CommandCategory.WhitePoints, ProjectorCommand.WhiteG, typeof(int), "Green gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.WhiteB] = new ParameterInfo(CommandCategory.WhitePoints, ProjectorCommand.WhiteB, typeof(int), "Blue gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.WhitePoints, ProjectorCommand.RedGain, typeof(int), "Red gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.WhitePoints, ProjectorCommand.GreenGain, typeof(int), "Green gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.WhitePoints, ProjectorCommand.BlueGain, typeof(int), "Blue gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
             // The lift values share the gain values' range of 0 to 200 and midpoint default of
             // 100.
-            parameterInfo[ProjectorCommand.WhiteR2] = new ParameterInfo(CommandCategory.WhitePoints, ProjectorCommand.WhiteR2, typeof(int), "Red lift", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.WhiteG2] = new ParameterInfo(CommandCategory.WhitePoints, ProjectorCommand.WhiteG2, typeof(int), "Green lift", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.WhiteB2] = new ParameterInfo(CommandCategory.WhitePoints, ProjectorCommand.WhiteB2, typeof(int), "Blue lift", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.RedLift] = new ParameterInfo(CommandCategory.WhitePoints, ProjectorCommand.RedLift, typeof(int), "Red lift", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.GreenLift] = new ParameterInfo(CommandCategory.WhitePoints, ProjectorCommand.GreenLift, typeof(int), "Green lift", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.BlueLift] = new ParameterInfo(CommandCategory.WhitePoints, ProjectorCommand.BlueLift, typeof(int), "Blue lift", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
 
             // ImageTuning
             parameterInfo[ProjectorCommand.Brightness] = new ParameterInfo(CommandCategory.ImageTuning, ProjectorCommand.Brightness, typeof(int), "Brightness", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
@@ -169,9 +169,9 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             parameterInfo[ProjectorCommand.Hue] = new ParameterInfo(CommandCategory.ImageTuning, ProjectorCommand.Hue, typeof(int), "Hue", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
             parameterInfo[ProjectorCommand.Saturation] = new ParameterInfo(CommandCategory.ImageTuning, ProjectorCommand.Saturation, typeof(int), "Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
             parameterInfo[ProjectorCommand.Freeze] = new ParameterInfo(CommandCategory.ImageTuning, ProjectorCommand.Freeze, typeof(bool), "Freeze", ParameterFlags.All);
-            parameterInfo[ProjectorCommand.PicMode] = new ParameterInfo(CommandCategory.ImageTuning, ProjectorCommand.PicMode, typeof(PicMode), "Picture mode", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.PictureMode] = new ParameterInfo(CommandCategory.ImageTuning, ProjectorCommand.PictureMode, typeof(PicMode), "Picture mode", ParameterFlags.All);
             // The label "Dynamic black" is what users see for this command.
-            parameterInfo[ProjectorCommand.EcoMode] = new ParameterInfo(CommandCategory.ImageTuning, ProjectorCommand.EcoMode, typeof(bool), "Dynamic black", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.DynamicBlack] = new ParameterInfo(CommandCategory.ImageTuning, ProjectorCommand.DynamicBlack, typeof(bool), "Dynamic black", ParameterFlags.All);
             parameterInfo[ProjectorCommand.LightOffTimer] = new ParameterInfo(CommandCategory.ImageTuning, ProjectorCommand.LightOffTimer, typeof(LightOffTimer), "Light Off Timer", (ParameterFlags.Read | ParameterFlags.Save));
 
             // Laser Mode
@@ -187,7 +187,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             // Image
             parameterInfo[ProjectorCommand.DigitalPanBounds] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.DigitalPanBounds, typeof(int), "Digital Pan Bounds", -1000, 1000, 320, (ParameterFlags.Read | ParameterFlags.Save));
             // The default of 200 equals the upper bound of DigitalShift (-200 to 200) below.
-            parameterInfo[ProjectorCommand.DigitalShiftBounds] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.DigitalShiftBounds, typeof(int), "Digital Shift Bounds", -1000, 1000, 200, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.DigitalScanBounds] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.DigitalScanBounds, typeof(int), "Digital Shift Bounds", -1000, 1000, 200, (ParameterFlags.Read | ParameterFlags.Save));
             parameterInfo[ProjectorCommand.Overscan] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Overscan, typeof(Overscan), "Overscan percentage", ParameterFlags.All);
             parameterInfo[ProjectorCommand.AspectRatio] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect Ratio", ParameterFlags.All);
             // Digital zoom starts at 0, the bottom of its 0 to 100 range.
@@ -195,11 +195,11 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             // Pan spans -320 to 320 around a centred default of 0.
             parameterInfo[ProjectorCommand.DigitalPan] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -320, 320, 0, (ParameterFlags.Read | ParameterFlags.Save));
             // Shift spans -200 to 200 around a centred default of 0.
-            parameterInfo[ProjectorCommand.DigitalShift] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.DigitalShift, typeof(int), "Digital Shift", -200, 200, 0, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.DigitalScan] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.DigitalScan, typeof(int), "Digital Shift", -200, 200, 0, (ParameterFlags.Read | ParameterFlags.Save));
 
             // Video
             parameterInfo[ProjectorCommand.Tracking] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.Tracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.SyncLevel] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.SyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.VGASyncLevel] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.VGASyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.All);
             parameterInfo[ProjectorCommand.VGAPhase] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.VGAPhase, typeof(int), "VGA Phase", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
 
             // Position
@@ -208,24 +208,24 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 
             // Warp
             parameterInfo[ProjectorCommand.WarpCustomMode] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.WarpCustomMode, typeof(WarpCustomMode2), "Warp custom", ParameterFlags.All);
-            parameterInfo[ProjectorCommand.GeometryMode] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.GeometryMode, typeof(WarpMode), "Warp mode", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.ActiveWarp] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.ActiveWarp, typeof(WarpMode), "Warp mode", ParameterFlags.All);
             // Horizontal keystone spans 1201 steps (-600 to 600) and vertical spans 801 steps
             // (-400 to 400), both centred on 0.
-            parameterInfo[ProjectorCommand.HKeystone] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.HKeystone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.VKeystone] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.VKeystone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.RotationAngle] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.RotationAngle, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.HKeyStone] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.HKeyStone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.VKeyStone] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.VKeyStone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.Rotation, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.All);
             // The pin barrel range is asymmetric: -150 to 300, with a default of 0.
             parameterInfo[ProjectorCommand.HPinBarrel] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.HPinBarrel, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.All);
             parameterInfo[ProjectorCommand.VPinBarrel] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.VPinBarrel, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.All);
             // Corner X offsets are limited to ±192 and Y offsets to ±120 for all four corners.
-            parameterInfo[ProjectorCommand.CornerULX] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.CornerULX, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.CornerULY] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.CornerULY, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.CornerURX] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.CornerURX, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.CornerURY] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.CornerURY, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.CornerLLX] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.CornerLLX, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.CornerLLY] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.CornerLLY, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.CornerLRX] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.CornerLRX, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.CornerLRY] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.CornerLRY, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Corner4ULX] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.Corner4ULX, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Corner4ULY] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.Corner4ULY, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Corner4URX] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.Corner4URX, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Corner4URY] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.Corner4URY, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Corner4LLX] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.Corner4LLX, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Corner4LLY] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.Corner4LLY, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Corner4LRX] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.Corner4LRX, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Corner4LRY] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.Corner4LRY, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.All);
             // Each arc edge spans -150 to 150 with a default of 0.
             parameterInfo[ProjectorCommand.ArcTop] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.ArcTop, typeof(int), "Arc Top", -150, 150, 0, ParameterFlags.All);
             parameterInfo[ProjectorCommand.ArcBottom] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.ArcBottom, typeof(int), "Arc Bottom", -150, 150, 0, ParameterFlags.All);
@@ -233,46 +233,46 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             parameterInfo[ProjectorCommand.ArcRight] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.ArcRight, typeof(int), "Arc Right", -150, 150, 0, ParameterFlags.All);
             parameterInfo[ProjectorCommand.WarpFilter] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.WarpFilter, typeof(WarpFilter), "Warp Filter", ParameterFlags.All);
             // The warp filters run from 1 to 10 with a default of 1, so 0 is outside the range.
-            parameterInfo[ProjectorCommand.WarpFilterHorizontal] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.WarpFilterHorizontal, typeof(int), "Warp Horiz Filter", 1, 10, 1, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.WarpFilterVertical] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.WarpFilterVertical, typeof(int), "Warp Vert Filter", 1, 10, 1, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.WarpHFilter] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.WarpHFilter, typeof(int), "Warp Horiz Filter", 1, 10, 1, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.WarpVFilter] = new ParameterInfo(CommandCategory.Warp2Mode, ProjectorCommand.WarpVFilter, typeof(int), "Warp Vert Filter", 1, 10, 1, ParameterFlags.All);
 
             // 3D
             parameterInfo[ProjectorCommand.Format3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.Format3D, typeof(Format3D), "3D format", (ParameterFlags.Read | ParameterFlags.Save));
             parameterInfo[ProjectorCommand.DarkTime3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.DarkTime3D, typeof(DarkTime3D), "3D Dark time", ParameterFlags.All);
             parameterInfo[ProjectorCommand.Dominance3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", (ParameterFlags.Read | ParameterFlags.Save));
             // The sync offset uses the 0 to 200 range with a midpoint default of 100.
-            parameterInfo[ProjectorCommand.SyncOffsetPhase] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncOffsetPhase, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.SynchOffset3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SynchOffset3D, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.All);
             parameterInfo[ProjectorCommand.SyncRef] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncRef, typeof(SyncRef3D), "3D Sync ref", (ParameterFlags.Read | ParameterFlags.Save)); 
-            parameterInfo[ProjectorCommand.Dlp3DLink] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.Dlp3DLink, typeof(bool), "3D DLP link", (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.DLPlink3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.DLPlink3D, typeof(bool), "3D DLP link", (ParameterFlags.Read | ParameterFlags.Save));
 
             // Image Masking
-            parameterInfo[ProjectorCommand.EdgeBlenderMode] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlenderMode, typeof(bool), "EB Enabled", ParameterFlags.All);
-            parameterInfo[ProjectorCommand.Pattern] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.Pattern, typeof(bool), "EB Pattern", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.EdgeBlendStatus] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendStatus, typeof(bool), "EB Enabled", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.TestPattern, typeof(bool), "EB Pattern", ParameterFlags.All);
 
             // The SetRight blanking values range from 0 to 500 on every edge, while the SetLeft
             // group below uses 390 for top and bottom and 710 for left and right. The two groups
             // are not interchangeable.
-            parameterInfo[ProjectorCommand.TopSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.TopSetRight, typeof(int), "Top blanking", 0, 500, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.BottomSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.BottomSetRight, typeof(int), "Bottom blanking", 0, 500, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.LeftSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.LeftSetRight, typeof(int), "Left blanking", 0, 500, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.RightSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.RightSetRight, typeof(int), "Right blanking", 0, 500, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.EdgeBlendTopStart] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendTopStart, typeof(int), "Top blanking", 0, 500, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.EdgeBlendBottomStart] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendBottomStart, typeof(int), "Bottom blanking", 0, 500, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.EdgeBlendLeftStart] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendLeftStart, typeof(int), "Left blanking", 0, 500, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.EdgeBlendRightStart] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendRightStart, typeof(int), "Right blanking", 0, 500, 0, ParameterFlags.All);
             // The BLU values range from 0 to 32.
-            parameterInfo[ProjectorCommand.BluTopSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.BluTopSetRight, typeof(int), "BLU Top", 0, 32, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.BluBottomSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.BluBottomSetRight, typeof(int), "BLU Bottom", 0, 32, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.BluLeftSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.BluLeftSetRight, typeof(int), "BLU Left", 0, 32, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.BluRightSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.BluRightSetRight, typeof(int), "BLU Right", 0, 32, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.EdgeBlendBLUTop] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendBLUTop, typeof(int), "BLU Top", 0, 32, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.EdgeBlendBLUBottom] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendBLUBottom, typeof(int), "BLU Bottom", 0, 32, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.EdgeBlendBLULeft] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendBLULeft, typeof(int), "BLU Left", 0, 32, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.EdgeBlendBLURight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendBLURight, typeof(int), "BLU Right", 0, 32, 0, ParameterFlags.All);
 
             // The pattern colour levels run from 0 to 255 with a default of 0.
-            parameterInfo[ProjectorCommand.PatRedSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.PatRedSetRight, typeof(int), "EB Red", 0, 255, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.PatGreenSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.PatGreenSetRight, typeof(int), "EB Green", 0, 255, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.PatBlueSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.PatBlueSetRight, typeof(int), "EB Blue", 0, 255, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.PatWhiteSetRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.PatWhiteSetRight, typeof(int), "EB All", 0, 255, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.EdgeBlendBLURed] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendBLURed, typeof(int), "EB Red", 0, 255, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.EdgeBlendBLUGreen] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendBLUGreen, typeof(int), "EB Green", 0, 255, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.EdgeBlendBLUBlue] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendBLUBlue, typeof(int), "EB Blue", 0, 255, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.EdgeBlendBLUAll] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendBLUAll, typeof(int), "EB All", 0, 255, 0, ParameterFlags.All);
 
             // Top and bottom are capped at 390 and left and right at 710.
-            parameterInfo[ProjectorCommand.TopSetLeft] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.TopSetLeft, typeof(int), "Top blanking", 0, 390, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.BottomSetLeft] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.BottomSetLeft, typeof(int), "Bottom blanking", 0, 390, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.LeftSetLeft] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.LeftSetLeft, typeof(int), "Left blanking", 0, 710, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.RightSetLeft] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.RightSetLeft, typeof(int), "Right blanking", 0, 710, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.EdgeBlendTop] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendTop, typeof(int), "Top blanking", 0, 390, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.EdgeBlendBottom] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendBottom, typeof(int), "Bottom blanking", 0, 390, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.EdgeBlendLeft] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendLeft, typeof(int), "Left blanking", 0, 710, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.EdgeBlendRight] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendRight, typeof(int), "Right blanking", 0, 710, 0, ParameterFlags.All);
 
             // Sharpness runs from 0 to 15 with a default of 10, which is not the midpoint.
             parameterInfo[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.SharpnessNoiseReduction, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 15, 10, (ParameterFlags.Read | ParameterFlags.Save));
@@ -280,10 +280,10 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             parameterInfo[ProjectorCommand.NoiseReduction] = new ParameterInfo(CommandCategory.SharpnessNoiseReduction, ProjectorCommand.NoiseReduction, typeof(int), "Noise Reduction", 0, 3, 0, ParameterFlags.All);
 
             // OverScan Masking
-            parameterInfo[ProjectorCommand.TopAltr] = new ParameterInfo(CommandCategory.OverScanMask, ProjectorCommand.TopAltr, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.BottomAltr] = new ParameterInfo(CommandCategory.OverScanMask, ProjectorCommand.BottomAltr, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.LeftAltr] = new ParameterInfo(CommandCategory.OverScanMask, ProjectorCommand.LeftAltr, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.All);
-            parameterInfo[ProjectorCommand.RightAltr] = new ParameterInfo(CommandCategory.OverScanMask, ProjectorCommand.RightAltr, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.BlankingTop] = new ParameterInfo(CommandCategory.OverScanMask, ProjectorCommand.BlankingTop, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.BlankingBottom] = new ParameterInfo(CommandCategory.OverScanMask, ProjectorCommand.BlankingBottom, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.BlankingLeft] = new ParameterInfo(CommandCategory.OverScanMask, ProjectorCommand.BlankingLeft, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.BlankingRight] = new ParameterInfo(CommandCategory.OverScanMask, ProjectorCommand.BlankingRight, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.All);
 
             // Setup Screen
             parameterInfo[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.Orientation, typeof(Orientation), "Orientation", ParameterFlags.All);
@@ -295,15 +295,15 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             parameterInfo[ProjectorCommand.AutoSource] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.AutoSource, typeof(bool), "Auto Source", ParameterFlags.All);
             parameterInfo[ProjectorCommand.ScreenSetting] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.ScreenSetting, typeof(ScreenSetting), "Screen setting", (ParameterFlags.Read | ParameterFlags.Save));
             parameterInfo[ProjectorCommand.HighAltitude] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.HighAltitude, typeof(Altitude), "High Altitude", ParameterFlags.All);
-            parameterInfo[ProjectorCommand.PictureMuteConfig] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.PictureMuteConfig, typeof(PicMuteConfig), "Pic mute config", ParameterFlags.All);
-            parameterInfo[ProjectorCommand.AVMute1SecLightOff] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.AVMute1SecLightOff, typeof(NoSignalLightOff), "No Signal light off", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.PicMuteConfig] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.PicMuteConfig, typeof(PicMuteConfig), "Pic mute config", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.NoSignalLightOff] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.NoSignalLightOff, typeof(NoSignalLightOff), "No Signal light off", ParameterFlags.All);
             // The OSD entries sit in InstallationSettings, not Setup, despite appearing under the
             // Setup Screen heading.
             parameterInfo[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.InstallationSettings, ProjectorCommand.OSDLanguage, typeof(OSDLanguage), "OSD Language", (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.OSDMenuPosition] = new ParameterInfo(CommandCategory.InstallationSettings, ProjectorCommand.OSDMenuPosition, typeof(OSDMenuPosition), "OSD Menu Position", (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.OSDMenuPos] = new ParameterInfo(CommandCategory.InstallationSettings, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "OSD Menu Position", (ParameterFlags.Read | ParameterFlags.Save));
             parameterInfo[ProjectorCommand.OSDTransparency] = new ParameterInfo(CommandCategory.InstallationSettings, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", (ParameterFlags.Read | ParameterFlags.Save));
             parameterInfo[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.InstallationSettings, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.OSDMessages] = new ParameterInfo(CommandCategory.InstallationSettings, ProjectorCommand.OSDMessages, typeof(bool), "OSD Messages", (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.OSDMessageBox] = new ParameterInfo(CommandCategory.InstallationSettings, ProjectorCommand.OSDMessageBox, typeof(bool), "OSD Messages", (ParameterFlags.Read | ParameterFlags.Save));
             // Recall and Save share the MemoryPreset value type but carry different flags.
             parameterInfo[ProjectorCommand.RecallPreset] = new ParameterInfo(CommandCategory.MemoryPreset, ProjectorCommand.RecallPreset, typeof(MemoryPreset), "Recall Preset", (ParameterFlags.Read | ParameterFlags.Save));
             // SavePreset carries only Save, so any filter that includes Read excludes it. It
@@ -311,62 +311,62 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             parameterInfo[ProjectorCommand.SavePreset] = new ParameterInfo(CommandCategory.MemoryPreset, ProjectorCommand.SavePreset, typeof(MemoryPreset), "Save Preset", ParameterFlags.Save);
             
             // NetworkCommands
-            parameterInfo[ProjectorCommand.NetMode] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetMode, typeof(NetworkMode), "Net Mode", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.NetworkMode] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetworkMode, typeof(NetworkMode), "Net Mode", ParameterFlags.All);
             parameterInfo[ProjectorCommand.DHCP] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.DHCP, typeof(bool), "DHCP", ParameterFlags.All);
             // The network addresses are typed as strings with no range.
             parameterInfo[ProjectorCommand.NetIP] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetIP, typeof(string), "Net IP", (ParameterFlags.Read | ParameterFlags.Save));
             parameterInfo[ProjectorCommand.NetSubnet] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetSubnet, typeof(string), "Net Subnet", (ParameterFlags.Read | ParameterFlags.Save));
             parameterInfo[ProjectorCommand.NetGateway] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", (ParameterFlags.Read | ParameterFlags.Save));
             parameterInfo[ProjectorCommand.NetDNS] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetDNS, typeof(string), "Net DNS",(ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.NetAmx] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetAmx, typeof(bool), "AMX Control",ParameterFlags.All);
-            parameterInfo[ProjectorCommand.NetMAC] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetMAC, typeof(string), "Net MAC", (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.LanAmxControl] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.LanAmxControl, typeof(bool), "AMX Control",ParameterFlags.All);
+            parameterInfo[ProjectorCommand.LanMac] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.LanMac, typeof(string), "Net MAC", (ParameterFlags.Read | ParameterFlags.Save));
             
             // Status
-            parameterInfo[ProjectorCommand.OnOff] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.OnOff, typeof(bool), "Shutter state", 0, 1, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Shutter] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.Shutter, typeof(bool), "Shutter state", 0, 1, 0, ParameterFlags.All);
             parameterInfo[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.Power, typeof(bool), "Power status", 0, 1, 0, ParameterFlags.All);
 
             // Info
             parameterInfo[ProjectorCommand.SwVersion] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.SwVersion, typeof(string), "S/W version",ParameterFlags.Read);
             parameterInfo[ProjectorCommand.SerialNumber] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.SerialNumber, typeof(string), "Serial number", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.ModelNo] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.ModelNo, typeof(string), "Model name",ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.CurrentInput] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.CurrentInput, typeof(string), "Active Source", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.SignalInfoInputFormat] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.SignalInfoInputFormat, typeof(string), "Signal", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.SignalInfoHRefresh] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.SignalInfoHRefresh, typeof(string), "H-Refresh",ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.SignalInfoVRefresh] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.SignalInfoVRefresh, typeof(string), "V-Refresh", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.SignalInfoPixelClock] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.SignalInfoPixelClock, typeof(string), "Pixel Clock", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.ModelName, typeof(string), "Model name",ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.ActiveSource] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.ActiveSource, typeof(string), "Active Source", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.Signal] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.Signal, typeof(string), "Signal", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.HRefresh] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.HRefresh, typeof(string), "H-Refresh",ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.VRefresh] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.VRefresh, typeof(string), "V-Refresh", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.PixelClock] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.PixelClock, typeof(string), "Pixel Clock", ParameterFlags.Read);
             // Total hours is typed int with no range supplied.
             parameterInfo[ProjectorCommand.TotalHours] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.TotalHours, typeof(int), "Total Hours", ParameterFlags.Read);
 
             // Sensors
             parameterInfo[ProjectorCommand.ACVoltage] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.OptimaTemperature] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.OptimaTemperature, typeof(string), "Altitude", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.OptimaPressure] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.OptimaPressure, typeof(string), "Pressure", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.OptimaDegree] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.OptimaDegree, typeof(int), "Tilt Degree", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.SensorPortraitDegree] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.SensorPortraitDegree, typeof(int), "Portrait Degree", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.OptimaStaus] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.OptimaStaus, typeof(Tilt), "Tilt", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.OptimaHeight] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.OptimaHeight, typeof(AltitudeInfo), "Altitude", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.GpsOutput] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.GpsOutput, typeof(int), "Laser Power", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.AtmosphereAltitude] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.AtmosphereAltitude, typeof(string), "Altitude", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.AtmospherePressure] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.AtmospherePressure, typeof(string), "Pressure", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.TiltDegree] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.TiltDegree, typeof(int), "Tilt Degree", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.PortraitDegree] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.PortraitDegree, typeof(int), "Portrait Degree", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.Tilt] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.Tilt, typeof(Tilt), "Tilt", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.LaserPower, typeof(int), "Laser Power", ParameterFlags.Read);
             // The SensorsExtended category separates these from the plain Sensors entries when
             // listing by category.
-            parameterInfo[ProjectorCommand.SensorInternalFan5RPM] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.SensorInternalFan5RPM, typeof(int), "Power In Temp", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.PowerInTemperature] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.Read);
             parameterInfo[ProjectorCommand.DMDTemp] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.DMDTemp, typeof(int), "DMD Temp", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.SensorHighAltitude] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.SensorHighAltitude, typeof(int), "Laser Bank 1 Temp", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.SensorExtraInfo] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.SensorExtraInfo, typeof(int), "Laser Bank 2 Temp", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.SensorWaterPumpSpeed] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.SensorWaterPumpSpeed, typeof(int), "Water Pump Speed", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.LaserBank1Temperature] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.LaserBank1Temperature, typeof(int), "Laser Bank 1 Temp", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.LaserBank2Temperature] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.LaserBank2Temperature, typeof(int), "Laser Bank 2 Temp", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.WaterPumpSpeed] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.WaterPumpSpeed, typeof(int), "Water Pump Speed", ParameterFlags.Read);
 
             // Each fan entry is one string covering a group of fans rather than a number per fan.
-            parameterInfo[ProjectorCommand.Fan1And3RPM] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.Fan1And3RPM, typeof(string), "Fan Speed 1-3", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.Fan4And6RPM] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.Fan4And6RPM, typeof(string), "Fan Speed 4-6", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.Fan7And9RPM] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.Fan7And9RPM, typeof(string), "Fan Speed 7-9", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.Fan10And12RPM] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.Fan10And12RPM, typeof(string), "Fan Speed 10-12", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.Fan13And15RPM] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.Fan13And15RPM, typeof(string), "Fan Speed 13-15", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.Fan16And18RPM] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.Fan16And18RPM, typeof(string), "Fan Speed 16-18", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.FanSpeed1_3] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.FanSpeed1_3, typeof(string), "Fan Speed 1-3", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.FanSpeed4_6] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.FanSpeed4_6, typeof(string), "Fan Speed 4-6", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.FanSpeed7_9] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.FanSpeed7_9, typeof(string), "Fan Speed 7-9", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.FanSpeed10_12] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.FanSpeed10_12, typeof(string), "Fan Speed 10-12", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.FanSpeed13_15] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.FanSpeed13_15, typeof(string), "Fan Speed 13-15", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.FanSpeed16_18] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.FanSpeed16_18, typeof(string), "Fan Speed 16-18", ParameterFlags.Read);
 
 
 
             // Diagnostics
             parameterInfo[ProjectorCommand.ErrorStatus] = new ParameterInfo(CommandCategory.Diagnostics, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.FaultString] = new ParameterInfo(CommandCategory.Diagnostics, ProjectorCommand.FaultString, typeof(string), "Error Code", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.ErrorCode] = new ParameterInfo(CommandCategory.Diagnostics, ProjectorCommand.ErrorCode, typeof(string), "Error Code", ParameterFlags.Read);
 
             // Remote Control
             parameterInfo[ProjectorCommand.IREnable] = new ParameterInfo(CommandCategory.RemoteControl, ProjectorCommand.IREnable, typeof(bool), "IR Enable", 0, 1, 1, ParameterFlags.All);
@@ -383,20 +383,20 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             parameterInfo[ProjectorCommand.AutoPowerOn] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.AutoPowerOn, typeof(bool), "Auto Power On", 0, 1, 0, ParameterFlags.All);
             parameterInfo[ProjectorCommand.PowerSchedule] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.PowerSchedule, typeof(bool), "Schedule Power", 0, 1, 0, ParameterFlags.All);
             // The schedule day and time values are strings with no range checking in this table.
-            parameterInfo[ProjectorCommand.Schdule1OnDay] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schdule1OnDay, typeof(string), "Schedule 1 On Day", ParameterFlags.All);
-            parameterInfo[ProjectorCommand.Schdule1OnTime] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schdule1OnTime, typeof(string), "Schedule 1 On Time", ParameterFlags.All);
-            parameterInfo[ProjectorCommand.Schdule1OffDay] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schdule1OffDay, typeof(string), "Schedule 1 Off Day", ParameterFlags.All);
-            parameterInfo[ProjectorCommand.Schdule1OffTime] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schdule1OffTime, typeof(string), "Schedule 1 Off Time", ParameterFlags.All);
-            parameterInfo[ProjectorCommand.Schdule2OnDay] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schdule2OnDay, typeof(string), "Schedule 2 On Day", ParameterFlags.All);
-            parameterInfo[ProjectorCommand.Schdule2OnTime] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schdule2OnTime, typeof(string), "Schedule 2 On Time", ParameterFlags.All);
-            parameterInfo[ProjectorCommand.Schdule2OffDay] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schdule2OffDay, typeof(string), "Schedule 2 Off Day", ParameterFlags.All);
-            parameterInfo[ProjectorCommand.Schdule2OffTime] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schdule2OffTime, typeof(string), "Schedule 2 Off Time", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Schedule1OnDay] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schedule1OnDay, typeof(string), "Schedule 1 On Day", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Schedule1OnTime] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schedule1OnTime, typeof(string), "Schedule 1 On Time", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Schedule1OffDay] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schedule1OffDay, typeof(string), "Schedule 1 Off Day", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Schedule1OffTime] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schedule1OffTime, typeof(string), "Schedule 1 Off Time", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Schedule2OnDay] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schedule2OnDay, typeof(string), "Schedule 2 On Day", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Schedule2OnTime] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schedule2OnTime, typeof(string), "Schedule 2 On Time", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Schedule2OffDay] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schedule2OffDay, typeof(string), "Schedule 2 Off Day", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Schedule2OffTime] = new ParameterInfo(CommandCategory.EringSet, ProjectorCommand.Schedule2OffTime, typeof(string), "Schedule 2 Off Time", ParameterFlags.All);
 
             // Date Time Set
-            parameterInfo[ProjectorCommand.TimeSetDate] = new ParameterInfo(CommandCategory.Advanced, ProjectorCommand.TimeSetDate, typeof(string), "Date", ParameterFlags.All);
-            parameterInfo[ProjectorCommand.TimeSetTime24Hour] = new ParameterInfo(CommandCategory.Advanced, ProjectorCommand.TimeSetTime24Hour, typeof(string), "Time", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Date] = new ParameterInfo(CommandCategory.Advanced, ProjectorCommand.Date, typeof(string), "Date", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.Time] = new ParameterInfo(CommandCategory.Advanced, ProjectorCommand.Time, typeof(string), "Time", ParameterFlags.All);
             // The timezone runs from -11 to 12 inclusive, which is 24 values, with a default of 0.
-            parameterInfo[ProjectorCommand.TimeSetTimezone] = new ParameterInfo(CommandCategory.Advanced, ProjectorCommand.TimeSetTimezone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.All);
+            parameterInfo[ProjectorCommand.TimeZone] = new ParameterInfo(CommandCategory.Advanced, ProjectorCommand.TimeZone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.All);
             #endregion
 
             // The same table is returned to every caller through the Parameters property.
@@ -570,16 +570,13 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             switch (parameter)
             {
                 case ProjectorCommand.Enable3D:
-                case ProjectorCommand.Invert3D:
+                case ProjectorCommand.Dominance3D:
                 case ProjectorCommand.Format3D:
                 case ProjectorCommand.DarkTime3D:
-                case ProjectorCommand.SyncOffsetPhase:
-                case ProjectorCommand.SyncOut3D:
-                case ProjectorCommand.Dominance3D:
-                case ProjectorCommand.FrameDelay3D:
-                case ProjectorCommand.Info3DFormat:
-                case ProjectorCommand.Info3DStatus:
-                case ProjectorCommand.Dlp3DLink:
+                case ProjectorCommand.SynchOffset3D:
+                case ProjectorCommand.SyncOutEnabled3D:
+                case ProjectorCommand.FrameMultiplier3D:
+                case ProjectorCommand.DLPlink3D:
                     return true;
 
                 default:
@@ -599,9 +596,9 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             switch (parameter)
             {
                 case ProjectorCommand.LampMode:
-                case ProjectorCommand.Lamp1:
+                case ProjectorCommand.Lamp1Status:
                 case ProjectorCommand.Lamp1Mode:
-                case ProjectorCommand.LampReset1:
+                case ProjectorCommand.LaserRuntimeClearLamp1:
                     return true;
 
                 default:
@@ -618,14 +615,13 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         {
             switch (parameter)
             {
-                case ProjectorCommand.LampMode2:
-                case ProjectorCommand.LampMode:
-                case ProjectorCommand.Lamp1:
-                case ProjectorCommand.Lamp2:
-                case ProjectorCommand.Lamp1Mode:
                 case ProjectorCommand.Lamp2Mode:
-                case ProjectorCommand.LampReset1:
-                case ProjectorCommand.LampReset2:
+                case ProjectorCommand.LampMode:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
+                case ProjectorCommand.Lamp1Mode:
+                case ProjectorCommand.LaserRuntimeClearLamp1:
+                case ProjectorCommand.LaserRuntimeClearLamp2:
                     return true;
 
                 default:
@@ -643,20 +639,19 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         {
             switch (parameter)
             {
-                case ProjectorCommand.LampMode2:
-                case ProjectorCommand.LampMode:
-                case ProjectorCommand.Lamp1:
-                case ProjectorCommand.Lamp1Mode:
-                case ProjectorCommand.Lamp2:
                 case ProjectorCommand.Lamp2Mode:
-                case ProjectorCommand.Lamp3:
+                case ProjectorCommand.LampMode:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp1Mode:
+                case ProjectorCommand.Lamp2Status:
+                case ProjectorCommand.Lamp3Status:
                 case ProjectorCommand.Lamp3Mode:
-                case ProjectorCommand.Lamp4:
+                case ProjectorCommand.Lamp4Status:
                 case ProjectorCommand.Lamp4Mode:
-                case ProjectorCommand.LampReset1:
-                case ProjectorCommand.LampReset2:
-                case ProjectorCommand.LampReset3:
-                case ProjectorCommand.LampReset4:
+                case ProjectorCommand.LaserRuntimeClearLamp1:
+                case ProjectorCommand.LaserRuntimeClearLamp2:
+                case ProjectorCommand.LaserRuntimeClearLamp3:
+                case ProjectorCommand.LaserRuntimeClearLamp4:
                     return true;
 
                 default:

@@ -31,7 +31,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_Yellow_Luminance;
+			this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
 			this.paramColorYellowGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowGain.TabIndex = 57;
 			this.paramColorYellowGain.ValueEnum = 0;
@@ -50,7 +50,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_Yellow_Saturation;
+			this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
 			this.paramColorYellowSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowSaturation.TabIndex = 56;
 			this.paramColorYellowSaturation.ValueEnum = 0;
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_Yellow_Hue;
+			this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
 			this.paramColorYellowHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowHue.TabIndex = 55;
 			this.paramColorYellowHue.ValueEnum = 0;
@@ -104,7 +104,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_Magenta_Luminance;
+			this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
 			this.paramColorMagentaGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaGain.TabIndex = 57;
 			this.paramColorMagentaGain.ValueEnum = 0;
@@ -123,7 +123,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_Magenta_Saturation;
+			this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
 			this.paramColorMagentaSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaSaturation.TabIndex = 56;
 			this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -142,7 +142,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_Magenta_Hue;
+			this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
 			this.paramColorMagentaHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaHue.TabIndex = 55;
 			this.paramColorMagentaHue.ValueEnum = 0;
@@ -177,7 +177,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_Cyan_Luminance;
+			this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
 			this.paramColorCyanGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanGain.TabIndex = 57;
 			this.paramColorCyanGain.ValueEnum = 0;
@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_Cyan_Saturation;
+			this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
 			this.paramColorCyanSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanSaturation.TabIndex = 56;
 			this.paramColorCyanSaturation.ValueEnum = 0;
@@ -215,7 +215,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_Cyan_Hue;
+			this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
 			this.paramColorCyanHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanHue.TabIndex = 55;
 			this.paramColorCyanHue.ValueEnum = 0;
@@ -250,7 +250,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_Blue_Luminance;
+			this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
 			this.paramColorBlueGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorBlueGain.TabIndex = 57;
 			this.paramColorBlueGain.ValueEnum = 0;
@@ -269,7 +269,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_Blue_Saturation;
+			this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
 			this.paramColorBlueSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorBlueSaturation.TabIndex = 56;
 			this.paramColorBlueSaturation.ValueEnum = 0;
@@ -288,7 +288,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_Blue_Hue;
+			this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
 			this.paramColorBlueHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorBlueHue.TabIndex = 55;
 			this.paramColorBlueHue.ValueEnum = 0;
@@ -323,7 +323,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_Green_Luminance;
+			this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
 			this.paramColorGreenGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorGreenGain.TabIndex = 57;
 			this.paramColorGreenGain.ValueEnum = 0;
@@ -342,7 +342,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_Green_Saturation;
+			this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
 			this.paramColorGreenSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorGreenSaturation.TabIndex = 56;
 			this.paramColorGreenSaturation.ValueEnum = 0;
@@ -361,7 +361,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_Green_Hue;
+			this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
 			this.paramColorGreenHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorGreenHue.TabIndex = 55;
 			this.paramColorGreenHue.ValueEnum = 0;
@@ -396,7 +396,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_Red_Luminance;
+			this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
 			this.paramColorRedGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorRedGain.TabIndex = 57;
 			this.paramColorRedGain.ValueEnum = 0;
@@ -415,7 +415,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_Red_Saturation;
+			this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
 			this.paramColorRedSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorRedSaturation.TabIndex = 56;
 			this.paramColorRedSaturation.ValueEnum = 0;
@@ -434,7 +434,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_Red_Hue;
+			this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
 			this.paramColorRedHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorRedHue.TabIndex = 55;
 			this.paramColorRedHue.ValueEnum = 0;
@@ -447,7 +447,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramAutoTestPattern.Indent2 = 0;
 			this.paramAutoTestPattern.Location = new System.Drawing.Point(2, 41);
 			this.paramAutoTestPattern.Name = "paramAutoTestPattern";
-			this.paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Colour_TCGD_TestPattern;
+			this.paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.AutoTestPattern;
 			this.paramAutoTestPattern.Size = new System.Drawing.Size(275, 30);
 			this.paramAutoTestPattern.TabIndex = 61;
 			this.paramAutoTestPattern.ValueEnum = 0;
@@ -528,7 +528,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Gain_Blue;
+			this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
 			this.paramBlueGain.Size = new System.Drawing.Size(279, 45);
 			this.paramBlueGain.TabIndex = 24;
 			this.paramBlueGain.ValueEnum = 0;
@@ -547,7 +547,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Gain_Green;
+			this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
 			this.paramGreenGain.Size = new System.Drawing.Size(279, 35);
 			this.paramGreenGain.TabIndex = 23;
 			this.paramGreenGain.ValueEnum = 0;
@@ -566,7 +566,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Gain_Red;
+			this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
 			this.paramRedGain.Size = new System.Drawing.Size(279, 35);
 			this.paramRedGain.TabIndex = 21;
 			this.paramRedGain.ValueEnum = 0;
@@ -603,7 +603,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Offset_Blue;
+			this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
 			this.paramBlueLift.Size = new System.Drawing.Size(279, 45);
 			this.paramBlueLift.TabIndex = 20;
 			this.paramBlueLift.ValueEnum = 0;
@@ -622,7 +622,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Offset_Green;
+			this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
 			this.paramGreenLift.Size = new System.Drawing.Size(279, 35);
 			this.paramGreenLift.TabIndex = 19;
 			this.paramGreenLift.ValueEnum = 0;
@@ -641,7 +641,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Offset_Red;
+			this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
 			this.paramRedLift.Size = new System.Drawing.Size(279, 35);
 			this.paramRedLift.TabIndex = 18;
 			this.paramRedLift.ValueEnum = 0;
@@ -705,7 +705,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramLensType.Indent3 = 248;
 			this.paramLensType.Location = new System.Drawing.Point(2, 489);
 			this.paramLensType.Name = "paramLensType";
-			this.paramLensType.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Extra_LensType;
+			this.paramLensType.Parameter = DRATEREX.Tools.ProjectorCommand.LensType;
 			this.paramLensType.Size = new System.Drawing.Size(275, 26);
 			this.paramLensType.TabIndex = 12;
 			this.paramLensType.ValueEnum = 0;
@@ -845,7 +845,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramLensLock.Indent2 = 0;
 			this.paramLensLock.Location = new System.Drawing.Point(15, 63);
 			this.paramLensLock.Name = "paramLensLock";
-			this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_Lens_Lock;
+			this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.LensLock;
 			this.paramLensLock.Size = new System.Drawing.Size(90, 22);
 			this.paramLensLock.TabIndex = 5;
 			this.paramLensLock.ValueEnum = 0;
@@ -1099,7 +1099,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			0,
 			0,
 			0});
-			this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_InstallOption_IrIdBitSet;
+			this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.IRCode;
 			this.paramInfraredCode.Size = new System.Drawing.Size(275, 44);
 			this.paramInfraredCode.TabIndex = 2;
 			this.paramInfraredCode.ValueEnum = 0;
@@ -1127,7 +1127,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramInfraredEnable.Indent2 = 0;
 			this.paramInfraredEnable.Location = new System.Drawing.Point(2, 40);
 			this.paramInfraredEnable.Name = "paramInfraredEnable";
-			this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.ProjSetting_InstallOption_IrStatus;
+			this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
 			this.paramInfraredEnable.Size = new System.Drawing.Size(275, 36);
 			this.paramInfraredEnable.TabIndex = 1;
 			this.paramInfraredEnable.ValueEnum = 0;

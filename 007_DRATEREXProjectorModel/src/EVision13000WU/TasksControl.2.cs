@@ -25,7 +25,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 		{
 			AsyncStateData asyncData = asyncResult.AsyncState as AsyncStateData;
 
-			Projector projector = asyncData.ViewElement.Projector;
+			Projector projector = asyncData.ViewElement.Projector as Projector;
 
 			// EndReadCategorySettings must be called before anything is displayed, because the
 			// values shown by DisplayTaskPaneParameters are only in place once the read has been
@@ -78,7 +78,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         {
             AsyncStateData asyncData = asyncResult.AsyncState as AsyncStateData;
 
-            Projector projector = asyncData.ViewElement.Projector;
+            Projector projector = asyncData.ViewElement.Projector as Projector;
 
             projector.EndReadParameter(asyncResult);
 
@@ -161,11 +161,11 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         /// Centring is a one-shot Click that sends LensLensReset directly with the flags true,
         /// false, not through the mouse-hold path used by the other lens buttons.
         /// </summary>
-        private void buttonLensCentre_Click(object sender, EventArgs e) { _projector.BeginSendCommand(ProjectorCommand.LensLensReset, true, false); }
-        private void buttonLensUp_MouseDown(object sender, MouseEventArgs e) { ExecuteMouseCommand(ProjectorCommand.LensMoveLensVUp); }
-        private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e) { ExecuteMouseCommand(ProjectorCommand.LensMoveLensHLeft); }
-        private void buttonLensRight_MouseDown(object sender, MouseEventArgs e) { ExecuteMouseCommand(ProjectorCommand.LensMoveLensHRight); }
-        private void buttonLensDown_MouseDown(object sender, MouseEventArgs e) { ExecuteMouseCommand(ProjectorCommand.LensMoveLensVDown); }
+        private void buttonLensCentre_Click(object sender, EventArgs e) { _projector.BeginSendCommand(ProjectorCommand.LensCenter, true, false); }
+        private void buttonLensUp_MouseDown(object sender, MouseEventArgs e) { ExecuteMouseCommand(ProjectorCommand.LensUp); }
+        private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e) { ExecuteMouseCommand(ProjectorCommand.LensLeft); }
+        private void buttonLensRight_MouseDown(object sender, MouseEventArgs e) { ExecuteMouseCommand(ProjectorCommand.LensRight); }
+        private void buttonLensDown_MouseDown(object sender, MouseEventArgs e) { ExecuteMouseCommand(ProjectorCommand.LensDown); }
         
         /// <summary>
         /// Validates address fields before anything is stored on the projector object. If any check
@@ -214,13 +214,13 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 
             // Command order is the send order: the start command first, then IP and subnet. DNS,
             // DHCP and AMX values are assigned above but have no command in this list.
-            networkCmds.Add(ProjectorCommand.NetworkMCGD_Start);
-            networkCmds.Add(ProjectorCommand.NetworkIP);
-            networkCmds.Add(ProjectorCommand.NetworkSubnet);
+            networkCmds.Add(ProjectorCommand.LanGateway);
+            networkCmds.Add(ProjectorCommand.LanIP);
+            networkCmds.Add(ProjectorCommand.LanSubnet);
 
             // The gateway command is added only when NetworkMode is DHCP. In any other mode the
             // gateway is assigned but not written.
-            if (_projector.NetworkMode == NetworkMode.DHCP) networkCmds.Add(ProjectorCommand.NetworkGateway);
+            if (_projector.NetworkMode == NetworkMode.Service) networkCmds.Add(ProjectorCommand.NetworkGateway);
 
             _projector.BeginWriteParameter(networkCmds.ToArray());
         }
@@ -238,7 +238,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             // Switches the projector to manual colour matching and writes that mode before the
             // eight chromaticity values are queued.
             _projector.ColorMode = ColorMode.ManualColorMatching;
-            _projector.BeginWriteParameter(ProjectorCommand.ColorColorMode);
+            _projector.BeginWriteParameter(ProjectorCommand.ColorMode);
 
             // McgdData indices 0 to 7 hold G, R, B and W in x,y pairs: 0 and 1 for G, 2 and 3 for
             // R, 4 and 5 for B, 6 and 7 for W. The command array below must keep the same order.
@@ -253,14 +253,14 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             _projector.McgdData[7] = (float)nudMCGDWY.Value;
 
             _projector.BeginWriteParameter(new ProjectorCommand[] {
-                ProjectorCommand.McgdG_x,
-                ProjectorCommand.McgdG_y,
-                ProjectorCommand.McgdR_x,
-                ProjectorCommand.McgdR_y,
-                ProjectorCommand.McgdB_x,
-                ProjectorCommand.McgdB_y,
-                ProjectorCommand.McgdW_x,
-                ProjectorCommand.McgdW_y
+                ProjectorCommand.UserMCGDGX,
+                ProjectorCommand.UserMCGDGY,
+                ProjectorCommand.UserMCGDRX,
+                ProjectorCommand.UserMCGDRY,
+                ProjectorCommand.UserMCGDBX,
+                ProjectorCommand.UserMCGDBY,
+                ProjectorCommand.UserMCGDWX,
+                ProjectorCommand.UserMCGDWY
             });
         }
 
@@ -274,7 +274,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 
             if (result != DialogResult.Yes) return;   
             
-            ExecuteCommand(ProjectorCommand.ColorDefaultMcgd);
+            ExecuteCommand(ProjectorCommand.UserMCGDReset);
 
             RefreshTaskPane(taskPaneColorMaxMCGD);
         }
@@ -304,7 +304,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 
                 TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value, nudTCGDBY1.Value,
                                  nudTCGDGX1.Value, nudTCGDGY1.Value, nudTCGDWX1.Value, nudTCGDWY1.Value,
-                                 ref mX, ref mY, TCGDSupportedColours.M);
+                                 ref mX, ref mY, TCGDSupportedColours.Magenta);
 
                 // The result is stored as an absolute value rounded to 3 places, away from zero,
                 // so a calculated value of -0.3125 is shown as 0.313. The control is updated
@@ -327,7 +327,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 
                 TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value, nudTCGDBY1.Value,
                                  nudTCGDGX1.Value, nudTCGDGY1.Value, nudTCGDWX1.Value, nudTCGDWY1.Value,
-                                 ref yX, ref yY, TCGDSupportedColours.Y);
+                                 ref yX, ref yY, TCGDSupportedColours.Yellow);
 
                 nudTCGDYX1.Value = decimal.Round(Math.Abs(yX), 3, MidpointRounding.AwayFromZero);
                 nudTCGDYY1.Value = decimal.Round(Math.Abs(yY), 3, MidpointRounding.AwayFromZero);
@@ -344,7 +344,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 
                 TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value, nudTCGDBY1.Value,
                                  nudTCGDGX1.Value, nudTCGDGY1.Value, nudTCGDWX1.Value, nudTCGDWY1.Value,
-                                 ref cX, ref cY, TCGDSupportedColours.C);
+                                 ref cX, ref cY, TCGDSupportedColours.Cyan);
 
                 nudTCGDCX1.Value = decimal.Round(Math.Abs(cX), 3, MidpointRounding.AwayFromZero);
                 nudTCGDCY1.Value = decimal.Round(Math.Abs(cY), 3, MidpointRounding.AwayFromZero);
@@ -356,20 +356,20 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             // The command order matches the Tcgd1Data index layout: G, R, B, W, then M, Y and C,
             // each as x then y.
             _projector.BeginWriteParameter(new ProjectorCommand[] {
-                ProjectorCommand.TcgdG_x1,
-                ProjectorCommand.TcgdG_y1,
-                ProjectorCommand.TcgdR_x1,
-                ProjectorCommand.TcgdR_y1,
-                ProjectorCommand.TcgdB_x1,
-                ProjectorCommand.TcgdB_y1,
-                ProjectorCommand.TcgdW_x1,
-                ProjectorCommand.TcgdW_y1,
-                ProjectorCommand.TcgdM_x1,
-                ProjectorCommand.TcgdM_y1,
-                ProjectorCommand.TcgdY_x1,
-                ProjectorCommand.TcgdY_y1,
-                ProjectorCommand.TcgdC_x1,
-                ProjectorCommand.TcgdC_y1
+                ProjectorCommand.UserTCGDGX,
+                ProjectorCommand.UserTCGDGY,
+                ProjectorCommand.UserTCGDRX,
+                ProjectorCommand.UserTCGDRY,
+                ProjectorCommand.UserTCGDBX,
+                ProjectorCommand.UserTCGDBY,
+                ProjectorCommand.UserTCGDWX,
+                ProjectorCommand.UserTCGDWY,
+                ProjectorCommand.UserTCGDMX,
+                ProjectorCommand.UserTCGDMY,
+                ProjectorCommand.UserTCGDYX,
+                ProjectorCommand.UserTCGDYY,
+                ProjectorCommand.UserTCGDCX,
+                ProjectorCommand.UserTCGDCY
             });
         }
 
@@ -379,7 +379,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         /// </summary>
         private void btnResetTCGD1_Click(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.ColorMaxDefaultTcgd1);
+            ExecuteCommand(ProjectorCommand.UserTCGDReset);
             RefreshTaskPane(taskPaneColorMaxTCGD1);
         }
 
@@ -404,7 +404,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 
                 TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value, nudTCGDBY2.Value,
                                  nudTCGDGX2.Value, nudTCGDGY2.Value, nudTCGDWX2.Value, nudTCGDWY2.Value,
-                                 ref mX, ref mY, TCGDSupportedColours.M);
+                                 ref mX, ref mY, TCGDSupportedColours.Magenta);
 
                 nudTCGDMX2.Value = decimal.Round(Math.Abs(mX), 3, MidpointRounding.AwayFromZero);
                 nudTCGDMY2.Value = decimal.Round(Math.Abs(mY), 3, MidpointRounding.AwayFromZero);
@@ -421,7 +421,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 
                 TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value, nudTCGDBY2.Value,
                                  nudTCGDGX2.Value, nudTCGDGY2.Value, nudTCGDWX2.Value, nudTCGDWY2.Value,
-                                 ref yX, ref yY, TCGDSupportedColours.Y);
+                                 ref yX, ref yY, TCGDSupportedColours.Yellow);
 
                 nudTCGDYX2.Value = decimal.Round(Math.Abs(yX), 3, MidpointRounding.AwayFromZero);
                 nudTCGDYY2.Value = decimal.Round(Math.Abs(yY), 3, MidpointRounding.AwayFromZero);
@@ -439,7 +439,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 
                 TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value, nudTCGDBY2.Value,
                                  nudTCGDGX2.Value, nudTCGDGY2.Value, nudTCGDWX2.Value, nudTCGDWY2.Value,
-                                 ref cX, ref cY, TCGDSupportedColours.C);
+                                 ref cX, ref cY, TCGDSupportedColours.Cyan);
 
                 nudTCGDCX2.Value = decimal.Round(Math.Abs(cX), 3, MidpointRounding.AwayFromZero);
                 nudTCGDCY2.Value = decimal.Round(Math.Abs(cY), 3, MidpointRounding.AwayFromZero);
@@ -449,26 +449,26 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             _projector.Tcgd2Data[13] = (float)nudTCGDCY2.Value;
 
             _projector.BeginWriteParameter(new ProjectorCommand[] {
-                ProjectorCommand.TcgdG_x2,
-                ProjectorCommand.TcgdG_y2,
-                ProjectorCommand.TcgdR_x2,
-                ProjectorCommand.TcgdR_y2,
-                ProjectorCommand.TcgdB_x2,
-                ProjectorCommand.TcgdB_y2,
-                ProjectorCommand.TcgdW_x2,
-                ProjectorCommand.TcgdW_y2,
-                ProjectorCommand.TcgdM_x2,
-                ProjectorCommand.TcgdM_y2,
-                ProjectorCommand.TcgdY_x2,
-                ProjectorCommand.TcgdY_y2,
-                ProjectorCommand.TcgdC_x2,
-                ProjectorCommand.TcgdC_y2
+                ProjectorCommand.UserTCGDGX2,
+                ProjectorCommand.UserTCGDGY2,
+                ProjectorCommand.UserTCGDRX2,
+                ProjectorCommand.UserTCGDRY2,
+                ProjectorCommand.UserTCGDBX2,
+                ProjectorCommand.UserTCGDBY2,
+                ProjectorCommand.UserTCGDWX2,
+                ProjectorCommand.UserTCGDWY2,
+                ProjectorCommand.UserTCGDMX2,
+                ProjectorCommand.UserTCGDMY2,
+                ProjectorCommand.UserTCGDYX2,
+                ProjectorCommand.UserTCGDYY2,
+                ProjectorCommand.UserTCGDCX2,
+                ProjectorCommand.UserTCGDCY2
             });
         }
 
         private void btnResetTCGD2_Click(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.ColorMaxDefaultTcgd2);
+            ExecuteCommand(ProjectorCommand.UserTCGD2Reset);
             RefreshTaskPane(taskPaneColorMaxTCGD2);
         }
 
@@ -489,7 +489,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
                 _selectedView.LockInterval = TCGDYX_MINIMUM;
                 _selectedView.TimeStamp = DateTime.Now;
 
-                _projector.BeginSendCommand(ProjectorCommand.Setup12_Service, true, true);
+                _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
                 
                 RefreshTaskPane(taskPaneSetup);
             }
@@ -524,7 +524,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             RefreshTaskPane(taskPaneBlanking);
         }
 
-        private void buttonInputReSync_Clicked(object sender, EventArgs e) { ExecuteCommand(ProjectorCommand.InputReSync); }
+        private void buttonInputReSync_Clicked(object sender, EventArgs e) { ExecuteCommand(ProjectorCommand.Resync); }
 
         private void buttonEBReset_Clicked(object sender, EventArgs e)
         {
@@ -544,13 +544,13 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             // execute write, because the write sends the stored value. Recall and save use the
             // same selector, so both act on the same slot.
             _projector.RecallPreset = (MemoryPreset)paramMemoryPreset.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.Setup16_Execute);
+            _projector.BeginWriteParameter(ProjectorCommand.RecallMemory);
         }
 
         private void buttonSavePreset_Clicked(object sender, EventArgs e)
         {
             _projector.SavePreset = (MemoryPreset)paramMemoryPreset.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.Setup17_Execute);
+            _projector.BeginWriteParameter(ProjectorCommand.SaveMemory);
         }
 
         private void buttonLensSave_Click(object sender, EventArgs e)
@@ -559,19 +559,19 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             // LensMemory_1 command is used for save, recall and clear, with the slot carried in
             // the argument.
             int position = (int)nudLensMemory.Value;
-            _projector.BeginSendCommand(ProjectorCommand.LensMemory_1_Save, position);
+            _projector.BeginSendCommand(ProjectorCommand.LensSaveShort, position);
         }
 
         private void buttonLensRecall_Click(object sender, EventArgs e)
         {
             int position = (int)nudLensMemory.Value;
-            _projector.BeginSendCommand(ProjectorCommand.LensMemory_1_Recall, position);
+            _projector.BeginSendCommand(ProjectorCommand.LensRecallShort, position);
         }
 
         private void buttonLensClear_Click(object sender, EventArgs e)
         {
             int position = (int)nudLensMemory.Value;
-            _projector.BeginSendCommand(ProjectorCommand.LensMemory_1_Clear, position);
+            _projector.BeginSendCommand(ProjectorCommand.LensClear, position);
         }
         
         /// <summary>
@@ -586,13 +586,13 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 
         private void buttonResetNoiseReduction_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.VideoFiltersNR3DRESET);
+            _projector.BeginSendCommand(ProjectorCommand.ResetNoiseReduction);
             RefreshTaskPane(taskPaneVideoFilters);
         }
 
         private void buttonInfraredReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.IRRESET);
+            _projector.BeginSendCommand(ProjectorCommand.ResetIRCode);
             RefreshTaskPane(taskPaneIR);
         }
 
@@ -601,12 +601,12 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         /// </summary>
         private void buttonPIPSwap_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.PIPSwap);
+            _projector.BeginSendCommand(ProjectorCommand.PipSwap);
         }
 
         private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.MCGDRESET);
+            _projector.BeginSendCommand(ProjectorCommand.UserMCGDReset);
             RefreshTaskPane(taskPaneManualColorMatching);
         }
 
@@ -615,19 +615,19 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         /// </summary>
         private void buttonEdgeBlendBluIncAll_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.EdgeBlend9_AllBlueAllIncrease);
+            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllIncrement);
             RefreshTaskPane(taskPaneEB);
         }
 
         private void buttonEdgeBlendBluDecAll_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.EdgeBlend10_AllBlueAllDecrease);
+            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllDecrement);
             RefreshTaskPane(taskPaneEB);
         }
 
         private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.LiftsAndGainsReset);
+            _projector.BeginSendCommand(ProjectorCommand.ColorLiftsGainsReset);
             RefreshTaskPane(taskPaneLiftsAndGains);
         }
 

@@ -30,7 +30,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
                     // below, and the change is then neither applied nor reported.
                     switch (control.Parameter)
                     {
-                        case ProjectorCommand.InputChange:
+                        case ProjectorCommand.Input:
                             _projector.Input = (InputEV)control.Value;
                             break;
 
@@ -242,7 +242,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
                             _projector.AspectRatio = (AspectRatio)control.Value;
                             break;
 
-                        case ProjectorCommand.OverScan:
+                        case ProjectorCommand.Overscan:
                             _projector.OverScan = (Overscan)control.Value;
                             break;
 
@@ -262,7 +262,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
                             _projector.Sharpness = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.XNR:
+                        case ProjectorCommand.NoiseReduction:
                             _projector.NoiseReduction = (int)control.Value;
                             break;
 
@@ -317,22 +317,22 @@ namespace DRATEREX.Projector.Model.EVision13000WU
                         // A corner is one command with an X and a Y part. A change on the corner
                         // or its X control sends both coordinates read from the paired X and Y
                         // controls, so the projector always gets a full point.
-                        case ProjectorCommand.Corner4UL:
+                        case ProjectorCommand.Corner4ULY:
                         case ProjectorCommand.Corner4ULX:
                             _projector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
                             break;
 
-                        case ProjectorCommand.Corner4UR:
+                        case ProjectorCommand.Corner4URY:
                         case ProjectorCommand.Corner4URX:
                             _projector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
                             break;
 
-                        case ProjectorCommand.Corner4LL:
+                        case ProjectorCommand.Corner4LLY:
                         case ProjectorCommand.Corner4LLX:
                             _projector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
                             break;
 
-                        case ProjectorCommand.Corner4LR:
+                        case ProjectorCommand.Corner4LRY:
                         case ProjectorCommand.Corner4LRX:
                             _projector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
                             break;
@@ -417,19 +417,19 @@ namespace DRATEREX.Projector.Model.EVision13000WU
                             _projector.EdgeBlendRight = (int)control.Value == EB_WIDTH_OFF ? 0 : (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendBluTop:
+                        case ProjectorCommand.EdgeBlendBLUTop:
                             _projector.EdgeBlendBluTop = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendBluBottom:
+                        case ProjectorCommand.EdgeBlendBLUBottom:
                             _projector.EdgeBlendBluBottom = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendBluLeft:
+                        case ProjectorCommand.EdgeBlendBLULeft:
                             _projector.EdgeBlendBluLeft = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendBluRight:
+                        case ProjectorCommand.EdgeBlendBLURight:
                             _projector.EdgeBlendBluRight = (int)control.Value;
                             break;
 
@@ -449,19 +449,19 @@ namespace DRATEREX.Projector.Model.EVision13000WU
                             _projector.EdgeBlendBluAll = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendLeftRange:
+                        case ProjectorCommand.EdgeBlendLeftStart:
                             _projector.EdgeBlendLeftStart = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendRightRange:
+                        case ProjectorCommand.EdgeBlendRightStart:
                             _projector.EdgeBlendRightStart = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendTopRange:
+                        case ProjectorCommand.EdgeBlendTopStart:
                             _projector.EdgeBlendTopStart = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendBottomRange:
+                        case ProjectorCommand.EdgeBlendBottomStart:
                             _projector.EdgeBlendBottomStart = (int)control.Value;
                             break;
 
@@ -482,7 +482,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
                             break;
 
                         case ProjectorCommand.Orientation:
-                            _projector.Orientation = (Orientation)control.Value;
+                            _projector.Orientation = (DRATEREX.Tools.Orientation)control.Value;
                             break;
 
                         case ProjectorCommand.StartupLogo:
@@ -501,7 +501,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
                             _projector.StandbyMode = (StandbyModeEV)control.Value;
                             break;
 
-                        case ProjectorCommand.ImageLatency:
+                        case ProjectorCommand.Latency:
                             _projector.ImageLatency = (ImageLatency)control.Value;
                             break;
 
@@ -529,7 +529,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
                             _projector.OSDLanguage = (OSDLanguage)control.Value;
                             break;
 
-                        case ProjectorCommand.OSDMenuPosition:
+                        case ProjectorCommand.OSDMenuPos:
                             _projector.OSDMenuPos = (OSDMenuPosition)control.Value;
                             break;
 
@@ -596,31 +596,31 @@ namespace DRATEREX.Projector.Model.EVision13000WU
                                 _projector.Power = newValue;
                             break;
 
-                        case ProjectorCommand.IREnableDisable:
+                        case ProjectorCommand.IREnable:
                             _projector.IREnable = (bool)control.Value;
                             break;
 
-                        case ProjectorCommand.IRRemoteCode:
+                        case ProjectorCommand.IRCode:
                             _projector.IRCode = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.PIPMode:
+                        case ProjectorCommand.PipMode:
                             _projector.PipMode = (bool)control.Value;
                             break;
 
-                        case ProjectorCommand.PIPInput:
+                        case ProjectorCommand.PipInput:
                             _projector.PipInput = (PipInputEV)control.Value;
                             break;
 
-                        case ProjectorCommand.PIPPosition:
+                        case ProjectorCommand.PipPosition:
                             _projector.PipPosition = (PipPosition)control.Value;
                             break;
 
-                        case ProjectorCommand.AutoPOn:
+                        case ProjectorCommand.AutoPowerOn:
                             _projector.AutoPowerOn = (bool)control.Value;
                             break;
 
-                        case ProjectorCommand.AutoPOff:
+                        case ProjectorCommand.AutoPowerOff:
                             _projector.AutoPowerOff = (bool)control.Value;
                             break;
 
@@ -631,47 +631,47 @@ namespace DRATEREX.Projector.Model.EVision13000WU
                             UpdateSchedulePowerDayTime();
                             break;
 
-                        case ProjectorCommand.Schedule1ODay:
+                        case ProjectorCommand.Schedule1OnDay:
                             _projector.Schedule1OnDay = (string)control.Value;
                             break;
 
-                        case ProjectorCommand.Schedule1OTime:
+                        case ProjectorCommand.Schedule1OnTime:
                             _projector.Schedule1OnTime = (string)control.Value;
                             break;
 
-                        case ProjectorCommand.Schedule1FDay:
+                        case ProjectorCommand.Schedule1OffDay:
                             _projector.Schedule1OffDay = (string)control.Value;
                             break;
 
-                        case ProjectorCommand.Schedule1FTime:
+                        case ProjectorCommand.Schedule1OffTime:
                             _projector.Schedule1OffTime = (string)control.Value;
                             break;
 
-                        case ProjectorCommand.Schedule2ODay:
+                        case ProjectorCommand.Schedule2OnDay:
                             _projector.Schedule2OnDay = (string)control.Value;
                             break;
 
-                        case ProjectorCommand.Schedule2OTime:
+                        case ProjectorCommand.Schedule2OnTime:
                             _projector.Schedule2OnTime = (string)control.Value;
                             break;
 
-                        case ProjectorCommand.Schedule2FDay:
+                        case ProjectorCommand.Schedule2OffDay:
                             _projector.Schedule2OffDay = (string)control.Value;
                             break;
 
-                        case ProjectorCommand.Schedule2FTime:
+                        case ProjectorCommand.Schedule2OffTime:
                             _projector.Schedule2OffTime = (string)control.Value;
                             break;
 
-                        case ProjectorCommand.SDate:
+                        case ProjectorCommand.Date:
                             _projector.Date = (string)control.Value;
                             break;
 
-                        case ProjectorCommand.STime:
+                        case ProjectorCommand.Time:
                             _projector.Time = (string)control.Value;
                             break;
 
-                        case ProjectorCommand.STimeZone:
+                        case ProjectorCommand.TimeZone:
                             _projector.TimeZone = (int)control.Value;
                             break;
 
@@ -792,12 +792,12 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             }
 
             // DHCP and AMX control can only be edited in Standard mode.
-            paramLanDHCP.Enabled = _projector.NetworkMode == NetworkMode.Standard;
-            paramLanAmxControl.Enabled = _projector.NetworkMode == NetworkMode.Standard;
+            paramLanDHCP.Enabled = _projector.NetworkMode == NetworkMode.Control;
+            paramLanAmxControl.Enabled = _projector.NetworkMode == NetworkMode.Control;
 
             // In Advanced mode, DHCP and AMX are forced off. _internalChanging is set around these
             // assignments so that Parameter_ValueChanged does not send them as user edits.
-            if (_projector.NetworkMode == NetworkMode.Advanced)
+            if (_projector.NetworkMode == NetworkMode.Service)
             {
                 _internalChanging = true;
                 paramLanDHCP.Value = false;

@@ -628,7 +628,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             // Any active 3D format other than side-by-side half turns off colour temperature,
             // colour mode, the three colour sub-page links and the auto test pattern. Only Off and
             // Side_by_Side_Half allow colour editing.
-            if (format != Format3D.Off && format != Format3D.Side_by_Side_Half)
+            if (format != Format3D.Off && format != Format3D.SideBySide)
             {
                 this.paramColorTemp.Enabled = false;
                 this.paramColorMode.Enabled = false;
@@ -695,19 +695,19 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             // links unchanged.
             switch(colorMax)
             {
-                case ColorMax.High:
-                case ColorMax.Low:
+                case ColorMax.Peak:
+                case ColorMax.HDTV:
                     this.linkColorMaxMCGD.Enabled = true;
                     this.linkColorMaxTCGD1.Enabled = false;
                     this.linkColorMaxTCGD2.Enabled = false;
                     break;
-                case ColorMax.High1:
+                case ColorMax.User1:
                     this.linkColorMaxMCGD.Enabled = true;
                     this.linkColorMaxTCGD1.Enabled = true;
                     this.linkColorMaxTCGD2.Enabled = false;
 
                     break;
-                case ColorMax.High2:
+                case ColorMax.User2:
                     this.linkColorMaxMCGD.Enabled = true;
                     this.linkColorMaxTCGD1.Enabled = false;
                     this.linkColorMaxTCGD2.Enabled = true;

@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
           break;
         // Corner keystone shares the rotation container; with forceClose every other warp
         // container is disabled and collapsed first.
-        case WarpMode.Corner_Keystone:
+        case WarpMode.CornerstoneEx:
           EnableWarpSettings(expandableContainerRotation, true, true);
           break;
         case WarpMode.Cornerstone:
@@ -84,7 +84,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
           EnableWarpSettings(expandableContainerArc, true, true);
           break;
         case WarpMode.Off:
-        case WarpMode.Off_910:
+        case WarpMode.None:
         default:
           // With no container, every warp container ends up disabled and collapsed.
           EnableWarpSettings(null, true, true);
@@ -122,7 +122,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       {
         // Per-side BLU controls are enabled only for sides that have a blend width; in any other
         // mode the whole BLU group is disabled and collapsed.
-        if (GetEdgeBlendMode() == EdgeBlendMode.BLU)
+        if (GetEdgeBlendMode() == EdgeBlendMode.BlackLevel)
         {
           EnableEdgeBlendBLUMode(true);
           paramEBBLUT.Enabled = !noTop;
@@ -265,11 +265,11 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 
       // The bitwise & evaluates both sides, so the warp mode is reset only on a hard reset and
       // only when it differs from its default; a soft reset keeps the chosen mode.
-      if (cboWarpMode.Value != ProjectorParameters.Parameters[ProjectorCommand.WarpMode].Default & hardReset)
+      if (cboWarpMode.Value != ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default & hardReset)
       {
         needsGeometryUpdate = true;
-        cboWarpMode.Value = ProjectorParameters.Parameters[ProjectorCommand.WarpMode].Default;
-        _projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.WarpMode].Default;
+        cboWarpMode.Value = ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
+        _projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
       }
       if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default)
       {
@@ -387,7 +387,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       // Geometry is sent once, and only if at least one warp value actually changed, so resetting
       // settings that are already at their defaults sends nothing.
       if (needsGeometryUpdate)
-        ExecuteCommand(ProjectorCommand.Geometry);
+        ExecuteCommand(ProjectorCommand.WarpReset);
     }
 
     /// <summary>
@@ -426,7 +426,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       paramEBBLURed.Value = paramEBBLURed.ParameterInfo.Default;
       paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
       paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;      
-      ExecuteCommand(ProjectorCommand.EdgeBlendSetup);
+      ExecuteCommand(ProjectorCommand.EdgeBlendReset);
     }
 
     /// <summary>
@@ -443,7 +443,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       paramBlankingB.Value = paramBlankingB.ParameterInfo.Default;
       paramBlankingL.Value = paramBlankingL.ParameterInfo.Default;
       paramBlankingR.Value = paramBlankingR.ParameterInfo.Default;      
-      ExecuteCommand(ProjectorCommand.Blanking);
+      ExecuteCommand(ProjectorCommand.BlankingReset);
     }
 
     /// <summary>
@@ -500,40 +500,40 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         paramEBWidthB.Value != EB_WIDTH_OFF &&
         paramEBWidthL.Value != EB_WIDTH_OFF &&
         paramEBWidthR.Value != EB_WIDTH_OFF)
-        return EdgeBlendMode.ALL;
+        return EdgeBlendMode.FourSide;
       // BLU
       else if (paramEBWidthT.Value != EB_WIDTH_OFF &&
         paramEBWidthB.Value == EB_WIDTH_OFF &&
         paramEBWidthL.Value == EB_WIDTH_OFF &&
         paramEBWidthR.Value == EB_WIDTH_OFF)
-        return EdgeBlendMode.BLU;
+        return EdgeBlendMode.BlackLevel;
       else if (paramEBWidthT.Value == EB_WIDTH_OFF &&
         paramEBWidthB.Value != EB_WIDTH_OFF &&
         paramEBWidthL.Value == EB_WIDTH_OFF &&
         paramEBWidthR.Value == EB_WIDTH_OFF)
-        return EdgeBlendMode.BLU;
+        return EdgeBlendMode.BlackLevel;
       else if (paramEBWidthT.Value == EB_WIDTH_OFF &&
         paramEBWidthB.Value == EB_WIDTH_OFF &&
         paramEBWidthL.Value != EB_WIDTH_OFF &&
         paramEBWidthR.Value == EB_WIDTH_OFF)
-        return EdgeBlendMode.BLU;
+        return EdgeBlendMode.BlackLevel;
       else if (paramEBWidthT.Value == EB_WIDTH_OFF &&
         paramEBWidthB.Value == EB_WIDTH_OFF &&
         paramEBWidthL.Value == EB_WIDTH_OFF &&
         paramEBWidthR.Value != EB_WIDTH_OFF)
-        return EdgeBlendMode.BLU;
+        return EdgeBlendMode.BlackLevel;
       else if (paramEBWidthT.Value != EB_WIDTH_OFF &&
         paramEBWidthB.Value != EB_WIDTH_OFF &&
         paramEBWidthL.Value == EB_WIDTH_OFF &&
         paramEBWidthR.Value == EB_WIDTH_OFF)
-        return EdgeBlendMode.BLU;
+        return EdgeBlendMode.BlackLevel;
       else if (paramEBWidthT.Value == EB_WIDTH_OFF &&
         paramEBWidthB.Value == EB_WIDTH_OFF &&
         paramEBWidthL.Value != EB_WIDTH_OFF &&
         paramEBWidthR.Value != EB_WIDTH_OFF)
-        return EdgeBlendMode.BLU;
+        return EdgeBlendMode.BlackLevel;
       else
-        return EdgeBlendMode.Custom;
+        return EdgeBlendMode.TwoSide;
     }
 
     /// <summary>

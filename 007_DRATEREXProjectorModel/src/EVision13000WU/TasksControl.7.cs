@@ -25,7 +25,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.linkSetupOSD.Name = "linkSetupOSD";
       this.linkSetupOSD.Size = new System.Drawing.Size(275, 22);
       this.linkSetupOSD.TabIndex = 24;
-      this.linkSetupOSD.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.linkSetupOSD.ValueEnum = 0;
       this.linkSetupOSD.Clicked += new System.EventHandler(this.linkSetupOSD_Clicked);
       // 
       // linkSetupNetwork
@@ -40,7 +40,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.linkSetupNetwork.Name = "linkSetupNetwork";
       this.linkSetupNetwork.Size = new System.Drawing.Size(275, 22);
       this.linkSetupNetwork.TabIndex = 9;
-      this.linkSetupNetwork.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.linkSetupNetwork.ValueEnum = 0;
       this.linkSetupNetwork.Clicked += new System.EventHandler(this.linkSetupNetwork_Clicked);
       // 
       // linkSetupVGA
@@ -55,7 +55,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.linkSetupVGA.Name = "linkSetupVGA";
       this.linkSetupVGA.Size = new System.Drawing.Size(275, 22);
       this.linkSetupVGA.TabIndex = 5;
-      this.linkSetupVGA.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.linkSetupVGA.ValueEnum = 0;
       this.linkSetupVGA.Clicked += new System.EventHandler(this.linkSetupVGA_Clicked);
       // 
       // headingSetupFurther
@@ -74,7 +74,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.headingSetupFurther.Size = new System.Drawing.Size(275, 32);
       this.headingSetupFurther.TabIndex = 3;
       this.headingSetupFurther.TabStop = false;
-      this.headingSetupFurther.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.headingSetupFurther.ValueEnum = 0;
       // 
       // buttonResetDefaults
       // 
@@ -89,7 +89,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.buttonResetDefaults.Name = "buttonResetDefaults";
       this.buttonResetDefaults.Size = new System.Drawing.Size(275, 46);
       this.buttonResetDefaults.TabIndex = 8;
-      this.buttonResetDefaults.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.buttonResetDefaults.ValueEnum = 0;
       this.buttonResetDefaults.Clicked += new System.EventHandler(this.buttonResetDefaults_Clicked);
       // 
       // headingFactoryDefaults
@@ -107,7 +107,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.headingFactoryDefaults.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingFactoryDefaults.Size = new System.Drawing.Size(275, 32);
       this.headingFactoryDefaults.TabIndex = 7;
-      this.headingFactoryDefaults.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.headingFactoryDefaults.ValueEnum = 0;
       // 
       // paramAutoSourceInput
       // 
@@ -121,7 +121,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramAutoSourceInput.Parameter = ((DRATEREX.Tools.ProjectorCommand)(333));
       this.paramAutoSourceInput.Size = new System.Drawing.Size(275, 24);
       this.paramAutoSourceInput.TabIndex = 15;
-      this.paramAutoSourceInput.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramAutoSourceInput.ValueEnum = 0;
       // 
       // paramNoSignalLightOff
       // 
@@ -136,7 +136,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramNoSignalLightOff.Parameter = ((DRATEREX.Tools.ProjectorCommand)(582));
       this.paramNoSignalLightOff.Size = new System.Drawing.Size(275, 36);
       this.paramNoSignalLightOff.TabIndex = 49;
-      this.paramNoSignalLightOff.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramNoSignalLightOff.ValueEnum = 0;
       // 
       // paramStartupLogo
       // 
@@ -150,7 +150,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramStartupLogo.Parameter = ((DRATEREX.Tools.ProjectorCommand)(329));
       this.paramStartupLogo.Size = new System.Drawing.Size(275, 28);
       this.paramStartupLogo.TabIndex = 48;
-      this.paramStartupLogo.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramStartupLogo.ValueEnum = 0;
       // 
       // paramPicMuteConfig
       // 
@@ -167,7 +167,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramPicMuteConfig.Parameter = ((DRATEREX.Tools.ProjectorCommand)(131));
       this.paramPicMuteConfig.Size = new System.Drawing.Size(275, 26);
       this.paramPicMuteConfig.TabIndex = 32;
-      this.paramPicMuteConfig.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramPicMuteConfig.ValueEnum = 0;
       // 
       // paramImageLatency
       // 
@@ -181,7 +181,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramImageLatency.Parameter = ((DRATEREX.Tools.ProjectorCommand)(257));
       this.paramImageLatency.Size = new System.Drawing.Size(275, 28);
       this.paramImageLatency.TabIndex = TCGDMY_MINIMUM;
-      this.paramImageLatency.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramImageLatency.ValueEnum = 0;
       // 
       // paramStandbyModeSetup
       // 
@@ -195,7 +195,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramStandbyModeSetup.Parameter = ((DRATEREX.Tools.ProjectorCommand)(558));
       this.paramStandbyModeSetup.Size = new System.Drawing.Size(275, 28);
       this.paramStandbyModeSetup.TabIndex = 51;
-      this.paramStandbyModeSetup.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramStandbyModeSetup.ValueEnum = 0;
       // 
       // paramHighAltitude
       // 
@@ -209,7 +209,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramHighAltitude.Parameter = ((DRATEREX.Tools.ProjectorCommand)(150));
       this.paramHighAltitude.Size = new System.Drawing.Size(275, 28);
       this.paramHighAltitude.TabIndex = 31;
-      this.paramHighAltitude.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramHighAltitude.ValueEnum = 0;
       // 
       // paramScreenSetting
       // 
@@ -228,7 +228,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramScreenSetting.Parameter = ((DRATEREX.Tools.ProjectorCommand)(447));
       this.paramScreenSetting.Size = new System.Drawing.Size(275, 28);
       this.paramScreenSetting.TabIndex = 27;
-      this.paramScreenSetting.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramScreenSetting.ValueEnum = 0;
       // 
       // paramBlankScreen
       // 
@@ -243,7 +243,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramBlankScreen.Parameter = ((DRATEREX.Tools.ProjectorCommand)(330));
       this.paramBlankScreen.Size = new System.Drawing.Size(275, 28);
       this.paramBlankScreen.TabIndex = 13;
-      this.paramBlankScreen.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramBlankScreen.ValueEnum = 0;
       // 
       // paramTrigger1
       // 
@@ -273,7 +273,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramTrigger1.Parameter = ((DRATEREX.Tools.ProjectorCommand)(331));
       this.paramTrigger1.Size = new System.Drawing.Size(275, 28);
       this.paramTrigger1.TabIndex = 10;
-      this.paramTrigger1.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramTrigger1.ValueEnum = 0;
       // 
       // paramSetupOrientation
       // 
@@ -294,7 +294,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramSetupOrientation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(116));
       this.paramSetupOrientation.Size = new System.Drawing.Size(275, 28);
       this.paramSetupOrientation.TabIndex = 0;
-      this.paramSetupOrientation.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramSetupOrientation.ValueEnum = 0;
       // 
       // headingSetupConfig
       // 
@@ -312,7 +312,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.headingSetupConfig.Size = new System.Drawing.Size(275, 32);
       this.headingSetupConfig.TabIndex = 0;
       this.headingSetupConfig.TabStop = false;
-      this.headingSetupConfig.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.headingSetupConfig.ValueEnum = 0;
       // 
       // taskPaneNetworkSetup
       // 
@@ -358,7 +358,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.buttonApplyLan.Name = "buttonApplyLan";
       this.buttonApplyLan.Size = new System.Drawing.Size(275, 38);
       this.buttonApplyLan.TabIndex = 3;
-      this.buttonApplyLan.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.buttonApplyLan.ValueEnum = 0;
       this.buttonApplyLan.Clicked += new System.EventHandler(this.buttonApplyLan_Clicked);
       // 
       // paramLanAmxControl
@@ -372,7 +372,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramLanAmxControl.Parameter = ((DRATEREX.Tools.ProjectorCommand)(306));
       this.paramLanAmxControl.Size = new System.Drawing.Size(275, 22);
       this.paramLanAmxControl.TabIndex = 7;
-      this.paramLanAmxControl.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramLanAmxControl.ValueEnum = 0;
       // 
       // paramLanDHCP
       // 
@@ -386,7 +386,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramLanDHCP.Parameter = ((DRATEREX.Tools.ProjectorCommand)(299));
       this.paramLanDHCP.Size = new System.Drawing.Size(275, 22);
       this.paramLanDHCP.TabIndex = 2;
-      this.paramLanDHCP.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramLanDHCP.ValueEnum = 0;
       // 
       // paramLanMac
       // 
@@ -403,7 +403,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramLanMac.TabIndex = 11;
       this.paramLanMac.TabStop = false;
       this.paramLanMac.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.paramLanMac.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramLanMac.ValueEnum = 0;
       // 
       // paramLanDNS
       // 
@@ -420,7 +420,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramLanDNS.TabIndex = 5;
       this.paramLanDNS.TabStop = false;
       this.paramLanDNS.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.paramLanDNS.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramLanDNS.ValueEnum = 0;
       // 
       // paramLanGateway
       // 
@@ -437,7 +437,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramLanGateway.TabIndex = 4;
       this.paramLanGateway.TabStop = false;
       this.paramLanGateway.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.paramLanGateway.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramLanGateway.ValueEnum = 0;
       // 
       // paramLanSubnet
       // 
@@ -454,7 +454,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramLanSubnet.TabIndex = 1;
       this.paramLanSubnet.TabStop = false;
       this.paramLanSubnet.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.paramLanSubnet.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramLanSubnet.ValueEnum = 0;
       // 
       // paramLanIP
       // 
@@ -471,7 +471,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramLanIP.TabIndex = 0;
       this.paramLanIP.TabStop = false;
       this.paramLanIP.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.paramLanIP.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramLanIP.ValueEnum = 0;
       // 
       // paramLanMode
       // 
@@ -488,7 +488,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramLanMode.Parameter = ((DRATEREX.Tools.ProjectorCommand)(526));
       this.paramLanMode.Size = new System.Drawing.Size(275, 28);
       this.paramLanMode.TabIndex = 13;
-      this.paramLanMode.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramLanMode.ValueEnum = 0;
       // 
       // headingLanProjectorControl
       // 
@@ -503,7 +503,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.headingLanProjectorControl.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingLanProjectorControl.Size = new System.Drawing.Size(275, 32);
       this.headingLanProjectorControl.TabIndex = 8;
-      this.headingLanProjectorControl.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.headingLanProjectorControl.ValueEnum = 0;
       // 
       // taskPane3D
       // 
@@ -550,7 +550,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.param3DSyncDelay.Parameter = ((DRATEREX.Tools.ProjectorCommand)(85));
       this.param3DSyncDelay.Size = new System.Drawing.Size(275, 47);
       this.param3DSyncDelay.TabIndex = 6;
-      this.param3DSyncDelay.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.param3DSyncDelay.ValueEnum = 0;
       // 
       // paramSyncRef3D
       // 
@@ -564,7 +564,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramSyncRef3D.Parameter = ((DRATEREX.Tools.ProjectorCommand)(94));
       this.paramSyncRef3D.Size = new System.Drawing.Size(275, 36);
       this.paramSyncRef3D.TabIndex = 7;
-      this.paramSyncRef3D.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramSyncRef3D.ValueEnum = 0;
       // 
       // param3DEyeSwap
       // 
@@ -579,7 +579,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.param3DEyeSwap.Parameter = ((DRATEREX.Tools.ProjectorCommand)(91));
       this.param3DEyeSwap.Size = new System.Drawing.Size(275, 26);
       this.param3DEyeSwap.TabIndex = 5;
-      this.param3DEyeSwap.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.param3DEyeSwap.ValueEnum = 0;
       // 
       // param3DDarktime
       // 
@@ -598,7 +598,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.param3DDarktime.Parameter = ((DRATEREX.Tools.ProjectorCommand)(84));
       this.param3DDarktime.Size = new System.Drawing.Size(275, 26);
       this.param3DDarktime.TabIndex = 4;
-      this.param3DDarktime.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.param3DDarktime.ValueEnum = 0;
       // 
       // param3DDLPLink
       // 
@@ -611,7 +611,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.param3DDLPLink.Parameter = ((DRATEREX.Tools.ProjectorCommand)(323));
       this.param3DDLPLink.Size = new System.Drawing.Size(275, 22);
       this.param3DDLPLink.TabIndex = 8;
-      this.param3DDLPLink.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.param3DDLPLink.ValueEnum = 0;
       // 
       // heading3DConfig
       // 
@@ -629,7 +629,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.heading3DConfig.Size = new System.Drawing.Size(275, 32);
       this.heading3DConfig.TabIndex = 2;
       this.heading3DConfig.TabStop = false;
-      this.heading3DConfig.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.heading3DConfig.ValueEnum = 0;
       // 
       // param3DFormat
       // 
@@ -651,7 +651,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.param3DFormat.Parameter = ((DRATEREX.Tools.ProjectorCommand)(83));
       this.param3DFormat.Size = new System.Drawing.Size(275, 43);
       this.param3DFormat.TabIndex = 2;
-      this.param3DFormat.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.param3DFormat.ValueEnum = 0;
       // 
       // heading3DEnabled
       // 
@@ -668,7 +668,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.heading3DEnabled.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.heading3DEnabled.Size = new System.Drawing.Size(275, 32);
       this.heading3DEnabled.TabIndex = 0;
-      this.heading3DEnabled.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.heading3DEnabled.ValueEnum = 0;
       // 
       // taskPaneSystemInformation
       // 
@@ -712,7 +712,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramPortraitDegree.Size = new System.Drawing.Size(275, 35);
       this.paramPortraitDegree.TabIndex = 30;
       this.paramPortraitDegree.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.paramPortraitDegree.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramPortraitDegree.ValueEnum = 0;
       // 
       // paramTiltDegree
       // 
@@ -726,7 +726,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramTiltDegree.Size = new System.Drawing.Size(275, 27);
       this.paramTiltDegree.TabIndex = 29;
       this.paramTiltDegree.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.paramTiltDegree.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramTiltDegree.ValueEnum = 0;
       // 
       // paramTilt
       // 
@@ -740,7 +740,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramTilt.Size = new System.Drawing.Size(275, 27);
       this.paramTilt.TabIndex = 28;
       this.paramTilt.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.paramTilt.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramTilt.ValueEnum = 0;
       // 
       // headerTilt
       // 
@@ -755,7 +755,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.headerTilt.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headerTilt.Size = new System.Drawing.Size(275, 32);
       this.headerTilt.TabIndex = 27;
-      this.headerTilt.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.headerTilt.ValueEnum = 0;
       // 
       // paramLaserPowerInfo
       // 
@@ -769,7 +769,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramLaserPowerInfo.Size = new System.Drawing.Size(275, 35);
       this.paramLaserPowerInfo.TabIndex = 26;
       this.paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.paramLaserPowerInfo.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramLaserPowerInfo.ValueEnum = 0;
       // 
       // paramAltitudeInfo
       // 
@@ -783,7 +783,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramAltitudeInfo.Size = new System.Drawing.Size(275, 27);
       this.paramAltitudeInfo.TabIndex = 25;
       this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.paramAltitudeInfo.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramAltitudeInfo.ValueEnum = 0;
       // 
       // paramACVoltage
       // 
@@ -797,7 +797,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramACVoltage.Size = new System.Drawing.Size(275, 27);
       this.paramACVoltage.TabIndex = 19;
       this.paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.paramACVoltage.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramACVoltage.ValueEnum = 0;
       // 
       // paramAtmosPressure
       // 
@@ -811,7 +811,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramAtmosPressure.Size = new System.Drawing.Size(275, 27);
       this.paramAtmosPressure.TabIndex = 24;
       this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.paramAtmosPressure.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramAtmosPressure.ValueEnum = 0;
       // 
       // paramAtmosAltitude
       // 
@@ -825,7 +825,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
       this.paramAtmosAltitude.TabIndex = 23;
       this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.paramAtmosAltitude.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramAtmosAltitude.ValueEnum = 0;
       // 
       // heading
       // 
@@ -840,7 +840,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.heading.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.heading.Size = new System.Drawing.Size(275, 32);
       this.heading.TabIndex = 0;
-      this.heading.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.heading.ValueEnum = 0;
       // 
       // taskPaneVideoFilters
       // 
@@ -883,7 +883,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramResetNoiseReductionButton.Name = "paramResetNoiseReductionButton";
       this.paramResetNoiseReductionButton.Size = new System.Drawing.Size(275, 30);
       this.paramResetNoiseReductionButton.TabIndex = 35;
-      this.paramResetNoiseReductionButton.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramResetNoiseReductionButton.ValueEnum = 0;
       this.paramResetNoiseReductionButton.Visible = false;
       this.paramResetNoiseReductionButton.Clicked += new System.EventHandler(this.buttonResetNoiseReduction_Clicked);
       // 
@@ -904,7 +904,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramVertNoiseReduction.Parameter = ((DRATEREX.Tools.ProjectorCommand)(444));
       this.paramVertNoiseReduction.Size = new System.Drawing.Size(275, 31);
       this.paramVertNoiseReduction.TabIndex = 34;
-      this.paramVertNoiseReduction.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramVertNoiseReduction.ValueEnum = 0;
       this.paramVertNoiseReduction.Visible = false;
       // 
       // paramHorzNoiseReduction
@@ -924,7 +924,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramHorzNoiseReduction.Parameter = ((DRATEREX.Tools.ProjectorCommand)(443));
       this.paramHorzNoiseReduction.Size = new System.Drawing.Size(275, 26);
       this.paramHorzNoiseReduction.TabIndex = 33;
-      this.paramHorzNoiseReduction.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramHorzNoiseReduction.ValueEnum = 0;
       this.paramHorzNoiseReduction.Visible = false;
       // 
       // paramMosquitoNoiseReduction
@@ -944,7 +944,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramMosquitoNoiseReduction.Parameter = ((DRATEREX.Tools.ProjectorCommand)(442));
       this.paramMosquitoNoiseReduction.Size = new System.Drawing.Size(275, 26);
       this.paramMosquitoNoiseReduction.TabIndex = 32;
-      this.paramMosquitoNoiseReduction.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramMosquitoNoiseReduction.ValueEnum = 0;
       this.paramMosquitoNoiseReduction.Visible = false;
       // 
       // paramBlockNoiseReduction
@@ -964,7 +964,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramBlockNoiseReduction.Parameter = ((DRATEREX.Tools.ProjectorCommand)(441));
       this.paramBlockNoiseReduction.Size = new System.Drawing.Size(275, 26);
       this.paramBlockNoiseReduction.TabIndex = 31;
-      this.paramBlockNoiseReduction.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramBlockNoiseReduction.ValueEnum = 0;
       this.paramBlockNoiseReduction.Visible = false;
       // 
       // paramTemporalNoiseReduction
@@ -984,7 +984,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramTemporalNoiseReduction.Parameter = ((DRATEREX.Tools.ProjectorCommand)(440));
       this.paramTemporalNoiseReduction.Size = new System.Drawing.Size(275, 26);
       this.paramTemporalNoiseReduction.TabIndex = 30;
-      this.paramTemporalNoiseReduction.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramTemporalNoiseReduction.ValueEnum = 0;
       this.paramTemporalNoiseReduction.Visible = false;
       // 
       // paramNoiseReduction
@@ -1006,7 +1006,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramNoiseReduction.Parameter = ((DRATEREX.Tools.ProjectorCommand)(319));
       this.paramNoiseReduction.Size = new System.Drawing.Size(275, 51);
       this.paramNoiseReduction.TabIndex = 36;
-      this.paramNoiseReduction.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramNoiseReduction.ValueEnum = 0;
       // 
       // headingNoiseReduction
       // 
@@ -1024,7 +1024,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.headingNoiseReduction.Size = new System.Drawing.Size(275, 35);
       this.headingNoiseReduction.TabIndex = 29;
       this.headingNoiseReduction.TabStop = false;
-      this.headingNoiseReduction.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.headingNoiseReduction.ValueEnum = 0;
       // 
       // paramSharpness
       // 
@@ -1044,7 +1044,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramSharpness.Parameter = ((DRATEREX.Tools.ProjectorCommand)(31));
       this.paramSharpness.Size = new System.Drawing.Size(275, 51);
       this.paramSharpness.TabIndex = 1;
-      this.paramSharpness.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramSharpness.ValueEnum = 0;
       // 
       // headingSharpness
       // 
@@ -1062,7 +1062,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.headingSharpness.Size = new System.Drawing.Size(275, 35);
       this.headingSharpness.TabIndex = 24;
       this.headingSharpness.TabStop = false;
-      this.headingSharpness.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.headingSharpness.ValueEnum = 0;
       // 
       // taskPanePIP
       // 
@@ -1101,7 +1101,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.buttonPIPSwap.Name = "buttonPIPSwap";
       this.buttonPIPSwap.Size = new System.Drawing.Size(275, 30);
       this.buttonPIPSwap.TabIndex = 4;
-      this.buttonPIPSwap.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.buttonPIPSwap.ValueEnum = 0;
       this.buttonPIPSwap.Clicked += new System.EventHandler(this.buttonPIPSwap_Clicked);
       // 
       // paramPIPPosition
@@ -1122,7 +1122,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramPIPPosition.Parameter = ((DRATEREX.Tools.ProjectorCommand)(244));
       this.paramPIPPosition.Size = new System.Drawing.Size(275, 30);
       this.paramPIPPosition.TabIndex = 3;
-      this.paramPIPPosition.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramPIPPosition.ValueEnum = 0;
       // 
       // paramPIPInput
       // 
@@ -1144,7 +1144,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramPIPInput.Parameter = ((DRATEREX.Tools.ProjectorCommand)(241));
       this.paramPIPInput.Size = new System.Drawing.Size(275, 30);
       this.paramPIPInput.TabIndex = 2;
-      this.paramPIPInput.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramPIPInput.ValueEnum = 0;
       // 
       // paramPIPMode
       // 
@@ -1157,7 +1157,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramPIPMode.Parameter = ((DRATEREX.Tools.ProjectorCommand)(242));
       this.paramPIPMode.Size = new System.Drawing.Size(275, 26);
       this.paramPIPMode.TabIndex = 1;
-      this.paramPIPMode.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.paramPIPMode.ValueEnum = 0;
       // 
       // headingPIPSettings
       // 
@@ -1175,7 +1175,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.headingPIPSettings.Size = new System.Drawing.Size(275, 32);
       this.headingPIPSettings.TabIndex = 5;
       this.headingPIPSettings.TabStop = false;
-      this.headingPIPSettings.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.headingPIPSettings.ValueEnum = 0;
       // 
       // taskPaneInformation
       // 
@@ -1222,7 +1222,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.linkErrorInformation.Name = "linkErrorInformation";
       this.linkErrorInformation.Size = new System.Drawing.Size(275, 25);
       this.linkErrorInformation.TabIndex = 30;
-      this.linkErrorInformation.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.linkErrorInformation.ValueEnum = 0;
       this.linkErrorInformation.Clicked += new System.EventHandler(this.linkErrorInformation_Clicked);
       // 
       // linkThermalInformation
@@ -1236,7 +1236,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.linkThermalInformation.Name = "linkThermalInformation";
       this.linkThermalInformation.Size = new System.Drawing.Size(275, 25);
       this.linkThermalInformation.TabIndex = 28;
-      this.linkThermalInformation.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.linkThermalInformation.ValueEnum = 0;
       this.linkThermalInformation.Clicked += new System.EventHandler(this.linkThermalInformation_Clicked);
       // 
       // linkSystemInformation
@@ -1250,7 +1250,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.linkSystemInformation.Name = "linkSystemInformation";
       this.linkSystemInformation.Size = new System.Drawing.Size(275, 25);
       this.linkSystemInformation.TabIndex = 27;
-      this.linkSystemInformation.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.linkSystemInformation.ValueEnum = 0;
       this.linkSystemInformation.Clicked += new System.EventHandler(this.linkSystemInformation_Clicked);
       // 
       // parameterHeading10
@@ -1266,7 +1266,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.parameterHeading10.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.parameterHeading10.Size = new System.Drawing.Size(275, 32);
       this.parameterHeading10.TabIndex = 26;
-      this.parameterHeading10.ValueEnum = ((DRATEREX.Tools.ProjectorCommand)(0));
+      this.parameterHeading10.ValueEnum = 0;
       // 
       // paramPixelClock
       // 

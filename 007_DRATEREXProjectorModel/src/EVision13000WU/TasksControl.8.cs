@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using DRATEREX.Tools;
-using DRATEREX.Tools.EControls;
 
 namespace DRATEREX.Projector.Model.EVision13000WU {
 	#region TasksControl
@@ -1221,7 +1220,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
             0,
             0,
             0});
-			this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPos;
+			this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPosition;
 			this.paramVPos.Size = new System.Drawing.Size(275, 52);
 			this.paramVPos.TabIndex = 15;
 			this.paramVPos.ValueEnum = 0;
@@ -1435,7 +1434,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
             0,
             0,
             0});
-			this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorWBBlue;
+			this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
 			this.paramColorWBBlue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorWBBlue.TabIndex = 57;
 			this.paramColorWBBlue.ValueEnum = 0;
@@ -1454,7 +1453,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
             0,
             0,
             0});
-			this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.ColorWBGreen;
+			this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
 			this.paramColorWBGreen.Size = new System.Drawing.Size(275, 44);
 			this.paramColorWBGreen.TabIndex = 56;
 			this.paramColorWBGreen.ValueEnum = 0;
@@ -1473,7 +1472,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
             0,
             0,
             0});
-			this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.ColorWBRed;
+			this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
 			this.paramColorWBRed.Size = new System.Drawing.Size(275, 44);
 			this.paramColorWBRed.TabIndex = 55;
 			this.paramColorWBRed.ValueEnum = 0;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DRATEREX.Tools;
-using DRATEREX.Projector.Model.DLWIRUIC6410U;
 using System.Resources;
 
 namespace DRATEREX.Projector.Model.EVision13000WU
@@ -641,7 +640,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorMax.Indent3 = 248;
 			this.paramColorMax.Location = new System.Drawing.Point(2, 41);
 			this.paramColorMax.Name = "paramColorMax";
-			this.paramColorMax.Parameter = ProjectorCommand.MCDP_VID_COLOR_MAX_Q;
+			this.paramColorMax.Parameter = ProjectorCommand.ColorMax;
 			this.paramColorMax.Size = new System.Drawing.Size(275, 35);
 			this.paramColorMax.TabIndex = 1;
 			this.paramColorMax.ValueEnum = 0;

@@ -3,9 +3,8 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 #region Using
 
 using System.ComponentModel;
-using DRATEREX.Tools.FormsAndControls;
+using DRATEREX.Tools;
 
-using DRATEREX.Projector.Model.Internals;
 
 using System.Windows.Forms;
 
@@ -105,7 +104,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0});
         this.paramEBStartL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-        this.paramEBStartL.Parameter = ProjectorCommand.EB_START_LEFT;
+        this.paramEBStartL.Parameter = ProjectorCommand.EdgeBlendLeftStart;
         this.paramEBStartL.Size = new System.Drawing.Size(275, 43);
         this.paramEBStartL.TabIndex = 18;
         this.paramEBStartL.ValueEnum = 0;
@@ -124,7 +123,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0});
         this.paramEBStartB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-        this.paramEBStartB.Parameter = ProjectorCommand.EB_START_BOTTOM;
+        this.paramEBStartB.Parameter = ProjectorCommand.EdgeBlendBottomStart;
         this.paramEBStartB.Size = new System.Drawing.Size(275, 43);
         this.paramEBStartB.TabIndex = 17;
         this.paramEBStartB.ValueEnum = 0;
@@ -176,7 +175,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0});
         this.paramEBBLUAll.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-        this.paramEBBLUAll.Parameter = ProjectorCommand.EB_BLU_ALL;
+        this.paramEBBLUAll.Parameter = ProjectorCommand.EdgeBlendBLUAll;
         this.paramEBBLUAll.Size = new System.Drawing.Size(275, 43);
         this.paramEBBLUAll.TabIndex = 19;
         this.paramEBBLUAll.ValueEnum = 0;
@@ -195,7 +194,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0});
         this.paramEBBLUBlue.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-        this.paramEBBLUBlue.Parameter = ProjectorCommand.EB_BLU_BLUE;
+        this.paramEBBLUBlue.Parameter = ProjectorCommand.EdgeBlendBLUBlue;
         this.paramEBBLUBlue.Size = new System.Drawing.Size(275, 43);
         this.paramEBBLUBlue.TabIndex = 14;
         this.paramEBBLUBlue.ValueEnum = 0;
@@ -213,7 +212,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0});
         this.paramEBBLUGreen.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-        this.paramEBBLUGreen.Parameter = ProjectorCommand.EB_BLU_GREEN;
+        this.paramEBBLUGreen.Parameter = ProjectorCommand.EdgeBlendBLUGreen;
         this.paramEBBLUGreen.Size = new System.Drawing.Size(275, 43);
         this.paramEBBLUGreen.TabIndex = 16;
         this.paramEBBLUGreen.ValueEnum = 0;
@@ -231,7 +230,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0});
         this.paramEBBLURed.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-        this.paramEBBLURed.Parameter = ProjectorCommand.EB_BLU_RED;
+        this.paramEBBLURed.Parameter = ProjectorCommand.EdgeBlendBLURed;
         this.paramEBBLURed.Size = new System.Drawing.Size(275, 43);
         this.paramEBBLURed.TabIndex = 15;
         this.paramEBBLURed.ValueEnum = 0;
@@ -265,7 +264,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0});
         this.paramEBBLUR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-        this.paramEBBLUR.Parameter = ProjectorCommand.EB_RIGHT;
+        this.paramEBBLUR.Parameter = ProjectorCommand.EdgeBlendRight;
         this.paramEBBLUR.Size = new System.Drawing.Size(275, 43);
         this.paramEBBLUR.TabIndex = 9;
         this.paramEBBLUR.ValueEnum = 0;
@@ -284,7 +283,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0});
         this.paramEBBLUL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-        this.paramEBBLUL.Parameter = ProjectorCommand.EB_LEFT;
+        this.paramEBBLUL.Parameter = ProjectorCommand.EdgeBlendLeft;
         this.paramEBBLUL.Size = new System.Drawing.Size(275, 43);
         this.paramEBBLUL.TabIndex = 8;
         this.paramEBBLUL.ValueEnum = 0;
@@ -303,7 +302,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0});
         this.paramEBBLUB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-        this.paramEBBLUB.Parameter = ProjectorCommand.EB_BOTTOM;
+        this.paramEBBLUB.Parameter = ProjectorCommand.EdgeBlendBottom;
         this.paramEBBLUB.Size = new System.Drawing.Size(275, 43);
         this.paramEBBLUB.TabIndex = 7;
         this.paramEBBLUB.ValueEnum = 0;
@@ -322,7 +321,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0});
         this.paramEBBLUT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-        this.paramEBBLUT.Parameter = ProjectorCommand.EB_TOP;
+        this.paramEBBLUT.Parameter = ProjectorCommand.EdgeBlendTop;
         this.paramEBBLUT.Size = new System.Drawing.Size(275, 43);
         this.paramEBBLUT.TabIndex = 6;
         this.paramEBBLUT.ValueEnum = 0;
@@ -437,7 +436,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramEBAlignPattern.Indent2 = 0;
         this.paramEBAlignPattern.Location = new System.Drawing.Point(2, 69);
         this.paramEBAlignPattern.Name = "paramEBAlignPattern";
-        this.paramEBAlignPattern.Parameter = ProjectorCommand.EB_ALIGN_PATTERN;
+        this.paramEBAlignPattern.Parameter = ProjectorCommand.EdgeBlendAlignPattern;
         this.paramEBAlignPattern.Size = new System.Drawing.Size(275, 23);
         this.paramEBAlignPattern.TabIndex = 2;
         this.paramEBAlignPattern.ValueEnum = 0;
@@ -448,7 +447,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramEBStatus.Indent2 = 0;
         this.paramEBStatus.Location = new System.Drawing.Point(2, 46);
         this.paramEBStatus.Name = "paramEBStatus";
-        this.paramEBStatus.Parameter = ProjectorCommand.EB_STATUS;
+        this.paramEBStatus.Parameter = ProjectorCommand.EdgeBlendStatus;
         this.paramEBStatus.Size = new System.Drawing.Size(275, 23);
         this.paramEBStatus.TabIndex = 58;
         this.paramEBStatus.ValueEnum = 0;
@@ -500,7 +499,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramFanSpeed16_18.Indent2 = 120;
         this.paramFanSpeed16_18.Location = new System.Drawing.Point(2, 311);
         this.paramFanSpeed16_18.Name = "paramFanSpeed16_18";
-        this.paramFanSpeed16_18.Parameter = ProjectorCommand.THERMAL_INFO_FAN_SPEED_16_18;
+        this.paramFanSpeed16_18.Parameter = ProjectorCommand.FanSpeed16_18;
         this.paramFanSpeed16_18.Size = new System.Drawing.Size(275, 27);
         this.paramFanSpeed16_18.TabIndex = 14;
         this.paramFanSpeed16_18.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -511,7 +510,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramFanSpeed13_15.Indent2 = 120;
         this.paramFanSpeed13_15.Location = new System.Drawing.Point(2, 284);
         this.paramFanSpeed13_15.Name = "paramFanSpeed13_15";
-        this.paramFanSpeed13_15.Parameter = ProjectorCommand.THERMAL_INFO_FAN_SPEED_13_15;
+        this.paramFanSpeed13_15.Parameter = ProjectorCommand.FanSpeed13_15;
         this.paramFanSpeed13_15.Size = new System.Drawing.Size(275, 27);
         this.paramFanSpeed13_15.TabIndex = 13;
         this.paramFanSpeed13_15.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -522,7 +521,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramFanSpeed10_12.Indent2 = 120;
         this.paramFanSpeed10_12.Location = new System.Drawing.Point(2, 257);
         this.paramFanSpeed10_12.Name = "paramFanSpeed10_12";
-        this.paramFanSpeed10_12.Parameter = ProjectorCommand.THERMAL_INFO_FAN_SPEED_10_12;
+        this.paramFanSpeed10_12.Parameter = ProjectorCommand.FanSpeed10_12;
         this.paramFanSpeed10_12.Size = new System.Drawing.Size(275, 27);
         this.paramFanSpeed10_12.TabIndex = 12;
         this.paramFanSpeed10_12.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -533,7 +532,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramFanSpeed7_9.Indent2 = 120;
         this.paramFanSpeed7_9.Location = new System.Drawing.Point(2, 230);
         this.paramFanSpeed7_9.Name = "paramFanSpeed7_9";
-        this.paramFanSpeed7_9.Parameter = ProjectorCommand.THERMAL_INFO_FAN_SPEED_7_9;
+        this.paramFanSpeed7_9.Parameter = ProjectorCommand.FanSpeed7_9;
         this.paramFanSpeed7_9.Size = new System.Drawing.Size(275, 27);
         this.paramFanSpeed7_9.TabIndex = 11;
         this.paramFanSpeed7_9.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -544,7 +543,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramFanSpeed4_6.Indent2 = 120;
         this.paramFanSpeed4_6.Location = new System.Drawing.Point(2, 203);
         this.paramFanSpeed4_6.Name = "paramFanSpeed4_6";
-        this.paramFanSpeed4_6.Parameter = ProjectorCommand.THERMAL_INFO_FAN_SPEED_4_6;
+        this.paramFanSpeed4_6.Parameter = ProjectorCommand.FanSpeed4_6;
         this.paramFanSpeed4_6.Size = new System.Drawing.Size(275, 27);
         this.paramFanSpeed4_6.TabIndex = 10;
         this.paramFanSpeed4_6.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -555,7 +554,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramFanSpeed1_3.Indent2 = 120;
         this.paramFanSpeed1_3.Location = new System.Drawing.Point(2, 176);
         this.paramFanSpeed1_3.Name = "paramFanSpeed1_3";
-        this.paramFanSpeed1_3.Parameter = ProjectorCommand.THERMAL_INFO_FAN_SPEED_1_3;
+        this.paramFanSpeed1_3.Parameter = ProjectorCommand.FanSpeed1_3;
         this.paramFanSpeed1_3.Size = new System.Drawing.Size(275, 27);
         this.paramFanSpeed1_3.TabIndex = 9;
         this.paramFanSpeed1_3.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -566,7 +565,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramWaterPumpSpeed.Indent2 = 120;
         this.paramWaterPumpSpeed.Location = new System.Drawing.Point(2, 149);
         this.paramWaterPumpSpeed.Name = "paramWaterPumpSpeed";
-        this.paramWaterPumpSpeed.Parameter = ProjectorCommand.THERMAL_INFO_WATER_PUMP_SPEED;
+        this.paramWaterPumpSpeed.Parameter = ProjectorCommand.WaterPumpSpeed;
         this.paramWaterPumpSpeed.Size = new System.Drawing.Size(275, 27);
         this.paramWaterPumpSpeed.TabIndex = 8;
         this.paramWaterPumpSpeed.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -577,7 +576,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramLaserBank2Temp.Indent2 = 120;
         this.paramLaserBank2Temp.Location = new System.Drawing.Point(2, 122);
         this.paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-        this.paramLaserBank2Temp.Parameter = ProjectorCommand.THERMAL_INFO_LASER_BANK2_TEMP;
+        this.paramLaserBank2Temp.Parameter = ProjectorCommand.LaserBank2Temperature;
         this.paramLaserBank2Temp.Size = new System.Drawing.Size(275, 27);
         this.paramLaserBank2Temp.TabIndex = 6;
         this.paramLaserBank2Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -588,7 +587,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramLaserBank1Temp.Indent2 = 120;
         this.paramLaserBank1Temp.Location = new System.Drawing.Point(2, 95);
         this.paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-        this.paramLaserBank1Temp.Parameter = ProjectorCommand.THERMAL_INFO_LASER_BANK1_TEMP;
+        this.paramLaserBank1Temp.Parameter = ProjectorCommand.LaserBank1Temperature;
         this.paramLaserBank1Temp.Size = new System.Drawing.Size(275, 27);
         this.paramLaserBank1Temp.TabIndex = 5;
         this.paramLaserBank1Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -599,7 +598,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramDmdTemp.Indent2 = 120;
         this.paramDmdTemp.Location = new System.Drawing.Point(2, 68);
         this.paramDmdTemp.Name = "paramDmdTemp";
-        this.paramDmdTemp.Parameter = ProjectorCommand.THERMAL_INFO_DMD_TEMP;
+        this.paramDmdTemp.Parameter = ProjectorCommand.DmdTemperature;
         this.paramDmdTemp.Size = new System.Drawing.Size(275, 27);
         this.paramDmdTemp.TabIndex = 4;
         this.paramDmdTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -610,7 +609,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramPowerInTemp.Indent2 = 120;
         this.paramPowerInTemp.Location = new System.Drawing.Point(2, 41);
         this.paramPowerInTemp.Name = "paramPowerInTemp";
-        this.paramPowerInTemp.Parameter = ProjectorCommand.THERMAL_INFO_POWER_IN_TEMP;
+        this.paramPowerInTemp.Parameter = ProjectorCommand.PowerInTemperature;
         this.paramPowerInTemp.Size = new System.Drawing.Size(275, 27);
         this.paramPowerInTemp.TabIndex = 2;
         this.paramPowerInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -714,7 +713,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramFreeze.Indent2 = 0;
         this.paramFreeze.Location = new System.Drawing.Point(2, 415);
         this.paramFreeze.Name = "paramFreeze";
-        this.paramFreeze.Parameter = ProjectorCommand.IMAGE_FREEZE;
+        this.paramFreeze.Parameter = ProjectorCommand.Freeze;
         this.paramFreeze.Size = new System.Drawing.Size(275, 38);
         this.paramFreeze.TabIndex = 10;
         this.paramFreeze.ValueEnum = 0;
@@ -724,7 +723,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramDynamicBlack.Indent2 = 0;
         this.paramDynamicBlack.Location = new System.Drawing.Point(2, 393);
         this.paramDynamicBlack.Name = "paramDynamicBlack";
-        this.paramDynamicBlack.Parameter = ProjectorCommand.IMAGE_DYNAMIC_BLACK;
+        this.paramDynamicBlack.Parameter = ProjectorCommand.DynamicBlack;
         this.paramDynamicBlack.Size = new System.Drawing.Size(275, 22);
         this.paramDynamicBlack.TabIndex = 12;
         this.paramDynamicBlack.ValueEnum = 0;
@@ -735,7 +734,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramPictureMode.Indent3 = 245;
         this.paramPictureMode.Location = new System.Drawing.Point(2, 355);
         this.paramPictureMode.Name = "paramPictureMode";
-        this.paramPictureMode.Parameter = ProjectorCommand.IMAGE_PICTURE_MODE;
+        this.paramPictureMode.Parameter = ProjectorCommand.PictureMode;
         this.paramPictureMode.Size = new System.Drawing.Size(275, 38);
         this.paramPictureMode.TabIndex = 11;
         this.paramPictureMode.ValueEnum = 0;
@@ -755,7 +754,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramLightOffTimer.Indent3 = 245;
         this.paramLightOffTimer.Location = new System.Drawing.Point(2, 329);
         this.paramLightOffTimer.Name = "paramLightOffTimer";
-        this.paramLightOffTimer.Parameter = ProjectorCommand.LAMP_LIGHT_OFF_TIMER;
+        this.paramLightOffTimer.Parameter = ProjectorCommand.LightOffTimer;
         this.paramLightOffTimer.Size = new System.Drawing.Size(275, 26);
         this.paramLightOffTimer.TabIndex = 14;
         this.paramLightOffTimer.ValueEnum = 0;
@@ -783,7 +782,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0,
                     0});
-        this.paramSaturation.Parameter = ProjectorCommand.PICTURE_SATURATION;
+        this.paramSaturation.Parameter = ProjectorCommand.Saturation;
         this.paramSaturation.Size = new System.Drawing.Size(275, 47);
         this.paramSaturation.TabIndex = 4;
         this.paramSaturation.ValueEnum = 0;
@@ -799,7 +798,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0,
                     0});
-        this.paramHue.Parameter = ProjectorCommand.PICTURE_TINT;
+        this.paramHue.Parameter = ProjectorCommand.Hue;
         this.paramHue.Size = new System.Drawing.Size(275, 38);
         this.paramHue.TabIndex = 3;
         this.paramHue.ValueEnum = 0;
@@ -835,7 +834,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramGamma.Indent3 = 245;
         this.paramGamma.Location = new System.Drawing.Point(2, 131);
         this.paramGamma.Name = "paramGamma";
-        this.paramGamma.Parameter = ProjectorCommand.PICTURE_GAMMA;
+        this.paramGamma.Parameter = ProjectorCommand.Gamma;
         this.paramGamma.Size = new System.Drawing.Size(275, 44);
         this.paramGamma.TabIndex = 2;
         this.paramGamma.ValueEnum = 0;
@@ -851,7 +850,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0,
                     0});
-        this.paramContrast.Parameter = ProjectorCommand.PICTURE_CONTRAST;
+        this.paramContrast.Parameter = ProjectorCommand.Contrast;
         this.paramContrast.Size = new System.Drawing.Size(275, 47);
         this.paramContrast.TabIndex = 1;
         this.paramContrast.ValueEnum = 0;
@@ -867,7 +866,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0,
                     0});
-        this.paramBrightness.Parameter = ProjectorCommand.PICTURE_BRIGHTNESS;
+        this.paramBrightness.Parameter = ProjectorCommand.Brightness;
         this.paramBrightness.Size = new System.Drawing.Size(275, 38);
         this.paramBrightness.TabIndex = 0;
         this.paramBrightness.ValueEnum = 0;
@@ -915,7 +914,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramLaserStatus.Indent2 = 130;
         this.paramLaserStatus.Location = new System.Drawing.Point(2, 210);
         this.paramLaserStatus.Name = "paramLaserStatus";
-        this.paramLaserStatus.Parameter = ProjectorCommand.THERMAL_INFO_LAMP_HOURS;
+        this.paramLaserStatus.Parameter = ProjectorCommand.LaserStatus;
         this.paramLaserStatus.Size = new System.Drawing.Size(275, 32);
         this.paramLaserStatus.TabIndex = 12;
         this.paramLaserStatus.TabStop = false;
@@ -929,7 +928,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramLaserHours.Indent2 = 130;
         this.paramLaserHours.Location = new System.Drawing.Point(2, 178);
         this.paramLaserHours.Name = "paramLaserHours";
-        this.paramLaserHours.Parameter = ProjectorCommand.THERMAL_INFO_LAMP_HOURS;
+        this.paramLaserHours.Parameter = ProjectorCommand.LaserHours;
         this.paramLaserHours.Size = new System.Drawing.Size(275, 32);
         this.paramLaserHours.TabIndex = 3;
         this.paramLaserHours.TabStop = false;
@@ -956,7 +955,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramConstantBrightness.Indent2 = 0;
         this.paramConstantBrightness.Location = new System.Drawing.Point(2, 124);
         this.paramConstantBrightness.Name = "paramConstantBrightness";
-        this.paramConstantBrightness.Parameter = ProjectorCommand.SYSTEM_LAMP_BRIGHTNESS_CONTROL_STATUS;
+        this.paramConstantBrightness.Parameter = ProjectorCommand.ConstantBrightness;
         this.paramConstantBrightness.Size = new System.Drawing.Size(275, 28);
         this.paramConstantBrightness.TabIndex = 15;
         this.paramConstantBrightness.ValueEnum = 0;
@@ -974,7 +973,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0,
                     0});
-        this.paramLaserPower.Parameter = ProjectorCommand.LAMP_POWER_PERC;
+        this.paramLaserPower.Parameter = ProjectorCommand.LaserPower;
         this.paramLaserPower.Size = new System.Drawing.Size(275, 48);
         this.paramLaserPower.TabIndex = 1;
         this.paramLaserPower.ValueEnum = 0;
@@ -986,7 +985,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramLaserMode.Indent3 = 248;
         this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
         this.paramLaserMode.Name = "paramLaserMode";
-        this.paramLaserMode.Parameter = ProjectorCommand.LAMP_POWER_MODE;
+        this.paramLaserMode.Parameter = ProjectorCommand.LaserMode;
         this.paramLaserMode.Size = new System.Drawing.Size(275, 35);
         this.paramLaserMode.TabIndex = 0;
         this.paramLaserMode.ValueEnum = 0;

@@ -42,7 +42,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramHRefresh.Indent2				 = 109;
 			paramHRefresh.Location				 = new Point(2, 243);
 			paramHRefresh.Name					 = "paramHRefresh";
-			paramHRefresh.Parameter				 = ProjectorCommand.HRefreshFreq;
+			paramHRefresh.Parameter				 = ProjectorCommand.HRefresh;
 			paramHRefresh.Size					 = new Size(275, 27);
 			paramHRefresh.TabIndex				 = 6;
 			paramHRefresh.TabStop				 = false;
@@ -55,7 +55,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramSignalInfo.Indent2				 = 109;
 			paramSignalInfo.Location			 = new Point(2, 216);
 			paramSignalInfo.Name				 = "paramSignalInfo";
-			paramSignalInfo.Parameter			 = ProjectorCommand.SignalResolution;
+			paramSignalInfo.Parameter			 = ProjectorCommand.Signal;
 			paramSignalInfo.Size				 = new Size(275, 27);
 			paramSignalInfo.TabIndex			 = 5;
 			paramSignalInfo.TabStop				 = false;
@@ -92,7 +92,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramTotalHours.Indent2				 = 109;
 			paramTotalHours.Location			 = new Point(2, 122);
 			paramTotalHours.Name				 = "paramTotalHours";
-			paramTotalHours.Parameter			 = ProjectorCommand.LampFineHourCount;
+			paramTotalHours.Parameter			 = ProjectorCommand.TotalHours;
 			paramTotalHours.Size				 = new Size(275, 27);
 			paramTotalHours.TabIndex			 = 25;
 			paramTotalHours.TextFont			 = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
@@ -117,7 +117,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramProjectorSerial.Indent2		 = 109;
 			paramProjectorSerial.Location		 = new Point(2, 68);
 			paramProjectorSerial.Name			 = "paramProjectorSerial";
-			paramProjectorSerial.Parameter		 = ProjectorCommand.ProjectorSerial;
+			paramProjectorSerial.Parameter		 = ProjectorCommand.Serial;
 			paramProjectorSerial.Size			 = new Size(275, 27);
 			paramProjectorSerial.TabIndex		 = 13;
 			paramProjectorSerial.TabStop		 = false;
@@ -246,7 +246,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramDigitalScan.Location			 = new Point(2, 215);
 			paramDigitalScan.Name				 = "paramDigitalScan";
 			paramDigitalScan.NUDIncrement		 = 1M;
-			paramDigitalScan.Parameter			 = ProjectorCommand.ImageProcessingDigitalScan;
+			paramDigitalScan.Parameter			 = ProjectorCommand.DigitalScan;
 			paramDigitalScan.Size				 = new Size(275, 40);
 			paramDigitalScan.TabIndex			 = 16;
 			paramDigitalScan.ValueEnum			 = 0;
@@ -258,7 +258,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramDigitalPan.Location			 = new Point(2, 175);
 			paramDigitalPan.Name				 = "paramDigitalPan";
 			paramDigitalPan.NUDIncrement		 = 1M;
-			paramDigitalPan.Parameter			 = ProjectorCommand.ImageProcessingDigitalPan;
+			paramDigitalPan.Parameter			 = ProjectorCommand.DigitalPan;
 			paramDigitalPan.Size				 = new Size(275, 40);
 			paramDigitalPan.TabIndex			 = 15;
 			paramDigitalPan.ValueEnum			 = 0;
@@ -270,7 +270,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramDigitalZoom.Location			 = new Point(2, 135);
 			paramDigitalZoom.Name				 = "paramDigitalZoom";
 			paramDigitalZoom.NUDIncrement		 = 1M;
-			paramDigitalZoom.Parameter			 = ProjectorCommand.ImageProcessingZoom;
+			paramDigitalZoom.Parameter			 = ProjectorCommand.DigitalZoom;
 			paramDigitalZoom.Size				 = new Size(275, 40);
 			paramDigitalZoom.TabIndex			 = 14;
 			paramDigitalZoom.ValueEnum			 = 0;
@@ -582,7 +582,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramArcRight.Name				 = "paramArcRight";
 			paramArcRight.NUDIncrement		 = 1M;
 			paramArcRight.Padding			 = new Padding(0, 8, 0, 0);
-			paramArcRight.Parameter			 = ProjectorCommand.ImageProcessingWarpArcRightImageRight;
+			paramArcRight.Parameter			 = ProjectorCommand.ArcRight;
 			paramArcRight.Size				 = new Size(275, 51);
 			paramArcRight.TabIndex			 = 11;
 			paramArcRight.ValueEnum			 = 0;
@@ -596,7 +596,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramArcLeft.Name				 = "paramArcLeft";
 			paramArcLeft.NUDIncrement		 = 1M;
 			paramArcLeft.Padding			 = new Padding(0, 8, 0, 0);
-			paramArcLeft.Parameter			 = ProjectorCommand.ImageProcessingWarpArcLeftImageLeft;
+			paramArcLeft.Parameter			 = ProjectorCommand.ArcLeft;
 			paramArcLeft.Size				 = new Size(275, 51);
 			paramArcLeft.TabIndex			 = 10;
 			paramArcLeft.ValueEnum			 = 0;
@@ -610,7 +610,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramArcBottom.Name				 = "paramArcBottom";
 			paramArcBottom.NUDIncrement		 = 1M;
 			paramArcBottom.Padding			 = new Padding(0, 8, 0, 0);
-			paramArcBottom.Parameter		 = ProjectorCommand.ImageProcessingWarpArcBottomImageBottom;
+			paramArcBottom.Parameter		 = ProjectorCommand.ArcBottom;
 			paramArcBottom.Size				 = new Size(275, 51);
 			paramArcBottom.TabIndex			 = 9;
 			paramArcBottom.ValueEnum		 = 0;
@@ -624,7 +624,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramArcTop.Name				 = "paramArcTop";
 			paramArcTop.NUDIncrement		 = 1M;
 			paramArcTop.Padding				 = new Padding(0, 8, 0, 0);
-			paramArcTop.Parameter			 = ProjectorCommand.ImageProcessingWarpArcTopImageTop;
+			paramArcTop.Parameter			 = ProjectorCommand.ArcTop;
 			paramArcTop.Size				 = new Size(275, 51);
 			paramArcTop.TabIndex			 = 8;
 			paramArcTop.ValueEnum			 = 0;
@@ -650,7 +650,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramVertPinBarrel.Location			 = new Point(0, 77);
 			paramVertPinBarrel.Name				 = "paramVertPinBarrel";
 			paramVertPinBarrel.NUDIncrement		 = 1M;
-			paramVertPinBarrel.Parameter		 = ProjectorCommand.ImageProcessingWarpPBVertPinV;
+			paramVertPinBarrel.Parameter		 = ProjectorCommand.VPinBarrel;
 			paramVertPinBarrel.Size				 = new Size(275, 44);
 			paramVertPinBarrel.TabIndex			 = 55;
 			paramVertPinBarrel.ValueEnum		 = 0;
@@ -664,7 +664,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramHorzPinBarrel.Name				 = "paramHorzPinBarrel";
 			paramHorzPinBarrel.NUDIncrement		 = 1M;
 			paramHorzPinBarrel.Padding			 = new Padding(0, 8, 0, 0);
-			paramHorzPinBarrel.Parameter		 = ProjectorCommand.ImageProcessingWarpPBHorizPinH;
+			paramHorzPinBarrel.Parameter		 = ProjectorCommand.HPinBarrel;
 			paramHorzPinBarrel.Size				 = new Size(275, 51);
 			paramHorzPinBarrel.TabIndex			 = 7;
 			paramHorzPinBarrel.ValueEnum		 = 0;
@@ -691,7 +691,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramRotation.Name				 = "paramRotation";
 			paramRotation.NUDIncrement		 = 1M;
 			paramRotation.Padding			 = new Padding(0, 8, 0, 0);
-			paramRotation.Parameter			 = ProjectorCommand.ImageProcessingWarpRotationAngle;
+			paramRotation.Parameter			 = ProjectorCommand.Rotation;
 			paramRotation.Size				 = new Size(275, 44);
 			paramRotation.TabIndex			 = 6;
 			paramRotation.ValueEnum			 = 0;
@@ -725,7 +725,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			param4CornerLRY.Name			 = "param4CornerLRY";
 			param4CornerLRY.NUDIncrement	 = 1M;
 			param4CornerLRY.Padding			 = new Padding(0, 8, 0, 0);
-			param4CornerLRY.Parameter		 = ProjectorCommand.ImageProcessingWarpCSLowerRightY;
+			param4CornerLRY.Parameter		 = ProjectorCommand.Corner4LRY;
 			param4CornerLRY.Size			 = new Size(275, 44);
 			param4CornerLRY.TabIndex		 = 29;
 			param4CornerLRY.ValueEnum		 = 0;
@@ -739,7 +739,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			param4CornerLRX.Name			 = "param4CornerLRX";
 			param4CornerLRX.NUDIncrement	 = 1M;
 			param4CornerLRX.Padding			 = new Padding(0, 8, 0, 0);
-			param4CornerLRX.Parameter		 = ProjectorCommand.ImageProcessingWarpCSLowerRightX;
+			param4CornerLRX.Parameter		 = ProjectorCommand.Corner4LRX;
 			param4CornerLRX.Size			 = new Size(275, 44);
 			param4CornerLRX.TabIndex		 = 28;
 			param4CornerLRX.ValueEnum		 = 0;
@@ -753,7 +753,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			param4CornerLLY.Name			 = "param4CornerLLY";
 			param4CornerLLY.NUDIncrement	 = 1M;
 			param4CornerLLY.Padding			 = new Padding(0, 8, 0, 0);
-			param4CornerLLY.Parameter		 = ProjectorCommand.ImageProcessingWarpCSLowerLeftY;
+			param4CornerLLY.Parameter		 = ProjectorCommand.Corner4LLY;
 			param4CornerLLY.Size			 = new Size(275, 44);
 			param4CornerLLY.TabIndex		 = 27;
 			param4CornerLLY.ValueEnum		 = 0;
@@ -767,7 +767,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			param4CornerLLX.Name			 = "param4CornerLLX";
 			param4CornerLLX.NUDIncrement	 = 1M;
 			param4CornerLLX.Padding			 = new Padding(0, 8, 0, 0);
-			param4CornerLLX.Parameter		 = ProjectorCommand.ImageProcessingWarpCSLowerLeftX;
+			param4CornerLLX.Parameter		 = ProjectorCommand.Corner4LLX;
 			param4CornerLLX.Size			 = new Size(275, 44);
 			param4CornerLLX.TabIndex		 = 26;
 			param4CornerLLX.ValueEnum		 = 0;
@@ -780,7 +780,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			param4CornerURY.Name			 = "param4CornerURY";
 			param4CornerURY.NUDIncrement	 = 1M;
 			param4CornerURY.Padding			 = new Padding(0, 8, 0, 0);
-			param4CornerURY.Parameter		 = ProjectorCommand.ImageProcessingWarpCSUpperRightY;
+			param4CornerURY.Parameter		 = ProjectorCommand.Corner4URY;
 			param4CornerURY.Size			 = new Size(275, 44);
 			param4CornerURY.TabIndex		 = 25;
 			param4CornerURY.ValueEnum		 = 0;
@@ -793,7 +793,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			param4CornerURX.Name			 = "param4CornerURX";
 			param4CornerURX.NUDIncrement	 = 1M;
 			param4CornerURX.Padding			 = new Padding(0, 8, 0, 0);
-			param4CornerURX.Parameter		 = ProjectorCommand.ImageProcessingWarpCSUpperRightX;
+			param4CornerURX.Parameter		 = ProjectorCommand.Corner4URX;
 			param4CornerURX.Size			 = new Size(275, 44);
 			param4CornerURX.TabIndex		 = 24;
 			param4CornerURX.ValueEnum		 = 0;
@@ -806,7 +806,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			param4CornerULY.Name			 = "param4CornerULY";
 			param4CornerULY.NUDIncrement	 = 1M;
 			param4CornerULY.Padding			 = new Padding(0, 8, 0, 0);
-			param4CornerULY.Parameter		 = ProjectorCommand.ImageProcessingWarpCSUpperLeftY;
+			param4CornerULY.Parameter		 = ProjectorCommand.Corner4ULY;
 			param4CornerULY.Size			 = new Size(275, 44);
 			param4CornerULY.TabIndex		 = 23;
 			param4CornerULY.ValueEnum		 = 0;
@@ -820,7 +820,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			param4CornerULX.Name			 = "param4CornerULX";
 			param4CornerULX.NUDIncrement	 = 1M;
 			param4CornerULX.Padding			 = new Padding(0, 8, 0, 0);
-			param4CornerULX.Parameter		 = ProjectorCommand.ImageProcessingWarpCSUpperLeftX;
+			param4CornerULX.Parameter		 = ProjectorCommand.Corner4ULX;
 			param4CornerULX.Size			 = new Size(275, 44);
 			param4CornerULX.TabIndex		 = 22;
 			param4CornerULX.ValueEnum		 = 0;
@@ -848,7 +848,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramVKeystone.Name				 = "paramVKeystone";
 			paramVKeystone.NUDIncrement		 = 1M;
 			paramVKeystone.Padding			 = new Padding(0, 8, 0, 0);
-			paramVKeystone.Parameter		 = ProjectorCommand.ImageProcessingWarpKSVertImageV;
+			paramVKeystone.Parameter		 = ProjectorCommand.VKeyStone;
 			paramVKeystone.Size				 = new Size(275, 44);
 			paramVKeystone.TabIndex			 = 9;
 			paramVKeystone.ValueEnum		 = 0;
@@ -861,7 +861,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramHKeystone.Name				 = "paramHKeystone";
 			paramHKeystone.NUDIncrement		 = 1M;
 			paramHKeystone.Padding			 = new Padding(0, 8, 0, 0);
-			paramHKeystone.Parameter		 = ProjectorCommand.ImageProcessingWarpKSHorImageH;
+			paramHKeystone.Parameter		 = ProjectorCommand.HKeyStone;
 			paramHKeystone.Size				 = new Size(275, 44);
 			paramHKeystone.TabIndex			 = 8;
 			paramHKeystone.ValueEnum		 = 0;
@@ -873,7 +873,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramSliderWarpV.Location		 = new Point(2, 252);
 			paramSliderWarpV.Name			 = "paramSliderWarpV";
 			paramSliderWarpV.NUDIncrement	 = 1M;
-			paramSliderWarpV.Parameter		 = ProjectorCommand.ImageProcessingWarpImageV;
+			paramSliderWarpV.Parameter		 = ProjectorCommand.WarpVFilter;
 			paramSliderWarpV.Size			 = new Size(275, 55);
 			paramSliderWarpV.TabIndex		 = 68;
 			paramSliderWarpV.ValueEnum		 = 0;
@@ -885,7 +885,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramSliderWarpH.Location		 = new Point(2, 212);
 			paramSliderWarpH.Name			 = "paramSliderWarpH";
 			paramSliderWarpH.NUDIncrement	 = 1M;
-			paramSliderWarpH.Parameter		 = ProjectorCommand.ImageProcessingWarpImageH;
+			paramSliderWarpH.Parameter		 = ProjectorCommand.WarpHFilter;
 			paramSliderWarpH.Size			 = new Size(275, 40);
 			paramSliderWarpH.TabIndex		 = 67;
 			paramSliderWarpH.ValueEnum		 = 0;
@@ -902,7 +902,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramWarpFilter.Indent3			 = 248;
 			paramWarpFilter.Location		 = new Point(2, 175);
 			paramWarpFilter.Name			 = "paramWarpFilter";
-			paramWarpFilter.Parameter		 = ProjectorCommand.ImageProcessingWarpFilter;
+			paramWarpFilter.Parameter		 = ProjectorCommand.WarpFilter;
 			paramWarpFilter.Size			 = new Size(275, 37);
 			paramWarpFilter.TabIndex		 = 66;
 			paramWarpFilter.ValueEnum		 = 0;
@@ -928,7 +928,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramCustomWarp.Indent3			 = 0;
 			paramCustomWarp.Location		 = new Point(2, 103);
 			paramCustomWarp.Name			 = "paramCustomWarp";
-			paramCustomWarp.Parameter		 = ProjectorCommand.ImageProcessingWarpCustom;
+			paramCustomWarp.Parameter		 = ProjectorCommand.WarpCustomMode;
 			paramCustomWarp.Size			 = new Size(275, 40);
 			paramCustomWarp.TabIndex		 = 58;
 			paramCustomWarp.ValueEnum		 = 0;
@@ -946,7 +946,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			cboWarpMode.Indent3			 = 0;
 			cboWarpMode.Location		 = new Point(0, 0);
 			cboWarpMode.Name			 = "cboWarpMode";
-			cboWarpMode.Parameter		 = ProjectorCommand.ImageProcessingWarpActiveMode;
+			cboWarpMode.Parameter		 = ProjectorCommand.ActiveWarp;
 			cboWarpMode.Size			 = new Size(275, 26);
 			cboWarpMode.TabIndex		 = 59;
 			cboWarpMode.ValueEnum		 = 0;

@@ -8,6 +8,7 @@ using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
 using DRATEREX.Tools.Warp;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.EVision4K11KUHD
 {
@@ -28,6 +29,16 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         Point _4cornerUR;
         Point _4cornerLL;
         Point _4cornerLR;
+
+        public Projector() : base()
+        {
+            Init();
+        }
+
+        public Projector(ProjectorInformation information) : base(information)
+        {
+            Init();
+        }
 
         /// <summary>
         /// This is called by each constructor to Initialize this object.
@@ -74,7 +85,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             LanDNS = "1.1.1.1";
             TotalHours = 56789;
             LaserHours = "1hr 1min 1sec";
-            ErrorStatus = ErrorStatus.Warming;
+            ErrorStatus = ErrorStatus.Warmup;
             Power = false;
         }
 
@@ -85,7 +96,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             // Disabling always sets None.
             if (enabled) /* Set to dual pixel when off. */
             {
-                if (Format3D == Format3D4K.None) Format3D = Format3D4K.DualPixel;
+                if (Format3D == Format3D4K.None) Format3D = Format3D4K.DualPipe;
             }
             else
             {
@@ -100,7 +111,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     TestPattern = TestPattern1.Black;
                     break;
                 case GroupTestPattern.CheckerBoard:
-                    TestPattern = TestPattern1.CheckerBoard;
+                    TestPattern = TestPattern1.ANSICheckBoard;
                     break;
                 case GroupTestPattern.ColourBar:
                     TestPattern = TestPattern1.ColorBar;
@@ -108,19 +119,19 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case GroupTestPattern.GreyHorizontal:
                     // The group's horizontal grey is deliberately sent as the projector's vertical
                     // bar, and the reverse. Swapping these back changes what the group shows.
-                    TestPattern = TestPattern1.GrayBarVertical; /* On UHD "Grey Horizontal" is called "Grey Bar Vertical". */
+                    TestPattern = TestPattern1.VBurst; /* On UHD "Grey Horizontal" is called "Grey Bar Vertical". */
                     break;
                 case GroupTestPattern.GreyVertical:
-                    TestPattern = TestPattern1.GrayBarHorizontal; /* On UHD "Grey Vertical" is called "Grey Bar Horizontal". */
+                    TestPattern = TestPattern1.HBurst; /* On UHD "Grey Vertical" is called "Grey Bar Horizontal". */
                     break;
                 case GroupTestPattern.White:
                     TestPattern = TestPattern1.White;
                     break;
                 case GroupTestPattern.Off:
-                    TestPattern = TestPattern1.None;  /* On UHD "Off" is called "None /Disable" (Value = 0). */
+                    TestPattern = TestPattern1.Off;  /* On UHD "Off" is called "None /Disable" (Value = 0). */
                     break;
                 case GroupTestPattern.AlignmentGrid:
-                    TestPattern = TestPattern1.Grid;
+                    TestPattern = TestPattern1.Crosshatch;
                     break;
             }
         }
@@ -129,13 +140,13 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             switch (parameter)
             {
                 case GroupTestPattern.Black: return (int)TestPattern1.Black;
-                case GroupTestPattern.CheckerBoard: return (int)TestPattern1.CheckerBoard;
+                case GroupTestPattern.CheckerBoard: return (int)TestPattern1.ANSICheckBoard;
                 case GroupTestPattern.ColourBar: return (int)TestPattern1.ColorBar;
-                case GroupTestPattern.GreyHorizontal: return (int)TestPattern1.GrayBarVertical; /* In UHD "Grey Horizontal" is called "Grey Bar Vertical". */
-                case GroupTestPattern.GreyVertical: return (int)TestPattern1.GrayBarHorizontal; /* In UHD "Grey Vertical" is called "Grey Bar Horizontal". */
+                case GroupTestPattern.GreyHorizontal: return (int)TestPattern1.VBurst; /* In UHD "Grey Horizontal" is called "Grey Bar Vertical". */
+                case GroupTestPattern.GreyVertical: return (int)TestPattern1.HBurst; /* In UHD "Grey Vertical" is called "Grey Bar Horizontal". */
                 case GroupTestPattern.White: return (int)TestPattern1.White;
-                case GroupTestPattern.Off: return (int)TestPattern1.None;  /* In UHD "Off" is called "None /Disable" (Value = 0). */
-                case GroupTestPattern.AlignmentGrid: return (int)TestPattern1.Grid;
+                case GroupTestPattern.Off: return (int)TestPattern1.Off;  /* In UHD "Off" is called "None /Disable" (Value = 0). */
+                case GroupTestPattern.AlignmentGrid: return (int)TestPattern1.Crosshatch;
             }
             // Any group value without a mapping returns -1, so callers must treat -1 as not
             // supported.
@@ -155,7 +166,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     Input = InputEV4K.HDBaseT;
                     break;
                 case GroupInput.SDI3G:
-                    Input = InputEV4K.SDI3G;
+                    Input = InputEV4K.ThreeGSDI;
                     break;
                 case GroupInput.DisplayPort1:
                     Input = InputEV4K.DisplayPort;
@@ -169,7 +180,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case GroupInput.HDMI1: return (int)InputEV4K.HDMI1;
                 case GroupInput.HDMI2: return (int)InputEV4K.HDMI2;
                 case GroupInput.HDBaseT: return (int)InputEV4K.HDBaseT;
-                case GroupInput.SDI3G: return (int)InputEV4K.SDI3G;
+                case GroupInput.SDI3G: return (int)InputEV4K.ThreeGSDI;
                 case GroupInput.DisplayPort1: return (int)InputEV4K.DisplayPort;
             }
             return -1;
@@ -179,16 +190,16 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             switch (parameter)
             {
                 case GroupOrientation.DesktopFront:
-                    Orientation = Orientation.Desktop_Front;
+                    Orientation = Orientation.FrontTableTop;
                     break;
                 case GroupOrientation.DesktopRear:
-                    Orientation = Orientation.Desktop_Rear;
+                    Orientation = Orientation.RearTableTop;
                     break;
                 case GroupOrientation.CeilingFront:
-                    Orientation = Orientation.Ceiling_Front;
+                    Orientation = Orientation.FrontCeiling;
                     break;
                 case GroupOrientation.CeilingRear:
-                    Orientation = Orientation.Ceiling_Rear;
+                    Orientation = Orientation.RearCeiling;
                     break;
             }
         }
@@ -196,10 +207,10 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront: return (int)Orientation.Desktop_Front;
-                case GroupOrientation.DesktopRear: return (int)Orientation.Desktop_Rear;
-                case GroupOrientation.CeilingFront: return (int)Orientation.Ceiling_Front;
-                case GroupOrientation.CeilingRear: return (int)Orientation.Ceiling_Rear;
+                case GroupOrientation.DesktopFront: return (int)Orientation.FrontTableTop;
+                case GroupOrientation.DesktopRear: return (int)Orientation.RearTableTop;
+                case GroupOrientation.CeilingFront: return (int)Orientation.FrontCeiling;
+                case GroupOrientation.CeilingRear: return (int)Orientation.RearCeiling;
             }
             return -1;
         }
@@ -208,25 +219,25 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             switch (parameter)
             {
                 case GroupGamma.G10:
-                    Gamma = Gamma.Gamma_1;
+                    Gamma = Gamma.G10;
                     break;
                 case GroupGamma.G18:
-                    Gamma = Gamma.Gamma_18;
+                    Gamma = Gamma.G18;
                     break;
                 case GroupGamma.G20:
-                    Gamma = Gamma.Gamma_2;
+                    Gamma = Gamma.G20;
                     break;
                 case GroupGamma.G22:
-                    Gamma = Gamma.Gamma_22;
+                    Gamma = Gamma.G22;
                     break;
                 case GroupGamma.G235:
-                    Gamma = Gamma.Gamma_235;
+                    Gamma = Gamma.G235;
                     break;
                 case GroupGamma.G25:
-                    Gamma = Gamma.Gamma_25;
+                    Gamma = Gamma.G25;
                     break;
                 case GroupGamma.SCurve:
-                    Gamma = Gamma.S_Curve;
+                    Gamma = Gamma.SCurve;
                     break;
             }
         }
@@ -234,13 +245,13 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         {
             switch (parameter)
             {
-                case GroupGamma.G10: return (int)Gamma.Gamma_1;
-                case GroupGamma.G18: return (int)Gamma.Gamma_18;
-                case GroupGamma.G20: return (int)Gamma.Gamma_2;
-                case GroupGamma.G22: return (int)Gamma.Gamma_22;
-                case GroupGamma.G235: return (int)Gamma.Gamma_235;
-                case GroupGamma.G25: return (int)Gamma.Gamma_25;
-                case GroupGamma.SCurve: return (int)Gamma.S_Curve;
+                case GroupGamma.G10: return (int)Gamma.G10;
+                case GroupGamma.G18: return (int)Gamma.G18;
+                case GroupGamma.G20: return (int)Gamma.G20;
+                case GroupGamma.G22: return (int)Gamma.G22;
+                case GroupGamma.G235: return (int)Gamma.G235;
+                case GroupGamma.G25: return (int)Gamma.G25;
+                case GroupGamma.SCurve: return (int)Gamma.SCurve;
             }
             return -1;
         }
@@ -251,30 +262,30 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 // Every colour temperature choice first forces UserPreset colour mode, so the
                 // temperature takes effect whatever mode was active.
                 case GroupColorTemp.Native:
-                    ColorMode = ColorMode.UserPreset;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorTemp = ColorTemp.Native;
                     break;
                 case GroupColorTemp.C3200K:
-                    ColorMode = ColorMode.UserPreset;
-                    ColorTemp = ColorTemp.Color3200;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C3200K;
                     break;
                 case GroupColorTemp.C5400K:
-                    ColorMode = ColorMode.UserPreset;
+                    ColorMode = ColorMode.ColorTemperature;
                     // The group's 5400K maps to the projector's 5500 setting, and 9300K maps to
                     // 9500. These are the nearest values this model offers.
-                    ColorTemp = ColorTemp.Color5500;
+                    ColorTemp = ColorTemp.C5400K;
                     break;
                 case GroupColorTemp.C6500K:
-                    ColorMode = ColorMode.UserPreset;
-                    ColorTemp = ColorTemp.Color6500;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C6500K;
                     break;
                 case GroupColorTemp.C7500K:
-                    ColorMode = ColorMode.UserPreset;
-                    ColorTemp = ColorTemp.Color7500;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C7500K;
                     break;
                 case GroupColorTemp.C9300K:
-                    ColorMode = ColorMode.UserPreset;
-                    ColorTemp = ColorTemp.Color9500;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C9300K;
                     break;
             }
         }
@@ -285,11 +296,11 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 // Only ColorTemp is reported. ColorMode, which the setter also changes, is not
                 // part of the returned value.
                 case GroupColorTemp.Native: return (int)ColorTemp.Native;
-                case GroupColorTemp.C3200K: return (int)ColorTemp.Color3200;
-                case GroupColorTemp.C5400K: return (int)ColorTemp.Color5500;
-                case GroupColorTemp.C6500K: return (int)ColorTemp.Color6500;
-                case GroupColorTemp.C7500K: return (int)ColorTemp.Color7500;
-                case GroupColorTemp.C9300K: return (int)ColorTemp.Color9500;
+                case GroupColorTemp.C3200K: return (int)ColorTemp.C3200K;
+                case GroupColorTemp.C5400K: return (int)ColorTemp.C5400K;
+                case GroupColorTemp.C6500K: return (int)ColorTemp.C6500K;
+                case GroupColorTemp.C7500K: return (int)ColorTemp.C7500K;
+                case GroupColorTemp.C9300K: return (int)ColorTemp.C9300K;
             }
             return -1;
         }
@@ -303,46 +314,46 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     ColorSpace = ColorSpace.Auto;
                     break;
                 case GroupGamut.Native:
-                    ColorMode = ColorMode.UserPreset;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorTemp = ColorTemp.Native;
                     break;
                 case GroupGamut.HDTV:
                     // The HDTV, Peak and User choices force BT709 mode before picking the ColorMax
                     // table.
-                    ColorMode = ColorMode.BT709;
+                    ColorMode = ColorMode.ColorMax;
                     ColorMax = ColorMax.HDTV;
                     break;
                 case GroupGamut.Peak:
-                    ColorMode = ColorMode.BT709;
+                    ColorMode = ColorMode.ColorMax;
                     ColorMax = ColorMax.Peak;
                     break;
                 case GroupGamut.User1:
-                    ColorMode = ColorMode.BT709;
+                    ColorMode = ColorMode.ColorMax;
                     ColorMax = ColorMax.User1;
                     break;
                 case GroupGamut.User2:
-                    ColorMode = ColorMode.BT709;
+                    ColorMode = ColorMode.ColorMax;
                     ColorMax = ColorMax.User2;
                     break;
                 case GroupGamut.C3200K:
-                    ColorMode = ColorMode.UserPreset;
-                    ColorTemp = ColorTemp.Color3200;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C3200K;
                     break;
                 case GroupGamut.C5400K:
-                    ColorMode = ColorMode.UserPreset;
-                    ColorTemp = ColorTemp.Color5500;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C5400K;
                     break;
                 case GroupGamut.C6500K:
-                    ColorMode = ColorMode.UserPreset;
-                    ColorTemp = ColorTemp.Color6500;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C6500K;
                     break;
                 case GroupGamut.C7500K:
-                    ColorMode = ColorMode.UserPreset;
-                    ColorTemp = ColorTemp.Color7500;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C7500K;
                     break;
                 case GroupGamut.C9300K:
-                    ColorMode = ColorMode.UserPreset;
-                    ColorTemp = ColorTemp.Color9500;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C9300K;
                     break;
             }
         }
@@ -352,11 +363,11 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             {
                 // Only the colour temperature gamuts map to a value. Auto, HDTV, Peak, User1 and
                 // User2 return -1 because they have no ColorTemp equivalent.
-                case GroupGamut.C3200K: return (int)ColorTemp.Color3200;
-                case GroupGamut.C5400K: return (int)ColorTemp.Color5500;
-                case GroupGamut.C6500K: return (int)ColorTemp.Color6500;
-                case GroupGamut.C7500K: return (int)ColorTemp.Color7500;
-                case GroupGamut.C9300K: return (int)ColorTemp.Color9500;
+                case GroupGamut.C3200K: return (int)ColorTemp.C3200K;
+                case GroupGamut.C5400K: return (int)ColorTemp.C5400K;
+                case GroupGamut.C6500K: return (int)ColorTemp.C6500K;
+                case GroupGamut.C7500K: return (int)ColorTemp.C7500K;
+                case GroupGamut.C9300K: return (int)ColorTemp.C9300K;
                 case GroupGamut.Native: return (int)ColorTemp.Native;
             }
             return -1;
@@ -366,7 +377,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             switch (parameter)
             {
                 case GroupFormat3D.DualPipe:
-                    Format3D = Format3D4K.DualPixel;
+                    Format3D = Format3D4K.DualPipe;
                     break;
                 case GroupFormat3D.Sequential:
                     Format3D = Format3D4K.FrameSequential;
@@ -377,7 +388,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         {
             switch (parameter)
             {
-                case GroupFormat3D.DualPipe: return (int)Format3D4K.DualPixel;
+                case GroupFormat3D.DualPipe: return (int)Format3D4K.DualPipe;
                 case GroupFormat3D.Sequential: return (int)Format3D4K.FrameSequential;
             }
             return -1;
@@ -398,13 +409,13 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             switch (parameter)
             {
                 case GroupDarkTime3D.t650µs:
-                    DarkTime3D = DarkTime3D.t650µs;
+                    DarkTime3D = DarkTime3D.t650us;
                     break;
                 case GroupDarkTime3D.t1300µs:
-                    DarkTime3D = DarkTime3D.t1300µs;
+                    DarkTime3D = DarkTime3D.t1300us;
                     break;
                 case GroupDarkTime3D.t1950µs:
-                    DarkTime3D = DarkTime3D.t1950µs;
+                    DarkTime3D = DarkTime3D.t1950us;
                     break;
             }
         }
@@ -412,9 +423,9 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         {
             switch (parameter)
             {
-                case GroupDarkTime3D.t650µs: return (int)DarkTime3D.t650µs;
-                case GroupDarkTime3D.t1300µs: return (int)DarkTime3D.t1300µs;
-                case GroupDarkTime3D.t1950µs: return (int)DarkTime3D.t1950µs;
+                case GroupDarkTime3D.t650µs: return (int)DarkTime3D.t650us;
+                case GroupDarkTime3D.t1300µs: return (int)DarkTime3D.t1300us;
+                case GroupDarkTime3D.t1950µs: return (int)DarkTime3D.t1950us;
             }
             return -1;
         }
@@ -423,10 +434,10 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             switch (parameter)
             {
                 case GroupDominance3D.Left:
-                    Dominance3D = Dominance3D.Left;
+                    Dominance3D = Dominance3D.Normal;
                     break;
                 case GroupDominance3D.Right:
-                    Dominance3D = Dominance3D.Right;
+                    Dominance3D = Dominance3D.Reverse;
                     break;
             }
         }
@@ -434,8 +445,8 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         {
             switch (parameter)
             {
-                case GroupDominance3D.Left: return (int)Dominance3D.Left;
-                case GroupDominance3D.Right: return (int)Dominance3D.Right;
+                case GroupDominance3D.Left: return (int)Dominance3D.Normal;
+                case GroupDominance3D.Right: return (int)Dominance3D.Reverse;
             }
             return -1;
         }
@@ -453,22 +464,22 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             if (EdgeBlendTop == 0 && EdgeBlendBottom == 0 &&
                 EdgeBlendLeft == 0 && EdgeBlendRight == 0) return EdgeBlendMode.Off;
             if (EdgeBlendTop != 0 && EdgeBlendBottom != 0 &&
-                EdgeBlendLeft != 0 && EdgeBlendRight != 0) return EdgeBlendMode.Normal;
+                EdgeBlendLeft != 0 && EdgeBlendRight != 0) return EdgeBlendMode.Off;
 
             // Exactly one side set is Split. For example, Top=200 with the rest 0 gives Split.
-            if (EdgeBlendTop != 0 && EdgeBlendBottom == 0 && EdgeBlendLeft == 0 && EdgeBlendRight == 0) return EdgeBlendMode.Split;
-            if (EdgeBlendTop == 0 && EdgeBlendBottom != 0 && EdgeBlendLeft == 0 && EdgeBlendRight == 0) return EdgeBlendMode.Split;
-            if (EdgeBlendTop == 0 && EdgeBlendBottom == 0 && EdgeBlendLeft != 0 && EdgeBlendRight == 0) return EdgeBlendMode.Split;
-            if (EdgeBlendTop == 0 && EdgeBlendBottom == 0 && EdgeBlendLeft == 0 && EdgeBlendRight != 0) return EdgeBlendMode.Split;
+            if (EdgeBlendTop != 0 && EdgeBlendBottom == 0 && EdgeBlendLeft == 0 && EdgeBlendRight == 0) return EdgeBlendMode.TwoSide;
+            if (EdgeBlendTop == 0 && EdgeBlendBottom != 0 && EdgeBlendLeft == 0 && EdgeBlendRight == 0) return EdgeBlendMode.TwoSide;
+            if (EdgeBlendTop == 0 && EdgeBlendBottom == 0 && EdgeBlendLeft != 0 && EdgeBlendRight == 0) return EdgeBlendMode.TwoSide;
+            if (EdgeBlendTop == 0 && EdgeBlendBottom == 0 && EdgeBlendLeft == 0 && EdgeBlendRight != 0) return EdgeBlendMode.TwoSide;
 
             // An opposite pair (top and bottom, or left and right) with the other pair at zero is
             // also Split.
-            if (EdgeBlendTop != 0 && EdgeBlendBottom != 0 && EdgeBlendLeft == 0 && EdgeBlendRight == 0) return EdgeBlendMode.Split;
-            if (EdgeBlendTop == 0 && EdgeBlendBottom == 0 && EdgeBlendLeft != 0 && EdgeBlendRight != 0) return EdgeBlendMode.Split;
+            if (EdgeBlendTop != 0 && EdgeBlendBottom != 0 && EdgeBlendLeft == 0 && EdgeBlendRight == 0) return EdgeBlendMode.TwoSide;
+            if (EdgeBlendTop == 0 && EdgeBlendBottom == 0 && EdgeBlendLeft != 0 && EdgeBlendRight != 0) return EdgeBlendMode.TwoSide;
 
             // Anything else, such as three sides or two adjacent sides (Top=200 and Left=150), is
             // Custom.
-            return EdgeBlendMode.Custom;
+            return EdgeBlendMode.FourSide;
         }
 
         /// <summary>
@@ -517,20 +528,20 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                                 projectorCommand = ProjectorCommand.EdgeBlendBottom;
                                 found = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBluTop:
-                                projectorCommand = ProjectorCommand.EdgeBlendBluTop;
+                            case ProjectorCommand.EdgeBlendBLUTop:
+                                projectorCommand = ProjectorCommand.EdgeBlendBLUTop;
                                 found = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBluBottom:
-                                projectorCommand = ProjectorCommand.EdgeBlendBluBottom;
+                            case ProjectorCommand.EdgeBlendBLUBottom:
+                                projectorCommand = ProjectorCommand.EdgeBlendBLUBottom;
                                 found = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBluLeft:
-                                projectorCommand = ProjectorCommand.EdgeBlendBluLeft;
+                            case ProjectorCommand.EdgeBlendBLULeft:
+                                projectorCommand = ProjectorCommand.EdgeBlendBLULeft;
                                 found = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBluRight:
-                                projectorCommand = ProjectorCommand.EdgeBlendBluRight;
+                            case ProjectorCommand.EdgeBlendBLURight:
+                                projectorCommand = ProjectorCommand.EdgeBlendBLURight;
                                 found = true;
                                 break;
                             case ProjectorCommand.EdgeBlendBluRed:
@@ -570,8 +581,8 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                                 projectorCommand = ProjectorCommand.EdgeBlendGammaAdjust;
                                 found = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBluGammaAdjust:
-                                projectorCommand = ProjectorCommand.EdgeBlendBluGammaAdjust;
+                            case ProjectorCommand.EdgeBlendBLUGammaAdjust:
+                                projectorCommand = ProjectorCommand.EdgeBlendBLUGammaAdjust;
                                 found = true;
                                 break;
                             default:
@@ -618,8 +629,8 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         /// LanIP changes the warp target as well.
         /// </summary>
         bool IWarpProjector.WarpEnabled { get; set; }
-        WarpProcessor IWarpProjector.Processor { get { return WarpProcessor.FPGA; } }
-        WarpConnectionType IWarpProjector.ConnectionType { get { return WarpConnectionType.EthernetTCP; } }
+        WarpProcessor IWarpProjector.Processor { get { return WarpProcessor.DPIChips; } }
+        WarpConnectionType IWarpProjector.ConnectionType { get { return WarpConnectionType.TcpIP; } }
         bool IWarpProjector.SupportsOverlay { get { return false; } }
         string IWarpProjector.ConnectionIP { get { return LanIP; } }
         int IWarpProjector.ConnectionPort { get { return WARP_IP_PORTNO; } }
@@ -688,183 +699,183 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.AutoTestPattern:
                     AutoTestPattern = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.MCGDRedGRed:
+                case ProjectorCommand.UserMCGDGX:
                     // The eight McGD entries map one-to-one onto McgdData[0] to McgdData[7], which
                     // matches MCGD_TABLE_SIZE of 8. Reordering these cases or the array breaks
                     // saved and sent values.
                     McgdData[0] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.MCGDRedGGreen:
+                case ProjectorCommand.UserMCGDGY:
                     McgdData[1] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.MCGDGrRedGreen:
+                case ProjectorCommand.UserMCGDRX:
                     McgdData[2] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.MCGDGrRGBlue:
+                case ProjectorCommand.UserMCGDRY:
                     McgdData[3] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.MCGDRedBRed:
+                case ProjectorCommand.UserMCGDBX:
                     McgdData[4] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.MCGDRedBGreen:
+                case ProjectorCommand.UserMCGDBY:
                     McgdData[5] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.MCGDBlueRedBlue:
+                case ProjectorCommand.UserMCGDWX:
                     McgdData[6] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.MCGDBlueGBlue:
+                case ProjectorCommand.UserMCGDWY:
                     McgdData[7] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD1Red:
+                case ProjectorCommand.UserTCGDGX:
                     // The TCGD1 entries fill Tcgd1Data[0] to Tcgd1Data[13], so the array needs at
                     // least TCGD_TABLE_SIZE (14) slots. Each colour uses four slots (value, X, Y,
                     // L), except blue, which stops at X in slot 13.
                     Tcgd1Data[0] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD1RedX:
+                case ProjectorCommand.UserTCGDGY:
                     Tcgd1Data[1] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD1RedY:
+                case ProjectorCommand.UserTCGDRX:
                     Tcgd1Data[2] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD1RedL:
+                case ProjectorCommand.UserTCGDRY:
                     Tcgd1Data[3] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD1Yellow:
+                case ProjectorCommand.UserTCGDBX:
                     Tcgd1Data[4] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD1YellowX:
+                case ProjectorCommand.UserTCGDBY:
                     Tcgd1Data[5] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD1YellowY:
+                case ProjectorCommand.UserTCGDWX:
                     Tcgd1Data[6] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD1YellowL:
+                case ProjectorCommand.UserTCGDWY:
                     Tcgd1Data[7] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD1Green:
+                case ProjectorCommand.UserTCGDMX:
                     Tcgd1Data[8] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD1GreenX:
+                case ProjectorCommand.UserTCGDMY:
                     Tcgd1Data[9] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD1GreenY:
+                case ProjectorCommand.UserTCGDYX:
                     Tcgd1Data[10] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD1GreenL:
+                case ProjectorCommand.UserTCGDYY:
                     Tcgd1Data[11] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD1Blue:
+                case ProjectorCommand.UserTCGDCX:
                     Tcgd1Data[12] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD1BlueX:
+                case ProjectorCommand.UserTCGDCY:
                     Tcgd1Data[13] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD2Red:
+                case ProjectorCommand.UserTCGDGX2:
                     // TCGD2 uses the same index layout as TCGD1, so both tables stay
                     // interchangeable for the IGamutData consumers.
                     Tcgd2Data[0] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD2RedX:
+                case ProjectorCommand.UserTCGDGY2:
                     Tcgd2Data[1] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD2RedY:
+                case ProjectorCommand.UserTCGDRX2:
                     Tcgd2Data[2] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD2RedL:
+                case ProjectorCommand.UserTCGDRY2:
                     Tcgd2Data[3] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD2Yellow:
+                case ProjectorCommand.UserTCGDBX2:
                     Tcgd2Data[4] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD2YellowX:
+                case ProjectorCommand.UserTCGDBY2:
                     Tcgd2Data[5] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD2YellowY:
+                case ProjectorCommand.UserTCGDWX2:
                     Tcgd2Data[6] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD2YellowL:
+                case ProjectorCommand.UserTCGDWY2:
                     Tcgd2Data[7] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD2Green:
+                case ProjectorCommand.UserTCGDMX2:
                     Tcgd2Data[8] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD2GreenX:
+                case ProjectorCommand.UserTCGDMY2:
                     Tcgd2Data[9] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD2GreenY:
+                case ProjectorCommand.UserTCGDYX2:
                     Tcgd2Data[10] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD2GreenL:
+                case ProjectorCommand.UserTCGDYY2:
                     Tcgd2Data[11] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD2Blue:
+                case ProjectorCommand.UserTCGDCX2:
                     Tcgd2Data[12] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.TCGD2BlueX:
+                case ProjectorCommand.UserTCGDCY2:
                     Tcgd2Data[13] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.HSGHueR:
+                case ProjectorCommand.HSGHueRed:
                     HSGHueRed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGHueG:
+                case ProjectorCommand.HSGHueGreen:
                     HSGHueGreen = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGHueB:
+                case ProjectorCommand.HSGHueBlue:
                     HSGHueBlue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGHueC:
+                case ProjectorCommand.HSGHueCyan:
                     HSGHueCyan = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGHueM:
+                case ProjectorCommand.HSGHueMagenta:
                     HSGHueMagenta = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGHueY:
+                case ProjectorCommand.HSGHueYellow:
                     HSGHueYellow = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGSaturationR:
+                case ProjectorCommand.HSGSaturationRed:
                     HSGSaturationRed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGSaturationG:
+                case ProjectorCommand.HSGSaturationGreen:
                     HSGSaturationGreen = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGSaturationB:
+                case ProjectorCommand.HSGSaturationBlue:
                     HSGSaturationBlue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGSaturationC:
+                case ProjectorCommand.HSGSaturationCyan:
                     HSGSaturationCyan = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGSaturationM:
+                case ProjectorCommand.HSGSaturationMagenta:
                     HSGSaturationMagenta = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGSaturationY:
+                case ProjectorCommand.HSGSaturationYellow:
                     HSGSaturationYellow = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGGainR:
+                case ProjectorCommand.HSGGainRed:
                     HSGGainRed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGGainG:
+                case ProjectorCommand.HSGGainGreen:
                     HSGGainGreen = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGGainB:
+                case ProjectorCommand.HSGGainBlue:
                     HSGGainBlue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGGainC:
+                case ProjectorCommand.HSGGainCyan:
                     HSGGainCyan = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGGainM:
+                case ProjectorCommand.HSGGainMagenta:
                     HSGGainMagenta = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGGainY:
+                case ProjectorCommand.HSGGainYellow:
                     HSGGainYellow = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGWhiteBalanceR:
+                case ProjectorCommand.HSGWhiteBalanceRed:
                     HSGWhiteBalanceRed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGWhiteBalanceG:
+                case ProjectorCommand.HSGWhiteBalanceGreen:
                     HSGWhiteBalanceGreen = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HSGWhiteBalanceB:
+                case ProjectorCommand.HSGWhiteBalanceBlue:
                     HSGWhiteBalanceBlue = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.Brightness:
@@ -917,7 +928,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.InstantStartup:
                     InstantStartup = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.OverScan:
+                case ProjectorCommand.Overscan:
                     OverScan = (Overscan)dat.GetEnum(typeof(Overscan));
                     break;
                 case ProjectorCommand.AspectRatio:
@@ -959,30 +970,30 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.Rotation:
                     Rotation = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Horz4CornerUL:
+                case ProjectorCommand.Corner4ULX:
                     // Each corner is built up one axis per command. A reply carrying only the X
                     // value leaves the stored Y as it was.
                     _4cornerUL.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Vert4CornerUL:
+                case ProjectorCommand.Corner4ULY:
                     _4cornerUL.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Horz4CornerUR:
+                case ProjectorCommand.Corner4URX:
                     _4cornerUR.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Vert4CornerUR:
+                case ProjectorCommand.Corner4URY:
                     _4cornerUR.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Horz4CornerLL:
+                case ProjectorCommand.Corner4LLX:
                     _4cornerLL.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Vert4CornerLL:
+                case ProjectorCommand.Corner4LLY:
                     _4cornerLL.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Horz4CornerLR:
+                case ProjectorCommand.Corner4LRX:
                     _4cornerLR.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Vert4CornerLR:
+                case ProjectorCommand.Corner4LRY:
                     _4cornerLR.Y = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.ArcTop:
@@ -997,7 +1008,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.ArcRight:
                     ArcRight = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.KeystoneRotation:
+                case ProjectorCommand.KeyStoneRotation:
                     KeystoneRotation = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.PinBarrelKeystoneH:
@@ -1012,7 +1023,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.Sharpness:
                     Sharpness = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.NoiseLevel:
+                case ProjectorCommand.NoiseReductionLevel:
                     NoiseLevel = (NoiseReduction)dat.GetEnum(typeof(NoiseReduction));
                     break;
                 case ProjectorCommand.Format3D:
@@ -1030,7 +1041,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.SyncRef3D:
                     SyncRef3D = (SyncRef3D)dat.GetEnum(typeof(SyncRef3D));
                     break;
-                case ProjectorCommand.DLPLink3D:
+                case ProjectorCommand.DLPlink3D:
                     DLPLink3D = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.EdgeBlendStatus:
@@ -1052,16 +1063,16 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     EdgeBlendBottom = dat.GetIntegerValue();
                     break;
                 /* Dual Masks */
-                case ProjectorCommand.EdgeBlendBluTop:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     EdgeBlendBluTop = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluBottom:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     EdgeBlendBluBottom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluLeft:
+                case ProjectorCommand.EdgeBlendBLULeft:
                     EdgeBlendBluLeft = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluRight:
+                case ProjectorCommand.EdgeBlendBLURight:
                     EdgeBlendBluRight = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.EdgeBlendBluRed:
@@ -1079,7 +1090,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.PictureMute:
                 // Both mute commands write the same property. PictureMute maps onto Shutter, so
                 // either reply also changes Shutter.
-                case ProjectorCommand.DPPictureMute:
+                case ProjectorCommand.PicMute:
                     PictureMute = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.Power:
@@ -1106,7 +1117,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.PixelClock:
                     PixelClock = dat.GetStringValue();
                     break;
-                case ProjectorCommand.Total_Hours:
+                case ProjectorCommand.TotalHours:
                     TotalHours = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.ACVoltage:
@@ -1133,19 +1144,19 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.LaserPowerInfo:
                     LaserPowerInfo = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PowerInTemp:
+                case ProjectorCommand.PowerInTemperature:
                     PowerInTemp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RadiatorInTemp:
+                case ProjectorCommand.RadiatorInTemperature:
                     RadiatorInTemp = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.DMDTemp:
                     DMDTemp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LaserBank1Temp:
+                case ProjectorCommand.LaserBank1Temperature:
                     LaserBank1Temp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LaserBank2Temp:
+                case ProjectorCommand.LaserBank2Temperature:
                     LaserBank2Temp = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.WaterPumpSpeed:
@@ -1258,7 +1269,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     break;
                 // The MAC reply is accepted as settable but discarded. The MAC value comes from
                 // the base class, not from this reply.
-                case ProjectorCommand.LanMAC:
+                case ProjectorCommand.LanMac:
                     // Do nothing, it's Read only.
                     break;
                 case ProjectorCommand.IREnable:
@@ -1325,14 +1336,14 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.ConstantBrightnessState:
                     ConstantBrightnessState = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.GetErrorStatus:
+                case ProjectorCommand.ErrorStatus:
                     ErrorStatus = (ErrorStatus)dat.GetEnum(typeof(ErrorStatus));
                     // The status code only means something for Lamp_Failure, so any other status
                     // resets ErrorCode to 0. A code read before a later non-failure status is
                     // therefore cleared.
-                    if (ErrorStatus != ErrorStatus.Lamp_Failure) ErrorCode = 0; // Only for UHD
+                    if (ErrorStatus != ErrorStatus.Error) ErrorCode = 0; // Only for UHD
                     break;
-                case ProjectorCommand.GetErrorStatusCode:
+                case ProjectorCommand.ErrorCode:
                     ErrorCode = dat.GetIntegerValue();
                     break;
                 default:
@@ -1369,7 +1380,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     // Power on moves to Warming with the default signal string, and power off
                     // moves to Cooling with an empty signal. These mirror the values set for a
                     // virtual projector.
-                    ErrorStatus = ErrorStatus.Warming;
+                    ErrorStatus = ErrorStatus.Warmup;
                     Signal = "3840x2160@60Hz";
                     break;
                 case ProjectorCommand.PowerOff:
@@ -1454,7 +1465,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 commandList = ProjectorParameters.GetParameters(CommandCategory.Projector);
                 // The error status code is left out of the general projector list. It is only
                 // meaningful after a Lamp_Failure status, as handled in SetCommandValue.
-                commandList.Remove(ProjectorCommand.GetErrorStatusCode);
+                commandList.Remove(ProjectorCommand.ErrorCode);
             }
             else if (category == CommandCategory.FactoryOptions)
             {
@@ -1619,184 +1630,184 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.AutoTestPattern:
                     packet.SetValue01(AutoTestPattern);
                     break;
-                case ProjectorCommand.MCGDRedGRed:
+                case ProjectorCommand.UserMCGDGX:
                     // The McGD and TCGD tables go out through SetValueP7, the counterpart of
                     // GetValueP7 in SetCommandValue, so that a value read and written again keeps
                     // the same encoding.
                     packet.SetValueP7(McgdData[0]);
                     break;
-                case ProjectorCommand.MCGDRedGGreen:
+                case ProjectorCommand.UserMCGDGY:
                     packet.SetValueP7(McgdData[1]);
                     break;
-                case ProjectorCommand.MCGDGrRedGreen:
+                case ProjectorCommand.UserMCGDRX:
                     packet.SetValueP7(McgdData[2]);
                     break;
-                case ProjectorCommand.MCGDGrRGBlue:
+                case ProjectorCommand.UserMCGDRY:
                     packet.SetValueP7(McgdData[3]);
                     break;
-                case ProjectorCommand.MCGDRedBRed:
+                case ProjectorCommand.UserMCGDBX:
                     packet.SetValueP7(McgdData[4]);
                     break;
-                case ProjectorCommand.MCGDRedBGreen:
+                case ProjectorCommand.UserMCGDBY:
                     packet.SetValueP7(McgdData[5]);
                     break;
-                case ProjectorCommand.MCGDBlueRedBlue:
+                case ProjectorCommand.UserMCGDWX:
                     packet.SetValueP7(McgdData[6]);
                     break;
-                case ProjectorCommand.MCGDBlueGBlue:
+                case ProjectorCommand.UserMCGDWY:
                     packet.SetValueP7(McgdData[7]);
                     break;
-                case ProjectorCommand.TCGD1Red:
+                case ProjectorCommand.UserTCGDGX:
                     packet.SetValueP7(Tcgd1Data[0]);
                     break;
-                case ProjectorCommand.TCGD1RedX:
+                case ProjectorCommand.UserTCGDGY:
                     packet.SetValueP7(Tcgd1Data[1]);
                     break;
-                case ProjectorCommand.TCGD1RedY:
+                case ProjectorCommand.UserTCGDRX:
                     packet.SetValueP7(Tcgd1Data[2]);
                     break;
-                case ProjectorCommand.TCGD1RedL:
+                case ProjectorCommand.UserTCGDRY:
                     packet.SetValueP7(Tcgd1Data[3]);
                     break;
-                case ProjectorCommand.TCGD1Yellow:
+                case ProjectorCommand.UserTCGDBX:
                     packet.SetValueP7(Tcgd1Data[4]);
                     break;
-                case ProjectorCommand.TCGD1YellowX:
+                case ProjectorCommand.UserTCGDBY:
                     packet.SetValueP7(Tcgd1Data[5]);
                     break;
-                case ProjectorCommand.TCGD1YellowY:
+                case ProjectorCommand.UserTCGDWX:
                     packet.SetValueP7(Tcgd1Data[6]);
                     break;
-                case ProjectorCommand.TCGD1YellowL:
+                case ProjectorCommand.UserTCGDWY:
                     packet.SetValueP7(Tcgd1Data[7]);
                     break;
-                case ProjectorCommand.TCGD1Green:
+                case ProjectorCommand.UserTCGDMX:
                     packet.SetValueP7(Tcgd1Data[8]);
                     break;
-                case ProjectorCommand.TCGD1GreenX:
+                case ProjectorCommand.UserTCGDMY:
                     packet.SetValueP7(Tcgd1Data[9]);
                     break;
-                case ProjectorCommand.TCGD1GreenY:
+                case ProjectorCommand.UserTCGDYX:
                     packet.SetValueP7(Tcgd1Data[10]);
                     break;
-                case ProjectorCommand.TCGD1GreenL:
+                case ProjectorCommand.UserTCGDYY:
                     packet.SetValueP7(Tcgd1Data[11]);
                     break;
-                case ProjectorCommand.TCGD1Blue:
+                case ProjectorCommand.UserTCGDCX:
                     packet.SetValueP7(Tcgd1Data[12]);
                     break;
-                case ProjectorCommand.TCGD1BlueX:
+                case ProjectorCommand.UserTCGDCY:
                     packet.SetValueP7(Tcgd1Data[13]);
                     break;
-                case ProjectorCommand.TCGD2Red:
+                case ProjectorCommand.UserTCGDGX2:
                     packet.SetValueP7(Tcgd2Data[0]);
                     break;
-                case ProjectorCommand.TCGD2RedX:
+                case ProjectorCommand.UserTCGDGY2:
                     packet.SetValueP7(Tcgd2Data[1]);
                     break;
-                case ProjectorCommand.TCGD2RedY:
+                case ProjectorCommand.UserTCGDRX2:
                     packet.SetValueP7(Tcgd2Data[2]);
                     break;
-                case ProjectorCommand.TCGD2RedL:
+                case ProjectorCommand.UserTCGDRY2:
                     packet.SetValueP7(Tcgd2Data[3]);
                     break;
-                case ProjectorCommand.TCGD2Yellow:
+                case ProjectorCommand.UserTCGDBX2:
                     packet.SetValueP7(Tcgd2Data[4]);
                     break;
-                case ProjectorCommand.TCGD2YellowX:
+                case ProjectorCommand.UserTCGDBY2:
                     packet.SetValueP7(Tcgd2Data[5]);
                     break;
-                case ProjectorCommand.TCGD2YellowY:
+                case ProjectorCommand.UserTCGDWX2:
                     packet.SetValueP7(Tcgd2Data[6]);
                     break;
-                case ProjectorCommand.TCGD2YellowL:
+                case ProjectorCommand.UserTCGDWY2:
                     packet.SetValueP7(Tcgd2Data[7]);
                     break;
-                case ProjectorCommand.TCGD2Green:
+                case ProjectorCommand.UserTCGDMX2:
                     packet.SetValueP7(Tcgd2Data[8]);
                     break;
-                case ProjectorCommand.TCGD2GreenX:
+                case ProjectorCommand.UserTCGDMY2:
                     packet.SetValueP7(Tcgd2Data[9]);
                     break;
-                case ProjectorCommand.TCGD2GreenY:
+                case ProjectorCommand.UserTCGDYX2:
                     packet.SetValueP7(Tcgd2Data[10]);
                     break;
-                case ProjectorCommand.TCGD2GreenL:
+                case ProjectorCommand.UserTCGDYY2:
                     packet.SetValueP7(Tcgd2Data[11]);
                     break;
-                case ProjectorCommand.TCGD2Blue:
+                case ProjectorCommand.UserTCGDCX2:
                     packet.SetValueP7(Tcgd2Data[12]);
                     break;
-                case ProjectorCommand.TCGD2BlueX:
+                case ProjectorCommand.UserTCGDCY2:
                     packet.SetValueP7(Tcgd2Data[13]);
                     break;
-                case ProjectorCommand.HSGHueR:
+                case ProjectorCommand.HSGHueRed:
                     packet.SetValue(HSGHueRed);
                     break;
-                case ProjectorCommand.HSGHueG:
+                case ProjectorCommand.HSGHueGreen:
                     packet.SetValue(HSGHueGreen);
                     break;
-                case ProjectorCommand.HSGHueB:
+                case ProjectorCommand.HSGHueBlue:
                     packet.SetValue(HSGHueBlue);
                     break;
-                case ProjectorCommand.HSGHueC:
+                case ProjectorCommand.HSGHueCyan:
                     packet.SetValue(HSGHueCyan);
                     break;
-                case ProjectorCommand.HSGHueM:
+                case ProjectorCommand.HSGHueMagenta:
                     packet.SetValue(HSGHueMagenta);
                     break;
-                case ProjectorCommand.HSGHueY:
+                case ProjectorCommand.HSGHueYellow:
                     packet.SetValue(HSGHueYellow);
                     break;
-                case ProjectorCommand.HSGSaturationR:
+                case ProjectorCommand.HSGSaturationRed:
                     packet.SetValue(HSGSaturationRed);
                     break;
-                case ProjectorCommand.HSGSaturationG:
+                case ProjectorCommand.HSGSaturationGreen:
                     packet.SetValue(HSGSaturationGreen);
                     break;
-                case ProjectorCommand.HSGSaturationB:
+                case ProjectorCommand.HSGSaturationBlue:
                     packet.SetValue(HSGSaturationBlue);
                     break;
-                case ProjectorCommand.HSGSaturationC:
+                case ProjectorCommand.HSGSaturationCyan:
                     packet.SetValue(HSGSaturationCyan);
                     break;
-                case ProjectorCommand.HSGSaturationM:
+                case ProjectorCommand.HSGSaturationMagenta:
                     packet.SetValue(HSGSaturationMagenta);
                     break;
-                case ProjectorCommand.HSGSaturationY:
+                case ProjectorCommand.HSGSaturationYellow:
                     packet.SetValue(HSGSaturationYellow);
                     break;
-                case ProjectorCommand.HSGGainR:
+                case ProjectorCommand.HSGGainRed:
                     packet.SetValue(HSGGainRed);
                     break;
-                case ProjectorCommand.HSGGainG:
+                case ProjectorCommand.HSGGainGreen:
                     packet.SetValue(HSGGainGreen);
                     break;
-                case ProjectorCommand.HSGGainB:
+                case ProjectorCommand.HSGGainBlue:
                     packet.SetValue(HSGGainBlue);
                     break;
-                case ProjectorCommand.HSGGainC:
+                case ProjectorCommand.HSGGainCyan:
                     packet.SetValue(HSGGainCyan);
                     break;
-                case ProjectorCommand.HSGGainM:
+                case ProjectorCommand.HSGGainMagenta:
                     packet.SetValue(HSGGainMagenta);
                     break;
-                case ProjectorCommand.HSGGainY:
+                case ProjectorCommand.HSGGainYellow:
                     packet.SetValue(HSGGainYellow);
                     break;
-                case ProjectorCommand.HSGWhiteBalanceR:
+                case ProjectorCommand.HSGWhiteBalanceRed:
                     packet.SetValue(HSGWhiteBalanceRed);
                     break;
-                case ProjectorCommand.HSGWhiteBalanceG:
+                case ProjectorCommand.HSGWhiteBalanceGreen:
                     packet.SetValue(HSGWhiteBalanceGreen);
                     break;
-                case ProjectorCommand.HSGWhiteBalanceB:
+                case ProjectorCommand.HSGWhiteBalanceBlue:
                     packet.SetValue(HSGWhiteBalanceBlue);
                     break;
                 case ProjectorCommand.AspectRatio:
                     packet.SetValue((int)AspectRatio);
                     break;
-                case ProjectorCommand.OverScan:
+                case ProjectorCommand.Overscan:
                     packet.SetValue((int)OverScan);
                     break;
                 case ProjectorCommand.DigitalZoom:
@@ -1826,28 +1837,28 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.Rotation:
                     packet.SetValue(Rotation);
                     break;
-                case ProjectorCommand.Horz4CornerUL:
+                case ProjectorCommand.Corner4ULX:
                     packet.SetValue(_4cornerUL.X);
                     break;
-                case ProjectorCommand.Vert4CornerUL:
+                case ProjectorCommand.Corner4ULY:
                     packet.SetValue(_4cornerUL.Y);
                     break;
-                case ProjectorCommand.Horz4CornerUR:
+                case ProjectorCommand.Corner4URX:
                     packet.SetValue(_4cornerUR.X);
                     break;
-                case ProjectorCommand.Vert4CornerUR:
+                case ProjectorCommand.Corner4URY:
                     packet.SetValue(_4cornerUR.Y);
                     break;
-                case ProjectorCommand.Horz4CornerLL:
+                case ProjectorCommand.Corner4LLX:
                     packet.SetValue(_4cornerLL.X);
                     break;
-                case ProjectorCommand.Vert4CornerLL:
+                case ProjectorCommand.Corner4LLY:
                     packet.SetValue(_4cornerLL.Y);
                     break;
-                case ProjectorCommand.Horz4CornerLR:
+                case ProjectorCommand.Corner4LRX:
                     packet.SetValue(_4cornerLR.X);
                     break;
-                case ProjectorCommand.Vert4CornerLR:
+                case ProjectorCommand.Corner4LRY:
                     packet.SetValue(_4cornerLR.Y);
                     break;
                 case ProjectorCommand.ArcTop:
@@ -1862,7 +1873,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.ArcRight:
                     packet.SetValue(ArcRight);
                     break;
-                case ProjectorCommand.KeystoneRotation:
+                case ProjectorCommand.KeyStoneRotation:
                     packet.SetValue(KeystoneRotation);
                     break;
                 case ProjectorCommand.PinBarrelKeystoneH:
@@ -1877,7 +1888,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.Sharpness:
                     packet.SetValue(Sharpness);
                     break;
-                case ProjectorCommand.NoiseLevel:
+                case ProjectorCommand.NoiseReductionLevel:
                     packet.SetValue((int)NoiseLevel);
                     break;
                 case ProjectorCommand.Format3D:
@@ -1895,7 +1906,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.SyncRef3D:
                     packet.SetValue((int)SyncRef3D);
                     break;
-                case ProjectorCommand.DLPLink3D:
+                case ProjectorCommand.DLPlink3D:
                     packet.SetValue01(DLPLink3D);
                     break;
                 case ProjectorCommand.LaserMode:
@@ -1929,16 +1940,16 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     packet.SetValue(EdgeBlendBottom);
                     break;
                 /* Dual Masks */
-                case ProjectorCommand.EdgeBlendBluTop:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     packet.SetValue(EdgeBlendBluTop);
                     break;
-                case ProjectorCommand.EdgeBlendBluBottom:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     packet.SetValue(EdgeBlendBluBottom);
                     break;
-                case ProjectorCommand.EdgeBlendBluLeft:
+                case ProjectorCommand.EdgeBlendBLULeft:
                     packet.SetValue(EdgeBlendBluLeft);
                     break;
-                case ProjectorCommand.EdgeBlendBluRight:
+                case ProjectorCommand.EdgeBlendBLURight:
                     packet.SetValue(EdgeBlendBluRight);
                     break;
                 case ProjectorCommand.EdgeBlendBluRed:
@@ -1954,7 +1965,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     packet.SetValue(EdgeBlendBluAll);
                     break;
                 case ProjectorCommand.PictureMute:
-                case ProjectorCommand.DPPictureMute:
+                case ProjectorCommand.PicMute:
                     packet.SetValue01(PictureMute);
                     break;
                 case ProjectorCommand.Power:
@@ -2056,7 +2067,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.LanAmxControl:
                     packet.SetValue01(LanAmxControl);
                     break;
-                case ProjectorCommand.LanMAC:
+                case ProjectorCommand.LanMac:
                     // The MAC read comes from the base-class MAC, the same value used to address
                     // every packet.
                     packet.SetValue(MAC);
@@ -2120,7 +2131,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.TimeZone:
                     packet.SetValue(TimeZone);
                     break;
-                case ProjectorCommand.GetErrorStatus:
+                case ProjectorCommand.ErrorStatus:
                     packet.SetValue((int)ErrorStatus);
                     break;
                 case ProjectorCommand.ModelName:
@@ -2134,7 +2145,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.ConstantBrightnessState:
                     packet.SetValue(ConstantBrightnessState);
                     break;
-                case ProjectorCommand.GetErrorStatusCode:
+                case ProjectorCommand.ErrorCode:
                     packet.SetValue(ErrorCode);
                     break;
                 case ProjectorCommand.Signal:
@@ -2149,7 +2160,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.PixelClock:
                     packet.SetValue(PixelClock);
                     break;
-                case ProjectorCommand.Total_Hours:
+                case ProjectorCommand.TotalHours:
                     packet.SetValue(TotalHours);
                     break;
                 case ProjectorCommand.Version:
@@ -3062,7 +3073,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         /// Gets the Content Buffer Resolution supported by this projector.
         /// (independent of settings or actual values).
         /// </summary>
-        public ResFormat DPWarpType { get { return ResFormat._4K2; } }
+        public ResFormat DPWarpType { get { return ResFormat.UHD; } }
 
         /// <summary>
         /// Gets or sets ArcTop.

@@ -10,9 +10,9 @@
 using System;
 using System.Drawing;
 
-using DRATEREX.Net.Commands;
-using DRATEREX.Net.DataConstruct;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.EVision4K11KUHD
 {
@@ -494,721 +494,721 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     // Shutter and PicMute are two names for one flag. Changing either reports the
                     // new power and mute pair through UpdateProjectorStatus before the reply is
                     // built.
-                    case DRATEREX.Net.Commands.ProjectorCommand.Shutter:
-                    case DRATEREX.Net.Commands.ProjectorCommand.PicMute:
+                    case ProjectorCommand.Shutter:
+                    case ProjectorCommand.PicMute:
                         _pictureMute = e.Command.GetBoolValue();
                         UpdateProjectorStatus(_power, _pictureMute);
                         break;
                     // This path calls UpdateProjectorStatus on every Power data packet, even when
                     // the value is unchanged; the Power property calls it only on a real change.
-                    case DRATEREX.Net.Commands.ProjectorCommand.Power:
+                    case ProjectorCommand.Power:
                         _power = e.Command.GetBoolValue();
                         UpdateProjectorStatus(_power, _pictureMute);
                         break;
                     // These enum casts do no range check, so an out-of-range integer is stored as
                     // is and echoed back unchanged by the next query.
-                    case DRATEREX.Net.Commands.ProjectorCommand.Input:
+                    case ProjectorCommand.Input:
                         _input = (Input)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.TestPattern:
+                    case ProjectorCommand.TestPattern:
                         _testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.LensLock:
+                    case ProjectorCommand.LensLock:
                         _lensLock = e.Command.GetBoolValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.LensType:
+                    case ProjectorCommand.LensType:
                         _lensType = (LensType)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.ColorSpace:
+                    case ProjectorCommand.ColorSpace:
                         _colorSpace = (ColorSpace)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.ColorTemp:
+                    case ProjectorCommand.ColorTemp:
                         _colorTemp = (ColorTemp)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.ColorMode:
+                    case ProjectorCommand.ColorMode:
                         _colorMode = (ColorMode)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.ColorMax:
+                    case ProjectorCommand.ColorMax:
                         _colorMax = (ColorMax)e.Command.GetIntegerValue();
                         break;
                     // Colour gain and lift values are stored as received, with no clamping, and
                     // replies return them unchanged.
-                    case DRATEREX.Net.Commands.ProjectorCommand.RedGain:
+                    case ProjectorCommand.RedGain:
                         _redGain = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.GreenGain:
+                    case ProjectorCommand.GreenGain:
                         _greenGain = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.BlueGain:
+                    case ProjectorCommand.BlueGain:
                         _blueGain = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.RedLift:
+                    case ProjectorCommand.RedLift:
                         _redLift = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.GreenLift:
+                    case ProjectorCommand.GreenLift:
                         _greenLift = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.BlueLift:
+                    case ProjectorCommand.BlueLift:
                         _blueLift = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.AutoTestPattern:
+                    case ProjectorCommand.AutoTestPattern:
                         _autoTestPattern = e.Command.GetBoolValue();
                         break;
                     // Each gamut coordinate arrives as a scaled number and is divided by
                     // P7_SCALE_FACTOR before storing. MCGD entries fill indices 0 to 7 in green,
                     // red, blue, white order, x before y. Example: UserMCGDRX with 500 stores 0.5f
                     // at index 2.
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserMCGDGX:
+                    case ProjectorCommand.UserMCGDGX:
                         _mcgdData[0] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserMCGDGY:
+                    case ProjectorCommand.UserMCGDGY:
                         _mcgdData[1] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserMCGDRX:
+                    case ProjectorCommand.UserMCGDRX:
                         _mcgdData[2] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserMCGDRY:
+                    case ProjectorCommand.UserMCGDRY:
                         _mcgdData[3] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserMCGDBX:
+                    case ProjectorCommand.UserMCGDBX:
                         _mcgdData[4] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserMCGDBY:
+                    case ProjectorCommand.UserMCGDBY:
                         _mcgdData[5] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserMCGDWX:
+                    case ProjectorCommand.UserMCGDWX:
                         _mcgdData[6] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserMCGDWY:
+                    case ProjectorCommand.UserMCGDWY:
                         _mcgdData[7] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
                     // TCGD coordinates go into _tcgd1Data only. Indices 0 to 7 mirror the MCGD
                     // order, then magenta, yellow and cyan take 8 to 13; for example, UserTCGDCY
                     // lands at index 13, the last slot of the fourteen.
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDGX:
+                    case ProjectorCommand.UserTCGDGX:
                         _tcgd1Data[0] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDGY:
+                    case ProjectorCommand.UserTCGDGY:
                         _tcgd1Data[1] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDRX:
+                    case ProjectorCommand.UserTCGDRX:
                         _tcgd1Data[2] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDRY:
+                    case ProjectorCommand.UserTCGDRY:
                         _tcgd1Data[3] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDBX:
+                    case ProjectorCommand.UserTCGDBX:
                         _tcgd1Data[4] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDBY:
+                    case ProjectorCommand.UserTCGDBY:
                         _tcgd1Data[5] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDWX:
+                    case ProjectorCommand.UserTCGDWX:
                         _tcgd1Data[6] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDWY:
+                    case ProjectorCommand.UserTCGDWY:
                         _tcgd1Data[7] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDMX:
+                    case ProjectorCommand.UserTCGDMX:
                         _tcgd1Data[8] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDMY:
+                    case ProjectorCommand.UserTCGDMY:
                         _tcgd1Data[9] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDYX:
+                    case ProjectorCommand.UserTCGDYX:
                         _tcgd1Data[10] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDYY:
+                    case ProjectorCommand.UserTCGDYY:
                         _tcgd1Data[11] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDCX:
+                    case ProjectorCommand.UserTCGDCX:
                         _tcgd1Data[12] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDCY:
+                    case ProjectorCommand.UserTCGDCY:
                         _tcgd1Data[13] = ((float)e.Command.GetFloatValue()) / P7_SCALE_FACTOR;
                         break;
                     // Per-colour hue, saturation, gain and white-balance trims are plain integers
                     // stored without a range check.
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGHueRed:
+                    case ProjectorCommand.HSGHueRed:
                         _hsgHueRed = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGHueGreen:
+                    case ProjectorCommand.HSGHueGreen:
                         _hsgHueGreen = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGHueBlue:
+                    case ProjectorCommand.HSGHueBlue:
                         _hsgHueBlue = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGHueCyan:
+                    case ProjectorCommand.HSGHueCyan:
                         _hsgHueCyan = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGHueMagenta:
+                    case ProjectorCommand.HSGHueMagenta:
                         _hsgHueMagenta = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGHueYellow:
+                    case ProjectorCommand.HSGHueYellow:
                         _hsgHueYellow = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGSaturationRed:
+                    case ProjectorCommand.HSGSaturationRed:
                         _hsgSaturationRed = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGSaturationGreen:
+                    case ProjectorCommand.HSGSaturationGreen:
                         _hsgSaturationGreen = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGSaturationBlue:
+                    case ProjectorCommand.HSGSaturationBlue:
                         _hsgSaturationBlue = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGSaturationCyan:
+                    case ProjectorCommand.HSGSaturationCyan:
                         _hsgSaturationCyan = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGSaturationMagenta:
+                    case ProjectorCommand.HSGSaturationMagenta:
                         _hsgSaturationMagenta = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGSaturationYellow:
+                    case ProjectorCommand.HSGSaturationYellow:
                         _hsgSaturationYellow = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGGainRed:
+                    case ProjectorCommand.HSGGainRed:
                         _hsgGainRed = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGGainGreen:
+                    case ProjectorCommand.HSGGainGreen:
                         _hsgGainGreen = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGGainBlue:
+                    case ProjectorCommand.HSGGainBlue:
                         _hsgGainBlue = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGGainCyan:
+                    case ProjectorCommand.HSGGainCyan:
                         _hsgGainCyan = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGGainMagenta:
+                    case ProjectorCommand.HSGGainMagenta:
                         _hsgGainMagenta = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGGainYellow:
+                    case ProjectorCommand.HSGGainYellow:
                         _hsgGainYellow = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGWhiteBalanceRed:
+                    case ProjectorCommand.HSGWhiteBalanceRed:
                         _hsgWhiteBalanceRed = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGWhiteBalanceGreen:
+                    case ProjectorCommand.HSGWhiteBalanceGreen:
                         _hsgWhiteBalanceGreen = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HSGWhiteBalanceBlue:
+                    case ProjectorCommand.HSGWhiteBalanceBlue:
                         _hsgWhiteBalanceBlue = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Brightness:
+                    case ProjectorCommand.Brightness:
                         _brightness = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Contrast:
+                    case ProjectorCommand.Contrast:
                         _contrast = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Gamma:
+                    case ProjectorCommand.Gamma:
                         _gamma = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Hdr:
+                    case ProjectorCommand.Hdr:
                         _hdr = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Hue:
+                    case ProjectorCommand.Hue:
                         _hue = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Saturation:
+                    case ProjectorCommand.Saturation:
                         _saturation = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Freeze:
+                    case ProjectorCommand.Freeze:
                         _freeze = e.Command.GetBoolValue();
                         break;
                     // The short command names write the same fields as the long ones would;
                     // ResetDefaults reads these two defaults under the long names PictureMode and
                     // DynamicBlack.
-                    case DRATEREX.Net.Commands.ProjectorCommand.PictureModeShort:
+                    case ProjectorCommand.PictureModeShort:
                         _pictureMode = (PictureMode)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.DynamicBlackShort:
+                    case ProjectorCommand.DynamicBlackShort:
                         _dynamicBlack = e.Command.GetBoolValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.SmoothPicture:
+                    case ProjectorCommand.SmoothPicture:
                         _smoothPicture = (SmoothPicture)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.LightOffTimer:
+                    case ProjectorCommand.LightOffTimer:
                         _lightOffTimer = (LightOffTimer)e.Command.GetIntegerValue();
                         break;
                     // A laser mode change also calls UpdateProjectorStatus, with the unchanged
                     // power and mute values, before the reply is built.
-                    case DRATEREX.Net.Commands.ProjectorCommand.LaserMode:
+                    case ProjectorCommand.LaserMode:
                         _laserMode = (LaserMode)e.Command.GetIntegerValue();
                         UpdateProjectorStatus(_power, _pictureMute);
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.LaserPower:
+                    case ProjectorCommand.LaserPower:
                         _laserPower = e.Command.GetIntegerValue();
                         break;
                     // Overrides the fixed hours text that Connect sets; the string is kept exactly
                     // as sent.
-                    case DRATEREX.Net.Commands.ProjectorCommand.LaserHours:
+                    case ProjectorCommand.LaserHours:
                         _laserHours = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.LaserStatus:
+                    case ProjectorCommand.LaserStatus:
                         _laserStatus = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.ConstantBrightness:
+                    case ProjectorCommand.ConstantBrightness:
                         _constantBrightness = e.Command.GetBoolValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.InstantStartup:
+                    case ProjectorCommand.InstantStartup:
                         _instantStartup = e.Command.GetBoolValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Overscan:
+                    case ProjectorCommand.Overscan:
                         _overScan = (Overscan)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.AspectRatio:
+                    case ProjectorCommand.AspectRatio:
                         _aspectRatio = (AspectRatio)e.Command.GetIntegerValue();
                         break;
                     // Zoom, pan and scan accept any integer; the bounds fields are not consulted
                     // here.
-                    case DRATEREX.Net.Commands.ProjectorCommand.DigitalZoom:
+                    case ProjectorCommand.DigitalZoom:
                         _digitalZoom = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.DigitalPan:
+                    case ProjectorCommand.DigitalPan:
                         _digitalZoomPan = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.DigitalScan:
+                    case ProjectorCommand.DigitalScan:
                         _digitalZoomScan = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.VGATracking:
+                    case ProjectorCommand.VGATracking:
                         _vgaTracking = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.VGASyncLevel:
+                    case ProjectorCommand.VGASyncLevel:
                         _vgaSyncLevel = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.VGAPhase:
+                    case ProjectorCommand.VGAPhase:
                         _vgaPhase = e.Command.GetIntegerValue();
                         break;
                     // The WarpCustomMode command is stored in _warpCustomMode2, which is also what
                     // its query reports and what WarpReset restores.
-                    case DRATEREX.Net.Commands.ProjectorCommand.WarpCustomMode:
+                    case ProjectorCommand.WarpCustomMode:
                         _warpCustomMode2 = (WarpCustomMode2)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.ActiveWarp:
+                    case ProjectorCommand.ActiveWarp:
                         _activeWarp = (WarpMode)e.Command.GetIntegerValue();
                         break;
                     // Keystone, pin-barrel and rotation values; WarpReset puts all of them back to
                     // their defaults together.
-                    case DRATEREX.Net.Commands.ProjectorCommand.HKeyStone:
+                    case ProjectorCommand.HKeyStone:
                         _horzKeystone = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.VKeyStone:
+                    case ProjectorCommand.VKeyStone:
                         _vertKeystone = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HPinBarrel:
+                    case ProjectorCommand.HPinBarrel:
                         _horzPinBarrel = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.VPinBarrel:
+                    case ProjectorCommand.VPinBarrel:
                         _vertPinBarrel = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Rotation:
+                    case ProjectorCommand.Rotation:
                         _rotation = e.Command.GetIntegerValue();
                         break;
                     // Each corner coordinate arrives as a separate command. Assigning X or Y
                     // changes the stored Point in place and leaves the other coordinate as it was.
                     // Example: Corner4ULX with 12 after Point.Empty gives (12, 0).
-                    case DRATEREX.Net.Commands.ProjectorCommand.Corner4ULX:
+                    case ProjectorCommand.Corner4ULX:
                         _4cornerUL.X = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Corner4ULY:
+                    case ProjectorCommand.Corner4ULY:
                         _4cornerUL.Y = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Corner4URX:
+                    case ProjectorCommand.Corner4URX:
                         _4cornerUR.X = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Corner4URY:
+                    case ProjectorCommand.Corner4URY:
                         _4cornerUR.Y = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Corner4LLX:
+                    case ProjectorCommand.Corner4LLX:
                         _4cornerLL.X = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Corner4LLY:
+                    case ProjectorCommand.Corner4LLY:
                         _4cornerLL.Y = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Corner4LRX:
+                    case ProjectorCommand.Corner4LRX:
                         _4cornerLR.X = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Corner4LRY:
+                    case ProjectorCommand.Corner4LRY:
                         _4cornerLR.Y = e.Command.GetIntegerValue();
                         break;
                     // Arc, keystone-rotation and pin-barrel-keystone values are stored as received
                     // and restored together by WarpReset.
-                    case DRATEREX.Net.Commands.ProjectorCommand.ArcTop:
+                    case ProjectorCommand.ArcTop:
                         _arcTop = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.ArcBottom:
+                    case ProjectorCommand.ArcBottom:
                         _arcBottom = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.ArcLeft:
+                    case ProjectorCommand.ArcLeft:
                         _arcLeft = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.ArcRight:
+                    case ProjectorCommand.ArcRight:
                         _arcRight = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.KeyStoneRotation:
+                    case ProjectorCommand.KeyStoneRotation:
                         _keystoneRotation = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.PinBarrelKeystoneH:
+                    case ProjectorCommand.PinBarrelKeystoneH:
                         _pinBarrelKeystoneH = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.PinBarrelKeystoneV:
+                    case ProjectorCommand.PinBarrelKeystoneV:
                         _pinBarrelKeystoneV = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.PinBarrelRotation:
+                    case ProjectorCommand.PinBarrelRotation:
                         _pinBarrelRotation = e.Command.GetIntegerValue();
                         break;
                     // 3D settings are kept and reported even though Is3DProjector returns false.
-                    case DRATEREX.Net.Commands.ProjectorCommand.Format3D:
+                    case ProjectorCommand.Format3D:
                         _3dFormat = (Format3D)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.DarkTime3D:
+                    case ProjectorCommand.DarkTime3D:
                         _3dDarkTime = (DarkTime3D)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Dominance3D:
+                    case ProjectorCommand.Dominance3D:
                         _3dDominance = (Dominance3D)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.SynchOffset3D:
+                    case ProjectorCommand.SynchOffset3D:
                         _3dSynchOffset = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Mode24p3D:
+                    case ProjectorCommand.Mode24p3D:
                         _mode24p3D = (Display24P3DMode)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.SyncRef3D:
+                    case ProjectorCommand.SyncRef3D:
                         _3dSyncRef = (EmitterOutControl3D)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.DLPlink3D:
+                    case ProjectorCommand.DLPlink3D:
                         _3dDlpLink = e.Command.GetBoolValue();
                         break;
                     // Blend on/off and alignment-pattern flags; EdgeBlendReset restores them along
                     // with the blend widths and uplift values.
-                    case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendStatus:
+                    case ProjectorCommand.EdgeBlendStatus:
                         _edgeBlendStatus = e.Command.GetBoolValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendAlignPattern:
+                    case ProjectorCommand.EdgeBlendAlignPattern:
                         _edgeBlendAlignPattern = e.Command.GetBoolValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendLeft:
+                    case ProjectorCommand.EdgeBlendLeft:
                         _edgeBlendL = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendTop:
+                    case ProjectorCommand.EdgeBlendTop:
                         _edgeBlendT = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendRight:
+                    case ProjectorCommand.EdgeBlendRight:
                         _edgeBlendR = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBottom:
+                    case ProjectorCommand.EdgeBlendBottom:
                         _edgeBlendB = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBLUTop:
+                    case ProjectorCommand.EdgeBlendBLUTop:
                         _edgeBlendBluT = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBLUBottom:
+                    case ProjectorCommand.EdgeBlendBLUBottom:
                         _edgeBlendBluB = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBLULeft:
+                    case ProjectorCommand.EdgeBlendBLULeft:
                         _edgeBlendBluL = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBLURight:
+                    case ProjectorCommand.EdgeBlendBLURight:
                         _edgeBlendBluR = e.Command.GetIntegerValue();
                         break;
                     // Per-colour uplift values. The all-colour increment and decrement commands in
                     // the second switch step these three together.
-                    case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBLURed:
+                    case ProjectorCommand.EdgeBlendBLURed:
                         _edgeBlendBluRed = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBLUGreen:
+                    case ProjectorCommand.EdgeBlendBLUGreen:
                         _edgeBlendBluGreen = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBLUBlue:
+                    case ProjectorCommand.EdgeBlendBLUBlue:
                         _edgeBlendBluBlue = e.Command.GetIntegerValue();
                         break;
                     // Stored on its own: it neither sets nor reflects the three per-colour values.
-                    case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBLUAll:
+                    case ProjectorCommand.EdgeBlendBLUAll:
                         _edgeBlendBluAll = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Sharpness:
+                    case ProjectorCommand.Sharpness:
                         _sharpness = e.Command.GetIntegerValue();
                         break;
                     // Noise reduction has its own reset command, ResetNoiseReduction, which
                     // restores only this field.
-                    case DRATEREX.Net.Commands.ProjectorCommand.NoiseReductionLevel:
+                    case ProjectorCommand.NoiseReductionLevel:
                         _nrLevel = (NoiseReduction)e.Command.GetIntegerValue();
                         break;
                     // Blanking margins are stored as received; BlankingReset restores all four at
                     // once.
-                    case DRATEREX.Net.Commands.ProjectorCommand.BlankingTop:
+                    case ProjectorCommand.BlankingTop:
                         _blankingT = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.BlankingBottom:
+                    case ProjectorCommand.BlankingBottom:
                         _blankingB = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.BlankingLeft:
+                    case ProjectorCommand.BlankingLeft:
                         _blankingL = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.BlankingRight:
+                    case ProjectorCommand.BlankingRight:
                         _blankingR = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Orientation:
+                    case ProjectorCommand.Orientation:
                         _orientation = (Orientation)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.StartupLogo:
+                    case ProjectorCommand.StartupLogo:
                         _startupLogo = e.Command.GetBoolValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.BlankScreen:
+                    case ProjectorCommand.BlankScreen:
                         _blankScreen = (BlankScreen)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Trigger1:
+                    case ProjectorCommand.Trigger1:
                         _trigger1 = (Trigger)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Trigger2:
+                    case ProjectorCommand.Trigger2:
                         _trigger2 = (Trigger)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.AutoSource:
+                    case ProjectorCommand.AutoSource:
                         _autoSource = e.Command.GetBoolValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.CoolingCondition:
+                    case ProjectorCommand.CoolingCondition:
                         _coolingCondition = (CoolingCondition)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.ScreenSetting:
+                    case ProjectorCommand.ScreenSetting:
                         _screenSetting = (ScreenSetting)e.Command.GetIntegerValue();
                         break;
                     // Environment and standby selectors are stored as received and reported back
                     // by integer value.
-                    case DRATEREX.Net.Commands.ProjectorCommand.HighAltitude:
+                    case ProjectorCommand.HighAltitude:
                         _highAltitude = (Altitude)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.StandbyPower:
+                    case ProjectorCommand.StandbyPower:
                         _standbyPower = (StandbyPower)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.StandbyPeriod:
+                    case ProjectorCommand.StandbyPeriod:
                         _standbyPeriod = (StandbyPeriod)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.OSDLanguage:
+                    case ProjectorCommand.OSDLanguage:
                         _osdLanguage = (OSDLanguage)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.OSDMenuPos:
+                    case ProjectorCommand.OSDMenuPos:
                         _osdMenuPos = (OSDMenuPosition)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.OSDTransparency:
+                    case ProjectorCommand.OSDTransparency:
                         _osdTransparency = (OSDTransparency)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.OSDTimer:
+                    case ProjectorCommand.OSDTimer:
                         _osdTimer = (OSDTimer)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.OSDMessageBox:
+                    case ProjectorCommand.OSDMessageBox:
                         _osdMessageBox = e.Command.GetBoolValue();
                         break;
                     // LAN text fields are replaced with whatever string the packet holds; no
                     // address validation is done.
-                    case DRATEREX.Net.Commands.ProjectorCommand.LanIP:
+                    case ProjectorCommand.LanIP:
                         _lanIP = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.LanSubnet:
+                    case ProjectorCommand.LanSubnet:
                         _lanSubnet = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.LanGateway:
+                    case ProjectorCommand.LanGateway:
                         _lanGateway = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.LanDNS:
+                    case ProjectorCommand.LanDNS:
                         _lanDNS = e.Command.GetStringValue();
                         break;
                     // Setting the DHCP flag does not change the stored LAN address fields; they
                     // keep their values either way.
-                    case DRATEREX.Net.Commands.ProjectorCommand.LanDHCP:
+                    case ProjectorCommand.LanDHCP:
                         _lanDHCP = e.Command.GetBoolValue();
                         break;
                     // A SaveMemory data packet stores its preset number in _recallPreset, the
                     // field RecallMemory queries report. The second switch then acknowledges
                     // SaveMemory without a value.
-                    case DRATEREX.Net.Commands.ProjectorCommand.SaveMemory:
+                    case ProjectorCommand.SaveMemory:
                         _recallPreset = (MemoryPreset)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.LanAmxControl:
+                    case ProjectorCommand.LanAmxControl:
                         _lanAmxControl = e.Command.GetBoolValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.LanMac:
+                    case ProjectorCommand.LanMac:
                         _lanMac = e.Command.GetStringValue();
                         break;
                     // SoftwareVersion and SoftVersion share _swVersion1, so setting either changes
                     // what both report; _softVersion is not touched.
-                    case DRATEREX.Net.Commands.ProjectorCommand.SoftwareVersion:
-                    case DRATEREX.Net.Commands.ProjectorCommand.SoftVersion:
+                    case ProjectorCommand.SoftwareVersion:
+                    case ProjectorCommand.SoftVersion:
                         _swVersion1 = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.SoftwareVersion2:
+                    case ProjectorCommand.SoftwareVersion2:
                         _swVersion2 = e.Command.GetStringValue();
                         break;
                     // A ModelName data packet changes only the name text; _modelID, returned by
                     // ModelID and ModelType, stays as Connect set it.
-                    case DRATEREX.Net.Commands.ProjectorCommand.ModelName:
+                    case ProjectorCommand.ModelName:
                         _modelName = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Serial:
+                    case ProjectorCommand.Serial:
                         _serialNo = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.ActiveSource:
+                    case ProjectorCommand.ActiveSource:
                         _activeSource = (Input)e.Command.GetIntegerValue();
                         break;
                     // Signal and timing readings are free text stored exactly as received.
-                    case DRATEREX.Net.Commands.ProjectorCommand.Signal:
+                    case ProjectorCommand.Signal:
                         _signal = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.HRefresh:
+                    case ProjectorCommand.HRefresh:
                         _hRefresh = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.VRefresh:
+                    case ProjectorCommand.VRefresh:
                         _vRefresh = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.PixelClock:
+                    case ProjectorCommand.PixelClock:
                         _pixelClock = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.TotalHours:
+                    case ProjectorCommand.TotalHours:
                         _totalHours = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.ACVoltage:
+                    case ProjectorCommand.ACVoltage:
                         _acVoltage = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.AtmosphereAltitude:
+                    case ProjectorCommand.AtmosphereAltitude:
                         _atmosAltitude = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.AtmospherePressure:
+                    case ProjectorCommand.AtmospherePressure:
                         _atmosPressure = e.Command.GetStringValue();
                         break;
                     // Tilt and portrait angles are stored as integers without range checks.
-                    case DRATEREX.Net.Commands.ProjectorCommand.TiltDegree:
+                    case ProjectorCommand.TiltDegree:
                         _tiltDegree = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.PortraitDegree:
+                    case ProjectorCommand.PortraitDegree:
                         _portraitDegree = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Tilt:
+                    case ProjectorCommand.Tilt:
                         _tilt = (Tilt)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.AltitudeInfo:
+                    case ProjectorCommand.AltitudeInfo:
                         _altitudeInfo = (AltitudeInfo)e.Command.GetIntegerValue();
                         break;
                     // Readings such as laser power info, temperatures and pump speed change only
                     // here or in ResetDefaults, since most of their properties have getters only.
-                    case DRATEREX.Net.Commands.ProjectorCommand.LaserPowerInfo:
+                    case ProjectorCommand.LaserPowerInfo:
                         _laserPowerInfo = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.PowerInTemperature:
+                    case ProjectorCommand.PowerInTemperature:
                         _powerInTemp = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.RadiatorInTemperature:
+                    case ProjectorCommand.RadiatorInTemperature:
                         _radiatorInTemp = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.DmdTemperature:
+                    case ProjectorCommand.DmdTemperature:
                         _dmdTemp = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.LaserBank1Temperature:
+                    case ProjectorCommand.LaserBank1Temperature:
                         _laserBank1Temp = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.LaserBank2Temperature:
+                    case ProjectorCommand.LaserBank2Temperature:
                         _laserBank2Temp = e.Command.GetIntegerValue();
                         break;
                     // Fan readings are free text; each data packet replaces the whole string.
-                    case DRATEREX.Net.Commands.ProjectorCommand.FanSpeedInfo:
+                    case ProjectorCommand.FanSpeedInfo:
                         _fanSpeedInfo = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.WaterPumpSpeed:
+                    case ProjectorCommand.WaterPumpSpeed:
                         _waterPumpSpeed = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.FanSpeed1_3:
+                    case ProjectorCommand.FanSpeed1_3:
                         _fanSpeed1_3 = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.FanSpeed4_6:
+                    case ProjectorCommand.FanSpeed4_6:
                         _fanSpeed4_6 = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.FanSpeed7_9:
+                    case ProjectorCommand.FanSpeed7_9:
                         _fanSpeed7_9 = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.FanSpeed10_12:
+                    case ProjectorCommand.FanSpeed10_12:
                         _fanSpeed10_12 = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.FanSpeed13_15:
+                    case ProjectorCommand.FanSpeed13_15:
                         _fanSpeed13_15 = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.FanSpeed16_18:
+                    case ProjectorCommand.FanSpeed16_18:
                         _fanSpeed16_18 = e.Command.GetStringValue();
                         break;
                     // Error status and code set this way are reported by their queries until
                     // another data packet, a property setter or ResetDefaults changes them.
-                    case DRATEREX.Net.Commands.ProjectorCommand.ErrorStatus:
+                    case ProjectorCommand.ErrorStatus:
                         _errorStatus = (ErrorStatus)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.ErrorCode:
+                    case ProjectorCommand.ErrorCode:
                         _errorCode = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.IREnable:
+                    case ProjectorCommand.IREnable:
                         _irEnable = e.Command.GetBoolValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.IRCode:
+                    case ProjectorCommand.IRCode:
                         _irCode = e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.PipMode:
+                    case ProjectorCommand.PipMode:
                         _pipMode = e.Command.GetBoolValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.PipInput:
+                    case ProjectorCommand.PipInput:
                         _pipInput = (PipInput)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.PipPosition:
+                    case ProjectorCommand.PipPosition:
                         _pipPosition = (PipPosition)e.Command.GetIntegerValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.AutoPowerOn:
+                    case ProjectorCommand.AutoPowerOn:
                         _autoPowerOn = e.Command.GetBoolValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.AutoPowerOff:
+                    case ProjectorCommand.AutoPowerOff:
                         _autoPowerOff = e.Command.GetBoolValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.SchedulePower:
+                    case ProjectorCommand.SchedulePower:
                         _schedulePower = e.Command.GetBoolValue();
                         break;
                     // The day mask is trimmed of spaces and every "0x" is removed, so both " 0x3E
                     // " and "3E" are stored as "3E"; the matching query adds the prefix back.
-                    case DRATEREX.Net.Commands.ProjectorCommand.Schedule1OnDay:
+                    case ProjectorCommand.Schedule1OnDay:
                         string schedule1OnDay = e.Command.GetStringValue();
                         _schedule1OnDay = schedule1OnDay.Trim(new char[] { ' ' }).Replace("0x", "");
                         break;
                     // The time is trimmed of spaces, and a bare "0:0" is widened to "00:00"; any
                     // other form, such as "8:0", is kept exactly as sent.
-                    case DRATEREX.Net.Commands.ProjectorCommand.Schedule1OnTime:
+                    case ProjectorCommand.Schedule1OnTime:
                         string schedule1OnTime = e.Command.GetStringValue().Trim(new char[] { ' ' });
                         _schedule1OnTime = schedule1OnTime.Equals("0:0") ? "00:00" : schedule1OnTime;
                         break;
                     // The same normalization as the first on-day mask: spaces trimmed and "0x"
                     // removed.
-                    case DRATEREX.Net.Commands.ProjectorCommand.Schedule1OffDay:
+                    case ProjectorCommand.Schedule1OffDay:
                         string schedule1OffDay = e.Command.GetStringValue();
                         _schedule1OffDay = schedule1OffDay.Trim(new char[] { ' ' }).Replace("0x", "");
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Schedule1OffTime:
+                    case ProjectorCommand.Schedule1OffTime:
                         string schedule1OffTime = e.Command.GetStringValue().Trim(new char[] { ' ' });
                         _schedule1OffTime = schedule1OffTime.Equals("0:0") ? "00:00" : schedule1OffTime;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Schedule2OnDay:
+                    case ProjectorCommand.Schedule2OnDay:
                         string schedule2OnDay = e.Command.GetStringValue();
                         _schedule2OnDay = schedule2OnDay.Trim(new char[] { ' ' }).Replace("0x", "");
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Schedule2OnTime:
+                    case ProjectorCommand.Schedule2OnTime:
                         string schedule2OnTime = e.Command.GetStringValue().Trim(new char[] { ' ' });
                         _schedule2OnTime = schedule2OnTime.Equals("0:0") ? "00:00" : schedule2OnTime;
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Schedule2OffDay:
+                    case ProjectorCommand.Schedule2OffDay:
                         string schedule2OffDay = e.Command.GetStringValue();
                         _schedule2OffDay = schedule2OffDay.Trim(new char[] { ' ' }).Replace("0x", "");
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Schedule2OffTime:
+                    case ProjectorCommand.Schedule2OffTime:
                         string schedule2OffTime = e.Command.GetStringValue().Trim(new char[] { ' ' });
                         _schedule2OffTime = schedule2OffTime.Equals("0:0") ? "00:00" : schedule2OffTime;
                         break;
                     // Date and time are stored as the raw strings received; no parsing takes place
                     // and no clock is changed.
-                    case DRATEREX.Net.Commands.ProjectorCommand.Date:
+                    case ProjectorCommand.Date:
                         _date = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.Time:
+                    case ProjectorCommand.Time:
                         _time = e.Command.GetStringValue();
                         break;
-                    case DRATEREX.Net.Commands.ProjectorCommand.TimeZone:
+                    case ProjectorCommand.TimeZone:
                         _timeZone = e.Command.GetIntegerValue();
                         break;
                 }
@@ -1222,106 +1222,106 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 // The reply switch runs for every command, after any data was stored, so a set
                 // command is answered with the value just written. Each reply carries the command,
                 // the value and the MAC saved by Connect.
-                case DRATEREX.Net.Commands.ProjectorCommand.Input:
+                case ProjectorCommand.Input:
                     e.Response = new DataPacket(e.Command.Command, (int)_input, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.TestPattern:
+                case ProjectorCommand.TestPattern:
                     e.Response = new DataPacket(e.Command.Command, (int)_testPattern, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.LensLock:
+                case ProjectorCommand.LensLock:
                     // Flags are sent as 1 or 0 via Convert.ToInt32.
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_lensLock), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.LensType:
+                case ProjectorCommand.LensType:
                     // Convert.ToInt32 on an enum gives its underlying number, the same result as
                     // the (int) casts used for the other selectors.
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_lensType), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Brightness:
+                case ProjectorCommand.Brightness:
                     e.Response = new DataPacket(e.Command.Command, _brightness, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Contrast:
+                case ProjectorCommand.Contrast:
                     e.Response = new DataPacket(e.Command.Command, _contrast, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Gamma:
+                case ProjectorCommand.Gamma:
                     e.Response = new DataPacket(e.Command.Command, _gamma, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Hdr:
+                case ProjectorCommand.Hdr:
                     e.Response = new DataPacket(e.Command.Command, _hdr, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Hue:
+                case ProjectorCommand.Hue:
                     e.Response = new DataPacket(e.Command.Command, _hue, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Saturation:
+                case ProjectorCommand.Saturation:
                     e.Response = new DataPacket(e.Command.Command, _saturation, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Freeze:
+                case ProjectorCommand.Freeze:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_freeze), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.PictureModeShort:
+                case ProjectorCommand.PictureModeShort:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_pictureMode), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.DynamicBlackShort:
+                case ProjectorCommand.DynamicBlackShort:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_dynamicBlack), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.SmoothPicture:
+                case ProjectorCommand.SmoothPicture:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_smoothPicture), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.LightOffTimer:
+                case ProjectorCommand.LightOffTimer:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_lightOffTimer), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.ColorSpace:
+                case ProjectorCommand.ColorSpace:
                     e.Response = new DataPacket(e.Command.Command, (int)_colorSpace, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.ColorTemp:
+                case ProjectorCommand.ColorTemp:
                     e.Response = new DataPacket(e.Command.Command, (int)_colorTemp, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.ColorMode:
+                case ProjectorCommand.ColorMode:
                     e.Response = new DataPacket(e.Command.Command, (int)_colorMode, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.ColorMax:
+                case ProjectorCommand.ColorMax:
                     e.Response = new DataPacket(e.Command.Command, (int)_colorMax, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.RedLift:
+                case ProjectorCommand.RedLift:
                     e.Response = new DataPacket(e.Command.Command, _redLift, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.GreenLift:
+                case ProjectorCommand.GreenLift:
                     e.Response = new DataPacket(e.Command.Command, _greenLift, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.BlueLift:
+                case ProjectorCommand.BlueLift:
                     e.Response = new DataPacket(e.Command.Command, _blueLift, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.RedGain:
+                case ProjectorCommand.RedGain:
                     e.Response = new DataPacket(e.Command.Command, _redGain, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.GreenGain:
+                case ProjectorCommand.GreenGain:
                     e.Response = new DataPacket(e.Command.Command, _greenGain, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.BlueGain:
+                case ProjectorCommand.BlueGain:
                     e.Response = new DataPacket(e.Command.Command, _blueGain, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.AutoTestPattern:
+                case ProjectorCommand.AutoTestPattern:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_autoTestPattern), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.AspectRatio:
+                case ProjectorCommand.AspectRatio:
                     e.Response = new DataPacket(e.Command.Command, (int)_aspectRatio, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Overscan:
+                case ProjectorCommand.Overscan:
                     e.Response = new DataPacket(e.Command.Command, (int)_overScan, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.DigitalZoom:
+                case ProjectorCommand.DigitalZoom:
                     e.Response = new DataPacket(e.Command.Command, _digitalZoom, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.DigitalPan:
+                case ProjectorCommand.DigitalPan:
                     e.Response = new DataPacket(e.Command.Command, _digitalZoomPan, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.DigitalScan:
+                case ProjectorCommand.DigitalScan:
                     e.Response = new DataPacket(e.Command.Command, _digitalZoomScan, _mac);
                     break;
                 // Restores zoom, pan and scan to their table defaults and acknowledges with a
                 // packet that carries no value. The new values show only in the next DigitalZoom,
                 // DigitalPan or DigitalScan query.
-                case DRATEREX.Net.Commands.ProjectorCommand.ResetDigitalZoomLong:
+                case ProjectorCommand.ResetDigitalZoomLong:
                     // Each default is looked up in ProjectorParameters under the same command key
                     // used to set and query the value.
                     _digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoom].Default;
@@ -1333,7 +1333,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 // pin-barrel, rotation, arcs, and the keystone-rotation and pin-barrel variants.
                 // _warpCustomMode2 takes the default stored under the WarpCustomMode key, the same
                 // key its set and query use.
-                case DRATEREX.Net.Commands.ProjectorCommand.WarpReset:
+                case ProjectorCommand.WarpReset:
                     _warpCustomMode2 = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
                     _activeWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
                     _horzKeystone = ProjectorParameters.Parameters[ProjectorCommand.HKeyStone].Default;
@@ -1357,132 +1357,132 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     e.Response = new DataPacket(e.Command.Command, _mac);
                     break;
                 // Reports _warpCustomMode2, the field the WarpCustomMode data packet wrote.
-                case DRATEREX.Net.Commands.ProjectorCommand.WarpCustomMode:
+                case ProjectorCommand.WarpCustomMode:
                     e.Response = new DataPacket(e.Command.Command, (int)_warpCustomMode2, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.ActiveWarp:
+                case ProjectorCommand.ActiveWarp:
                     e.Response = new DataPacket(e.Command.Command, (int)_activeWarp, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HKeyStone:
+                case ProjectorCommand.HKeyStone:
                     e.Response = new DataPacket(e.Command.Command, _horzKeystone, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.VKeyStone:
+                case ProjectorCommand.VKeyStone:
                     e.Response = new DataPacket(e.Command.Command, _vertKeystone, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HPinBarrel:
+                case ProjectorCommand.HPinBarrel:
                     e.Response = new DataPacket(e.Command.Command, _horzPinBarrel, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.VPinBarrel:
+                case ProjectorCommand.VPinBarrel:
                     e.Response = new DataPacket(e.Command.Command, _vertPinBarrel, _mac);
                     break;
                 // Corner queries report one coordinate each, read from the stored Point.
-                case DRATEREX.Net.Commands.ProjectorCommand.Corner4ULX:
+                case ProjectorCommand.Corner4ULX:
                     e.Response = new DataPacket(e.Command.Command, _4cornerUL.X, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Corner4ULY:
+                case ProjectorCommand.Corner4ULY:
                     e.Response = new DataPacket(e.Command.Command, _4cornerUL.Y, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Corner4URX:
+                case ProjectorCommand.Corner4URX:
                     e.Response = new DataPacket(e.Command.Command, _4cornerUR.X, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Corner4URY:
+                case ProjectorCommand.Corner4URY:
                     e.Response = new DataPacket(e.Command.Command, _4cornerUR.Y, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Corner4LLX:
+                case ProjectorCommand.Corner4LLX:
                     e.Response = new DataPacket(e.Command.Command, _4cornerLL.X, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Corner4LLY:
+                case ProjectorCommand.Corner4LLY:
                     e.Response = new DataPacket(e.Command.Command, _4cornerLL.Y, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Corner4LRX:
+                case ProjectorCommand.Corner4LRX:
                     e.Response = new DataPacket(e.Command.Command, _4cornerLR.X, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Corner4LRY:
+                case ProjectorCommand.Corner4LRY:
                     e.Response = new DataPacket(e.Command.Command, _4cornerLR.Y, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Rotation:
+                case ProjectorCommand.Rotation:
                     e.Response = new DataPacket(e.Command.Command, _rotation, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.ArcTop:
+                case ProjectorCommand.ArcTop:
                     e.Response = new DataPacket(e.Command.Command, _arcTop, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.ArcBottom:
+                case ProjectorCommand.ArcBottom:
                     e.Response = new DataPacket(e.Command.Command, _arcBottom, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.ArcLeft:
+                case ProjectorCommand.ArcLeft:
                     e.Response = new DataPacket(e.Command.Command, _arcLeft, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.ArcRight:
+                case ProjectorCommand.ArcRight:
                     e.Response = new DataPacket(e.Command.Command, _arcRight, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.KeyStoneRotation:
+                case ProjectorCommand.KeyStoneRotation:
                     e.Response = new DataPacket(e.Command.Command, _keystoneRotation, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.PinBarrelKeystoneH:
+                case ProjectorCommand.PinBarrelKeystoneH:
                     e.Response = new DataPacket(e.Command.Command, _pinBarrelKeystoneH, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.PinBarrelKeystoneV:
+                case ProjectorCommand.PinBarrelKeystoneV:
                     e.Response = new DataPacket(e.Command.Command, _pinBarrelKeystoneV, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.PinBarrelRotation:
+                case ProjectorCommand.PinBarrelRotation:
                     e.Response = new DataPacket(e.Command.Command, _pinBarrelRotation, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Sharpness:
+                case ProjectorCommand.Sharpness:
                     e.Response = new DataPacket(e.Command.Command, _sharpness, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.NoiseReductionLevel:
+                case ProjectorCommand.NoiseReductionLevel:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_nrLevel), _mac);
                     break;
                 // Only the noise reduction level is reset; the reply is a value-less
                 // acknowledgement.
-                case DRATEREX.Net.Commands.ProjectorCommand.ResetNoiseReduction:
+                case ProjectorCommand.ResetNoiseReduction:
                     _nrLevel = (NoiseReduction)ProjectorParameters.Parameters[ProjectorCommand.NoiseReductionLevel].Default;
                     e.Response = new DataPacket(e.Command.Command, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Format3D:
+                case ProjectorCommand.Format3D:
                     e.Response = new DataPacket(e.Command.Command, (int)_3dFormat, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.DarkTime3D:
+                case ProjectorCommand.DarkTime3D:
                     e.Response = new DataPacket(e.Command.Command, (int)_3dDarkTime, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.SynchOffset3D:
+                case ProjectorCommand.SynchOffset3D:
                     e.Response = new DataPacket(e.Command.Command, _3dSynchOffset, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Dominance3D:
+                case ProjectorCommand.Dominance3D:
                     e.Response = new DataPacket(e.Command.Command, (int)_3dDominance, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Mode24p3D:
+                case ProjectorCommand.Mode24p3D:
                     e.Response = new DataPacket(e.Command.Command, (int)_mode24p3D, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.SyncRef3D:
+                case ProjectorCommand.SyncRef3D:
                     e.Response = new DataPacket(e.Command.Command, (int)_3dSyncRef, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.DLPlink3D:
+                case ProjectorCommand.DLPlink3D:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_3dDlpLink), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.LaserMode:
+                case ProjectorCommand.LaserMode:
                     e.Response = new DataPacket(e.Command.Command, (int)_laserMode, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.LaserPower:
+                case ProjectorCommand.LaserPower:
                     e.Response = new DataPacket(e.Command.Command, _laserPower, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.LaserStatus:
+                case ProjectorCommand.LaserStatus:
                     e.Response = new DataPacket(e.Command.Command, _laserStatus, _mac);
                     break;
                 // Laser hours and the other text readings are sent as strings, not integers.
-                case DRATEREX.Net.Commands.ProjectorCommand.LaserHours:
+                case ProjectorCommand.LaserHours:
                     e.Response = new DataPacket(e.Command.Command, _laserHours, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.ConstantBrightness:
+                case ProjectorCommand.ConstantBrightness:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_constantBrightness), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.InstantStartup:
+                case ProjectorCommand.InstantStartup:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_instantStartup), _mac);
                     break;
                 // Resets the blend flags, the four blend widths, the four uplift sides, the three
                 // per-colour uplifts and the all-colour uplift; ResetDefaults restores the same
                 // values as part of a full reset.
-                case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendReset:
+                case ProjectorCommand.EdgeBlendReset:
                     // Flag defaults are numbers in the table, so Convert.ToBoolean turns them into
                     // true for non-zero and false for zero.
                     _edgeBlendStatus = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendStatus].Default);
@@ -1501,52 +1501,52 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     _edgeBlendBluAll = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLUAll].Default;
                     e.Response = new DataPacket(e.Command.Command, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendStatus:
+                case ProjectorCommand.EdgeBlendStatus:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_edgeBlendStatus), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendAlignPattern:
+                case ProjectorCommand.EdgeBlendAlignPattern:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_edgeBlendAlignPattern), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendLeft:
+                case ProjectorCommand.EdgeBlendLeft:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendL, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendTop:
+                case ProjectorCommand.EdgeBlendTop:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendT, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendRight:
+                case ProjectorCommand.EdgeBlendRight:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendR, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBottom:
+                case ProjectorCommand.EdgeBlendBottom:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendB, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBLUTop:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendBluT, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBLUBottom:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendBluB, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBLULeft:
+                case ProjectorCommand.EdgeBlendBLULeft:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendBluL, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBLURight:
+                case ProjectorCommand.EdgeBlendBLURight:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendBluR, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBLURed:
+                case ProjectorCommand.EdgeBlendBLURed:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendBluRed, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBLUGreen:
+                case ProjectorCommand.EdgeBlendBLUGreen:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendBluGreen, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBLUBlue:
+                case ProjectorCommand.EdgeBlendBLUBlue:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendBluBlue, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBLUAll:
+                case ProjectorCommand.EdgeBlendBLUAll:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendBluAll, _mac);
                     break;
                 // Steps the red, green and blue uplift values up by one together, without touching
                 // _edgeBlendBluAll and without a limit check. Example: 5, 7, 9 become 6, 8, 10.
                 // The reply carries no value, so the result is seen by querying each colour.
-                case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBLUAllIncrement:
+                case ProjectorCommand.EdgeBlendBLUAllIncrement:
                     _edgeBlendBluRed++;
                     _edgeBlendBluGreen++;
                     _edgeBlendBluBlue++;
@@ -1554,7 +1554,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     break;
                 // The reverse step: each of the three colour values drops by one with no lower
                 // limit, so repeated decrements from 0 give -1, -2 and so on.
-                case DRATEREX.Net.Commands.ProjectorCommand.EdgeBlendBLUAllDecrement:
+                case ProjectorCommand.EdgeBlendBLUAllDecrement:
                     _edgeBlendBluRed--;
                     _edgeBlendBluGreen--;
                     _edgeBlendBluBlue--;
@@ -1562,365 +1562,365 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     break;
                 // Answers with the power flag as 1 or 0. When the command was a set, the first
                 // switch has already stored the new value and called UpdateProjectorStatus.
-                case DRATEREX.Net.Commands.ProjectorCommand.Power:
+                case ProjectorCommand.Power:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_power), _mac);
                     break;
                 // Both shutter and picture mute read the same flag, so a change made under one
                 // name shows in the other's query.
-                case DRATEREX.Net.Commands.ProjectorCommand.Shutter:
-                case DRATEREX.Net.Commands.ProjectorCommand.PicMute:
+                case ProjectorCommand.Shutter:
+                case ProjectorCommand.PicMute:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_pictureMute), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.VGATracking:
+                case ProjectorCommand.VGATracking:
                     e.Response = new DataPacket(e.Command.Command, _vgaTracking, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.VGASyncLevel:
+                case ProjectorCommand.VGASyncLevel:
                     e.Response = new DataPacket(e.Command.Command, _vgaSyncLevel, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.VGAPhase:
+                case ProjectorCommand.VGAPhase:
                     e.Response = new DataPacket(e.Command.Command, _vgaPhase, _mac);
                     break;
                 // Restores the four blanking margins only; the reply is a value-less
                 // acknowledgement.
-                case DRATEREX.Net.Commands.ProjectorCommand.BlankingReset:
+                case ProjectorCommand.BlankingReset:
                     _blankingT = ProjectorParameters.Parameters[ProjectorCommand.BlankingTop].Default;
                     _blankingB = ProjectorParameters.Parameters[ProjectorCommand.BlankingBottom].Default;
                     _blankingL = ProjectorParameters.Parameters[ProjectorCommand.BlankingLeft].Default;
                     _blankingR = ProjectorParameters.Parameters[ProjectorCommand.BlankingRight].Default;
                     e.Response = new DataPacket(e.Command.Command, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.BlankingTop:
+                case ProjectorCommand.BlankingTop:
                     e.Response = new DataPacket(e.Command.Command, _blankingT, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.BlankingBottom:
+                case ProjectorCommand.BlankingBottom:
                     e.Response = new DataPacket(e.Command.Command, _blankingB, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.BlankingLeft:
+                case ProjectorCommand.BlankingLeft:
                     e.Response = new DataPacket(e.Command.Command, _blankingL, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.BlankingRight:
+                case ProjectorCommand.BlankingRight:
                     e.Response = new DataPacket(e.Command.Command, _blankingR, _mac);
                     break;
                 // A full reset through ResetDefaults. Power, mute, the MAC, model, serial, the
                 // gamut tables and non-null text fields such as the LAN settings keep their
                 // current values.
-                case DRATEREX.Net.Commands.ProjectorCommand.FactoryReset:
+                case ProjectorCommand.FactoryReset:
                     ResetDefaults();
                     e.Response = new DataPacket(e.Command.Command, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Orientation:
+                case ProjectorCommand.Orientation:
                     e.Response = new DataPacket(e.Command.Command, (int)_orientation, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.StartupLogo:
+                case ProjectorCommand.StartupLogo:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_startupLogo), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.BlankScreen:
+                case ProjectorCommand.BlankScreen:
                     e.Response = new DataPacket(e.Command.Command, (int)_blankScreen, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Trigger1:
+                case ProjectorCommand.Trigger1:
                     e.Response = new DataPacket(e.Command.Command, (int)_trigger1, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Trigger2:
+                case ProjectorCommand.Trigger2:
                     e.Response = new DataPacket(e.Command.Command, (int)_trigger2, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.AutoSource:
+                case ProjectorCommand.AutoSource:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_autoSource), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.CoolingCondition:
+                case ProjectorCommand.CoolingCondition:
                     e.Response = new DataPacket(e.Command.Command, (int)_coolingCondition, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.ScreenSetting:
+                case ProjectorCommand.ScreenSetting:
                     e.Response = new DataPacket(e.Command.Command, (int)_screenSetting, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HighAltitude:
+                case ProjectorCommand.HighAltitude:
                     e.Response = new DataPacket(e.Command.Command, (int)_highAltitude, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.StandbyPower:
+                case ProjectorCommand.StandbyPower:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_standbyPower), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.StandbyPeriod:
+                case ProjectorCommand.StandbyPeriod:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_standbyPeriod), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.OSDLanguage:
+                case ProjectorCommand.OSDLanguage:
                     e.Response = new DataPacket(e.Command.Command, (int)_osdLanguage, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.OSDMenuPos:
+                case ProjectorCommand.OSDMenuPos:
                     e.Response = new DataPacket(e.Command.Command, (int)_osdMenuPos, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.OSDTransparency:
+                case ProjectorCommand.OSDTransparency:
                     e.Response = new DataPacket(e.Command.Command, (int)_osdTransparency, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.OSDTimer:
+                case ProjectorCommand.OSDTimer:
                     e.Response = new DataPacket(e.Command.Command, (int)_osdTimer, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.OSDMessageBox:
+                case ProjectorCommand.OSDMessageBox:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_osdMessageBox), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.LanDHCP:
+                case ProjectorCommand.LanDHCP:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_lanDHCP), _mac);
                     break;
                 // LAN queries return the stored text as is, including any string a data packet
                 // wrote.
-                case DRATEREX.Net.Commands.ProjectorCommand.LanIP:
+                case ProjectorCommand.LanIP:
                     e.Response = new DataPacket(e.Command.Command, _lanIP, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.LanSubnet:
+                case ProjectorCommand.LanSubnet:
                     e.Response = new DataPacket(e.Command.Command, _lanSubnet, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.LanGateway:
+                case ProjectorCommand.LanGateway:
                     e.Response = new DataPacket(e.Command.Command, _lanGateway, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.LanDNS:
+                case ProjectorCommand.LanDNS:
                     e.Response = new DataPacket(e.Command.Command, _lanDNS, _mac);
                     break;
                 // Reports _recallPreset, which ResetDefaults and SaveMemory data packets set.
-                case DRATEREX.Net.Commands.ProjectorCommand.RecallMemory:
+                case ProjectorCommand.RecallMemory:
                     e.Response = new DataPacket(e.Command.Command, (int)_recallPreset, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.LanAmxControl:
+                case ProjectorCommand.LanAmxControl:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_lanAmxControl), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.LanMac:
+                case ProjectorCommand.LanMac:
                     e.Response = new DataPacket(e.Command.Command, _lanMac, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.SoftwareVersion:
-                case DRATEREX.Net.Commands.ProjectorCommand.SoftVersion:
+                case ProjectorCommand.SoftwareVersion:
+                case ProjectorCommand.SoftVersion:
                     e.Response = new DataPacket(e.Command.Command, _swVersion1, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.SoftwareVersion2:
+                case ProjectorCommand.SoftwareVersion2:
                     e.Response = new DataPacket(e.Command.Command, _swVersion2, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.ModelName:
+                case ProjectorCommand.ModelName:
                     e.Response = new DataPacket(e.Command.Command, _modelName, _mac);
                     break;
                 // Serial and model name come from Connect; before it, the serial is null and the
                 // name empty.
-                case DRATEREX.Net.Commands.ProjectorCommand.Serial:
+                case ProjectorCommand.Serial:
                     e.Response = new DataPacket(e.Command.Command, _serialNo, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.ActiveSource:
+                case ProjectorCommand.ActiveSource:
                     e.Response = new DataPacket(e.Command.Command, (int)_activeSource, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Signal:
+                case ProjectorCommand.Signal:
                     e.Response = new DataPacket(e.Command.Command, _signal, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HRefresh:
+                case ProjectorCommand.HRefresh:
                     e.Response = new DataPacket(e.Command.Command, _hRefresh, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.VRefresh:
+                case ProjectorCommand.VRefresh:
                     e.Response = new DataPacket(e.Command.Command, _vRefresh, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.PixelClock:
+                case ProjectorCommand.PixelClock:
                     e.Response = new DataPacket(e.Command.Command, _pixelClock, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.TotalHours:
+                case ProjectorCommand.TotalHours:
                     e.Response = new DataPacket(e.Command.Command, _totalHours, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.ACVoltage:
+                case ProjectorCommand.ACVoltage:
                     e.Response = new DataPacket(e.Command.Command, _acVoltage, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.AtmosphereAltitude:
+                case ProjectorCommand.AtmosphereAltitude:
                     e.Response = new DataPacket(e.Command.Command, _atmosAltitude, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.AtmospherePressure:
+                case ProjectorCommand.AtmospherePressure:
                     e.Response = new DataPacket(e.Command.Command, _atmosPressure, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.TiltDegree:
+                case ProjectorCommand.TiltDegree:
                     e.Response = new DataPacket(e.Command.Command, _tiltDegree, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.PortraitDegree:
+                case ProjectorCommand.PortraitDegree:
                     e.Response = new DataPacket(e.Command.Command, _portraitDegree, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Tilt:
+                case ProjectorCommand.Tilt:
                     e.Response = new DataPacket(e.Command.Command, (int)_tilt, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.AltitudeInfo:
+                case ProjectorCommand.AltitudeInfo:
                     e.Response = new DataPacket(e.Command.Command, (int)_altitudeInfo, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.LaserPowerInfo:
+                case ProjectorCommand.LaserPowerInfo:
                     e.Response = new DataPacket(e.Command.Command, _laserPowerInfo, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.PowerInTemperature:
+                case ProjectorCommand.PowerInTemperature:
                     e.Response = new DataPacket(e.Command.Command, _powerInTemp, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.RadiatorInTemperature:
+                case ProjectorCommand.RadiatorInTemperature:
                     e.Response = new DataPacket(e.Command.Command, _radiatorInTemp, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.DmdTemperature:
+                case ProjectorCommand.DmdTemperature:
                     e.Response = new DataPacket(e.Command.Command, _dmdTemp, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.LaserBank1Temperature:
+                case ProjectorCommand.LaserBank1Temperature:
                     e.Response = new DataPacket(e.Command.Command, _laserBank1Temp, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.LaserBank2Temperature:
+                case ProjectorCommand.LaserBank2Temperature:
                     e.Response = new DataPacket(e.Command.Command, _laserBank2Temp, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.FanSpeedInfo:
+                case ProjectorCommand.FanSpeedInfo:
                     e.Response = new DataPacket(e.Command.Command, _fanSpeedInfo, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.WaterPumpSpeed:
+                case ProjectorCommand.WaterPumpSpeed:
                     e.Response = new DataPacket(e.Command.Command, _waterPumpSpeed, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.FanSpeed1_3:
+                case ProjectorCommand.FanSpeed1_3:
                     e.Response = new DataPacket(e.Command.Command, _fanSpeed1_3, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.FanSpeed4_6:
+                case ProjectorCommand.FanSpeed4_6:
                     e.Response = new DataPacket(e.Command.Command, _fanSpeed4_6, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.FanSpeed7_9:
+                case ProjectorCommand.FanSpeed7_9:
                     e.Response = new DataPacket(e.Command.Command, _fanSpeed7_9, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.FanSpeed10_12:
+                case ProjectorCommand.FanSpeed10_12:
                     e.Response = new DataPacket(e.Command.Command, _fanSpeed10_12, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.FanSpeed13_15:
+                case ProjectorCommand.FanSpeed13_15:
                     e.Response = new DataPacket(e.Command.Command, _fanSpeed13_15, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.FanSpeed16_18:
+                case ProjectorCommand.FanSpeed16_18:
                     e.Response = new DataPacket(e.Command.Command, _fanSpeed16_18, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.ErrorStatus:
+                case ProjectorCommand.ErrorStatus:
                     e.Response = new DataPacket(e.Command.Command, (int)_errorStatus, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.ErrorCode:
+                case ProjectorCommand.ErrorCode:
                     e.Response = new DataPacket(e.Command.Command, _errorCode, _mac);
                     break;
                 // Gamut replies scale the stored float back up by P7_SCALE_FACTOR and cast to int,
                 // which truncates toward zero; a stored 0.5f gives 500.
-                case DRATEREX.Net.Commands.ProjectorCommand.UserMCGDGX:
+                case ProjectorCommand.UserMCGDGX:
                     e.Response = new DataPacket(e.Command.Command, (int)(_mcgdData[0] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserMCGDGY:
+                case ProjectorCommand.UserMCGDGY:
                     e.Response = new DataPacket(e.Command.Command, (int)(_mcgdData[1] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserMCGDRX:
+                case ProjectorCommand.UserMCGDRX:
                     e.Response = new DataPacket(e.Command.Command, (int)(_mcgdData[2] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserMCGDRY:
+                case ProjectorCommand.UserMCGDRY:
                     e.Response = new DataPacket(e.Command.Command, (int)(_mcgdData[3] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserMCGDBX:
+                case ProjectorCommand.UserMCGDBX:
                     e.Response = new DataPacket(e.Command.Command, (int)(_mcgdData[4] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserMCGDBY:
+                case ProjectorCommand.UserMCGDBY:
                     e.Response = new DataPacket(e.Command.Command, (int)(_mcgdData[5] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserMCGDWX:
+                case ProjectorCommand.UserMCGDWX:
                     e.Response = new DataPacket(e.Command.Command, (int)(_mcgdData[6] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserMCGDWY:
+                case ProjectorCommand.UserMCGDWY:
                     e.Response = new DataPacket(e.Command.Command, (int)(_mcgdData[7] * P7_SCALE_FACTOR), _mac);
                     break;
                 // TCGD replies read _tcgd1Data with the same scaling, index for index with the set
                 // cases above.
-                case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDGX:
+                case ProjectorCommand.UserTCGDGX:
                     e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[0] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDGY:
+                case ProjectorCommand.UserTCGDGY:
                     e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[1] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDRX:
+                case ProjectorCommand.UserTCGDRX:
                     e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[2] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDRY:
+                case ProjectorCommand.UserTCGDRY:
                     e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[3] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDBX:
+                case ProjectorCommand.UserTCGDBX:
                     e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[4] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDBY:
+                case ProjectorCommand.UserTCGDBY:
                     e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[5] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDWX:
+                case ProjectorCommand.UserTCGDWX:
                     e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[6] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDWY:
+                case ProjectorCommand.UserTCGDWY:
                     e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[7] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDMX:
+                case ProjectorCommand.UserTCGDMX:
                     e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[8] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDMY:
+                case ProjectorCommand.UserTCGDMY:
                     e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[9] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDYX:
+                case ProjectorCommand.UserTCGDYX:
                     e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[10] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDYY:
+                case ProjectorCommand.UserTCGDYY:
                     e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[11] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDCX:
+                case ProjectorCommand.UserTCGDCX:
                     e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[12] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.UserTCGDCY:
+                case ProjectorCommand.UserTCGDCY:
                     e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[13] * P7_SCALE_FACTOR), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGHueRed:
+                case ProjectorCommand.HSGHueRed:
                     e.Response = new DataPacket(e.Command.Command, _hsgHueRed, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGHueGreen:
+                case ProjectorCommand.HSGHueGreen:
                     e.Response = new DataPacket(e.Command.Command, _hsgHueGreen, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGHueBlue:
+                case ProjectorCommand.HSGHueBlue:
                     e.Response = new DataPacket(e.Command.Command, _hsgHueBlue, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGHueCyan:
+                case ProjectorCommand.HSGHueCyan:
                     e.Response = new DataPacket(e.Command.Command, _hsgHueCyan, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGHueMagenta:
+                case ProjectorCommand.HSGHueMagenta:
                     e.Response = new DataPacket(e.Command.Command, _hsgHueMagenta, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGHueYellow:
+                case ProjectorCommand.HSGHueYellow:
                     e.Response = new DataPacket(e.Command.Command, _hsgHueYellow, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGSaturationRed:
+                case ProjectorCommand.HSGSaturationRed:
                     e.Response = new DataPacket(e.Command.Command, _hsgSaturationRed, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGSaturationGreen:
+                case ProjectorCommand.HSGSaturationGreen:
                     e.Response = new DataPacket(e.Command.Command, _hsgSaturationGreen, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGSaturationBlue:
+                case ProjectorCommand.HSGSaturationBlue:
                     e.Response = new DataPacket(e.Command.Command, _hsgSaturationBlue, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGSaturationCyan:
+                case ProjectorCommand.HSGSaturationCyan:
                     e.Response = new DataPacket(e.Command.Command, _hsgSaturationCyan, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGSaturationMagenta:
+                case ProjectorCommand.HSGSaturationMagenta:
                     e.Response = new DataPacket(e.Command.Command, _hsgSaturationMagenta, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGSaturationYellow:
+                case ProjectorCommand.HSGSaturationYellow:
                     e.Response = new DataPacket(e.Command.Command, _hsgSaturationYellow, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGGainRed:
+                case ProjectorCommand.HSGGainRed:
                     e.Response = new DataPacket(e.Command.Command, _hsgGainRed, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGGainGreen:
+                case ProjectorCommand.HSGGainGreen:
                     e.Response = new DataPacket(e.Command.Command, _hsgGainGreen, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGGainBlue:
+                case ProjectorCommand.HSGGainBlue:
                     e.Response = new DataPacket(e.Command.Command, _hsgGainBlue, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGGainCyan:
+                case ProjectorCommand.HSGGainCyan:
                     e.Response = new DataPacket(e.Command.Command, _hsgGainCyan, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGGainMagenta:
+                case ProjectorCommand.HSGGainMagenta:
                     e.Response = new DataPacket(e.Command.Command, _hsgGainMagenta, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGGainYellow:
+                case ProjectorCommand.HSGGainYellow:
                     e.Response = new DataPacket(e.Command.Command, _hsgGainYellow, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGWhiteBalanceRed:
+                case ProjectorCommand.HSGWhiteBalanceRed:
                     e.Response = new DataPacket(e.Command.Command, _hsgWhiteBalanceRed, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGWhiteBalanceGreen:
+                case ProjectorCommand.HSGWhiteBalanceGreen:
                     e.Response = new DataPacket(e.Command.Command, _hsgWhiteBalanceGreen, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGWhiteBalanceBlue:
+                case ProjectorCommand.HSGWhiteBalanceBlue:
                     e.Response = new DataPacket(e.Command.Command, _hsgWhiteBalanceBlue, _mac);
                     break;
                 // Restores all twenty-one hue, saturation, gain and white-balance values to their
                 // table defaults and acknowledges without a value.
-                case DRATEREX.Net.Commands.ProjectorCommand.HSGReset:
+                case ProjectorCommand.HSGReset:
                     _hsgHueRed = ProjectorParameters.Parameters[ProjectorCommand.HSGHueRed].Default;
                     _hsgHueGreen = ProjectorParameters.Parameters[ProjectorCommand.HSGHueGreen].Default;
                     _hsgHueBlue = ProjectorParameters.Parameters[ProjectorCommand.HSGHueBlue].Default;
@@ -1944,40 +1944,40 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     _hsgWhiteBalanceBlue = ProjectorParameters.Parameters[ProjectorCommand.HSGWhiteBalanceBlue].Default;
                     e.Response = new DataPacket(e.Command.Command, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.IREnable:
+                case ProjectorCommand.IREnable:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_irEnable), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.IRCode:
+                case ProjectorCommand.IRCode:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_irCode), _mac);
                     break;
                 // Restores the IR code from its table default; the (int) cast matches the int
                 // field.
-                case DRATEREX.Net.Commands.ProjectorCommand.ResetIRCode:
+                case ProjectorCommand.ResetIRCode:
                     _irCode = (int)ProjectorParameters.Parameters[ProjectorCommand.IRCode].Default;
                     e.Response = new DataPacket(e.Command.Command, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.PipMode:
+                case ProjectorCommand.PipMode:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_pipMode), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.PipInput:
+                case ProjectorCommand.PipInput:
                     e.Response = new DataPacket(e.Command.Command, (int)_pipInput, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.PipPosition:
+                case ProjectorCommand.PipPosition:
                     e.Response = new DataPacket(e.Command.Command, (int)_pipPosition, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.AutoPowerOn:
+                case ProjectorCommand.AutoPowerOn:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_autoPowerOn), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.AutoPowerOff:
+                case ProjectorCommand.AutoPowerOff:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_autoPowerOff), _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.SchedulePower:
+                case ProjectorCommand.SchedulePower:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_schedulePower), _mac);
                     break;
                 // A day-mask query adds the "0x" prefix if it is absent and stores the prefixed
                 // form back. After a data packet stored "3E", this query returns and keeps "0x3E";
                 // a later data packet strips the prefix again.
-                case DRATEREX.Net.Commands.ProjectorCommand.Schedule1OnDay:
+                case ProjectorCommand.Schedule1OnDay:
                     if (!_schedule1OnDay.Contains("0x"))
                     {
                         _schedule1OnDay = "0x" + _schedule1OnDay;
@@ -1986,83 +1986,83 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     break;
                 // Times are returned in the stored form: "00:00" when "0:0" was sent, otherwise
                 // exactly as sent or as the ResetDefaults default.
-                case DRATEREX.Net.Commands.ProjectorCommand.Schedule1OnTime:
+                case ProjectorCommand.Schedule1OnTime:
                     e.Response = new DataPacket(e.Command.Command, _schedule1OnTime, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Schedule1OffDay:
+                case ProjectorCommand.Schedule1OffDay:
                     if (!_schedule1OffDay.Contains("0x"))
                     {
                         _schedule1OffDay = "0x" + _schedule1OffDay;
                     }
                     e.Response = new DataPacket(e.Command.Command, _schedule1OffDay, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Schedule1OffTime:
+                case ProjectorCommand.Schedule1OffTime:
                     e.Response = new DataPacket(e.Command.Command, _schedule1OffTime, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Schedule2OnDay:
+                case ProjectorCommand.Schedule2OnDay:
                     if (!_schedule2OnDay.Contains("0x"))
                     {
                         _schedule2OnDay = "0x" + _schedule2OnDay;
                     }
                     e.Response = new DataPacket(e.Command.Command, _schedule2OnDay, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Schedule2OnTime:
+                case ProjectorCommand.Schedule2OnTime:
                     e.Response = new DataPacket(e.Command.Command, _schedule2OnTime, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Schedule2OffDay:
+                case ProjectorCommand.Schedule2OffDay:
                     if (!_schedule2OffDay.Contains("0x"))
                     {
                         _schedule2OffDay = "0x" + _schedule2OffDay;
                     }
                     e.Response = new DataPacket(e.Command.Command, _schedule2OffDay, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Schedule2OffTime:
+                case ProjectorCommand.Schedule2OffTime:
                     e.Response = new DataPacket(e.Command.Command, _schedule2OffTime, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Date:
+                case ProjectorCommand.Date:
                     e.Response = new DataPacket(e.Command.Command, _date, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.Time:
+                case ProjectorCommand.Time:
                     e.Response = new DataPacket(e.Command.Command, _time, _mac);
                     break;
-                case DRATEREX.Net.Commands.ProjectorCommand.TimeZone:
+                case ProjectorCommand.TimeZone:
                     e.Response = new DataPacket(e.Command.Command, _timeZone, _mac);
                     break;
                 // These three are answered with a fixed 0 whatever was sent or stored, and a data
                 // packet for them changes no field.
-                case DRATEREX.Net.Commands.ProjectorCommand.LanStandby:
-                case DRATEREX.Net.Commands.ProjectorCommand.WarpDB9Mode:
-                case DRATEREX.Net.Commands.ProjectorCommand.WarpChipSelect:
+                case ProjectorCommand.LanStandby:
+                case ProjectorCommand.WarpDB9Mode:
+                case ProjectorCommand.WarpChipSelect:
                     e.Response = new DataPacket(e.Command.Command, 0, _mac);
                     break;
                 // Lens motion, calibration, lens memory and similar action commands change no
                 // state here. They are answered with a value-less acknowledgement, so a client
                 // sees success without any simulated effect.
-                case DRATEREX.Net.Commands.ProjectorCommand.ZoomIn:
-                case DRATEREX.Net.Commands.ProjectorCommand.ZoomOut:
-                case DRATEREX.Net.Commands.ProjectorCommand.FocusNear:
-                case DRATEREX.Net.Commands.ProjectorCommand.FocusFar:
-                case DRATEREX.Net.Commands.ProjectorCommand.LensUp:
-                case DRATEREX.Net.Commands.ProjectorCommand.LensDown:
-                case DRATEREX.Net.Commands.ProjectorCommand.LensLeft:
-                case DRATEREX.Net.Commands.ProjectorCommand.LensRight:
-                case DRATEREX.Net.Commands.ProjectorCommand.LensStop:
-                case DRATEREX.Net.Commands.ProjectorCommand.LensCenter:
-                case DRATEREX.Net.Commands.ProjectorCommand.CalibrateZoom:
-                case DRATEREX.Net.Commands.ProjectorCommand.CalibrateFocus:
-                case DRATEREX.Net.Commands.ProjectorCommand.LensSaveShort:
-                case DRATEREX.Net.Commands.ProjectorCommand.LensRecallShort:
-                case DRATEREX.Net.Commands.ProjectorCommand.LensClear:
-                case DRATEREX.Net.Commands.ProjectorCommand.AutoVGA:
-                case DRATEREX.Net.Commands.ProjectorCommand.PipSwap:
-                case DRATEREX.Net.Commands.ProjectorCommand.Resync:
-                case DRATEREX.Net.Commands.ProjectorCommand.SaveMemory:
-                case DRATEREX.Net.Commands.ProjectorCommand.UserP7Reset:
+                case ProjectorCommand.ZoomIn:
+                case ProjectorCommand.ZoomOut:
+                case ProjectorCommand.FocusNear:
+                case ProjectorCommand.FocusFar:
+                case ProjectorCommand.LensUp:
+                case ProjectorCommand.LensDown:
+                case ProjectorCommand.LensLeft:
+                case ProjectorCommand.LensRight:
+                case ProjectorCommand.LensStop:
+                case ProjectorCommand.LensCenter:
+                case ProjectorCommand.CalibrateZoom:
+                case ProjectorCommand.CalibrateFocus:
+                case ProjectorCommand.LensSaveShort:
+                case ProjectorCommand.LensRecallShort:
+                case ProjectorCommand.LensClear:
+                case ProjectorCommand.AutoVGA:
+                case ProjectorCommand.PipSwap:
+                case ProjectorCommand.Resync:
+                case ProjectorCommand.SaveMemory:
+                case ProjectorCommand.UserP7Reset:
                     e.Response = new DataPacket(e.Command.Command, _mac);
                     break;
                 // Echoes the request's own value back unchanged, so any payload makes a round
                 // trip.
-                case DRATEREX.Net.Commands.ProjectorCommand.UserData:
+                case ProjectorCommand.UserData:
                     e.Response = new DataPacket(e.Command.Command, e.Command.Value, _mac);
                     break;
                 // Any command without a case gets a reply holding the text "Unknown command",
@@ -2473,6 +2473,20 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         public ColorSpace ColorSpace { get { return _colorSpace; } set { _colorSpace = value; } }
         public bool EdgeBlendStatus { get { return _edgeBlendStatus; } set { _edgeBlendStatus = value; } }
         public bool EdgeBlendAlignPattern { get { return _edgeBlendAlignPattern; } set { _edgeBlendAlignPattern = value; } }
+        public int EdgeBlendTopStart { get; set; }
+
+        public int EdgeBlendBottomStart { get; set; }
+
+        public int EdgeBlendLeftStart { get; set; }
+
+        public int EdgeBlendRightStart { get; set; }
+
+        public int EdgeBlendGammaAdjust { get; set; }
+
+        public int EdgeBlendBluGammaAdjust { get; set; }
+
+        public System.Collections.Generic.Dictionary<ProjectorCommand, ParameterInfo> EdgeBlendProjectorParameterInfoTable { get; }
+
         public Display24P3DMode Mode24p3D { get { return _mode24p3D; } set { _mode24p3D = value; } }
         public Altitude HighAltitude { get { return _highAltitude; } set { _highAltitude = value; } }
         public bool AutoPowerOn { get { return _autoPowerOn; } set { _autoPowerOn = value; } }

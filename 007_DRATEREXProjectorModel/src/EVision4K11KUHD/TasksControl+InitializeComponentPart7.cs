@@ -6,7 +6,7 @@ using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.EVision4K11KUHD
 {
-    public partial class TasksControl : UserControl, DRATEREX.Projector.Model.EVision4K11KUHD.ITasksControl
+    public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>
         /// Resumes layout and ends init for every pane, so call it after the other parts.
@@ -22,7 +22,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
 			linkColorMaxMCGD.Name = "linkColorMaxMCGD";
 			linkColorMaxMCGD.Size = new Size(275, 25);
 			linkColorMaxMCGD.TabIndex = 29;
-			linkColorMaxMCGD.ValueEnum = (DRATEREX.Projector.Model.EVision4K11KUHD.TasksControl.ColorMaxDisableValue)(0);
+			linkColorMaxMCGD.ValueEnum = 0;
 			linkColorMaxMCGD.Clicked += this.linkColorMaxMCGD_Clicked;
 			paramColorMax.BackColor = Color.Transparent;
 			paramColorMax.Caption = "ColorMax";
@@ -37,10 +37,10 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
 			paramColorMax.Indent3 = 248;
 			paramColorMax.Location = new Point(2, 41);
 			paramColorMax.Name = "paramColorMax";
-			paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.pr_SFCOLORMAX;
+			paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMax;
 			paramColorMax.Size = new Size(275, 35);
 			paramColorMax.TabIndex = 1;
-			paramColorMax.ValueEnum = (DRATEREX.Projector.Model.EVision4K11KUHD.TasksControl.ColorMax)(0);
+			paramColorMax.ValueEnum = 0;
 			headingColorMax.BackColor = Color.Transparent;
 			headingColorMax.Caption = "ColorMax";
 			headingColorMax.Dock = DockStyle.Top;
@@ -55,7 +55,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
 			headingColorMax.Size = new Size(275, 32);
 			headingColorMax.TabIndex = 0;
 			headingColorMax.TabStop = false;
-			headingColorMax.ValueEnum = (DRATEREX.Projector.Model.EVision4K11KUHD.TasksControl.WindowId)(0);
+			headingColorMax.ValueEnum = 0;
 			taskPaneColorMaxTCGD2.Controls.Add(parameterGroup4);
 			taskPaneColorMaxTCGD2.Dock = DockStyle.Fill;
 			taskPaneColorMaxTCGD2.Location = new Point(0, 0);
@@ -491,7 +491,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
 			parameterHeading8.Size = new Size(275, 28);
 			parameterHeading8.TabIndex = 7;
 			parameterHeading8.TabStop = false;
-			parameterHeading8.ValueEnum = (DRATEREX.Projector.Model.EVision4K11KUHD.TasksControl.Task)(0);
+			parameterHeading8.ValueEnum = 0;
 			AutoScaleMode = AutoScaleMode.None;
 			BackColor = SystemColors.Control;
 			Controls.Add(panelGroupContainer);

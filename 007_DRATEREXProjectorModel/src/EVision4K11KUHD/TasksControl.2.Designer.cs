@@ -682,7 +682,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramNoiseReductionLevel.Indent3 = 245;
             this.paramNoiseReductionLevel.Location = new System.Drawing.Point(2, 130);
             this.paramNoiseReductionLevel.Name = "paramNoiseReductionLevel";
-            this.paramNoiseReductionLevel.Parameter = DRATEREX.Tools.ProjectorCommand.CR_Status;
+            this.paramNoiseReductionLevel.Parameter = DRATEREX.Tools.ProjectorCommand.NoiseReductionLevel;
             this.paramNoiseReductionLevel.Size = new System.Drawing.Size(275, 26);
             this.paramNoiseReductionLevel.TabIndex = 30;
             this.paramNoiseReductionLevel.ValueEnum = 0;
@@ -720,7 +720,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             0});
-            this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.NoiseReductionMode;
+            this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
             this.paramSharpness.Size = new System.Drawing.Size(275, 51);
             this.paramSharpness.TabIndex = 1;
             this.paramSharpness.ValueEnum = 0;
@@ -781,7 +781,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             0});
-            this.paramVGASyncLevel.Parameter = DRATEREX.Tools.ProjectorCommand.InputRGBSyncLevel;
+            this.paramVGASyncLevel.Parameter = DRATEREX.Tools.ProjectorCommand.VGASyncLevel;
             this.paramVGASyncLevel.Size = new System.Drawing.Size(275, 44);
             this.paramVGASyncLevel.TabIndex = 21;
             this.paramVGASyncLevel.ValueEnum = 0;
@@ -801,7 +801,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             0});
-            this.paramVGATracking.Parameter = DRATEREX.Tools.ProjectorCommand.InputRGBTrackClock;
+            this.paramVGATracking.Parameter = DRATEREX.Tools.ProjectorCommand.VGATracking;
             this.paramVGATracking.Size = new System.Drawing.Size(275, 44);
             this.paramVGATracking.TabIndex = 1;
             this.paramVGATracking.ValueEnum = 0;
@@ -821,7 +821,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             0});
-            this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.InputRgbPhase;
+            this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGAPhase;
             this.paramVGAPhase.Size = new System.Drawing.Size(275, 44);
             this.paramVGAPhase.TabIndex = 0;
             this.paramVGAPhase.ValueEnum = 0;
@@ -906,7 +906,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0});
             this.paramArcRight.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.BowRightControl;
+            this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.ArcRight;
             this.paramArcRight.Size = new System.Drawing.Size(275, 51);
             this.paramArcRight.TabIndex = 11;
             this.paramArcRight.ValueEnum = 0;
@@ -927,7 +927,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0});
             this.paramArcLeft.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.BowLeftControl;
+            this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.ArcLeft;
             this.paramArcLeft.Size = new System.Drawing.Size(275, 51);
             this.paramArcLeft.TabIndex = 10;
             this.paramArcLeft.ValueEnum = 0;
@@ -948,7 +948,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0});
             this.paramArcBottom.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.BowBottomControl;
+            this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.ArcBottom;
             this.paramArcBottom.Size = new System.Drawing.Size(275, 51);
             this.paramArcBottom.TabIndex = 9;
             this.paramArcBottom.ValueEnum = 0;
@@ -969,7 +969,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0});
             this.paramArcTop.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.BowTopControl;
+            this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.ArcTop;
             this.paramArcTop.Size = new System.Drawing.Size(275, 51);
             this.paramArcTop.TabIndex = 8;
             this.paramArcTop.ValueEnum = 0;
@@ -1008,7 +1008,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             0});
-            this.paramPinBarrelRotation.Parameter = DRATEREX.Tools.ProjectorCommand.GeomAdjPinBarrelRotationControl;
+            this.paramPinBarrelRotation.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelRotation;
             this.paramPinBarrelRotation.Size = new System.Drawing.Size(275, 44);
             this.paramPinBarrelRotation.TabIndex = 58;
             this.paramPinBarrelRotation.ValueEnum = 0;
@@ -1027,7 +1027,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             0});
-            this.paramPinBarrelKeystoneV.Parameter = DRATEREX.Tools.ProjectorCommand.GeomAdjPinBarrelKeyStoneVerticalControl;
+            this.paramPinBarrelKeystoneV.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelKeystoneV;
             this.paramPinBarrelKeystoneV.Size = new System.Drawing.Size(275, 44);
             this.paramPinBarrelKeystoneV.TabIndex = 57;
             this.paramPinBarrelKeystoneV.ValueEnum = 0;
@@ -1046,7 +1046,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             0});
-            this.paramPinBarrelKeystoneH.Parameter = DRATEREX.Tools.ProjectorCommand.GeomAdjPinBarrelKeyStoneHorizonControl;
+            this.paramPinBarrelKeystoneH.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelKeystoneH;
             this.paramPinBarrelKeystoneH.Size = new System.Drawing.Size(275, 44);
             this.paramPinBarrelKeystoneH.TabIndex = 56;
             this.paramPinBarrelKeystoneH.ValueEnum = 0;

@@ -2,9 +2,6 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
     #region Using directives.
 
 using DRATEREX.Controls;
-using DRATEREX.Controls.Charting;
-using DRATEREX.Controls.ItemInfoBox;
-using DRATEREX.Controls.TreeGridView;
 using DRATEREX.Tools;
 using System;
 using System.Collections.Generic;
@@ -221,39 +218,39 @@ using System.Windows.Forms;
         /// contrast, is sent once on click.
         /// </summary>
         void buttonZoomIn_MouseDown(object sender, MouseEventArgs e) {
-            this.ExecuteMouseCommand(ProjectorCommand.IrLensZoomIn);
+            this.ExecuteMouseCommand(ProjectorCommand.ZoomIn);
         }
 
         void buttonZoomOut_MouseDown(object sender, MouseEventArgs e) {
-            this.ExecuteMouseCommand(ProjectorCommand.IrLensZoomOut);
+            this.ExecuteMouseCommand(ProjectorCommand.ZoomOut);
         }
 
         void buttonFocusNear_MouseDown(object sender, MouseEventArgs e) {
-            this.ExecuteMouseCommand(ProjectorCommand.IrLensFocusNear);
+            this.ExecuteMouseCommand(ProjectorCommand.FocusNear);
         }
 
         void buttonFocusFar_MouseDown(object sender, MouseEventArgs e) {
-            this.ExecuteMouseCommand(ProjectorCommand.IrLensFocusFar);
+            this.ExecuteMouseCommand(ProjectorCommand.FocusFar);
         }
 
         void buttonLensCentre_Click(object sender, EventArgs e) {
-            this._projector.BeginSendCommand(ProjectorCommand.IrLensCenter, true, false);
+            this._projector.BeginSendCommand(ProjectorCommand.LensCenter, true, false);
         }
 
         void buttonLensUp_MouseDown(object sender, MouseEventArgs e) {
-            this.ExecuteMouseCommand(ProjectorCommand.IrLensShiftUp);
+            this.ExecuteMouseCommand(ProjectorCommand.LensUp);
         }
 
         void buttonLensLeft_MouseDown(object sender, MouseEventArgs e) {
-            this.ExecuteMouseCommand(ProjectorCommand.IrLensShiftLeft);
+            this.ExecuteMouseCommand(ProjectorCommand.LensLeft);
         }
 
         void buttonLensRight_MouseDown(object sender, MouseEventArgs e) {
-            this.ExecuteMouseCommand(ProjectorCommand.IrLensShiftRight);
+            this.ExecuteMouseCommand(ProjectorCommand.LensRight);
         }
 
         void buttonLensDown_MouseDown(object sender, MouseEventArgs e) {
-            this.ExecuteMouseCommand(ProjectorCommand.IrLensShiftDown);
+            this.ExecuteMouseCommand(ProjectorCommand.LensDown);
         }
 
         void buttonApplyLan_Clicked(object sender, EventArgs e)  {
@@ -304,7 +301,7 @@ using System.Windows.Forms;
         void btnSendMCGD_Click(object sender, EventArgs e) {
             if (MessageBox.Show("Are you sure you want to modify the MCGD for this projector?", "Modify MCGD", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) != DialogResult.Yes) return;
             // Send command.
-            this._projector.ColorMode = ColorMode.TrueColorMatrix;
+            this._projector.ColorMode = ColorMode.ColorMax;
             // The colour mode is switched to TrueColorMatrix before the MCGD values are written.
             // This assumes the write requests are handled in the order they are issued.
             this._projector.BeginWriteParameter(ProjectorCommand.ColorMode);
@@ -322,14 +319,14 @@ using System.Windows.Forms;
             // The values are copied into McgdData before the write is started, so the eight
             // commands pick up the new figures.
             this._projector.BeginWriteParameter(
-                ProjectorCommand.McgdValue1,
-                ProjectorCommand.McgdValue2,
-                ProjectorCommand.McgdValue3,
-                ProjectorCommand.McgdValue4,
-                ProjectorCommand.McgdValue5,
-                ProjectorCommand.McgdValue6,
-                ProjectorCommand.McgdValue7,
-                ProjectorCommand.McgdValue8
+                ProjectorCommand.UserMCGDGX,
+                ProjectorCommand.UserMCGDGY,
+                ProjectorCommand.UserMCGDRX,
+                ProjectorCommand.UserMCGDRY,
+                ProjectorCommand.UserMCGDBX,
+                ProjectorCommand.UserMCGDBY,
+                ProjectorCommand.UserMCGDWX,
+                ProjectorCommand.UserMCGDWY
             );
         }
 
@@ -338,7 +335,7 @@ using System.Windows.Forms;
             // MCGD on the projector.
             if (MessageBox.Show("Are you sure you want to modify the MCGD for this projector?", "Modify MCGD", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) != DialogResult.Yes) return;
             // Send command.
-            this.ExecuteCommand(ProjectorCommand.BeginResetMcgd);
+            this.ExecuteCommand(ProjectorCommand.UserMCGDReset);
             // The pane is redrawn so its fields show the projector's values after the reset.
             this.RefreshTaskPane(this.taskPaneColorMaxMCGD);
         }
@@ -401,27 +398,27 @@ using System.Windows.Forms;
 
                 // Send command.
                 this._projector.BeginWriteParameter(
-                    ProjectorCommand.SetMCGD1_XGY,
-                    ProjectorCommand.SetMCGD1_YGY,
-                    ProjectorCommand.SetMCGD1_XRY,
-                    ProjectorCommand.SetMCGD1_YRY,
-                    ProjectorCommand.SetMCGD1_XBY,
-                    ProjectorCommand.SetMCGD1_YBY,
-                    ProjectorCommand.SetMCGD1_XWY,
-                    ProjectorCommand.SetMCGD1_YWY,
-                    ProjectorCommand.SetMCGD1_XMY,
-                    ProjectorCommand.SetMCGD1_YMY,
-                    ProjectorCommand.SetMCGD1_XYY,
-                    ProjectorCommand.SetMCGD1_YYY,
-                    ProjectorCommand.SetMCGD1_XCY,
-                    ProjectorCommand.SetMCGD1_YCY
+                    ProjectorCommand.UserTCGDGX,
+                    ProjectorCommand.UserTCGDGY,
+                    ProjectorCommand.UserTCGDRX,
+                    ProjectorCommand.UserTCGDRY,
+                    ProjectorCommand.UserTCGDBX,
+                    ProjectorCommand.UserTCGDBY,
+                    ProjectorCommand.UserTCGDWX,
+                    ProjectorCommand.UserTCGDWY,
+                    ProjectorCommand.UserTCGDMX,
+                    ProjectorCommand.UserTCGDMY,
+                    ProjectorCommand.UserTCGDYX,
+                    ProjectorCommand.UserTCGDYY,
+                    ProjectorCommand.UserTCGDCX,
+                    ProjectorCommand.UserTCGDCY
                 );
            
         }
 
         void btnResetTCGD1_Click(object sender, EventArgs e) {
             // Send command.
-            this.ExecuteCommand(ProjectorCommand.BeginResetMcgd1);
+            this.ExecuteCommand(ProjectorCommand.UserTCGDReset);
             this.RefreshTaskPane(this.taskPaneColorMaxTCGD1);
         }
 
@@ -475,26 +472,26 @@ using System.Windows.Forms;
 
             // Send command.
             this._projector.BeginWriteParameter(
-                ProjectorCommand.SetMCGD2_XGY,
-                ProjectorCommand.SetMCGD2_YGY,
-                ProjectorCommand.SetMCGD2_XRY,
-                ProjectorCommand.SetMCGD2_YRY,
-                ProjectorCommand.SetMCGD2_XBY,
-                ProjectorCommand.SetMCGD2_YBY,
-                ProjectorCommand.SetMCGD2_XWY,
-                ProjectorCommand.SetMCGD2_YWY,
-                ProjectorCommand.SetMCGD2_XMY,
-                ProjectorCommand.SetMCGD2_YMY,
-                ProjectorCommand.SetMCGD2_XYY,
-                ProjectorCommand.SetMCGD2_YYY,
-                ProjectorCommand.SetMCGD2_XCY,
-                ProjectorCommand.SetMCGD2_YCY
+                ProjectorCommand.UserTCGDGX2,
+                ProjectorCommand.UserTCGDGY2,
+                ProjectorCommand.UserTCGDRX2,
+                ProjectorCommand.UserTCGDRY2,
+                ProjectorCommand.UserTCGDBX2,
+                ProjectorCommand.UserTCGDBY2,
+                ProjectorCommand.UserTCGDWX2,
+                ProjectorCommand.UserTCGDWY2,
+                ProjectorCommand.UserTCGDMX2,
+                ProjectorCommand.UserTCGDMY2,
+                ProjectorCommand.UserTCGDYX2,
+                ProjectorCommand.UserTCGDYY2,
+                ProjectorCommand.UserTCGDCX2,
+                ProjectorCommand.UserTCGDCY2
             );
         }
 
         void btnResetTCGD2_Click(object sender, EventArgs e) {
             // Send command.
-            this.ExecuteCommand(ProjectorCommand.BeginResetMcgd2);
+            this.ExecuteCommand(ProjectorCommand.UserTCGD2Reset);
             this.RefreshTaskPane(this.taskPaneColorMaxTCGD2);
         }
 
@@ -506,7 +503,7 @@ using System.Windows.Forms;
                 // The view is locked and time-stamped before the command goes out. LockInterval
                 // sets how long the view stays busy while the projector carries out the reset.
                 this._selectedView.Locked = true;
-                this._selectedView.LockInterval = this.TCGDYX_MINIMUM;
+                this._selectedView.LockInterval = TCGDYX_MINIMUM;
                 this._selectedView.TimeStamp = DateTime.Now;
 
                 // The factory reset is sent only after the view has been locked, so the user
@@ -542,13 +539,13 @@ using System.Windows.Forms;
         }
 
         void buttonInputReSync_Clicked(object sender, EventArgs e) {
-            this.ExecuteCommand(ProjectorCommand.Sync);
+            this.ExecuteCommand(ProjectorCommand.Resync);
         }
 
         void buttonEBAllDecrement_Clicked(object sender, EventArgs e) {
             // A single relative "-" step is sent for all three colours. The three local values are
             // then stepped down by one to match, without reading them back from the projector.
-            this._projector.SendCommand(ProjectorCommand.EdgeBlendBrightAll, "-");
+            this._projector.SendCommand(ProjectorCommand.EdgeBlendBLUAll, "-");
             this.paramEBBLURed.Value -= 1;
             this.paramEBBLUGreen.Value -= 1;
             this.paramEBBLUBlue.Value -= 1;
@@ -558,7 +555,7 @@ using System.Windows.Forms;
         void buttonEBAllIncrement_Clicked(object sender, EventArgs e) {
             // A single relative "+" step is sent, and the red, green and blue fields are each
             // raised by one to mirror it.
-            this._projector.SendCommand(ProjectorCommand.EdgeBlendBrightAll, "+");
+            this._projector.SendCommand(ProjectorCommand.EdgeBlendBLUAll, "+");
             this.paramEBBLURed.Value += 1;
             this.paramEBBLUGreen.Value += 1;
             this.paramEBBLUBlue.Value += 1;
@@ -580,29 +577,29 @@ using System.Windows.Forms;
             // The selected preset is stored on the projector object before the recall is written,
             // because the write reads it from there.
             this._projector.RecallPreset = (MemoryPreset)this.paramMemoryPreset.Value;
-            this._projector.BeginWriteParameter(ProjectorCommand.PresetRecall);
+            this._projector.BeginWriteParameter(ProjectorCommand.RecallMemory);
         }
 
         void buttonSavePreset_Clicked(object sender, EventArgs e) {
             // Saving uses the same selector as recall but stores it in SavePreset.
             this._projector.SavePreset = (MemoryPreset)this.paramMemoryPreset.Value;
-            this._projector.BeginWriteParameter(ProjectorCommand.PresetSave);
+            this._projector.BeginWriteParameter(ProjectorCommand.SaveMemory);
         }
 
         void buttonLensSave_Click(object sender, EventArgs e) {
             // The lens memory slot number comes from the up-down control, cast to an int.
             int lensId = (int)this.nudLensMemory.Value;
-            this._projector.BeginSendCommand(ProjectorCommand.IrLensSave, lensId);
+            this._projector.BeginSendCommand(ProjectorCommand.LensSaveShort, lensId);
         }
 
         void buttonLensRecall_Click(object sender, EventArgs e) {
             int lensId = (int)this.nudLensMemory.Value;
-            this._projector.BeginSendCommand(ProjectorCommand.IrLensRecall, lensId, true, false);
+            this._projector.BeginSendCommand(ProjectorCommand.LensRecallShort, lensId, true, false);
         }
 
         void buttonLensClear_Click(object sender, EventArgs e) {
             int lensId = (int)this.nudLensMemory.Value;
-            this._projector.BeginSendCommand(ProjectorCommand.IrLensClear, lensId);
+            this._projector.BeginSendCommand(ProjectorCommand.LensClear, lensId);
         }
 
         void buttonResetDigitalZoom_Click(object sender, EventArgs e) {
@@ -616,15 +613,15 @@ using System.Windows.Forms;
         }
 
         void buttonInfraredReset_Clicked(object sender, EventArgs e) {
-            this._projector.BeginSendCommand(ProjectorCommand.IrSensorReset);
+            this._projector.BeginSendCommand(ProjectorCommand.ResetIRCode);
             this.RefreshTaskPane(this.taskPaneIR);
         }
 
         void buttonPIPSwap_Clicked(object sender, EventArgs e) {
-            this._projector.BeginSendCommand(ProjectorCommand.PictureSwapMainSub);
+            this._projector.BeginSendCommand(ProjectorCommand.PipSwap);
         }
         void buttonResetManualColorMatch_Clicked(object sender, EventArgs e) {
-            this._projector.BeginSendCommand(ProjectorCommand.ManualColorMatchingReset);
+            this._projector.BeginSendCommand(ProjectorCommand.MANUAL_COLOR_MATCHING_RESET);
             this.RefreshTaskPane(this.taskPaneManualColorMatching);
         }
 
@@ -639,7 +636,7 @@ using System.Windows.Forms;
         }
 
         void buttonLiftsGainsReset_Clicked(object sender, EventArgs e) {
-            this._projector.BeginSendCommand(ProjectorCommand.BeginResetColorMatrix);
+            this._projector.BeginSendCommand(ProjectorCommand.HSGReset);
             this.RefreshTaskPane(this.taskPaneLiftsAndGains);
         }
     }

@@ -1,7 +1,6 @@
 namespace DRATEREX.Projector.Model.EVision4K11KUHD
 {
     using DRATEREX.Projector;
-    using DRATEREX.Projector.General.Gui;
 
     public partial class TasksControl
         : System.Windows.Forms.UserControl, ITasksControl
@@ -96,7 +95,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0});
             this.param4CornerLRY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.RightCornerY;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRY.TabIndex = 29;
             this.param4CornerLRY.ValueEnum = 0;
@@ -114,7 +113,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0});
             this.param4CornerLRX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.RightCornerX;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRX.TabIndex = 28;
             this.param4CornerLRX.ValueEnum = 0;
@@ -132,7 +131,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0});
             this.param4CornerLLY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.LeftCornerY;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLY.TabIndex = 27;
             this.param4CornerLLY.ValueEnum = 0;
@@ -150,7 +149,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0});
             this.param4CornerLLX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.LeftCornerX;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLX.TabIndex = 26;
             this.param4CornerLLX.ValueEnum = 0;
@@ -167,7 +166,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0});
             this.param4CornerURY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.UpperRightY;
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURY.TabIndex = 25;
             this.param4CornerURY.ValueEnum = 0;
@@ -184,7 +183,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0});
             this.param4CornerURX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.UpperRightX;
+            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURX.TabIndex = 24;
             this.param4CornerURX.ValueEnum = 0;
@@ -201,7 +200,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0});
             this.param4CornerULY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.UpperLeftY;
+            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULY.TabIndex = 23;
             this.param4CornerULY.ValueEnum = 0;
@@ -219,7 +218,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0});
             this.param4CornerULX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.UpperLeftX;
+            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULX.TabIndex = 22;
             this.param4CornerULX.ValueEnum = 0;
@@ -251,7 +250,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0});
             this.paramKeystoneRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramKeystoneRotation.Parameter = DRATEREX.Tools.ProjectorCommand.KeystoneRotation;
+            this.paramKeystoneRotation.Parameter = DRATEREX.Tools.ProjectorCommand.KeyStoneRotation;
             this.paramKeystoneRotation.Size = new System.Drawing.Size(275, 44);
             this.paramKeystoneRotation.TabIndex = 10;
             this.paramKeystoneRotation.ValueEnum = 0;
@@ -269,7 +268,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0});
             this.paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeystone;
+            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramVKeystone.TabIndex = 9;
             this.paramVKeystone.ValueEnum = 0;
@@ -287,7 +286,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0});
             this.paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeystone;
+            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
             this.paramHKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramHKeystone.TabIndex = 8;
             this.paramHKeystone.ValueEnum = 0;
@@ -339,7 +338,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramCustomWarp.Indent3 = 0;
             this.paramCustomWarp.Location = new System.Drawing.Point(2, 41);
             this.paramCustomWarp.Name = "paramCustomWarp";
-            this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.CustomWarp;
+            this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.CUSTOM_WARP;
             this.paramCustomWarp.Size = new System.Drawing.Size(275, 26);
             this.paramCustomWarp.TabIndex = 58;
             this.paramCustomWarp.ValueEnum = 0;
@@ -448,7 +447,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramFreeze.Indent2 = 0;
             this.paramFreeze.Location = new System.Drawing.Point(2, 473);
             this.paramFreeze.Name = "paramFreeze";
-            this.paramFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.StillMode;
+            this.paramFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.Freeze;
             this.paramFreeze.Size = new System.Drawing.Size(275, 38);
             this.paramFreeze.TabIndex = 10;
             this.paramFreeze.ValueEnum = 0;
@@ -458,7 +457,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramDynamicBlack.Indent2 = 0;
             this.paramDynamicBlack.Location = new System.Drawing.Point(2, 451);
             this.paramDynamicBlack.Name = "paramDynamicBlack";
-            this.paramDynamicBlack.Parameter = DRATEREX.Tools.ProjectorCommand.MediaBlock;
+            this.paramDynamicBlack.Parameter = DRATEREX.Tools.ProjectorCommand.DynamicBlack;
             this.paramDynamicBlack.Size = new System.Drawing.Size(275, 22);
             this.paramDynamicBlack.TabIndex = 12;
             this.paramDynamicBlack.ValueEnum = 0;
@@ -477,7 +476,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLightOffTimer.Indent3 = 245;
             this.paramLightOffTimer.Location = new System.Drawing.Point(2, 413);
             this.paramLightOffTimer.Name = "paramLightOffTimer";
-            this.paramLightOffTimer.Parameter = DRATEREX.Tools.ProjectorCommand.FadeTime;
+            this.paramLightOffTimer.Parameter = DRATEREX.Tools.ProjectorCommand.LightOffTimer;
             this.paramLightOffTimer.Size = new System.Drawing.Size(275, 38);
             this.paramLightOffTimer.TabIndex = 2;
             this.paramLightOffTimer.ValueEnum = 0;
@@ -488,7 +487,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramSmoothPicture.Indent3 = 245;
             this.paramSmoothPicture.Location = new System.Drawing.Point(2, 385);
             this.paramSmoothPicture.Name = "paramSmoothPicture";
-            this.paramSmoothPicture.Parameter = DRATEREX.Tools.ProjectorCommand.ProgressiveMode;
+            this.paramSmoothPicture.Parameter = DRATEREX.Tools.ProjectorCommand.SmoothPicture;
             this.paramSmoothPicture.Size = new System.Drawing.Size(275, 28);
             this.paramSmoothPicture.TabIndex = 14;
             this.paramSmoothPicture.ValueEnum = 0;
@@ -527,7 +526,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             0});
-            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSaturation;
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 47);
             this.paramSaturation.TabIndex = 4;
             this.paramSaturation.ValueEnum = 0;
@@ -577,7 +576,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramHdr.Indent3 = 245;
             this.paramHdr.Location = new System.Drawing.Point(2, 159);
             this.paramHdr.Name = "paramHdr";
-            this.paramHdr.Parameter = DRATEREX.Tools.ProjectorCommand.HdrMode;
+            this.paramHdr.Parameter = DRATEREX.Tools.ProjectorCommand.Hdr;
             this.paramHdr.Size = new System.Drawing.Size(275, 44);
             this.paramHdr.TabIndex = 2;
             this.paramHdr.ValueEnum = 0;
@@ -598,7 +597,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 131);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.GammaSet;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(275, 28);
             this.paramGamma.TabIndex = 2;
             this.paramGamma.ValueEnum = 0;
@@ -696,7 +695,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramPIPPosition.Indent3 = 245;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 96);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PictureInPicturePosition;
+            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(275, 30);
             this.paramPIPPosition.TabIndex = 3;
             this.paramPIPPosition.ValueEnum = 0;
@@ -713,7 +712,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramPIPInput.Indent3 = 245;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 66);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PictureInPictureInput;
+            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(275, 30);
             this.paramPIPInput.TabIndex = 2;
             this.paramPIPInput.ValueEnum = 0;
@@ -723,7 +722,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramPIPMode.Indent2 = 0;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 40);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PictureInPictureMode;
+            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
             this.paramPIPMode.Size = new System.Drawing.Size(275, 26);
             this.paramPIPMode.TabIndex = 1;
             this.paramPIPMode.ValueEnum = 0;
@@ -1031,7 +1030,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramSchedule2OffTime.Indent2 = 130;
             this.paramSchedule2OffTime.Location = new System.Drawing.Point(2, 472);
             this.paramSchedule2OffTime.Name = "paramSchedule2OffTime";
-            this.paramSchedule2OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.PWR_Timer_OFF_TimeHoldRead;
+            this.paramSchedule2OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OffTime;
             this.paramSchedule2OffTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OffTime.TabIndex = 28;
             this.paramSchedule2OffTime.ValueEnum = 0;
@@ -1041,7 +1040,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramSchedule2OffDay.Indent2 = 130;
             this.paramSchedule2OffDay.Location = new System.Drawing.Point(2, 435);
             this.paramSchedule2OffDay.Name = "paramSchedule2OffDay";
-            this.paramSchedule2OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.D4kUhdPWR_Timer_OFF_DayHoldRead;
+            this.paramSchedule2OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OffDay;
             this.paramSchedule2OffDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OffDay.TabIndex = 32;
             this.paramSchedule2OffDay.ValueEnum = 0;
@@ -1051,7 +1050,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramSchedule2OnTime.Indent2 = 130;
             this.paramSchedule2OnTime.Location = new System.Drawing.Point(2, 408);
             this.paramSchedule2OnTime.Name = "paramSchedule2OnTime";
-            this.paramSchedule2OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.PWR_Timer_ON_TimeHoldRead;
+            this.paramSchedule2OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OnTime;
             this.paramSchedule2OnTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OnTime.TabIndex = 27;
             this.paramSchedule2OnTime.ValueEnum = 0;
@@ -1061,7 +1060,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramSchedule2OnDay.Indent2 = 130;
             this.paramSchedule2OnDay.Location = new System.Drawing.Point(2, 371);
             this.paramSchedule2OnDay.Name = "paramSchedule2OnDay";
-            this.paramSchedule2OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.D4kUhdPWR_Timer_ON_DayHoldRead;
+            this.paramSchedule2OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OnDay;
             this.paramSchedule2OnDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OnDay.TabIndex = 31;
             this.paramSchedule2OnDay.ValueEnum = 0;
@@ -1085,7 +1084,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramSchedule1OffTime.Indent2 = 130;
             this.paramSchedule1OffTime.Location = new System.Drawing.Point(2, 304);
             this.paramSchedule1OffTime.Name = "paramSchedule1OffTime";
-            this.paramSchedule1OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.D4kUhdPWR_Timer_OFF_TimeHoldRead;
+            this.paramSchedule1OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OffTime;
             this.paramSchedule1OffTime.Size = new System.Drawing.Size(275, 35);
             this.paramSchedule1OffTime.TabIndex = 26;
             this.paramSchedule1OffTime.ValueEnum = 0;

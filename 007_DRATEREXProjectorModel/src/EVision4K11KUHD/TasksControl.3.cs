@@ -8,8 +8,7 @@ using DRATEREX.Controls;
 using System.Drawing.Drawing2D;
 
 namespace DRATEREX.Projector.Model.EVision4K11KUHD {
-	[ToolboxItem(false)]
-	public partial class TasksControl : UserControl, DRATEREX.Projector.Model.EVision4K11KUHD.ITasksControl {
+	public partial class TasksControl : UserControl, ITasksControl {
 
 		#region Parameters
 		void Parameter_ValueChanged(object sender, System.EventArgs e) {
@@ -106,12 +105,12 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 
 						// GEOMETRY
 						case ProjectorCommand.AspectRatio: _projector.AspectRatio = (AspectRatio)param.Value; break;
-						case ProjectorCommand.OverScan: _projector.OverScan = (Overscan)param.Value; break;
+						case ProjectorCommand.Overscan: _projector.OverScan = (Overscan)param.Value; break;
 						case ProjectorCommand.DigitalZoom: _projector.DigitalZoom = (int)param.Value; break;
 						case ProjectorCommand.DigitalZoomPan: _projector.DigitalZoomPan = (int)param.Value; break;
 						case ProjectorCommand.DigitalZoomScan: _projector.DigitalZoomScan = (int)param.Value; break;
 						case ProjectorCommand.Sharpness: _projector.Sharpness = (int)param.Value; break;
-						case ProjectorCommand.NoiseLevel: _projector.NoiseLevel = (NoiseReduction)param.Value; break;
+						case ProjectorCommand.NoiseReductionLevel: _projector.NoiseLevel = (NoiseReduction)param.Value; break;
 
 						// V-GA
 						case ProjectorCommand.VGATracking: _projector.VGATracking = (int)param.Value; break;
@@ -128,23 +127,23 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 						// The UL and ULX commands both rebuild the full point from the X and Y
 						// controls, so one corner is always sent as a pair and never as a single
 						// axis.
-						case ProjectorCommand.Corner4UL:
+						case ProjectorCommand.Corner4ULY:
 						case ProjectorCommand.Corner4ULX:
 							_projector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value); break;
-						case ProjectorCommand.Corner4UR:
+						case ProjectorCommand.Corner4URY:
 						case ProjectorCommand.Corner4URX:
 							_projector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value); break;
-						case ProjectorCommand.Corner4LL:
+						case ProjectorCommand.Corner4LLY:
 						case ProjectorCommand.Corner4LLX:
 							_projector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value); break;
-						case ProjectorCommand.Corner4LR:
+						case ProjectorCommand.Corner4LRY:
 						case ProjectorCommand.Corner4LRX:
 							_projector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value); break;
 						case ProjectorCommand.ArcTop: _projector.ArcTop = (int)param.Value; break;
 						case ProjectorCommand.ArcBottom: _projector.ArcBottom = (int)param.Value; break;
 						case ProjectorCommand.ArcLeft: _projector.ArcLeft = (int)param.Value; break;
 						case ProjectorCommand.ArcRight: _projector.ArcRight = (int)param.Value; break;
-						case ProjectorCommand.KeystoneRotation: _projector.KeystoneRotation = (int)param.Value; break;
+						case ProjectorCommand.KeyStoneRotation: _projector.KeystoneRotation = (int)param.Value; break;
 						case ProjectorCommand.PinBarrelKeystoneH: _projector.PinBarrelKeystoneH = (int)param.Value; break;
 						case ProjectorCommand.PinBarrelKeystoneV: _projector.PinBarrelKeystoneV = (int)param.Value; break;
 						case ProjectorCommand.PinBarrelRotation: _projector.PinBarrelRotation = (int)param.Value; break;
@@ -155,7 +154,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 						case ProjectorCommand.Dominance3D: _projector.Dominance3D = (Dominance3D)param.Value; break;
 						case ProjectorCommand.SynchOffset3D: _projector.SynchOffset3D = (int)param.Value; break;
 						case ProjectorCommand.SyncRef3D: _projector.SyncRef3D = (SyncRef3D)param.Value; break;
-						case ProjectorCommand.DLPLink3D: _projector.DLPLink3D = (bool)param.Value; break;
+						case ProjectorCommand.DLPlink3D: _projector.DLPLink3D = (bool)param.Value; break;
 
 						// EDGEBLEND
 						case ProjectorCommand.EdgeBlendStatus: _projector.EdgeBlendStatus = (bool)param.Value; break;
@@ -166,10 +165,10 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 						case ProjectorCommand.EdgeBlendBottom: _projector.EdgeBlendBottom = (int)param.Value == EB_WIDTH_OFF ? 0 : (int)param.Value; break;
 						case ProjectorCommand.EdgeBlendLeft: _projector.EdgeBlendLeft = (int)param.Value == EB_WIDTH_OFF ? 0 : (int)param.Value; break;
 						case ProjectorCommand.EdgeBlendRight: _projector.EdgeBlendRight = (int)param.Value == EB_WIDTH_OFF ? 0 : (int)param.Value; break;
-						case ProjectorCommand.EdgeBlendBluTop: _projector.EdgeBlendBluTop = (int)param.Value; break;
-						case ProjectorCommand.EdgeBlendBluBottom: _projector.EdgeBlendBluBottom = (int)param.Value; break;
-						case ProjectorCommand.EdgeBlendBluLeft: _projector.EdgeBlendBluLeft = (int)param.Value; break;
-						case ProjectorCommand.EdgeBlendBluRight: _projector.EdgeBlendBluRight = (int)param.Value; break;
+						case ProjectorCommand.EdgeBlendBLUTop: _projector.EdgeBlendBluTop = (int)param.Value; break;
+						case ProjectorCommand.EdgeBlendBLUBottom: _projector.EdgeBlendBluBottom = (int)param.Value; break;
+						case ProjectorCommand.EdgeBlendBLULeft: _projector.EdgeBlendBluLeft = (int)param.Value; break;
+						case ProjectorCommand.EdgeBlendBLURight: _projector.EdgeBlendBluRight = (int)param.Value; break;
 						case ProjectorCommand.EdgeBlendBluRed: _projector.EdgeBlendBluRed = (int)param.Value; break;
 						case ProjectorCommand.EdgeBlendBluGreen: _projector.EdgeBlendBluGreen = (int)param.Value; break;
 						case ProjectorCommand.EdgeBlendBluBlue: _projector.EdgeBlendBluBlue = (int)param.Value; break;
@@ -181,7 +180,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 						case ProjectorCommand.BlankingRight: _projector.BlankingRight = (int)param.Value; break;
 
 						// SETUP
-						case ProjectorCommand.Orientation: _projector.Orientation = (DRATEREX.Tools.Orientation)param.Value; break;
+						case ProjectorCommand.Orientation: _projector.Orientation = (Orientation)param.Value; break;
 						case ProjectorCommand.StartupLogo: _projector.StartupLogo = (bool)param.Value; break;
 						case ProjectorCommand.BlankScreen: _projector.BlankScreen = (BlankScreen2)param.Value; break;
 						case ProjectorCommand.Trigger1: _projector.Trigger1 = (Trigger)param.Value; break;
@@ -204,7 +203,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 						case ProjectorCommand.HighAltitude:
 							_projector.HighAltitude = (Altitude2)param.Value;
 							break;
-						case ProjectorCommand.StandByPower:
+						case ProjectorCommand.StandbyPower:
 							_projector.StandbyPower = (StandbyPower)param.Value;
 							break;
 						case ProjectorCommand.StandbyPeriod:
@@ -216,7 +215,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 
 						// OSD
 						case ProjectorCommand.OSDLanguage: _projector.OSDLanguage = (OSDLanguageUFT)param.Value; break;
-						case ProjectorCommand.OSDMenuPosition: _projector.OSDMenuPos = (OSDMenuPosition)param.Value; break;
+						case ProjectorCommand.OSDMenuPos: _projector.OSDMenuPos = (OSDMenuPosition)param.Value; break;
 						case ProjectorCommand.OSDTransparency: _projector.OSDTransparency = (OSDTransparency)param.Value; break;
 						case ProjectorCommand.OSDTimer: _projector.OSDTimer = (OSDTimer)param.Value; break;
 						case ProjectorCommand.OSDMessageBox: _projector.OSDMessageBox = (bool)param.Value; break;
@@ -233,14 +232,14 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 						// The shutter is assigned only when the requested state differs from the
 						// current one, so a repeated event does not toggle or resend it; the write
 						// below still runs either way.
-						case ProjectorCommand.ShutterCommand:
+						case ProjectorCommand.Shutter:
 							bool newShutterValue = (bool)param.Value;
 							if (newShutterValue != _projector.Shutter)
 								_projector.Shutter = newShutterValue;
 							break;
 						// Same guard as the shutter: Power is assigned only on a real change,
 						// since assigning it again could start a second power transition.
-						case ProjectorCommand.PowerCommand:
+						case ProjectorCommand.Power:
 							bool newPowerValue = (bool)param.Value;
 							if (newPowerValue != _projector.Power)
 								_projector.Power = newPowerValue;
@@ -412,7 +411,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 						EnableWarpSettings(expandableContainerCornerstone, true, true);
 						ResetWarpSettings(false);
 						break;
-					case WarpMode1.PinCushion:
+					case WarpMode1.Pincushion:
 						EnableWarpSettings(expandableContainerPincushion, true, true);
 						ResetWarpSettings(false);
 						break;

@@ -20,7 +20,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLaserBank2Temp.Indent2 = 120;
             this.paramLaserBank2Temp.Location = new System.Drawing.Point(2, 149);
             this.paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-            this.paramLaserBank2Temp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserBank2Temp;
+            this.paramLaserBank2Temp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserBank2Temperature;
             this.paramLaserBank2Temp.Size = new System.Drawing.Size(275, 27);
             this.paramLaserBank2Temp.TabIndex = 6;
             this.paramLaserBank2Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -31,7 +31,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLaserBank1Temp.Indent2 = 120;
             this.paramLaserBank1Temp.Location = new System.Drawing.Point(2, 122);
             this.paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-            this.paramLaserBank1Temp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserBank1Temp;
+            this.paramLaserBank1Temp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserBank1Temperature;
             this.paramLaserBank1Temp.Size = new System.Drawing.Size(275, 27);
             this.paramLaserBank1Temp.TabIndex = 5;
             this.paramLaserBank1Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -42,7 +42,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramDmdTemp.Indent2 = 120;
             this.paramDmdTemp.Location = new System.Drawing.Point(2, 95);
             this.paramDmdTemp.Name = "paramDmdTemp";
-            this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMD_block_temperature;
+            this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DmdTemperature;
             this.paramDmdTemp.Size = new System.Drawing.Size(275, 27);
             this.paramDmdTemp.TabIndex = 4;
             this.paramDmdTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -53,7 +53,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramRadiatorInTemp.Indent2 = 120;
             this.paramRadiatorInTemp.Location = new System.Drawing.Point(2, 68);
             this.paramRadiatorInTemp.Name = "paramRadiatorInTemp";
-            this.paramRadiatorInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.RadiatorInTemp;
+            this.paramRadiatorInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.RadiatorInTemperature;
             this.paramRadiatorInTemp.Size = new System.Drawing.Size(275, 27);
             this.paramRadiatorInTemp.TabIndex = 3;
             this.paramRadiatorInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -64,7 +64,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramPowerInTemp.Indent2 = 120;
             this.paramPowerInTemp.Location = new System.Drawing.Point(2, 41);
             this.paramPowerInTemp.Name = "paramPowerInTemp";
-            this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.PowerInTemp;
+            this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.PowerInTemperature;
             this.paramPowerInTemp.Size = new System.Drawing.Size(275, 27);
             this.paramPowerInTemp.TabIndex = 2;
             this.paramPowerInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -182,7 +182,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramPixelClock.Indent2 = 109;
             this.paramPixelClock.Location = new System.Drawing.Point(2, 297);
             this.paramPixelClock.Name = "paramPixelClock";
-            this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.SignalPClock;
+            this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.PixelClock;
             this.paramPixelClock.Size = new System.Drawing.Size(275, 35);
             this.paramPixelClock.TabIndex = 14;
             this.paramPixelClock.TabStop = false;
@@ -198,7 +198,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramVRefresh.Indent2 = 109;
             this.paramVRefresh.Location = new System.Drawing.Point(2, 270);
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.SignalVtotal;
+            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.VRefresh;
             this.paramVRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramVRefresh.TabIndex = 7;
             this.paramVRefresh.TabStop = false;
@@ -214,7 +214,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramHRefresh.Indent2 = 109;
             this.paramHRefresh.Location = new System.Drawing.Point(2, 243);
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.SignalHTotal;
+            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.HRefresh;
             this.paramHRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramHRefresh.TabIndex = 6;
             this.paramHRefresh.TabStop = false;
@@ -276,7 +276,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramTotalHours.Indent2 = 109;
             this.paramTotalHours.Location = new System.Drawing.Point(2, 122);
             this.paramTotalHours.Name = "paramTotalHours";
-            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.LampTime;
+            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserStatus;
             this.paramTotalHours.Size = new System.Drawing.Size(275, 27);
             this.paramTotalHours.TabIndex = 25;
             this.paramTotalHours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -291,7 +291,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramActiveSource.Indent2 = 109;
             this.paramActiveSource.Location = new System.Drawing.Point(2, 95);
             this.paramActiveSource.Name = "paramActiveSource";
-            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.SignalSelect;
+            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.ActiveSource;
             this.paramActiveSource.Size = new System.Drawing.Size(275, 27);
             this.paramActiveSource.TabIndex = 17;
             this.paramActiveSource.TabStop = false;
@@ -307,7 +307,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.modelSeries_model_type;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -323,7 +323,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.modelName;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -529,7 +529,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLensLock.Indent2 = 0;
             this.paramLensLock.Location = new System.Drawing.Point(15, 63);
             this.paramLensLock.Name = "paramLensLock";
-            this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.lensLock;
+            this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.LensLock;
             this.paramLensLock.Size = new System.Drawing.Size(90, 22);
             this.paramLensLock.TabIndex = 5;
             this.paramLensLock.ValueEnum = 0;
@@ -934,7 +934,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramInstantStartup.Indent2 = 0;
             this.paramInstantStartup.Location = new System.Drawing.Point(2, 351);
             this.paramInstantStartup.Name = "paramInstantStartup";
-            this.paramInstantStartup.Parameter = DRATEREX.Tools.ProjectorCommand.InstantOn;
+            this.paramInstantStartup.Parameter = DRATEREX.Tools.ProjectorCommand.InstantStartup;
             this.paramInstantStartup.Size = new System.Drawing.Size(275, 32);
             this.paramInstantStartup.TabIndex = 33;
             this.paramInstantStartup.ValueEnum = 0;
@@ -948,7 +948,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramStartupLogo.Indent2 = 0;
             this.paramStartupLogo.Location = new System.Drawing.Point(2, 325);
             this.paramStartupLogo.Name = "paramStartupLogo";
-            this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.startupLogo;
+            this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.StartupLogo;
             this.paramStartupLogo.Size = new System.Drawing.Size(275, 26);
             this.paramStartupLogo.TabIndex = 14;
             this.paramStartupLogo.ValueEnum = 0;
@@ -962,7 +962,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramAutoSourceInput.Indent2 = 0;
             this.paramAutoSourceInput.Location = new System.Drawing.Point(2, 299);
             this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-            this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.auto_source;
+            this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.AutoSource;
             this.paramAutoSourceInput.Size = new System.Drawing.Size(275, 26);
             this.paramAutoSourceInput.TabIndex = 15;
             this.paramAutoSourceInput.ValueEnum = 0;
@@ -980,7 +980,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramStandbyPeriod.Indent3 = 248;
             this.paramStandbyPeriod.Location = new System.Drawing.Point(2, 265);
             this.paramStandbyPeriod.Name = "paramStandbyPeriod";
-            this.paramStandbyPeriod.Parameter = DRATEREX.Tools.ProjectorCommand.autoStandbyPeriod;
+            this.paramStandbyPeriod.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyPeriod;
             this.paramStandbyPeriod.Size = new System.Drawing.Size(275, 34);
             this.paramStandbyPeriod.TabIndex = 34;
             this.paramStandbyPeriod.ValueEnum = 0;
@@ -994,7 +994,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramStandbyPowerSetup.Indent3 = 248;
             this.paramStandbyPowerSetup.Location = new System.Drawing.Point(2, 237);
             this.paramStandbyPowerSetup.Name = "paramStandbyPowerSetup";
-            this.paramStandbyPowerSetup.Parameter = DRATEREX.Tools.ProjectorCommand.standbyPowerSetup;
+            this.paramStandbyPowerSetup.Parameter = DRATEREX.Tools.ProjectorCommand.STANDBY_POWER_SETUP;
             this.paramStandbyPowerSetup.Size = new System.Drawing.Size(275, 28);
             this.paramStandbyPowerSetup.TabIndex = 32;
             this.paramStandbyPowerSetup.ValueEnum = 0;
@@ -1008,7 +1008,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramHighAltitude.Indent3 = 248;
             this.paramHighAltitude.Location = new System.Drawing.Point(2, 209);
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.highAltiSetup;
+            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HighAltitude;
             this.paramHighAltitude.Size = new System.Drawing.Size(275, 28);
             this.paramHighAltitude.TabIndex = 31;
             this.paramHighAltitude.ValueEnum = 0;
@@ -1026,7 +1026,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramScreenSetting.Indent3 = 248;
             this.paramScreenSetting.Location = new System.Drawing.Point(2, 181);
             this.paramScreenSetting.Name = "paramScreenSetting";
-            this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.screenSetting;
+            this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.ScreenSetting;
             this.paramScreenSetting.Size = new System.Drawing.Size(275, 28);
             this.paramScreenSetting.TabIndex = 27;
             this.paramScreenSetting.ValueEnum = 0;
@@ -1040,7 +1040,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramCoolingCondition.Indent3 = 248;
             this.paramCoolingCondition.Location = new System.Drawing.Point(2, 153);
             this.paramCoolingCondition.Name = "paramCoolingCondition";
-            this.paramCoolingCondition.Parameter = DRATEREX.Tools.ProjectorCommand.coolingCondition;
+            this.paramCoolingCondition.Parameter = DRATEREX.Tools.ProjectorCommand.CoolingCondition;
             this.paramCoolingCondition.Size = new System.Drawing.Size(275, 28);
             this.paramCoolingCondition.TabIndex = 26;
             this.paramCoolingCondition.ValueEnum = 0;
@@ -1055,7 +1055,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramBlankScreen.Indent3 = 248;
             this.paramBlankScreen.Location = new System.Drawing.Point(2, 125);
             this.paramBlankScreen.Name = "paramBlankScreen";
-            this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.blankScreen;
+            this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.BlankScreen;
             this.paramBlankScreen.Size = new System.Drawing.Size(275, 28);
             this.paramBlankScreen.TabIndex = 13;
             this.paramBlankScreen.ValueEnum = 0;
@@ -1085,7 +1085,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramTrigger2.Indent3 = 248;
             this.paramTrigger2.Location = new System.Drawing.Point(2, 97);
             this.paramTrigger2.Name = "paramTrigger2";
-            this.paramTrigger2.Parameter = DRATEREX.Tools.ProjectorCommand.trigger_step2;
+            this.paramTrigger2.Parameter = DRATEREX.Tools.ProjectorCommand.Trigger2;
             this.paramTrigger2.Size = new System.Drawing.Size(275, 28);
             this.paramTrigger2.TabIndex = 1;
             this.paramTrigger2.ValueEnum = 0;
@@ -1115,7 +1115,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramTrigger1.Indent3 = 248;
             this.paramTrigger1.Location = new System.Drawing.Point(2, 69);
             this.paramTrigger1.Name = "paramTrigger1";
-            this.paramTrigger1.Parameter = DRATEREX.Tools.ProjectorCommand.trigger_step1;
+            this.paramTrigger1.Parameter = DRATEREX.Tools.ProjectorCommand.Trigger1;
             this.paramTrigger1.Size = new System.Drawing.Size(275, 28);
             this.paramTrigger1.TabIndex = 10;
             this.paramTrigger1.ValueEnum = 0;
@@ -1201,7 +1201,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         0,
         0,
         0});
-            this.param3DSyncDelay.Parameter = DRATEREX.Tools.ProjectorCommand.ThreeDSyncTiming;
+            this.param3DSyncDelay.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
         }
     }
 }

@@ -2,9 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Controls.VS.Classification;
 using DRATEREX.Tools;
-using DRATEREX.Projector.Controls;
 
 namespace DRATEREX.Projector.Model.EVision4K11KUHD
 {
@@ -532,8 +530,8 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         {
             var laserMode = (LaserMode)paramLaserMode.Value;
             var constBrigthness = paramConstantBrightness.Value;
-            paramLaserPower.Enabled = laserMode == LaserMode.Power && !constBrigthness;
-            paramConstantBrightness.Enabled = laserMode == LaserMode.Power;
+            paramLaserPower.Enabled = laserMode == LaserMode.Custom && !constBrigthness;
+            paramConstantBrightness.Enabled = laserMode == LaserMode.Custom;
         }
 
         internal void UpdateInputTaskPaneUI()
@@ -620,20 +618,20 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
 
             switch (colorMax)
             {
-                case ColorMax.Off:
-                case ColorMax.Lights:
+                case ColorMax.HDTV:
+                case ColorMax.Peak:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
 
-                case ColorMax.Level1:
+                case ColorMax.User1:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = true;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
 
-                case ColorMax.Level2:
+                case ColorMax.User2:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = true;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector.View.RAW;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.EVision4K11KUHD {
@@ -21,7 +20,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.param3DEmitterOutControl.Indent3 = 248;
 			this.param3DEmitterOutControl.Location = new System.Drawing.Point(2, 190);
 			this.param3DEmitterOutControl.Name = "param3DEmitterOutControl";
-			this.param3DEmitterOutControl.Parameter = ProjectorCommand.Emitter3DStandAlone;
+			this.param3DEmitterOutControl.Parameter = ProjectorCommand.SyncRef3D;
 			this.param3DEmitterOutControl.Size = new System.Drawing.Size(275, 36);
 			this.param3DEmitterOutControl.TabIndex = 7;
 			this.param3DEmitterOutControl.ValueEnum = 0;
@@ -33,7 +32,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.param3DEyeSwap.Indent3 = 248;
 			this.param3DEyeSwap.Location = new System.Drawing.Point(2, 164);
 			this.param3DEyeSwap.Name = "param3DEyeSwap";
-			this.param3DEyeSwap.Parameter = ProjectorCommand.Emitter3DSwapEye;
+			this.param3DEyeSwap.Parameter = ProjectorCommand.Dominance3D;
 			this.param3DEyeSwap.Size = new System.Drawing.Size(275, 26);
 			this.param3DEyeSwap.TabIndex = 5;
 			this.param3DEyeSwap.ValueEnum = 0;
@@ -51,7 +50,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.param3DDarktime.Indent3 = 248;
 			this.param3DDarktime.Location = new System.Drawing.Point(2, 138);
 			this.param3DDarktime.Name = "param3DDarktime";
-			this.param3DDarktime.Parameter = ProjectorCommand.DarkTimeAdjust;
+			this.param3DDarktime.Parameter = ProjectorCommand.DarkTime3D;
 			this.param3DDarktime.Size = new System.Drawing.Size(275, 26);
 			this.param3DDarktime.TabIndex = 4;
 			this.param3DDarktime.ValueEnum = 0;
@@ -61,7 +60,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.param3DDLPLink.Indent2 = 0;
 			this.param3DDLPLink.Location = new System.Drawing.Point(2, 116);
 			this.param3DDLPLink.Name = "param3DDLPLink";
-			this.param3DDLPLink.Parameter = ProjectorCommand.DLPLinkControl;
+			this.param3DDLPLink.Parameter = ProjectorCommand.DLPlink3D;
 			this.param3DDLPLink.Size = new System.Drawing.Size(275, 22);
 			this.param3DDLPLink.TabIndex = 8;
 			this.param3DDLPLink.ValueEnum = 0;
@@ -94,7 +93,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.param3DFormat.Indent3 = 248;
 			this.param3DFormat.Location = new System.Drawing.Point(2, 41);
 			this.param3DFormat.Name = "param3DFormat";
-			this.param3DFormat.Parameter = ProjectorCommand.Video3DFormat;
+			this.param3DFormat.Parameter = ProjectorCommand.Format3D;
 			this.param3DFormat.Size = new System.Drawing.Size(275, 43);
 			this.param3DFormat.TabIndex = 2;
 			this.param3DFormat.ValueEnum = 0;
@@ -224,7 +223,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.paramColorSpace.Indent3 = 248;
 			this.paramColorSpace.Location = new System.Drawing.Point(2, 41);
 			this.paramColorSpace.Name = "paramColorSpace";
-			this.paramColorSpace.Parameter = ProjectorCommand.ColorSpaceSelect;
+			this.paramColorSpace.Parameter = ProjectorCommand.ColorSpace;
 			this.paramColorSpace.Size = new System.Drawing.Size(275, 27);
 			this.paramColorSpace.TabIndex = 0;
 			this.paramColorSpace.ValueEnum = 0;
@@ -303,7 +302,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.paramPortraitDegree.Indent2 = 109;
 			this.paramPortraitDegree.Location = new System.Drawing.Point(2, 270);
 			this.paramPortraitDegree.Name = "paramPortraitDegree";
-			this.paramPortraitDegree.Parameter = ProjectorCommand.InformationPortraitDegree;
+			this.paramPortraitDegree.Parameter = ProjectorCommand.PortraitDegree;
 			this.paramPortraitDegree.Size = new System.Drawing.Size(275, 35);
 			this.paramPortraitDegree.TabIndex = 30;
 			this.paramPortraitDegree.TextFont = new System.Drawing.Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -314,7 +313,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.paramTiltDegree.Indent2 = 109;
 			this.paramTiltDegree.Location = new System.Drawing.Point(2, 243);
 			this.paramTiltDegree.Name = "paramTiltDegree";
-			this.paramTiltDegree.Parameter = ProjectorCommand.InformationTiltDegree;
+			this.paramTiltDegree.Parameter = ProjectorCommand.TiltDegree;
 			this.paramTiltDegree.Size = new System.Drawing.Size(275, 27);
 			this.paramTiltDegree.TabIndex = 29;
 			this.paramTiltDegree.TextFont = new System.Drawing.Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -325,7 +324,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.paramTilt.Indent2 = 109;
 			this.paramTilt.Location = new System.Drawing.Point(2, 216);
 			this.paramTilt.Name = "paramTilt";
-			this.paramTilt.Parameter = ProjectorCommand.InformationTilt;
+			this.paramTilt.Parameter = ProjectorCommand.Tilt;
 			this.paramTilt.Size = new System.Drawing.Size(275, 27);
 			this.paramTilt.TabIndex = 28;
 			this.paramTilt.TextFont = new System.Drawing.Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -348,7 +347,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.paramLaserPowerInfo.Indent2 = 109;
 			this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 149);
 			this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-			this.paramLaserPowerInfo.Parameter = ProjectorCommand.InformationLaserPower;
+			this.paramLaserPowerInfo.Parameter = ProjectorCommand.LaserPowerInfo;
 			this.paramLaserPowerInfo.Size = new System.Drawing.Size(275, 35);
 			this.paramLaserPowerInfo.TabIndex = 26;
 			this.paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -359,7 +358,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.paramAltitudeInfo.Indent2 = 109;
 			this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 122);
 			this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-			this.paramAltitudeInfo.Parameter = ProjectorCommand.InformationAltitude;
+			this.paramAltitudeInfo.Parameter = ProjectorCommand.AltitudeInfo;
 			this.paramAltitudeInfo.Size = new System.Drawing.Size(275, 27);
 			this.paramAltitudeInfo.TabIndex = 25;
 			this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -370,7 +369,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.paramACVoltage.Indent2 = 109;
 			this.paramACVoltage.Location = new System.Drawing.Point(2, 95);
 			this.paramACVoltage.Name = "paramACVoltage";
-			this.paramACVoltage.Parameter = ProjectorCommand.InformationACVoltage;
+			this.paramACVoltage.Parameter = ProjectorCommand.ACVoltage;
 			this.paramACVoltage.Size = new System.Drawing.Size(275, 27);
 			this.paramACVoltage.TabIndex = 19;
 			this.paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -381,7 +380,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.paramAtmosPressure.Indent2 = 109;
 			this.paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
 			this.paramAtmosPressure.Name = "paramAtmosPressure";
-			this.paramAtmosPressure.Parameter = ProjectorCommand.InformationBarometricPressure;
+			this.paramAtmosPressure.Parameter = ProjectorCommand.AtmospherePressure;
 			this.paramAtmosPressure.Size = new System.Drawing.Size(275, 27);
 			this.paramAtmosPressure.TabIndex = 24;
 			this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -392,7 +391,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.paramAtmosAltitude.Indent2 = 109;
 			this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
 			this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-			this.paramAtmosAltitude.Parameter = ProjectorCommand.InformationLocationAltitude;
+			this.paramAtmosAltitude.Parameter = ProjectorCommand.AtmosphereAltitude;
 			this.paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
 			this.paramAtmosAltitude.TabIndex = 23;
 			this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -471,7 +470,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.paramMemoryPreset.Indent3 = 248;
 			this.paramMemoryPreset.Location = new System.Drawing.Point(2, 46);
 			this.paramMemoryPreset.Name = "paramMemoryPreset";
-			this.paramMemoryPreset.Parameter = ProjectorCommand.PresetMemory;
+			this.paramMemoryPreset.Parameter = ProjectorCommand.RecallMemory;
 			this.paramMemoryPreset.Size = new System.Drawing.Size(275, 40);
 			this.paramMemoryPreset.TabIndex = 2;
 			this.paramMemoryPreset.ValueEnum = 0;
@@ -1001,7 +1000,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.paramAutoTestPattern.Indent2 = 0;
 			this.paramAutoTestPattern.Location = new System.Drawing.Point(2, 41);
 			this.paramAutoTestPattern.Name = "paramAutoTestPattern";
-			this.paramAutoTestPattern.Parameter = ProjectorCommand.ManualColorMatchingAutoTestPatternChange;
+			this.paramAutoTestPattern.Parameter = ProjectorCommand.AutoTestPattern;
 			this.paramAutoTestPattern.Size = new System.Drawing.Size(275, 30);
 			this.paramAutoTestPattern.TabIndex = 61;
 			this.paramAutoTestPattern.ValueEnum = 0;

@@ -26,19 +26,19 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             // one added to the enum later, leaves them all disabled and collapsed.
             switch (currentWarp)
             {
-                case WarpMode1.KEYSTONE:
+                case WarpMode1.Keystone:
                     EnableWarpSettings(expandableContainerKeystone);
                     break;
-                case WarpMode1.ROTATION:
+                case WarpMode1.Rotation:
                     EnableWarpSettings(expandableContainerRotation);
                     break;
-                case WarpMode1.CORNERSTONE:
+                case WarpMode1.Cornerstone:
                     EnableWarpSettings(expandableContainerCornerstone);
                     break;
-                case WarpMode1.PINCUSHION:
+                case WarpMode1.Pincushion:
                     EnableWarpSettings(expandableContainerPincushion);
                     break;
-                case WarpMode1.ARC:
+                case WarpMode1.Arc:
                     EnableWarpSettings(expandableContainerArc);
                     break;
                 default:
@@ -115,10 +115,10 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             // Lamp information is requested only for ERRSTATUS_2. The result is handled in
             // Projector_ReadParameterAsyncCallback, with the error information pane passed along
             // as its target.
-            if (_projector.ErrorStatus == ErrorStatus.ERRSTATUS_2)
+            if (_projector.ErrorStatus == ErrorStatus.Error)
             {
                 AsyncStateData data = new AsyncStateData(CommandCategory.LAMPS, _selectedView, this.taskPaneErrorInformation);
-                _projector.BeginReadParameter(ProjectorCommand.READ_LAMP_INFO, new AsyncCallback(Projector_ReadParameterAsyncCallback), data);
+                _projector.BeginReadParameter(ProjectorCommand.LaserStatus, new AsyncCallback(Projector_ReadParameterAsyncCallback), data);
             }
         }
 
@@ -150,7 +150,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         internal void UpdateGeometryPanelUI()
         {
             // Pan and scan can only be edited while digital zoom is on.
-            bool digitalZoomOn = _projector.DigitalZoom != DigitalZoom.Off;
+            bool digitalZoomOn = _projector.DigitalZoom != 0;
             paramDigitalPan.Enabled = digitalZoomOn;
             paramDigitalScan.Enabled = digitalZoomOn;
         }
@@ -217,17 +217,17 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
 
             // The warp mode is reset only on a hard reset. Every other warp value is reset on
             // every call.
-            if (cboWarpMode.SelectedIndex != (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_MODE].Default && hardReset)
+            if (cboWarpMode.SelectedIndex != (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default && hardReset)
             {
                 resetND2 = true;
-                cboWarpMode.SelectedIndex = (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_MODE].Default;
-                _projector.ActiveWarp = (WarpMode1)ProjectorParameters.Parameters[ProjectorCommand.WARP_MODE].Default;
+                cboWarpMode.SelectedIndex = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default;
+                _projector.ActiveWarp = (WarpMode1)ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default;
             }
-            if (paramCustomWarp.Value != (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_CUSTOM_MODE].Default)
+            if (paramCustomWarp.Value != (int)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default)
             {
                 resetND2 = true;
-                paramCustomWarp.Value = (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_CUSTOM_MODE].Default;
-                _projector.WarpCustomMode = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WARP_CUSTOM_MODE].Default;
+                paramCustomWarp.Value = (int)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
+                _projector.WarpCustomMode = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
             }
             if (paramRotation.Value != paramRotation.ParameterInfo.Default)
             {
@@ -312,25 +312,25 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             {
                 resetND2 = true;
                 paramArcTop.Value = 0;
-                _projector.ArcTop = (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_TOP].Default;
+                _projector.ArcTop = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Top].Default;
             }
             if (paramArcBottom.Value != 0)
             {
                 resetND2 = true;
                 paramArcBottom.Value = 0;
-                _projector.ArcBottom = (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_BOTTOM].Default;
+                _projector.ArcBottom = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Bottom].Default;
             }
             if (paramArcLeft.Value != 0)
             {
                 resetND2 = true;
                 paramArcLeft.Value = 0;
-                _projector.ArcLeft = (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_LEFT].Default;
+                _projector.ArcLeft = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Left].Default;
             }
             if (paramArcRight.Value != 0)
             {
                 resetND2 = true;
                 paramArcRight.Value = 0;
-                _projector.ArcRight = (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_RIGHT].Default;
+                _projector.ArcRight = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Right].Default;
             }
             if (paramKeystoneRotation.Value != paramKeystoneRotation.ParameterInfo.Default)
             {
@@ -361,7 +361,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             // all model values are set, so the projector applies the whole reset in one step.
             _internalChanging = false;
             if (resetND2)
-                ExecuteCommand(ProjectorCommand.EXECUTE_WARP_ND2);
+                ExecuteCommand(ProjectorCommand.WarpReset);
         }
 
         /// <summary>
@@ -376,7 +376,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             {
                 paramRotation.Value = paramRotation.ParameterInfo.Default;
                 _projector.Rotation = paramRotation.ParameterInfo.Default;
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_ROTATION);
+                _projector.BeginWriteParameter(ProjectorCommand.WarpRotation);
             }
 
             // This block sets only the horizontal control, while both the horizontal and vertical
@@ -386,95 +386,95 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 paramHorzPinBarrel.Value = paramHorzPinBarrel.ParameterInfo.Default;
                 _projector.HorzPinBarrel = paramHorzPinBarrel.ParameterInfo.Default;
                 _projector.VertPinBarrel = paramVertPinBarrel.ParameterInfo.Default;
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_PIN_BARREL_H, ProjectorCommand.WARP_PIN_BARREL_V);
+                _projector.BeginWriteParameter(ProjectorCommand.HPinBarrel, ProjectorCommand.VPinBarrel);
             }
 
             if (paramHKeystone.Value != paramHKeystone.ParameterInfo.Default)
             {
                 paramHKeystone.Value = paramHKeystone.ParameterInfo.Default;
                 _projector.HorzKeystone = paramHKeystone.ParameterInfo.Default;
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_KEYSTONE_H);
+                _projector.BeginWriteParameter(ProjectorCommand.HKeyStone);
             }
 
             if (paramVKeystone.Value != paramVKeystone.ParameterInfo.Default)
             {
                 paramVKeystone.Value = paramVKeystone.ParameterInfo.Default;
                 _projector.VertKeystone = paramVKeystone.ParameterInfo.Default;
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_KEYSTONE_V);
+                _projector.BeginWriteParameter(ProjectorCommand.VKeyStone);
             }
             if (param4CornerULX.Value != 0)
             {
                 param4CornerULX.Value = 0;
                 _projector.Corner4UL = new System.Drawing.Point(param4CornerULX.Value, param4CornerULY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_4CORNER_UL_X);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4ULX);
             }
             if (param4CornerULY.Value != 0)
             {
                 param4CornerULY.Value = 0;
                 _projector.Corner4UL = new System.Drawing.Point(param4CornerULX.Value, param4CornerULY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_4CORNER_UL_Y);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4ULY);
             }
             if (param4CornerURX.Value != 0)
             {
                 param4CornerURX.Value = 0;
                 _projector.Corner4UR = new System.Drawing.Point(param4CornerURX.Value, param4CornerURY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_4CORNER_UR_X);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4URX);
             }
             if (param4CornerURY.Value != 0)
             {
                 param4CornerURY.Value = 0;
                 _projector.Corner4UR = new System.Drawing.Point(param4CornerURX.Value, param4CornerURY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_4CORNER_UR_Y);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4URY);
             }
             if (param4CornerLRX.Value != 0)
             {
                 param4CornerLRX.Value = 0;
                 _projector.Corner4LR = new System.Drawing.Point(param4CornerLRX.Value, param4CornerLRY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_4CORNER_LR_X);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4LRX);
             }
             if (param4CornerLRY.Value != 0)
             {
                 param4CornerLRY.Value = 0;
                 _projector.Corner4LR = new System.Drawing.Point(param4CornerLRX.Value, param4CornerLRY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_4CORNER_LR_Y);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4LRY);
             }
             if (param4CornerLLX.Value != 0)
             {
                 param4CornerLLX.Value = 0;
                 _projector.Corner4LL = new System.Drawing.Point(param4CornerLLX.Value, param4CornerLLY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_4CORNER_LL_X);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4LLX);
             }
             if (param4CornerLLY.Value != 0)
             {
                 param4CornerLLY.Value = 0;
                 _projector.Corner4LL = new System.Drawing.Point(param4CornerLLX.Value, param4CornerLLY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_4CORNER_LL_Y);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4LLY);
             }
 
             if (paramArcTop.Value != 0)
             {
                 paramArcTop.Value = 0;
-                _projector.ArcTop = (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_TOP].Default;
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_ARC_TOP);
+                _projector.ArcTop = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Top].Default;
+                _projector.BeginWriteParameter(ProjectorCommand.Warp_Arc_Top);
             }
             if (paramArcBottom.Value != 0)
             {
                 paramArcBottom.Value = 0;
-                _projector.ArcBottom = (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_BOTTOM].Default;
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_ARC_BOTTOM);
+                _projector.ArcBottom = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Bottom].Default;
+                _projector.BeginWriteParameter(ProjectorCommand.Warp_Arc_Bottom);
             }
             if (paramArcLeft.Value != 0)
             {
 
                 paramArcLeft.Value = 0;
-                _projector.ArcLeft = (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_LEFT].Default;
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_ARC_LEFT);
+                _projector.ArcLeft = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Left].Default;
+                _projector.BeginWriteParameter(ProjectorCommand.Warp_Arc_Left);
             }
             if (paramArcRight.Value != 0)
             {
                 paramArcRight.Value = 0;
-                _projector.ArcRight = (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_RIGHT].Default;
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_ARC_RIGHT);
+                _projector.ArcRight = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Right].Default;
+                _projector.BeginWriteParameter(ProjectorCommand.Warp_Arc_Right);
             }
 
             _internalChanging = false;
@@ -525,7 +525,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
 
             _internalChanging = false;
             // The command goes out unconditionally, even when nothing differed from the defaults.
-            ExecuteCommand(ProjectorCommand.EXECUTE_WARP_ND2);
+            ExecuteCommand(ProjectorCommand.WarpReset);
             // The pane is refreshed last so that the container for the active warp mode is enabled
             // and expanded again after the reset.
             UpdateWarpTaskPaneUI();
@@ -563,7 +563,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
 
             // One reset command covers all the edge-blend values set above.
-            ExecuteCommand(ProjectorCommand.RESET_EDGE_BLEND);
+            ExecuteCommand(ProjectorCommand.EdgeBlendReset);
         }
 
         internal void ResetBlankingSettings()
@@ -580,7 +580,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramBlankingR.Value = paramBlankingR.ParameterInfo.Default;
 
             // One reset command covers the four blanking edges.
-            ExecuteCommand(ProjectorCommand.RESET_BLANKING);
+            ExecuteCommand(ProjectorCommand.BlankingReset);
         }
 
         internal void ReadProjectorConfiguration()
@@ -623,23 +623,23 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         public EdgeBlendMode GetEdgeBlendMode()
         {
             if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
-                return EdgeBlendMode.OFF;
+                return EdgeBlendMode.Off;
             else if (paramEBWidthT.Value != EB_WIDTH_OFF && paramEBWidthB.Value != EB_WIDTH_OFF && paramEBWidthL.Value != EB_WIDTH_OFF && paramEBWidthR.Value != EB_WIDTH_OFF)
-                return EdgeBlendMode.ALL;
+                return EdgeBlendMode.FourSide;
             else if (paramEBWidthT.Value != EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
-                return EdgeBlendMode.ND2_MOD;
+                return EdgeBlendMode.BlackLevel;
             else if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value != EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
-                return EdgeBlendMode.ND2_MOD;
+                return EdgeBlendMode.BlackLevel;
             else if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value != EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
-                return EdgeBlendMode.ND2_MOD;
+                return EdgeBlendMode.BlackLevel;
             else if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value != EB_WIDTH_OFF)
-                return EdgeBlendMode.ND2_MOD;
+                return EdgeBlendMode.BlackLevel;
             else if (paramEBWidthT.Value != EB_WIDTH_OFF && paramEBWidthB.Value != EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
-                return EdgeBlendMode.ND2_MOD;//Hor
+                return EdgeBlendMode.BlackLevel;//Hor
             else if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value != EB_WIDTH_OFF && paramEBWidthR.Value != EB_WIDTH_OFF)
-                return EdgeBlendMode.ND2_MOD;//Ver
+                return EdgeBlendMode.BlackLevel;//Ver
             else
-                return EdgeBlendMode.Custom;
+                return EdgeBlendMode.FourSide;
         }
 
         internal void ExecuteCommand(ProjectorCommand command)

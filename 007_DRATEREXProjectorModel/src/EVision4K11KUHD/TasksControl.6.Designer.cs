@@ -1,7 +1,5 @@
 #region Using Directives
 
-using DRATEREX.Projector.Controls;
-using DRATEREX.Projector.Utility;
 using DRATEREX.Tools;
 using System;
 using System.ComponentModel;
@@ -48,7 +46,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.V_V22_ImageSet_ColorAdjust_BlueLift;
+            this.paramBlueLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(279, 45);
             this.paramBlueLift.TabIndex = 20;
             this.paramBlueLift.ValueEnum = 0;
@@ -65,7 +63,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.V_V22_ImageSet_ColorAdjust_GreenLift;
+            this.paramGreenLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(279, 35);
             this.paramGreenLift.TabIndex = 19;
             this.paramGreenLift.ValueEnum = 0;
@@ -82,7 +80,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             0});
-            this.paramRedLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.V_V22_ImageSet_ColorAdjust_RedLift;
+            this.paramRedLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(279, 35);
             this.paramRedLift.TabIndex = 18;
             this.paramRedLift.ValueEnum = 0;
@@ -149,7 +147,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             0});
-            paramInfraredCode.Parameter = ProjectorCommand.V_V22_ParameterSet_IRControl_IRCode;
+            paramInfraredCode.Parameter = ProjectorCommand.IRCode;
             paramInfraredCode.Size = new Size(275, 44);
             paramInfraredCode.TabIndex = 2;
             paramInfraredCode.ValueEnum = 0;
@@ -173,7 +171,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             paramInfraredEnable.Indent2 = 0;
             paramInfraredEnable.Location = new Point(2, 40);
             paramInfraredEnable.Name = "paramInfraredEnable";
-            paramInfraredEnable.Parameter = ProjectorCommand.V_V22_ParameterSet_IRControl_IRRemote;
+            paramInfraredEnable.Parameter = ProjectorCommand.IREnable;
             paramInfraredEnable.Size = new Size(275, 36);
             paramInfraredEnable.TabIndex = 1;
             paramInfraredEnable.ValueEnum = 0;
@@ -249,7 +247,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             paramTestPattern.Indent3 = 248;
             paramTestPattern.Location = new System.Drawing.Point(2, 145);
             paramTestPattern.Name = "paramTestPattern";
-            paramTestPattern.Parameter = global::DRATEREX.Tools.ProjectorCommand.V_V22_ImageSet_ImageAdjust_TestPattern;
+            paramTestPattern.Parameter = global::DRATEREX.Tools.ProjectorCommand.TestPattern;
             paramTestPattern.Size = new System.Drawing.Size(275, 32);
             paramTestPattern.TabIndex = 2;
             paramTestPattern.ValueEnum = 0;
@@ -297,7 +295,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             paramInput.Indent3 = 248;
             paramInput.Location = new System.Drawing.Point(2, 41);
             paramInput.Name = "paramInput";
-            paramInput.Parameter = global::DRATEREX.Tools.ProjectorCommand.V_V22_InputSelect_Source_Select;
+            paramInput.Parameter = global::DRATEREX.Tools.ProjectorCommand.Input;
             paramInput.Size = new System.Drawing.Size(275, 30);
             paramInput.TabIndex = 0;
             paramInput.ValueEnum = 0;
@@ -343,7 +341,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             paramErrorCode.Indent2 = 109;
             paramErrorCode.Location = new Point(2, 68);
             paramErrorCode.Name = "paramErrorCode";
-            paramErrorCode.Parameter = ProjectorCommand.T_V22_MonitoringSet_ActualOperatingData_ErrorCode;
+            paramErrorCode.Parameter = ProjectorCommand.ErrorCode;
             paramErrorCode.Size = new Size(275, 35);
             paramErrorCode.TabIndex = 27;
             paramErrorCode.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -355,7 +353,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             paramErrorStatus.Indent2 = 109;
             paramErrorStatus.Location = new Point(2, 41);
             paramErrorStatus.Name = "paramErrorStatus";
-            paramErrorStatus.Parameter = ProjectorCommand.T_V22_MonitoringSet_ActualOperatingData_ErrorStatus;
+            paramErrorStatus.Parameter = ProjectorCommand.ErrorStatus;
             paramErrorStatus.Size = new Size(275, 27);
             paramErrorStatus.TabIndex = 26;
             paramErrorStatus.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -409,7 +407,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             0});
-            paramClockTimeZone.Parameter = ProjectorCommand.V_V22_SystemSet_DateTime_TimeZone;
+            paramClockTimeZone.Parameter = ProjectorCommand.TimeZone;
             paramClockTimeZone.Size = new Size(275, 24);
             paramClockTimeZone.TabIndex = 25;
             paramClockTimeZone.ValueEnum = 0;
@@ -420,7 +418,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             paramClockTime.Indent2 = 130;
             paramClockTime.Location = new Point(2, 68);
             paramClockTime.Name = "paramClockTime";
-            paramClockTime.Parameter = ProjectorCommand.V_V22_SystemSet_DateTime_Time;
+            paramClockTime.Parameter = ProjectorCommand.Time;
             paramClockTime.Size = new Size(275, 27);
             paramClockTime.TabIndex = 24;
             paramClockTime.ValueEnum = 0;
@@ -431,7 +429,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             paramClockDate.Indent2 = 130;
             paramClockDate.Location = new Point(2, 41);
             paramClockDate.Name = "paramClockDate";
-            paramClockDate.Parameter = ProjectorCommand.V_V22_SystemSet_DateTime_Date;
+            paramClockDate.Parameter = ProjectorCommand.Date;
             paramClockDate.Size = new Size(275, 27);
             paramClockDate.TabIndex = 23;
             paramClockDate.ValueEnum = 0;
@@ -499,7 +497,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             0});
-            paramBlankingR.Parameter = global::DRATEREX.Tools.ProjectorCommand.V_V22_ImageSet_ImageAdjust_BlankingRight;
+            paramBlankingR.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlankingRight;
             paramBlankingR.Size = new System.Drawing.Size(275, 44);
             paramBlankingR.TabIndex = 4;
             paramBlankingR.ValueEnum = 0;
@@ -516,7 +514,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             0});
-            paramBlankingL.Parameter = global::DRATEREX.Tools.ProjectorCommand.V_V22_ImageSet_ImageAdjust_BlankingLeft;
+            paramBlankingL.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlankingLeft;
             paramBlankingL.Size = new System.Drawing.Size(275, 44);
             paramBlankingL.TabIndex = 3;
             paramBlankingL.ValueEnum = 0;
@@ -533,7 +531,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             0});
-            paramBlankingB.Parameter = global::DRATEREX.Tools.ProjectorCommand.V_V22_ImageSet_ImageAdjust_BlankingBottom;
+            paramBlankingB.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlankingBottom;
             paramBlankingB.Size = new System.Drawing.Size(275, 44);
             paramBlankingB.TabIndex = 2;
             paramBlankingB.ValueEnum = 0;
@@ -550,7 +548,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             0});
-            paramBlankingT.Parameter = global::DRATEREX.Tools.ProjectorCommand.V_V22_ImageSet_ImageAdjust_BlankingTop;
+            paramBlankingT.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlankingT;
             paramBlankingT.Size = new System.Drawing.Size(275, 44);
             paramBlankingT.TabIndex = 1;
             paramBlankingT.ValueEnum = 0;

@@ -5,7 +5,6 @@ using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.EVision4K11KUHD
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region "Public Properties"

@@ -10,7 +10,6 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
     using System.Threading;
     using System.Windows.Forms;
     using System.Xml.Serialization;
-    using DRATEREX.Connections;
     using DRATEREX.Projector.Properties;
     using DRATEREX.Tools;
 
@@ -28,7 +27,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         private void InitializeComponentPart3()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(TasksControl));
-            this.paramSchedule1OffDay.Parameter  = ProjectorCommand.PowerSchedule1OffDay;;
+            this.paramSchedule1OffDay.Parameter  = ProjectorCommand.POWER_SCHEDULE1_OFF_DAY;;
             this.paramSchedule1OffDay.Size  = new Size( 275 , 37 );
             this.paramSchedule1OffDay.TabIndex  = 30;
             this.paramSchedule1OffDay.ValueEnum  = 0;
@@ -38,7 +37,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramSchedule1OnTime.Indent2  = 130;
             this.paramSchedule1OnTime.Location  = new Point( 2 , 240 );
             this.paramSchedule1OnTime.Name  = "paramSchedule1OnTime";
-            this.paramSchedule1OnTime.Parameter  = ProjectorCommand.PowerSchedule1OnTime;;
+            this.paramSchedule1OnTime.Parameter  = ProjectorCommand.POWER_SCHEDULE1_ON_TIME;;
             this.paramSchedule1OnTime.Size  = new Size( 275 , 27 );
             this.paramSchedule1OnTime.TabIndex  = 25;
             this.paramSchedule1OnTime.ValueEnum  = 0;
@@ -48,7 +47,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramSchedule1OnDay.Indent2  = 130;
             this.paramSchedule1OnDay.Location  = new Point( 2 , 203 );
             this.paramSchedule1OnDay.Name  = "paramSchedule1OnDay";
-            this.paramSchedule1OnDay.Parameter  = ProjectorCommand.PowerSchedule1OnDay;;
+            this.paramSchedule1OnDay.Parameter  = ProjectorCommand.POWER_SCHEDULE1_ON_DAY;;
             this.paramSchedule1OnDay.Size  = new Size( 275 , 37 );
             this.paramSchedule1OnDay.TabIndex  = 29;
             this.paramSchedule1OnDay.ValueEnum  = 0;
@@ -98,7 +97,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramAutoPowerOff.Indent2  = 0;
             this.paramAutoPowerOff.Location  = new Point( 2 , 67 );
             this.paramAutoPowerOff.Name  = "paramAutoPowerOff";
-            this.paramAutoPowerOff.Parameter  = ProjectorCommand.AutoPower;;
+            this.paramAutoPowerOff.Parameter  = ProjectorCommand.AutoPowerOff;;
             this.paramAutoPowerOff.Size  = new Size( 275 , 36 );
             this.paramAutoPowerOff.TabIndex  = 19;
             this.paramAutoPowerOff.ValueEnum  = 0;
@@ -199,7 +198,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 0,
                 0});
             this.paramEBBLUBlue.Padding  = new Padding( 0, 8, 0, 0 );
-            this.paramEBBLUBlue.Parameter  = ProjectorCommand.EdgeBlendUBlue;;
+            this.paramEBBLUBlue.Parameter  = ProjectorCommand.EdgeBlendBLUBlue;;
             this.paramEBBLUBlue.Size  = new Size( 275 , 43 );
             this.paramEBBLUBlue.TabIndex  = 14;
             this.paramEBBLUBlue.ValueEnum  = 0;
@@ -217,7 +216,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 0,
                 0});
             this.paramEBBLUGreen.Padding  = new Padding( 0, 8, 0, 0 );
-            this.paramEBBLUGreen.Parameter  = ProjectorCommand.EdgeBlendUGreen;;
+            this.paramEBBLUGreen.Parameter  = ProjectorCommand.EdgeBlendBLUGreen;;
             this.paramEBBLUGreen.Size  = new Size( 275 , 43 );
             this.paramEBBLUGreen.TabIndex  = 16;
             this.paramEBBLUGreen.ValueEnum  = 0;
@@ -235,7 +234,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 0,
                 0});
             this.paramEBBLURed.Padding  = new Padding( 0, 8, 0, 0 );
-            this.paramEBBLURed.Parameter  = ProjectorCommand.EdgeBlendURed;;
+            this.paramEBBLURed.Parameter  = ProjectorCommand.EdgeBlendBLURed;;
             this.paramEBBLURed.Size  = new Size( 275 , 43 );
             this.paramEBBLURed.TabIndex  = 15;
             this.paramEBBLURed.ValueEnum  = 0;
@@ -269,7 +268,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 0,
                 0});
             this.paramEBBLUR.Padding  = new Padding( 0, 8, 0, 0 );
-            this.paramEBBLUR.Parameter  = ProjectorCommand.EdgeBlendLRight;;
+            this.paramEBBLUR.Parameter  = ProjectorCommand.EdgeBlendBLURight;;
             this.paramEBBLUR.Size  = new Size( 275 , 43 );
             this.paramEBBLUR.TabIndex  = 9;
             this.paramEBBLUR.ValueEnum  = 0;
@@ -288,7 +287,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 0,
                 0});
             this.paramEBBLUL.Padding  = new Padding( 0, 8, 0, 0 );
-            this.paramEBBLUL.Parameter  = ProjectorCommand.EdgeBlendLLeft;;
+            this.paramEBBLUL.Parameter  = ProjectorCommand.EdgeBlendBLULeft;;
             this.paramEBBLUL.Size  = new Size( 275 , 43 );
             this.paramEBBLUL.TabIndex  = 8;
             this.paramEBBLUL.ValueEnum  = 0;
@@ -307,7 +306,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 0,
                 0});
             this.paramEBBLUB.Padding  = new Padding( 0, 8, 0, 0 );
-            this.paramEBBLUB.Parameter  = ProjectorCommand.EdgeBlendLBottom;;
+            this.paramEBBLUB.Parameter  = ProjectorCommand.EdgeBlendBLUBottom;;
             this.paramEBBLUB.Size  = new Size( 275 , 43 );
             this.paramEBBLUB.TabIndex  = 7;
             this.paramEBBLUB.ValueEnum  = 0;
@@ -326,7 +325,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 0,
                 0});
             this.paramEBBLUT.Padding  = new Padding( 0, 8, 0, 0 );
-            this.paramEBBLUT.Parameter  = ProjectorCommand.EdgeBlendLTop;;
+            this.paramEBBLUT.Parameter  = ProjectorCommand.EdgeBlendBLUTop;;
             this.paramEBBLUT.Size  = new Size( 275 , 43 );
             this.paramEBBLUT.TabIndex  = 6;
             this.paramEBBLUT.ValueEnum  = 0;
@@ -441,7 +440,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramEBAlignPattern.Indent2  = 0;
             this.paramEBAlignPattern.Location  = new Point( 2 , 69 );
             this.paramEBAlignPattern.Name  = "paramEBAlignPattern";
-            this.paramEBAlignPattern.Parameter  = ProjectorCommand.BlendingTest;;
+            this.paramEBAlignPattern.Parameter  = ProjectorCommand.EdgeBlendAlignPattern;;
             this.paramEBAlignPattern.Size  = new Size( 275 , 23 );
             this.paramEBAlignPattern.TabIndex  = 2;
             this.paramEBAlignPattern.ValueEnum  = 0;
@@ -452,7 +451,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramEBStatus.Indent2  = 0;
             this.paramEBStatus.Location  = new Point( 2 , 46 );
             this.paramEBStatus.Name  = "paramEBStatus";
-            this.paramEBStatus.Parameter  = ProjectorCommand.EdgeBlending;;
+            this.paramEBStatus.Parameter  = ProjectorCommand.EdgeBlendReset;;
             this.paramEBStatus.Size  = new Size( 275 , 23 );
             this.paramEBStatus.TabIndex  = 58;
             this.paramEBStatus.ValueEnum  = 0;
@@ -515,7 +514,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLanAmxControl.Indent2  = 0;
             this.paramLanAmxControl.Location  = new Point( 2 , 237 );
             this.paramLanAmxControl.Name  = "paramLanAmxControl";
-            this.paramLanAmxControl.Parameter  = ProjectorCommand.AMXControl;;
+            this.paramLanAmxControl.Parameter  = ProjectorCommand.AmxControl;;
             this.paramLanAmxControl.Size  = new Size( 275 , 22 );
             this.paramLanAmxControl.TabIndex  = 7;
             this.paramLanAmxControl.ValueEnum  = 0;
@@ -527,7 +526,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLanDHCP.Indent2  = 0;
             this.paramLanDHCP.Location  = new Point( 2 , 215 );
             this.paramLanDHCP.Name  = "paramLanDHCP";
-            this.paramLanDHCP.Parameter  = ProjectorCommand.NetworkDHCP;;
+            this.paramLanDHCP.Parameter  = ProjectorCommand.NetworkDhcp;;
             this.paramLanDHCP.Size  = new Size( 275 , 22 );
             this.paramLanDHCP.TabIndex  = 2;
             this.paramLanDHCP.ValueEnum  = 0;
@@ -538,7 +537,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramStandbyPowerNetwork.Indent3  = 248;
             this.paramStandbyPowerNetwork.Location  = new Point( 2 , 181 );
             this.paramStandbyPowerNetwork.Name  = "paramStandbyPowerNetwork";
-            this.paramStandbyPowerNetwork.Parameter  = ProjectorCommand.PowerStandbyNw;;
+            this.paramStandbyPowerNetwork.Parameter  = ProjectorCommand.StandbyPower;;
             this.paramStandbyPowerNetwork.Size  = new Size( 275 , 34 );
             this.paramStandbyPowerNetwork.TabIndex  = 33;
             this.paramStandbyPowerNetwork.ValueEnum  = 0;
@@ -549,7 +548,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLanMac.Indent2  = 109;
             this.paramLanMac.Location  = new Point( 2 , 153 );
             this.paramLanMac.Name  = "paramLanMac";
-            this.paramLanMac.Parameter  = ProjectorCommand.NetworkMac;;
+            this.paramLanMac.Parameter  = ProjectorCommand.NETWORK_MAC;;
             this.paramLanMac.ReadOnly = false;;
             this.paramLanMac.Size  = new Size( 275 , 28 );
             this.paramLanMac.TabIndex  = 11;
@@ -563,7 +562,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLanDNS.Indent2  = 109;
             this.paramLanDNS.Location  = new Point( 2 , 125 );
             this.paramLanDNS.Name  = "paramLanDNS";
-            this.paramLanDNS.Parameter  = ProjectorCommand.NetworkDNS;;
+            this.paramLanDNS.Parameter  = ProjectorCommand.LanDNS;;
             this.paramLanDNS.ReadOnly = false;;
             this.paramLanDNS.Size  = new Size( 275 , 28 );
             this.paramLanDNS.TabIndex  = 5;
@@ -591,7 +590,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLanSubnet.Indent2  = 109;
             this.paramLanSubnet.Location  = new Point( 2 , 69 );
             this.paramLanSubnet.Name  = "paramLanSubnet";
-            this.paramLanSubnet.Parameter  = ProjectorCommand.NetworkSubnet;;
+            this.paramLanSubnet.Parameter  = ProjectorCommand.LanSubnet;;
             this.paramLanSubnet.ReadOnly = false;;
             this.paramLanSubnet.Size  = new Size( 275 , 28 );
             this.paramLanSubnet.TabIndex  = 1;
@@ -605,7 +604,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLanIP.Indent2  = 109;
             this.paramLanIP.Location  = new Point( 2 , 41 );
             this.paramLanIP.Name  = "paramLanIP";
-            this.paramLanIP.Parameter  = ProjectorCommand.NetworkIP;;
+            this.paramLanIP.Parameter  = ProjectorCommand.LanIP;;
             this.paramLanIP.ReadOnly = false;;
             this.paramLanIP.Size  = new Size( 275 , 28 );
             this.paramLanIP.TabIndex  = 0;
@@ -846,7 +845,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramOSDMessageBox.Indent2  = 0;
             this.paramOSDMessageBox.Location  = new Point( 2 , 178 );
             this.paramOSDMessageBox.Name  = "paramOSDMessageBox";
-            this.paramOSDMessageBox.Parameter  = ProjectorCommand.OsdMsgDisplay;;
+            this.paramOSDMessageBox.Parameter  = ProjectorCommand.OSDMessageBox;;
             this.paramOSDMessageBox.Size  = new Size( 275 , 32 );
             this.paramOSDMessageBox.TabIndex  = 3;
             this.paramOSDMessageBox.ValueEnum  = 0;
@@ -863,7 +862,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramOSDTimer.Indent3  = 248;
             this.paramOSDTimer.Location  = new Point( 2 , 137 );
             this.paramOSDTimer.Name  = "paramOSDTimer";
-            this.paramOSDTimer.Parameter  = ProjectorCommand.OsdDisplay;;
+            this.paramOSDTimer.Parameter  = ProjectorCommand.OSDTimer;;
             this.paramOSDTimer.Size  = new Size( 275 , 41 );
             this.paramOSDTimer.TabIndex  = 2;
             this.paramOSDTimer.ValueEnum  = 0;
@@ -880,7 +879,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramOSDTransparency.Indent3  = 248;
             this.paramOSDTransparency.Location  = new Point( 2 , 105 );
             this.paramOSDTransparency.Name  = "paramOSDTransparency";
-            this.paramOSDTransparency.Parameter  = ProjectorCommand.OsdAlpha;;
+            this.paramOSDTransparency.Parameter  = ProjectorCommand.OSDTransparency;;
             this.paramOSDTransparency.Size  = new Size( 275 , 32 );
             this.paramOSDTransparency.TabIndex  = 1;
             this.paramOSDTransparency.ValueEnum  = 0;
@@ -898,7 +897,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramOSDMenuPos.Indent3  = 248;
             this.paramOSDMenuPos.Location  = new Point( 2 , 73 );
             this.paramOSDMenuPos.Name  = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter  = ProjectorCommand.OsdPos;;
+            this.paramOSDMenuPos.Parameter  = ProjectorCommand.OSDMenuPos;;
             this.paramOSDMenuPos.Size  = new Size( 275 , 32 );
             this.paramOSDMenuPos.TabIndex  = 0;
             this.paramOSDMenuPos.ValueEnum  = 0;
@@ -919,7 +918,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramOSDLanguage.Indent3  = 248;
             this.paramOSDLanguage.Location  = new Point( 2 , 41 );
             this.paramOSDLanguage.Name  = "paramOSDLanguage";
-            this.paramOSDLanguage.Parameter  = ProjectorCommand.OsdLanguage;;
+            this.paramOSDLanguage.Parameter  = ProjectorCommand.OSDLanguage;;
             this.paramOSDLanguage.Size  = new Size( 275 , 32 );
             this.paramOSDLanguage.TabIndex  = 4;
             this.paramOSDLanguage.ValueEnum  = 0;
@@ -965,7 +964,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLaserStatus.Indent2  = 130;
             this.paramLaserStatus.Location  = new Point( 2 , 204 );
             this.paramLaserStatus.Name  = "paramLaserStatus";
-            this.paramLaserStatus.Parameter  = ProjectorCommand.LampTime;;
+            this.paramLaserStatus.Parameter  = ProjectorCommand.LaserStatus;;
             this.paramLaserStatus.Size  = new Size( 275 , 32 );
             this.paramLaserStatus.TabIndex  = 12;
             this.paramLaserStatus.TabStop = false;;
@@ -979,7 +978,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLaserHours.Indent2  = 130;
             this.paramLaserHours.Location  = new Point( 2 , 172 );
             this.paramLaserHours.Name  = "paramLaserHours";
-            this.paramLaserHours.Parameter  = ProjectorCommand.LampTime;;
+            this.paramLaserHours.Parameter  = ProjectorCommand.LaserStatus;;
             this.paramLaserHours.Size  = new Size( 275 , 32 );
             this.paramLaserHours.TabIndex  = 3;
             this.paramLaserHours.TabStop = false;;

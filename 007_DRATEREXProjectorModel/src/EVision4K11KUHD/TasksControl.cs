@@ -6,14 +6,12 @@ using System.Windows.Forms;
 using System.IO;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Communications;
 
 #endregion
 
 
 namespace DRATEREX.Projector.Model.EVision4K11KUHD
 {
-    [ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
     {
         #region File Private Declarations
@@ -577,7 +575,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             AsyncStateData stateData = asyncResult.AsyncState as AsyncStateData;
             // The projector is taken from the view stored with the read, not from _projector, so
             // the read is ended on the projector of that view even if another one is selected now.
-            Projector projector = stateData.ViewElement.Projector;
+            Projector projector = stateData.ViewElement.Projector as Projector;
 
             // The read is ended before anything is shown, so the values displayed come from the
             // finished read. If ending it throws, nothing below runs: Busy stays set and the pane

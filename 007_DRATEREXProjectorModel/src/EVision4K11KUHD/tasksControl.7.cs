@@ -159,7 +159,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			// Any exception here leaves state false, which disables both 3D controls.
 			try {
 				// Only these two inputs enable the 3D settings. Every other input disables them.
-				if (projectorRegistryItem == InputEV4K.input5 || projectorRegistryItem == InputEV4K.input6) {
+				if (projectorRegistryItem == InputEV4K.HDMI3 || projectorRegistryItem == InputEV4K.HDMI4) {
 					state = true;
 				}
 			} catch (Exception) { }

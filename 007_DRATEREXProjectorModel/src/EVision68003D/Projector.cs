@@ -12,10 +12,10 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 
-using DRATEREX.Projector.Serial;
-using DRATEREX.Projector.Settings;
 using DRATEREX.Projector.Groups;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.EVision68003D
 {

@@ -12,6 +12,7 @@ using System;
 using System.IO;
 using System.Drawing;
 using System.Xml;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.EVision68003D
 {

@@ -9,6 +9,8 @@
  */
 using System;
 using System.Drawing;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.EVision68003D
 {

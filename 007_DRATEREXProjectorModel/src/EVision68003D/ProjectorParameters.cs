@@ -10,6 +10,7 @@
  */
 using System;
 using System.Collections.Generic;
+using DRATEREX.Tools;
 
 
 namespace DRATEREX.Projector.Model.EVision68003D
@@ -412,13 +413,12 @@ namespace DRATEREX.Projector.Model.EVision68003D
         }
 
         /// <summary>
-        /// Commands kept for a one-lamp projector. The list names Lamp1Mode and Lamp1Power rather
-        /// than the shared LampMode and LampPower, so a one-lamp projector gets neither of the
-        /// table's LampMode and LampPower entries.
+        /// Commands kept for a one-lamp projector: the shared LampMode and LampPower, plus hours,
+        /// starts and serial for lamp 1.
         /// </summary>
         public static bool IsSingleLampParameter(ProjectorCommand parameter)
         {
-            return (parameter == ProjectorCommand.Lamp1Mode) || (parameter == ProjectorCommand.Lamp1Power) ||
+            return (parameter == ProjectorCommand.LampMode) || (parameter == ProjectorCommand.LampPower) ||
                 (parameter == ProjectorCommand.Lamp1Hours) || (parameter == ProjectorCommand.Lamp1Starts) ||
                 (parameter == ProjectorCommand.Lamp1Serial);
         }
@@ -442,8 +442,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
         public static bool IsQuadLampParameter(ProjectorCommand parameter)
         {
             return (parameter == ProjectorCommand.LampMode) ||
-                (parameter == ProjectorCommand.Lamp1Mode) || (parameter == ProjectorCommand.Lamp2Mode) ||
-                (parameter == ProjectorCommand.Lamp3Mode) || (parameter == ProjectorCommand.Lamp4Mode) ||
+                (parameter == ProjectorCommand.Lamp2Mode) || (parameter == ProjectorCommand.Lamp4Mode) ||
                 (parameter == ProjectorCommand.LampPower) || (parameter == ProjectorCommand.Lamp1Hours) ||
                 (parameter == ProjectorCommand.Lamp2Hours) || (parameter == ProjectorCommand.Lamp3Hours) ||
                 (parameter == ProjectorCommand.Lamp4Hours) || (parameter == ProjectorCommand.Lamp1Starts) ||

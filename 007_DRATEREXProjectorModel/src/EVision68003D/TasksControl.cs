@@ -17,12 +17,14 @@ using System.Threading;
 using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Model;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.EVision68003D
 {
     [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
+#if false
         /// <summary>
         /// Carries what a background category read needs on completion: the category read, the view
         /// element it was started for, and the pane that was showing. The callback compares
@@ -60,6 +62,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
                 set { _taskPane = value; }
             }
         }
+#endif
 
         /// <summary>
         /// The view element whose projector the panes show; null when nothing is selected or after

@@ -11,7 +11,7 @@
 using System;
 using System.Drawing;
 using System.Xml;
-using DRATEREX.Communications;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.EVision6900
 {

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Tools.Localisation;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.EVision6900
 {

@@ -2,15 +2,16 @@
  * Nested inside the tasks control, this mutable record bundles a command category, its projector
  * view element and a target panel into one object that can travel as a single state value.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.EVision6900
 {
    using System.ComponentModel;
    using System.Windows.Forms;
 
-   using DRATEREX.Tools.Common;
 
    public partial class TasksControl : UserControl, ITasksControl
    {
+#if false
       /// <summary>
       /// Private and sealed, so only TasksControl can create or read it.
       /// </summary>
@@ -60,5 +61,6 @@ namespace DRATEREX.Projector.Model.EVision6900
          #endregion
 
       }
+#endif
    }
 }

@@ -12,7 +12,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using DRATEREX.Applications.Utilities.Extensions;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
 

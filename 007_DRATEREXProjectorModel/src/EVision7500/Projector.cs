@@ -6,7 +6,7 @@ using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.EVision7500
 {
     public class Projector : DRATEREX.Projector.Projector, Groups.IGroupProjector,
-        IGamutData, Tools.Warp.IDPIChipsWarpProjector, Tools.Warp.IWarpProjector, IEdgeBlendData
+        IGamutData, DRATEREX.Projector.Warp.IDPIChipsWarpProjector, DRATEREX.Projector.Warp.IWarpProjector, IEdgeBlendData
     {
         private string _warpComPort;
         private bool _warpEnabled;
@@ -29,24 +29,24 @@ namespace DRATEREX.Projector.Model.EVision7500
         public string LaserHours { get; private set; } = string.Empty;
 
         public int SynchOffset3D { get; set; } = 100;
-        public Dominance3D Dominance3D { get; set; } = Dominance3D.LeftEye;
+        public Dominance3D Dominance3D { get; set; } = Dominance3D.Normal;
         public Format3D Format3D { get; set; } = Format3D.Auto;
-        public DarkTime3D DarkTime3D { get; set; } = DarkTime3D.Dark650u;
-        public SyncRef3D SyncRef3D { get; set; } = SyncRef3D.Frame;
+        public DarkTime3D DarkTime3D { get; set; } = DarkTime3D.t650us;
+        public SyncRef3D SyncRef3D { get; set; } = SyncRef3D.External;
         public bool DLPlink3D { get; set; } = false;
 
         public InputEV Input { get; set; } = InputEV.HDMI1;
         public TestPattern1 TestPattern { get; set; } = TestPattern1.Off;
         public ColorTemp ColorTemp { get; set; } = ColorTemp.Native;
         public ColorSpace ColorSpace { get; set; } = ColorSpace.Auto;
-        public ColorMode ColorMode { get; set; } = ColorMode.ColorSpace;
+        public ColorMode ColorMode { get; set; } = ColorMode.ColorMax;
         public ColorMax ColorMax { get; set; } = ColorMax.HDTV;
-        public AspectRatio AspectRatio { get; set; } = AspectRatio.Auto;
+        public AspectRatio AspectRatio { get; set; } = AspectRatio.Source;
         public Overscan OverScan { get; set; }
 
         public int Brightness { get; set; } = 100;
         public int Contrast { get; set; } = 100;
-        public Gamma Gamma { get; set; } = Gamma.Gamma22;
+        public Gamma Gamma { get; set; } = Gamma.G22;
         public int Hue { get; set; } = 100;
         public int Saturation { get; set; } = 100;
         public int Sharpness { get; set; } = 10;
@@ -96,7 +96,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         public bool AutoPowerOn { get; set; } = false;
         public bool AutoPowerOff { get; set; } = false;
         public bool StartupLogo { get; set; } = false;
-        public Orientation Orientation { get; set; } = Orientation.Auto;
+        public Orientation Orientation { get; set; } = Orientation.FrontAuto;
         public BlankScreen1 BlankScreen { get; set; }
         public ScreenSetting1 ScreenSetting { get; set; }
         public Trigger Trigger1 { get; set; }
@@ -108,11 +108,11 @@ namespace DRATEREX.Projector.Model.EVision7500
         public OSDLanguage1 OSDLanguage { get; set; }
         public OSDMenuPosition OSDMenuPos { get; set; } = OSDMenuPosition.Center;
         public OSDTransparency OSDTransparency { get; set; }
-        public OSDTimer OSDTimer { get; set; } = OSDTimer.Sec10;
+        public OSDTimer OSDTimer { get; set; } = OSDTimer.T10;
         public bool OSDMessageBox { get; set; } = true;
 
-        public MemoryPreset RecallPreset { get; set; } = MemoryPreset.None;
-        public MemoryPreset SavePreset { private get; set; } = MemoryPreset.None;
+        public MemoryPreset RecallPreset { get; set; } = MemoryPreset.Default;
+        public MemoryPreset SavePreset { private get; set; } = MemoryPreset.Default;
 
         public string ActiveSource { get; private set; } = string.Empty;
         public string Signal { get; private set; } = string.Empty;
@@ -123,7 +123,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         public bool Freeze { get; set; } = false;
         public bool AutoTestPattern { get; set; } = false;
 
-        public WarpMode ActiveWarp { get; set; } = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.FrameRate].Default;
+        public WarpMode ActiveWarp { get; set; } = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
         public WarpCustomMode2 WarpCustomModeEx { get; set; }
         public CoolingCondition CoolingCondition { get; set; } = CoolingCondition.Auto;
 
@@ -132,11 +132,11 @@ namespace DRATEREX.Projector.Model.EVision7500
         public PicMode PictureMode { get; set; }
         public bool DynamicBlack { get; set; } = false;
 
-        public NoiseReduction TemporalNoiseReduction { get; set; } = NoiseReduction.Medium;
-        public NoiseReduction BlockNoiseReduction { get; set; } = NoiseReduction.Off;
-        public NoiseReduction MosquitoNoiseReduction { get; set; } = NoiseReduction.Off;
-        public NoiseReduction HorizontalNoiseReduction { get; set; } = NoiseReduction.Off;
-        public NoiseReduction VerticalNoiseReduction { get; set; } = NoiseReduction.Off;
+        public NoiseReduction TemporalNoiseReduction { get; set; } = NoiseReduction.NR_2;
+        public NoiseReduction BlockNoiseReduction { get; set; } = NoiseReduction.NR_0;
+        public NoiseReduction MosquitoNoiseReduction { get; set; } = NoiseReduction.NR_0;
+        public NoiseReduction HorizontalNoiseReduction { get; set; } = NoiseReduction.NR_0;
+        public NoiseReduction VerticalNoiseReduction { get; set; } = NoiseReduction.NR_0;
 
         public bool PipMode { get; set; } = false;
         public PipInputEV PipInput { get; set; }
@@ -150,7 +150,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         public string AtmosAltitude { get; set; } = string.Empty;
         public string AtmosPressure { get; set; } = string.Empty;
         public int TotalHours { get; private set; } = 0;
-        public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.OK;
+        public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.Standby;
         public int ErrorCode { get; set; } = 0;
         public int TiltDegree { get; set; } = 0;
         public int PortraitDegree { get; set; } = 0;
@@ -228,7 +228,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             Init();
         }
 
-        public Projector(Tools.ProjectorInformation information)
+        public Projector(ProjectorInformation information)
             : base(information)
         {
             Init();
@@ -255,7 +255,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
             TotalHours = 12345;
 
-            ErrorStatus = ErrorStatus.Warning;
+            ErrorStatus = ErrorStatus.Warmup;
         }
 
         #region .NET control GUI interface
@@ -273,16 +273,16 @@ namespace DRATEREX.Projector.Model.EVision7500
                     TestPattern = TestPattern1.Black;
                     break;
                 case Groups.GroupTestPattern.CheckerBoard:
-                    TestPattern = TestPattern1.Checkerboard;
+                    TestPattern = TestPattern1.ANSICheckBoard;
                     break;
                 case Groups.GroupTestPattern.ColourBar:
                     TestPattern = TestPattern1.ColorBar;
                     break;
                 case Groups.GroupTestPattern.GreyHorizontal:
-                    TestPattern = TestPattern1.GreyHorizontal;
+                    TestPattern = TestPattern1.HBurst;
                     break;
                 case Groups.GroupTestPattern.GreyVertical:
-                    TestPattern = TestPattern1.GreyVertical;
+                    TestPattern = TestPattern1.VBurst;
                     break;
                 case Groups.GroupTestPattern.White:
                     TestPattern = TestPattern1.White;
@@ -291,7 +291,7 @@ namespace DRATEREX.Projector.Model.EVision7500
                     TestPattern = TestPattern1.Off;
                     break;
                 case Groups.GroupTestPattern.AlignmentGrid:
-                    TestPattern = TestPattern1.AlignmentGrid;
+                    TestPattern = TestPattern1.Crosshatch;
                     break;
                 default:
                     break;
@@ -305,19 +305,19 @@ namespace DRATEREX.Projector.Model.EVision7500
                 case Groups.GroupTestPattern.Black:
                     return (int)TestPattern1.Black;
                 case Groups.GroupTestPattern.CheckerBoard:
-                    return (int)TestPattern1.Checkerboard;
+                    return (int)TestPattern1.ANSICheckBoard;
                 case Groups.GroupTestPattern.ColourBar:
                     return (int)TestPattern1.ColorBar;
                 case Groups.GroupTestPattern.GreyHorizontal:
-                    return (int)TestPattern1.GreyHorizontal;
+                    return (int)TestPattern1.HBurst;
                 case Groups.GroupTestPattern.GreyVertical:
-                    return (int)TestPattern1.GreyVertical;
+                    return (int)TestPattern1.VBurst;
                 case Groups.GroupTestPattern.White:
                     return (int)TestPattern1.White;
                 case Groups.GroupTestPattern.Off:
                     return (int)TestPattern1.Off;
                 case Groups.GroupTestPattern.AlignmentGrid:
-                    return (int)TestPattern1.AlignmentGrid;
+                    return (int)TestPattern1.Crosshatch;
                 default:
                     return -1;
             }
@@ -346,10 +346,10 @@ namespace DRATEREX.Projector.Model.EVision7500
                     Input = InputEV.DVI;
                     break;
                 case Groups.GroupInput.SDI3G:
-                    Input = InputEV.SDI3G;
+                    Input = InputEV.ThreeGSDI;
                     break;
                 case Groups.GroupInput.DisplayPort1:
-                    Input = InputEV.DisplayPort1;
+                    Input = InputEV.DisplayPort;
                     break;
                 default:
                     break;
@@ -373,9 +373,9 @@ namespace DRATEREX.Projector.Model.EVision7500
                 case Groups.GroupInput.DVI:
                     return (int)InputEV.DVI;
                 case Groups.GroupInput.SDI3G:
-                    return (int)InputEV.SDI3G;
+                    return (int)InputEV.ThreeGSDI;
                 case Groups.GroupInput.DisplayPort1:
-                    return (int)InputEV.DisplayPort1;
+                    return (int)InputEV.DisplayPort;
                 default:
                     return -1;
             }
@@ -386,10 +386,10 @@ namespace DRATEREX.Projector.Model.EVision7500
             switch (parameter)
             {
                 case Groups.GroupOrientation.DesktopFront:
-                    Orientation = Orientation.FrontDesktop;
+                    Orientation = Orientation.FrontTableTop;
                     break;
                 case Groups.GroupOrientation.DesktopRear:
-                    Orientation = Orientation.RearDesktop;
+                    Orientation = Orientation.RearTableTop;
                     break;
                 case Groups.GroupOrientation.CeilingFront:
                     Orientation = Orientation.FrontCeiling;
@@ -407,9 +407,9 @@ namespace DRATEREX.Projector.Model.EVision7500
             switch (parameter)
             {
                 case Groups.GroupOrientation.DesktopFront:
-                    return (int)Orientation.FrontDesktop;
+                    return (int)Orientation.FrontTableTop;
                 case Groups.GroupOrientation.DesktopRear:
-                    return (int)Orientation.RearDesktop;
+                    return (int)Orientation.RearTableTop;
                 case Groups.GroupOrientation.CeilingFront:
                     return (int)Orientation.FrontCeiling;
                 case Groups.GroupOrientation.CeilingRear:
@@ -424,22 +424,22 @@ namespace DRATEREX.Projector.Model.EVision7500
             switch (parameter)
             {
                 case Groups.GroupGamma.G10:
-                    Gamma = Gamma.Gamma10;
+                    Gamma = Gamma.G10;
                     break;
                 case Groups.GroupGamma.G18:
-                    Gamma = Gamma.Gamma18;
+                    Gamma = Gamma.G18;
                     break;
                 case Groups.GroupGamma.G20:
-                    Gamma = Gamma.Gamma20;
+                    Gamma = Gamma.G20;
                     break;
                 case Groups.GroupGamma.G22:
-                    Gamma = Gamma.Gamma22;
+                    Gamma = Gamma.G22;
                     break;
                 case Groups.GroupGamma.G235:
-                    Gamma = Gamma.Gamma235;
+                    Gamma = Gamma.G235;
                     break;
                 case Groups.GroupGamma.G25:
-                    Gamma = Gamma.Gamma25;
+                    Gamma = Gamma.G25;
                     break;
                 case Groups.GroupGamma.SCurve:
                     Gamma = Gamma.SCurve;
@@ -454,17 +454,17 @@ namespace DRATEREX.Projector.Model.EVision7500
             switch (parameter)
             {
                 case Groups.GroupGamma.G10:
-                    return (int)Gamma.Gamma10;
+                    return (int)Gamma.G10;
                 case Groups.GroupGamma.G18:
-                    return (int)Gamma.Gamma18;
+                    return (int)Gamma.G18;
                 case Groups.GroupGamma.G20:
-                    return (int)Gamma.Gamma20;
+                    return (int)Gamma.G20;
                 case Groups.GroupGamma.G22:
-                    return (int)Gamma.Gamma22;
+                    return (int)Gamma.G22;
                 case Groups.GroupGamma.G235:
-                    return (int)Gamma.Gamma235;
+                    return (int)Gamma.G235;
                 case Groups.GroupGamma.G25:
-                    return (int)Gamma.Gamma25;
+                    return (int)Gamma.G25;
                 case Groups.GroupGamma.SCurve:
                     return (int)Gamma.SCurve;
                 default:
@@ -477,27 +477,27 @@ namespace DRATEREX.Projector.Model.EVision7500
             switch (parameter)
             {
                 case Groups.GroupColorTemp.Native:
-                    ColorMode = ColorMode.Native;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorTemp = ColorTemp.Native;
                     break;
                 case Groups.GroupColorTemp.C3200K:
-                    ColorMode = ColorMode.Native;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorTemp = ColorTemp.C3200K;
                     break;
                 case Groups.GroupColorTemp.C5400K:
-                    ColorMode = ColorMode.Native;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorTemp = ColorTemp.C5400K;
                     break;
                 case Groups.GroupColorTemp.C6500K:
-                    ColorMode = ColorMode.Native;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorTemp = ColorTemp.C6500K;
                     break;
                 case Groups.GroupColorTemp.C7500K:
-                    ColorMode = ColorMode.Native;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorTemp = ColorTemp.C7500K;
                     break;
                 case Groups.GroupColorTemp.C9300K:
-                    ColorMode = ColorMode.Native;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorTemp = ColorTemp.C9300K;
                     break;
                 default:
@@ -534,43 +534,43 @@ namespace DRATEREX.Projector.Model.EVision7500
                     ColorSpace = ColorSpace.Auto;
                     break;
                 case Groups.GroupGamut.Native:
-                    ColorMode = ColorMode.Native;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorTemp = ColorTemp.Native;
                     break;
                 case Groups.GroupGamut.HDTV:
-                    ColorMode = ColorMode.ColorSpace;
+                    ColorMode = ColorMode.ColorMax;
                     ColorMax = ColorMax.HDTV;
                     break;
                 case Groups.GroupGamut.Peak:
-                    ColorMode = ColorMode.ColorSpace;
+                    ColorMode = ColorMode.ColorMax;
                     ColorMax = ColorMax.Peak;
                     break;
                 case Groups.GroupGamut.User1:
-                    ColorMode = ColorMode.ColorSpace;
+                    ColorMode = ColorMode.ColorMax;
                     ColorMax = ColorMax.User1;
                     break;
                 case Groups.GroupGamut.User2:
-                    ColorMode = ColorMode.ColorSpace;
+                    ColorMode = ColorMode.ColorMax;
                     ColorMax = ColorMax.User2;
                     break;
                 case Groups.GroupGamut.C3200K:
-                    ColorMode = ColorMode.Native;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorTemp = ColorTemp.C3200K;
                     break;
                 case Groups.GroupGamut.C5400K:
-                    ColorMode = ColorMode.Native;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorTemp = ColorTemp.C5400K;
                     break;
                 case Groups.GroupGamut.C6500K:
-                    ColorMode = ColorMode.Native;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorTemp = ColorTemp.C6500K;
                     break;
                 case Groups.GroupGamut.C7500K:
-                    ColorMode = ColorMode.Native;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorTemp = ColorTemp.C7500K;
                     break;
                 case Groups.GroupGamut.C9300K:
-                    ColorMode = ColorMode.Native;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorTemp = ColorTemp.C9300K;
                     break;
                 default:
@@ -616,7 +616,7 @@ namespace DRATEREX.Projector.Model.EVision7500
                     Format3D = Format3D.DualPipe;
                     break;
                 case Groups.GroupFormat3D.Sequential:
-                    Format3D = Format3D.Sequential;
+                    Format3D = Format3D.FrameSequential;
                     break;
                 default:
                     break;
@@ -636,7 +636,7 @@ namespace DRATEREX.Projector.Model.EVision7500
                 case Groups.GroupFormat3D.DualPipe:
                     return (int)Format3D.DualPipe;
                 case Groups.GroupFormat3D.Sequential:
-                    return (int)Format3D.Sequential;
+                    return (int)Format3D.FrameSequential;
                 default:
                     return -1;
             }
@@ -656,13 +656,13 @@ namespace DRATEREX.Projector.Model.EVision7500
             switch (parameter)
             {
                 case Groups.GroupDarkTime3D.t650µs:
-                    DarkTime3D = DarkTime3D.Dark650u;
+                    DarkTime3D = DarkTime3D.t650us;
                     break;
                 case Groups.GroupDarkTime3D.t1300µs:
-                    DarkTime3D = DarkTime3D.Dark1300u;
+                    DarkTime3D = DarkTime3D.t1300us;
                     break;
                 case Groups.GroupDarkTime3D.t1950µs:
-                    DarkTime3D = DarkTime3D.Dark1950u;
+                    DarkTime3D = DarkTime3D.t1950us;
                     break;
                 default:
                     break;
@@ -674,11 +674,11 @@ namespace DRATEREX.Projector.Model.EVision7500
             switch (parameter)
             {
                 case Groups.GroupDarkTime3D.t650µs:
-                    return (int)DarkTime3D.Dark650u;
+                    return (int)DarkTime3D.t650us;
                 case Groups.GroupDarkTime3D.t1300µs:
-                    return (int)DarkTime3D.Dark1300u;
+                    return (int)DarkTime3D.t1300us;
                 case Groups.GroupDarkTime3D.t1950µs:
-                    return (int)DarkTime3D.Dark1950u;
+                    return (int)DarkTime3D.t1950us;
                 default:
                     return -1;
             }
@@ -689,10 +689,10 @@ namespace DRATEREX.Projector.Model.EVision7500
             switch (parameter)
             {
                 case Groups.GroupDominance3D.Left:
-                    Dominance3D = Dominance3D.LeftEye;
+                    Dominance3D = Dominance3D.Normal;
                     break;
                 case Groups.GroupDominance3D.Right:
-                    Dominance3D = Dominance3D.RightEye;
+                    Dominance3D = Dominance3D.Reverse;
                     break;
                 default:
                     break;
@@ -704,9 +704,9 @@ namespace DRATEREX.Projector.Model.EVision7500
             switch (parameter)
             {
                 case Groups.GroupDominance3D.Left:
-                    return (int)Dominance3D.LeftEye;
+                    return (int)Dominance3D.Normal;
                 case Groups.GroupDominance3D.Right:
-                    return (int)Dominance3D.RightEye;
+                    return (int)Dominance3D.Reverse;
                 default:
                     break;
             }
@@ -736,72 +736,72 @@ namespace DRATEREX.Projector.Model.EVision7500
                     {
                         switch (info.Command)
                         {
-                            case ProjectorCommand.EDGE_MODE:
-                                paraCommand = ProjectorCommand.EDGE_MODE;
+                            case ProjectorCommand.EdgeBlendStatus:
+                                paraCommand = ProjectorCommand.EdgeBlendStatus;
                                 readyCommand = true;
                                 break;
-                            case ProjectorCommand.EDGE_LINE_TEST:
-                                paraCommand = ProjectorCommand.EDGE_LINE_TEST;
+                            case ProjectorCommand.EdgeBlendAlignPattern:
+                                paraCommand = ProjectorCommand.EdgeBlendAlignPattern;
                                 readyCommand = true;
                                 break;
-                            case ProjectorCommand.EDGE_BOU:
-                                paraCommand = ProjectorCommand.EDGE_BOU;
+                            case ProjectorCommand.EdgeBlendTop:
+                                paraCommand = ProjectorCommand.EdgeBlendTop;
                                 readyCommand = true;
                                 break;
-                            case ProjectorCommand.EDGE_BOD:
-                                paraCommand = ProjectorCommand.EDGE_BOD;
+                            case ProjectorCommand.EdgeBlendBottom:
+                                paraCommand = ProjectorCommand.EdgeBlendBottom;
                                 readyCommand = true;
                                 break;
-                            case ProjectorCommand.EDGE_BOL:
-                                paraCommand = ProjectorCommand.EDGE_BOL;
+                            case ProjectorCommand.EdgeBlendLeft:
+                                paraCommand = ProjectorCommand.EdgeBlendLeft;
                                 readyCommand = true;
                                 break;
-                            case ProjectorCommand.EDGE_BOR:
-                                paraCommand = ProjectorCommand.EDGE_BOR;
+                            case ProjectorCommand.EdgeBlendRight:
+                                paraCommand = ProjectorCommand.EdgeBlendRight;
                                 readyCommand = true;
                                 break;
-                            case ProjectorCommand.EbBluTopDbr:
-                                paraCommand = ProjectorCommand.EbBluTopDbr;
+                            case ProjectorCommand.EdgeBlendBLUTop:
+                                paraCommand = ProjectorCommand.EdgeBlendBLUTop;
                                 readyCommand = true;
                                 break;
-                            case ProjectorCommand.EbBluMidDbr:
-                                paraCommand = ProjectorCommand.EbBluMidDbr;
+                            case ProjectorCommand.EdgeBlendBLUBottom:
+                                paraCommand = ProjectorCommand.EdgeBlendBLUBottom;
                                 readyCommand = true;
                                 break;
-                            case ProjectorCommand.EbBluLftDbr:
-                                paraCommand = ProjectorCommand.EbBluLftDbr;
+                            case ProjectorCommand.EdgeBlendBLULeft:
+                                paraCommand = ProjectorCommand.EdgeBlendBLULeft;
                                 readyCommand = true;
                                 break;
-                            case ProjectorCommand.EbBluRgtDbr:
-                                paraCommand = ProjectorCommand.EbBluRgtDbr;
+                            case ProjectorCommand.EdgeBlendBLURight:
+                                paraCommand = ProjectorCommand.EdgeBlendBLURight;
                                 readyCommand = true;
                                 break;
-                            case ProjectorCommand.EbBluRedDbr:
-                                paraCommand = ProjectorCommand.EbBluRedDbr;
+                            case ProjectorCommand.EdgeBlendBLURed:
+                                paraCommand = ProjectorCommand.EdgeBlendBLURed;
                                 readyCommand = true;
                                 break;
-                            case ProjectorCommand.EbBluGreDbr:
-                                paraCommand = ProjectorCommand.EbBluGreDbr;
+                            case ProjectorCommand.EdgeBlendBLUGreen:
+                                paraCommand = ProjectorCommand.EdgeBlendBLUGreen;
                                 readyCommand = true;
                                 break;
-                            case ProjectorCommand.EbBluBluDbr:
-                                paraCommand = ProjectorCommand.EbBluBluDbr;
+                            case ProjectorCommand.EdgeBlendBLUBlue:
+                                paraCommand = ProjectorCommand.EdgeBlendBLUBlue;
                                 readyCommand = true;
                                 break;
-                            case ProjectorCommand.EbFlashLineLeftCut:
-                                paraCommand = ProjectorCommand.EbFlashLineLeftCut;
+                            case ProjectorCommand.EdgeBlendLeftStart:
+                                paraCommand = ProjectorCommand.EdgeBlendLeftStart;
                                 readyCommand = true;
                                 break;
-                            case ProjectorCommand.EbFlashLineTopCut:
-                                paraCommand = ProjectorCommand.EbFlashLineTopCut;
+                            case ProjectorCommand.EdgeBlendTopStart:
+                                paraCommand = ProjectorCommand.EdgeBlendTopStart;
                                 readyCommand = true;
                                 break;
-                            case ProjectorCommand.EbFlashLineRightCut:
-                                paraCommand = ProjectorCommand.EbFlashLineRightCut;
+                            case ProjectorCommand.EdgeBlendRightStart:
+                                paraCommand = ProjectorCommand.EdgeBlendRightStart;
                                 readyCommand = true;
                                 break;
-                            case ProjectorCommand.EbFlashLineDownCut:
-                                paraCommand = ProjectorCommand.EbFlashLineDownCut;
+                            case ProjectorCommand.EdgeBlendBottomStart:
+                                paraCommand = ProjectorCommand.EdgeBlendBottomStart;
                                 readyCommand = true;
                                 break;
                             case ProjectorCommand.EbBrightnessTop:
@@ -840,38 +840,38 @@ namespace DRATEREX.Projector.Model.EVision7500
             get { return 2; }
         }
 
-        bool Tools.Warp.IWarpProjector.WarpEnabled
+        bool DRATEREX.Projector.Warp.IWarpProjector.WarpEnabled
         {
             get { return _warpEnabled; }
             set { _warpEnabled = value; }
         }
 
-        Tools.Warp.WarpProcessor Tools.Warp.IWarpProjector.Processor
+        DRATEREX.Projector.Warp.WarpProcessor DRATEREX.Projector.Warp.IWarpProjector.Processor
         {
-            get { return Tools.Warp.WarpProcessor.IntegratedProcessor; }
+            get { return DRATEREX.Projector.Warp.WarpProcessor.DPIChips; }
         }
 
-        Tools.Warp.WarpConnectionType Tools.Warp.IWarpProjector.ConnectionType
+        DRATEREX.Projector.Warp.WarpConnectionType DRATEREX.Projector.Warp.IWarpProjector.ConnectionType
         {
-            get { return Tools.Warp.WarpConnectionType.Ethernet; }
+            get { return DRATEREX.Projector.Warp.WarpConnectionType.Ethernet; }
         }
 
-        bool Tools.Warp.IWarpProjector.SupportsOverlay
+        bool DRATEREX.Projector.Warp.IWarpProjector.SupportsOverlay
         {
             get { return false; }
         }
 
-        string Tools.Warp.IWarpProjector.ConnectionIP
+        string DRATEREX.Projector.Warp.IWarpProjector.ConnectionIP
         {
             get { return LanIP; }
         }
 
-        int Tools.Warp.IWarpProjector.ConnectionPort
+        int DRATEREX.Projector.Warp.IWarpProjector.ConnectionPort
         {
             get { return WARP_IP_PORTNO; }
         }
 
-        string Tools.Warp.IWarpProjector.ComPort
+        string DRATEREX.Projector.Warp.IWarpProjector.ComPort
         {
             get
             {
@@ -908,31 +908,31 @@ namespace DRATEREX.Projector.Model.EVision7500
                 case ProjectorCommand.LensLock:
                     packet.SetValue01(LensLock);
                     break;
-                case ProjectorCommand.LensSelect:
+                case ProjectorCommand.LensType:
                     packet.SetValue((int)LensType);
                     break;
-                case ProjectorCommand.EV_Brightness:
+                case ProjectorCommand.Brightness:
                     packet.SetValue(Brightness);
                     break;
-                case ProjectorCommand.EV_Contrast:
+                case ProjectorCommand.Contrast:
                     packet.SetValue(Contrast);
                     break;
-                case ProjectorCommand.EV_Gamma:
+                case ProjectorCommand.Gamma:
                     packet.SetValue((int)Gamma);
                     break;
-                case ProjectorCommand.EV_Hue:
+                case ProjectorCommand.Hue:
                     packet.SetValue(Hue);
                     break;
-                case ProjectorCommand.EV_Saturation:
+                case ProjectorCommand.Saturation:
                     packet.SetValue(Saturation);
                     break;
-                case ProjectorCommand.EV_Freeze:
+                case ProjectorCommand.Freeze:
                     packet.SetValue01(Freeze);
                     break;
-                case ProjectorCommand.EV_PictureMode:
+                case ProjectorCommand.PictureMode:
                     packet.SetValue((int)PictureMode);
                     break;
-                case ProjectorCommand.EV_Dynamic_Black_Control:
+                case ProjectorCommand.DynamicBlack:
                     packet.SetValue01(DynamicBlack);
                     break;
                 case ProjectorCommand.ColorSpace:
@@ -965,115 +965,115 @@ namespace DRATEREX.Projector.Model.EVision7500
                 case ProjectorCommand.BlueGain:
                     packet.SetValue(BlueGain);
                     break;
-                case ProjectorCommand.AutoPatternOnOff:
+                case ProjectorCommand.AutoTestPattern:
                     packet.SetValue01(AutoTestPattern);
                     break;
-                case ProjectorCommand.ArcRTRX:
+                case ProjectorCommand.UserMCGDGX:
                     packet.SetValueP7(McgdData[0]);
                     break;
-                case ProjectorCommand.ArcRTRY:
+                case ProjectorCommand.UserMCGDGY:
                     packet.SetValueP7(McgdData[1]);
                     break;
-                case ProjectorCommand.ArcGTGX:
+                case ProjectorCommand.UserMCGDRX:
                     packet.SetValueP7(McgdData[2]);
                     break;
-                case ProjectorCommand.ArcGTGY:
+                case ProjectorCommand.UserMCGDRY:
                     packet.SetValueP7(McgdData[3]);
                     break;
-                case ProjectorCommand.ArcBTBX:
+                case ProjectorCommand.UserMCGDBX:
                     packet.SetValueP7(McgdData[4]);
                     break;
-                case ProjectorCommand.ArcBTBY:
+                case ProjectorCommand.UserMCGDBY:
                     packet.SetValueP7(McgdData[5]);
                     break;
-                case ProjectorCommand.ArcWTWX:
+                case ProjectorCommand.UserMCGDWX:
                     packet.SetValueP7(McgdData[6]);
                     break;
-                case ProjectorCommand.ArcWTWY:
+                case ProjectorCommand.UserMCGDWY:
                     packet.SetValueP7(McgdData[7]);
                     break;
-                case ProjectorCommand.ARCRED_RX:
+                case ProjectorCommand.UserTCGDGX:
                     packet.SetValueP7(Tcgd1Data[0]);
                     break;
-                case ProjectorCommand.ARCRED_RY:
+                case ProjectorCommand.UserTCGDGY:
                     packet.SetValueP7(Tcgd1Data[1]);
                     break;
-                case ProjectorCommand.ARCGREEN_GX:
+                case ProjectorCommand.UserTCGDRX:
                     packet.SetValueP7(Tcgd1Data[2]);
                     break;
-                case ProjectorCommand.ARCGREEN_GY:
+                case ProjectorCommand.UserTCGDRY:
                     packet.SetValueP7(Tcgd1Data[3]);
                     break;
-                case ProjectorCommand.ARCBLUE_BX:
+                case ProjectorCommand.UserTCGDBX:
                     packet.SetValueP7(Tcgd1Data[4]);
                     break;
-                case ProjectorCommand.ARCBLUE_BY:
+                case ProjectorCommand.UserTCGDBY:
                     packet.SetValueP7(Tcgd1Data[5]);
                     break;
-                case ProjectorCommand.ARCYELLOW_YX:
+                case ProjectorCommand.UserTCGDWX:
                     packet.SetValueP7(Tcgd1Data[6]);
                     break;
-                case ProjectorCommand.ARCYELLOW_YY:
+                case ProjectorCommand.UserTCGDWY:
                     packet.SetValueP7(Tcgd1Data[7]);
                     break;
-                case ProjectorCommand.ARCCYAN_CX:
+                case ProjectorCommand.UserTCGDMX:
                     packet.SetValueP7(Tcgd1Data[8]);
                     break;
-                case ProjectorCommand.ARCCYAN_CY:
+                case ProjectorCommand.UserTCGDMY:
                     packet.SetValueP7(Tcgd1Data[9]);
                     break;
-                case ProjectorCommand.ARCMAGENTA_GMX:
+                case ProjectorCommand.UserTCGDYX:
                     packet.SetValueP7(Tcgd1Data[10]);
                     break;
-                case ProjectorCommand.ARCMAGENTA_GMY:
+                case ProjectorCommand.UserTCGDYY:
                     packet.SetValueP7(Tcgd1Data[11]);
                     break;
-                case ProjectorCommand.ARCWHITE_WX:
+                case ProjectorCommand.UserTCGDCX:
                     packet.SetValueP7(Tcgd1Data[12]);
                     break;
-                case ProjectorCommand.ARWHITE_WY:
+                case ProjectorCommand.UserTCGDCY:
                     packet.SetValueP7(Tcgd1Data[13]);
                     break;
-                case ProjectorCommand.ARC2RED_RX:
+                case ProjectorCommand.UserTCGDGX2:
                     packet.SetValueP7(Tcgd2Data[0]);
                     break;
-                case ProjectorCommand.ARC2RED_RY:
+                case ProjectorCommand.UserTCGDGY2:
                     packet.SetValueP7(Tcgd2Data[1]);
                     break;
-                case ProjectorCommand.ARC2GREEN_GX:
+                case ProjectorCommand.UserTCGDRX2:
                     packet.SetValueP7(Tcgd2Data[2]);
                     break;
-                case ProjectorCommand.ARC2GREEN_GY:
+                case ProjectorCommand.UserTCGDRY2:
                     packet.SetValueP7(Tcgd2Data[3]);
                     break;
-                case ProjectorCommand.ARC2BLUE_BX:
+                case ProjectorCommand.UserTCGDBX2:
                     packet.SetValueP7(Tcgd2Data[4]);
                     break;
-                case ProjectorCommand.ARC2BLUE_BY:
+                case ProjectorCommand.UserTCGDBY2:
                     packet.SetValueP7(Tcgd2Data[5]);
                     break;
-                case ProjectorCommand.ARC2YELLOW_YX:
+                case ProjectorCommand.UserTCGDWX2:
                     packet.SetValueP7(Tcgd2Data[6]);
                     break;
-                case ProjectorCommand.ARC2YELLOW_YY:
+                case ProjectorCommand.UserTCGDWY2:
                     packet.SetValueP7(Tcgd2Data[7]);
                     break;
-                case ProjectorCommand.ARC2CYAN_CX:
+                case ProjectorCommand.UserTCGDMX2:
                     packet.SetValueP7(Tcgd2Data[8]);
                     break;
-                case ProjectorCommand.ARC2CYAN_CY:
+                case ProjectorCommand.UserTCGDMY2:
                     packet.SetValueP7(Tcgd2Data[9]);
                     break;
-                case ProjectorCommand.ARC2MAGENTA_GMX:
+                case ProjectorCommand.UserTCGDYX2:
                     packet.SetValueP7(Tcgd2Data[10]);
                     break;
-                case ProjectorCommand.ARC2MAGENTA_GMY:
+                case ProjectorCommand.UserTCGDYY2:
                     packet.SetValueP7(Tcgd2Data[11]);
                     break;
-                case ProjectorCommand.ARC2WHITE_WX:
+                case ProjectorCommand.UserTCGDCX2:
                     packet.SetValueP7(Tcgd2Data[12]);
                     break;
-                case ProjectorCommand.ARC2WHITE_WY:
+                case ProjectorCommand.UserTCGDCY2:
                     packet.SetValueP7(Tcgd2Data[13]);
                     break;
                 case ProjectorCommand.HSGHueRed:
@@ -1142,31 +1142,31 @@ namespace DRATEREX.Projector.Model.EVision7500
                 case ProjectorCommand.AspectRatio:
                     packet.SetValue((int)AspectRatio);
                     break;
-                case ProjectorCommand.OverScan:
+                case ProjectorCommand.Overscan:
                     packet.SetValue((int)OverScan);
                     break;
                 case ProjectorCommand.DigitalZoom:
                     packet.SetValue(DigitalZoom);
                     break;
-                case ProjectorCommand.DigitalZoomPan:
+                case ProjectorCommand.DigitalPan:
                     packet.SetValue(DigitalZoomPan);
                     break;
-                case ProjectorCommand.DigitalZoomScan:
+                case ProjectorCommand.DigitalScan:
                     packet.SetValue(DigitalZoomScan);
                     break;
-                case ProjectorCommand.FrameRate:
+                case ProjectorCommand.ActiveWarp:
                     packet.SetValue((int)ActiveWarp);
                     break;
-                case ProjectorCommand.HKeystone:
+                case ProjectorCommand.HKeyStone:
                     packet.SetValue(HorzKeystone);
                     break;
-                case ProjectorCommand.VKeystone:
+                case ProjectorCommand.VKeyStone:
                     packet.SetValue(VertKeystone);
                     break;
-                case ProjectorCommand.HPinbarrel:
+                case ProjectorCommand.HPinBarrel:
                     packet.SetValue(HorzPinBarrel);
                     break;
-                case ProjectorCommand.VPinbarrel:
+                case ProjectorCommand.VPinBarrel:
                     packet.SetValue(VertPinBarrel);
                     break;
                 case ProjectorCommand.Corner4ULX:
@@ -1193,37 +1193,37 @@ namespace DRATEREX.Projector.Model.EVision7500
                 case ProjectorCommand.Corner4LRY:
                     packet.SetValue(_4cornerLR.Y);
                     break;
-                case ProjectorCommand.WarpRotate:
+                case ProjectorCommand.Rotation:
                     packet.SetValue(Rotation);
                     break;
-                case ProjectorCommand.ARC_Top_Compensation:
+                case ProjectorCommand.ArcTop:
                     packet.SetValue(ArcTop);
                     break;
-                case ProjectorCommand.ARC_Bottom_Compensation:
+                case ProjectorCommand.ArcBottom:
                     packet.SetValue(ArcBottom);
                     break;
-                case ProjectorCommand.ARC_Left_Compensation:
+                case ProjectorCommand.ArcLeft:
                     packet.SetValue(ArcLeft);
                     break;
-                case ProjectorCommand.ARC_Right_Compensation:
+                case ProjectorCommand.ArcRight:
                     packet.SetValue(ArcRight);
                     break;
-                case ProjectorCommand.EV_Sharpness:
+                case ProjectorCommand.Sharpness:
                     packet.SetValue(Sharpness);
                     break;
-                case ProjectorCommand.EV_NoiseReductionLevel:
+                case ProjectorCommand.NoiseReductionLevel:
                     packet.SetValue((int)TemporalNoiseReduction);
                     break;
-                case ProjectorCommand.EV_BlockNoiseReducs:
+                case ProjectorCommand.BlockNoiseReduction:
                     packet.SetValue((int)BlockNoiseReduction);
                     break;
-                case ProjectorCommand.EV_MosquitoNoiseReducs:
+                case ProjectorCommand.MosquitoNoiseReduction:
                     packet.SetValue((int)MosquitoNoiseReduction);
                     break;
-                case ProjectorCommand.EV_HorizontalNoiseReducs:
+                case ProjectorCommand.HorizontalNoiseReduction:
                     packet.SetValue((int)HorizontalNoiseReduction);
                     break;
-                case ProjectorCommand.EV_VerticalNoiseReducs:
+                case ProjectorCommand.VerticalNoiseReduction:
                     packet.SetValue((int)VerticalNoiseReduction);
                     break;
                 case ProjectorCommand.HPosition:
@@ -1233,267 +1233,267 @@ namespace DRATEREX.Projector.Model.EVision7500
                     packet.SetValue(VertPosition);
                     break;
 
-                case ProjectorCommand.ECO3DLS:
+                case ProjectorCommand.Dominance3D:
                     packet.SetValue((int)Dominance3D);
                     break;
-                case ProjectorCommand.ECO3DFORMAT:
+                case ProjectorCommand.Format3D:
                     packet.SetValue((int)Format3D);
                     break;
-                case ProjectorCommand.ECO3DFRMD:
+                case ProjectorCommand.DarkTime3D:
                     packet.SetValue((int)DarkTime3D);
                     break;
-                case ProjectorCommand.ECO3DSYNCREF:
+                case ProjectorCommand.SyncRef3D:
                     packet.SetValue((int)SyncRef3D);
                     break;
-                case ProjectorCommand.ECO3DOFFSET:
+                case ProjectorCommand.SynchOffset3D:
                     packet.SetValue(SynchOffset3D);
                     break;
-                case ProjectorCommand.ECOOPT3D:
+                case ProjectorCommand.DLPlink3D:
                     packet.SetValue01(DLPlink3D);
                     break;
-                case ProjectorCommand.ECOLMODE:
+                case ProjectorCommand.LaserMode:
                     packet.SetValue((int)LaserMode);
                     break;
-                case ProjectorCommand.ECOLPWR:
+                case ProjectorCommand.LaserPower:
                     packet.SetValue(LaserPower);
                     break;
-                case ProjectorCommand.EDGE_MODE:
+                case ProjectorCommand.EdgeBlendStatus:
                     packet.SetValue01(EdgeBlendStatus);
                     break;
-                case ProjectorCommand.EDGE_LINE_TEST:
+                case ProjectorCommand.EdgeBlendAlignPattern:
                     packet.SetValue01(EdgeBlendAlignPattern);
                     break;
-                case ProjectorCommand.EDGE_BOL:
+                case ProjectorCommand.EdgeBlendLeft:
                     packet.SetValue(EdgeBlendLeft);
                     break;
-                case ProjectorCommand.EDGE_BOU:
+                case ProjectorCommand.EdgeBlendTop:
                     packet.SetValue(EdgeBlendTop);
                     break;
-                case ProjectorCommand.EDGE_BOR:
+                case ProjectorCommand.EdgeBlendRight:
                     packet.SetValue(EdgeBlendRight);
                     break;
-                case ProjectorCommand.EDGE_BOD:
+                case ProjectorCommand.EdgeBlendBottom:
                     packet.SetValue(EdgeBlendBottom);
                     break;
-                case ProjectorCommand.EbBluTopDbr:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     packet.SetValue(EdgeBlendBluTop);
                     break;
-                case ProjectorCommand.EbBluMidDbr:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     packet.SetValue(EdgeBlendBluBottom);
                     break;
-                case ProjectorCommand.EbBluLftDbr:
+                case ProjectorCommand.EdgeBlendBLULeft:
                     packet.SetValue(EdgeBlendBluLeft);
                     break;
-                case ProjectorCommand.EbBluRgtDbr:
+                case ProjectorCommand.EdgeBlendBLURight:
                     packet.SetValue(EdgeBlendBluRight);
                     break;
-                case ProjectorCommand.EbBluRedDbr:
+                case ProjectorCommand.EdgeBlendBLURed:
                     packet.SetValue(EdgeBlendBluRed);
                     break;
-                case ProjectorCommand.EbBluGreDbr:
+                case ProjectorCommand.EdgeBlendBLUGreen:
                     packet.SetValue(EdgeBlendBluGreen);
                     break;
-                case ProjectorCommand.EbBluBluDbr:
+                case ProjectorCommand.EdgeBlendBLUBlue:
                     packet.SetValue(EdgeBlendBluBlue);
                     break;
-                case ProjectorCommand.LampControl:
+                case ProjectorCommand.Shutter:
                     packet.SetValue(Convert.ToInt32(Shutter));
                     break;
                 case ProjectorCommand.Power:
                     packet.SetValue(Convert.ToInt32(Power));
                     break;
-                case ProjectorCommand.EV_SyncFreqTracking:
+                case ProjectorCommand.VGATracking:
                     packet.SetValue(VGATracking);
                     break;
-                case ProjectorCommand.EV_SyncLevel:
+                case ProjectorCommand.VGASyncLevel:
                     packet.SetValue(VGASyncLevel);
                     break;
-                case ProjectorCommand.EV_Phase:
+                case ProjectorCommand.VGAPhase:
                     packet.SetValue(VGAPhase);
                     break;
-                case ProjectorCommand.EV_ImagePositionTop:
+                case ProjectorCommand.BlankingTop:
                     packet.SetValue(BlankingTop);
                     break;
-                case ProjectorCommand.EV_ImagePositionBottom:
+                case ProjectorCommand.BlankingBottom:
                     packet.SetValue(BlankingBottom);
                     break;
-                case ProjectorCommand.EV_ImagePositionLeft:
+                case ProjectorCommand.BlankingLeft:
                     packet.SetValue(BlankingLeft);
                     break;
-                case ProjectorCommand.EV_ImagePositionRight:
+                case ProjectorCommand.BlankingRight:
                     packet.SetValue(BlankingRight);
                     break;
                 case ProjectorCommand.Orientation:
                     packet.SetValue((int)Orientation);
                     break;
-                case ProjectorCommand.EV_BootLogo:
+                case ProjectorCommand.StartupLogo:
                     packet.SetValue01(StartupLogo);
                     break;
-                case ProjectorCommand.EV_BlankScreen:
+                case ProjectorCommand.BlankScreen:
                     packet.SetValue((int)BlankScreen);
                     break;
-                case ProjectorCommand.EV_Trigger2:
+                case ProjectorCommand.Trigger2:
                     packet.SetValue((int)Trigger2);
                     break;
-                case ProjectorCommand.EV_Trigger1:
+                case ProjectorCommand.Trigger1:
                     packet.SetValue((int)Trigger1);
                     break;
-                case ProjectorCommand.ECOSCRRATIO:
+                case ProjectorCommand.ScreenSetting:
                     packet.SetValue((int)ScreenSetting);
                     break;
-                case ProjectorCommand.EV_AutoSource:
+                case ProjectorCommand.AutoSource:
                     packet.SetValue01(AutoSource);
                     break;
-                case ProjectorCommand.EV_WarpSetting:
+                case ProjectorCommand.WarpCustomMode:
                     packet.SetValue((int)WarpCustomModeEx);
                     break;
-                case ProjectorCommand.EV_CoolingCondition:
+                case ProjectorCommand.CoolingCondition:
                     packet.SetValue((int)CoolingCondition);
                     break;
-                case ProjectorCommand.ECOALTUSE:
+                case ProjectorCommand.HighAltitude:
                     packet.SetValue((int)HighAltitude);
                     break;
-                case ProjectorCommand.RecallPreset:
+                case ProjectorCommand.RecallMemory:
                     packet.SetValue((int)RecallPreset);
                     break;
-                case ProjectorCommand.EV_Memory:
+                case ProjectorCommand.SaveMemory:
                     packet.SetValue((int)SavePreset);
                     break;
-                case ProjectorCommand.EV_OSDLanguage:
+                case ProjectorCommand.OSDLanguage:
                     packet.SetValue((int)OSDLanguage);
                     break;
-                case ProjectorCommand.EV_OSDMenuPos:
+                case ProjectorCommand.OSDMenuPos:
                     packet.SetValue((int)OSDMenuPos);
                     break;
-                case ProjectorCommand.EV_OSDTransparency:
+                case ProjectorCommand.OSDTransparency:
                     packet.SetValue((int)OSDTransparency);
                     break;
-                case ProjectorCommand.EV_OSDTimer:
+                case ProjectorCommand.OSDTimer:
                     packet.SetValue((int)OSDTimer);
                     break;
-                case ProjectorCommand.EV_OSDMessageBox:
+                case ProjectorCommand.OSDMessageBox:
                     packet.SetValue01(OSDMessageBox);
                     break;
 
-                case ProjectorCommand.EV_NetworkMode:
+                case ProjectorCommand.NetworkMode:
                     packet.SetValue((int)NetworkMode);
                     break;
-                case ProjectorCommand.EV_LanDhcp:
+                case ProjectorCommand.LanDHCP:
                     packet.SetValue01(LanDHCP);
                     break;
-                case ProjectorCommand.LAN_IP:
+                case ProjectorCommand.LanIP:
                     packet.SetValue(LanIP);
                     break;
-                case ProjectorCommand.LAN_MASK:
+                case ProjectorCommand.LanSubnet:
                     packet.SetValue(LanSubnet);
                     break;
-                case ProjectorCommand.LAN_GAT:
+                case ProjectorCommand.LanGateway:
                     packet.SetValue(LanGateway);
                     break;
-                case ProjectorCommand.LAN_DNS:
+                case ProjectorCommand.LanDNS:
                     packet.SetValue(LanDNS);
                     break;
-                case ProjectorCommand.EV_LanAmxControl:
+                case ProjectorCommand.LanAmxControl:
                     packet.SetValue01(LanAmxControl);
                     break;
-                case ProjectorCommand.EV_LanPower:
+                case ProjectorCommand.LanPower:
                     packet.SetValue01(LanPower);
                     break;
-                case ProjectorCommand.EV_LanMask:
+                case ProjectorCommand.NetSubnet:
                     break;
-                case ProjectorCommand.IR_ON:
+                case ProjectorCommand.IREnable:
                     packet.SetValue01(IREnable);
                     break;
-                case ProjectorCommand.IR_CHANNEL:
+                case ProjectorCommand.IRCode:
                     packet.SetValue(IRCode);
                     break;
-                case ProjectorCommand.EV_PIP:
+                case ProjectorCommand.PipMode:
                     packet.SetValue01(PipMode);
                     break;
-                case ProjectorCommand.EV_PipInput:
+                case ProjectorCommand.PipInput:
                     packet.SetValue((int)PipInput);
                     break;
-                case ProjectorCommand.EV_PipPosition:
+                case ProjectorCommand.PipPosition:
                     packet.SetValue((int)PipPosition);
                     break;
-                case ProjectorCommand.EV_AC_ON:
+                case ProjectorCommand.AutoPowerOn:
                     packet.SetValue01(AutoPowerOn);
                     break;
-                case ProjectorCommand.EV_AC_OFF:
+                case ProjectorCommand.AutoPowerOff:
                     packet.SetValue01(AutoPowerOff);
                     break;
-                case ProjectorCommand.EV_SchedulePower:
+                case ProjectorCommand.SchedulePower:
                     packet.SetValue01(SchedulePower);
                     break;
-                case ProjectorCommand.EV_Schedule1OnDays:
+                case ProjectorCommand.Schedule1OnDay:
                     packet.SetDaysValue(Schedule1OnDay);
                     break;
-                case ProjectorCommand.EV_Schedule1OnTime:
+                case ProjectorCommand.Schedule1OnTime:
                     packet.SetTimeValue(Schedule1OnTime);
                     break;
-                case ProjectorCommand.EV_Schedule1OffDays:
+                case ProjectorCommand.Schedule1OffDay:
                     packet.SetDaysValue(Schedule1OffDay);
                     break;
-                case ProjectorCommand.EV_Schedule1OffTime:
+                case ProjectorCommand.Schedule1OffTime:
                     packet.SetTimeValue(Schedule1OffTime);
                     break;
-                case ProjectorCommand.EV_Schedule2OnDays:
+                case ProjectorCommand.Schedule2OnDay:
                     packet.SetDaysValue(Schedule2OnDay);
                     break;
-                case ProjectorCommand.EV_Schedule2OnTime:
+                case ProjectorCommand.Schedule2OnTime:
                     packet.SetTimeValue(Schedule2OnTime);
                     break;
-                case ProjectorCommand.EV_Schedule2OffDays:
+                case ProjectorCommand.Schedule2OffDay:
                     packet.SetDaysValue(Schedule2OffDay);
                     break;
-                case ProjectorCommand.EV_Schedule2OffTime:
+                case ProjectorCommand.Schedule2OffTime:
                     packet.SetTimeValue(Schedule2OffTime);
                     break;
-                case ProjectorCommand.EV_GMTDate:
+                case ProjectorCommand.Date:
                     packet.SetDateValue(Date);
                     break;
-                case ProjectorCommand.EV_GMTTime:
+                case ProjectorCommand.Time:
                     packet.SetValue(Time);
                     break;
-                case ProjectorCommand.EV_GMTOffsetTime:
+                case ProjectorCommand.TimeZone:
                     packet.SetValue(TimeZone);
                     break;
 
                 // Status
-                case ProjectorCommand.EV_ErrorStatus:
+                case ProjectorCommand.ErrorStatus:
                     packet.SetValue((int)ErrorStatus);
                     break;
-                case ProjectorCommand.EV_PresetTag:
+                case ProjectorCommand.ProjectorName:
                     packet.SetValue(ProjectorName);
                     break;
-                case ProjectorCommand.EV_GetSerialNumber:
+                case ProjectorCommand.Serial:
                     packet.SetValue(Information.SerialNo);
                     break;
-                case ProjectorCommand.EV_GetAutoIrisState:
+                case ProjectorCommand.ConstantBrightnessState:
                     packet.SetValue(ConstantBrightnessState);
                     break;
-                case ProjectorCommand.EV_ErrorCode:
+                case ProjectorCommand.ErrorCode:
                     packet.SetValue(ErrorCode);
                     break;
-                case ProjectorCommand.EV_SIGNALNAME:
+                case ProjectorCommand.Signal:
                     packet.SetValue(Signal);
                     break;
-                case ProjectorCommand.EV_SIGH:
+                case ProjectorCommand.HRefresh:
                     packet.SetValue(HRefresh);
                     break;
-                case ProjectorCommand.EV_SIGV:
+                case ProjectorCommand.VRefresh:
                     packet.SetValue(VRefresh);
                     break;
-                case ProjectorCommand.EV_SIGFREQ:
+                case ProjectorCommand.PixelClock:
                     packet.SetValue(PixelClock);
                     break;
-                case ProjectorCommand.EV_STATICTM:
+                case ProjectorCommand.TotalHours:
                     packet.SetValue(TotalHours);
                     break;
-                case ProjectorCommand.SOFTVERSION:
+                case ProjectorCommand.SoftVersion:
                     packet.SetValue(SoftVersion);
                     break;
-                case ProjectorCommand.ES_ACTIVE:
+                case ProjectorCommand.ActiveSource:
                     packet.SetValue(ActiveSource);
                     break;
 
@@ -1506,7 +1506,7 @@ namespace DRATEREX.Projector.Model.EVision7500
                     {
                         System.Diagnostics.Debug.Assert(false,
                         "Assert: No match parameter command for : " + packet.Command.ToString());
-                        packet.Command = ProjectorCommand.NoOp;
+                        packet.Command = ProjectorCommand.Invalid;
                     }
 #endif
                     success = false;
@@ -1539,7 +1539,7 @@ namespace DRATEREX.Projector.Model.EVision7500
                 case ProjectorCommand.LensLock:
                     LensLock = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.LensSelect:
+                case ProjectorCommand.LensType:
                     LensType = (LensTypeEV)dat.GetEnum(typeof(LensTypeEV));
                     break;
                 case ProjectorCommand.ColorSpace:
@@ -1572,115 +1572,115 @@ namespace DRATEREX.Projector.Model.EVision7500
                 case ProjectorCommand.BlueLift:
                     BlueLift = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.AutoPatternOnOff:
+                case ProjectorCommand.AutoTestPattern:
                     AutoTestPattern = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.ArcRTRX:
+                case ProjectorCommand.UserMCGDGX:
                     McgdData[0] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ArcRTRY:
+                case ProjectorCommand.UserMCGDGY:
                     McgdData[1] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ArcGTGX:
+                case ProjectorCommand.UserMCGDRX:
                     McgdData[2] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ArcGTGY:
+                case ProjectorCommand.UserMCGDRY:
                     McgdData[3] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ArcBTBX:
+                case ProjectorCommand.UserMCGDBX:
                     McgdData[4] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ArcBTBY:
+                case ProjectorCommand.UserMCGDBY:
                     McgdData[5] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ArcWTWX:
+                case ProjectorCommand.UserMCGDWX:
                     McgdData[6] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ArcWTWY:
+                case ProjectorCommand.UserMCGDWY:
                     McgdData[7] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARCRED_RX:
+                case ProjectorCommand.UserTCGDGX:
                     Tcgd1Data[0] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARCRED_RY:
+                case ProjectorCommand.UserTCGDGY:
                     Tcgd1Data[1] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARCGREEN_GX:
+                case ProjectorCommand.UserTCGDRX:
                     Tcgd1Data[2] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARCGREEN_GY:
+                case ProjectorCommand.UserTCGDRY:
                     Tcgd1Data[3] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARCBLUE_BX:
+                case ProjectorCommand.UserTCGDBX:
                     Tcgd1Data[4] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARCBLUE_BY:
+                case ProjectorCommand.UserTCGDBY:
                     Tcgd1Data[5] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARCYELLOW_YX:
+                case ProjectorCommand.UserTCGDWX:
                     Tcgd1Data[6] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARCYELLOW_YY:
+                case ProjectorCommand.UserTCGDWY:
                     Tcgd1Data[7] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARCCYAN_CX:
+                case ProjectorCommand.UserTCGDMX:
                     Tcgd1Data[8] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARCCYAN_CY:
+                case ProjectorCommand.UserTCGDMY:
                     Tcgd1Data[9] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARCMAGENTA_GMX:
+                case ProjectorCommand.UserTCGDYX:
                     Tcgd1Data[10] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARCMAGENTA_GMY:
+                case ProjectorCommand.UserTCGDYY:
                     Tcgd1Data[11] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARCWHITE_WX:
+                case ProjectorCommand.UserTCGDCX:
                     Tcgd1Data[12] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARWHITE_WY:
+                case ProjectorCommand.UserTCGDCY:
                     Tcgd1Data[13] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARC2RED_RX:
+                case ProjectorCommand.UserTCGDGX2:
                     Tcgd2Data[0] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARC2RED_RY:
+                case ProjectorCommand.UserTCGDGY2:
                     Tcgd2Data[1] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARC2GREEN_GX:
+                case ProjectorCommand.UserTCGDRX2:
                     Tcgd2Data[2] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARC2GREEN_GY:
+                case ProjectorCommand.UserTCGDRY2:
                     Tcgd2Data[3] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARC2BLUE_BX:
+                case ProjectorCommand.UserTCGDBX2:
                     Tcgd2Data[4] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARC2BLUE_BY:
+                case ProjectorCommand.UserTCGDBY2:
                     Tcgd2Data[5] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARC2YELLOW_YX:
+                case ProjectorCommand.UserTCGDWX2:
                     Tcgd2Data[6] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARC2YELLOW_YY:
+                case ProjectorCommand.UserTCGDWY2:
                     Tcgd2Data[7] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARC2CYAN_CX:
+                case ProjectorCommand.UserTCGDMX2:
                     Tcgd2Data[8] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARC2CYAN_CY:
+                case ProjectorCommand.UserTCGDMY2:
                     Tcgd2Data[9] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARC2MAGENTA_GMX:
+                case ProjectorCommand.UserTCGDYX2:
                     Tcgd2Data[10] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARC2MAGENTA_GMY:
+                case ProjectorCommand.UserTCGDYY2:
                     Tcgd2Data[11] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARC2WHITE_WX:
+                case ProjectorCommand.UserTCGDCX2:
                     Tcgd2Data[12] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.ARC2WHITE_WY:
+                case ProjectorCommand.UserTCGDCY2:
                     Tcgd2Data[13] = dat.GetValueP7();
                     break;
                 case ProjectorCommand.HSGHueRed:
@@ -1746,40 +1746,40 @@ namespace DRATEREX.Projector.Model.EVision7500
                 case ProjectorCommand.HSGWhiteBalanceBlue:
                     HSGWhiteBalanceBlue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_Brightness:
+                case ProjectorCommand.Brightness:
                     Brightness = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_Contrast:
+                case ProjectorCommand.Contrast:
                     Contrast = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_Gamma:
+                case ProjectorCommand.Gamma:
                     Gamma = (Gamma)dat.GetEnum(typeof(Gamma));
                     break;
-                case ProjectorCommand.EV_Hue:
+                case ProjectorCommand.Hue:
                     Hue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_Saturation:
+                case ProjectorCommand.Saturation:
                     Saturation = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_Freeze:
+                case ProjectorCommand.Freeze:
                     Freeze= dat.GetBoolValue();
                     break;
-                case ProjectorCommand.EV_PictureMode:
+                case ProjectorCommand.PictureMode:
                     PictureMode = (PicMode)dat.GetEnum(typeof(PicMode));
                     break;
-                case ProjectorCommand.EV_Dynamic_Black_Control:
+                case ProjectorCommand.DynamicBlack:
                     DynamicBlack = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.ECOLMODE:
+                case ProjectorCommand.LaserMode:
                     LaserMode = (LaserMode)dat.GetEnum(typeof(LaserMode));
                     break;
-                case ProjectorCommand.ECOLPWR:
+                case ProjectorCommand.LaserPower:
                     LaserPower = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ECOLPWRHRS:
+                case ProjectorCommand.LaserHours:
                     LaserHours = dat.GetStringValue();
                     break;
-                case ProjectorCommand.OverScan:
+                case ProjectorCommand.Overscan:
                     OverScan = (Overscan)dat.GetEnum(typeof(Overscan));
                     break;
                 case ProjectorCommand.AspectRatio:
@@ -1788,27 +1788,27 @@ namespace DRATEREX.Projector.Model.EVision7500
                 case ProjectorCommand.DigitalZoom:
                     DigitalZoom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DigitalZoomPan:
+                case ProjectorCommand.DigitalPan:
                     DigitalZoomPan = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DigitalZoomPanRange:
+                case ProjectorCommand.DigitalPanBounds:
                     DigitalZoomPanBoundsHigh = dat.GetDigiHighValue();
                     DigitalZoomPanBoundsLow = dat.GetDigiLowValue();
                     break;
-                case ProjectorCommand.DigitalZoomScan:
+                case ProjectorCommand.DigitalScan:
                     DigitalZoomScan = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DigitalZoomScanRange:
+                case ProjectorCommand.DigitalScanBounds:
                     DigitalZoomScanBoundsHigh = dat.GetDigiHighValue();
                     DigitalZoomScanBoundsLow = dat.GetDigiLowValue();
                     break;
-                case ProjectorCommand.EV_SyncFreqTracking:
+                case ProjectorCommand.VGATracking:
                     VGATracking = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_SyncLevel:
+                case ProjectorCommand.VGASyncLevel:
                     VGASyncLevel = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_Phase:
+                case ProjectorCommand.VGAPhase:
                     VGAPhase = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.HPosition:
@@ -1817,22 +1817,22 @@ namespace DRATEREX.Projector.Model.EVision7500
                 case ProjectorCommand.VPosition:
                     VertPosition = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.FrameRate:
+                case ProjectorCommand.ActiveWarp:
                     ActiveWarp = (WarpMode)dat.GetEnum(typeof(WarpMode));
                     break;
-                case ProjectorCommand.HKeystone:
+                case ProjectorCommand.HKeyStone:
                     HorzKeystone = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.VKeystone:
+                case ProjectorCommand.VKeyStone:
                     VertKeystone = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HPinbarrel:
+                case ProjectorCommand.HPinBarrel:
                     HorzPinBarrel = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.VPinbarrel:
+                case ProjectorCommand.VPinBarrel:
                     VertPinBarrel = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.WarpRotate:
+                case ProjectorCommand.Rotation:
                     Rotation = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.Corner4ULX:
@@ -1859,321 +1859,321 @@ namespace DRATEREX.Projector.Model.EVision7500
                 case ProjectorCommand.Corner4LRY:
                     _4cornerLR.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ARC_Top_Compensation:
+                case ProjectorCommand.ArcTop:
                     ArcTop = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ARC_Bottom_Compensation:
+                case ProjectorCommand.ArcBottom:
                     ArcBottom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ARC_Left_Compensation:
+                case ProjectorCommand.ArcLeft:
                     ArcLeft = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ARC_Right_Compensation:
+                case ProjectorCommand.ArcRight:
                     ArcRight = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ECO3DOFFSET:
+                case ProjectorCommand.SynchOffset3D:
                     SynchOffset3D = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ECO3DFORMAT:
+                case ProjectorCommand.Format3D:
                     Format3D = (Format3D)dat.GetEnum(typeof(Format3D));
                     break;
-                case ProjectorCommand.ECO3DFRMD:
+                case ProjectorCommand.DarkTime3D:
                     DarkTime3D = (DarkTime3D)dat.GetEnum(typeof(DarkTime3D));
                     break;
-                case ProjectorCommand.ECO3DLS:
+                case ProjectorCommand.Dominance3D:
                     Dominance3D = (Dominance3D)dat.GetEnum(typeof(Dominance3D));
                     break;
-                case ProjectorCommand.ECO3DSYNCREF:
+                case ProjectorCommand.SyncRef3D:
                     SyncRef3D = (SyncRef3D)dat.GetEnum(typeof(SyncRef3D));
                     break;
-                case ProjectorCommand.ECOOPT3D:
+                case ProjectorCommand.DLPlink3D:
                     DLPlink3D = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.EDGE_MODE:
+                case ProjectorCommand.EdgeBlendStatus:
                     EdgeBlendStatus = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.EDGE_LINE_TEST:
+                case ProjectorCommand.EdgeBlendAlignPattern:
                     EdgeBlendAlignPattern = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.EDGE_BOL:
+                case ProjectorCommand.EdgeBlendLeft:
                     EdgeBlendLeft = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BOU:
+                case ProjectorCommand.EdgeBlendTop:
                     EdgeBlendTop = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BOR:
+                case ProjectorCommand.EdgeBlendRight:
                     EdgeBlendRight = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BOD:
+                case ProjectorCommand.EdgeBlendBottom:
                     EdgeBlendBottom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EbBluTopDbr:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     EdgeBlendBluTop = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EbBluMidDbr:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     EdgeBlendBluBottom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EbBluLftDbr:
+                case ProjectorCommand.EdgeBlendBLULeft:
                     EdgeBlendBluLeft = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EbBluRgtDbr:
+                case ProjectorCommand.EdgeBlendBLURight:
                     EdgeBlendBluRight = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EbBluRedDbr:
+                case ProjectorCommand.EdgeBlendBLURed:
                     EdgeBlendBluRed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EbBluGreDbr:
+                case ProjectorCommand.EdgeBlendBLUGreen:
                     EdgeBlendBluGreen = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EbBluBluDbr:
+                case ProjectorCommand.EdgeBlendBLUBlue:
                     EdgeBlendBluBlue = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.EV_Sharpness:
+                case ProjectorCommand.Sharpness:
                     Sharpness = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_NoiseReductionLevel:
+                case ProjectorCommand.NoiseReductionLevel:
                     TemporalNoiseReduction = (NoiseReduction)dat.GetEnum(typeof(NoiseReduction));
                     break;
-                case ProjectorCommand.EV_BlockNoiseReducs:
+                case ProjectorCommand.BlockNoiseReduction:
                     BlockNoiseReduction = (NoiseReduction)dat.GetEnum(typeof(NoiseReduction));
                     break;
-                case ProjectorCommand.EV_MosquitoNoiseReducs:
+                case ProjectorCommand.MosquitoNoiseReduction:
                     MosquitoNoiseReduction = (NoiseReduction)dat.GetEnum(typeof(NoiseReduction));
                     break;
-                case ProjectorCommand.EV_HorizontalNoiseReducs:
+                case ProjectorCommand.HorizontalNoiseReduction:
                     HorizontalNoiseReduction = (NoiseReduction)dat.GetEnum(typeof(NoiseReduction));
                     break;
-                case ProjectorCommand.EV_VerticalNoiseReducs:
+                case ProjectorCommand.VerticalNoiseReduction:
                     VerticalNoiseReduction = (NoiseReduction)dat.GetEnum(typeof(NoiseReduction));
                     break;
 
-                case ProjectorCommand.EV_ImagePositionTop:
+                case ProjectorCommand.BlankingTop:
                     BlankingTop = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_ImagePositionBottom:
+                case ProjectorCommand.BlankingBottom:
                     BlankingBottom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_ImagePositionLeft:
+                case ProjectorCommand.BlankingLeft:
                     BlankingLeft = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_ImagePositionRight:
+                case ProjectorCommand.BlankingRight:
                     BlankingRight = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RecallPreset:
+                case ProjectorCommand.RecallMemory:
                     RecallPreset = (MemoryPreset)dat.GetEnum(typeof(MemoryPreset));
                     break;
-                case ProjectorCommand.EV_OSDLanguage:
+                case ProjectorCommand.OSDLanguage:
                     OSDLanguage = (OSDLanguage1)dat.GetEnum(typeof(OSDLanguage1));
                     break;
-                case ProjectorCommand.EV_OSDMenuPos:
+                case ProjectorCommand.OSDMenuPos:
                     OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition));
                     break;
-                case ProjectorCommand.EV_OSDTransparency:
+                case ProjectorCommand.OSDTransparency:
                     OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency));
                     break;
-                case ProjectorCommand.EV_OSDTimer:
+                case ProjectorCommand.OSDTimer:
                     OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer));
                     break;
-                case ProjectorCommand.EV_OSDMessageBox:
+                case ProjectorCommand.OSDMessageBox:
                     OSDMessageBox = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.Orientation:
                     Orientation = (Orientation)dat.GetEnum(typeof(Orientation));
                     break;
-                case ProjectorCommand.EV_BootLogo:
+                case ProjectorCommand.StartupLogo:
                     StartupLogo = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.EV_BlankScreen:
+                case ProjectorCommand.BlankScreen:
                     BlankScreen = (BlankScreen1)dat.GetEnum(typeof(BlankScreen1));
                     break;
-                case ProjectorCommand.EV_Trigger1:
+                case ProjectorCommand.Trigger1:
                     Trigger1 = (Trigger)dat.GetEnum(typeof(Trigger));
                     break;
-                case ProjectorCommand.EV_Trigger2:
+                case ProjectorCommand.Trigger2:
                     Trigger2 = (Trigger)dat.GetEnum(typeof(Trigger));
                     break;
-                case ProjectorCommand.EV_AutoSource:
+                case ProjectorCommand.AutoSource:
                     AutoSource = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.ECOSCRRATIO:
+                case ProjectorCommand.ScreenSetting:
                     ScreenSetting = (ScreenSetting1)dat.GetEnum(typeof(ScreenSetting1));
                     break;
-                case ProjectorCommand.EV_WarpSetting:
+                case ProjectorCommand.WarpCustomMode:
                     WarpCustomModeEx = (WarpCustomMode2)dat.GetEnum(typeof(WarpCustomMode2));
                     break;
-                case ProjectorCommand.EV_CoolingCondition:
+                case ProjectorCommand.CoolingCondition:
                     CoolingCondition = (CoolingCondition)dat.GetEnum(typeof(CoolingCondition));
                     break;
-                case ProjectorCommand.ECOALTUSE:
+                case ProjectorCommand.HighAltitude:
                     HighAltitude = (Altitude3)dat.GetEnum(typeof(Altitude3));
                     break;
 
-                case ProjectorCommand.EV_NetworkMode:
+                case ProjectorCommand.NetworkMode:
                     NetworkMode = (NetworkMode)dat.GetEnum(typeof(NetworkMode));
                     break;
-                case ProjectorCommand.LAN_IP:
+                case ProjectorCommand.LanIP:
                     LanIP = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LAN_MASK:
+                case ProjectorCommand.LanSubnet:
                     LanSubnet = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LAN_GAT:
+                case ProjectorCommand.LanGateway:
                     LanGateway = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LAN_DNS:
+                case ProjectorCommand.LanDNS:
                     LanDNS = dat.GetStringValue();
                     break;
-                case ProjectorCommand.EV_LanDhcp:
+                case ProjectorCommand.LanDHCP:
                     LanDHCP = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.EV_LanAmxControl:
+                case ProjectorCommand.LanAmxControl:
                     LanAmxControl = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.EV_LanPower:
+                case ProjectorCommand.LanPower:
                     LanPower = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.EV_LanMask:
+                case ProjectorCommand.NetSubnet:
                     break;
-                case ProjectorCommand.LampControl:
+                case ProjectorCommand.Shutter:
                     Shutter = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.Power:
                     Power = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.SOFTVERSION:
-                case ProjectorCommand.CHK_SUM_VERSION:
+                case ProjectorCommand.SoftVersion:
+                case ProjectorCommand.SoftwareVersion:
                     SoftVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.ES_ACTIVE:
+                case ProjectorCommand.ActiveSource:
                     ActiveSource = dat.GetStringValue();
                     break;
-                case ProjectorCommand.EV_SIGNALNAME:
+                case ProjectorCommand.Signal:
                     Signal = dat.GetStringValue();
                     break;
-                case ProjectorCommand.EV_SIGH:
+                case ProjectorCommand.HRefresh:
                     HRefresh = dat.GetStringValue();
                     break;
-                case ProjectorCommand.EV_SIGV:
+                case ProjectorCommand.VRefresh:
                     VRefresh = dat.GetStringValue();
                     break;
-                case ProjectorCommand.EV_SIGFREQ:
+                case ProjectorCommand.PixelClock:
                     PixelClock = dat.GetStringValue();
                     break;
-                case ProjectorCommand.EV_STATICTM:
+                case ProjectorCommand.TotalHours:
                     TotalHours = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_ACVoltage:
+                case ProjectorCommand.ACVoltage:
                     ACVoltage = dat.GetStringValue();
                     break;
-                case ProjectorCommand.EV_AtmosAltitude:
+                case ProjectorCommand.AtmosphereAltitude:
                     AtmosAltitude = dat.GetStringValue();
                     break;
-                case ProjectorCommand.EV_AtmosPressure:
+                case ProjectorCommand.AtmospherePressure:
                     AtmosPressure = dat.GetStringValue();
                     break;
-                case ProjectorCommand.EV_TiltDegree:
+                case ProjectorCommand.TiltDegree:
                     TiltDegree = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_PortraitDegree:
+                case ProjectorCommand.PortraitDegree:
                     PortraitDegree = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_Tilt:
+                case ProjectorCommand.Tilt:
                     Tilt = (Tilt)dat.GetEnum(typeof(Tilt));
                     break;
-                case ProjectorCommand.EV_AltitudeInfo:
+                case ProjectorCommand.AltitudeInfo:
                     AltitudeInfo = (AltitudeInfo)dat.GetEnum(typeof(AltitudeInfo));
                     break;
-                case ProjectorCommand.EV_LaserPowerInfo:
+                case ProjectorCommand.LaserPowerInfo:
                     LaserPowerInfo = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_PowerInTemp:
+                case ProjectorCommand.PowerInTemperature:
                     PowerInTemp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_RadiatorInTemp:
+                case ProjectorCommand.RadiatorInTemperature:
                     RadiatorInTemp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_DMDTemp:
+                case ProjectorCommand.DmdTemperature:
                     DMDTemp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_Bank1Temp:
+                case ProjectorCommand.LaserBank1Temperature:
                     LaserBank1Temp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_Bank2Temp:
+                case ProjectorCommand.LaserBank2Temperature:
                     LaserBank2Temp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_WaterPumpSpeed:
+                case ProjectorCommand.WaterPumpSpeed:
                     WaterPumpSpeed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_FanSpeedInfo:
+                case ProjectorCommand.FanSpeedInfo:
                     FanSpeedInfo = dat.GetStringValue();
                     break;
-                case ProjectorCommand.EV_ErrorStatus:
+                case ProjectorCommand.ErrorStatus:
                     ErrorStatus = (ErrorStatus)dat.GetEnum(typeof(ErrorStatus));
                     if (ErrorStatus != ErrorStatus.Error) ErrorCode = 0;
                     break;
-                case ProjectorCommand.EV_ErrorCode:
+                case ProjectorCommand.ErrorCode:
                     ErrorCode = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.IR_ON:
+                case ProjectorCommand.IREnable:
                     IREnable = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.IR_CHANNEL:
+                case ProjectorCommand.IRCode:
                     IRCode = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_PIP:
+                case ProjectorCommand.PipMode:
                     PipMode = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.EV_PipInput:
+                case ProjectorCommand.PipInput:
                     PipInput = (PipInputEV)dat.GetEnum(typeof(PipInputEV));
                     break;
-                case ProjectorCommand.EV_PipPosition:
+                case ProjectorCommand.PipPosition:
                     PipPosition = (PipPosition)dat.GetEnum(typeof(PipPosition));
                     break;
-                case ProjectorCommand.EV_AC_ON:
+                case ProjectorCommand.AutoPowerOn:
                     AutoPowerOn = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.EV_AC_OFF:
+                case ProjectorCommand.AutoPowerOff:
                     AutoPowerOff = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.EV_SchedulePower:
+                case ProjectorCommand.SchedulePower:
                     SchedulePower = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.EV_Schedule1OnDays:
+                case ProjectorCommand.Schedule1OnDay:
                     Schedule1OnDay = dat.GetDaysValue() ?? Schedule1OnDay;
                     break;
-                case ProjectorCommand.EV_Schedule1OnTime:
+                case ProjectorCommand.Schedule1OnTime:
                     Schedule1OnTime = dat.GetTimeValue() ?? Schedule1OnTime;
                     break;
-                case ProjectorCommand.EV_Schedule1OffDays:
+                case ProjectorCommand.Schedule1OffDay:
                     Schedule1OffDay = dat.GetDaysValue() ?? Schedule1OffDay;
                     break;
-                case ProjectorCommand.EV_Schedule1OffTime:
+                case ProjectorCommand.Schedule1OffTime:
                     Schedule1OffTime = dat.GetTimeValue() ?? Schedule1OffTime;
                     break;
-                case ProjectorCommand.EV_Schedule2OnDays:
+                case ProjectorCommand.Schedule2OnDay:
                     Schedule2OnDay = dat.GetDaysValue() ?? Schedule2OnDay;
                     break;
-                case ProjectorCommand.EV_Schedule2OnTime:
+                case ProjectorCommand.Schedule2OnTime:
                     Schedule2OnTime = dat.GetTimeValue() ?? Schedule2OnTime;
                     break;
-                case ProjectorCommand.EV_Schedule2OffDays:
+                case ProjectorCommand.Schedule2OffDay:
                     Schedule2OffDay = dat.GetDaysValue() ?? Schedule2OffDay;
                     break;
-                case ProjectorCommand.EV_Schedule2OffTime:
+                case ProjectorCommand.Schedule2OffTime:
                     Schedule2OffTime = dat.GetTimeValue() ?? Schedule2OffTime;
                     break;
-                case ProjectorCommand.EV_GMTDate:
+                case ProjectorCommand.Date:
                     Date = dat.GetDateValue() ?? Date;
                     break;
-                case ProjectorCommand.EV_GMTTime:
+                case ProjectorCommand.Time:
                     Time = dat.GetTimeValue() ?? Time;
                     break;
-                case ProjectorCommand.EV_GMTOffsetTime:
+                case ProjectorCommand.TimeZone:
                     TimeZone = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EV_GetAutoIrisState:
+                case ProjectorCommand.ConstantBrightnessState:
                     ConstantBrightnessState = dat.GetIntegerValue();
                     break;
                 default:
@@ -2202,11 +2202,11 @@ namespace DRATEREX.Projector.Model.EVision7500
             switch (packet.Command)
             {
                 case ProjectorCommand.AutoSyncOn:
-                    ErrorStatus = Tools.ErrorStatus.Warning;
+                    ErrorStatus = ErrorStatus.Warmup;
                     Signal = "1920x1200@60Hz RB";
                     break;
                 case ProjectorCommand.AutoSyncOff:
-                    ErrorStatus = Tools.ErrorStatus.OK;
+                    ErrorStatus = ErrorStatus.Standby;
                     Signal = string.Empty;
                     break;
             }//end of switch
@@ -2242,8 +2242,8 @@ namespace DRATEREX.Projector.Model.EVision7500
                         new ProjectorCommand[] 
                         { 
                             ProjectorCommand.Input,
-                            ProjectorCommand.EDGE_MODE,
-                            ProjectorCommand.ECO3DFORMAT 
+                            ProjectorCommand.EdgeBlendStatus,
+                            ProjectorCommand.Format3D 
                         }
                     );
                 }
@@ -2264,7 +2264,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             else if (category == CommandCategory.Status)
             {
                 parameters = ProjectorParameters.GetParameters(CommandCategory.Status);
-                parameters.Remove(ProjectorCommand.EV_ErrorCode);
+                parameters.Remove(ProjectorCommand.ErrorCode);
             }
             else if (category == CommandCategory.Setup)
             {
@@ -2272,7 +2272,7 @@ namespace DRATEREX.Projector.Model.EVision7500
                     new ProjectorCommand[]
                         {
                             ProjectorCommand.LensLock,
-                            ProjectorCommand.LensSelect
+                            ProjectorCommand.LensType
                         }
                     );
             }
@@ -2287,10 +2287,10 @@ namespace DRATEREX.Projector.Model.EVision7500
             {
                 parameters = ProjectorParameters.GetParameters(CommandCategory.Network);
 
-                if (NetworkMode == NetworkMode.Direct)
+                if (NetworkMode == NetworkMode.Service)
                 {
-                    parameters.Remove(ProjectorCommand.EV_LanAmxControl);
-                    parameters.Remove(ProjectorCommand.EV_LanDhcp);
+                    parameters.Remove(ProjectorCommand.LanAmxControl);
+                    parameters.Remove(ProjectorCommand.LanDHCP);
                 }
             }
             else
@@ -2426,7 +2426,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         /// </summary>
         public ResFormat DPWarpType
         {
-            get { return ResFormat.FourUchar1024x1024; }
+            get { return ResFormat.ICHIPS; }
         }
 
         #endregion

@@ -33,7 +33,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
             WriteParameter(writer, ProjectorCommand.TestPattern, projector.TestPattern);
 
-            WriteParameter(writer, ProjectorCommand.Laser, projector.LaserMode);
+            WriteParameter(writer, ProjectorCommand.LaserMode, projector.LaserMode);
             WriteParameter(writer, ProjectorCommand.Power, projector.LaserPower);
 
             // The 3D timing block is written only for 3D projectors. ReadSettings uses the same
@@ -45,29 +45,29 @@ namespace DRATEREX.Projector.Model.EVision7500
                 WriteParameter(writer, ProjectorCommand.SynchOffset3D, projector.SynchOffset3D);
                 // The command is SyncSetup3D but the value is SyncRef3D. ReadSettings must use
                 // this same command for that property.
-                WriteParameter(writer, ProjectorCommand.SyncSetup3D, projector.SyncRef3D);
-                WriteParameter(writer, ProjectorCommand.DLPLink3D, projector.DLPlink3D);
+                WriteParameter(writer, ProjectorCommand.SyncRef3D, projector.SyncRef3D);
+                WriteParameter(writer, ProjectorCommand.DLPlink3D, projector.DLPlink3D);
             }
 
             WriteParameter(writer, ProjectorCommand.Gamma, projector.Gamma);
             WriteParameter(writer, ProjectorCommand.ActiveWarp, projector.ActiveWarp);
 
-            WriteParameter(writer, ProjectorCommand.HorzKeystone, projector.HorzKeystone);
-            WriteParameter(writer, ProjectorCommand.VertKeystone, projector.VertKeystone);
+            WriteParameter(writer, ProjectorCommand.HKeyStone, projector.HorzKeystone);
+            WriteParameter(writer, ProjectorCommand.VKeyStone, projector.VertKeystone);
             WriteParameter(writer, ProjectorCommand.HorzPinBarrel, projector.HorzPinBarrel);
             WriteParameter(writer, ProjectorCommand.VertPinBarrel, projector.VertPinBarrel);
             WriteParameter(writer, ProjectorCommand.Rotation, projector.Rotation);
 
             // A corner has no single parameter, so each point is stored as separate X and Y
             // values. ReadSettings rebuilds the Point from the same pairs.
-            WriteParameter(writer, ProjectorCommand.Corner4UL_X, projector.Corner4UL.X);
-            WriteParameter(writer, ProjectorCommand.Corner4UL_Y, projector.Corner4UL.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4UR_X, projector.Corner4UR.X);
-            WriteParameter(writer, ProjectorCommand.Corner4UR_Y, projector.Corner4UR.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4LL_X, projector.Corner4LL.X);
-            WriteParameter(writer, ProjectorCommand.Corner4LL_Y, projector.Corner4LL.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4LR_X, projector.Corner4LR.X);
-            WriteParameter(writer, ProjectorCommand.Corner4LR_Y, projector.Corner4LR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4ULX, projector.Corner4UL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4ULY, projector.Corner4UL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4URX, projector.Corner4UR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4URY, projector.Corner4UR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LLX, projector.Corner4LL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LLY, projector.Corner4LL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LRX, projector.Corner4LR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LRY, projector.Corner4LR.Y);
 
             WriteParameter(writer, ProjectorCommand.EdgeBlendTop, projector.EdgeBlendTop);
             WriteParameter(writer, ProjectorCommand.EdgeBlendBottom, projector.EdgeBlendBottom);
@@ -76,10 +76,10 @@ namespace DRATEREX.Projector.Model.EVision7500
 
             // The command names put Blu last (EdgeBlendTopBlu) while the properties put it in the
             // middle (EdgeBlendBluTop). Keep each command bound to its property when editing.
-            WriteParameter(writer, ProjectorCommand.EdgeBlendTopBlu, projector.EdgeBlendBluTop);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBottomBlu, projector.EdgeBlendBluBottom);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendLeftBlu, projector.EdgeBlendBluLeft);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendRightBlu, projector.EdgeBlendBluRight);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTop, projector.EdgeBlendBluTop);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottom, projector.EdgeBlendBluBottom);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLULeft, projector.EdgeBlendBluLeft);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLURight, projector.EdgeBlendBluRight);
 
             WriteParameter(writer, ProjectorCommand.EdgeBlendBluRed, projector.EdgeBlendBluRed);
             WriteParameter(writer, ProjectorCommand.EdgeBlendBluGreen, projector.EdgeBlendBluGreen);
@@ -91,20 +91,20 @@ namespace DRATEREX.Projector.Model.EVision7500
             WriteParameter(writer, ProjectorCommand.BlankingRight, projector.BlankingRight);
 
             WriteParameter(writer, ProjectorCommand.DigitalZoom, projector.DigitalZoom);
-            WriteParameter(writer, ProjectorCommand.DigitalZoomPan, projector.DigitalZoomPan);
-            WriteParameter(writer, ProjectorCommand.DigitalZoomScan, projector.DigitalZoomScan);
+            WriteParameter(writer, ProjectorCommand.DigitalPan, projector.DigitalZoomPan);
+            WriteParameter(writer, ProjectorCommand.DigitalScan, projector.DigitalZoomScan);
 
             // The schedule flag goes first, then two on/off pairs of day and time, stored as
             // strings.
-            WriteParameter(writer, ProjectorCommand.PreScheduler, projector.SchedulePower);
-            WriteParameter(writer, ProjectorCommand.SchedulerOn1Day, projector.Schedule1OnDay);
-            WriteParameter(writer, ProjectorCommand.SchedulerOn1Time, projector.Schedule1OnTime);
-            WriteParameter(writer, ProjectorCommand.SchedulerOff1Day, projector.Schedule1OffDay);
-            WriteParameter(writer, ProjectorCommand.SchedulerOff1Time, projector.Schedule1OffTime);
-            WriteParameter(writer, ProjectorCommand.SchedulerOn2Day, projector.Schedule2OnDay);
-            WriteParameter(writer, ProjectorCommand.SchedulerOn2Time, projector.Schedule2OnTime);
-            WriteParameter(writer, ProjectorCommand.SchedulerOff2Day, projector.Schedule2OffDay);
-            WriteParameter(writer, ProjectorCommand.SchedulerOff2Time, projector.Schedule2OffTime);
+            WriteParameter(writer, ProjectorCommand.SchedulePower, projector.SchedulePower);
+            WriteParameter(writer, ProjectorCommand.Schedule1OnDay, projector.Schedule1OnDay);
+            WriteParameter(writer, ProjectorCommand.Schedule1OnTime, projector.Schedule1OnTime);
+            WriteParameter(writer, ProjectorCommand.Schedule1OffDay, projector.Schedule1OffDay);
+            WriteParameter(writer, ProjectorCommand.Schedule1OffTime, projector.Schedule1OffTime);
+            WriteParameter(writer, ProjectorCommand.Schedule2OnDay, projector.Schedule2OnDay);
+            WriteParameter(writer, ProjectorCommand.Schedule2OnTime, projector.Schedule2OnTime);
+            WriteParameter(writer, ProjectorCommand.Schedule2OffDay, projector.Schedule2OffDay);
+            WriteParameter(writer, ProjectorCommand.Schedule2OffTime, projector.Schedule2OffTime);
 
             // This closes the element opened by the caller. There is no matching WriteStartElement
             // in this method.
@@ -130,7 +130,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
             projector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation));
             projector.TestPattern = (TestPattern1)ReadEnumParameter(reader, ProjectorCommand.TestPattern, typeof(TestPattern1));
-            projector.LaserMode = (LaserMode)ReadEnumParameter(reader, ProjectorCommand.Laser, typeof(LaserMode));
+            projector.LaserMode = (LaserMode)ReadEnumParameter(reader, ProjectorCommand.LaserMode, typeof(LaserMode));
             projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.Power);
 
             // This depends on Is3DProjector of the projector being restored, not of the one that
@@ -139,15 +139,15 @@ namespace DRATEREX.Projector.Model.EVision7500
             {
                 projector.DarkTime3D = (DarkTime3D)ReadEnumParameter(reader, ProjectorCommand.DarkTime3D, typeof(DarkTime3D));
                 projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SynchOffset3D);
-                projector.SyncRef3D = (SyncRef3D)ReadEnumParameter(reader, ProjectorCommand.SyncSetup3D, typeof(SyncRef3D));
-                projector.DLPlink3D = ReadBoolParameter(reader, ProjectorCommand.DLPLink3D);
+                projector.SyncRef3D = (SyncRef3D)ReadEnumParameter(reader, ProjectorCommand.SyncRef3D, typeof(SyncRef3D));
+                projector.DLPlink3D = ReadBoolParameter(reader, ProjectorCommand.DLPlink3D);
             }
 
             projector.Gamma = (Gamma)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
             projector.ActiveWarp = (WarpMode)ReadEnumParameter(reader, ProjectorCommand.ActiveWarp, typeof(WarpMode));
 
-            projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HorzKeystone);
-            projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VertKeystone);
+            projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
+            projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeyStone);
             projector.HorzPinBarrel = ReadIntParameter(reader, ProjectorCommand.HorzPinBarrel);
             projector.VertPinBarrel = ReadIntParameter(reader, ProjectorCommand.VertPinBarrel);
             projector.Rotation = ReadIntParameter(reader, ProjectorCommand.Rotation);
@@ -155,17 +155,17 @@ namespace DRATEREX.Projector.Model.EVision7500
             // Point is a struct, so each assignment to a corner copies pt. Reusing pt for the next
             // corner leaves the earlier corners unchanged.
             Point pt = Point.Empty;
-            pt.X = ReadIntParameter(reader, ProjectorCommand.Corner4UL_X);
-            pt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4UL_Y);
+            pt.X = ReadIntParameter(reader, ProjectorCommand.Corner4ULX);
+            pt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4ULY);
             projector.Corner4UL = pt;
-            pt.X = ReadIntParameter(reader, ProjectorCommand.Corner4UR_X);
-            pt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4UR_Y);
+            pt.X = ReadIntParameter(reader, ProjectorCommand.Corner4URX);
+            pt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4URY);
             projector.Corner4UR = pt;
-            pt.X = ReadIntParameter(reader, ProjectorCommand.Corner4LL_X);
-            pt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LL_Y);
+            pt.X = ReadIntParameter(reader, ProjectorCommand.Corner4LLX);
+            pt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LLY);
             projector.Corner4LL = pt;
-            pt.X = ReadIntParameter(reader, ProjectorCommand.Corner4LR_X);
-            pt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LR_Y);
+            pt.X = ReadIntParameter(reader, ProjectorCommand.Corner4LRX);
+            pt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LRY);
             projector.Corner4LR = pt;
 
             projector.EdgeBlendTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendTop);
@@ -173,10 +173,10 @@ namespace DRATEREX.Projector.Model.EVision7500
             projector.EdgeBlendLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendLeft);
             projector.EdgeBlendRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendRight);
 
-            projector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendTopBlu);
-            projector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBottomBlu);
-            projector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendLeftBlu);
-            projector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendRightBlu);
+            projector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTop);
+            projector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottom);
+            projector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLULeft);
+            projector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLURight);
 
             projector.EdgeBlendBluRed = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRed);
             projector.EdgeBlendBluGreen = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluGreen);
@@ -188,20 +188,20 @@ namespace DRATEREX.Projector.Model.EVision7500
             projector.BlankingRight = ReadIntParameter(reader, ProjectorCommand.BlankingRight);
 
             projector.DigitalZoom = ReadIntParameter(reader, ProjectorCommand.DigitalZoom);
-            projector.DigitalZoomPan = ReadIntParameter(reader, ProjectorCommand.DigitalZoomPan);
-            projector.DigitalZoomScan = ReadIntParameter(reader, ProjectorCommand.DigitalZoomScan);
+            projector.DigitalZoomPan = ReadIntParameter(reader, ProjectorCommand.DigitalPan);
+            projector.DigitalZoomScan = ReadIntParameter(reader, ProjectorCommand.DigitalScan);
 
             // The schedule strings are assigned exactly as stored, with no parsing or validation
             // here.
-            projector.SchedulePower = ReadBoolParameter(reader, ProjectorCommand.PreScheduler);
-            projector.Schedule1OnDay = ReadStringParameter(reader, ProjectorCommand.SchedulerOn1Day);
-            projector.Schedule1OnTime = ReadStringParameter(reader, ProjectorCommand.SchedulerOn1Time);
-            projector.Schedule1OffDay = ReadStringParameter(reader, ProjectorCommand.SchedulerOff1Day);
-            projector.Schedule1OffTime = ReadStringParameter(reader, ProjectorCommand.SchedulerOff1Time);
-            projector.Schedule2OnDay = ReadStringParameter(reader, ProjectorCommand.SchedulerOn2Day);
-            projector.Schedule2OnTime = ReadStringParameter(reader, ProjectorCommand.SchedulerOn2Time);
-            projector.Schedule2OffDay = ReadStringParameter(reader, ProjectorCommand.SchedulerOff2Day);
-            projector.Schedule2OffTime = ReadStringParameter(reader, ProjectorCommand.SchedulerOff2Time);
+            projector.SchedulePower = ReadBoolParameter(reader, ProjectorCommand.SchedulePower);
+            projector.Schedule1OnDay = ReadStringParameter(reader, ProjectorCommand.Schedule1OnDay);
+            projector.Schedule1OnTime = ReadStringParameter(reader, ProjectorCommand.Schedule1OnTime);
+            projector.Schedule1OffDay = ReadStringParameter(reader, ProjectorCommand.Schedule1OffDay);
+            projector.Schedule1OffTime = ReadStringParameter(reader, ProjectorCommand.Schedule1OffTime);
+            projector.Schedule2OnDay = ReadStringParameter(reader, ProjectorCommand.Schedule2OnDay);
+            projector.Schedule2OnTime = ReadStringParameter(reader, ProjectorCommand.Schedule2OnTime);
+            projector.Schedule2OffDay = ReadStringParameter(reader, ProjectorCommand.Schedule2OffDay);
+            projector.Schedule2OffTime = ReadStringParameter(reader, ProjectorCommand.Schedule2OffTime);
         }
     }
 }

@@ -10,10 +10,10 @@
  */
 using System;
 using System.Drawing;
-using DRATEREX.Calibrator.Comm;
 using DRATEREX.Projector;
-using DRATEREX.Tools.Query;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.EVision7500
 {
@@ -3586,6 +3586,22 @@ namespace DRATEREX.Projector.Model.EVision7500
                 this._edgeBlendAlignPattern = value;
             }
         }
+
+        public int EdgeBlendTopStart { get; set; }
+
+        public int EdgeBlendBottomStart { get; set; }
+
+        public int EdgeBlendLeftStart { get; set; }
+
+        public int EdgeBlendRightStart { get; set; }
+
+        public int EdgeBlendBluAll { get; set; }
+
+        public int EdgeBlendGammaAdjust { get; set; }
+
+        public int EdgeBlendBluGammaAdjust { get; set; }
+
+        public System.Collections.Generic.Dictionary<ProjectorCommand, ParameterInfo> EdgeBlendProjectorParameterInfoTable { get; }
 
         /// <summary>
         /// Not assigned by ResetDefaults, so it keeps the last value set here or by a packet.

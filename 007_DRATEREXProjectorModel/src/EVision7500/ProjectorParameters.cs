@@ -44,54 +44,54 @@ namespace DRATEREX.Projector.Model.EVision7500
 
             // The only entry built with the single-argument constructor: it carries no category,
             // type, label or flags arguments here.
-            parameters.Add(ProjectorCommand.Identity, new ParameterInfo(ProjectorCommand.Identity));
-            parameters.Add(ProjectorCommand.Discovery, new ParameterInfo(CommandCategory.PreLogin, ProjectorCommand.Discovery, typeof(string), "Discovery", ParameterFlags.General));
-            parameters.Add(ProjectorCommand.InputSource, new ParameterInfo(CommandCategory.Source, ProjectorCommand.InputSource, typeof(InputEV), "Input source", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Invalid, new ParameterInfo(ProjectorCommand.Invalid));
+            parameters.Add(ProjectorCommand.DiscoveryStatus, new ParameterInfo(CommandCategory.PreLogin, ProjectorCommand.DiscoveryStatus, typeof(string), "Discovery", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.Input, new ParameterInfo(CommandCategory.Source, ProjectorCommand.Input, typeof(InputEV), "Input source", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.TestPattern, new ParameterInfo(CommandCategory.Source, ProjectorCommand.TestPattern, typeof(TestPattern1), "Test pattern", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.LensLock, new ParameterInfo(CommandCategory.Lens, ProjectorCommand.LensLock, typeof(bool), "Lens lock", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.LensType, new ParameterInfo(CommandCategory.Lens, ProjectorCommand.LensType, typeof(LensTypeEV), "Lens type", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.ColorSpace, new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorSpace, typeof(ColorSpace), "Color Space", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.ColorMode, new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorMode, typeof(ColorMode), "Colour Mode", ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.ColorTemperature, new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorTemperature, typeof(ColorTemp), "Colour Temperature", ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.ColorMaxPreset, new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.ColorMaxPreset, typeof(ColorMax), "ColorMax", ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.ColorTemp, new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorTemp, typeof(ColorTemp), "Colour Temperature", ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.ColorMax, new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.ColorMax, typeof(ColorMax), "ColorMax", ParameterFlags.ControlLocked));
             // The numeric overloads take (min, max, default) in that order. For example, 0, 999, 0
             // allows values 0 through 999 and starts at 0.
-            parameters.Add(ProjectorCommand.SetColorMaxRX, new ParameterInfo(CommandCategory.ColorMaxUser, ProjectorCommand.SetColorMaxRX, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorMaxRY, new ParameterInfo(CommandCategory.ColorMaxUser, ProjectorCommand.SetColorMaxRY, typeof(int), "MCGD RY", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorMaxGX, new ParameterInfo(CommandCategory.ColorMaxUser, ProjectorCommand.SetColorMaxGX, typeof(int), "MCGD GX", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorMaxGY, new ParameterInfo(CommandCategory.ColorMaxUser, ProjectorCommand.SetColorMaxGY, typeof(int), "MCGD GY", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorMaxBX, new ParameterInfo(CommandCategory.ColorMaxUser, ProjectorCommand.SetColorMaxBX, typeof(int), "MCGD BX", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorMaxBY, new ParameterInfo(CommandCategory.ColorMaxUser, ProjectorCommand.SetColorMaxBY, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorMaxWX, new ParameterInfo(CommandCategory.ColorMaxUser, ProjectorCommand.SetColorMaxWX, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorMaxWY, new ParameterInfo(CommandCategory.ColorMaxUser, ProjectorCommand.SetColorMaxWY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp6500RX, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.SetColorTemp6500RX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp6500RY, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.SetColorTemp6500RY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp6500GX, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.SetColorTemp6500GX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp6500GY, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.SetColorTemp6500GY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp6500BX, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.SetColorTemp6500BX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp6500BY, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.SetColorTemp6500BY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp6500CX, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.SetColorTemp6500CX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp6500CY, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.SetColorTemp6500CY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp6500MX, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.SetColorTemp6500MX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp6500MY, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.SetColorTemp6500MY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp6500YX, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.SetColorTemp6500YX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp6500YY, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.SetColorTemp6500YY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp6500WX, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.SetColorTemp6500WX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp6500WY, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.SetColorTemp6500WY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp9300RX, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.SetColorTemp9300RX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp9300RY, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.SetColorTemp9300RY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp9300GX, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.SetColorTemp9300GX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp9300GY, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.SetColorTemp9300GY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp9300BX, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.SetColorTemp9300BX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp9300BY, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.SetColorTemp9300BY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp9300CX, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.SetColorTemp9300CX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp9300CY, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.SetColorTemp9300CY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp9300MX, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.SetColorTemp9300MX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp9300MY, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.SetColorTemp9300MY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp9300YX, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.SetColorTemp9300YX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp9300YY, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.SetColorTemp9300YY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp9300WX, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.SetColorTemp9300WX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SetColorTemp9300WY, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.SetColorTemp9300WY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserMCGDRX, new ParameterInfo(CommandCategory.ColorMaxUser, ProjectorCommand.UserMCGDRX, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserMCGDRY, new ParameterInfo(CommandCategory.ColorMaxUser, ProjectorCommand.UserMCGDRY, typeof(int), "MCGD RY", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserMCGDGX, new ParameterInfo(CommandCategory.ColorMaxUser, ProjectorCommand.UserMCGDGX, typeof(int), "MCGD GX", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserMCGDGY, new ParameterInfo(CommandCategory.ColorMaxUser, ProjectorCommand.UserMCGDGY, typeof(int), "MCGD GY", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserMCGDBX, new ParameterInfo(CommandCategory.ColorMaxUser, ProjectorCommand.UserMCGDBX, typeof(int), "MCGD BX", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserMCGDBY, new ParameterInfo(CommandCategory.ColorMaxUser, ProjectorCommand.UserMCGDBY, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserMCGDWX, new ParameterInfo(CommandCategory.ColorMaxUser, ProjectorCommand.UserMCGDWX, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserMCGDWY, new ParameterInfo(CommandCategory.ColorMaxUser, ProjectorCommand.UserMCGDWY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDRX, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.UserTCGDRX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDRY, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.UserTCGDRY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDGX, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.UserTCGDGX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDGY, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.UserTCGDGY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDBX, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.UserTCGDBX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDBY, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.UserTCGDBY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDCX, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.UserTCGDCX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDCY, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.UserTCGDCY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDMX, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.UserTCGDMX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDMY, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.UserTCGDMY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDYX, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.UserTCGDYX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDYY, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.UserTCGDYY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDWX, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.UserTCGDWX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDWY, new ParameterInfo(CommandCategory.MaxColorTemp6500, ProjectorCommand.UserTCGDWY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDRX2, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.UserTCGDRX2, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDRY2, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.UserTCGDRY2, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDGX2, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.UserTCGDGX2, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDGY2, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.UserTCGDGY2, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDBX2, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.UserTCGDBX2, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDBY2, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.UserTCGDBY2, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDCX2, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.UserTCGDCX2, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDCY2, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.UserTCGDCY2, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDMX2, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.UserTCGDMX2, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDMY2, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.UserTCGDMY2, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDYX2, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.UserTCGDYX2, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDYY2, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.UserTCGDYY2, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDWX2, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.UserTCGDWX2, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.UserTCGDWY2, new ParameterInfo(CommandCategory.MaxColorTemp9300, ProjectorCommand.UserTCGDWY2, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.ControlLocked));
 
             // The bool entries given an explicit range of 0 to 1 with default 0 use the numeric
             // overload, so the setting has a numeric range in the table even though its value type
@@ -112,15 +112,15 @@ namespace DRATEREX.Projector.Model.EVision7500
             parameters.Add(ProjectorCommand.SaturationCyan, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.SaturationCyan, typeof(int), "Cyan Saturation", 0, 200, 100, ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.SaturationMagenta, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.SaturationMagenta, typeof(int), "Magenta Saturation", 0, 200, 100, ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.SaturationYellow, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.SaturationYellow, typeof(int), "Yellow Saturation", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.GainHueRed, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.GainHueRed, typeof(int), "Red Gain", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.GainHueGreen, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.GainHueGreen, typeof(int), "Green Gain", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.GainHueBlue, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.GainHueBlue, typeof(int), "Blue Gain", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.GainHueCyan, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.GainHueCyan, typeof(int), "Cyan Gain", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.GainHueMagenta, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.GainHueMagenta, typeof(int), "Magenta Gain", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.GainHueYellow, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.GainHueYellow, typeof(int), "Yellow Gain", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.GainHueWhiteRed, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.GainHueWhiteRed, typeof(int), "White Balance Red", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.GainHueWhiteGreen, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.GainHueWhiteGreen, typeof(int), "White Balance Green", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.GainHueWhiteBlue, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.GainHueWhiteBlue, typeof(int), "White Balance Blue", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGGainRed, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGGainRed, typeof(int), "Red Gain", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGGainGreen, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGGainGreen, typeof(int), "Green Gain", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGGainBlue, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGGainBlue, typeof(int), "Blue Gain", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGGainCyan, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGGainCyan, typeof(int), "Cyan Gain", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGGainMagenta, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGGainMagenta, typeof(int), "Magenta Gain", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGGainYellow, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGGainYellow, typeof(int), "Yellow Gain", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGWhiteBalanceRed, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGWhiteBalanceRed, typeof(int), "White Balance Red", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGWhiteBalanceGreen, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGWhiteBalanceGreen, typeof(int), "White Balance Green", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGWhiteBalanceBlue, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGWhiteBalanceBlue, typeof(int), "White Balance Blue", 0, 200, 100, ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.RedGain, new ParameterInfo(CommandCategory.ColorMan, ProjectorCommand.RedGain, typeof(int), "Red gain", 0, 200, 100, ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.GreenGain, new ParameterInfo(CommandCategory.ColorMan, ProjectorCommand.GreenGain, typeof(int), "Green gain", 0, 200, 100, ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.BlueGain, new ParameterInfo(CommandCategory.ColorMan, ProjectorCommand.BlueGain, typeof(int), "Blue gain", 0, 200, 100, ParameterFlags.ControlLocked));
@@ -133,52 +133,52 @@ namespace DRATEREX.Projector.Model.EVision7500
             parameters.Add(ProjectorCommand.Hue, new ParameterInfo(CommandCategory.Image, ProjectorCommand.Hue, typeof(int), "Hue", 0, 200, 100, ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.Saturation, new ParameterInfo(CommandCategory.Image, ProjectorCommand.Saturation, typeof(int), "Saturation", 0, 200, 100, ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.Freeze, new ParameterInfo(CommandCategory.Image, ProjectorCommand.Freeze, typeof(bool), "Freeze", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.InquiryPictureMode, new ParameterInfo(CommandCategory.Image, ProjectorCommand.InquirySetPictureMode, typeof(PicMode), "Picture mode", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.SetDynamicBlack, new ParameterInfo(CommandCategory.Image, ProjectorCommand.GetDynamicBlack, typeof(bool), "Dynamic black", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.Laser, new ParameterInfo(CommandCategory.ExtLens, ProjectorCommand.Laser, typeof(LaserMode), "Laser mode", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.PictureMode, new ParameterInfo(CommandCategory.Image, ProjectorCommand.PictureMode, typeof(PicMode), "Picture mode", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.DynamicBlack, new ParameterInfo(CommandCategory.Image, ProjectorCommand.DynamicBlack, typeof(bool), "Dynamic black", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.LaserMode, new ParameterInfo(CommandCategory.ExtLens, ProjectorCommand.LaserMode, typeof(LaserMode), "Laser mode", ParameterFlags.Control));
             // Unlike the centred 0 to 200 entries, this one starts at its maximum: the range is 20
             // to 100 and the default is 100, so the value can never go below 20.
-            parameters.Add(ProjectorCommand.LampPowerSetting, new ParameterInfo(CommandCategory.ExtLens, ProjectorCommand.LampPowerSetting, typeof(int), "Laser power", 20, 100, 100, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.GetLaserTime, new ParameterInfo(CommandCategory.ExtLens, ProjectorCommand.GetLaserTime, typeof(int), "Laser Hours", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.LaserPower, new ParameterInfo(CommandCategory.ExtLens, ProjectorCommand.LaserPower, typeof(int), "Laser power", 20, 100, 100, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.LaserHours, new ParameterInfo(CommandCategory.ExtLens, ProjectorCommand.LaserHours, typeof(int), "Laser Hours", ParameterFlags.General));
             // The bounds entries default to the limits used by the matching pan and shift entries
             // below. A pan default of 320 matches DigitalPan's -320 to 320, and a shift default of
             // 200 matches DigitalShift's -200 to 200. Changing one without the other makes them
             // disagree.
             parameters.Add(ProjectorCommand.DigitalPanBounds, new ParameterInfo(CommandCategory.EdgeMask, ProjectorCommand.DigitalPanBounds, typeof(int), "Digital Pan Bounds", -1000, 1000, 320, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.DigitalShiftBounds, new ParameterInfo(CommandCategory.EdgeMask, ProjectorCommand.DigitalShiftBounds, typeof(int), "Digital Shift Bounds", -1000, 1000, 200, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.DigitalScanBounds, new ParameterInfo(CommandCategory.EdgeMask, ProjectorCommand.DigitalScanBounds, typeof(int), "Digital Shift Bounds", -1000, 1000, 200, ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.Overscan, new ParameterInfo(CommandCategory.EdgeMask, ProjectorCommand.Overscan, typeof(Overscan), "Overscan percentage", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.AspectRatio, new ParameterInfo(CommandCategory.EdgeMask, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect Ratio", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.DigitalZoom, new ParameterInfo(CommandCategory.EdgeMask, ProjectorCommand.DigitalZoom, typeof(int), "Digital Zoom", 0, 100, 0, ParameterFlags.ControlLocked));
             // Symmetric around 0. The limit 320 equals the default held by DigitalPanBounds above.
             parameters.Add(ProjectorCommand.DigitalPan, new ParameterInfo(CommandCategory.EdgeMask, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -320, 320, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.DigitalShift, new ParameterInfo(CommandCategory.EdgeMask, ProjectorCommand.DigitalShift, typeof(int), "Digital Shift", -200, 200, 0, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.PCTracking, new ParameterInfo(CommandCategory.Timing, ProjectorCommand.PCTracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.PCEdgePhase, new ParameterInfo(CommandCategory.Timing, ProjectorCommand.PCEdgePhase, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.Phase, new ParameterInfo(CommandCategory.Timing, ProjectorCommand.Phase, typeof(int), "VGA Phase", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.DigitalScan, new ParameterInfo(CommandCategory.EdgeMask, ProjectorCommand.DigitalScan, typeof(int), "Digital Shift", -200, 200, 0, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.VGATracking, new ParameterInfo(CommandCategory.Timing, ProjectorCommand.VGATracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.VGASyncLevel, new ParameterInfo(CommandCategory.Timing, ProjectorCommand.VGASyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.VGAPhase, new ParameterInfo(CommandCategory.Timing, ProjectorCommand.VGAPhase, typeof(int), "VGA Phase", 0, 200, 100, ParameterFlags.ControlLocked));
             // Combined flags. These two entries are returned by a flag query only when every
             // requested bit is among ControlLocked and ProtocolPreset, so a query for
             // ProtocolPreset alone picks out just these two.
             parameters.Add(ProjectorCommand.VPosition, new ParameterInfo(CommandCategory.Position, ProjectorCommand.VPosition, typeof(int), "V-Position", 0, 200, 100, ParameterFlags.ControlLocked | ParameterFlags.ProtocolPreset));
             parameters.Add(ProjectorCommand.HPosition, new ParameterInfo(CommandCategory.Position, ProjectorCommand.HPosition, typeof(int), "H-Position", 0, 200, 100, ParameterFlags.ControlLocked | ParameterFlags.ProtocolPreset));
-            parameters.Add(ProjectorCommand.InquiryWarpCustomMode2, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.InquiryWarpCustomMode2, typeof(WarpCustomMode2), "Warp custom", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.InquiryWarpMode, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.InquiryWarpMode, typeof(WarpMode), "Warp mode", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.WarpCustomMode, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.WarpCustomMode, typeof(WarpCustomMode2), "Warp custom", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.ActiveWarp, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.ActiveWarp, typeof(WarpMode), "Warp mode", ParameterFlags.Control));
             // Geometry offsets are symmetric around a default of 0, except the pin-barrel entries,
             // which run from -150 to 300.
-            parameters.Add(ProjectorCommand.HorizontalKeystone, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.HorizontalKeystone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.VerticalKeystone, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.VerticalKeystone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.RotationAngle, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.RotationAngle, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.HorizontalPinBarrel, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.HorizontalPinBarrel, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.VerticalPinBarrel, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.VerticalPinBarrel, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.HKeyStone, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.HKeyStone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.VKeyStone, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.VKeyStone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Rotation, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.Rotation, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.HPinBarrel, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.HPinBarrel, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.VPinBarrel, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.VPinBarrel, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.Control));
             // X corner offsets run from -192 to 192 and Y offsets from -120 to 120. Each pair
             // keeps the same limits on all four corners.
-            parameters.Add(ProjectorCommand.UpLeftX, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.UpLeftX, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.UpLeftY, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.UpLeftY, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.UpRightX, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.UpRightX, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.UpRightY, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.UpRightY, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.LowerLeftX, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.LowerLeftX, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.LowerLeftY, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.LowerLeftY, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.LowerRightX, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.LowerRightX, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.LowerRightY, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.LowerRightY, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Corner4ULX, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.Corner4ULX, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Corner4ULY, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.Corner4ULY, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Corner4URX, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.Corner4URX, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Corner4URY, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.Corner4URY, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Corner4LLX, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.Corner4LLX, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Corner4LLY, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.Corner4LLY, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Corner4LRX, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.Corner4LRX, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Corner4LRY, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.Corner4LRY, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.Control));
             parameters.Add(ProjectorCommand.ArcTop, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.ArcTop, typeof(int), "Arc Top", -150, 150, 0, ParameterFlags.Control));
             parameters.Add(ProjectorCommand.ArcBottom, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.ArcBottom, typeof(int), "Arc Bottom", -150, 150, 0, ParameterFlags.Control));
             parameters.Add(ProjectorCommand.ArcLeft, new ParameterInfo(CommandCategory.ExtGeometry, ProjectorCommand.ArcLeft, typeof(int), "Arc Left", -150, 150, 0, ParameterFlags.Control));
@@ -187,107 +187,107 @@ namespace DRATEREX.Projector.Model.EVision7500
             parameters.Add(ProjectorCommand.DarkTime3D, new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.DarkTime3D, typeof(DarkTime3D), "3D Dark time", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.Dominance3D, new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.SyncRef3D, new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncRef3D, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.SyncRef, new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncRef, typeof(SyncRef3D), "3D Sync ref", ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.DLPLink, new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.DLPLink, typeof(bool), "3D DLP link", ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.EBEnabled, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EBEnabled, typeof(bool), "EB Enabled", 0, 1, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.EBPattern, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EBPattern, typeof(bool), "EB Pattern", 0, 1, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.EBTopBlanking, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EBTopBlanking, typeof(int), "Top blanking", 0, 500, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.EBBottomBlanking, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EBBottomBlanking, typeof(int), "Bottom blanking", 0, 500, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.EBLeftBlanking, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EBLeftBlanking, typeof(int), "Left blanking", 0, 500, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.EBRightBlanking, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EBRightBlanking, typeof(int), "Right blanking", 0, 500, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.BluTop, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.BluTop, typeof(int), "BLU Top", 0, 32, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.BluBottoms, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.BluBottoms, typeof(int), "BLU Bottom", 0, 32, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.BluLefts, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.BluLefts, typeof(int), "BLU Left", 0, 32, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.BluRights, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.BluRights, typeof(int), "BLU Right", 0, 32, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.EBRed, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EBRed, typeof(int), "EB Red", 0, 255, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.EBGreen, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EBGreen, typeof(int), "EB Green", 0, 255, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.EBBlue, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EBBlue, typeof(int), "EB Blue", 0, 255, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.SetSharpness, new ParameterInfo(CommandCategory.ExtDisplay, ProjectorCommand.SetSharpness, typeof(int), "Sharpness", 0, 15, 10, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.TemporalNR, new ParameterInfo(CommandCategory.ExtDisplay, ProjectorCommand.TemporalNR, typeof(NoiseReduction), "Temporal", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.BlockNR, new ParameterInfo(CommandCategory.ExtDisplay, ProjectorCommand.BlockNR, typeof(NoiseReduction), "Block", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.SyncRef3D, new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncRef3D, typeof(SyncRef3D), "3D Sync ref", ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.DLPlink3D, new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.DLPlink3D, typeof(bool), "3D DLP link", ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.EdgeBlendStatus, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EdgeBlendStatus, typeof(bool), "EB Enabled", 0, 1, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.EdgeBlendAlignPattern, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EdgeBlendAlignPattern, typeof(bool), "EB Pattern", 0, 1, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.EdgeBlendTop, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EdgeBlendTop, typeof(int), "Top blanking", 0, 500, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.EdgeBlendBottom, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EdgeBlendBottom, typeof(int), "Bottom blanking", 0, 500, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.EdgeBlendLeft, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EdgeBlendLeft, typeof(int), "Left blanking", 0, 500, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.EdgeBlendRight, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EdgeBlendRight, typeof(int), "Right blanking", 0, 500, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.EdgeBlendBLUTop, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EdgeBlendBLUTop, typeof(int), "BLU Top", 0, 32, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.EdgeBlendBLUBottom, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EdgeBlendBLUBottom, typeof(int), "BLU Bottom", 0, 32, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.EdgeBlendBLULeft, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EdgeBlendBLULeft, typeof(int), "BLU Left", 0, 32, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.EdgeBlendBLURight, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EdgeBlendBLURight, typeof(int), "BLU Right", 0, 32, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.EdgeBlendBLURed, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EdgeBlendBLURed, typeof(int), "EB Red", 0, 255, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.EdgeBlendBLUGreen, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EdgeBlendBLUGreen, typeof(int), "EB Green", 0, 255, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.EdgeBlendBLUBlue, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EdgeBlendBLUBlue, typeof(int), "EB Blue", 0, 255, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Sharpness, new ParameterInfo(CommandCategory.ExtDisplay, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 15, 10, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.TemporalNoiseReduction, new ParameterInfo(CommandCategory.ExtDisplay, ProjectorCommand.TemporalNoiseReduction, typeof(NoiseReduction), "Temporal", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.BlockNoiseReduction, new ParameterInfo(CommandCategory.ExtDisplay, ProjectorCommand.BlockNoiseReduction, typeof(NoiseReduction), "Block", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.MosquitoNR, new ParameterInfo(CommandCategory.ExtDisplay, ProjectorCommand.MosquitoNR, typeof(NoiseReduction), "Mosquito", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.HorizontalNR, new ParameterInfo(CommandCategory.ExtDisplay, ProjectorCommand.HorizontalNR, typeof(NoiseReduction), "Horizontal", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.VerticalNR, new ParameterInfo(CommandCategory.ExtDisplay, ProjectorCommand.VerticalNR, typeof(NoiseReduction), "Vertical", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.HorizontalNoiseReduction, new ParameterInfo(CommandCategory.ExtDisplay, ProjectorCommand.HorizontalNoiseReduction, typeof(NoiseReduction), "Horizontal", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.VerticalNoiseReduction, new ParameterInfo(CommandCategory.ExtDisplay, ProjectorCommand.VerticalNoiseReduction, typeof(NoiseReduction), "Vertical", ParameterFlags.Control));
             // Top and bottom run from 0 to 360, while left and right run from 0 to 534, so
             // horizontal and vertical blanking have different limits.
-            parameters.Add(ProjectorCommand.TopBlanking, new ParameterInfo(CommandCategory.EdgeBlanking, ProjectorCommand.TopBlanking, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.BottomBlanking, new ParameterInfo(CommandCategory.EdgeBlanking, ProjectorCommand.BottomBlanking, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.LeftBlanking, new ParameterInfo(CommandCategory.EdgeBlanking, ProjectorCommand.LeftBlanking, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.RightBlanking, new ParameterInfo(CommandCategory.EdgeBlanking, ProjectorCommand.RightBlanking, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.BlankingTop, new ParameterInfo(CommandCategory.EdgeBlanking, ProjectorCommand.BlankingTop, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.BlankingBottom, new ParameterInfo(CommandCategory.EdgeBlanking, ProjectorCommand.BlankingBottom, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.BlankingLeft, new ParameterInfo(CommandCategory.EdgeBlanking, ProjectorCommand.BlankingLeft, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.BlankingRight, new ParameterInfo(CommandCategory.EdgeBlanking, ProjectorCommand.BlankingRight, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.Control));
             parameters.Add(ProjectorCommand.Orientation, new ParameterInfo(CommandCategory.Setup, ProjectorCommand.Orientation, typeof(Orientation), "Orientation", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.DisplayStartupLogo, new ParameterInfo(CommandCategory.Setup, ProjectorCommand.DisplayStartupLogo, typeof(bool), "Startup Logo", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.StartupLogo, new ParameterInfo(CommandCategory.Setup, ProjectorCommand.StartupLogo, typeof(bool), "Startup Logo", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.BlankScreen, new ParameterInfo(CommandCategory.Setup, ProjectorCommand.BlankScreen, typeof(BlankScreen1), "Blank Screen", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.Trigger1, new ParameterInfo(CommandCategory.Setup, ProjectorCommand.Trigger1, typeof(Trigger), "Trigger 1", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.Trigger2, new ParameterInfo(CommandCategory.Setup, ProjectorCommand.Trigger2, typeof(Trigger), "Trigger 2", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.AutoSource, new ParameterInfo(CommandCategory.Setup, ProjectorCommand.AutoSource, typeof(bool), "Auto Source", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.CoolingCondition, new ParameterInfo(CommandCategory.Setup, ProjectorCommand.CoolingCondition, typeof(CoolingCondition), "Cooling condition", ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.ScreenSetting, new ParameterInfo(CommandCategory.Setup, ProjectorCommand.ScreenSetting, typeof(ScreenSetting1), "Screen setting", ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.Altitude3, new ParameterInfo(CommandCategory.Setup, ProjectorCommand.Altitude3, typeof(Altitude3), "High Altitude", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.HighAltitude, new ParameterInfo(CommandCategory.Setup, ProjectorCommand.HighAltitude, typeof(Altitude3), "High Altitude", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.OSDLanguage, new ParameterInfo(CommandCategory.OsdSettings, ProjectorCommand.OSDLanguage, typeof(OSDLanguage1), "OSD Language", ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.OSDMenuPosition, new ParameterInfo(CommandCategory.OsdSettings, ProjectorCommand.OSDMenuPosition, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.OSDMenuPos, new ParameterInfo(CommandCategory.OsdSettings, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.OSDTransparency, new ParameterInfo(CommandCategory.OsdSettings, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.OSDTimer, new ParameterInfo(CommandCategory.OsdSettings, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.OSDDisplayMessages, new ParameterInfo(CommandCategory.OsdSettings, ProjectorCommand.OSDDisplayMessages, typeof(bool), "OSD Messages", ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.RecallPresetMemory, new ParameterInfo(CommandCategory.Memory, ProjectorCommand.RecallPresetMemory, typeof(MemoryPreset), "Recall Preset", ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.OSDMessageBox, new ParameterInfo(CommandCategory.OsdSettings, ProjectorCommand.OSDMessageBox, typeof(bool), "OSD Messages", ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.RecallMemory, new ParameterInfo(CommandCategory.Memory, ProjectorCommand.RecallMemory, typeof(MemoryPreset), "Recall Preset", ParameterFlags.ControlLocked));
             // The only entry flagged ControlUnlocked, so it is left out of any query that asks for
             // ControlLocked bits, and vice versa.
-            parameters.Add(ProjectorCommand.SavePresetMemory, new ParameterInfo(CommandCategory.Memory, ProjectorCommand.SavePresetMemory, typeof(MemoryPreset), "Save Preset", ParameterFlags.ControlUnlocked));
-            parameters.Add(ProjectorCommand.NetMode, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.NetMode, typeof(NetworkMode), "Net Mode", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.Dhcp, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.Dhcp, typeof(bool), "DHCP", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.NetIPAddress, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.NetIPAddress, typeof(string), "Net IP", ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.NetSubNet, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.NetSubNet, typeof(string), "Net Subnet", ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.SaveMemory, new ParameterInfo(CommandCategory.Memory, ProjectorCommand.SaveMemory, typeof(MemoryPreset), "Save Preset", ParameterFlags.ControlUnlocked));
+            parameters.Add(ProjectorCommand.NetworkMode, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.NetworkMode, typeof(NetworkMode), "Net Mode", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.LanDHCP, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.LanDHCP, typeof(bool), "DHCP", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.LanIP, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.LanSubnet, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.NetGateway, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.NetDns, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.NetDns, typeof(string), "Net DNS", ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.AmxControl, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.AmxControl, typeof(bool), "AMX Control", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.NetPower, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.NetPower, typeof(bool), "Net Power", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.NetMACAddress, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.NetMACAddress, typeof(string), "Net MAC", ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.ShutterState, new ParameterInfo(CommandCategory.Light, ProjectorCommand.ShutterState, typeof(bool), "Shutter state", 0, 1, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.LampState, new ParameterInfo(CommandCategory.Light, ProjectorCommand.LampState, typeof(bool), "Power status", 0, 1, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.GetSoftwareVersion, new ParameterInfo(CommandCategory.StatusMain, ProjectorCommand.GetSoftwareVersion, typeof(string), "S/W version", ParameterFlags.General));
-            parameters.Add(ProjectorCommand.GetSerialNumber, new ParameterInfo(CommandCategory.StatusMain, ProjectorCommand.GetSerialNumber, typeof(string), "Serial number", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.LanDNS, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.LanAmxControl, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.LanAmxControl, typeof(bool), "AMX Control", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.LanPower, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.LanPower, typeof(bool), "Net Power", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.LanMac, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.LanMac, typeof(string), "Net MAC", ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.Shutter, new ParameterInfo(CommandCategory.Light, ProjectorCommand.Shutter, typeof(bool), "Shutter state", 0, 1, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Power, new ParameterInfo(CommandCategory.Light, ProjectorCommand.Power, typeof(bool), "Power status", 0, 1, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.SoftwareVersion, new ParameterInfo(CommandCategory.StatusMain, ProjectorCommand.SoftwareVersion, typeof(string), "S/W version", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.Serial, new ParameterInfo(CommandCategory.StatusMain, ProjectorCommand.Serial, typeof(string), "Serial number", ParameterFlags.General));
             parameters.Add(ProjectorCommand.ModelName, new ParameterInfo(CommandCategory.StatusMain, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.General));
-            parameters.Add(ProjectorCommand.GetInputSignalSelect, new ParameterInfo(CommandCategory.StatusMain, ProjectorCommand.GetInputSignalSelect, typeof(InputEV), "Active Source", ParameterFlags.General));
-            parameters.Add(ProjectorCommand.InputSignal, new ParameterInfo(CommandCategory.StatusMain, ProjectorCommand.InputSignal, typeof(string), "Signal", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.ActiveSource, new ParameterInfo(CommandCategory.StatusMain, ProjectorCommand.ActiveSource, typeof(InputEV), "Active Source", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.Signal, new ParameterInfo(CommandCategory.StatusMain, ProjectorCommand.Signal, typeof(string), "Signal", ParameterFlags.General));
             parameters.Add(ProjectorCommand.HRefresh, new ParameterInfo(CommandCategory.StatusMain, ProjectorCommand.HRefresh, typeof(string), "H-Refresh", ParameterFlags.General));
             parameters.Add(ProjectorCommand.VRefresh, new ParameterInfo(CommandCategory.StatusMain, ProjectorCommand.VRefresh, typeof(string), "V-Refresh", ParameterFlags.General));
-            parameters.Add(ProjectorCommand.Dot, new ParameterInfo(CommandCategory.StatusMain, ProjectorCommand.Dot, typeof(string), "Pixel Clock", ParameterFlags.General));
-            parameters.Add(ProjectorCommand.GetOperatingHours, new ParameterInfo(CommandCategory.StatusMain, ProjectorCommand.GetOperatingHours, typeof(string), "Total Hours", ParameterFlags.General));
-            parameters.Add(ProjectorCommand.GetAcVoltage, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.GetAcVoltage, typeof(string), "AC Voltage", ParameterFlags.General));
-            parameters.Add(ProjectorCommand.Altitude, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.Altitude, typeof(string), "Altitude", ParameterFlags.General));
-            parameters.Add(ProjectorCommand.Pressure, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.Pressure, typeof(string), "Pressure", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.PixelClock, new ParameterInfo(CommandCategory.StatusMain, ProjectorCommand.PixelClock, typeof(string), "Pixel Clock", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.TotalHours, new ParameterInfo(CommandCategory.StatusMain, ProjectorCommand.TotalHours, typeof(string), "Total Hours", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.ACVoltage, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.AltitudeInfo, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.AltitudeInfo, typeof(string), "Altitude", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.AtmospherePressure, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.AtmospherePressure, typeof(string), "Pressure", ParameterFlags.General));
             parameters.Add(ProjectorCommand.TiltDegree, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.TiltDegree, typeof(int), "Tilt Degree", ParameterFlags.General));
             parameters.Add(ProjectorCommand.PortraitDegree, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.PortraitDegree, typeof(int), "Portrait Degree", ParameterFlags.General));
             parameters.Add(ProjectorCommand.Tilt, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.Tilt, typeof(Tilt), "Tilt", ParameterFlags.General));
             parameters.Add(ProjectorCommand.AltitudeInfo, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.General));
             parameters.Add(ProjectorCommand.LampPower, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.LampPower, typeof(int), "Laser Power", ParameterFlags.General));
-            parameters.Add(ProjectorCommand.PowerInTemp, new ParameterInfo(CommandCategory.StatusTemp, ProjectorCommand.PowerInTemp, typeof(int), "Power In Temp", ParameterFlags.General));
-            parameters.Add(ProjectorCommand.RadiatorInTemp, new ParameterInfo(CommandCategory.StatusTemp, ProjectorCommand.RadiatorInTemp, typeof(int), "Radiator In Temp", ParameterFlags.General));
-            parameters.Add(ProjectorCommand.DmdTemp, new ParameterInfo(CommandCategory.StatusTemp, ProjectorCommand.DmdTemp, typeof(int), "DMD Temp", ParameterFlags.General));
-            parameters.Add(ProjectorCommand.LampTemp1, new ParameterInfo(CommandCategory.StatusTemp, ProjectorCommand.LampTemp1, typeof(int), "Laser Bank 1 Temp", ParameterFlags.General));
-            parameters.Add(ProjectorCommand.LampTemp2, new ParameterInfo(CommandCategory.StatusTemp, ProjectorCommand.LampTemp2, typeof(int), "Laser Bank 2 Temp", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.PowerInTemperature, new ParameterInfo(CommandCategory.StatusTemp, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.RadiatorInTemperature, new ParameterInfo(CommandCategory.StatusTemp, ProjectorCommand.RadiatorInTemperature, typeof(int), "Radiator In Temp", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.DmdTemperature, new ParameterInfo(CommandCategory.StatusTemp, ProjectorCommand.DmdTemperature, typeof(int), "DMD Temp", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.LaserBank1Temperature, new ParameterInfo(CommandCategory.StatusTemp, ProjectorCommand.LaserBank1Temperature, typeof(int), "Laser Bank 1 Temp", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.LaserBank2Temperature, new ParameterInfo(CommandCategory.StatusTemp, ProjectorCommand.LaserBank2Temperature, typeof(int), "Laser Bank 2 Temp", ParameterFlags.General));
             parameters.Add(ProjectorCommand.WaterPumpSpeed, new ParameterInfo(CommandCategory.StatusTemp, ProjectorCommand.WaterPumpSpeed, typeof(int), "Water Pump Speed", ParameterFlags.General));
-            parameters.Add(ProjectorCommand.GetError, new ParameterInfo(CommandCategory.StatusErr, ProjectorCommand.GetError, typeof(ErrorStatus), "Error Status", ParameterFlags.General));
-            parameters.Add(ProjectorCommand.GetErrorCode, new ParameterInfo(CommandCategory.StatusErr, ProjectorCommand.GetErrorCode, typeof(string), "Error Code", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.ErrorStatus, new ParameterInfo(CommandCategory.StatusErr, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.ErrorCode, new ParameterInfo(CommandCategory.StatusErr, ProjectorCommand.ErrorCode, typeof(string), "Error Code", ParameterFlags.General));
             parameters.Add(ProjectorCommand.IREnable, new ParameterInfo(CommandCategory.SettingsIr, ProjectorCommand.IREnable, typeof(bool), "IR Enable", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.IRCode, new ParameterInfo(CommandCategory.SettingsIr, ProjectorCommand.IRCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.PIPMode, new ParameterInfo(CommandCategory.ExtPip, ProjectorCommand.PIPMode, typeof(bool), "PIP Mode", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.PIPInput, new ParameterInfo(CommandCategory.ExtPip, ProjectorCommand.PIPInput, typeof(PipInputEV), "PIP Input", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.PIPPosition, new ParameterInfo(CommandCategory.ExtPip, ProjectorCommand.PIPPosition, typeof(PipPosition), "PIP Position", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.SetAutoPowerOff, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.SetAutoPowerOff, typeof(bool), "Auto Power Off", 0, 1, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.SetAutoPowerOn, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.SetAutoPowerOn, typeof(bool), "Auto Power On", 0, 1, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.SetSchedulePowerEnable, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.SetSchedulePowerEnable, typeof(bool), "Schedule Power", 0, 1, 0, ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.SetSchedulePowerOn1Day, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.SetSchedulePowerOn1Day, typeof(string), "Schedule 1 On Day", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.SetSchedulePowerOn1Time, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.SetSchedulePowerOn1Time, typeof(string), "Schedule 1 On Time", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.SetSchedulePowerOff1Day, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.SetSchedulePowerOff1Day, typeof(string), "Schedule 1 Off Day", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.SetSchedulePowerOff1Time, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.SetSchedulePowerOff1Time, typeof(string), "Schedule 1 Off Time", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.SetSchedulePowerOn2Day, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.SetSchedulePowerOn2Day, typeof(string), "Schedule 2 On Day", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.SetSchedulePowerOn2Time, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.SetSchedulePowerOn2Time, typeof(string), "Schedule 2 On Time", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.SetSchedulePowerOff2Day, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.SetSchedulePowerOff2Day, typeof(string), "Schedule 2 Off Day", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.SetSchedulePowerOff2Time, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.SetSchedulePowerOff2Time, typeof(string), "Schedule 2 Off Time", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.SetTimeClockDate, new ParameterInfo(CommandCategory.TimeClock, ProjectorCommand.SetTimeClockDate, typeof(string), "Date", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.SetTimeClockTime, new ParameterInfo(CommandCategory.TimeClock, ProjectorCommand.SetTimeClockTime, typeof(string), "Time", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.PipMode, new ParameterInfo(CommandCategory.ExtPip, ProjectorCommand.PipMode, typeof(bool), "PIP Mode", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.PipInput, new ParameterInfo(CommandCategory.ExtPip, ProjectorCommand.PipInput, typeof(PipInputEV), "PIP Input", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.PipPosition, new ParameterInfo(CommandCategory.ExtPip, ProjectorCommand.PipPosition, typeof(PipPosition), "PIP Position", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.AutoPowerOff, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.AutoPowerOff, typeof(bool), "Auto Power Off", 0, 1, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.AutoPowerOn, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.AutoPowerOn, typeof(bool), "Auto Power On", 0, 1, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.SchedulePower, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.SchedulePower, typeof(bool), "Schedule Power", 0, 1, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Schedule1OnDay, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.Schedule1OnDay, typeof(string), "Schedule 1 On Day", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Schedule1OnTime, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.Schedule1OnTime, typeof(string), "Schedule 1 On Time", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Schedule1OffDay, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.Schedule1OffDay, typeof(string), "Schedule 1 Off Day", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Schedule1OffTime, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.Schedule1OffTime, typeof(string), "Schedule 1 Off Time", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Schedule2OnDay, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.Schedule2OnDay, typeof(string), "Schedule 2 On Day", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Schedule2OnTime, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.Schedule2OnTime, typeof(string), "Schedule 2 On Time", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Schedule2OffDay, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.Schedule2OffDay, typeof(string), "Schedule 2 Off Day", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Schedule2OffTime, new ParameterInfo(CommandCategory.AutoPower, ProjectorCommand.Schedule2OffTime, typeof(string), "Schedule 2 Off Time", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Date, new ParameterInfo(CommandCategory.TimeClock, ProjectorCommand.Date, typeof(string), "Date", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.Time, new ParameterInfo(CommandCategory.TimeClock, ProjectorCommand.Time, typeof(string), "Time", ParameterFlags.Control));
             // Timezone offset from -11 to 12 with default 0, which is 24 possible values.
-            parameters.Add(ProjectorCommand.SetTimeClockTimezone, new ParameterInfo(CommandCategory.TimeClock, ProjectorCommand.SetTimeClockTimezone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.TimeZone, new ParameterInfo(CommandCategory.TimeClock, ProjectorCommand.TimeZone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.Control));
 
             return parameters;
         }
@@ -449,18 +449,11 @@ namespace DRATEREX.Projector.Model.EVision7500
         {
             switch (parameter)
             {
-                case ProjectorCommand.Get_Set_3DInputFormat:
-                case ProjectorCommand.SetImage_3DFormat:
                 case ProjectorCommand.Format3D:
                 case ProjectorCommand.DarkTime3D:
                 case ProjectorCommand.SyncRef3D:
-                case ProjectorCommand.SetFormat3D:
                 case ProjectorCommand.Dominance3D:
-                case ProjectorCommand.SetDominance3D:
-                case ProjectorCommand.SetDarkTime3D:
-                case ProjectorCommand.SetSyncRef3D:
-                case ProjectorCommand.DLPLink:
-                case ProjectorCommand.SetDLPLink:
+                case ProjectorCommand.DLPlink3D:
                     return true;
             }
             return false;
@@ -476,7 +469,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             switch (parameter)
             {
                 case ProjectorCommand.LampMode:
-                case ProjectorCommand.Lamp1State:
+                case ProjectorCommand.Lamp1Status:
                 case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.Light1BrightnessSetting:
                     return true;
@@ -493,8 +486,8 @@ namespace DRATEREX.Projector.Model.EVision7500
             {
                 case ProjectorCommand.SwitchLampDrive:
                 case ProjectorCommand.LampMode:
-                case ProjectorCommand.Lamp1State:
-                case ProjectorCommand.Lamp2State:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
                 case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.Lamp2Hours:
                 case ProjectorCommand.Light1BrightnessSetting:
@@ -514,10 +507,10 @@ namespace DRATEREX.Projector.Model.EVision7500
             {
                 case ProjectorCommand.SwitchLampDrive:
                 case ProjectorCommand.LampMode:
-                case ProjectorCommand.Lamp1State:
-                case ProjectorCommand.Lamp2State:
-                case ProjectorCommand.Lamp3State:
-                case ProjectorCommand.Lamp4State:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
+                case ProjectorCommand.Lamp3Status:
+                case ProjectorCommand.Lamp4Status:
                 case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.Lamp2Hours:
                 case ProjectorCommand.Lamp3Hours:

@@ -1,4 +1,3 @@
-using DRATEREX.Projector.VMControls;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -78,7 +77,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.headingWarpMode.Size = new System.Drawing.Size(275, 32);
             this.headingWarpMode.TabIndex = 39;
             this.headingWarpMode.TabStop = false;
-            this.headingWarpMode.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.headingWarpMode.ValueEnum = 0;
             // 
             // taskPaneHome
             // 
@@ -131,7 +130,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkSysSetup.Name = "linkSysSetup";
             this.linkSysSetup.Size = new System.Drawing.Size(275, 24);
             this.linkSysSetup.TabIndex = 19;
-            this.linkSysSetup.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkSysSetup.ValueEnum = 0;
             this.linkSysSetup.Clicked += new System.EventHandler(this.linkSysSetup_Clicked);
             // 
             // linkNetworkSetup
@@ -146,7 +145,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkNetworkSetup.Name = "linkNetworkSetup";
             this.linkNetworkSetup.Size = new System.Drawing.Size(275, 22);
             this.linkNetworkSetup.TabIndex = 18;
-            this.linkNetworkSetup.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkNetworkSetup.ValueEnum = 0;
             this.linkNetworkSetup.Clicked += new System.EventHandler(this.linkNetworkSetup_Clicked);
             // 
             // linkVGASetup
@@ -161,7 +160,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkVGASetup.Name = "linkVGASetup";
             this.linkVGASetup.Size = new System.Drawing.Size(275, 24);
             this.linkVGASetup.TabIndex = 17;
-            this.linkVGASetup.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkVGASetup.ValueEnum = 0;
             this.linkVGASetup.Clicked += new System.EventHandler(this.linkVGASetup_Clicked);
             // 
             // headingTasksSetup
@@ -179,7 +178,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.headingTasksSetup.Size = new System.Drawing.Size(275, 31);
             this.headingTasksSetup.TabIndex = 13;
             this.headingTasksSetup.TabStop = false;
-            this.headingTasksSetup.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.headingTasksSetup.ValueEnum = 0;
             // 
             // linkInformation
             // 
@@ -193,7 +192,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkInformation.Name = "linkInformation";
             this.linkInformation.Size = new System.Drawing.Size(275, 35);
             this.linkInformation.TabIndex = 15;
-            this.linkInformation.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkInformation.ValueEnum = 0;
             this.linkInformation.Clicked += new System.EventHandler(this.linkInformation_Clicked);
             // 
             // linkMemoryPresets
@@ -208,7 +207,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkMemoryPresets.Name = "linkMemoryPresets";
             this.linkMemoryPresets.Size = new System.Drawing.Size(275, 24);
             this.linkMemoryPresets.TabIndex = 20;
-            this.linkMemoryPresets.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkMemoryPresets.ValueEnum = 0;
             this.linkMemoryPresets.Clicked += new System.EventHandler(this.linkMemoryPresets_Clicked);
             // 
             // linkPIPMode
@@ -223,7 +222,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkPIPMode.Name = "linkPIPMode";
             this.linkPIPMode.Size = new System.Drawing.Size(275, 24);
             this.linkPIPMode.TabIndex = 23;
-            this.linkPIPMode.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkPIPMode.ValueEnum = 0;
             this.linkPIPMode.Clicked += new System.EventHandler(this.linkPIPMode_Clicked);
             // 
             // link3DSettings
@@ -238,7 +237,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.link3DSettings.Name = "link3DSettings";
             this.link3DSettings.Size = new System.Drawing.Size(275, 24);
             this.link3DSettings.TabIndex = 13;
-            this.link3DSettings.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.link3DSettings.ValueEnum = 0;
             this.link3DSettings.Clicked += new System.EventHandler(this.link3DSettings_Clicked);
             // 
             // linkLaser
@@ -253,7 +252,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkLaser.Name = "linkLaser";
             this.linkLaser.Size = new System.Drawing.Size(275, 24);
             this.linkLaser.TabIndex = 12;
-            this.linkLaser.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkLaser.ValueEnum = 0;
             this.linkLaser.Clicked += new System.EventHandler(this.linkLamps_Clicked);
             // 
             // linkEdgeBlend
@@ -268,7 +267,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkEdgeBlend.Name = "linkEdgeBlend";
             this.linkEdgeBlend.Size = new System.Drawing.Size(275, 24);
             this.linkEdgeBlend.TabIndex = 10;
-            this.linkEdgeBlend.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkEdgeBlend.ValueEnum = 0;
             this.linkEdgeBlend.Clicked += new System.EventHandler(this.linkEdgeBlend_Clicked);
             // 
             // linkVideoFilters
@@ -283,7 +282,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkVideoFilters.Name = "linkVideoFilters";
             this.linkVideoFilters.Size = new System.Drawing.Size(275, 24);
             this.linkVideoFilters.TabIndex = 9;
-            this.linkVideoFilters.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkVideoFilters.ValueEnum = 0;
             this.linkVideoFilters.Clicked += new System.EventHandler(this.linkVideoFilters_Clicked);
             // 
             // linkWarpMode
@@ -298,7 +297,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkWarpMode.Name = "linkWarpMode";
             this.linkWarpMode.Size = new System.Drawing.Size(275, 24);
             this.linkWarpMode.TabIndex = 8;
-            this.linkWarpMode.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkWarpMode.ValueEnum = 0;
             this.linkWarpMode.Clicked += new System.EventHandler(this.linkWarpMode_Clicked);
             // 
             // linkSizePosition
@@ -313,7 +312,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkSizePosition.Name = "linkSizePosition";
             this.linkSizePosition.Size = new System.Drawing.Size(275, 24);
             this.linkSizePosition.TabIndex = 7;
-            this.linkSizePosition.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkSizePosition.ValueEnum = 0;
             this.linkSizePosition.Clicked += new System.EventHandler(this.linkSizePosition_Clicked);
             // 
             // linkGeometry
@@ -328,7 +327,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkGeometry.Name = "linkGeometry";
             this.linkGeometry.Size = new System.Drawing.Size(275, 24);
             this.linkGeometry.TabIndex = 6;
-            this.linkGeometry.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkGeometry.ValueEnum = 0;
             this.linkGeometry.Clicked += new System.EventHandler(this.linkGeometry_Clicked);
             // 
             // linkColor
@@ -343,7 +342,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkColor.Name = "linkColor";
             this.linkColor.Size = new System.Drawing.Size(275, 24);
             this.linkColor.TabIndex = 4;
-            this.linkColor.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkColor.ValueEnum = 0;
             this.linkColor.Clicked += new System.EventHandler(this.linkColor_Clicked);
             // 
             // linkImage
@@ -358,7 +357,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkImage.Name = "linkImage";
             this.linkImage.Size = new System.Drawing.Size(275, 24);
             this.linkImage.TabIndex = 3;
-            this.linkImage.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkImage.ValueEnum = 0;
             this.linkImage.Clicked += new System.EventHandler(this.linkImage_Clicked);
             // 
             // linkLens
@@ -373,7 +372,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkLens.Name = "linkLens";
             this.linkLens.Size = new System.Drawing.Size(275, 24);
             this.linkLens.TabIndex = 2;
-            this.linkLens.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkLens.ValueEnum = 0;
             this.linkLens.Clicked += new System.EventHandler(this.linkLens_Clicked);
             // 
             // linkInput
@@ -388,7 +387,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkInput.Name = "linkInput";
             this.linkInput.Size = new System.Drawing.Size(275, 24);
             this.linkInput.TabIndex = 0;
-            this.linkInput.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkInput.ValueEnum = 0;
             this.linkInput.Clicked += new System.EventHandler(this.linkInput_Clicked);
             // 
             // taskPaneVideoFilters
@@ -431,7 +430,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramResetNoiseReductionButton.Name = "paramResetNoiseReductionButton";
             this.paramResetNoiseReductionButton.Size = new System.Drawing.Size(275, 30);
             this.paramResetNoiseReductionButton.TabIndex = 35;
-            this.paramResetNoiseReductionButton.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramResetNoiseReductionButton.ValueEnum = 0;
             this.paramResetNoiseReductionButton.Clicked += new System.EventHandler(this.buttonResetNoiseReduction_Clicked);
             // 
             // paramVertNoiseReduction
@@ -443,10 +442,10 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramVertNoiseReduction.Indent3 = 245;
             this.paramVertNoiseReduction.Location = new System.Drawing.Point(2, 234);
             this.paramVertNoiseReduction.Name = "paramVertNoiseReduction";
-            this.paramVertNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.SetVerticalNoiseReduction;
+            this.paramVertNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.VerticalNoiseReduction;
             this.paramVertNoiseReduction.Size = new System.Drawing.Size(275, 31);
             this.paramVertNoiseReduction.TabIndex = 34;
-            this.paramVertNoiseReduction.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramVertNoiseReduction.ValueEnum = 0;
             // 
             // paramHorzNoiseReduction
             // 
@@ -457,10 +456,10 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramHorzNoiseReduction.Indent3 = 245;
             this.paramHorzNoiseReduction.Location = new System.Drawing.Point(2, 208);
             this.paramHorzNoiseReduction.Name = "paramHorzNoiseReduction";
-            this.paramHorzNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.SetHorizontalNoiseReduction;
+            this.paramHorzNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.HorizontalNoiseReduction;
             this.paramHorzNoiseReduction.Size = new System.Drawing.Size(275, 26);
             this.paramHorzNoiseReduction.TabIndex = 33;
-            this.paramHorzNoiseReduction.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramHorzNoiseReduction.ValueEnum = 0;
             // 
             // paramMosquitoNoiseReduction
             // 
@@ -471,10 +470,10 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramMosquitoNoiseReduction.Indent3 = 245;
             this.paramMosquitoNoiseReduction.Location = new System.Drawing.Point(2, 182);
             this.paramMosquitoNoiseReduction.Name = "paramMosquitoNoiseReduction";
-            this.paramMosquitoNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.SetMosquitoNoiseReduction;
+            this.paramMosquitoNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.MosquitoNoiseReduction;
             this.paramMosquitoNoiseReduction.Size = new System.Drawing.Size(275, 26);
             this.paramMosquitoNoiseReduction.TabIndex = 32;
-            this.paramMosquitoNoiseReduction.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramMosquitoNoiseReduction.ValueEnum = 0;
             // 
             // paramBlockNoiseReduction
             // 
@@ -485,10 +484,10 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramBlockNoiseReduction.Indent3 = 245;
             this.paramBlockNoiseReduction.Location = new System.Drawing.Point(2, 156);
             this.paramBlockNoiseReduction.Name = "paramBlockNoiseReduction";
-            this.paramBlockNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.SetBlockNoiseReduction;
+            this.paramBlockNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.BlockNoiseReduction;
             this.paramBlockNoiseReduction.Size = new System.Drawing.Size(275, 26);
             this.paramBlockNoiseReduction.TabIndex = 31;
-            this.paramBlockNoiseReduction.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramBlockNoiseReduction.ValueEnum = 0;
             // 
             // paramTemporalNoiseReduction
             // 
@@ -499,10 +498,10 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramTemporalNoiseReduction.Indent3 = 245;
             this.paramTemporalNoiseReduction.Location = new System.Drawing.Point(2, 130);
             this.paramTemporalNoiseReduction.Name = "paramTemporalNoiseReduction";
-            this.paramTemporalNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.SetTemporalNoiseReduction;
+            this.paramTemporalNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.TemporalNoiseReduction;
             this.paramTemporalNoiseReduction.Size = new System.Drawing.Size(275, 26);
             this.paramTemporalNoiseReduction.TabIndex = 30;
-            this.paramTemporalNoiseReduction.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramTemporalNoiseReduction.ValueEnum = 0;
             // 
             // headingNoiseReduction
             // 
@@ -520,7 +519,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.headingNoiseReduction.Size = new System.Drawing.Size(275, 35);
             this.headingNoiseReduction.TabIndex = 29;
             this.headingNoiseReduction.TabStop = false;
-            this.headingNoiseReduction.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.headingNoiseReduction.ValueEnum = 0;
             // 
             // paramSharpness
             // 
@@ -537,10 +536,10 @@ namespace DRATEREX.Projector.Model.EVision7500
             0,
             0,
             0});
-            this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.DirectSetSharpness;
+            this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
             this.paramSharpness.Size = new System.Drawing.Size(275, 51);
             this.paramSharpness.TabIndex = 1;
-            this.paramSharpness.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramSharpness.ValueEnum = 0;
             // 
             // headingSharpness
             // 
@@ -558,7 +557,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.headingSharpness.Size = new System.Drawing.Size(275, 35);
             this.headingSharpness.TabIndex = 24;
             this.headingSharpness.TabStop = false;
-            this.headingSharpness.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.headingSharpness.ValueEnum = 0;
             // 
             // taskPaneVGASetup
             // 
@@ -598,10 +597,10 @@ namespace DRATEREX.Projector.Model.EVision7500
             0,
             0,
             0});
-            this.paramVGASyncLevel.Parameter = DRATEREX.Tools.ProjectorCommand.DirectSetSyncLevel;
+            this.paramVGASyncLevel.Parameter = DRATEREX.Tools.ProjectorCommand.VGASyncLevel;
             this.paramVGASyncLevel.Size = new System.Drawing.Size(275, 44);
             this.paramVGASyncLevel.TabIndex = 21;
-            this.paramVGASyncLevel.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramVGASyncLevel.ValueEnum = 0;
             // 
             // paramVGATracking
             // 
@@ -618,10 +617,10 @@ namespace DRATEREX.Projector.Model.EVision7500
             0,
             0,
             0});
-            this.paramVGATracking.Parameter = DRATEREX.Tools.ProjectorCommand.DirectSetTracking;
+            this.paramVGATracking.Parameter = DRATEREX.Tools.ProjectorCommand.VGATracking;
             this.paramVGATracking.Size = new System.Drawing.Size(275, 44);
             this.paramVGATracking.TabIndex = 1;
-            this.paramVGATracking.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramVGATracking.ValueEnum = 0;
             // 
             // paramVGAPhase
             // 
@@ -638,10 +637,10 @@ namespace DRATEREX.Projector.Model.EVision7500
             0,
             0,
             0});
-            this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.DirectSetPhase;
+            this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGAPhase;
             this.paramVGAPhase.Size = new System.Drawing.Size(275, 44);
             this.paramVGAPhase.TabIndex = 0;
-            this.paramVGAPhase.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramVGAPhase.ValueEnum = 0;
             // 
             // headingVGASetup
             // 
@@ -659,7 +658,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.headingVGASetup.Size = new System.Drawing.Size(275, 32);
             this.headingVGASetup.TabIndex = 20;
             this.headingVGASetup.TabStop = false;
-            this.headingVGASetup.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.headingVGASetup.ValueEnum = 0;
             // 
             // taskPaneThermalInformation
             // 
@@ -697,11 +696,11 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramWaterPumpSpeed.Location = new System.Drawing.Point(2, 176);
             this.paramWaterPumpSpeed.MultiLineHeight = 23;
             this.paramWaterPumpSpeed.Name = "paramWaterPumpSpeed";
-            this.paramWaterPumpSpeed.Parameter = DRATEREX.Tools.ProjectorCommand.GetWaterPumpSpeed;
+            this.paramWaterPumpSpeed.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed;
             this.paramWaterPumpSpeed.Size = new System.Drawing.Size(275, 27);
             this.paramWaterPumpSpeed.TabIndex = 8;
             this.paramWaterPumpSpeed.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramWaterPumpSpeed.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramWaterPumpSpeed.ValueEnum = 0;
             // 
             // paramLaserBank2Temp
             // 
@@ -712,11 +711,11 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramLaserBank2Temp.Location = new System.Drawing.Point(2, 149);
             this.paramLaserBank2Temp.MultiLineHeight = 23;
             this.paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-            this.paramLaserBank2Temp.Parameter = DRATEREX.Tools.ProjectorCommand.GetLaserBank2Temp;
+            this.paramLaserBank2Temp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserBank2Temperature;
             this.paramLaserBank2Temp.Size = new System.Drawing.Size(275, 27);
             this.paramLaserBank2Temp.TabIndex = 6;
             this.paramLaserBank2Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLaserBank2Temp.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramLaserBank2Temp.ValueEnum = 0;
             // 
             // paramLaserBank1Temp
             // 
@@ -727,11 +726,11 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramLaserBank1Temp.Location = new System.Drawing.Point(2, 122);
             this.paramLaserBank1Temp.MultiLineHeight = 23;
             this.paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-            this.paramLaserBank1Temp.Parameter = DRATEREX.Tools.ProjectorCommand.GetLaserBank1Temp;
+            this.paramLaserBank1Temp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserBank1Temperature;
             this.paramLaserBank1Temp.Size = new System.Drawing.Size(275, 27);
             this.paramLaserBank1Temp.TabIndex = 5;
             this.paramLaserBank1Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLaserBank1Temp.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramLaserBank1Temp.ValueEnum = 0;
             // 
             // paramDmdTemp
             // 
@@ -742,11 +741,11 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramDmdTemp.Location = new System.Drawing.Point(2, 95);
             this.paramDmdTemp.MultiLineHeight = 23;
             this.paramDmdTemp.Name = "paramDmdTemp";
-            this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.GetDMDTemp;
+            this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DmdTemperature;
             this.paramDmdTemp.Size = new System.Drawing.Size(275, 27);
             this.paramDmdTemp.TabIndex = 4;
             this.paramDmdTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramDmdTemp.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramDmdTemp.ValueEnum = 0;
             // 
             // paramRadiatorInTemp
             // 
@@ -757,11 +756,11 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramRadiatorInTemp.Location = new System.Drawing.Point(2, 68);
             this.paramRadiatorInTemp.MultiLineHeight = 23;
             this.paramRadiatorInTemp.Name = "paramRadiatorInTemp";
-            this.paramRadiatorInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.GetRadiatorInTemp;
+            this.paramRadiatorInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.RadiatorInTemperature;
             this.paramRadiatorInTemp.Size = new System.Drawing.Size(275, 27);
             this.paramRadiatorInTemp.TabIndex = 3;
             this.paramRadiatorInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramRadiatorInTemp.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramRadiatorInTemp.ValueEnum = 0;
             // 
             // paramPowerInTemp
             // 
@@ -772,11 +771,11 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramPowerInTemp.Location = new System.Drawing.Point(2, 41);
             this.paramPowerInTemp.MultiLineHeight = 23;
             this.paramPowerInTemp.Name = "paramPowerInTemp";
-            this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.GetPowerInTemp;
+            this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.PowerInTemperature;
             this.paramPowerInTemp.Size = new System.Drawing.Size(275, 27);
             this.paramPowerInTemp.TabIndex = 2;
             this.paramPowerInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramPowerInTemp.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramPowerInTemp.ValueEnum = 0;
             // 
             // parameterHeading9
             // 
@@ -791,7 +790,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.parameterHeading9.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.parameterHeading9.Size = new System.Drawing.Size(275, 32);
             this.parameterHeading9.TabIndex = 1;
-            this.parameterHeading9.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.parameterHeading9.ValueEnum = 0;
             // 
             // taskPaneSystemInformation
             // 
@@ -832,11 +831,11 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramPortraitDegree.Location = new System.Drawing.Point(2, 270);
             this.paramPortraitDegree.MultiLineHeight = 23;
             this.paramPortraitDegree.Name = "paramPortraitDegree";
-            this.paramPortraitDegree.Parameter = DRATEREX.Tools.ProjectorCommand.StepMotorMainTiltGetPortraitDegree2;
+            this.paramPortraitDegree.Parameter = DRATEREX.Tools.ProjectorCommand.PortraitDegree;
             this.paramPortraitDegree.Size = new System.Drawing.Size(275, 35);
             this.paramPortraitDegree.TabIndex = 30;
             this.paramPortraitDegree.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramPortraitDegree.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramPortraitDegree.ValueEnum = 0;
             // 
             // paramTiltDegree
             // 
@@ -847,11 +846,11 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramTiltDegree.Location = new System.Drawing.Point(2, 243);
             this.paramTiltDegree.MultiLineHeight = 23;
             this.paramTiltDegree.Name = "paramTiltDegree";
-            this.paramTiltDegree.Parameter = DRATEREX.Tools.ProjectorCommand.StepMotorMainTiltGetTiltDegree;
+            this.paramTiltDegree.Parameter = DRATEREX.Tools.ProjectorCommand.TiltDegree;
             this.paramTiltDegree.Size = new System.Drawing.Size(275, 27);
             this.paramTiltDegree.TabIndex = 29;
             this.paramTiltDegree.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramTiltDegree.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramTiltDegree.ValueEnum = 0;
             // 
             // paramTilt
             // 
@@ -862,11 +861,11 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramTilt.Location = new System.Drawing.Point(2, 216);
             this.paramTilt.MultiLineHeight = 23;
             this.paramTilt.Name = "paramTilt";
-            this.paramTilt.Parameter = DRATEREX.Tools.ProjectorCommand.StepMotorMainTiltGetMainDegree;
+            this.paramTilt.Parameter = DRATEREX.Tools.ProjectorCommand.Tilt;
             this.paramTilt.Size = new System.Drawing.Size(275, 27);
             this.paramTilt.TabIndex = 28;
             this.paramTilt.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramTilt.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramTilt.ValueEnum = 0;
             // 
             // headerTilt
             // 
@@ -881,7 +880,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.headerTilt.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headerTilt.Size = new System.Drawing.Size(275, 32);
             this.headerTilt.TabIndex = 27;
-            this.headerTilt.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.headerTilt.ValueEnum = 0;
             // 
             // paramLaserPowerInfo
             // 
@@ -892,11 +891,11 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 149);
             this.paramLaserPowerInfo.MultiLineHeight = 23;
             this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-            this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.GetLaserPowerInfo;
+            this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPowerInfo;
             this.paramLaserPowerInfo.Size = new System.Drawing.Size(275, 35);
             this.paramLaserPowerInfo.TabIndex = 26;
             this.paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLaserPowerInfo.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramLaserPowerInfo.ValueEnum = 0;
             // 
             // paramAltitudeInfo
             // 
@@ -907,11 +906,11 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 122);
             this.paramAltitudeInfo.MultiLineHeight = 23;
             this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-            this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.GetAltitudeInfo;
+            this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.AltitudeInfo;
             this.paramAltitudeInfo.Size = new System.Drawing.Size(275, 27);
             this.paramAltitudeInfo.TabIndex = 25;
             this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramAltitudeInfo.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramAltitudeInfo.ValueEnum = 0;
             // 
             // paramACVoltage
             // 
@@ -922,11 +921,11 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramACVoltage.Location = new System.Drawing.Point(2, 95);
             this.paramACVoltage.MultiLineHeight = 23;
             this.paramACVoltage.Name = "paramACVoltage";
-            this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.GetACVoltage;
+            this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.ACVoltage;
             this.paramACVoltage.Size = new System.Drawing.Size(275, 27);
             this.paramACVoltage.TabIndex = 19;
             this.paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramACVoltage.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramACVoltage.ValueEnum = 0;
             // 
             // paramAtmosPressure
             // 
@@ -937,11 +936,11 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
             this.paramAtmosPressure.MultiLineHeight = 23;
             this.paramAtmosPressure.Name = "paramAtmosPressure";
-            this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.GetAtmosPressure;
+            this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.AtmospherePressure;
             this.paramAtmosPressure.Size = new System.Drawing.Size(275, 27);
             this.paramAtmosPressure.TabIndex = 24;
             this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramAtmosPressure.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramAtmosPressure.ValueEnum = 0;
             // 
             // paramAtmosAltitude
             // 
@@ -952,11 +951,11 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
             this.paramAtmosAltitude.MultiLineHeight = 23;
             this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-            this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.GetAtmosAltitude;
+            this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosphereAltitude;
             this.paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
             this.paramAtmosAltitude.TabIndex = 23;
             this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramAtmosAltitude.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramAtmosAltitude.ValueEnum = 0;
             // 
             // heading
             // 
@@ -971,7 +970,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.heading.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.heading.Size = new System.Drawing.Size(275, 32);
             this.heading.TabIndex = 0;
-            this.heading.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.heading.ValueEnum = 0;
             // 
             // taskPaneSizePos
             // 
@@ -1010,10 +1009,10 @@ namespace DRATEREX.Projector.Model.EVision7500
             0,
             0,
             0});
-            this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.DirectSetVImagePosition;
+            this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPosition;
             this.paramVPos.Size = new System.Drawing.Size(275, 52);
             this.paramVPos.TabIndex = 15;
-            this.paramVPos.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramVPos.ValueEnum = 0;
             // 
             // paramHPos
             // 
@@ -1029,10 +1028,10 @@ namespace DRATEREX.Projector.Model.EVision7500
             0,
             0,
             0});
-            this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.DirectSetHImagePosition;
+            this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(275, 42);
             this.paramHPos.TabIndex = 13;
-            this.paramHPos.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.paramHPos.ValueEnum = 0;
             // 
             // headingGeometryPos
             // 
@@ -1050,7 +1049,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.headingGeometryPos.Size = new System.Drawing.Size(275, 34);
             this.headingGeometryPos.TabIndex = 14;
             this.headingGeometryPos.TabStop = false;
-            this.headingGeometryPos.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.headingGeometryPos.ValueEnum = 0;
             // 
             // taskPaneSetup
             // 
@@ -1102,7 +1101,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkClockSetup.Name = "linkClockSetup";
             this.linkClockSetup.Size = new System.Drawing.Size(275, 22);
             this.linkClockSetup.TabIndex = 30;
-            this.linkClockSetup.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkClockSetup.ValueEnum = 0;
             this.linkClockSetup.Clicked += new System.EventHandler(this.linkSetupClockSetup_Clicked);
             // 
             // linkPowerSetup
@@ -1116,7 +1115,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkPowerSetup.Name = "linkPowerSetup";
             this.linkPowerSetup.Size = new System.Drawing.Size(275, 22);
             this.linkPowerSetup.TabIndex = 29;
-            this.linkPowerSetup.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkPowerSetup.ValueEnum = 0;
             this.linkPowerSetup.Clicked += new System.EventHandler(this.linkSetupPowerSetup_Clicked);
             // 
             // linkSetupInfrared
@@ -1130,7 +1129,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkSetupInfrared.Name = "linkSetupInfrared";
             this.linkSetupInfrared.Size = new System.Drawing.Size(275, 22);
             this.linkSetupInfrared.TabIndex = 28;
-            this.linkSetupInfrared.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkSetupInfrared.ValueEnum = 0;
             this.linkSetupInfrared.Clicked += new System.EventHandler(this.linkSetupInfrared_Clicked);
             // 
             // linkSetupMemoryPresets
@@ -1145,7 +1144,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkSetupMemoryPresets.Name = "linkSetupMemoryPresets";
             this.linkSetupMemoryPresets.Size = new System.Drawing.Size(275, 22);
             this.linkSetupMemoryPresets.TabIndex = 25;
-            this.linkSetupMemoryPresets.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkSetupMemoryPresets.ValueEnum = 0;
             this.linkSetupMemoryPresets.Clicked += new System.EventHandler(this.linkSetupMemoryPresets_Clicked);
             // 
             // linkSetupOSD
@@ -1160,7 +1159,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkSetupOSD.Name = "linkSetupOSD";
             this.linkSetupOSD.Size = new System.Drawing.Size(275, 22);
             this.linkSetupOSD.TabIndex = 24;
-            this.linkSetupOSD.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkSetupOSD.ValueEnum = 0;
             this.linkSetupOSD.Clicked += new System.EventHandler(this.linkSetupOSD_Clicked);
             // 
             // linkSetupNetwork
@@ -1175,7 +1174,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkSetupNetwork.Name = "linkSetupNetwork";
             this.linkSetupNetwork.Size = new System.Drawing.Size(275, 22);
             this.linkSetupNetwork.TabIndex = 9;
-            this.linkSetupNetwork.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkSetupNetwork.ValueEnum = 0;
             this.linkSetupNetwork.Clicked += new System.EventHandler(this.linkSetupNetwork_Clicked);
             // 
             // linkSetupVGA
@@ -1190,7 +1189,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.linkSetupVGA.Name = "linkSetupVGA";
             this.linkSetupVGA.Size = new System.Drawing.Size(275, 22);
             this.linkSetupVGA.TabIndex = 5;
-            this.linkSetupVGA.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.linkSetupVGA.ValueEnum = 0;
             this.linkSetupVGA.Clicked += new System.EventHandler(this.linkSetupVGA_Clicked);
             // 
             // headingSetupFurther
@@ -1209,7 +1208,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.headingSetupFurther.Size = new System.Drawing.Size(275, 32);
             this.headingSetupFurther.TabIndex = 3;
             this.headingSetupFurther.TabStop = false;
-            this.headingSetupFurther.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.headingSetupFurther.ValueEnum = 0;
             // 
             // buttonResetDefaults
             // 
@@ -1224,7 +1223,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.buttonResetDefaults.Name = "buttonResetDefaults";
             this.buttonResetDefaults.Size = new System.Drawing.Size(275, 46);
             this.buttonResetDefaults.TabIndex = 8;
-            this.buttonResetDefaults.ValueEnum = DRATEREX.Tools.ProjectorCommand.Nothing;
+            this.buttonResetDefaults.ValueEnum = 0;
             this.buttonResetDefaults.Clicked += new System.EventHandler(this.buttonResetDefaults_Clicked);
             // 
             // headingFactoryDefaults

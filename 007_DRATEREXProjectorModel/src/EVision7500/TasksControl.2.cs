@@ -283,7 +283,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 		private void buttonLensCentre_Click(object sender, EventArgs e)
 		{
 			// Centring is forced but does not refresh parameters.
-			_projector.BeginSendCommand(ProjectorCommand.CentreLens, true, false);
+			_projector.BeginSendCommand(ProjectorCommand.LensCenter, true, false);
 		}
 
         /// <summary>
@@ -292,22 +292,22 @@ namespace DRATEREX.Projector.Model.EVision7500
         /// </summary>
         private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LensDecreaseVShift);
+            ExecuteMouseCommand(ProjectorCommand.LensDown);
         }
 
         private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LensDecreaseHShift);
+            ExecuteMouseCommand(ProjectorCommand.LensLeft);
         }
 
         private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LensIncreaseHShift);
+            ExecuteMouseCommand(ProjectorCommand.LensRight);
         }
 
         private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LensIncreaseVShift);
+            ExecuteMouseCommand(ProjectorCommand.LensUp);
         }
 
         #region Setup.LAN        
@@ -351,17 +351,17 @@ namespace DRATEREX.Projector.Model.EVision7500
             _projector.LanDHCP = paramLanDHCP.Value;
             _projector.LanAmxControl = paramLanAmxControl.Value;
 
-            // The IP address goes out in two words, MSW then LSW, followed by the network
-            // settings. Keep this order when adding commands.
+            // The IP address, subnet and gateway go out in that order. Keep this order when
+            // adding commands.
             var cmds = new List<ProjectorCommand>();
-            cmds.Add(ProjectorCommand.LanIPAddressMSW);
-            cmds.Add(ProjectorCommand.LanIPAddressLSW);
-            cmds.Add(ProjectorCommand.LanNetworkSettings);
+            cmds.Add(ProjectorCommand.LanIP);
+            cmds.Add(ProjectorCommand.LanSubnet);
+            cmds.Add(ProjectorCommand.LanGateway);
 
             // The AMX settings are added only when the projector's current NetworkMode is Amx.
             // LanAmxControl is still assigned above in every case.
-            if (_projector.NetworkMode == NetworkMode.Amx)
-                cmds.Add(ProjectorCommand.AmxDRSettings);
+            if (_projector.NetworkMode == NetworkMode.Service)
+                cmds.Add(ProjectorCommand.LanAmxControl);
 
             _projector.BeginWriteParameter(cmds.ToArray());
         }
@@ -377,7 +377,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
             // The colour mode is set to Srgb65 and its write is begun before the MCGD values.
             // Moving this after the data write changes the order in which the writes are begun.
-            _projector.ColorMode = ColorMode.Srgb65;
+            _projector.ColorMode = ColorMode.ColorMax;
             _projector.BeginWriteParameter(ProjectorCommand.ColorMode);
             
             // The MCGD layout is x then y for green (0-1), red (2-3), blue (4-5) and white (6-7).
@@ -393,7 +393,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
             // All eight values are filled in before this single write is begun, so every command
             // in it sees the complete set.
-            _projector.BeginWriteParameter(ProjectorCommand.WriteMcgdData0, ProjectorCommand.WriteMcgdData1, ProjectorCommand.WriteMcgdData2, ProjectorCommand.WriteMcgdData3, ProjectorCommand.WriteMcgdData4, ProjectorCommand.WriteMcgdData5, ProjectorCommand.WriteMcgdData6, ProjectorCommand.WriteMcgdData7);
+            _projector.BeginWriteParameter(ProjectorCommand.UserMCGDGX, ProjectorCommand.UserMCGDGY, ProjectorCommand.UserMCGDRX, ProjectorCommand.UserMCGDRY, ProjectorCommand.UserMCGDBX, ProjectorCommand.UserMCGDBY, ProjectorCommand.UserMCGDWX, ProjectorCommand.UserMCGDWY);
         }
 
         /// <summary>
@@ -406,7 +406,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             if (MessageBox.Show("Are you sure you want to modify the MCGD for this projector?", "Modify MCGD", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes)
                 return;
 
-            ExecuteCommand(ProjectorCommand.ResetMcgdData);
+            ExecuteCommand(ProjectorCommand.UserMCGDReset);
             RefreshTaskPane(taskPaneColorMaxMCGD);
         }
         
@@ -467,7 +467,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             _projector.Tcgd1Data[13] = (float)nudTCGDCY1.Value;
 
             //TCGD Write 1
-            _projector.BeginWriteParameter(ProjectorCommand.WriteTcgd11, ProjectorCommand.WriteTcgd12, ProjectorCommand.WriteTcgd19, ProjectorCommand.WriteTcgd110, ProjectorCommand.WriteTcgd113, ProjectorCommand.WriteTcgd114, ProjectorCommand.WriteTcgd121, ProjectorCommand.WriteTcgd122, ProjectorCommand.WriteTcgd15, ProjectorCommand.WriteTcgd16, ProjectorCommand.WriteTcgd17, ProjectorCommand.WriteTcgd18, ProjectorCommand.WriteTcgd13, ProjectorCommand.WriteTcgd14);
+            _projector.BeginWriteParameter(ProjectorCommand.UserTCGDGX, ProjectorCommand.UserTCGDGY, ProjectorCommand.UserTCGDRX, ProjectorCommand.UserTCGDRY, ProjectorCommand.UserTCGDBX, ProjectorCommand.UserTCGDBY, ProjectorCommand.UserTCGDWX, ProjectorCommand.UserTCGDWY, ProjectorCommand.UserTCGDMX, ProjectorCommand.UserTCGDMY, ProjectorCommand.UserTCGDYX, ProjectorCommand.UserTCGDYY, ProjectorCommand.UserTCGDCX, ProjectorCommand.UserTCGDCY);
         }
 
         /// <summary>
@@ -475,7 +475,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         /// </summary>
         private void btnResetTCGD1_Click(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.ResetTcgdData1);
+            ExecuteCommand(ProjectorCommand.UserTCGDReset);
             RefreshTaskPane(taskPaneColorMaxTCGD1);
         }
 
@@ -528,12 +528,12 @@ namespace DRATEREX.Projector.Model.EVision7500
             _projector.Tcgd2Data[13] = (float)nudTCGDCY2.Value;
 
             //TCGD Write 2
-            _projector.BeginWriteParameter(ProjectorCommand.WriteTcgd21, ProjectorCommand.WriteTcgd22, ProjectorCommand.WriteTcgd29, ProjectorCommand.WriteTcgd210, ProjectorCommand.WriteTcgd213, ProjectorCommand.WriteTcgd214, ProjectorCommand.WriteTcgd221, ProjectorCommand.WriteTcgd222, ProjectorCommand.WriteTcgd25, ProjectorCommand.WriteTcgd26, ProjectorCommand.WriteTcgd27, ProjectorCommand.WriteTcgd28, ProjectorCommand.WriteTcgd23, ProjectorCommand.WriteTcgd24);
+            _projector.BeginWriteParameter(ProjectorCommand.UserTCGDGX2, ProjectorCommand.UserTCGDGY2, ProjectorCommand.UserTCGDRX2, ProjectorCommand.UserTCGDRY2, ProjectorCommand.UserTCGDBX2, ProjectorCommand.UserTCGDBY2, ProjectorCommand.UserTCGDWX2, ProjectorCommand.UserTCGDWY2, ProjectorCommand.UserTCGDMX2, ProjectorCommand.UserTCGDMY2, ProjectorCommand.UserTCGDYX2, ProjectorCommand.UserTCGDYY2, ProjectorCommand.UserTCGDCX2, ProjectorCommand.UserTCGDCY2);
         }
 
         private void btnResetTCGD2_Click(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.ResetTcgdData2);
+            ExecuteCommand(ProjectorCommand.UserTCGD2Reset);
             RefreshTaskPane(taskPaneColorMaxTCGD2);
         }
 
@@ -555,7 +555,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
                 // The command is forced and parameters are refreshed, so the reset takes effect
                 // even if the projector state looks current.
-                _projector.BeginSendCommand(ProjectorCommand.SetupFactoryDefault, /* forceCommand */ true, /* refreshParameters */true);
+                _projector.BeginSendCommand(ProjectorCommand.FactoryReset, /* forceCommand */ true, /* refreshParameters */true);
                 RefreshTaskPane(taskPaneSetup);
             }
         }
@@ -587,7 +587,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         }
         void buttonInputReSync_Clicked(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.InputReSync);
+            ExecuteCommand(ProjectorCommand.Resync);
         }
         /// <summary>
         /// The lock interval is 6. The EdgeBlending UI is updated before the pane refresh, as in
@@ -609,13 +609,13 @@ namespace DRATEREX.Projector.Model.EVision7500
             // The selected value is cast to MemoryPreset, so the control's values must line up
             // with that enum.
             _projector.RecallPreset = (MemoryPreset)paramMemoryPreset.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.RecallMemoryPreset);
+            _projector.BeginWriteParameter(ProjectorCommand.RecallMemory);
         }
 
         void buttonSavePreset_Clicked(object sender, EventArgs e)
         {
             _projector.SavePreset = (MemoryPreset)paramMemoryPreset.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.StoreMemoryPreset);
+            _projector.BeginWriteParameter(ProjectorCommand.SaveMemory);
         }
 
         private void buttonLensSave_Click(object sender, EventArgs e)
@@ -623,19 +623,19 @@ namespace DRATEREX.Projector.Model.EVision7500
             // The control value is a decimal, and the cast to Int32 drops any fraction. The same
             // memory number is used by save, recall and clear.
             Int32 memory = (Int32)nudLensMemory.Value;
-            _projector.BeginSendCommand(ProjectorCommand.SaveLensMemory, memory);
+            _projector.BeginSendCommand(ProjectorCommand.LensSaveShort, memory);
         }
 
 		private void buttonLensRecall_Click(object sender, EventArgs e)
 		{
 			Int32 memory = (Int32)nudLensMemory.Value;
-			_projector.BeginSendCommand(ProjectorCommand.RecallLensMemory, memory);
+			_projector.BeginSendCommand(ProjectorCommand.LensRecallShort, memory);
 		}
 
 		private void buttonLensClear_Click(object sender, EventArgs e)
 		{
 			Int32 memory = (Int32)nudLensMemory.Value;
-			_projector.BeginSendCommand(ProjectorCommand.ClearLensMemory, memory);
+			_projector.BeginSendCommand(ProjectorCommand.LensClear, memory);
 		}
 
 		/// <summary>
@@ -650,7 +650,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 		private void buttonResetNoiseReduction_Clicked(object sender, EventArgs e)
 		{
-			_projector.BeginSendCommand(ProjectorCommand.ResetNoiseReductionSetting);
+			_projector.BeginSendCommand(ProjectorCommand.ResetNoiseReduction);
 			RefreshTaskPane(taskPaneVideoFilters);
 		}
 
@@ -662,30 +662,30 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 		private void buttonPIPSwap_Clicked(object sender, EventArgs e)
 		{
-			_projector.BeginSendCommand(ProjectorCommand.PipSwapInputs);
+			_projector.BeginSendCommand(ProjectorCommand.PipSwap);
 		}
         
         private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.ColourManualMatchingReset);
+            _projector.BeginSendCommand(ProjectorCommand.HSGReset);
             RefreshTaskPane(taskPaneManualColorMatching);
         }
 
         private void buttonEdgeBlendBluIncAll_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.EbBlu);
+            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllIncrement);
             RefreshTaskPane(taskPaneEB);
         }
 
         private void buttonEdgeBlendBluDecAll_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.EbBld);
+            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendReset);
             RefreshTaskPane(taskPaneEB);
         }
 
         private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.ColourLiftsGainsReset); 
+            _projector.BeginSendCommand(ProjectorCommand.ColorLiftsGainsReset); 
             RefreshTaskPane(taskPaneLiftsAndGains);
         }
         #endregion

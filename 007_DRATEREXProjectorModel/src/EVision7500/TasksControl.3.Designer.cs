@@ -25,7 +25,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	this.paramStartupLogo.Indent2 = 0;
         	this.paramStartupLogo.Location = new System.Drawing.Point(2, 272);
         	this.paramStartupLogo.Name = "paramStartupLogo";
-        	this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.StartupLogoMode;
+        	this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.StartupLogo;
         	this.paramStartupLogo.Size = new System.Drawing.Size(275, 36);
         	this.paramStartupLogo.TabIndex = 14;
         	this.paramStartupLogo.ValueEnum = 0;
@@ -39,7 +39,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	this.paramAutoSourceInput.Indent2 = 0;
         	this.paramAutoSourceInput.Location = new System.Drawing.Point(2, 246);
         	this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-        	this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.AutoSourceControl;
+        	this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.AutoSource;
         	this.paramAutoSourceInput.Size = new System.Drawing.Size(275, 26);
         	this.paramAutoSourceInput.TabIndex = 15;
         	this.paramAutoSourceInput.ValueEnum = 0;
@@ -67,7 +67,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	this.paramScreenSetting.Indent3 = 248;
         	this.paramScreenSetting.Location = new System.Drawing.Point(2, 181);
         	this.paramScreenSetting.Name = "paramScreenSetting";
-        	this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.ScreenSettings;
+        	this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.ScreenSetting;
         	this.paramScreenSetting.Size = new System.Drawing.Size(275, 30);
         	this.paramScreenSetting.TabIndex = 27;
         	this.paramScreenSetting.ValueEnum = 0;
@@ -96,7 +96,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	this.paramBlankScreen.Indent3 = 248;
         	this.paramBlankScreen.Location = new System.Drawing.Point(2, 125);
         	this.paramBlankScreen.Name = "paramBlankScreen";
-        	this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.NoSignalMode;
+        	this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.BlankScreen;
         	this.paramBlankScreen.Size = new System.Drawing.Size(275, 28);
         	this.paramBlankScreen.TabIndex = 13;
         	this.paramBlankScreen.ValueEnum = 0;
@@ -232,7 +232,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	this.paramMemoryPreset.Indent3 = 248;
         	this.paramMemoryPreset.Location = new System.Drawing.Point(2, 46);
         	this.paramMemoryPreset.Name = "paramMemoryPreset";
-        	this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.Memory;
+        	this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.RecallMemory;
         	this.paramMemoryPreset.Size = new System.Drawing.Size(275, 40);
         	this.paramMemoryPreset.TabIndex = 2;
         	this.paramMemoryPreset.ValueEnum = 0;
@@ -304,7 +304,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	this.paramPIPPosition.Indent3 = 245;
         	this.paramPIPPosition.Location = new System.Drawing.Point(2, 96);
         	this.paramPIPPosition.Name = "paramPIPPosition";
-        	this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PIPPosition;
+        	this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
         	this.paramPIPPosition.Size = new System.Drawing.Size(275, 30);
         	this.paramPIPPosition.TabIndex = 3;
         	this.paramPIPPosition.ValueEnum = 0;
@@ -318,7 +318,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	this.paramPIPInput.Indent3 = 245;
         	this.paramPIPInput.Location = new System.Drawing.Point(2, 66);
         	this.paramPIPInput.Name = "paramPIPInput";
-        	this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PIPInput;
+        	this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
         	this.paramPIPInput.Size = new System.Drawing.Size(275, 30);
         	this.paramPIPInput.TabIndex = 2;
         	this.paramPIPInput.ValueEnum = 0;
@@ -331,7 +331,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	this.paramPIPMode.Indent2 = 0;
         	this.paramPIPMode.Location = new System.Drawing.Point(2, 40);
         	this.paramPIPMode.Name = "paramPIPMode";
-        	this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PIPMode;
+        	this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
         	this.paramPIPMode.Size = new System.Drawing.Size(275, 26);
         	this.paramPIPMode.TabIndex = 1;
         	this.paramPIPMode.ValueEnum = 0;
@@ -388,7 +388,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	this.paramOSDMessageBox.Indent2 = 0;
         	this.paramOSDMessageBox.Location = new System.Drawing.Point(2, 178);
         	this.paramOSDMessageBox.Name = "paramOSDMessageBox";
-        	this.paramOSDMessageBox.Parameter = DRATEREX.Tools.ProjectorCommand.MessageBox;
+        	this.paramOSDMessageBox.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMessageBox;
         	this.paramOSDMessageBox.Size = new System.Drawing.Size(275, 32);
         	this.paramOSDMessageBox.TabIndex = 3;
         	this.paramOSDMessageBox.ValueEnum = 0;
@@ -433,7 +433,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	this.paramOSDMenuPos.Indent3 = 248;
         	this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
         	this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-        	this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.MenuPos;
+        	this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuPos;
         	this.paramOSDMenuPos.Size = new System.Drawing.Size(275, 32);
         	this.paramOSDMenuPos.TabIndex = 0;
         	this.paramOSDMenuPos.ValueEnum = 0;
@@ -525,7 +525,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	this.paramLanAmxControl.Indent2 = 0;
         	this.paramLanAmxControl.Location = new System.Drawing.Point(2, 236);
         	this.paramLanAmxControl.Name = "paramLanAmxControl";
-        	this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.Amx;
+        	this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.LanAmxControl;
         	this.paramLanAmxControl.Size = new System.Drawing.Size(275, 22);
         	this.paramLanAmxControl.TabIndex = 7;
         	this.paramLanAmxControl.ValueEnum = 0;
@@ -539,7 +539,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	this.paramLanDHCP.Indent2 = 0;
         	this.paramLanDHCP.Location = new System.Drawing.Point(2, 214);
         	this.paramLanDHCP.Name = "paramLanDHCP";
-        	this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.DHCP;
+        	this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
         	this.paramLanDHCP.Size = new System.Drawing.Size(275, 22);
         	this.paramLanDHCP.TabIndex = 2;
         	this.paramLanDHCP.ValueEnum = 0;
@@ -554,7 +554,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	this.paramLanMac.Location = new System.Drawing.Point(2, 181);
         	this.paramLanMac.MultiLineHeight = 21;
         	this.paramLanMac.Name = "paramLanMac";
-        	this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.MAC;
+        	this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;
         	this.paramLanMac.ReadOnly = false;
         	this.paramLanMac.Size = new System.Drawing.Size(275, 33);
         	this.paramLanMac.TabIndex = 11;
@@ -572,7 +572,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	this.paramLanDNS.Location = new System.Drawing.Point(2, 153);
         	this.paramLanDNS.MultiLineHeight = 21;
         	this.paramLanDNS.Name = "paramLanDNS";
-        	this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.DNS;
+        	this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LanDNS;
         	this.paramLanDNS.ReadOnly = false;
         	this.paramLanDNS.Size = new System.Drawing.Size(275, 28);
         	this.paramLanDNS.TabIndex = 5;
@@ -590,7 +590,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	this.paramLanGateway.Location = new System.Drawing.Point(2, 125);
         	this.paramLanGateway.MultiLineHeight = 21;
         	this.paramLanGateway.Name = "paramLanGateway";
-        	this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.Gateway;
+        	this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LanGateway;
         	this.paramLanGateway.ReadOnly = false;
         	this.paramLanGateway.Size = new System.Drawing.Size(275, 28);
         	this.paramLanGateway.TabIndex = 4;
@@ -608,7 +608,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	this.paramLanSubnet.Location = new System.Drawing.Point(2, 97);
         	this.paramLanSubnet.MultiLineHeight = 21;
         	this.paramLanSubnet.Name = "paramLanSubnet";
-        	this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.Subnet;
+        	this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
         	this.paramLanSubnet.ReadOnly = false;
         	this.paramLanSubnet.Size = new System.Drawing.Size(275, 28);
         	this.paramLanSubnet.TabIndex = 1;
@@ -626,7 +626,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	this.paramLanIP.Location = new System.Drawing.Point(2, 69);
         	this.paramLanIP.MultiLineHeight = 21;
         	this.paramLanIP.Name = "paramLanIP";
-        	this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.IPAddress;
+        	this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
         	this.paramLanIP.ReadOnly = false;
         	this.paramLanIP.Size = new System.Drawing.Size(275, 28);
         	this.paramLanIP.TabIndex = 0;
@@ -738,7 +738,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.WBgainblue;
+        	this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
         	this.paramColorWBBlue.Size = new System.Drawing.Size(275, 44);
         	this.paramColorWBBlue.TabIndex = 57;
         	this.paramColorWBBlue.ValueEnum = 0;
@@ -757,7 +757,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.WBgaingreen;
+        	this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
         	this.paramColorWBGreen.Size = new System.Drawing.Size(275, 44);
         	this.paramColorWBGreen.TabIndex = 56;
         	this.paramColorWBGreen.ValueEnum = 0;
@@ -776,7 +776,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.WBgainred;
+        	this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
         	this.paramColorWBRed.Size = new System.Drawing.Size(275, 44);
         	this.paramColorWBRed.TabIndex = 55;
         	this.paramColorWBRed.ValueEnum = 0;
@@ -811,7 +811,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.Colorgainyellow;
+        	this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
         	this.paramColorYellowGain.Size = new System.Drawing.Size(275, 44);
         	this.paramColorYellowGain.TabIndex = 57;
         	this.paramColorYellowGain.ValueEnum = 0;
@@ -830,7 +830,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Satyellow;
+        	this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
         	this.paramColorYellowSaturation.Size = new System.Drawing.Size(275, 44);
         	this.paramColorYellowSaturation.TabIndex = 56;
         	this.paramColorYellowSaturation.ValueEnum = 0;
@@ -849,7 +849,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hueyellow;
+        	this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
         	this.paramColorYellowHue.Size = new System.Drawing.Size(275, 44);
         	this.paramColorYellowHue.TabIndex = 55;
         	this.paramColorYellowHue.ValueEnum = 0;
@@ -884,7 +884,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.Colorgainmagenta;
+        	this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
         	this.paramColorMagentaGain.Size = new System.Drawing.Size(275, 44);
         	this.paramColorMagentaGain.TabIndex = 57;
         	this.paramColorMagentaGain.ValueEnum = 0;
@@ -903,7 +903,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Satmagenta;
+        	this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
         	this.paramColorMagentaSaturation.Size = new System.Drawing.Size(275, 44);
         	this.paramColorMagentaSaturation.TabIndex = 56;
         	this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -922,7 +922,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.Huemagenta;
+        	this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
         	this.paramColorMagentaHue.Size = new System.Drawing.Size(275, 44);
         	this.paramColorMagentaHue.TabIndex = 55;
         	this.paramColorMagentaHue.ValueEnum = 0;
@@ -957,7 +957,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.Colorgaincyan;
+        	this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
         	this.paramColorCyanGain.Size = new System.Drawing.Size(275, 44);
         	this.paramColorCyanGain.TabIndex = 57;
         	this.paramColorCyanGain.ValueEnum = 0;
@@ -976,7 +976,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Satcyan;
+        	this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
         	this.paramColorCyanSaturation.Size = new System.Drawing.Size(275, 44);
         	this.paramColorCyanSaturation.TabIndex = 56;
         	this.paramColorCyanSaturation.ValueEnum = 0;
@@ -995,7 +995,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.Huecyan;
+        	this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
         	this.paramColorCyanHue.Size = new System.Drawing.Size(275, 44);
         	this.paramColorCyanHue.TabIndex = 55;
         	this.paramColorCyanHue.ValueEnum = 0;
@@ -1030,7 +1030,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.Colorgainblue;
+        	this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
         	this.paramColorBlueGain.Size = new System.Drawing.Size(275, 44);
         	this.paramColorBlueGain.TabIndex = 57;
         	this.paramColorBlueGain.ValueEnum = 0;
@@ -1049,7 +1049,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Satblue;
+        	this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
         	this.paramColorBlueSaturation.Size = new System.Drawing.Size(275, 44);
         	this.paramColorBlueSaturation.TabIndex = 56;
         	this.paramColorBlueSaturation.ValueEnum = 0;
@@ -1068,7 +1068,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hueblue;
+        	this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
         	this.paramColorBlueHue.Size = new System.Drawing.Size(275, 44);
         	this.paramColorBlueHue.TabIndex = 55;
         	this.paramColorBlueHue.ValueEnum = 0;
@@ -1103,7 +1103,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.Colorgaingreen;
+        	this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
         	this.paramColorGreenGain.Size = new System.Drawing.Size(275, 44);
         	this.paramColorGreenGain.TabIndex = 57;
         	this.paramColorGreenGain.ValueEnum = 0;
@@ -1122,7 +1122,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Satgreen;
+        	this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
         	this.paramColorGreenSaturation.Size = new System.Drawing.Size(275, 44);
         	this.paramColorGreenSaturation.TabIndex = 56;
         	this.paramColorGreenSaturation.ValueEnum = 0;
@@ -1141,7 +1141,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.Huegreen;
+        	this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
         	this.paramColorGreenHue.Size = new System.Drawing.Size(275, 44);
         	this.paramColorGreenHue.TabIndex = 55;
         	this.paramColorGreenHue.ValueEnum = 0;
@@ -1176,7 +1176,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.Colorgainred;
+        	this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
         	this.paramColorRedGain.Size = new System.Drawing.Size(275, 44);
         	this.paramColorRedGain.TabIndex = 57;
         	this.paramColorRedGain.ValueEnum = 0;
@@ -1195,7 +1195,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Satred;
+        	this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
         	this.paramColorRedSaturation.Size = new System.Drawing.Size(275, 44);
         	this.paramColorRedSaturation.TabIndex = 56;
         	this.paramColorRedSaturation.ValueEnum = 0;
@@ -1214,7 +1214,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	        0,
         	        0,
         	        0});
-        	this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.Huered;
+        	this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
         	this.paramColorRedHue.Size = new System.Drawing.Size(275, 44);
         	this.paramColorRedHue.TabIndex = 55;
         	this.paramColorRedHue.ValueEnum = 0;

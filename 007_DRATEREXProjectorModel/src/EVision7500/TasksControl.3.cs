@@ -92,10 +92,10 @@ namespace DRATEREX.Projector.Model.EVision7500
                         case ProjectorCommand.LaserMode: _projector.LaserMode = (LaserMode)control.Value; break;
                         case ProjectorCommand.LaserPower: _projector.LaserPower = (int)control.Value; break;
                         case ProjectorCommand.AspectRatio: _projector.AspectRatio = (AspectRatio)control.Value; break;
-                        case ProjectorCommand.OverScan: _projector.OverScan = (Overscan)control.Value; break;
+                        case ProjectorCommand.Overscan: _projector.OverScan = (Overscan)control.Value; break;
                         case ProjectorCommand.DigitalZoom: _projector.DigitalZoom = (int)control.Value; break;
-                        case ProjectorCommand.DigitalZoomPan: _projector.DigitalZoomPan = (int)control.Value; break;
-                        case ProjectorCommand.DigitalZoomScan: _projector.DigitalZoomScan = (int)control.Value; break;
+                        case ProjectorCommand.DigitalPan: _projector.DigitalZoomPan = (int)control.Value; break;
+                        case ProjectorCommand.DigitalScan: _projector.DigitalZoomScan = (int)control.Value; break;
                         case ProjectorCommand.Sharpness: _projector.Sharpness = (int)control.Value; break;
                         case ProjectorCommand.TemporalNoiseReduction: _projector.TemporalNoiseReduction = (NoiseReduction)control.Value; break;
                         case ProjectorCommand.BlockNoiseReduction: _projector.BlockNoiseReduction = (NoiseReduction)control.Value; break;
@@ -105,31 +105,31 @@ namespace DRATEREX.Projector.Model.EVision7500
                         case ProjectorCommand.VGATracking: _projector.VGATracking = (int)control.Value; break;
                         case ProjectorCommand.VGASyncLevel: _projector.VGASyncLevel = (int)control.Value; break;
                         case ProjectorCommand.VGAPhase: _projector.VGAPhase = (int)control.Value; break;
-                        case ProjectorCommand.VertPosition: _projector.VertPosition = (int)control.Value; break;
-                        case ProjectorCommand.HorzPosition: _projector.HorzPosition = (int)control.Value; break;
+                        case ProjectorCommand.VPosition: _projector.VertPosition = (int)control.Value; break;
+                        case ProjectorCommand.HPosition: _projector.HorzPosition = (int)control.Value; break;
                         case ProjectorCommand.WarpCustomMode: _projector.WarpCustomModeEx = (WarpCustomMode2)control.Value; break;
                         case ProjectorCommand.ActiveWarp: _projector.ActiveWarp = (WarpMode)control.Value; break;
-                        case ProjectorCommand.HorzKeystone: _projector.HorzKeystone = (int)control.Value; break;
-                        case ProjectorCommand.VertKeystone: _projector.VertKeystone = (int)control.Value; break;
+                        case ProjectorCommand.HKeyStone: _projector.HorzKeystone = (int)control.Value; break;
+                        case ProjectorCommand.VKeyStone: _projector.VertKeystone = (int)control.Value; break;
                         case ProjectorCommand.Rotation: _projector.Rotation = (int)control.Value; break;
                         case ProjectorCommand.HorzPinBarrel: _projector.HorzPinBarrel = (int)control.Value; break;
                         case ProjectorCommand.VertPinBarrel: _projector.VertPinBarrel = (int)control.Value; break;
-                        case ProjectorCommand.Corner4UL:
+                        case ProjectorCommand.Corner4ULY:
                         // Both the combined corner parameter and the X parameter send the whole
                         // point. The point is rebuilt from the X and Y controls together, so
                         // changing one axis never sends a stale value for the other.
                         case ProjectorCommand.Corner4ULX:
                             _projector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
                             break;
-                        case ProjectorCommand.Corner4UR:
+                        case ProjectorCommand.Corner4URY:
                         case ProjectorCommand.Corner4URX:
                             _projector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
                             break;
-                        case ProjectorCommand.Corner4LL:
+                        case ProjectorCommand.Corner4LLY:
                         case ProjectorCommand.Corner4LLX:
                             _projector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
                             break;
-                        case ProjectorCommand.Corner4LR:
+                        case ProjectorCommand.Corner4LRY:
                         case ProjectorCommand.Corner4LRX:
                             _projector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
                             break;
@@ -152,10 +152,10 @@ namespace DRATEREX.Projector.Model.EVision7500
                         case ProjectorCommand.EdgeBlendBottom: _projector.EdgeBlendBottom = ((int)control.Value == EB_WIDTH_OFF) ? 0 : (int)control.Value; break;
                         case ProjectorCommand.EdgeBlendLeft: _projector.EdgeBlendLeft = ((int)control.Value == EB_WIDTH_OFF) ? 0 : (int)control.Value; break;
                         case ProjectorCommand.EdgeBlendRight: _projector.EdgeBlendRight = ((int)control.Value == EB_WIDTH_OFF) ? 0 : (int)control.Value; break;
-                        case ProjectorCommand.EdgeBlendBluTop: _projector.EdgeBlendBluTop = (int)control.Value; break;
-                        case ProjectorCommand.EdgeBlendBluBottom: _projector.EdgeBlendBluBottom = (int)control.Value; break;
-                        case ProjectorCommand.EdgeBlendBluLeft: _projector.EdgeBlendBluLeft = (int)control.Value; break;
-                        case ProjectorCommand.EdgeBlendBluRight: _projector.EdgeBlendBluRight = (int)control.Value; break;
+                        case ProjectorCommand.EdgeBlendBLUTop: _projector.EdgeBlendBluTop = (int)control.Value; break;
+                        case ProjectorCommand.EdgeBlendBLUBottom: _projector.EdgeBlendBluBottom = (int)control.Value; break;
+                        case ProjectorCommand.EdgeBlendBLULeft: _projector.EdgeBlendBluLeft = (int)control.Value; break;
+                        case ProjectorCommand.EdgeBlendBLURight: _projector.EdgeBlendBluRight = (int)control.Value; break;
                         case ProjectorCommand.EdgeBlendBluRed: _projector.EdgeBlendBluRed = (int)control.Value; break;
                         case ProjectorCommand.EdgeBlendBluGreen: _projector.EdgeBlendBluGreen = (int)control.Value; break;
                         case ProjectorCommand.EdgeBlendBluBlue: _projector.EdgeBlendBluBlue = (int)control.Value; break;
@@ -163,7 +163,7 @@ namespace DRATEREX.Projector.Model.EVision7500
                         case ProjectorCommand.BlankingBottom: _projector.BlankingBottom = (int)control.Value; break;
                         case ProjectorCommand.BlankingLeft: _projector.BlankingLeft = (int)control.Value; break;
                         case ProjectorCommand.BlankingRight: _projector.BlankingRight = (int)control.Value; break;
-                        case ProjectorCommand.Orientation: _projector.Orientation = (DRATEREX.Tools.Orientation)control.Value; break;
+                        case ProjectorCommand.Orientation: _projector.Orientation = (Orientation)control.Value; break;
                         case ProjectorCommand.StartupLogo: _projector.StartupLogo = (bool)control.Value; break;
                         case ProjectorCommand.BlankScreen: _projector.BlankScreen = (BlankScreen1)control.Value; break;
                         case ProjectorCommand.Trigger1: _projector.Trigger1 = (Trigger)control.Value; break;
@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.EVision7500
                         case ProjectorCommand.Shutter: bool shutter = (bool)control.Value; if (shutter != _projector.Shutter) _projector.Shutter = shutter; break;
                         // Power follows the same rule as Shutter: it is assigned only on a real
                         // change, but the write request is still issued.
-                        case ProjectorCommand.ProjectorPowerState: bool power = (bool)control.Value; if (power != _projector.Power) _projector.Power = power; break;
+                        case ProjectorCommand.Power: bool power = (bool)control.Value; if (power != _projector.Power) _projector.Power = power; break;
                         case ProjectorCommand.IREnable: _projector.IREnable = (bool)control.Value; break;
                         case ProjectorCommand.IRCode: _projector.IRCode = (int)control.Value; break;
                         case ProjectorCommand.PipMode: _projector.PipMode = (bool)control.Value; break;
@@ -335,14 +335,14 @@ namespace DRATEREX.Projector.Model.EVision7500
                 RefreshTaskPane(taskPaneNetworkSetup);
             }
 
-            // DHCP and AMX control can only be used when the network mode is RJ45.
-            paramLanDHCP.Enabled = (_projector.NetworkMode == NetworkMode.RJ45);
-            paramLanAmxControl.Enabled = (_projector.NetworkMode == NetworkMode.RJ45);
+            // DHCP and AMX control can only be used when the network mode is Control.
+            paramLanDHCP.Enabled = (_projector.NetworkMode == NetworkMode.Control);
+            paramLanAmxControl.Enabled = (_projector.NetworkMode == NetworkMode.Control);
 
-            // Leaving RJ45 forces DHCP and AMX control off in the UI. _internalChanging is raised
+            // Leaving Control mode forces DHCP and AMX control off in the UI. _internalChanging is raised
             // around these assignments so Parameter_ValueChanged does not send them as user
             // changes.
-            if (_projector.NetworkMode != NetworkMode.RJ45) // RJ45=0
+            if (_projector.NetworkMode != NetworkMode.Control)
             {
                 _internalChanging = true;
                 paramLanDHCP.Value = false;
@@ -478,7 +478,7 @@ namespace DRATEREX.Projector.Model.EVision7500
                 case CommandCategory.Image: taskPaneToDisplay = taskPaneImage; break;
                 case CommandCategory.Color: taskPaneToDisplay = taskPaneColor; break;
                 case CommandCategory.ColorMax: taskPaneToDisplay = taskPaneColorMax; break;
-                case CommandCategory.ColorMatching: taskPaneToDisplay = taskPaneManualColorMatching; break;
+                case CommandCategory.ManualColorMatching: taskPaneToDisplay = taskPaneManualColorMatching; break;
                 case CommandCategory.Geometry: taskPaneToDisplay = taskPaneGeometry; break;
                 case CommandCategory.SizeAndPosition: taskPaneToDisplay = taskPaneSizePos; break;
                 case CommandCategory.Blanking: taskPaneToDisplay = taskPaneBlanking; break;

@@ -86,7 +86,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramFreeze.Indent2 = 0;
             this.paramFreeze.Location = new System.Drawing.Point(2, 389);
             this.paramFreeze.Name = "paramFreeze";
-            this.paramFreeze.Parameter = ProjectorCommand.ParamFreeze;
+            this.paramFreeze.Parameter = ProjectorCommand.Freeze;
             this.paramFreeze.Size = new System.Drawing.Size(275, 38);
             this.paramFreeze.TabIndex = 10;
             this.paramFreeze.ValueEnum = 0;
@@ -99,7 +99,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramDynamicBlack.Indent2 = 0;
             this.paramDynamicBlack.Location = new System.Drawing.Point(2, 367);
             this.paramDynamicBlack.Name = "paramDynamicBlack";
-            this.paramDynamicBlack.Parameter = ProjectorCommand.ParamDynamicBlack;
+            this.paramDynamicBlack.Parameter = ProjectorCommand.DynamicBlack;
             this.paramDynamicBlack.Size = new System.Drawing.Size(275, 22);
             this.paramDynamicBlack.TabIndex = 12;
             this.paramDynamicBlack.ValueEnum = 0;
@@ -147,7 +147,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             0,
             0,
             0});
-            this.paramSaturation.Parameter = ProjectorCommand.ParamSaturation;
+            this.paramSaturation.Parameter = ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 47);
             this.paramSaturation.TabIndex = 4;
             this.paramSaturation.ValueEnum = 0;
@@ -166,7 +166,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             0,
             0,
             0});
-            this.paramHue.Parameter = ProjectorCommand.ParamHue;
+            this.paramHue.Parameter = ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(275, 38);
             this.paramHue.TabIndex = 3;
             this.paramHue.ValueEnum = 0;
@@ -199,7 +199,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 131);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = ProjectorCommand.ParamGamma;
+            this.paramGamma.Parameter = ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(275, 44);
             this.paramGamma.TabIndex = 2;
             this.paramGamma.ValueEnum = 0;
@@ -218,7 +218,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             0,
             0,
             0});
-            this.paramContrast.Parameter = ProjectorCommand.ParamContrast;
+            this.paramContrast.Parameter = ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(275, 47);
             this.paramContrast.TabIndex = 1;
             this.paramContrast.ValueEnum = 0;
@@ -237,7 +237,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             0,
             0,
             0});
-            this.paramBrightness.Parameter = ProjectorCommand.ParamBrightness;
+            this.paramBrightness.Parameter = ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             this.paramBrightness.ValueEnum = 0;

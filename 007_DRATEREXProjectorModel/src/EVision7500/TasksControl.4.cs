@@ -1,5 +1,4 @@
 using System;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 using DRATEREX.Tools;
@@ -598,7 +597,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 			LaserMode curMode = (LaserMode)this.paramLaserMode.Value;
 			// Laser power can be edited only in Dimming mode. This is based on the control's
 			// current value, not on a fresh projector read.
-			this.paramLaserPower.Enabled = (this.paramLaserMode.Value == (int)LaserMode.Dimming);
+			this.paramLaserPower.Enabled = (this.paramLaserMode.Value == (int)LaserMode.Custom);
 		}
 
 		/// <summary>
@@ -611,7 +610,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 			// input disables all five.
 			switch (curInput)
 			{
-				case InputEV.Computer:	
+				case InputEV.VGA:	
 					this.linkVGASetup.Enabled = true;
 					this.linkInputVGASetup.Enabled = true;
 					this.linkImageVGASetup.Enabled = true;
@@ -641,7 +640,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 			switch (format)
 			{
 				case Format3D.Off:	
-				case Format3D.FramePacking:
+				case Format3D.FrameSequential:
 
 					this.paramColorMode.Enabled = true;
 					// Each colour mode enables only the control or link that belongs to it:
@@ -651,7 +650,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					// were.
 					switch (this.paramColorMode.Value)
 					{
-						case (int)ColorMode.BTS709:
+						case (int)ColorMode.ColorMax:
 							this.paramColorTemp.Enabled = false;
 							this.linkColorColorMax.Enabled = true;
 							this.linkColorManualColorMatching.Enabled = false;
@@ -659,7 +658,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 							this.paramAutoTestPattern.Enabled = false;
 							break;
 
-						case (int)ColorMode.ADOBERGB:
+						case (int)ColorMode.ColorTemperature:
 							this.paramColorTemp.Enabled = true;
 							this.linkColorColorMax.Enabled = false;
 							this.linkColorManualColorMatching.Enabled = false;
@@ -667,7 +666,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 							this.paramAutoTestPattern.Enabled = false;
 							break;
 
-						case (int)ColorMode.LiftAndGain:
+						case (int)ColorMode.GainsAndLifts:
 							this.paramColorTemp.Enabled = false;
 							this.linkColorColorMax.Enabled = false;
 							this.linkColorManualColorMatching.Enabled = false;
@@ -707,21 +706,21 @@ namespace DRATEREX.Projector.Model.EVision7500
 			// TCGD2 only for RedGreenMax. An unlisted value leaves all three links unchanged.
 			switch (curColorMax)
 			{
-				case ColorMax.WhiteMaximize:
-				case ColorMax.OFF:
+				case ColorMax.HDTV:
+				case ColorMax.Peak:
 
 					this.linkColorMaxMCGD.Enabled = true;
 					this.linkColorMaxTCGD1.Enabled = false;
 					this.linkColorMaxTCGD2.Enabled = false;
 
 					break;
-				case ColorMax.YellowMax:
+				case ColorMax.User1:
 					this.linkColorMaxMCGD.Enabled = true;
 					this.linkColorMaxTCGD1.Enabled = true;
 					this.linkColorMaxTCGD2.Enabled = false;
 					break;
 
-				case ColorMax.RedGreenMax:
+				case ColorMax.User2:
 					this.linkColorMaxMCGD.Enabled = true;
 					this.linkColorMaxTCGD1.Enabled = false;
 					this.linkColorMaxTCGD2.Enabled = true;
@@ -809,12 +808,12 @@ namespace DRATEREX.Projector.Model.EVision7500
 					EnableWarpSettings(this.expandableContainerRotation, false, false);
 					break;
 
-				case WarpMode.ColorArc:
+				case WarpMode.Arc:
 					EnableWarpSettings(this.expandableContainerArc, true, true);
 					break;
 
-				case WarpMode.OFF:
-				case WarpMode.Curve:
+				case WarpMode.Off:
+				case WarpMode.CustomWarp:
 				default:
 					EnableWarpSettings(null, true, true);
 					break;

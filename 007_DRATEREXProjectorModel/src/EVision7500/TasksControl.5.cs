@@ -87,7 +87,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 				// Corner blend controls are enabled only in CornerBlendingBLU mode; in that mode
 				// each side's control follows whether that side's width is on. Example: only the
 				// top width on enables paramEBBLUT and disables the other three.
-				if (GetEdgeBlendMode() == EdgeBlendMode.CornerBlendingBLU)
+				if (GetEdgeBlendMode() == EdgeBlendMode.BlackLevel)
 
 				{
 
@@ -165,7 +165,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 			// All VGA setup links and the VGA pane are enabled only when the selected input is
 			// VGA.
-			if (paramInput.Value == (int) ProjectorInput.VGA)
+			if (paramInput.Value == (int) InputEV.VGA)
 
 			{
 
@@ -207,7 +207,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 			// Error details are read only for a COM error. The result comes back through
 			// Projector_ReadParameterAsyncCallback, with the error task pane passed as state.
-			if (_projector.ErrorStatus == ErrorStatus.COM_Error)
+			if (_projector.ErrorStatus == ErrorStatus.Error)
 
 			{
 
@@ -221,7 +221,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 				_projector.BeginReadParameter(
 
-					ProjectorCommand.READ_COM_ERR_SETTINGS,
+					ProjectorCommand.ErrorCode,
 
 					new AsyncCallback(Projector_ReadParameterAsyncCallback),
 
@@ -357,7 +357,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 			// Special case -> Set to standard
 
-			if ((cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.COMMAND_437].Default) && hardReset)
+			if ((cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default) && hardReset)
 
 			{
 
@@ -365,23 +365,23 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 				// Set mode to St and command
 
-				this.cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.COMMAND_437].Default;
+				this.cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
 
-				this._projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.COMMAND_437].Default;
+				this._projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
 
 			}
 
 			
 
-			if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WARP_CUSTOM_MODE_2].Default)
+			if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default)
 
 			{
 
 				changed = true;
 
-				paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.WARP_CUSTOM_MODE_2].Default;
+				paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
 
-				_projector.WarpCustomModeEx = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WARP_CUSTOM_MODE_2].Default;
+				_projector.WarpCustomModeEx = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
 
 			}
 
@@ -574,7 +574,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 				this.paramArcTop.Value = 0;
 
-				this._projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ARC_TOP].Default;
+				this._projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
 
 			}
 
@@ -588,7 +588,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 				this.paramArcBottom.Value = 0;
 
-				this._projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ARC_BOTTOM].Default;
+				this._projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
 
 			}
 
@@ -602,7 +602,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 				this.paramArcLeft.Value = 0;
 
-				this._projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ARC_LEFT].Default;
+				this._projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
 
 			}
 
@@ -616,7 +616,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 				this.paramArcRight.Value = 0;
 
-				this._projector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.ARC_RIGHT].Default;
+				this._projector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
 
 			}
 
@@ -629,7 +629,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 			if (changed)
 
-				ExecuteCommand(ProjectorCommand.MIRROR);
+				ExecuteCommand(ProjectorCommand.WarpReset);
 
 		}
 
@@ -693,7 +693,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 
 
-			ExecuteCommand(ProjectorCommand.UPDATE_EDGE_SETTING);
+			ExecuteCommand(ProjectorCommand.EdgeBlendReset);
 
 		}
 
@@ -725,7 +725,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 
 
-			ExecuteCommand(ProjectorCommand.BOARDER);
+			ExecuteCommand(ProjectorCommand.BlankingReset);
 
 		}
 
@@ -840,7 +840,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 			{
 
-				return EdgeBlendMode.FullBlending;
+				return EdgeBlendMode.FourSide;
 
 			}
 
@@ -856,7 +856,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 			{
 
-				return EdgeBlendMode.CornerBlendingBLU;
+				return EdgeBlendMode.BlackLevel;
 
 			}
 
@@ -872,7 +872,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 			{
 
-				return EdgeBlendMode.CornerBlendingBLU;
+				return EdgeBlendMode.BlackLevel;
 
 			}
 
@@ -888,7 +888,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 			{
 
-				return EdgeBlendMode.CornerBlendingBLU;
+				return EdgeBlendMode.BlackLevel;
 
 			}
 
@@ -904,7 +904,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 			{
 
-				return EdgeBlendMode.CornerBlendingBLU;
+				return EdgeBlendMode.BlackLevel;
 
 			}
 
@@ -920,7 +920,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 			{
 
-				return EdgeBlendMode.CornerBlendingBLU;
+				return EdgeBlendMode.BlackLevel;
 
 			}
 
@@ -936,7 +936,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 			{
 
-				return EdgeBlendMode.CornerBlendingBLU;
+				return EdgeBlendMode.BlackLevel;
 
 			}
 
@@ -946,7 +946,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 			{
 
-				return EdgeBlendMode.HalfWidth;
+				return EdgeBlendMode.TwoSide;
 
 			}
 
@@ -1049,7 +1049,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 
 
-		internal void ThreadSafeCallback(Delegate callBack, object[] args)
+		internal void ThreadSafeCallback(Delegate callBack, params object[] args)
 
 		{
 

@@ -1,10 +1,5 @@
 using System.Windows.Forms;
-using DRATEREX.Projector.Model.EVision7500.Logs;
-using DRATEREX.Projector.Model.EVision7500.Protocol.Commands;
-using DRATEREX.Projector.Model.EVision7500.Protocol.Components;
-using DRATEREX.Projector.Model.EVision7500.Tasks;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Camera;
 
 namespace DRATEREX.Projector.Model.EVision7500 {
 	public partial class TasksControl : UserControl, ITasksControl {

@@ -2,10 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Tools.HexFiles;
 using System.ComponentModel;
-using DRATEREX.Environ;
-using DRATEREX.Tools.GUI.Controls;
 using DRATEREX.Projector.Properties;
 
 namespace DRATEREX.Projector.Model.EVision7500
@@ -629,7 +626,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramLaserStatus.Location = new Point(2, 182);
             this.paramLaserStatus.MultiLineHeight = 23;
             this.paramLaserStatus.Name = "paramLaserStatus";
-            this.paramLaserStatus.Parameter = ProjectorCommand.LampReplacement;
+            this.paramLaserStatus.Parameter = ProjectorCommand.LaserStatus;
             this.paramLaserStatus.Size = new Size(275, 32);
             this.paramLaserStatus.TabIndex = 12;
             this.paramLaserStatus.TabStop = false;
@@ -647,7 +644,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramLaserHours.Location = new Point(2, 150);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = ProjectorCommand.LampReplacement;
+            this.paramLaserHours.Parameter = ProjectorCommand.LaserStatus;
             this.paramLaserHours.Size = new Size(275, 32);
             this.paramLaserHours.TabIndex = 3;
             this.paramLaserHours.TabStop = false;
@@ -784,7 +781,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 				0,
 				0
 			});
-            this.paramInfraredCode.Parameter = ProjectorCommand.InfraredCode;
+            this.paramInfraredCode.Parameter = ProjectorCommand.IRCode;
             this.paramInfraredCode.Size = new Size(275, 44);
             this.paramInfraredCode.TabIndex = 2;
             this.paramInfraredCode.ValueEnum = 0;
@@ -812,7 +809,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramInfraredEnable.Indent2 = 0;
             this.paramInfraredEnable.Location = new Point(2, 40);
             this.paramInfraredEnable.Name = "paramInfraredEnable";
-            this.paramInfraredEnable.Parameter = ProjectorCommand.InfraredEnable;
+            this.paramInfraredEnable.Parameter = ProjectorCommand.IREnable;
             this.paramInfraredEnable.Size = new Size(275, 36);
             this.paramInfraredEnable.TabIndex = 1;
             this.paramInfraredEnable.ValueEnum = 0;
@@ -930,7 +927,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = ProjectorCommand.InputSetting;
+            this.paramInput.Parameter = ProjectorCommand.Input;
             this.paramInput.Size = new Size(275, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -1054,7 +1051,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramPixelClock.Location = new Point(2, 297);
             this.paramPixelClock.MultiLineHeight = 23;
             this.paramPixelClock.Name = "paramPixelClock";
-            this.paramPixelClock.Parameter = ProjectorCommand.InfoPixelClock;
+            this.paramPixelClock.Parameter = ProjectorCommand.PixelClock;
             this.paramPixelClock.Size = new Size(275, 35);
             this.paramPixelClock.TabIndex = 14;
             this.paramPixelClock.TabStop = false;
@@ -1071,7 +1068,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramVRefresh.Location = new Point(2, 270);
             this.paramVRefresh.MultiLineHeight = 23;
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = ProjectorCommand.InfoVRefresh;
+            this.paramVRefresh.Parameter = ProjectorCommand.VRefresh;
             this.paramVRefresh.Size = new Size(275, 27);
             this.paramVRefresh.TabIndex = 7;
             this.paramVRefresh.TabStop = false;
@@ -1088,7 +1085,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramHRefresh.Location = new Point(2, 243);
             this.paramHRefresh.MultiLineHeight = 23;
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = ProjectorCommand.InfoHRefresh;
+            this.paramHRefresh.Parameter = ProjectorCommand.HRefresh;
             this.paramHRefresh.Size = new Size(275, 27);
             this.paramHRefresh.TabIndex = 6;
             this.paramHRefresh.TabStop = false;
@@ -1105,7 +1102,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramSignalInfo.Location = new Point(2, 216);
             this.paramSignalInfo.MultiLineHeight = 23;
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = ProjectorCommand.InfoSignal;
+            this.paramSignalInfo.Parameter = ProjectorCommand.Signal;
             this.paramSignalInfo.Size = new Size(275, 27);
             this.paramSignalInfo.TabIndex = 5;
             this.paramSignalInfo.TabStop = false;
@@ -1186,7 +1183,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramProjectorSerial.Location = new Point(2, 68);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = ProjectorCommand.ProjectorSerialNumber;
+            this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new Size(275, 27);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -1203,7 +1200,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramProjectorModel.Location = new Point(2, 41);
             this.paramProjectorModel.MultiLineHeight = 23;
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = ProjectorCommand.ProjectorInformation;
+            this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new Size(275, 27);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;

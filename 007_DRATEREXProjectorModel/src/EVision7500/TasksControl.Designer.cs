@@ -725,7 +725,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramColorMax.Indent3 = 248;
             this.paramColorMax.Location = new System.Drawing.Point(2, 41);
             this.paramColorMax.Name = "paramColorMax";
-            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.Color_Tmp;
+            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMax;
             this.paramColorMax.Size = new System.Drawing.Size(275, 35);
             this.paramColorMax.TabIndex = 1;
             this.paramColorMax.ValueEnum = 0;
@@ -829,7 +829,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramColorTemp.Indent3 = 248;
             this.paramColorTemp.Location = new System.Drawing.Point(2, 95);
             this.paramColorTemp.Name = "paramColorTemp";
-            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.Color_ColorTemperature;
+            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
             this.paramColorTemp.Size = new System.Drawing.Size(275, 35);
             this.paramColorTemp.TabIndex = 1;
             this.paramColorTemp.ValueEnum = 0;
@@ -844,7 +844,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramColorMode.Indent3 = 248;
             this.paramColorMode.Location = new System.Drawing.Point(2, 68);
             this.paramColorMode.Name = "paramColorMode";
-            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.Color_ColorMode;
+            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMode;
             this.paramColorMode.Size = new System.Drawing.Size(275, 27);
             this.paramColorMode.TabIndex = 2;
             this.paramColorMode.ValueEnum = 0;
@@ -859,7 +859,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramColorSpace.Indent3 = 248;
             this.paramColorSpace.Location = new System.Drawing.Point(2, 41);
             this.paramColorSpace.Name = "paramColorSpace";
-            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.Color_ColorSpace;
+            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
             this.paramColorSpace.Size = new System.Drawing.Size(275, 27);
             this.paramColorSpace.TabIndex = 0;
             this.paramColorSpace.ValueEnum = 0;
@@ -920,7 +920,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             0,
             0,
             0});
-            this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.ClockAdj_TimeZone;
+            this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.TimeZone;
             this.paramClockTimeZone.Size = new System.Drawing.Size(275, 24);
             this.paramClockTimeZone.TabIndex = 25;
             this.paramClockTimeZone.ValueEnum = 0;
@@ -933,7 +933,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramClockTime.Indent2 = 130;
             this.paramClockTime.Location = new System.Drawing.Point(2, 68);
             this.paramClockTime.Name = "paramClockTime";
-            this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.ClockAdj_Time;
+            this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.Time;
             this.paramClockTime.Size = new System.Drawing.Size(275, 27);
             this.paramClockTime.TabIndex = 24;
             this.paramClockTime.ValueEnum = 0;
@@ -946,7 +946,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramClockDate.Indent2 = 130;
             this.paramClockDate.Location = new System.Drawing.Point(2, 41);
             this.paramClockDate.Name = "paramClockDate";
-            this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.ClockAdj_Date;
+            this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.Date;
             this.paramClockDate.Size = new System.Drawing.Size(275, 27);
             this.paramClockDate.TabIndex = 23;
             this.paramClockDate.ValueEnum = 0;
@@ -1023,7 +1023,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             0,
             0,
             0});
-            this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.Mute_Right;
+            this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRight;
             this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingR.TabIndex = 4;
             this.paramBlankingR.ValueEnum = 0;
@@ -1042,7 +1042,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             0,
             0,
             0});
-            this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.Mute_Left;
+            this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingLeft;
             this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingL.TabIndex = 3;
             this.paramBlankingL.ValueEnum = 0;
@@ -1061,7 +1061,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             0,
             0,
             0});
-            this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.Mute_Bottom;
+            this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingBottom;
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();

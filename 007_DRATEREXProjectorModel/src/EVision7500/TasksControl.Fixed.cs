@@ -28,7 +28,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0,
 			0} );
-            paramBlankingT.Parameter = ProjectorCommand.BLANKING_T;
+            paramBlankingT.Parameter = ProjectorCommand.BlankingTop;
             paramBlankingT.Size = new System.Drawing.Size( 275, 44 );
             paramBlankingT.TabIndex = 1;
             paramBlankingT.ValueEnum = 0;
@@ -80,7 +80,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0,
 			0} );
-            param3DSyncDelay.Parameter = ProjectorCommand.THREE_D_SYNC_DELAY;
+            param3DSyncDelay.Parameter = ProjectorCommand.SynchOffset3D;
             param3DSyncDelay.Size = new System.Drawing.Size( 275, 47 );
             param3DSyncDelay.TabIndex = 6;
             param3DSyncDelay.ValueEnum = 0;
@@ -92,7 +92,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             param3DEmitterOutControl.Indent3 = 248;
             param3DEmitterOutControl.Location = new System.Drawing.Point( 2, 190 );
             param3DEmitterOutControl.Name = "param3DEmitterOutControl";
-            param3DEmitterOutControl.Parameter = ProjectorCommand.THREE_D_EMITTER_OUT_CONTROL;
+            param3DEmitterOutControl.Parameter = ProjectorCommand.SyncRef3D;
             param3DEmitterOutControl.Size = new System.Drawing.Size( 275, 36 );
             param3DEmitterOutControl.TabIndex = 7;
             param3DEmitterOutControl.ValueEnum = 0;
@@ -104,7 +104,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             param3DEyeSwap.Indent3 = 248;
             param3DEyeSwap.Location = new System.Drawing.Point( 2, 164 );
             param3DEyeSwap.Name = "param3DEyeSwap";
-            param3DEyeSwap.Parameter = ProjectorCommand.THREE_D_EYE_SWAP;
+            param3DEyeSwap.Parameter = ProjectorCommand.Dominance3D;
             param3DEyeSwap.Size = new System.Drawing.Size( 275, 26 );
             param3DEyeSwap.TabIndex = 5;
             param3DEyeSwap.ValueEnum = 0;
@@ -116,7 +116,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             param3DDarktime.Indent3 = 248;
             param3DDarktime.Location = new System.Drawing.Point( 2, 138 );
             param3DDarktime.Name = "param3DDarktime";
-            param3DDarktime.Parameter = ProjectorCommand.THREE_D_DARKTIME;
+            param3DDarktime.Parameter = ProjectorCommand.DarkTime3D;
             param3DDarktime.Size = new System.Drawing.Size( 275, 26 );
             param3DDarktime.TabIndex = 4;
             param3DDarktime.ValueEnum = 0;
@@ -126,7 +126,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             param3DDLPLink.Indent2 = 0;
             param3DDLPLink.Location = new System.Drawing.Point( 2, 116 );
             param3DDLPLink.Name = "param3DDLPLink";
-            param3DDLPLink.Parameter = ProjectorCommand.THREE_D_DLP_LINK;
+            param3DDLPLink.Parameter = ProjectorCommand.DLPlink3D;
             param3DDLPLink.Size = new System.Drawing.Size( 275, 22 );
             param3DDLPLink.TabIndex = 8;
             param3DDLPLink.ValueEnum = 0;
@@ -153,7 +153,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             param3DFormat.Indent3 = 248;
             param3DFormat.Location = new System.Drawing.Point( 2, 41 );
             param3DFormat.Name = "param3DFormat";
-            param3DFormat.Parameter = ProjectorCommand.THREE_D_FORMAT;
+            param3DFormat.Parameter = ProjectorCommand.Format3D;
             param3DFormat.Size = new System.Drawing.Size( 275, 43 );
             param3DFormat.TabIndex = 2;
             param3DFormat.ValueEnum = 0;
@@ -206,7 +206,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             paramSchedule2OffTime.Indent2 = 130;
             paramSchedule2OffTime.Location = new System.Drawing.Point( 2, 472 );
             paramSchedule2OffTime.Name = "paramSchedule2OffTime";
-            paramSchedule2OffTime.Parameter = ProjectorCommand.SCHED2_OFF_TIME;
+            paramSchedule2OffTime.Parameter = ProjectorCommand.Schedule2OffTime;
             paramSchedule2OffTime.Size = new System.Drawing.Size( 275, 27 );
             paramSchedule2OffTime.TabIndex = 28;
             paramSchedule2OffTime.ValueEnum = 0;
@@ -216,7 +216,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             paramSchedule2OffDay.Indent2 = 130;
             paramSchedule2OffDay.Location = new System.Drawing.Point( 2, 435 );
             paramSchedule2OffDay.Name = "paramSchedule2OffDay";
-            paramSchedule2OffDay.Parameter = ProjectorCommand.SCHED2_OFF_DAY;
+            paramSchedule2OffDay.Parameter = ProjectorCommand.Schedule2OffDay;
             paramSchedule2OffDay.Size = new System.Drawing.Size( 275, 37 );
             paramSchedule2OffDay.TabIndex = 32;
             paramSchedule2OffDay.ValueEnum = 0;
@@ -226,7 +226,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             paramSchedule2OnTime.Indent2 = 130;
             paramSchedule2OnTime.Location = new System.Drawing.Point( 2, 408 );
             paramSchedule2OnTime.Name = "paramSchedule2OnTime";
-            paramSchedule2OnTime.Parameter = ProjectorCommand.SCHED2_ON_TIME;
+            paramSchedule2OnTime.Parameter = ProjectorCommand.Schedule2OnTime;
             paramSchedule2OnTime.Size = new System.Drawing.Size( 275, 27 );
             paramSchedule2OnTime.TabIndex = 27;
             paramSchedule2OnTime.ValueEnum = 0;
@@ -236,7 +236,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             paramSchedule2OnDay.Indent2 = 130;
             paramSchedule2OnDay.Location = new System.Drawing.Point( 2, 371 );
             paramSchedule2OnDay.Name = "paramSchedule2OnDay";
-            paramSchedule2OnDay.Parameter = ProjectorCommand.SCHED2_ON_DAY;
+            paramSchedule2OnDay.Parameter = ProjectorCommand.Schedule2OnDay;
             paramSchedule2OnDay.Size = new System.Drawing.Size( 275, 37 );
             paramSchedule2OnDay.TabIndex = 31;
             paramSchedule2OnDay.ValueEnum = 0;
@@ -260,7 +260,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             paramSchedule1OffTime.Indent2 = 130;
             paramSchedule1OffTime.Location = new System.Drawing.Point( 2, 304 );
             paramSchedule1OffTime.Name = "paramSchedule1OffTime";
-            paramSchedule1OffTime.Parameter = ProjectorCommand.SCHED1_OFF_TIME;
+            paramSchedule1OffTime.Parameter = ProjectorCommand.Schedule1OffTime;
             paramSchedule1OffTime.Size = new System.Drawing.Size( 275, 35 );
             paramSchedule1OffTime.TabIndex = 26;
             paramSchedule1OffTime.ValueEnum = 0;
@@ -270,7 +270,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             paramSchedule1OffDay.Indent2 = 130;
             paramSchedule1OffDay.Location = new System.Drawing.Point( 2, 267 );
             paramSchedule1OffDay.Name = "paramSchedule1OffDay";
-            paramSchedule1OffDay.Parameter = ProjectorCommand.SCHED1_OFF_DAY;
+            paramSchedule1OffDay.Parameter = ProjectorCommand.Schedule1OffDay;
             paramSchedule1OffDay.Size = new System.Drawing.Size( 275, 37 );
             paramSchedule1OffDay.TabIndex = 30;
             paramSchedule1OffDay.ValueEnum = 0;
@@ -280,7 +280,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             paramSchedule1OnTime.Indent2 = 130;
             paramSchedule1OnTime.Location = new System.Drawing.Point( 2, 240 );
             paramSchedule1OnTime.Name = "paramSchedule1OnTime";
-            paramSchedule1OnTime.Parameter = ProjectorCommand.SCHED1_ON_TIME;
+            paramSchedule1OnTime.Parameter = ProjectorCommand.Schedule1OnTime;
             paramSchedule1OnTime.Size = new System.Drawing.Size( 275, 27 );
             paramSchedule1OnTime.TabIndex = 25;
             paramSchedule1OnTime.ValueEnum = 0;
@@ -290,7 +290,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             paramSchedule1OnDay.Indent2 = 130;
             paramSchedule1OnDay.Location = new System.Drawing.Point( 2, 203 );
             paramSchedule1OnDay.Name = "paramSchedule1OnDay";
-            paramSchedule1OnDay.Parameter = ProjectorCommand.SCHED1_ON_DAY;
+            paramSchedule1OnDay.Parameter = ProjectorCommand.Schedule1OnDay;
             paramSchedule1OnDay.Size = new System.Drawing.Size( 275, 37 );
             paramSchedule1OnDay.TabIndex = 29;
             paramSchedule1OnDay.ValueEnum = 0;
@@ -315,7 +315,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             paramSchedulePower.Indent2 = 0;
             paramSchedulePower.Location = new System.Drawing.Point( 2, 135 );
             paramSchedulePower.Name = "paramSchedulePower";
-            paramSchedulePower.Parameter = ProjectorCommand.SCHED_POWER;
+            paramSchedulePower.Parameter = ProjectorCommand.SchedulePower;
             paramSchedulePower.Size = new System.Drawing.Size( 275, 36 );
             paramSchedulePower.TabIndex = 35;
             paramSchedulePower.ValueEnum = 0;
@@ -340,7 +340,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             paramAutoPowerOff.Indent2 = 0;
             paramAutoPowerOff.Location = new System.Drawing.Point( 2, 67 );
             paramAutoPowerOff.Name = "paramAutoPowerOff";
-            paramAutoPowerOff.Parameter = ProjectorCommand.AUTO_POWER_OFF;
+            paramAutoPowerOff.Parameter = ProjectorCommand.AutoPowerOff;
             paramAutoPowerOff.Size = new System.Drawing.Size( 275, 36 );
             paramAutoPowerOff.TabIndex = 19;
             paramAutoPowerOff.ValueEnum = 0;
@@ -351,7 +351,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             paramAutoPowerOn.Indent2 = 0;
             paramAutoPowerOn.Location = new System.Drawing.Point( 2, 41 );
             paramAutoPowerOn.Name = "paramAutoPowerOn";
-            paramAutoPowerOn.Parameter = ProjectorCommand.AUTO_POWER_ON;
+            paramAutoPowerOn.Parameter = ProjectorCommand.AutoPowerOn;
             paramAutoPowerOn.Size = new System.Drawing.Size( 275, 26 );
             paramAutoPowerOn.TabIndex = 18;
             paramAutoPowerOn.ValueEnum = 0;
@@ -423,7 +423,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramEBBLUBlue.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramEBBLUBlue.Parameter = ProjectorCommand.EB_BLULEVEL_BLUE;
+            paramEBBLUBlue.Parameter = ProjectorCommand.EdgeBlendBLUBlue;
             paramEBBLUBlue.Size = new System.Drawing.Size( 275, 43 );
             paramEBBLUBlue.TabIndex = 14;
             paramEBBLUBlue.ValueEnum = 0;
@@ -444,7 +444,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramEBBLUGreen.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramEBBLUGreen.Parameter = ProjectorCommand.EB_BLULEVEL_GREEN;
+            paramEBBLUGreen.Parameter = ProjectorCommand.EdgeBlendBLUGreen;
             paramEBBLUGreen.Size = new System.Drawing.Size( 275, 43 );
             paramEBBLUGreen.TabIndex = 16;
             paramEBBLUGreen.ValueEnum = 0;
@@ -465,7 +465,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramEBBLURed.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramEBBLURed.Parameter = ProjectorCommand.EB_BLULEVEL_RED;
+            paramEBBLURed.Parameter = ProjectorCommand.EdgeBlendBLURed;
             paramEBBLURed.Size = new System.Drawing.Size( 275, 43 );
             paramEBBLURed.TabIndex = 15;
             paramEBBLURed.ValueEnum = 0;
@@ -505,7 +505,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramEBBLUR.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramEBBLUR.Parameter = ProjectorCommand.EB_BLULEVEL_RIGHT;
+            paramEBBLUR.Parameter = ProjectorCommand.EdgeBlendBLURight;
             paramEBBLUR.Size = new System.Drawing.Size( 275, 43 );
             paramEBBLUR.TabIndex = 9;
             paramEBBLUR.ValueEnum = 0;
@@ -527,7 +527,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramEBBLUL.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramEBBLUL.Parameter = ProjectorCommand.EB_BLULEVEL_LEFT;
+            paramEBBLUL.Parameter = ProjectorCommand.EdgeBlendBLULeft;
             paramEBBLUL.Size = new System.Drawing.Size( 275, 43 );
             paramEBBLUL.TabIndex = 8;
             paramEBBLUL.ValueEnum = 0;
@@ -549,7 +549,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramEBBLUB.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramEBBLUB.Parameter = ProjectorCommand.EB_BLULEVEL_BOTTOM;
+            paramEBBLUB.Parameter = ProjectorCommand.EdgeBlendBLUBottom;
             paramEBBLUB.Size = new System.Drawing.Size( 275, 43 );
             paramEBBLUB.TabIndex = 7;
             paramEBBLUB.ValueEnum = 0;
@@ -571,7 +571,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramEBBLUT.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramEBBLUT.Parameter = ProjectorCommand.EB_BLULEVEL_TOP;
+            paramEBBLUT.Parameter = ProjectorCommand.EdgeBlendBLUTop;
             paramEBBLUT.Size = new System.Drawing.Size( 275, 43 );
             paramEBBLUT.TabIndex = 6;
             paramEBBLUT.ValueEnum = 0;
@@ -707,7 +707,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             paramEBAlignPattern.Indent2 = 0;
             paramEBAlignPattern.Location = new System.Drawing.Point( 2, 69 );
             paramEBAlignPattern.Name = "paramEBAlignPattern";
-            paramEBAlignPattern.Parameter = ProjectorCommand.EB_ALIGN_PATTERN;
+            paramEBAlignPattern.Parameter = ProjectorCommand.EdgeBlendAlignPattern;
             paramEBAlignPattern.Size = new System.Drawing.Size( 275, 23 );
             paramEBAlignPattern.TabIndex = 2;
             paramEBAlignPattern.ValueEnum = 0;
@@ -721,7 +721,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             paramEBStatus.Indent2 = 0;
             paramEBStatus.Location = new System.Drawing.Point( 2, 46 );
             paramEBStatus.Name = "paramEBStatus";
-            paramEBStatus.Parameter = ProjectorCommand.EB_STATUS;
+            paramEBStatus.Parameter = ProjectorCommand.EdgeBlendStatus;
             paramEBStatus.Size = new System.Drawing.Size( 275, 23 );
             paramEBStatus.TabIndex = 59;
             paramEBStatus.ValueEnum = 0;
@@ -800,7 +800,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramArcRight.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramArcRight.Parameter = ProjectorCommand.WARP_RIGHT_ARC;
+            paramArcRight.Parameter = ProjectorCommand.ArcRight;
             paramArcRight.Size = new System.Drawing.Size( 275, 51 );
             paramArcRight.TabIndex = 11;
             paramArcRight.ValueEnum = 0;
@@ -821,7 +821,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramArcLeft.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramArcLeft.Parameter = ProjectorCommand.WARP_LEFT_ARC;
+            paramArcLeft.Parameter = ProjectorCommand.ArcLeft;
             paramArcLeft.Size = new System.Drawing.Size( 275, 51 );
             paramArcLeft.TabIndex = 10;
             paramArcLeft.ValueEnum = 0;
@@ -842,7 +842,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramArcBottom.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramArcBottom.Parameter = ProjectorCommand.WARP_BOTTOM_ARC;
+            paramArcBottom.Parameter = ProjectorCommand.ArcBottom;
             paramArcBottom.Size = new System.Drawing.Size( 275, 51 );
             paramArcBottom.TabIndex = 9;
             paramArcBottom.ValueEnum = 0;
@@ -863,7 +863,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramArcTop.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramArcTop.Parameter = ProjectorCommand.WARP_TOP_ARC;
+            paramArcTop.Parameter = ProjectorCommand.ArcTop;
             paramArcTop.Size = new System.Drawing.Size( 275, 51 );
             paramArcTop.TabIndex = 8;
             paramArcTop.ValueEnum = 0;
@@ -899,7 +899,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0,
 			0} );
-            paramVertPinBarrel.Parameter = ProjectorCommand.VERT_PIN;
+            paramVertPinBarrel.Parameter = ProjectorCommand.VPinBarrel;
             paramVertPinBarrel.Size = new System.Drawing.Size( 275, 44 );
             paramVertPinBarrel.TabIndex = 55;
             paramVertPinBarrel.ValueEnum = 0;
@@ -920,7 +920,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramHorzPinBarrel.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramHorzPinBarrel.Parameter = ProjectorCommand.HZ_PIN;
+            paramHorzPinBarrel.Parameter = ProjectorCommand.HPinBarrel;
             paramHorzPinBarrel.Size = new System.Drawing.Size( 275, 51 );
             paramHorzPinBarrel.TabIndex = 7;
             paramHorzPinBarrel.ValueEnum = 0;
@@ -957,7 +957,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramRotation.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramRotation.Parameter = ProjectorCommand.TILT_POS;
+            paramRotation.Parameter = ProjectorCommand.Rotation;
             paramRotation.Size = new System.Drawing.Size( 275, 44 );
             paramRotation.TabIndex = 6;
             paramRotation.ValueEnum = 0;
@@ -1001,7 +1001,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             param4CornerLRY.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            param4CornerLRY.Parameter = ProjectorCommand.CSTONE_LR_Y;
+            param4CornerLRY.Parameter = ProjectorCommand.Corner4LRY;
             param4CornerLRY.Size = new System.Drawing.Size( 275, 44 );
             param4CornerLRY.TabIndex = 29;
             param4CornerLRY.ValueEnum = 0;
@@ -1022,7 +1022,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             param4CornerLRX.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            param4CornerLRX.Parameter = ProjectorCommand.CSTONE_LR_X;
+            param4CornerLRX.Parameter = ProjectorCommand.Corner4LRX;
             param4CornerLRX.Size = new System.Drawing.Size( 275, 44 );
             param4CornerLRX.TabIndex = 28;
             param4CornerLRX.ValueEnum = 0;
@@ -1043,7 +1043,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             param4CornerLLY.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            param4CornerLLY.Parameter = ProjectorCommand.CSTONE_LL_Y;
+            param4CornerLLY.Parameter = ProjectorCommand.Corner4LLY;
             param4CornerLLY.Size = new System.Drawing.Size( 275, 44 );
             param4CornerLLY.TabIndex = 27;
             param4CornerLLY.ValueEnum = 0;
@@ -1064,7 +1064,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             param4CornerLLX.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            param4CornerLLX.Parameter = ProjectorCommand.CSTONE_LL_X;
+            param4CornerLLX.Parameter = ProjectorCommand.Corner4LLX;
             param4CornerLLX.Size = new System.Drawing.Size( 275, 44 );
             param4CornerLLX.TabIndex = 26;
             param4CornerLLX.ValueEnum = 0;
@@ -1084,7 +1084,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             param4CornerURY.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            param4CornerURY.Parameter = ProjectorCommand.CSTONE_UR_Y;
+            param4CornerURY.Parameter = ProjectorCommand.Corner4URY;
             param4CornerURY.Size = new System.Drawing.Size( 275, 44 );
             param4CornerURY.TabIndex = 25;
             param4CornerURY.ValueEnum = 0;
@@ -1104,7 +1104,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             param4CornerURX.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            param4CornerURX.Parameter = ProjectorCommand.CSTONE_UR_X;
+            param4CornerURX.Parameter = ProjectorCommand.Corner4URX;
             param4CornerURX.Size = new System.Drawing.Size( 275, 44 );
             param4CornerURX.TabIndex = 24;
             param4CornerURX.ValueEnum = 0;
@@ -1124,7 +1124,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             param4CornerULY.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            param4CornerULY.Parameter = ProjectorCommand.CSTONE_UL_Y;
+            param4CornerULY.Parameter = ProjectorCommand.Corner4ULY;
             param4CornerULY.Size = new System.Drawing.Size( 275, 44 );
             param4CornerULY.TabIndex = 23;
             param4CornerULY.ValueEnum = 0;
@@ -1145,7 +1145,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             param4CornerULX.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            param4CornerULX.Parameter = ProjectorCommand.CSTONE_UL_X;
+            param4CornerULX.Parameter = ProjectorCommand.Corner4ULX;
             param4CornerULX.Size = new System.Drawing.Size( 275, 44 );
             param4CornerULX.TabIndex = 22;
             param4CornerULX.ValueEnum = 0;
@@ -1183,7 +1183,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramVKeystone.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramVKeystone.Parameter = ProjectorCommand.VERT_KEYSTN;
+            paramVKeystone.Parameter = ProjectorCommand.VKeyStone;
             paramVKeystone.Size = new System.Drawing.Size( 275, 44 );
             paramVKeystone.TabIndex = 9;
             paramVKeystone.ValueEnum = 0;
@@ -1203,7 +1203,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramHKeystone.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramHKeystone.Parameter = ProjectorCommand.HZ_KEYSTN;
+            paramHKeystone.Parameter = ProjectorCommand.HKeyStone;
             paramHKeystone.Size = new System.Drawing.Size( 275, 44 );
             paramHKeystone.TabIndex = 8;
             paramHKeystone.ValueEnum = 0;
@@ -1217,7 +1217,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
             paramCustomWarp.Indent3 = 0;
             paramCustomWarp.Location = new System.Drawing.Point( 2, 116 );
             paramCustomWarp.Name = "paramCustomWarp";
-            paramCustomWarp.Parameter = ProjectorCommand.WARPING_ON;
+            paramCustomWarp.Parameter = ProjectorCommand.WarpCustomMode;
         }
 
         #endregion

@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Projector.Commands;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Helpers;
 
 namespace DRATEREX.Projector.Model.EVision7500
 {
@@ -59,6 +57,42 @@ namespace DRATEREX.Projector.Model.EVision7500
 		private IAppSettings _appSettings;
 		private Panel _previousTaskPane;
 		private Boolean _internalChanging;
+
+		[Browsable(false)]
+		public IAppSettings ApplicationSettings { set { _appSettings = value; } }
+
+		[Browsable(false)]
+		public Control HostControl { get { return this; } }
+
+		[Browsable(false)]
+		public CommandCategory SelectedCategory
+		{
+			get { return _selectedcategory; }
+			set
+			{
+				if (value == _selectedcategory) return;
+				_selectedcategory = value;
+				SelectTaskPane(_selectedcategory);
+			}
+		}
+
+		[Browsable(false)]
+		public Panel SelectedTaskPane
+		{
+			get { return panelGroupContainer.SelectedPanel; }
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public ProjectorViewElement SelectedView
+		{
+			get { return _selectedView; }
+			set
+			{
+				if (value == _selectedView) return;
+				SelectTaskView(value);
+			}
+		}
 
 		#region Designer fields
 

@@ -4,6 +4,7 @@ using DRATEREX.Tools;
 using DRATEREX.Projector.Groups;
 using System.Diagnostics;
 using DRATEREX.Tools.Warp;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.EVision8500
 {
@@ -50,19 +51,19 @@ namespace DRATEREX.Projector.Model.EVision8500
 		public int LaserPower { get; set; } = 100;
 		public string LaserHours { get; private set; } = string.Empty;
 		public int SynchOffset3D { get; set; } = 100;
-		public Dominance3D Dominance3D { get; set; } = Dominance3D.Left;
+		public Dominance3D Dominance3D { get; set; } = Dominance3D.Normal;
 		public Format3D Format3D { get; set; } = Format3D.Auto;
-		public DarkTime3D DarkTime3D { get; set; } = DarkTime3D.t650µs;
-		public SyncRef3D SyncRef3D { get; set; } = SyncRef3D.High;
+		public DarkTime3D DarkTime3D { get; set; } = DarkTime3D.t650us;
+		public SyncRef3D SyncRef3D { get; set; } = SyncRef3D.External;
 		public bool DLPlink3D { get; set; } = false;
 		public InputEV Input { get; set; } = InputEV.HDMI1;
 		public TestPattern1 TestPattern { get; set; } = TestPattern1.Off;
 		public ColorTemp ColorTemp { get; set; } = ColorTemp.Native;
 		public ColorSpace ColorSpace { get; set; } = ColorSpace.Auto;
-		public ColorMode ColorMode { get; set; } = ColorMode.Primary;
+		public ColorMode ColorMode { get; set; } = ColorMode.ColorMax;
 		public ColorMax ColorMax { get; set; } = ColorMax.HDTV;
 
-		public AspectRatio AspectRatio { get; set; } = AspectRatio.Native;
+		public AspectRatio AspectRatio { get; set; } = AspectRatio.Source;
 		public Overscan OverScan { get; set; } = Overscan.Off;
 		public int Brightness { get; set; } = 100;
 		public int Contrast { get; set; } = 100;
@@ -108,25 +109,25 @@ namespace DRATEREX.Projector.Model.EVision8500
 		public bool AutoPowerOn { get; set; } = false;
 		public bool AutoPowerOff { get; set; } = false;
 		public bool StartupLogo { get; set; } = false;
-		public Orientation Orientation { get; set; } = Orientation.Auto;
-		public BlankScreen1 BlankScreen { get; set; } = BlankScreen1.Off;
-		public ScreenSetting1 ScreenSetting { get; set; } = ScreenSetting1.Blue;
+		public Orientation Orientation { get; set; } = Orientation.FrontAuto;
+		public BlankScreen1 BlankScreen { get; set; } = BlankScreen1.Logo;
+		public ScreenSetting1 ScreenSetting { get; set; } = ScreenSetting1.A1610;
 		public Trigger Trigger1 { get; set; } = Trigger.Off;
 		public Trigger Trigger2 { get; set; } = Trigger.Off;
 		public bool AutoSource { get; set; } = false;
 		public bool IREnable { get; set; } = false;
 		public int IRCode { get; set; } = 0;
 		public OSDLanguage1 OSDLanguage { get; set; } = OSDLanguage1.English;
-		public OSDMenuPosition OSDMenuPos { get; set; } = OSDMenuPosition.Automatic;
-		public OSDTransparency OSDTransparency { get; set; } = OSDTransparency.Off;
-		public OSDTimer OSDTimer { get; set; } = OSDTimer.Timer60;
+		public OSDMenuPosition OSDMenuPos { get; set; } = OSDMenuPosition.Center;
+		public OSDTransparency OSDTransparency { get; set; } = OSDTransparency.P00;
+		public OSDTimer OSDTimer { get; set; } = OSDTimer.T60;
 		public bool OSDMessageBox { get; set; } = true;
-		public MemoryPreset RecallPreset { get; set; } = MemoryPreset.DefaultMemory;
+		public MemoryPreset RecallPreset { get; set; } = MemoryPreset.Default;
 		/// <summary>
 		/// The getter is private: SavePreset is sent as a value by GetCommandValue but cannot be
 		/// read from outside the class.
 		/// </summary>
-		public MemoryPreset SavePreset { private get; set; } = MemoryPreset.DefaultMemory;
+		public MemoryPreset SavePreset { private get; set; } = MemoryPreset.Default;
 		public string ActiveSource { get; private set; } = String.Empty;
 		public string Signal { get; private set; } = String.Empty;
 		public string HRefresh { get; private set; } = String.Empty;
@@ -138,34 +139,34 @@ namespace DRATEREX.Projector.Model.EVision8500
 		/// The default is read from the parameter table during construction, so that table must
 		/// hold a WarpMode entry before any Projector is created.
 		/// </summary>
-		public WarpMode ActiveWarp { get; set; } = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.WarpMode].Default;
-		public WarpCustomMode2 WarpCustomModeEx { get; set; } = WarpCustomMode2.CUSTOM1;
+		public WarpMode ActiveWarp { get; set; } = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
+		public WarpCustomMode2 WarpCustomModeEx { get; set; } = WarpCustomMode2.User1;
 		public CoolingCondition CoolingCondition { get; set; } = CoolingCondition.Auto;
 		public bool LensLock { get; set; } = false;
-		public LensTypeEV LensType { get; set; } = LensTypeEV.TI;
-		public PicMode PictureMode { get; set; } = PicMode.Normal;
+		public LensTypeEV LensType { get; set; } = LensTypeEV.NonUST;
+		public PicMode PictureMode { get; set; } = PicMode.Bright;
 		public bool DynamicBlack { get; set; } = false;
-		public NoiseReduction TemporalNoiseReduction { get; set; } = NoiseReduction.Medium;
-		public NoiseReduction BlockNoiseReduction { get; set; } = NoiseReduction.Off;
-		public NoiseReduction MosquitoNoiseReduction { get; set; } = NoiseReduction.Off;
-		public NoiseReduction HorizontalNoiseReduction { get; set; } = NoiseReduction.Off;
-		public NoiseReduction VerticalNoiseReduction { get; set; } = NoiseReduction.Off;
+		public NoiseReduction TemporalNoiseReduction { get; set; } = NoiseReduction.NR_2;
+		public NoiseReduction BlockNoiseReduction { get; set; } = NoiseReduction.NR_0;
+		public NoiseReduction MosquitoNoiseReduction { get; set; } = NoiseReduction.NR_0;
+		public NoiseReduction HorizontalNoiseReduction { get; set; } = NoiseReduction.NR_0;
+		public NoiseReduction VerticalNoiseReduction { get; set; } = NoiseReduction.NR_0;
 		public bool PipMode { get; set; } = false;
-		public PipInputEV PipInput { get; set; } = PipInputEV.HDMIl;
-		public PipPosition PipPosition { get; set; } = PipPosition.RightTop;
-		public NetworkMode NetworkMode { get; set; } = NetworkMode.Advance;
+		public PipInputEV PipInput { get; set; } = PipInputEV.HDMI1;
+		public PipPosition PipPosition { get; set; } = PipPosition.TopRight;
+		public NetworkMode NetworkMode { get; set; } = NetworkMode.Service;
 		public bool LanPower { get; set; } = false;
 		public bool LanAmxControl { get; set; } = true;
 		public string ACVoltage { get; set; } = String.Empty;
 		public string AtmosAltitude { get; set; } = String.Empty;
 		public string AtmosPressure { get; set; } = String.Empty;
 		public int TotalHours { get; private set; } = 0;
-		public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.Normal;
+		public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.Standby;
 		public int ErrorCode { get; set; } = 0;
 		public int TiltDegree { get; set; } = 0;
 		public int PortraitDegree { get; set; } = 0;
-		public Tilt Tilt { get; set; } = Tilt.Very_low;
-		public AltitudeInfo AltitudeInfo { get; set; } = AltitudeInfo.Normal;
+		public Tilt Tilt { get; set; } = Tilt.Table;
+		public AltitudeInfo AltitudeInfo { get; set; } = AltitudeInfo.Low;
 		public int LaserPowerInfo { get; set; } = 0;
 		public int PowerInTemp { get; private set; } = 0;
 		public int RadiatorInTemp { get; private set; } = 0;
@@ -249,7 +250,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 		private void Init()
 		{
 			// The product model is known in this class so assign the model type
-			base.InitModel(ModelType.DPiEV8500);
+			base.InitModel(ModelType.EVision8500);
 		}
 
         /// <summary>
@@ -269,7 +270,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			LanGateway = "4.3.2.1";
 			LanDNS = "1.1.1.1";
 			TotalHours = 12345;
-			ErrorStatus = ErrorStatus.Warning;
+			ErrorStatus = ErrorStatus.Warmup;
 		}
 		#endregion // Construction
 
@@ -291,13 +292,13 @@ namespace DRATEREX.Projector.Model.EVision8500
 			switch (parameter)
 			{
 				case GroupTestPattern.Black: TestPattern = TestPattern1.Black; break;
-				case GroupTestPattern.CheckerBoard: TestPattern = TestPattern1.Checkerboard; break;
-				case GroupTestPattern.ColourBar: TestPattern = TestPattern1.ColourBars; break;
-				case GroupTestPattern.GreyHorizontal: TestPattern = TestPattern1.GreyscaleHorz; break;
-				case GroupTestPattern.GreyVertical: TestPattern = TestPattern1.GreyscaleVert; break;
+				case GroupTestPattern.CheckerBoard: TestPattern = TestPattern1.ANSICheckBoard; break;
+				case GroupTestPattern.ColourBar: TestPattern = TestPattern1.ColorBar; break;
+				case GroupTestPattern.GreyHorizontal: TestPattern = TestPattern1.HBurst; break;
+				case GroupTestPattern.GreyVertical: TestPattern = TestPattern1.VBurst; break;
 				case GroupTestPattern.White: TestPattern = TestPattern1.White; break;
 				case GroupTestPattern.Off: TestPattern = TestPattern1.Off; break;
-				case GroupTestPattern.AlignmentGrid: TestPattern = TestPattern1.Grid; break;
+				case GroupTestPattern.AlignmentGrid: TestPattern = TestPattern1.Crosshatch; break;
 			}
 		}
 
@@ -310,13 +311,13 @@ namespace DRATEREX.Projector.Model.EVision8500
 			switch (parameter)
 			{
 				case GroupTestPattern.Black: return (int)TestPattern1.Black;
-				case GroupTestPattern.CheckerBoard: return (int)TestPattern1.Checkerboard;
-				case GroupTestPattern.ColourBar: return (int)TestPattern1.ColourBars;
-				case GroupTestPattern.GreyHorizontal: return (int)TestPattern1.GreyscaleHorz;
-				case GroupTestPattern.GreyVertical: return (int)TestPattern1.GreyscaleVert;
+				case GroupTestPattern.CheckerBoard: return (int)TestPattern1.ANSICheckBoard;
+				case GroupTestPattern.ColourBar: return (int)TestPattern1.ColorBar;
+				case GroupTestPattern.GreyHorizontal: return (int)TestPattern1.HBurst;
+				case GroupTestPattern.GreyVertical: return (int)TestPattern1.VBurst;
 				case GroupTestPattern.White: return (int)TestPattern1.White;
 				case GroupTestPattern.Off: return (int)TestPattern1.Off;
-				case GroupTestPattern.AlignmentGrid: return (int)TestPattern1.Grid;
+				case GroupTestPattern.AlignmentGrid: return (int)TestPattern1.Crosshatch;
 				default: return -1;
 			}
 		}
@@ -332,10 +333,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 				case GroupInput.HDMI1: Input = InputEV.HDMI1; break;
 				case GroupInput.HDMI2: Input = InputEV.HDMI2; break;
 				case GroupInput.HDBaseT: Input = InputEV.HDBaseT; break;
-				case GroupInput.VGA: Input = InputEV.VGAl; break;
+				case GroupInput.VGA: Input = InputEV.VGA; break;
 				case GroupInput.Component1: Input = InputEV.Component; break;
 				case GroupInput.DVI: Input = InputEV.DVI; break;
-				case GroupInput.SDI3G: Input = InputEV.SDI3G; break;
+				case GroupInput.SDI3G: Input = InputEV.ThreeGSDI; break;
 				case GroupInput.DisplayPort1: Input = InputEV.DisplayPort; break;
 			}
 		}
@@ -347,10 +348,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 				case GroupInput.HDMI1: return (int)InputEV.HDMI1;
 				case GroupInput.HDMI2: return (int)InputEV.HDMI2;
 				case GroupInput.HDBaseT: return (int)InputEV.HDBaseT;
-				case GroupInput.VGA: return (int)InputEV.VGAl;
+				case GroupInput.VGA: return (int)InputEV.VGA;
 				case GroupInput.Component1: return (int)InputEV.Component;
 				case GroupInput.DVI: return (int)InputEV.DVI;
-				case GroupInput.SDI3G: return (int)InputEV.SDI3G;
+				case GroupInput.SDI3G: return (int)InputEV.ThreeGSDI;
 				case GroupInput.DisplayPort1: return (int)InputEV.DisplayPort;
 				default: return -1;
 			}
@@ -364,9 +365,9 @@ namespace DRATEREX.Projector.Model.EVision8500
 		{
 			switch (parameter)
 			{
-				case GroupOrientation.DesktopFront: Orientation = Orientation.Front; break;
-				case GroupOrientation.DesktopRear: Orientation = Orientation.Rear; break;
-				case GroupOrientation.CeilingFront: Orientation = Orientation.Ceiling; break;
+				case GroupOrientation.DesktopFront: Orientation = Orientation.FrontTableTop; break;
+				case GroupOrientation.DesktopRear: Orientation = Orientation.RearTableTop; break;
+				case GroupOrientation.CeilingFront: Orientation = Orientation.FrontCeiling; break;
 				case GroupOrientation.CeilingRear: Orientation = Orientation.RearCeiling; break;
 			}
 		}
@@ -375,9 +376,9 @@ namespace DRATEREX.Projector.Model.EVision8500
 		{
 			switch (parameter)
 			{
-				case GroupOrientation.DesktopFront: return (int)Orientation.Front;
-				case GroupOrientation.DesktopRear: return (int)Orientation.Rear;
-				case GroupOrientation.CeilingFront: return (int)Orientation.Ceiling;
+				case GroupOrientation.DesktopFront: return (int)Orientation.FrontTableTop;
+				case GroupOrientation.DesktopRear: return (int)Orientation.RearTableTop;
+				case GroupOrientation.CeilingFront: return (int)Orientation.FrontCeiling;
 				case GroupOrientation.CeilingRear: return (int)Orientation.RearCeiling;
 				default: return -1;
 			}
@@ -420,12 +421,12 @@ namespace DRATEREX.Projector.Model.EVision8500
 		{
 			switch (parameter)
 			{
-				case GroupColorTemp.Native: ColorMode = ColorMode.Custom; ColorTemp = ColorTemp.Native; break;
-				case GroupColorTemp.C3200K: ColorMode = ColorMode.Custom; ColorTemp = ColorTemp.C3200K; break;
-				case GroupColorTemp.C5400K: ColorMode = ColorMode.Custom; ColorTemp = ColorTemp.C5400K; break;
-				case GroupColorTemp.C6500K: ColorMode = ColorMode.Custom; ColorTemp = ColorTemp.C6500K; break;
-				case GroupColorTemp.C7500K: ColorMode = ColorMode.Custom; ColorTemp = ColorTemp.C7500K; break;
-				case GroupColorTemp.C9300K: ColorMode = ColorMode.Custom; ColorTemp = ColorTemp.C9300K; break;
+				case GroupColorTemp.Native: ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.Native; break;
+				case GroupColorTemp.C3200K: ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C3200K; break;
+				case GroupColorTemp.C5400K: ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C5400K; break;
+				case GroupColorTemp.C6500K: ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C6500K; break;
+				case GroupColorTemp.C7500K: ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C7500K; break;
+				case GroupColorTemp.C9300K: ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C9300K; break;
 				default:
 					break;
 			}
@@ -459,16 +460,16 @@ namespace DRATEREX.Projector.Model.EVision8500
 			switch (parameter)
 			{
 				case GroupGamut.Auto: ColorSpace = ColorSpace.Auto; break;
-				case GroupGamut.Native: ColorMode = ColorMode.Custom; ColorTemp = ColorTemp.Native; break;
-				case GroupGamut.HDTV: ColorMode = ColorMode.Primary; ColorMax = ColorMax.HDTV; break;
-				case GroupGamut.Peak: ColorMode = ColorMode.Primary; ColorMax = ColorMax.Max; break;
-				case GroupGamut.User1: ColorMode = ColorMode.Primary; ColorMax = ColorMax.User1; break;
-				case GroupGamut.User2: ColorMode = ColorMode.Primary; ColorMax = ColorMax.User2; break;
-				case GroupGamut.C3200K: ColorMode = ColorMode.Custom; ColorTemp = ColorTemp.C3200K; break;
-				case GroupGamut.C5400K: ColorMode = ColorMode.Custom; ColorTemp = ColorTemp.C5400K; break;
-				case GroupGamut.C6500K: ColorMode = ColorMode.Custom; ColorTemp = ColorTemp.C6500K; break;
-				case GroupGamut.C7500K: ColorMode = ColorMode.Custom; ColorTemp = ColorTemp.C7500K; break;
-				case GroupGamut.C9300K: ColorMode = ColorMode.Custom; ColorTemp = ColorTemp.C9300K; break;
+				case GroupGamut.Native: ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.Native; break;
+				case GroupGamut.HDTV: ColorMode = ColorMode.ColorMax; ColorMax = ColorMax.HDTV; break;
+				case GroupGamut.Peak: ColorMode = ColorMode.ColorMax; ColorMax = ColorMax.Peak; break;
+				case GroupGamut.User1: ColorMode = ColorMode.ColorMax; ColorMax = ColorMax.User1; break;
+				case GroupGamut.User2: ColorMode = ColorMode.ColorMax; ColorMax = ColorMax.User2; break;
+				case GroupGamut.C3200K: ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C3200K; break;
+				case GroupGamut.C5400K: ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C5400K; break;
+				case GroupGamut.C6500K: ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C6500K; break;
+				case GroupGamut.C7500K: ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C7500K; break;
+				case GroupGamut.C9300K: ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C9300K; break;
 				default:
 					break;
 			}
@@ -499,9 +500,9 @@ namespace DRATEREX.Projector.Model.EVision8500
 			{
 				case GroupFormat3D.Auto: Format3D = Format3D.Auto; break;
 				case GroupFormat3D.SideBySide: Format3D = Format3D.SideBySide; break;
-				case GroupFormat3D.TopAndBottom: Format3D = Format3D.Top_and_Bottom; break;
+				case GroupFormat3D.TopAndBottom: Format3D = Format3D.TopAndBottom; break;
 				case GroupFormat3D.DualPipe: Format3D = Format3D.DualPipe; break;
-				case GroupFormat3D.Sequential: Format3D = Format3D.Sequential; break;
+				case GroupFormat3D.Sequential: Format3D = Format3D.FrameSequential; break;
 			}
 		}
 
@@ -511,9 +512,9 @@ namespace DRATEREX.Projector.Model.EVision8500
 			{
 				case GroupFormat3D.Auto: return (int)Format3D.Auto;
 				case GroupFormat3D.SideBySide: return (int)Format3D.SideBySide;
-				case GroupFormat3D.TopAndBottom: return (int)Format3D.Top_and_Bottom;
+				case GroupFormat3D.TopAndBottom: return (int)Format3D.TopAndBottom;
 				case GroupFormat3D.DualPipe: return (int)Format3D.DualPipe;
-				case GroupFormat3D.Sequential: return (int)Format3D.Sequential;
+				case GroupFormat3D.Sequential: return (int)Format3D.FrameSequential;
 				default: return -1;
 			}
 		}
@@ -535,9 +536,9 @@ namespace DRATEREX.Projector.Model.EVision8500
 		{
 			switch (parameter)
 			{
-				case GroupDarkTime3D.t650µs: DarkTime3D = DarkTime3D.t650µs; break;
-				case GroupDarkTime3D.t1300µs: DarkTime3D = DarkTime3D.t1300µs; break;
-				case GroupDarkTime3D.t1950µs: DarkTime3D = DarkTime3D.t1950µs; break;
+				case GroupDarkTime3D.t650µs: DarkTime3D = DarkTime3D.t650us; break;
+				case GroupDarkTime3D.t1300µs: DarkTime3D = DarkTime3D.t1300us; break;
+				case GroupDarkTime3D.t1950µs: DarkTime3D = DarkTime3D.t1950us; break;
 			}
 		}
 
@@ -545,9 +546,9 @@ namespace DRATEREX.Projector.Model.EVision8500
 		{
 			switch (parameter)
 			{
-				case GroupDarkTime3D.t650µs: return (int)DarkTime3D.t650µs;
-				case GroupDarkTime3D.t1300µs: return (int)DarkTime3D.t1300µs;
-				case GroupDarkTime3D.t1950µs: return (int)DarkTime3D.t1950µs;
+				case GroupDarkTime3D.t650µs: return (int)DarkTime3D.t650us;
+				case GroupDarkTime3D.t1300µs: return (int)DarkTime3D.t1300us;
+				case GroupDarkTime3D.t1950µs: return (int)DarkTime3D.t1950us;
 				default: return -1;
 			}
 		}
@@ -559,8 +560,8 @@ namespace DRATEREX.Projector.Model.EVision8500
 		{
 			switch (parameter)
 			{
-				case GroupDominance3D.Left: Dominance3D = Dominance3D.Left; break;
-				case GroupDominance3D.Right: Dominance3D = Dominance3D.Right; break;
+				case GroupDominance3D.Left: Dominance3D = Dominance3D.Normal; break;
+				case GroupDominance3D.Right: Dominance3D = Dominance3D.Reverse; break;
 			}
 		}
 
@@ -568,8 +569,8 @@ namespace DRATEREX.Projector.Model.EVision8500
 		{
 			switch (parameter)
 			{
-				case GroupDominance3D.Left: return (int)Dominance3D.Left;
-				case GroupDominance3D.Right: return (int)Dominance3D.Right;
+				case GroupDominance3D.Left: return (int)Dominance3D.Normal;
+				case GroupDominance3D.Right: return (int)Dominance3D.Reverse;
 			}
 			return -1;
 		}
@@ -620,20 +621,20 @@ namespace DRATEREX.Projector.Model.EVision8500
 								parr = ProjectorCommand.EdgeBlendBottom;
 								isKey = true;
 								break;
-							case ProjectorCommand.EdgeBlendBluTop:
-								parr = ProjectorCommand.EdgeBlendBluTop;
+							case ProjectorCommand.EdgeBlendBLUTop:
+								parr = ProjectorCommand.EdgeBlendBLUTop;
 								isKey = true;
 								break;
-							case ProjectorCommand.EdgeBlendBluBottom:
-								parr = ProjectorCommand.EdgeBlendBluBottom;
+							case ProjectorCommand.EdgeBlendBLUBottom:
+								parr = ProjectorCommand.EdgeBlendBLUBottom;
 								isKey = true;
 								break;
-							case ProjectorCommand.EdgeBlendBluLeft:
-								parr = ProjectorCommand.EdgeBlendBluLeft;
+							case ProjectorCommand.EdgeBlendBLULeft:
+								parr = ProjectorCommand.EdgeBlendBLULeft;
 								isKey = true;
 								break;
-							case ProjectorCommand.EdgeBlendBluRight:
-								parr = ProjectorCommand.EdgeBlendBluRight;
+							case ProjectorCommand.EdgeBlendBLURight:
+								parr = ProjectorCommand.EdgeBlendBLURight;
 								isKey = true;
 								break;
 							case ProjectorCommand.EdgeBlendBluRed:
@@ -672,8 +673,8 @@ namespace DRATEREX.Projector.Model.EVision8500
 								parr = ProjectorCommand.EdgeBlendGammaAdjust;
 								isKey = true;
 								break;
-							case ProjectorCommand.EdgeBlendBluGammaAdjust:
-								parr = ProjectorCommand.EdgeBlendBluGammaAdjust;
+							case ProjectorCommand.EdgeBlendBLUGammaAdjust:
+								parr = ProjectorCommand.EdgeBlendBLUGammaAdjust;
 								isKey = true;
 								break;
 							default:
@@ -737,7 +738,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 		{
 			get
 			{
-				return WarpConnectionType.TCPIP;
+				return WarpConnectionType.TcpIP;
 			}
 		}
 
@@ -806,7 +807,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 				case ProjectorCommand.PictureMode: packet.SetValue((int)PictureMode); break;
 				case ProjectorCommand.DynamicBlack: packet.SetValue01(DynamicBlack); break;
 				case ProjectorCommand.ColorSpace: packet.SetValue((int)ColorSpace); break;
-				case ProjectorCommand.ColorTemperature: packet.SetValue((int)ColorTemp); break;
+				case ProjectorCommand.ColorTemp: packet.SetValue((int)ColorTemp); break;
 				case ProjectorCommand.ColorMode: packet.SetValue((int)ColorMode); break;
 				case ProjectorCommand.ColorMax: packet.SetValue((int)ColorMax); break;
 				case ProjectorCommand.RedLift: packet.SetValue(RedLift); break;
@@ -816,42 +817,42 @@ namespace DRATEREX.Projector.Model.EVision8500
 				case ProjectorCommand.GreenGain: packet.SetValue(GreenGain); break;
 				case ProjectorCommand.BlueGain: packet.SetValue(BlueGain); break;
 				case ProjectorCommand.AutoTestPattern: packet.SetValue01(AutoTestPattern); break;
-				case ProjectorCommand.MultiColorRedY: packet.SetValueP7(McgdData[0]); break;
-				case ProjectorCommand.MultiColorRedX: packet.SetValueP7(McgdData[1]); break;
-				case ProjectorCommand.MultiColorGreenY: packet.SetValueP7(McgdData[2]); break;
-				case ProjectorCommand.MultiColorGreenX: packet.SetValueP7(McgdData[3]); break;
-				case ProjectorCommand.MultiColorBlueY: packet.SetValueP7(McgdData[4]); break;
-				case ProjectorCommand.MultiColorBlueX: packet.SetValueP7(McgdData[5]); break;
-				case ProjectorCommand.MultiColorWhiteY: packet.SetValueP7(McgdData[6]); break;
-				case ProjectorCommand.MultiColorWhiteX: packet.SetValueP7(McgdData[7]); break;
-				case ProjectorCommand.TriColor1RedU: packet.SetValueP7(Tcgd1Data[0]); break;
-				case ProjectorCommand.TriColor1RedV: packet.SetValueP7(Tcgd1Data[1]); break;
-				case ProjectorCommand.TriColor1GreenU: packet.SetValueP7(Tcgd1Data[2]); break;
-				case ProjectorCommand.TriColor1GreenV: packet.SetValueP7(Tcgd1Data[3]); break;
-				case ProjectorCommand.TriColor1BlueU: packet.SetValueP7(Tcgd1Data[4]); break;
-				case ProjectorCommand.TriColor1BlueV: packet.SetValueP7(Tcgd1Data[5]); break;
-				case ProjectorCommand.TriColor1CyanU: packet.SetValueP7(Tcgd1Data[6]); break;
-				case ProjectorCommand.TriColor1CyanV: packet.SetValueP7(Tcgd1Data[7]); break;
-				case ProjectorCommand.TriColor1MagentaU: packet.SetValueP7(Tcgd1Data[8]); break;
-				case ProjectorCommand.TriColor1MagentaV: packet.SetValueP7(Tcgd1Data[9]); break;
-				case ProjectorCommand.TriColor1YellowU: packet.SetValueP7(Tcgd1Data[10]); break;
-				case ProjectorCommand.TriColor1YellowV: packet.SetValueP7(Tcgd1Data[11]); break;
-				case ProjectorCommand.TriColor1WhiteU: packet.SetValueP7(Tcgd1Data[12]); break;
-				case ProjectorCommand.TriColor1WhiteV: packet.SetValueP7(Tcgd1Data[13]); break;
-				case ProjectorCommand.TriColor2RedU: packet.SetValueP7(Tcgd2Data[0]); break;
-				case ProjectorCommand.TriColor2RedV: packet.SetValueP7(Tcgd2Data[1]); break;
-				case ProjectorCommand.TriColor2GreenU: packet.SetValueP7(Tcgd2Data[2]); break;
-				case ProjectorCommand.TriColor2GreenV: packet.SetValueP7(Tcgd2Data[3]); break;
-				case ProjectorCommand.TriColor2BlueU: packet.SetValueP7(Tcgd2Data[4]); break;
-				case ProjectorCommand.TriColor2BlueV: packet.SetValueP7(Tcgd2Data[5]); break;
-				case ProjectorCommand.TriColor2CyanU: packet.SetValueP7(Tcgd2Data[6]); break;
-				case ProjectorCommand.TriColor2CyanV: packet.SetValueP7(Tcgd2Data[7]); break;
-				case ProjectorCommand.TriColor2MagentaU: packet.SetValueP7(Tcgd2Data[8]); break;
-				case ProjectorCommand.TriColor2MagentaV: packet.SetValueP7(Tcgd2Data[9]); break;
-				case ProjectorCommand.TriColor2YellowU: packet.SetValueP7(Tcgd2Data[10]); break;
-				case ProjectorCommand.TriColor2YellowV: packet.SetValueP7(Tcgd2Data[11]); break;
-				case ProjectorCommand.TriColor2WhiteU: packet.SetValueP7(Tcgd2Data[12]); break;
-				case ProjectorCommand.TriColor2WhiteV: packet.SetValueP7(Tcgd2Data[13]); break;
+				case ProjectorCommand.UserMCGDGX: packet.SetValueP7(McgdData[0]); break;
+				case ProjectorCommand.UserMCGDGY: packet.SetValueP7(McgdData[1]); break;
+				case ProjectorCommand.UserMCGDRX: packet.SetValueP7(McgdData[2]); break;
+				case ProjectorCommand.UserMCGDRY: packet.SetValueP7(McgdData[3]); break;
+				case ProjectorCommand.UserMCGDBX: packet.SetValueP7(McgdData[4]); break;
+				case ProjectorCommand.UserMCGDBY: packet.SetValueP7(McgdData[5]); break;
+				case ProjectorCommand.UserMCGDWX: packet.SetValueP7(McgdData[6]); break;
+				case ProjectorCommand.UserMCGDWY: packet.SetValueP7(McgdData[7]); break;
+				case ProjectorCommand.UserTCGDGX: packet.SetValueP7(Tcgd1Data[0]); break;
+				case ProjectorCommand.UserTCGDGY: packet.SetValueP7(Tcgd1Data[1]); break;
+				case ProjectorCommand.UserTCGDRX: packet.SetValueP7(Tcgd1Data[2]); break;
+				case ProjectorCommand.UserTCGDRY: packet.SetValueP7(Tcgd1Data[3]); break;
+				case ProjectorCommand.UserTCGDBX: packet.SetValueP7(Tcgd1Data[4]); break;
+				case ProjectorCommand.UserTCGDBY: packet.SetValueP7(Tcgd1Data[5]); break;
+				case ProjectorCommand.UserTCGDWX: packet.SetValueP7(Tcgd1Data[6]); break;
+				case ProjectorCommand.UserTCGDWY: packet.SetValueP7(Tcgd1Data[7]); break;
+				case ProjectorCommand.UserTCGDMX: packet.SetValueP7(Tcgd1Data[8]); break;
+				case ProjectorCommand.UserTCGDMY: packet.SetValueP7(Tcgd1Data[9]); break;
+				case ProjectorCommand.UserTCGDYX: packet.SetValueP7(Tcgd1Data[10]); break;
+				case ProjectorCommand.UserTCGDYY: packet.SetValueP7(Tcgd1Data[11]); break;
+				case ProjectorCommand.UserTCGDCX: packet.SetValueP7(Tcgd1Data[12]); break;
+				case ProjectorCommand.UserTCGDCY: packet.SetValueP7(Tcgd1Data[13]); break;
+				case ProjectorCommand.UserTCGDGX2: packet.SetValueP7(Tcgd2Data[0]); break;
+				case ProjectorCommand.UserTCGDGY2: packet.SetValueP7(Tcgd2Data[1]); break;
+				case ProjectorCommand.UserTCGDRX2: packet.SetValueP7(Tcgd2Data[2]); break;
+				case ProjectorCommand.UserTCGDRY2: packet.SetValueP7(Tcgd2Data[3]); break;
+				case ProjectorCommand.UserTCGDBX2: packet.SetValueP7(Tcgd2Data[4]); break;
+				case ProjectorCommand.UserTCGDBY2: packet.SetValueP7(Tcgd2Data[5]); break;
+				case ProjectorCommand.UserTCGDWX2: packet.SetValueP7(Tcgd2Data[6]); break;
+				case ProjectorCommand.UserTCGDWY2: packet.SetValueP7(Tcgd2Data[7]); break;
+				case ProjectorCommand.UserTCGDMX2: packet.SetValueP7(Tcgd2Data[8]); break;
+				case ProjectorCommand.UserTCGDMY2: packet.SetValueP7(Tcgd2Data[9]); break;
+				case ProjectorCommand.UserTCGDYX2: packet.SetValueP7(Tcgd2Data[10]); break;
+				case ProjectorCommand.UserTCGDYY2: packet.SetValueP7(Tcgd2Data[11]); break;
+				case ProjectorCommand.UserTCGDCX2: packet.SetValueP7(Tcgd2Data[12]); break;
+				case ProjectorCommand.UserTCGDCY2: packet.SetValueP7(Tcgd2Data[13]); break;
 				case ProjectorCommand.HSGHueRed: packet.SetValue(HSGHueRed); break;
 				case ProjectorCommand.HSGHueGreen: packet.SetValue(HSGHueGreen); break;
 				case ProjectorCommand.HSGHueBlue: packet.SetValue(HSGHueBlue); break;
@@ -876,27 +877,27 @@ namespace DRATEREX.Projector.Model.EVision8500
 
 				case ProjectorCommand.AspectRatio: packet.SetValue((int)AspectRatio); break;
 				case ProjectorCommand.Overscan: packet.SetValue((int)OverScan); break;
-				case ProjectorCommand.DigitalZoomAll: packet.SetValue(DigitalZoom); break;
-				case ProjectorCommand.DigitalZoomPan: packet.SetValue(DigitalZoomPan); break;
-				case ProjectorCommand.DigitalZoomScan: packet.SetValue(DigitalZoomScan); break;
-				case ProjectorCommand.WarpMode: packet.SetValue((int)ActiveWarp); break;
-				case ProjectorCommand.GeometricCorrectionHKeystone: packet.SetValue(HorzKeystone); break;
-				case ProjectorCommand.GeometricCorrectionVKeystone: packet.SetValue(VertKeystone); break;
-				case ProjectorCommand.GeometricCorrectionHPinBarrel: packet.SetValue(HorzPinBarrel); break;
-				case ProjectorCommand.GeometricCorrectionVPinBarrel: packet.SetValue(VertPinBarrel); break;
-				case ProjectorCommand.GeometricCorrection4CornerUL_X: packet.SetValue(_4cornerUL.X); break;
-				case ProjectorCommand.GeometricCorrection4CornerUL_Y: packet.SetValue(_4cornerUL.Y); break;
-				case ProjectorCommand.GeometricCorrection4CornerUR_X: packet.SetValue(_4cornerUR.X); break;
-				case ProjectorCommand.GeometricCorrection4CornerUR_Y: packet.SetValue(_4cornerUR.Y); break;
-				case ProjectorCommand.GeometricCorrection4CornerLL_X: packet.SetValue(_4cornerLL.X); break;
-				case ProjectorCommand.GeometricCorrection4CornerLL_Y: packet.SetValue(_4cornerLL.Y); break;
-				case ProjectorCommand.GeometricCorrection4CornerLR_X: packet.SetValue(_4cornerLR.X); break;
-				case ProjectorCommand.GeometricCorrection4CornerLR_Y: packet.SetValue(_4cornerLR.Y); break;
-				case ProjectorCommand.GeometricCorrectionRotation: packet.SetValue(Rotation); break;
-				case ProjectorCommand.CurvedScreenTop: packet.SetValue(ArcTop); break;
-				case ProjectorCommand.CurvedScreenBottom: packet.SetValue(ArcBottom); break;
-				case ProjectorCommand.CurvedScreenLeft: packet.SetValue(ArcLeft); break;
-				case ProjectorCommand.CurvedScreenRight: packet.SetValue(ArcRight); break;
+				case ProjectorCommand.DigitalZoom: packet.SetValue(DigitalZoom); break;
+				case ProjectorCommand.DigitalPan: packet.SetValue(DigitalZoomPan); break;
+				case ProjectorCommand.DigitalScan: packet.SetValue(DigitalZoomScan); break;
+				case ProjectorCommand.ActiveWarp: packet.SetValue((int)ActiveWarp); break;
+				case ProjectorCommand.HKeyStone: packet.SetValue(HorzKeystone); break;
+				case ProjectorCommand.VKeyStone: packet.SetValue(VertKeystone); break;
+				case ProjectorCommand.HPinBarrel: packet.SetValue(HorzPinBarrel); break;
+				case ProjectorCommand.VPinBarrel: packet.SetValue(VertPinBarrel); break;
+				case ProjectorCommand.Corner4ULX: packet.SetValue(_4cornerUL.X); break;
+				case ProjectorCommand.Corner4ULY: packet.SetValue(_4cornerUL.Y); break;
+				case ProjectorCommand.Corner4URX: packet.SetValue(_4cornerUR.X); break;
+				case ProjectorCommand.Corner4URY: packet.SetValue(_4cornerUR.Y); break;
+				case ProjectorCommand.Corner4LLX: packet.SetValue(_4cornerLL.X); break;
+				case ProjectorCommand.Corner4LLY: packet.SetValue(_4cornerLL.Y); break;
+				case ProjectorCommand.Corner4LRX: packet.SetValue(_4cornerLR.X); break;
+				case ProjectorCommand.Corner4LRY: packet.SetValue(_4cornerLR.Y); break;
+				case ProjectorCommand.Rotation: packet.SetValue(Rotation); break;
+				case ProjectorCommand.ArcTop: packet.SetValue(ArcTop); break;
+				case ProjectorCommand.ArcBottom: packet.SetValue(ArcBottom); break;
+				case ProjectorCommand.ArcLeft: packet.SetValue(ArcLeft); break;
+				case ProjectorCommand.ArcRight: packet.SetValue(ArcRight); break;
 				case ProjectorCommand.Sharpness: packet.SetValue(Sharpness); break;
 				case ProjectorCommand.TemporalNoiseReduction: packet.SetValue((int)TemporalNoiseReduction); break;
 				case ProjectorCommand.BlockNoiseReduction: packet.SetValue((int)BlockNoiseReduction); break;
@@ -919,10 +920,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 				case ProjectorCommand.EdgeBlendTop: packet.SetValue(EdgeBlendTop); break;
 				case ProjectorCommand.EdgeBlendRight: packet.SetValue(EdgeBlendRight); break;
 				case ProjectorCommand.EdgeBlendBottom: packet.SetValue(EdgeBlendBottom); break;
-				case ProjectorCommand.EdgeBlendBluTop: packet.SetValue(EdgeBlendBluTop); break;
-				case ProjectorCommand.EdgeBlendBluBottom: packet.SetValue(EdgeBlendBluBottom); break;
-				case ProjectorCommand.EdgeBlendBluLeft: packet.SetValue(EdgeBlendBluLeft); break;
-				case ProjectorCommand.EdgeBlendBluRight: packet.SetValue(EdgeBlendBluRight); break;
+				case ProjectorCommand.EdgeBlendBLUTop: packet.SetValue(EdgeBlendBluTop); break;
+				case ProjectorCommand.EdgeBlendBLUBottom: packet.SetValue(EdgeBlendBluBottom); break;
+				case ProjectorCommand.EdgeBlendBLULeft: packet.SetValue(EdgeBlendBluLeft); break;
+				case ProjectorCommand.EdgeBlendBLURight: packet.SetValue(EdgeBlendBluRight); break;
 				case ProjectorCommand.EdgeBlendBluRed: packet.SetValue(EdgeBlendBluRed); break;
 				case ProjectorCommand.EdgeBlendBluGreen: packet.SetValue(EdgeBlendBluGreen); break;
 				case ProjectorCommand.EdgeBlendBluBlue: packet.SetValue(EdgeBlendBluBlue); break;
@@ -944,13 +945,13 @@ namespace DRATEREX.Projector.Model.EVision8500
 				case ProjectorCommand.Trigger2: packet.SetValue((int)Trigger2); break;
 				case ProjectorCommand.ScreenSetting: packet.SetValue((int)ScreenSetting); break;
 				case ProjectorCommand.AutoSource: packet.SetValue01(AutoSource); break;
-				case ProjectorCommand.WarpMode_Custom: packet.SetValue((int)WarpCustomModeEx); break;
+				case ProjectorCommand.WarpCustomMode: packet.SetValue((int)WarpCustomModeEx); break;
 				case ProjectorCommand.CoolingCondition: packet.SetValue((int)CoolingCondition); break;
-				case ProjectorCommand.AltitudeSetting: packet.SetValue((int)HighAltitude); break;
-				case ProjectorCommand.RecallPreset: packet.SetValue((int)RecallPreset); break;
-				case ProjectorCommand.SavePreset: packet.SetValue((int)SavePreset); break;
+				case ProjectorCommand.HighAltitude: packet.SetValue((int)HighAltitude); break;
+				case ProjectorCommand.RecallMemory: packet.SetValue((int)RecallPreset); break;
+				case ProjectorCommand.SaveMemory: packet.SetValue((int)SavePreset); break;
 				case ProjectorCommand.OSDLanguage: packet.SetValue((int)OSDLanguage); break;
-				case ProjectorCommand.OSDMenuPosition: packet.SetValue((int)OSDMenuPos); break;
+				case ProjectorCommand.OSDMenuPos: packet.SetValue((int)OSDMenuPos); break;
 				case ProjectorCommand.OSDTransparency: packet.SetValue((int)OSDTransparency); break;
 				case ProjectorCommand.OSDTimer: packet.SetValue((int)OSDTimer); break;
 				case ProjectorCommand.OSDMessageBox: packet.SetValue01(OSDMessageBox); break;
@@ -980,12 +981,12 @@ namespace DRATEREX.Projector.Model.EVision8500
 				case ProjectorCommand.Schedule2OnTime: packet.SetTimeValue(Schedule2OnTime); break;
 				case ProjectorCommand.Schedule2OffDay: packet.SetDaysValue(Schedule2OffDay); break;
 				case ProjectorCommand.Schedule2OffTime: packet.SetTimeValue(Schedule2OffTime); break;
-				case ProjectorCommand.SetDate: packet.SetDateValue(Date); break;
-				case ProjectorCommand.SetTime: packet.SetValue(Time); break;
-				case ProjectorCommand.SetTimeZone: packet.SetValue(TimeZone); break;
+				case ProjectorCommand.Date: packet.SetDateValue(Date); break;
+				case ProjectorCommand.Time: packet.SetValue(Time); break;
+				case ProjectorCommand.TimeZone: packet.SetValue(TimeZone); break;
 				case ProjectorCommand.ErrorStatus: packet.SetValue((int)ErrorStatus); break;
 				case ProjectorCommand.ProjectorName: packet.SetValue(ProjectorName); break;
-				case ProjectorCommand.SerialNo: packet.SetValue(Information.SerialNo); break;
+				case ProjectorCommand.Serial: packet.SetValue(Information.SerialNo); break;
 				case ProjectorCommand.ConstantBrightnessState: packet.SetValue(ConstantBrightnessState); break;
 
 				case ProjectorCommand.ErrorCode: packet.SetValue(ErrorCode); break;
@@ -1038,7 +1039,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 				case ProjectorCommand.LensLock: this.LensLock = dat.GetBoolValue(); break;
 				case ProjectorCommand.LensType: this.LensType = (LensTypeEV)dat.GetEnum(typeof(LensTypeEV)); break;
 				case ProjectorCommand.ColorSpace: this.ColorSpace = (ColorSpace)dat.GetEnum(typeof(ColorSpace)); break;
-				case ProjectorCommand.ColorTemperature: this.ColorTemp = (ColorTemp)dat.GetEnum(typeof(ColorTemp)); break;
+				case ProjectorCommand.ColorTemp: this.ColorTemp = (ColorTemp)dat.GetEnum(typeof(ColorTemp)); break;
 				case ProjectorCommand.ColorMode: this.ColorMode = (ColorMode)dat.GetEnum(typeof(ColorMode)); break;
 				case ProjectorCommand.ColorMax: this.ColorMax = (ColorMax)dat.GetEnum(typeof(ColorMax)); break;
 				case ProjectorCommand.RedGain: this.RedGain = dat.GetIntegerValue(); break;
@@ -1048,42 +1049,42 @@ namespace DRATEREX.Projector.Model.EVision8500
 				case ProjectorCommand.GreenLift: this.GreenLift = dat.GetIntegerValue(); break;
 				case ProjectorCommand.BlueLift: this.BlueLift = dat.GetIntegerValue(); break;
 				case ProjectorCommand.AutoTestPattern: this.AutoTestPattern = dat.GetBoolValue(); break;
-				case ProjectorCommand.MultiColorRedY: this.McgdData[0] = dat.GetValueP7(); break;
-				case ProjectorCommand.MultiColorRedX: this.McgdData[1] = dat.GetValueP7(); break;
-				case ProjectorCommand.MultiColorGreenY: this.McgdData[2] = dat.GetValueP7(); break;
-				case ProjectorCommand.MultiColorGreenX: this.McgdData[3] = dat.GetValueP7(); break;
-				case ProjectorCommand.MultiColorBlueY: this.McgdData[4] = dat.GetValueP7(); break;
-				case ProjectorCommand.MultiColorBlueX: this.McgdData[5] = dat.GetValueP7(); break;
-				case ProjectorCommand.MultiColorWhiteY: this.McgdData[6] = dat.GetValueP7(); break;
-				case ProjectorCommand.MultiColorWhiteX: this.McgdData[7] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor1RedU: this.Tcgd1Data[0] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor1RedV: this.Tcgd1Data[1] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor1GreenU: this.Tcgd1Data[2] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor1GreenV: this.Tcgd1Data[3] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor1BlueU: this.Tcgd1Data[4] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor1BlueV: this.Tcgd1Data[5] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor1CyanU: this.Tcgd1Data[6] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor1CyanV: this.Tcgd1Data[7] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor1MagentaU: this.Tcgd1Data[8] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor1MagentaV: this.Tcgd1Data[9] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor1YellowU: this.Tcgd1Data[10] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor1YellowV: this.Tcgd1Data[11] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor1WhiteU: this.Tcgd1Data[12] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor1WhiteV: this.Tcgd1Data[13] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor2RedU: this.Tcgd2Data[0] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor2RedV: this.Tcgd2Data[1] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor2GreenU: this.Tcgd2Data[2] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor2GreenV: this.Tcgd2Data[3] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor2BlueU: this.Tcgd2Data[4] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor2BlueV: this.Tcgd2Data[5] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor2CyanU: this.Tcgd2Data[6] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor2CyanV: this.Tcgd2Data[7] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor2MagentaU: this.Tcgd2Data[8] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor2MagentaV: this.Tcgd2Data[9] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor2YellowU: this.Tcgd2Data[10] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor2YellowV: this.Tcgd2Data[11] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor2WhiteU: this.Tcgd2Data[12] = dat.GetValueP7(); break;
-				case ProjectorCommand.TriColor2WhiteV: this.Tcgd2Data[13] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserMCGDGX: this.McgdData[0] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserMCGDGY: this.McgdData[1] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserMCGDRX: this.McgdData[2] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserMCGDRY: this.McgdData[3] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserMCGDBX: this.McgdData[4] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserMCGDBY: this.McgdData[5] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserMCGDWX: this.McgdData[6] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserMCGDWY: this.McgdData[7] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDGX: this.Tcgd1Data[0] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDGY: this.Tcgd1Data[1] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDRX: this.Tcgd1Data[2] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDRY: this.Tcgd1Data[3] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDBX: this.Tcgd1Data[4] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDBY: this.Tcgd1Data[5] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDWX: this.Tcgd1Data[6] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDWY: this.Tcgd1Data[7] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDMX: this.Tcgd1Data[8] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDMY: this.Tcgd1Data[9] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDYX: this.Tcgd1Data[10] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDYY: this.Tcgd1Data[11] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDCX: this.Tcgd1Data[12] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDCY: this.Tcgd1Data[13] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDGX2: this.Tcgd2Data[0] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDGY2: this.Tcgd2Data[1] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDRX2: this.Tcgd2Data[2] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDRY2: this.Tcgd2Data[3] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDBX2: this.Tcgd2Data[4] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDBY2: this.Tcgd2Data[5] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDWX2: this.Tcgd2Data[6] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDWY2: this.Tcgd2Data[7] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDMX2: this.Tcgd2Data[8] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDMY2: this.Tcgd2Data[9] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDYX2: this.Tcgd2Data[10] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDYY2: this.Tcgd2Data[11] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDCX2: this.Tcgd2Data[12] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDCY2: this.Tcgd2Data[13] = dat.GetValueP7(); break;
 				case ProjectorCommand.HSGHueRed: this.HSGHueRed = dat.GetIntegerValue(); break;
 				case ProjectorCommand.HSGHueGreen: this.HSGHueGreen = dat.GetIntegerValue(); break;
 				case ProjectorCommand.HSGHueBlue: this.HSGHueBlue = dat.GetIntegerValue(); break;
@@ -1120,18 +1121,18 @@ namespace DRATEREX.Projector.Model.EVision8500
 
 				case ProjectorCommand.Overscan: this.OverScan = (Overscan)dat.GetEnum(typeof(Overscan)); break;
 				case ProjectorCommand.AspectRatio: this.AspectRatio = (AspectRatio)dat.GetEnum(typeof(AspectRatio)); break;
-				case ProjectorCommand.DigitalZoomAll: this.DigitalZoom = dat.GetIntegerValue(); break;
-				case ProjectorCommand.DigitalZoomPan: this.DigitalZoomPan = dat.GetIntegerValue(); break;
+				case ProjectorCommand.DigitalZoom: this.DigitalZoom = dat.GetIntegerValue(); break;
+				case ProjectorCommand.DigitalPan: this.DigitalZoomPan = dat.GetIntegerValue(); break;
 				// One bounds packet carries both limits, so high and low are set together. The Pan
 				// and Scan values themselves are not clamped to these bounds here.
-				case ProjectorCommand.DigitalZoomPanBounds:
+				case ProjectorCommand.DigitalPanBounds:
 					this.DigitalZoomPanBoundsHigh = dat.GetDigiHighValue();
 					this.DigitalZoomPanBoundsLow = dat.GetDigiLowValue();
 					break;
-				case ProjectorCommand.DigitalZoomScan: this.DigitalZoomScan = dat.GetIntegerValue(); break;
+				case ProjectorCommand.DigitalScan: this.DigitalZoomScan = dat.GetIntegerValue(); break;
 				// Same as the pan bounds: one packet updates both scan limits, and DigitalZoomScan
 				// is not clamped against them.
-				case ProjectorCommand.DigitalZoomScanBounds:
+				case ProjectorCommand.DigitalScanBounds:
 					this.DigitalZoomScanBoundsHigh = dat.GetDigiHighValue();
 					this.DigitalZoomScanBoundsLow = dat.GetDigiLowValue();
 					break;
@@ -1140,26 +1141,26 @@ namespace DRATEREX.Projector.Model.EVision8500
 				case ProjectorCommand.VGAPhase: this.VGAPhase = dat.GetIntegerValue(); break;
 				case ProjectorCommand.HPosition: this.HorzPosition = dat.GetIntegerValue(); break;
 				case ProjectorCommand.VPosition: this.VertPosition = dat.GetIntegerValue(); break;
-				case ProjectorCommand.WarpMode: this.ActiveWarp = (WarpMode)dat.GetEnum(typeof(WarpMode)); break;
-				case ProjectorCommand.GeometricCorrectionHKeystone: this.HorzKeystone = dat.GetIntegerValue(); break;
-				case ProjectorCommand.GeometricCorrectionVKeystone: this.VertKeystone = dat.GetIntegerValue(); break;
-				case ProjectorCommand.GeometricCorrectionHPinBarrel: this.HorzPinBarrel = dat.GetIntegerValue(); break;
-				case ProjectorCommand.GeometricCorrectionVPinBarrel: this.VertPinBarrel = dat.GetIntegerValue(); break;
-				case ProjectorCommand.GeometricCorrectionRotation: this.Rotation = dat.GetIntegerValue(); break;
+				case ProjectorCommand.ActiveWarp: this.ActiveWarp = (WarpMode)dat.GetEnum(typeof(WarpMode)); break;
+				case ProjectorCommand.HKeyStone: this.HorzKeystone = dat.GetIntegerValue(); break;
+				case ProjectorCommand.VKeyStone: this.VertKeystone = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HPinBarrel: this.HorzPinBarrel = dat.GetIntegerValue(); break;
+				case ProjectorCommand.VPinBarrel: this.VertPinBarrel = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Rotation: this.Rotation = dat.GetIntegerValue(); break;
 				// System.Drawing.Point is a struct, but these are fields, so assigning X or Y
 				// updates the stored corner in place.
-				case ProjectorCommand.GeometricCorrection4CornerUL_X: this._4cornerUL.X = dat.GetIntegerValue(); break;
-				case ProjectorCommand.GeometricCorrection4CornerUL_Y: this._4cornerUL.Y = dat.GetIntegerValue(); break;
-				case ProjectorCommand.GeometricCorrection4CornerUR_X: this._4cornerUR.X = dat.GetIntegerValue(); break;
-				case ProjectorCommand.GeometricCorrection4CornerUR_Y: this._4cornerUR.Y = dat.GetIntegerValue(); break;
-				case ProjectorCommand.GeometricCorrection4CornerLL_X: this._4cornerLL.X = dat.GetIntegerValue(); break;
-				case ProjectorCommand.GeometricCorrection4CornerLL_Y: this._4cornerLL.Y = dat.GetIntegerValue(); break;
-				case ProjectorCommand.GeometricCorrection4CornerLR_X: this._4cornerLR.X = dat.GetIntegerValue(); break;
-				case ProjectorCommand.GeometricCorrection4CornerLR_Y: this._4cornerLR.Y = dat.GetIntegerValue(); break;
-				case ProjectorCommand.CurvedScreenTop: this.ArcTop = dat.GetIntegerValue(); break;
-				case ProjectorCommand.CurvedScreenBottom: this.ArcBottom = dat.GetIntegerValue(); break;
-				case ProjectorCommand.CurvedScreenLeft: this.ArcLeft = dat.GetIntegerValue(); break;
-				case ProjectorCommand.CurvedScreenRight: this.ArcRight = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Corner4ULX: this._4cornerUL.X = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Corner4ULY: this._4cornerUL.Y = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Corner4URX: this._4cornerUR.X = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Corner4URY: this._4cornerUR.Y = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Corner4LLX: this._4cornerLL.X = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Corner4LLY: this._4cornerLL.Y = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Corner4LRX: this._4cornerLR.X = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Corner4LRY: this._4cornerLR.Y = dat.GetIntegerValue(); break;
+				case ProjectorCommand.ArcTop: this.ArcTop = dat.GetIntegerValue(); break;
+				case ProjectorCommand.ArcBottom: this.ArcBottom = dat.GetIntegerValue(); break;
+				case ProjectorCommand.ArcLeft: this.ArcLeft = dat.GetIntegerValue(); break;
+				case ProjectorCommand.ArcRight: this.ArcRight = dat.GetIntegerValue(); break;
 				case ProjectorCommand.Format3D: this.Format3D = (Format3D)dat.GetEnum(typeof(Format3D)); break;
 				case ProjectorCommand.DarkTime3D: this.DarkTime3D = (DarkTime3D)dat.GetEnum(typeof(DarkTime3D)); break;
 				case ProjectorCommand.Dominance3D: this.Dominance3D = (Dominance3D)dat.GetEnum(typeof(Dominance3D)); break;
@@ -1172,10 +1173,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 				case ProjectorCommand.EdgeBlendTop: this.EdgeBlendTop = dat.GetIntegerValue(); break;
 				case ProjectorCommand.EdgeBlendRight: this.EdgeBlendRight = dat.GetIntegerValue(); break;
 				case ProjectorCommand.EdgeBlendBottom: this.EdgeBlendBottom = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendBluTop: this.EdgeBlendBluTop = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendBluBottom: this.EdgeBlendBluBottom = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendBluLeft: this.EdgeBlendBluLeft = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendBluRight: this.EdgeBlendBluRight = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLUTop: this.EdgeBlendBluTop = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLUBottom: this.EdgeBlendBluBottom = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLULeft: this.EdgeBlendBluLeft = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLURight: this.EdgeBlendBluRight = dat.GetIntegerValue(); break;
 				case ProjectorCommand.EdgeBlendBluRed: this.EdgeBlendBluRed = dat.GetIntegerValue(); break;
 				case ProjectorCommand.EdgeBlendBluGreen: this.EdgeBlendBluGreen = dat.GetIntegerValue(); break;
 				case ProjectorCommand.EdgeBlendBluBlue: this.EdgeBlendBluBlue = dat.GetIntegerValue(); break;
@@ -1189,9 +1190,9 @@ namespace DRATEREX.Projector.Model.EVision8500
 				case ProjectorCommand.BlankingBottom: this.BlankingBottom = dat.GetIntegerValue(); break;
 				case ProjectorCommand.BlankingLeft: this.BlankingLeft = dat.GetIntegerValue(); break;
 				case ProjectorCommand.BlankingRight: this.BlankingRight = dat.GetIntegerValue(); break;
-				case ProjectorCommand.RecallPreset: this.RecallPreset = (MemoryPreset)dat.GetEnum(typeof(MemoryPreset)); break;
+				case ProjectorCommand.RecallMemory: this.RecallPreset = (MemoryPreset)dat.GetEnum(typeof(MemoryPreset)); break;
 				case ProjectorCommand.OSDLanguage: this.OSDLanguage = (OSDLanguage1)dat.GetEnum(typeof(OSDLanguage1)); break;
-				case ProjectorCommand.OSDMenuPosition: this.OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
+				case ProjectorCommand.OSDMenuPos: this.OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
 				case ProjectorCommand.OSDTransparency: this.OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency)); break;
 				case ProjectorCommand.OSDTimer: this.OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer)); break;
 				case ProjectorCommand.OSDMessageBox: this.OSDMessageBox = dat.GetBoolValue(); break;
@@ -1202,9 +1203,9 @@ namespace DRATEREX.Projector.Model.EVision8500
 				case ProjectorCommand.Trigger2: this.Trigger2 = (Trigger)dat.GetEnum(typeof(Trigger)); break;
 				case ProjectorCommand.AutoSource: this.AutoSource = dat.GetBoolValue(); break;
 				case ProjectorCommand.ScreenSetting: this.ScreenSetting = (ScreenSetting1)dat.GetEnum(typeof(ScreenSetting1)); break;
-				case ProjectorCommand.WarpMode_Custom: this.WarpCustomModeEx = (WarpCustomMode2)dat.GetEnum(typeof(WarpCustomMode2)); break;
+				case ProjectorCommand.WarpCustomMode: this.WarpCustomModeEx = (WarpCustomMode2)dat.GetEnum(typeof(WarpCustomMode2)); break;
 				case ProjectorCommand.CoolingCondition: this.CoolingCondition = (CoolingCondition)dat.GetEnum(typeof(CoolingCondition)); break;
-				case ProjectorCommand.AltitudeSetting: this.HighAltitude = (Altitude3)dat.GetEnum(typeof(Altitude3)); break;
+				case ProjectorCommand.HighAltitude: this.HighAltitude = (Altitude3)dat.GetEnum(typeof(Altitude3)); break;
 				case ProjectorCommand.NetworkMode: this.NetworkMode = (NetworkMode)dat.GetEnum(typeof(NetworkMode)); break;
 				case ProjectorCommand.LanIP: this.LanIP = dat.GetStringValue(); break;
 				case ProjectorCommand.LanSubnet: this.LanSubnet = dat.GetStringValue(); break;
@@ -1219,7 +1220,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 				// Both SoftVersion and SoftVersionMain responses land in the same SoftVersion
 				// property. Whichever arrives last wins.
 				case ProjectorCommand.SoftVersion:
-				case ProjectorCommand.SoftVersionMain: this.SoftVersion = dat.GetStringValue(); break;
+				case ProjectorCommand.SoftwareVersion: this.SoftVersion = dat.GetStringValue(); break;
 
 				case ProjectorCommand.ActiveSource: this.ActiveSource = dat.GetStringValue(); break;
 				case ProjectorCommand.Signal: this.Signal = dat.GetStringValue(); break;
@@ -1227,19 +1228,19 @@ namespace DRATEREX.Projector.Model.EVision8500
 				case ProjectorCommand.VRefresh: this.VRefresh = dat.GetStringValue(); break;
 				case ProjectorCommand.PixelClock: this.PixelClock = dat.GetStringValue(); break;
 				case ProjectorCommand.TotalHours: this.TotalHours = dat.GetIntegerValue(); break;
-				case ProjectorCommand.ACVoltageInfo: this.ACVoltage = dat.GetStringValue(); break;
-				case ProjectorCommand.AltitudeInfo1: this.AtmosAltitude = dat.GetStringValue(); break;
-				case ProjectorCommand.AltitudeInfo2: this.AtmosPressure = dat.GetStringValue(); break;
-				case ProjectorCommand.TiltInfo1: this.TiltDegree = dat.GetIntegerValue(); break;
-				case ProjectorCommand.TiltInfo2: this.PortraitDegree = dat.GetIntegerValue(); break;
-				case ProjectorCommand.TiltInfo3: this.Tilt = (Tilt)dat.GetEnum(typeof(Tilt)); break;
+				case ProjectorCommand.ACVoltage: this.ACVoltage = dat.GetStringValue(); break;
+				case ProjectorCommand.AtmosphereAltitude: this.AtmosAltitude = dat.GetStringValue(); break;
+				case ProjectorCommand.AtmospherePressure: this.AtmosPressure = dat.GetStringValue(); break;
+				case ProjectorCommand.TiltDegree: this.TiltDegree = dat.GetIntegerValue(); break;
+				case ProjectorCommand.PortraitDegree: this.PortraitDegree = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Tilt: this.Tilt = (Tilt)dat.GetEnum(typeof(Tilt)); break;
 				case ProjectorCommand.AltitudeInfo: this.AltitudeInfo = (AltitudeInfo)dat.GetEnum(typeof(AltitudeInfo)); break;
 				case ProjectorCommand.LaserPowerInfo: this.LaserPowerInfo = dat.GetIntegerValue(); break;
-				case ProjectorCommand.PowerInTemp: this.PowerInTemp = dat.GetIntegerValue(); break;
-				case ProjectorCommand.RadiatorInTemp: this.RadiatorInTemp = dat.GetIntegerValue(); break;
+				case ProjectorCommand.PowerInTemperature: this.PowerInTemp = dat.GetIntegerValue(); break;
+				case ProjectorCommand.RadiatorInTemperature: this.RadiatorInTemp = dat.GetIntegerValue(); break;
 				case ProjectorCommand.DMDTemp: this.DMDTemp = dat.GetIntegerValue(); break;
-				case ProjectorCommand.LaserBank1Temp: this.LaserBank1Temp = dat.GetIntegerValue(); break;
-				case ProjectorCommand.LaserBank2Temp: this.LaserBank2Temp = dat.GetIntegerValue(); break;
+				case ProjectorCommand.LaserBank1Temperature: this.LaserBank1Temp = dat.GetIntegerValue(); break;
+				case ProjectorCommand.LaserBank2Temperature: this.LaserBank2Temp = dat.GetIntegerValue(); break;
 				case ProjectorCommand.WaterPumpSpeed: this.WaterPumpSpeed = dat.GetIntegerValue(); break;
 				case ProjectorCommand.FanSpeedInfo: this.FanSpeedInfo = dat.GetStringValue(); break;
 
@@ -1248,7 +1249,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 				// ErrorCode will wipe the code unless the status is Boot.
 				case ProjectorCommand.ErrorStatus:
 					this.ErrorStatus = (ErrorStatus)dat.GetEnum(typeof(ErrorStatus));
-					if (ErrorStatus != ErrorStatus.Boot)
+					if (ErrorStatus != ErrorStatus.Warmup)
 						this.ErrorCode = 0;
 					break;
 
@@ -1274,9 +1275,9 @@ namespace DRATEREX.Projector.Model.EVision8500
 				case ProjectorCommand.Schedule2OffTime: this.Schedule2OffTime = dat.GetTimeValue() ?? this.Schedule2OffTime; break;
 				// Date and Time use the same keep-previous-on-null rule as the schedule entries.
 				// TimeZone has no such guard and takes whatever integer the packet yields.
-				case ProjectorCommand.SetDate: this.Date = dat.GetDateValue() ?? this.Date; break;
-				case ProjectorCommand.SetTime: this.Time = dat.GetTimeValue() ?? this.Time; break;
-				case ProjectorCommand.SetTimeZone: this.TimeZone = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Date: this.Date = dat.GetDateValue() ?? this.Date; break;
+				case ProjectorCommand.Time: this.Time = dat.GetTimeValue() ?? this.Time; break;
+				case ProjectorCommand.TimeZone: this.TimeZone = dat.GetIntegerValue(); break;
 				case ProjectorCommand.ConstantBrightnessState: ConstantBrightnessState = dat.GetIntegerValue(); break;
 
 				// Actions are reported valid even though no property changes. Any other unknown
@@ -1309,11 +1310,11 @@ namespace DRATEREX.Projector.Model.EVision8500
 			switch (packet.Command)
 			{
 				case ProjectorCommand.ChoicePowerOn:
-					ErrorStatus = ErrorStatus.Warning;
+					ErrorStatus = ErrorStatus.Warmup;
 					this.Signal = "1920x1200@60Hz RB";
 					break;
 				case ProjectorCommand.ChoicePowerDown:
-					ErrorStatus = ErrorStatus.Normal;
+					ErrorStatus = ErrorStatus.Standby;
 					this.Signal = string.Empty;
 					break;
 			}
@@ -1387,7 +1388,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 				commands = ProjectorParameters.GetParameters(CommandCategory.Lan);
 				// In Basic network mode, AMX control and DHCP are not requested or written. All
 				// other LAN entries stay in the list.
-				if (NetworkMode == NetworkMode.Basic)
+				if (NetworkMode == NetworkMode.Control)
 				{
 					commands.Remove(ProjectorCommand.LanAmxControl);
 					commands.Remove(ProjectorCommand.LanDHCP);
@@ -1548,7 +1549,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 
         public ResFormat DPWarpType
         {
-            get { return ResFormat.DisplayPro; }
+            get { return ResFormat.ICHIPS; }
         }
 
         public override bool CanSetIPByUDP

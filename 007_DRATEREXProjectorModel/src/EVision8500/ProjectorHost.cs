@@ -4,6 +4,8 @@
 
 using System;
 using System.Linq;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.EVision8500
 {
@@ -17,7 +19,7 @@ namespace DRATEREX.Projector.Model.EVision8500
     /// an enum, is kept exactly as given.
     /// </summary>
     public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost,
-        DRATEREX.Tools.Data.IGamutData, DRATEREX.Tools.Data.IEdgeBlendData
+        IGamutData, IEdgeBlendData
     {
         /// <summary>
         /// Model identity returned by both ModelID and ModelType. It keeps the enum's zero value
@@ -2538,7 +2540,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             }
         }
 
-        public DRATEREX.Projector.Dominance3D Dominance3D
+        public Dominance3D Dominance3D
         {
             get
             {
@@ -2550,7 +2552,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             }
         }
 
-        public DRATEREX.Projector.Format3D Format3D
+        public Format3D Format3D
         {
             get
             {
@@ -2562,7 +2564,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             }
         }
 
-        public DRATEREX.Projector.DarkTime3D DarkTime3D
+        public DarkTime3D DarkTime3D
         {
             get
             {
@@ -2574,7 +2576,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             }
         }
 
-        public DRATEREX.Projector.EmitterOutControl3D SyncRef3D
+        public EmitterOutControl3D SyncRef3D
         {
             get
             {
@@ -3319,6 +3321,22 @@ namespace DRATEREX.Projector.Model.EVision8500
             }
         }
 
+        public int EdgeBlendTopStart { get; set; }
+
+        public int EdgeBlendBottomStart { get; set; }
+
+        public int EdgeBlendLeftStart { get; set; }
+
+        public int EdgeBlendRightStart { get; set; }
+
+        public int EdgeBlendBluAll { get; set; }
+
+        public int EdgeBlendGammaAdjust { get; set; }
+
+        public int EdgeBlendBluGammaAdjust { get; set; }
+
+        public System.Collections.Generic.Dictionary<ProjectorCommand, ParameterInfo> EdgeBlendProjectorParameterInfoTable { get; }
+
         /// <summary>
         /// No reset restores this value; it changes only through this property or the Mode24p3D
         /// command.
@@ -3497,7 +3515,7 @@ namespace DRATEREX.Projector.Model.EVision8500
         /// OSD properties share their fields with the OSD commands, and ResetDefaults restores
         /// them.
         /// </summary>
-        public DRATEREX.Projector.OSDLanguage OSDLanguage
+        public OSDLanguage OSDLanguage
         {
             get
             {
@@ -3509,7 +3527,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             }
         }
 
-        public DRATEREX.Projector.OSDMenuPosition OSDMenuPos
+        public OSDMenuPosition OSDMenuPos
         {
             get
             {
@@ -3521,7 +3539,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             }
         }
 
-        public DRATEREX.Projector.OSDTransparency OSDTransparency
+        public OSDTransparency OSDTransparency
         {
             get
             {
@@ -3533,7 +3551,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             }
         }
 
-        public DRATEREX.Projector.OSDTimer OSDTimer
+        public OSDTimer OSDTimer
         {
             get
             {

@@ -32,13 +32,13 @@ namespace DRATEREX.Projector.Model.EVision8500
             // The Undefined key gets an entry too, so a lookup with an unset command still finds
             // something. It uses the one-argument constructor and carries no category or flags set
             // here.
-            dictionary[ProjectorCommand.Undefined] = new ParameterInfo(ProjectorCommand.Undefined);
+            dictionary[ProjectorCommand.Invalid] = new ParameterInfo(ProjectorCommand.Invalid);
             // Read-only entries list only Get. A flag filter that asks for Set therefore leaves
             // them out.
-            ParameterInfo info = new ParameterInfo(CommandCategory.Discovery, ProjectorCommand.Discovery, typeof(string), "Discovery", ParameterFlags.Get);
-            dictionary[ProjectorCommand.Discovery] = info;
-            info = new ParameterInfo(CommandCategory.Source, ProjectorCommand.Source, typeof(InputEV), "Input source", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.Source] = info;
+            ParameterInfo info = new ParameterInfo(CommandCategory.Discovery, ProjectorCommand.DiscoveryStatus, typeof(string), "Discovery", ParameterFlags.Get);
+            dictionary[ProjectorCommand.DiscoveryStatus] = info;
+            info = new ParameterInfo(CommandCategory.Source, ProjectorCommand.Input, typeof(InputEV), "Input source", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Input] = info;
             info = new ParameterInfo(CommandCategory.Source, ProjectorCommand.TestPattern, typeof(TestPattern1), "Test pattern", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
             dictionary[ProjectorCommand.TestPattern] = info;
             info = new ParameterInfo(CommandCategory.LensSettings, ProjectorCommand.LensLock, typeof(bool), "Lens lock", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
@@ -53,151 +53,151 @@ namespace DRATEREX.Projector.Model.EVision8500
             dictionary[ProjectorCommand.ColorMode] = info;
             // The default sits at the top of the range here (0 to 5, default 5), not at the bottom
             // as in the neighbouring entries.
-            info = new ParameterInfo(CommandCategory.ColorProcessing, ProjectorCommand.ColorTemperature, typeof(ColorTemp), "Colour Temperature", 0, 5, 5, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ColorTemperature] = info;
+            info = new ParameterInfo(CommandCategory.ColorProcessing, ProjectorCommand.ColorTemp, typeof(ColorTemp), "Colour Temperature", 0, 5, 5, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.ColorTemp] = info;
             info = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.ColorMax, typeof(ColorMax), "ColorMax", 0, 3, 0, ParameterFlags.Set | ParameterFlags.Get);
             dictionary[ProjectorCommand.ColorMax] = info;
             // The twelve MCGD entries (R, G, B and W, each with x and y) all share the range 0 to
             // 999 and default 0. They differ only in command and label.
-            info = new ParameterInfo(CommandCategory.Custom2PointCCA3DColorProcessing, ProjectorCommand.MCD3dColorGammaRx, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.MCD3dColorGammaRx] = info;
-            info = new ParameterInfo(CommandCategory.Custom2PointCCA3DColorProcessing, ProjectorCommand.MCD3dColorGammaRy, typeof(int), "MCGD RY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.MCD3dColorGammaRy] = info;
-            info = new ParameterInfo(CommandCategory.Custom2PointCCA3DColorProcessing, ProjectorCommand.MCD3dColorGammaGx, typeof(int), "MCGD GX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.MCD3dColorGammaGx] = info;
-            info = new ParameterInfo(CommandCategory.Custom2PointCCA3DColorProcessing, ProjectorCommand.MCD3dColorGammaGy, typeof(int), "MCGD GY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.MCD3dColorGammaGy] = info;
-            info = new ParameterInfo(CommandCategory.Custom2PointCCA3DColorProcessing, ProjectorCommand.MCD3dColorGammaBx, typeof(int), "MCGD BX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.MCD3dColorGammaBx] = info;
-            info = new ParameterInfo(CommandCategory.Custom2PointCCA3DColorProcessing, ProjectorCommand.MCD3dColorGammaBy, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.MCD3dColorGammaBy] = info;
-            info = new ParameterInfo(CommandCategory.Custom2PointCCA3DColorProcessing, ProjectorCommand.MCD3dColorGammaWx, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.MCD3dColorGammaWx] = info;
-            info = new ParameterInfo(CommandCategory.Custom2PointCCA3DColorProcessing, ProjectorCommand.MCD3dColorGammaWy, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.MCD3dColorGammaWy] = info;
+            info = new ParameterInfo(CommandCategory.Custom2PointCCA3DColorProcessing, ProjectorCommand.UserMCGDRX, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserMCGDRX] = info;
+            info = new ParameterInfo(CommandCategory.Custom2PointCCA3DColorProcessing, ProjectorCommand.UserMCGDRY, typeof(int), "MCGD RY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserMCGDRY] = info;
+            info = new ParameterInfo(CommandCategory.Custom2PointCCA3DColorProcessing, ProjectorCommand.UserMCGDGX, typeof(int), "MCGD GX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserMCGDGX] = info;
+            info = new ParameterInfo(CommandCategory.Custom2PointCCA3DColorProcessing, ProjectorCommand.UserMCGDGY, typeof(int), "MCGD GY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserMCGDGY] = info;
+            info = new ParameterInfo(CommandCategory.Custom2PointCCA3DColorProcessing, ProjectorCommand.UserMCGDBX, typeof(int), "MCGD BX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserMCGDBX] = info;
+            info = new ParameterInfo(CommandCategory.Custom2PointCCA3DColorProcessing, ProjectorCommand.UserMCGDBY, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserMCGDBY] = info;
+            info = new ParameterInfo(CommandCategory.Custom2PointCCA3DColorProcessing, ProjectorCommand.UserMCGDWX, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserMCGDWX] = info;
+            info = new ParameterInfo(CommandCategory.Custom2PointCCA3DColorProcessing, ProjectorCommand.UserMCGDWY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserMCGDWY] = info;
             // The TCGD labels below appear twice, once in this 3D category and once in the non-3D
             // one. A label is therefore not unique, and only the command key tells the two sets
             // apart.
-            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.ManualTestCustomColorGamma3dRx, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGamma3dRx] = info;
-            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.ManualTestCustomColorGamma3dRy, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGamma3dRy] = info;
-            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.ManualTestCustomColorGamma3dGx, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGamma3dGx] = info;
-            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.ManualTestCustomColorGamma3dGy, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGamma3dGy] = info;
-            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.ManualTestCustomColorGamma3dBx, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGamma3dBx] = info;
-            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.ManualTestCustomColorGamma3dBy, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGamma3dBy] = info;
-            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.ManualTestCustomColorGamma3dCx, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGamma3dCx] = info;
-            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.ManualTestCustomColorGamma3dCy, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGamma3dCy] = info;
-            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.ManualTestCustomColorGamma3dMx, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGamma3dMx] = info;
-            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.ManualTestCustomColorGamma3dMy, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGamma3dMy] = info;
-            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.ManualTestCustomColorGamma3dYx, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGamma3dYx] = info;
-            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.ManualTestCustomColorGamma3dYy, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGamma3dYy] = info;
-            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.ManualTestCustomColorGamma3dWx, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGamma3dWx] = info;
-            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.ManualTestCustomColorGamma3dWy, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGamma3dWy] = info;
+            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.UserTCGDRX2, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDRX2] = info;
+            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.UserTCGDRY2, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDRY2] = info;
+            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.UserTCGDGX2, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDGX2] = info;
+            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.UserTCGDGY2, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDGY2] = info;
+            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.UserTCGDBX2, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDBX2] = info;
+            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.UserTCGDBY2, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDBY2] = info;
+            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.UserTCGDCX2, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDCX2] = info;
+            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.UserTCGDCY2, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDCY2] = info;
+            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.UserTCGDMX2, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDMX2] = info;
+            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.UserTCGDMY2, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDMY2] = info;
+            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.UserTCGDYX2, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDYX2] = info;
+            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.UserTCGDYY2, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDYY2] = info;
+            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.UserTCGDWX2, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDWX2] = info;
+            info = new ParameterInfo(CommandCategory.CustomManual3DColorProcessing, ProjectorCommand.UserTCGDWY2, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDWY2] = info;
             // This group has the same sixteen labels and ranges as the 3D group above, but a
             // different category and different commands. A category filter returns only one of the
             // two groups.
-            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.ManualTestCustomColorGammaRx, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGammaRx] = info;
-            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.ManualTestCustomColorGammaRy, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGammaRy] = info;
-            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.ManualTestCustomColorGammaGx, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGammaGx] = info;
-            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.ManualTestCustomColorGammaGy, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGammaGy] = info;
-            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.ManualTestCustomColorGammaBx, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGammaBx] = info;
-            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.ManualTestCustomColorGammaBy, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGammaBy] = info;
-            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.ManualTestCustomColorGammaCx, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGammaCx] = info;
-            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.ManualTestCustomColorGammaCy, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGammaCy] = info;
-            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.ManualTestCustomColorGammaMx, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGammaMx] = info;
-            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.ManualTestCustomColorGammaMy, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGammaMy] = info;
-            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.ManualTestCustomColorGammaYx, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGammaYx] = info;
-            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.ManualTestCustomColorGammaYy, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGammaYy] = info;
-            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.ManualTestCustomColorGammaWx, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGammaWx] = info;
-            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.ManualTestCustomColorGammaWy, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ManualTestCustomColorGammaWy] = info;
+            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.UserTCGDRX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDRX] = info;
+            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.UserTCGDRY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDRY] = info;
+            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.UserTCGDGX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDGX] = info;
+            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.UserTCGDGY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDGY] = info;
+            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.UserTCGDBX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDBX] = info;
+            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.UserTCGDBY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDBY] = info;
+            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.UserTCGDCX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDCX] = info;
+            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.UserTCGDCY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDCY] = info;
+            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.UserTCGDMX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDMX] = info;
+            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.UserTCGDMY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDMY] = info;
+            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.UserTCGDYX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDYX] = info;
+            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.UserTCGDYY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDYY] = info;
+            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.UserTCGDWX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDWX] = info;
+            info = new ParameterInfo(CommandCategory.CustomNon3DColorProcessing, ProjectorCommand.UserTCGDWY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.UserTCGDWY] = info;
             info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.AutoTestPattern, typeof(bool), "Auto Test Pattern", 0, 1, 0, ParameterFlags.Set | ParameterFlags.Get);
             dictionary[ProjectorCommand.AutoTestPattern] = info;
             // Most adjustment sliders use the range 0 to 200 with a centre default of 100. For
             // example, 100 is the midpoint and 0 or 200 are the extremes.
-            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.RedHue, typeof(int), "Red Hue", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.RedHue] = info;
-            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.GreenHue, typeof(int), "Green Hue", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.GreenHue] = info;
-            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.BlueHue, typeof(int), "Blue Hue", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.BlueHue] = info;
-            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.CyanHue, typeof(int), "Cyan Hue", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.CyanHue] = info;
-            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.MagentaHue, typeof(int), "Magenta Hue", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.MagentaHue] = info;
-            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.YellowHue, typeof(int), "Yellow Hue", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.YellowHue] = info;
-            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.RedSaturation, typeof(int), "Red Saturation", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.RedSaturation] = info;
-            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.GreenSaturation, typeof(int), "Green Saturation", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.GreenSaturation] = info;
-            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.BlueSaturation, typeof(int), "Blue Saturation", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.BlueSaturation] = info;
-            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.CyanSaturation, typeof(int), "Cyan Saturation", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.CyanSaturation] = info;
-            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.MagentaSaturation, typeof(int), "Magenta Saturation", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.MagentaSaturation] = info;
-            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.YellowSaturation, typeof(int), "Yellow Saturation", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.YellowSaturation] = info;
+            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.HSGHueRed, typeof(int), "Red Hue", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HSGHueRed] = info;
+            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.HSGHueGreen, typeof(int), "Green Hue", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HSGHueGreen] = info;
+            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.HSGHueBlue, typeof(int), "Blue Hue", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HSGHueBlue] = info;
+            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.HSGHueCyan, typeof(int), "Cyan Hue", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HSGHueCyan] = info;
+            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.HSGHueMagenta, typeof(int), "Magenta Hue", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HSGHueMagenta] = info;
+            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.HSGHueYellow, typeof(int), "Yellow Hue", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HSGHueYellow] = info;
+            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.HSGSaturationRed, typeof(int), "Red Saturation", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HSGSaturationRed] = info;
+            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.HSGSaturationGreen, typeof(int), "Green Saturation", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HSGSaturationGreen] = info;
+            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.HSGSaturationBlue, typeof(int), "Blue Saturation", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HSGSaturationBlue] = info;
+            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.HSGSaturationCyan, typeof(int), "Cyan Saturation", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HSGSaturationCyan] = info;
+            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.HSGSaturationMagenta, typeof(int), "Magenta Saturation", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HSGSaturationMagenta] = info;
+            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.HSGSaturationYellow, typeof(int), "Yellow Saturation", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HSGSaturationYellow] = info;
             info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.RedGain, typeof(int), "Red Gain", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
             dictionary[ProjectorCommand.RedGain] = info;
             info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.GreenGain, typeof(int), "Green Gain", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
             dictionary[ProjectorCommand.GreenGain] = info;
             info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.BlueGain, typeof(int), "Blue Gain", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
             dictionary[ProjectorCommand.BlueGain] = info;
-            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.CyanGain, typeof(int), "Cyan Gain", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.CyanGain] = info;
-            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.MagentaGain, typeof(int), "Magenta Gain", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.MagentaGain] = info;
-            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.YellowGain, typeof(int), "Yellow Gain", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.YellowGain] = info;
-            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.WhiteBalanceRed, typeof(int), "White Balance Red", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.WhiteBalanceRed] = info;
-            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.WhiteBalanceGreen, typeof(int), "White Balance Green", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.WhiteBalanceGreen] = info;
-            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.WhiteBalanceBlue, typeof(int), "White Balance Blue", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.WhiteBalanceBlue] = info;
+            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.HSGGainCyan, typeof(int), "Cyan Gain", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HSGGainCyan] = info;
+            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.HSGGainMagenta, typeof(int), "Magenta Gain", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HSGGainMagenta] = info;
+            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.HSGGainYellow, typeof(int), "Yellow Gain", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HSGGainYellow] = info;
+            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.HSGWhiteBalanceRed, typeof(int), "White Balance Red", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HSGWhiteBalanceRed] = info;
+            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.HSGWhiteBalanceGreen, typeof(int), "White Balance Green", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HSGWhiteBalanceGreen] = info;
+            info = new ParameterInfo(CommandCategory.TestPattern, ProjectorCommand.HSGWhiteBalanceBlue, typeof(int), "White Balance Blue", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HSGWhiteBalanceBlue] = info;
             // These gain and lift entries reuse the 0 to 200 centre-100 scheme but belong to their
             // own category. A filter on TestPattern does not return them even though their labels
             // resemble the gains above.
-            info = new ParameterInfo(CommandCategory.DualEvisionAlternatingMode, ProjectorCommand.ColorGainRed, typeof(int), "Red gain", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ColorGainRed] = info;
-            info = new ParameterInfo(CommandCategory.DualEvisionAlternatingMode, ProjectorCommand.ColorGainGreen, typeof(int), "Green gain", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ColorGainGreen] = info;
-            info = new ParameterInfo(CommandCategory.DualEvisionAlternatingMode, ProjectorCommand.ColorGainBlue, typeof(int), "Blue gain", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ColorGainBlue] = info;
-            info = new ParameterInfo(CommandCategory.DualEvisionAlternatingMode, ProjectorCommand.ColorLiftRed, typeof(int), "Red lift", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ColorLiftRed] = info;
-            info = new ParameterInfo(CommandCategory.DualEvisionAlternatingMode, ProjectorCommand.ColorLiftGreen, typeof(int), "Green lift", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ColorLiftGreen] = info;
-            info = new ParameterInfo(CommandCategory.DualEvisionAlternatingMode, ProjectorCommand.ColorLiftBlue, typeof(int), "Blue lift", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ColorLiftBlue] = info;
+            info = new ParameterInfo(CommandCategory.DualEvisionAlternatingMode, ProjectorCommand.RedGain, typeof(int), "Red gain", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.RedGain] = info;
+            info = new ParameterInfo(CommandCategory.DualEvisionAlternatingMode, ProjectorCommand.GreenGain, typeof(int), "Green gain", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.GreenGain] = info;
+            info = new ParameterInfo(CommandCategory.DualEvisionAlternatingMode, ProjectorCommand.BlueGain, typeof(int), "Blue gain", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.BlueGain] = info;
+            info = new ParameterInfo(CommandCategory.DualEvisionAlternatingMode, ProjectorCommand.RedLift, typeof(int), "Red lift", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.RedLift] = info;
+            info = new ParameterInfo(CommandCategory.DualEvisionAlternatingMode, ProjectorCommand.GreenLift, typeof(int), "Green lift", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.GreenLift] = info;
+            info = new ParameterInfo(CommandCategory.DualEvisionAlternatingMode, ProjectorCommand.BlueLift, typeof(int), "Blue lift", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.BlueLift] = info;
             info = new ParameterInfo(CommandCategory.SignalAdjust, ProjectorCommand.Brightness, typeof(int), "Brightness", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
             dictionary[ProjectorCommand.Brightness] = info;
             info = new ParameterInfo(CommandCategory.SignalAdjust, ProjectorCommand.Contrast, typeof(int), "Contrast", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
@@ -206,13 +206,13 @@ namespace DRATEREX.Projector.Model.EVision8500
             dictionary[ProjectorCommand.Gamma] = info;
             info = new ParameterInfo(CommandCategory.SignalAdjust, ProjectorCommand.Hue, typeof(int), "Hue", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
             dictionary[ProjectorCommand.Hue] = info;
-            info = new ParameterInfo(CommandCategory.SignalAdjust, ProjectorCommand.Satuation, typeof(int), "Saturation", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.Satuation] = info;
+            info = new ParameterInfo(CommandCategory.SignalAdjust, ProjectorCommand.Saturation, typeof(int), "Saturation", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Saturation] = info;
             info = new ParameterInfo(CommandCategory.SignalAdjust, ProjectorCommand.Freeze, typeof(bool), "Freeze", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
             dictionary[ProjectorCommand.Freeze] = info;
-            info = new ParameterInfo(CommandCategory.SignalAdjust, ProjectorCommand.PictureModeSet, typeof(PicMode), "Picture mode", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            info = new ParameterInfo(CommandCategory.SignalAdjust, ProjectorCommand.PictureMode, typeof(PicMode), "Picture mode", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
             dictionary[ProjectorCommand.PictureMode] = info;
-            info = new ParameterInfo(CommandCategory.SignalAdjust, ProjectorCommand.DynamicBlackSet, typeof(bool), "Dynamic black", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            info = new ParameterInfo(CommandCategory.SignalAdjust, ProjectorCommand.DynamicBlack, typeof(bool), "Dynamic black", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
             dictionary[ProjectorCommand.DynamicBlack] = info;
             info = new ParameterInfo(CommandCategory.LampSettings, ProjectorCommand.LaserMode, typeof(LaserMode), "Laser mode", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
             dictionary[ProjectorCommand.LaserMode] = info;
@@ -224,26 +224,26 @@ namespace DRATEREX.Projector.Model.EVision8500
             dictionary[ProjectorCommand.LaserHours] = info;
             // 0x3e8 is 1000, so both bounds entries span -1000 to 1000. Their defaults of 320 and
             // 200 equal the limits of Digital Pan and Digital Shift below.
-            info = new ParameterInfo(CommandCategory.DigitalZoom, ProjectorCommand.BoundsPan, typeof(int), "Digital Pan Bounds", -1000, 0x3e8, 320, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.BoundsPan] = info;
-            info = new ParameterInfo(CommandCategory.DigitalZoom, ProjectorCommand.BoundsShift, typeof(int), "Digital Shift Bounds", -1000, 0x3e8, 200, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.BoundsShift] = info;
+            info = new ParameterInfo(CommandCategory.DigitalZoom, ProjectorCommand.DigitalPanBounds, typeof(int), "Digital Pan Bounds", -1000, 0x3e8, 320, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.DigitalPanBounds] = info;
+            info = new ParameterInfo(CommandCategory.DigitalZoom, ProjectorCommand.DigitalScanBounds, typeof(int), "Digital Shift Bounds", -1000, 0x3e8, 200, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.DigitalScanBounds] = info;
             info = new ParameterInfo(CommandCategory.DigitalZoom, ProjectorCommand.Overscan, typeof(Overscan), "Overscan percentage", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
             dictionary[ProjectorCommand.Overscan] = info;
-            info = new ParameterInfo(CommandCategory.DigitalZoom, ProjectorCommand.Ratio, typeof(AspectRatio), "Aspect Ratio", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.Ratio] = info;
+            info = new ParameterInfo(CommandCategory.DigitalZoom, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect Ratio", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.AspectRatio] = info;
             info = new ParameterInfo(CommandCategory.DigitalZoom, ProjectorCommand.DigitalZoom, typeof(int), "Digital Zoom", 0, 100, 0, ParameterFlags.Set | ParameterFlags.Get);
             dictionary[ProjectorCommand.DigitalZoom] = info;
             // The range here is symmetric around zero. Pan is -320 to 320 and Shift is -200 to
             // 200, each with default 0.
             info = new ParameterInfo(CommandCategory.DigitalZoom, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -320, 320, 0, ParameterFlags.Set | ParameterFlags.Get);
             dictionary[ProjectorCommand.DigitalPan] = info;
-            info = new ParameterInfo(CommandCategory.DigitalZoom, ProjectorCommand.DigitalShift, typeof(int), "Digital Shift", -200, 200, 0, ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.DigitalShift] = info;
-            info = new ParameterInfo(CommandCategory.AnalogRGBSettings, ProjectorCommand.Tracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.Tracking] = info;
-            info = new ParameterInfo(CommandCategory.AnalogRGBSettings, ProjectorCommand.SyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.SyncLevel] = info;
+            info = new ParameterInfo(CommandCategory.DigitalZoom, ProjectorCommand.DigitalScan, typeof(int), "Digital Shift", -200, 200, 0, ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.DigitalScan] = info;
+            info = new ParameterInfo(CommandCategory.AnalogRGBSettings, ProjectorCommand.VGATracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.VGATracking] = info;
+            info = new ParameterInfo(CommandCategory.AnalogRGBSettings, ProjectorCommand.VGASyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.VGASyncLevel] = info;
             info = new ParameterInfo(CommandCategory.AnalogRGBSettings, ProjectorCommand.VGAPhase, typeof(int), "VGA Phase", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get);
             dictionary[ProjectorCommand.VGAPhase] = info;
             // Only these two entries add the ReadWrite flag. A filter that asks for ReadWrite
@@ -252,90 +252,90 @@ namespace DRATEREX.Projector.Model.EVision8500
             dictionary[ProjectorCommand.VPosition] = info;
             info = new ParameterInfo(CommandCategory.ImagePosition, ProjectorCommand.HPosition, typeof(int), "H-Position", 0, 200, 100, ParameterFlags.Set | ParameterFlags.Get | ParameterFlags.ReadWrite);
             dictionary[ProjectorCommand.HPosition] = info;
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.CustomWarpControl, typeof(WarpCustomMode2), "Warp custom", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.CustomWarpControl] = info;
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.WarpMode, typeof(WarpMode), "Warp mode", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.WarpMode] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.WarpCustomMode, typeof(WarpCustomMode2), "Warp custom", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.WarpCustomMode] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.ActiveWarp, typeof(WarpMode), "Warp mode", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.ActiveWarp] = info;
             // The keystone limits differ per axis: ±600 horizontally and ±400 vertically, both
             // with default 0.
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.HKeystone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.HKeystone] = info;
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.VKeystone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.VKeystone] = info;
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Angle, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.Angle] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.HKeyStone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HKeyStone] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.VKeyStone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.VKeyStone] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Rotation, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Rotation] = info;
             // The pin barrel range is asymmetric, from -150 to 300, so the midpoint is 75 and not
             // the default of 0.
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.HBarrel, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.HBarrel] = info;
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.VBarrel, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.VBarrel] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.HPinBarrel, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.HPinBarrel] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.VPinBarrel, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.VPinBarrel] = info;
             // The corner entries use ±192 on X and ±120 on Y. These four corners follow the same
             // pattern.
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.TLCornerX, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.TLCornerX] = info;
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.TLCornerY, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.TLCornerY] = info;
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.TRCornerX, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.TRCornerX] = info;
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.TRCornerY, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.TRCornerY] = info;
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.BLCornerX, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.BLCornerX] = info;
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.BLCornerY, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.BLCornerY] = info;
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.BRCornerX, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.BRCornerX] = info;
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.BRCornerY, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.BRCornerY] = info;
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.TopOffset, typeof(int), "Arc Top", -150, 150, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.TopOffset] = info;
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.BottomOffset, typeof(int), "Arc Bottom", -150, 150, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.BottomOffset] = info;
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.LeftOffset, typeof(int), "Arc Left", -150, 150, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.LeftOffset] = info;
-            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.RightOffset, typeof(int), "Arc Right", -150, 150, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.RightOffset] = info;
-            info = new ParameterInfo(CommandCategory.ThreeDSetup, ProjectorCommand.ThreeDModeFormat, typeof(Format3D), "3D format", ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ThreeDModeFormat] = info;
-            info = new ParameterInfo(CommandCategory.ThreeDSetup, ProjectorCommand.ThreeDDarkTime, typeof(DarkTime3D), "3D Dark time", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ThreeDDarkTime] = info;
-            info = new ParameterInfo(CommandCategory.ThreeDSetup, ProjectorCommand.ThreeDDominance, typeof(Dominance3D), "3D Dominance", ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ThreeDDominance] = info;
-            info = new ParameterInfo(CommandCategory.ThreeDSetup, ProjectorCommand.ThreeDSyncOffset, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ThreeDSyncOffset] = info;
-            info = new ParameterInfo(CommandCategory.ThreeDSetup, ProjectorCommand.ThreeDSyncRef, typeof(SyncRef3D), "3D Sync ref", ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ThreeDSyncRef] = info;
-            info = new ParameterInfo(CommandCategory.ThreeDSetup, ProjectorCommand.ThreeDDlpLink, typeof(bool), "3D DLP link", ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ThreeDDlpLink] = info;
-            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBEnable, typeof(bool), "EB Enabled", 0, 1, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.EBEnable] = info;
-            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBPattern, typeof(bool), "EB Pattern", 0, 1, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.EBPattern] = info;
-            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBTop, typeof(int), "Top blanking", 0, 500, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.EBTop] = info;
-            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBBottom, typeof(int), "Bottom blanking", 0, 500, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.EBBottom] = info;
-            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBLeft, typeof(int), "Left blanking", 0, 500, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.EBLeft] = info;
-            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBRight, typeof(int), "Right blanking", 0, 500, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.EBRight] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4ULX, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Corner4ULX] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4ULY, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Corner4ULY] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4URX, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Corner4URX] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4URY, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Corner4URY] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4LLX, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Corner4LLX] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4LLY, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Corner4LLY] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4LRX, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Corner4LRX] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4LRY, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Corner4LRY] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.ArcTop, typeof(int), "Arc Top", -150, 150, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.ArcTop] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.ArcBottom, typeof(int), "Arc Bottom", -150, 150, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.ArcBottom] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.ArcLeft, typeof(int), "Arc Left", -150, 150, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.ArcLeft] = info;
+            info = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.ArcRight, typeof(int), "Arc Right", -150, 150, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.ArcRight] = info;
+            info = new ParameterInfo(CommandCategory.ThreeDSetup, ProjectorCommand.Format3D, typeof(Format3D), "3D format", ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Format3D] = info;
+            info = new ParameterInfo(CommandCategory.ThreeDSetup, ProjectorCommand.DarkTime3D, typeof(DarkTime3D), "3D Dark time", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.DarkTime3D] = info;
+            info = new ParameterInfo(CommandCategory.ThreeDSetup, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Dominance3D] = info;
+            info = new ParameterInfo(CommandCategory.ThreeDSetup, ProjectorCommand.SynchOffset3D, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.SynchOffset3D] = info;
+            info = new ParameterInfo(CommandCategory.ThreeDSetup, ProjectorCommand.SyncRef3D, typeof(SyncRef3D), "3D Sync ref", ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.SyncRef3D] = info;
+            info = new ParameterInfo(CommandCategory.ThreeDSetup, ProjectorCommand.DLPlink3D, typeof(bool), "3D DLP link", ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.DLPlink3D] = info;
+            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendStatus, typeof(bool), "EB Enabled", 0, 1, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.EdgeBlendStatus] = info;
+            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendAlignPattern, typeof(bool), "EB Pattern", 0, 1, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.EdgeBlendAlignPattern] = info;
+            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendTop, typeof(int), "Top blanking", 0, 500, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.EdgeBlendTop] = info;
+            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBottom, typeof(int), "Bottom blanking", 0, 500, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.EdgeBlendBottom] = info;
+            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendLeft, typeof(int), "Left blanking", 0, 500, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.EdgeBlendLeft] = info;
+            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendRight, typeof(int), "Right blanking", 0, 500, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.EdgeBlendRight] = info;
             // 0x20 is 32, so each BLU entry spans 0 to 32.
-            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.BLUTop, typeof(int), "BLU Top", 0, 0x20, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.BLUTop] = info;
-            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.BLUBottom, typeof(int), "BLU Bottom", 0, 0x20, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.BLUBottom] = info;
-            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.BLULeft, typeof(int), "BLU Left", 0, 0x20, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.BLULeft] = info;
-            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.BLURight, typeof(int), "BLU Right", 0, 0x20, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.BLURight] = info;
+            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUTop, typeof(int), "BLU Top", 0, 0x20, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.EdgeBlendBLUTop] = info;
+            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUBottom, typeof(int), "BLU Bottom", 0, 0x20, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.EdgeBlendBLUBottom] = info;
+            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLULeft, typeof(int), "BLU Left", 0, 0x20, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.EdgeBlendBLULeft] = info;
+            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLURight, typeof(int), "BLU Right", 0, 0x20, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.EdgeBlendBLURight] = info;
             // 0xff is 255, so each blend colour spans 0 to 255.
-            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBRed, typeof(int), "EB Red", 0, 0xff, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.EBRed] = info;
-            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBGreen, typeof(int), "EB Green", 0, 0xff, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.EBGreen] = info;
-            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBBlue, typeof(int), "EB Blue", 0, 0xff, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.EBBlue] = info;
+            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLURed, typeof(int), "EB Red", 0, 0xff, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.EdgeBlendBLURed] = info;
+            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUGreen, typeof(int), "EB Green", 0, 0xff, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.EdgeBlendBLUGreen] = info;
+            info = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUBlue, typeof(int), "EB Blue", 0, 0xff, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.EdgeBlendBLUBlue] = info;
             info = new ParameterInfo(CommandCategory.NoiseReduction, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 15, 10, ParameterFlags.Set | ParameterFlags.Get);
             dictionary[ProjectorCommand.Sharpness] = info;
             info = new ParameterInfo(CommandCategory.NoiseReduction, ProjectorCommand.TemporalNoiseReduction, typeof(NoiseReduction), "Temporal", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
@@ -348,16 +348,16 @@ namespace DRATEREX.Projector.Model.EVision8500
             dictionary[ProjectorCommand.HorizontalNoiseReduction] = info;
             info = new ParameterInfo(CommandCategory.NoiseReduction, ProjectorCommand.VerticalNoiseReduction, typeof(NoiseReduction), "Vertical", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
             dictionary[ProjectorCommand.VerticalNoiseReduction] = info;
-            info = new ParameterInfo(CommandCategory.ImageMask, ProjectorCommand.MaskTop, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.MaskTop] = info;
-            info = new ParameterInfo(CommandCategory.ImageMask, ProjectorCommand.MaskBottom, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.MaskBottom] = info;
+            info = new ParameterInfo(CommandCategory.ImageMask, ProjectorCommand.BlankingTop, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.BlankingTop] = info;
+            info = new ParameterInfo(CommandCategory.ImageMask, ProjectorCommand.BlankingBottom, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.BlankingBottom] = info;
             // 0x216 is 534. Left and right masking therefore go to 534, while top and bottom stop
             // at 360.
-            info = new ParameterInfo(CommandCategory.ImageMask, ProjectorCommand.MaskLeft, typeof(int), "Left Blanking", 0, 0x216, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.MaskLeft] = info;
-            info = new ParameterInfo(CommandCategory.ImageMask, ProjectorCommand.MaskRight, typeof(int), "Right Blanking", 0, 0x216, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.MaskRight] = info;
+            info = new ParameterInfo(CommandCategory.ImageMask, ProjectorCommand.BlankingLeft, typeof(int), "Left Blanking", 0, 0x216, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.BlankingLeft] = info;
+            info = new ParameterInfo(CommandCategory.ImageMask, ProjectorCommand.BlankingRight, typeof(int), "Right Blanking", 0, 0x216, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.BlankingRight] = info;
             info = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.Orientation, typeof(Orientation), "Orientation", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
             dictionary[ProjectorCommand.Orientation] = info;
             info = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.StartupLogo, typeof(bool), "Startup Logo", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
@@ -378,90 +378,90 @@ namespace DRATEREX.Projector.Model.EVision8500
             dictionary[ProjectorCommand.HighAltitude] = info;
             info = new ParameterInfo(CommandCategory.Display, ProjectorCommand.OSDLanguage, typeof(OSDLanguage1), "OSD Language", ParameterFlags.Set | ParameterFlags.Get);
             dictionary[ProjectorCommand.OSDLanguage] = info;
-            info = new ParameterInfo(CommandCategory.Display, ProjectorCommand.OSDPosition, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.OSDPosition] = info;
+            info = new ParameterInfo(CommandCategory.Display, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.OSDMenuPos] = info;
             info = new ParameterInfo(CommandCategory.Display, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.Set | ParameterFlags.Get);
             dictionary[ProjectorCommand.OSDTransparency] = info;
             info = new ParameterInfo(CommandCategory.Display, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.Set | ParameterFlags.Get);
             dictionary[ProjectorCommand.OSDTimer] = info;
-            info = new ParameterInfo(CommandCategory.Display, ProjectorCommand.OSDShowMessages, typeof(bool), "OSD Messages", ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.OSDShowMessages] = info;
-            info = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.Memory, typeof(MemoryPreset), "Recall Preset", ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.Memory] = info;
+            info = new ParameterInfo(CommandCategory.Display, ProjectorCommand.OSDMessageBox, typeof(bool), "OSD Messages", ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.OSDMessageBox] = info;
+            info = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.RecallMemory, typeof(MemoryPreset), "Recall Preset", ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.RecallMemory] = info;
             // This entry is Set only, with no Get. It never appears in a filter that requires Get.
-            info = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.StorePreset, typeof(MemoryPreset), "Save Preset", ParameterFlags.Set);
-            dictionary[ProjectorCommand.StorePreset] = info;
+            info = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.SaveMemory, typeof(MemoryPreset), "Save Preset", ParameterFlags.Set);
+            dictionary[ProjectorCommand.SaveMemory] = info;
             // This is an enum type that also carries an explicit 0 to 1 range with default 0.
-            info = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetMode, typeof(NetworkMode), "Net Mode", 0, 1, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.NetMode] = info;
-            info = new ParameterInfo(CommandCategory.Network, ProjectorCommand.Dhcp, typeof(bool), "DHCP", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.Dhcp] = info;
-            info = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetIp, typeof(string), "Net IP", ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.NetIp] = info;
+            info = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetworkMode, typeof(NetworkMode), "Net Mode", 0, 1, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.NetworkMode] = info;
+            info = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDHCP, typeof(bool), "DHCP", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.LanDHCP] = info;
+            info = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.LanIP] = info;
             info = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetSubnet, typeof(string), "Net Subnet", ParameterFlags.Set | ParameterFlags.Get);
             dictionary[ProjectorCommand.NetSubnet] = info;
             info = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", ParameterFlags.Set | ParameterFlags.Get);
             dictionary[ProjectorCommand.NetGateway] = info;
             info = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetDNS, typeof(string), "Net DNS", ParameterFlags.Set | ParameterFlags.Get);
             dictionary[ProjectorCommand.NetDNS] = info;
-            info = new ParameterInfo(CommandCategory.Network, ProjectorCommand.Amx, typeof(bool), "AMX Control", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.Amx] = info;
-            info = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetPower, typeof(bool), "Net Power", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.NetPower] = info;
-            info = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetMac, typeof(string), "Net MAC", ParameterFlags.Set | ParameterFlags.Get);
-            dictionary[ProjectorCommand.NetMac] = info;
+            info = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanAmxControl, typeof(bool), "AMX Control", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.LanAmxControl] = info;
+            info = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanPower, typeof(bool), "Net Power", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.LanPower] = info;
+            info = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanMac, typeof(string), "Net MAC", ParameterFlags.Set | ParameterFlags.Get);
+            dictionary[ProjectorCommand.LanMac] = info;
             // These status entries are typed bool but still carry a 0 to 1 range, and both Set and
             // Get.
-            info = new ParameterInfo(CommandCategory.ShuterSync, ProjectorCommand.ShuterGet, typeof(bool), "Shutter state", 0, 1, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ShuterGet] = info;
-            info = new ParameterInfo(CommandCategory.ShuterSync, ProjectorCommand.PowerStatus, typeof(bool), "Power status", 0, 1, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.PowerStatus] = info;
+            info = new ParameterInfo(CommandCategory.ShuterSync, ProjectorCommand.Shutter, typeof(bool), "Shutter state", 0, 1, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Shutter] = info;
+            info = new ParameterInfo(CommandCategory.ShuterSync, ProjectorCommand.Power, typeof(bool), "Power status", 0, 1, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Power] = info;
             // The entries from here to the error group are read-only readings, flagged Get only.
             // They are mostly strings, so they have no range or default.
-            info = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Version, typeof(string), "S/W version", ParameterFlags.Get);
-            dictionary[ProjectorCommand.Version] = info;
-            info = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SerialNumberGet, typeof(string), "Serial number", ParameterFlags.Get);
-            dictionary[ProjectorCommand.SerialNumberGet] = info;
-            info = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ModelNameInquiry, typeof(string), "Model name", ParameterFlags.Get);
-            dictionary[ProjectorCommand.ModelNameInquiry] = info;
+            info = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftVersion, typeof(string), "S/W version", ParameterFlags.Get);
+            dictionary[ProjectorCommand.SoftVersion] = info;
+            info = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Serial, typeof(string), "Serial number", ParameterFlags.Get);
+            dictionary[ProjectorCommand.Serial] = info;
+            info = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.Get);
+            dictionary[ProjectorCommand.ModelName] = info;
             info = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ActiveSource, typeof(InputEV), "Active Source", ParameterFlags.Get);
             dictionary[ProjectorCommand.ActiveSource] = info;
-            info = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SignalType, typeof(string), "Signal", ParameterFlags.Get);
-            dictionary[ProjectorCommand.SignalType] = info;
-            info = new ParameterInfo(CommandCategory.Information, ProjectorCommand.HorFrequency, typeof(string), "H-Refresh", ParameterFlags.Get);
-            dictionary[ProjectorCommand.HorFrequency] = info;
-            info = new ParameterInfo(CommandCategory.Information, ProjectorCommand.VerFrequency, typeof(string), "V-Refresh", ParameterFlags.Get);
-            dictionary[ProjectorCommand.VerFrequency] = info;
+            info = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Signal, typeof(string), "Signal", ParameterFlags.Get);
+            dictionary[ProjectorCommand.Signal] = info;
+            info = new ParameterInfo(CommandCategory.Information, ProjectorCommand.HRefresh, typeof(string), "H-Refresh", ParameterFlags.Get);
+            dictionary[ProjectorCommand.HRefresh] = info;
+            info = new ParameterInfo(CommandCategory.Information, ProjectorCommand.VRefresh, typeof(string), "V-Refresh", ParameterFlags.Get);
+            dictionary[ProjectorCommand.VRefresh] = info;
             info = new ParameterInfo(CommandCategory.Information, ProjectorCommand.PixelClock, typeof(string), "Pixel Clock", ParameterFlags.Get);
             dictionary[ProjectorCommand.PixelClock] = info;
             info = new ParameterInfo(CommandCategory.Information, ProjectorCommand.TotalHours, typeof(string), "Total Hours", ParameterFlags.Get);
             dictionary[ProjectorCommand.TotalHours] = info;
             info = new ParameterInfo(CommandCategory.Altitude, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.Get);
             dictionary[ProjectorCommand.ACVoltage] = info;
-            info = new ParameterInfo(CommandCategory.Altitude, ProjectorCommand.PressureInfo, typeof(string), "Altitude", ParameterFlags.Get);
-            dictionary[ProjectorCommand.PressureInfo] = info;
-            info = new ParameterInfo(CommandCategory.Altitude, ProjectorCommand.Pressure, typeof(string), "Pressure", ParameterFlags.Get);
-            dictionary[ProjectorCommand.Pressure] = info;
+            info = new ParameterInfo(CommandCategory.Altitude, ProjectorCommand.AtmosphereAltitude, typeof(string), "Altitude", ParameterFlags.Get);
+            dictionary[ProjectorCommand.AtmosphereAltitude] = info;
+            info = new ParameterInfo(CommandCategory.Altitude, ProjectorCommand.AtmospherePressure, typeof(string), "Pressure", ParameterFlags.Get);
+            dictionary[ProjectorCommand.AtmospherePressure] = info;
             info = new ParameterInfo(CommandCategory.Altitude, ProjectorCommand.TiltDegree, typeof(int), "Tilt Degree", ParameterFlags.Get);
             dictionary[ProjectorCommand.TiltDegree] = info;
             info = new ParameterInfo(CommandCategory.Altitude, ProjectorCommand.PortraitDegree, typeof(int), "Portrait Degree", ParameterFlags.Get);
             dictionary[ProjectorCommand.PortraitDegree] = info;
             info = new ParameterInfo(CommandCategory.Altitude, ProjectorCommand.Tilt, typeof(Tilt), "Tilt", ParameterFlags.Get);
             dictionary[ProjectorCommand.Tilt] = info;
-            info = new ParameterInfo(CommandCategory.Altitude, ProjectorCommand.Altitude, typeof(AltitudeInfo), "Altitude", ParameterFlags.Get);
-            dictionary[ProjectorCommand.Altitude] = info;
+            info = new ParameterInfo(CommandCategory.Altitude, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.Get);
+            dictionary[ProjectorCommand.AltitudeInfo] = info;
             info = new ParameterInfo(CommandCategory.Altitude, ProjectorCommand.LaserPowerInfo, typeof(int), "Laser Power", ParameterFlags.Get);
             dictionary[ProjectorCommand.LaserPowerInfo] = info;
-            info = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.PowerInTemp, typeof(int), "Power In Temp", ParameterFlags.Get);
-            dictionary[ProjectorCommand.PowerInTemp] = info;
-            info = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.RadiatorInTemp, typeof(int), "Radiator In Temp", ParameterFlags.Get);
-            dictionary[ProjectorCommand.RadiatorInTemp] = info;
+            info = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.Get);
+            dictionary[ProjectorCommand.PowerInTemperature] = info;
+            info = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.RadiatorInTemperature, typeof(int), "Radiator In Temp", ParameterFlags.Get);
+            dictionary[ProjectorCommand.RadiatorInTemperature] = info;
             info = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.DMDTemp, typeof(int), "DMD Temp", ParameterFlags.Get);
             dictionary[ProjectorCommand.DMDTemp] = info;
-            info = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.LaserBank1Temp, typeof(int), "Laser Bank 1 Temp", ParameterFlags.Get);
-            dictionary[ProjectorCommand.LaserBank1Temp] = info;
-            info = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.LaserBank2Temp, typeof(int), "Laser Bank 2 Temp", ParameterFlags.Get);
-            dictionary[ProjectorCommand.LaserBank2Temp] = info;
+            info = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.LaserBank1Temperature, typeof(int), "Laser Bank 1 Temp", ParameterFlags.Get);
+            dictionary[ProjectorCommand.LaserBank1Temperature] = info;
+            info = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.LaserBank2Temperature, typeof(int), "Laser Bank 2 Temp", ParameterFlags.Get);
+            dictionary[ProjectorCommand.LaserBank2Temperature] = info;
             info = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.WaterPumpSpeed, typeof(int), "Water Pump Speed", ParameterFlags.Get);
             dictionary[ProjectorCommand.WaterPumpSpeed] = info;
             info = new ParameterInfo(CommandCategory.Error, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.Get);
@@ -483,16 +483,16 @@ namespace DRATEREX.Projector.Model.EVision8500
             dictionary[ProjectorCommand.AutoPowerOff] = info;
             info = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.AutoPowerOn, typeof(bool), "Auto Power On", 0, 1, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
             dictionary[ProjectorCommand.AutoPowerOn] = info;
-            info = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.ScheduleEnabled, typeof(bool), "Schedule Power", 0, 1, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ScheduleEnabled] = info;
-            info = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.ScheduleOnDay, typeof(string), "Schedule 1 On Day", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ScheduleOnDay] = info;
-            info = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.ScheduleOnTime, typeof(string), "Schedule 1 On Time", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ScheduleOnTime] = info;
-            info = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.ScheduleOffDay, typeof(string), "Schedule 1 Off Day", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ScheduleOffDay] = info;
-            info = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.ScheduleOffTime, typeof(string), "Schedule 1 Off Time", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.ScheduleOffTime] = info;
+            info = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.SchedulePower, typeof(bool), "Schedule Power", 0, 1, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.SchedulePower] = info;
+            info = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.Schedule1OnDay, typeof(string), "Schedule 1 On Day", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Schedule1OnDay] = info;
+            info = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.Schedule1OnTime, typeof(string), "Schedule 1 On Time", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Schedule1OnTime] = info;
+            info = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.Schedule1OffDay, typeof(string), "Schedule 1 Off Day", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Schedule1OffDay] = info;
+            info = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.Schedule1OffTime, typeof(string), "Schedule 1 Off Time", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Schedule1OffTime] = info;
             info = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.Schedule2OnDay, typeof(string), "Schedule 2 On Day", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
             dictionary[ProjectorCommand.Schedule2OnDay] = info;
             info = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.Schedule2OnTime, typeof(string), "Schedule 2 On Time", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
@@ -501,13 +501,13 @@ namespace DRATEREX.Projector.Model.EVision8500
             dictionary[ProjectorCommand.Schedule2OffDay] = info;
             info = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.Schedule2OffTime, typeof(string), "Schedule 2 Off Time", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
             dictionary[ProjectorCommand.Schedule2OffTime] = info;
-            info = new ParameterInfo(CommandCategory.Clock, ProjectorCommand.DateInfo, typeof(string), "Date", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.DateInfo] = info;
-            info = new ParameterInfo(CommandCategory.Clock, ProjectorCommand.TimeInfo, typeof(string), "Time", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.TimeInfo] = info;
+            info = new ParameterInfo(CommandCategory.Clock, ProjectorCommand.Date, typeof(string), "Date", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Date] = info;
+            info = new ParameterInfo(CommandCategory.Clock, ProjectorCommand.Time, typeof(string), "Time", ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.Time] = info;
             // The span is -11 to 12, which gives 24 whole-hour values with default 0.
-            info = new ParameterInfo(CommandCategory.Clock, ProjectorCommand.Timezone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
-            dictionary[ProjectorCommand.Timezone] = info;
+            info = new ParameterInfo(CommandCategory.Clock, ProjectorCommand.TimeZone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.Set | ParameterFlags.FactorySetup | ParameterFlags.Get);
+            dictionary[ProjectorCommand.TimeZone] = info;
             // The caller stores this instance in _parameters, and every later read shares it.
             return dictionary;
         }
@@ -668,15 +668,15 @@ namespace DRATEREX.Projector.Model.EVision8500
             {
                 case ProjectorCommand.ThreeDModeOff:
                 case ProjectorCommand.ThreeDMode3dSync:
-                case ProjectorCommand.ThreeDModeFormat:
-                case ProjectorCommand.ThreeDDarkTime:
-                case ProjectorCommand.ThreeDSyncOffset:
+                case ProjectorCommand.Format3D:
+                case ProjectorCommand.DarkTime3D:
+                case ProjectorCommand.SynchOffset3D:
                 case ProjectorCommand.ThreeDModeFrameSequential:
-                case ProjectorCommand.ThreeDDominance:
+                case ProjectorCommand.Dominance3D:
                 case ProjectorCommand.ThreeDModeSideBySide:
                 case ProjectorCommand.HPositionLeft1:
                 case ProjectorCommand.HPositionRight1:
-                case ProjectorCommand.ThreeDDlpLink:
+                case ProjectorCommand.DLPlink3D:
                 case ProjectorCommand.ThreeDModeDlp3dReady:
                     return true;
             }
@@ -689,7 +689,7 @@ namespace DRATEREX.Projector.Model.EVision8500
         /// </summary>
         public static bool IsSingleLampParameter(ProjectorCommand parameter)
         {
-            if ((((parameter != ProjectorCommand.TotalLampRuntime) && (parameter != ProjectorCommand.Lamp1Runtime)) && (parameter != ProjectorCommand.LaserRuntimeClearLamp1)) && (parameter != ProjectorCommand.LaserHoursBank1))
+            if ((((parameter != ProjectorCommand.LaserHours) && (parameter != ProjectorCommand.Lamp1Hours)) && (parameter != ProjectorCommand.LaserRuntimeClearLamp1)) && (parameter != ProjectorCommand.LaserHoursBank1))
             {
                 return false;
             }
@@ -705,9 +705,9 @@ namespace DRATEREX.Projector.Model.EVision8500
             switch (parameter)
             {
                 case ProjectorCommand.LampMode:
-                case ProjectorCommand.TotalLampRuntime:
-                case ProjectorCommand.Lamp1Runtime:
-                case ProjectorCommand.Lamp2Runtime:
+                case ProjectorCommand.LaserHours:
+                case ProjectorCommand.Lamp1Hours:
+                case ProjectorCommand.Lamp2Hours:
                 case ProjectorCommand.LaserRuntimeClearLamp1:
                 case ProjectorCommand.LaserRuntimeClearLamp2:
                 case ProjectorCommand.LaserHoursBank1:
@@ -725,11 +725,11 @@ namespace DRATEREX.Projector.Model.EVision8500
             switch (parameter)
             {
                 case ProjectorCommand.LampMode:
-                case ProjectorCommand.TotalLampRuntime:
-                case ProjectorCommand.Lamp1Runtime:
-                case ProjectorCommand.Lamp2Runtime:
-                case ProjectorCommand.Lamp3Runtime:
-                case ProjectorCommand.Lamp4Runtime:
+                case ProjectorCommand.LaserHours:
+                case ProjectorCommand.Lamp1Hours:
+                case ProjectorCommand.Lamp2Hours:
+                case ProjectorCommand.Lamp3Hours:
+                case ProjectorCommand.Lamp4Hours:
                 case ProjectorCommand.LaserRuntimeClearLamp1:
                 case ProjectorCommand.LaserRuntimeClearLamp2:
                 case ProjectorCommand.LaserRuntimeClearLamp3:

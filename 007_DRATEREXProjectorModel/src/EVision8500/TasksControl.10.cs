@@ -3,11 +3,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 
-using DRATEREX.Tools.Protocol;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Logging;
 
-using ProtocolSpecialityHelper;
 
 //---------------------------------------------------------------------------
 namespace DRATEREX.Projector.Model.EVision8500
@@ -29,7 +26,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             // 
             // paramBrightness
             // 
-            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.XC_CONTRAST;
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             this.paramBrightness.ValueEnum = 0;
@@ -177,7 +174,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramDigitalScan.Location = new System.Drawing.Point(2, 215);
             this.paramDigitalScan.Name = "paramDigitalScan";
             this.paramDigitalScan.NUDIncrement = new decimal(new int[] {1,0,0,0});
-            this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.XD_ADJUSTMENT_SCAN_H;
+            this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalScan;
             this.paramDigitalScan.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalScan.TabIndex = 16;
             this.paramDigitalScan.ValueEnum = 0;
@@ -192,7 +189,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramDigitalPan.Location = new System.Drawing.Point(2, 175);
             this.paramDigitalPan.Name = "paramDigitalPan";
             this.paramDigitalPan.NUDIncrement = new decimal(new int[] {1,0,0,0});
-            this.paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.XD_ADJUSTMENT_PAN_H;
+            this.paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalPan;
             this.paramDigitalPan.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalPan.TabIndex = 15;
             this.paramDigitalPan.ValueEnum = 0;
@@ -207,7 +204,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramDigitalZoom.Location = new System.Drawing.Point(2, 135);
             this.paramDigitalZoom.Name = "paramDigitalZoom";
             this.paramDigitalZoom.NUDIncrement = new decimal(new int[] {1,0,0,0});
-            this.paramDigitalZoom.Parameter = DRATEREX.Tools.ProjectorCommand.XD_ADJUSTMENT_ZOOM_H;
+            this.paramDigitalZoom.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoom;
             this.paramDigitalZoom.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalZoom.TabIndex = 14;
             this.paramDigitalZoom.ValueEnum = 0;
@@ -235,7 +232,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramOverscan.Indent1 = 12;
             this.paramOverscan.Indent2 = 122;
             this.paramOverscan.Indent3 = 248;
-            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.XD_OVER_SCAN;
+            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Location = new System.Drawing.Point(2, 68);
             this.paramOverscan.Name = "paramOverscan";
             this.paramOverscan.Size = new System.Drawing.Size(275, 35);
@@ -249,7 +246,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramAspectRatio.Indent1 = 12;
             this.paramAspectRatio.Indent2 = 122;
             this.paramAspectRatio.Indent3 = 248;
-            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.XD_ASPECT;
+            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
             this.paramAspectRatio.Size = new System.Drawing.Size(275, 27);
@@ -309,7 +306,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramErrorCode.Location = new System.Drawing.Point(2, 68);
             this.paramErrorCode.MultiLineHeight = 23;
             this.paramErrorCode.Name = "paramErrorCode";
-            this.paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.XA_LAST_ERROR;
+            this.paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorCode;
             this.paramErrorCode.Size = new System.Drawing.Size(275, 35);
             this.paramErrorCode.TabIndex = 27;
             this.paramErrorCode.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -324,7 +321,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramErrorStatus.Location = new System.Drawing.Point(2, 41);
             this.paramErrorStatus.MultiLineHeight = 23;
             this.paramErrorStatus.Name = "paramErrorStatus";
-            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.XA_ERROR_STATUS;
+            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorStatus;
             this.paramErrorStatus.Size = new System.Drawing.Size(275, 27);
             this.paramErrorStatus.TabIndex = 26;
             this.paramErrorStatus.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));

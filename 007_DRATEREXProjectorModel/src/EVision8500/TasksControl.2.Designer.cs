@@ -1,6 +1,6 @@
 namespace DRATEREX.Projector.Model.EVision8500
 {
-	public partial class TasksControl : System.Windows.Forms.UserControl, DRATEREX.Projector.Model.EVision8500.ITasksControl
+	public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
 	{
 		private void InitializeComponentPart3()
 		{
@@ -42,7 +42,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkSysSetup.Name = "linkSysSetup";
 			this.linkSysSetup.Size = new System.Drawing.Size(275, 24);
 			this.linkSysSetup.TabIndex = 19;
-			this.linkSysSetup.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkSysSetup.ValueEnum = 0;
 			this.linkSysSetup.Clicked += new global::System.EventHandler(this.linkSysSetup_Clicked);
 			//
 			// linkNetworkSetup
@@ -57,7 +57,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkNetworkSetup.Name = "linkNetworkSetup";
 			this.linkNetworkSetup.Size = new System.Drawing.Size(275, 22);
 			this.linkNetworkSetup.TabIndex = 18;
-			this.linkNetworkSetup.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkNetworkSetup.ValueEnum = 0;
 			this.linkNetworkSetup.Clicked += new global::System.EventHandler(this.linkNetworkSetup_Clicked);
 			//
 			// linkVGASetup
@@ -72,7 +72,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkVGASetup.Name = "linkVGASetup";
 			this.linkVGASetup.Size = new System.Drawing.Size(275, 24);
 			this.linkVGASetup.TabIndex = 17;
-			this.linkVGASetup.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkVGASetup.ValueEnum = 0;
 			this.linkVGASetup.Clicked += new global::System.EventHandler(this.linkVGASetup_Clicked);
 			//
 			// headingTasksSetup
@@ -90,7 +90,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.headingTasksSetup.Size = new System.Drawing.Size(275, 31);
 			this.headingTasksSetup.TabIndex = 13;
 			this.headingTasksSetup.TabStop = false;
-			this.headingTasksSetup.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.headingTasksSetup.ValueEnum = 0;
 			//
 			// linkInformation
 			//
@@ -104,7 +104,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkInformation.Name = "linkInformation";
 			this.linkInformation.Size = new System.Drawing.Size(275, 35);
 			this.linkInformation.TabIndex = 15;
-			this.linkInformation.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkInformation.ValueEnum = 0;
 			this.linkInformation.Clicked += new global::System.EventHandler(this.linkInformation_Clicked);
 			//
 			// linkMemoryPresets
@@ -119,7 +119,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkMemoryPresets.Name = "linkMemoryPresets";
 			this.linkMemoryPresets.Size = new System.Drawing.Size(275, 24);
 			this.linkMemoryPresets.TabIndex = 20;
-			this.linkMemoryPresets.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkMemoryPresets.ValueEnum = 0;
 			this.linkMemoryPresets.Clicked += new global::System.EventHandler(this.linkMemoryPresets_Clicked);
 			//
 			// linkPIPMode
@@ -134,7 +134,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkPIPMode.Name = "linkPIPMode";
 			this.linkPIPMode.Size = new System.Drawing.Size(275, 24);
 			this.linkPIPMode.TabIndex = 23;
-			this.linkPIPMode.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkPIPMode.ValueEnum = 0;
 			this.linkPIPMode.Clicked += new global::System.EventHandler(this.linkPIPMode_Clicked);
 			//
 			// link3DSettings
@@ -149,7 +149,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.link3DSettings.Name = "link3DSettings";
 			this.link3DSettings.Size = new System.Drawing.Size(275, 24);
 			this.link3DSettings.TabIndex = 13;
-			this.link3DSettings.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.link3DSettings.ValueEnum = 0;
 			this.link3DSettings.Clicked += new global::System.EventHandler(this.link3DSettings_Clicked);
 			//
 			// linkLaser
@@ -164,7 +164,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkLaser.Name = "linkLaser";
 			this.linkLaser.Size = new System.Drawing.Size(275, 24);
 			this.linkLaser.TabIndex = 12;
-			this.linkLaser.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkLaser.ValueEnum = 0;
 			this.linkLaser.Clicked += new global::System.EventHandler(this.linkLamps_Clicked);
 			//
 			// linkEdgeBlend
@@ -179,7 +179,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkEdgeBlend.Name = "linkEdgeBlend";
 			this.linkEdgeBlend.Size = new System.Drawing.Size(275, 24);
 			this.linkEdgeBlend.TabIndex = 10;
-			this.linkEdgeBlend.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkEdgeBlend.ValueEnum = 0;
 			this.linkEdgeBlend.Clicked += new global::System.EventHandler(this.linkEdgeBlend_Clicked);
 			//
 			// linkVideoFilters
@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkVideoFilters.Name = "linkVideoFilters";
 			this.linkVideoFilters.Size = new System.Drawing.Size(275, 24);
 			this.linkVideoFilters.TabIndex = 9;
-			this.linkVideoFilters.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkVideoFilters.ValueEnum = 0;
 			this.linkVideoFilters.Clicked += new global::System.EventHandler(this.linkVideoFilters_Clicked);
 			//
 			// linkWarpMode
@@ -209,7 +209,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkWarpMode.Name = "linkWarpMode";
 			this.linkWarpMode.Size = new System.Drawing.Size(275, 24);
 			this.linkWarpMode.TabIndex = 8;
-			this.linkWarpMode.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkWarpMode.ValueEnum = 0;
 			this.linkWarpMode.Clicked += new global::System.EventHandler(this.linkWarpMode_Clicked);
 			//
 			// linkSizePosition
@@ -224,7 +224,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkSizePosition.Name = "linkSizePosition";
 			this.linkSizePosition.Size = new System.Drawing.Size(275, 24);
 			this.linkSizePosition.TabIndex = 7;
-			this.linkSizePosition.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkSizePosition.ValueEnum = 0;
 			this.linkSizePosition.Clicked += new global::System.EventHandler(this.linkSizePosition_Clicked);
 			//
 			// linkGeometry
@@ -239,7 +239,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkGeometry.Name = "linkGeometry";
 			this.linkGeometry.Size = new System.Drawing.Size(275, 24);
 			this.linkGeometry.TabIndex = 6;
-			this.linkGeometry.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkGeometry.ValueEnum = 0;
 			this.linkGeometry.Clicked += new global::System.EventHandler(this.linkGeometry_Clicked);
 			//
 			// linkColor
@@ -254,7 +254,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkColor.Name = "linkColor";
 			this.linkColor.Size = new System.Drawing.Size(275, 24);
 			this.linkColor.TabIndex = 4;
-			this.linkColor.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkColor.ValueEnum = 0;
 			this.linkColor.Clicked += new global::System.EventHandler(this.linkColor_Clicked);
 			//
 			// linkImage
@@ -269,7 +269,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkImage.Name = "linkImage";
 			this.linkImage.Size = new System.Drawing.Size(275, 24);
 			this.linkImage.TabIndex = 3;
-			this.linkImage.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkImage.ValueEnum = 0;
 			this.linkImage.Clicked += new global::System.EventHandler(this.linkImage_Clicked);
 			//
 			// linkLens
@@ -284,7 +284,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkLens.Name = "linkLens";
 			this.linkLens.Size = new System.Drawing.Size(275, 24);
 			this.linkLens.TabIndex = 2;
-			this.linkLens.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkLens.ValueEnum = 0;
 			this.linkLens.Clicked += new global::System.EventHandler(this.linkLens_Clicked);
 			//
 			// linkInput
@@ -299,7 +299,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkInput.Name = "linkInput";
 			this.linkInput.Size = new System.Drawing.Size(275, 24);
 			this.linkInput.TabIndex = 0;
-			this.linkInput.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkInput.ValueEnum = 0;
 			this.linkInput.Clicked += new global::System.EventHandler(this.linkInput_Clicked);
 			//
 			// taskPaneVideoFilters
@@ -342,7 +342,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramResetNoiseReductionButton.Name = "paramResetNoiseReductionButton";
 			this.paramResetNoiseReductionButton.Size = new System.Drawing.Size(275, 30);
 			this.paramResetNoiseReductionButton.TabIndex = 35;
-			this.paramResetNoiseReductionButton.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramResetNoiseReductionButton.ValueEnum = 0;
 			this.paramResetNoiseReductionButton.Clicked += new global::System.EventHandler(this.buttonResetNoiseReduction_Clicked);
 			//
 			// paramVertNoiseReduction
@@ -354,10 +354,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramVertNoiseReduction.Indent3 = 245;
 			this.paramVertNoiseReduction.Location = new System.Drawing.Point(2, 234);
 			this.paramVertNoiseReduction.Name = "paramVertNoiseReduction";
-			this.paramVertNoiseReduction.Parameter = global::DRATEREX.Tools.ProjectorCommand.Vert_NR;
+			this.paramVertNoiseReduction.Parameter = global::DRATEREX.Tools.ProjectorCommand.VerticalNoiseReduction;
 			this.paramVertNoiseReduction.Size = new System.Drawing.Size(275, 31);
 			this.paramVertNoiseReduction.TabIndex = 34;
-			this.paramVertNoiseReduction.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramVertNoiseReduction.ValueEnum = 0;
 			//
 			// paramHorzNoiseReduction
 			//
@@ -368,10 +368,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramHorzNoiseReduction.Indent3 = 245;
 			this.paramHorzNoiseReduction.Location = new System.Drawing.Point(2, 208);
 			this.paramHorzNoiseReduction.Name = "paramHorzNoiseReduction";
-			this.paramHorzNoiseReduction.Parameter = global::DRATEREX.Tools.ProjectorCommand.Horz_NR;
+			this.paramHorzNoiseReduction.Parameter = global::DRATEREX.Tools.ProjectorCommand.HorizontalNoiseReduction;
 			this.paramHorzNoiseReduction.Size = new System.Drawing.Size(275, 26);
 			this.paramHorzNoiseReduction.TabIndex = 33;
-			this.paramHorzNoiseReduction.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramHorzNoiseReduction.ValueEnum = 0;
 			//
 			// paramMosquitoNoiseReduction
 			//
@@ -382,10 +382,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramMosquitoNoiseReduction.Indent3 = 245;
 			this.paramMosquitoNoiseReduction.Location = new System.Drawing.Point(2, 182);
 			this.paramMosquitoNoiseReduction.Name = "paramMosquitoNoiseReduction";
-			this.paramMosquitoNoiseReduction.Parameter = global::DRATEREX.Tools.ProjectorCommand.Mosquito_NR;
+			this.paramMosquitoNoiseReduction.Parameter = global::DRATEREX.Tools.ProjectorCommand.MosquitoNoiseReduction;
 			this.paramMosquitoNoiseReduction.Size = new System.Drawing.Size(275, 26);
 			this.paramMosquitoNoiseReduction.TabIndex = 32;
-			this.paramMosquitoNoiseReduction.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramMosquitoNoiseReduction.ValueEnum = 0;
 			//
 			// paramBlockNoiseReduction
 			//
@@ -396,10 +396,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramBlockNoiseReduction.Indent3 = 245;
 			this.paramBlockNoiseReduction.Location = new System.Drawing.Point(2, 156);
 			this.paramBlockNoiseReduction.Name = "paramBlockNoiseReduction";
-			this.paramBlockNoiseReduction.Parameter = global::DRATEREX.Tools.ProjectorCommand.Block_NR;
+			this.paramBlockNoiseReduction.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlockNoiseReduction;
 			this.paramBlockNoiseReduction.Size = new System.Drawing.Size(275, 26);
 			this.paramBlockNoiseReduction.TabIndex = 31;
-			this.paramBlockNoiseReduction.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramBlockNoiseReduction.ValueEnum = 0;
 			//
 			// paramTemporalNoiseReduction
 			//
@@ -410,10 +410,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramTemporalNoiseReduction.Indent3 = 245;
 			this.paramTemporalNoiseReduction.Location = new System.Drawing.Point(2, 130);
 			this.paramTemporalNoiseReduction.Name = "paramTemporalNoiseReduction";
-			this.paramTemporalNoiseReduction.Parameter = global::DRATEREX.Tools.ProjectorCommand.Temporal_NR;
+			this.paramTemporalNoiseReduction.Parameter = global::DRATEREX.Tools.ProjectorCommand.TemporalNoiseReduction;
 			this.paramTemporalNoiseReduction.Size = new System.Drawing.Size(275, 26);
 			this.paramTemporalNoiseReduction.TabIndex = 30;
-			this.paramTemporalNoiseReduction.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramTemporalNoiseReduction.ValueEnum = 0;
 			//
 			// headingNoiseReduction
 			//
@@ -431,7 +431,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.headingNoiseReduction.Size = new System.Drawing.Size(275, 35);
 			this.headingNoiseReduction.TabIndex = 29;
 			this.headingNoiseReduction.TabStop = false;
-			this.headingNoiseReduction.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.headingNoiseReduction.ValueEnum = 0;
 			//
 			// paramSharpness
 			//
@@ -444,10 +444,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramSharpness.Location = new System.Drawing.Point(2, 44);
 			this.paramSharpness.Name = "paramSharpness";
 			this.paramSharpness.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramSharpness.Parameter = global::DRATEREX.Tools.ProjectorCommand.Picture_Sharpness;
+			this.paramSharpness.Parameter = global::DRATEREX.Tools.ProjectorCommand.Sharpness;
 			this.paramSharpness.Size = new System.Drawing.Size(275, 51);
 			this.paramSharpness.TabIndex = 1;
-			this.paramSharpness.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramSharpness.ValueEnum = 0;
 			//
 			// headingSharpness
 			//
@@ -465,7 +465,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.headingSharpness.Size = new System.Drawing.Size(275, 35);
 			this.headingSharpness.TabIndex = 24;
 			this.headingSharpness.TabStop = false;
-			this.headingSharpness.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.headingSharpness.ValueEnum = 0;
 			//
 			// taskPaneVGASetup
 			//
@@ -501,10 +501,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramVGASyncLevel.Location = new System.Drawing.Point(2, 129);
 			this.paramVGASyncLevel.Name = "paramVGASyncLevel";
 			this.paramVGASyncLevel.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramVGASyncLevel.Parameter = global::DRATEREX.Tools.ProjectorCommand.VGA_SyncLevel;
+			this.paramVGASyncLevel.Parameter = global::DRATEREX.Tools.ProjectorCommand.VGASyncLevel;
 			this.paramVGASyncLevel.Size = new System.Drawing.Size(275, 44);
 			this.paramVGASyncLevel.TabIndex = 21;
-			this.paramVGASyncLevel.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramVGASyncLevel.ValueEnum = 0;
 			//
 			// paramVGATracking
 			//
@@ -517,10 +517,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramVGATracking.Location = new System.Drawing.Point(2, 85);
 			this.paramVGATracking.Name = "paramVGATracking";
 			this.paramVGATracking.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramVGATracking.Parameter = global::DRATEREX.Tools.ProjectorCommand.VGA_Tracking;
+			this.paramVGATracking.Parameter = global::DRATEREX.Tools.ProjectorCommand.VGATracking;
 			this.paramVGATracking.Size = new System.Drawing.Size(275, 44);
 			this.paramVGATracking.TabIndex = 1;
-			this.paramVGATracking.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramVGATracking.ValueEnum = 0;
 			//
 			// paramVGAPhase
 			//
@@ -533,10 +533,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramVGAPhase.Location = new System.Drawing.Point(2, 41);
 			this.paramVGAPhase.Name = "paramVGAPhase";
 			this.paramVGAPhase.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramVGAPhase.Parameter = global::DRATEREX.Tools.ProjectorCommand.VGA_Phase;
+			this.paramVGAPhase.Parameter = global::DRATEREX.Tools.ProjectorCommand.VGAPhase;
 			this.paramVGAPhase.Size = new System.Drawing.Size(275, 44);
 			this.paramVGAPhase.TabIndex = 0;
-			this.paramVGAPhase.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramVGAPhase.ValueEnum = 0;
 			//
 			// headingVGASetup
 			//
@@ -554,7 +554,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.headingVGASetup.Size = new System.Drawing.Size(275, 32);
 			this.headingVGASetup.TabIndex = 20;
 			this.headingVGASetup.TabStop = false;
-			this.headingVGASetup.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.headingVGASetup.ValueEnum = 0;
 			//
 			// taskPaneThermalInformation
 			//
@@ -592,11 +592,11 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramWaterPumpSpeed.Location = new System.Drawing.Point(2, 176);
 			this.paramWaterPumpSpeed.MultiLineHeight = 23;
 			this.paramWaterPumpSpeed.Name = "paramWaterPumpSpeed";
-			this.paramWaterPumpSpeed.Parameter = global::DRATEREX.Tools.ProjectorCommand.Water_Pump_Speed;
+			this.paramWaterPumpSpeed.Parameter = global::DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed;
 			this.paramWaterPumpSpeed.Size = new System.Drawing.Size(275, 27);
 			this.paramWaterPumpSpeed.TabIndex = 8;
 			this.paramWaterPumpSpeed.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.paramWaterPumpSpeed.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramWaterPumpSpeed.ValueEnum = 0;
 			//
 			// paramLaserBank2Temp
 			//
@@ -607,11 +607,11 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramLaserBank2Temp.Location = new System.Drawing.Point(2, 149);
 			this.paramLaserBank2Temp.MultiLineHeight = 23;
 			this.paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-			this.paramLaserBank2Temp.Parameter = global::DRATEREX.Tools.ProjectorCommand.Laser_Bank_2_Temp;
+			this.paramLaserBank2Temp.Parameter = global::DRATEREX.Tools.ProjectorCommand.LaserBank2Temperature;
 			this.paramLaserBank2Temp.Size = new System.Drawing.Size(275, 27);
 			this.paramLaserBank2Temp.TabIndex = 6;
 			this.paramLaserBank2Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.paramLaserBank2Temp.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramLaserBank2Temp.ValueEnum = 0;
 			//
 			// paramLaserBank1Temp
 			//
@@ -622,11 +622,11 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramLaserBank1Temp.Location = new System.Drawing.Point(2, 122);
 			this.paramLaserBank1Temp.MultiLineHeight = 23;
 			this.paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-			this.paramLaserBank1Temp.Parameter = global::DRATEREX.Tools.ProjectorCommand.Laser_Bank_1_Temp;
+			this.paramLaserBank1Temp.Parameter = global::DRATEREX.Tools.ProjectorCommand.LaserBank1Temperature;
 			this.paramLaserBank1Temp.Size = new System.Drawing.Size(275, 27);
 			this.paramLaserBank1Temp.TabIndex = 5;
 			this.paramLaserBank1Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.paramLaserBank1Temp.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramLaserBank1Temp.ValueEnum = 0;
 			//
 			// paramDmdTemp
 			//
@@ -637,11 +637,11 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramDmdTemp.Location = new System.Drawing.Point(2, 95);
 			this.paramDmdTemp.MultiLineHeight = 23;
 			this.paramDmdTemp.Name = "paramDmdTemp";
-			this.paramDmdTemp.Parameter = global::DRATEREX.Tools.ProjectorCommand.DMD_Temp;
+			this.paramDmdTemp.Parameter = global::DRATEREX.Tools.ProjectorCommand.DmdTemperature;
 			this.paramDmdTemp.Size = new System.Drawing.Size(275, 27);
 			this.paramDmdTemp.TabIndex = 4;
 			this.paramDmdTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.paramDmdTemp.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramDmdTemp.ValueEnum = 0;
 			//
 			// paramRadiatorInTemp
 			//
@@ -652,11 +652,11 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramRadiatorInTemp.Location = new System.Drawing.Point(2, 68);
 			this.paramRadiatorInTemp.MultiLineHeight = 23;
 			this.paramRadiatorInTemp.Name = "paramRadiatorInTemp";
-			this.paramRadiatorInTemp.Parameter = global::DRATEREX.Tools.ProjectorCommand.Radiator_in_Temp;
+			this.paramRadiatorInTemp.Parameter = global::DRATEREX.Tools.ProjectorCommand.RadiatorInTemperature;
 			this.paramRadiatorInTemp.Size = new System.Drawing.Size(275, 27);
 			this.paramRadiatorInTemp.TabIndex = 3;
 			this.paramRadiatorInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.paramRadiatorInTemp.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramRadiatorInTemp.ValueEnum = 0;
 			//
 			// paramPowerInTemp
 			//
@@ -667,11 +667,11 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramPowerInTemp.Location = new System.Drawing.Point(2, 41);
 			this.paramPowerInTemp.MultiLineHeight = 23;
 			this.paramPowerInTemp.Name = "paramPowerInTemp";
-			this.paramPowerInTemp.Parameter = global::DRATEREX.Tools.ProjectorCommand.Power_In_Temp;
+			this.paramPowerInTemp.Parameter = global::DRATEREX.Tools.ProjectorCommand.PowerInTemperature;
 			this.paramPowerInTemp.Size = new System.Drawing.Size(275, 27);
 			this.paramPowerInTemp.TabIndex = 2;
 			this.paramPowerInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.paramPowerInTemp.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramPowerInTemp.ValueEnum = 0;
 			//
 			// parameterHeading9
 			//
@@ -686,7 +686,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.parameterHeading9.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.parameterHeading9.Size = new System.Drawing.Size(275, 32);
 			this.parameterHeading9.TabIndex = 1;
-			this.parameterHeading9.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.parameterHeading9.ValueEnum = 0;
 			//
 			// taskPaneSystemInformation
 			//
@@ -727,11 +727,11 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramPortraitDegree.Location = new System.Drawing.Point(2, 270);
 			this.paramPortraitDegree.MultiLineHeight = 23;
 			this.paramPortraitDegree.Name = "paramPortraitDegree";
-			this.paramPortraitDegree.Parameter = global::DRATEREX.Tools.ProjectorCommand.Portrait_Angle;
+			this.paramPortraitDegree.Parameter = global::DRATEREX.Tools.ProjectorCommand.PortraitDegree;
 			this.paramPortraitDegree.Size = new System.Drawing.Size(275, 35);
 			this.paramPortraitDegree.TabIndex = 30;
 			this.paramPortraitDegree.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.paramPortraitDegree.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramPortraitDegree.ValueEnum = 0;
 			//
 			// paramTiltDegree
 			//
@@ -742,11 +742,11 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramTiltDegree.Location = new System.Drawing.Point(2, 243);
 			this.paramTiltDegree.MultiLineHeight = 23;
 			this.paramTiltDegree.Name = "paramTiltDegree";
-			this.paramTiltDegree.Parameter = global::DRATEREX.Tools.ProjectorCommand.Tilt_Angle;
+			this.paramTiltDegree.Parameter = global::DRATEREX.Tools.ProjectorCommand.TiltDegree;
 			this.paramTiltDegree.Size = new System.Drawing.Size(275, 27);
 			this.paramTiltDegree.TabIndex = 29;
 			this.paramTiltDegree.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.paramTiltDegree.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramTiltDegree.ValueEnum = 0;
 			//
 			// paramTilt
 			//
@@ -761,7 +761,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramTilt.Size = new System.Drawing.Size(275, 27);
 			this.paramTilt.TabIndex = 28;
 			this.paramTilt.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.paramTilt.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramTilt.ValueEnum = 0;
 			//
 			// headerTilt
 			//
@@ -776,7 +776,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.headerTilt.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headerTilt.Size = new System.Drawing.Size(275, 32);
 			this.headerTilt.TabIndex = 27;
-			this.headerTilt.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.headerTilt.ValueEnum = 0;
 			//
 			// paramLaserPowerInfo
 			//
@@ -787,11 +787,11 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 149);
 			this.paramLaserPowerInfo.MultiLineHeight = 23;
 			this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-			this.paramLaserPowerInfo.Parameter = global::DRATEREX.Tools.ProjectorCommand.Laser_Power_Status;
+			this.paramLaserPowerInfo.Parameter = global::DRATEREX.Tools.ProjectorCommand.LaserPowerInfo;
 			this.paramLaserPowerInfo.Size = new System.Drawing.Size(275, 35);
 			this.paramLaserPowerInfo.TabIndex = 26;
 			this.paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.paramLaserPowerInfo.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramLaserPowerInfo.ValueEnum = 0;
 			//
 			// paramAltitudeInfo
 			//
@@ -802,11 +802,11 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 122);
 			this.paramAltitudeInfo.MultiLineHeight = 23;
 			this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-			this.paramAltitudeInfo.Parameter = global::DRATEREX.Tools.ProjectorCommand.Altitude_Info;
+			this.paramAltitudeInfo.Parameter = global::DRATEREX.Tools.ProjectorCommand.AltitudeInfo;
 			this.paramAltitudeInfo.Size = new System.Drawing.Size(275, 27);
 			this.paramAltitudeInfo.TabIndex = 25;
 			this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.paramAltitudeInfo.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramAltitudeInfo.ValueEnum = 0;
 			//
 			// paramACVoltage
 			//
@@ -817,11 +817,11 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramACVoltage.Location = new System.Drawing.Point(2, 95);
 			this.paramACVoltage.MultiLineHeight = 23;
 			this.paramACVoltage.Name = "paramACVoltage";
-			this.paramACVoltage.Parameter = global::DRATEREX.Tools.ProjectorCommand.Power_Source_Info;
+			this.paramACVoltage.Parameter = global::DRATEREX.Tools.ProjectorCommand.ACVoltage;
 			this.paramACVoltage.Size = new System.Drawing.Size(275, 27);
 			this.paramACVoltage.TabIndex = 19;
 			this.paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.paramACVoltage.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramACVoltage.ValueEnum = 0;
 			//
 			// paramAtmosPressure
 			//
@@ -832,11 +832,11 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
 			this.paramAtmosPressure.MultiLineHeight = 23;
 			this.paramAtmosPressure.Name = "paramAtmosPressure";
-			this.paramAtmosPressure.Parameter = global::DRATEREX.Tools.ProjectorCommand.Sensor_Atmos_Pressure;
+			this.paramAtmosPressure.Parameter = global::DRATEREX.Tools.ProjectorCommand.AtmospherePressure;
 			this.paramAtmosPressure.Size = new System.Drawing.Size(275, 27);
 			this.paramAtmosPressure.TabIndex = 24;
 			this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.paramAtmosPressure.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramAtmosPressure.ValueEnum = 0;
 			//
 			// paramAtmosAltitude
 			//
@@ -847,11 +847,11 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
 			this.paramAtmosAltitude.MultiLineHeight = 23;
 			this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-			this.paramAtmosAltitude.Parameter = global::DRATEREX.Tools.ProjectorCommand.Sensor_Atmos_Alt;
+			this.paramAtmosAltitude.Parameter = global::DRATEREX.Tools.ProjectorCommand.AtmosphereAltitude;
 			this.paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
 			this.paramAtmosAltitude.TabIndex = 23;
 			this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.paramAtmosAltitude.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramAtmosAltitude.ValueEnum = 0;
 			//
 			// heading
 			//
@@ -866,7 +866,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.heading.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.heading.Size = new System.Drawing.Size(275, 32);
 			this.heading.TabIndex = 0;
-			this.heading.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.heading.ValueEnum = 0;
 			//
 			// taskPaneSizePos
 			//
@@ -901,10 +901,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramVPos.Location = new System.Drawing.Point(2, 85);
 			this.paramVPos.Name = "paramVPos";
 			this.paramVPos.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramVPos.Parameter = global::DRATEREX.Tools.ProjectorCommand.VPos;
+			this.paramVPos.Parameter = global::DRATEREX.Tools.ProjectorCommand.VPosition;
 			this.paramVPos.Size = new System.Drawing.Size(275, 52);
 			this.paramVPos.TabIndex = 15;
-			this.paramVPos.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramVPos.ValueEnum = 0;
 			//
 			// paramHPos
 			//
@@ -916,10 +916,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramHPos.Location = new System.Drawing.Point(2, 43);
 			this.paramHPos.Name = "paramHPos";
 			this.paramHPos.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramHPos.Parameter = global::DRATEREX.Tools.ProjectorCommand.HPos;
+			this.paramHPos.Parameter = global::DRATEREX.Tools.ProjectorCommand.HPosition;
 			this.paramHPos.Size = new System.Drawing.Size(275, 42);
 			this.paramHPos.TabIndex = 13;
-			this.paramHPos.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramHPos.ValueEnum = 0;
 			//
 			// headingGeometryPos
 			//
@@ -937,7 +937,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.headingGeometryPos.Size = new System.Drawing.Size(275, 34);
 			this.headingGeometryPos.TabIndex = 14;
 			this.headingGeometryPos.TabStop = false;
-			this.headingGeometryPos.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.headingGeometryPos.ValueEnum = 0;
 			//
 			// taskPaneSetup
 			//
@@ -989,7 +989,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkClockSetup.Name = "linkClockSetup";
 			this.linkClockSetup.Size = new System.Drawing.Size(275, 22);
 			this.linkClockSetup.TabIndex = 30;
-			this.linkClockSetup.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkClockSetup.ValueEnum = 0;
 			this.linkClockSetup.Clicked += new global::System.EventHandler(this.linkSetupClockSetup_Clicked);
 			//
 			// linkPowerSetup
@@ -1003,7 +1003,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkPowerSetup.Name = "linkPowerSetup";
 			this.linkPowerSetup.Size = new System.Drawing.Size(275, 22);
 			this.linkPowerSetup.TabIndex = 29;
-			this.linkPowerSetup.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkPowerSetup.ValueEnum = 0;
 			this.linkPowerSetup.Clicked += new global::System.EventHandler(this.linkSetupPowerSetup_Clicked);
 			//
 			// linkSetupInfrared
@@ -1017,7 +1017,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkSetupInfrared.Name = "linkSetupInfrared";
 			this.linkSetupInfrared.Size = new System.Drawing.Size(275, 22);
 			this.linkSetupInfrared.TabIndex = 28;
-			this.linkSetupInfrared.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkSetupInfrared.ValueEnum = 0;
 			this.linkSetupInfrared.Clicked += new global::System.EventHandler(this.linkSetupInfrared_Clicked);
 			//
 			// linkSetupMemoryPresets
@@ -1032,7 +1032,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkSetupMemoryPresets.Name = "linkSetupMemoryPresets";
 			this.linkSetupMemoryPresets.Size = new System.Drawing.Size(275, 22);
 			this.linkSetupMemoryPresets.TabIndex = 25;
-			this.linkSetupMemoryPresets.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkSetupMemoryPresets.ValueEnum = 0;
 			this.linkSetupMemoryPresets.Clicked += new global::System.EventHandler(this.linkSetupMemoryPresets_Clicked);
 			//
 			// linkSetupOSD
@@ -1047,7 +1047,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkSetupOSD.Name = "linkSetupOSD";
 			this.linkSetupOSD.Size = new System.Drawing.Size(275, 22);
 			this.linkSetupOSD.TabIndex = 24;
-			this.linkSetupOSD.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkSetupOSD.ValueEnum = 0;
 			this.linkSetupOSD.Clicked += new global::System.EventHandler(this.linkSetupOSD_Clicked);
 			//
 			// linkSetupNetwork
@@ -1062,7 +1062,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkSetupNetwork.Name = "linkSetupNetwork";
 			this.linkSetupNetwork.Size = new System.Drawing.Size(275, 22);
 			this.linkSetupNetwork.TabIndex = 9;
-			this.linkSetupNetwork.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkSetupNetwork.ValueEnum = 0;
 			this.linkSetupNetwork.Clicked += new global::System.EventHandler(this.linkSetupNetwork_Clicked);
 			//
 			// linkSetupVGA
@@ -1077,7 +1077,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.linkSetupVGA.Name = "linkSetupVGA";
 			this.linkSetupVGA.Size = new System.Drawing.Size(275, 22);
 			this.linkSetupVGA.TabIndex = 5;
-			this.linkSetupVGA.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.linkSetupVGA.ValueEnum = 0;
 			this.linkSetupVGA.Clicked += new global::System.EventHandler(this.linkSetupVGA_Clicked);
 			//
 			// headingSetupFurther
@@ -1096,7 +1096,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.headingSetupFurther.Size = new System.Drawing.Size(275, 32);
 			this.headingSetupFurther.TabIndex = 3;
 			this.headingSetupFurther.TabStop = false;
-			this.headingSetupFurther.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.headingSetupFurther.ValueEnum = 0;
 			//
 			// buttonResetDefaults
 			//
@@ -1111,7 +1111,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.buttonResetDefaults.Name = "buttonResetDefaults";
 			this.buttonResetDefaults.Size = new System.Drawing.Size(275, 46);
 			this.buttonResetDefaults.TabIndex = 8;
-			this.buttonResetDefaults.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.buttonResetDefaults.ValueEnum = 0;
 			this.buttonResetDefaults.Clicked += new global::System.EventHandler(this.buttonResetDefaults_Clicked);
 			//
 			// headingFactoryDefaults
@@ -1129,7 +1129,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.headingFactoryDefaults.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingFactoryDefaults.Size = new System.Drawing.Size(275, 32);
 			this.headingFactoryDefaults.TabIndex = 7;
-			this.headingFactoryDefaults.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.headingFactoryDefaults.ValueEnum = 0;
 			//
 			// paramStartupLogo
 			//
@@ -1140,10 +1140,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramStartupLogo.Indent2 = 0;
 			this.paramStartupLogo.Location = new System.Drawing.Point(2, 272);
 			this.paramStartupLogo.Name = "paramStartupLogo";
-			this.paramStartupLogo.Parameter = global::DRATEREX.Tools.ProjectorCommand.Startup_Logo;
+			this.paramStartupLogo.Parameter = global::DRATEREX.Tools.ProjectorCommand.StartupLogo;
 			this.paramStartupLogo.Size = new System.Drawing.Size(275, 36);
 			this.paramStartupLogo.TabIndex = 14;
-			this.paramStartupLogo.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramStartupLogo.ValueEnum = 0;
 			//
 			// paramAutoSourceInput
 			//
@@ -1154,10 +1154,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramAutoSourceInput.Indent2 = 0;
 			this.paramAutoSourceInput.Location = new System.Drawing.Point(2, 246);
 			this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-			this.paramAutoSourceInput.Parameter = global::DRATEREX.Tools.ProjectorCommand.Auto_Source_Input;
+			this.paramAutoSourceInput.Parameter = global::DRATEREX.Tools.ProjectorCommand.AutoSource;
 			this.paramAutoSourceInput.Size = new System.Drawing.Size(275, 26);
 			this.paramAutoSourceInput.TabIndex = 15;
-			this.paramAutoSourceInput.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramAutoSourceInput.ValueEnum = 0;
 			//
 			// paramHighAltitude
 			//
@@ -1168,10 +1168,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramHighAltitude.Indent3 = 248;
 			this.paramHighAltitude.Location = new System.Drawing.Point(2, 211);
 			this.paramHighAltitude.Name = "paramHighAltitude";
-			this.paramHighAltitude.Parameter = global::DRATEREX.Tools.ProjectorCommand.High_altitude;
+			this.paramHighAltitude.Parameter = global::DRATEREX.Tools.ProjectorCommand.HighAltitude;
 			this.paramHighAltitude.Size = new System.Drawing.Size(275, 35);
 			this.paramHighAltitude.TabIndex = 31;
-			this.paramHighAltitude.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramHighAltitude.ValueEnum = 0;
 			//
 			// paramScreenSetting
 			//
@@ -1182,10 +1182,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramScreenSetting.Indent3 = 248;
 			this.paramScreenSetting.Location = new System.Drawing.Point(2, 181);
 			this.paramScreenSetting.Name = "paramScreenSetting";
-			this.paramScreenSetting.Parameter = global::DRATEREX.Tools.ProjectorCommand.Advanced_setting;
+			this.paramScreenSetting.Parameter = global::DRATEREX.Tools.ProjectorCommand.ScreenSetting;
 			this.paramScreenSetting.Size = new System.Drawing.Size(275, 30);
 			this.paramScreenSetting.TabIndex = 27;
-			this.paramScreenSetting.ValueEnum = global::DRATEREX.Tools.ProjectorCommand.Zero;
+			this.paramScreenSetting.ValueEnum = 0;
 			//
 			// paramCoolingCondition
 			//
@@ -1196,7 +1196,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramCoolingCondition.Indent3 = 248;
 			this.paramCoolingCondition.Location = new System.Drawing.Point(2, 153);
 			this.paramCoolingCondition.Name = "paramCoolingCondition";
-			this.paramCoolingCondition.Parameter = global::DRATEREX.Tools.ProjectorCommand.Altitude_Mode;
+			this.paramCoolingCondition.Parameter = global::DRATEREX.Tools.ProjectorCommand.CoolingCondition;
 			this.paramCoolingCondition.Size = new System.Drawing.Size(275, 28);
 		}
 	}

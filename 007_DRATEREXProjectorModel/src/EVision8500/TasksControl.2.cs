@@ -293,19 +293,19 @@ namespace DRATEREX.Projector.Model.EVision8500
         /// </summary>
         private void buttonZoomIn_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LensZoomInStart);
+            ExecuteMouseCommand(ProjectorCommand.ZoomIn);
         }
         private void buttonZoomOut_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LensZoomOutStart);
+            ExecuteMouseCommand(ProjectorCommand.ZoomOut);
         }
         private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LensFocusNearStart);
+            ExecuteMouseCommand(ProjectorCommand.FocusNear);
         }
         private void buttonFocusFar_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LensFocusFarStart);
+            ExecuteMouseCommand(ProjectorCommand.FocusFar);
         }
         /// <summary>
         /// The centre command is sent directly on click rather than through ExecuteMouseCommand
@@ -313,23 +313,23 @@ namespace DRATEREX.Projector.Model.EVision8500
         /// </summary>
         private void buttonLensCentre_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.LensCentreStart, true, false);
+            _projector.BeginSendCommand(ProjectorCommand.LensCenter, true, false);
         }
         private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LensUpStart);
+            ExecuteMouseCommand(ProjectorCommand.LensUp);
         }
         private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LensLeftStart);
+            ExecuteMouseCommand(ProjectorCommand.LensLeft);
         }
         private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LensRightStart);
+            ExecuteMouseCommand(ProjectorCommand.LensRight);
         }
         private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LensDownStart);
+            ExecuteMouseCommand(ProjectorCommand.LensDown);
         }
 
         /// <summary>
@@ -375,7 +375,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             commands.Add(ProjectorCommand.LanIP);
             commands.Add(ProjectorCommand.LanSubnet);
             commands.Add(ProjectorCommand.LanGateway);
-            if (_projector.NetworkMode == NetworkMode.EVision8500)
+            if (_projector.NetworkMode == NetworkMode.Service)
                 commands.Add(ProjectorCommand.LanDNS);
 
             _projector.BeginWriteParameter(commands.ToArray());
@@ -393,7 +393,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 
             // The colour mode write is queued before the MCGD points, so the mode change goes
             // ahead of the data.
-            _projector.ColorMode = Tools.ColorMode.MCGD;
+            _projector.ColorMode = ColorMode.ColorMax;
             _projector.BeginWriteParameter(ProjectorCommand.ColorMode);
 
             // McgdData slots run green, red, blue, white, each as x then y, in indices 0 to 7. The
@@ -410,14 +410,14 @@ namespace DRATEREX.Projector.Model.EVision8500
 
             _projector.BeginWriteParameter(new ProjectorCommand[]
             {
-                ProjectorCommand.MCGDGX,
-                ProjectorCommand.MCGDGY,
-                ProjectorCommand.MCGDRX,
-                ProjectorCommand.MCGDRY,
-                ProjectorCommand.MCGDBX,
-                ProjectorCommand.MCGDBY,
-                ProjectorCommand.MCGDWX,
-                ProjectorCommand.MCGDWY,
+                ProjectorCommand.UserMCGDGX,
+                ProjectorCommand.UserMCGDGY,
+                ProjectorCommand.UserMCGDRX,
+                ProjectorCommand.UserMCGDRY,
+                ProjectorCommand.UserMCGDBX,
+                ProjectorCommand.UserMCGDBY,
+                ProjectorCommand.UserMCGDWX,
+                ProjectorCommand.UserMCGDWY,
             });
         }
         /// <summary>
@@ -430,7 +430,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             if (dr == DialogResult.No)
                 return;
 
-            ExecuteCommand(ProjectorCommand.MCGDReset);
+            ExecuteCommand(ProjectorCommand.UserMCGDReset);
             RefreshTaskPane(taskPaneColorMaxMCGD);
         }
         /// <summary>
@@ -488,20 +488,20 @@ namespace DRATEREX.Projector.Model.EVision8500
             // The command order mirrors the Tcgd1Data index order: G, R, B, W, then M, Y, C.
             _projector.BeginWriteParameter(new ProjectorCommand[]
             {
-                ProjectorCommand.TCGD1GX,
-                ProjectorCommand.TCGD1GY,
-                ProjectorCommand.TCGD1RX,
-                ProjectorCommand.TCGD1RY,
-                ProjectorCommand.TCGD1BX,
-                ProjectorCommand.TCGD1BY,
-                ProjectorCommand.TCGD1WX ,
-                ProjectorCommand.TCGD1WY,
-                ProjectorCommand.TCGD1MX,
-                ProjectorCommand.TCGD1MY,
-                ProjectorCommand.TCGD1YX,
-                ProjectorCommand.TCGD1YY,
-                ProjectorCommand.TCGD1CX,
-                ProjectorCommand.TCGD1CY,
+                ProjectorCommand.UserTCGDGX,
+                ProjectorCommand.UserTCGDGY,
+                ProjectorCommand.UserTCGDRX,
+                ProjectorCommand.UserTCGDRY,
+                ProjectorCommand.UserTCGDBX,
+                ProjectorCommand.UserTCGDBY,
+                ProjectorCommand.UserTCGDWX ,
+                ProjectorCommand.UserTCGDWY,
+                ProjectorCommand.UserTCGDMX,
+                ProjectorCommand.UserTCGDMY,
+                ProjectorCommand.UserTCGDYX,
+                ProjectorCommand.UserTCGDYY,
+                ProjectorCommand.UserTCGDCX,
+                ProjectorCommand.UserTCGDCY,
             });
         }
         /// <summary>
@@ -510,7 +510,7 @@ namespace DRATEREX.Projector.Model.EVision8500
         /// </summary>
         private void btnResetTCGD1_Click(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.TCGD1Reset);
+            ExecuteCommand(ProjectorCommand.UserTCGDReset);
             RefreshTaskPane(taskPaneColorMaxTCGD1);
         }
         /// <summary>
@@ -563,25 +563,25 @@ namespace DRATEREX.Projector.Model.EVision8500
             // This order must stay aligned with Tcgd2Data indices 0 to 13.
             _projector.BeginWriteParameter(new ProjectorCommand[]
             {
-                ProjectorCommand.TCGD2GX,
-                ProjectorCommand.TCGD2GY,
-                ProjectorCommand.TCGD2RX,
-                ProjectorCommand.TCGD2RY,
-                ProjectorCommand.TCGD2BX,
-                ProjectorCommand.TCGD2BY,
-                ProjectorCommand.TCGD2WX ,
-                ProjectorCommand.TCGD2WY,
-                ProjectorCommand.TCGD2MX,
-                ProjectorCommand.TCGD2MY,
-                ProjectorCommand.TCGD2YX,
-                ProjectorCommand.TCGD2YY,
-                ProjectorCommand.TCGD2CX,
-                ProjectorCommand.TCGD2CY,
+                ProjectorCommand.UserTCGDGX2,
+                ProjectorCommand.UserTCGDGY2,
+                ProjectorCommand.UserTCGDRX2,
+                ProjectorCommand.UserTCGDRY2,
+                ProjectorCommand.UserTCGDBX2,
+                ProjectorCommand.UserTCGDBY2,
+                ProjectorCommand.UserTCGDWX2 ,
+                ProjectorCommand.UserTCGDWY2,
+                ProjectorCommand.UserTCGDMX2,
+                ProjectorCommand.UserTCGDMY2,
+                ProjectorCommand.UserTCGDYX2,
+                ProjectorCommand.UserTCGDYY2,
+                ProjectorCommand.UserTCGDCX2,
+                ProjectorCommand.UserTCGDCY2,
             });
         }
         private void btnResetTCGD2_Click(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.TCGD2Reset);
+            ExecuteCommand(ProjectorCommand.UserTCGD2Reset);
             RefreshTaskPane(taskPaneColorMaxTCGD2);
         }
         /// <summary>
@@ -633,7 +633,7 @@ namespace DRATEREX.Projector.Model.EVision8500
         }
         private void buttonInputReSync_Clicked(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.ReSync);
+            ExecuteCommand(ProjectorCommand.Resync);
         }
         /// <summary>
         /// Uses a lock interval of 6. The edge blend category UI is updated before the pane
@@ -658,7 +658,7 @@ namespace DRATEREX.Projector.Model.EVision8500
         private void buttonRecallPreset_Clicked(object sender, EventArgs e)
         {
             _projector.RecallPreset = (MemoryPreset)paramMemoryPreset.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.RecallPreset);
+            _projector.BeginWriteParameter(ProjectorCommand.RecallMemory);
         }
         /// <summary>
         /// Uses the same selector as recall, so saving and recalling always act on the same preset
@@ -667,7 +667,7 @@ namespace DRATEREX.Projector.Model.EVision8500
         private void buttonSavePreset_Clicked(object sender, EventArgs e)
         {
             _projector.SavePreset = (MemoryPreset)paramMemoryPreset.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.SavePreset);
+            _projector.BeginWriteParameter(ProjectorCommand.SaveMemory);
         }
         /// <summary>
         /// The decimal slot number is cast to int, which drops any fraction. Save, recall and clear
@@ -686,30 +686,30 @@ namespace DRATEREX.Projector.Model.EVision8500
         private void buttonLensClear_Click(object sender, EventArgs e)
         {
             int index = (int)nudLensMemory.Value;
-            _projector.BeginSendCommand(ProjectorCommand.LensErase, index);
+            _projector.BeginSendCommand(ProjectorCommand.LensClear, index);
         }
         private void buttonResetDigitalZoom_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.DigitalZoomReset);
+            _projector.BeginSendCommand(ProjectorCommand.ResetDigitalZoomLong);
             RefreshTaskPane(taskPaneGeometry);
         }
         private void buttonResetNoiseReduction_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.NoiseReductionReset);
+            _projector.BeginSendCommand(ProjectorCommand.ResetNoiseReduction);
             RefreshTaskPane(taskPaneVideoFilters);
         }
         private void buttonInfraredReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.ResetInfrared);
+            _projector.BeginSendCommand(ProjectorCommand.ResetIRCode);
             RefreshTaskPane(taskPaneIR);
         }
         private void buttonPIPSwap_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.PIPSwap);
+            _projector.BeginSendCommand(ProjectorCommand.PipSwap);
         }
         private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.ResetManualColorMatching);
+            _projector.BeginSendCommand(ProjectorCommand.HSGReset);
             RefreshTaskPane(taskPaneManualColorMatching);
         }
         /// <summary>
@@ -718,17 +718,17 @@ namespace DRATEREX.Projector.Model.EVision8500
         /// </summary>
         private void buttonEdgeBlendBluIncAll_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBrightnessIncAll);
+            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllIncrement);
             RefreshTaskPane(taskPaneEB);
         }
         private void buttonEdgeBlendBluDecAll_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBrightnessDecAll);
+            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllDecrement);
             RefreshTaskPane(taskPaneEB);
         }
         private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.ResetLiftsAndGains);
+            _projector.BeginSendCommand(ProjectorCommand.ColorLiftsGainsReset);
             RefreshTaskPane(taskPaneLiftsAndGains);
         }
         #endregion

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Model;
-using DRATEREX.Tools.Net;
 
 namespace DRATEREX.Projector.Model.EVision8500
 {
@@ -38,15 +36,15 @@ namespace DRATEREX.Projector.Model.EVision8500
                     // int, bool or string. A mismatch throws and skips the write.
                     switch (p.Parameter)
                     {
-                        case ProjectorCommand.CT_INPUT_SELECT:
+                        case ProjectorCommand.Input:
                             _projector.Input = (InputEV)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_INTERNAL_PATTERN:
+                        case ProjectorCommand.TestPattern:
                             _projector.TestPattern = (TestPattern1)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_LENS_LOCK:
+                        case ProjectorCommand.LensLock:
                             _projector.LensLock = (bool)p.Value;
                             // These lines read LensLock back from the projector after setting it,
                             // so the lens controls follow the stored value rather than the raw
@@ -63,496 +61,496 @@ namespace DRATEREX.Projector.Model.EVision8500
                             paramLensType.Enabled = !_projector.LensLock;
                             break;
 
-                        case ProjectorCommand.CT_LENS_TYPE:
+                        case ProjectorCommand.LensType:
                             _projector.LensType = (LensTypeEV)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_COLOR_TEMPERATURE:
+                        case ProjectorCommand.ColorTemp:
                             _projector.ColorTemp = (ColorTemp)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_COLOR_SPACE:
+                        case ProjectorCommand.ColorSpace:
                             _projector.ColorSpace = (ColorSpace)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_COLOR_MODE:
+                        case ProjectorCommand.ColorMode:
                             _projector.ColorMode = (ColorMode)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_COLOR_MAX:
+                        case ProjectorCommand.ColorMax:
                             _projector.ColorMax = (ColorMax)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_RED_GAIN:
+                        case ProjectorCommand.RedGain:
                             _projector.RedGain = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_GREEN_GAIN:
+                        case ProjectorCommand.GreenGain:
                             _projector.GreenGain = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_BLUE_GAIN:
+                        case ProjectorCommand.BlueGain:
                             _projector.BlueGain = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_RED_LIFT:
+                        case ProjectorCommand.RedLift:
                             _projector.RedLift = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_GREEN_LIFT:
+                        case ProjectorCommand.GreenLift:
                             _projector.GreenLift = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_BLUE_LIFT:
+                        case ProjectorCommand.BlueLift:
                             _projector.BlueLift = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_AUTO_TEST_PATTERN:
+                        case ProjectorCommand.AutoTestPattern:
                             _projector.AutoTestPattern = (bool)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_RED_HUE:
+                        case ProjectorCommand.HSGHueRed:
                             _projector.HSGHueRed = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_GREEN_HUE:
+                        case ProjectorCommand.HSGHueGreen:
                             _projector.HSGHueGreen = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_BLUE_HUE:
+                        case ProjectorCommand.HSGHueBlue:
                             _projector.HSGHueBlue = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_CYAN_HUE:
+                        case ProjectorCommand.HSGHueCyan:
                             _projector.HSGHueCyan = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_MAGENTA_HUE:
+                        case ProjectorCommand.HSGHueMagenta:
                             _projector.HSGHueMagenta = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_YELLOW_HUE:
+                        case ProjectorCommand.HSGHueYellow:
                             _projector.HSGHueYellow = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_RED_SATURATION:
+                        case ProjectorCommand.HSGSaturationRed:
                             _projector.HSGSaturationRed = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_GREEN_SATURATION:
+                        case ProjectorCommand.HSGSaturationGreen:
                             _projector.HSGSaturationGreen = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_BLUE_SATURATION:
+                        case ProjectorCommand.HSGSaturationBlue:
                             _projector.HSGSaturationBlue = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_CYAN_SATURATION:
+                        case ProjectorCommand.HSGSaturationCyan:
                             _projector.HSGSaturationCyan = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_MAGENTA_SATURATION:
+                        case ProjectorCommand.HSGSaturationMagenta:
                             _projector.HSGSaturationMagenta = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_YELLOW_SATURATION:
+                        case ProjectorCommand.HSGSaturationYellow:
                             _projector.HSGSaturationYellow = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_RED_GAIN:
+                        case ProjectorCommand.HSGGainRed:
                             _projector.HSGGainRed = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_GREEN_GAIN:
+                        case ProjectorCommand.HSGGainGreen:
                             _projector.HSGGainGreen = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_BLUE_GAIN:
+                        case ProjectorCommand.HSGGainBlue:
                             _projector.HSGGainBlue = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_CYAN_GAIN:
+                        case ProjectorCommand.HSGGainCyan:
                             _projector.HSGGainCyan = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_MAGENTA_GAIN:
+                        case ProjectorCommand.HSGGainMagenta:
                             _projector.HSGGainMagenta = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_YELLOW_GAIN:
+                        case ProjectorCommand.HSGGainYellow:
                             _projector.HSGGainYellow = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_RED_WHITE_BALANCE:
+                        case ProjectorCommand.HSGWhiteBalanceRed:
                             _projector.HSGWhiteBalanceRed = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_GREEN_WHITE_BALANCE:
+                        case ProjectorCommand.HSGWhiteBalanceGreen:
                             _projector.HSGWhiteBalanceGreen = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HSG_BLUE_WHITE_BALANCE:
+                        case ProjectorCommand.HSGWhiteBalanceBlue:
                             _projector.HSGWhiteBalanceBlue = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_BRIGHTNESS:
+                        case ProjectorCommand.Brightness:
                             _projector.Brightness = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_CONTRAST:
+                        case ProjectorCommand.Contrast:
                             _projector.Contrast = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_GAMMA:
+                        case ProjectorCommand.Gamma:
                             _projector.Gamma = (Gamma)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HUE:
+                        case ProjectorCommand.Hue:
                             _projector.Hue = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_SATURATION:
+                        case ProjectorCommand.Saturation:
                             _projector.Saturation = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_FREEZE:
+                        case ProjectorCommand.Freeze:
                             _projector.Freeze = (bool)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_PIC_MODE:
+                        case ProjectorCommand.PictureMode:
                             _projector.PictureMode = (PicMode)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_DYNAMIC_BLACK_CONTROL:
+                        case ProjectorCommand.DynamicBlack:
                             _projector.DynamicBlack = (bool)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_LASER_MODE:
+                        case ProjectorCommand.LaserMode:
                             _projector.LaserMode = (LaserMode)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_LASER_POWER_SETTING:
+                        case ProjectorCommand.LaserPower:
                             _projector.LaserPower = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_ASPECT_RATIO:
+                        case ProjectorCommand.AspectRatio:
                             _projector.AspectRatio = (AspectRatio)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_OVER_SCAN:
+                        case ProjectorCommand.Overscan:
                             _projector.OverScan = (Overscan)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_ADVANCE_SIZE_POSITION_DIGITAL_ZOOM:
+                        case ProjectorCommand.DigitalZoom:
                             _projector.DigitalZoom = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_ADVANCE_SIZE_POSITION_DIGITAL_ZOOM_PAN:
+                        case ProjectorCommand.DigitalPan:
                             _projector.DigitalZoomPan = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_ADVANCE_SIZE_POSITION_DIGITAL_ZOOM_SCAN:
+                        case ProjectorCommand.DigitalScan:
                             _projector.DigitalZoomScan = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_SHARPNESS:
+                        case ProjectorCommand.Sharpness:
                             _projector.Sharpness = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_TEMPORAL_NOISE_REDUCTION:
+                        case ProjectorCommand.TemporalNoiseReduction:
                             _projector.TemporalNoiseReduction = (NoiseReduction)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_BLOCK_NOISE_REDUCTION:
+                        case ProjectorCommand.BlockNoiseReduction:
                             _projector.BlockNoiseReduction = (NoiseReduction)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_MOSQUITO_NOISE_REDUCTION:
+                        case ProjectorCommand.MosquitoNoiseReduction:
                             _projector.MosquitoNoiseReduction = (NoiseReduction)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HORIZ_NOISE_REDUCTION:
+                        case ProjectorCommand.HorizontalNoiseReduction:
                             _projector.HorizontalNoiseReduction = (NoiseReduction)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_VERT_NOISE_REDUCTION:
+                        case ProjectorCommand.VerticalNoiseReduction:
                             _projector.VerticalNoiseReduction = (NoiseReduction)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_ADVANCE_SIZE_POSITION_VGA_PHASE:
+                        case ProjectorCommand.VGAPhase:
                             _projector.VGATracking = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_ADVANCE_SIZE_POSITION_VGA_SYNC_LEVEL:
+                        case ProjectorCommand.VGASyncLevel:
                             _projector.VGASyncLevel = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_ADVANCE_SIZE_POSITION_VGA_TRACKING:
+                        case ProjectorCommand.VGATracking:
                             _projector.VGAPhase = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_VERT_POSITION:
+                        case ProjectorCommand.VPosition:
                             _projector.VertPosition = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HORZ_POSITION:
+                        case ProjectorCommand.HPosition:
                             _projector.HorzPosition = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_WARP_CUSTOM:
+                        case ProjectorCommand.WarpCustomMode:
                             _projector.WarpCustomModeEx = (WarpCustomMode2)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_ADVANCE_SIZE_POSITION_ACTIVE_WARP:
+                        case ProjectorCommand.ActiveWarp:
                             _projector.ActiveWarp = (WarpMode)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HORZ_KEYSTONE:
+                        case ProjectorCommand.HKeyStone:
                             _projector.HorzKeystone = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_VERT_KEYSTONE:
+                        case ProjectorCommand.VKeyStone:
                             _projector.VertKeystone = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_ROTATION:
+                        case ProjectorCommand.Rotation:
                             _projector.Rotation = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HORZ_PIN_TO_PIN:
+                        case ProjectorCommand.HPinBarrel:
                             _projector.HorzPinBarrel = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_VERT_PIN_TO_PIN:
+                        case ProjectorCommand.VPinBarrel:
                             _projector.VertPinBarrel = (int)p.Value;
                             break;
 
                         // Each corner is one Point, but each control edits only X or Y. So the
                         // point is rebuilt from both controls, not from p.Value. The PIP variant
                         // of each corner writes the same property.
-                        case ProjectorCommand.CT_CORNER4_UL:
-                        case ProjectorCommand.CT_CORNER4_UL_PIP:
+                        case ProjectorCommand.Corner4ULX:
+                        case ProjectorCommand.Corner4ULY:
                             _projector.Corner4UL = new Point(this.param4CornerULX.Value, this.param4CornerULY.Value);
                             break;
 
-                        case ProjectorCommand.CT_CORNER4_UR:
-                        case ProjectorCommand.CT_CORNER4_UR_PIP:
+                        case ProjectorCommand.Corner4URX:
+                        case ProjectorCommand.Corner4URY:
                             _projector.Corner4UR = new Point(this.param4CornerURX.Value, this.param4CornerURY.Value);
                             break;
 
-                        case ProjectorCommand.CT_CORNER4_LL:
-                        case ProjectorCommand.CT_CORNER4_LL_PIP:
+                        case ProjectorCommand.Corner4LLX:
+                        case ProjectorCommand.Corner4LLY:
                             _projector.Corner4LL = new Point(this.param4CornerLLX.Value, this.param4CornerLLY.Value);
                             break;
 
-                        case ProjectorCommand.CT_CORNER4_LR:
-                        case ProjectorCommand.CT_CORNER4_LR_PIP:
+                        case ProjectorCommand.Corner4LRX:
+                        case ProjectorCommand.Corner4LRY:
                             _projector.Corner4LR = new Point(this.param4CornerLRX.Value, this.param4CornerLRY.Value);
                             break;
 
-                        case ProjectorCommand.CT_ARC_TOP:
+                        case ProjectorCommand.ArcTop:
                             _projector.ArcTop = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_ARC_BOTTOM:
+                        case ProjectorCommand.ArcBottom:
                             _projector.ArcBottom = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_ARC_LEFT:
+                        case ProjectorCommand.ArcLeft:
                             _projector.ArcLeft = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_ARC_RIGHT:
+                        case ProjectorCommand.ArcRight:
                             _projector.ArcRight = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_3D_FORMAT:
+                        case ProjectorCommand.Format3D:
                             _projector.Format3D = (Format3D)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_3D_DARK_TIME:
+                        case ProjectorCommand.DarkTime3D:
                             _projector.DarkTime3D = (DarkTime3D)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_3D_LR:
+                        case ProjectorCommand.Dominance3D:
                             _projector.Dominance3D = (Dominance3D)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_3D_SYNC_OFFSET:
+                        case ProjectorCommand.SynchOffset3D:
                             _projector.SynchOffset3D = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_3D_SYNCREF:
+                        case ProjectorCommand.SyncRef3D:
                             _projector.SyncRef3D = (SyncRef3D)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_DLP_LINK:
+                        case ProjectorCommand.DLPlink3D:
                             _projector.DLPlink3D = (bool)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_EDGE_BLEND_STATUS:
+                        case ProjectorCommand.EdgeBlendStatus:
                             _projector.EdgeBlendStatus = (bool)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_EDGE_BLEND_ALIGN_PATTERN:
+                        case ProjectorCommand.EdgeBlendAlignPattern:
                             _projector.EdgeBlendAlignPattern = (bool)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_EDGE_BLEND_WIDTH_TOP:
+                        case ProjectorCommand.EdgeBlendTop:
                             // EB_WIDTH_OFF is a value the width control uses to mean off. It goes
                             // to the projector as 0; any other width is passed through unchanged.
                             // The same mapping applies to all four sides below.
                             _projector.EdgeBlendTop = ((int)p.Value == EB_WIDTH_OFF) ? 0 : (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_EDGE_BLEND_WIDTH_BOTTOM:
+                        case ProjectorCommand.EdgeBlendBottom:
                             _projector.EdgeBlendBottom = ((int)p.Value == EB_WIDTH_OFF) ? 0 : (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_EDGE_BLEND_WIDTH_LEFT:
+                        case ProjectorCommand.EdgeBlendLeft:
                             _projector.EdgeBlendLeft = ((int)p.Value == EB_WIDTH_OFF) ? 0 : (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_EDGE_BLEND_WIDTH_RIGHT:
+                        case ProjectorCommand.EdgeBlendRight:
                             _projector.EdgeBlendRight = ((int)p.Value == EB_WIDTH_OFF) ? 0 : (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_EDGE_BLEND_BLEND_TOP:
+                        case ProjectorCommand.EdgeBlendBLUTop:
                             _projector.EdgeBlendBluTop = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_EDGE_BLEND_BLEND_BOTTOM:
+                        case ProjectorCommand.EdgeBlendBLUBottom:
                             _projector.EdgeBlendBluBottom = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_EDGE_BLEND_BLEND_LEFT:
+                        case ProjectorCommand.EdgeBlendBLULeft:
                             _projector.EdgeBlendBluLeft = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_EDGE_BLEND_BLEND_RIGHT:
+                        case ProjectorCommand.EdgeBlendBLURight:
                             _projector.EdgeBlendBluRight = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_EDGE_BLEND_BLUE_RED:
+                        case ProjectorCommand.EdgeBlendBLURed:
                             _projector.EdgeBlendBluRed = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_EDGE_BLEND_BLUE_GREEN:
+                        case ProjectorCommand.EdgeBlendBLUGreen:
                             _projector.EdgeBlendBluGreen = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_EDGE_BLEND_BLUE_BLUE:
+                        case ProjectorCommand.EdgeBlendBLUBlue:
                             _projector.EdgeBlendBluBlue = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_BLANKING_TOP:
+                        case ProjectorCommand.BlankingTop:
                             _projector.BlankingTop = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_BLANKING_BOTTOM:
+                        case ProjectorCommand.BlankingBottom:
                             _projector.BlankingBottom = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_BLANKING_LEFT:
+                        case ProjectorCommand.BlankingLeft:
                             _projector.BlankingLeft = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_BLANKING_RIGHT:
+                        case ProjectorCommand.BlankingRight:
                             _projector.BlankingRight = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_INSTALLATION_ORIENTATION:
-                            _projector.Orientation = (DRATEREX.Tools.Orientation)p.Value;
+                        case ProjectorCommand.Orientation:
+                            _projector.Orientation = (Orientation)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_STARTUP_LOGO_OFF:
+                        case ProjectorCommand.StartupLogo:
                             _projector.StartupLogo = (bool)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_HOLD_BLANKING:
+                        case ProjectorCommand.BlankScreen:
                             _projector.BlankScreen = (BlankScreen1)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_TRIGGER_OUT_1:
+                        case ProjectorCommand.Trigger1:
                             _projector.Trigger1 = (Trigger)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_TRIGGER_OUT_2:
+                        case ProjectorCommand.Trigger2:
                             _projector.Trigger2 = (Trigger)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_AUTOSOURCE:
+                        case ProjectorCommand.AutoSource:
                             _projector.AutoSource = (bool)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_COOLING_CONDITION:
+                        case ProjectorCommand.CoolingCondition:
                             _projector.CoolingCondition = (CoolingCondition)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_SCREEN_SIZE:
+                        case ProjectorCommand.ScreenSetting:
                             _projector.ScreenSetting = (ScreenSetting1)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_ALTITUDE:
+                        case ProjectorCommand.HighAltitude:
                             _projector.HighAltitude = (Altitude3)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_OSD_LANG:
+                        case ProjectorCommand.OSDLanguage:
                             _projector.OSDLanguage = (OSDLanguage1)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_OSD_MENU_POS:
+                        case ProjectorCommand.OSDMenuPos:
                             _projector.OSDMenuPos = (OSDMenuPosition)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_OSD_MENU_TRANS:
+                        case ProjectorCommand.OSDTransparency:
                             _projector.OSDTransparency = (OSDTransparency)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_OSD_MENU_TIME:
+                        case ProjectorCommand.OSDTimer:
                             _projector.OSDTimer = (OSDTimer)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_OSD_MSG_BOX:
+                        case ProjectorCommand.OSDMessageBox:
                             _projector.OSDMessageBox = (bool)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_NETWORK_LAN_MODE:
+                        case ProjectorCommand.NetworkMode:
                             _projector.NetworkMode = (NetworkMode)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_NETWORK_LAN_IP_ADDRESS:
+                        case ProjectorCommand.LanIP:
                             _projector.LanIP = (string)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_NETWORK_LAN_SUBNET_MASK:
+                        case ProjectorCommand.LanSubnet:
                             _projector.LanSubnet = (string)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_NETWORK_LAN_DEFAULT_GATEWAY:
+                        case ProjectorCommand.LanGateway:
                             _projector.LanGateway = (string)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_NETWORK_LAN_DNS:
+                        case ProjectorCommand.LanDNS:
                             _projector.LanDNS = (string)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_NETWORK_LAN_DHCP:
+                        case ProjectorCommand.LanDHCP:
                             _projector.LanDHCP = (bool)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_NETWORK_LAN_AMX_CONTROL:
+                        case ProjectorCommand.LanAmxControl:
                             _projector.LanAmxControl = (bool)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_NETWORK_LAN_POWER_ON_WITH_LAN:
+                        case ProjectorCommand.LanPower:
                             _projector.LanPower = (bool)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_NETWORK_LAN_MAC_ADDRESS:
+                        case ProjectorCommand.LanMac:
                             break;
 
-                        case ProjectorCommand.CT_SHUTTER:
+                        case ProjectorCommand.Shutter:
                             // The shutter is assigned only when the requested state differs from
                             // the projector's current one. An unchanged value does not reassign
                             // the property, but BeginWriteParameter still runs afterwards.
@@ -561,7 +559,7 @@ namespace DRATEREX.Projector.Model.EVision8500
                                 _projector.Shutter = shutter;
                             break;
 
-                        case ProjectorCommand.CT_POWER:
+                        case ProjectorCommand.Power:
                             // The same rule as the shutter: Power is assigned only on a real
                             // change, so re-selecting the current state does not reassign it.
                             bool power = (bool)p.Value;
@@ -569,79 +567,79 @@ namespace DRATEREX.Projector.Model.EVision8500
                                 _projector.Power = power;
                             break;
 
-                        case ProjectorCommand.CT_REMOTE_CONTROL:
+                        case ProjectorCommand.IREnable:
                             _projector.IREnable = (bool)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_REMOTE_ID_CODE:
+                        case ProjectorCommand.IRCode:
                             _projector.IRCode = (int)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_PIP_PIP:
+                        case ProjectorCommand.PipMode:
                             _projector.PipMode = (bool)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_PIP_INPUT_SELECT:
+                        case ProjectorCommand.PipInput:
                             _projector.PipInput = (PipInputEV)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_PIP_POSITION:
+                        case ProjectorCommand.PipPosition:
                             _projector.PipPosition = (PipPosition)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_AUTO_POWER_ON:
+                        case ProjectorCommand.AutoPowerOn:
                             _projector.AutoPowerOn = (bool)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_AUTO_POWER_OFF:
+                        case ProjectorCommand.AutoPowerOff:
                             _projector.AutoPowerOff = (bool)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_SPEC_SCHEDULE_POWER_MODE:
+                        case ProjectorCommand.SchedulePower:
                             _projector.SchedulePower = (bool)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_SPEC_SCHEDULE_POWER_ON_DATE:
+                        case ProjectorCommand.Schedule1OnDay:
                             _projector.Schedule1OnDay = (string)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_SPEC_SCHEDULE_POWER_ON_TIME:
+                        case ProjectorCommand.Schedule1OnTime:
                             _projector.Schedule1OnTime = (string)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_SPEC_SCHEDULE_POWER_OFF_DATE:
+                        case ProjectorCommand.Schedule1OffDay:
                             _projector.Schedule1OffDay = (string)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_SPEC_SCHEDULE_POWER_OFF_TIME:
+                        case ProjectorCommand.Schedule1OffTime:
                             _projector.Schedule1OffTime = (string)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_SPEC_SCHEDULE_POWER_ON_DATE1:
+                        case ProjectorCommand.Schedule2OnDay:
                             _projector.Schedule2OnDay = (string)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_SPEC_SCHEDULE_POWER_ON_TIME1:
+                        case ProjectorCommand.Schedule2OnTime:
                             _projector.Schedule2OnTime = (string)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_SPEC_SCHEDULE_POWER_OFF_DATE1:
+                        case ProjectorCommand.Schedule2OffDay:
                             _projector.Schedule2OffDay = (string)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_SPEC_SCHEDULE_POWER_OFF_TIME1:
+                        case ProjectorCommand.Schedule2OffTime:
                             _projector.Schedule2OffTime = (string)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_DATE:
+                        case ProjectorCommand.Date:
                             _projector.Date = (string)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_TIME:
+                        case ProjectorCommand.Time:
                             _projector.Time = (string)p.Value;
                             break;
 
-                        case ProjectorCommand.CT_TIME_ZONE_SET:
+                        case ProjectorCommand.TimeZone:
                             _projector.TimeZone = (int)p.Value;
                             break;
 
@@ -756,15 +754,15 @@ namespace DRATEREX.Projector.Model.EVision8500
             if (!_internalChanging)
             {
                 _projector.NetworkMode = (NetworkMode)paramLanMode.Value;
-                _projector.BeginWriteParameter(ProjectorCommand.CT_NETWORK_LAN_MODE);
+                _projector.BeginWriteParameter(ProjectorCommand.NetworkMode);
                 this.RefreshTaskPane(taskPaneNetworkSetup);
             }
             // DHCP and AMX control can be changed only in Static mode.
-            paramLanDHCP.Enabled = _projector.NetworkMode == NetworkMode.Static;
-            paramLanAmxControl.Enabled = _projector.NetworkMode == NetworkMode.Static;
+            paramLanDHCP.Enabled = _projector.NetworkMode == NetworkMode.Control;
+            paramLanAmxControl.Enabled = _projector.NetworkMode == NetworkMode.Control;
             // In DHCP mode both options are cleared. _internalChanging is raised around the change
             // so that clearing them does not send two more writes to the projector.
-            if (_projector.NetworkMode == NetworkMode.DHCP)
+            if (_projector.NetworkMode == NetworkMode.Service)
             {
                 _internalChanging = true;
                 paramLanDHCP.Value = false;
@@ -812,10 +810,10 @@ namespace DRATEREX.Projector.Model.EVision8500
                 // The combo box's item order must match the WarpMode values, because the selected
                 // index is cast directly.
                 WarpMode mode = (WarpMode)cboWarpMode.SelectedIndex;
-                paramCustomWarp.Enabled = (mode == WarpMode.Custom);
+                paramCustomWarp.Enabled = (mode == WarpMode.CustomWarp);
                 // Reset is offered only for the built-in modes. In Custom mode the custom selector
                 // is enabled instead.
-                buttonResetWarp.Enabled = !(mode == WarpMode.Custom);  // Can only reset if in a non-custom mode
+                buttonResetWarp.Enabled = !(mode == WarpMode.CustomWarp);  // Can only reset if in a non-custom mode
 
                 switch (mode)
                 {
@@ -846,7 +844,7 @@ namespace DRATEREX.Projector.Model.EVision8500
                 // The projector is updated only after the UI is arranged, and only for user-driven
                 // selections that passed the guard above.
                 _projector.ActiveWarp = mode;
-                _projector.BeginWriteParameter(ProjectorCommand.CT_ADVANCE_SIZE_POSITION_ACTIVE_WARP);
+                _projector.BeginWriteParameter(ProjectorCommand.ActiveWarp);
             }
         }
         #region ITasksControl Members

@@ -470,7 +470,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			var input = (InputEV)paramInput.Value;
 			// VGA setup is reachable only while the input is VGA. All four links and the pane
 			// itself change together, so none of them can lead to a disabled pane.
-			if (input == InputEV.Vga)
+			if (input == InputEV.VGA)
 			{
 				linkVGASetup.Enabled = true;
 				linkInputVGASetup.Enabled = true;
@@ -492,7 +492,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			var format3d = (Format3D)param3DFormat.Value;
 			// Only 3D off and 3D auto leave the colour settings editable. Any fixed 3D format
 			// locks them. This reads the 3D page's control, so its value has to be current.
-			if (format3d != Format3D.L3dOff && format3d != Format3D.L3dAuto)
+			if (format3d != Format3D.Off && format3d != Format3D.Auto)
 			{
                 // NOTE: when the projector is in 3D mode, the specification says that
                 // all of the settings below are automatically set to a specific value
@@ -528,7 +528,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 						linkColorLiftsAndGains.Enabled = false;
 						paramAutoTestPattern.Enabled = false;
 						break;
-					case (int)ColorMode.LiftsAndGains:
+					case (int)ColorMode.GainsAndLifts:
 						// color temp & color max off
 						paramColorTemp.Enabled = false;
 						linkColorColorMax.Enabled = false;
@@ -555,18 +555,18 @@ namespace DRATEREX.Projector.Model.EVision8500
 			{
 				// MCGD stays reachable in every listed mode. TCGD1 opens only for Custom2, and
 				// TCGD2 only for Custom3.
-				case ColorMax.Off:
-				case ColorMax.Custom1:
+				case ColorMax.HDTV:
+				case ColorMax.Peak:
 					linkColorMaxMCGD.Enabled = true;
 					linkColorMaxTCGD1.Enabled = false;
 					linkColorMaxTCGD2.Enabled = false;
 					break;
-				case ColorMax.Custom2:
+				case ColorMax.User1:
 					linkColorMaxMCGD.Enabled = true;
 					linkColorMaxTCGD1.Enabled = true;
 					linkColorMaxTCGD2.Enabled = false;
 					break;
-				case ColorMax.Custom3:
+				case ColorMax.User2:
 					linkColorMaxMCGD.Enabled = true;
 					linkColorMaxTCGD1.Enabled = false;
 					linkColorMaxTCGD2.Enabled = true;
@@ -578,7 +578,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			var format3d = (Format3D)param3DFormat.Value;
 			// With 3D off, every 3D timing and sync control is disabled, because they have no
 			// effect without a 3D format.
-			if (format3d == Format3D.L3dOff)
+			if (format3d == Format3D.Off)
 			{
 				param3DDarktime.Enabled = false;
 				param3DEyeSwap.Enabled = false;
@@ -619,7 +619,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 				case WarpMode.Rotation:
 					EnableWarpSettings(expandableContainerRotation, true, true);
 					break;
-				case WarpMode.CornerStone:
+				case WarpMode.Cornerstone:
 					EnableWarpSettings(expandableContainerCornerstone, true, true);
 					break;
 				case WarpMode.Pincushion:
@@ -631,7 +631,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 					EnableWarpSettings(expandableContainerArc, true, true);
 					break;
 				// Twinkle has no settings container, so nothing is enabled for it.
-				case WarpMode.Twinkle:
+				case WarpMode.Off:
 					// NOTE: No warp settings necessary for twinkle.
 					break;
 				// Any other mode passes null, so EnableWarpSettings receives no specific

@@ -49,7 +49,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 				// The BLU boxes are enabled only in single position mode, and each per-edge BLU
 				// slider only when that edge's width is on. When blending is off this block is
 				// skipped because the containers were already disabled above.
-				if (GetEdgeBlendMode() == EdgeBlendMode.SInglePositionBlending)
+				if (GetEdgeBlendMode() == EdgeBlendMode.TwoSide)
 				{					
 					EnableEdgeBlendBLUMode(true);
 
@@ -110,14 +110,14 @@ namespace DRATEREX.Projector.Model.EVision8500
 		{
 			// The error log is read only when the device reports a failure; the result comes back
 			// through Projector_ReadParameterAsyncCallback.
-			if(_projector.ErrorStatus == ErrorStatus.Fail)
+			if(_projector.ErrorStatus == ErrorStatus.Error)
 			{
 				// Create a state object to propagate the data to callback method.
 				AsyncStateData stateData = new AsyncStateData(CommandCategory.ErrorInformation,_selectedView, taskPaneErrorInformation);
 
 				// Let the projector engine read the parameter values from projector in async mode.
 				// The ReadParameterAsyncCallback is invoked when communication is completed.
-				_projector.BeginReadParameter(ProjectorCommand.ReadErrorLog, new AsyncCallback(Projector_ReadParameterAsyncCallback), stateData);
+				_projector.BeginReadParameter(ProjectorCommand.ErrorCode, new AsyncCallback(Projector_ReadParameterAsyncCallback), stateData);
 			}
 		}
 
@@ -126,7 +126,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			// Picture-in-picture cannot be switched on while a 3D format is active or edge
 			// blending is on. The dependent controls below follow the current PIP value even when
 			// the mode control is disabled.
-			if (_projector.Format3D != Format3D.None || _projector.EdgeBlendStatus == true)
+			if (_projector.Format3D != Format3D.Off || _projector.EdgeBlendStatus == true)
 			{
 				paramPIPMode.Enabled = false;
 			}
@@ -185,11 +185,11 @@ namespace DRATEREX.Projector.Model.EVision8500
 			_internalChanging = true;
 
 			//Only update the mode if we are in hard reset mode
-			if (cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.ReadWarpMode].Default && hardReset)
+			if (cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default && hardReset)
 			{
 				fSomethingChanged = true;
-				cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.ReadWarpMode].Default;
-				_projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ReadWarpMode].Default;
+				cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
+				_projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
 			}
 
 			//always upadte other warp settings no matter which mode we select.
@@ -285,21 +285,21 @@ namespace DRATEREX.Projector.Model.EVision8500
 			{
 				fSomethingChanged = true;
 				paramArcTop.Value = 0;
-				_projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.WriteWarpArcTop].Default;
+				_projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
 			}
 
 			if (paramArcBottom.Value != 0)
 			{
 				fSomethingChanged = true;
 				paramArcBottom.Value = 0;
-				_projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.WriteWarpArcBottom].Default;
+				_projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
 			}
 
 			if (paramArcLeft.Value != 0)
 			{
 				fSomethingChanged = true;
 				paramArcLeft.Value = 0;
-				_projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.WriteWarpArcLeft].Default;
+				_projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
 			}
 
 			if (paramArcRight.Value != 0)
@@ -309,7 +309,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 				// parameter table default, so the panel and the device only agree when that
 				// default is 0.
 				paramArcRight.Value = 0;
-				_projector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.WriteWarpArcRight].Default;
+				_projector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
 			}
 
 			// The flag must be cleared before the command is issued, and nothing in this method
@@ -318,7 +318,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 
 			//If something changed, issue the command
 			if (fSomethingChanged)
-				ExecuteCommand(ProjectorCommand.WarpEnable);
+				ExecuteCommand(ProjectorCommand.WarpReset);
 		}
 
 		internal void ResetEdgeBlendSettings()
@@ -351,7 +351,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
 			paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
 
-			ExecuteCommand(ProjectorCommand.EdgeBlending);
+			ExecuteCommand(ProjectorCommand.EdgeBlendReset);
 		}
 
 		/// <summary>
@@ -370,7 +370,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			paramBlankingL.Value = paramBlankingL.ParameterInfo.Default;
 			paramBlankingR.Value = paramBlankingR.ParameterInfo.Default;
 
-			ExecuteCommand(ProjectorCommand.BlankingOnOff);
+			ExecuteCommand(ProjectorCommand.BlankingReset);
 		}
 
 		internal void ReadProjectorConfiguration()
@@ -415,24 +415,24 @@ namespace DRATEREX.Projector.Model.EVision8500
 			// one edge on gives single position, and the top+bottom or left+right pairs also count
 			// as single position.
 			if (paramEBWidthT.Value == EB_WIDTH_OFF &&  paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF &&  paramEBWidthR.Value == EB_WIDTH_OFF)
-				return EdgeBlendMode.None;
+				return EdgeBlendMode.Off;
 			if (paramEBWidthT.Value != EB_WIDTH_OFF &&  paramEBWidthB.Value != EB_WIDTH_OFF && paramEBWidthL.Value != EB_WIDTH_OFF &&  paramEBWidthR.Value != EB_WIDTH_OFF)
-				return EdgeBlendMode.FullEdgeBlending;
+				return EdgeBlendMode.FourSide;
 			if (paramEBWidthT.Value != EB_WIDTH_OFF &&  paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF &&  paramEBWidthR.Value == EB_WIDTH_OFF)
-				return EdgeBlendMode.SInglePositionBlending;
+				return EdgeBlendMode.TwoSide;
 			if (paramEBWidthT.Value == EB_WIDTH_OFF &&  paramEBWidthB.Value != EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF &&  paramEBWidthR.Value == EB_WIDTH_OFF)
-				return EdgeBlendMode.SInglePositionBlending;
+				return EdgeBlendMode.TwoSide;
 			if (paramEBWidthT.Value == EB_WIDTH_OFF &&  paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value != EB_WIDTH_OFF &&  paramEBWidthR.Value == EB_WIDTH_OFF)
-				return EdgeBlendMode.SInglePositionBlending;
+				return EdgeBlendMode.TwoSide;
 			if (paramEBWidthT.Value == EB_WIDTH_OFF &&  paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF &&  paramEBWidthR.Value != EB_WIDTH_OFF)
-				return EdgeBlendMode.SInglePositionBlending;
+				return EdgeBlendMode.TwoSide;
 			if (paramEBWidthT.Value != EB_WIDTH_OFF &&  paramEBWidthB.Value != EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF &&  paramEBWidthR.Value == EB_WIDTH_OFF)
-				return EdgeBlendMode.SInglePositionBlending;
+				return EdgeBlendMode.TwoSide;
 			if (paramEBWidthT.Value == EB_WIDTH_OFF &&  paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value != EB_WIDTH_OFF &&  paramEBWidthR.Value != EB_WIDTH_OFF)
-				return EdgeBlendMode.SInglePositionBlending;
+				return EdgeBlendMode.TwoSide;
 
 			// Any other combination, such as top+left or three edges on, is Mixed.
-			return EdgeBlendMode.Mixed;
+			return EdgeBlendMode.BlackLevel;
 		}
 
 		internal void ExecuteCommand(ProjectorCommand command)
@@ -487,7 +487,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.Capture = false;
 		}
 
-        internal void ThreadSafeCallback(Delegate callBack, object[] args)
+        internal void ThreadSafeCallback(Delegate callBack, params object[] args)
         {
             // Invoke is skipped when there is no window handle or the control is being disposed,
             // since marshalling to the UI thread would fail then. The callback is then dropped.

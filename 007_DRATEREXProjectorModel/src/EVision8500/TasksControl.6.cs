@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Tools.ProjectorComponents;
 
 namespace DRATEREX.Projector.Model.EVision8500
 {
   using Properties;
-  using UserPresetType = KeyValuePair<int, ProjectorPresetData>;
 
   public partial class TasksControl : UserControl, ITasksControl
   {
@@ -315,8 +313,8 @@ namespace DRATEREX.Projector.Model.EVision8500
       paramArcRight.Value = _projector.ArcRight;
       // Custom warp can only be edited in ArcLens mode, and reset is available in every mode
       // except ArcLens. Exactly one of the two is always enabled.
-      paramCustomWarp.Enabled = (_projector.ActiveWarp == WarpMode.ArcLens);
-      buttonResetWarp.Enabled = _projector.ActiveWarp != WarpMode.ArcLens;
+      paramCustomWarp.Enabled = (_projector.ActiveWarp == WarpMode.CustomWarp);
+      buttonResetWarp.Enabled = _projector.ActiveWarp != WarpMode.CustomWarp;
     }
 
     public void PowerStatusViewUpdate()

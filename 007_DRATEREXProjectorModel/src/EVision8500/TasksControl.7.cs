@@ -7,7 +7,6 @@ namespace DRATEREX.Projector.Model.EVision8500
     /// <summary>
     /// Provides a UI and API for operating an eVision 8500 projector.
     /// </summary>
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region TCGD Calculations
@@ -22,7 +21,7 @@ namespace DRATEREX.Projector.Model.EVision8500
         {
             switch (cmy)
             {
-                case TCGDSupportedColours.MAGENTA:
+                case TCGDSupportedColours.Magenta:
                     // Calculate Values
                     var magentaValueA = CalculateSpecialColourRGB(targetRedX, targetRedY, targetGreenX, targetGreenY);
                     // Negating the slope moves s·x to the left side, giving the x coefficient of
@@ -40,7 +39,7 @@ namespace DRATEREX.Projector.Model.EVision8500
                     CalculateCMY(magentaValueB, magentaValueC, magentaValueD, magentaValueF, magentaValueG, magentaValueH, ref cmyValueX, ref cmyValueY);
                     break;
 
-                case TCGDSupportedColours.YELLOW:
+                case TCGDSupportedColours.Yellow:
                     // Calculate Values
                     var yellowValueA = CalculateSpecialColourRGB(targetBlueX, targetBlueY, targetGreenX, targetGreenY);
                     var yellowValueB = InvertSpecialColour(yellowValueA);
@@ -56,7 +55,7 @@ namespace DRATEREX.Projector.Model.EVision8500
                     CalculateCMY(yellowValueB, yellowValueC, yellowValueD, yellowValueF, yellowValueG, yellowValueH, ref cmyValueX, ref cmyValueY);
                     break;
 
-                case TCGDSupportedColours.CYAN:
+                case TCGDSupportedColours.Cyan:
                     // Calculate Values
                     var cyanValueA = CalculateSpecialColourRGB(targetRedX, targetRedY, targetBlueX, targetBlueY);
                     var cyanValueB = InvertSpecialColour(cyanValueA);

@@ -154,7 +154,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramMemoryPreset.Indent3 = 248;
 			this.paramMemoryPreset.Location = new System.Drawing.Point(2, 46);
 			this.paramMemoryPreset.Name = "paramMemoryPreset";
-			this.paramMemoryPreset.Parameter = ProjectorCommand.MemoryPresets;
+			this.paramMemoryPreset.Parameter = ProjectorCommand.RecallMemory;
 			this.paramMemoryPreset.Size = new System.Drawing.Size(275, 40);
 			this.paramMemoryPreset.TabIndex = 2;
 			this.paramMemoryPreset.ValueEnum = 0;
@@ -226,7 +226,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramPIPPosition.Indent3 = 245;
 			this.paramPIPPosition.Location = new System.Drawing.Point(2, 96);
 			this.paramPIPPosition.Name = "paramPIPPosition";
-			this.paramPIPPosition.Parameter = ProjectorCommand.PIPPosition;
+			this.paramPIPPosition.Parameter = ProjectorCommand.PipPosition;
 			this.paramPIPPosition.Size = new System.Drawing.Size(275, 30);
 			this.paramPIPPosition.TabIndex = 3;
 			this.paramPIPPosition.ValueEnum = 0;
@@ -240,7 +240,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramPIPInput.Indent3 = 245;
 			this.paramPIPInput.Location = new System.Drawing.Point(2, 66);
 			this.paramPIPInput.Name = "paramPIPInput";
-			this.paramPIPInput.Parameter = ProjectorCommand.PIPInput;
+			this.paramPIPInput.Parameter = ProjectorCommand.PipInput;
 			this.paramPIPInput.Size = new System.Drawing.Size(275, 30);
 			this.paramPIPInput.TabIndex = 2;
 			this.paramPIPInput.ValueEnum = 0;
@@ -253,7 +253,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramPIPMode.Indent2 = 0;
 			this.paramPIPMode.Location = new System.Drawing.Point(2, 40);
 			this.paramPIPMode.Name = "paramPIPMode";
-			this.paramPIPMode.Parameter = ProjectorCommand.PIPOnOff;
+			this.paramPIPMode.Parameter = ProjectorCommand.PipMode;
 			this.paramPIPMode.Size = new System.Drawing.Size(275, 26);
 			this.paramPIPMode.TabIndex = 1;
 			this.paramPIPMode.ValueEnum = 0;
@@ -355,7 +355,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramOSDMenuPos.Indent3 = 248;
 			this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
 			this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-			this.paramOSDMenuPos.Parameter = ProjectorCommand.OSDPosition;
+			this.paramOSDMenuPos.Parameter = ProjectorCommand.OSDMenuPos;
 			this.paramOSDMenuPos.Size = new System.Drawing.Size(275, 32);
 			this.paramOSDMenuPos.TabIndex = 0;
 			this.paramOSDMenuPos.ValueEnum = 0;
@@ -447,7 +447,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramLanAmxControl.Indent2 = 0;
 			this.paramLanAmxControl.Location = new System.Drawing.Point(2, 236);
 			this.paramLanAmxControl.Name = "paramLanAmxControl";
-			this.paramLanAmxControl.Parameter = ProjectorCommand.AmxControl;
+			this.paramLanAmxControl.Parameter = ProjectorCommand.LanAmxControl;
 			this.paramLanAmxControl.Size = new System.Drawing.Size(275, 22);
 			this.paramLanAmxControl.TabIndex = 7;
 			this.paramLanAmxControl.ValueEnum = 0;
@@ -461,7 +461,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramLanDHCP.Indent2 = 0;
 			this.paramLanDHCP.Location = new System.Drawing.Point(2, 214);
 			this.paramLanDHCP.Name = "paramLanDHCP";
-			this.paramLanDHCP.Parameter = ProjectorCommand.DHCP;
+			this.paramLanDHCP.Parameter = ProjectorCommand.LanDHCP;
 			this.paramLanDHCP.Size = new System.Drawing.Size(275, 22);
 			this.paramLanDHCP.TabIndex = 2;
 			this.paramLanDHCP.ValueEnum = 0;
@@ -476,7 +476,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramLanMac.Location = new System.Drawing.Point(2, 181);
 			this.paramLanMac.MultiLineHeight = 21;
 			this.paramLanMac.Name = "paramLanMac";
-			this.paramLanMac.Parameter = ProjectorCommand.MAC;
+			this.paramLanMac.Parameter = ProjectorCommand.LanMac;
 			this.paramLanMac.ReadOnly = false;
 			this.paramLanMac.Size = new System.Drawing.Size(275, 33);
 			this.paramLanMac.TabIndex = 11;
@@ -494,7 +494,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramLanDNS.Location = new System.Drawing.Point(2, 153);
 			this.paramLanDNS.MultiLineHeight = 21;
 			this.paramLanDNS.Name = "paramLanDNS";
-			this.paramLanDNS.Parameter = ProjectorCommand.NetworkDNS;
+			this.paramLanDNS.Parameter = ProjectorCommand.LanDNS;
 			this.paramLanDNS.ReadOnly = false;
 			this.paramLanDNS.Size = new System.Drawing.Size(275, 28);
 			this.paramLanDNS.TabIndex = 5;
@@ -512,7 +512,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramLanGateway.Location = new System.Drawing.Point(2, TCGDCX_MINIMUM);
 			this.paramLanGateway.MultiLineHeight = 21;
 			this.paramLanGateway.Name = "paramLanGateway";
-			this.paramLanGateway.Parameter = ProjectorCommand.NetworkGateway;
+			this.paramLanGateway.Parameter = ProjectorCommand.LanGateway;
 			this.paramLanGateway.ReadOnly = false;
 			this.paramLanGateway.Size = new System.Drawing.Size(275, 28);
 			this.paramLanGateway.TabIndex = 4;
@@ -530,7 +530,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramLanSubnet.Location = new System.Drawing.Point(2, 97);
 			this.paramLanSubnet.MultiLineHeight = 21;
 			this.paramLanSubnet.Name = "paramLanSubnet";
-			this.paramLanSubnet.Parameter = ProjectorCommand.NetworkSubnetmask;
+			this.paramLanSubnet.Parameter = ProjectorCommand.LanSubnet;
 			this.paramLanSubnet.ReadOnly = false;
 			this.paramLanSubnet.Size = new System.Drawing.Size(275, 28);
 			this.paramLanSubnet.TabIndex = 1;
@@ -548,7 +548,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramLanIP.Location = new System.Drawing.Point(2, 69);
 			this.paramLanIP.MultiLineHeight = 21;
 			this.paramLanIP.Name = "paramLanIP";
-			this.paramLanIP.Parameter = ProjectorCommand.NetworkProjectorIP;
+			this.paramLanIP.Parameter = ProjectorCommand.LanIP;
 			this.paramLanIP.ReadOnly = false;
 			this.paramLanIP.Size = new System.Drawing.Size(275, 28);
 			this.paramLanIP.TabIndex = 0;
@@ -565,7 +565,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramLanMode.Indent3 = 0;
 			this.paramLanMode.Location = new System.Drawing.Point(2, 41);
 			this.paramLanMode.Name = "paramLanMode";
-			this.paramLanMode.Parameter = ProjectorCommand.NetworkOnOff;
+			this.paramLanMode.Parameter = ProjectorCommand.NetworkMode;
 			this.paramLanMode.Size = new System.Drawing.Size(275, 28);
 			this.paramLanMode.TabIndex = 13;
 			this.paramLanMode.ValueEnum = 0;
@@ -656,7 +656,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorWBBlue.Location = new System.Drawing.Point(0, 114);
 			this.paramColorWBBlue.Name = "paramColorWBBlue";
 			this.paramColorWBBlue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorWBBlue.Parameter = ProjectorCommand.ColorWB_Blue;
+			this.paramColorWBBlue.Parameter = ProjectorCommand.HSGWhiteBalanceBlue;
 			this.paramColorWBBlue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorWBBlue.TabIndex = 57;
 			this.paramColorWBBlue.ValueEnum = 0;
@@ -671,7 +671,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorWBGreen.Location = new System.Drawing.Point(0, 70);
 			this.paramColorWBGreen.Name = "paramColorWBGreen";
 			this.paramColorWBGreen.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorWBGreen.Parameter = ProjectorCommand.ColorWB_Green;
+			this.paramColorWBGreen.Parameter = ProjectorCommand.HSGWhiteBalanceGreen;
 			this.paramColorWBGreen.Size = new System.Drawing.Size(275, 44);
 			this.paramColorWBGreen.TabIndex = 56;
 			this.paramColorWBGreen.ValueEnum = 0;
@@ -686,7 +686,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorWBRed.Location = new System.Drawing.Point(0, 26);
 			this.paramColorWBRed.Name = "paramColorWBRed";
 			this.paramColorWBRed.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorWBRed.Parameter = ProjectorCommand.ColorWB_Red;
+			this.paramColorWBRed.Parameter = ProjectorCommand.HSGWhiteBalanceRed;
 			this.paramColorWBRed.Size = new System.Drawing.Size(275, 44);
 			this.paramColorWBRed.TabIndex = 55;
 			this.paramColorWBRed.ValueEnum = 0;
@@ -717,7 +717,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorYellowGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorYellowGain.Name = "paramColorYellowGain";
 			this.paramColorYellowGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorYellowGain.Parameter = ProjectorCommand.ColorYellow_Gain;
+			this.paramColorYellowGain.Parameter = ProjectorCommand.HSGGainYellow;
 			this.paramColorYellowGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowGain.TabIndex = 57;
 			this.paramColorYellowGain.ValueEnum = 0;
@@ -732,7 +732,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorYellowSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorYellowSaturation.Name = "paramColorYellowSaturation";
 			this.paramColorYellowSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorYellowSaturation.Parameter = ProjectorCommand.ColorYellow_Saturtion;
+			this.paramColorYellowSaturation.Parameter = ProjectorCommand.HSGSaturationYellow;
 			this.paramColorYellowSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowSaturation.TabIndex = 56;
 			this.paramColorYellowSaturation.ValueEnum = 0;
@@ -747,7 +747,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorYellowHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorYellowHue.Name = "paramColorYellowHue";
 			this.paramColorYellowHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorYellowHue.Parameter = ProjectorCommand.ColorYellow_Hue;
+			this.paramColorYellowHue.Parameter = ProjectorCommand.HSGHueYellow;
 			this.paramColorYellowHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowHue.TabIndex = 55;
 			this.paramColorYellowHue.ValueEnum = 0;
@@ -778,7 +778,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorMagentaGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorMagentaGain.Name = "paramColorMagentaGain";
 			this.paramColorMagentaGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorMagentaGain.Parameter = ProjectorCommand.ColorMagenta_Gain;
+			this.paramColorMagentaGain.Parameter = ProjectorCommand.HSGGainMagenta;
 			this.paramColorMagentaGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaGain.TabIndex = 57;
 			this.paramColorMagentaGain.ValueEnum = 0;
@@ -793,7 +793,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorMagentaSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorMagentaSaturation.Name = "paramColorMagentaSaturation";
 			this.paramColorMagentaSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorMagentaSaturation.Parameter = ProjectorCommand.ColorMagenta_Saturtion;
+			this.paramColorMagentaSaturation.Parameter = ProjectorCommand.HSGSaturationMagenta;
 			this.paramColorMagentaSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaSaturation.TabIndex = 56;
 			this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -808,7 +808,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorMagentaHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorMagentaHue.Name = "paramColorMagentaHue";
 			this.paramColorMagentaHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorMagentaHue.Parameter = ProjectorCommand.ColorMagenta_Hue;
+			this.paramColorMagentaHue.Parameter = ProjectorCommand.HSGHueMagenta;
 			this.paramColorMagentaHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaHue.TabIndex = 55;
 			this.paramColorMagentaHue.ValueEnum = 0;
@@ -839,7 +839,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorCyanGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorCyanGain.Name = "paramColorCyanGain";
 			this.paramColorCyanGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorCyanGain.Parameter = ProjectorCommand.ColorCyan_Gain;
+			this.paramColorCyanGain.Parameter = ProjectorCommand.HSGGainCyan;
 			this.paramColorCyanGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanGain.TabIndex = 57;
 			this.paramColorCyanGain.ValueEnum = 0;
@@ -854,7 +854,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorCyanSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorCyanSaturation.Name = "paramColorCyanSaturation";
 			this.paramColorCyanSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorCyanSaturation.Parameter = ProjectorCommand.ColorCyan_Saturtion;
+			this.paramColorCyanSaturation.Parameter = ProjectorCommand.HSGSaturationCyan;
 			this.paramColorCyanSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanSaturation.TabIndex = 56;
 			this.paramColorCyanSaturation.ValueEnum = 0;
@@ -869,7 +869,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorCyanHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorCyanHue.Name = "paramColorCyanHue";
 			this.paramColorCyanHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorCyanHue.Parameter = ProjectorCommand.ColorCyan_Hue;
+			this.paramColorCyanHue.Parameter = ProjectorCommand.HSGHueCyan;
 			this.paramColorCyanHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanHue.TabIndex = 55;
 			this.paramColorCyanHue.ValueEnum = 0;
@@ -900,7 +900,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorBlueGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorBlueGain.Name = "paramColorBlueGain";
 			this.paramColorBlueGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorBlueGain.Parameter = ProjectorCommand.ColorBlue_Gain;
+			this.paramColorBlueGain.Parameter = ProjectorCommand.HSGGainBlue;
 			this.paramColorBlueGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorBlueGain.TabIndex = 57;
 			this.paramColorBlueGain.ValueEnum = 0;
@@ -915,7 +915,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorBlueSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorBlueSaturation.Name = "paramColorBlueSaturation";
 			this.paramColorBlueSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorBlueSaturation.Parameter = ProjectorCommand.ColorBlue_Saturtion;
+			this.paramColorBlueSaturation.Parameter = ProjectorCommand.HSGSaturationBlue;
 			this.paramColorBlueSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorBlueSaturation.TabIndex = 56;
 			this.paramColorBlueSaturation.ValueEnum = 0;
@@ -930,7 +930,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorBlueHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorBlueHue.Name = "paramColorBlueHue";
 			this.paramColorBlueHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorBlueHue.Parameter = ProjectorCommand.ColorBlue_Hue;
+			this.paramColorBlueHue.Parameter = ProjectorCommand.HSGHueBlue;
 			this.paramColorBlueHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorBlueHue.TabIndex = 55;
 			this.paramColorBlueHue.ValueEnum = 0;
@@ -961,7 +961,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorGreenGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorGreenGain.Name = "paramColorGreenGain";
 			this.paramColorGreenGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorGreenGain.Parameter = ProjectorCommand.ColorGreen_Gain;
+			this.paramColorGreenGain.Parameter = ProjectorCommand.HSGGainGreen;
 			this.paramColorGreenGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorGreenGain.TabIndex = 57;
 			this.paramColorGreenGain.ValueEnum = 0;
@@ -976,7 +976,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorGreenSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorGreenSaturation.Name = "paramColorGreenSaturation";
 			this.paramColorGreenSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorGreenSaturation.Parameter = ProjectorCommand.ColorGreen_Saturtion;
+			this.paramColorGreenSaturation.Parameter = ProjectorCommand.HSGSaturationGreen;
 			this.paramColorGreenSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorGreenSaturation.TabIndex = 56;
 			this.paramColorGreenSaturation.ValueEnum = 0;
@@ -991,7 +991,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorGreenHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorGreenHue.Name = "paramColorGreenHue";
 			this.paramColorGreenHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorGreenHue.Parameter = ProjectorCommand.ColorGreen_Hue;
+			this.paramColorGreenHue.Parameter = ProjectorCommand.HSGHueGreen;
 			this.paramColorGreenHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorGreenHue.TabIndex = 55;
 			this.paramColorGreenHue.ValueEnum = 0;
@@ -1022,7 +1022,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorRedGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorRedGain.Name = "paramColorRedGain";
 			this.paramColorRedGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorRedGain.Parameter = ProjectorCommand.ColorRed_Gain;
+			this.paramColorRedGain.Parameter = ProjectorCommand.HSGGainRed;
 			this.paramColorRedGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorRedGain.TabIndex = 57;
 			this.paramColorRedGain.ValueEnum = 0;
@@ -1037,7 +1037,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorRedSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorRedSaturation.Name = "paramColorRedSaturation";
 			this.paramColorRedSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorRedSaturation.Parameter = ProjectorCommand.ColorRed_Saturtion;
+			this.paramColorRedSaturation.Parameter = ProjectorCommand.HSGSaturationRed;
 			this.paramColorRedSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorRedSaturation.TabIndex = 56;
 			this.paramColorRedSaturation.ValueEnum = 0;
@@ -1052,7 +1052,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorRedHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorRedHue.Name = "paramColorRedHue";
 			this.paramColorRedHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramColorRedHue.Parameter = ProjectorCommand.ColorRed_Hue;
+			this.paramColorRedHue.Parameter = ProjectorCommand.HSGHueRed;
 			this.paramColorRedHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorRedHue.TabIndex = 55;
 			this.paramColorRedHue.ValueEnum = 0;

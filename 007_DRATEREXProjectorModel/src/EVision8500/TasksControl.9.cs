@@ -516,7 +516,7 @@ namespace DRATEREX.Projector.Model.EVision8500
       this.paramLaserStatus.Location = new System.Drawing.Point(2, 182);
       this.paramLaserStatus.MultiLineHeight = 23;
       this.paramLaserStatus.Name = "paramLaserStatus";
-      this.paramLaserStatus.Parameter = DRATEREX.Tools.ProjectorCommand.LampStatus;
+      this.paramLaserStatus.Parameter = DRATEREX.Tools.ProjectorCommand.LaserStatus;
       this.paramLaserStatus.Size = new System.Drawing.Size(275, 32);
       this.paramLaserStatus.TabIndex = 12;
       this.paramLaserStatus.TabStop = false;
@@ -534,7 +534,7 @@ namespace DRATEREX.Projector.Model.EVision8500
       this.paramLaserHours.Location = new System.Drawing.Point(2, 150);
       this.paramLaserHours.MultiLineHeight = 23;
       this.paramLaserHours.Name = "paramLaserHours";
-      this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LampStatus;
+      this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserStatus;
       this.paramLaserHours.Size = new System.Drawing.Size(275, 32);
       this.paramLaserHours.TabIndex = 3;
       this.paramLaserHours.TabStop = false;
@@ -667,7 +667,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             0,
             0,
             0});
-      this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.GetInfraredCode;
+      this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.IRCode;
       this.paramInfraredCode.Size = new System.Drawing.Size(275, 44);
       this.paramInfraredCode.TabIndex = 2;
       this.paramInfraredCode.ValueEnum = 0;
@@ -695,7 +695,7 @@ namespace DRATEREX.Projector.Model.EVision8500
       this.paramInfraredEnable.Indent2 = 0;
       this.paramInfraredEnable.Location = new System.Drawing.Point(2, 40);
       this.paramInfraredEnable.Name = "paramInfraredEnable";
-      this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.InfraredEnable;
+      this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
       this.paramInfraredEnable.Size = new System.Drawing.Size(275, 36);
       this.paramInfraredEnable.TabIndex = 1;
       this.paramInfraredEnable.ValueEnum = 0;
@@ -833,7 +833,7 @@ namespace DRATEREX.Projector.Model.EVision8500
       this.paramVRefresh.Location = new System.Drawing.Point(2, 270);
       this.paramVRefresh.MultiLineHeight = 23;
       this.paramVRefresh.Name = "paramVRefresh";
-      this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.VerticalRefresh;
+      this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.VRefresh;
       this.paramVRefresh.Size = new System.Drawing.Size(275, 27);
       this.paramVRefresh.TabIndex = 7;
       this.paramVRefresh.TabStop = false;
@@ -850,7 +850,7 @@ namespace DRATEREX.Projector.Model.EVision8500
       this.paramHRefresh.Location = new System.Drawing.Point(2, 243);
       this.paramHRefresh.MultiLineHeight = 23;
       this.paramHRefresh.Name = "paramHRefresh";
-      this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.HorizontalRefresh;
+      this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.HRefresh;
       this.paramHRefresh.Size = new System.Drawing.Size(275, 27);
       this.paramHRefresh.TabIndex = 6;
       this.paramHRefresh.TabStop = false;
@@ -867,7 +867,7 @@ namespace DRATEREX.Projector.Model.EVision8500
       this.paramSignalInfo.Location = new System.Drawing.Point(2, 216);
       this.paramSignalInfo.MultiLineHeight = 23;
       this.paramSignalInfo.Name = "paramSignalInfo";
-      this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.SignalInfo;
+      this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.Signal;
       this.paramSignalInfo.Size = new System.Drawing.Size(275, 27);
       this.paramSignalInfo.TabIndex = 5;
       this.paramSignalInfo.TabStop = false;
@@ -915,7 +915,7 @@ namespace DRATEREX.Projector.Model.EVision8500
       this.paramTotalHours.Location = new System.Drawing.Point(2, 122);
       this.paramTotalHours.MultiLineHeight = 23;
       this.paramTotalHours.Name = "paramTotalHours";
-      this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.GetLampHours;
+      this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.TotalHours;
       this.paramTotalHours.Size = new System.Drawing.Size(275, 27);
       this.paramTotalHours.TabIndex = 25;
       this.paramTotalHours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -948,7 +948,7 @@ namespace DRATEREX.Projector.Model.EVision8500
       this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
       this.paramProjectorSerial.MultiLineHeight = 23;
       this.paramProjectorSerial.Name = "paramProjectorSerial";
-      this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.SerialNumber;
+      this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
       this.paramProjectorSerial.Size = new System.Drawing.Size(275, 27);
       this.paramProjectorSerial.TabIndex = 13;
       this.paramProjectorSerial.TabStop = false;

@@ -4,9 +4,6 @@ namespace DRATEREX.Projector.Model.EVision8500
     using System.Drawing;
     using System.Windows.Forms;
     using DRATEREX.Tools;
-    using Device.DataExchange;
-    using Resources;
-    using States;
 
     /// <summary>
     /// TasksControl

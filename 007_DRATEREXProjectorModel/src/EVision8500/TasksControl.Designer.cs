@@ -2,16 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using DRATEREX.Tools.ProjectorCommunication;
 using DRATEREX.Tools;
 using System.Drawing;
 using System.Diagnostics.CodeAnalysis;
-using DRATEREX.Controls.Forms;
-using DRATEREX.Controls.Tools;
-using DRATEREX.Tools.WinForms;
-using DRATEREX.Tools.Globalization;
-using DRATEREX.Tools.Diagnostics;
-using DRATEREX.Tools.ProjectorCommunication.EVision8500;
 using DRATEREX.Controls;
 
 namespace DRATEREX.Projector.Model.EVision8500
@@ -744,7 +737,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorMax.Indent3 = 248;
 			this.paramColorMax.Location = new System.Drawing.Point(2, 41);
 			this.paramColorMax.Name = "paramColorMax";
-			this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMaxmode;
+			this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMax;
 			this.paramColorMax.Size = new System.Drawing.Size(275, 35);
 			this.paramColorMax.TabIndex = 1;
 			this.paramColorMax.ValueEnum = 0;
@@ -848,7 +841,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorTemp.Indent3 = 248;
 			this.paramColorTemp.Location = new System.Drawing.Point(2, 95);
 			this.paramColorTemp.Name = "paramColorTemp";
-			this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemperature;
+			this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
 			this.paramColorTemp.Size = new System.Drawing.Size(275, 35);
 			this.paramColorTemp.TabIndex = 1;
 			this.paramColorTemp.ValueEnum = 0;
@@ -943,7 +936,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             0,
             0,
             0});
-			this.param3DSyncDelay.Parameter = DRATEREX.Tools.ProjectorCommand.SyncDelay;
+			this.param3DSyncDelay.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
 			this.param3DSyncDelay.Size = new System.Drawing.Size(275, 47);
 			this.param3DSyncDelay.TabIndex = 6;
 			this.param3DSyncDelay.ValueEnum = 0;
@@ -958,7 +951,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.param3DEmitterOutControl.Indent3 = 248;
 			this.param3DEmitterOutControl.Location = new System.Drawing.Point(2, 190);
 			this.param3DEmitterOutControl.Name = "param3DEmitterOutControl";
-			this.param3DEmitterOutControl.Parameter = DRATEREX.Tools.ProjectorCommand.EmitterOutControl;
+			this.param3DEmitterOutControl.Parameter = DRATEREX.Tools.ProjectorCommand.SyncRef3D;
 			this.param3DEmitterOutControl.Size = new System.Drawing.Size(275, 36);
 			this.param3DEmitterOutControl.TabIndex = 7;
 			this.param3DEmitterOutControl.ValueEnum = 0;
@@ -973,7 +966,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.param3DEyeSwap.Indent3 = 248;
 			this.param3DEyeSwap.Location = new System.Drawing.Point(2, 164);
 			this.param3DEyeSwap.Name = "param3DEyeSwap";
-			this.param3DEyeSwap.Parameter = DRATEREX.Tools.ProjectorCommand.EyeSwap;
+			this.param3DEyeSwap.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
 			this.param3DEyeSwap.Size = new System.Drawing.Size(275, 26);
 			this.param3DEyeSwap.TabIndex = 5;
 			this.param3DEyeSwap.ValueEnum = 0;
@@ -988,7 +981,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.param3DDarktime.Indent3 = 248;
 			this.param3DDarktime.Location = new System.Drawing.Point(2, 138);
 			this.param3DDarktime.Name = "param3DDarktime";
-			this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.Darktime;
+			this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
 			this.param3DDarktime.Size = new System.Drawing.Size(275, 26);
 			this.param3DDarktime.TabIndex = 4;
 			this.param3DDarktime.ValueEnum = 0;
@@ -1001,7 +994,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.param3DDLPLink.Indent2 = 0;
 			this.param3DDLPLink.Location = new System.Drawing.Point(2, 116);
 			this.param3DDLPLink.Name = "param3DDLPLink";
-			this.param3DDLPLink.Parameter = DRATEREX.Tools.ProjectorCommand.DlpLink;
+			this.param3DDLPLink.Parameter = DRATEREX.Tools.ProjectorCommand.DLPlink3D;
 			this.param3DDLPLink.Size = new System.Drawing.Size(275, 22);
 			this.param3DDLPLink.TabIndex = 8;
 			this.param3DDLPLink.ValueEnum = 0;
@@ -1034,7 +1027,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.param3DFormat.Indent3 = 248;
 			this.param3DFormat.Location = new System.Drawing.Point(2, 41);
 			this.param3DFormat.Name = "param3DFormat";
-			this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.ThreeDFormat;
+			this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
 			this.param3DFormat.Size = new System.Drawing.Size(275, 43);
 			this.param3DFormat.TabIndex = 2;
 			this.param3DFormat.ValueEnum = 0;

@@ -45,7 +45,7 @@ namespace DRATEREX.Projector.Model.EVision8500
         /// </summary>
         private ProjectorViewElement _selectedView;
         private CommandCategory _selectedcategory;
-        private DRATEREX.Projector.Projector _projector;
+        private Projector _projector;
         private IAppSettings _appSettings;
         private Panel _previousTaskPane;
         private bool _internalChanging;

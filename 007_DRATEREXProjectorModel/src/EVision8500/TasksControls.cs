@@ -135,7 +135,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramSchedule2OffTime.Indent2 = 130;
             this.paramSchedule2OffTime.Location = new Point(2, 0x1d8);
             this.paramSchedule2OffTime.Name = "paramSchedule2OffTime";
-            this.paramSchedule2OffTime.Parameter = ProjectorCommand.PowerSchedulingTrigger2OffTime;
+            this.paramSchedule2OffTime.Parameter = ProjectorCommand.Schedule2OffTime;
             this.paramSchedule2OffTime.Size = new Size(0x113, 0x1b);
             this.paramSchedule2OffTime.TabIndex = 0x1c;
             this.paramSchedule2OffTime.ValueEnum = 0;
@@ -145,7 +145,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramSchedule2OffDay.Indent2 = 130;
             this.paramSchedule2OffDay.Location = new Point(2, 0x1b3);
             this.paramSchedule2OffDay.Name = "paramSchedule2OffDay";
-            this.paramSchedule2OffDay.Parameter = ProjectorCommand.PowerSchedulingTrigger2OffDay;
+            this.paramSchedule2OffDay.Parameter = ProjectorCommand.Schedule2OffDay;
             this.paramSchedule2OffDay.Size = new Size(0x113, 0x25);
             this.paramSchedule2OffDay.TabIndex = 0x20;
             this.paramSchedule2OffDay.ValueEnum = 0;
@@ -155,7 +155,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramSchedule2OnTime.Indent2 = 130;
             this.paramSchedule2OnTime.Location = new Point(2, 0x198);
             this.paramSchedule2OnTime.Name = "paramSchedule2OnTime";
-            this.paramSchedule2OnTime.Parameter = ProjectorCommand.PowerSchedulingTrigger2OnTime;
+            this.paramSchedule2OnTime.Parameter = ProjectorCommand.Schedule2OnTime;
             this.paramSchedule2OnTime.Size = new Size(0x113, 0x1b);
             this.paramSchedule2OnTime.TabIndex = 0x1b;
             this.paramSchedule2OnTime.ValueEnum = 0;
@@ -165,7 +165,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramSchedule2OnDay.Indent2 = 130;
             this.paramSchedule2OnDay.Location = new Point(2, 0x173);
             this.paramSchedule2OnDay.Name = "paramSchedule2OnDay";
-            this.paramSchedule2OnDay.Parameter = ProjectorCommand.PowerSchedulingTrigger2OnDay;
+            this.paramSchedule2OnDay.Parameter = ProjectorCommand.Schedule2OnDay;
             this.paramSchedule2OnDay.Size = new Size(0x113, 0x25);
             this.paramSchedule2OnDay.TabIndex = 0x1f;
             this.paramSchedule2OnDay.ValueEnum = 0;
@@ -189,7 +189,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramSchedule1OffTime.Indent2 = 130;
             this.paramSchedule1OffTime.Location = new Point(2, 0x130);
             this.paramSchedule1OffTime.Name = "paramSchedule1OffTime";
-            this.paramSchedule1OffTime.Parameter = ProjectorCommand.PowerSchedulingTrigger1OffTime;
+            this.paramSchedule1OffTime.Parameter = ProjectorCommand.Schedule1OffTime;
             this.paramSchedule1OffTime.Size = new Size(0x113, 0x23);
             this.paramSchedule1OffTime.TabIndex = 0x1a;
             this.paramSchedule1OffTime.ValueEnum = 0;
@@ -199,7 +199,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramSchedule1OffDay.Indent2 = 130;
             this.paramSchedule1OffDay.Location = new Point(2, 0x10b);
             this.paramSchedule1OffDay.Name = "paramSchedule1OffDay";
-            this.paramSchedule1OffDay.Parameter = ProjectorCommand.PowerSchedulingTrigger1OffDay;
+            this.paramSchedule1OffDay.Parameter = ProjectorCommand.Schedule1OffDay;
             this.paramSchedule1OffDay.Size = new Size(0x113, 0x25);
             this.paramSchedule1OffDay.TabIndex = 30;
             this.paramSchedule1OffDay.ValueEnum = 0;
@@ -209,7 +209,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramSchedule1OnTime.Indent2 = 130;
             this.paramSchedule1OnTime.Location = new Point(2, 240);
             this.paramSchedule1OnTime.Name = "paramSchedule1OnTime";
-            this.paramSchedule1OnTime.Parameter = ProjectorCommand.PowerSchedulingTrigger1OnTime;
+            this.paramSchedule1OnTime.Parameter = ProjectorCommand.Schedule1OnTime;
             this.paramSchedule1OnTime.Size = new Size(0x113, 0x1b);
             this.paramSchedule1OnTime.TabIndex = 0x19;
             this.paramSchedule1OnTime.ValueEnum = 0;
@@ -219,7 +219,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramSchedule1OnDay.Indent2 = 130;
             this.paramSchedule1OnDay.Location = new Point(2, 0xcb);
             this.paramSchedule1OnDay.Name = "paramSchedule1OnDay";
-            this.paramSchedule1OnDay.Parameter = ProjectorCommand.PowerSchedulingTrigger1OnDay;
+            this.paramSchedule1OnDay.Parameter = ProjectorCommand.Schedule1OnDay;
             this.paramSchedule1OnDay.Size = new Size(0x113, 0x25);
             this.paramSchedule1OnDay.TabIndex = 0x1d;
             this.paramSchedule1OnDay.ValueEnum = 0;
@@ -244,7 +244,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramSchedulePower.Indent2 = 0;
             this.paramSchedulePower.Location = new Point(2, 0x87);
             this.paramSchedulePower.Name = "paramSchedulePower";
-            this.paramSchedulePower.Parameter = ProjectorCommand.EnableSchedulingPower;
+            this.paramSchedulePower.Parameter = ProjectorCommand.SchedulePower;
             this.paramSchedulePower.Size = new Size(0x113, 0x24);
             this.paramSchedulePower.TabIndex = 0x22;
             this.paramSchedulePower.ValueEnum = 0;
@@ -342,7 +342,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramEBBLUBlue.Name = "paramEBBLUBlue";
             this.paramEBBLUBlue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBBLUBlue.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUBlue.Parameter = ProjectorCommand.EBBLUColorB;
+            this.paramEBBLUBlue.Parameter = ProjectorCommand.EdgeBlendBLUBlue;
             this.paramEBBLUBlue.Size = new Size(0x113, 0x2b);
             this.paramEBBLUBlue.TabIndex = 14;
             this.paramEBBLUBlue.ValueEnum = 0;
@@ -356,7 +356,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramEBBLUGreen.Name = "paramEBBLUGreen";
             this.paramEBBLUGreen.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBBLUGreen.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUGreen.Parameter = ProjectorCommand.EBBLUColorG;
+            this.paramEBBLUGreen.Parameter = ProjectorCommand.EdgeBlendBLUGreen;
             this.paramEBBLUGreen.Size = new Size(0x113, 0x2b);
             this.paramEBBLUGreen.TabIndex = 0x10;
             this.paramEBBLUGreen.ValueEnum = 0;
@@ -370,7 +370,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramEBBLURed.Name = "paramEBBLURed";
             this.paramEBBLURed.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBBLURed.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLURed.Parameter = ProjectorCommand.EBBLUColorR;
+            this.paramEBBLURed.Parameter = ProjectorCommand.EdgeBlendBLURed;
             this.paramEBBLURed.Size = new Size(0x113, 0x2b);
             this.paramEBBLURed.TabIndex = 15;
             this.paramEBBLURed.ValueEnum = 0;
@@ -400,7 +400,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramEBBLUR.Name = "paramEBBLUR";
             this.paramEBBLUR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBBLUR.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUR.Parameter = ProjectorCommand.EBBLURight;
+            this.paramEBBLUR.Parameter = ProjectorCommand.EdgeBlendBLURight;
             this.paramEBBLUR.Size = new Size(0x113, 0x2b);
             this.paramEBBLUR.TabIndex = 9;
             this.paramEBBLUR.ValueEnum = 0;
@@ -415,7 +415,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramEBBLUL.Name = "paramEBBLUL";
             this.paramEBBLUL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBBLUL.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUL.Parameter = ProjectorCommand.EBBLULeft;
+            this.paramEBBLUL.Parameter = ProjectorCommand.EdgeBlendBLULeft;
             this.paramEBBLUL.Size = new Size(0x113, 0x2b);
             this.paramEBBLUL.TabIndex = 8;
             this.paramEBBLUL.ValueEnum = 0;
@@ -430,7 +430,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramEBBLUB.Name = "paramEBBLUB";
             this.paramEBBLUB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBBLUB.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUB.Parameter = ProjectorCommand.EBBLUBottom;
+            this.paramEBBLUB.Parameter = ProjectorCommand.EdgeBlendBLUBottom;
             this.paramEBBLUB.Size = new Size(0x113, 0x2b);
             this.paramEBBLUB.TabIndex = 7;
             this.paramEBBLUB.ValueEnum = 0;
@@ -445,7 +445,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramEBBLUT.Name = "paramEBBLUT";
             this.paramEBBLUT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBBLUT.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUT.Parameter = ProjectorCommand.EBBLUTop;
+            this.paramEBBLUT.Parameter = ProjectorCommand.EdgeBlendBLUTop;
             this.paramEBBLUT.Size = new Size(0x113, 0x2b);
             this.paramEBBLUT.TabIndex = 6;
             this.paramEBBLUT.ValueEnum = 0;
@@ -475,7 +475,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramEBWidthR.Name = "paramEBWidthR";
             this.paramEBWidthR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBWidthR.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBWidthR.Parameter = ProjectorCommand.EBWidthRight;
+            this.paramEBWidthR.Parameter = ProjectorCommand.EdgeBlendRight;
             this.paramEBWidthR.Size = new Size(0x113, 0x2b);
             this.paramEBWidthR.TabIndex = 0x13;
             this.paramEBWidthR.ValueEnum = 0;
@@ -490,7 +490,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramEBWidthL.Name = "paramEBWidthL";
             this.paramEBWidthL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBWidthL.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBWidthL.Parameter = ProjectorCommand.EBWidthLeft;
+            this.paramEBWidthL.Parameter = ProjectorCommand.EdgeBlendLeft;
             this.paramEBWidthL.Size = new Size(0x113, 0x2b);
             this.paramEBWidthL.TabIndex = 0x12;
             this.paramEBWidthL.ValueEnum = 0;
@@ -505,7 +505,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramEBWidthB.Name = "paramEBWidthB";
             this.paramEBWidthB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBWidthB.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBWidthB.Parameter = ProjectorCommand.EBWidthBottom;
+            this.paramEBWidthB.Parameter = ProjectorCommand.EdgeBlendBottom;
             this.paramEBWidthB.Size = new Size(0x113, 0x2b);
             this.paramEBWidthB.TabIndex = 0x11;
             this.paramEBWidthB.ValueEnum = 0;
@@ -520,7 +520,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramEBWidthT.Name = "paramEBWidthT";
             this.paramEBWidthT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBWidthT.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBWidthT.Parameter = ProjectorCommand.EBWidthTop;
+            this.paramEBWidthT.Parameter = ProjectorCommand.EdgeBlendTop;
             this.paramEBWidthT.Size = new Size(0x113, 0x2b);
             this.paramEBWidthT.TabIndex = 0x10;
             this.paramEBWidthT.ValueEnum = 0;
@@ -544,7 +544,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramEBAlignPattern.Indent2 = 0;
             this.paramEBAlignPattern.Location = new Point(2, 0x45);
             this.paramEBAlignPattern.Name = "paramEBAlignPattern";
-            this.paramEBAlignPattern.Parameter = ProjectorCommand.EBAlignmentPattern;
+            this.paramEBAlignPattern.Parameter = ProjectorCommand.EdgeBlendAlignPattern;
             this.paramEBAlignPattern.Size = new Size(0x113, 0x17);
             this.paramEBAlignPattern.TabIndex = 2;
             this.paramEBAlignPattern.ValueEnum = 0;
@@ -555,7 +555,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramEBStatus.Indent2 = 0;
             this.paramEBStatus.Location = new Point(2, 0x2e);
             this.paramEBStatus.Name = "paramEBStatus";
-            this.paramEBStatus.Parameter = ProjectorCommand.EBStatus;
+            this.paramEBStatus.Parameter = ProjectorCommand.EdgeBlendStatus;
             this.paramEBStatus.Size = new Size(0x113, 0x17);
             this.paramEBStatus.TabIndex = 0x3a;
             this.paramEBStatus.ValueEnum = 0;
@@ -689,7 +689,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramVertPinBarrel.Location = new Point(0, 0x4d);
             this.paramVertPinBarrel.Name = "paramVertPinBarrel";
             this.paramVertPinBarrel.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramVertPinBarrel.Parameter = ProjectorCommand.VerticalPinBarrel;
+            this.paramVertPinBarrel.Parameter = ProjectorCommand.VPinBarrel;
             this.paramVertPinBarrel.Size = new Size(0x113, 0x2c);
             this.paramVertPinBarrel.TabIndex = 0x37;
             this.paramVertPinBarrel.ValueEnum = 0;
@@ -703,7 +703,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramHorzPinBarrel.Name = "paramHorzPinBarrel";
             this.paramHorzPinBarrel.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramHorzPinBarrel.Padding = new Padding(0, 8, 0, 0);
-            this.paramHorzPinBarrel.Parameter = ProjectorCommand.HorizontalPinBarrel;
+            this.paramHorzPinBarrel.Parameter = ProjectorCommand.HPinBarrel;
             this.paramHorzPinBarrel.Size = new Size(0x113, 0x33);
             this.paramHorzPinBarrel.TabIndex = 7;
             this.paramHorzPinBarrel.ValueEnum = 0;
@@ -730,7 +730,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramRotation.Name = "paramRotation";
             this.paramRotation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramRotation.Padding = new Padding(0, 8, 0, 0);
-            this.paramRotation.Parameter = ProjectorCommand.RotationAngle;
+            this.paramRotation.Parameter = ProjectorCommand.Rotation;
             this.paramRotation.Size = new Size(0x113, 0x2c);
             this.paramRotation.TabIndex = 6;
             this.paramRotation.ValueEnum = 0;
@@ -764,7 +764,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.param4CornerLRY.Name = "param4CornerLRY";
             this.param4CornerLRY.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.param4CornerLRY.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerLRY.Parameter = ProjectorCommand.FourCornerLRY;
+            this.param4CornerLRY.Parameter = ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new Size(0x113, 0x2c);
             this.param4CornerLRY.TabIndex = 0x1d;
             this.param4CornerLRY.ValueEnum = 0;
@@ -778,7 +778,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.param4CornerLRX.Name = "param4CornerLRX";
             this.param4CornerLRX.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.param4CornerLRX.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerLRX.Parameter = ProjectorCommand.FourCornerLRX;
+            this.param4CornerLRX.Parameter = ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new Size(0x113, 0x2c);
             this.param4CornerLRX.TabIndex = 0x1c;
             this.param4CornerLRX.ValueEnum = 0;
@@ -792,7 +792,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.param4CornerLLY.Name = "param4CornerLLY";
             this.param4CornerLLY.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.param4CornerLLY.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerLLY.Parameter = ProjectorCommand.FourCornerLLY;
+            this.param4CornerLLY.Parameter = ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new Size(0x113, 0x2c);
             this.param4CornerLLY.TabIndex = 0x1b;
             this.param4CornerLLY.ValueEnum = 0;
@@ -806,7 +806,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.param4CornerLLX.Name = "param4CornerLLX";
             this.param4CornerLLX.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.param4CornerLLX.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerLLX.Parameter = ProjectorCommand.FourCornerLLX;
+            this.param4CornerLLX.Parameter = ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new Size(0x113, 0x2c);
             this.param4CornerLLX.TabIndex = 0x1a;
             this.param4CornerLLX.ValueEnum = 0;
@@ -819,7 +819,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.param4CornerURY.Name = "param4CornerURY";
             this.param4CornerURY.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.param4CornerURY.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerURY.Parameter = ProjectorCommand.FourCornerURY;
+            this.param4CornerURY.Parameter = ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new Size(0x113, 0x2c);
             this.param4CornerURY.TabIndex = 0x19;
             this.param4CornerURY.ValueEnum = 0;
@@ -832,7 +832,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.param4CornerURX.Name = "param4CornerURX";
             this.param4CornerURX.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.param4CornerURX.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerURX.Parameter = ProjectorCommand.FourCornerURX;
+            this.param4CornerURX.Parameter = ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new Size(0x113, 0x2c);
             this.param4CornerURX.TabIndex = 0x18;
             this.param4CornerURX.ValueEnum = 0;
@@ -845,7 +845,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.param4CornerULY.Name = "param4CornerULY";
             this.param4CornerULY.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.param4CornerULY.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerULY.Parameter = ProjectorCommand.FourCornerULY;
+            this.param4CornerULY.Parameter = ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new Size(0x113, 0x2c);
             this.param4CornerULY.TabIndex = 0x17;
             this.param4CornerULY.ValueEnum = 0;
@@ -859,7 +859,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.param4CornerULX.Name = "param4CornerULX";
             this.param4CornerULX.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.param4CornerULX.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerULX.Parameter = ProjectorCommand.FourCornerULX;
+            this.param4CornerULX.Parameter = ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new Size(0x113, 0x2c);
             this.param4CornerULX.TabIndex = 0x16;
             this.param4CornerULX.ValueEnum = 0;
@@ -887,7 +887,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramVKeystone.Name = "paramVKeystone";
             this.paramVKeystone.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramVKeystone.Padding = new Padding(0, 8, 0, 0);
-            this.paramVKeystone.Parameter = ProjectorCommand.ImageKeystoneVertical;
+            this.paramVKeystone.Parameter = ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new Size(0x113, 0x2c);
             this.paramVKeystone.TabIndex = 9;
             this.paramVKeystone.ValueEnum = 0;
@@ -900,7 +900,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramHKeystone.Name = "paramHKeystone";
             this.paramHKeystone.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramHKeystone.Padding = new Padding(0, 8, 0, 0);
-            this.paramHKeystone.Parameter = ProjectorCommand.ImageKeystoneHorizontal;
+            this.paramHKeystone.Parameter = ProjectorCommand.HKeyStone;
             this.paramHKeystone.Size = new Size(0x113, 0x2c);
             this.paramHKeystone.TabIndex = 8;
             this.paramHKeystone.ValueEnum = 0;
@@ -940,7 +940,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramCustomWarp.Indent3 = 0;
             this.paramCustomWarp.Location = new Point(2, 0x29);
             this.paramCustomWarp.Name = "paramCustomWarp";
-            this.paramCustomWarp.Parameter = ProjectorCommand.CustomWarpEnable;
+            this.paramCustomWarp.Parameter = ProjectorCommand.WarpCustomMode;
             this.paramCustomWarp.Size = new Size(0x113, 0x1a);
             this.paramCustomWarp.TabIndex = 0x3a;
             this.paramCustomWarp.ValueEnum = 0;

@@ -4,7 +4,6 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 	using DRATEREX.Tools;
 	using System;
 	using System.Windows.Forms;
-	using DRATEREX.Tools.UI;
 	
 	
 	public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
@@ -78,7 +77,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramColorTemp.Indent3 = 248;
 			paramColorTemp.Location = new System.Drawing.Point(2, 95);
 			paramColorTemp.Name = "paramColorTemp";
-			paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.Color_Temperature;
+			paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemperature;
 			paramColorTemp.Size = new System.Drawing.Size(275, 35);
 			paramColorTemp.TabIndex = 1;
 			paramColorTemp.ValueEnum = 0;
@@ -94,7 +93,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramColorMode.Indent3 = 248;
 			paramColorMode.Location = new System.Drawing.Point(2, 68);
 			paramColorMode.Name = "paramColorMode";
-			paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.Color_Mode;
+			paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMode;
 			paramColorMode.Size = new System.Drawing.Size(275, 27);
 			paramColorMode.TabIndex = 2;
 			paramColorMode.ValueEnum = 0;
@@ -110,7 +109,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramColorSpace.Indent3 = 248;
 			paramColorSpace.Location = new System.Drawing.Point(2, 41);
 			paramColorSpace.Name = "paramColorSpace";
-			paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.Color_Space;
+			paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
 			paramColorSpace.Size = new System.Drawing.Size(275, 27);
 			paramColorSpace.TabIndex = 0;
 			paramColorSpace.ValueEnum = 0;
@@ -167,7 +166,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramClockTimeZone.Location = new System.Drawing.Point(2, 95);
 			paramClockTimeZone.Name = "paramClockTimeZone";
 			paramClockTimeZone.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.Clock_Adjust_Time_Zone;
+			paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.TimeZone;
 			paramClockTimeZone.Size = new System.Drawing.Size(275, 24);
 			paramClockTimeZone.TabIndex = 25;
 			paramClockTimeZone.ValueEnum = 0;
@@ -180,7 +179,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramClockTime.Indent2 = 130;
 			paramClockTime.Location = new System.Drawing.Point(2, 68);
 			paramClockTime.Name = "paramClockTime";
-			paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.Clock_Adjust_Time;
+			paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.Time;
 			paramClockTime.Size = new System.Drawing.Size(275, 27);
 			paramClockTime.TabIndex = 24;
 			paramClockTime.ValueEnum = 0;
@@ -193,7 +192,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramClockDate.Indent2 = 130;
 			paramClockDate.Location = new System.Drawing.Point(2, 41);
 			paramClockDate.Name = "paramClockDate";
-			paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.Clock_Adjust_Date;
+			paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.Date;
 			paramClockDate.Size = new System.Drawing.Size(275, 27);
 			paramClockDate.TabIndex = 23;
 			paramClockDate.ValueEnum = 0;
@@ -266,7 +265,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramBlankingR.Location = new System.Drawing.Point(2, 173);
 			paramBlankingR.Name = "paramBlankingR";
 			paramBlankingR.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.Blanking_R;
+			paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingR;
 			paramBlankingR.Size = new System.Drawing.Size(275, 44);
 			paramBlankingR.TabIndex = 4;
 			paramBlankingR.ValueEnum = 0;
@@ -281,7 +280,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramBlankingL.Location = new System.Drawing.Point(2, 129);
 			paramBlankingL.Name = "paramBlankingL";
 			paramBlankingL.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.Blanking_L;
+			paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingL;
 			paramBlankingL.Size = new System.Drawing.Size(275, 44);
 			paramBlankingL.TabIndex = 3;
 			paramBlankingL.ValueEnum = 0;
@@ -296,7 +295,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramBlankingB.Location = new System.Drawing.Point(2, 85);
 			paramBlankingB.Name = "paramBlankingB";
 			paramBlankingB.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.Blanking_B;
+			paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingB;
 			paramBlankingB.Size = new System.Drawing.Size(275, 44);
 			paramBlankingB.TabIndex = 2;
 			paramBlankingB.ValueEnum = 0;
@@ -311,7 +310,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramBlankingT.Location = new System.Drawing.Point(2, 41);
 			paramBlankingT.Name = "paramBlankingT";
 			paramBlankingT.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.Blanking_T;
+			paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingT;
 			paramBlankingT.Size = new System.Drawing.Size(275, 44);
 			paramBlankingT.TabIndex = 1;
 			paramBlankingT.ValueEnum = 0;
@@ -371,7 +370,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			param3DSyncDelay.Location = new System.Drawing.Point(2, 226);
 			param3DSyncDelay.Name = "param3DSyncDelay";
 			param3DSyncDelay.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			param3DSyncDelay.Parameter = DRATEREX.Tools.ProjectorCommand.Stereo_Config_Sync_Delay;
+			param3DSyncDelay.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
 			param3DSyncDelay.Size = new System.Drawing.Size(275, 47);
 			param3DSyncDelay.TabIndex = 6;
 			param3DSyncDelay.ValueEnum = 0;
@@ -386,7 +385,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			param3DEmitterOutControl.Indent3 = 248;
 			param3DEmitterOutControl.Location = new System.Drawing.Point(2, 190);
 			param3DEmitterOutControl.Name = "param3DEmitterOutControl";
-			param3DEmitterOutControl.Parameter = DRATEREX.Tools.ProjectorCommand.Stereo_Emitter_Out_Control;
+			param3DEmitterOutControl.Parameter = DRATEREX.Tools.ProjectorCommand.SyncRef3D;
 			param3DEmitterOutControl.Size = new System.Drawing.Size(275, 36);
 			param3DEmitterOutControl.TabIndex = 7;
 			param3DEmitterOutControl.ValueEnum = 0;
@@ -401,7 +400,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			param3DEyeSwap.Indent3 = 248;
 			param3DEyeSwap.Location = new System.Drawing.Point(2, 164);
 			param3DEyeSwap.Name = "param3DEyeSwap";
-			param3DEyeSwap.Parameter = DRATEREX.Tools.ProjectorCommand.Stereo_Eye_Swap;
+			param3DEyeSwap.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
 			param3DEyeSwap.Size = new System.Drawing.Size(275, 26);
 			param3DEyeSwap.TabIndex = 5;
 			param3DEyeSwap.ValueEnum = 0;
@@ -417,7 +416,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			param3DDarktime.Indent3 = 248;
 			param3DDarktime.Location = new System.Drawing.Point(2, 138);
 			param3DDarktime.Name = "param3DDarktime";
-			param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.Stereo_Config_Dark_Time;
+			param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
 			param3DDarktime.Size = new System.Drawing.Size(275, 26);
 			param3DDarktime.TabIndex = 4;
 			param3DDarktime.ValueEnum = 0;
@@ -430,7 +429,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			param3DDLPLink.Indent2 = 0;
 			param3DDLPLink.Location = new System.Drawing.Point(2, 116);
 			param3DDLPLink.Name = "param3DDLPLink";
-			param3DDLPLink.Parameter = DRATEREX.Tools.ProjectorCommand.Stereo_Dlp_Link;
+			param3DDLPLink.Parameter = DRATEREX.Tools.ProjectorCommand.DLPlink3D;
 			param3DDLPLink.Size = new System.Drawing.Size(275, 22);
 			param3DDLPLink.TabIndex = 8;
 			param3DDLPLink.ValueEnum = 0;
@@ -464,7 +463,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			param3DFormat.Indent3 = 248;
 			param3DFormat.Location = new System.Drawing.Point(2, 41);
 			param3DFormat.Name = "param3DFormat";
-			param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Stereo_Enable;
+			param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
 			param3DFormat.Size = new System.Drawing.Size(275, 43);
 			param3DFormat.TabIndex = 2;
 			param3DFormat.ValueEnum = 0;

@@ -4,11 +4,11 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 
-using DRATEREX.Projector.Licencing;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Warp;
 using DRATEREX.Tools.Comms;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.EVisionLaser10K
 {
@@ -41,7 +41,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         public float[] Tcgd1Data { get; protected set; } = new float[TCGD_TABLE_SIZE];
         public float[] Tcgd2Data { get; protected set; } = new float[TCGD_TABLE_SIZE];
 
-        public LaserMode            LaserMode { get; set; }                     = LaserMode.Balanced;
+        public LaserMode            LaserMode { get; set; }                     = LaserMode.Normal;
         public int                  LaserPower { get; set; }                    = 100;
         public string               LaserHours { get; private set; }            = string.Empty;
         public bool                 ConstantBrightness { get; set; }            = false;
@@ -49,22 +49,22 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         //********* 3D Parameters ******************
         public Dominance3D          Dominance3D { get; set; }                   = Dominance3D.Left;
         public Format3D             Format3D { get; set; }                      = Format3D.Auto;
-        public DarkTime3D           DarkTime3D { get; set; }                    = DarkTime3D.t650µs;
+        public DarkTime3D           DarkTime3D { get; set; }                    = DarkTime3D.t650us;
         public int                  SynchOffset3D { get; set; }                 = 100;
-        public SyncRef3D            SyncRef3D { get; set; }                     = SyncRef3D.DLPlink;
+        public SyncRef3D            SyncRef3D { get; set; }                     = SyncRef3D.External;
         public bool                 DLPlink3D { get; set; }                     = false;
 
         //********* PICTURE Parameters ******************
         public InputEV              Input { get; set; }                         = InputEV.HDMI1;                       /* Input Source */
         public TestPattern1         TestPattern { get; set; }                   = TestPattern1.Off;                    /* Test Pattern */
         public ColorTemp            ColorTemp { get; set; }                     = ColorTemp.Native;                    /* Color Temperature when colorspace is in user mode = none */
-        public ColorMode            ColorMode { get; set; }                     = ColorMode.Auto;                      /* Color Mode-Auto or User */
+        public ColorMode            ColorMode { get; set; }                     = ColorMode.ColorTemperature;                      /* Color Mode-Auto or User */
         public ColorMax             ColorMax { get; set; }                      = ColorMax.HDTV;                       /* Color Temperature when colorspace is in User mode = auto */
-        public AspectRatio          AspectRatio { get; set; }                   = AspectRatio.Automatic;               /* Aspect Ratio */
-        public Orientation          Orientation { get; set; }                   = Orientation.Auto;      	            /* Screen Orientation & Table */
+        public AspectRatio          AspectRatio { get; set; }                   = AspectRatio.Source;               /* Aspect Ratio */
+        public Orientation          Orientation { get; set; }                   = Orientation.FrontAuto;      	            /* Screen Orientation & Table */
         public int                  Brightness { get; set; }                    = 100;                                 /* Brightness */
         public int                  Contrast { get; set; }                      = 100;                                 /* Contrast */
-        public Gamma 				Gamma { get; set; }                         = Gamma.C22;                           /* Gamma */
+        public Gamma 				Gamma { get; set; }                         = Gamma.G22;                           /* Gamma */
         public int                  Hue { get; set; }                           = 100;                                 /* Hue */
         public int                  Saturation { get; set; }                    = 100;                                 /* Saturation */
         public int                  Sharpness { get; set; }                     = 10;                                  /* Sharpness */
@@ -108,12 +108,12 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         public ColorSpace           ColorSpace { get; set; }                    = ColorSpace.Auto;                     /* Color Space */
         public bool                 EdgeBlendStatus { get; set; }               = false;
         public bool                 EdgeBlendAlignPattern { get; set; }         = false;
-        public Altitude             HighAltitude { get; set; }                  = Altitude.Standard;                   /* High Altitude */
+        public Altitude             HighAltitude { get; set; }                  = Altitude.Auto;                   /* High Altitude */
         public bool                 AutoPowerOn { get; set; }                   = false;                               /* Auto Power On Off */
         public bool                 AutoPowerOff { get; set; }                  = false;                               /* Auto Power Off */
-        public StartupLogo          StartupLogo { get; set; }                   = StartupLogo.Standard;                /* Startup Logo */
-        public ImageLatency         ImageLatency { get; set; }                  = ImageLatency.Standard;               /* Image Latency */
-        public BlankScreen1         BlankScreen { get; set; }                   = BlankScreen1.Off;                    /* Blank Screen */
+        public StartupLogo          StartupLogo { get; set; }                   = StartupLogo.Original;                /* Startup Logo */
+        public ImageLatency         ImageLatency { get; set; }                  = ImageLatency.Normal;               /* Image Latency */
+        public BlankScreen1         BlankScreen { get; set; }                   = BlankScreen1.Logo;                    /* Blank Screen */
         public Trigger      		Trigger1 { get; set; }                      = Trigger.Off;                         /* Trigger 1 */
         public Trigger      		Trigger2 { get; set; }                      = Trigger.Off;                         /* Trigger 2 */
         public bool         		AutoSource { get; set; }                    = false;                               /* Auto Source */
@@ -121,15 +121,15 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         public int                  IRCode { get; set; }                        = 0;                                   /* IR Code */
         public OSDLanguage  		OSDLanguage { get; set; }                   = OSDLanguage.English;                 /* OSD Language */
         public OSDMenuPosition  	OSDMenuPos { get; set; }                    = OSDMenuPosition.TopLeft;             /* OSD Position */
-        public OSDTransparency  	OSDTransparency { get; set; }               = OSDTransparency.Off;                 /* OSD Transparency */
-        public OSDTimer 			OSDTimer { get; set; }                      = OSDTimer.t15S;                       /* OSD Timer */
+        public OSDTransparency  	OSDTransparency { get; set; }               = OSDTransparency.P00;                 /* OSD Transparency */
+        public OSDTimer 			OSDTimer { get; set; }                      = OSDTimer.T10;                       /* OSD Timer */
         public bool 				OSDMessageBox { get; set; }                 = true;                                /* OSD Show Message Box */
-        public MemoryPreset 		RecallPreset { get; set; }                  = MemoryPreset.Standard;               /* Recall Preset */
+        public MemoryPreset 		RecallPreset { get; set; }                  = MemoryPreset.Default;               /* Recall Preset */
         /// <summary>
         /// SavePreset can only be read through GetCommandValue. SetCommandValue never updates it
         /// from a reply.
         /// </summary>
-        public MemoryPreset 		SavePreset { private get; set; }            = MemoryPreset.Standard;               /* Save Preset */
+        public MemoryPreset 		SavePreset { private get; set; }            = MemoryPreset.Default;               /* Save Preset */
         public string               ActiveSource { get; private set; }          = string.Empty;
         public string               Signal { get; private set; }                = string.Empty;
         public string               HRefresh { get; private set; }              = string.Empty;
@@ -140,31 +140,31 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         public bool                 AutoTestPattern { get; set; }               = false;                               /* Auto Test Pattern */
         public WarpMode1            ActiveWarp { get; set; }                    = WarpMode1.Off;                       /* WARP Mode */
         public WarpMode             WarpModeV { get; set; }                     = WarpMode.Off;                        /* Warp Sub Mode */
-        public CoolingCondition     CoolingCondition { get; set; }              = CoolingCondition.Standard;           /* Cooling Condition */
-        public LensTypeEV           LensType { get; set; }                      = LensTypeEV.Standard;                 /* Lens Type */
-        public PicMode          	PictureMode { get; set; }                   = PicMode.Auto;                        /* Picture Mode */
+        public CoolingCondition     CoolingCondition { get; set; }              = CoolingCondition.Table;           /* Cooling Condition */
+        public LensTypeEV           LensType { get; set; }                      = LensTypeEV.NonUST;                 /* Lens Type */
+        public PicMode          	PictureMode { get; set; }                   = PicMode.Bright;                        /* Picture Mode */
         public bool         		DynamicBlack { get; set; }                  = false;                               /* Dynamic Black */
-        public NoiseReduction		TemporalNoiseReduction { get; set; }        = NoiseReduction.Low;                  /* Temporal Noise Reduction */
-        public NoiseReduction		BlockNoiseReduction { get; set; }           = NoiseReduction.Off;                  /* Block Noise Reduction */
-        public NoiseReduction		MosquitoNoiseReduction { get; set; }        = NoiseReduction.Off;                  /* Mosquito Noise Reduction */
-        public NoiseReduction		HorizontalNoiseReduction { get; set; }      = NoiseReduction.Off;                  /* Horizontal Noise Reduction */
-        public NoiseReduction		VerticalNoiseReduction { get; set; }        = NoiseReduction.Off;                  /* Vertical Noise Reduction */
-        public ScreenSetting1 		ScreenSetting { get; set; }                 = ScreenSetting1.Direct;               /* Screen Setting */
+        public NoiseReduction		TemporalNoiseReduction { get; set; }        = NoiseReduction.NR_1;                  /* Temporal Noise Reduction */
+        public NoiseReduction		BlockNoiseReduction { get; set; }           = NoiseReduction.NR_0;                  /* Block Noise Reduction */
+        public NoiseReduction		MosquitoNoiseReduction { get; set; }        = NoiseReduction.NR_0;                  /* Mosquito Noise Reduction */
+        public NoiseReduction		HorizontalNoiseReduction { get; set; }      = NoiseReduction.NR_0;                  /* Horizontal Noise Reduction */
+        public NoiseReduction		VerticalNoiseReduction { get; set; }        = NoiseReduction.NR_0;                  /* Vertical Noise Reduction */
+        public ScreenSetting1 		ScreenSetting { get; set; }                 = ScreenSetting1.A1610;               /* Screen Setting */
         public bool         		PipMode { get; set; }                       = false;                               /* Picture in Picture Mode */
         public PipInputEV           PipInput { get; set; }                      = PipInputEV.VGA;                      /* Picture in Picture Input */
         public PipPosition  		PipPosition { get; set; }                   = PipPosition.TopLeft;                 /* Picture in Picture Position */
-        public NetworkMode          NetworkMode { get; set; }                   = NetworkMode.ViewSonic;               /* Network Mode */
+        public NetworkMode          NetworkMode { get; set; }                   = NetworkMode.Service;               /* Network Mode */
         public bool         		LanPower { get; set; }                      = false;                               /* LAN Power */
         public bool         		LanAmxControl { get; set; }                 = true;                                /* LAN Amx Control */
         public string       		ACVoltage { get; set; }                     = string.Empty;                        /* AC Voltage */
         public string               AtmosAltitude { get; set; }                 = string.Empty;
         public string               AtmosPressure { get; set; }                 = string.Empty;
         public int                  TotalHours { get; private set; }            = 0;
-        public ErrorStatus          ErrorStatus { get; set; }                   = ErrorStatus.Off;
+        public ErrorStatus          ErrorStatus { get; set; }                   = ErrorStatus.Standby;
         public int                  ErrorCode { get; set; }                     = 0;
         public int                  TiltDegree { get; set; }                    = 0;
         public int                  PortraitDegree { get; set; }                = 0;
-        public Tilt                 Tilt { get; set; }                          = Tilt.Normal;
+        public Tilt                 Tilt { get; set; }                          = Tilt.Table;
         public AltitudeInfo         AltitudeInfo { get; set; }                  = AltitudeInfo.Normal;
         public int                  LaserPowerInfo { get; set; }                = 0;
         public int                  PowerInTemp { get; private set; }           = 0;
@@ -226,7 +226,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         public string               FanSpeed10_12 { get; private set; }         = string.Empty;
         public string               FanSpeed13_15 { get; private set; }         = string.Empty;
         public string               FanSpeed16_18 { get; private set; }         = string.Empty;
-        public WarpCustomMode2      WarpCustomMode { get; set; }                = WarpCustomMode2.Custom0;         /* Warp Slot Mode */
+        public WarpCustomMode2      WarpCustomMode { get; set; }                = WarpCustomMode2.User1;         /* Warp Slot Mode */
         public int                  EdgeBlendTopStart { get; set; }             = 0;                                 /* Edge Blend / Soft Edge Parameters */
         public int                  EdgeBlendBottomStart { get; set; }          = 0;
         public int                  EdgeBlendLeftStart { get; set; }            = 0;
@@ -285,7 +285,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             LanGateway 			= "4.3.2.1";
             LanDNS 				= "1.1.1.1";
             LaserHours          = "1hr 1min 1sec";
-            ErrorStatus         = ErrorStatus.On;
+            ErrorStatus         = ErrorStatus.Warmup;
         }
 
         /// <summary>
@@ -308,13 +308,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             switch (parameter)
             {
                 case GroupTestPattern.Black: TestPattern = TestPattern1.Black; break;
-                case GroupTestPattern.CheckerBoard: TestPattern = TestPattern1.CheckerBoard; break;
-                case GroupTestPattern.ColourBar: TestPattern = TestPattern1.ColorBars; break;
-                case GroupTestPattern.GreyHorizontal: TestPattern = TestPattern1.WhiteHorz; break;
-                case GroupTestPattern.GreyVertical: TestPattern = TestPattern1.WhiteVert; break;
+                case GroupTestPattern.CheckerBoard: TestPattern = TestPattern1.ANSICheckBoard; break;
+                case GroupTestPattern.ColourBar: TestPattern = TestPattern1.ColorBar; break;
+                case GroupTestPattern.GreyHorizontal: TestPattern = TestPattern1.HBurst; break;
+                case GroupTestPattern.GreyVertical: TestPattern = TestPattern1.VBurst; break;
                 case GroupTestPattern.White: TestPattern = TestPattern1.White; break;
                 case GroupTestPattern.Off: TestPattern = TestPattern1.Off; break;
-                case GroupTestPattern.AlignmentGrid: TestPattern = TestPattern1.Grid; break;
+                case GroupTestPattern.AlignmentGrid: TestPattern = TestPattern1.Crosshatch; break;
                 // Group patterns with no match on this model are ignored and the current pattern
                 // stays.
                 default: break;
@@ -332,13 +332,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                 // Each case must match the mapping in the setter above so a group can compare
                 // values.
                 case GroupTestPattern.Black: return (int)TestPattern1.Black;
-                case GroupTestPattern.CheckerBoard: return (int)TestPattern1.CheckerBoard;
-                case GroupTestPattern.ColourBar: return (int)TestPattern1.ColorBars;
-                case GroupTestPattern.GreyHorizontal: return (int)TestPattern1.WhiteHorz;
-                case GroupTestPattern.GreyVertical: return (int)TestPattern1.WhiteVert;
+                case GroupTestPattern.CheckerBoard: return (int)TestPattern1.ANSICheckBoard;
+                case GroupTestPattern.ColourBar: return (int)TestPattern1.ColorBar;
+                case GroupTestPattern.GreyHorizontal: return (int)TestPattern1.HBurst;
+                case GroupTestPattern.GreyVertical: return (int)TestPattern1.VBurst;
                 case GroupTestPattern.White: return (int)TestPattern1.White;
                 case GroupTestPattern.Off: return (int)TestPattern1.Off;
-                case GroupTestPattern.AlignmentGrid: return (int)TestPattern1.Grid;
+                case GroupTestPattern.AlignmentGrid: return (int)TestPattern1.Crosshatch;
                 default: return -1;
             }
         }
@@ -349,12 +349,12 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			{
 				case GroupInput.HDMI1:			Input = InputEV.HDMI1; break;
 				case GroupInput.HDMI2:         	Input = InputEV.HDMI2; break;
-				case GroupInput.HDBaseT:     	Input = InputEV.HdBaseT; break;
+				case GroupInput.HDBaseT:     	Input = InputEV.HDBaseT; break;
 				case GroupInput.VGA:        	Input = InputEV.VGA; break;
-				case GroupInput.Component1:		Input = InputEV.Component1; break;
+				case GroupInput.Component1:		Input = InputEV.Component; break;
 				case GroupInput.DVI:			Input = InputEV.DVI; break;
-				case GroupInput.SDI3G:			Input = InputEV.SDI; break;
-				case GroupInput.DisplayPort1:	Input = InputEV.DisplayPort1; break;
+				case GroupInput.SDI3G:			Input = InputEV.ThreeGSDI; break;
+				case GroupInput.DisplayPort1:	Input = InputEV.DisplayPort; break;
 			}
 		}
 
@@ -364,12 +364,12 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			{
 				case GroupInput.HDMI1: 			return (int)InputEV.HDMI1;
 				case GroupInput.HDMI2:         	return (int)InputEV.HDMI2;
-				case GroupInput.HDBaseT:     	return (int)InputEV.HdBaseT;
+				case GroupInput.HDBaseT:     	return (int)InputEV.HDBaseT;
 				case GroupInput.VGA:        	return (int)InputEV.VGA;
-				case GroupInput.Component1:		return (int)InputEV.Component1;
+				case GroupInput.Component1:		return (int)InputEV.Component;
 				case GroupInput.DVI:			return (int)InputEV.DVI;
-				case GroupInput.SDI3G:			return (int)InputEV.SDI;
-				case GroupInput.DisplayPort1:	return (int)InputEV.DisplayPort1;
+				case GroupInput.SDI3G:			return (int)InputEV.ThreeGSDI;
+				case GroupInput.DisplayPort1:	return (int)InputEV.DisplayPort;
 				default: 						return -1;
 			}
 		}
@@ -378,8 +378,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 		{
           switch (parameter)
           {
-              case GroupOrientation.DesktopFront:   Orientation = Orientation.Front; break;
-              case GroupOrientation.DesktopRear:    Orientation = Orientation.Rear; break;
+              case GroupOrientation.DesktopFront:   Orientation = Orientation.FrontTableTop; break;
+              case GroupOrientation.DesktopRear:    Orientation = Orientation.RearTableTop; break;
               case GroupOrientation.CeilingFront:   Orientation = Orientation.FrontCeiling; break;
               case GroupOrientation.CeilingRear:    Orientation = Orientation.RearCeiling; break;
           }
@@ -389,8 +389,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront:   return (int)Orientation.Front;
-                case GroupOrientation.DesktopRear:    return (int)Orientation.Rear;
+                case GroupOrientation.DesktopFront:   return (int)Orientation.FrontTableTop;
+                case GroupOrientation.DesktopRear:    return (int)Orientation.RearTableTop;
                 case GroupOrientation.CeilingFront:   return (int)Orientation.FrontCeiling;
                 case GroupOrientation.CeilingRear:    return (int)Orientation.RearCeiling;
                 default:                              return -1;
@@ -401,13 +401,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 		{
 			switch (parameter)
 			{
-			  case GroupGamma.G10:             Gamma = Gamma.C10; break;
-			  case GroupGamma.G18:             Gamma = Gamma.C18; break;
-			  case GroupGamma.G20:             Gamma = Gamma.C20; break;
-			  case GroupGamma.G22:             Gamma = Gamma.C22; break;
-			  case GroupGamma.G235:            Gamma = Gamma.C235; break;
-			  case GroupGamma.G25:             Gamma = Gamma.C25; break;
-			  case GroupGamma.SCurve:          Gamma = Gamma.CSCurve; break;
+			  case GroupGamma.G10:             Gamma = Gamma.G10; break;
+			  case GroupGamma.G18:             Gamma = Gamma.G18; break;
+			  case GroupGamma.G20:             Gamma = Gamma.G20; break;
+			  case GroupGamma.G22:             Gamma = Gamma.G22; break;
+			  case GroupGamma.G235:            Gamma = Gamma.G235; break;
+			  case GroupGamma.G25:             Gamma = Gamma.G25; break;
+			  case GroupGamma.SCurve:          Gamma = Gamma.SCurve; break;
 			}
 		}
 
@@ -415,13 +415,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 		{
 			switch (parameter)
 			{
-				case GroupGamma.G10:             return (int)Gamma.C10;
-				case GroupGamma.G18:             return (int)Gamma.C18;
-				case GroupGamma.G20:             return (int)Gamma.C20;
-				case GroupGamma.G22:             return (int)Gamma.C22;
-				case GroupGamma.G235:            return (int)Gamma.C235;
-				case GroupGamma.G25:             return (int)Gamma.C25;
-				case GroupGamma.SCurve:          return (int)Gamma.CSCurve;
+				case GroupGamma.G10:             return (int)Gamma.G10;
+				case GroupGamma.G18:             return (int)Gamma.G18;
+				case GroupGamma.G20:             return (int)Gamma.G20;
+				case GroupGamma.G22:             return (int)Gamma.G22;
+				case GroupGamma.G235:            return (int)Gamma.G235;
+				case GroupGamma.G25:             return (int)Gamma.G25;
+				case GroupGamma.SCurve:          return (int)Gamma.SCurve;
 				default:                         return -1;
 			}
 		}
@@ -465,10 +465,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                 case GroupGamut.Native:             ColorMode = ColorMode.User; ColorTemp = ColorTemp.Native; break;
                 // Gamut presets run in Auto colour mode and are carried in ColorMax, while fixed
                 // temperatures run in User mode and are carried in ColorTemp.
-                case GroupGamut.HDTV:               ColorMode = ColorMode.Auto; ColorMax = ColorMax.HDTV; break;
-                case GroupGamut.Peak:               ColorMode = ColorMode.Auto; ColorMax = ColorMax.Peak; break; 
-                case GroupGamut.User1:              ColorMode = ColorMode.Auto; ColorMax = ColorMax.U1; break;
-                case GroupGamut.User2:              ColorMode = ColorMode.Auto; ColorMax = ColorMax.U2; break;
+                case GroupGamut.HDTV:               ColorMode = ColorMode.ColorTemperature; ColorMax = ColorMax.HDTV; break;
+                case GroupGamut.Peak:               ColorMode = ColorMode.ColorTemperature; ColorMax = ColorMax.Peak; break; 
+                case GroupGamut.User1:              ColorMode = ColorMode.ColorTemperature; ColorMax = ColorMax.User1; break;
+                case GroupGamut.User2:              ColorMode = ColorMode.ColorTemperature; ColorMax = ColorMax.User2; break;
                 case GroupGamut.C3200K:             ColorMode = ColorMode.User; ColorTemp = ColorTemp.C3200K; break;
                 case GroupGamut.C5400K:             ColorMode = ColorMode.User; ColorTemp = ColorTemp.C5400K; break;
                 case GroupGamut.C6500K:             ColorMode = ColorMode.User; ColorTemp = ColorTemp.C6500K; break;
@@ -506,9 +506,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
            {
                case GroupFormat3D.Auto:            Format3D = Format3D.Auto; break;
                case GroupFormat3D.SideBySide:      Format3D = Format3D.SideBySide; break;
-               case GroupFormat3D.TopAndBottom:    Format3D = Format3D.TopandBottom; break;
+               case GroupFormat3D.TopAndBottom:    Format3D = Format3D.TopAndBottom; break;
                case GroupFormat3D.DualPipe:        Format3D = Format3D.DualPipe; break;
-               case GroupFormat3D.Sequential:      Format3D = Format3D.Sequential; break;
+               case GroupFormat3D.Sequential:      Format3D = Format3D.FrameSequential; break;
             }
         }
 
@@ -518,9 +518,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
           {
               case GroupFormat3D.Auto:            return (int)Format3D.Auto;
               case GroupFormat3D.SideBySide:      return (int)Format3D.SideBySide;
-              case GroupFormat3D.TopAndBottom:    return (int)Format3D.TopandBottom;
+              case GroupFormat3D.TopAndBottom:    return (int)Format3D.TopAndBottom;
               case GroupFormat3D.DualPipe:        return (int)Format3D.DualPipe;
-              case GroupFormat3D.Sequential:      return (int)Format3D.Sequential;
+              case GroupFormat3D.Sequential:      return (int)Format3D.FrameSequential;
               default:                            return -1;
             }
 		}
@@ -543,9 +543,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
        {
           switch (parameter)
           {
-              case GroupDarkTime3D.t650µs:         DarkTime3D = DarkTime3D.t650µs; break;
-              case GroupDarkTime3D.t1300µs:        DarkTime3D = DarkTime3D.t1300µs; break;
-              case GroupDarkTime3D.t1950µs:        DarkTime3D = DarkTime3D.t1950µs; break;
+              case GroupDarkTime3D.t650µs:         DarkTime3D = DarkTime3D.t650us; break;
+              case GroupDarkTime3D.t1300µs:        DarkTime3D = DarkTime3D.t1300us; break;
+              case GroupDarkTime3D.t1950µs:        DarkTime3D = DarkTime3D.t1950us; break;
             }
         }
 
@@ -553,9 +553,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
        {
           switch (parameter)
           {
-              case GroupDarkTime3D.t650µs:         return (int)DarkTime3D.t650µs;
-              case GroupDarkTime3D.t1300µs:        return (int)DarkTime3D.t1300µs;
-              case GroupDarkTime3D.t1950µs:        return (int)DarkTime3D.t1950µs;
+              case GroupDarkTime3D.t650µs:         return (int)DarkTime3D.t650us;
+              case GroupDarkTime3D.t1300µs:        return (int)DarkTime3D.t1300us;
+              case GroupDarkTime3D.t1950µs:        return (int)DarkTime3D.t1950us;
               default:                             return -1;
             }
 		}
@@ -600,18 +600,18 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 						switch (pair.Command)
 						{
 							case ProjectorCommand.EdgeBlendStatus: command = ProjectorCommand.EdgeBlendStatus; found = true; break;
-							case ProjectorCommand.EdgeBlendPattern: command = ProjectorCommand.EdgeBlendPattern; found = true; break;
+							case ProjectorCommand.EdgeBlendAlignPattern: command = ProjectorCommand.EdgeBlendAlignPattern; found = true; break;
 							case ProjectorCommand.EdgeBlendLeft: command = ProjectorCommand.EdgeBlendLeft; found = true; break;
 							case ProjectorCommand.EdgeBlendTop: command = ProjectorCommand.EdgeBlendTop; found = true; break;
 							case ProjectorCommand.EdgeBlendRight: command = ProjectorCommand.EdgeBlendRight; found = true; break;
 							case ProjectorCommand.EdgeBlendBottom: command = ProjectorCommand.EdgeBlendBottom; found = true; break;
-							case ProjectorCommand.EdgeBlendBluTop: command = ProjectorCommand.EdgeBlendBluTop; found = true; break;
-							case ProjectorCommand.EdgeBlendBluBottom: command = ProjectorCommand.EdgeBlendBluBottom; found = true; break;
-							case ProjectorCommand.EdgeBlendBluLeft: command = ProjectorCommand.EdgeBlendBluLeft; found = true; break;
-							case ProjectorCommand.EdgeBlendBluRight: command = ProjectorCommand.EdgeBlendBluRight; found = true; break;
-							case ProjectorCommand.EdgeBlendRed: command = ProjectorCommand.EdgeBlendRed; found = true; break;
-							case ProjectorCommand.EdgeBlendGreen: command = ProjectorCommand.EdgeBlendGreen; found = true; break;
-							case ProjectorCommand.EdgeBlendBlue: command = ProjectorCommand.EdgeBlendBlue; found = true; break;
+							case ProjectorCommand.EdgeBlendBLUTop: command = ProjectorCommand.EdgeBlendBLUTop; found = true; break;
+							case ProjectorCommand.EdgeBlendBLUBottom: command = ProjectorCommand.EdgeBlendBLUBottom; found = true; break;
+							case ProjectorCommand.EdgeBlendBLULeft: command = ProjectorCommand.EdgeBlendBLULeft; found = true; break;
+							case ProjectorCommand.EdgeBlendBLURight: command = ProjectorCommand.EdgeBlendBLURight; found = true; break;
+							case ProjectorCommand.EdgeBlendBLURed: command = ProjectorCommand.EdgeBlendBLURed; found = true; break;
+							case ProjectorCommand.EdgeBlendBLUGreen: command = ProjectorCommand.EdgeBlendBLUGreen; found = true; break;
+							case ProjectorCommand.EdgeBlendBLUBlue: command = ProjectorCommand.EdgeBlendBLUBlue; found = true; break;
 							case ProjectorCommand.EdgeBlendBluAll: command = ProjectorCommand.EdgeBlendBluAll; found = true; break;
 							case ProjectorCommand.EdgeBlendTopStart: command = ProjectorCommand.EdgeBlendTopStart; found = true; break;
 							case ProjectorCommand.EdgeBlendBottomStart: command = ProjectorCommand.EdgeBlendBottomStart; found = true; break;
@@ -669,12 +669,12 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 
         WarpProcessor IWarpProjector.Processor
         {
-            get { return WarpProcessor.PowerVR; }
+            get { return WarpProcessor.DPIChips; }
         }
 
         WarpConnectionType IWarpProjector.ConnectionType
         {
-            get { return WarpConnectionType.Ip; }
+            get { return WarpConnectionType.TcpIP; }
         }
 
 
@@ -749,7 +749,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 				case ProjectorCommand.Saturation: packet.SetValue((int)Saturation); break;
 				case ProjectorCommand.Freeze: packet.SetValue01(Freeze); break;
 
-				case ProjectorCommand.PicMode: packet.SetValue((int)PictureMode); break;
+				case ProjectorCommand.PictureMode: packet.SetValue((int)PictureMode); break;
 				case ProjectorCommand.DynamicBlack: packet.SetValue01(DynamicBlack); break;
 
 				case ProjectorCommand.ColorSpace: packet.SetValue((int)ColorSpace); break;
@@ -767,42 +767,42 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 
 				case ProjectorCommand.AutoTestPattern: packet.SetValue01(AutoTestPattern); break;
 
-				case ProjectorCommand.McgdRed: packet.SetValueP7(McgdData[0]); break;
-				case ProjectorCommand.McgdGreen: packet.SetValueP7(McgdData[1]); break;
-				case ProjectorCommand.McgdBlue: packet.SetValueP7(McgdData[2]); break;
-				case ProjectorCommand.McgdCyan: packet.SetValueP7(McgdData[3]); break;
-				case ProjectorCommand.McgdMagenta: packet.SetValueP7(McgdData[4]); break;
-				case ProjectorCommand.McgdYellow: packet.SetValueP7(McgdData[5]); break;
-				case ProjectorCommand.McgdGrayScale: packet.SetValueP7(McgdData[6]); break;
-				case ProjectorCommand.McgdFleshTone: packet.SetValueP7(McgdData[7]); break;
-				case ProjectorCommand.Tcgd1RedMoveX: packet.SetValueP7(Tcgd1Data[0]); break;
-				case ProjectorCommand.Tcgd1GreenMoveX: packet.SetValueP7(Tcgd1Data[1]); break;
-				case ProjectorCommand.Tcgd1BlueMoveX: packet.SetValueP7(Tcgd1Data[2]); break;
-				case ProjectorCommand.Tcgd1CyanMoveX: packet.SetValueP7(Tcgd1Data[3]); break;
-				case ProjectorCommand.Tcgd1MagentaMoveX: packet.SetValueP7(Tcgd1Data[4]); break;
-				case ProjectorCommand.Tcgd1YellowMoveX: packet.SetValueP7(Tcgd1Data[5]); break;
-				case ProjectorCommand.Tcgd1RedMoveY: packet.SetValueP7(Tcgd1Data[6]); break;
-				case ProjectorCommand.Tcgd1GreenMoveY: packet.SetValueP7(Tcgd1Data[7]); break;
-				case ProjectorCommand.Tcgd1BlueMoveY: packet.SetValueP7(Tcgd1Data[8]); break;
-				case ProjectorCommand.Tcgd1CyanMoveY: packet.SetValueP7(Tcgd1Data[9]); break;
-				case ProjectorCommand.Tcgd1MagentaMoveY: packet.SetValueP7(Tcgd1Data[10]); break;
-				case ProjectorCommand.Tcgd1YellowMoveY: packet.SetValueP7(Tcgd1Data[11]); break;
-				case ProjectorCommand.Tcgd1RedExp: packet.SetValueP7(Tcgd1Data[12]); break;
-				case ProjectorCommand.Tcgd1GreenExp: packet.SetValueP7(Tcgd1Data[13]); break;
-				case ProjectorCommand.Tcgd2RedMoveX: packet.SetValueP7(Tcgd2Data[0]); break;
-				case ProjectorCommand.Tcgd2GreenMoveX: packet.SetValueP7(Tcgd2Data[1]); break;
-				case ProjectorCommand.Tcgd2BlueMoveX: packet.SetValueP7(Tcgd2Data[2]); break;
-				case ProjectorCommand.Tcgd2CyanMoveX: packet.SetValueP7(Tcgd2Data[3]); break;
-				case ProjectorCommand.Tcgd2MagentaMoveX: packet.SetValueP7(Tcgd2Data[4]); break;
-				case ProjectorCommand.Tcgd2YellowMoveX: packet.SetValueP7(Tcgd2Data[5]); break;
-				case ProjectorCommand.Tcgd2RedMoveY: packet.SetValueP7(Tcgd2Data[6]); break;
-				case ProjectorCommand.Tcgd2GreenMoveY: packet.SetValueP7(Tcgd2Data[7]); break;
-				case ProjectorCommand.Tcgd2BlueMoveY: packet.SetValueP7(Tcgd2Data[8]); break;
-				case ProjectorCommand.Tcgd2CyanMoveY: packet.SetValueP7(Tcgd2Data[9]); break;
-				case ProjectorCommand.Tcgd2MagentaMoveY: packet.SetValueP7(Tcgd2Data[10]); break;
-				case ProjectorCommand.Tcgd2YellowMoveY: packet.SetValueP7(Tcgd2Data[11]); break;
-				case ProjectorCommand.Tcgd2RedExp: packet.SetValueP7(Tcgd2Data[12]); break;
-				case ProjectorCommand.Tcgd2GreenExp: packet.SetValueP7(Tcgd2Data[13]); break;
+				case ProjectorCommand.UserMCGDGX: packet.SetValueP7(McgdData[0]); break;
+				case ProjectorCommand.UserMCGDGY: packet.SetValueP7(McgdData[1]); break;
+				case ProjectorCommand.UserMCGDRX: packet.SetValueP7(McgdData[2]); break;
+				case ProjectorCommand.UserMCGDRY: packet.SetValueP7(McgdData[3]); break;
+				case ProjectorCommand.UserMCGDBX: packet.SetValueP7(McgdData[4]); break;
+				case ProjectorCommand.UserMCGDBY: packet.SetValueP7(McgdData[5]); break;
+				case ProjectorCommand.UserMCGDWX: packet.SetValueP7(McgdData[6]); break;
+				case ProjectorCommand.UserMCGDWY: packet.SetValueP7(McgdData[7]); break;
+				case ProjectorCommand.UserTCGDGX: packet.SetValueP7(Tcgd1Data[0]); break;
+				case ProjectorCommand.UserTCGDGY: packet.SetValueP7(Tcgd1Data[1]); break;
+				case ProjectorCommand.UserTCGDRX: packet.SetValueP7(Tcgd1Data[2]); break;
+				case ProjectorCommand.UserTCGDRY: packet.SetValueP7(Tcgd1Data[3]); break;
+				case ProjectorCommand.UserTCGDBX: packet.SetValueP7(Tcgd1Data[4]); break;
+				case ProjectorCommand.UserTCGDBY: packet.SetValueP7(Tcgd1Data[5]); break;
+				case ProjectorCommand.UserTCGDWX: packet.SetValueP7(Tcgd1Data[6]); break;
+				case ProjectorCommand.UserTCGDWY: packet.SetValueP7(Tcgd1Data[7]); break;
+				case ProjectorCommand.UserTCGDMX: packet.SetValueP7(Tcgd1Data[8]); break;
+				case ProjectorCommand.UserTCGDMY: packet.SetValueP7(Tcgd1Data[9]); break;
+				case ProjectorCommand.UserTCGDYX: packet.SetValueP7(Tcgd1Data[10]); break;
+				case ProjectorCommand.UserTCGDYY: packet.SetValueP7(Tcgd1Data[11]); break;
+				case ProjectorCommand.UserTCGDCX: packet.SetValueP7(Tcgd1Data[12]); break;
+				case ProjectorCommand.UserTCGDCY: packet.SetValueP7(Tcgd1Data[13]); break;
+				case ProjectorCommand.UserTCGDGX2: packet.SetValueP7(Tcgd2Data[0]); break;
+				case ProjectorCommand.UserTCGDGY2: packet.SetValueP7(Tcgd2Data[1]); break;
+				case ProjectorCommand.UserTCGDRX2: packet.SetValueP7(Tcgd2Data[2]); break;
+				case ProjectorCommand.UserTCGDRY2: packet.SetValueP7(Tcgd2Data[3]); break;
+				case ProjectorCommand.UserTCGDBX2: packet.SetValueP7(Tcgd2Data[4]); break;
+				case ProjectorCommand.UserTCGDBY2: packet.SetValueP7(Tcgd2Data[5]); break;
+				case ProjectorCommand.UserTCGDWX2: packet.SetValueP7(Tcgd2Data[6]); break;
+				case ProjectorCommand.UserTCGDWY2: packet.SetValueP7(Tcgd2Data[7]); break;
+				case ProjectorCommand.UserTCGDMX2: packet.SetValueP7(Tcgd2Data[8]); break;
+				case ProjectorCommand.UserTCGDMY2: packet.SetValueP7(Tcgd2Data[9]); break;
+				case ProjectorCommand.UserTCGDYX2: packet.SetValueP7(Tcgd2Data[10]); break;
+				case ProjectorCommand.UserTCGDYY2: packet.SetValueP7(Tcgd2Data[11]); break;
+				case ProjectorCommand.UserTCGDCX2: packet.SetValueP7(Tcgd2Data[12]); break;
+				case ProjectorCommand.UserTCGDCY2: packet.SetValueP7(Tcgd2Data[13]); break;
 
 				case ProjectorCommand.HSGHueRed: packet.SetValue(HSGHueRed); break;
 				case ProjectorCommand.HSGHueGreen: packet.SetValue(HSGHueGreen); break;
@@ -827,7 +827,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 				case ProjectorCommand.HSGWhiteBalanceBlue: packet.SetValue(HSGWhiteBalanceBlue); break;
 
 				case ProjectorCommand.AspectRatio: packet.SetValue((int)AspectRatio); break;
-				case ProjectorCommand.OverScan: packet.SetValue((int)OverScan); break;
+				case ProjectorCommand.Overscan: packet.SetValue((int)OverScan); break;
 
 				case ProjectorCommand.DigitalZoom: packet.SetValue(DigitalZoom); break;
 				case ProjectorCommand.DigitalZoomPan: packet.SetValue(DigitalZoomPan); break;
@@ -839,14 +839,14 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 				case ProjectorCommand.VertKeystone: packet.SetValue(VertKeystone); break;
 				case ProjectorCommand.HorzPinBarrel: packet.SetValue(HorzPinBarrel); break;
 				case ProjectorCommand.VertPinBarrel: packet.SetValue(VertPinBarrel); break;
-				case ProjectorCommand.WarpCornerUlX: packet.SetValue(_4cornerUL.X); break;
-				case ProjectorCommand.WarpCornerUlY: packet.SetValue(_4cornerUL.Y); break;
-				case ProjectorCommand.WarpCornerUrX: packet.SetValue(_4cornerUR.X); break;
-				case ProjectorCommand.WarpCornerUrY: packet.SetValue(_4cornerUR.Y); break;
-				case ProjectorCommand.WarpCornerLlX: packet.SetValue(_4cornerLL.X); break;
-				case ProjectorCommand.WarpCornerLlY: packet.SetValue(_4cornerLL.Y); break;
-				case ProjectorCommand.WarpCornerLrX: packet.SetValue(_4cornerLR.X); break;
-				case ProjectorCommand.WarpCornerLrY: packet.SetValue(_4cornerLR.Y); break;
+				case ProjectorCommand.Corner4ULX: packet.SetValue(_4cornerUL.X); break;
+				case ProjectorCommand.Corner4ULY: packet.SetValue(_4cornerUL.Y); break;
+				case ProjectorCommand.Corner4URX: packet.SetValue(_4cornerUR.X); break;
+				case ProjectorCommand.Corner4URY: packet.SetValue(_4cornerUR.Y); break;
+				case ProjectorCommand.Corner4LLX: packet.SetValue(_4cornerLL.X); break;
+				case ProjectorCommand.Corner4LLY: packet.SetValue(_4cornerLL.Y); break;
+				case ProjectorCommand.Corner4LRX: packet.SetValue(_4cornerLR.X); break;
+				case ProjectorCommand.Corner4LRY: packet.SetValue(_4cornerLR.Y); break;
 				case ProjectorCommand.Rotation: packet.SetValue(Rotation); break;
 				case ProjectorCommand.ArcTop: packet.SetValue(ArcTop); break;
 				case ProjectorCommand.ArcBottom: packet.SetValue(ArcBottom); break;
@@ -861,8 +861,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 				case ProjectorCommand.HorizontalNoiseReduction: packet.SetValue((int)HorizontalNoiseReduction); break;
 				case ProjectorCommand.VerticalNoiseReduction: packet.SetValue((int)VerticalNoiseReduction); break;
 
-				case ProjectorCommand.HorzPosition: packet.SetValue(HorzPosition); break;
-				case ProjectorCommand.VertPosition: packet.SetValue(VertPosition); break;
+				case ProjectorCommand.HPosition: packet.SetValue(HorzPosition); break;
+				case ProjectorCommand.VPosition: packet.SetValue(VertPosition); break;
 
 				case ProjectorCommand.Dominance3D: packet.SetValue((int)Dominance3D); break;
 				case ProjectorCommand.Format3D: packet.SetValue((int)Format3D); break;
@@ -880,20 +880,20 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 
                 //****** Edge Blend *************
 				case ProjectorCommand.EdgeBlendStatus: packet.SetValue01(EdgeBlendStatus); break;
-				case ProjectorCommand.EdgeBlendPattern: packet.SetValue01(EdgeBlendAlignPattern); break;
+				case ProjectorCommand.EdgeBlendAlignPattern: packet.SetValue01(EdgeBlendAlignPattern); break;
 				case ProjectorCommand.EdgeBlendLeft: packet.SetValue(EdgeBlendLeft); break;
 				case ProjectorCommand.EdgeBlendTop: packet.SetValue(EdgeBlendTop); break;
 				case ProjectorCommand.EdgeBlendRight: packet.SetValue(EdgeBlendRight); break;
 				case ProjectorCommand.EdgeBlendBottom: packet.SetValue(EdgeBlendBottom); break;
-				case ProjectorCommand.EdgeBlendBluTop: packet.SetValue(EdgeBlendBluTop); break;
-				case ProjectorCommand.EdgeBlendBluBottom: packet.SetValue(EdgeBlendBluBottom); break;
-				case ProjectorCommand.EdgeBlendBluLeft: packet.SetValue(EdgeBlendBluLeft); break;
-				case ProjectorCommand.EdgeBlendBluRight: packet.SetValue(EdgeBlendBluRight); break;
+				case ProjectorCommand.EdgeBlendBLUTop: packet.SetValue(EdgeBlendBluTop); break;
+				case ProjectorCommand.EdgeBlendBLUBottom: packet.SetValue(EdgeBlendBluBottom); break;
+				case ProjectorCommand.EdgeBlendBLULeft: packet.SetValue(EdgeBlendBluLeft); break;
+				case ProjectorCommand.EdgeBlendBLURight: packet.SetValue(EdgeBlendBluRight); break;
 				// This pairs with the set side: the EdgeBlendRed, Green and Blue commands map to
 				// the EdgeBlendBlu colour properties.
-				case ProjectorCommand.EdgeBlendRed: packet.SetValue(EdgeBlendBluRed); break;
-                case ProjectorCommand.EdgeBlendGreen: packet.SetValue(EdgeBlendBluGreen); break;
-				case ProjectorCommand.EdgeBlendBlue: packet.SetValue(EdgeBlendBluBlue); break;
+				case ProjectorCommand.EdgeBlendBLURed: packet.SetValue(EdgeBlendBluRed); break;
+                case ProjectorCommand.EdgeBlendBLUGreen: packet.SetValue(EdgeBlendBluGreen); break;
+				case ProjectorCommand.EdgeBlendBLUBlue: packet.SetValue(EdgeBlendBluBlue); break;
 
 				case ProjectorCommand.Shutter: packet.SetValue01(Shutter); break;
 				case ProjectorCommand.Power: packet.SetValue01(Power); break;
@@ -911,7 +911,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 
 				case ProjectorCommand.StartupLogo: packet.SetValue((int)StartupLogo); break;
 				case ProjectorCommand.BlankScreen: packet.SetValue((int)BlankScreen); break;
-				case ProjectorCommand.ImageLatency: packet.SetValue((int)ImageLatency); break;
+				case ProjectorCommand.Latency: packet.SetValue((int)ImageLatency); break;
 				case ProjectorCommand.Trigger1: packet.SetValue((int)Trigger1); break;
 				case ProjectorCommand.Trigger2: packet.SetValue((int)Trigger2); break;
 				case ProjectorCommand.AutoSource: packet.SetValue01(AutoSource); break;
@@ -1039,43 +1039,43 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 
 				case ProjectorCommand.AutoTestPattern: AutoTestPattern = dat.GetBoolValue(); break;
 
-				case ProjectorCommand.McgdRed: McgdData[0] = dat.GetValueP7(); break;
-				case ProjectorCommand.McgdGreen: McgdData[1] = dat.GetValueP7(); break;
-				case ProjectorCommand.McgdBlue: McgdData[2] = dat.GetValueP7(); break;
-				case ProjectorCommand.McgdCyan: McgdData[3] = dat.GetValueP7(); break;
-				case ProjectorCommand.McgdMagenta: McgdData[4] = dat.GetValueP7(); break;
-				case ProjectorCommand.McgdYellow: McgdData[5] = dat.GetValueP7(); break;
-				case ProjectorCommand.McgdGrayScale: McgdData[6] = dat.GetValueP7(); break;
-				case ProjectorCommand.McgdFleshTone: McgdData[7] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserMCGDGX: McgdData[0] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserMCGDGY: McgdData[1] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserMCGDRX: McgdData[2] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserMCGDRY: McgdData[3] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserMCGDBX: McgdData[4] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserMCGDBY: McgdData[5] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserMCGDWX: McgdData[6] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserMCGDWY: McgdData[7] = dat.GetValueP7(); break;
 
-				case ProjectorCommand.Tcgd1RedMoveX: Tcgd1Data[0] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd1GreenMoveX: Tcgd1Data[1] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd1BlueMoveX: Tcgd1Data[2] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd1CyanMoveX: Tcgd1Data[3] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd1MagentaMoveX: Tcgd1Data[4] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd1YellowMoveX: Tcgd1Data[5] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd1RedMoveY: Tcgd1Data[6] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd1GreenMoveY: Tcgd1Data[7] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd1BlueMoveY: Tcgd1Data[8] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd1CyanMoveY: Tcgd1Data[9] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd1MagentaMoveY: Tcgd1Data[10] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd1YellowMoveY: Tcgd1Data[11] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd1RedExp: Tcgd1Data[12] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd1GreenExp: Tcgd1Data[13] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd2RedMoveX: Tcgd2Data[0] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd2GreenMoveX: Tcgd2Data[1] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd2BlueMoveX: Tcgd2Data[2] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd2CyanMoveX: Tcgd2Data[3] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd2MagentaMoveX: Tcgd2Data[4] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd2YellowMoveX: Tcgd2Data[5] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd2RedMoveY: Tcgd2Data[6] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd2GreenMoveY: Tcgd2Data[7] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd2BlueMoveY: Tcgd2Data[8] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd2CyanMoveY: Tcgd2Data[9] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd2MagentaMoveY: Tcgd2Data[10] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd2YellowMoveY: Tcgd2Data[11] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd2RedExp: Tcgd2Data[12] = dat.GetValueP7(); break;
-				case ProjectorCommand.Tcgd2GreenExp: Tcgd2Data[13] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDGX: Tcgd1Data[0] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDGY: Tcgd1Data[1] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDRX: Tcgd1Data[2] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDRY: Tcgd1Data[3] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDBX: Tcgd1Data[4] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDBY: Tcgd1Data[5] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDWX: Tcgd1Data[6] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDWY: Tcgd1Data[7] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDMX: Tcgd1Data[8] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDMY: Tcgd1Data[9] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDYX: Tcgd1Data[10] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDYY: Tcgd1Data[11] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDCX: Tcgd1Data[12] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDCY: Tcgd1Data[13] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDGX2: Tcgd2Data[0] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDGY2: Tcgd2Data[1] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDRX2: Tcgd2Data[2] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDRY2: Tcgd2Data[3] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDBX2: Tcgd2Data[4] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDBY2: Tcgd2Data[5] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDWX2: Tcgd2Data[6] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDWY2: Tcgd2Data[7] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDMX2: Tcgd2Data[8] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDMY2: Tcgd2Data[9] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDYX2: Tcgd2Data[10] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDYY2: Tcgd2Data[11] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDCX2: Tcgd2Data[12] = dat.GetValueP7(); break;
+				case ProjectorCommand.UserTCGDCY2: Tcgd2Data[13] = dat.GetValueP7(); break;
 
 				case ProjectorCommand.HSGHueRed: HSGHueRed = dat.GetIntegerValue(); break;
 				case ProjectorCommand.HSGHueGreen: HSGHueGreen = dat.GetIntegerValue(); break;
@@ -1106,7 +1106,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 				case ProjectorCommand.Saturation: Saturation = dat.GetIntegerValue(); break;
 				case ProjectorCommand.Freeze: Freeze = dat.GetBoolValue(); break;
 
-				case ProjectorCommand.PicMode: PictureMode = (PicMode)dat.GetEnum(typeof(PicMode)); break;
+				case ProjectorCommand.PictureMode: PictureMode = (PicMode)dat.GetEnum(typeof(PicMode)); break;
 				case ProjectorCommand.DynamicBlack: DynamicBlack = dat.GetBoolValue(); break;
 
 				case ProjectorCommand.LaserMode: LaserMode = (LaserMode)dat.GetEnum(typeof(LaserMode)); break;
@@ -1115,20 +1115,20 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 
 				case ProjectorCommand.ConstantBrightness: ConstantBrightness = dat.GetBoolValue(); break;
 
-				case ProjectorCommand.OverScan: OverScan = (Overscan)dat.GetEnum(typeof(Overscan)); break;
+				case ProjectorCommand.Overscan: OverScan = (Overscan)dat.GetEnum(typeof(Overscan)); break;
 
 				case ProjectorCommand.AspectRatio: AspectRatio = (AspectRatio)dat.GetEnum(typeof(AspectRatio)); break;
 
 				case ProjectorCommand.DigitalZoom: DigitalZoom = dat.GetIntegerValue(); break;
 				case ProjectorCommand.DigitalZoomPan: DigitalZoomPan = dat.GetIntegerValue(); break;
-				case ProjectorCommand.DigitalZoomPanBounds:
+				case ProjectorCommand.DigitalPanBounds:
 					// One bounds reply carries both limits: the high limit is read first and the
 					// low limit second.
 					DigitalZoomPanBoundsHigh = dat.GetDigiHighValue();
 					DigitalZoomPanBoundsLow = dat.GetDigiLowValue();
 					break;
 				case ProjectorCommand.DigitalZoomScan: DigitalZoomScan = dat.GetIntegerValue(); break;
-				case ProjectorCommand.DigitalZoomScanBounds:
+				case ProjectorCommand.DigitalScanBounds:
 					// The scan bounds use the same two-value layout as the pan bounds.
 					DigitalZoomScanBoundsHigh = dat.GetDigiHighValue();
 					DigitalZoomScanBoundsLow = dat.GetDigiLowValue();
@@ -1138,8 +1138,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 				case ProjectorCommand.VGASyncLevel: VGASyncLevel = dat.GetIntegerValue(); break;
 				case ProjectorCommand.VGAPhase: VGAPhase = dat.GetIntegerValue(); break;
 
-				case ProjectorCommand.HorzPosition: HorzPosition = dat.GetIntegerValue(); break;
-				case ProjectorCommand.VertPosition: VertPosition = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HPosition: HorzPosition = dat.GetIntegerValue(); break;
+				case ProjectorCommand.VPosition: VertPosition = dat.GetIntegerValue(); break;
 
 					case ProjectorCommand.ActiveWarp: ActiveWarp = (WarpMode1)dat.GetEnum(typeof(WarpMode1)); break;
 					case ProjectorCommand.WarpModeV: WarpModeV = (WarpMode)dat.GetEnum(typeof(WarpMode)); break;
@@ -1150,14 +1150,14 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 					case ProjectorCommand.VertPinBarrel: VertPinBarrel = dat.GetIntegerValue(); break;
 					case ProjectorCommand.Rotation: Rotation = dat.GetIntegerValue(); break;
 
-					case ProjectorCommand.WarpCornerUlX: _4cornerUL.X = dat.GetIntegerValue(); break;
-					case ProjectorCommand.WarpCornerUlY: _4cornerUL.Y = dat.GetIntegerValue(); break;
-					case ProjectorCommand.WarpCornerUrX: _4cornerUR.X = dat.GetIntegerValue(); break;
-					case ProjectorCommand.WarpCornerUrY: _4cornerUR.Y = dat.GetIntegerValue(); break;
-					case ProjectorCommand.WarpCornerLlX: _4cornerLL.X = dat.GetIntegerValue(); break;
-					case ProjectorCommand.WarpCornerLlY: _4cornerLL.Y = dat.GetIntegerValue(); break;
-					case ProjectorCommand.WarpCornerLrX: _4cornerLR.X = dat.GetIntegerValue(); break;
-					case ProjectorCommand.WarpCornerLrY: _4cornerLR.Y = dat.GetIntegerValue(); break;
+					case ProjectorCommand.Corner4ULX: _4cornerUL.X = dat.GetIntegerValue(); break;
+					case ProjectorCommand.Corner4ULY: _4cornerUL.Y = dat.GetIntegerValue(); break;
+					case ProjectorCommand.Corner4URX: _4cornerUR.X = dat.GetIntegerValue(); break;
+					case ProjectorCommand.Corner4URY: _4cornerUR.Y = dat.GetIntegerValue(); break;
+					case ProjectorCommand.Corner4LLX: _4cornerLL.X = dat.GetIntegerValue(); break;
+					case ProjectorCommand.Corner4LLY: _4cornerLL.Y = dat.GetIntegerValue(); break;
+					case ProjectorCommand.Corner4LRX: _4cornerLR.X = dat.GetIntegerValue(); break;
+					case ProjectorCommand.Corner4LRY: _4cornerLR.Y = dat.GetIntegerValue(); break;
 					case ProjectorCommand.ArcTop: ArcTop = dat.GetIntegerValue(); break;
 					case ProjectorCommand.ArcBottom: ArcBottom = dat.GetIntegerValue(); break;
 					case ProjectorCommand.ArcLeft: ArcLeft = dat.GetIntegerValue(); break;
@@ -1171,21 +1171,21 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 				case ProjectorCommand.DLPlink3D: DLPlink3D = dat.GetBoolValue(); break;
 
 				case ProjectorCommand.EdgeBlendStatus: EdgeBlendStatus = dat.GetBoolValue(); break;
-				case ProjectorCommand.EdgeBlendPattern: EdgeBlendAlignPattern = dat.GetBoolValue(); break;
+				case ProjectorCommand.EdgeBlendAlignPattern: EdgeBlendAlignPattern = dat.GetBoolValue(); break;
 				case ProjectorCommand.EdgeBlendLeft: EdgeBlendLeft = dat.GetIntegerValue(); break;
 				case ProjectorCommand.EdgeBlendTop: EdgeBlendTop = dat.GetIntegerValue(); break;
 				case ProjectorCommand.EdgeBlendRight: EdgeBlendRight = dat.GetIntegerValue(); break;
 				case ProjectorCommand.EdgeBlendBottom: EdgeBlendBottom = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendBluTop: EdgeBlendBluTop = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendBluBottom: EdgeBlendBluBottom = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendBluLeft: EdgeBlendBluLeft = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendBluRight: EdgeBlendBluRight = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLUTop: EdgeBlendBluTop = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLUBottom: EdgeBlendBluBottom = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLULeft: EdgeBlendBluLeft = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLURight: EdgeBlendBluRight = dat.GetIntegerValue(); break;
 				// The edge-blend colour commands are stored in the EdgeBlendBlu colour properties.
 				// GetCommandValue reads them back from the same properties, so both switches must
 				// change together.
-				case ProjectorCommand.EdgeBlendRed: EdgeBlendBluRed = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendGreen: EdgeBlendBluGreen = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendBlue: EdgeBlendBluBlue = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLURed: EdgeBlendBluRed = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLUGreen: EdgeBlendBluGreen = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLUBlue: EdgeBlendBluBlue = dat.GetIntegerValue(); break;
 					
 				case ProjectorCommand.Sharpness: Sharpness = dat.GetIntegerValue(); break;
 
@@ -1212,7 +1212,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 				case ProjectorCommand.Orientation: Orientation = (Orientation)dat.GetEnum(typeof(Orientation)); break;
 
 				case ProjectorCommand.StartupLogo: StartupLogo = (StartupLogo)dat.GetEnum(typeof(StartupLogo)); break;
-				case ProjectorCommand.ImageLatency: ImageLatency = (ImageLatency)dat.GetEnum(typeof(ImageLatency)); break;
+				case ProjectorCommand.Latency: ImageLatency = (ImageLatency)dat.GetEnum(typeof(ImageLatency)); break;
 				case ProjectorCommand.BlankScreen: BlankScreen = (BlankScreen1)dat.GetEnum(typeof(BlankScreen1)); break;
 				case ProjectorCommand.Trigger1: Trigger1 = (Trigger)dat.GetEnum(typeof(Trigger)); break;
 				case ProjectorCommand.Trigger2: Trigger2 = (Trigger)dat.GetEnum(typeof(Trigger)); break;
@@ -1248,19 +1248,19 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 				case ProjectorCommand.PixelClock: PixelClock = dat.GetStringValue(); break;
 				// The running-hours reply is stored as a whole number.
 				case ProjectorCommand.TotalHours: TotalHours = (int)dat.GetIntegerValue(); break;
-				case ProjectorCommand.AtmosAltitudeAirPressure: ACVoltage = dat.GetStringValue(); break;
+				case ProjectorCommand.ACVoltage: ACVoltage = dat.GetStringValue(); break;
 				case ProjectorCommand.AtmosAltitude: AtmosAltitude = dat.GetStringValue(); break;
-				case ProjectorCommand.AtmosAirPressure: AtmosPressure = dat.GetStringValue(); break;
+				case ProjectorCommand.AtmospherePressure: AtmosPressure = dat.GetStringValue(); break;
 				case ProjectorCommand.TiltDegree: TiltDegree = dat.GetIntegerValue(); break;
 				case ProjectorCommand.PortraitDegree: PortraitDegree = dat.GetIntegerValue(); break;
 				case ProjectorCommand.Tilt: Tilt = (Tilt)dat.GetEnum(typeof(Tilt)); break;
 				case ProjectorCommand.AltitudeInfo: AltitudeInfo = (AltitudeInfo)dat.GetEnum(typeof(AltitudeInfo)); break;
 				case ProjectorCommand.LaserPowerInfo: LaserPowerInfo = dat.GetIntegerValue(); break;
-				case ProjectorCommand.PowerInTemp: PowerInTemp = dat.GetIntegerValue(); break;
-				case ProjectorCommand.RadiatorInTemp: RadiatorInTemp = dat.GetIntegerValue(); break;
+				case ProjectorCommand.PowerInTemperature: PowerInTemp = dat.GetIntegerValue(); break;
+				case ProjectorCommand.RadiatorInTemperature: RadiatorInTemp = dat.GetIntegerValue(); break;
 				case ProjectorCommand.DMDTemp: DMDTemp = dat.GetIntegerValue(); break;
-				case ProjectorCommand.LaserBank1Temp: LaserBank1Temp = dat.GetIntegerValue(); break;
-				case ProjectorCommand.LaserBank2Temp: LaserBank2Temp = dat.GetIntegerValue(); break;
+				case ProjectorCommand.LaserBank1Temperature: LaserBank1Temp = dat.GetIntegerValue(); break;
+				case ProjectorCommand.LaserBank2Temperature: LaserBank2Temp = dat.GetIntegerValue(); break;
 				case ProjectorCommand.WaterPumpSpeed: WaterPumpSpeed = dat.GetIntegerValue(); break;
 				case ProjectorCommand.FanSpeedInfo: FanSpeedInfo = dat.GetStringValue(); break;
 				case ProjectorCommand.FanSpeed1_3: FanSpeed1_3 = dat.GetStringValue(); break;
@@ -1273,7 +1273,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 					ErrorStatus = (ErrorStatus)dat.GetEnum(typeof(ErrorStatus));
 					// The error code keeps its value only for a sensor error. Any other status
 					// zeroes it, so set ErrorStatus before ErrorCode when both arrive.
-					if (ErrorStatus != ErrorStatus.Error_Sensor) ErrorCode = 0; // If its a sensor error, the code is saved
+					if (ErrorStatus != ErrorStatus.Error) ErrorCode = 0; // If its a sensor error, the code is saved
 					break;
 				case ProjectorCommand.ErrorCode: ErrorCode = dat.GetIntegerValue(); break;
 				case ProjectorCommand.IREnable: IREnable = dat.GetBoolValue(); break;
@@ -1328,15 +1328,15 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             {
                 // Power on and off only change the simulated error status and signal text. The
                 // same signal text is used in InitVirtualProjector.
-                case ProjectorCommand.Asic_Power_On:
+                case ProjectorCommand.ChoicePowerOn:
                     {
-                        ErrorStatus = ErrorStatus.On;
+                        ErrorStatus = ErrorStatus.Warmup;
                         Signal = "1920x1200@60Hz RB";
                         break;
                     }
-                case ProjectorCommand.Asic_Power_Off:
+                case ProjectorCommand.ChoicePowerDown:
                     {
-                        ErrorStatus = ErrorStatus.Off;
+                        ErrorStatus = ErrorStatus.Standby;
                         Signal = string.Empty;
                         break;
                     }
@@ -1431,7 +1431,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             {
                 commands = ProjectorParameters.GetParameters(CommandCategory.Control);
                 // In TpNet network mode, AMX control and DHCP are not read or written.
-                if (NetworkMode == DRATEREX.Tools.NetworkMode.TpNet)
+                if (NetworkMode == DRATEREX.Tools.NetworkMode.Service)
                 {
                     commands.Remove(ProjectorCommand.LanAmxControl);
                     commands.Remove(ProjectorCommand.LanDHCP);
@@ -1530,28 +1530,28 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             // Single; top=5 and bottom=5 gives Single; left=5 and right=5 gives Single; top=5 and
             // left=5 gives Multi; all four non-zero gives All.
             if (EdgeBlendTop == 0 && EdgeBlendBottom == 0 && EdgeBlendLeft == 0 && EdgeBlendRight == 0)
-                return EdgeBlendMode.None;
+                return EdgeBlendMode.Off;
 
             if (EdgeBlendTop != 0 && EdgeBlendBottom != 0 && EdgeBlendLeft != 0 && EdgeBlendRight != 0)
-                return EdgeBlendMode.All;
+                return EdgeBlendMode.FourSide;
 
             if (EdgeBlendTop != 0 && EdgeBlendBottom == 0 && EdgeBlendLeft == 0 && EdgeBlendRight == 0)
-                return EdgeBlendMode.Single;
+                return EdgeBlendMode.TwoSide;
             if (EdgeBlendTop == 0 && EdgeBlendBottom != 0 && EdgeBlendLeft == 0 && EdgeBlendRight == 0)
-                return EdgeBlendMode.Single;
+                return EdgeBlendMode.TwoSide;
             if (EdgeBlendTop == 0 && EdgeBlendBottom == 0 && EdgeBlendLeft != 0 && EdgeBlendRight == 0)
-                return EdgeBlendMode.Single;
+                return EdgeBlendMode.TwoSide;
             if (EdgeBlendTop == 0 && EdgeBlendBottom == 0 && EdgeBlendLeft == 0 && EdgeBlendRight != 0)
-                return EdgeBlendMode.Single;
+                return EdgeBlendMode.TwoSide;
 
             // Two opposite edges still count as Single. Any two adjacent edges, or any three
             // edges, fall through to Multi.
             if (EdgeBlendTop != 0 && EdgeBlendBottom != 0 && EdgeBlendLeft == 0 && EdgeBlendRight == 0)
-                return EdgeBlendMode.Single;
+                return EdgeBlendMode.TwoSide;
             if (EdgeBlendTop == 0 && EdgeBlendBottom == 0 && EdgeBlendLeft != 0 && EdgeBlendRight != 0)
-                return EdgeBlendMode.Single;
+                return EdgeBlendMode.TwoSide;
 
-            return EdgeBlendMode.Multi;
+            return EdgeBlendMode.FourSide;
         }
 
         #endregion
@@ -1600,7 +1600,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 
         public DRATEREX.Tools.ResFormat DPWarpType
         {
-            get { return DRATEREX.Tools.ResFormat.R5; }
+            get { return DRATEREX.Tools.ResFormat.WUXGA; }
         }
         /// <summary>
         /// This exposes the network mode as a plain integer. Any integer is cast back without

@@ -67,24 +67,24 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 
             // Each corner is split into separate X and Y parameters so that every saved value
             // stays a plain integer.
-            WriteParameter(writer, ProjectorCommand.Corner4UL_X, thisprojector.Corner4UL.X);
-            WriteParameter(writer, ProjectorCommand.Corner4UL_Y, thisprojector.Corner4UL.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4UR_X, thisprojector.Corner4UR.X);
-            WriteParameter(writer, ProjectorCommand.Corner4UR_Y, thisprojector.Corner4UR.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4LL_X, thisprojector.Corner4LL.X);
-            WriteParameter(writer, ProjectorCommand.Corner4LL_Y, thisprojector.Corner4LL.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4LR_X, thisprojector.Corner4LR.X);
-            WriteParameter(writer, ProjectorCommand.Corner4LR_Y, thisprojector.Corner4LR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4ULX, thisprojector.Corner4UL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4ULY, thisprojector.Corner4UL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4URX, thisprojector.Corner4UR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4URY, thisprojector.Corner4UR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LLX, thisprojector.Corner4LL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LLY, thisprojector.Corner4LL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LRX, thisprojector.Corner4LR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LRY, thisprojector.Corner4LR.Y);
 
             WriteParameter(writer, ProjectorCommand.EdgeBlendTop, thisprojector.EdgeBlendTop);
             WriteParameter(writer, ProjectorCommand.EdgeBlendBottom, thisprojector.EdgeBlendBottom);
             WriteParameter(writer, ProjectorCommand.EdgeBlendLeft, thisprojector.EdgeBlendLeft);
             WriteParameter(writer, ProjectorCommand.EdgeBlendRight, thisprojector.EdgeBlendRight);
 
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluTop, thisprojector.EdgeBlendBluTop);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluBottom, thisprojector.EdgeBlendBluBottom);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluLeft, thisprojector.EdgeBlendBluLeft);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluRight, thisprojector.EdgeBlendBluRight);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTop, thisprojector.EdgeBlendBluTop);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottom, thisprojector.EdgeBlendBluBottom);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLULeft, thisprojector.EdgeBlendBluLeft);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLURight, thisprojector.EdgeBlendBluRight);
 
             WriteParameter(writer, ProjectorCommand.EdgeBlendBluRed, thisprojector.EdgeBlendBluRed);
             WriteParameter(writer, ProjectorCommand.EdgeBlendBluGreen, thisprojector.EdgeBlendBluGreen);
@@ -167,17 +167,17 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             // assignment to a corner copies it, so later changes to the point do not alter corners
             // already set.
             Point point = Point.Empty;
-            point.X = ReadIntParameter(reader, ProjectorCommand.Corner4UL_X);
-            point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4UL_Y);
+            point.X = ReadIntParameter(reader, ProjectorCommand.Corner4ULX);
+            point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4ULY);
             thisprojector.Corner4UL = point;
-            point.X = ReadIntParameter(reader, ProjectorCommand.Corner4UR_X);
-            point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4UR_Y);
+            point.X = ReadIntParameter(reader, ProjectorCommand.Corner4URX);
+            point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4URY);
             thisprojector.Corner4UR = point;
-            point.X = ReadIntParameter(reader, ProjectorCommand.Corner4LL_X);
-            point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LL_Y);
+            point.X = ReadIntParameter(reader, ProjectorCommand.Corner4LLX);
+            point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LLY);
             thisprojector.Corner4LL = point;
-            point.X = ReadIntParameter(reader, ProjectorCommand.Corner4LR_X);
-            point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LR_Y);
+            point.X = ReadIntParameter(reader, ProjectorCommand.Corner4LRX);
+            point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LRY);
             thisprojector.Corner4LR = point;
 
             thisprojector.EdgeBlendTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendTop);
@@ -185,10 +185,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             thisprojector.EdgeBlendLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendLeft);
             thisprojector.EdgeBlendRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendRight);
 
-            thisprojector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluTop);
-            thisprojector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluBottom);
-            thisprojector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluLeft);
-            thisprojector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRight);
+            thisprojector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTop);
+            thisprojector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottom);
+            thisprojector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLULeft);
+            thisprojector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLURight);
 
             thisprojector.EdgeBlendBluRed = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRed);
             thisprojector.EdgeBlendBluGreen = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluGreen);

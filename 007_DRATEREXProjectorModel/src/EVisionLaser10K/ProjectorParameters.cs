@@ -35,12 +35,12 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             table[ProjectorCommand.None] = new ParameterInfo(ProjectorCommand.None);
 
             // Input
-            table[ProjectorCommand.SystemDiscovery] = new ParameterInfo(CommandCategory.None, ProjectorCommand.SystemDiscovery, typeof(string), "Discovery", ParameterFlags.Read);
-            table[ProjectorCommand.InputSource] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.InputSource, typeof(InputEV), "Input source", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.DiscoveryStatus] = new ParameterInfo(CommandCategory.None, ProjectorCommand.DiscoveryStatus, typeof(string), "Discovery", ParameterFlags.Read);
+            table[ProjectorCommand.Input] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.Input, typeof(InputEV), "Input source", ParameterFlags.AllDefaults);
             table[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.TestPattern, typeof(TestPattern1), "Test pattern", ParameterFlags.AllDefaults);
 
             // Input: Lens
-            table[ProjectorCommand.LensLockState] = new ParameterInfo(CommandCategory.LensControls, ProjectorCommand.LensLockState, typeof(bool), "Lens lock", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.LensLock] = new ParameterInfo(CommandCategory.LensControls, ProjectorCommand.LensLock, typeof(bool), "Lens lock", ParameterFlags.AllDefaults);
             table[ProjectorCommand.LensType] = new ParameterInfo(CommandCategory.LensControls, ProjectorCommand.LensType, typeof(LensTypeEV), "Lens type", ParameterFlags.AllDefaults);
 
             // Picture and Color
@@ -68,7 +68,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             for (int nrTcgd = 0; nrTcgd <= 13; nrTcgd++)
             {
                 // The members from TCGD_RX onward must be 14 contiguous values in this order.
-                ProjectorCommand command = (ProjectorCommand)((int)ProjectorCommand.TCGD_RX + nrTcgd);
+                ProjectorCommand command = (ProjectorCommand)((int)ProjectorCommand.TcgdRx + nrTcgd);
                 // For example, nrTcgd = 13 gives "RGBCMYW"[6] = 'W' and "XY"[1] = 'Y', which makes
                 // "TCGD WY". A bound above 13 would index past the string.
                 string name = "TCGD " + "RGBCMYW"[nrTcgd/2] + "XY"[nrTcgd%2];
@@ -82,45 +82,45 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             for (int nrTcgd = 0; nrTcgd <= 13; nrTcgd++)
             {
                 // The members from TCGD_RX_2 onward must also be 14 contiguous values.
-                ProjectorCommand command = (ProjectorCommand)((int)ProjectorCommand.TCGD_RX_2 + nrTcgd);
+                ProjectorCommand command = (ProjectorCommand)((int)ProjectorCommand.TcgdRx2 + nrTcgd);
                 // Same name mapping as the first set. For example, nrTcgd = 0 gives "TCGD RX".
                 string name = "TCGD " + "RGBCMYW"[nrTcgd/2] + "XY"[nrTcgd%2];
                 // Range 0 to 999, default 0.
                 table[command] = new ParameterInfo(CommandCategory.PictureAndColorTcgdValues, command, typeof(int), name, 0, 999, 0, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             }
             // A bool with an explicit range of 0 to 1 and a default of 0.
-            table[ProjectorCommand.ColorSpectrumEnabled] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.ColorSpectrumEnabled, typeof(bool), "Auto Test Pattern", 0, 1, 0, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.AutoTestPattern] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.AutoTestPattern, typeof(bool), "Auto Test Pattern", 0, 1, 0, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             // Hue, saturation and gain entries share a range of 0 to 200 with a default of 100,
             // the midpoint of that range.
-            table[ProjectorCommand.RedHue] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.RedHue, typeof(int), "Red Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.GreenHue] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.GreenHue, typeof(int), "Green Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.BlueHue] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.BlueHue, typeof(int), "Blue Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.CyanHue] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.CyanHue, typeof(int), "Cyan Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.MagentaHue] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.MagentaHue, typeof(int), "Magenta Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.YellowHue] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.YellowHue, typeof(int), "Yellow Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.RedSaturation] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.RedSaturation, typeof(int), "Red Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.GreenSaturation] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.GreenSaturation, typeof(int), "Green Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.BlueSaturation] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.BlueSaturation, typeof(int), "Blue Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.CyanSaturation] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.CyanSaturation, typeof(int), "Cyan Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.MagentaSaturation] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.MagentaSaturation, typeof(int), "Magenta Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.YellowSaturation] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.YellowSaturation, typeof(int), "Yellow Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGHueRed] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGHueRed, typeof(int), "Red Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGHueGreen] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGHueGreen, typeof(int), "Green Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGHueBlue] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGHueBlue, typeof(int), "Blue Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGHueCyan] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGHueCyan, typeof(int), "Cyan Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGHueMagenta] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGHueMagenta, typeof(int), "Magenta Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGHueYellow] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGHueYellow, typeof(int), "Yellow Hue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGSaturationRed] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGSaturationRed, typeof(int), "Red Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGSaturationGreen] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGSaturationGreen, typeof(int), "Green Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGSaturationBlue] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGSaturationBlue, typeof(int), "Blue Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGSaturationCyan] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGSaturationCyan, typeof(int), "Cyan Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGSaturationMagenta] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGSaturationMagenta, typeof(int), "Magenta Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGSaturationYellow] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGSaturationYellow, typeof(int), "Yellow Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             table[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.RedGain, typeof(int), "Red Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             table[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.GreenGain, typeof(int), "Green Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             table[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.BlueGain, typeof(int), "Blue Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.CyanGain] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.CyanGain, typeof(int), "Cyan Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.MagentaGain] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.MagentaGain, typeof(int), "Magenta Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.YellowGain] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.YellowGain, typeof(int), "Yellow Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.WhiteRed] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.WhiteRed, typeof(int), "White Balance Red", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.WhiteGreen] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.WhiteGreen, typeof(int), "White Balance Green", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.WhiteBlue] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.WhiteBlue, typeof(int), "White Balance Blue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGGainCyan] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGGainCyan, typeof(int), "Cyan Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGGainMagenta] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGGainMagenta, typeof(int), "Magenta Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGGainYellow] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGGainYellow, typeof(int), "Yellow Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGWhiteBalanceRed] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGWhiteBalanceRed, typeof(int), "White Balance Red", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGWhiteBalanceGreen] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGWhiteBalanceGreen, typeof(int), "White Balance Green", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGWhiteBalanceBlue] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGWhiteBalanceBlue, typeof(int), "White Balance Blue", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
 
             // Picture and Color: Color Balance
-            table[ProjectorCommand.WhiteBalanceGainR] = new ParameterInfo(CommandCategory.PictureAndColorColorBalance, ProjectorCommand.WhiteBalanceGainR, typeof(int), "Red gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.WhiteBalanceGainG] = new ParameterInfo(CommandCategory.PictureAndColorColorBalance, ProjectorCommand.WhiteBalanceGainG, typeof(int), "Green gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.WhiteBalanceGainB] = new ParameterInfo(CommandCategory.PictureAndColorColorBalance, ProjectorCommand.WhiteBalanceGainB, typeof(int), "Blue gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.WhiteBalanceOffsetR] = new ParameterInfo(CommandCategory.PictureAndColorColorBalance, ProjectorCommand.WhiteBalanceOffsetR, typeof(int), "Red lift", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.WhiteBalanceOffsetG] = new ParameterInfo(CommandCategory.PictureAndColorColorBalance, ProjectorCommand.WhiteBalanceOffsetG, typeof(int), "Green lift", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.WhiteBalanceOffsetB] = new ParameterInfo(CommandCategory.PictureAndColorColorBalance, ProjectorCommand.WhiteBalanceOffsetB, typeof(int), "Blue lift", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.PictureAndColorColorBalance, ProjectorCommand.RedGain, typeof(int), "Red gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.PictureAndColorColorBalance, ProjectorCommand.GreenGain, typeof(int), "Green gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.PictureAndColorColorBalance, ProjectorCommand.BlueGain, typeof(int), "Blue gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.RedLift] = new ParameterInfo(CommandCategory.PictureAndColorColorBalance, ProjectorCommand.RedLift, typeof(int), "Red lift", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.GreenLift] = new ParameterInfo(CommandCategory.PictureAndColorColorBalance, ProjectorCommand.GreenLift, typeof(int), "Green lift", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.BlueLift] = new ParameterInfo(CommandCategory.PictureAndColorColorBalance, ProjectorCommand.BlueLift, typeof(int), "Blue lift", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
 
             // Picture and Color: Picture
             table[ProjectorCommand.Brightness] = new ParameterInfo(CommandCategory.PictureAndColorPicture, ProjectorCommand.Brightness, typeof(int), "Brightness", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
@@ -142,9 +142,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             table[ProjectorCommand.ConstantBrightness] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.ConstantBrightness, typeof(bool), "Constant brightness", ParameterFlags.AllDefaults);
 
             //Image:Sizing/Framing
-            table[ProjectorCommand.DigitalPanBound] = new ParameterInfo(CommandCategory.ImageSizingFraming, ProjectorCommand.DigitalPanBound, typeof(int), "Digital Pan Bounds", -1000, 1000, 320, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.DigitalPanBounds] = new ParameterInfo(CommandCategory.ImageSizingFraming, ProjectorCommand.DigitalPanBounds, typeof(int), "Digital Pan Bounds", -1000, 1000, 320, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             // The default of 200 matches the DigitalShift limit below.
-            table[ProjectorCommand.DigitalShiftBound] = new ParameterInfo(CommandCategory.ImageSizingFraming, ProjectorCommand.DigitalShiftBound, typeof(int), "Digital Shift Bounds", -1000, 1000, 200, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.DigitalScanBounds] = new ParameterInfo(CommandCategory.ImageSizingFraming, ProjectorCommand.DigitalScanBounds, typeof(int), "Digital Shift Bounds", -1000, 1000, 200, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             table[ProjectorCommand.Overscan] = new ParameterInfo(CommandCategory.ImageSizingFraming, ProjectorCommand.Overscan, typeof(Overscan), "Overscan percentage", ParameterFlags.AllDefaults);
             table[ProjectorCommand.AspectRatio] = new ParameterInfo(CommandCategory.ImageSizingFraming, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect Ratio", ParameterFlags.AllDefaults);
             // Range 0 to 100, default 0.
@@ -152,174 +152,174 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             // Range -320 to 320, centred on 0.
             table[ProjectorCommand.DigitalPan] = new ParameterInfo(CommandCategory.ImageSizingFraming, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -320, 320, 0, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             // Range -200 to 200, centred on 0.
-            table[ProjectorCommand.DigitalShift] = new ParameterInfo(CommandCategory.ImageSizingFraming, ProjectorCommand.DigitalShift, typeof(int), "Digital Shift", -200, 200, 0, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.DigitalScan] = new ParameterInfo(CommandCategory.ImageSizingFraming, ProjectorCommand.DigitalScan, typeof(int), "Digital Shift", -200, 200, 0, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
 
             //Image:Sync
             table[ProjectorCommand.Tracking] = new ParameterInfo(CommandCategory.ImageSync, ProjectorCommand.Tracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.SyncLevel] = new ParameterInfo(CommandCategory.ImageSync, ProjectorCommand.SyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.VGASyncLevel] = new ParameterInfo(CommandCategory.ImageSync, ProjectorCommand.VGASyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.AllDefaults);
             table[ProjectorCommand.VGAPhase] = new ParameterInfo(CommandCategory.ImageSync, ProjectorCommand.VGAPhase, typeof(int), "VGA Phase", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
 
             //Image:Position
-            table[ProjectorCommand.ImageV] = new ParameterInfo(CommandCategory.ImagePosition, ProjectorCommand.ImageV, typeof(int), "V-Position", 0, 200, 100, ParameterFlags.AllWriteAccess);
-            table[ProjectorCommand.ImageH] = new ParameterInfo(CommandCategory.ImagePosition, ProjectorCommand.ImageH, typeof(int), "H-Position", 0, 200, 100, ParameterFlags.AllWriteAccess);
+            table[ProjectorCommand.VPosition] = new ParameterInfo(CommandCategory.ImagePosition, ProjectorCommand.VPosition, typeof(int), "V-Position", 0, 200, 100, ParameterFlags.AllWriteAccess);
+            table[ProjectorCommand.HPosition] = new ParameterInfo(CommandCategory.ImagePosition, ProjectorCommand.HPosition, typeof(int), "H-Position", 0, 200, 100, ParameterFlags.AllWriteAccess);
 
             // Image Processing
-            table[ProjectorCommand.ImageProcessMode] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageProcessMode, typeof(WarpCustomMode2), "Warp custom", ParameterFlags.AllDefaults);
-            table[ProjectorCommand.ImageProcessPimFlip] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageProcessPimFlip, typeof(WarpMode1), "Warp mode", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.WarpCustomMode] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.WarpCustomMode, typeof(WarpCustomMode2), "Warp custom", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ActiveWarp] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ActiveWarp, typeof(WarpMode1), "Warp mode", ParameterFlags.AllDefaults);
             // Horizontal keystone runs from -600 to 600. Vertical keystone, on the next line, runs
             // from -400 to 400.
-            table[ProjectorCommand.ImageHKeystone] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageHKeystone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.ImageVKeystone] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageVKeystone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.ImageRotation] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageRotation, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.HKeyStone] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.HKeyStone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.VKeyStone] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.VKeyStone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.Rotation, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.AllDefaults);
             // Pin barrel ranges are asymmetric, -150 to 300, while the default stays at 0.
-            table[ProjectorCommand.ImagePinBarrelH] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImagePinBarrelH, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.ImagePinBarrelV] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImagePinBarrelV, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.HPinBarrel] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.HPinBarrel, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.VPinBarrel] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.VPinBarrel, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.AllDefaults);
             // Corner X values run from -192 to 192 and corner Y values from -120 to 120, with 0 as
             // the neutral default.
-            table[ProjectorCommand.ImageQpLTx] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageQpLTx, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.ImageQpLTy] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageQpLTy, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.ImageQpRTx] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageQpRTx, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.ImageQpRTy] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageQpRTy, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.ImageQpLBx] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageQpLBx, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.ImageQpLBy] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageQpLBy, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.ImageQpRBx] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageQpRBx, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.ImageQpRBy] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageQpRBy, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Corner4ULX] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.Corner4ULX, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Corner4ULY] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.Corner4ULY, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Corner4URX] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.Corner4URX, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Corner4URY] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.Corner4URY, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Corner4LLX] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.Corner4LLX, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Corner4LLY] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.Corner4LLY, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Corner4LRX] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.Corner4LRX, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Corner4LRY] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.Corner4LRY, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.AllDefaults);
             // Arc ranges are -150 to 150, default 0.
-            table[ProjectorCommand.ImageArcCircT] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageArcCircT, typeof(int), "Arc Top", -150, 150, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.ImageArcCircB] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageArcCircB, typeof(int), "Arc Bottom", -150, 150, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.ImageArcCircL] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageArcCircL, typeof(int), "Arc Left", -150, 150, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.ImageArcCircR] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ImageArcCircR, typeof(int), "Arc Right", -150, 150, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ArcTop] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ArcTop, typeof(int), "Arc Top", -150, 150, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ArcBottom] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ArcBottom, typeof(int), "Arc Bottom", -150, 150, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ArcLeft] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ArcLeft, typeof(int), "Arc Left", -150, 150, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ArcRight] = new ParameterInfo(CommandCategory.ImageProcess, ProjectorCommand.ArcRight, typeof(int), "Arc Right", -150, 150, 0, ParameterFlags.AllDefaults);
 
             // 3D Reformatter
-            table[ProjectorCommand.ImageSourceFormat] = new ParameterInfo(CommandCategory.Threed, ProjectorCommand.ImageSourceFormat, typeof(Format3D), "3D format", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.VsyncMode3D] = new ParameterInfo(CommandCategory.Threed, ProjectorCommand.VsyncMode3D, typeof(DarkTime3D), "3D Dark time", ParameterFlags.AllDefaults);
-            table[ProjectorCommand.ImageDominance3D] = new ParameterInfo(CommandCategory.Threed, ProjectorCommand.ImageDominance3D, typeof(Dominance3D), "3D Dominance", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.Format3D] = new ParameterInfo(CommandCategory.Threed, ProjectorCommand.Format3D, typeof(Format3D), "3D format", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.DarkTime3D] = new ParameterInfo(CommandCategory.Threed, ProjectorCommand.DarkTime3D, typeof(DarkTime3D), "3D Dark time", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Dominance3D] = new ParameterInfo(CommandCategory.Threed, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             // Range 0 to 200, default 100.
-            table[ProjectorCommand.VsyncOffset3D] = new ParameterInfo(CommandCategory.Threed, ProjectorCommand.VsyncOffset3D, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.ImageSyncRef3D] = new ParameterInfo(CommandCategory.Threed, ProjectorCommand.ImageSyncRef3D, typeof(SyncRef3D), "3D Sync ref", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.VsyncAdjust] = new ParameterInfo(CommandCategory.Threed, ProjectorCommand.VsyncAdjust, typeof(bool), "3D DLP link", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.SynchOffset3D] = new ParameterInfo(CommandCategory.Threed, ProjectorCommand.SynchOffset3D, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.SyncRef3D] = new ParameterInfo(CommandCategory.Threed, ProjectorCommand.SyncRef3D, typeof(SyncRef3D), "3D Sync ref", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.DLPlink3D] = new ParameterInfo(CommandCategory.Threed, ProjectorCommand.DLPlink3D, typeof(bool), "3D DLP link", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
 
             //Blanking
-            table[ProjectorCommand.EdgeBlanking] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlanking, typeof(bool), "EB Enabled", ParameterFlags.AllDefaults);
-            table[ProjectorCommand.EdgeBlanking1] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlanking1, typeof(bool), "EB Pattern", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlendStatus] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendStatus, typeof(bool), "EB Enabled", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlendAlignPattern] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendAlignPattern, typeof(bool), "EB Pattern", ParameterFlags.AllDefaults);
             // Edge blanking widths run from 0 to 500, default 0.
-            table[ProjectorCommand.EdgeBlankingTop] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlankingTop, typeof(int), "Top blanking", 0, 500, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.EdgeBlankingBtm] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlankingBtm, typeof(int), "Bottom blanking", 0, 500, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.EdgeBlankingLft] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlankingLft, typeof(int), "Left blanking", 0, 500, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.EdgeBlankingRgt] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlankingRgt, typeof(int), "Right blanking", 0, 500, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlendTop] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendTop, typeof(int), "Top blanking", 0, 500, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlendBottom] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendBottom, typeof(int), "Bottom blanking", 0, 500, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlendLeft] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendLeft, typeof(int), "Left blanking", 0, 500, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlendRight] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendRight, typeof(int), "Right blanking", 0, 500, 0, ParameterFlags.AllDefaults);
             // Range 0 to 32, default 0.
-            table[ProjectorCommand.BoomerangTop] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BoomerangTop, typeof(int), "BLU Top", 0, 32, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.BoomerangBottom] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BoomerangBottom, typeof(int), "BLU Bottom", 0, 32, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.BoomerangLeft] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BoomerangLeft, typeof(int), "BLU Left", 0, 32, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.BoomerangRight] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BoomerangRight, typeof(int), "BLU Right", 0, 32, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlendBLUTop] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendBLUTop, typeof(int), "BLU Top", 0, 32, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlendBLUBottom] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendBLUBottom, typeof(int), "BLU Bottom", 0, 32, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlendBLULeft] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendBLULeft, typeof(int), "BLU Left", 0, 32, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlendBLURight] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendBLURight, typeof(int), "BLU Right", 0, 32, 0, ParameterFlags.AllDefaults);
             // Colour components run from 0 to 255, default 0.
-            table[ProjectorCommand.EdgeBlankingRed] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlankingRed, typeof(int), "EB Red", 0, 255, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.EdgeBlankingGreen] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlankingGreen, typeof(int), "EB Green", 0, 255, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.EdgeBlankingBlue] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlankingBlue, typeof(int), "EB Blue", 0, 255, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlendBLURed] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendBLURed, typeof(int), "EB Red", 0, 255, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlendBLUGreen] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendBLUGreen, typeof(int), "EB Green", 0, 255, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.EdgeBlendBLUBlue] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendBLUBlue, typeof(int), "EB Blue", 0, 255, 0, ParameterFlags.AllDefaults);
 
             //ImageQuality
             table[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.ImageQuality, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 15, 10, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.NonLinearCorrectionTemporal] = new ParameterInfo(CommandCategory.ImageQuality, ProjectorCommand.NonLinearCorrectionTemporal, typeof(NoiseReduction), "Temporal", ParameterFlags.AllDefaults);
-            table[ProjectorCommand.NonLinearCorrectionBlock] = new ParameterInfo(CommandCategory.ImageQuality, ProjectorCommand.NonLinearCorrectionBlock, typeof(NoiseReduction), "Block", ParameterFlags.AllDefaults);
-            table[ProjectorCommand.NonLinearCorrectionMosquito] = new ParameterInfo(CommandCategory.ImageQuality, ProjectorCommand.NonLinearCorrectionMosquito, typeof(NoiseReduction), "Mosquito", ParameterFlags.AllDefaults);
-            table[ProjectorCommand.NonLinearCorrectionH] = new ParameterInfo(CommandCategory.ImageQuality, ProjectorCommand.NonLinearCorrectionH, typeof(NoiseReduction), "Horizontal", ParameterFlags.AllDefaults);
-            table[ProjectorCommand.NonLinearCorrectionV] = new ParameterInfo(CommandCategory.ImageQuality, ProjectorCommand.NonLinearCorrectionV, typeof(NoiseReduction), "Vertical", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.TemporalNoiseReduction] = new ParameterInfo(CommandCategory.ImageQuality, ProjectorCommand.TemporalNoiseReduction, typeof(NoiseReduction), "Temporal", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.BlockNoiseReduction] = new ParameterInfo(CommandCategory.ImageQuality, ProjectorCommand.BlockNoiseReduction, typeof(NoiseReduction), "Block", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.MosquitoNoiseReduction] = new ParameterInfo(CommandCategory.ImageQuality, ProjectorCommand.MosquitoNoiseReduction, typeof(NoiseReduction), "Mosquito", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.HorizontalNoiseReduction] = new ParameterInfo(CommandCategory.ImageQuality, ProjectorCommand.HorizontalNoiseReduction, typeof(NoiseReduction), "Horizontal", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.VerticalNoiseReduction] = new ParameterInfo(CommandCategory.ImageQuality, ProjectorCommand.VerticalNoiseReduction, typeof(NoiseReduction), "Vertical", ParameterFlags.AllDefaults);
 
             //OSD:Blanking
-            table[ProjectorCommand.OsdBlankingTop] = new ParameterInfo(CommandCategory.OsdBlanking, ProjectorCommand.OsdBlankingTop, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.OsdBlankingBtm] = new ParameterInfo(CommandCategory.OsdBlanking, ProjectorCommand.OsdBlankingBtm, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.OsdBlankingLft] = new ParameterInfo(CommandCategory.OsdBlanking, ProjectorCommand.OsdBlankingLft, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.OsdBlankingRgt] = new ParameterInfo(CommandCategory.OsdBlanking, ProjectorCommand.OsdBlankingRgt, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.BlankingTop] = new ParameterInfo(CommandCategory.OsdBlanking, ProjectorCommand.BlankingTop, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.BlankingBottom] = new ParameterInfo(CommandCategory.OsdBlanking, ProjectorCommand.BlankingBottom, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.BlankingLeft] = new ParameterInfo(CommandCategory.OsdBlanking, ProjectorCommand.BlankingLeft, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.BlankingRight] = new ParameterInfo(CommandCategory.OsdBlanking, ProjectorCommand.BlankingRight, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.AllDefaults);
 
             //OSD: Setup
-            table[ProjectorCommand.ProjectorMode] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.ProjectorMode, typeof(Orientation), "Orientation", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.Orientation, typeof(Orientation), "Orientation", ParameterFlags.AllDefaults);
             table[ProjectorCommand.StartupLogo] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.StartupLogo, typeof(StartupLogo), "Startup Logo", ParameterFlags.AllDefaults);
             table[ProjectorCommand.BlankScreen] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.BlankScreen, typeof(BlankScreen1), "Blank Screen", ParameterFlags.AllDefaults);
-            table[ProjectorCommand.ImageLatency] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.ImageLatency, typeof(ImageLatency), "Image latency", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Latency] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.Latency, typeof(ImageLatency), "Image latency", ParameterFlags.AllDefaults);
             table[ProjectorCommand.Trigger1] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.Trigger1, typeof(Trigger), "Trigger 1", ParameterFlags.AllDefaults);
             table[ProjectorCommand.Trigger2] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.Trigger2, typeof(Trigger), "Trigger 2", ParameterFlags.AllDefaults);
             table[ProjectorCommand.AutoSource] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.AutoSource, typeof(bool), "Auto Source", ParameterFlags.AllDefaults);
             table[ProjectorCommand.CoolingCondition] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.CoolingCondition, typeof(CoolingCondition), "Cooling condition", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.ReversePullDown] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.ReversePullDown, typeof(ScreenSetting), "Screen setting", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.AltitudeControl] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.AltitudeControl, typeof(Altitude), "High  Altitude", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.ScreenSetting] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.ScreenSetting, typeof(ScreenSetting), "Screen setting", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HighAltitude] = new ParameterInfo(CommandCategory.OsdSetup, ProjectorCommand.HighAltitude, typeof(Altitude), "High  Altitude", ParameterFlags.AllDefaults);
 
             //OSD: Menu
-            table[ProjectorCommand.OsdLanguage] = new ParameterInfo(CommandCategory.OsdMenu, ProjectorCommand.OsdLanguage, typeof(OSDLanguage), "OSD Language", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.OsdMenuDisplay] = new ParameterInfo(CommandCategory.OsdMenu, ProjectorCommand.OsdMenuDisplay, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.OsdTransparency] = new ParameterInfo(CommandCategory.OsdMenu, ProjectorCommand.OsdTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.OsdTimer] = new ParameterInfo(CommandCategory.OsdMenu, ProjectorCommand.OsdTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.OsdMessagesOnScreenEnable] = new ParameterInfo(CommandCategory.OsdMenu, ProjectorCommand.OsdMessagesOnScreenEnable, typeof(bool), "OSD Messages", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.OsdMenu, ProjectorCommand.OSDLanguage, typeof(OSDLanguage), "OSD Language", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.OSDMenuPos] = new ParameterInfo(CommandCategory.OsdMenu, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.OSDTransparency] = new ParameterInfo(CommandCategory.OsdMenu, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.OsdMenu, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.OSDMessageBox] = new ParameterInfo(CommandCategory.OsdMenu, ProjectorCommand.OSDMessageBox, typeof(bool), "OSD Messages", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
 
             //Setup: Memory Preset
-            table[ProjectorCommand.RestoreMemoryPreset] = new ParameterInfo(CommandCategory.MemoryPreset, ProjectorCommand.RestoreMemoryPreset, typeof(MemoryPreset), "Recall Preset", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.RecallMemory] = new ParameterInfo(CommandCategory.MemoryPreset, ProjectorCommand.RecallMemory, typeof(MemoryPreset), "Recall Preset", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             // Unlike Recall Preset, remote write access here is limited to engineers.
             table[ProjectorCommand.SaveMemoryPreset] = new ParameterInfo(CommandCategory.MemoryPreset, ProjectorCommand.SaveMemoryPreset, typeof(MemoryPreset), "Save Preset", ParameterFlags.LocalForUser | ParameterFlags.RemoteOnlyForEngineer);
 
             //Network
-            table[ProjectorCommand.DhcpEnable] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.DhcpEnable, typeof(NetworkMode), "Net Mode", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.NetworkMode] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.NetworkMode, typeof(NetworkMode), "Net Mode", ParameterFlags.AllDefaults);
             // A bool with explicit bounds 0 to 1 and a default of 0. DhcpEnable on the line above
             // covers the mode setting.
-            table[ProjectorCommand.Dhcp] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.Dhcp, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.LanDHCP, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.AllDefaults);
             table[ProjectorCommand.IpAddress] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.IpAddress, typeof(string), "Net IP", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.NetMask] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.NetMask, typeof(string), "Net Subnet", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.GateWay] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.GateWay, typeof(string), "Net Gateway", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.DNS] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.DNS, typeof(string), "Net DNS", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.NetSubnet] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.NetSubnet, typeof(string), "Net Subnet", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.Gateway] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.Gateway, typeof(string), "Net Gateway", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             // A bool that defaults to 1, which is enabled.
-            table[ProjectorCommand.EnableAMXControl] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.EnableAMXControl, typeof(bool), "AMX Control", 0, 1, 1, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.NetPower] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.NetPower, typeof(bool), "Net Power", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.LanAmxControl] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.LanAmxControl, typeof(bool), "AMX Control", 0, 1, 1, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.LanPower] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.LanPower, typeof(bool), "Net Power", ParameterFlags.AllDefaults);
             table[ProjectorCommand.MacAddress] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.MacAddress, typeof(string), "Net MAC", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
 
             //Power
 
-            table[ProjectorCommand.ShutterStatus] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.ShutterStatus, typeof(bool), "Shutter state", ParameterFlags.AllDefaults);
-            table[ProjectorCommand.PowerStatus] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.PowerStatus, typeof(bool), "Power status", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Shutter] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Shutter, typeof(bool), "Shutter state", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Power, typeof(bool), "Power status", ParameterFlags.AllDefaults);
 
             //Status
-            table[ProjectorCommand.SwInfo] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.SwInfo, typeof(string), "S/W version", ParameterFlags.Read);
+            table[ProjectorCommand.SoftVersion] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.SoftVersion, typeof(string), "S/W version", ParameterFlags.Read);
             table[ProjectorCommand.SerialNumber] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.SerialNumber, typeof(string), "Serial number", ParameterFlags.Read);
             table[ProjectorCommand.ProjectorModel] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ProjectorModel, typeof(string), "Model name", ParameterFlags.Read);
             table[ProjectorCommand.Source] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.Source, typeof(string), "Active Source", ParameterFlags.Read);
             table[ProjectorCommand.SignalInfo] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.SignalInfo, typeof(string), "Signal", ParameterFlags.Read);
-            table[ProjectorCommand.HRefreshFrequency] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.HRefreshFrequency, typeof(string), "H-Refresh", ParameterFlags.Read);
-            table[ProjectorCommand.VRefreshFrequency] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.VRefreshFrequency, typeof(string), "V-Refresh", ParameterFlags.Read);
+            table[ProjectorCommand.HRefresh] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.HRefresh, typeof(string), "H-Refresh", ParameterFlags.Read);
+            table[ProjectorCommand.VRefresh] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.VRefresh, typeof(string), "V-Refresh", ParameterFlags.Read);
             table[ProjectorCommand.PixelClock] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.PixelClock, typeof(string), "Pixel Clock", ParameterFlags.Read);
-            table[ProjectorCommand.TotalRunningTime] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.TotalRunningTime, typeof(string), "Total Hours", ParameterFlags.Read);
+            table[ProjectorCommand.TotalHours] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.TotalHours, typeof(string), "Total Hours", ParameterFlags.Read);
 
             //Sensors
             table[ProjectorCommand.ACVoltage] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.Read);
-            table[ProjectorCommand.AltitudeValue] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.AltitudeValue, typeof(string), "Altitude", ParameterFlags.Read);
-            table[ProjectorCommand.PressureValue] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.PressureValue, typeof(string), "Pressure", ParameterFlags.Read);
+            table[ProjectorCommand.AtmosphereAltitude] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.AtmosphereAltitude, typeof(string), "Altitude", ParameterFlags.Read);
+            table[ProjectorCommand.AtmospherePressure] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.AtmospherePressure, typeof(string), "Pressure", ParameterFlags.Read);
             // A read-only integer with no range given.
-            table[ProjectorCommand.TiltDegValue] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.TiltDegValue, typeof(int), "Tilt Degree", ParameterFlags.Read);
-            table[ProjectorCommand.PortraitDegValue] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.PortraitDegValue, typeof(int), "Portrait Degree", ParameterFlags.Read);
-            table[ProjectorCommand.TiltStatusValue] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.TiltStatusValue, typeof(Tilt), "Tilt", ParameterFlags.Read);
-            table[ProjectorCommand.AltitudeControlValue] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.AltitudeControlValue, typeof(AltitudeInfo), "Altitude", ParameterFlags.Read);
-            table[ProjectorCommand.LaserPowerValue] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.LaserPowerValue, typeof(int), "Laser Power", ParameterFlags.Read);
+            table[ProjectorCommand.TiltDegree] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.TiltDegree, typeof(int), "Tilt Degree", ParameterFlags.Read);
+            table[ProjectorCommand.PortraitDegree] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.PortraitDegree, typeof(int), "Portrait Degree", ParameterFlags.Read);
+            table[ProjectorCommand.Tilt] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.Tilt, typeof(Tilt), "Tilt", ParameterFlags.Read);
+            table[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.Read);
+            table[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.LaserPower, typeof(int), "Laser Power", ParameterFlags.Read);
 
             //Sensors: Temperature
-            table[ProjectorCommand.TemperatureValuePowerIn] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.TemperatureValuePowerIn, typeof(int), "Power In Temp", ParameterFlags.Read);
-            table[ProjectorCommand.TemperatureValueRadiatorIn] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.TemperatureValueRadiatorIn, typeof(int), "Radiator In Temp", ParameterFlags.Read);
-            table[ProjectorCommand.TemperatureValueRadiatorOut] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.TemperatureValueRadiatorOut, typeof(int), "DMD Temp", ParameterFlags.Read);
-            table[ProjectorCommand.TemperatureValueBank1] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.TemperatureValueBank1, typeof(int), "Laser Bank 1 Temp", ParameterFlags.Read);
-            table[ProjectorCommand.TemperatureValueBank2] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.TemperatureValueBank2, typeof(int), "Laser Bank 2 Temp", ParameterFlags.Read);
-            table[ProjectorCommand.WaterPumpSpeedValue] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.WaterPumpSpeedValue, typeof(int), "Water Pump Speed", ParameterFlags.Read);
+            table[ProjectorCommand.PowerInTemperature] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.Read);
+            table[ProjectorCommand.RadiatorInTemperature] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.RadiatorInTemperature, typeof(int), "Radiator In Temp", ParameterFlags.Read);
+            table[ProjectorCommand.DmdTemperature] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.DmdTemperature, typeof(int), "DMD Temp", ParameterFlags.Read);
+            table[ProjectorCommand.LaserBank1Temperature] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.LaserBank1Temperature, typeof(int), "Laser Bank 1 Temp", ParameterFlags.Read);
+            table[ProjectorCommand.LaserBank2Temperature] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.LaserBank2Temperature, typeof(int), "Laser Bank 2 Temp", ParameterFlags.Read);
+            table[ProjectorCommand.WaterPumpSpeed] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.WaterPumpSpeed, typeof(int), "Water Pump Speed", ParameterFlags.Read);
 
             //Status: Fan Speeds
-            table[ProjectorCommand.FanSpeedValue1] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.FanSpeedValue1, typeof(int), "Fan Speed 1-3", ParameterFlags.Read);
-            table[ProjectorCommand.FanSpeedValue2] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.FanSpeedValue2, typeof(int), "Fan Speed 4-6", ParameterFlags.Read);
-            table[ProjectorCommand.FanSpeedValue3] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.FanSpeedValue3, typeof(int), "Fan Speed 7-9", ParameterFlags.Read);
-            table[ProjectorCommand.FanSpeedValue4] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.FanSpeedValue4, typeof(int), "Fan Speed 10-12", ParameterFlags.Read);
-            table[ProjectorCommand.FanSpeedValue5] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.FanSpeedValue5, typeof(int), "Fan Speed 13-15", ParameterFlags.Read);
-            table[ProjectorCommand.FanSpeedValue6] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.FanSpeedValue6, typeof(int), "Fan Speed 16-18", ParameterFlags.Read);
+            table[ProjectorCommand.FanSpeed1_3] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.FanSpeed1_3, typeof(int), "Fan Speed 1-3", ParameterFlags.Read);
+            table[ProjectorCommand.FanSpeed4_6] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.FanSpeed4_6, typeof(int), "Fan Speed 4-6", ParameterFlags.Read);
+            table[ProjectorCommand.FanSpeed7_9] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.FanSpeed7_9, typeof(int), "Fan Speed 7-9", ParameterFlags.Read);
+            table[ProjectorCommand.FanSpeed10_12] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.FanSpeed10_12, typeof(int), "Fan Speed 10-12", ParameterFlags.Read);
+            table[ProjectorCommand.FanSpeed13_15] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.FanSpeed13_15, typeof(int), "Fan Speed 13-15", ParameterFlags.Read);
+            table[ProjectorCommand.FanSpeed16_18] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.FanSpeed16_18, typeof(int), "Fan Speed 16-18", ParameterFlags.Read);
 
             //Status: Error
-            table[ProjectorCommand.ErrorCodeStatus] = new ParameterInfo(CommandCategory.Error, ProjectorCommand.ErrorCodeStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.Read);
-            table[ProjectorCommand.ErrorCodeValue] = new ParameterInfo(CommandCategory.Error, ProjectorCommand.ErrorCodeValue, typeof(string), "Error Code", ParameterFlags.Read);
+            table[ProjectorCommand.ErrorStatus] = new ParameterInfo(CommandCategory.Error, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.Read);
+            table[ProjectorCommand.ErrorCode] = new ParameterInfo(CommandCategory.Error, ProjectorCommand.ErrorCode, typeof(string), "Error Code", ParameterFlags.Read);
 
             //IR
             table[ProjectorCommand.IRCode] = new ParameterInfo(CommandCategory.Ir, ProjectorCommand.IRCode, typeof(bool), "IR Enable", ParameterFlags.AllDefaults);
             // Range 0 to 99, default 0.
-            table[ProjectorCommand.SystemAddress] = new ParameterInfo(CommandCategory.Ir, ProjectorCommand.SystemAddress, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.IRCode] = new ParameterInfo(CommandCategory.Ir, ProjectorCommand.IRCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.AllDefaults);
 
             //PIP PBP
             table[ProjectorCommand.PipMode] = new ParameterInfo(CommandCategory.PipPbp, ProjectorCommand.PipMode, typeof(bool), "PIP Mode", ParameterFlags.AllDefaults);
@@ -340,10 +340,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             table[ProjectorCommand.Schedule2OffTime] = new ParameterInfo(CommandCategory.PowerSchedule, ProjectorCommand.Schedule2OffTime, typeof(string), "Schedule 2 Off Time", ParameterFlags.AllDefaults);
 
             //Real Time Clock
-            table[ProjectorCommand.RTCDate] = new ParameterInfo(CommandCategory.RealTimeClock, ProjectorCommand.RTCDate, typeof(string), "Date", ParameterFlags.AllDefaults);
-            table[ProjectorCommand.RTCValueTime] = new ParameterInfo(CommandCategory.RealTimeClock, ProjectorCommand.RTCValueTime, typeof(string), "Time", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Date] = new ParameterInfo(CommandCategory.RealTimeClock, ProjectorCommand.Date, typeof(string), "Date", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.Time] = new ParameterInfo(CommandCategory.RealTimeClock, ProjectorCommand.Time, typeof(string), "Time", ParameterFlags.AllDefaults);
             // Time zone offset runs from -11 to 12, default 0.
-            table[ProjectorCommand.RTCTimeZone] = new ParameterInfo(CommandCategory.RealTimeClock, ProjectorCommand.RTCTimeZone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.AllDefaults);
+            table[ProjectorCommand.TimeZone] = new ParameterInfo(CommandCategory.RealTimeClock, ProjectorCommand.TimeZone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.AllDefaults);
 
             // The caller stores the returned table in _parameters.
             return table;
@@ -492,18 +492,15 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         {
             switch (parameter)
             {
-                case ProjectorCommand.Reformat3D:
-                case ProjectorCommand.Mode3D:
-                case ProjectorCommand.ImageSourceFormat:
-                case ProjectorCommand.VsyncMode3D:
-                case ProjectorCommand.VsyncOffset3D:
-                case ProjectorCommand.VsyncPolarity3D:
-                case ProjectorCommand.ImageDominance3D:
-                case ProjectorCommand.FrameDelay3D:
-                case ProjectorCommand.VsyncAdjust:
-                case ProjectorCommand.VsyncAdjustOffset:
-                case ProjectorCommand.SystemReformat3DStatus:
-                case ProjectorCommand.SystemL3DDStatus:
+                case ProjectorCommand.Format3D:
+                case ProjectorCommand.Mode_3D:
+                case ProjectorCommand.DarkTime3D:
+                case ProjectorCommand.SynchOffset3D:
+                case ProjectorCommand.SynchPolarity3D:
+                case ProjectorCommand.Dominance3D:
+                case ProjectorCommand.FrameMultiplier3D:
+                case ProjectorCommand.DLPlink3D:
+                case ProjectorCommand.Enable3D:
                     return true;
             }
 
@@ -519,10 +516,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         {
             switch (parameter)
             {
-                case ProjectorCommand.LampCommand:
-                case ProjectorCommand.LampCommand1:
-                case ProjectorCommand.LampPowerStatus1:
-                case ProjectorCommand.LampHour1:
+                case ProjectorCommand.LampMode:
+                case ProjectorCommand.Lamp1Mode:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp1Hours:
                     return true;
             }
             return false;
@@ -538,13 +535,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             switch (parameter)
             {
                 case ProjectorCommand.LampSelect:
-                case ProjectorCommand.LampCommand1:
-                case ProjectorCommand.LampCommand2:
-                case ProjectorCommand.LampHour1:
-                case ProjectorCommand.LampHour2:
-                case ProjectorCommand.LampPowerStatus1:
-                case ProjectorCommand.LampPowerStatus2:
-                case ProjectorCommand.LampCommand:
+                case ProjectorCommand.Lamp1Mode:
+                case ProjectorCommand.Lamp2Mode:
+                case ProjectorCommand.Lamp1Hours:
+                case ProjectorCommand.Lamp2Hours:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
+                case ProjectorCommand.LampMode:
                     return true;
             }
             
@@ -561,19 +558,19 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             switch (parameter)
             {
                 case ProjectorCommand.LampSelect:
-                case ProjectorCommand.LampCommand:
-                case ProjectorCommand.LampCommand1:
-                case ProjectorCommand.LampCommand2:
-                case ProjectorCommand.LampCommand3:
-                case ProjectorCommand.LampCommand4:
-                case ProjectorCommand.LampPowerStatus1:
-                case ProjectorCommand.LampPowerStatus2:
-                case ProjectorCommand.LampPowerStatus3:
-                case ProjectorCommand.LampPowerStatus4:
-                case ProjectorCommand.LampHour1:
-                case ProjectorCommand.LampHour2:
-                case ProjectorCommand.LampHour3:
-                case ProjectorCommand.LampHour4:
+                case ProjectorCommand.LampMode:
+                case ProjectorCommand.Lamp1Mode:
+                case ProjectorCommand.Lamp2Mode:
+                case ProjectorCommand.Lamp3Mode:
+                case ProjectorCommand.Lamp4Mode:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
+                case ProjectorCommand.Lamp3Status:
+                case ProjectorCommand.Lamp4Status:
+                case ProjectorCommand.Lamp1Hours:
+                case ProjectorCommand.Lamp2Hours:
+                case ProjectorCommand.Lamp3Hours:
+                case ProjectorCommand.Lamp4Hours:
                     return true;
             }
             

@@ -427,7 +427,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             // DB15VGA. For any other input they are all disabled.
             InputEV input = (InputEV)paramInput.Value;
 
-            if (input == InputEV.DB15VGA)
+            if (input == InputEV.VGA)
             {
                 linkVGASetup.Enabled = true;
                 linkInputVGASetup.Enabled = true;
@@ -455,7 +455,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 
             // Any 3D format other than None or Auto disables the color temperature, the color mode
             // and every color sub-page link. paramColorSpace is left unchanged in both branches.
-            if (format3D != Format3D.None && format3D != Format3D.Auto)
+            if (format3D != Format3D.Off && format3D != Format3D.Auto)
             {
                 paramColorTemp.Enabled = false;
                 paramColorMode.Enabled = false;
@@ -484,14 +484,14 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                         linkColorLiftsAndGains.Enabled = false;
                         paramAutoTestPattern.Enabled = false;
                         break;
-                    case ColorMode.ColorTemp:
+                    case ColorMode.ColorTemperature:
                         paramColorTemp.Enabled = true;
                         linkColorColorMax.Enabled = false;
                         linkColorManualColorMatching.Enabled = false;
                         linkColorLiftsAndGains.Enabled = false;
                         paramAutoTestPattern.Enabled = false;
                         break;
-                    case ColorMode.LiftAndGain:
+                    case ColorMode.GainsAndLifts:
                         paramColorTemp.Enabled = false;
                         linkColorColorMax.Enabled = false;
                         linkColorManualColorMatching.Enabled = false;
@@ -523,18 +523,18 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             switch (colorMax)
             {
                 // Off and R share the same rule, in which only the MCGD link is enabled.
-                case ColorMax.Off:
-                case ColorMax.R:
+                case ColorMax.HDTV:
+                case ColorMax.Peak:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
-                case ColorMax.RGB:
+                case ColorMax.User1:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = true;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
-                case ColorMax.RGBCMY:
+                case ColorMax.User2:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = true;

@@ -17,7 +17,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
             this.parameterHeading6.TabIndex = 0;
-            this.parameterHeading6.ValueEnum = ProjectorParameterValues.Heading;
+            this.parameterHeading6.ValueEnum = 0;
             this.taskPaneNetworkSetup.Controls.Add(this.groupNetworkSetup);
             this.taskPaneNetworkSetup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.taskPaneNetworkSetup.Location = new System.Drawing.Point(0, 0);
@@ -55,7 +55,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.buttonApplyLan.Name = "buttonApplyLan";
             this.buttonApplyLan.Size = new System.Drawing.Size(275, 38);
             this.buttonApplyLan.TabIndex = 3;
-            this.buttonApplyLan.ValueEnum = ProjectorParameterValues.Button;
+            this.buttonApplyLan.ValueEnum = 0;
             this.buttonApplyLan.Clicked += new System.EventHandler(this.buttonApplyLan_Clicked);
             this.paramLanAmxControl.Caption = "AMX control";
             this.paramLanAmxControl.Dock = System.Windows.Forms.DockStyle.Top;
@@ -66,7 +66,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramLanAmxControl.Parameter = ProjectorCommand.LanAmxControl;
             this.paramLanAmxControl.Size = new System.Drawing.Size(275, 22);
             this.paramLanAmxControl.TabIndex = 7;
-            this.paramLanAmxControl.ValueEnum = ProjectorParameterValues.Number;
+            this.paramLanAmxControl.ValueEnum = 0;
             this.paramLanDHCP.BackColor = System.Drawing.Color.Transparent;
             this.paramLanDHCP.Caption = "Enable DHCP";
             this.paramLanDHCP.Dock = System.Windows.Forms.DockStyle.Top;
@@ -74,20 +74,20 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 236);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = ProjectorCommand.LanEnableDhcp;
+            this.paramLanDHCP.Parameter = ProjectorCommand.EnableDhcp;
             this.paramLanDHCP.Size = new System.Drawing.Size(275, 22);
             this.paramLanDHCP.TabIndex = 2;
-            this.paramLanDHCP.ValueEnum = ProjectorParameterValues.Toggle;
+            this.paramLanDHCP.ValueEnum = 0;
             this.paramLanPower.Caption = "Standby Power";
             this.paramLanPower.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramLanPower.Indent1 = 16;
             this.paramLanPower.Indent2 = 0;
             this.paramLanPower.Location = new System.Drawing.Point(2, 214);
             this.paramLanPower.Name = "paramLanPower";
-            this.paramLanPower.Parameter = ProjectorCommand.LanStandbyPower;
+            this.paramLanPower.Parameter = ProjectorCommand.StandbyPower;
             this.paramLanPower.Size = new System.Drawing.Size(275, 22);
             this.paramLanPower.TabIndex = 14;
-            this.paramLanPower.ValueEnum = ProjectorParameterValues.Number;
+            this.paramLanPower.ValueEnum = 0;
             this.paramLanMac.BackColor = System.Drawing.Color.Transparent;
             this.paramLanMac.Caption = "Mac";
             this.paramLanMac.Dock = System.Windows.Forms.DockStyle.Top;
@@ -102,7 +102,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramLanMac.TabIndex = 11;
             this.paramLanMac.TabStop = false;
             this.paramLanMac.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLanMac.ValueEnum = ProjectorParameterValues.Macaddress;
+            this.paramLanMac.ValueEnum = 0;
             this.paramLanDNS.BackColor = System.Drawing.Color.Transparent;
             this.paramLanDNS.Caption = "DNS";
             this.paramLanDNS.Dock = System.Windows.Forms.DockStyle.Top;
@@ -111,13 +111,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramLanDNS.Location = new System.Drawing.Point(2, 153);
             this.paramLanDNS.MultiLineHeight = 21;
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = ProjectorCommand.LanDns;
+            this.paramLanDNS.Parameter = ProjectorCommand.LanDNS;
             this.paramLanDNS.ReadOnly = false;
             this.paramLanDNS.Size = new System.Drawing.Size(275, 28);
             this.paramLanDNS.TabIndex = 5;
             this.paramLanDNS.TabStop = false;
             this.paramLanDNS.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLanDNS.ValueEnum = ProjectorParameterValues.String;
+            this.paramLanDNS.ValueEnum = 0;
             this.paramLanGateway.BackColor = System.Drawing.Color.Transparent;
             this.paramLanGateway.Caption = "Gateway";
             this.paramLanGateway.Dock = System.Windows.Forms.DockStyle.Top;
@@ -132,7 +132,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramLanGateway.TabIndex = 4;
             this.paramLanGateway.TabStop = false;
             this.paramLanGateway.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLanGateway.ValueEnum = ProjectorParameterValues.String;
+            this.paramLanGateway.ValueEnum = 0;
             this.paramLanSubnet.BackColor = System.Drawing.Color.Transparent;
             this.paramLanSubnet.Caption = "Subnet";
             this.paramLanSubnet.Dock = System.Windows.Forms.DockStyle.Top;
@@ -147,7 +147,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramLanSubnet.TabIndex = 1;
             this.paramLanSubnet.TabStop = false;
             this.paramLanSubnet.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLanSubnet.ValueEnum = ProjectorParameterValues.String;
+            this.paramLanSubnet.ValueEnum = 0;
             this.paramLanIP.BackColor = System.Drawing.Color.Transparent;
             this.paramLanIP.Caption = "IP Address";
             this.paramLanIP.Dock = System.Windows.Forms.DockStyle.Top;
@@ -156,13 +156,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramLanIP.Location = new System.Drawing.Point(2, 69);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = ProjectorCommand.LanIp;
+            this.paramLanIP.Parameter = ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(275, 28);
             this.paramLanIP.TabIndex = 0;
             this.paramLanIP.TabStop = false;
             this.paramLanIP.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLanIP.ValueEnum = ProjectorParameterValues.String;
+            this.paramLanIP.ValueEnum = 0;
             this.paramLanMode.Caption = "Network Mode";
             this.paramLanMode.DisplayNames = new string[] {
         "Control",
@@ -173,10 +173,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramLanMode.Indent3 = 0;
             this.paramLanMode.Location = new System.Drawing.Point(2, 41);
             this.paramLanMode.Name = "paramLanMode";
-            this.paramLanMode.Parameter = ProjectorCommand.NetworkType;
+            this.paramLanMode.Parameter = ProjectorCommand.NetworkMode;
             this.paramLanMode.Size = new System.Drawing.Size(275, 28);
             this.paramLanMode.TabIndex = 13;
-            this.paramLanMode.ValueEnum = ProjectorParameterValues.Dropdown;
+            this.paramLanMode.ValueEnum = 0;
             this.headingLanProjectorControl.Caption = "Projector Control";
             this.headingLanProjectorControl.Dock = System.Windows.Forms.DockStyle.Top;
             this.headingLanProjectorControl.Image = ((System.Drawing.Image)(resources.GetObject("headingLanProjectorControl.Image")));
@@ -188,7 +188,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.headingLanProjectorControl.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingLanProjectorControl.Size = new System.Drawing.Size(275, 32);
             this.headingLanProjectorControl.TabIndex = 8;
-            this.headingLanProjectorControl.ValueEnum = ProjectorParameterValues.Heading;
+            this.headingLanProjectorControl.ValueEnum = 0;
             this.taskPanePIP.Controls.Add(this.parameterGroupPIP);
             this.taskPanePIP.Dock = System.Windows.Forms.DockStyle.Fill;
             this.taskPanePIP.Location = new System.Drawing.Point(0, 0);
@@ -218,7 +218,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.buttonPIPSwap.Name = "buttonPIPSwap";
             this.buttonPIPSwap.Size = new System.Drawing.Size(275, 30);
             this.buttonPIPSwap.TabIndex = 4;
-            this.buttonPIPSwap.ValueEnum = ProjectorParameterValues.Button;
+            this.buttonPIPSwap.ValueEnum = 0;
             this.buttonPIPSwap.Clicked += new System.EventHandler(this.buttonPIPSwap_Clicked);
             this.paramPIPPosition.Caption = "Position";
             this.paramPIPPosition.DisplayNames = new string[] {
@@ -236,7 +236,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramPIPPosition.Parameter = ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(275, 30);
             this.paramPIPPosition.TabIndex = 3;
-            this.paramPIPPosition.ValueEnum = ProjectorParameterValues.Dropdown;
+            this.paramPIPPosition.ValueEnum = 0;
             this.paramPIPInput.Caption = "Input";
             this.paramPIPInput.DisplayNames = new string[] {
         "HDMI 1",
@@ -255,17 +255,17 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramPIPInput.Parameter = ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(275, 30);
             this.paramPIPInput.TabIndex = 2;
-            this.paramPIPInput.ValueEnum = ProjectorParameterValues.Dropdown;
+            this.paramPIPInput.ValueEnum = 0;
             this.paramPIPMode.Caption = "PIP Active";
             this.paramPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramPIPMode.Indent1 = 16;
             this.paramPIPMode.Indent2 = 0;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 40);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = ProjectorCommand.PipModeActive;
+            this.paramPIPMode.Parameter = ProjectorCommand.PipMode;
             this.paramPIPMode.Size = new System.Drawing.Size(275, 26);
             this.paramPIPMode.TabIndex = 1;
-            this.paramPIPMode.ValueEnum = ProjectorParameterValues.Toggle;
+            this.paramPIPMode.ValueEnum = 0;
             this.headingPIPSettings.BackColor = System.Drawing.Color.Transparent;
             this.headingPIPSettings.Caption = "PIP Settings";
             this.headingPIPSettings.Dock = System.Windows.Forms.DockStyle.Top;
@@ -280,7 +280,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.headingPIPSettings.Size = new System.Drawing.Size(275, 32);
             this.headingPIPSettings.TabIndex = 5;
             this.headingPIPSettings.TabStop = false;
-            this.headingPIPSettings.ValueEnum = ProjectorParameterValues.Heading;
+            this.headingPIPSettings.ValueEnum = 0;
             // 
             // taskPaneWarp
             // 
@@ -335,10 +335,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.paramArcRight.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcRight.Parameter = ProjectorCommand.WarpArcRight;
+            this.paramArcRight.Parameter = ProjectorCommand.Warp_Arc_Right;
             this.paramArcRight.Size = new System.Drawing.Size(275, 51);
             this.paramArcRight.TabIndex = 11;
-            this.paramArcRight.ValueEnum = ProjectorParameterValues.Decimal31;
+            this.paramArcRight.ValueEnum = 0;
             this.paramArcLeft.BackColor = System.Drawing.Color.Transparent;
             this.paramArcLeft.Caption = "Arc Left";
             this.paramArcLeft.Dock = System.Windows.Forms.DockStyle.Top;
@@ -353,10 +353,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.paramArcLeft.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcLeft.Parameter = ProjectorCommand.WarpArcLeft;
+            this.paramArcLeft.Parameter = ProjectorCommand.Warp_Arc_Left;
             this.paramArcLeft.Size = new System.Drawing.Size(275, 51);
             this.paramArcLeft.TabIndex = 10;
-            this.paramArcLeft.ValueEnum = ProjectorParameterValues.Decimal31;
+            this.paramArcLeft.ValueEnum = 0;
             this.paramArcBottom.BackColor = System.Drawing.Color.Transparent;
             this.paramArcBottom.Caption = "Arc Bottom";
             this.paramArcBottom.Dock = System.Windows.Forms.DockStyle.Top;
@@ -371,10 +371,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.paramArcBottom.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcBottom.Parameter = ProjectorCommand.WarpArcBottom;
+            this.paramArcBottom.Parameter = ProjectorCommand.Warp_Arc_Bottom;
             this.paramArcBottom.Size = new System.Drawing.Size(275, 51);
             this.paramArcBottom.TabIndex = 9;
-            this.paramArcBottom.ValueEnum = ProjectorParameterValues.Decimal31;
+            this.paramArcBottom.ValueEnum = 0;
             this.paramArcTop.BackColor = System.Drawing.Color.Transparent;
             this.paramArcTop.Caption = "Arc Top";
             this.paramArcTop.Dock = System.Windows.Forms.DockStyle.Top;
@@ -389,10 +389,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.paramArcTop.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcTop.Parameter = ProjectorCommand.WarpArcTop;
+            this.paramArcTop.Parameter = ProjectorCommand.Warp_Arc_Top;
             this.paramArcTop.Size = new System.Drawing.Size(275, 51);
             this.paramArcTop.TabIndex = 8;
-            this.paramArcTop.ValueEnum = ProjectorParameterValues.Decimal31;
+            this.paramArcTop.ValueEnum = 0;
             this.expandableContainerPincushion.Caption = "Pin Cushion / Barrel";
             this.expandableContainerPincushion.CaptionImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerPincushion.CaptionImage")));
             this.expandableContainerPincushion.CollapseImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerPincushion.CollapseImage")));
@@ -419,10 +419,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-            this.paramVertPinBarrel.Parameter = ProjectorCommand.WrapRectVertPinBarrel;
+            this.paramVertPinBarrel.Parameter = ProjectorCommand.VPinBarrel;
             this.paramVertPinBarrel.Size = new System.Drawing.Size(275, 44);
             this.paramVertPinBarrel.TabIndex = 55;
-            this.paramVertPinBarrel.ValueEnum = ProjectorParameterValues.Decimal31;
+            this.paramVertPinBarrel.ValueEnum = 0;
             this.paramHorzPinBarrel.BackColor = System.Drawing.Color.Transparent;
             this.paramHorzPinBarrel.Caption = "Horizontal pin barrel";
             this.paramHorzPinBarrel.Dock = System.Windows.Forms.DockStyle.Top;
@@ -437,10 +437,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.paramHorzPinBarrel.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHorzPinBarrel.Parameter = ProjectorCommand.WrapRectHorzPinBarrel;
+            this.paramHorzPinBarrel.Parameter = ProjectorCommand.HPinBarrel;
             this.paramHorzPinBarrel.Size = new System.Drawing.Size(275, 51);
             this.paramHorzPinBarrel.TabIndex = 7;
-            this.paramHorzPinBarrel.ValueEnum = ProjectorParameterValues.Decimal31;
+            this.paramHorzPinBarrel.ValueEnum = 0;
             this.expandableContainerRotation.Caption = "Rotation";
             this.expandableContainerRotation.CaptionImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerRotation.CaptionImage")));
             this.expandableContainerRotation.CollapseImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerRotation.CollapseImage")));
@@ -468,10 +468,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.paramRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramRotation.Parameter = ProjectorCommand.AdvRotation;
+            this.paramRotation.Parameter = ProjectorCommand.Rotation;
             this.paramRotation.Size = new System.Drawing.Size(275, 44);
             this.paramRotation.TabIndex = 6;
-            this.paramRotation.ValueEnum = ProjectorParameterValues.Decimal31;
+            this.paramRotation.ValueEnum = 0;
             this.expandableContainerCornerstone.Caption = "Cornerstone";
             this.expandableContainerCornerstone.CaptionImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerCornerstone.CaptionImage")));
             this.expandableContainerCornerstone.CollapseImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerCornerstone.CollapseImage")));
@@ -506,10 +506,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.param4CornerLRY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRY.Parameter = ProjectorCommand.CadjLrY;
+            this.param4CornerLRY.Parameter = ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRY.TabIndex = 29;
-            this.param4CornerLRY.ValueEnum = ProjectorParameterValues.Decimal31;
+            this.param4CornerLRY.ValueEnum = 0;
             this.param4CornerLRX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLRX.Caption = "Low-Right X";
             this.param4CornerLRX.Dock = System.Windows.Forms.DockStyle.Top;
@@ -524,10 +524,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.param4CornerLRX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRX.Parameter = ProjectorCommand.CadjLrX;
+            this.param4CornerLRX.Parameter = ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRX.TabIndex = 28;
-            this.param4CornerLRX.ValueEnum = ProjectorParameterValues.Decimal31;
+            this.param4CornerLRX.ValueEnum = 0;
             this.param4CornerLLY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLLY.Caption = "Low-Left Y";
             this.param4CornerLLY.Dock = System.Windows.Forms.DockStyle.Top;
@@ -542,10 +542,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.param4CornerLLY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLY.Parameter = ProjectorCommand.CadjLlY;
+            this.param4CornerLLY.Parameter = ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLY.TabIndex = 27;
-            this.param4CornerLLY.ValueEnum = ProjectorParameterValues.Decimal31;
+            this.param4CornerLLY.ValueEnum = 0;
             this.param4CornerLLX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLLX.Caption = "Low-Left X";
             this.param4CornerLLX.Dock = System.Windows.Forms.DockStyle.Top;
@@ -560,10 +560,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.param4CornerLLX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLX.Parameter = ProjectorCommand.CadjLlX;
+            this.param4CornerLLX.Parameter = ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLX.TabIndex = 26;
-            this.param4CornerLLX.ValueEnum = ProjectorParameterValues.Decimal31;
+            this.param4CornerLLX.ValueEnum = 0;
             this.param4CornerURY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerURY.Dock = System.Windows.Forms.DockStyle.Top;
             this.param4CornerURY.Indent1 = 12;
@@ -577,10 +577,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.param4CornerURY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURY.Parameter = ProjectorCommand.CadjUrY;
+            this.param4CornerURY.Parameter = ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURY.TabIndex = 25;
-            this.param4CornerURY.ValueEnum = ProjectorParameterValues.Decimal31;
+            this.param4CornerURY.ValueEnum = 0;
             this.param4CornerURX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerURX.Dock = System.Windows.Forms.DockStyle.Top;
             this.param4CornerURX.Indent1 = 12;
@@ -594,10 +594,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.param4CornerURX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURX.Parameter = ProjectorCommand.CadjUrX;
+            this.param4CornerURX.Parameter = ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURX.TabIndex = 24;
-            this.param4CornerURX.ValueEnum = ProjectorParameterValues.Decimal31;
+            this.param4CornerURX.ValueEnum = 0;
             this.param4CornerULY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerULY.Dock = System.Windows.Forms.DockStyle.Top;
             this.param4CornerULY.Indent1 = 12;
@@ -611,10 +611,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.param4CornerULY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULY.Parameter = ProjectorCommand.CadjUlY;
+            this.param4CornerULY.Parameter = ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULY.TabIndex = 23;
-            this.param4CornerULY.ValueEnum = ProjectorParameterValues.Decimal31;
+            this.param4CornerULY.ValueEnum = 0;
             this.param4CornerULX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerULX.Dock = System.Windows.Forms.DockStyle.Top;
             this.param4CornerULX.Indent1 = 12;
@@ -629,10 +629,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.param4CornerULX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULX.Parameter = ProjectorCommand.CadjUlX;
+            this.param4CornerULX.Parameter = ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULX.TabIndex = 22;
-            this.param4CornerULX.ValueEnum = ProjectorParameterValues.Decimal31;
+            this.param4CornerULX.ValueEnum = 0;
             this.expandableContainerKeystone.Caption = "Keystone";
             this.expandableContainerKeystone.CaptionImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerKeystone.CaptionImage")));
             this.expandableContainerKeystone.CollapseImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerKeystone.CollapseImage")));
@@ -661,10 +661,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramVKeystone.Parameter = ProjectorCommand.AdvVKeystone;
+            this.paramVKeystone.Parameter = ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramVKeystone.TabIndex = 9;
-            this.paramVKeystone.ValueEnum = ProjectorParameterValues.Decimal31;
+            this.paramVKeystone.ValueEnum = 0;
             this.paramHKeystone.BackColor = System.Drawing.Color.Transparent;
             this.paramHKeystone.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramHKeystone.Indent1 = 12;
@@ -678,10 +678,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHKeystone.Parameter = ProjectorCommand.AdvHKeystone;
+            this.paramHKeystone.Parameter = ProjectorCommand.HKeyStone;
             this.paramHKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramHKeystone.TabIndex = 8;
-            this.paramHKeystone.ValueEnum = ProjectorParameterValues.Decimal31;
+            this.paramHKeystone.ValueEnum = 0;
             this.panelWarpSettings.Controls.Add(this.cboWarpMode);
             this.panelWarpSettings.Controls.Add(this.buttonResetWarp);
             this.panelWarpSettings.Controls.Add(this.labelWarpMode);
@@ -729,10 +729,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramCustomWarp.Indent3 = 0;
             this.paramCustomWarp.Location = new System.Drawing.Point(2, 41);
             this.paramCustomWarp.Name = "paramCustomWarp";
-            this.paramCustomWarp.Parameter = ProjectorCommand.CadjUserSettings;
+            this.paramCustomWarp.Parameter = ProjectorCommand.WarpCustomMode;
             this.paramCustomWarp.Size = new System.Drawing.Size(275, 26);
             this.paramCustomWarp.TabIndex = 58;
-            this.paramCustomWarp.ValueEnum = ProjectorParameterValues.Dropdown;
+            this.paramCustomWarp.ValueEnum = 0;
             this.headingWarpMode.BackColor = System.Drawing.Color.Transparent;
             this.headingWarpMode.Caption = "Warp Settings";
             this.headingWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
@@ -747,7 +747,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.headingWarpMode.Size = new System.Drawing.Size(275, 32);
             this.headingWarpMode.TabIndex = 39;
             this.headingWarpMode.TabStop = false;
-            this.headingWarpMode.ValueEnum = ProjectorParameterValues.Heading;
+            this.headingWarpMode.ValueEnum = 0;
             // 
             // taskPaneOSD
             // 
@@ -777,10 +777,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramOSDMessageBox.Indent2 = 0;
             this.paramOSDMessageBox.Location = new System.Drawing.Point(2, 178);
             this.paramOSDMessageBox.Name = "paramOSDMessageBox";
-            this.paramOSDMessageBox.Parameter = ProjectorCommand.OsdMessageBox;
+            this.paramOSDMessageBox.Parameter = ProjectorCommand.OSDMessageBox;
             this.paramOSDMessageBox.Size = new System.Drawing.Size(275, 32);
             this.paramOSDMessageBox.TabIndex = 3;
-            this.paramOSDMessageBox.ValueEnum = ProjectorParameterValues.Toggle;
+            this.paramOSDMessageBox.ValueEnum = 0;
             this.paramOSDTimer.BackColor = System.Drawing.Color.Transparent;
             this.paramOSDTimer.Caption = "Timer";
             this.paramOSDTimer.DisplayNames = new string[] {
@@ -794,10 +794,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramOSDTimer.Indent3 = 248;
             this.paramOSDTimer.Location = new System.Drawing.Point(2, 137);
             this.paramOSDTimer.Name = "paramOSDTimer";
-            this.paramOSDTimer.Parameter = ProjectorCommand.OsdMouldingDisplay;
+            this.paramOSDTimer.Parameter = ProjectorCommand.OSDTimer;
             this.paramOSDTimer.Size = new System.Drawing.Size(275, 41);
             this.paramOSDTimer.TabIndex = 2;
-            this.paramOSDTimer.ValueEnum = ProjectorParameterValues.Dropdown;
+            this.paramOSDTimer.ValueEnum = 0;
             this.paramOSDTransparency.BackColor = System.Drawing.Color.Transparent;
             this.paramOSDTransparency.Caption = "Transparency";
             this.paramOSDTransparency.DisplayNames = new string[] {
@@ -811,10 +811,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramOSDTransparency.Indent3 = 248;
             this.paramOSDTransparency.Location = new System.Drawing.Point(2, 105);
             this.paramOSDTransparency.Name = "paramOSDTransparency";
-            this.paramOSDTransparency.Parameter = ProjectorCommand.OsdTransparency;
+            this.paramOSDTransparency.Parameter = ProjectorCommand.OSDTransparency;
             this.paramOSDTransparency.Size = new System.Drawing.Size(275, 32);
             this.paramOSDTransparency.TabIndex = 1;
-            this.paramOSDTransparency.ValueEnum = ProjectorParameterValues.Dropdown;
+            this.paramOSDTransparency.ValueEnum = 0;
             this.paramOSDMenuPos.BackColor = System.Drawing.Color.Transparent;
             this.paramOSDMenuPos.Caption = "Position";
             this.paramOSDMenuPos.DisplayNames = new string[] {
@@ -829,10 +829,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = ProjectorCommand.OsdAlignment;
+            this.paramOSDMenuPos.Parameter = ProjectorCommand.OSDMenuPos;
             this.paramOSDMenuPos.Size = new System.Drawing.Size(275, 32);
             this.paramOSDMenuPos.TabIndex = 0;
-            this.paramOSDMenuPos.ValueEnum = ProjectorParameterValues.Dropdown;
+            this.paramOSDMenuPos.ValueEnum = 0;
             this.paramOSDLanguage.Caption = "Language";
             this.paramOSDLanguage.DisplayNames = new string[] {
         "English",
@@ -849,7 +849,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramOSDLanguage.Parameter = ProjectorCommand.Language;
             this.paramOSDLanguage.Size = new System.Drawing.Size(275, 32);
             this.paramOSDLanguage.TabIndex = 4;
-            this.paramOSDLanguage.ValueEnum = ProjectorParameterValues.Dropdown;
+            this.paramOSDLanguage.ValueEnum = 0;
             this.headingOSDSetup.BackColor = System.Drawing.Color.Transparent;
             this.headingOSDSetup.Caption = "OSD Settings";
             this.headingOSDSetup.Dock = System.Windows.Forms.DockStyle.Top;
@@ -864,7 +864,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.headingOSDSetup.Size = new System.Drawing.Size(275, 32);
             this.headingOSDSetup.TabIndex = 0;
             this.headingOSDSetup.TabStop = false;
-            this.headingOSDSetup.ValueEnum = ProjectorParameterValues.Heading;
+            this.headingOSDSetup.ValueEnum = 0;
             // 
             // taskPaneHome
             // 
@@ -911,7 +911,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.linkSysSetup.Name = "linkSysSetup";
             this.linkSysSetup.Size = new System.Drawing.Size(275, 24);
             this.linkSysSetup.TabIndex = 19;
-            this.linkSysSetup.ValueEnum = ProjectorParameterValues.Link;
+            this.linkSysSetup.ValueEnum = 0;
             this.linkSysSetup.Clicked += new System.EventHandler(this.linkSysSetup_Clicked);
             this.linkNetworkSetup.BackColor = System.Drawing.Color.Transparent;
             this.linkNetworkSetup.Caption = "Network Setup";
@@ -923,7 +923,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.linkNetworkSetup.Name = "linkNetworkSetup";
             this.linkNetworkSetup.Size = new System.Drawing.Size(275, 22);
             this.linkNetworkSetup.TabIndex = 18;
-            this.linkNetworkSetup.ValueEnum = ProjectorParameterValues.Link;
+            this.linkNetworkSetup.ValueEnum = 0;
             this.linkNetworkSetup.Clicked += new System.EventHandler(this.linkNetworkSetup_Clicked);
             this.linkVGASetup.BackColor = System.Drawing.Color.Transparent;
             this.linkVGASetup.Caption = "VGA Setup";
@@ -935,7 +935,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.linkVGASetup.Name = "linkVGASetup";
             this.linkVGASetup.Size = new System.Drawing.Size(275, 24);
             this.linkVGASetup.TabIndex = 17;
-            this.linkVGASetup.ValueEnum = ProjectorParameterValues.Link;
+            this.linkVGASetup.ValueEnum = 0;
             this.linkVGASetup.Clicked += new System.EventHandler(this.linkVGASetup_Clicked);
             this.headingTasksSetup.BackColor = System.Drawing.Color.Transparent;
             this.headingTasksSetup.Caption = "Setup";
@@ -951,7 +951,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.headingTasksSetup.Size = new System.Drawing.Size(275, 31);
             this.headingTasksSetup.TabIndex = 13;
             this.headingTasksSetup.TabStop = false;
-            this.headingTasksSetup.ValueEnum = ProjectorParameterValues.Heading;
+            this.headingTasksSetup.ValueEnum = 0;
             this.linkInformation.BackColor = System.Drawing.Color.Transparent;
             this.linkInformation.Caption = "Information";
             this.linkInformation.Dock = System.Windows.Forms.DockStyle.Top;
@@ -962,7 +962,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.linkInformation.Name = "linkInformation";
             this.linkInformation.Size = new System.Drawing.Size(275, 35);
             this.linkInformation.TabIndex = 15;
-            this.linkInformation.ValueEnum = ProjectorParameterValues.Link;
+            this.linkInformation.ValueEnum = 0;
             this.linkInformation.Clicked += new System.EventHandler(this.linkInformation_Clicked);
             this.linkMemoryPresets.BackColor = System.Drawing.Color.Transparent;
             this.linkMemoryPresets.Caption = "Memory Presets";
@@ -974,7 +974,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.linkMemoryPresets.Name = "linkMemoryPresets";
             this.linkMemoryPresets.Size = new System.Drawing.Size(275, 24);
             this.linkMemoryPresets.TabIndex = 20;
-            this.linkMemoryPresets.ValueEnum = ProjectorParameterValues.Link;
+            this.linkMemoryPresets.ValueEnum = 0;
             this.linkMemoryPresets.Clicked += new System.EventHandler(this.linkMemoryPresets_Clicked);
             this.linkPIPMode.BackColor = System.Drawing.Color.Transparent;
             this.linkPIPMode.Caption = "PIP Mode";
@@ -986,7 +986,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.linkPIPMode.Name = "linkPIPMode";
             this.linkPIPMode.Size = new System.Drawing.Size(275, 24);
             this.linkPIPMode.TabIndex = 23;
-            this.linkPIPMode.ValueEnum = ProjectorParameterValues.Link;
+            this.linkPIPMode.ValueEnum = 0;
             this.linkPIPMode.Clicked += new System.EventHandler(this.linkPIPMode_Clicked);
             this.link3DSettings.BackColor = System.Drawing.Color.Transparent;
             this.link3DSettings.Caption = "3D Settings";
@@ -998,7 +998,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.link3DSettings.Name = "link3DSettings";
             this.link3DSettings.Size = new System.Drawing.Size(275, 24);
             this.link3DSettings.TabIndex = 13;
-            this.link3DSettings.ValueEnum = ProjectorParameterValues.Link;
+            this.link3DSettings.ValueEnum = 0;
             this.link3DSettings.Clicked += new System.EventHandler(this.link3DSettings_Clicked);
             this.linkLaser.BackColor = System.Drawing.Color.Transparent;
             this.linkLaser.Caption = "Laser";
@@ -1010,7 +1010,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.linkLaser.Name = "linkLaser";
             this.linkLaser.Size = new System.Drawing.Size(275, 24);
             this.linkLaser.TabIndex = 12;
-            this.linkLaser.ValueEnum = ProjectorParameterValues.Link;
+            this.linkLaser.ValueEnum = 0;
             this.linkLaser.Clicked += new System.EventHandler(this.linkLamps_Clicked);
             this.linkEdgeBlend.BackColor = System.Drawing.Color.Transparent;
             this.linkEdgeBlend.Caption = "Edge Blend";
@@ -1022,7 +1022,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.linkEdgeBlend.Name = "linkEdgeBlend";
             this.linkEdgeBlend.Size = new System.Drawing.Size(275, 24);
             this.linkEdgeBlend.TabIndex = 10;
-            this.linkEdgeBlend.ValueEnum = ProjectorParameterValues.Link;
+            this.linkEdgeBlend.ValueEnum = 0;
             this.linkEdgeBlend.Clicked += new System.EventHandler(this.linkEdgeBlend_Clicked);
             this.linkVideoFilters.BackColor = System.Drawing.Color.Transparent;
             this.linkVideoFilters.Caption = "Video Filters";
@@ -1034,7 +1034,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.linkVideoFilters.Name = "linkVideoFilters";
             this.linkVideoFilters.Size = new System.Drawing.Size(275, 24);
             this.linkVideoFilters.TabIndex = 9;
-            this.linkVideoFilters.ValueEnum = ProjectorParameterValues.Link;
+            this.linkVideoFilters.ValueEnum = 0;
             this.linkVideoFilters.Clicked += new System.EventHandler(this.linkVideoFilters_Clicked);
             this.linkWarpMode.BackColor = System.Drawing.Color.Transparent;
             this.linkWarpMode.Caption = "Warp Mode";
@@ -1046,7 +1046,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.linkWarpMode.Name = "linkWarpMode";
             this.linkWarpMode.Size = new System.Drawing.Size(275, 24);
             this.linkWarpMode.TabIndex = 8;
-            this.linkWarpMode.ValueEnum = ProjectorParameterValues.Link;
+            this.linkWarpMode.ValueEnum = 0;
             this.linkWarpMode.Clicked += new System.EventHandler(this.linkWarpMode_Clicked);
             this.linkSizePosition.BackColor = System.Drawing.Color.Transparent;
             this.linkSizePosition.Caption = "Size and Position";
@@ -1058,7 +1058,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.linkSizePosition.Name = "linkSizePosition";
             this.linkSizePosition.Size = new System.Drawing.Size(275, 24);
             this.linkSizePosition.TabIndex = 7;
-            this.linkSizePosition.ValueEnum = ProjectorParameterValues.Link;
+            this.linkSizePosition.ValueEnum = 0;
             this.linkSizePosition.Clicked += new System.EventHandler(this.linkSizePosition_Clicked);
             this.linkGeometry.BackColor = System.Drawing.Color.Transparent;
             this.linkGeometry.Caption = "Geometry";
@@ -1070,7 +1070,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.linkGeometry.Name = "linkGeometry";
             this.linkGeometry.Size = new System.Drawing.Size(275, 24);
             this.linkGeometry.TabIndex = 6;
-            this.linkGeometry.ValueEnum = ProjectorParameterValues.Link;
+            this.linkGeometry.ValueEnum = 0;
             this.linkGeometry.Clicked += new System.EventHandler(this.linkGeometry_Clicked);
             this.linkColor.BackColor = System.Drawing.Color.Transparent;
             this.linkColor.Caption = "Color";
@@ -1082,7 +1082,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.linkColor.Name = "linkColor";
             this.linkColor.Size = new System.Drawing.Size(275, 24);
             this.linkColor.TabIndex = 4;
-            this.linkColor.ValueEnum = ProjectorParameterValues.Link;
+            this.linkColor.ValueEnum = 0;
             this.linkColor.Clicked += new System.EventHandler(this.linkColor_Clicked);
             this.linkImage.BackColor = System.Drawing.Color.Transparent;
             this.linkImage.Caption = "Image";
@@ -1094,7 +1094,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.linkImage.Name = "linkImage";
             this.linkImage.Size = new System.Drawing.Size(275, 24);
             this.linkImage.TabIndex = 3;
-            this.linkImage.ValueEnum = ProjectorParameterValues.Link;
+            this.linkImage.ValueEnum = 0;
             this.linkImage.Clicked += new System.EventHandler(this.linkImage_Clicked);
             this.linkLens.BackColor = System.Drawing.Color.Transparent;
             this.linkLens.Caption = "Lens";
@@ -1106,7 +1106,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.linkLens.Name = "linkLens";
             this.linkLens.Size = new System.Drawing.Size(275, 24);
             this.linkLens.TabIndex = 2;
-            this.linkLens.ValueEnum = ProjectorParameterValues.Link;
+            this.linkLens.ValueEnum = 0;
         }
     }
 }

@@ -24,7 +24,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             paramDigitalPan.Location = new System.Drawing.Point(2, 175);
             paramDigitalPan.Name = "paramDigitalPan";
             paramDigitalPan.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramDigitalPan.Parameter = ProjectorCommand.DigitalPan2;
+            paramDigitalPan.Parameter = ProjectorCommand.DigitalPan;
             paramDigitalPan.Size = new System.Drawing.Size(275, 40);
             paramDigitalPan.TabIndex = 15;
             paramDigitalPan.ValueEnum = 0;
@@ -84,7 +84,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             paramAspectRatio.Indent3 = 248;
             paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             paramAspectRatio.Name = "paramAspectRatio";
-            paramAspectRatio.Parameter = ProjectorCommand.AspectRatioSelect;
+            paramAspectRatio.Parameter = ProjectorCommand.AspectRatio;
             paramAspectRatio.Size = new System.Drawing.Size(275, 27);
             paramAspectRatio.TabIndex = 0;
             paramAspectRatio.ValueEnum = 0;
@@ -139,7 +139,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             paramErrorCode.Location = new System.Drawing.Point(2, 68);
             paramErrorCode.MultiLineHeight = 23;
             paramErrorCode.Name = "paramErrorCode";
-            paramErrorCode.Parameter = ProjectorCommand.PJErrorCode;
+            paramErrorCode.Parameter = ProjectorCommand.ErrorCode;
             paramErrorCode.Size = new System.Drawing.Size(275, 35);
             paramErrorCode.TabIndex = 27;
             paramErrorCode.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

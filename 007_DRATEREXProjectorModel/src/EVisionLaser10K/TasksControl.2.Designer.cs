@@ -44,7 +44,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             0,
             0,
             0});
-            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorBlueColorGain;
+            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
             this.paramColorBlueGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorBlueGain.TabIndex = 57;
             this.paramColorBlueGain.ValueEnum = 0;
@@ -63,7 +63,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             0,
             0,
             0});
-            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorBlueSaturation;
+            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
             this.paramColorBlueSaturation.Size = new System.Drawing.Size(275, 44);
             this.paramColorBlueSaturation.TabIndex = 56;
             this.paramColorBlueSaturation.ValueEnum = 0;
@@ -82,7 +82,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             0,
             0,
             0});
-            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorBlueHue;
+            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
             this.paramColorBlueHue.Size = new System.Drawing.Size(275, 44);
             this.paramColorBlueHue.TabIndex = 55;
             this.paramColorBlueHue.ValueEnum = 0;
@@ -117,7 +117,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             0,
             0,
             0});
-            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorGreenColorGain;
+            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
             this.paramColorGreenGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorGreenGain.TabIndex = 57;
             this.paramColorGreenGain.ValueEnum = 0;
@@ -136,7 +136,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             0,
             0,
             0});
-            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorGreenSaturation;
+            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
             this.paramColorGreenSaturation.Size = new System.Drawing.Size(275, 44);
             this.paramColorGreenSaturation.TabIndex = 56;
             this.paramColorGreenSaturation.ValueEnum = 0;
@@ -155,7 +155,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             0,
             0,
             0});
-            this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorGreenHue;
+            this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
             this.paramColorGreenHue.Size = new System.Drawing.Size(275, 44);
             this.paramColorGreenHue.TabIndex = 55;
             this.paramColorGreenHue.ValueEnum = 0;
@@ -190,7 +190,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             0,
             0,
             0});
-            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorRedColorGain;
+            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
             this.paramColorRedGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorRedGain.TabIndex = 57;
             this.paramColorRedGain.ValueEnum = 0;
@@ -209,7 +209,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             0,
             0,
             0});
-            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorRedSaturation;
+            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
             this.paramColorRedSaturation.Size = new System.Drawing.Size(275, 44);
             this.paramColorRedSaturation.TabIndex = 56;
             this.paramColorRedSaturation.ValueEnum = 0;
@@ -228,7 +228,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             0,
             0,
             0});
-            this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorRedHue;
+            this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
             this.paramColorRedHue.Size = new System.Drawing.Size(275, 44);
             this.paramColorRedHue.TabIndex = 55;
             this.paramColorRedHue.ValueEnum = 0;
@@ -241,7 +241,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramAutoTestPattern.Indent2 = 0;
             this.paramAutoTestPattern.Location = new System.Drawing.Point(2, 41);
             this.paramAutoTestPattern.Name = "paramAutoTestPattern";
-            this.paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorAutoTestPattern;
+            this.paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.AutoTestPattern;
             this.paramAutoTestPattern.Size = new System.Drawing.Size(275, 30);
             this.paramAutoTestPattern.TabIndex = 61;
             this.paramAutoTestPattern.ValueEnum = 0;
@@ -322,7 +322,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorBlueGain;
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(279, 45);
             this.paramBlueGain.TabIndex = 24;
             this.paramBlueGain.ValueEnum = 0;
@@ -341,7 +341,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorGreenGain;
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(279, 35);
             this.paramGreenGain.TabIndex = 23;
             this.paramGreenGain.ValueEnum = 0;
@@ -360,7 +360,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             0,
             0,
             0});
-            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorRedGain;
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(279, 35);
             this.paramRedGain.TabIndex = 21;
             this.paramRedGain.ValueEnum = 0;
@@ -397,7 +397,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorBlueLift;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(279, 45);
             this.paramBlueLift.TabIndex = 20;
             this.paramBlueLift.ValueEnum = 0;
@@ -416,7 +416,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorGreenLift;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(279, 35);
             this.paramGreenLift.TabIndex = 19;
             this.paramGreenLift.ValueEnum = 0;
@@ -435,7 +435,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             0,
             0,
             0});
-            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorRedLift;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(279, 35);
             this.paramRedLift.TabIndex = 18;
             this.paramRedLift.ValueEnum = 0;
@@ -499,7 +499,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramLensType.Indent3 = 248;
             this.paramLensType.Location = new System.Drawing.Point(2, 489);
             this.paramLensType.Name = "paramLensType";
-            this.paramLensType.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorLensType;
+            this.paramLensType.Parameter = DRATEREX.Tools.ProjectorCommand.LensType;
             this.paramLensType.Size = new System.Drawing.Size(275, 26);
             this.paramLensType.TabIndex = 12;
             this.paramLensType.ValueEnum = 0;
@@ -639,7 +639,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramLensLock.Indent2 = 0;
             this.paramLensLock.Location = new System.Drawing.Point(15, 63);
             this.paramLensLock.Name = "paramLensLock";
-            this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorLensLock;
+            this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.LensLock;
             this.paramLensLock.Size = new System.Drawing.Size(90, 22);
             this.paramLensLock.TabIndex = 5;
             this.paramLensLock.ValueEnum = 0;
@@ -940,7 +940,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramPixelClock.Location = new System.Drawing.Point(2, 297);
             this.paramPixelClock.MultiLineHeight = 23;
             this.paramPixelClock.Name = "paramPixelClock";
-            this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorPixelClock;
+            this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.PixelClock;
             this.paramPixelClock.Size = new System.Drawing.Size(275, 35);
             this.paramPixelClock.TabIndex = 14;
             this.paramPixelClock.TabStop = false;
@@ -957,7 +957,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramVRefresh.Location = new System.Drawing.Point(2, 270);
             this.paramVRefresh.MultiLineHeight = 23;
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorVRefreshRate;
+            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.VRefresh;
             this.paramVRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramVRefresh.TabIndex = 7;
             this.paramVRefresh.TabStop = false;
@@ -974,7 +974,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramHRefresh.Location = new System.Drawing.Point(2, 243);
             this.paramHRefresh.MultiLineHeight = 23;
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorHRefreshRate;
+            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.HRefresh;
             this.paramHRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramHRefresh.TabIndex = 6;
             this.paramHRefresh.TabStop = false;
@@ -991,7 +991,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramSignalInfo.Location = new System.Drawing.Point(2, 216);
             this.paramSignalInfo.MultiLineHeight = 23;
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorSignalInfo;
+            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.Signal;
             this.paramSignalInfo.Size = new System.Drawing.Size(275, 27);
             this.paramSignalInfo.TabIndex = 5;
             this.paramSignalInfo.TabStop = false;
@@ -1039,7 +1039,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramTotalHours.Location = new System.Drawing.Point(2, 122);
             this.paramTotalHours.MultiLineHeight = 23;
             this.paramTotalHours.Name = "paramTotalHours";
-            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorTotalHours;
+            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.TotalHours;
             this.paramTotalHours.Size = new System.Drawing.Size(275, 27);
             this.paramTotalHours.TabIndex = 25;
             this.paramTotalHours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1055,7 +1055,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramActiveSource.Location = new System.Drawing.Point(2, 95);
             this.paramActiveSource.MultiLineHeight = 23;
             this.paramActiveSource.Name = "paramActiveSource";
-            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorActiveSource;
+            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.ActiveSource;
             this.paramActiveSource.Size = new System.Drawing.Size(275, 27);
             this.paramActiveSource.TabIndex = 17;
             this.paramActiveSource.TabStop = false;
@@ -1072,7 +1072,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorSerialNo;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -1236,7 +1236,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             0,
             0,
             0});
-            this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorScanSpeed;
+            this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalScan;
             this.paramDigitalScan.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalScan.TabIndex = 16;
             this.paramDigitalScan.ValueEnum = 0;

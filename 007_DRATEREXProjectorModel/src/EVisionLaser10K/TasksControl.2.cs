@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Tools.ExtensionMethods;
 
 namespace DRATEREX.Projector.Model.EVisionLaser10K
 {
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
         /// <summary>
@@ -297,50 +295,50 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         /// </summary>
         private void buttonZoomIn_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.EV10KLensZoomPlus);
+            ExecuteMouseCommand(ProjectorCommand.ZoomIn);
         }
 
         private void buttonZoomOut_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.EV10KLensZoomMinus);
+            ExecuteMouseCommand(ProjectorCommand.ZoomOut);
         }
 
         private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.EV10KLensFocusNear);
+            ExecuteMouseCommand(ProjectorCommand.FocusNear);
         }
 
         private void buttonFocusFar_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.EV10KLensFocusFar);
+            ExecuteMouseCommand(ProjectorCommand.FocusFar);
         }
 
         private void buttonLensCentre_Click(object sender, EventArgs e)
         {
             // Centring waits for the projector's reply but does not wait for data back.
-            _selectedProjector.BeginSendCommand(ProjectorCommand.EV10KLensShiftCentre,
-                                                waitForReply: true,
-                                                awaitReceiveData: false);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.LensCenter,
+                                                true,
+                                                false);
         }
 
         private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.EV10KLensShiftUp);
+            ExecuteMouseCommand(ProjectorCommand.LensUp);
         }
 
         private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.EV10KLensShiftLeft);
+            ExecuteMouseCommand(ProjectorCommand.LensLeft);
         }
 
         private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.EV10KLensShiftRight);
+            ExecuteMouseCommand(ProjectorCommand.LensRight);
         }
 
         private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.EV10KLensShiftDown);
+            ExecuteMouseCommand(ProjectorCommand.LensDown);
         }
 
         #endregion
@@ -388,13 +386,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             _selectedProjector.LanAmxControl = paramLanAmxControl.Value;
 
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
-            commands.Add(ProjectorCommand.EV10KNetworkIPCommand);
-            commands.Add(ProjectorCommand.EV10KNetworkSubnetCommand);
-            commands.Add(ProjectorCommand.EV10KNetworkGatewayCommand);
+            commands.Add(ProjectorCommand.LanIP);
+            commands.Add(ProjectorCommand.LanSubnet);
+            commands.Add(ProjectorCommand.LanGateway);
             // DNS is written only in manual network mode. In any other mode the stored DNS value
             // stays local.
-            if(_selectedProjector.NetworkMode == DRATEREX.Tools.NetworkMode.Manual)
-                commands.Add(ProjectorCommand.EV10KNetworkDNSCommand);
+            if(_selectedProjector.NetworkMode == DRATEREX.Tools.NetworkMode.Control)
+                commands.Add(ProjectorCommand.LanDNS);
 
             // All network commands go in one batch, in the order added: IP, subnet, gateway, then
             // DNS.
@@ -415,8 +413,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                 return;
 
             // ensure color mode is mcgd
-            _selectedProjector.ColorMode = ColorMode.MCGD;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.EV10KColorModeSetCommand);
+            _selectedProjector.ColorMode = ColorMode.ColorMax;
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.ColorMode);
 
             // McgdData is filled green, red, blue, white, each as X then Y. The command list below
             // uses the same order.
@@ -430,14 +428,14 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             _selectedProjector.McgdData[7] = (float)nudMCGDWY.Value;
 
             // These eight commands match McgdData slots 0 to 7 in order.
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.EV10KColorMCGD_GX, 
-                                                   ProjectorCommand.EV10KColorMCGD_GY,
-                                                   ProjectorCommand.EV10KColorMCGD_RX,
-                                                   ProjectorCommand.EV10KColorMCGD_RY,
-                                                   ProjectorCommand.EV10KColorMCGD_BX, 
-                                                   ProjectorCommand.EV10KColorMCGD_BY,
-                                                   ProjectorCommand.EV10KColorMCGD_WX,
-                                                   ProjectorCommand.EV10KColorMCGD_WY);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.UserMCGDGX, 
+                                                   ProjectorCommand.UserMCGDGY,
+                                                   ProjectorCommand.UserMCGDRX,
+                                                   ProjectorCommand.UserMCGDRY,
+                                                   ProjectorCommand.UserMCGDBX, 
+                                                   ProjectorCommand.UserMCGDBY,
+                                                   ProjectorCommand.UserMCGDWX,
+                                                   ProjectorCommand.UserMCGDWY);
         }
 
         /// <summary>
@@ -453,7 +451,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             if (res != DialogResult.Yes)
                 return;
 
-            ExecuteCommand(ProjectorCommand.EV10KResetMCGDCommand);
+            ExecuteCommand(ProjectorCommand.UserMCGDReset);
             // The pane is refreshed after the reset so the spin boxes show the projector's values
             // again.
             RefreshTaskPane(taskPaneColorMaxMCGD);
@@ -489,7 +487,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                                  nudTCGDWY1.Value, 
                                  ref mx, 
                                  ref my, 
-                                 TCGDSupportedColours.MagentaXY);
+                                 TCGDSupportedColours.Magenta);
                 // The magnitude is rounded to three decimals with midpoints away from zero before
                 // being stored, so 0.3215 becomes 0.322. The rounded box value is what
                 // Tcgd1Data[8] then takes.
@@ -517,7 +515,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                                  nudTCGDWY1.Value,
                                  ref yx,
                                  ref yy,
-                                 TCGDSupportedColours.YellowXY);
+                                 TCGDSupportedColours.Yellow);
                 nudTCGDYX1.Value = Math.Round(Math.Abs(yx),3, MidpointRounding.AwayFromZero);
                 nudTCGDYY1.Value = Math.Round(Math.Abs(yy),3, MidpointRounding.AwayFromZero);
             }
@@ -541,7 +539,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                                  nudTCGDWY1.Value,
                                  ref cx,
                                  ref cy,
-                                 TCGDSupportedColours.CyanXY);
+                                 TCGDSupportedColours.Cyan);
                 nudTCGDCX1.Value = Math.Round(Math.Abs(cx),3, MidpointRounding.AwayFromZero);
                 nudTCGDCY1.Value = Math.Round(Math.Abs(cy),3, MidpointRounding.AwayFromZero);
             }
@@ -551,26 +549,26 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             // The fourteen commands follow the Tcgd1Data slot order, G, R, B, W, M, Y, C, each as
             // an X then a Y. A command added or moved here must match its slot.
             _selectedProjector.BeginWriteParameter(
-                ProjectorCommand.EV10KColorTCGD1GXCommand,
-                ProjectorCommand.EV10KColorTCGD1GYCommand,
-                ProjectorCommand.EV10KColorTCGD1RXCommand,
-                ProjectorCommand.EV10KColorTCGD1RYCommand,
-                ProjectorCommand.EV10KColorTCGD1BXCommand,
-                ProjectorCommand.EV10KColorTCGD1BYCommand,
-                ProjectorCommand.EV10KColorTCGD1WXCommand,
-                ProjectorCommand.EV10KColorTCGD1WYCommand,
-                ProjectorCommand.EV10KColorTCGD1MXCommand,
-                ProjectorCommand.EV10KColorTCGD1MYCommand,
-                ProjectorCommand.EV10KColorTCGD1YXCommand,
-                ProjectorCommand.EV10KColorTCGD1YYCommand,
-                ProjectorCommand.EV10KColorTCGD1CXCommand,
-                ProjectorCommand.EV10KColorTCGD1CYCommand
+                ProjectorCommand.UserTCGDGX,
+                ProjectorCommand.UserTCGDGY,
+                ProjectorCommand.UserTCGDRX,
+                ProjectorCommand.UserTCGDRY,
+                ProjectorCommand.UserTCGDBX,
+                ProjectorCommand.UserTCGDBY,
+                ProjectorCommand.UserTCGDWX,
+                ProjectorCommand.UserTCGDWY,
+                ProjectorCommand.UserTCGDMX,
+                ProjectorCommand.UserTCGDMY,
+                ProjectorCommand.UserTCGDYX,
+                ProjectorCommand.UserTCGDYY,
+                ProjectorCommand.UserTCGDCX,
+                ProjectorCommand.UserTCGDCY
                 );
         }
 
         private void btnResetTCGD1_Click(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.EV10KResetTCGD1Command);
+            ExecuteCommand(ProjectorCommand.UserTCGDReset);
             RefreshTaskPane(taskPaneColorMaxTCGD1);
         }
 
@@ -601,7 +599,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                                  nudTCGDWY2.Value,
                                  ref mx,
                                  ref my,
-                                 TCGDSupportedColours.MagentaXY);
+                                 TCGDSupportedColours.Magenta);
                 nudTCGDMX2.Value = Math.Round(Math.Abs(mx),3, MidpointRounding.AwayFromZero);
                 nudTCGDMY2.Value = Math.Round(Math.Abs(my),3, MidpointRounding.AwayFromZero);
             }
@@ -622,7 +620,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                                  nudTCGDWY2.Value,
                                  ref yx,
                                  ref yy,
-                                 TCGDSupportedColours.YellowXY);
+                                 TCGDSupportedColours.Yellow);
                 nudTCGDYX2.Value = Math.Round(Math.Abs(yx),3, MidpointRounding.AwayFromZero);
                 nudTCGDYY2.Value = Math.Round(Math.Abs(yy),3, MidpointRounding.AwayFromZero);
             }
@@ -644,7 +642,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                                  nudTCGDWY2.Value,
                                  ref cx,
                                  ref cy,
-                                 TCGDSupportedColours.CyanXY);
+                                 TCGDSupportedColours.Cyan);
                 nudTCGDCX2.Value = Math.Round(Math.Abs(cx),3, MidpointRounding.AwayFromZero);
                 nudTCGDCY2.Value = Math.Round(Math.Abs(cy),3, MidpointRounding.AwayFromZero);
             }
@@ -653,25 +651,25 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 
             // The command order matches the Tcgd2Data slot order, in the same way as for TCGD1.
             _selectedProjector.BeginWriteParameter(
-                ProjectorCommand.EV10KColorTCGD2GXCommand,
-                ProjectorCommand.EV10KColorTCGD2GYCommand,
-                ProjectorCommand.EV10KColorTCGD2RXCommand,
-                ProjectorCommand.EV10KColorTCGD2RYCommand,
-                ProjectorCommand.EV10KColorTCGD2BXCommand,
-                ProjectorCommand.EV10KColorTCGD2BYCommand,
-                ProjectorCommand.EV10KColorTCGD2WXCommand,
-                ProjectorCommand.EV10KColorTCGD2WYCommand,
-                ProjectorCommand.EV10KColorTCGD2MXCommand,
-                ProjectorCommand.EV10KColorTCGD2MYCommand,
-                ProjectorCommand.EV10KColorTCGD2YXCommand,
-                ProjectorCommand.EV10KColorTCGD2YYCommand,
-                ProjectorCommand.EV10KColorTCGD2CXCommand,
-                ProjectorCommand.EV10KColorTCGD2CYCommand);
+                ProjectorCommand.UserTCGDGX2,
+                ProjectorCommand.UserTCGDGY2,
+                ProjectorCommand.UserTCGDRX2,
+                ProjectorCommand.UserTCGDRY2,
+                ProjectorCommand.UserTCGDBX2,
+                ProjectorCommand.UserTCGDBY2,
+                ProjectorCommand.UserTCGDWX2,
+                ProjectorCommand.UserTCGDWY2,
+                ProjectorCommand.UserTCGDMX2,
+                ProjectorCommand.UserTCGDMY2,
+                ProjectorCommand.UserTCGDYX2,
+                ProjectorCommand.UserTCGDYY2,
+                ProjectorCommand.UserTCGDCX2,
+                ProjectorCommand.UserTCGDCY2);
         }
 
         private void btnResetTCGD2_Click(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.EV10KResetTCGD2Command);
+            ExecuteCommand(ProjectorCommand.UserTCGD2Reset);
             RefreshTaskPane(taskPaneColorMaxTCGD2);
         }
 
@@ -697,9 +695,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 
                 // Factory reset is the only command here that waits for both a reply and received
                 // data.
-                _selectedProjector.BeginSendCommand(ProjectorCommand.EV10KFactoryResetCommand,
-                                                    waitForReply: true,
-                                                    awaitReceiveData: true);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.FactoryReset,
+                                                    true,
+                                                    true);
 
                 // The refresh is requested right after the asynchronous send and does not wait for
                 // the reset to finish.
@@ -743,7 +741,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 
         private void buttonInputReSync_Clicked(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.EV10KResyncInputCommand);
+            ExecuteCommand(ProjectorCommand.Resync);
         }
 
         private void buttonEBReset_Clicked(object sender, EventArgs e)
@@ -767,13 +765,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             // The same selector picks the preset for both recall and save. Its value is cast
             // straight to MemoryPreset with no range check.
             _selectedProjector.RecallPreset = (MemoryPreset)paramMemoryPreset.Value;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.EV10KRecallPresetCommand);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.RecallMemory);
         }
 
         private void buttonSavePreset_Clicked(object sender, EventArgs e)
         {
             _selectedProjector.SavePreset = (MemoryPreset)paramMemoryPreset.Value;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.EV10KSavePresetCommand);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.SaveMemory);
         }
 
         #endregion
@@ -785,19 +783,19 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             // The lens memory slot comes from the spin box and is truncated to int. Save, recall
             // and clear all use the same slot.
             int mem = (int)nudLensMemory.Value;
-            _selectedProjector.BeginSendCommand(ProjectorCommand.EV10KLensSaveCommand, mem);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.LensSaveShort, mem);
         }
 
         private void buttonLensRecall_Click(object sender, EventArgs e)
         {
             int mem = (int)nudLensMemory.Value;
-            _selectedProjector.BeginSendCommand(ProjectorCommand.EV10KLensRecallCommand, mem);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.LensRecallShort, mem);
         }
 
         private void buttonLensClear_Click(object sender, EventArgs e)
         {
             int mem = (int)nudLensMemory.Value;
-            _selectedProjector.BeginSendCommand(ProjectorCommand.EV10KLensClearCommand, mem);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.LensClear, mem);
         }
         #endregion
 
@@ -806,25 +804,25 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         {
             // The digital zoom reset refreshes the Geometry pane, the one that lists the size and
             // position links.
-            _selectedProjector.BeginSendCommand(ProjectorCommand.EV10KDigitalZoomResetCommand);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.ResetDigitalZoomLong);
             RefreshTaskPane(taskPaneGeometry);
         }
 
         private void buttonResetNoiseReduction_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.EV10KResetNoiseReductionCommand);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.ResetNoiseReduction);
             RefreshTaskPane(taskPaneVideoFilters);
         }
 
         private void buttonInfraredReset_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.EV10KInfraredControlDefaultCommand);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.ResetIRCode);
             RefreshTaskPane(taskPaneIR);
         }
 
         private void buttonPIPSwap_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.EV10KPIPSwapCommand);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.PipSwap);
         }
 
         #endregion
@@ -832,7 +830,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         #region Manual Color Match
         private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.EV10KResetManualColorMatchCommand);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.HSGReset);
             RefreshTaskPane(taskPaneManualColorMatching);
         }
         #endregion
@@ -844,13 +842,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         /// </summary>
         private void buttonEdgeBlendBluIncAll_Click(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.EV10KEdgeAllBuLevInc);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllIncrement);
             RefreshTaskPane(taskPaneEB);
         }
 
         private void buttonEdgeBlendBluDecAll_Click(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.EV10KEdgeAllBuLevDec);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllDecrement);
             RefreshTaskPane(taskPaneEB);
         }
 
@@ -860,7 +858,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 
         private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.EV10KResetLiftsAndGainsCommand);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.ColorLiftsGainsReset);
             RefreshTaskPane(taskPaneLiftsAndGains);
         }
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Config;
 using DRATEREX.Controls;
 
 namespace DRATEREX.Projector.Model.EVisionLaser10K
@@ -42,10 +41,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                         case ProjectorCommand.Input:
                             _selectedProjector.Input = (InputEV)control.Value;
                             break;
-                        case ProjectorCommand.SPPatTest:
+                        case ProjectorCommand.TestPattern:
                             _selectedProjector.TestPattern =(TestPattern1) control.Value;
                             break;
-                        case ProjectorCommand.InpLensLock:
+                        case ProjectorCommand.LensLock:
                             // Set before the Enabled updates below, because they read LensLock
                             // back from the projector rather than from the control.
                             _selectedProjector.LensLock = (bool)control.Value;
@@ -62,143 +61,143 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                             buttonLensRight.Enabled = !_selectedProjector.LensLock;
                             paramLensType.Enabled = !_selectedProjector.LensLock;
                             break;
-						case ProjectorCommand.Cfgled10kLensType:
+						case ProjectorCommand.LensType:
 							_selectedProjector.LensType =(LensTypeEV)control.Value;
 							break;
                         #endregion
 
                         #region Color
-                        case ProjectorCommand.CmbColorTemp:
+                        case ProjectorCommand.ColorTemp:
                             _selectedProjector.ColorTemp = (ColorTemp)control.Value;
                             break;
-                        case ProjectorCommand.CmbColorSpace:
+                        case ProjectorCommand.ColorSpace:
                             _selectedProjector.ColorSpace = (ColorSpace)control.Value;
                             break;
-                        case ProjectorCommand.CmbColorMode:
+                        case ProjectorCommand.ColorMode:
                             _selectedProjector.ColorMode =(ColorMode) control.Value;
                             break;
-                        case ProjectorCommand.CmbColorMax:
+                        case ProjectorCommand.ColorMax:
                             _selectedProjector.ColorMax =(ColorMax) control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kRedGain:
+                        case ProjectorCommand.RedGain:
                             _selectedProjector.RedGain = (int)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kGreenGain:
+                        case ProjectorCommand.GreenGain:
                             _selectedProjector.GreenGain = (int)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kBlueGain:
+                        case ProjectorCommand.BlueGain:
                             _selectedProjector.BlueGain = (int)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kRedLift:
+                        case ProjectorCommand.RedLift:
                             _selectedProjector.RedLift = (int)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kGreenLift:
+                        case ProjectorCommand.GreenLift:
                             _selectedProjector.GreenLift = (int)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kBlueLift:
+                        case ProjectorCommand.BlueLift:
                             _selectedProjector.BlueLift = (int)control.Value;
                             break;
-						case ProjectorCommand.ColorAutoPat:
+						case ProjectorCommand.AutoTestPattern:
 							_selectedProjector.AutoTestPattern = (bool)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGHueRed:
+						case ProjectorCommand.HSGHueRed:
 							_selectedProjector.HSGHueRed = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGHueGreen:
+						case ProjectorCommand.HSGHueGreen:
 							_selectedProjector.HSGHueGreen = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGHueBlue:
+						case ProjectorCommand.HSGHueBlue:
 							_selectedProjector.HSGHueBlue = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGHueCyan:
+						case ProjectorCommand.HSGHueCyan:
 							_selectedProjector.HSGHueCyan = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGHueMagenta:
+						case ProjectorCommand.HSGHueMagenta:
 							_selectedProjector.HSGHueMagenta = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGHueYellow:
+						case ProjectorCommand.HSGHueYellow:
 							_selectedProjector.HSGHueYellow = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGSaturationRed:
+						case ProjectorCommand.HSGSaturationRed:
 							_selectedProjector.HSGSaturationRed = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGSaturationGreen:
+						case ProjectorCommand.HSGSaturationGreen:
 							_selectedProjector.HSGSaturationGreen = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGSaturationBlue:
+						case ProjectorCommand.HSGSaturationBlue:
 							_selectedProjector.HSGSaturationBlue = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGSaturationCyan:
+						case ProjectorCommand.HSGSaturationCyan:
 							_selectedProjector.HSGSaturationCyan = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGSaturationMagenta:
+						case ProjectorCommand.HSGSaturationMagenta:
 							_selectedProjector.HSGSaturationMagenta = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGSaturationYellow:
+						case ProjectorCommand.HSGSaturationYellow:
 							_selectedProjector.HSGSaturationYellow = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGGainRed:
+						case ProjectorCommand.HSGGainRed:
 							_selectedProjector.HSGGainRed = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGGainGreen:
+						case ProjectorCommand.HSGGainGreen:
 							_selectedProjector.HSGGainGreen = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGGainBlue:
+						case ProjectorCommand.HSGGainBlue:
 							_selectedProjector.HSGGainBlue = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGGainCyan:
+						case ProjectorCommand.HSGGainCyan:
 							_selectedProjector.HSGGainCyan = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGGainMagenta:
+						case ProjectorCommand.HSGGainMagenta:
 							_selectedProjector.HSGGainMagenta = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGGainYellow:
+						case ProjectorCommand.HSGGainYellow:
 							_selectedProjector.HSGGainYellow = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGWhiteBalanceRed:
+						case ProjectorCommand.HSGWhiteBalanceRed:
 							_selectedProjector.HSGWhiteBalanceRed = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGWhiteBalanceGreen:
+						case ProjectorCommand.HSGWhiteBalanceGreen:
 							_selectedProjector.HSGWhiteBalanceGreen = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kHsGWhiteBalanceBlue:
+						case ProjectorCommand.HSGWhiteBalanceBlue:
 							_selectedProjector.HSGWhiteBalanceBlue = (int)control.Value;
 							break;
 
                         #endregion
 
                         #region Projector
-                        case ProjectorCommand.SCSBrightness:
+                        case ProjectorCommand.Brightness:
                             _selectedProjector.Brightness = (int)control.Value;
                             break;
-                        case ProjectorCommand.SCSContrast:
+                        case ProjectorCommand.Contrast:
                             _selectedProjector.Contrast = (int)control.Value;
                             break;
-                        case ProjectorCommand.SCSGamma:
+                        case ProjectorCommand.Gamma:
                             _selectedProjector.Gamma =(Gamma) control.Value;
                             break;
-                        case ProjectorCommand.SCSSaturation:
+                        case ProjectorCommand.Hue:
                             _selectedProjector.Hue = (int)control.Value;
                             break;
-                        case ProjectorCommand.SCSHue:
+                        case ProjectorCommand.Saturation:
                             _selectedProjector.Saturation = (int)control.Value;
                             break;
-                        case ProjectorCommand.PdcFreeze:
+                        case ProjectorCommand.Freeze:
                             _selectedProjector.Freeze = (bool)control.Value;
                             break;
-                        case ProjectorCommand.CfgledPictureMode:
+                        case ProjectorCommand.PictureMode:
                             _selectedProjector.PictureMode = (PicMode)control.Value;
                             break;
-                        case ProjectorCommand.DynBlack :
+                        case ProjectorCommand.DynamicBlack :
                             _selectedProjector.DynamicBlack = (bool)control.Value;
                             break;
-                        case ProjectorCommand.CfgDlpEvLseMode:
+                        case ProjectorCommand.LaserMode:
                             _selectedProjector.LaserMode = (LaserMode)control.Value;
                             break;
-                        case ProjectorCommand.CfgDlpEvLseVal:
+                        case ProjectorCommand.LaserPower:
                             _selectedProjector.LaserPower =(int) control.Value;
                             break;
-                        case ProjectorCommand.CfgXionACB:
+                        case ProjectorCommand.ConstantBrightness:
                             _selectedProjector.ConstantBrightness = (bool)control.Value;
                             // Constant brightness changes which projector settings are available,
                             // so the projector pane is re-laid out right after the new value is
@@ -212,215 +211,215 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                         case ProjectorCommand.ScreenFormat:
                              _selectedProjector.AspectRatio =(AspectRatio) control.Value;
                             break;
-                        case ProjectorCommand.CfgAdvOverscan:
+                        case ProjectorCommand.Overscan:
                             _selectedProjector.OverScan =(Overscan) control.Value;
                             break;
-                        case ProjectorCommand.CfgPanPos:
+                        case ProjectorCommand.DigitalZoom:
                             _selectedProjector.DigitalZoom = (int)control.Value;
                             break;
-                        case ProjectorCommand.CfgPan:
+                        case ProjectorCommand.DigitalPan:
                             _selectedProjector.DigitalZoomPan = (int)control.Value;
                             break;
-                        case ProjectorCommand.CfgTilt:
+                        case ProjectorCommand.DigitalScan:
                             _selectedProjector.DigitalZoomScan = (int)control.Value;
                             break;
-                        case ProjectorCommand.ScreenSharpness:
+                        case ProjectorCommand.Sharpness:
                             _selectedProjector.Sharpness = (int)control.Value;
                             break;
-						case ProjectorCommand.CfgAdvTemporalNr:
+						case ProjectorCommand.TemporalNoiseReduction:
 							_selectedProjector.TemporalNoiseReduction =(NoiseReduction) control.Value;
 							break;
-						case ProjectorCommand.CfgAdvBlockNr:
+						case ProjectorCommand.BlockNoiseReduction:
 							_selectedProjector.BlockNoiseReduction = (NoiseReduction)control.Value;
 							break;
-						case ProjectorCommand.CfgAdvMosquitoNr:
+						case ProjectorCommand.MosquitoNoiseReduction:
 							_selectedProjector.MosquitoNoiseReduction = (NoiseReduction)control.Value;
 							break;
-						case ProjectorCommand.CfgAdvHorizontalNr:
+						case ProjectorCommand.HorizontalNoiseReduction:
 							_selectedProjector.HorizontalNoiseReduction = (NoiseReduction)control.Value;
 							break;
-						case ProjectorCommand.CfgAdvVerticoalNr:
+						case ProjectorCommand.VerticalNoiseReduction:
 							_selectedProjector.VerticalNoiseReduction = (NoiseReduction)control.Value;
 							break;
-					    case ProjectorCommand.Cfgled10kVgaTracking:
+					    case ProjectorCommand.VGATracking:
 							_selectedProjector.VGATracking = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kVgaV:
+						case ProjectorCommand.VGASyncLevel:
 							_selectedProjector.VGASyncLevel = (int)control.Value;
 							break;
-						case ProjectorCommand.Cfgled10kVgaH:
+						case ProjectorCommand.VGAPhase:
 							_selectedProjector.VGAPhase = (int)control.Value;
 							break;
                         #endregion
 
                         #region Geometry
 
-                        case ProjectorCommand.CfgledImageUDpos:
+                        case ProjectorCommand.VPosition:
                             _selectedProjector.VertPosition = (int)control.Value;
                             break;
-                        case ProjectorCommand.CfgledImageLRpos:
+                        case ProjectorCommand.HPosition:
                             _selectedProjector.HorzPosition = (int)control.Value;
                             break;
                         case ProjectorCommand.ActiveWarp:
                             _selectedProjector.ActiveWarp = (WarpMode1)control.Value;
                             break;
-                        case ProjectorCommand.CfgKeystoneH:
+                        case ProjectorCommand.HKeyStone:
                             _selectedProjector.HorzKeystone = (int)control.Value;
                             break;
-                        case ProjectorCommand.CfgKeystoneV:
+                        case ProjectorCommand.VKeyStone:
                             _selectedProjector.VertKeystone = (int)control.Value;
                             break;
-                        case ProjectorCommand.CfgRotate:
+                        case ProjectorCommand.Rotation:
                             _selectedProjector.Rotation = (int)control.Value;
                             break;
-                        case ProjectorCommand.CfgPinCushionX:
+                        case ProjectorCommand.HPinBarrel:
                             _selectedProjector.HorzPinBarrel = (int)control.Value;
                             break;
-                        case ProjectorCommand.CfgPinCushionY:
+                        case ProjectorCommand.VPinBarrel:
                             _selectedProjector.VertPinBarrel = (int)control.Value;
                             break;
                         // X and Y of a corner share one case. Both coordinate controls are read
                         // together, so changing either one sends the whole corner point.
-                        case ProjectorCommand.WarpUpperLeftX :
-                        case ProjectorCommand.WarpUpperLeftY:
+                        case ProjectorCommand.Corner4ULX :
+                        case ProjectorCommand.Corner4ULY:
                             // The other coordinate comes from its own control rather than from the
                             // projector, so both controls must already hold current values.
                             _selectedProjector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
                             break;
-                        case ProjectorCommand.WarpUpperRightX:
-                        case ProjectorCommand.WarpUpperRightY:
+                        case ProjectorCommand.Corner4URX:
+                        case ProjectorCommand.Corner4URY:
                             _selectedProjector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
                             break;
-                        case ProjectorCommand.WarpLowerLeftX:
-                        case ProjectorCommand.WarpLowerLeftY:
+                        case ProjectorCommand.Corner4LLX:
+                        case ProjectorCommand.Corner4LLY:
                             _selectedProjector.Corner4LL= new Point(param4CornerLLX.Value, param4CornerLLY.Value);
                             break;
-                        case ProjectorCommand.WarpLowerRightX:
-                        case ProjectorCommand.WarpLowerRightY:
+                        case ProjectorCommand.Corner4LRX:
+                        case ProjectorCommand.Corner4LRY:
                             _selectedProjector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
                             break;
-                        case ProjectorCommand.Cfgled10kArcTop:
+                        case ProjectorCommand.ArcTop:
                             _selectedProjector.ArcTop = (int)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kArcBottom:
+                        case ProjectorCommand.ArcBottom:
                             _selectedProjector.ArcBottom = (int)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kArcLeft:
+                        case ProjectorCommand.ArcLeft:
                             _selectedProjector.ArcLeft = (int)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kArcRight:
+                        case ProjectorCommand.ArcRight:
                             _selectedProjector.ArcRight = (int)control.Value;
                             break;
                         #endregion
 
                         #region 3D
-                        case ProjectorCommand.CfgThreedFormat:
+                        case ProjectorCommand.Format3D:
                             _selectedProjector.Format3D =(Format3D) control.Value;
                             break;
-                        case ProjectorCommand.CfgThreedDarktime:
+                        case ProjectorCommand.DarkTime3D:
                             _selectedProjector.DarkTime3D =(DarkTime3D) control.Value;
                             break;
-                        case ProjectorCommand.CfgThreedDominance:
+                        case ProjectorCommand.Dominance3D:
                             _selectedProjector.Dominance3D =(Dominance3D) control.Value;
                             break;
-                        case ProjectorCommand.CfgThreedSyncOffset:
+                        case ProjectorCommand.SynchOffset3D:
                             _selectedProjector.SynchOffset3D =(int) control.Value;
                             break;
-                        case ProjectorCommand.CfgThreedSyncRef:
+                        case ProjectorCommand.SyncRef3D:
                             _selectedProjector.SyncRef3D =(SyncRef3D) control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kDLPLink:
+                        case ProjectorCommand.DLPlink3D:
                             _selectedProjector.DLPlink3D = (bool)control.Value;
                             break;
                         #endregion
 
                         #region Blending
-                        case ProjectorCommand.InpUserEdge:
+                        case ProjectorCommand.EdgeBlendStatus:
                             _selectedProjector.EdgeBlendStatus = (bool)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kEdgeAlign:
+                        case ProjectorCommand.EdgeBlendAlignPattern:
                             _selectedProjector.EdgeBlendAlignPattern= (bool)control.Value;
                             break;
-                        case ProjectorCommand.CfgBlendTop:
+                        case ProjectorCommand.EdgeBlendTop:
                             // EB_WIDTH_OFF is the control value that stands for "blend off" on
                             // this edge. It is sent as a width of 0; any other value passes
                             // through unchanged.
                             _selectedProjector.EdgeBlendTop = ((int)control.Value == EB_WIDTH_OFF) ? 0 : (int)control.Value;
                             break;
-                        case ProjectorCommand.CfgBlendBottom:
+                        case ProjectorCommand.EdgeBlendBottom:
                             // Same off-to-zero mapping as the top edge.
                             _selectedProjector.EdgeBlendBottom = ((int)control.Value == EB_WIDTH_OFF) ? 0 : (int)control.Value;
                             break;
-                        case ProjectorCommand.CfgBlendLeft:
+                        case ProjectorCommand.EdgeBlendLeft:
                             // Same off-to-zero mapping as the top edge.
                             _selectedProjector.EdgeBlendLeft = ((int)control.Value == EB_WIDTH_OFF) ? 0 : (int)control.Value;
                             break;
-                        case ProjectorCommand.CfgBlendRight:
+                        case ProjectorCommand.EdgeBlendRight:
                             // Same off-to-zero mapping as the top edge.
                             _selectedProjector.EdgeBlendRight = ((int)control.Value == EB_WIDTH_OFF) ? 0 : (int)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kEblueTop :
+                        case ProjectorCommand.EdgeBlendBLUTop :
                             _selectedProjector.EdgeBlendBluTop = (int)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kEblueBottom:
+                        case ProjectorCommand.EdgeBlendBLUBottom:
                             _selectedProjector.EdgeBlendBluBottom = (int)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kEblueLeft:
+                        case ProjectorCommand.EdgeBlendBLULeft:
                             _selectedProjector.EdgeBlendBluLeft = (int)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kEblueRight:
+                        case ProjectorCommand.EdgeBlendBLURight:
                             _selectedProjector.EdgeBlendBluRight = (int)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kEblueRed:
+                        case ProjectorCommand.EdgeBlendBLURed:
                             _selectedProjector.EdgeBlendBluRed = (int)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kEblueGreen:
+                        case ProjectorCommand.EdgeBlendBLUGreen:
                             _selectedProjector.EdgeBlendBluGreen = (int)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kEblueBlue:
+                        case ProjectorCommand.EdgeBlendBLUBlue:
                             _selectedProjector.EdgeBlendBluBlue = (int)control.Value;
                             break;
                         #endregion
 
                         #region Blanking
-                        case ProjectorCommand.Cfgled10kBlankTop:
+                        case ProjectorCommand.BlankingTop:
                             _selectedProjector.BlankingTop = (int)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kBlankBottom:
+                        case ProjectorCommand.BlankingBottom:
                             _selectedProjector.BlankingBottom= (int)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kBlankLeft:
+                        case ProjectorCommand.BlankingLeft:
                             _selectedProjector.BlankingLeft= (int)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kBlankRight:
+                        case ProjectorCommand.BlankingRight:
                             _selectedProjector.BlankingRight = (int)control.Value;
                             break;
                         #endregion
 
                         #region Set-Up
                         
-                        case ProjectorCommand.CfgOrientation:
-                            _selectedProjector.Orientation =(Orientation) control.Value;
+                        case ProjectorCommand.Orientation:
+                            _selectedProjector.Orientation =(DRATEREX.Tools.Orientation) control.Value;
                             break;
-                        case ProjectorCommand.SetLogo:
+                        case ProjectorCommand.Logo:
                             _selectedProjector.StartupLogo =(StartupLogo) control.Value;
                             break;
-                        case ProjectorCommand.SetBlankScreen:
+                        case ProjectorCommand.BlankScreen:
                             _selectedProjector.BlankScreen =(BlankScreen1) control.Value;
                             break;
-                        case ProjectorCommand.CfgLatency:
+                        case ProjectorCommand.Latency:
                             _selectedProjector.ImageLatency =(ImageLatency) control.Value;
                             break;
-                        case ProjectorCommand.SetTrig1:
+                        case ProjectorCommand.Trigger1:
                             _selectedProjector.Trigger1 =(Trigger) control.Value;
                             break;
-                        case ProjectorCommand.SetTrig2:
+                        case ProjectorCommand.Trigger2:
                             _selectedProjector.Trigger2 =(Trigger) control.Value;
                             break;
-                        case ProjectorCommand.SetAutoSource:
+                        case ProjectorCommand.AutoSource:
                             _selectedProjector.AutoSource =(bool) control.Value;
                             break;
-						case ProjectorCommand.Cfgled10kWarpEditMode :
+						case ProjectorCommand.WarpCustomMode :
 							_selectedProjector.WarpCustomMode=(WarpCustomMode2)control.Value;
 							// The warp edit mode decides which warp controls apply, so the warp
 							// pane is rebuilt after the property is set.
@@ -429,61 +428,61 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                         #endregion
 
                         #region TroubleShooting
-                        case ProjectorCommand.CfgPresetPower :
+                        case ProjectorCommand.CoolingCondition :
                             _selectedProjector.CoolingCondition=(CoolingCondition)control.Value;
                             break;
-                        case ProjectorCommand.CfgScreenSetting:
+                        case ProjectorCommand.ScreenSetting:
                             _selectedProjector.ScreenSetting=(ScreenSetting1)control.Value;
                             break;
-                        case ProjectorCommand.CfgAltitude:
+                        case ProjectorCommand.HighAltitude:
                             _selectedProjector.HighAltitude=(Altitude) control.Value;
                             break;
                         #endregion
 
                         #region OSD
-						case ProjectorCommand.CfgOsdLang:
+						case ProjectorCommand.OSDLanguage:
                             _selectedProjector.OSDLanguage=(OSDLanguage)control.Value;
                             break;
-                        case ProjectorCommand.CfgOsdPosition:
+                        case ProjectorCommand.OSDMenuPos:
                             _selectedProjector.OSDMenuPos=(OSDMenuPosition)control.Value;
                             break;
-                        case ProjectorCommand.CfgOsdTranslucency:
+                        case ProjectorCommand.OSDTransparency:
                             _selectedProjector.OSDTransparency = (OSDTransparency)control.Value;
                             break;
-                        case ProjectorCommand.CfgOsdOffTimer:
+                        case ProjectorCommand.OSDTimer:
                             _selectedProjector.OSDTimer =(OSDTimer) control.Value;
                             break;
-                        case ProjectorCommand.CfgOsdMsgBox:
+                        case ProjectorCommand.OSDMessageBox:
                             _selectedProjector.OSDMessageBox =(bool) control.Value;
                             break;
                         #endregion
 
                         #region Network
-						case ProjectorCommand.CfgLanProj:
+						case ProjectorCommand.NetworkMode:
 							_selectedProjector.NetworkMode=(NetworkMode) control.Value;
 							break;
-						case ProjectorCommand.CfgLanProjIP:
+						case ProjectorCommand.LanIP:
 							_selectedProjector.LanIP=(string)(control.Value);
 							break;
-						case ProjectorCommand.CfgLanSubnet:
+						case ProjectorCommand.LanSubnet:
 							_selectedProjector.LanSubnet=(string)(control.Value);
 							break;
-						case ProjectorCommand.CfgLanProjGateway:
+						case ProjectorCommand.LanGateway:
 							_selectedProjector.LanGateway=(string)(control.Value);
 							break;
-						case ProjectorCommand.CfgLanProjDNS:
+						case ProjectorCommand.LanDNS:
 							_selectedProjector.LanDNS=(string)(control.Value);
 							break;
-						case ProjectorCommand.CfgLanProjDHCP:
+						case ProjectorCommand.LanDHCP:
 							_selectedProjector.LanDHCP=(bool)(control.Value);
 							break;
-						case ProjectorCommand.CfgLanAmx:
+						case ProjectorCommand.LanAmxControl:
 							_selectedProjector.LanAmxControl=(bool)(control.Value);
 							break;
-						case ProjectorCommand.CfgLanProjExtPower:
+						case ProjectorCommand.LanPower:
 							_selectedProjector.LanPower=(bool)(control.Value);
 							break;
-						case ProjectorCommand.CfgLanProjMAC:
+						case ProjectorCommand.LanMac:
 							break;
 
                         #endregion
@@ -507,10 +506,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                         #endregion
 
                         #region RemoteControl
-                        case ProjectorCommand.IrFrontRearEnable:
+                        case ProjectorCommand.IREnable:
                             _selectedProjector.IREnable = (bool)(control.Value);
                             break;
-                        case ProjectorCommand.IrFrontRearCode:
+                        case ProjectorCommand.IRCode:
                             _selectedProjector.IRCode =(int) (control.Value);
                             break;
                         #endregion
@@ -529,46 +528,46 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                         #endregion
 
                         #region Power Management
-                        case ProjectorCommand.EcoAutoPowerOn:
+                        case ProjectorCommand.AutoPowerOn:
                             _selectedProjector.AutoPowerOn =(bool) control.Value;
                             break;
-                        case ProjectorCommand.EcoAutoPowerOff:
+                        case ProjectorCommand.AutoPowerOff:
                             _selectedProjector.AutoPowerOff = (bool)control.Value;
                             break;
-                        case ProjectorCommand.EcoScheduleEnable:
+                        case ProjectorCommand.SchedulePower:
                             _selectedProjector.SchedulePower = (bool)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kSchOn1Day:
+                        case ProjectorCommand.Schedule1OnDay:
                             _selectedProjector.Schedule1OnDay = (string)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kSchOn1Time :
+                        case ProjectorCommand.Schedule1OnTime :
                             _selectedProjector.Schedule1OnTime = (string)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kSchOff1Day:
+                        case ProjectorCommand.Schedule1OffDay:
                             _selectedProjector.Schedule1OffDay = (string)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kSchOff1Time :
+                        case ProjectorCommand.Schedule1OffTime :
                             _selectedProjector.Schedule1OffTime = (string)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kSchOn2Day:
+                        case ProjectorCommand.Schedule2OnDay:
                             _selectedProjector.Schedule2OnDay = (string)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kSchOn2Time:
+                        case ProjectorCommand.Schedule2OnTime:
                             _selectedProjector.Schedule2OnTime = (string)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kSchOff2Day:
+                        case ProjectorCommand.Schedule2OffDay:
                             _selectedProjector.Schedule2OffDay = (string)control.Value;
                             break;
-                        case ProjectorCommand.Cfgled10kSchOff2Time:
+                        case ProjectorCommand.Schedule2OffTime:
                             _selectedProjector.Schedule2OffTime = (string)control.Value;
                             break;
-                        case ProjectorCommand.DateTimeDate:
+                        case ProjectorCommand.Date:
                             _selectedProjector.Date =(string) control.Value;
                             break;
-                        case ProjectorCommand.DateTimeTime:
+                        case ProjectorCommand.Time:
                             _selectedProjector.Time =(string) control.Value;
                             break;
-                        case ProjectorCommand.DateTimeTimeZone:
+                        case ProjectorCommand.TimeZone:
                             _selectedProjector.TimeZone =(int) control.Value;
                             break;
                         #endregion
@@ -684,16 +683,16 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             if (!_internalChanging)
             {
                 _selectedProjector.NetworkMode =(NetworkMode) paramLanMode.Value;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.CfgLanProj);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.NetworkMode);
                 RefreshTaskPane(taskPaneNetworkSetup);
             }
             // These lines run even during internal updates, so DHCP and AMX availability follows
             // the mode both when values are loaded and when the user edits.
-            paramLanDHCP.Enabled = _selectedProjector.NetworkMode == NetworkMode.LAN;
-            paramLanAmxControl.Enabled = _selectedProjector.NetworkMode == NetworkMode.LAN;
+            paramLanDHCP.Enabled = _selectedProjector.NetworkMode == NetworkMode.Control;
+            paramLanAmxControl.Enabled = _selectedProjector.NetworkMode == NetworkMode.Control;
             // In serial mode, DHCP and AMX are forced off in the UI. The flag is raised around the
             // assignments so Parameter_ValueChanged does not send them to the projector.
-            if (_selectedProjector.NetworkMode == NetworkMode.Serial)
+            if (_selectedProjector.NetworkMode == NetworkMode.Service)
             {
                 _internalChanging = true;
                 paramLanDHCP.Value = false;
@@ -766,21 +765,21 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                             EnableWarpSettings(expandableContainerRotation, false, false);
                             ResetWarpSettings(false);
                             break;
-                        case WarpMode1.VMirror:
+                        case WarpMode1.CustomWarp:
                             EnableWarpSettings(expandableContainerRotation, true, true);
                             ResetWarpSettings(false);
                             break;
-                        case WarpMode1.ThreeOrFourPoints:
+                        case WarpMode1.Cornerstone:
                             EnableWarpSettings(expandableContainerCornerstone, true, true);
                             ResetWarpSettings(false);
                             break;
-                        case WarpMode1.PilCushhion:
+                        case WarpMode1.Pincushion:
                             EnableWarpSettings(expandableContainerPincushion, true, true);
                             EnableWarpSettings(expandableContainerKeystone, false, false);
                             EnableWarpSettings(expandableContainerRotation, false, false);
                             ResetWarpSettings(false);
                             break;
-                        case WarpMode1.EEArc:
+                        case WarpMode1.Arc:
                             EnableWarpSettings(expandableContainerArc, true, true);
                             ResetWarpSettings(false);
                             break;

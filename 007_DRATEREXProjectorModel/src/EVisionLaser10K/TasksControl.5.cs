@@ -22,7 +22,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
       Format3D format = (Format3D)param3DFormat.Value;
 
       // With no 3D format, the 3D timing and link controls are disabled.
-      if (format == Format3D.None)
+      if (format == Format3D.Off)
       {
         param3DDarktime.Enabled = false;
         param3DEyeSwap.Enabled = false;
@@ -75,7 +75,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         // Because forceClose is true, the first call closes everything and opens keystone. The
         // rotation call passes false for both flags, so it only re-enables rotation and leaves it
         // collapsed.
-        case WarpMode1.Image:
+        case WarpMode1.Off:
           EnableWarpSettings(expandableContainerKeystone, true, true);
           EnableWarpSettings(expandableContainerRotation, false, false);
           break;
@@ -147,7 +147,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 
         // BLU controls apply only to luminance match blending. Within that mode, each edge's BLU
         // control is enabled only if that edge's width is not off.
-        if (ebMode == EdgeBlendMode.LuminanceMatchBlending)
+        if (ebMode == EdgeBlendMode.BlackLevel)
         {
           EnableEdgeBlendBLUMode(true);
           paramEBBLUT.Enabled = !offT;
@@ -179,7 +179,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
       //</Summary>
 
       // VGA Setup button
-      if (paramInput.Value == (Int32)Input.Anlge_VGA)
+      if (paramInput.Value == (Int32)InputEV.VGA)
       {
         linkVGASetup.Enabled = true;
         linkInputVGASetup.Enabled = true;
@@ -204,12 +204,12 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
       //  Update the error information task pane ui.
       //</Summary>
 
-      if (_selectedProjector.ErrorStatus == ErrorStatus.ErrorsFound)
+      if (_selectedProjector.ErrorStatus == ErrorStatus.Error)
       {
         // The error read is started only when errors are reported. The pane is passed in the state
         // data so the async callback can fill it.
         AsyncStateData returnData = new AsyncStateData(CommandCategory.ErrorStatus, _selectedView, taskPaneErrorInformation);
-        _selectedProjector.BeginReadParameter(ProjectorCommand.ErrorCommand, new AsyncCallback(Projector_ReadParameterAsyncCallback), returnData);
+        _selectedProjector.BeginReadParameter(ProjectorCommand.ErrorCode, new AsyncCallback(Projector_ReadParameterAsyncCallback), returnData);
       }
     }
 
@@ -220,7 +220,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
       //  Update the PIP task pane ui.
       //</Summary>
 
-      if ((_selectedProjector.Format3D != Format3D.None) || _selectedProjector.EdgeBlendStatus)
+      if ((_selectedProjector.Format3D != Format3D.Off) || _selectedProjector.EdgeBlendStatus)
       {
         paramPIPMode.Enabled = false;
       }
@@ -276,7 +276,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 
       // An active custom warp locks the mode combo. The requested container then stays disabled
       // and collapsed, even when forceExpand is set.
-      if (paramCustomWarp.Value != (Int32)WarpCustomMode2.None)
+      if (paramCustomWarp.Value != (Int32)WarpCustomMode2.Off)
       {      
         cboWarpMode.Enabled = false;
       }
@@ -302,18 +302,18 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
       _internalChanging = true;
       // The warp mode is reset only on a hard reset, and only when the combo is not already at the
       // projector default.
-      if(cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.CommandIMBMode].Default && hardReset)
+      if(cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default && hardReset)
       {
         changed = true;
-        cboWarpMode.SelectedIndex = (Int32)WarpMode1.None;
-        _selectedProjector.ActiveWarp = WarpMode1.None;
+        cboWarpMode.SelectedIndex = (Int32)WarpMode1.Off;
+        _selectedProjector.ActiveWarp = WarpMode1.Off;
       }
 
-      if (paramCustomWarp.Value != (Int32)ProjectorParameters.Parameters[ProjectorCommand.CommandIMCCustomMode].Default)
+      if (paramCustomWarp.Value != (Int32)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default)
       {
         changed = true;
-        paramCustomWarp.Value = (Int32)ProjectorParameters.Parameters[ProjectorCommand.CommandIMCCustomMode].Default;
-        _selectedProjector.WarpCustomMode = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.CommandIMCCustomMode].Default;
+        paramCustomWarp.Value = (Int32)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
+        _selectedProjector.WarpCustomMode = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
       }
 
       if (paramRotation.Value != (Int32)paramRotation.ParameterInfo.Default)
@@ -412,35 +412,35 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
       {
         changed = true;
         paramArcTop.Value = 0;
-        _selectedProjector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.CommandIMCArchTop].Default;        
+        _selectedProjector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;        
       }
 
       if (paramArcBottom.Value != 0)
       {
         changed = true;
         paramArcBottom.Value = 0;
-        _selectedProjector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.CommandIMCArchBottom].Default;        
+        _selectedProjector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;        
       }
 
       if (paramArcLeft.Value != 0)
       {
         changed = true;
         paramArcLeft.Value = 0;
-        _selectedProjector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.CommandIMCArchLeft].Default;        
+        _selectedProjector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;        
       }
 
       if (paramArcRight.Value != 0)
       {
         changed = true;
         paramArcRight.Value = 0;
-        _selectedProjector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.CommandIMCArchRight].Default;        
+        _selectedProjector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;        
       }
 
       _internalChanging = false;
 
       // The projector receives one WarpMode command for the whole reset instead of one write per
       // parameter.
-      if (changed) ExecuteCommand(ProjectorCommand.WarpMode);
+      if (changed) ExecuteCommand(ProjectorCommand.ActiveWarp);
     }
 
     //Obsolete
@@ -543,29 +543,29 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
       if (paramArcTop.Value != 0)
       {
         paramArcTop.Value = 0;
-        _selectedProjector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.CommandIMCArchTop].Default;
-        _selectedProjector.BeginWriteParameter(ProjectorCommand.CommandIMCArchTop);
+        _selectedProjector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
+        _selectedProjector.BeginWriteParameter(ProjectorCommand.ArcTop);
       }
 
       if (paramArcBottom.Value != 0)
       {
         paramArcBottom.Value = 0;
-        _selectedProjector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.CommandIMCArchBottom].Default;     
-        _selectedProjector.BeginWriteParameter(ProjectorCommand.CommandIMCArchBottom);
+        _selectedProjector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;     
+        _selectedProjector.BeginWriteParameter(ProjectorCommand.ArcBottom);
       }
 
       if (paramArcLeft.Value != 0)
       {
         paramArcLeft.Value = 0;
-        _selectedProjector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.CommandIMCArchLeft].Default;      
-        _selectedProjector.BeginWriteParameter(ProjectorCommand.CommandIMCArchLeft);
+        _selectedProjector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;      
+        _selectedProjector.BeginWriteParameter(ProjectorCommand.ArcLeft);
       }
 
       if (paramArcRight.Value != 0)
       {
         paramArcRight.Value = 0;
-        _selectedProjector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.CommandIMCArchRight].Default;      
-        _selectedProjector.BeginWriteParameter(ProjectorCommand.CommandIMCArchRight);
+        _selectedProjector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;      
+        _selectedProjector.BeginWriteParameter(ProjectorCommand.ArcRight);
       }
 
       _internalChanging = false;
@@ -620,7 +620,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
       _internalChanging = false;
 
       //send command
-      ExecuteCommand(ProjectorCommand.WarpMode);
+      ExecuteCommand(ProjectorCommand.ActiveWarp);
       
       //Update Warp Task Pane
       this.UpdateWarpTaskPaneUI();
@@ -687,7 +687,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 
       // One command carries all four blanking values. The top blanking command is the one used to
       // trigger the send.
-      ExecuteCommand(ProjectorCommand.ScreenTopBlankingSize);
+      ExecuteCommand(ProjectorCommand.BlankingReset);
     }
 
     // Read the projector configuration
@@ -750,22 +750,22 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
       //  Get edge-blend mode.
       //</Summary>
 
-      if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF)) return EdgeBlendMode.None;
+      if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF)) return EdgeBlendMode.Off;
       else
-        if ((paramEBWidthT.Value != EB_WIDTH_OFF) && (paramEBWidthB.Value != EB_WIDTH_OFF) && (paramEBWidthL.Value != EB_WIDTH_OFF) && (paramEBWidthR.Value != EB_WIDTH_OFF)) return EdgeBlendMode.Matrix;
+        if ((paramEBWidthT.Value != EB_WIDTH_OFF) && (paramEBWidthB.Value != EB_WIDTH_OFF) && (paramEBWidthL.Value != EB_WIDTH_OFF) && (paramEBWidthR.Value != EB_WIDTH_OFF)) return EdgeBlendMode.FourSide;
       else
-        if ((paramEBWidthT.Value != EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF)) return EdgeBlendMode.LuminanceMatchBlending;
+        if ((paramEBWidthT.Value != EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF)) return EdgeBlendMode.BlackLevel;
       else
-        if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value != EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF)) return EdgeBlendMode.LuminanceMatchBlending;
+        if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value != EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF)) return EdgeBlendMode.BlackLevel;
       else
-        if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value != EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF)) return EdgeBlendMode.LuminanceMatchBlending;
+        if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value != EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF)) return EdgeBlendMode.BlackLevel;
       else
-        if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value != EB_WIDTH_OFF)) return EdgeBlendMode.LuminanceMatchBlending;
+        if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value != EB_WIDTH_OFF)) return EdgeBlendMode.BlackLevel;
       else
-        if ((paramEBWidthT.Value != EB_WIDTH_OFF) && (paramEBWidthB.Value != EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF)) return EdgeBlendMode.LuminanceMatchBlending;
+        if ((paramEBWidthT.Value != EB_WIDTH_OFF) && (paramEBWidthB.Value != EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF)) return EdgeBlendMode.BlackLevel;
       else
-        if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value != EB_WIDTH_OFF) && (paramEBWidthR.Value != EB_WIDTH_OFF)) return EdgeBlendMode.LuminanceMatchBlending;
-      else return EdgeBlendMode.Wide;
+        if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value != EB_WIDTH_OFF) && (paramEBWidthR.Value != EB_WIDTH_OFF)) return EdgeBlendMode.BlackLevel;
+      else return EdgeBlendMode.TwoSide;
     }
     
     // Execute Command (not waiting for projector response)
@@ -822,7 +822,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
     }
 
     // Invoke an action on the main thread.
-    internal void ThreadSafeCallback(Delegate callBack, Object[] args)
+    internal void ThreadSafeCallback(Delegate callBack, params Object[] args)
     {
       // Invoke needs a created handle and throws on a disposed control. A callback that arrives
       // before the handle exists or after disposal is dropped rather than marshalled.

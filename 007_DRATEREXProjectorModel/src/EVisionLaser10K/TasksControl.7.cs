@@ -9,7 +9,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			decimal targetBlueX, decimal targetBlueY, decimal targetGreenX,
 			decimal targetGreenY, decimal whiteX, decimal whiteY,
 			ref decimal cmyValueX, ref decimal cmyValueY,
-			TCGDSupportedColours cmy = TCGDSupportedColours.Default)
+			TCGDSupportedColours cmy = TCGDSupportedColours.None)
 		{
 			// Each case crosses a line through two primaries with a line from the third primary
 			// through the white point. Green uses red to green against blue to white, Blue uses

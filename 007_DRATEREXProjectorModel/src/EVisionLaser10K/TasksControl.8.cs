@@ -700,7 +700,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramLaserStatus.Location = new System.Drawing.Point(2, 210);
             this.paramLaserStatus.MultiLineHeight = 23;
             this.paramLaserStatus.Name = "paramLaserStatus";
-            this.paramLaserStatus.Parameter = DRATEREX.Tools.ProjectorCommand.ModelStatus;
+            this.paramLaserStatus.Parameter = DRATEREX.Tools.ProjectorCommand.LaserStatus;
             this.paramLaserStatus.Size = new System.Drawing.Size(275, 32);
             this.paramLaserStatus.TabIndex = 12;
             this.paramLaserStatus.TabStop = false;
@@ -718,7 +718,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramLaserHours.Location = new System.Drawing.Point(2, 178);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.ModelStatus;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserStatus;
             this.paramLaserHours.Size = new System.Drawing.Size(275, 32);
             this.paramLaserHours.TabIndex = 3;
             this.paramLaserHours.TabStop = false;
@@ -751,7 +751,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramConstantBrightness.Indent2 = 0;
             this.paramConstantBrightness.Location = new System.Drawing.Point(2, 124);
             this.paramConstantBrightness.Name = "paramConstantBrightness";
-            this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.LaserConstantBrightness;
+            this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.LASER_CONSTANT_BRIGHTNESS;
             this.paramConstantBrightness.Size = new System.Drawing.Size(275, 28);
             this.paramConstantBrightness.TabIndex = 15;
             this.paramConstantBrightness.ValueEnum = 0;
@@ -1054,7 +1054,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             0,
             0});
             this.paramEBBLURed.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLURed.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUupliftRed;
+            this.paramEBBLURed.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLURed;
             this.paramEBBLURed.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLURed.TabIndex = 15;
             this.paramEBBLURed.ValueEnum = 0;

@@ -35,7 +35,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramEBBLUR.Name = "paramEBBLUR";
             this.paramEBBLUR.NUDIncrement = new Decimal(new int[] { 1, 0, 0, 0});
             this.paramEBBLUR.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUR.Parameter = ProjectorCommand.EBBLUAdjustR;
+            this.paramEBBLUR.Parameter = ProjectorCommand.EdgeBlendBLURight;
             this.paramEBBLUR.Size = new Size(275, 43);
             this.paramEBBLUR.TabIndex = 9;
             this.paramEBBLUR.ValueEnum = 0;
@@ -50,7 +50,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramEBBLUL.Name = "paramEBBLUL";
             this.paramEBBLUL.NUDIncrement = new Decimal(new int[] { 1, 0, 0, 0});
             this.paramEBBLUL.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUL.Parameter = ProjectorCommand.EBBLUAdjustL;
+            this.paramEBBLUL.Parameter = ProjectorCommand.EdgeBlendBLULeft;
             this.paramEBBLUL.Size = new Size(275, 43);
             this.paramEBBLUL.TabIndex = 8;
             this.paramEBBLUL.ValueEnum = 0;
@@ -65,7 +65,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramEBBLUB.Name = "paramEBBLUB";
             this.paramEBBLUB.NUDIncrement = new Decimal(new int[] { 1, 0, 0, 0});
             this.paramEBBLUB.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUB.Parameter = ProjectorCommand.EBBLUAdjustB;
+            this.paramEBBLUB.Parameter = ProjectorCommand.EdgeBlendBLUBottom;
             this.paramEBBLUB.Size = new Size(275, 43);
             this.paramEBBLUB.TabIndex = 7;
             this.paramEBBLUB.ValueEnum = 0;
@@ -80,7 +80,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramEBBLUT.Name = "paramEBBLUT";
             this.paramEBBLUT.NUDIncrement = new Decimal(new int[] { 1, 0, 0, 0});
             this.paramEBBLUT.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUT.Parameter = ProjectorCommand.EBBLUAdjustT;
+            this.paramEBBLUT.Parameter = ProjectorCommand.EdgeBlendBLUTop;
             this.paramEBBLUT.Size = new Size(275, 43);
             this.paramEBBLUT.TabIndex = 6;
             this.paramEBBLUT.ValueEnum = 0;
@@ -110,7 +110,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramEBWidthR.Name = "paramEBWidthR";
             this.paramEBWidthR.NUDIncrement = new Decimal(new int[] { 1, 0, 0, 0});
             this.paramEBWidthR.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBWidthR.Parameter = ProjectorCommand.EBWidthR;
+            this.paramEBWidthR.Parameter = ProjectorCommand.EdgeBlendRight;
             this.paramEBWidthR.Size = new Size(275, 43);
             this.paramEBWidthR.TabIndex = 19;
             this.paramEBWidthR.ValueEnum = 0;
@@ -125,7 +125,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramEBWidthL.Name = "paramEBWidthL";
             this.paramEBWidthL.NUDIncrement = new Decimal(new int[] { 1, 0, 0, 0});
             this.paramEBWidthL.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBWidthL.Parameter = ProjectorCommand.EBWidthL;
+            this.paramEBWidthL.Parameter = ProjectorCommand.EdgeBlendLeft;
             this.paramEBWidthL.Size = new Size(275, 43);
             this.paramEBWidthL.TabIndex = 18;
             this.paramEBWidthL.ValueEnum = 0;
@@ -140,7 +140,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramEBWidthB.Name = "paramEBWidthB";
             this.paramEBWidthB.NUDIncrement = new Decimal(new int[] { 1, 0, 0, 0});
             this.paramEBWidthB.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBWidthB.Parameter = ProjectorCommand.EBWidthB;
+            this.paramEBWidthB.Parameter = ProjectorCommand.EdgeBlendBottom;
             this.paramEBWidthB.Size = new Size(275, 43);
             this.paramEBWidthB.TabIndex = 17;
             this.paramEBWidthB.ValueEnum = 0;
@@ -155,7 +155,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramEBWidthT.Name = "paramEBWidthT";
             this.paramEBWidthT.NUDIncrement = new Decimal(new int[] { 1, 0, 0, 0});
             this.paramEBWidthT.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBWidthT.Parameter = ProjectorCommand.EBWidthT;
+            this.paramEBWidthT.Parameter = ProjectorCommand.EdgeBlendTop;
             this.paramEBWidthT.Size = new Size(275, 43);
             this.paramEBWidthT.TabIndex = 16;
             this.paramEBWidthT.ValueEnum = 0;
@@ -179,7 +179,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramEBAlignPattern.Indent2 = 0;
             this.paramEBAlignPattern.Location = new Point(2, 69);
             this.paramEBAlignPattern.Name = "paramEBAlignPattern";
-            this.paramEBAlignPattern.Parameter = ProjectorCommand.EBAlignmentPattern;
+            this.paramEBAlignPattern.Parameter = ProjectorCommand.EdgeBlendAlignPattern;
             this.paramEBAlignPattern.Size = new Size(275, 23);
             this.paramEBAlignPattern.TabIndex = 2;
             this.paramEBAlignPattern.ValueEnum = 0;
@@ -244,7 +244,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramSchedule2OffTime.Indent2 = 130;
             this.paramSchedule2OffTime.Location = new Point(2, 472);
             this.paramSchedule2OffTime.Name = "paramSchedule2OffTime";
-            this.paramSchedule2OffTime.Parameter = ProjectorCommand.ScheduleOffTime2;
+            this.paramSchedule2OffTime.Parameter = ProjectorCommand.Schedule2OffTime;
             this.paramSchedule2OffTime.Size = new Size(275, 27);
             this.paramSchedule2OffTime.TabIndex = 28;
             this.paramSchedule2OffTime.ValueEnum = 0;
@@ -254,7 +254,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramSchedule2OffDay.Indent2 = 130;
             this.paramSchedule2OffDay.Location = new Point(2, 435);
             this.paramSchedule2OffDay.Name = "paramSchedule2OffDay";
-            this.paramSchedule2OffDay.Parameter = ProjectorCommand.ScheduleOffDay2;
+            this.paramSchedule2OffDay.Parameter = ProjectorCommand.Schedule2OffDay;
             this.paramSchedule2OffDay.Size = new Size(275, 37);
             this.paramSchedule2OffDay.TabIndex = 32;
             this.paramSchedule2OffDay.ValueEnum = 0;
@@ -264,7 +264,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramSchedule2OnTime.Indent2 = 130;
             this.paramSchedule2OnTime.Location = new Point(2, 408);
             this.paramSchedule2OnTime.Name = "paramSchedule2OnTime";
-            this.paramSchedule2OnTime.Parameter = ProjectorCommand.ScheduleOnTime2;
+            this.paramSchedule2OnTime.Parameter = ProjectorCommand.Schedule2OnTime;
             this.paramSchedule2OnTime.Size = new Size(275, 27);
             this.paramSchedule2OnTime.TabIndex = 27;
             this.paramSchedule2OnTime.ValueEnum = 0;
@@ -274,7 +274,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramSchedule2OnDay.Indent2 = 130;
             this.paramSchedule2OnDay.Location = new Point(2, 371);
             this.paramSchedule2OnDay.Name = "paramSchedule2OnDay";
-            this.paramSchedule2OnDay.Parameter = ProjectorCommand.ScheduleOnDay2;
+            this.paramSchedule2OnDay.Parameter = ProjectorCommand.Schedule2OnDay;
             this.paramSchedule2OnDay.Size = new Size(275, 37);
             this.paramSchedule2OnDay.TabIndex = 31;
             this.paramSchedule2OnDay.ValueEnum = 0;
@@ -298,7 +298,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramSchedule1OffTime.Indent2 = 130;
             this.paramSchedule1OffTime.Location = new Point(2, 304);
             this.paramSchedule1OffTime.Name = "paramSchedule1OffTime";
-            this.paramSchedule1OffTime.Parameter = ProjectorCommand.ScheduleOffTime1;
+            this.paramSchedule1OffTime.Parameter = ProjectorCommand.Schedule1OffTime;
             this.paramSchedule1OffTime.Size = new Size(275, 35);
             this.paramSchedule1OffTime.TabIndex = 26;
             this.paramSchedule1OffTime.ValueEnum = 0;
@@ -308,7 +308,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramSchedule1OffDay.Indent2 = 130;
             this.paramSchedule1OffDay.Location = new Point(2, 267);
             this.paramSchedule1OffDay.Name = "paramSchedule1OffDay";
-            this.paramSchedule1OffDay.Parameter = ProjectorCommand.ScheduleOffDay1;
+            this.paramSchedule1OffDay.Parameter = ProjectorCommand.Schedule1OffDay;
             this.paramSchedule1OffDay.Size = new Size(275, 37);
             this.paramSchedule1OffDay.TabIndex = 30;
             this.paramSchedule1OffDay.ValueEnum = 0;
@@ -318,7 +318,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramSchedule1OnTime.Indent2 = 130;
             this.paramSchedule1OnTime.Location = new Point(2, 240);
             this.paramSchedule1OnTime.Name = "paramSchedule1OnTime";
-            this.paramSchedule1OnTime.Parameter = ProjectorCommand.ScheduleOnTime1;
+            this.paramSchedule1OnTime.Parameter = ProjectorCommand.Schedule1OnTime;
             this.paramSchedule1OnTime.Size = new Size(275, 27);
             this.paramSchedule1OnTime.TabIndex = 25;
             this.paramSchedule1OnTime.ValueEnum = 0;
@@ -328,7 +328,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramSchedule1OnDay.Indent2 = 130;
             this.paramSchedule1OnDay.Location = new Point(2, 203);
             this.paramSchedule1OnDay.Name = "paramSchedule1OnDay";
-            this.paramSchedule1OnDay.Parameter = ProjectorCommand.ScheduleOnDay1;
+            this.paramSchedule1OnDay.Parameter = ProjectorCommand.Schedule1OnDay;
             this.paramSchedule1OnDay.Size = new Size(275, 37);
             this.paramSchedule1OnDay.TabIndex = 29;
             this.paramSchedule1OnDay.ValueEnum = 0;
@@ -353,7 +353,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramSchedulePower.Indent2 = 0;
             this.paramSchedulePower.Location = new Point(2, 135);
             this.paramSchedulePower.Name = "paramSchedulePower";
-            this.paramSchedulePower.Parameter = ProjectorCommand.ScheduleStatus;
+            this.paramSchedulePower.Parameter = ProjectorCommand.SchedulePower;
             this.paramSchedulePower.Size = new Size(275, 36);
             this.paramSchedulePower.TabIndex = 34;
             this.paramSchedulePower.ValueEnum = 0;
@@ -378,7 +378,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramAutoPowerOff.Indent2 = 0;
             this.paramAutoPowerOff.Location = new Point(2, 67);
             this.paramAutoPowerOff.Name = "paramAutoPowerOff";
-            this.paramAutoPowerOff.Parameter = ProjectorCommand.FuncAutoLampOff;
+            this.paramAutoPowerOff.Parameter = ProjectorCommand.AutoPowerOff;
             this.paramAutoPowerOff.Size = new Size(275, 36);
             this.paramAutoPowerOff.TabIndex = 19;
             this.paramAutoPowerOff.ValueEnum = 0;
@@ -389,7 +389,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramAutoPowerOn.Indent2 = 0;
             this.paramAutoPowerOn.Location = new Point(2, 41);
             this.paramAutoPowerOn.Name = "paramAutoPowerOn";
-            this.paramAutoPowerOn.Parameter = ProjectorCommand.FuncAutoLampOn;
+            this.paramAutoPowerOn.Parameter = ProjectorCommand.AutoPowerOn;
             this.paramAutoPowerOn.Size = new Size(275, 26);
             this.paramAutoPowerOn.TabIndex = 18;
             this.paramAutoPowerOn.ValueEnum = 0;
@@ -492,7 +492,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramFreeze.Indent2 = 0;
             this.paramFreeze.Location = new Point(2, 389);
             this.paramFreeze.Name = "paramFreeze";
-            this.paramFreeze.Parameter = ProjectorCommand.FreezeStatus;
+            this.paramFreeze.Parameter = ProjectorCommand.Freeze;
             this.paramFreeze.Size = new Size(275, 38);
             this.paramFreeze.TabIndex = 10;
             this.paramFreeze.ValueEnum = 0;
@@ -502,7 +502,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramDynamicBlack.Indent2 = 0;
             this.paramDynamicBlack.Location = new Point(2, 367);
             this.paramDynamicBlack.Name = "paramDynamicBlack";
-            this.paramDynamicBlack.Parameter = ProjectorCommand.ContrastEnhance;
+            this.paramDynamicBlack.Parameter = ProjectorCommand.DynamicBlack;
             this.paramDynamicBlack.Size = new Size(275, 22);
             this.paramDynamicBlack.TabIndex = 12;
             this.paramDynamicBlack.ValueEnum = 0;
@@ -785,7 +785,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramAutoSourceInput.Indent2 = 0;
             this.paramAutoSourceInput.Location = new Point(2, 302);
             this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-            this.paramAutoSourceInput.Parameter = ProjectorCommand.AutoSourceSearch;
+            this.paramAutoSourceInput.Parameter = ProjectorCommand.AutoSource;
             this.paramAutoSourceInput.Size = new Size(275, 26);
             this.paramAutoSourceInput.TabIndex = 15;
             this.paramAutoSourceInput.ValueEnum = 0;
@@ -807,7 +807,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramImageLatency.Indent3 = 248;
             this.paramImageLatency.Location = new Point(2, 240);
             this.paramImageLatency.Name = "paramImageLatency";
-            this.paramImageLatency.Parameter = ProjectorCommand.EASportSetting;
+            this.paramImageLatency.Parameter = ProjectorCommand.Latency;
             this.paramImageLatency.Size = new Size(275, 28);
             this.paramImageLatency.TabIndex = 51;
             this.paramImageLatency.ValueEnum = 0;
@@ -818,7 +818,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramHighAltitude.Indent3 = 248;
             this.paramHighAltitude.Location = new Point(2, 211);
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = ProjectorCommand.HighAltitudeMode;
+            this.paramHighAltitude.Parameter = ProjectorCommand.HighAltitude;
             this.paramHighAltitude.Size = new Size(275, 29);
             this.paramHighAltitude.TabIndex = 31;
             this.paramHighAltitude.ValueEnum = 0;
@@ -830,7 +830,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramScreenSetting.Indent3 = 248;
             this.paramScreenSetting.Location = new Point(2, 181);
             this.paramScreenSetting.Name = "paramScreenSetting";
-            this.paramScreenSetting.Parameter = ProjectorCommand.IRIS_OSD3;
+            this.paramScreenSetting.Parameter = ProjectorCommand.ScreenSetting;
             this.paramScreenSetting.Size = new Size(275, 30);
             this.paramScreenSetting.TabIndex = 27;
             this.paramScreenSetting.ValueEnum = 0;
@@ -841,7 +841,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramCoolingCondition.Indent3 = 248;
             this.paramCoolingCondition.Location = new Point(2, 153);
             this.paramCoolingCondition.Name = "paramCoolingCondition";
-            this.paramCoolingCondition.Parameter = ProjectorCommand.ALTITUDE_MODE;
+            this.paramCoolingCondition.Parameter = ProjectorCommand.CoolingCondition;
             this.paramCoolingCondition.Size = new Size(275, 28);
             this.paramCoolingCondition.TabIndex = 26;
             this.paramCoolingCondition.ValueEnum = 0;
@@ -879,7 +879,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramTrigger1.Indent3 = 248;
             this.paramTrigger1.Location = new Point(2, 69);
             this.paramTrigger1.Name = "paramTrigger1";
-            this.paramTrigger1.Parameter = ProjectorCommand.Trigger;
+            this.paramTrigger1.Parameter = ProjectorCommand.Trigger1;
             this.paramTrigger1.Size = new Size(275, 28);
             this.paramTrigger1.TabIndex = 10;
             this.paramTrigger1.ValueEnum = 0;

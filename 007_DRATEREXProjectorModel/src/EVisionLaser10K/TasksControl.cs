@@ -1,5 +1,4 @@
 namespace DRATEREX.Projector.Model.EVisionLaser10K {
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl {
         /// <summary>
         /// Settings screen with one pane per task; read results come back through the completion

@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using DRATEREX.Projector.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Tools.UI;
 
 namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 {

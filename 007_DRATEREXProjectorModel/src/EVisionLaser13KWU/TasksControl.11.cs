@@ -4,14 +4,6 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using DRATEREX.Projector;
 using DRATEREX.Tools;
-using DRATEREX.Projector.Model.CommonUI;
-using DRATEREX.Projector.Model.CommonUI.TaskControls;
-using DRATEREX.Projector.Model.Common;
-using DRATEREX.Projector.Model.Common.Parameters;
-using DRATEREX.Projector.Model.Common.Parameters.TasksCommon;
-using DRATEREX.Projector.Model.EVisionLaser13KWU.Properties;
-using DRATEREX.Projector.Model.CommonUI.ParameterControls;
-using DRATEREX.Projector.Model.EVisionLaser13KWU.ParameterControls;
 
 
 namespace DRATEREX.Projector.Model.EVisionLaser13KWU

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using DRATEREX.Projector.Model.EVisionLaserSeries;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.EVisionLaser13KWU

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Net;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Xml;
 
 namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 {

@@ -3,7 +3,6 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;
-    using DRATEREX.Communications;
     using DRATEREX.Tools;
 
     /// <summary>

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 
 namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 {
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

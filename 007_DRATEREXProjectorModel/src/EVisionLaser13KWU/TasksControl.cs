@@ -7,7 +7,6 @@ using DRATEREX.Controls;
 
 namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
 

@@ -1,10 +1,8 @@
-using DRATEREX.Projector.Model.Components;
 using DRATEREX.Tools;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector.Model.EVisionUser;
 
 namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 {
@@ -86,7 +84,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramEBStartR.Name = "paramEBStartR";
 			this.paramEBStartR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
 			this.paramEBStartR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBStartR.Parameter = ProjectorCommand.EB_START_R;
+			this.paramEBStartR.Parameter = ProjectorCommand.EdgeBlendRightStart;
 			this.paramEBStartR.Size = new System.Drawing.Size(275, 43);
 			this.paramEBStartR.TabIndex = 19;
 			this.paramEBStartR.ValueEnum = 0;
@@ -104,7 +102,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramEBStartL.Name = "paramEBStartL";
 			this.paramEBStartL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
 			this.paramEBStartL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBStartL.Parameter = ProjectorCommand.EB_START_L;
+			this.paramEBStartL.Parameter = ProjectorCommand.EdgeBlendLeftStart;
 			this.paramEBStartL.Size = new System.Drawing.Size(275, 43);
 			this.paramEBStartL.TabIndex = 18;
 			this.paramEBStartL.ValueEnum = 0;
@@ -122,7 +120,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramEBStartB.Name = "paramEBStartB";
 			this.paramEBStartB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
 			this.paramEBStartB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBStartB.Parameter = ProjectorCommand.EB_START_B;
+			this.paramEBStartB.Parameter = ProjectorCommand.EdgeBlendBottomStart;
 			this.paramEBStartB.Size = new System.Drawing.Size(275, 43);
 			this.paramEBStartB.TabIndex = 17;
 			this.paramEBStartB.ValueEnum = 0;
@@ -140,7 +138,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramEBStartT.Name = "paramEBStartT";
 			this.paramEBStartT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
 			this.paramEBStartT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBStartT.Parameter = ProjectorCommand.EB_START_T;
+			this.paramEBStartT.Parameter = ProjectorCommand.EdgeBlendTopStart;
 			this.paramEBStartT.Size = new System.Drawing.Size(275, 43);
 			this.paramEBStartT.TabIndex = 16;
 			this.paramEBStartT.ValueEnum = 0;
@@ -175,7 +173,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramEBBLUAll.Name = "paramEBBLUAll";
 			this.paramEBBLUAll.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
 			this.paramEBBLUAll.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLUAll.Parameter = ProjectorCommand.EB_YR_GAMMA;
+			this.paramEBBLUAll.Parameter = ProjectorCommand.EdgeBlendBLUAll;
 			this.paramEBBLUAll.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLUAll.TabIndex = 19;
 			this.paramEBBLUAll.ValueEnum = 0;
@@ -193,7 +191,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramEBBLUBlue.Name = "paramEBBLUBlue";
 			this.paramEBBLUBlue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
 			this.paramEBBLUBlue.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLUBlue.Parameter = ProjectorCommand.EB_BB_IOFFSET;
+			this.paramEBBLUBlue.Parameter = ProjectorCommand.EdgeBlendBLUBlue;
 			this.paramEBBLUBlue.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLUBlue.TabIndex = 14;
 			this.paramEBBLUBlue.ValueEnum = 0;
@@ -210,7 +208,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramEBBLUGreen.Name = "paramEBBLUGreen";
 			this.paramEBBLUGreen.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
 			this.paramEBBLUGreen.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLUGreen.Parameter = ProjectorCommand.EB_GG_IOFFSET;
+			this.paramEBBLUGreen.Parameter = ProjectorCommand.EdgeBlendBLUGreen;
 			this.paramEBBLUGreen.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLUGreen.TabIndex = 16;
 			this.paramEBBLUGreen.ValueEnum = 0;
@@ -227,7 +225,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramEBBLURed.Name = "paramEBBLURed";
 			this.paramEBBLURed.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
 			this.paramEBBLURed.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLURed.Parameter = ProjectorCommand.EB_RR_IOFFSET;
+			this.paramEBBLURed.Parameter = ProjectorCommand.EdgeBlendBLURed;
 			this.paramEBBLURed.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLURed.TabIndex = 15;
 			this.paramEBBLURed.ValueEnum = 0;
@@ -263,7 +261,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramEBBLUR.Name = "paramEBBLUR";
 			this.paramEBBLUR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
 			this.paramEBBLUR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLUR.Parameter = ProjectorCommand.EB_BLU_R;
+			this.paramEBBLUR.Parameter = ProjectorCommand.EdgeBlendBLURight;
 			this.paramEBBLUR.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLUR.TabIndex = 9;
 			this.paramEBBLUR.ValueEnum = 0;
@@ -281,7 +279,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramEBBLUL.Name = "paramEBBLUL";
 			this.paramEBBLUL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
 			this.paramEBBLUL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLUL.Parameter = ProjectorCommand.EB_BLU_L;
+			this.paramEBBLUL.Parameter = ProjectorCommand.EdgeBlendBLULeft;
 			this.paramEBBLUL.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLUL.TabIndex = 8;
 			this.paramEBBLUL.ValueEnum = 0;
@@ -299,7 +297,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramEBBLUB.Name = "paramEBBLUB";
 			this.paramEBBLUB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
 			this.paramEBBLUB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLUB.Parameter = ProjectorCommand.EB_OSD_GN_NON_COMP_RATE;
+			this.paramEBBLUB.Parameter = ProjectorCommand.EdgeBlendBLUBottom;
 			this.paramEBBLUB.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLUB.TabIndex = 7;
 			this.paramEBBLUB.ValueEnum = 0;
@@ -317,7 +315,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramEBBLUT.Name = "paramEBBLUT";
 			this.paramEBBLUT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
 			this.paramEBBLUT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLUT.Parameter = ProjectorCommand.EB_OSD_GN_COMP_VALUE;
+			this.paramEBBLUT.Parameter = ProjectorCommand.EdgeBlendBLUTop;
 			this.paramEBBLUT.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLUT.TabIndex = 6;
 			this.paramEBBLUT.ValueEnum = 0;
@@ -353,7 +351,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramEBWidthR.Name = "paramEBWidthR";
 			this.paramEBWidthR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
 			this.paramEBWidthR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBWidthR.Parameter = ProjectorCommand.EB_WIDTH_R;
+			this.paramEBWidthR.Parameter = ProjectorCommand.EdgeBlendRight;
 			this.paramEBWidthR.Size = new System.Drawing.Size(275, 43);
 			this.paramEBWidthR.TabIndex = 19;
 			this.paramEBWidthR.ValueEnum = 0;
@@ -371,7 +369,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramEBWidthL.Name = "paramEBWidthL";
 			this.paramEBWidthL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
 			this.paramEBWidthL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBWidthL.Parameter = ProjectorCommand.EB_WIDTH_L;
+			this.paramEBWidthL.Parameter = ProjectorCommand.EdgeBlendLeft;
 			this.paramEBWidthL.Size = new System.Drawing.Size(275, 43);
 			this.paramEBWidthL.TabIndex = 18;
 			this.paramEBWidthL.ValueEnum = 0;
@@ -389,7 +387,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramEBWidthB.Name = "paramEBWidthB";
 			this.paramEBWidthB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
 			this.paramEBWidthB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBWidthB.Parameter = ProjectorCommand.EB_WIDTH_B;
+			this.paramEBWidthB.Parameter = ProjectorCommand.EdgeBlendBottom;
 			this.paramEBWidthB.Size = new System.Drawing.Size(275, 43);
 			this.paramEBWidthB.TabIndex = 17;
 			this.paramEBWidthB.ValueEnum = 0;
@@ -407,7 +405,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramEBWidthT.Name = "paramEBWidthT";
 			this.paramEBWidthT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
 			this.paramEBWidthT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBWidthT.Parameter = ProjectorCommand.EB_WIDTH_T;
+			this.paramEBWidthT.Parameter = ProjectorCommand.EdgeBlendTop;
 			this.paramEBWidthT.Size = new System.Drawing.Size(275, 43);
 			this.paramEBWidthT.TabIndex = 16;
 			this.paramEBWidthT.ValueEnum = 0;
@@ -437,7 +435,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramEBAlignPattern.Indent2 = 0;
 			this.paramEBAlignPattern.Location = new System.Drawing.Point(2, 69);
 			this.paramEBAlignPattern.Name = "paramEBAlignPattern";
-			this.paramEBAlignPattern.Parameter = ProjectorCommand.EB_OSD_CYMG_HUE_VALUE;
+			this.paramEBAlignPattern.Parameter = ProjectorCommand.EdgeBlendAlignPattern;
 			this.paramEBAlignPattern.Size = new System.Drawing.Size(275, 23);
 			this.paramEBAlignPattern.TabIndex = 2;
 			this.paramEBAlignPattern.ValueEnum = 0;
@@ -451,7 +449,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramEBStatus.Indent2 = 0;
 			this.paramEBStatus.Location = new System.Drawing.Point(2, 46);
 			this.paramEBStatus.Name = "paramEBStatus";
-			this.paramEBStatus.Parameter = ProjectorCommand.EB_ON_OFF;
+			this.paramEBStatus.Parameter = ProjectorCommand.EdgeBlendStatus;
 			this.paramEBStatus.Size = new System.Drawing.Size(275, 23);
 			this.paramEBStatus.TabIndex = 58;
 			this.paramEBStatus.ValueEnum = 0;
@@ -514,7 +512,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramFanSpeed16_18.Indent2 = 120;
 			this.paramFanSpeed16_18.Location = new System.Drawing.Point(2, 311);
 			this.paramFanSpeed16_18.Name = "paramFanSpeed16_18";
-			this.paramFanSpeed16_18.Parameter = ProjectorCommand.FanSpeedInformationQueryFan16_18;
+			this.paramFanSpeed16_18.Parameter = ProjectorCommand.FanSpeed16_18;
 			this.paramFanSpeed16_18.Size = new System.Drawing.Size(275, 27);
 			this.paramFanSpeed16_18.TabIndex = 14;
 			this.paramFanSpeed16_18.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
@@ -528,7 +526,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramFanSpeed13_15.Indent2 = 120;
 			this.paramFanSpeed13_15.Location = new System.Drawing.Point(2, 284);
 			this.paramFanSpeed13_15.Name = "paramFanSpeed13_15";
-			this.paramFanSpeed13_15.Parameter = ProjectorCommand.FanSpeedInformationQueryFan13_15;
+			this.paramFanSpeed13_15.Parameter = ProjectorCommand.FanSpeed13_15;
 			this.paramFanSpeed13_15.Size = new System.Drawing.Size(275, 27);
 			this.paramFanSpeed13_15.TabIndex = 13;
 			this.paramFanSpeed13_15.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
@@ -542,7 +540,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramFanSpeed10_12.Indent2 = 120;
 			this.paramFanSpeed10_12.Location = new System.Drawing.Point(2, 257);
 			this.paramFanSpeed10_12.Name = "paramFanSpeed10_12";
-			this.paramFanSpeed10_12.Parameter = ProjectorCommand.FanSpeedInformationQueryFan10_12;
+			this.paramFanSpeed10_12.Parameter = ProjectorCommand.FanSpeed10_12;
 			this.paramFanSpeed10_12.Size = new System.Drawing.Size(275, 27);
 			this.paramFanSpeed10_12.TabIndex = 12;
 			this.paramFanSpeed10_12.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
@@ -556,7 +554,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramFanSpeed7_9.Indent2 = 120;
 			this.paramFanSpeed7_9.Location = new System.Drawing.Point(2, 230);
 			this.paramFanSpeed7_9.Name = "paramFanSpeed7_9";
-			this.paramFanSpeed7_9.Parameter = ProjectorCommand.FanSpeedInformationQueryFan7_9;
+			this.paramFanSpeed7_9.Parameter = ProjectorCommand.FanSpeed7_9;
 			this.paramFanSpeed7_9.Size = new System.Drawing.Size(275, 27);
 			this.paramFanSpeed7_9.TabIndex = 11;
 			this.paramFanSpeed7_9.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
@@ -570,7 +568,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramFanSpeed4_6.Indent2 = 120;
 			this.paramFanSpeed4_6.Location = new System.Drawing.Point(2, 203);
 			this.paramFanSpeed4_6.Name = "paramFanSpeed4_6";
-			this.paramFanSpeed4_6.Parameter = ProjectorCommand.FanSpeedInformationQueryFan4_6;
+			this.paramFanSpeed4_6.Parameter = ProjectorCommand.FanSpeed4_6;
 			this.paramFanSpeed4_6.Size = new System.Drawing.Size(275, 27);
 			this.paramFanSpeed4_6.TabIndex = 10;
 			this.paramFanSpeed4_6.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
@@ -584,7 +582,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramFanSpeed1_3.Indent2 = 120;
 			this.paramFanSpeed1_3.Location = new System.Drawing.Point(2, 176);
 			this.paramFanSpeed1_3.Name = "paramFanSpeed1_3";
-			this.paramFanSpeed1_3.Parameter = ProjectorCommand.FanSpeedInformationQueryFan1_3;
+			this.paramFanSpeed1_3.Parameter = ProjectorCommand.FanSpeed1_3;
 			this.paramFanSpeed1_3.Size = new System.Drawing.Size(275, 27);
 			this.paramFanSpeed1_3.TabIndex = 9;
 			this.paramFanSpeed1_3.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
@@ -598,7 +596,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramWaterPumpSpeed.Indent2 = 120;
 			this.paramWaterPumpSpeed.Location = new System.Drawing.Point(2, 149);
 			this.paramWaterPumpSpeed.Name = "paramWaterPumpSpeed";
-			this.paramWaterPumpSpeed.Parameter = ProjectorCommand.RLY_FAN;
+			this.paramWaterPumpSpeed.Parameter = ProjectorCommand.WaterPumpSpeed;
 			this.paramWaterPumpSpeed.Size = new System.Drawing.Size(275, 27);
 			this.paramWaterPumpSpeed.TabIndex = 8;
 			this.paramWaterPumpSpeed.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
@@ -612,7 +610,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramLaserBank2Temp.Indent2 = 120;
 			this.paramLaserBank2Temp.Location = new System.Drawing.Point(2, 122);
 			this.paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-			this.paramLaserBank2Temp.Parameter = ProjectorCommand.PTEMP_LASER_BANK_2;
+			this.paramLaserBank2Temp.Parameter = ProjectorCommand.LaserBank2Temperature;
 			this.paramLaserBank2Temp.Size = new System.Drawing.Size(275, 27);
 			this.paramLaserBank2Temp.TabIndex = 6;
 			this.paramLaserBank2Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
@@ -626,7 +624,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramLaserBank1Temp.Indent2 = 120;
 			this.paramLaserBank1Temp.Location = new System.Drawing.Point(2, 95);
 			this.paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-			this.paramLaserBank1Temp.Parameter = ProjectorCommand.PTEMP_LASER_BANK_1;
+			this.paramLaserBank1Temp.Parameter = ProjectorCommand.LaserBank1Temperature;
 			this.paramLaserBank1Temp.Size = new System.Drawing.Size(275, 27);
 			this.paramLaserBank1Temp.TabIndex = 5;
 			this.paramLaserBank1Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
@@ -640,7 +638,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramDmdTemp.Indent2 = 120;
 			this.paramDmdTemp.Location = new System.Drawing.Point(2, 68);
 			this.paramDmdTemp.Name = "paramDmdTemp";
-			this.paramDmdTemp.Parameter = ProjectorCommand.PTEMP_DMD;
+			this.paramDmdTemp.Parameter = ProjectorCommand.DmdTemperature;
 			this.paramDmdTemp.Size = new System.Drawing.Size(275, 27);
 			this.paramDmdTemp.TabIndex = 4;
 			this.paramDmdTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
@@ -654,7 +652,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramPowerInTemp.Indent2 = 120;
 			this.paramPowerInTemp.Location = new System.Drawing.Point(2, 41);
 			this.paramPowerInTemp.Name = "paramPowerInTemp";
-			this.paramPowerInTemp.Parameter = ProjectorCommand.PTEMP_POWER_IN;
+			this.paramPowerInTemp.Parameter = ProjectorCommand.PowerInTemperature;
 			this.paramPowerInTemp.Size = new System.Drawing.Size(275, 27);
 			this.paramPowerInTemp.TabIndex = 2;
 			this.paramPowerInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
@@ -781,7 +779,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramFreeze.Indent2 = 0;
 			this.paramFreeze.Location = new System.Drawing.Point(2, 415);
 			this.paramFreeze.Name = "paramFreeze";
-			this.paramFreeze.Parameter = ProjectorCommand.FREEZE;
+			this.paramFreeze.Parameter = ProjectorCommand.Freeze;
 			this.paramFreeze.Size = new System.Drawing.Size(275, 38);
 			this.paramFreeze.TabIndex = 10;
 			this.paramFreeze.ValueEnum = 0;
@@ -794,7 +792,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramDynamicBlack.Indent2 = 0;
 			this.paramDynamicBlack.Location = new System.Drawing.Point(2, 393);
 			this.paramDynamicBlack.Name = "paramDynamicBlack";
-			this.paramDynamicBlack.Parameter = ProjectorCommand.COMMANDDYNAMIC_BLACK_CMD;
+			this.paramDynamicBlack.Parameter = ProjectorCommand.DynamicBlack;
 			this.paramDynamicBlack.Size = new System.Drawing.Size(275, 22);
 			this.paramDynamicBlack.TabIndex = 12;
 			this.paramDynamicBlack.ValueEnum = 0;
@@ -808,7 +806,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramPictureMode.Indent3 = 245;
 			this.paramPictureMode.Location = new System.Drawing.Point(2, 355);
 			this.paramPictureMode.Name = "paramPictureMode";
-			this.paramPictureMode.Parameter = ProjectorCommand.LAMP_CONTROL_MODE_CMD;
+			this.paramPictureMode.Parameter = ProjectorCommand.PictureMode;
 			this.paramPictureMode.Size = new System.Drawing.Size(275, 38);
 			this.paramPictureMode.TabIndex = 11;
 			this.paramPictureMode.ValueEnum = 0;
@@ -831,7 +829,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramLightOffTimer.Indent3 = 245;
 			this.paramLightOffTimer.Location = new System.Drawing.Point(2, 329);
 			this.paramLightOffTimer.Name = "paramLightOffTimer";
-			this.paramLightOffTimer.Parameter = ProjectorCommand.COMMANDLIGHT_OFF_TIMER;
+			this.paramLightOffTimer.Parameter = ProjectorCommand.LightOffTimer;
 			this.paramLightOffTimer.Size = new System.Drawing.Size(275, 26);
 			this.paramLightOffTimer.TabIndex = 14;
 			this.paramLightOffTimer.ValueEnum = 0;
@@ -861,7 +859,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramSaturation.Location = new System.Drawing.Point(2, 250);
 			this.paramSaturation.Name = "paramSaturation";
 			this.paramSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
-			this.paramSaturation.Parameter = ProjectorCommand.TEMP_SATURATION;
+			this.paramSaturation.Parameter = ProjectorCommand.Saturation;
 			this.paramSaturation.Size = new System.Drawing.Size(275, 47);
 			this.paramSaturation.TabIndex = 4;
 			this.paramSaturation.ValueEnum = 0;
@@ -876,7 +874,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramHue.Location = new System.Drawing.Point(2, 212);
 			this.paramHue.Name = "paramHue";
 			this.paramHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
-			this.paramHue.Parameter = ProjectorCommand.TEMP_HUE;
+			this.paramHue.Parameter = ProjectorCommand.Hue;
 			this.paramHue.Size = new System.Drawing.Size(275, 38);
 			this.paramHue.TabIndex = 3;
 			this.paramHue.ValueEnum = 0;
@@ -918,7 +916,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramGamma.Indent3 = 245;
 			this.paramGamma.Location = new System.Drawing.Point(2, 131);
 			this.paramGamma.Name = "paramGamma";
-			this.paramGamma.Parameter = ProjectorCommand.TEMP_GAMMA;
+			this.paramGamma.Parameter = ProjectorCommand.Gamma;
 			this.paramGamma.Size = new System.Drawing.Size(275, 44);
 			this.paramGamma.TabIndex = 2;
 			this.paramGamma.ValueEnum = 0;
@@ -933,7 +931,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramContrast.Location = new System.Drawing.Point(2, 84);
 			this.paramContrast.Name = "paramContrast";
 			this.paramContrast.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
-			this.paramContrast.Parameter = ProjectorCommand.CONT_CONTRAST;
+			this.paramContrast.Parameter = ProjectorCommand.Contrast;
 			this.paramContrast.Size = new System.Drawing.Size(275, 47);
 			this.paramContrast.TabIndex = 1;
 			this.paramContrast.ValueEnum = 0;
@@ -948,7 +946,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramBrightness.Location = new System.Drawing.Point(2, 46);
 			this.paramBrightness.Name = "paramBrightness";
 			this.paramBrightness.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
-			this.paramBrightness.Parameter = ProjectorCommand.TEMP_BRIGHT;
+			this.paramBrightness.Parameter = ProjectorCommand.Brightness;
 			this.paramBrightness.Size = new System.Drawing.Size(275, 38);
 			this.paramBrightness.TabIndex = 0;
 			this.paramBrightness.ValueEnum = 0;
@@ -1007,7 +1005,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramLaserStatus.Indent2 = 130;
 			this.paramLaserStatus.Location = new System.Drawing.Point(2, 210);
 			this.paramLaserStatus.Name = "paramLaserStatus";
-			this.paramLaserStatus.Parameter = ProjectorCommand.LASER_HOURS;
+			this.paramLaserStatus.Parameter = ProjectorCommand.LaserHours;
 			this.paramLaserStatus.Size = new System.Drawing.Size(275, 32);
 			this.paramLaserStatus.TabIndex = 12;
 			this.paramLaserStatus.TabStop = false;
@@ -1024,7 +1022,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramLaserHours.Indent2 = 130;
 			this.paramLaserHours.Location = new System.Drawing.Point(2, 178);
 			this.paramLaserHours.Name = "paramLaserHours";
-			this.paramLaserHours.Parameter = ProjectorCommand.LASER_HOURS;
+			this.paramLaserHours.Parameter = ProjectorCommand.LaserHours;
 			this.paramLaserHours.Size = new System.Drawing.Size(275, 32);
 			this.paramLaserHours.TabIndex = 3;
 			this.paramLaserHours.TabStop = false;
@@ -1057,7 +1055,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramConstantBrightness.Indent2 = 0;
 			this.paramConstantBrightness.Location = new System.Drawing.Point(2, 124);
 			this.paramConstantBrightness.Name = "paramConstantBrightness";
-			this.paramConstantBrightness.Parameter = ProjectorCommand.Command_CONSTANT_BRIGHTNESS;
+			this.paramConstantBrightness.Parameter = ProjectorCommand.ConstantBrightness;
 			this.paramConstantBrightness.Size = new System.Drawing.Size(275, 28);
 			this.paramConstantBrightness.TabIndex = 15;
 			this.paramConstantBrightness.ValueEnum = 0;
@@ -1074,7 +1072,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramLaserPower.Location = new System.Drawing.Point(2, 76);
 			this.paramLaserPower.Name = "paramLaserPower";
 			this.paramLaserPower.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
-			this.paramLaserPower.Parameter = ProjectorCommand.LAMP_POWER;
+			this.paramLaserPower.Parameter = ProjectorCommand.LampPower;
 			this.paramLaserPower.Size = new System.Drawing.Size(275, 48);
 			this.paramLaserPower.TabIndex = 1;
 			this.paramLaserPower.ValueEnum = 0;
@@ -1089,7 +1087,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			this.paramLaserMode.Indent3 = 248;
 			this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
 			this.paramLaserMode.Name = "paramLaserMode";
-			this.paramLaserMode.Parameter = ProjectorCommand.LAMP_MODE;
+			this.paramLaserMode.Parameter = ProjectorCommand.LampMode;
 			this.paramLaserMode.Size = new System.Drawing.Size(275, 35);
 			this.paramLaserMode.TabIndex = 0;
 			this.paramLaserMode.ValueEnum = 0;

@@ -6,8 +6,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Windows.Forms;
-using System.Reflection;
 
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
@@ -15,6 +13,7 @@ using DRATEREX.Tools.Warp;
 
 using DRATEREX.Projector;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Projector.Warp;
 #endregion
 #endregion
 
@@ -45,6 +44,16 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 		private Point _4cornerUR;
 		private Point _4cornerLL;
 		private Point _4cornerLR;
+		public Projector() : base()
+		{
+			Init();
+		}
+
+		public Projector(ProjectorInformation information) : base(information)
+		{
+			Init();
+		}
+
 		/// <summary>
 		/// Sizes of the gamut tables. The MCGD commands use indices 0 to 7 and the TCGD commands
 		/// use 0 to 13, so each array needs at least this many entries.
@@ -56,7 +65,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 
 		private void Init()
 		{
-			InitModel(ModelType.EV11400U);
+			InitModel(ModelType.EVisionLaser15KWU);
 		}
 #region – Virtual Projector –
 
@@ -89,7 +98,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 
 			TotalHours = 56789;
 			LaserHours = "1hr 1min 1sec";
-			ErrorStatus = ErrorStatus.Warning;
+			ErrorStatus = ErrorStatus.Warmup;
 			// Power is off, so a PowerOn category request from the virtual projector returns null.
 			Power = false;
 		}
@@ -112,10 +121,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					TestPattern = Tools.TestPattern3.Black;
 					break;
 				case GroupTestPattern.CheckerBoard:
-					TestPattern = Tools.TestPattern3.CheckerBoard;
+					TestPattern = Tools.TestPattern3.ANSICheckBoard;
 					break;
 				case GroupTestPattern.ColourBar:
-					TestPattern = Tools.TestPattern3.ColourBar;
+					TestPattern = Tools.TestPattern3.ColorBar;
 					break;
 				case GroupTestPattern.White:
 					TestPattern = Tools.TestPattern3.White;
@@ -125,7 +134,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					break;
 				case GroupTestPattern.AlignmentGrid:
 					// The group alignment grid is shown with the Mchange pattern.
-					TestPattern = Tools.TestPattern3.Mchange;
+					TestPattern = Tools.TestPattern3.CrossHatch;
 					break;
 			}
 		}
@@ -135,11 +144,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			switch (parameter)
 			{
 				case GroupTestPattern.Black: return (int)Tools.TestPattern3.Black;
-				case GroupTestPattern.CheckerBoard: return (int)Tools.TestPattern3.CheckerBoard;
-				case GroupTestPattern.ColourBar: return (int)Tools.TestPattern3.ColourBar;
+				case GroupTestPattern.CheckerBoard: return (int)Tools.TestPattern3.ANSICheckBoard;
+				case GroupTestPattern.ColourBar: return (int)Tools.TestPattern3.ColorBar;
 				case GroupTestPattern.White: return (int)Tools.TestPattern3.White;
 				case GroupTestPattern.Off: return (int)Tools.TestPattern3.Off;
-				case GroupTestPattern.AlignmentGrid: return (int)Tools.TestPattern3.Mchange;
+				case GroupTestPattern.AlignmentGrid: return (int)Tools.TestPattern3.CrossHatch;
 				default: break;
 			}
 			// -1 means the group value has no equivalent on this model.
@@ -158,19 +167,19 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					Input = InputEV.HDMI2;
 					break;
 				case GroupInput.HDBaseT:
-					Input = InputEV.HDBT;
+					Input = InputEV.HDBaseT;
 					break;
 				case GroupInput.VGA:
 					Input = InputEV.VGA;
 					break;
 				case GroupInput.Component1:
-					Input = InputEV.Component1;
+					Input = InputEV.Component;
 					break;
 				case GroupInput.DVI:
 					Input = InputEV.DVI;
 					break;
 				case GroupInput.SDI3G:
-					Input = InputEV.SDI;
+					Input = InputEV.ThreeGSDI;
 					break;
 				case GroupInput.DisplayPort1:
 					Input = InputEV.DisplayPort;
@@ -184,11 +193,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			{
 				case GroupInput.HDMI1: return (int)InputEV.HDMI1;
 				case GroupInput.HDMI2: return (int)InputEV.HDMI2;
-				case GroupInput.HDBaseT: return (int)InputEV.HDBT;
+				case GroupInput.HDBaseT: return (int)InputEV.HDBaseT;
 				case GroupInput.VGA: return (int)InputEV.VGA;
-				case GroupInput.Component1: return (int)InputEV.Component1;
+				case GroupInput.Component1: return (int)InputEV.Component;
 				case GroupInput.DVI: return (int)InputEV.DVI;
-				case GroupInput.SDI3G: return (int)InputEV.SDI;
+				case GroupInput.SDI3G: return (int)InputEV.ThreeGSDI;
 				case GroupInput.DisplayPort1: return (int)InputEV.DisplayPort;
 				default: break;
 			}
@@ -200,16 +209,16 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			switch (parameter)
 			{
 				case GroupOrientation.DesktopFront:
-					Orientation = Tools.Orientation.DeskFront;
+					Orientation = Tools.Orientation.FrontTableTop;
 					break;
 				case GroupOrientation.DesktopRear:
-					Orientation = Tools.Orientation.DeskRear;
+					Orientation = Tools.Orientation.RearTableTop;
 					break;
 				case GroupOrientation.CeilingFront:
-					Orientation = Tools.Orientation.CeilingFront;
+					Orientation = Tools.Orientation.FrontCeiling;
 					break;
 				case GroupOrientation.CeilingRear:
-					Orientation = Tools.Orientation.CeilingRear;
+					Orientation = Tools.Orientation.RearCeiling;
 					break;
 			}
 		}
@@ -218,10 +227,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 		{
 			switch (parameter)
 			{
-				case GroupOrientation.DesktopFront: return (int)Tools.Orientation.DeskFront;
-				case GroupOrientation.DesktopRear: return (int)Tools.Orientation.DeskRear;
-				case GroupOrientation.CeilingFront: return (int)Tools.Orientation.CeilingFront;
-				case GroupOrientation.CeilingRear: return (int)Tools.Orientation.CeilingRear;
+				case GroupOrientation.DesktopFront: return (int)Tools.Orientation.FrontTableTop;
+				case GroupOrientation.DesktopRear: return (int)Tools.Orientation.RearTableTop;
+				case GroupOrientation.CeilingFront: return (int)Tools.Orientation.FrontCeiling;
+				case GroupOrientation.CeilingRear: return (int)Tools.Orientation.RearCeiling;
 				default: break;
 			}
 			return -1;
@@ -283,23 +292,23 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					break;
 				case GroupColorTemp.C3200K:
 					ColorMode = Tools.ColorMode.Normal;
-					ColorTemp = Tools.ColorTemp.ColorTemp1;
+					ColorTemp = Tools.ColorTemp.C3200K;
 					break;
 				case GroupColorTemp.C5400K:
 					ColorMode = Tools.ColorMode.Normal;
-					ColorTemp = Tools.ColorTemp.ColorTemp2;
+					ColorTemp = Tools.ColorTemp.C5400K;
 					break;
 				case GroupColorTemp.C6500K:
 					ColorMode = Tools.ColorMode.Normal;
-					ColorTemp = Tools.ColorTemp.ColorTemp3;
+					ColorTemp = Tools.ColorTemp.C6500K;
 					break;
 				case GroupColorTemp.C7500K:
 					ColorMode = Tools.ColorMode.Normal;
-					ColorTemp = Tools.ColorTemp.ColorTemp4;
+					ColorTemp = Tools.ColorTemp.C7500K;
 					break;
 				case GroupColorTemp.C9300K:
 					ColorMode = Tools.ColorMode.Normal;
-					ColorTemp = Tools.ColorTemp.ColorTemp5;
+					ColorTemp = Tools.ColorTemp.C9300K;
 					break;
 			}
 		}
@@ -309,11 +318,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			switch (parameter)
 			{
 				case GroupColorTemp.Native: return (int)Tools.ColorTemp.Native;
-				case GroupColorTemp.C3200K: return (int)Tools.ColorTemp.ColorTemp1;
-				case GroupColorTemp.C5400K: return (int)Tools.ColorTemp.ColorTemp2;
-				case GroupColorTemp.C6500K: return (int)Tools.ColorTemp.ColorTemp3;
-				case GroupColorTemp.C7500K: return (int)Tools.ColorTemp.ColorTemp4;
-				case GroupColorTemp.C9300K: return (int)Tools.ColorTemp.ColorTemp5;
+				case GroupColorTemp.C3200K: return (int)Tools.ColorTemp.C3200K;
+				case GroupColorTemp.C5400K: return (int)Tools.ColorTemp.C5400K;
+				case GroupColorTemp.C6500K: return (int)Tools.ColorTemp.C6500K;
+				case GroupColorTemp.C7500K: return (int)Tools.ColorTemp.C7500K;
+				case GroupColorTemp.C9300K: return (int)Tools.ColorTemp.C9300K;
 				default: break;
 			}
 			return -1;
@@ -335,40 +344,40 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 				case GroupGamut.HDTV:
 					// Gamut choices switch ColorMode and set ColorMax. ColorTemp keeps its last
 					// value.
-					ColorMode = Tools.ColorMode.ColorGamut;
+					ColorMode = Tools.ColorMode.ColorMax;
 					ColorMax = Tools.ColorMax.HDTV;
 					break;
 				case GroupGamut.Peak:
-					ColorMode = Tools.ColorMode.ColorGamut;
+					ColorMode = Tools.ColorMode.ColorMax;
 					ColorMax = Tools.ColorMax.Peak;
 					break;
 				case GroupGamut.User1:
-					ColorMode = Tools.ColorMode.ColorGamut;
+					ColorMode = Tools.ColorMode.ColorMax;
 					ColorMax = Tools.ColorMax.User1;
 					break;
 				case GroupGamut.User2:
-					ColorMode = Tools.ColorMode.ColorGamut;
+					ColorMode = Tools.ColorMode.ColorMax;
 					ColorMax = Tools.ColorMax.User2;
 					break;
 				case GroupGamut.C3200K:
 					ColorMode = Tools.ColorMode.Normal;
-					ColorTemp = Tools.ColorTemp.ColorTemp1;
+					ColorTemp = Tools.ColorTemp.C3200K;
 					break;
 				case GroupGamut.C5400K:
 					ColorMode = Tools.ColorMode.Normal;
-					ColorTemp = Tools.ColorTemp.ColorTemp2;
+					ColorTemp = Tools.ColorTemp.C5400K;
 					break;
 				case GroupGamut.C6500K:
 					ColorMode = Tools.ColorMode.Normal;
-					ColorTemp = Tools.ColorTemp.ColorTemp3;
+					ColorTemp = Tools.ColorTemp.C6500K;
 					break;
 				case GroupGamut.C7500K:
 					ColorMode = Tools.ColorMode.Normal;
-					ColorTemp = Tools.ColorTemp.ColorTemp4;
+					ColorTemp = Tools.ColorTemp.C7500K;
 					break;
 				case GroupGamut.C9300K:
 					ColorMode = Tools.ColorMode.Normal;
-					ColorTemp = Tools.ColorTemp.ColorTemp5;
+					ColorTemp = Tools.ColorTemp.C9300K;
 					break;
 			}
 		}
@@ -379,11 +388,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			// entries return -1, as do 5500K, 8000K and 9000K.
 			switch (parameter)
 			{
-                case GroupGamut.C3200K: return (int)Tools.ColorTemp.ColorTemp1;
-				case GroupGamut.C5400K: return (int)Tools.ColorTemp.ColorTemp2;
-				case GroupGamut.C6500K: return (int)Tools.ColorTemp.ColorTemp3;
-				case GroupGamut.C7500K: return (int)Tools.ColorTemp.ColorTemp4;
-				case GroupGamut.C9300K: return (int)Tools.ColorTemp.ColorTemp5;
+                case GroupGamut.C3200K: return (int)Tools.ColorTemp.C3200K;
+				case GroupGamut.C5400K: return (int)Tools.ColorTemp.C5400K;
+				case GroupGamut.C6500K: return (int)Tools.ColorTemp.C6500K;
+				case GroupGamut.C7500K: return (int)Tools.ColorTemp.C7500K;
+				case GroupGamut.C9300K: return (int)Tools.ColorTemp.C9300K;
 				// These temperatures have no matching ColorTemp slot here, so they fall through to
 				// -1.
 				case GroupGamut.C5500K: break;
@@ -402,16 +411,16 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					Format3D = Tools.Format3D.Auto;
 					break;
 				case GroupFormat3D.SideBySide:
-					Format3D = Tools.Format3D.SbS;
+					Format3D = Tools.Format3D.SideBySide;
 					break;
 				case GroupFormat3D.TopAndBottom:
-					Format3D = Tools.Format3D.TAB;
+					Format3D = Tools.Format3D.TopAndBottom;
 					break;
 				case GroupFormat3D.DualPipe:
 					Format3D = Tools.Format3D.DualPipe;
 					break;
 				case GroupFormat3D.Sequential:
-					Format3D = Tools.Format3D.Sequential;
+					Format3D = Tools.Format3D.FrameSequential;
 					break;
 			}
 		}
@@ -421,10 +430,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			switch (parameter)
 			{
 				case GroupFormat3D.Auto: return (int)Tools.Format3D.Auto;
-				case GroupFormat3D.SideBySide: return (int)Tools.Format3D.SbS;
-				case GroupFormat3D.TopAndBottom: return (int)Tools.Format3D.TAB;
+				case GroupFormat3D.SideBySide: return (int)Tools.Format3D.SideBySide;
+				case GroupFormat3D.TopAndBottom: return (int)Tools.Format3D.TopAndBottom;
 				case GroupFormat3D.DualPipe: return (int)Tools.Format3D.DualPipe;
-				case GroupFormat3D.Sequential: return (int)Tools.Format3D.Sequential;
+				case GroupFormat3D.Sequential: return (int)Tools.Format3D.FrameSequential;
 				default: break;
 			}
 			return -1;
@@ -446,13 +455,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			switch (parameter)
 			{
 				case GroupDarkTime3D.t650µs:
-					DarkTime3D = DRATEREX.Tools.DarkTime3D.t650µs;
+					DarkTime3D = DRATEREX.Tools.DarkTime3D.t650us;
 					break;
 				case GroupDarkTime3D.t1300µs:
-					DarkTime3D = DRATEREX.Tools.DarkTime3D.t1300µs;
+					DarkTime3D = DRATEREX.Tools.DarkTime3D.t1300us;
 					break;
 				case GroupDarkTime3D.t1950µs:
-					DarkTime3D = DRATEREX.Tools.DarkTime3D.t1950µs;
+					DarkTime3D = DRATEREX.Tools.DarkTime3D.t1950us;
 					break;
 			}
 		}
@@ -461,9 +470,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 		{
 			switch (parameter)
 			{
-				case GroupDarkTime3D.t650µs: return (int)DRATEREX.Tools.DarkTime3D.t650µs;
-				case GroupDarkTime3D.t1300µs: return (int)DRATEREX.Tools.DarkTime3D.t1300µs;
-				case GroupDarkTime3D.t1950µs: return (int)DRATEREX.Tools.DarkTime3D.t1950µs;
+				case GroupDarkTime3D.t650µs: return (int)DRATEREX.Tools.DarkTime3D.t650us;
+				case GroupDarkTime3D.t1300µs: return (int)DRATEREX.Tools.DarkTime3D.t1300us;
+				case GroupDarkTime3D.t1950µs: return (int)DRATEREX.Tools.DarkTime3D.t1950us;
 				default: break;
 			}
 			return -1;
@@ -508,7 +517,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 				{
 					
 					var list = ProjectorParameters.GetParameterInfo(CommandCategory.EdgeBlend);
-					var command = ProjectorCommand.Undefined;
+					var command = ProjectorCommand.Invalid;
 					bool ok = false;
 					foreach(var param in list)
 					{
@@ -520,10 +529,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 							case ProjectorCommand.EdgeBlendLeft:					command = ProjectorCommand.EdgeBlendLeft; ok = true; break;
 							case ProjectorCommand.EdgeBlendRight:					command = ProjectorCommand.EdgeBlendRight; ok = true; break;
 							case ProjectorCommand.EdgeBlendTop:						command = ProjectorCommand.EdgeBlendTop;  ok = true; break;
-							case ProjectorCommand.EdgeBlendBluTop:					command = ProjectorCommand.EdgeBlendBluTop;  ok = true; break;
-							case ProjectorCommand.EdgeBlendBluBottom:				command = ProjectorCommand.EdgeBlendBluBottom; ok = true; break;
-							case ProjectorCommand.EdgeBlendBluLeft:					command = ProjectorCommand.EdgeBlendBluLeft; ok = true; break;
-							case ProjectorCommand.EdgeBlendBluRight:				command = ProjectorCommand.EdgeBlendBluRight; ok = true; break;
+							case ProjectorCommand.EdgeBlendBLUTop:					command = ProjectorCommand.EdgeBlendBLUTop;  ok = true; break;
+							case ProjectorCommand.EdgeBlendBLUBottom:				command = ProjectorCommand.EdgeBlendBLUBottom; ok = true; break;
+							case ProjectorCommand.EdgeBlendBLULeft:					command = ProjectorCommand.EdgeBlendBLULeft; ok = true; break;
+							case ProjectorCommand.EdgeBlendBLURight:				command = ProjectorCommand.EdgeBlendBLURight; ok = true; break;
 							case ProjectorCommand.EdgeBlendBluRed:					command = ProjectorCommand.EdgeBlendBluRed; ok = true; break;
 							case ProjectorCommand.EdgeBlendBluGreen:				command = ProjectorCommand.EdgeBlendBluGreen; ok = true; break;
 							case ProjectorCommand.EdgeBlendBluBlue:					command = ProjectorCommand.EdgeBlendBluBlue; ok = true; break;
@@ -533,7 +542,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 							case ProjectorCommand.EdgeBlendTopStart:				command = ProjectorCommand.EdgeBlendTopStart; ok = true; break;
 							case ProjectorCommand.EdgeBlendBottomStart:				command = ProjectorCommand.EdgeBlendBottomStart; ok = true; break;
 							// Commands outside the list reset ok, so they are never added.
-							default: command = ProjectorCommand.Undefined; ok = false; break;
+							default: command = ProjectorCommand.Invalid; ok = false; break;
 						}
 						if (ok)
 						{
@@ -552,7 +561,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 		WarpProcessor IWarpProjector.Processor
 		{
 			// Warp processing always goes to DPWarp100 over Ethernet, with no overlay.
-			get { return WarpProcessor.DPWarp100; }
+			get { return WarpProcessor.DPIChips; }
 		}
 
 		WarpConnectionType IWarpProjector.ConnectionType
@@ -636,7 +645,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 				case ProjectorCommand.LightOffTimer:
 					packet.SetValue((int)LightOffTimer);
 					break;
-				case ProjectorCommand.SyncOutputOffSettting:
+				case ProjectorCommand.NoSignalLightOff:
 					// NoSignalLightOff uses the SyncOutputOffSettting command, spelled as the
 					// command name has it.
 					packet.SetValue((int)NoSignalLightOff);
@@ -677,121 +686,121 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					break;
 
 				// MCGD
-				case ProjectorCommand.MCGD_IN_LOW:
+				case ProjectorCommand.UserMCGDGX:
 					// Each MCGD command reads a fixed slot in McgdData. For example, MCGD_US_V3_Y
 					// is index 7, the last of the 8 entries.
 					packet.SetValueP7(McgdData[0]);
 					break;
-				case ProjectorCommand.MCGD_IN_HIGH:
+				case ProjectorCommand.UserMCGDGY:
 					packet.SetValueP7(McgdData[1]);
 					break;
-				case ProjectorCommand.MCGD_US_V1_X:
+				case ProjectorCommand.UserMCGDRX:
 					packet.SetValueP7(McgdData[2]);
 					break;
-				case ProjectorCommand.MCGD_US_V1_Y:
+				case ProjectorCommand.UserMCGDRY:
 					packet.SetValueP7(McgdData[3]);
 					break;
-				case ProjectorCommand.MCGD_US_V2_X:
+				case ProjectorCommand.UserMCGDBX:
 					packet.SetValueP7(McgdData[4]);
 					break;
-				case ProjectorCommand.MCGD_US_V2_Y:
+				case ProjectorCommand.UserMCGDBY:
 					packet.SetValueP7(McgdData[5]);
 					break;
-				case ProjectorCommand.MCGD_US_V3_X:
+				case ProjectorCommand.UserMCGDWX:
 					packet.SetValueP7(McgdData[6]);
 					break;
-				case ProjectorCommand.MCGD_US_V3_Y:
+				case ProjectorCommand.UserMCGDWY:
 					packet.SetValueP7(McgdData[7]);
 					break;
 
 				// TCGD1
-				case ProjectorCommand.TCGD1_IN_RX:
+				case ProjectorCommand.UserTCGDGX:
 					// TCGD entries are in x,y pairs in R, G, B, C, M, Y, W order, so WY is index
 					// 13, the last of the 14 entries.
 					packet.SetValueP7(Tcgd1Data[0]);
 					break;
-				case ProjectorCommand.TCGD1_IN_RY:
+				case ProjectorCommand.UserTCGDGY:
 					packet.SetValueP7(Tcgd1Data[1]);
 					break;
-				case ProjectorCommand.TCGD1_IN_GX:
+				case ProjectorCommand.UserTCGDRX:
 					packet.SetValueP7(Tcgd1Data[2]);
 					break;
-				case ProjectorCommand.TCGD1_IN_GY:
+				case ProjectorCommand.UserTCGDRY:
 					packet.SetValueP7(Tcgd1Data[3]);
 					break;
-				case ProjectorCommand.TCGD1_IN_BX:
+				case ProjectorCommand.UserTCGDBX:
 					packet.SetValueP7(Tcgd1Data[4]);
 					break;
-				case ProjectorCommand.TCGD1_IN_BY:
+				case ProjectorCommand.UserTCGDBY:
 					packet.SetValueP7(Tcgd1Data[5]);
 					break;
-				case ProjectorCommand.TCGD1_IN_CX:
+				case ProjectorCommand.UserTCGDWX:
 					packet.SetValueP7(Tcgd1Data[6]);
 					break;
-				case ProjectorCommand.TCGD1_IN_CY:
+				case ProjectorCommand.UserTCGDWY:
 					packet.SetValueP7(Tcgd1Data[7]);
 					break;
-				case ProjectorCommand.TCGD1_IN_MX:
+				case ProjectorCommand.UserTCGDMX:
 					packet.SetValueP7(Tcgd1Data[8]);
 					break;
-				case ProjectorCommand.TCGD1_IN_MY:
+				case ProjectorCommand.UserTCGDMY:
 					packet.SetValueP7(Tcgd1Data[9]);
 					break;
-				case ProjectorCommand.TCGD1_IN_YX:
+				case ProjectorCommand.UserTCGDYX:
 					packet.SetValueP7(Tcgd1Data[10]);
 					break;
-				case ProjectorCommand.TCGD1_IN_YY:
+				case ProjectorCommand.UserTCGDYY:
 					packet.SetValueP7(Tcgd1Data[11]);
 					break;
-				case ProjectorCommand.TCGD1_IN_WX:
+				case ProjectorCommand.UserTCGDCX:
 					packet.SetValueP7(Tcgd1Data[12]);
 					break;
-				case ProjectorCommand.TCGD1_IN_WY:
+				case ProjectorCommand.UserTCGDCY:
 					packet.SetValueP7(Tcgd1Data[13]);
 					break;
 
 
 				// TCGD2
-				case ProjectorCommand.TCGD2_IN_RX:
+				case ProjectorCommand.UserTCGDGX2:
 					packet.SetValueP7(Tcgd2Data[0]);
 					break;
-				case ProjectorCommand.TCGD2_IN_RY:
+				case ProjectorCommand.UserTCGDGY2:
 					packet.SetValueP7(Tcgd2Data[1]);
 					break;
-				case ProjectorCommand.TCGD2_IN_GX:
+				case ProjectorCommand.UserTCGDRX2:
 					packet.SetValueP7(Tcgd2Data[2]);
 					break;
-				case ProjectorCommand.TCGD2_IN_GY:
+				case ProjectorCommand.UserTCGDRY2:
 					packet.SetValueP7(Tcgd2Data[3]);
 					break;
-				case ProjectorCommand.TCGD2_IN_BX:
+				case ProjectorCommand.UserTCGDBX2:
 					packet.SetValueP7(Tcgd2Data[4]);
 					break;
-				case ProjectorCommand.TCGD2_IN_BY:
+				case ProjectorCommand.UserTCGDBY2:
 					packet.SetValueP7(Tcgd2Data[5]);
 					break;
-				case ProjectorCommand.TCGD2_IN_CX:
+				case ProjectorCommand.UserTCGDWX2:
 					packet.SetValueP7(Tcgd2Data[6]);
 					break;
-				case ProjectorCommand.TCGD2_IN_CY:
+				case ProjectorCommand.UserTCGDWY2:
 					packet.SetValueP7(Tcgd2Data[7]);
 					break;
-				case ProjectorCommand.TCGD2_IN_MX:
+				case ProjectorCommand.UserTCGDMX2:
 					packet.SetValueP7(Tcgd2Data[8]);
 					break;
-				case ProjectorCommand.TCGD2_IN_MY:
+				case ProjectorCommand.UserTCGDMY2:
 					packet.SetValueP7(Tcgd2Data[9]);
 					break;
-				case ProjectorCommand.TCGD2_IN_YX:
+				case ProjectorCommand.UserTCGDYX2:
 					packet.SetValueP7(Tcgd2Data[10]);
 					break;
-				case ProjectorCommand.TCGD2_IN_YY:
+				case ProjectorCommand.UserTCGDYY2:
 					packet.SetValueP7(Tcgd2Data[11]);
 					break;
-				case ProjectorCommand.TCGD2_IN_WX:
+				case ProjectorCommand.UserTCGDCX2:
 					packet.SetValueP7(Tcgd2Data[12]);
 					break;
-				case ProjectorCommand.TCGD2_IN_WY:
+				case ProjectorCommand.UserTCGDCY2:
 					packet.SetValueP7(Tcgd2Data[13]);
 					break;
 
@@ -874,58 +883,58 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 				case ProjectorCommand.DigitalZoomScan:
 					packet.SetValue(DigitalZoomScan);
 					break;
-				case ProjectorCommand.WarpMode:
+				case ProjectorCommand.ActiveWarp:
 					packet.SetValue((int)ActiveWarp);
 					break;
-				case ProjectorCommand.WarpH:
+				case ProjectorCommand.HKeyStone:
 					packet.SetValue(HorzKeystone);
 					break;
-				case ProjectorCommand.WarpV:
+				case ProjectorCommand.VKeyStone:
 					packet.SetValue(VertKeystone);
 					break;
-				case ProjectorCommand.WarpPinBarrelH:
+				case ProjectorCommand.HPinBarrel:
 					packet.SetValue(HorzPinBarrel);
 					break;
-				case ProjectorCommand.WarpPinBarrelV:
+				case ProjectorCommand.VPinBarrel:
 					packet.SetValue(VertPinBarrel);
 					break;
 				case ProjectorCommand.WarpRotation:
 					packet.SetValue(Rotation);
 					break;
-				case ProjectorCommand.WarpCornerUL_X:
+				case ProjectorCommand.Corner4ULX:
 					packet.SetValue(_4cornerUL.X);
 					break;
-				case ProjectorCommand.WarpCornerUL_Y:
+				case ProjectorCommand.Corner4ULY:
 					packet.SetValue(_4cornerUL.Y);
 					break;
-				case ProjectorCommand.WarpCornerUR_X:
+				case ProjectorCommand.Corner4URX:
 					packet.SetValue(_4cornerUR.X);
 					break;
-				case ProjectorCommand.WarpCornerUR_Y:
+				case ProjectorCommand.Corner4URY:
 					packet.SetValue(_4cornerUR.Y);
 					break;
-				case ProjectorCommand.WarpCornerLL_X:
+				case ProjectorCommand.Corner4LLX:
 					packet.SetValue(_4cornerLL.X);
 					break;
-				case ProjectorCommand.WarpCornerLL_Y:
+				case ProjectorCommand.Corner4LLY:
 					packet.SetValue(_4cornerLL.Y);
 					break;
-				case ProjectorCommand.WarpCornerLR_X:
+				case ProjectorCommand.Corner4LRX:
 					packet.SetValue(_4cornerLR.X);
 					break;
-				case ProjectorCommand.WarpCornerLR_Y:
+				case ProjectorCommand.Corner4LRY:
 					packet.SetValue(_4cornerLR.Y);
 					break;
-				case ProjectorCommand.WarpArcTopVal:
+				case ProjectorCommand.ArcTop:
 					packet.SetValue(ArcTop);
 					break;
-				case ProjectorCommand.WarpArcBottomVal:
+				case ProjectorCommand.ArcBottom:
 					packet.SetValue(ArcBottom);
 					break;
-				case ProjectorCommand.WarpArcLeftVal:
+				case ProjectorCommand.ArcLeft:
 					packet.SetValue(ArcLeft);
 					break;
-				case ProjectorCommand.WarpArcRightVal:
+				case ProjectorCommand.ArcRight:
 					packet.SetValue(ArcRight);
 					break;
 
@@ -958,7 +967,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 				case ProjectorCommand.DarkTime3D:
 					packet.SetValue((int)DarkTime3D);
 					break;
-				case ProjectorCommand.SynchOffset:
+				case ProjectorCommand.SynchOffset3D:
 					packet.SetValue(SynchOffset3D);
 					break;
 				case ProjectorCommand.Dominance3D:
@@ -977,7 +986,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 				case ProjectorCommand.LampSetting:
 					packet.SetValue(LaserPower);
 					break;
-				case ProjectorCommand.R_Projection_lamp_use_time:
+				case ProjectorCommand.LaserHours:
 					// Lamp use time carries the laser hours string and is sent back as text, not
 					// as a number.
 					packet.SetValue(LaserHours);
@@ -1006,16 +1015,16 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 				case ProjectorCommand.EdgeBlendBottom:
 					packet.SetValue(EdgeBlendBottom);
 					break;
-				case ProjectorCommand.EdgeBlendBluTop:
+				case ProjectorCommand.EdgeBlendBLUTop:
 					packet.SetValue(EdgeBlendBluTop);
 					break;
-				case ProjectorCommand.EdgeBlendBluBottom:
+				case ProjectorCommand.EdgeBlendBLUBottom:
 					packet.SetValue(EdgeBlendBluBottom);
 					break;
-				case ProjectorCommand.EdgeBlendBluLeft:
+				case ProjectorCommand.EdgeBlendBLULeft:
 					packet.SetValue(EdgeBlendBluLeft);
 					break;
-				case ProjectorCommand.EdgeBlendBluRight:
+				case ProjectorCommand.EdgeBlendBLURight:
 					packet.SetValue(EdgeBlendBluRight);
 					break;
 				case ProjectorCommand.EdgeBlendBluRed:
@@ -1073,11 +1082,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					packet.SetValue(Signal);
 					break;
 
-				case ProjectorCommand.HorizontalRefreshRate:
+				case ProjectorCommand.HRefreshRate:
 					packet.SetValue(HRefresh);
 					break;
 
-				case ProjectorCommand.VerticalRefreshRate:
+				case ProjectorCommand.VRefreshRate:
 					packet.SetValue(VRefresh);
 					break;
 
@@ -1085,7 +1094,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					packet.SetValue(PixelClock);
 					break;
 
-				case ProjectorCommand.TotalLampHours:
+				case ProjectorCommand.TotalHours:
 					packet.SetValue(TotalHours);
 					break;
 
@@ -1133,7 +1142,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					packet.SetValue((int)StandbyMode);
 					break;
 
-				case ProjectorCommand.OSD_G20mm_LATENCY:
+				case ProjectorCommand.Latency:
 					// Image latency goes over the OSD latency command.
 					packet.SetValue((int)ImageLatency);
 					break;
@@ -1142,7 +1151,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					packet.SetValue((int)Trigger1);
 					break;
 
-				case ProjectorCommand.AutomaticInputSearch:
+				case ProjectorCommand.AutoSource:
 					packet.SetValue01(AutoSource);
 					break;
 
@@ -1154,7 +1163,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					packet.SetValue((int)ScreenSetting);
 					break;
 
-				case ProjectorCommand.AltitudeMode:
+				case ProjectorCommand.HighAltitude:
 					packet.SetValue((int)HighAltitude);
 					break;
 
@@ -1162,7 +1171,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					packet.SetValue((int)PicMuteConfig);
 					break;
 
-				case ProjectorCommand.RecallMemoryPreset:
+				case ProjectorCommand.RecallMemory:
 					packet.SetValue((int)RecallPreset);
 					break;
 
@@ -1176,7 +1185,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					packet.SetValue((int)OSDLanguage);
 					break;
 
-				case ProjectorCommand.OSDMenuPosition:
+				case ProjectorCommand.OSDMenuPos:
 					packet.SetValue((int)OSDMenuPos);
 					break;
 
@@ -1221,10 +1230,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					packet.SetValue(MAC);
 					break;
 
-				case ProjectorCommand.IR_Enable:
+				case ProjectorCommand.IREnable:
 					packet.SetValue01(IREnable);
 					break;
-				case ProjectorCommand.IR_Code:
+				case ProjectorCommand.IRCode:
 					packet.SetValue(IRCode);
 					break;
 
@@ -1258,11 +1267,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					packet.SetValue(PortraitDegree);
 					break;
 
-				case ProjectorCommand.TiltIcon:
+				case ProjectorCommand.Tilt:
 					packet.SetValue((int)Tilt);
 					break;
 
-				case ProjectorCommand.AltitudeInformation:
+				case ProjectorCommand.AltitudeInfo:
 					packet.SetValue((int)AltitudeInfo);
 					break;
 
@@ -1270,7 +1279,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					packet.SetValue(LaserPowerInfo);
 					break;
 
-				case ProjectorCommand.PowerInTemp:
+				case ProjectorCommand.PowerInTemperature:
 					packet.SetValue(PowerInTemp);
 					break;
 
@@ -1278,11 +1287,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					packet.SetValue(DMDTemp);
 					break;
 
-				case ProjectorCommand.LaserBank1Temp:
+				case ProjectorCommand.LaserBank1Temperature:
 					packet.SetValue(LaserBank1Temp);
 					break;
 
-				case ProjectorCommand.LaserBank2Temp:
+				case ProjectorCommand.LaserBank2Temperature:
 					packet.SetValue(LaserBank2Temp);
 					break;
 
@@ -1290,7 +1299,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					packet.SetValue(WaterPumpSpeed);
 					break;
 
-				case ProjectorCommand.FanSpeedInformation:
+				case ProjectorCommand.FanSpeedInfo:
 					packet.SetValue(FanSpeedInfo);
 					break;
 
@@ -1318,11 +1327,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					packet.SetValue(FanSpeed16_18);
 					break;
 
-				case ProjectorCommand.AutomaticPower_ON:
+				case ProjectorCommand.AutomaticPowerOn:
 					packet.SetValue01(AutoPowerOn);
 					break;
 
-				case ProjectorCommand.AutomaticPower_OFF:
+				case ProjectorCommand.AutoPowerOff:
 					packet.SetValue01(AutoPowerOff);
 					break;
 
@@ -1330,40 +1339,40 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					packet.SetValue01(SchedulePower);
 					break;
 
-				case ProjectorCommand.Schedule1_ON_Day:
+				case ProjectorCommand.Schedule1OnDay:
 					packet.SetDaysValue(Schedule1OnDay);
 					break;
-				case ProjectorCommand.Schedule1_ON_Time:
+				case ProjectorCommand.Schedule1OnTime:
 					packet.SetTimeValue(Schedule1OnTime);
 					break;
-				case ProjectorCommand.Schedule1_OFF_Day:
+				case ProjectorCommand.Schedule1OffDay:
 					packet.SetDaysValue(Schedule1OffDay);
 					break;
-				case ProjectorCommand.Schedule1_OFF_Time:
+				case ProjectorCommand.Schedule1OffTime:
 					packet.SetTimeValue(Schedule1OffTime);
 					break;
 
-				case ProjectorCommand.Schedule2_ON_Day:
+				case ProjectorCommand.Schedule2OnDay:
 					packet.SetDaysValue(Schedule2OnDay);
 					break;
-				case ProjectorCommand.Schedule2_ON_Time:
+				case ProjectorCommand.Schedule2OnTime:
 					packet.SetTimeValue(Schedule2OnTime);
 					break;
-				case ProjectorCommand.Schedule2_OFF_Day:
+				case ProjectorCommand.Schedule2OffDay:
 					packet.SetDaysValue(Schedule2OffDay);
 					break;
-				case ProjectorCommand.Schedule2_OFF_Time:
+				case ProjectorCommand.Schedule2OffTime:
 					packet.SetTimeValue(Schedule2OffTime);
 					break;
 
-				case ProjectorCommand.Info_Date:
+				case ProjectorCommand.Date:
 					packet.SetDateValue(Date);
 					break;
 
-				case ProjectorCommand.Info_Time:
+				case ProjectorCommand.Time:
 					packet.SetValue(Time);
 					break;
-				case ProjectorCommand.Info_TimeZone:
+				case ProjectorCommand.TimeZone:
 					packet.SetValue(TimeZone);
 					break;
 
@@ -1389,7 +1398,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 						if(!IsVirtualProjector)
 						{
 							System.Diagnostics.Debug.Assert(false, "Assert: No match parameter command for : " + packet.Command.ToString() );
-							packet.Command = ProjectorCommand.Undefined;
+							packet.Command = ProjectorCommand.Invalid;
 						}
 						success = false;
 					}
@@ -1465,119 +1474,119 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					break;
 
 				// MCGD
-				case ProjectorCommand.MCGD_IN_LOW:
+				case ProjectorCommand.UserMCGDGX:
 					// Writes into the existing array in place, so references to McgdData see the
 					// change.
 					McgdData[0] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.MCGD_IN_HIGH:
+				case ProjectorCommand.UserMCGDGY:
 					McgdData[1] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.MCGD_US_V1_X:
+				case ProjectorCommand.UserMCGDRX:
 					McgdData[2] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.MCGD_US_V1_Y:
+				case ProjectorCommand.UserMCGDRY:
 					McgdData[3] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.MCGD_US_V2_X:
+				case ProjectorCommand.UserMCGDBX:
 					McgdData[4] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.MCGD_US_V2_Y:
+				case ProjectorCommand.UserMCGDBY:
 					McgdData[5] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.MCGD_US_V3_X:
+				case ProjectorCommand.UserMCGDWX:
 					McgdData[6] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.MCGD_US_V3_Y:
+				case ProjectorCommand.UserMCGDWY:
 					McgdData[7] = dat.GetValueP7();
 					break;
 
 				// TCGD1
-				case ProjectorCommand.TCGD1_IN_RX:
+				case ProjectorCommand.UserTCGDGX:
 					// The TCGD1 pairs use the same order and indices as in GetCommandValue.
 					Tcgd1Data[0] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD1_IN_RY:
+				case ProjectorCommand.UserTCGDGY:
 					Tcgd1Data[1] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD1_IN_GX:
+				case ProjectorCommand.UserTCGDRX:
 					Tcgd1Data[2] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD1_IN_GY:
+				case ProjectorCommand.UserTCGDRY:
 					Tcgd1Data[3] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD1_IN_BX:
+				case ProjectorCommand.UserTCGDBX:
 					Tcgd1Data[4] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD1_IN_BY:
+				case ProjectorCommand.UserTCGDBY:
 					Tcgd1Data[5] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD1_IN_CX:
+				case ProjectorCommand.UserTCGDWX:
 					Tcgd1Data[6] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD1_IN_CY:
+				case ProjectorCommand.UserTCGDWY:
 					Tcgd1Data[7] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD1_IN_MX:
+				case ProjectorCommand.UserTCGDMX:
 					Tcgd1Data[8] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD1_IN_MY:
+				case ProjectorCommand.UserTCGDMY:
 					Tcgd1Data[9] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD1_IN_YX:
+				case ProjectorCommand.UserTCGDYX:
 					Tcgd1Data[10] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD1_IN_YY:
+				case ProjectorCommand.UserTCGDYY:
 					Tcgd1Data[11] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD1_IN_WX:
+				case ProjectorCommand.UserTCGDCX:
 					Tcgd1Data[12] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD1_IN_WY:
+				case ProjectorCommand.UserTCGDCY:
 					Tcgd1Data[13] = dat.GetValueP7();
 					break;
 
 				// TCGD2
-				case ProjectorCommand.TCGD2_IN_RX:
+				case ProjectorCommand.UserTCGDGX2:
 					Tcgd2Data[0] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD2_IN_RY:
+				case ProjectorCommand.UserTCGDGY2:
 					Tcgd2Data[1] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD2_IN_GX:
+				case ProjectorCommand.UserTCGDRX2:
 					Tcgd2Data[2] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD2_IN_GY:
+				case ProjectorCommand.UserTCGDRY2:
 					Tcgd2Data[3] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD2_IN_BX:
+				case ProjectorCommand.UserTCGDBX2:
 					Tcgd2Data[4] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD2_IN_BY:
+				case ProjectorCommand.UserTCGDBY2:
 					Tcgd2Data[5] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD2_IN_CX:
+				case ProjectorCommand.UserTCGDWX2:
 					Tcgd2Data[6] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD2_IN_CY:
+				case ProjectorCommand.UserTCGDWY2:
 					Tcgd2Data[7] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD2_IN_MX:
+				case ProjectorCommand.UserTCGDMX2:
 					Tcgd2Data[8] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD2_IN_MY:
+				case ProjectorCommand.UserTCGDMY2:
 					Tcgd2Data[9] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD2_IN_YX:
+				case ProjectorCommand.UserTCGDYX2:
 					Tcgd2Data[10] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD2_IN_YY:
+				case ProjectorCommand.UserTCGDYY2:
 					Tcgd2Data[11] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD2_IN_WX:
+				case ProjectorCommand.UserTCGDCX2:
 					Tcgd2Data[12] = dat.GetValueP7();
 					break;
-				case ProjectorCommand.TCGD2_IN_WY:
+				case ProjectorCommand.UserTCGDCY2:
 					Tcgd2Data[13] = dat.GetValueP7();
 					break;
 
@@ -1673,7 +1682,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					LightOffTimer = (Tools.LightOffTimer)dat.GetEnum(typeof(Tools.LightOffTimer));
 					break;
 
-				case ProjectorCommand.SyncOutputOffSettting:
+				case ProjectorCommand.NoSignalLightOff:
 					NoSignalLightOff = (Tools.NoSignalLightOff)dat.GetEnum(typeof(Tools.NoSignalLightOff));
 					break;
 
@@ -1683,7 +1692,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 				case ProjectorCommand.LampSetting:
 					LaserPower = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.R_Projection_lamp_use_time:
+				case ProjectorCommand.LaserHours:
 					LaserHours = dat.GetStringValue();
 					break;
 				case ProjectorCommand.ConstantBrightness:
@@ -1703,7 +1712,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					DigitalZoomPan = dat.GetIntegerValue();
 					break;
 				// One reply fills both the high and the low bound.
-				case ProjectorCommand.DigitalZoomPanHighLowBounds:
+				case ProjectorCommand.DigitalPanBounds:
 					DigitalZoomPanBoundsHigh = dat.GetDigiHighValue();
 					DigitalZoomPanBoundsLow = dat.GetDigiLowValue();
 					break;
@@ -1711,7 +1720,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					DigitalZoomScan = dat.GetIntegerValue();
 					break;
 				// As with pan, one reply sets both scan bounds.
-				case ProjectorCommand.DigitalZoomScanHighLowBounds:
+				case ProjectorCommand.DigitalScanBounds:
 					DigitalZoomScanBoundsHigh = dat.GetDigiHighValue();
 					DigitalZoomScanBoundsLow = dat.GetDigiLowValue();
 					break;
@@ -1732,60 +1741,60 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					break;
 
 
-				case ProjectorCommand.WarpMode:
+				case ProjectorCommand.ActiveWarp:
 					ActiveWarp = (WarpMode)dat.GetEnum(typeof(WarpMode));
 					break;
-				case ProjectorCommand.WarpH:
+				case ProjectorCommand.HKeyStone:
 					HorzKeystone = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.WarpV:
+				case ProjectorCommand.VKeyStone:
 					VertKeystone = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.WarpPinBarrelH:
+				case ProjectorCommand.HPinBarrel:
 					HorzPinBarrel = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.WarpPinBarrelV:
+				case ProjectorCommand.VPinBarrel:
 					VertPinBarrel = dat.GetIntegerValue();
 					break;
 				case ProjectorCommand.WarpRotation:
 					Rotation = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.WarpCornerUL_X:
+				case ProjectorCommand.Corner4ULX:
 					// Only one coordinate changes here. The other keeps its last value until its
 					// own reply arrives.
 					_4cornerUL.X = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.WarpCornerUL_Y:
+				case ProjectorCommand.Corner4ULY:
 					_4cornerUL.Y = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.WarpCornerUR_X:
+				case ProjectorCommand.Corner4URX:
 					_4cornerUR.X = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.WarpCornerUR_Y:
+				case ProjectorCommand.Corner4URY:
 					_4cornerUR.Y = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.WarpCornerLL_X:
+				case ProjectorCommand.Corner4LLX:
 					_4cornerLL.X = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.WarpCornerLL_Y:
+				case ProjectorCommand.Corner4LLY:
 					_4cornerLL.Y = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.WarpCornerLR_X:
+				case ProjectorCommand.Corner4LRX:
 					_4cornerLR.X = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.WarpCornerLR_Y:
+				case ProjectorCommand.Corner4LRY:
 					_4cornerLR.Y = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.WarpArcTopVal:
+				case ProjectorCommand.ArcTop:
 					ArcTop = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.WarpArcBottomVal:
+				case ProjectorCommand.ArcBottom:
 					ArcBottom = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.WarpArcLeftVal:
+				case ProjectorCommand.ArcLeft:
 					ArcLeft = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.WarpArcRightVal:
+				case ProjectorCommand.ArcRight:
 					ArcRight = dat.GetIntegerValue();
 					break;
 
@@ -1810,7 +1819,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 				case ProjectorCommand.Dominance3D:
 					Dominance3D = (DRATEREX.Tools.Dominance3D)dat.GetEnum(typeof(DRATEREX.Tools.Dominance3D));
 					break;
-				case ProjectorCommand.SynchOffset:
+				case ProjectorCommand.SynchOffset3D:
 					SynchOffset3D = dat.GetIntegerValue();
 					break;
 				case ProjectorCommand.SyncRef3D:
@@ -1839,16 +1848,16 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 				case ProjectorCommand.EdgeBlendBottom:
 					EdgeBlendBottom = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.EdgeBlendBluTop:
+				case ProjectorCommand.EdgeBlendBLUTop:
 					EdgeBlendBluTop = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.EdgeBlendBluBottom:
+				case ProjectorCommand.EdgeBlendBLUBottom:
 					EdgeBlendBluBottom = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.EdgeBlendBluLeft:
+				case ProjectorCommand.EdgeBlendBLULeft:
 					EdgeBlendBluLeft = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.EdgeBlendBluRight:
+				case ProjectorCommand.EdgeBlendBLURight:
 					EdgeBlendBluRight = dat.GetIntegerValue();
 					break;
 				case ProjectorCommand.EdgeBlendBluRed:
@@ -1901,14 +1910,14 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					break;
 
 
-				case ProjectorCommand.RecallMemoryPreset:
+				case ProjectorCommand.RecallMemory:
 					RecallPreset = (MemoryPreset)dat.GetEnum(typeof(MemoryPreset));
 					break;
 
 				case ProjectorCommand.OSDLanguage:
 					OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage));
 					break;
-				case ProjectorCommand.OSDMenuPosition:
+				case ProjectorCommand.OSDMenuPos:
 					OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition));
 					break;
 				case ProjectorCommand.OSDTransparency:
@@ -1933,13 +1942,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 				case ProjectorCommand.StandbyMode:
 					StandbyMode = (StandbyModeEV)dat.GetEnum(typeof(StandbyModeEV));
 					break;
-				case ProjectorCommand.OSD_G20mm_LATENCY:
+				case ProjectorCommand.Latency:
 					ImageLatency = (ImageLatency)dat.GetEnum(typeof(ImageLatency));
 					break;
 				case ProjectorCommand.Trigger1:
 					Trigger1 = (Trigger)dat.GetEnum(typeof(Trigger));
 					break;
-				case ProjectorCommand.AutomaticInputSearch:
+				case ProjectorCommand.AutoSource:
 					AutoSource = dat.GetBoolValue();
 					break;
 
@@ -1949,7 +1958,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 				case ProjectorCommand.ScreenSetting:
 					ScreenSetting = (ScreenSetting)dat.GetEnum(typeof(ScreenSetting));
 					break;
-				case ProjectorCommand.AltitudeMode:
+				case ProjectorCommand.HighAltitude:
 					HighAltitude = (Altitude)dat.GetEnum(typeof(Altitude));
 					break;
 				case ProjectorCommand.PicMuteConfig:
@@ -1997,7 +2006,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					ActiveSource = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.TotalLampHours:
+				case ProjectorCommand.TotalHours:
 					TotalHours = dat.GetIntegerValue();
 					break;
 
@@ -2009,11 +2018,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					Signal = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.HorizontalRefreshRate:
+				case ProjectorCommand.HRefreshRate:
 					HRefresh = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.VerticalRefreshRate:
+				case ProjectorCommand.VRefreshRate:
 					VRefresh = dat.GetStringValue();
 					break;
 
@@ -2041,11 +2050,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					PortraitDegree = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.TiltIcon:
+				case ProjectorCommand.Tilt:
 					Tilt = (Tilt)dat.GetEnum(typeof(Tilt));
 					break;
 
-				case ProjectorCommand.AltitudeInformation:
+				case ProjectorCommand.AltitudeInfo:
 					AltitudeInfo = (AltitudeInfo)dat.GetEnum(typeof(AltitudeInfo));
 					break;
 
@@ -2053,7 +2062,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					LaserPowerInfo = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.PowerInTemp:
+				case ProjectorCommand.PowerInTemperature:
 					PowerInTemp = dat.GetIntegerValue();
 					break;
 
@@ -2061,11 +2070,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					DMDTemp = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.LaserBank1Temp:
+				case ProjectorCommand.LaserBank1Temperature:
 					LaserBank1Temp = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.LaserBank2Temp:
+				case ProjectorCommand.LaserBank2Temperature:
 					LaserBank2Temp = dat.GetIntegerValue();
 					break;
 
@@ -2073,7 +2082,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					WaterPumpSpeed = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.FanSpeedInformation:
+				case ProjectorCommand.FanSpeedInfo:
 					FanSpeedInfo = dat.GetStringValue();
 					break;
 
@@ -2112,10 +2121,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					ErrorCode = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.IR_Enable:
+				case ProjectorCommand.IREnable:
 					IREnable = dat.GetBoolValue();
 					break;
-				case ProjectorCommand.IR_Code:
+				case ProjectorCommand.IRCode:
 					IRCode = dat.GetIntegerValue();
 					break;
 
@@ -2130,11 +2139,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					PipPosition = (PipPosition)dat.GetEnum(typeof(PipPosition));
 					break;
 
-				case ProjectorCommand.AutomaticPower_ON:
+				case ProjectorCommand.AutomaticPowerOn:
 					AutoPowerOn = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.AutomaticPower_OFF:
+				case ProjectorCommand.AutoPowerOff:
 					AutoPowerOff = dat.GetBoolValue();
 					break;
 
@@ -2142,43 +2151,43 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					SchedulePower = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.Schedule1_ON_Day:
+				case ProjectorCommand.Schedule1OnDay:
 					// A null from the parser keeps the previous schedule value rather than
 					// clearing it. The same rule holds for every schedule, date and time field
 					// below.
 					Schedule1OnDay = dat.GetDaysValue() ?? Schedule1OnDay;
 					break;
-				case ProjectorCommand.Schedule1_ON_Time:
+				case ProjectorCommand.Schedule1OnTime:
 					Schedule1OnTime = dat.GetTimeValue() ?? Schedule1OnTime;
 					break;
-				case ProjectorCommand.Schedule1_OFF_Day:
+				case ProjectorCommand.Schedule1OffDay:
 					Schedule1OffDay = dat.GetDaysValue() ?? Schedule1OffDay;
 					break;
-				case ProjectorCommand.Schedule1_OFF_Time:
+				case ProjectorCommand.Schedule1OffTime:
 					Schedule1OffTime = dat.GetTimeValue() ?? Schedule1OffTime;
 					break;
 
-				case ProjectorCommand.Schedule2_ON_Day:
+				case ProjectorCommand.Schedule2OnDay:
 					Schedule2OnDay = dat.GetDaysValue() ?? Schedule2OnDay;
 					break;
-				case ProjectorCommand.Schedule2_ON_Time:
+				case ProjectorCommand.Schedule2OnTime:
 					Schedule2OnTime = dat.GetTimeValue() ?? Schedule2OnTime;
 					break;
-				case ProjectorCommand.Schedule2_OFF_Day:
+				case ProjectorCommand.Schedule2OffDay:
 					Schedule2OffDay = dat.GetDaysValue() ?? Schedule2OffDay;
 					break;
-				case ProjectorCommand.Schedule2_OFF_Time:
+				case ProjectorCommand.Schedule2OffTime:
 					Schedule2OffTime = dat.GetTimeValue() ?? Schedule2OffTime;
 					break;
 
-				case ProjectorCommand.Info_Date:
+				case ProjectorCommand.Date:
 					Date = dat.GetDateValue() ?? Date;
 					break;
 
-				case ProjectorCommand.Info_Time:
+				case ProjectorCommand.Time:
 					Time = dat.GetTimeValue() ?? Time;
 					break;
-				case ProjectorCommand.Info_TimeZone:
+				case ProjectorCommand.TimeZone:
 					TimeZone = dat.GetIntegerValue();
 					break;
 				case ProjectorCommand.ConstantBrightnessState:
@@ -2214,7 +2223,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 				case ProjectorCommand.ErrorTest:
 					// ErrorTest sets a Warning and a sample signal string. ErrorReset below
 					// returns to OK and clears the signal.
-					ErrorStatus = ErrorStatus.Warning;
+					ErrorStatus = ErrorStatus.Warmup;
 					Signal = "1920x1200@60Hz RB";
 					break;
 				case ProjectorCommand.ErrorReset:
@@ -2297,7 +2306,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			{
 				cl = ProjectorParameters.GetParameters(CommandCategory.Network);
 				// In manual network mode, AMX control and DHCP are not requested.
-				if(NetworkMode == NetworkMode.Manual) // manual
+				if(NetworkMode == NetworkMode.Control) // manual
 				{
 					cl.Remove(ProjectorCommand.LanAmxControl);	
 					cl.Remove(ProjectorCommand.LanDHCP);	
@@ -2351,7 +2360,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 				GetCommandValue(packet);
 				// GetCommandValue marks unknown commands Undefined, and this check keeps such
 				// packets from being sent.
-				if(packet.Command != ProjectorCommand.Undefined)
+				if(packet.Command != ProjectorCommand.Invalid)
 					dataPackets.Add(packet);
 			}
 			return dataPackets.ToArray();
@@ -3255,7 +3264,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 		public Tools.ResFormat DPWarpType
 		{
 			// The warp resolution is always 1920x1200, whatever signal is active.
-			get { return Tools.ResFormat.Format1920x1200; }
+			get { return Tools.ResFormat.WUXGA; }
 		}
 
 		public int LanMode

@@ -34,15 +34,15 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 
             // Enum settings are boxed as Enum so WriteParameter stores them by name or value.
             // ReadEnumParameter casts them back to the property's enum type on restore.
-            WriteParameter(writer, ProjectorCommand.PJSelectInput, 
+            WriteParameter(writer, ProjectorCommand.Input, 
                 (Enum)projector.Input);
-            WriteParameter(writer, ProjectorCommand.PJSelectOrientation, 
+            WriteParameter(writer, ProjectorCommand.Orientation, 
                 (Enum)projector.Orientation);
-            WriteParameter(writer, ProjectorCommand.PJSelectTestPattern3, 
+            WriteParameter(writer, ProjectorCommand.TestPattern, 
                 (Enum)projector.TestPattern);
-            WriteParameter(writer, ProjectorCommand.PJSelectLaserMode, 
+            WriteParameter(writer, ProjectorCommand.LaserMode, 
                 (Enum)projector.LaserMode);
-            WriteParameter(writer, ProjectorCommand.PJSetLaserPowerDCDC,
+            WriteParameter(writer, ProjectorCommand.LaserPower,
                 projector.LaserPower);
 
             // The 3D timing entries are written only for a 3D projector. ReadSettings checks the
@@ -50,120 +50,120 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             // the later reads fall out of step.
             if (projector.Is3DProjector)
             {
-                WriteParameter(writer, ProjectorCommand.PJSelect3dAdjustDarkTime,
+                WriteParameter(writer, ProjectorCommand.DarkTime3D,
                     (Enum)projector.DarkTime3D);
-                WriteParameter(writer, ProjectorCommand.PJSet3dAdjustSyncOffset, 
+                WriteParameter(writer, ProjectorCommand.SynchOffset3D, 
                     projector.SynchOffset3D);
-                WriteParameter(writer, ProjectorCommand.PJSelect3dAdjustSyncRef, 
+                WriteParameter(writer, ProjectorCommand.SyncRef3D, 
                     (Enum)projector.SyncRef3D);
-                WriteParameter(writer, ProjectorCommand.PJSet3dAdjustDLPlink,
+                WriteParameter(writer, ProjectorCommand.DLPlink3D,
                     projector.DLPlink3D);
             }
 
             // Gamma and warp mode come before the keystone and pin barrel amounts, and
             // ReadSettings follows the same sequence.
-            WriteParameter(writer, ProjectorCommand.PJSelectGamma, 
+            WriteParameter(writer, ProjectorCommand.Gamma, 
                 (Enum)projector.Gamma);
-            WriteParameter(writer, ProjectorCommand.PJSelectActiveWarp,
+            WriteParameter(writer, ProjectorCommand.ActiveWarp,
                 (Enum)projector.ActiveWarp);
-            WriteParameter(writer, ProjectorCommand.PJSetKeystoneH,
+            WriteParameter(writer, ProjectorCommand.HKeyStone,
                 projector.HorzKeystone);
-            WriteParameter(writer, ProjectorCommand.PJSetKeystoneV,
+            WriteParameter(writer, ProjectorCommand.VKeyStone,
                 projector.VertKeystone);
-            WriteParameter(writer, ProjectorCommand.PJSetPinBarrelH,
+            WriteParameter(writer, ProjectorCommand.HPinBarrel,
                 projector.HorzPinBarrel);
-            WriteParameter(writer, ProjectorCommand.PJSetPinBarrelV,
+            WriteParameter(writer, ProjectorCommand.VPinBarrel,
                 projector.VertPinBarrel);
 
             // Rotation is written before the four corners, and ReadSettings reads it first in this
             // group too.
-            WriteParameter(writer, ProjectorCommand.PJSetRotation,
+            WriteParameter(writer, ProjectorCommand.Rotation,
                 projector.Rotation);
             // Each corner is stored as two separate parameters, horizontal (X) then vertical (Y).
             // ReadSettings rebuilds the Point from them in that order.
-            WriteParameter(writer, ProjectorCommand.PJSetCorner4UL_H,
+            WriteParameter(writer, ProjectorCommand.Corner4ULX,
                 projector.Corner4UL.X);
-            WriteParameter(writer, ProjectorCommand.PJSetCorner4UL_V,
+            WriteParameter(writer, ProjectorCommand.Corner4ULY,
                 projector.Corner4UL.Y);
-            WriteParameter(writer, ProjectorCommand.PJSetCorner4UR_H,
+            WriteParameter(writer, ProjectorCommand.Corner4URX,
                 projector.Corner4UR.X);
-            WriteParameter(writer, ProjectorCommand.PJSetCorner4UR_V,
+            WriteParameter(writer, ProjectorCommand.Corner4URY,
                 projector.Corner4UR.Y);
-            WriteParameter(writer, ProjectorCommand.PJSetCorner4LL_H,
+            WriteParameter(writer, ProjectorCommand.Corner4LLX,
                 projector.Corner4LL.X);
-            WriteParameter(writer, ProjectorCommand.PJSetCorner4LL_V,
+            WriteParameter(writer, ProjectorCommand.Corner4LLY,
                 projector.Corner4LL.Y);
-            WriteParameter(writer, ProjectorCommand.PJSetCorner4LR_H,
+            WriteParameter(writer, ProjectorCommand.Corner4LRX,
                 projector.Corner4LR.X);
-            WriteParameter(writer, ProjectorCommand.PJSetCorner4LR_V,
+            WriteParameter(writer, ProjectorCommand.Corner4LRY,
                 projector.Corner4LR.Y);
                                         
-            WriteParameter(writer, ProjectorCommand.PJSetEBTop, 
+            WriteParameter(writer, ProjectorCommand.EdgeBlendTop, 
                 projector.EdgeBlendTop);
-            WriteParameter(writer, ProjectorCommand.PJSetEBBottom,
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBottom,
                 projector.EdgeBlendBottom);
-            WriteParameter(writer, ProjectorCommand.PJSetEBLeft,
+            WriteParameter(writer, ProjectorCommand.EdgeBlendLeft,
                 projector.EdgeBlendLeft);
-            WriteParameter(writer, ProjectorCommand.PJSetEBRight,
+            WriteParameter(writer, ProjectorCommand.EdgeBlendRight,
                 projector.EdgeBlendRight);
             
             // The Blu entries form a second edge blend group with four edges and three colour
             // levels. They are written right after the plain edge blend values and are read back
             // in the same order.
-            WriteParameter(writer, ProjectorCommand.PJSetEBBluTop,
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTop,
                 projector.EdgeBlendBluTop);
-            WriteParameter(writer, ProjectorCommand.PJSetEBBluBottom,
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottom,
                 projector.EdgeBlendBluBottom);
-            WriteParameter(writer, ProjectorCommand.PJSetEBBluLeft,
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLULeft,
                 projector.EdgeBlendBluLeft);
-            WriteParameter(writer, ProjectorCommand.PJSetEBBluRight,
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLURight,
                 projector.EdgeBlendBluRight);
-            WriteParameter(writer, ProjectorCommand.PJSetEBBluRed,
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLURed,
                 projector.EdgeBlendBluRed);
-            WriteParameter(writer, ProjectorCommand.PJSetEBBluGreen,
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUGreen,
                 projector.EdgeBlendBluGreen);
-            WriteParameter(writer, ProjectorCommand.PJSetEBBluBlue,
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBlue,
                 projector.EdgeBlendBluBlue);
             
-            WriteParameter(writer, ProjectorCommand.PJSetBlankingTop,
+            WriteParameter(writer, ProjectorCommand.BlankingTop,
                 projector.BlankingTop);
-            WriteParameter(writer, ProjectorCommand.PJSetBlankingBottom,
+            WriteParameter(writer, ProjectorCommand.BlankingBottom,
                 projector.BlankingBottom);
-            WriteParameter(writer, ProjectorCommand.PJSetBlankingLeft,
+            WriteParameter(writer, ProjectorCommand.BlankingLeft,
                 projector.BlankingLeft);
-            WriteParameter(writer, ProjectorCommand.PJSetBlankingRight,
+            WriteParameter(writer, ProjectorCommand.BlankingRight,
                 projector.BlankingRight);
 
             // Digital zoom, then its position and scroll. On read, position is restored into
             // DigitalZoomPan and scroll into DigitalZoomScan.
-            WriteParameter(writer, ProjectorCommand.PJSetDZ,
+            WriteParameter(writer, ProjectorCommand.DigitalZoom,
                 projector.DigitalZoom);
-            WriteParameter(writer, ProjectorCommand.PJSetDZPosition,
+            WriteParameter(writer, ProjectorCommand.DigitalPan,
                 projector.DigitalZoomPan);
-            WriteParameter(writer, ProjectorCommand.PJSetDZScroll,
+            WriteParameter(writer, ProjectorCommand.DigitalScan,
                 projector.DigitalZoomScan);
 
             // The power schedule is stored as a flag and then two on/off pairs. Days and times are
             // kept as the strings the projector holds, with no parsing here.
-            WriteParameter(writer, ProjectorCommand.PJSetSchedulePower,
+            WriteParameter(writer, ProjectorCommand.SchedulePower,
                 projector.SchedulePower);
-            WriteParameter(writer, ProjectorCommand.PJSetSchedule1OnDay,
+            WriteParameter(writer, ProjectorCommand.Schedule1OnDay,
                 projector.Schedule1OnDay);
-            WriteParameter(writer, ProjectorCommand.PJSetSchedule1OnTime,
+            WriteParameter(writer, ProjectorCommand.Schedule1OnTime,
                 projector.Schedule1OnTime);
-            WriteParameter(writer, ProjectorCommand.PJSetSchedule1OffDay,
+            WriteParameter(writer, ProjectorCommand.Schedule1OffDay,
                 projector.Schedule1OffDay);
-            WriteParameter(writer, ProjectorCommand.PJSetSchedule1OffTime,
+            WriteParameter(writer, ProjectorCommand.Schedule1OffTime,
                 projector.Schedule1OffTime);
-            WriteParameter(writer, ProjectorCommand.PJSetSchedule2OnDay,
+            WriteParameter(writer, ProjectorCommand.Schedule2OnDay,
                 projector.Schedule2OnDay);
-            WriteParameter(writer, ProjectorCommand.PJSetSchedule2OnTime,
+            WriteParameter(writer, ProjectorCommand.Schedule2OnTime,
                 projector.Schedule2OnTime);
-            WriteParameter(writer, ProjectorCommand.PJSetSchedule2OffDay,
+            WriteParameter(writer, ProjectorCommand.Schedule2OffDay,
                 projector.Schedule2OffDay);
-            WriteParameter(writer, ProjectorCommand.PJSetSchedule2OffTime,
+            WriteParameter(writer, ProjectorCommand.Schedule2OffTime,
                 projector.Schedule2OffTime);            
-            WriteParameter(writer, ProjectorCommand.PJSelectNoSignalLightOff,
+            WriteParameter(writer, ProjectorCommand.NoSignalLightOff,
                    (Enum)projector.NoSignalLightOff);
             
             // Closes the element opened by the caller. Every parameter above lies inside that
@@ -189,134 +189,134 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             // The type passed here must match the enum written for the same command, or the cast
             // back to InputEV will not hold.
             projector.Input = (InputEV)ReadEnumParameter(reader, 
-                ProjectorCommand.PJSelectInput, typeof(InputEV));
+                ProjectorCommand.Input, typeof(InputEV));
             projector.Orientation = (Orientation)ReadEnumParameter(reader, 
-                ProjectorCommand.PJSelectOrientation, typeof(Orientation));
+                ProjectorCommand.Orientation, typeof(Orientation));
             projector.TestPattern = (TestPattern3)ReadEnumParameter(reader, 
-                ProjectorCommand.PJSelectTestPattern3, typeof(TestPattern3));
+                ProjectorCommand.TestPattern, typeof(TestPattern3));
             projector.LaserMode = (LaserMode)ReadEnumParameter(reader,
-                ProjectorCommand.PJSelectLaserMode, typeof(LaserMode));
+                ProjectorCommand.LaserMode, typeof(LaserMode));
             projector.LaserPower = ReadIntParameter(reader,
-                ProjectorCommand.PJSetLaserPowerDCDC);
+                ProjectorCommand.LaserPower);
 
             // Must match the Is3DProjector check in WriteSettings. These four entries exist in the
             // file only when the writing projector was a 3D one.
             if (projector.Is3DProjector)
             {
                 projector.DarkTime3D = (DarkTime3D)ReadEnumParameter(reader,
-                    ProjectorCommand.PJSelect3dAdjustDarkTime, typeof(DarkTime3D));
+                    ProjectorCommand.DarkTime3D, typeof(DarkTime3D));
                 projector.SynchOffset3D = ReadIntParameter(reader,
-                    ProjectorCommand.PJSet3dAdjustSyncOffset);
+                    ProjectorCommand.SynchOffset3D);
                 projector.SyncRef3D = (SyncRef3D)ReadEnumParameter(reader,
-                    ProjectorCommand.PJSelect3dAdjustSyncRef, typeof(SyncRef3D));
+                    ProjectorCommand.SyncRef3D, typeof(SyncRef3D));
                 // DLPlink3D is stored as a boolean. Every other 3D entry is an enum or an integer.
                 projector.DLPlink3D = ReadBoolParameter(reader,
-                    ProjectorCommand.PJSet3dAdjustDLPlink);
+                    ProjectorCommand.DLPlink3D);
             }
              
             projector.Gamma = (Gamma)ReadEnumParameter(reader,
-                ProjectorCommand.PJSelectGamma, typeof(Gamma));
+                ProjectorCommand.Gamma, typeof(Gamma));
             projector.ActiveWarp = (WarpMode)ReadEnumParameter(reader,
-                ProjectorCommand.PJSelectActiveWarp, typeof(WarpMode));
+                ProjectorCommand.ActiveWarp, typeof(WarpMode));
             projector.HorzKeystone = ReadIntParameter(reader,
-                ProjectorCommand.PJSetKeystoneH);
+                ProjectorCommand.HKeyStone);
             projector.VertKeystone = ReadIntParameter(reader,
-                ProjectorCommand.PJSetKeystoneV);
+                ProjectorCommand.VKeyStone);
             projector.HorzPinBarrel = ReadIntParameter(reader,
-                ProjectorCommand.PJSetPinBarrelH);
+                ProjectorCommand.HPinBarrel);
             projector.VertPinBarrel = ReadIntParameter(reader,
-                ProjectorCommand.PJSetPinBarrelV);
+                ProjectorCommand.VPinBarrel);
                                                 
             projector.Rotation = ReadIntParameter(reader, 
-                ProjectorCommand.PJSetRotation);
+                ProjectorCommand.Rotation);
             // Point is a struct, so each assignment below stores its own copy. Reusing one
             // variable for all four corners does not link them.
             Point point = Point.Empty;
             point.X = ReadIntParameter(reader, 
-                ProjectorCommand.PJSetCorner4UL_H);
+                ProjectorCommand.Corner4ULX);
             point.Y = ReadIntParameter(reader, 
-                ProjectorCommand.PJSetCorner4UL_V);
+                ProjectorCommand.Corner4ULY);
             // Both coordinates must be read before this assignment. Corner4UL is set once, as a
             // whole Point.
             projector.Corner4UL = point;
             point.X = ReadIntParameter(reader, 
-                ProjectorCommand.PJSetCorner4UR_H);
+                ProjectorCommand.Corner4URX);
             point.Y = ReadIntParameter(reader, 
-                ProjectorCommand.PJSetCorner4UR_V);
+                ProjectorCommand.Corner4URY);
             projector.Corner4UR = point;
             point.X = ReadIntParameter(reader, 
-                ProjectorCommand.PJSetCorner4LL_H);
+                ProjectorCommand.Corner4LLX);
             point.Y = ReadIntParameter(reader, 
-                ProjectorCommand.PJSetCorner4LL_V);
+                ProjectorCommand.Corner4LLY);
             projector.Corner4LL = point;
             point.X = ReadIntParameter(reader, 
-                ProjectorCommand.PJSetCorner4LR_H);
+                ProjectorCommand.Corner4LRX);
             point.Y = ReadIntParameter(reader, 
-                ProjectorCommand.PJSetCorner4LR_V);
+                ProjectorCommand.Corner4LRY);
             projector.Corner4LR = point;
 
             projector.EdgeBlendTop = ReadIntParameter(reader,
-                ProjectorCommand.PJSetEBTop);
+                ProjectorCommand.EdgeBlendTop);
             projector.EdgeBlendBottom = ReadIntParameter(reader,
-                ProjectorCommand.PJSetEBBottom);
+                ProjectorCommand.EdgeBlendBottom);
             projector.EdgeBlendLeft = ReadIntParameter(reader,
-                ProjectorCommand.PJSetEBLeft);
+                ProjectorCommand.EdgeBlendLeft);
             projector.EdgeBlendRight = ReadIntParameter(reader,
-                ProjectorCommand.PJSetEBRight);
+                ProjectorCommand.EdgeBlendRight);
             
             projector.EdgeBlendBluTop = ReadIntParameter(reader,
-                ProjectorCommand.PJSetEBBluTop);
+                ProjectorCommand.EdgeBlendBLUTop);
             projector.EdgeBlendBluBottom = ReadIntParameter(reader,
-                ProjectorCommand.PJSetEBBluBottom);
+                ProjectorCommand.EdgeBlendBLUBottom);
             projector.EdgeBlendBluLeft = ReadIntParameter(reader,
-                ProjectorCommand.PJSetEBBluLeft);
+                ProjectorCommand.EdgeBlendBLULeft);
             projector.EdgeBlendBluRight = ReadIntParameter(reader,
-                ProjectorCommand.PJSetEBBluRight);
+                ProjectorCommand.EdgeBlendBLURight);
             projector.EdgeBlendBluRed = ReadIntParameter(reader,
-                ProjectorCommand.PJSetEBBluRed);
+                ProjectorCommand.EdgeBlendBLURed);
             projector.EdgeBlendBluGreen = ReadIntParameter(reader,
-                ProjectorCommand.PJSetEBBluGreen);
+                ProjectorCommand.EdgeBlendBLUGreen);
             projector.EdgeBlendBluBlue = ReadIntParameter(reader,
-                ProjectorCommand.PJSetEBBluBlue);
+                ProjectorCommand.EdgeBlendBLUBlue);
             
             projector.BlankingTop = ReadIntParameter(reader,
-                ProjectorCommand.PJSetBlankingTop);
+                ProjectorCommand.BlankingTop);
             projector.BlankingBottom = ReadIntParameter(reader,
-                ProjectorCommand.PJSetBlankingBottom);
+                ProjectorCommand.BlankingBottom);
             projector.BlankingLeft = ReadIntParameter(reader,
-                ProjectorCommand.PJSetBlankingLeft);
+                ProjectorCommand.BlankingLeft);
             projector.BlankingRight = ReadIntParameter(reader,
-                ProjectorCommand.PJSetBlankingRight);
+                ProjectorCommand.BlankingRight);
             
             projector.DigitalZoom = ReadIntParameter(reader,
-                ProjectorCommand.PJSetDZ);
+                ProjectorCommand.DigitalZoom);
             projector.DigitalZoomPan = ReadIntParameter(reader,
-                ProjectorCommand.PJSetDZPosition);
+                ProjectorCommand.DigitalPan);
             projector.DigitalZoomScan = ReadIntParameter(reader,
-                ProjectorCommand.PJSetDZScroll);
+                ProjectorCommand.DigitalScan);
 
             // The schedule power flag is read as a boolean, while the schedule entries after it
             // are strings.
             projector.SchedulePower = ReadBoolParameter(reader,
-                    ProjectorCommand.PJSetSchedulePower);
+                    ProjectorCommand.SchedulePower);
             // Schedule days and times are restored as raw strings, so the format read back is the
             // format that was written.
             projector.Schedule1OnDay = ReadStringParameter(reader,
-                ProjectorCommand.PJSetSchedule1OnDay);
+                ProjectorCommand.Schedule1OnDay);
             projector.Schedule1OnTime = ReadStringParameter(reader,
-                ProjectorCommand.PJSetSchedule1OnTime);
+                ProjectorCommand.Schedule1OnTime);
             projector.Schedule1OffDay = ReadStringParameter(reader,
-                ProjectorCommand.PJSetSchedule1OffDay);
+                ProjectorCommand.Schedule1OffDay);
             projector.Schedule1OffTime = ReadStringParameter(reader,
-                ProjectorCommand.PJSetSchedule1OffTime);
+                ProjectorCommand.Schedule1OffTime);
             projector.Schedule2OnDay = ReadStringParameter(reader,
-                ProjectorCommand.PJSetSchedule2OnDay);
+                ProjectorCommand.Schedule2OnDay);
             projector.Schedule2OnTime = ReadStringParameter(reader,
-                ProjectorCommand.PJSetSchedule2OnTime);
+                ProjectorCommand.Schedule2OnTime);
             projector.Schedule2OffDay = ReadStringParameter(reader,
-                ProjectorCommand.PJSetSchedule2OffDay);
+                ProjectorCommand.Schedule2OffDay);
             projector.Schedule2OffTime = ReadStringParameter(reader,
-                ProjectorCommand.PJSetSchedule2OffTime);
+                ProjectorCommand.Schedule2OffTime);
           }                
 	}
 }

@@ -5,7 +5,6 @@ using System.Net;
 using System.Media;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Common;
 
 namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 {
@@ -362,27 +361,27 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 
         private void buttonLensCentre_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.Shift_ResetV, true, false);
+            _projector.BeginSendCommand(ProjectorCommand.LensCenter, true, false);
         }
 
         private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.Shift_Up);
+            ExecuteMouseCommand(ProjectorCommand.LensUp);
         }
 
         private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.Shift_Left);
+            ExecuteMouseCommand(ProjectorCommand.LensLeft);
         }
 
         private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.Shift_Right);
+            ExecuteMouseCommand(ProjectorCommand.LensRight);
         }
 
         private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.Shift_Down);
+            ExecuteMouseCommand(ProjectorCommand.LensDown);
         }
 
         #endregion
@@ -428,7 +427,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 
                     // The gateway is sent only in static network mode. In any other mode it is
                     // stored but not written.
-                    if (_projector.NetworkMode == NetworkMode.Static)
+                    if (_projector.NetworkMode == NetworkMode.Control)
                         networkCmds.Add(ProjectorCommand.LanGateway);
 
                     _projector.BeginWriteParameter(networkCmds.ToArray());
@@ -450,7 +449,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
                 // The colour mode is switched to sRGB and written before the gamut values. Both
                 // are asynchronous begin calls, so their order depends on the projector queue
                 // keeping submission order.
-                _projector.ColorMode = ColorMode.sRGB; //must revert to normal color mode
+                _projector.ColorMode = ColorMode.ColorTemperature; //must revert to normal color mode
 
                 _projector.BeginWriteParameter(ProjectorCommand.ColorMode);
                 // Slots 0 to 7 are green, red, blue and white, each as an x then y pair. The
@@ -467,7 +466,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 
                 // The eight MCGD commands go in one batch, in the same order as the slots filled
                 // above.
-                _projector.BeginWriteParameter(new ProjectorCommand[] { ProjectorCommand.MCGDGX, ProjectorCommand.MCGDGY, ProjectorCommand.MCGDRX, ProjectorCommand.MCGDRY, ProjectorCommand.MCGDBX, ProjectorCommand.MCGDBY, ProjectorCommand.MCGDWX, ProjectorCommand.MCGDWY });
+                _projector.BeginWriteParameter(new ProjectorCommand[] { ProjectorCommand.UserMCGDGX, ProjectorCommand.UserMCGDGY, ProjectorCommand.UserMCGDRX, ProjectorCommand.UserMCGDRY, ProjectorCommand.UserMCGDBX, ProjectorCommand.UserMCGDBY, ProjectorCommand.UserMCGDWX, ProjectorCommand.UserMCGDWY });
             }
         }
 
@@ -478,7 +477,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             {
                 // The reset is sent first and then the pane is refreshed, so the controls show the
                 // projector's values rather than the ones typed in.
-                ExecuteCommand(ProjectorCommand.MCGDReset);
+                ExecuteCommand(ProjectorCommand.UserMCGDReset);
                 RefreshTaskPane(taskPaneColorMaxMCGD);
             }
         }
@@ -511,7 +510,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
                 TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value,
                     nudTCGDBX1.Value, nudTCGDBY1.Value,
                     nudTCGDGX1.Value, nudTCGDGY1.Value,
-                    nudTCGDWX1.Value, nudTCGDWY1.Value, ref x, ref y, TCGDSupportedColours.MX);
+                    nudTCGDWX1.Value, nudTCGDWY1.Value, ref x, ref y, TCGDSupportedColours.Magenta);
 
                 // The result is taken as an absolute value and rounded to three decimals away from
                 // zero, so 0.31249 becomes 0.312 and 0.3125 becomes 0.313. The control is written
@@ -535,7 +534,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
                 TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value,
                     nudTCGDBX1.Value, nudTCGDBY1.Value,
                     nudTCGDGX1.Value, nudTCGDGY1.Value,
-                    nudTCGDWX1.Value, nudTCGDWY1.Value, ref x, ref y, TCGDSupportedColours.YX);
+                    nudTCGDWX1.Value, nudTCGDWY1.Value, ref x, ref y, TCGDSupportedColours.Yellow);
 
                 nudTCGDYX1.Value = System.Math.Round(Math.Abs(x), 3, MidpointRounding.AwayFromZero);
                 nudTCGDYY1.Value = System.Math.Round(Math.Abs(y), 3, MidpointRounding.AwayFromZero);
@@ -553,7 +552,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
                 TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value,
                     nudTCGDBX1.Value, nudTCGDBY1.Value,
                     nudTCGDGX1.Value, nudTCGDGY1.Value,
-                    nudTCGDWX1.Value, nudTCGDWY1.Value, ref x, ref y, TCGDSupportedColours.CX);
+                    nudTCGDWX1.Value, nudTCGDWY1.Value, ref x, ref y, TCGDSupportedColours.Cyan);
 
                 nudTCGDCX1.Value = System.Math.Round(Math.Abs(x), 3, MidpointRounding.AwayFromZero);
                 nudTCGDCY1.Value = System.Math.Round(Math.Abs(y), 3, MidpointRounding.AwayFromZero);
@@ -565,10 +564,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             // All fourteen coordinates are written in a single request, after every slot of
             // Tcgd1Data has been filled. Moving this call earlier would send stale or zero
             // secondary points.
-            _projector.BeginWriteParameter(new ProjectorCommand[] { ProjectorCommand.TCGD1VX, ProjectorCommand.TCGD1VY, ProjectorCommand.TCGD1RX, ProjectorCommand.TCGD1RY,
-                                                                    ProjectorCommand.TCGD1BX, ProjectorCommand.TCGD1BY, ProjectorCommand.TCGD1CX, ProjectorCommand.TCGD1CY,
-                                                                    ProjectorCommand.TCGD1YX, ProjectorCommand.TCGD1YY, ProjectorCommand.TCGD1MX, ProjectorCommand.TCGD1MY,
-                                                                    ProjectorCommand.TCGD1WX, ProjectorCommand.TCGD1WY});
+            _projector.BeginWriteParameter(new ProjectorCommand[] { ProjectorCommand.UserTCGDGX, ProjectorCommand.UserTCGDGY, ProjectorCommand.UserTCGDRX, ProjectorCommand.UserTCGDRY,
+                                                                    ProjectorCommand.UserTCGDBX, ProjectorCommand.UserTCGDBY, ProjectorCommand.UserTCGDCX, ProjectorCommand.UserTCGDCY,
+                                                                    ProjectorCommand.UserTCGDYX, ProjectorCommand.UserTCGDYY, ProjectorCommand.UserTCGDMX, ProjectorCommand.UserTCGDMY,
+                                                                    ProjectorCommand.UserTCGDWX, ProjectorCommand.UserTCGDWY});
         }
 
         private void btnResetTCGD1_Click(object sender, EventArgs e)
@@ -602,7 +601,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
                 TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value,
                     nudTCGDBX2.Value, nudTCGDBY2.Value,
                     nudTCGDGX2.Value, nudTCGDGY2.Value,
-                    nudTCGDWX2.Value, nudTCGDWY2.Value, ref x, ref y, TCGDSupportedColours.MX);
+                    nudTCGDWX2.Value, nudTCGDWY2.Value, ref x, ref y, TCGDSupportedColours.Magenta);
 
                 nudTCGDMX2.Value = System.Math.Round(Math.Abs(x), 3, MidpointRounding.AwayFromZero);
                 nudTCGDMY2.Value = System.Math.Round(Math.Abs(y), 3, MidpointRounding.AwayFromZero);
@@ -620,7 +619,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
                 TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value,
                     nudTCGDBX2.Value, nudTCGDBY2.Value,
                     nudTCGDGX2.Value, nudTCGDGY2.Value,
-                    nudTCGDWX2.Value, nudTCGDWY2.Value, ref x, ref y, TCGDSupportedColours.YX);
+                    nudTCGDWX2.Value, nudTCGDWY2.Value, ref x, ref y, TCGDSupportedColours.Yellow);
 
                 nudTCGDYX2.Value = System.Math.Round(Math.Abs(x), 3, MidpointRounding.AwayFromZero);
                 nudTCGDYY2.Value = System.Math.Round(Math.Abs(y), 3, MidpointRounding.AwayFromZero);
@@ -638,7 +637,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
                 TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value,
                     nudTCGDBX2.Value, nudTCGDBY2.Value,
                     nudTCGDGX2.Value, nudTCGDGY2.Value,
-                    nudTCGDWX2.Value, nudTCGDWY2.Value, ref x, ref y, TCGDSupportedColours.CX);
+                    nudTCGDWX2.Value, nudTCGDWY2.Value, ref x, ref y, TCGDSupportedColours.Cyan);
 
                 nudTCGDCX2.Value = System.Math.Round(Math.Abs(x), 3, MidpointRounding.AwayFromZero);
                 nudTCGDCY2.Value = System.Math.Round(Math.Abs(y), 3, MidpointRounding.AwayFromZero);
@@ -648,10 +647,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             _projector.Tcgd2Data[13] = (float)nudTCGDCY2.Value;
 
             // The batch write happens only after slots 0 to 13 of Tcgd2Data are set.
-            _projector.BeginWriteParameter(new ProjectorCommand[] { ProjectorCommand.TCGD2VX, ProjectorCommand.TCGD2VY, ProjectorCommand.TCGD2RX, ProjectorCommand.TCGD2RY,
-                                                                    ProjectorCommand.TCGD2BX, ProjectorCommand.TCGD2BY, ProjectorCommand.TCGD2CX, ProjectorCommand.TCGD2CY,
-                                                                    ProjectorCommand.TCGD2YX, ProjectorCommand.TCGD2YY, ProjectorCommand.TCGD2MX, ProjectorCommand.TCGD2MY,
-                                                                    ProjectorCommand.TCGD2WX, ProjectorCommand.TCGD2WY});
+            _projector.BeginWriteParameter(new ProjectorCommand[] { ProjectorCommand.UserTCGDGX2, ProjectorCommand.UserTCGDGY2, ProjectorCommand.UserTCGDRX2, ProjectorCommand.UserTCGDRY2,
+                                                                    ProjectorCommand.UserTCGDBX2, ProjectorCommand.UserTCGDBY2, ProjectorCommand.UserTCGDCX2, ProjectorCommand.UserTCGDCY2,
+                                                                    ProjectorCommand.UserTCGDYX2, ProjectorCommand.UserTCGDYY2, ProjectorCommand.UserTCGDMX2, ProjectorCommand.UserTCGDMY2,
+                                                                    ProjectorCommand.UserTCGDWX2, ProjectorCommand.UserTCGDWY2});
         }
 
         private void btnResetTCGD2_Click(object sender, EventArgs e)
@@ -718,7 +717,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 
         private void buttonInputReSync_Clicked(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.ReSync);
+            ExecuteCommand(ProjectorCommand.Resync);
         }
 
         private void buttonEBReset_Clicked(System.Object sender, System.EventArgs e)
@@ -753,26 +752,26 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             // The lens memory slot is the control value truncated to an integer, and the same slot
             // is used for save, recall and clear.
             int memNum = (int)nudLensMemory.Value;
-            _projector.BeginSendCommand(ProjectorCommand.Memory_Save, memNum);
+            _projector.BeginSendCommand(ProjectorCommand.MemorySave, memNum);
         }
 
         private void buttonLensRecall_Click(object sender, EventArgs e)
         {
             int memNum = (int)nudLensMemory.Value;
-            _projector.BeginSendCommand(ProjectorCommand.Memory_Recall, memNum);
+            _projector.BeginSendCommand(ProjectorCommand.MemoryRecall, memNum);
         }
 
         private void buttonLensClear_Click(object sender, EventArgs e)
         {
             int memNum = (int)nudLensMemory.Value;
-            _projector.BeginSendCommand(ProjectorCommand.Memory_Clear, memNum);
+            _projector.BeginSendCommand(ProjectorCommand.LensClear, memNum);
         }
 
         private void buttonResetDigitalZoom_Click(object sender, EventArgs e)
         {
             // These resets are followed by a pane refresh so that the pane shows the values read
             // back from the projector after the reset.
-            _projector.BeginSendCommand(ProjectorCommand.DZReset);
+            _projector.BeginSendCommand(ProjectorCommand.ResetDigitalZoomLong);
             RefreshTaskPane(taskPaneGeometry);
         }
         #endregion
@@ -780,7 +779,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
         #region VIDEO FILTER TASK PANE
         private void buttonResetNoiseReduction_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.FilterNR_NRReset);
+            _projector.BeginSendCommand(ProjectorCommand.ResetNoiseReduction);
             RefreshTaskPane(taskPaneVideoFilters);
         }
 
@@ -790,7 +789,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 
         private void buttonInfraredReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.INFR_Reset);
+            _projector.BeginSendCommand(ProjectorCommand.ResetIRCode);
             RefreshTaskPane(taskPaneIR);
         }
 
@@ -801,7 +800,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
         private void buttonPIPSwap_Clicked(object sender, EventArgs e)
         {
             // The swap has no matching pane refresh.
-            _projector.BeginSendCommand(ProjectorCommand.PIP_Swap);
+            _projector.BeginSendCommand(ProjectorCommand.PipSwap);
         }
 
         #endregion
@@ -810,7 +809,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 
         private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.ResetManualColourMatch);
+            _projector.BeginSendCommand(ProjectorCommand.ResetManualColorMatch);
             RefreshTaskPane(taskPaneManualColorMatching);
         }
 
@@ -821,13 +820,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 
         private void buttonEdgeBlendBluIncAll_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.EB_BluIncAll);
+            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllIncrement);
             RefreshTaskPane(taskPaneEB);
         }
 
         private void buttonEdgeBlendBluDecAll_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.EB_BluDecAll);
+            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllDecrement);
             RefreshTaskPane(taskPaneEB);
         }
         #endregion
@@ -836,7 +835,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 
         private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.COL_LiftGain_Reset);
+            _projector.BeginSendCommand(ProjectorCommand.ColorLiftsGainsReset);
             RefreshTaskPane(taskPaneLiftsAndGains);
         }
     }

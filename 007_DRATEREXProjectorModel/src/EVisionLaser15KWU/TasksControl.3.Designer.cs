@@ -1,6 +1,5 @@
 namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 {
-    using DRATEREX.Projector.Controls;
     
 
     public partial class TasksControl
@@ -24,7 +23,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramVRefresh.Indent2 = 109;
             this.paramVRefresh.Location = new System.Drawing.Point(2, 270);
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.VRefreshQueryMsg;
+            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.VRefresh;
             this.paramVRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramVRefresh.TabIndex = 7;
             this.paramVRefresh.TabStop = false;
@@ -40,7 +39,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramHRefresh.Indent2 = 109;
             this.paramHRefresh.Location = new System.Drawing.Point(2, 243);
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.HRefreshQueryMsg;
+            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.HRefresh;
             this.paramHRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramHRefresh.TabIndex = 6;
             this.paramHRefresh.TabStop = false;
@@ -56,7 +55,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramSignalInfo.Indent2 = 109;
             this.paramSignalInfo.Location = new System.Drawing.Point(2, 216);
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.SourceInfoQueryMsg;
+            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.Signal;
             this.paramSignalInfo.Size = new System.Drawing.Size(275, 27);
             this.paramSignalInfo.TabIndex = 5;
             this.paramSignalInfo.TabStop = false;
@@ -102,7 +101,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramTotalHours.Indent2 = 109;
             this.paramTotalHours.Location = new System.Drawing.Point(2, 122);
             this.paramTotalHours.Name = "paramTotalHours";
-            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorTotalHourQueryMsg;
+            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.TotalHours;
             this.paramTotalHours.Size = new System.Drawing.Size(275, 27);
             this.paramTotalHours.TabIndex = 25;
             this.paramTotalHours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -117,7 +116,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramActiveSource.Indent2 = 109;
             this.paramActiveSource.Location = new System.Drawing.Point(2, 95);
             this.paramActiveSource.Name = "paramActiveSource";
-            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.ActiveSourceQueryMsg;
+            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.ActiveSource;
             this.paramActiveSource.Size = new System.Drawing.Size(275, 27);
             this.paramActiveSource.TabIndex = 17;
             this.paramActiveSource.TabStop = false;
@@ -133,7 +132,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorSerialNoQueryMsg;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -149,7 +148,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelNameQueryMsg;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -296,7 +295,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0,
             0});
-            this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalScanCommand;
+            this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalScan;
             this.paramDigitalScan.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalScan.TabIndex = 16;
             this.paramDigitalScan.ValueEnum = 0;
@@ -315,7 +314,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0,
             0});
-            this.paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalPanCommand;
+            this.paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalPan;
             this.paramDigitalPan.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalPan.TabIndex = 15;
             this.paramDigitalPan.ValueEnum = 0;
@@ -334,7 +333,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0,
             0});
-            this.paramDigitalZoom.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoomCommand;
+            this.paramDigitalZoom.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoom;
             this.paramDigitalZoom.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalZoom.TabIndex = 14;
             this.paramDigitalZoom.ValueEnum = 0;
@@ -364,7 +363,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramOverscan.Indent3 = 248;
             this.paramOverscan.Location = new System.Drawing.Point(2, 68);
             this.paramOverscan.Name = "paramOverscan";
-            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.ZoomCommand;
+            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(275, 35);
             this.paramOverscan.TabIndex = 12;
             this.paramOverscan.ValueEnum = 0;
@@ -388,7 +387,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatioCommand;
+            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(275, 27);
             this.paramAspectRatio.TabIndex = 0;
             this.paramAspectRatio.ValueEnum = 0;
@@ -449,7 +448,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0,
             0});
-            this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.ClockAdjusterTimeZoneCommand;
+            this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.TimeZone;
             this.paramClockTimeZone.Size = new System.Drawing.Size(275, 24);
             this.paramClockTimeZone.TabIndex = 25;
             this.paramClockTimeZone.ValueEnum = 0;
@@ -462,7 +461,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramClockTime.Indent2 = 130;
             this.paramClockTime.Location = new System.Drawing.Point(2, 68);
             this.paramClockTime.Name = "paramClockTime";
-            this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.ClockAdjusterTimeCommand;
+            this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.Time;
             this.paramClockTime.Size = new System.Drawing.Size(275, 27);
             this.paramClockTime.TabIndex = 24;
             this.paramClockTime.ValueEnum = 0;
@@ -475,7 +474,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramClockDate.Indent2 = 130;
             this.paramClockDate.Location = new System.Drawing.Point(2, 41);
             this.paramClockDate.Name = "paramClockDate";
-            this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.ClockAdjusterDateCommand;
+            this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.Date;
             this.paramClockDate.Size = new System.Drawing.Size(275, 27);
             this.paramClockDate.TabIndex = 23;
             this.paramClockDate.ValueEnum = 0;
@@ -585,7 +584,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramColorTemp.Indent3 = 248;
             this.paramColorTemp.Location = new System.Drawing.Point(2, 95);
             this.paramColorTemp.Name = "paramColorTemp";
-            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemperatureCommand;
+            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
             this.paramColorTemp.Size = new System.Drawing.Size(275, 35);
             this.paramColorTemp.TabIndex = 1;
             this.paramColorTemp.ValueEnum = 0;
@@ -605,7 +604,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramColorMode.Indent3 = 248;
             this.paramColorMode.Location = new System.Drawing.Point(2, 68);
             this.paramColorMode.Name = "paramColorMode";
-            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorModeCommand;
+            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMode;
             this.paramColorMode.Size = new System.Drawing.Size(275, 27);
             this.paramColorMode.TabIndex = 2;
             this.paramColorMode.ValueEnum = 0;
@@ -626,7 +625,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramColorSpace.Indent3 = 248;
             this.paramColorSpace.Location = new System.Drawing.Point(2, 41);
             this.paramColorSpace.Name = "paramColorSpace";
-            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpaceCommand;
+            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
             this.paramColorSpace.Size = new System.Drawing.Size(275, 27);
             this.paramColorSpace.TabIndex = 0;
             this.paramColorSpace.ValueEnum = 0;
@@ -715,7 +714,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0});
             this.paramArcRight.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.ArcRRequest;
+            this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.ArcRight;
             this.paramArcRight.Size = new System.Drawing.Size(275, 51);
             this.paramArcRight.TabIndex = 11;
             this.paramArcRight.ValueEnum = 0;
@@ -736,7 +735,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0});
             this.paramArcLeft.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.ArcLRequest;
+            this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.ArcLeft;
             this.paramArcLeft.Size = new System.Drawing.Size(275, 51);
             this.paramArcLeft.TabIndex = 10;
             this.paramArcLeft.ValueEnum = 0;
@@ -757,7 +756,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0});
             this.paramArcBottom.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.ArcDRequest;
+            this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.ArcBottom;
             this.paramArcBottom.Size = new System.Drawing.Size(275, 51);
             this.paramArcBottom.TabIndex = 9;
             this.paramArcBottom.ValueEnum = 0;
@@ -778,7 +777,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0});
             this.paramArcTop.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.ArcURequest;
+            this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.ArcTop;
             this.paramArcTop.Size = new System.Drawing.Size(275, 51);
             this.paramArcTop.TabIndex = 8;
             this.paramArcTop.ValueEnum = 0;
@@ -814,7 +813,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0,
             0});
-            this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.ParamVerticalPinBarrelCommand;
+            this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.VPinBarrel;
             this.paramVertPinBarrel.Size = new System.Drawing.Size(275, 44);
             this.paramVertPinBarrel.TabIndex = 55;
             this.paramVertPinBarrel.ValueEnum = 0;
@@ -835,7 +834,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0});
             this.paramHorzPinBarrel.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.ParamHorizontalPinBarrelCommand;
+            this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.HPinBarrel;
             this.paramHorzPinBarrel.Size = new System.Drawing.Size(275, 51);
             this.paramHorzPinBarrel.TabIndex = 7;
             this.paramHorzPinBarrel.ValueEnum = 0;
@@ -872,7 +871,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0});
             this.paramRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.RotationCommand;
+            this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
             this.paramRotation.Size = new System.Drawing.Size(275, 44);
             this.paramRotation.TabIndex = 6;
             this.paramRotation.ValueEnum = 0;
@@ -916,7 +915,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0});
             this.param4CornerLRY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Param4CornerLRYCommand;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRY.TabIndex = 29;
             this.param4CornerLRY.ValueEnum = 0;
@@ -937,7 +936,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0});
             this.param4CornerLRX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Param4CornerLRXCommand;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRX.TabIndex = 28;
             this.param4CornerLRX.ValueEnum = 0;
@@ -958,7 +957,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0});
             this.param4CornerLLY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Param4CornerLLYCommand;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLY.TabIndex = 27;
             this.param4CornerLLY.ValueEnum = 0;
@@ -979,7 +978,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0});
             this.param4CornerLLX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Param4CornerLLXCommand;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLX.TabIndex = 26;
             this.param4CornerLLX.ValueEnum = 0;
@@ -999,7 +998,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0});
             this.param4CornerURY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Param4CornerURYCommand;
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURY.TabIndex = 25;
             this.param4CornerURY.ValueEnum = 0;
@@ -1019,7 +1018,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0});
             this.param4CornerURX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Param4CornerURXCommand;
+            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURX.TabIndex = 24;
             this.param4CornerURX.ValueEnum = 0;
@@ -1039,7 +1038,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0});
             this.param4CornerULY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Param4CornerULYCommand;
+            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULY.TabIndex = 23;
             this.param4CornerULY.ValueEnum = 0;
@@ -1060,7 +1059,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0});
             this.param4CornerULX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Param4CornerULXCommand;
+            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULX.TabIndex = 22;
             this.param4CornerULX.ValueEnum = 0;
@@ -1098,7 +1097,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0});
             this.paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VerticalKeystoneCommand;
+            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramVKeystone.TabIndex = 9;
             this.paramVKeystone.ValueEnum = 0;
@@ -1118,7 +1117,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0});
             this.paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HorzKeystoneCommand;
+            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
             this.paramHKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramHKeystone.TabIndex = 8;
             this.paramHKeystone.ValueEnum = 0;
@@ -1137,7 +1136,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0,
             0});
-            this.paramSliderWarpV.Parameter = DRATEREX.Tools.ProjectorCommand.WarpVCommand;
+            this.paramSliderWarpV.Parameter = DRATEREX.Tools.ProjectorCommand.WarpVFilter;
             this.paramSliderWarpV.Size = new System.Drawing.Size(275, 55);
             this.paramSliderWarpV.TabIndex = 68;
             this.paramSliderWarpV.ValueEnum = 0;
@@ -1156,7 +1155,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             0,
             0,
             0});
-            this.paramSliderWarpH.Parameter = DRATEREX.Tools.ProjectorCommand.WarpHCommand;
+            this.paramSliderWarpH.Parameter = DRATEREX.Tools.ProjectorCommand.WarpHFilter;
             this.paramSliderWarpH.Size = new System.Drawing.Size(275, 40);
             this.paramSliderWarpH.TabIndex = 67;
             this.paramSliderWarpH.ValueEnum = 0;
@@ -1174,7 +1173,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramWarpFilter.Indent3 = 248;
             this.paramWarpFilter.Location = new System.Drawing.Point(2, 175);
             this.paramWarpFilter.Name = "paramWarpFilter";
-            this.paramWarpFilter.Parameter = DRATEREX.Tools.ProjectorCommand.WarpFilterCommand;
+            this.paramWarpFilter.Parameter = DRATEREX.Tools.ProjectorCommand.WarpFilter;
             this.paramWarpFilter.Size = new System.Drawing.Size(275, 37);
             this.paramWarpFilter.TabIndex = 66;
             this.paramWarpFilter.ValueEnum = 0;
@@ -1206,7 +1205,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramCustomWarp.Indent3 = 0;
             this.paramCustomWarp.Location = new System.Drawing.Point(2, 103);
             this.paramCustomWarp.Name = "paramCustomWarp";
-            this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.CustomizeWarpCommand;
+            this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.WarpCustomMode;
             this.paramCustomWarp.Size = new System.Drawing.Size(275, 40);
             this.paramCustomWarp.TabIndex = 58;
             this.paramCustomWarp.ValueEnum = 0;
@@ -1230,7 +1229,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.cboWarpMode.Indent3 = 0;
             this.cboWarpMode.Location = new System.Drawing.Point(0, 0);
             this.cboWarpMode.Name = "cboWarpMode";
-            this.cboWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.ActiveWarpQueryMsg;
+            this.cboWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.ActiveWarp;
             this.cboWarpMode.Size = new System.Drawing.Size(275, 26);
             this.cboWarpMode.TabIndex = 59;
             this.cboWarpMode.ValueEnum = 0;

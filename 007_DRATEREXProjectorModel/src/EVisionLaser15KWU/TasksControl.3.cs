@@ -220,10 +220,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 						case ProjectorCommand.VGAPhase:
 							_projector.VGAPhase = (int)param.Value;
 							break;
-						case ProjectorCommand.VertPosition:
+						case ProjectorCommand.VPosition:
 							_projector.VertPosition = (int)param.Value;
 							break;
-						case ProjectorCommand.HorzPosition:
+						case ProjectorCommand.HPosition:
 							_projector.HorzPosition = (int)param.Value;
 							break;
 						case ProjectorCommand.WarpCustomMode:
@@ -247,23 +247,23 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 						case ProjectorCommand.VertPinBarrel:
 							_projector.VertPinBarrel = (int)param.Value;
 							break;
-						case ProjectorCommand.Warp4CornerULXY:
+						case ProjectorCommand.Corner4ULY:
 						// The XY and the X command of a corner are handled the same way. Both send
 						// the full point built from the X and Y controls, so changing either axis
 						// writes the pair.
-						case ProjectorCommand.Warp4CornerULX:
+						case ProjectorCommand.Corner4ULX:
 							_projector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
 							break;
-						case ProjectorCommand.Warp4CornerURXY:
-						case ProjectorCommand.Warp4CornerURX:
+						case ProjectorCommand.Corner4URY:
+						case ProjectorCommand.Corner4URX:
 							_projector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
 							break;
-						case ProjectorCommand.Warp4CornerLLXY:
-						case ProjectorCommand.Warp4CornerLLX:
+						case ProjectorCommand.Corner4LLY:
+						case ProjectorCommand.Corner4LLX:
 							_projector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
 							break;
-						case ProjectorCommand.Warp4CornerLRXY:
-						case ProjectorCommand.Warp4CornerLRX:
+						case ProjectorCommand.Corner4LRY:
+						case ProjectorCommand.Corner4LRX:
 							_projector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
 							break;
 						case ProjectorCommand.ArcTop:
@@ -325,16 +325,16 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 						case ProjectorCommand.EdgeBlendRight:
 							_projector.EdgeBlendRight = ((int)param.Value == EB_WIDTH_OFF) ? 0 : (int)param.Value;
 							break;
-						case ProjectorCommand.EdgeBlendBluTop:
+						case ProjectorCommand.EdgeBlendBLUTop:
 							_projector.EdgeBlendBluTop = (int)param.Value;
 							break;
-						case ProjectorCommand.EdgeBlendBluBottom:
+						case ProjectorCommand.EdgeBlendBLUBottom:
 							_projector.EdgeBlendBluBottom = (int)param.Value;
 							break;
-						case ProjectorCommand.EdgeBlendBluLeft:
+						case ProjectorCommand.EdgeBlendBLULeft:
 							_projector.EdgeBlendBluLeft = (int)param.Value;
 							break;
-						case ProjectorCommand.EdgeBlendBluRight:
+						case ProjectorCommand.EdgeBlendBLURight:
 							_projector.EdgeBlendBluRight = (int)param.Value;
 							break;
 						case ProjectorCommand.EdgeBlendBluRed:
@@ -388,7 +388,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 						case ProjectorCommand.StandbyMode:
 							_projector.StandbyMode = (StandbyModeEV)param.Value;
 							break;
-						case ProjectorCommand.ImageLatency:
+						case ProjectorCommand.Latency:
 							_projector.ImageLatency = (ImageLatency)param.Value;
 							break;
 						case ProjectorCommand.Trigger1:
@@ -442,7 +442,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 						case ProjectorCommand.LanAmxControl:
 							_projector.LanAmxControl = (bool)param.Value;
 							break;
-						case ProjectorCommand.LanMAC:
+						case ProjectorCommand.LanMac:
 							break;
 						case ProjectorCommand.Shutter:
 							// The shutter property is assigned only when the value differs from
@@ -608,11 +608,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 				RefreshTaskPane(taskPaneNetworkSetup);
 			}
 			// DHCP and AMX control can be edited only in Static mode.
-			paramLanDHCP.Enabled = _projector.NetworkMode == NetworkMode.Static;
-			paramLanAmxControl.Enabled = _projector.NetworkMode == NetworkMode.Static;
+			paramLanDHCP.Enabled = _projector.NetworkMode == NetworkMode.Control;
+			paramLanAmxControl.Enabled = _projector.NetworkMode == NetworkMode.Control;
 			// In LedDisable mode both options are cleared. The flag is raised around the
 			// assignments so these programmatic changes are not treated as user edits.
-			if (_projector.NetworkMode == NetworkMode.LedDisable)
+			if (_projector.NetworkMode == NetworkMode.Service)
 			{
 				_internalChanging = true;
 				paramLanDHCP.Value = false;

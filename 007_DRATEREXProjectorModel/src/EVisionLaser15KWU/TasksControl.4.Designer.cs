@@ -805,7 +805,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
       this.paramOSDMessageBox.Indent2 = 0;
       this.paramOSDMessageBox.Location = new Point(2, 178);
       this.paramOSDMessageBox.Name = "paramOSDMessageBox";
-      this.paramOSDMessageBox.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMsgDisplay;
+      this.paramOSDMessageBox.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMessageBox;
       this.paramOSDMessageBox.Size = new Size(275, 32);
       this.paramOSDMessageBox.TabIndex = 3;
       this.paramOSDMessageBox.ValueEnum = 0;
@@ -857,7 +857,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
       this.paramOSDMenuPos.Indent3 = 248;
       this.paramOSDMenuPos.Location = new Point(2, 73);
       this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-      this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuPosition;
+      this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuPos;
       this.paramOSDMenuPos.Size = new Size(275, 32);
       this.paramOSDMenuPos.TabIndex = 0;
       this.paramOSDMenuPos.ValueEnum = 0;
@@ -1009,7 +1009,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
         0,
         0,
         0});
-      this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPos;
+      this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPosition;
       this.paramVPos.Size = new Size(275, 52);
       this.paramVPos.TabIndex = 15;
       this.paramVPos.ValueEnum = 0;
@@ -1184,7 +1184,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
         0,
         0,
         0});
-      this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorWBBlue;
+      this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
       this.paramColorWBBlue.Size = new Size(275, 44);
       this.paramColorWBBlue.TabIndex = 57;
       this.paramColorWBBlue.ValueEnum = 0;
@@ -1200,7 +1200,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
         0,
         0,
         0});
-      this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.ColorWBGreen;
+      this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
       this.paramColorWBGreen.Size = new Size(275, 44);
       this.paramColorWBGreen.TabIndex = 56;
       this.paramColorWBGreen.ValueEnum = 0;
@@ -1216,7 +1216,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
         0,
         0,
         0});
-      this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.ColorWBRed;
+      this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
       this.paramColorWBRed.Size = new Size(275, 44);
       this.paramColorWBRed.TabIndex = 55;
       this.paramColorWBRed.ValueEnum = 0;

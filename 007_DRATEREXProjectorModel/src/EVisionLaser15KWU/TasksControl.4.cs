@@ -595,8 +595,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             LaserMode mode = (LaserMode)paramLaserMode.Value;
             bool cb = paramConstantBrightness.Value;
 
-            paramLaserPower.Enabled = mode == LaserMode.Low && !cb;
-            paramConstantBrightness.Enabled = mode == LaserMode.Low;
+            paramLaserPower.Enabled = mode == LaserMode.Eco && !cb;
+            paramConstantBrightness.Enabled = mode == LaserMode.Eco;
         }
 
         /// <summary>
@@ -607,7 +607,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             // The VGA setup pane and every link to it are enabled only for the Hybrid input.
             InputEV input = (InputEV)paramInput.Value;
 
-            if (input == InputEV.Hybrid)
+            if (input == InputEV.DVI)
             {
                 linkVGASetup.Enabled = true;
                 linkInputVGASetup.Enabled = true;
@@ -636,7 +636,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 
             // With any 3D format other than Off or Top_And_Bottom, all color mode controls are
             // disabled.
-            if (!((format3D == Format3D.Off) || (format3D == Format3D.Top_And_Bottom)))
+            if (!((format3D == Format3D.Off) || (format3D == Format3D.TopAndBottom)))
             {
                 paramColorTemp.Enabled = false;
                 paramColorMode.Enabled = false;
@@ -697,18 +697,18 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 
             switch (colorMax)
             {
-                case ColorMax.Native:
-                case ColorMax.Brilliant:
+                case ColorMax.HDTV:
+                case ColorMax.Peak:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
-                case ColorMax.Custom1:
+                case ColorMax.User1:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = true;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
-                case ColorMax.Custom2:
+                case ColorMax.User2:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = true;

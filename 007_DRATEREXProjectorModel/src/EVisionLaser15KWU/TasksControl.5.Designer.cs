@@ -29,7 +29,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorYellowGain.Location = new Point(0, 114);
             paramColorYellowGain.Name = "paramColorYellowGain";
             paramColorYellowGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorYellowGain.Parameter = ProjectorCommand.TCGDYY_GAIN;
+            paramColorYellowGain.Parameter = ProjectorCommand.HSGGainYellow;
             paramColorYellowGain.Size = new Size(275, 44);
             paramColorYellowGain.TabIndex = 57;
             paramColorYellowGain.ValueEnum = 0;
@@ -41,7 +41,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorYellowSaturation.Location = new Point(0, 70);
             paramColorYellowSaturation.Name = "paramColorYellowSaturation";
             paramColorYellowSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorYellowSaturation.Parameter = ProjectorCommand.TCGDYY_SATURATION;
+            paramColorYellowSaturation.Parameter = ProjectorCommand.HSGSaturationYellow;
             paramColorYellowSaturation.Size = new Size(275, 44);
             paramColorYellowSaturation.TabIndex = 56;
             paramColorYellowSaturation.ValueEnum = 0;
@@ -53,7 +53,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorYellowHue.Location = new Point(0, 26);
             paramColorYellowHue.Name = "paramColorYellowHue";
             paramColorYellowHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorYellowHue.Parameter = ProjectorCommand.TCGDYY_HUE;
+            paramColorYellowHue.Parameter = ProjectorCommand.HSGHueYellow;
             paramColorYellowHue.Size = new Size(275, 44);
             paramColorYellowHue.TabIndex = 55;
             paramColorYellowHue.ValueEnum = 0;
@@ -78,7 +78,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorMagentaGain.Location = new Point(0, 114);
             paramColorMagentaGain.Name = "paramColorMagentaGain";
             paramColorMagentaGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorMagentaGain.Parameter = ProjectorCommand.TCGDMY_GAIN;
+            paramColorMagentaGain.Parameter = ProjectorCommand.HSGGainMagenta;
             paramColorMagentaGain.Size = new Size(275, 44);
             paramColorMagentaGain.TabIndex = 57;
             paramColorMagentaGain.ValueEnum = 0;
@@ -90,7 +90,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorMagentaSaturation.Location = new Point(0, 70);
             paramColorMagentaSaturation.Name = "paramColorMagentaSaturation";
             paramColorMagentaSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorMagentaSaturation.Parameter = ProjectorCommand.TCGDMY_SATURATION;
+            paramColorMagentaSaturation.Parameter = ProjectorCommand.HSGSaturationMagenta;
             paramColorMagentaSaturation.Size = new Size(275, 44);
             paramColorMagentaSaturation.TabIndex = 56;
             paramColorMagentaSaturation.ValueEnum = 0;
@@ -102,7 +102,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorMagentaHue.Location = new Point(0, 26);
             paramColorMagentaHue.Name = "paramColorMagentaHue";
             paramColorMagentaHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorMagentaHue.Parameter = ProjectorCommand.TCGDMY_HUE;
+            paramColorMagentaHue.Parameter = ProjectorCommand.HSGHueMagenta;
             paramColorMagentaHue.Size = new Size(275, 44);
             paramColorMagentaHue.TabIndex = 55;
             paramColorMagentaHue.ValueEnum = 0;
@@ -127,7 +127,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorCyanGain.Location = new Point(0, 114);
             paramColorCyanGain.Name = "paramColorCyanGain";
             paramColorCyanGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorCyanGain.Parameter = ProjectorCommand.TCGDCY_GAIN;
+            paramColorCyanGain.Parameter = ProjectorCommand.HSGGainCyan;
             paramColorCyanGain.Size = new Size(275, 44);
             paramColorCyanGain.TabIndex = 57;
             paramColorCyanGain.ValueEnum = 0;
@@ -139,7 +139,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorCyanSaturation.Location = new Point(0, 70);
             paramColorCyanSaturation.Name = "paramColorCyanSaturation";
             paramColorCyanSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorCyanSaturation.Parameter = ProjectorCommand.TCGDCY_SATURATION;
+            paramColorCyanSaturation.Parameter = ProjectorCommand.HSGSaturationCyan;
             paramColorCyanSaturation.Size = new Size(275, 44);
             paramColorCyanSaturation.TabIndex = 56;
             paramColorCyanSaturation.ValueEnum = 0;
@@ -151,7 +151,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorCyanHue.Location = new Point(0, 26);
             paramColorCyanHue.Name = "paramColorCyanHue";
             paramColorCyanHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorCyanHue.Parameter = ProjectorCommand.TCGDCY_HUE;
+            paramColorCyanHue.Parameter = ProjectorCommand.HSGHueCyan;
             paramColorCyanHue.Size = new Size(275, 44);
             paramColorCyanHue.TabIndex = 55;
             paramColorCyanHue.ValueEnum = 0;
@@ -176,7 +176,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorBlueGain.Location = new Point(0, 114);
             paramColorBlueGain.Name = "paramColorBlueGain";
             paramColorBlueGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorBlueGain.Parameter = ProjectorCommand.TCGDBY_GAIN;
+            paramColorBlueGain.Parameter = ProjectorCommand.HSGGainBlue;
             paramColorBlueGain.Size = new Size(275, 44);
             paramColorBlueGain.TabIndex = 57;
             paramColorBlueGain.ValueEnum = 0;
@@ -188,7 +188,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorBlueSaturation.Location = new Point(0, 70);
             paramColorBlueSaturation.Name = "paramColorBlueSaturation";
             paramColorBlueSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorBlueSaturation.Parameter = ProjectorCommand.TCGDBY_SATURATION;
+            paramColorBlueSaturation.Parameter = ProjectorCommand.HSGSaturationBlue;
             paramColorBlueSaturation.Size = new Size(275, 44);
             paramColorBlueSaturation.TabIndex = 56;
             paramColorBlueSaturation.ValueEnum = 0;
@@ -200,7 +200,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorBlueHue.Location = new Point(0, 26);
             paramColorBlueHue.Name = "paramColorBlueHue";
             paramColorBlueHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorBlueHue.Parameter = ProjectorCommand.TCGDBY_HUE;
+            paramColorBlueHue.Parameter = ProjectorCommand.HSGHueBlue;
             paramColorBlueHue.Size = new Size(275, 44);
             paramColorBlueHue.TabIndex = 55;
             paramColorBlueHue.ValueEnum = 0;
@@ -225,7 +225,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorGreenGain.Location = new Point(0, 114);
             paramColorGreenGain.Name = "paramColorGreenGain";
             paramColorGreenGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorGreenGain.Parameter = ProjectorCommand.TCGDGY_GAIN;
+            paramColorGreenGain.Parameter = ProjectorCommand.HSGGainGreen;
             paramColorGreenGain.Size = new Size(275, 44);
             paramColorGreenGain.TabIndex = 57;
             paramColorGreenGain.ValueEnum = 0;
@@ -237,7 +237,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorGreenSaturation.Location = new Point(0, 70);
             paramColorGreenSaturation.Name = "paramColorGreenSaturation";
             paramColorGreenSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorGreenSaturation.Parameter = ProjectorCommand.TCGDGY_SATURATION;
+            paramColorGreenSaturation.Parameter = ProjectorCommand.HSGSaturationGreen;
             paramColorGreenSaturation.Size = new Size(275, 44);
             paramColorGreenSaturation.TabIndex = 56;
             paramColorGreenSaturation.ValueEnum = 0;
@@ -249,7 +249,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorGreenHue.Location = new Point(0, 26);
             paramColorGreenHue.Name = "paramColorGreenHue";
             paramColorGreenHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorGreenHue.Parameter = ProjectorCommand.TCGDGY_HUE;
+            paramColorGreenHue.Parameter = ProjectorCommand.HSGHueGreen;
             paramColorGreenHue.Size = new Size(275, 44);
             paramColorGreenHue.TabIndex = 55;
             paramColorGreenHue.ValueEnum = 0;
@@ -274,7 +274,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorRedGain.Location = new Point(0, 114);
             paramColorRedGain.Name = "paramColorRedGain";
             paramColorRedGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorRedGain.Parameter = ProjectorCommand.TCGDRY_GAIN;
+            paramColorRedGain.Parameter = ProjectorCommand.HSGGainRed;
             paramColorRedGain.Size = new Size(275, 44);
             paramColorRedGain.TabIndex = 57;
             paramColorRedGain.ValueEnum = 0;
@@ -286,7 +286,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorRedSaturation.Location = new Point(0, 70);
             paramColorRedSaturation.Name = "paramColorRedSaturation";
             paramColorRedSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorRedSaturation.Parameter = ProjectorCommand.TCGDRY_SATURATION;
+            paramColorRedSaturation.Parameter = ProjectorCommand.HSGSaturationRed;
             paramColorRedSaturation.Size = new Size(275, 44);
             paramColorRedSaturation.TabIndex = 56;
             paramColorRedSaturation.ValueEnum = 0;
@@ -298,7 +298,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorRedHue.Location = new Point(0, 26);
             paramColorRedHue.Name = "paramColorRedHue";
             paramColorRedHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorRedHue.Parameter = ProjectorCommand.TCGDRY_HUE;
+            paramColorRedHue.Parameter = ProjectorCommand.HSGHueRed;
             paramColorRedHue.Size = new Size(275, 44);
             paramColorRedHue.TabIndex = 55;
             paramColorRedHue.ValueEnum = 0;
@@ -308,7 +308,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramAutoTestPattern.Indent2 = 0;
             paramAutoTestPattern.Location = new Point(2, 41);
             paramAutoTestPattern.Name = "paramAutoTestPattern";
-            paramAutoTestPattern.Parameter = ProjectorCommand.AUTO_TEST_PATTERN;
+            paramAutoTestPattern.Parameter = ProjectorCommand.AutoTestPattern;
             paramAutoTestPattern.Size = new Size(275, 30);
             paramAutoTestPattern.TabIndex = 61;
             paramAutoTestPattern.ValueEnum = 0;
@@ -370,7 +370,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramBlueGain.Location = new Point(0, 249);
             paramBlueGain.Name = "paramBlueGain";
             paramBlueGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramBlueGain.Parameter = ProjectorCommand.GAIN_B;
+            paramBlueGain.Parameter = ProjectorCommand.BlueGain;
             paramBlueGain.Size = new Size(279, 45);
             paramBlueGain.TabIndex = 24;
             paramBlueGain.ValueEnum = 0;
@@ -382,7 +382,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramGreenGain.Location = new Point(0, 214);
             paramGreenGain.Name = "paramGreenGain";
             paramGreenGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramGreenGain.Parameter = ProjectorCommand.GAIN_G;
+            paramGreenGain.Parameter = ProjectorCommand.GreenGain;
             paramGreenGain.Size = new Size(279, 35);
             paramGreenGain.TabIndex = 23;
             paramGreenGain.ValueEnum = 0;
@@ -394,7 +394,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramRedGain.Location = new Point(0, 179);
             paramRedGain.Name = "paramRedGain";
             paramRedGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramRedGain.Parameter = ProjectorCommand.GAIN_R;
+            paramRedGain.Parameter = ProjectorCommand.RedGain;
             paramRedGain.Size = new Size(279, 35);
             paramRedGain.TabIndex = 21;
             paramRedGain.ValueEnum = 0;
@@ -421,7 +421,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramBlueLift.Location = new Point(0, 102);
             paramBlueLift.Name = "paramBlueLift";
             paramBlueLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramBlueLift.Parameter = ProjectorCommand.LIFT_B;
+            paramBlueLift.Parameter = ProjectorCommand.BlueLift;
             paramBlueLift.Size = new Size(279, 45);
             paramBlueLift.TabIndex = 20;
             paramBlueLift.ValueEnum = 0;
@@ -433,7 +433,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramGreenLift.Location = new Point(0, 67);
             paramGreenLift.Name = "paramGreenLift";
             paramGreenLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramGreenLift.Parameter = ProjectorCommand.LIFT_G;
+            paramGreenLift.Parameter = ProjectorCommand.GreenLift;
             paramGreenLift.Size = new Size(279, 35);
             paramGreenLift.TabIndex = 19;
             paramGreenLift.ValueEnum = 0;
@@ -445,7 +445,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramRedLift.Location = new Point(0, 32);
             paramRedLift.Name = "paramRedLift";
             paramRedLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramRedLift.Parameter = ProjectorCommand.LIFT_R;
+            paramRedLift.Parameter = ProjectorCommand.RedLift;
             paramRedLift.Size = new Size(279, 35);
             paramRedLift.TabIndex = 18;
             paramRedLift.ValueEnum = 0;
@@ -495,7 +495,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramLensType.Indent3 = 248;
             paramLensType.Location = new Point(2, 489);
             paramLensType.Name = "paramLensType";
-            paramLensType.Parameter = ProjectorCommand.LENS_TYPE;
+            paramLensType.Parameter = ProjectorCommand.LensType;
             paramLensType.Size = new Size(275, 26);
             paramLensType.TabIndex = 12;
             paramLensType.ValueEnum = 0;
@@ -593,7 +593,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramLensLock.Indent2 = 0;
             paramLensLock.Location = new Point(15, 63);
             paramLensLock.Name = "paramLensLock";
-            paramLensLock.Parameter = ProjectorCommand.LENS_LOCK;
+            paramLensLock.Parameter = ProjectorCommand.LensLock;
             paramLensLock.Size = new Size(90, 22);
             paramLensLock.TabIndex = 5;
             paramLensLock.ValueEnum = 0;
@@ -811,7 +811,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramInfraredEnable.Indent2 = 0;
             paramInfraredEnable.Location = new Point(2, 40);
             paramInfraredEnable.Name = "paramInfraredEnable";
-            paramInfraredEnable.Parameter = ProjectorCommand.INFRARED;
+            paramInfraredEnable.Parameter = ProjectorCommand.IREnable;
             paramInfraredEnable.Size = new Size(275, 36);
             paramInfraredEnable.TabIndex = 1;
             paramInfraredEnable.ValueEnum = 0;
@@ -850,7 +850,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramErrorCode.Indent2 = 109;
             paramErrorCode.Location = new Point(2, 68);
             paramErrorCode.Name = "paramErrorCode";
-            paramErrorCode.Parameter = ProjectorCommand.ERROR_STATUS;
+            paramErrorCode.Parameter = ProjectorCommand.ErrorStatus;
             paramErrorCode.Size = new Size(275, 35);
             paramErrorCode.TabIndex = 27;
             paramErrorCode.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -861,7 +861,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramErrorStatus.Indent2 = 109;
             paramErrorStatus.Location = new Point(2, 41);
             paramErrorStatus.Name = "paramErrorStatus";
-            paramErrorStatus.Parameter = ProjectorCommand.ERROR_HAPPEN_INF;
+            paramErrorStatus.Parameter = ProjectorCommand.ErrorStatus;
             paramErrorStatus.Size = new Size(275, 27);
             paramErrorStatus.TabIndex = 26;
             paramErrorStatus.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));

@@ -63,13 +63,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
                     // again.
                     EnableWarpSettings(expandableContainerRotation, false, false);
                     break;
-                case WarpMode.RotationKeystone:
+                case WarpMode.Rotation:
                     EnableWarpSettings(expandableContainerRotation);
                     break;
-                case WarpMode.Corner4Point:
+                case WarpMode.Cornerstone:
                     EnableWarpSettings(expandableContainerCornerstone);
                     break;
-                case WarpMode.RotationPincusion:
+                case WarpMode.Pincushion:
                     EnableWarpSettings(expandableContainerPincushion);
                     // Pincushion enables keystone and rotation as extra collapsed sections.
                     // forceClose is false so the pincushion section enabled above stays enabled.
@@ -82,7 +82,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
                 case WarpMode.Off:
                 // Off and CustomMode have no dedicated section, so every warp section ends up
                 // disabled and collapsed.
-                case WarpMode.CustomMode:
+                case WarpMode.CustomWarp:
                     EnableWarpSettings(null);
                     break;
                 default:
@@ -124,7 +124,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             if (enabled)
             {
                 // Edge options are only available in BLU mode.
-                if(GetEdgeBlendMode() == EdgeBlendMode.BLU)
+                if(GetEdgeBlendMode() == EdgeBlendMode.BlackLevel)
                 {
                     EnableEdgeBlendBLUMode(true);
                     paramEBBLUT.Enabled = !topOff;
@@ -190,7 +190,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             if (_projector.ErrorStatus == ErrorStatus.Error)
             {
                 AsyncStateData state = new AsyncStateData(CommandCategory.ERRORINFO, _selectedView, taskPaneErrorInformation);
-                _projector.BeginReadParameter(ProjectorCommand.SYSTEM_ERROR_INFORMATION, 
+                _projector.BeginReadParameter(ProjectorCommand.ErrorCode, 
                     new AsyncCallback(Projector_ReadParameterAsyncCallback), state);
             }
         }
@@ -280,18 +280,18 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             _internalChanging = true;
             // The warp mode itself is reset only on a hard reset. A soft reset keeps the chosen
             // mode and clears only its values.
-            if (cboWarpMode.Value != ProjectorParameters.Parameters[ProjectorCommand.CURRENT_WARP].Default && hardReset)
+            if (cboWarpMode.Value != ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default && hardReset)
             {
                 update = true;
-                cboWarpMode.Value = ProjectorParameters.Parameters[ProjectorCommand.CURRENT_WARP].Default;
-                _projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.CURRENT_WARP].Default;
+                cboWarpMode.Value = ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
+                _projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
             }
 
-            if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WARP8_CUSTOM].Default)
+            if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default)
             {
                 update = true;
-                paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.WARP8_CUSTOM].Default;
-                _projector.WarpCustomMode = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WARP8_CUSTOM].Default;
+                paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
+                _projector.WarpCustomMode = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
             }
 
             if (paramRotation.Value != paramRotation.ParameterInfo.Default)
@@ -390,28 +390,28 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             {
                 update = true;
                 paramArcTop.Value = 0;
-                _projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_TOP].Default;
+                _projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Top].Default;
             }
 
             if (paramArcBottom.Value != 0)
             {
                 update = true;
                 paramArcBottom.Value = 0;
-                _projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_BOTTOM].Default;
+                _projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Bottom].Default;
             }
 
             if (paramArcLeft.Value != 0)
             {
                 update = true;
                 paramArcLeft.Value = 0;
-                _projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_LEFT].Default;
+                _projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Left].Default;
             }
 
             if (paramArcRight.Value != 0)
             {
                 update = true;
                 paramArcRight.Value = 0;
-                _projector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_RIGHT].Default;
+                _projector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Right].Default;
             }
 
             // Lowered before the apply command is sent, so any handling of that command sees
@@ -419,7 +419,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             _internalChanging = false;
 
             if (update)
-                this.ExecuteCommand(ProjectorCommand.WARP_APPLY_1);
+                this.ExecuteCommand(ProjectorCommand.WarpReset);
         }
 
         /// <summary>
@@ -466,7 +466,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
             paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
 
-            ExecuteCommand(ProjectorCommand.ML_WRITE1);
+            ExecuteCommand(ProjectorCommand.EdgeBlendReset);
         }
 
         /// <summary>
@@ -485,7 +485,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramBlankingL.Value = paramBlankingL.ParameterInfo.Default;
             paramBlankingR.Value = paramBlankingR.ParameterInfo.Default;
 
-            ExecuteCommand(ProjectorCommand.BNT_WRITE);
+            ExecuteCommand(ProjectorCommand.BlankingReset);
         }
 
         /// <summary>
@@ -548,38 +548,38 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             //Check FULL - all must be valid value
             else if (paramEBWidthT.Value != EB_WIDTH_OFF && paramEBWidthB.Value != EB_WIDTH_OFF && paramEBWidthL.Value != EB_WIDTH_OFF && paramEBWidthR.Value != EB_WIDTH_OFF)
             {
-                return EdgeBlendMode.Full;
+                return EdgeBlendMode.FourSide;
             }
             //Check BLU - only one is valid value
             else if (paramEBWidthT.Value != EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
             {
-                return EdgeBlendMode.BLU;
+                return EdgeBlendMode.BlackLevel;
             }
             else if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value != EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
             {
-                return EdgeBlendMode.BLU;
+                return EdgeBlendMode.BlackLevel;
             }
             else if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value != EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
             {
-                return EdgeBlendMode.BLU;
+                return EdgeBlendMode.BlackLevel;
             }
             else if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value != EB_WIDTH_OFF)
             {
-                return EdgeBlendMode.BLU;
+                return EdgeBlendMode.BlackLevel;
             }
             //Check BLU - two are valid value
             else if (paramEBWidthT.Value != EB_WIDTH_OFF && paramEBWidthB.Value != EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
             {
-                return EdgeBlendMode.BLU;
+                return EdgeBlendMode.BlackLevel;
             }
             else if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value != EB_WIDTH_OFF && paramEBWidthR.Value != EB_WIDTH_OFF)
             {
-                return EdgeBlendMode.BLU;
+                return EdgeBlendMode.BlackLevel;
             }
             //this is user mode ( 3 and more width are valid value )
             else
             {
-                return EdgeBlendMode.User;
+                return EdgeBlendMode.TwoSide;
             }
         }
         #endregion
@@ -649,7 +649,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             Capture = false;
         }
 
-        internal void ThreadSafeCallback(Delegate callBack, Object[] args)
+        internal void ThreadSafeCallback(Delegate callBack, params Object[] args)
         {
             // Invoke needs a live window handle, so the call is skipped before the handle exists
             // or once disposal has started. Invoke waits until the UI thread has run the delegate.

@@ -919,7 +919,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU {
             this.paramColorMax.Indent3 = 248;
             this.paramColorMax.Location = new System.Drawing.Point(2, 41);
             this.paramColorMax.Name = "paramColorMax";
-            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_MAX;
+            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMax;
             this.paramColorMax.Size = new System.Drawing.Size(275, 35);
             this.paramColorMax.TabIndex = 1;
             this.paramColorMax.ValueEnum = 0;

@@ -760,7 +760,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.SourceSelect;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
             this.paramInput.Size = new System.Drawing.Size(275, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -826,7 +826,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramSchedule2OffTime.Indent2 = 130;
             this.paramSchedule2OffTime.Location = new System.Drawing.Point(2, 472);
             this.paramSchedule2OffTime.Name = "paramSchedule2OffTime";
-            this.paramSchedule2OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.PowerSchedule2OffTime;
+            this.paramSchedule2OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE2_OFF_TIME;
             this.paramSchedule2OffTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OffTime.TabIndex = 28;
             this.paramSchedule2OffTime.ValueEnum = 0;
@@ -839,7 +839,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramSchedule2OffDay.Indent2 = 130;
             this.paramSchedule2OffDay.Location = new System.Drawing.Point(2, 435);
             this.paramSchedule2OffDay.Name = "paramSchedule2OffDay";
-            this.paramSchedule2OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.PowerSchedule2OffDay;
+            this.paramSchedule2OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE2_OFF_DAY;
             this.paramSchedule2OffDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OffDay.TabIndex = 32;
             this.paramSchedule2OffDay.ValueEnum = 0;
@@ -852,7 +852,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramSchedule2OnTime.Indent2 = 130;
             this.paramSchedule2OnTime.Location = new System.Drawing.Point(2, 408);
             this.paramSchedule2OnTime.Name = "paramSchedule2OnTime";
-            this.paramSchedule2OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.PowerSchedule2OnTime;
+            this.paramSchedule2OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE2_ON_TIME;
             this.paramSchedule2OnTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OnTime.TabIndex = 27;
             this.paramSchedule2OnTime.ValueEnum = 0;
@@ -865,7 +865,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramSchedule2OnDay.Indent2 = 130;
             this.paramSchedule2OnDay.Location = new System.Drawing.Point(2, 371);
             this.paramSchedule2OnDay.Name = "paramSchedule2OnDay";
-            this.paramSchedule2OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.PowerSchedule2OnDay;
+            this.paramSchedule2OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE2_ON_DAY;
             this.paramSchedule2OnDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OnDay.TabIndex = 31;
             this.paramSchedule2OnDay.ValueEnum = 0;
@@ -895,7 +895,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramSchedule1OffTime.Indent2 = 130;
             this.paramSchedule1OffTime.Location = new System.Drawing.Point(2, 304);
             this.paramSchedule1OffTime.Name = "paramSchedule1OffTime";
-            this.paramSchedule1OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.PowerSchedule1OffTime;
+            this.paramSchedule1OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE1_OFF_TIME;
             this.paramSchedule1OffTime.Size = new System.Drawing.Size(275, 35);
             this.paramSchedule1OffTime.TabIndex = 26;
             this.paramSchedule1OffTime.ValueEnum = 0;
@@ -908,7 +908,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramSchedule1OffDay.Indent2 = 130;
             this.paramSchedule1OffDay.Location = new System.Drawing.Point(2, 267);
             this.paramSchedule1OffDay.Name = "paramSchedule1OffDay";
-            this.paramSchedule1OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.PowerSchedule1OffDay;
+            this.paramSchedule1OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE1_OFF_DAY;
             this.paramSchedule1OffDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule1OffDay.TabIndex = 30;
             this.paramSchedule1OffDay.ValueEnum = 0;
@@ -921,7 +921,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramSchedule1OnTime.Indent2 = 130;
             this.paramSchedule1OnTime.Location = new System.Drawing.Point(2, 240);
             this.paramSchedule1OnTime.Name = "paramSchedule1OnTime";
-            this.paramSchedule1OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.PowerSchedule1OnTime;
+            this.paramSchedule1OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE1_ON_TIME;
             this.paramSchedule1OnTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule1OnTime.TabIndex = 25;
             this.paramSchedule1OnTime.ValueEnum = 0;
@@ -934,7 +934,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramSchedule1OnDay.Indent2 = 130;
             this.paramSchedule1OnDay.Location = new System.Drawing.Point(2, 203);
             this.paramSchedule1OnDay.Name = "paramSchedule1OnDay";
-            this.paramSchedule1OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.PowerSchedule1OnDay;
+            this.paramSchedule1OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE1_ON_DAY;
             this.paramSchedule1OnDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule1OnDay.TabIndex = 29;
             this.paramSchedule1OnDay.ValueEnum = 0;
@@ -965,7 +965,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             this.paramSchedulePower.Indent2 = 0;
             this.paramSchedulePower.Location = new System.Drawing.Point(2, 135);
             this.paramSchedulePower.Name = "paramSchedulePower";
-            this.paramSchedulePower.Parameter = DRATEREX.Tools.ProjectorCommand.PowerScheduling;
+            this.paramSchedulePower.Parameter = DRATEREX.Tools.ProjectorCommand.SchedulePower;
             this.paramSchedulePower.Size = new System.Drawing.Size(275, 36);
             this.paramSchedulePower.TabIndex = 34;
             this.paramSchedulePower.ValueEnum = 0;

@@ -9,6 +9,7 @@ using DRATEREX.Tools.Comms;
 using DRATEREX.Projector.Groups;
 using DRATEREX.Tools.Warp;
 using System.Drawing;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.EVisionLaser4K
 {

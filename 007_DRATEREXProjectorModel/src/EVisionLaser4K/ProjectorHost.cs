@@ -16,6 +16,8 @@ using System.IO.Ports;
 using System.Drawing;
 
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.EVisionLaser4K
 {

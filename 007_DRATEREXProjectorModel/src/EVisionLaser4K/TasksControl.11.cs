@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using DRATEREX.Projector.Base;
 using System.Drawing;
 
 namespace DRATEREX.Projector.Model.EVisionLaser4K

@@ -1,4 +1,3 @@
-using DRATEREX.Projector.Model.EVisionLaser4K.Properties;
 using DRATEREX.Tools;
 using System;
 using System.ComponentModel;

@@ -14,6 +14,8 @@ using System.Drawing;
 using DRATEREX.Projector;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 {

@@ -11,6 +11,7 @@ using System;
 using System.Drawing;
 using System.Text;
 using System.Xml;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 {

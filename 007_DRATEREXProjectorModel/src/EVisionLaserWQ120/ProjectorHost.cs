@@ -13,6 +13,8 @@ using System;
 using DRATEREX.Projector;
 using DRATEREX.Projector.Warp;
 using System.Drawing;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 {

@@ -11,6 +11,7 @@
  */
 using System;
 using System.Collections.Generic;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 {
@@ -931,8 +932,6 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
                 case ProjectorCommand.SynchPolarity3D:
                 case ProjectorCommand.Dominance3D:
                 case ProjectorCommand.EmitterOutControl3D:
-                case ProjectorCommand.PanelOutMode:
-                case ProjectorCommand.PanelOutSignal:
                 case ProjectorCommand.SyncRef3D:
                 case ProjectorCommand.DLPlink3D:
                     {

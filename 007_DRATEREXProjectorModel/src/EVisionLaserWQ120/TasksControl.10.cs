@@ -5,8 +5,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Tools.Common;
-using DRATEREX.Tools.NumericUpDown;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 {

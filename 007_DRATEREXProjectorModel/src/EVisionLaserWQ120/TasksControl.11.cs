@@ -4,14 +4,14 @@
  */
 using System.Windows.Forms;
 using System.ComponentModel;
-using DRATEREX.Projector.View;
-using DRATEREX.Projector.View.OptiRay;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 {
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Members
+#if false
         /// <summary>
         /// Private and sealed, so only TasksControl can create or read it. Each property reads and
         /// writes its backing field directly, with no checks.
@@ -51,6 +51,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             }
             #endregion
         }
+#endif
         #endregion
     }
 }

@@ -2,6 +2,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120 {
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using DRATEREX.Tools;
     
     
     public partial class TasksControl {

@@ -13,16 +13,15 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Design;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 {
 	using Warp;
-	using Projector = DRATEREX.Projector.Model.EVisionLaserWQ120.Projector;
 
 	/// <summary>
 	/// Task pane screens control.
 	/// </summary>
-	[System.ComponentModel.ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 		#region Parameter Events

@@ -14,6 +14,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Projector;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.EVisionLaserWQ120 {
 	public partial class TasksControl : UserControl, ITasksControl {
@@ -645,7 +646,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120 {
 				return;
 			}
 
-			AsyncStateData stateData = new AsyncStateData(CommandCategory.SystemConfig, _selectedView);
+			AsyncStateData stateData = new AsyncStateData(CommandCategory.SystemConfig, _selectedView, null);
 			// The pane is shown and updated straight after the read is started successfully, not
 			// when it completes. The later values arrive through
 			// `Projector_ReadCategoryAsyncCallback`. If the read cannot start, the pane is left as

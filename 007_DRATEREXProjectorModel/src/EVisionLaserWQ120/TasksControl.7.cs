@@ -3,8 +3,8 @@
  */
 using System;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 using System.Diagnostics.CodeAnalysis;
-using DRATEREX.Interface.GUI;
 namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 {
 	public partial class TasksControl : UserControl, ITasksControl

@@ -21,7 +21,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             this.paramPixelClock.Indent2 = 109;
             this.paramPixelClock.Location = new System.Drawing.Point(2, 297);
             this.paramPixelClock.Name = "paramPixelClock";
-            this.paramPixelClock.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.PixelClock;
+            this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.PixelClock;
             this.paramPixelClock.Size = new System.Drawing.Size(275, 35);
             this.paramPixelClock.TabIndex = 14;
             this.paramPixelClock.TabStop = false;
@@ -36,7 +36,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             this.paramVRefresh.Indent2 = 109;
             this.paramVRefresh.Location = new System.Drawing.Point(2, 270);
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.VRefresh;
+            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.VRefresh;
             this.paramVRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramVRefresh.TabIndex = 7;
             this.paramVRefresh.TabStop = false;
@@ -51,7 +51,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             this.paramHRefresh.Indent2 = 109;
             this.paramHRefresh.Location = new System.Drawing.Point(2, 243);
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.HRefresh;
+            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.HRefresh;
             this.paramHRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramHRefresh.TabIndex = 6;
             this.paramHRefresh.TabStop = false;
@@ -66,7 +66,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             this.paramSignalInfo.Indent2 = 109;
             this.paramSignalInfo.Location = new System.Drawing.Point(2, 216);
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.Signal;
+            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.Signal;
             this.paramSignalInfo.Size = new System.Drawing.Size(275, 27);
             this.paramSignalInfo.TabIndex = 5;
             this.paramSignalInfo.TabStop = false;
@@ -109,7 +109,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             this.paramTotalHours.Indent2 = 109;
             this.paramTotalHours.Location = new System.Drawing.Point(2, 122);
             this.paramTotalHours.Name = "paramTotalHours";
-            this.paramTotalHours.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.TotalHours;
+            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.TotalHours;
             this.paramTotalHours.Size = new System.Drawing.Size(275, 27);
             this.paramTotalHours.TabIndex = 25;
             this.paramTotalHours.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -123,7 +123,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             this.paramActiveSource.Indent2 = 109;
             this.paramActiveSource.Location = new System.Drawing.Point(2, 95);
             this.paramActiveSource.Name = "paramActiveSource";
-            this.paramActiveSource.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.ActiveSource;
+            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.ActiveSource;
             this.paramActiveSource.Size = new System.Drawing.Size(275, 27);
             this.paramActiveSource.TabIndex = 17;
             this.paramActiveSource.TabStop = false;
@@ -138,7 +138,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.Serial;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -153,7 +153,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.ModelName;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -217,7 +217,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             this.paramLensType.Indent3 = 248;
             this.paramLensType.Location = new System.Drawing.Point(2, 489);
             this.paramLensType.Name = "paramLensType";
-            this.paramLensType.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.LensType;
+            this.paramLensType.Parameter = DRATEREX.Tools.ProjectorCommand.LensType;
             this.paramLensType.Size = new System.Drawing.Size(275, 26);
             this.paramLensType.TabIndex = 12;
             //
@@ -354,7 +354,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             this.paramLensLock.Indent2 = 0;
             this.paramLensLock.Location = new System.Drawing.Point(15, 63);
             this.paramLensLock.Name = "paramLensLock";
-            this.paramLensLock.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.LensLock;
+            this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.LensLock;
             this.paramLensLock.Size = new System.Drawing.Size(90, 22);
             this.paramLensLock.TabIndex = 5;
             //
@@ -612,7 +612,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0});
             this.paramArcRight.Padding = new Padding(0, 8, 0, 0);
-            this.paramArcRight.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.ArcRight;
+            this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.ArcRight;
             this.paramArcRight.Size = new System.Drawing.Size(275, 51);
             this.paramArcRight.TabIndex = 11;
             //
@@ -632,7 +632,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0});
             this.paramArcLeft.Padding = new Padding(0, 8, 0, 0);
-            this.paramArcLeft.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.ArcLeft;
+            this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.ArcLeft;
             this.paramArcLeft.Size = new System.Drawing.Size(275, 51);
             this.paramArcLeft.TabIndex = 10;
             //
@@ -652,7 +652,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0});
             this.paramArcBottom.Padding = new Padding(0, 8, 0, 0);
-            this.paramArcBottom.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.ArcBottom;
+            this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.ArcBottom;
             this.paramArcBottom.Size = new System.Drawing.Size(275, 51);
             this.paramArcBottom.TabIndex = 9;
             //
@@ -672,7 +672,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0});
             this.paramArcTop.Padding = new Padding(0, 8, 0, 0);
-            this.paramArcTop.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.ArcTop;
+            this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.ArcTop;
             this.paramArcTop.Size = new System.Drawing.Size(275, 51);
             this.paramArcTop.TabIndex = 8;
             //
@@ -710,7 +710,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0,
             0});
-            this.paramPinBarrelRotation.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.PinBarrelRotation;
+            this.paramPinBarrelRotation.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelRotation;
             this.paramPinBarrelRotation.Size = new System.Drawing.Size(275, 44);
             this.paramPinBarrelRotation.TabIndex = 58;
             //
@@ -728,7 +728,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0,
             0});
-            this.paramPinBarrelKeystoneV.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.PinBarrelKeystoneV;
+            this.paramPinBarrelKeystoneV.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelKeystoneV;
             this.paramPinBarrelKeystoneV.Size = new System.Drawing.Size(275, 44);
             this.paramPinBarrelKeystoneV.TabIndex = 57;
             //
@@ -746,7 +746,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0,
             0});
-            this.paramPinBarrelKeystoneH.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.PinBarrelKeystoneH;
+            this.paramPinBarrelKeystoneH.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelKeystoneH;
             this.paramPinBarrelKeystoneH.Size = new System.Drawing.Size(275, 44);
             this.paramPinBarrelKeystoneH.TabIndex = 56;
             //
@@ -764,7 +764,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0,
             0});
-            this.paramVertPinBarrel.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.VPinBarrel;
+            this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.VPinBarrel;
             this.paramVertPinBarrel.Size = new System.Drawing.Size(275, 44);
             this.paramVertPinBarrel.TabIndex = 55;
             //
@@ -784,7 +784,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0});
             this.paramHorzPinBarrel.Padding = new Padding(0, 8, 0, 0);
-            this.paramHorzPinBarrel.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.HPinBarrel;
+            this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.HPinBarrel;
             this.paramHorzPinBarrel.Size = new System.Drawing.Size(275, 51);
             this.paramHorzPinBarrel.TabIndex = 7;
             //
@@ -820,7 +820,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0});
             this.paramRotation.Padding = new Padding(0, 8, 0, 0);
-            this.paramRotation.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.Rotation;
+            this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
             this.paramRotation.Size = new System.Drawing.Size(275, 44);
             this.paramRotation.TabIndex = 6;
             //
@@ -863,7 +863,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0});
             this.param4CornerLRY.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerLRY.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.Corner4LRY;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRY.TabIndex = 29;
             //
@@ -883,7 +883,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0});
             this.param4CornerLRX.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerLRX.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.Corner4LRX;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRX.TabIndex = 28;
             //
@@ -903,7 +903,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0});
             this.param4CornerLLY.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerLLY.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.Corner4LLY;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLY.TabIndex = 27;
             //
@@ -923,7 +923,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0});
             this.param4CornerLLX.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerLLX.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.Corner4LLX;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLX.TabIndex = 26;
             //
@@ -942,7 +942,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0});
             this.param4CornerURY.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerURY.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.Corner4URY;
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURY.TabIndex = 25;
             //
@@ -961,7 +961,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0});
             this.param4CornerURX.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerURX.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.Corner4URX;
+            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURX.TabIndex = 24;
             //
@@ -980,7 +980,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0});
             this.param4CornerULY.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerULY.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.Corner4ULY;
+            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULY.TabIndex = 23;
             //
@@ -1000,7 +1000,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0});
             this.param4CornerULX.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerULX.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.Corner4ULX;
+            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULX.TabIndex = 22;
             //
@@ -1038,7 +1038,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0});
             this.paramKeystoneRotation.Padding = new Padding(0, 8, 0, 0);
-            this.paramKeystoneRotation.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.KeyStoneRotation;
+            this.paramKeystoneRotation.Parameter = DRATEREX.Tools.ProjectorCommand.KeyStoneRotation;
             this.paramKeystoneRotation.Size = new System.Drawing.Size(275, 44);
             this.paramKeystoneRotation.TabIndex = 10;
             //
@@ -1058,7 +1058,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0});
             this.paramVKeystone.Padding = new Padding(0, 8, 0, 0);
-            this.paramVKeystone.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.VKeyStone;
+            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramVKeystone.TabIndex = 9;
             //
@@ -1077,7 +1077,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             0,
             0});
             this.paramHKeystone.Padding = new Padding(0, 8, 0, 0);
-            this.paramHKeystone.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.HKeyStone;
+            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
             this.paramHKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramHKeystone.TabIndex = 8;
             //
@@ -1142,7 +1142,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             this.paramCustomWarp.Indent3 = 0;
             this.paramCustomWarp.Location = new System.Drawing.Point(2, 41);
             this.paramCustomWarp.Name = "paramCustomWarp";
-            this.paramCustomWarp.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.WarpCustomMode;
+            this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.WarpCustomMode;
             this.paramCustomWarp.Size = new System.Drawing.Size(275, 26);
             this.paramCustomWarp.TabIndex = 58;
             //
@@ -1206,7 +1206,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             this.paramSchedule2OffTime.Indent2 = 130;
             this.paramSchedule2OffTime.Location = new System.Drawing.Point(2, 471);
             this.paramSchedule2OffTime.Name = "paramSchedule2OffTime";
-            this.paramSchedule2OffTime.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.Schedule2OffTime;
+            this.paramSchedule2OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OffTime;
             this.paramSchedule2OffTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OffTime.TabIndex = 28;
             //
@@ -1218,7 +1218,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             this.paramSchedule2OffDay.Indent2 = 130;
             this.paramSchedule2OffDay.Location = new System.Drawing.Point(2, 434);
             this.paramSchedule2OffDay.Name = "paramSchedule2OffDay";
-            this.paramSchedule2OffDay.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.Schedule2OffDay;
+            this.paramSchedule2OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OffDay;
             this.paramSchedule2OffDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OffDay.TabIndex = 32;
             //
@@ -1230,7 +1230,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             this.paramSchedule2OnTime.Indent2 = 130;
             this.paramSchedule2OnTime.Location = new System.Drawing.Point(2, 407);
             this.paramSchedule2OnTime.Name = "paramSchedule2OnTime";
-            this.paramSchedule2OnTime.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.Schedule2OnTime;
+            this.paramSchedule2OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OnTime;
             this.paramSchedule2OnTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OnTime.TabIndex = 27;
             //
@@ -1242,7 +1242,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             this.paramSchedule2OnDay.Indent2 = 130;
             this.paramSchedule2OnDay.Location = new System.Drawing.Point(2, 370);
             this.paramSchedule2OnDay.Name = "paramSchedule2OnDay";
-            this.paramSchedule2OnDay.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.Schedule2OnDay;
+            this.paramSchedule2OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OnDay;
             this.paramSchedule2OnDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OnDay.TabIndex = 31;
             //
@@ -1270,7 +1270,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             this.paramSchedule1OffTime.Indent2 = 130;
             this.paramSchedule1OffTime.Location = new System.Drawing.Point(2, 303);
             this.paramSchedule1OffTime.Name = "paramSchedule1OffTime";
-            this.paramSchedule1OffTime.Parameter = DRATEREX.Projector.Model.EVisionLaserWQ120.ProjectorCommand.Schedule1OffTime;
+            this.paramSchedule1OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OffTime;
             this.paramSchedule1OffTime.Size = new System.Drawing.Size(275, 35);
             this.paramSchedule1OffTime.TabIndex = 26;
             //

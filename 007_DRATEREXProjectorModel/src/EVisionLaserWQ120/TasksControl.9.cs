@@ -6,13 +6,10 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Tools.Util;
-using DRATEREX.Tools.Controls.ParameterEditors;
-using DRATEREX.Tools.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 {
-    [ToolboxItem(false)]
     public partial class TasksControl:
         UserControl,
         ITasksControl

@@ -4,7 +4,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using DRATEREX.Controls.Automation;
+    using DRATEREX.Tools;
 
     public partial class TasksControl : UserControl, ITasksControl
     {

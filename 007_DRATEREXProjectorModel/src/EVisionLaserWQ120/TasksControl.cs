@@ -15,9 +15,7 @@ using System.ComponentModel.Design;
 using System.Linq;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Controls.Automation;
-using DRATEREX.Tools.ProjectorLibrary;
-using DRATEREX.Tools.ProjectorLibrary.EVisionLaserWQ120;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 {
@@ -547,6 +545,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 
         #region ITasksControl Implementation
 
+#if false
         /// <summary>
         ///   The currently selected category for the active projector.
         /// </summary>
@@ -557,6 +556,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             // it stands, which is the CommandCategory default until the field is assigned.
             get { return _selectedcategory; }
         }
+#endif
 
         #endregion ITasksControl Implementation
 

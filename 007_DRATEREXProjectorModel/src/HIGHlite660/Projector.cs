@@ -13,6 +13,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.HIGHlite660 {
 
@@ -294,7 +296,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660 {
         private void Init()
         {
             // Passes the HIGHlite660 model type to the base before any table or default is set up.
-            InitModel( DRATEREX.Projector.ModelType.HIGHlite660 );
+            InitModel( ModelType.HIGHlite660 );
             // The arrays must exist before ResetDefaults runs, because it calls Array.Clear on
             // each one and Array.Clear throws on a null array.
             _mcgdData = new Single[MCGD_TABLE_SIZE];
@@ -471,31 +473,31 @@ namespace DRATEREX.Projector.Model.HIGHlite660 {
             switch( parameter )
             {
                 case GroupInput.Component1:
-                    _input = (int)DRATEREX.Projector.Model.HIGHlite660.Input.Component1;
+                    _input = (int)Input2D.Component;
                     break;
                 case GroupInput.CVBS1:  // Input.Composite1
-                    _input = (int)DRATEREX.Projector.Model.HIGHlite660.Input.Composite1;
+                    _input = (int)Input2D.CVBS1;
                     break;
                 case GroupInput.CVBS2:  // Input.Composite2
-                    _input = (int)DRATEREX.Projector.Model.HIGHlite660.Input.Composite2;
+                    _input = (int)Input2D.CVBS2;
                     break;
                 case GroupInput.DVI:
-                    _input = (int)DRATEREX.Projector.Model.HIGHlite660.Input.DVI;
+                    _input = (int)Input2D.DVI;
                     break;
                 case GroupInput.HDMI1:
-                    _input = (int)DRATEREX.Projector.Model.HIGHlite660.Input.HDMI1;
+                    _input = (int)Input2D.HDMI;
                     break;
                 case GroupInput.SDI3G:
-                    _input = (int)DRATEREX.Projector.Model.HIGHlite660.Input.SDI3G;
+                    _input = (int)Input2D.SDI3G;
                     break;
                 case GroupInput.SVideo:
-                    _input = (int)DRATEREX.Projector.Model.HIGHlite660.Input.SVideo;
+                    _input = (int)Input2D.SVideo;
                     break;
                 case GroupInput.TestPattern:
-                    _input = (int)DRATEREX.Projector.Model.HIGHlite660.Input.TestPattern;
+                    _input = (int)Input2D.TestPattern;
                     break;
                 case GroupInput.VGA:
-                    _input = (int)DRATEREX.Projector.Model.HIGHlite660.Input.VGA;
+                    _input = (int)Input2D.VGA;
                     break;
             }
         }
@@ -512,23 +514,23 @@ namespace DRATEREX.Projector.Model.HIGHlite660 {
             switch( parameter )
             {
                 case GroupInput.Component1:
-                    return (int)DRATEREX.Projector.Model.HIGHlite660.Input.Component1;
+                    return (int)Input2D.Component;
                 case GroupInput.CVBS1:
-                    return (int)DRATEREX.Projector.Model.HIGHlite660.Input.Composite1;
+                    return (int)Input2D.CVBS1;
                 case GroupInput.CVBS2:
-                    return (int)DRATEREX.Projector.Model.HIGHlite660.Input.Composite2;
+                    return (int)Input2D.CVBS2;
                 case GroupInput.DVI:
-                    return (int)DRATEREX.Projector.Model.HIGHlite660.Input.DVI;
+                    return (int)Input2D.DVI;
                 case GroupInput.HDMI1:
-                    return (int)DRATEREX.Projector.Model.HIGHlite660.Input.HDMI1;
+                    return (int)Input2D.HDMI;
                 case GroupInput.SDI3G:
-                    return (int)DRATEREX.Projector.Model.HIGHlite660.Input.SDI3G;
+                    return (int)Input2D.SDI3G;
                 case GroupInput.SVideo:
-                    return (int)DRATEREX.Projector.Model.HIGHlite660.Input.SVideo;
+                    return (int)Input2D.SVideo;
                 case GroupInput.TestPattern:
-                    return (int)DRATEREX.Projector.Model.HIGHlite660.Input.TestPattern;
+                    return (int)Input2D.TestPattern;
                 case GroupInput.VGA:
-                    return (int)DRATEREX.Projector.Model.HIGHlite660.Input.VGA;
+                    return (int)Input2D.VGA;
             }
             return( -1 );
         }

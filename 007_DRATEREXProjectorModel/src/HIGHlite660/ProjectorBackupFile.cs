@@ -8,6 +8,7 @@
  * Reading is purely positional, so the read sequence must mirror the write sequence exactly,
  * including both conditional branches.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.HIGHlite660
 {
 	using System;
@@ -291,11 +292,11 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 				// name differs between the two branches.
 				if(projector.LampCount == 4)
 				{
-					projector.LampMode = (int) ReadEnumParameter(reader, ProjectorCommand.Lamp4Mode, typeof(DRATEREX.Projector.Model.HIGHlite660.Lamp4Mode));
+					projector.LampMode = (int) ReadEnumParameter(reader, ProjectorCommand.Lamp4Mode, typeof(Lamp4Mode));
 				}
 				else
 				{
-					projector.LampMode = (int) ReadEnumParameter(reader, ProjectorCommand.Lamp2Mode, typeof(DRATEREX.Projector.Model.HIGHlite660.Lamp2Mode));
+					projector.LampMode = (int) ReadEnumParameter(reader, ProjectorCommand.Lamp2Mode, typeof(Lamp2Mode));
 				}
 
 				projector.LampPower = (int) ReadIntParameter(reader, ProjectorCommand.LampPower);

@@ -8,13 +8,11 @@
 #define INCLUDE_BUTTONUP
 #define INCLUDE_MEMO
 
-using DRATEREX.Tools.Classes.Essentials;
-using DRATEREX.Tools.Controls.UnsignedNUD;
-using DRATEREX.Tools.Extensions;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite660
 {

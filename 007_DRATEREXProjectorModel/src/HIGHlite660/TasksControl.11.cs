@@ -6,11 +6,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Tools;
 using DRATEREX.Tools.GUI;
-using DRATEREX.Tools.Sys;
 
 namespace DRATEREX.Projector.Model.HIGHlite660
 {
-    [global::System.ComponentModel.ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 		
@@ -20,6 +18,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
         /// Private and sealed, so only TasksControl can create or read instances; it stores
         /// references and adds no behaviour.
         /// </summary>
+#if false
         private sealed class AsyncStateData
         {
             private ProjectorViewElement _viewElement;
@@ -77,6 +76,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
                 }
             }
         }
+#endif
 
         #endregion
     }

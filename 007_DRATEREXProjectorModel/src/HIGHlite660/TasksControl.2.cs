@@ -15,6 +15,7 @@ using System.Net;
 using System.Windows.Forms;
 
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite660
 {

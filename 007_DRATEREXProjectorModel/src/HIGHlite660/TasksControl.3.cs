@@ -18,11 +18,10 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Resources;
 using System.Diagnostics.CodeAnalysis;
-using DRATEREX.Projector.Common;
 using System.Xml.Linq;
 
 using DRATEREX.Controls;
-using DRATEREX.Win;
+using DRATEREX.Tools;
 
 
 namespace DRATEREX.Projector.Model.HIGHlite660
@@ -563,27 +562,8 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 					this.paramTestPattern.Value = (int)_selectedProjector.TestPattern;
 					break;
                 case CommandCategory.Lens:
-					// Calibrate Lens is NOT enabled in the following models:
-					// 1. HIGHlite 630, 630HD, 650 
-					// 2. HIGHlite Pro 4500, 4500HD, 6000, 6000HD
-					if ((_selectedProjector.Information.ModelID == ModelType.HIGHlight630) ||
-						(_selectedProjector.Information.ModelID == ModelType.HIGHlight630HD) ||
-						(_selectedProjector.Information.ModelID == ModelType.HIGHlight650) ||
-						(_selectedProjector.Information.ModelID == ModelType.SQuad4500) ||
-						(_selectedProjector.Information.ModelID == ModelType.SQuad6000) ||
-						(_selectedProjector.Information.ModelID == ModelType.SQuad4500HD) ||
-						(_selectedProjector.Information.ModelID == ModelType.SQuad6000HD))
-					{
-						// The calibrate button is set from the model type each time the lens page
-						// is shown, rather than once per view.
-						this.buttonLensCalibrate.Enabled = false;
-						this.buttonLensCalibrate.Enabled = false;
-					}
-					else
-					{
-						this.buttonLensCalibrate.Enabled = true;
-						this.buttonLensCalibrate.Enabled = true;
-					}
+					this.buttonLensCalibrate.Enabled = true;
+					this.buttonLensCalibrate.Enabled = true;
 					break;
 				case CommandCategory.Image:
 					paramBrightness.Value = _selectedProjector.Brightness;

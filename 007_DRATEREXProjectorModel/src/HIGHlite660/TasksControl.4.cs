@@ -9,6 +9,7 @@
 using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite660
 {
@@ -28,7 +29,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 
                 // The test pattern selector is usable only while the test pattern input is
                 // selected. Every other input disables it.
-                if (value == (int) Input2D.Testpattern)
+                if (value == (int) Input2D.TestPattern)
                 {
                     paramTestPattern.Enabled = true;
                 }
@@ -57,7 +58,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
                 var value = paramInput.Value;
 
                 // This mirrors the 2D branch, but compares against the Input3D values.
-                if (value == (int) Input3D.Testpattern)
+                if (value == (int) Input3D.TestPattern)
                 {
                     paramTestPattern.Enabled = true;
                 }
@@ -104,17 +105,17 @@ namespace DRATEREX.Projector.Model.HIGHlite660
         /// </summary>
         internal void UpdatePIPTaskPaneUI()
         {
-            if (_selectedProjector.SystemConfig == SystemConfig.Primary)
+            if (_selectedProjector.SystemConfig == SystemConfig.PIP)
             {
-                bool enabled = paramPIPMode.Value != (int) PIPMode.Off;
+                bool enabled = paramPIPMode.Value != (int) PipMode.Off;
                 paramPIPInput.Enabled = enabled;
                 paramPIPSize.Enabled = enabled;
                 paramPIPPosition.Enabled = enabled;
                 // The custom offsets need PIP on and the Custom position. For example, PIP on with
                 // a preset position enables input, size and position but leaves both offsets
                 // disabled.
-                paramPIPCustomHPosition.Enabled = enabled && paramPIPPosition.Value == (int) PIPPosition.Custom;
-                paramPIPCustomVPosition.Enabled = enabled && paramPIPPosition.Value == (int) PIPPosition.Custom;
+                paramPIPCustomHPosition.Enabled = enabled && paramPIPPosition.Value == (int) PipPosition.FreeHV;
+                paramPIPCustomVPosition.Enabled = enabled && paramPIPPosition.Value == (int) PipPosition.FreeHV;
             }
         }
 
@@ -123,7 +124,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
         /// </summary>
         internal void UpdateLampTaskPaneUI()
         {
-            if (paramLampCompMode.Value == (int) LampCompMode.Level)
+            if (paramLampCompMode.Value == (int) CompensationMode.Manual)
             {
                 paramLampCompLevel.Enabled = true;
             }
@@ -292,7 +293,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             // Primary enables the PIP link and pane and disables every edge-blend link and pane.
             // Any other configuration does the reverse, so the two groups are never enabled
             // together.
-            var enabled = paramSystemConfig.Value == (int) SystemConfig.Primary;
+            var enabled = paramSystemConfig.Value == (int) SystemConfig.PIP;
 
             linkPIPMode.Enabled = enabled;
             taskPanePIP.Enabled = enabled;
@@ -315,9 +316,9 @@ namespace DRATEREX.Projector.Model.HIGHlite660
                 // mode is Off.
                 var enabled = paramEBMode.Value != (int) EdgeBlendMode.Off;
 
-                // The S-curve level depends only on BlackEmbed mode. It is set independently of
+                // The S-curve level depends only on SCurve mode. It is set independently of
                 // the enabled flag above.
-                paramEBSCurveLevel.Enabled = paramEBMode.Value == (int) EdgeBlendMode.BlackEmbed;
+                paramEBSCurveLevel.Enabled = paramEBMode.Value == (int) EdgeBlendBlending.SCurve;
                 paramEBSegmentation.Enabled = enabled;
                 paramEBArrayWidth.Enabled = enabled;
                 paramEBArrayHeight.Enabled = enabled;

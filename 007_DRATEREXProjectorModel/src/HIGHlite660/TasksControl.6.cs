@@ -6,8 +6,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Tools.ToolsCommunication;
-using DRATEREX.Tools.ToolsCommon;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite660
 {

@@ -1,13 +1,9 @@
 using System;
 using System.Windows.Forms;
-using DRATEREX.Projector.Common;
-using DRATEREX.Projector.Control;
-using DRATEREX.Projector.UI;
-using DRATEREX.Tools.Common;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite660
 {
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

@@ -5,9 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
+using DRATEREX.Tools;
 
 
-using DRATEREX.Tools.TaskPane;
 using WKey = System.Collections.Generic.KeyValuePair<DRATEREX.Tools.ProjectorCommand, System.Windows.Forms.Control>;
 
 namespace DRATEREX.Projector.Model.HIGHlite660

@@ -12,13 +12,13 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Projector.Properties;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite660
 {
     //
     // DECLARATION.
     //
-    [ToolboxItem(false)]
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
         //
@@ -562,7 +562,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
             //
             // Extract projector view.
             //
-            Projector projector = asyncStateData.ViewElement.Projector;
+            Projector projector = asyncStateData.ViewElement.Projector as Projector;
             // With no projector on the view the read is never ended and no pane is refreshed, so
             // the view's Busy flag is also left as it was.
             if (projector != null)

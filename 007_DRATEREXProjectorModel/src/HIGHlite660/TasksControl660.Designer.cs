@@ -9,7 +9,6 @@ using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite660
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
 

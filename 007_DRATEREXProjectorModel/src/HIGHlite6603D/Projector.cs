@@ -15,6 +15,7 @@ using DRATEREX.Tools;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using DRATEREX.Tools.Comms;
 
 #endregion
 namespace DRATEREX.Projector.Model.HIGHlite6603D
@@ -310,7 +311,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 		/// </summary>
 		void Init()
 		{
-			InitModel(DRATEREX.Projector.ModelType.HIGHlite6603D);
+			InitModel(ModelType.HIGHlite6603D);
 
 			_mcgdData = new float[MCGD_TABLE_SIZE];
 			_tcgd1Data = new float[TCGD_TABLE_SIZE];

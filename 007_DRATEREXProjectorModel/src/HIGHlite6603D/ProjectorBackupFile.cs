@@ -15,6 +15,7 @@ using DRATEREX.Projector.Model;
 using DRATEREX.Projector.Warp;
 using System.Drawing;
 using System.Text;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite6603D
 {

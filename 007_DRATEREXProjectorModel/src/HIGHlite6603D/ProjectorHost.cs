@@ -14,6 +14,8 @@ using System.Globalization;
 using System.Linq;
 using System;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.HIGHlite6603D
 {

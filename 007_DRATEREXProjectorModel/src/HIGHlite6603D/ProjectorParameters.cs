@@ -10,6 +10,7 @@
 using DRATEREX.Projector;
 using DRATEREX.Projector.Warp;
 using System.Collections.Generic;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite6603D
 {

@@ -33,7 +33,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
             0,
             0,
             0});
-			this.paramOverscan.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.Overscan;
+			this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
 			this.paramOverscan.Size = new System.Drawing.Size(275, 56);
 			this.paramOverscan.TabIndex = 1;
 
@@ -44,7 +44,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramAspectRatio.Indent3 = 248;
 			this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
 			this.paramAspectRatio.Name = "paramAspectRatio";
-			this.paramAspectRatio.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.AspectRatio;
+			this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramAspectRatio.Size = new System.Drawing.Size(275, 36);
 			this.paramAspectRatio.TabIndex = 0;
 
@@ -95,7 +95,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.param3DSourceDominance.Indent3 = 248;
 			this.param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
 			this.param3DSourceDominance.Name = "param3DSourceDominance";
-			this.param3DSourceDominance.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.Dominance3D;
+			this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
 			this.param3DSourceDominance.Size = new System.Drawing.Size(275, 49);
 			this.param3DSourceDominance.TabIndex = 5;
 
@@ -107,7 +107,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.param3DSyncPolarity.Indent3 = 248;
 			this.param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
 			this.param3DSyncPolarity.Name = "param3DSyncPolarity";
-			this.param3DSyncPolarity.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.SynchPolarity3D;
+			this.param3DSyncPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SynchPolarity3D;
 			this.param3DSyncPolarity.Size = new System.Drawing.Size(275, 28);
 			this.param3DSyncPolarity.TabIndex = 7;
 
@@ -124,7 +124,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
             0,
             0,
             0});
-			this.param3DSyncOffset.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.SynchOffset3D;
+			this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
 			this.param3DSyncOffset.Size = new System.Drawing.Size(275, 47);
 			this.param3DSyncOffset.TabIndex = 6;
 
@@ -141,7 +141,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.param3DDarktime.Indent3 = 248;
 			this.param3DDarktime.Location = new System.Drawing.Point(2, 165);
 			this.param3DDarktime.Name = "param3DDarktime";
-			this.param3DDarktime.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.DarkTime3D;
+			this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
 			this.param3DDarktime.Size = new System.Drawing.Size(275, 35);
 			this.param3DDarktime.TabIndex = 4;
 
@@ -153,7 +153,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.param3DFormat.Indent3 = 248;
 			this.param3DFormat.Location = new System.Drawing.Point(2, 137);
 			this.param3DFormat.Name = "param3DFormat";
-			this.param3DFormat.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.Format3D;
+			this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
 			this.param3DFormat.Size = new System.Drawing.Size(275, 28);
 			this.param3DFormat.TabIndex = 2;
 
@@ -165,7 +165,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.param3DFrameRate.Indent3 = 248;
 			this.param3DFrameRate.Location = new System.Drawing.Point(2, 109);
 			this.param3DFrameRate.Name = "param3DFrameRate";
-			this.param3DFrameRate.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.FrameMultiplier3D;
+			this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
 			this.param3DFrameRate.Size = new System.Drawing.Size(275, 28);
 			this.param3DFrameRate.TabIndex = 1;
 
@@ -191,7 +191,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.param3DEnable.Indent2 = 0;
 			this.param3DEnable.Location = new System.Drawing.Point(2, 41);
 			this.param3DEnable.Name = "param3DEnable";
-			this.param3DEnable.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.Enable3D;
+			this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
 			this.param3DEnable.Size = new System.Drawing.Size(275, 36);
 			this.param3DEnable.TabIndex = 0;
 
@@ -256,7 +256,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramControlDHCP.Indent2 = 0;
 			this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
 			this.paramControlDHCP.Name = "paramControlDHCP";
-			this.paramControlDHCP.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.ControlDHCP;
+			this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlDHCP;
 			this.paramControlDHCP.Size = new System.Drawing.Size(275, 26);
 			this.paramControlDHCP.TabIndex = 6;
 
@@ -267,7 +267,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramControlSubnet.Indent2 = 109;
 			this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
 			this.paramControlSubnet.Name = "paramControlSubnet";
-			this.paramControlSubnet.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.ControlSubnet;
+			this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.ControlSubnet;
 			this.paramControlSubnet.ReadOnly = false;
 			this.paramControlSubnet.Size = new System.Drawing.Size(275, 32);
 			this.paramControlSubnet.TabIndex = 5;
@@ -281,7 +281,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramControlIP.Indent2 = 109;
 			this.paramControlIP.Location = new System.Drawing.Point(2, 196);
 			this.paramControlIP.Name = "paramControlIP";
-			this.paramControlIP.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.ControlIP;
+			this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlIP;
 			this.paramControlIP.ReadOnly = false;
 			this.paramControlIP.Size = new System.Drawing.Size(275, 27);
 			this.paramControlIP.TabIndex = 4;
@@ -323,7 +323,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramLanDHCP.Indent2 = 0;
 			this.paramLanDHCP.Location = new System.Drawing.Point(2, 100);
 			this.paramLanDHCP.Name = "paramLanDHCP";
-			this.paramLanDHCP.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.LanDHCP;
+			this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
 			this.paramLanDHCP.Size = new System.Drawing.Size(275, 26);
 			this.paramLanDHCP.TabIndex = 2;
 
@@ -334,7 +334,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramLanSubnet.Indent2 = 109;
 			this.paramLanSubnet.Location = new System.Drawing.Point(2, 68);
 			this.paramLanSubnet.Name = "paramLanSubnet";
-			this.paramLanSubnet.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.LanSubnet;
+			this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
 			this.paramLanSubnet.ReadOnly = false;
 			this.paramLanSubnet.Size = new System.Drawing.Size(275, 32);
 			this.paramLanSubnet.TabIndex = 1;
@@ -348,7 +348,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramLanIP.Indent2 = 109;
 			this.paramLanIP.Location = new System.Drawing.Point(2, 41);
 			this.paramLanIP.Name = "paramLanIP";
-			this.paramLanIP.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.LanIP;
+			this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
 			this.paramLanIP.ReadOnly = false;
 			this.paramLanIP.Size = new System.Drawing.Size(275, 27);
 			this.paramLanIP.TabIndex = 0;
@@ -401,7 +401,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramCCS.Indent2 = 0;
 			this.paramCCS.Location = new System.Drawing.Point(2, 369);
 			this.paramCCS.Name = "paramCCS";
-			this.paramCCS.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.CCSEnabled;
+			this.paramCCS.Parameter = DRATEREX.Tools.ProjectorCommand.CCSEnabled;
 			this.paramCCS.Size = new System.Drawing.Size(275, 62);
 			this.paramCCS.TabIndex = 6;
 
@@ -413,7 +413,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramMpegNR.Indent3 = 248;
 			this.paramMpegNR.Location = new System.Drawing.Point(2, 329);
 			this.paramMpegNR.Name = "paramMpegNR";
-			this.paramMpegNR.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.MosquitoNR;
+			this.paramMpegNR.Parameter = DRATEREX.Tools.ProjectorCommand.MosquitoNR;
 			this.paramMpegNR.Size = new System.Drawing.Size(275, 40);
 			this.paramMpegNR.TabIndex = 5;
 
@@ -425,7 +425,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramRecursiveNR.Indent3 = 248;
 			this.paramRecursiveNR.Location = new System.Drawing.Point(2, 302);
 			this.paramRecursiveNR.Name = "paramRecursiveNR";
-			this.paramRecursiveNR.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.RecursiveNR;
+			this.paramRecursiveNR.Parameter = DRATEREX.Tools.ProjectorCommand.RecursiveNR;
 			this.paramRecursiveNR.Size = new System.Drawing.Size(275, 27);
 			this.paramRecursiveNR.TabIndex = 4;
 
@@ -452,7 +452,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramChromaFilter.Indent3 = 248;
 			this.paramChromaFilter.Location = new System.Drawing.Point(2, 212);
 			this.paramChromaFilter.Name = "paramChromaFilter";
-			this.paramChromaFilter.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.ChromaSharpness;
+			this.paramChromaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.ChromaSharpness;
 			this.paramChromaFilter.Size = new System.Drawing.Size(275, 51);
 			this.paramChromaFilter.TabIndex = 3;
 
@@ -464,7 +464,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramLumaFilter.Indent3 = 248;
 			this.paramLumaFilter.Location = new System.Drawing.Point(2, 185);
 			this.paramLumaFilter.Name = "paramLumaFilter";
-			this.paramLumaFilter.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.LumaSharpness;
+			this.paramLumaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.LumaSharpness;
 			this.paramLumaFilter.Size = new System.Drawing.Size(275, 27);
 			this.paramLumaFilter.TabIndex = 2;
 
@@ -481,7 +481,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
             0,
             0,
             0});
-			this.paramSharpness.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.Sharpness;
+			this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
 			this.paramSharpness.Size = new System.Drawing.Size(275, 51);
 			this.paramSharpness.TabIndex = 1;
 
@@ -513,7 +513,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
             0,
             0,
             0});
-			this.paramDetail.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.Detail;
+			this.paramDetail.Parameter = DRATEREX.Tools.ProjectorCommand.Detail;
 			this.paramDetail.Size = new System.Drawing.Size(275, 53);
 			this.paramDetail.TabIndex = 0;
 
@@ -577,7 +577,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
             0,
             0,
             0});
-			this.paramHSamples.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.VGASamples;
+			this.paramHSamples.Parameter = DRATEREX.Tools.ProjectorCommand.VGASamples;
 			this.paramHSamples.Size = new System.Drawing.Size(275, 49);
 			this.paramHSamples.TabIndex = 1;
 
@@ -594,7 +594,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
             0,
             0,
             0});
-			this.paramVGAPhase.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.VGAPhase;
+			this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGAPhase;
 			this.paramVGAPhase.Size = new System.Drawing.Size(275, 42);
 			this.paramVGAPhase.TabIndex = 0;
 
@@ -656,7 +656,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramTestPattern.Indent3 = 248;
 			this.paramTestPattern.Location = new System.Drawing.Point(2, 120);
 			this.paramTestPattern.Name = "paramTestPattern";
-			this.paramTestPattern.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.TestPattern;
+			this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
 			this.paramTestPattern.Size = new System.Drawing.Size(275, 32);
 			this.paramTestPattern.TabIndex = 1;
 
@@ -681,7 +681,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramInput.Indent3 = 248;
 			this.paramInput.Location = new System.Drawing.Point(2, 41);
 			this.paramInput.Name = "paramInput";
-			this.paramInput.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.Input2D;
+			this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input2D;
 			this.paramInput.Size = new System.Drawing.Size(275, 47);
 			this.paramInput.TabIndex = 0;
 
@@ -749,7 +749,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramLamp4Serial.Indent2 = 109;
 			this.paramLamp4Serial.Location = new System.Drawing.Point(2, 115);
 			this.paramLamp4Serial.Name = "paramLamp4Serial";
-			this.paramLamp4Serial.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.Lamp4Serial;
+			this.paramLamp4Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Serial;
 			this.paramLamp4Serial.Size = new System.Drawing.Size(271, 30);
 			this.paramLamp4Serial.TabIndex = 30;
 			this.paramLamp4Serial.TabStop = false;
@@ -762,7 +762,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramLamp3Serial.Indent2 = 109;
 			this.paramLamp3Serial.Location = new System.Drawing.Point(2, 88);
 			this.paramLamp3Serial.Name = "paramLamp3Serial";
-			this.paramLamp3Serial.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.Lamp3Serial;
+			this.paramLamp3Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp3Serial;
 			this.paramLamp3Serial.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp3Serial.TabIndex = 29;
 			this.paramLamp3Serial.TabStop = false;
@@ -775,7 +775,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramLamp2Serial.Indent2 = 109;
 			this.paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
 			this.paramLamp2Serial.Name = "paramLamp2Serial";
-			this.paramLamp2Serial.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.Lamp2Serial;
+			this.paramLamp2Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Serial;
 			this.paramLamp2Serial.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp2Serial.TabIndex = 28;
 			this.paramLamp2Serial.TabStop = false;
@@ -788,7 +788,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramLamp1Serial.Indent2 = 109;
 			this.paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
 			this.paramLamp1Serial.Name = "paramLamp1Serial";
-			this.paramLamp1Serial.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.Lamp1Serial;
+			this.paramLamp1Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Serial;
 			this.paramLamp1Serial.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp1Serial.TabIndex = 27;
 			this.paramLamp1Serial.TabStop = false;
@@ -828,7 +828,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.param3DBoardID.Indent2 = 109;
 			this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
 			this.param3DBoardID.Name = "param3DBoardID";
-			this.param3DBoardID.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.BoardID3D;
+			this.param3DBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID3D;
 			this.param3DBoardID.Size = new System.Drawing.Size(271, 33);
 			this.param3DBoardID.TabIndex = EBMASK_N;
 			this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -840,7 +840,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.param3DFirmwareVer.Indent2 = 109;
 			this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
 			this.param3DFirmwareVer.Name = "param3DFirmwareVer";
-			this.param3DFirmwareVer.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.FirmwareVersion3D;
+			this.param3DFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion3D;
 			this.param3DFirmwareVer.Size = new System.Drawing.Size(271, 27);
 			this.param3DFirmwareVer.TabIndex = EBMASK_M;
 			this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -866,7 +866,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramSeqVer.Indent2 = 109;
 			this.paramSeqVer.Location = new System.Drawing.Point(2, 322);
 			this.paramSeqVer.Name = "paramSeqVer";
-			this.paramSeqVer.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.SequenceVersion;
+			this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SequenceVersion;
 			this.paramSeqVer.Size = new System.Drawing.Size(275, 44);
 			this.paramSeqVer.TabIndex = 7;
 			this.paramSeqVer.TabStop = false;
@@ -879,7 +879,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramLensVer.Indent2 = 109;
 			this.paramLensVer.Location = new System.Drawing.Point(2, 295);
 			this.paramLensVer.Name = "paramLensVer";
-			this.paramLensVer.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.LensVersion;
+			this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.LensVersion;
 			this.paramLensVer.Size = new System.Drawing.Size(275, 27);
 			this.paramLensVer.TabIndex = 6;
 			this.paramLensVer.TabStop = false;
@@ -892,7 +892,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramBoardID.Indent2 = 109;
 			this.paramBoardID.Location = new System.Drawing.Point(2, 268);
 			this.paramBoardID.Name = "paramBoardID";
-			this.paramBoardID.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.BoardID;
+			this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID;
 			this.paramBoardID.Size = new System.Drawing.Size(275, 27);
 			this.paramBoardID.TabIndex = 5;
 			this.paramBoardID.TabStop = false;
@@ -920,7 +920,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramFactoryROM.Indent2 = 109;
 			this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
 			this.paramFactoryROM.Name = "paramFactoryROM";
-			this.paramFactoryROM.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.FactoryROMVersion;
+			this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryROMVersion;
 			this.paramFactoryROM.Size = new System.Drawing.Size(275, 44);
 			this.paramFactoryROM.TabIndex = 3;
 			this.paramFactoryROM.TabStop = false;
@@ -933,7 +933,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramFirmwareVer.Indent2 = 109;
 			this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
 			this.paramFirmwareVer.Name = "paramFirmwareVer";
-			this.paramFirmwareVer.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.FirmwareVersion;
+			this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion;
 			this.paramFirmwareVer.Size = new System.Drawing.Size(275, 27);
 			this.paramFirmwareVer.TabIndex = 2;
 			this.paramFirmwareVer.TabStop = false;
@@ -946,7 +946,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramSoftwareVer.Indent2 = 109;
 			this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
 			this.paramSoftwareVer.Name = "paramSoftwareVer";
-			this.paramSoftwareVer.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.SoftwareVersion;
+			this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
 			this.paramSoftwareVer.Size = new System.Drawing.Size(275, 27);
 			this.paramSoftwareVer.TabIndex = 1;
 			this.paramSoftwareVer.TabStop = false;
@@ -974,7 +974,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramProjectorSerial.Indent2 = 109;
 			this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
 			this.paramProjectorSerial.Name = "paramProjectorSerial";
-			this.paramProjectorSerial.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.Serial;
+			this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
 			this.paramProjectorSerial.Size = new System.Drawing.Size(275, 38);
 			this.paramProjectorSerial.TabIndex = EBMASK_N;
 			this.paramProjectorSerial.TabStop = false;
@@ -987,7 +987,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			this.paramProjectorModel.Indent2 = 109;
 			this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
 			this.paramProjectorModel.Name = "paramProjectorModel";
-			this.paramProjectorModel.Parameter = DRATEREX.Projector.Model.HIGHlite6603D.ProjectorCommand.ModelName;
+			this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
 			this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
 			this.paramProjectorModel.TabIndex = EBMASK_M;
 			this.paramProjectorModel.TabStop = false;

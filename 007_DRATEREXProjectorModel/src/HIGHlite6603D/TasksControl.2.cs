@@ -15,6 +15,7 @@ using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite6603D
 {

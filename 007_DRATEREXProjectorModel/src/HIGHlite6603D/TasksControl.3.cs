@@ -12,11 +12,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Data;
-using DRATEREX.Definitions;
-using DRATEREX.Projector.Interop;
-using DRATEREX.Projector.ProgressDialog;
-using DRATEREX.Tools.DeviceTasks;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite6603D
 {
@@ -46,7 +42,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                     // each depends only on whether the input equals its own member.
                     switch (inputValue)
                     {
-                        case (int) Input2D.HDBaseT:
+                        case (int) Input2D.TestPattern:
                             paramTestPattern.Enabled = true;
                             break;
                         default:
@@ -77,7 +73,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                     inputValue = paramInput.Value;
                     switch (inputValue)
                     {
-                        case (int) Input3D.HDBaseT:
+                        case (int) Input3D.TestPattern:
                             paramTestPattern.Enabled = true;
                             break;
                         default:
@@ -112,8 +108,8 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
             {
                 switch (paramGamutTable.Value)
                 {
-                    case (int) GamutTable.Custom1:
-                    case (int) GamutTable.Custom2:
+                    case (int) Gamut.User1:
+                    case (int) Gamut.User2:
                         linkColorColorMax.Enabled  = true;
                         break;
                     default:
@@ -133,11 +129,11 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
             /// </summary>
             internal void UpdatePIPTaskPaneUI()
             {
-                if (_selectedProjector.SystemConfig == SystemConfig.Normal)
+                if (_selectedProjector.SystemConfig == SystemConfig.PIP)
                 {
                     // PIP counts as on for any mode value other than Off.
                     bool
-                    enabled = paramPIPMode.Value != (int) DRATEREX.Definitions.PictureInPictureMode.Off;
+                    enabled = paramPIPMode.Value != (int) PipMode.Off;
                     paramPIPInput        .Enabled = enabled;
                     paramPIPSize         .Enabled = enabled;
                     paramPIPPosition     .Enabled = enabled;
@@ -145,8 +141,8 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                     // position set to Custom. For example, with PIP on and a preset position,
                     // input, size and position are enabled while both custom fields stay disabled.
                     // paramPIPPosition.Value is read whether or not that control is enabled.
-                    paramPIPCustomHPosition.Enabled = enabled && paramPIPPosition.Value == (int) PictureInPicturePosition.Custom;
-                    paramPIPCustomVPosition.Enabled = enabled && paramPIPPosition.Value == (int) PictureInPicturePosition.Custom;
+                    paramPIPCustomHPosition.Enabled = enabled && paramPIPPosition.Value == (int) PipPosition.FreeHV;
+                    paramPIPCustomVPosition.Enabled = enabled && paramPIPPosition.Value == (int) PipPosition.FreeHV;
                 }
             }
 
@@ -162,7 +158,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
             {
                 switch (paramLampCompMode.Value)
                 {
-                    case (int) Lamp.Mode.Manual:
+                    case (int) CompensationMode.Manual:
                         paramLampCompLevel.Enabled = true;
                         break;
                     default:
@@ -333,7 +329,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                 // configuration enables the five edge-blend controls instead, so the two groups
                 // are never enabled at the same time. This reads paramSystemConfig.Value, while
                 // the PIP and edge-blend methods test _selectedProjector.SystemConfig.
-                bool enabled = paramSystemConfig.Value == (int) SystemConfig.Normal;
+                bool enabled = paramSystemConfig.Value == (int) SystemConfig.PIP;
                 linkPIPMode       .Enabled = enabled;
                 taskPanePIP       .Enabled = enabled;
                 linkEdgeBlend     .Enabled = enabled == false;
@@ -360,7 +356,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                     enabled = paramEBMode.Value != (int) EdgeBlendMode.Off;
                     // The S-curve level depends directly on the mode being SCurve1 and is not
                     // taken from the enabled flag.
-                    paramEBSCurveLevel.Enabled = (paramEBMode.Value == (int) EdgeBlendMode.SCurve1);
+                    paramEBSCurveLevel.Enabled = (paramEBMode.Value == (int) EdgeBlendBlending.SCurve);
                     paramEBSegmentation       .Enabled = enabled;
                     paramEBArrayWidth         .Enabled = enabled;
                     paramEBArrayHeight        .Enabled = enabled;

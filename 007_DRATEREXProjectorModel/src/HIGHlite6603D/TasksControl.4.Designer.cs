@@ -1,3 +1,4 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.HIGHlite6603D {
   public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl {
     #region Component Designer generated code

@@ -13,8 +13,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Projector.ComponentModel;
-using DRATEREX.Projector.Model.Standard;
 using DRATEREX.Projector.Model;
 
 namespace DRATEREX.Projector.Model.HIGHlite6603D

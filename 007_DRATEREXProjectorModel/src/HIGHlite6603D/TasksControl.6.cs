@@ -8,7 +8,6 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
     using System.ComponentModel;
     using System.Windows.Forms;
 
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Designer generated code

@@ -5,13 +5,8 @@
  */
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Projector.Core.Communication;
-using DRATEREX.Projector.Model.Constant;
-using DRATEREX.Projector.Model.DeviceEventArgs;
-using DRATEREX.Projector.Model.GeneratedCode;
 using DRATEREX.Projector.Properties;
-using DRATEREX.Tools.Common;
-using DRATEREX.Tools.Util.GUI;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite6603D
 {
@@ -21,6 +16,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 		/// <summary>
 		/// Holds references only and checks none of them, so any of the three may be null.
 		/// </summary>
+#if false
 		private sealed class AsyncStateData
 		{
 			private ProjectorViewElement _viewElement;
@@ -58,5 +54,6 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 				set { this._taskPane = value; }
 			}
 		}
+#endif
 	}
 }

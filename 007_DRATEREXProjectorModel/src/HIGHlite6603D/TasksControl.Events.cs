@@ -13,6 +13,7 @@ using System.Windows.Forms;
 
 using DRATEREX.Controls;
 using DRATEREX.Projector;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite6603D
 {
@@ -386,7 +387,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			// The flag is true when the system configuration is PiP. The PIP link and pane are
 			// then enabled, and every edge-blend link and pane is disabled; any other
 			// configuration gives the reverse.
-			bool blendActive = (paramSystemConfig.Value == (int)SystemConfig.PiP);
+			bool blendActive = (paramSystemConfig.Value == (int)SystemConfig.PIP);
 			linkPIPMode.Enabled = blendActive;
 			taskPanePIP.Enabled = blendActive;
 			linkEdgeBlend.Enabled = !blendActive;
@@ -492,7 +493,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 				case CommandCategory.EdgeBlendWidth:
 				case CommandCategory.EdgeBlendBLU:
 				case CommandCategory.EdgeBlendBLUR:
-					visible = _selectedProjector.SystemConfig != SystemConfig.PiP;
+					visible = _selectedProjector.SystemConfig != SystemConfig.PIP;
 					break;
 			}
 			return visible;

@@ -15,6 +15,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 #endregion Using Directives
 

@@ -9,11 +9,12 @@
  * which is given this object.
  */
 using System;
-using DRATEREX.Control.Tools;
 using DRATEREX.Projector.Warp;
 using System.Collections.Generic;
 using DRATEREX.Projector.Groups;
 using System.Drawing;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.HIGHlite7402D
 {

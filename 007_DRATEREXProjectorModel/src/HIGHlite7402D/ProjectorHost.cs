@@ -13,6 +13,7 @@ using System.Drawing;
 using DRATEREX.Projector;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.HIGHlite7402D
 {
@@ -3056,28 +3057,28 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
 		/// <summary>
 		/// Lamp stages are read-only here; only LampNStatus commands and ResetDefaults change them.
 		/// </summary>
-		public Model.HIGHlite7402D.LampStage Lamp1Stage
+		public LampStage Lamp1Stage
 		{
 			get
 			{
 				return _lamp1Stage;
 			}
 		}
-		public Model.HIGHlite7402D.LampStage Lamp2Stage
+		public LampStage Lamp2Stage
 		{
 			get
 			{
 				return _lamp2Stage;
 			}
 		}
-		public Model.HIGHlite7402D.LampStage Lamp3Stage
+		public LampStage Lamp3Stage
 		{
 			get
 			{
 				return _lamp3Stage;
 			}
 		}
-		public Model.HIGHlite7402D.LampStage Lamp4Stage
+		public LampStage Lamp4Stage
 		{
 			get
 			{

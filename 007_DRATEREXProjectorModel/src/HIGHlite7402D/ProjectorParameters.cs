@@ -11,8 +11,8 @@
 using System.Collections.Generic;
 
 using DRATEREX.Projector.Warp;
-using DRATEREX.Projector.Imm;
 using DRATEREX.Projector;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite7402D
 {
@@ -715,10 +715,10 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
         //================================================================================
         public static bool IsQuadLampParameter(ProjectorCommand parameter)
         {
-            // Two inclusive ordinal ranges, Lamp1Mode to Lamp2Starts and Lamp1Serial to
-            // Lamp4Serial; Lamp1Mode has no entry in the table, so here it serves only as a lower
-            // bound.
-            if ((parameter >= ProjectorCommand.Lamp1Mode && parameter <= ProjectorCommand.Lamp2Starts)
+            // Two inclusive ordinal ranges, Lamp4Mode to Lamp2Starts and Lamp1Serial to
+            // Lamp4Serial; both ranges depend on the enum order of ProjectorCommand, not on the
+            // order of the table.
+            if ((parameter >= ProjectorCommand.Lamp4Mode && parameter <= ProjectorCommand.Lamp2Starts)
                 || (parameter >= ProjectorCommand.Lamp1Serial && parameter <= ProjectorCommand.Lamp4Serial)) { return true; }
             return false;
         }

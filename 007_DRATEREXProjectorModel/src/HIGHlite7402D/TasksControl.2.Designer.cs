@@ -1,7 +1,6 @@
 namespace DRATEREX.Projector.Model.HIGHlite7402D
 {
-    [System.ComponentModel.ToolboxItem(false)]
-    public partial class TasksControl : System.Windows.Forms.UserControl, DRATEREX.Projector.Model.ITasksControl
+    public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
         #region << Task Pane Controls: ColorMax >>
 

@@ -16,11 +16,10 @@ using System.Net;
 using System.Drawing;
 
 using DRATEREX.Controls;
-using DRATEREX.Controls.TaskPane;
 
 using DRATEREX.Projector;
-using DRATEREX.Projector.Text;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 
 
@@ -453,7 +452,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
                             break;
 
                         case ProjectorCommand.Gamma:
-                            _selectedProjector.Gamma = (Projector.Gamma)control.Value;
+                            _selectedProjector.Gamma = (Gamma)control.Value;
                             break;
 
                         case ProjectorCommand.Hue:

@@ -9,7 +9,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
         
         void InitializeComponentPart5() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
-            this.paramBlackLevelOffset.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.BlackLevelOffset;
+            this.paramBlackLevelOffset.Parameter = DRATEREX.Tools.ProjectorCommand.BlackLevelOffset;
             this.paramBlackLevelOffset.Size = new System.Drawing.Size(275, 50);
             this.paramBlackLevelOffset.TabIndex = 5;
             // 
@@ -27,7 +27,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramSaturation.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.Saturation;
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 42);
             this.paramSaturation.TabIndex = 4;
             // 
@@ -45,7 +45,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramHue.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.Hue;
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(275, 38);
             this.paramHue.TabIndex = 3;
             // 
@@ -84,7 +84,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 126);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.Gamma;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(275, 50);
             this.paramGamma.TabIndex = 2;
             // 
@@ -102,7 +102,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramContrast.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.Contrast;
+            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(275, 42);
             this.paramContrast.TabIndex = 1;
             // 
@@ -120,7 +120,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramBrightness.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.Brightness;
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             // 
@@ -185,7 +185,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramVSize.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.VSize;
+            this.paramVSize.Parameter = DRATEREX.Tools.ProjectorCommand.VSize;
             this.paramVSize.Size = new System.Drawing.Size(275, 51);
             this.paramVSize.TabIndex = 19;
             // 
@@ -204,7 +204,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramHSize.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.HSize;
+            this.paramHSize.Parameter = DRATEREX.Tools.ProjectorCommand.HSize;
             this.paramHSize.Size = new System.Drawing.Size(275, 44);
             this.paramHSize.TabIndex = 18;
             // 
@@ -216,7 +216,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             this.paramAspectLock.Indent2 = 0;
             this.paramAspectLock.Location = new System.Drawing.Point(2, 203);
             this.paramAspectLock.Name = "paramAspectLock";
-            this.paramAspectLock.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.SizePosAspectLock;
+            this.paramAspectLock.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosAspectLock;
             this.paramAspectLock.Size = new System.Drawing.Size(275, 29);
             this.paramAspectLock.TabIndex = 20;
             // 
@@ -234,7 +234,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramVPos.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.VPosition;
+            this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPosition;
             this.paramVPos.Size = new System.Drawing.Size(275, 52);
             this.paramVPos.TabIndex = EBMASK_ALL;
             // 
@@ -252,7 +252,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramHPos.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.HPosition;
+            this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(275, 42);
             this.paramHPos.TabIndex = EBMASK_N;
             // 
@@ -270,7 +270,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             this.paramSizePosScope.Indent3 = 0;
             this.paramSizePosScope.Location = new System.Drawing.Point(2, 65);
             this.paramSizePosScope.Name = "paramSizePosScope";
-            this.paramSizePosScope.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.SizePosScope;
+            this.paramSizePosScope.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosScope;
             this.paramSizePosScope.Size = new System.Drawing.Size(275, 44);
             this.paramSizePosScope.TabIndex = 17;
             // 
@@ -282,7 +282,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             this.paramSizePosEnable.Indent2 = 0;
             this.paramSizePosEnable.Location = new System.Drawing.Point(2, 43);
             this.paramSizePosEnable.Name = "paramSizePosEnable";
-            this.paramSizePosEnable.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.SizePosEnable;
+            this.paramSizePosEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosEnable;
             this.paramSizePosEnable.Size = new System.Drawing.Size(275, 22);
             this.paramSizePosEnable.TabIndex = 16;
             // 
@@ -346,7 +346,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramPIPCustomVPosition.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.PipVPosition;
+            this.paramPIPCustomVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipVPosition;
             this.paramPIPCustomVPosition.Size = new System.Drawing.Size(275, 60);
             this.paramPIPCustomVPosition.TabIndex = 5;
             // 
@@ -365,7 +365,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramPIPCustomHPosition.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.PipHPosition;
+            this.paramPIPCustomHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipHPosition;
             this.paramPIPCustomHPosition.Size = new System.Drawing.Size(275, 44);
             this.paramPIPCustomHPosition.TabIndex = 4;
             // 
@@ -396,7 +396,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.PipPosition;
+            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(275, 50);
             this.paramPIPPosition.TabIndex = 3;
             // 
@@ -410,7 +410,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
             this.paramPIPSize.Name = "paramPIPSize";
-            this.paramPIPSize.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.PipSize;
+            this.paramPIPSize.Parameter = DRATEREX.Tools.ProjectorCommand.PipSize;
             this.paramPIPSize.Size = new System.Drawing.Size(275, 27);
             this.paramPIPSize.TabIndex = 2;
             // 
@@ -441,7 +441,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.PipInput;
+            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(275, 50);
             this.paramPIPInput.TabIndex = 1;
             // 
@@ -455,7 +455,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.PipMode;
+            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
             this.paramPIPMode.Size = new System.Drawing.Size(275, 27);
             this.paramPIPMode.TabIndex = 0;
             // 
@@ -515,7 +515,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBWidthR.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendRight;
+            this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRight;
             this.paramEBWidthR.Size = new System.Drawing.Size(275, 50);
             this.paramEBWidthR.TabIndex = 3;
             // 
@@ -534,7 +534,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBWidthL.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendLeft;
+            this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft;
             this.paramEBWidthL.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthL.TabIndex = 2;
             // 
@@ -553,7 +553,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBWidthB.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendBottom;
+            this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom;
             this.paramEBWidthB.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthB.TabIndex = 1;
             // 
@@ -572,7 +572,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBWidthT.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendTop;
+            this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTop;
             this.paramEBWidthT.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthT.TabIndex = 0;
             // 
@@ -639,7 +639,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBBLURBRY4.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendBLUY4;
+            this.paramEBBLURBRY4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY4;
             this.paramEBBLURBRY4.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURBRY4.TabIndex = 7;
             // 
@@ -658,7 +658,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBBLURBRX4.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendBLUX4;
+            this.paramEBBLURBRX4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX4;
             this.paramEBBLURBRX4.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURBRX4.TabIndex = 6;
             // 
@@ -694,7 +694,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBBLURBLY3.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendBLUY3;
+            this.paramEBBLURBLY3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY3;
             this.paramEBBLURBLY3.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURBLY3.TabIndex = 5;
             // 
@@ -713,7 +713,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBBLURBLX3.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendBLUX3;
+            this.paramEBBLURBLX3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX3;
             this.paramEBBLURBLX3.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURBLX3.TabIndex = 4;
             // 
@@ -749,7 +749,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBBLURTRY2.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendBLUY2;
+            this.paramEBBLURTRY2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY2;
             this.paramEBBLURTRY2.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURTRY2.TabIndex = 3;
             // 
@@ -768,7 +768,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBBLURTRX2.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendBLUX2;
+            this.paramEBBLURTRX2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX2;
             this.paramEBBLURTRX2.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURTRX2.TabIndex = 2;
             // 
@@ -804,7 +804,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBBLURTLY1.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendBLUY1;
+            this.paramEBBLURTLY1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY1;
             this.paramEBBLURTLY1.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURTLY1.TabIndex = 1;
             // 
@@ -823,7 +823,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBBLURTLX1.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendBLUX1;
+            this.paramEBBLURTLX1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX1;
             this.paramEBBLURTLX1.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURTLX1.TabIndex = 0;
             // 
@@ -890,7 +890,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBBLUBR.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendBLUBottomRight;
+            this.paramEBBLUBR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomRight;
             this.paramEBBLUBR.Size = new System.Drawing.Size(275, 49);
             this.paramEBBLUBR.TabIndex = 8;
             // 
@@ -909,7 +909,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBBLUBL.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendBLUBottomLeft;
+            this.paramEBBLUBL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomLeft;
             this.paramEBBLUBL.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUBL.TabIndex = 7;
             // 
@@ -928,7 +928,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBBLUB.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendBLUBottom;
+            this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom;
             this.paramEBBLUB.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUB.TabIndex = 6;
             // 
@@ -964,7 +964,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBBLUMR.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendBLUMiddleRight;
+            this.paramEBBLUMR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleRight;
             this.paramEBBLUMR.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLUMR.TabIndex = 5;
             // 
@@ -983,7 +983,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBBLUML.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendBLUMiddleLeft;
+            this.paramEBBLUML.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleLeft;
             this.paramEBBLUML.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUML.TabIndex = 4;
             // 
@@ -1002,7 +1002,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBBLUUnBlended.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendBLUUnBlended;
+            this.paramEBBLUUnBlended.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUUnBlended;
             this.paramEBBLUUnBlended.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUUnBlended.TabIndex = 3;
             // 
@@ -1038,7 +1038,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBBLUTR.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendBLUTopRight;
+            this.paramEBBLUTR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopRight;
             this.paramEBBLUTR.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLUTR.TabIndex = 2;
             // 
@@ -1057,7 +1057,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBBLUTL.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendBLUTopLeft;
+            this.paramEBBLUTL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopLeft;
             this.paramEBBLUTL.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUTL.TabIndex = 1;
             // 
@@ -1076,7 +1076,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramEBBLUT.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.EdgeBlendBLUTop;
+            this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop;
             this.paramEBBLUT.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUT.TabIndex = 0;
             // 
@@ -1140,7 +1140,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             this.paramBlueDMD.Indent2 = 0;
             this.paramBlueDMD.Location = new System.Drawing.Point(2, 520);
             this.paramBlueDMD.Name = "paramBlueDMD";
-            this.paramBlueDMD.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.BlueDmd;
+            this.paramBlueDMD.Parameter = DRATEREX.Tools.ProjectorCommand.BlueDmd;
             this.paramBlueDMD.Size = new System.Drawing.Size(275, 33);
             this.paramBlueDMD.TabIndex = 9;
             // 
@@ -1153,7 +1153,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             this.paramGreenDMD.Indent2 = 0;
             this.paramGreenDMD.Location = new System.Drawing.Point(2, 499);
             this.paramGreenDMD.Name = "paramGreenDMD";
-            this.paramGreenDMD.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.GreenDmd;
+            this.paramGreenDMD.Parameter = DRATEREX.Tools.ProjectorCommand.GreenDmd;
             this.paramGreenDMD.Size = new System.Drawing.Size(275, 21);
             this.paramGreenDMD.TabIndex = EBMASK_N;
             // 
@@ -1166,7 +1166,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             this.paramRedDMD.Indent2 = 0;
             this.paramRedDMD.Location = new System.Drawing.Point(2, 478);
             this.paramRedDMD.Name = "paramRedDMD";
-            this.paramRedDMD.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.RedDmd;
+            this.paramRedDMD.Parameter = DRATEREX.Tools.ProjectorCommand.RedDmd;
             this.paramRedDMD.Size = new System.Drawing.Size(275, 21);
             this.paramRedDMD.TabIndex = 8;
             // 
@@ -1201,7 +1201,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.BlueGain;
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(275, 57);
             this.paramBlueGain.TabIndex = 6;
             // 
@@ -1219,7 +1219,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.GreenGain;
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(275, 37);
             this.paramGreenGain.TabIndex = 5;
             // 
@@ -1237,7 +1237,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramRedGain.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.RedGain;
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(275, 37);
             this.paramRedGain.TabIndex = 4;
             // 
@@ -1272,7 +1272,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.BlueLift;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(275, 57);
             this.paramBlueLift.TabIndex = 3;
             // 
@@ -1290,7 +1290,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.GreenLift;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(275, 37);
             this.paramGreenLift.TabIndex = 2;
             // 
@@ -1308,7 +1308,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0,
             0,
             0});
-            this.paramRedLift.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.RedLift;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(275, 37);
             this.paramRedLift.TabIndex = 1;
             // 
@@ -1353,7 +1353,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new System.Drawing.Point(2, 41);
             this.paramGamutTable.Name = "paramGamutTable";
-            this.paramGamutTable.Parameter = DRATEREX.Projector.Model.HIGHlite7402D.ProjectorCommand.Gamut;
+            this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.Gamut;
             this.paramGamutTable.Size = new System.Drawing.Size(275, 32);
             this.paramGamutTable.TabIndex = 0;
             // 

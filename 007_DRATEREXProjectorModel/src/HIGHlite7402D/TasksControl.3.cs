@@ -12,13 +12,13 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite7402D
 {
     /// <summary>
     /// Implements a basic tasks control that can be extended.
     /// </summary>
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

@@ -12,8 +12,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector.ViewModel;
-using DRATEREX.Projector.Gui.TaskPanes;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite7402D
 {

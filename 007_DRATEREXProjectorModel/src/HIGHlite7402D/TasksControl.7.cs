@@ -2,6 +2,7 @@
  * Declares, inside the partial TasksControl, a nested record that bundles a command category, a
  * view element and a panel into one object with read-write properties.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.HIGHlite7402D
 {
     using System.ComponentModel;
@@ -15,6 +16,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
         /// Sealed and private, so only TasksControl can create it; no checks are made, so any of
         /// the three references may be null.
         /// </summary>
+#if false
         private sealed class AsyncStateData
         {
             /// <summary>
@@ -49,5 +51,6 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
             private CommandCategory _category;
             private Panel _taskPane;
         }
+#endif
     }
 }

@@ -2,20 +2,13 @@
  * Configures the lamp, edge-blend, warp, input and image panes. Each control is docked to the top,
  * so the one added last to its group sits at the top.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.HIGHlite7402D
 {
     using System;
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using DRATEREX.Projector.Model.HIGHlite7402D.Controls;
-    using DRATEREX.Projector.Model.HIGHlite7402D.GridImages;
-    using DRATEREX.Tools.Common;
-    using TTPControls;
-    using TTPControls.Controls;
-    using TTPControls.Forms;
-    using TTPControls.Helpers;
-    using TTPControls.TaskPane;
 
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {

@@ -12,9 +12,8 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Projector.Model.DLP.Utility;
+using DRATEREX.Tools;
 
-using DiamondProjector;
 
 #endregion
 

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite7402D
 {

@@ -7,6 +7,8 @@
  * before it runs. The warp interface members describe an external processor reached over TCP at
  * the projector's LAN address, and backup files are handled by ProjectorBackupFile.
  */
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.HIGHlite7403D
 {
     using System;
@@ -549,40 +551,40 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
             switch (parameter)
             {
                 case GroupInput.Component1:
-                    _input = (int)HIGHlite7403D.Input.Component1;
+                    _input = (int)Input2D.Component;
                     break;
                 case GroupInput.CVBS1:
-                    _input = (int)HIGHlite7403D.Input.CVBS1;
+                    _input = (int)Input3D.CVBS1;
                     break;
                 case GroupInput.CVBS2:
-                    _input = (int)HIGHlite7403D.Input.CVBS2;
+                    _input = (int)Input3D.CVBS2;
                     break;
                 case GroupInput.DVI:
-                    _input = (int)HIGHlite7403D.Input.DVI;
+                    _input = (int)Input2D.DVI;
                     break;
                 case GroupInput.HDMI1:
-                    _input = (int)HIGHlite7403D.Input.HDMI1;
+                    _input = (int)Input2D.HDMI;
                     break;
                 case GroupInput.SDI3G:
-                    _input = (int)HIGHlite7403D.Input.SDI3G;
+                    _input = (int)Input2D.SDI3G;
                     break;
                 case GroupInput.SVideo:
-                    _input = (int)HIGHlite7403D.Input.SVideo;
+                    _input = (int)Input2D.SVideo;
                     break;
                 case GroupInput.TestPattern:
-                    _input = (int)HIGHlite7403D.Input.TestPattern;
+                    _input = (int)Input2D.TestPattern;
                     break;
                 case GroupInput.VGA:
-                    _input = (int)HIGHlite7403D.Input.VGA;
+                    _input = (int)Input2D.VGA;
                     break;
                 case GroupInput.MainDVI:
-                    _input = (int)HIGHlite7403D.Input.MainDVI;
+                    _input = (int)Input3D.MainDVI;
                     break;
                 case GroupInput.SubHDMI:
-                    _input = (int)HIGHlite7403D.Input.SubHDMI;
+                    _input = (int)Input3D.SubHDMI;
                     break;
                 case GroupInput.DualPipe:
-                    _input = (int)HIGHlite7403D.Input.DualPipe;
+                    _input = (int)Input3D.DualPipe;
                     break;
             }
         }
@@ -596,18 +598,18 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
         {
             switch (parameter)
             {
-                case GroupInput.Component1: return (int)HIGHlite7403D.Input.Component1;
-                case GroupInput.CVBS1: return (int)HIGHlite7403D.Input.CVBS1;
-                case GroupInput.CVBS2: return (int)HIGHlite7403D.Input.CVBS2;
-                case GroupInput.DVI: return (int)HIGHlite7403D.Input.DVI;
-                case GroupInput.HDMI1: return (int)HIGHlite7403D.Input.HDMI1;
-                case GroupInput.SDI3G: return (int)HIGHlite7403D.Input.SDI3G;
-                case GroupInput.SVideo: return (int)HIGHlite7403D.Input.SVideo;
-                case GroupInput.TestPattern: return (int)HIGHlite7403D.Input.TestPattern;
-                case GroupInput.VGA: return (int)HIGHlite7403D.Input.VGA;
-                case GroupInput.MainDVI: return (int)HIGHlite7403D.Input.MainDVI;
-                case GroupInput.SubHDMI: return (int)HIGHlite7403D.Input.SubHDMI;
-                case GroupInput.DualPipe: return (int)HIGHlite7403D.Input.DualPipe;
+                case GroupInput.Component1: return (int)Input2D.Component;
+                case GroupInput.CVBS1: return (int)Input3D.CVBS1;
+                case GroupInput.CVBS2: return (int)Input3D.CVBS2;
+                case GroupInput.DVI: return (int)Input2D.DVI;
+                case GroupInput.HDMI1: return (int)Input2D.HDMI;
+                case GroupInput.SDI3G: return (int)Input2D.SDI3G;
+                case GroupInput.SVideo: return (int)Input2D.SVideo;
+                case GroupInput.TestPattern: return (int)Input2D.TestPattern;
+                case GroupInput.VGA: return (int)Input2D.VGA;
+                case GroupInput.MainDVI: return (int)Input3D.MainDVI;
+                case GroupInput.SubHDMI: return (int)Input3D.SubHDMI;
+                case GroupInput.DualPipe: return (int)Input3D.DualPipe;
                 default: return -1;
             }
         }

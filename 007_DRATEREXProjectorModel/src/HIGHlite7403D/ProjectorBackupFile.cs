@@ -13,6 +13,7 @@ using System.Drawing;
 using System.Xml;
 
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite7403D
 {

@@ -9,19 +9,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.Common.Models;
-using DRATEREX.Tools.Common.Select;
-using DRATEREX.Tools.Common.Serial;
-using DRATEREX.Tools.Common.Taskpane;
-using DRATEREX.Tools.Common.TaskpaneGroup;
-using DRATEREX.Tools.Common.TaskpaneGroupGlass;
-using DRATEREX.Tools.Common.TaskpaneItem;
-using DRATEREX.Tools.Common.TaskpaneItemGlass;
-using DRATEREX.Tools.Common.TaskpaneItemHeading;
-using DRATEREX.Tools.Common.Control;
-using DRATEREX.Projector.Model.RS232;
-using DRATEREX.Tools.Common.Picture;
-using DRATEREX.Tools.Common.Controls;
 using System.Drawing;
 
 namespace DRATEREX.Projector.Model.HIGHlite7403D

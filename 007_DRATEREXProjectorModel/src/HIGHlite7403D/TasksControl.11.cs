@@ -2,12 +2,12 @@
  * Sets up the blanking and temperature pages, then resumes layout and ends initialization for
  * every page.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.HIGHlite7403D
 {
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using DRATEREX.Projector.Framework;
 
     public partial class TasksControl : UserControl, ITasksControl
     {

@@ -5,15 +5,14 @@
  */
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Projector.Common;
-using DRATEREX.Tools.WaitCursor;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite7403D
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         // Data container for asynchronous state object
+#if false
         private sealed class AsyncStateData
         {
             // Private Fields
@@ -77,5 +76,6 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
                 }
             }
         }
+#endif
     }
 }

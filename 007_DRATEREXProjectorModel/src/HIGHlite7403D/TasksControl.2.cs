@@ -19,12 +19,11 @@ using System.Windows.Forms;
 
 //Framework includes
 using DRATEREX.Controls;
-using DRATEREX.Projector.Model.Common;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite7403D
 {
-  [ToolboxItem(false)]
   public partial class TasksControl : UserControl, ITasksControl
   {
     #region EVENT HANDLERS !

@@ -14,6 +14,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite7403D
 {
@@ -626,10 +627,9 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 
 				case CommandCategory.Lens:
 					ModelType selectedModel = _selectedProjector.Information.ModelID;
-					// The calibrate button is disabled for the listed models, Unknown included,
-					// and enabled for every other model.
-					if ((selectedModel == ModelType.SuperWUXGA) || (selectedModel == ModelType.SuperWQXGA) || (selectedModel == ModelType.Unknown) ||
-						(selectedModel == ModelType.SuperHDXL) || (selectedModel == ModelType.SuperWUXGAXL))
+					// The calibrate button is disabled for an Unknown model and enabled for every
+					// other model.
+					if (selectedModel == ModelType.Unknown)
 					{
 						buttonLensCalibrate.Enabled = false;
 					}

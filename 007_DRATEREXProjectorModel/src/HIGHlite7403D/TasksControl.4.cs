@@ -10,6 +10,7 @@
 using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 
 namespace DRATEREX.Projector.Model.HIGHlite7403D
@@ -109,7 +110,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
         {            
             // Outside the Normal configuration the PIP controls keep whatever state they had.
             // UpdateSystemConfigTaskPaneUI disables the whole PIP pane in that case anyway.
-            if (_selectedProjector.SystemConfig==SystemConfig.Normal)
+            if (_selectedProjector.SystemConfig==SystemConfig.PIP)
             {
                 // A PIP mode of 0 turns picture-in-picture off, which disables every PIP control
                 // below.

@@ -13,9 +13,9 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 	/// <summary>
 	/// ToolboxItem(false) keeps this control out of the Windows Forms designer toolbox.
 	/// </summary>
-	[System.ComponentModel.ToolboxItem(false)]
-	public class TasksControl : UserControl, ITasksControl
+	public partial class TasksControl : UserControl, ITasksControl
 	{
+#if false
 		/// <summary>
 		/// Each slider's Name must equal the string used for it in EnableEdgeBlendControl. The
 		/// lookup is a case-sensitive ordinal string match, so renaming a slider's Name without
@@ -42,6 +42,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 		private DRATEREX.Controls.ParameterSliderTop paramEBBLURTLX1;
 		private DRATEREX.Controls.ParameterSliderTop paramEBBLURBRY4;
 		private DRATEREX.Controls.ParameterSliderTop paramEBBLURBRX4;
+#endif
 
 		/// <summary>
 		/// Maps a mask and a control name to an enabled flag. Masks 0 to 14 each enable a listed

@@ -12,9 +12,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
-using DRATEREX.Tools.Communications;
-using MoreWinFormControls;
 
 namespace DRATEREX.Projector.Model.HIGHlite7403D
 {

@@ -11,7 +11,6 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 
     using DRATEREX.Tools;
     using DRATEREX.Controls;
-    using DRATEREX.Tools.Serialise;
 
 
     [ToolboxItem(false)]

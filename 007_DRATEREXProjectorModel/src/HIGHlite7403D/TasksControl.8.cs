@@ -4,15 +4,12 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Collections;
-using DRATEREX.Tools.Controls;
 #endregion
 
 namespace DRATEREX.Projector.Model.HIGHlite7403D {
     /// <summary>
     /// Provides a task pane that shows various projector parameters.
     /// </summary>
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl {
         #region Methods
 

@@ -10,8 +10,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DRATEREX.Projector.Model;
-using DRATEREX.Property;
-using DRATEREX.Property.Forms;
 using DRATEREX.Tools;
 
 #endregion
@@ -21,7 +19,6 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 	/// <summary>
 	/// Summary description for TasksControl.
 	/// </summary>
-	[ToolboxItem(false)]
 	public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
 	{
 		/// <summary>

@@ -14,10 +14,8 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Projector.ComponentModel;
-using DRATEREX.Projector.Data;
-using DRATEREX.Projector.Data.HIGHlite7403D;
 using DRATEREX.Projector.Properties;
+using DRATEREX.Tools;
 
 #endregion
 
@@ -26,7 +24,6 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
     /// <summary>
     ///   UI component that implements the projector Tasks UI.
     /// </summary>
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Private Fields
@@ -558,7 +555,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
             // Called when a background category read finishes. The completion work touches
             // controls, so it is not run directly here: ThreadSafeCallback receives
             // OnProjectorReadCategoryCompleted together with the same IAsyncResult and invokes it.
-            ThreadSafeCallback(new AsyncCallback(OnProjectorReadCategoryCompleted), asyncResult);
+            ThreadSafeCallback(new AsyncCallback(OnProjectorReadCategoryCompleted), new object[] { asyncResult });
         }
 
         /// <summary>

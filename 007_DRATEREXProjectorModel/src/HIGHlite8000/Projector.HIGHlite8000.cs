@@ -11,13 +11,15 @@
 using System;
 using System.Drawing;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000
 {
     /// <summary>
     /// Encapsulates a HIGHlite 8000 model projector class.
     /// </summary>
-    public sealed class ProjectorHost : Projector.ProjectorHost, IGamutData
+    public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
     {
         #region Constants
 

@@ -14,6 +14,8 @@ using System.Collections.Generic;
 
 using DRATEREX.Projector;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000
 {

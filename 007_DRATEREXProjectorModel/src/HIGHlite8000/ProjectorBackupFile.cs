@@ -12,6 +12,7 @@ using System.Text;
 using System.Xml;
 using System.Drawing;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000
 {

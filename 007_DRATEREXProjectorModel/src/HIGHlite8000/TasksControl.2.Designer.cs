@@ -1,8 +1,8 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.HIGHlite8000 {
 	using System;
 	
 	
-	[global::System.ComponentModel.ToolboxItem(false)]
 	public partial class TasksControl : global::System.Windows.Forms.UserControl, ITasksControl {
 		
 		private void InitializeComponentPart2() {

@@ -15,6 +15,7 @@ using System.Windows.Forms;
 
 using DRATEREX;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000
 {
@@ -557,7 +558,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
                     // Is the projector in Edge Blend mode?
-                    if (_selectedProjector.SystemConfig == SystemConfig.Standard)
+                    if (_selectedProjector.SystemConfig == SystemConfig.PIP)
                         return false;
                     break;
                 // Warp has no extra condition and is allowed whenever the projector is connected
@@ -587,10 +588,10 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                     break;
 
                 case CommandCategory.Lens:
-                    // Lens calibration is disabled for the SuperQuad, SuperQuad3D, Lightning2D and
+                    // Lens calibration is disabled for the SuperQuad, Lightning2D and
                     // Lightning3D models and enabled for every other model.
                     ModelType ModelId = _selectedProjector.Information.ModelID;
-                    if ((ModelId == ModelType.SuperQuad) || (ModelId == ModelType.SuperQuad3D) || (ModelId == ModelType.Lightning2D) || (ModelType.Lightning3D == ModelId))
+                    if ((ModelId == ModelType.SuperQuad) || (ModelId == ModelType.Lightning2D) || (ModelType.Lightning3D == ModelId))
                         buttonLensCalibrate.Enabled = false;
                     else
                         buttonLensCalibrate.Enabled = true;

@@ -11,7 +11,6 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
   using System;
   using System.Windows.Forms;
   using System.Xml.Serialization;
-  using XMLUtilities;
 
   public partial class TasksControl: UserControl, ITasksControl
   {

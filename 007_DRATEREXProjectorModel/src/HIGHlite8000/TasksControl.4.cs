@@ -11,7 +11,6 @@
 using System;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Graphics;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000
 {

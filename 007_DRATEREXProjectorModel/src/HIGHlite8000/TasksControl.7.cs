@@ -7,15 +7,14 @@
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using DRATEREX.Projector.Core;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Logging;
 namespace DRATEREX.Projector.Model.HIGHlite8000 {
 	public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
 	{
 		/// <summary>
 		/// Being private and nested, only TasksControl can create or read these bundles.
 		/// </summary>
+#if false
 		private sealed class AsyncStateData
 		{
 		    private ProjectorViewElement _viewElement;
@@ -66,5 +65,6 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 				_taskPane = taskPane;
 			}
 		}
+#endif
 	}
 }

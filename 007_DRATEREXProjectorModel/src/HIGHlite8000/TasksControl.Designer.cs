@@ -3,6 +3,7 @@ using DRATEREX.Projector.Warp;
 using System;
 
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000
 {
@@ -76,21 +77,21 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 
 		internal void UpdatePIPTaskPaneUI()
 		{
-			if ((_selectedProjector.SystemConfig != SystemConfig.Standalone))
+			if ((_selectedProjector.SystemConfig != SystemConfig.PIP))
 			{
 				return;
 			}
-			bool b = paramPIPMode.Value != (int)PIPModes.Off;
+			bool b = paramPIPMode.Value != (int)PipMode.Off;
 			paramPIPInput.Enabled = b;
 			paramPIPSize.Enabled = b;
 			paramPIPPosition.Enabled = b;
-			paramPIPCustomHPosition.Enabled = b && paramPIPPosition.Value == (int)PIPPositions.Custom;
-			paramPIPCustomVPosition.Enabled = b && paramPIPPosition.Value == (int)PIPPositions.Custom;
+			paramPIPCustomHPosition.Enabled = b && paramPIPPosition.Value == (int)PipPosition.FreeHV;
+			paramPIPCustomVPosition.Enabled = b && paramPIPPosition.Value == (int)PipPosition.FreeHV;
 		}
 
 		internal void UpdateLampTaskPaneUI()
 		{
-			if (paramLampCompMode.Value == (int)LampCompensation.On)
+			if (paramLampCompMode.Value == (int)CompensationMode.Manual)
 			{
 				paramLampCompLevel.Enabled = true;
 			}
@@ -232,7 +233,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 
 		internal void UpdateSystemConfigTaskPaneUI()
 		{
-			bool b = (SystemConfig)paramSystemConfig.Value == SystemConfig.Standalone;
+			bool b = (SystemConfig)paramSystemConfig.Value == SystemConfig.PIP;
 
 			linkPIPMode.Enabled = b;
 			taskPanePIP.Enabled = b;
@@ -251,8 +252,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 			return;
 		}
 
-		bool enabled = this.paramEBMode.Value != (int)Projector.EdgeBlendMode.Off;
-		this.paramEBSCurveLevel.Enabled = (this.paramEBMode.Value == (int)Projector.EdgeBlendMode.SCurve);
+		bool enabled = this.paramEBMode.Value != (int)EdgeBlendBlending.Off;
+		this.paramEBSCurveLevel.Enabled = (this.paramEBMode.Value == (int)EdgeBlendBlending.SCurve);
 
 		// enable setting additional parameters only if needed
 		this.paramEBSegmentation.Enabled          = enabled;

@@ -2,6 +2,7 @@
  * Sets the layout of the lens, lamp, input and information pane controls and wires their event
  * handlers.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.HIGHlite8000
 {
     using System.Drawing;

@@ -15,6 +15,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Net;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000
 {

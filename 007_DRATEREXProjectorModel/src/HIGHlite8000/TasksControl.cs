@@ -14,6 +14,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 #endregion Using Directives
 
@@ -22,7 +23,6 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 	/// <summary>
 	/// Provides the user interface for navigating and updating task panes.
 	/// </summary>
-	[ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 		#region Private Data

@@ -8,6 +8,8 @@
  * built from it. ResetDefaults fills the fields after construction, and backup files save or
  * restore the whole object through ProjectorBackupFile.
  */
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 {
     using System;
@@ -321,7 +323,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 		void Init ()
 		{
 			// Passes this class's model type to the base before any defaults are set.
-			this.InitModel (DRATEREX.Projector.ModelType.HIGHlite8000Quaralin);
+			this.InitModel (ModelType.HIGHlite8000Quaralin);
 			_mcgdData = new float[MCGD_TABLE_SIZE];
 			_tcgd1Data = new float[TCGD_TABLE_SIZE];
 			_tcgd2Data = new float[TCGD_TABLE_SIZE];

@@ -13,6 +13,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Xml;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 {

@@ -8,8 +8,9 @@
  * same fields, so local edits and command traffic share one state.
  */
 using System;
-using DRATEREX.Connection;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 {

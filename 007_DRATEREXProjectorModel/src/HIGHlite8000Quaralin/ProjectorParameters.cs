@@ -11,6 +11,7 @@
 using DRATEREX.Projector.Warp;
 using System;
 using System.Collections.Generic;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 {

@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 
-using DRATEREX.Tools.Linx;
-using DRATEREX.Tools.LinxEx;
-using DRATEREX.Tools.Strings;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 {
@@ -634,7 +631,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             0,
             0,
             0});
-            this.paramIRAddress.Parameter = DRATEREX.Projector.Model.HIGHlite8000Quaralin.ProjectorCommand.IRAddress;
+            this.paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.IRAddress;
             this.paramIRAddress.Size = new System.Drawing.Size(275, 56);
             this.paramIRAddress.TabIndex = 4;
             // 
@@ -664,7 +661,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramPicMute.Indent2 = 0;
             this.paramPicMute.Location = new System.Drawing.Point(2, 212);
             this.paramPicMute.Name = "paramPicMute";
-            this.paramPicMute.Parameter = DRATEREX.Projector.Model.HIGHlite8000Quaralin.ProjectorCommand.Shutter;
+            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.Shutter;
             this.paramPicMute.Size = new System.Drawing.Size(275, 42);
             this.paramPicMute.TabIndex = 4;
             // 
@@ -678,7 +675,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramPower.Indent2 = 0;
             this.paramPower.Location = new System.Drawing.Point(2, 193);
             this.paramPower.Name = "paramPower";
-            this.paramPower.Parameter = DRATEREX.Projector.Model.HIGHlite8000Quaralin.ProjectorCommand.Power;
+            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.Power;
             this.paramPower.Size = new System.Drawing.Size(275, 19);
             this.paramPower.TabIndex = 3;
             // 
@@ -692,7 +689,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramSystemConfig.Indent3 = 0;
             this.paramSystemConfig.Location = new System.Drawing.Point(2, 148);
             this.paramSystemConfig.Name = "paramSystemConfig";
-            this.paramSystemConfig.Parameter = DRATEREX.Projector.Model.HIGHlite8000Quaralin.ProjectorCommand.SystemConfig;
+            this.paramSystemConfig.Parameter = DRATEREX.Tools.ProjectorCommand.SystemConfig;
             this.paramSystemConfig.Size = new System.Drawing.Size(275, 45);
             this.paramSystemConfig.TabIndex = 2;
             // 
@@ -726,7 +723,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramSetupDisplayMode.Indent3 = 248;
             this.paramSetupDisplayMode.Location = new System.Drawing.Point(2, 68);
             this.paramSetupDisplayMode.Name = "paramSetupDisplayMode";
-            this.paramSetupDisplayMode.Parameter = DRATEREX.Projector.Model.HIGHlite8000Quaralin.ProjectorCommand.Latency;
+            this.paramSetupDisplayMode.Parameter = DRATEREX.Tools.ProjectorCommand.Latency;
             this.paramSetupDisplayMode.Size = new System.Drawing.Size(275, 48);
             this.paramSetupDisplayMode.TabIndex = 1;
             // 
@@ -740,7 +737,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = DRATEREX.Projector.Model.HIGHlite8000Quaralin.ProjectorCommand.Orientation;
+            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new System.Drawing.Size(275, 27);
             this.paramSetupOrientation.TabIndex = 0;
             // 

@@ -11,6 +11,7 @@
 using System;
 using System.Windows.Forms;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 { 

@@ -1,10 +1,10 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 {
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
 
-    [ToolboxItem (false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
 

@@ -10,6 +10,7 @@
  * IsTaskPaneEnabled is the single rule for whether a page may be used, and every page switch
  * re-applies it.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 {
     using DRATEREX.Controls;
@@ -501,7 +502,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    if (this._selectedProjector.SystemConfig == SystemConfig.Normal)
+                    if (this._selectedProjector.SystemConfig == SystemConfig.PIP)
                     {
                         return false;
                     }
@@ -557,13 +558,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                             ModelType modelID = this._selectedProjector.Information.ModelID;
                             switch (modelID)
                             {
-                                case ModelType.LC4444:
-                                case ModelType.EC4544:
-                                case ModelType.WC4544:
-                                case ModelType.QC5554:
-                                case ModelType.ED5544:
                                 case ModelType.SuperQuad:
-                                case ModelType.SuperQuad3D:
                                     buttonLensCalibrate.Enabled = false;
                                     break;
 

@@ -9,7 +9,7 @@
 #region
 
 using System.Windows.Forms;
-using DRATEREX.Projector.Tasks;
+using DRATEREX.Tools;
 
 #endregion
 

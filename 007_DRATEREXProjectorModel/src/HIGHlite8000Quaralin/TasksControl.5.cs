@@ -15,7 +15,6 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 	/// <summary>
 	/// Task control.
 	/// </summary>
-	[ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 		/// <summary>

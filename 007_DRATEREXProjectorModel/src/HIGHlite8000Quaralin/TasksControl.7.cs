@@ -3,8 +3,7 @@
  */
 using System;
 using System.Drawing;
-using DRATEREX.Tools.Model.VersionMap;
-using DRATEREX.Tools.Tool;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 {

@@ -10,8 +10,8 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Resources;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
-using DRATEREX.Tools.General;
 
 #endregion
 

@@ -24,6 +24,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
     {
         #region sealed class AsyncStateData-------------------------------------------
         //The state structure used for asynchronous calls
+#if false
         private sealed class AsyncStateData
         {
             private ProjectorViewElement _viewElement;
@@ -64,6 +65,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                 set { _taskPane = value; }
             }
         }
+#endif
         #endregion
 
     }

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
-using DRATEREX.Projector.Commands;
-using DRATEREX.Tools.UI;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 {

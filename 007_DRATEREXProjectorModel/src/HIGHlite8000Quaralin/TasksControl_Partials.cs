@@ -6,7 +6,6 @@ using System;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 {
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
         private void InitializeComponentPart5()

@@ -1,6 +1,7 @@
 /*
  * Sets layout, captions, projector command bindings and click handlers for several settings panes.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.HIGHlite8000c
 {
     using System;

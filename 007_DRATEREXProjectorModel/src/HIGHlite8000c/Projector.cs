@@ -8,6 +8,8 @@
  * write. Init must allocate the colour tables before ResetDefaults clears them, and backup files
  * go through ProjectorBackupFile.
  */
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.HIGHlite8000c {
 	using System;
     using System.Collections.Generic;
@@ -330,7 +332,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
         private void Init() {
 			// The model type is set before the tables and defaults, so ResetDefaults runs on an
 			// object whose model is already known.
-			this.InitModel(DRATEREX.Projector.ModelType.HIGHlite8000c);
+			this.InitModel(ModelType.HIGHlite8000c);
 
             // The tables must exist before ResetDefaults, because Array.Clear throws
             // ArgumentNullException when given a null array.

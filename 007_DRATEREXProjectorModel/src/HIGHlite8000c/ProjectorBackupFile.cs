@@ -16,6 +16,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using DRATEREX.Projector;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000c
 {
@@ -348,10 +349,10 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                 projector.DviBoostEq = ReadBoolParameter(reader, ProjectorCommand.DviBoostEq);
                 projector.DigitalColorSpace = (DigitalColorSpace)ReadEnumParameter(reader, ProjectorCommand.DigitalColorSpace, typeof(DigitalColorSpace));
                 projector.DigitalRange = (DigitalRange)ReadEnumParameter(reader, ProjectorCommand.DigitalRange, typeof(DigitalRange));
-                projector.DviPort = (DRATEREX.Projector.DviPort)ReadEnumParameter(reader, ProjectorCommand.DviPort, typeof(DviPort));
-                projector.ComponentColorSpace = (DRATEREX.Projector.ComponentColorSpace)ReadEnumParameter(reader, ProjectorCommand.ComponentColorSpace, typeof(ComponentColorSpace));
+                projector.DviPort = (DviPort)ReadEnumParameter(reader, ProjectorCommand.DviPort, typeof(DviPort));
+                projector.ComponentColorSpace = (ComponentColorSpace)ReadEnumParameter(reader, ProjectorCommand.ComponentColorSpace, typeof(ComponentColorSpace));
                 projector.ComponentSyncType = (ComponentSyncType)ReadEnumParameter(reader, ProjectorCommand.ComponentSyncType, typeof(ComponentSyncType));
-                projector.Stream3GSDI = (DRATEREX.Projector.Stream3GSDI)ReadEnumParameter(reader, ProjectorCommand.Stream3GSDI, typeof(Stream3GSDI));
+                projector.Stream3GSDI = (Stream3GSDI)ReadEnumParameter(reader, ProjectorCommand.Stream3GSDI, typeof(Stream3GSDI));
                 projector.EdgeBlendT = ReadIntParameter(reader, ProjectorCommand.EdgeBlendTop);
                 projector.EdgeBlendB = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBottom);
                 projector.EdgeBlendL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendLeft);

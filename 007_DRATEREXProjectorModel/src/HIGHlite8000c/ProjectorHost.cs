@@ -7,6 +7,8 @@
  * calls ResetDefaults and then copies identity and lamp data in. The public properties use the
  * same fields, so changes made either way show up in the other.
  */
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.HIGHlite8000c
 {
     #region Namespaces
@@ -25,7 +27,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
     /// tables, and by McgdData, Tcgd1Data and Tcgd2Data. Those three return the same arrays that
     /// OnCommandReceived fills from data packets and formats into replies.
     /// </summary>
-    public sealed class ProjectorHost : Projector.ProjectorHost, IGamutData
+    public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
     {
         #region Constants
 

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DRATEREX.Projector.Model.Common;
-using DRATEREX.Projector.Network;
-using DRATEREX.Projector.Network.HDBaseT;
 using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.HIGHlite8000c
 {

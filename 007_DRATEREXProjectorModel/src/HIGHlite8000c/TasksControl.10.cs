@@ -17,6 +17,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
       /// Mutable container: each property reads and writes its field directly, with no checks, so
       /// nulls are kept as given.
       /// </summary>
+#if false
       private sealed class AsyncStateData
       {
          private ProjectorViewElement _viewElement;
@@ -51,6 +52,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             set { _taskPane = value; }
          }
       }
+#endif
 
       #endregion
    }

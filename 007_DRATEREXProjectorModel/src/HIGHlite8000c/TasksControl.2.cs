@@ -16,6 +16,7 @@ using System.Resources;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Xml.XPath;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000c
 {
@@ -551,7 +552,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                 case CommandCategory.EdgeBlendBLUR:
                     {
                         // EdgeBlend only in non-standard or PT modes
-                        if (_selectedProjector.SystemConfig == SystemConfig.Standard)
+                        if (_selectedProjector.SystemConfig == SystemConfig.PIP)
                         {
                             return false;
                         }
@@ -606,13 +607,10 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                 case CommandCategory.Lens:
                     {
                         // The Lens pane shows no values. It only enables or disables the calibrate
-                        // button, which is turned off for the five models listed.
+                        // button, which is turned off for the two models listed.
                         ModelType modelId = _selectedProjector.Information.ModelID;
                         if (modelId == ModelType.Lightning2D ||
-                            modelId == ModelType.Lightning3D ||
-                            modelId == ModelType.Lightning2D_2 ||
-                            modelId == ModelType.Lightning3D_2 ||
-                            modelId == ModelType.SuperlightLarge)
+                            modelId == ModelType.Lightning3D)
                         {
                             buttonLensCalibrate.Enabled = false;
                         }

@@ -13,6 +13,7 @@
 using DRATEREX.Projector.Warp;
 using System.Drawing;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 #endregion Using Directives
 
@@ -37,7 +38,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 
             // For example, choosing the VGA input disables paramTestPattern and enables all three
             // VGA links; choosing the test pattern does the reverse.
-            if (i == (int)Model.HIGHlite8000c.Input.Aliases.TEST_PATTERN)
+            if (i == (int)Input2D.TestPattern)
             {
                paramTestPattern.Enabled = true;
             }
@@ -46,7 +47,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                paramTestPattern.Enabled = false;
             }
 
-            if (i == (int)Model.HIGHlite8000c.Input.Aliases.VGA)
+            if (i == (int)Input2D.VGA)
             {
                linkVGASetup.Enabled = true;
                linkInputVGASetup.Enabled = true;
@@ -63,7 +64,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
          {
             int i = paramInput.Value;
 
-            if (i == (int)Model.HIGHlite8000c.Input.Aliases.TEST_PATTERN)
+            if (i == (int)Input3D.TestPattern)
             {
                paramTestPattern.Enabled = true;
             }
@@ -72,7 +73,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                paramTestPattern.Enabled = false;
             }
 
-            if (i == (int)Model.HIGHlite8000c.Input.Aliases.VGA)
+            if (i == (int)Input3D.VGA)
             {
                linkVGASetup.Enabled = true;
                linkInputVGASetup.Enabled = true;
@@ -89,12 +90,12 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 
       internal void UpdateColorTaskPaneUI()
       {
-         // The ColorMax link is usable only for the DynamicGamut and RGBCMY gamut tables; any
+         // The ColorMax link is usable only for the User1 and User2 gamut tables; any
          // other table value disables it.
          int i = paramGamutTable.Value;
 
-         if ((i == (int)Color.ColorSpace.DynamicGamut) || 
-             (i == (int)Color.ColorSpace.RGBCMY))
+         if ((i == (int)Gamut.User1) || 
+             (i == (int)Gamut.User2))
          {
             linkColorColorMax.Enabled = true;
          }
@@ -109,13 +110,13 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
          // When the projector is not in the Normal configuration the method returns without
          // touching the PIP controls. The PIP pane as a whole is disabled by
          // UpdateSystemConfigTaskPaneUI when the system-config control is not Normal.
-         if (_selectedProjector.SystemConfig == SystemConfig.Normal)
+         if (_selectedProjector.SystemConfig == SystemConfig.PIP)
          {
             int i = paramPIPMode.Value;
 
             // With PIP off, every PIP setting is disabled, including the custom offsets, whatever
             // position is stored.
-            if (i == (int)PIP.Aliases.PIP_MODE_OFF)
+            if (i == (int)PipMode.Off)
             {
                paramPIPInput.Enabled = false;
                paramPIPSize.Enabled = false;
@@ -132,7 +133,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                // The custom H/V offsets need both PIP on and the custom position; for example, PIP
                // on with a preset position enables input, size and position but leaves both
                // offsets disabled.
-               if (paramPIPPosition.Value == (int)PIP.Aliases.POSITION_CUSTOM)
+               if (paramPIPPosition.Value == (int)PipPosition.FreeHV)
                {
                   paramPIPCustomHPosition.Enabled = true;
                   paramPIPCustomVPosition.Enabled = true;
@@ -149,7 +150,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
       internal void UpdateLampTaskPaneUI()
       {
          int i = paramLampCompMode.Value;
-         if (i == (int)Lamp.CompensationModeAliases.ManualLumink)
+         if (i == (int)CompensationMode.Manual)
          {
             paramLampCompLevel.Enabled = true;
          }
@@ -313,7 +314,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
          // This reads the system-config control's value, not _selectedProjector.SystemConfig, so
          // the panes follow the user's choice at once. Normal enables PIP and disables every
          // edge-blend pane; any other value does the reverse.
-         bool isNormal = (paramSystemConfig.Value == (int)SystemConfig.Normal);
+         bool isNormal = (paramSystemConfig.Value == (int)SystemConfig.PIP);
 
          //PIP
          linkPIPMode.Enabled = isNormal;
@@ -334,12 +335,12 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
          if (_selectedProjector.SystemConfig == SystemConfig.EdgeBlend)
          {
             // Any mode other than OFF counts as active for the array and region settings.
-            bool isSelected = paramEBMode.Value != (int)EdgeBlend.ModeAliases.OFF;
+            bool isSelected = paramEBMode.Value != (int)EdgeBlendBlending.Off;
 
             // The S-curve level is enabled only for the exact ON mode, so another non-OFF mode
             // enables the array settings but leaves the S-curve level disabled.
             paramEBSCurveLevel.Enabled = (paramEBMode.Value ==
-               (int)EdgeBlend.ModeAliases.ON);
+               (int)EdgeBlendBlending.SCurve);
 
             paramEBSegmentation.Enabled = isSelected;
             paramEBArrayWidth.Enabled = isSelected;

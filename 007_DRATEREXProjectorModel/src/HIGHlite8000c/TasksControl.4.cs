@@ -14,32 +14,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector.Common;
-using DRATEREX.Projector.ExtensionsAndHelpers;
-using DRATEREX.Projector.Initialization;
-using DRATEREX.Projector.Initialization.Interfaces;
-using DRATEREX.Projector.Model.Commands;
-using DRATEREX.Projector.Model.CommandsNonEncap;
-using DRATEREX.Projector.Model.HIGHlite8000c.Diagnostics;
-using DRATEREX.Projector.Model.HIGHlite8000c.Elements;
-using DRATEREX.Projector.Model.HIGHlite8000c.Information;
-using DRATEREX.Projector.Model.HIGHlite8000c.Input;
-using DRATEREX.Projector.Model.HIGHlite8000c.Lamps;
-using DRATEREX.Projector.Model.HIGHlite8000c.Lens;
-using DRATEREX.Projector.Model.HIGHlite8000c.Setup;
-using DRATEREX.Projector.Model.HIGHlite8000c.Setup.Network;
-using DRATEREX.Projector.Model.HIGHlite8000c.TaskViews;
-using DRATEREX.Projector.Model.HIGHlite8000c.TaskViews.Color;
-using DRATEREX.Projector.Model.HIGHlite8000c.TaskViews.Input_Configuration3;
-using DRATEREX.Projector.Model.HIGHlite8000c.TaskViews.Input_Source5;
-using DRATEREX.Projector.Model.HIGHlite8000c.TaskViews.Plane_2D_3D;
-using DRATEREX.Projector.Model.HIGHlite8000c.TaskViews.SizePosition;
-using DRATEREX.Projector.Model.HIGHlite8000c.TaskViews.Warp;
 using DRATEREX.Projector.Warp;
-using DRATEREX.Tools.Data.Model.Tables;
-using Settings;
-using Command = DRATEREX.Projector.Model.HIGHlite8000c.TaskViews.Color.Command;
-using Parameter = DRATEREX.Projector.Initialization.Interfaces.Parameter;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000c
 {

@@ -6,6 +6,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 // ReSharper disable InconsistentNaming
 

@@ -10,7 +10,6 @@ using System.Security.Permissions;
 using System.Windows.Forms;
 
 using DRATEREX.Projector.Model;
-using DRATEREX.Projector.ViewFrames;
 
 #endregion
  
@@ -19,7 +18,6 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
     /// <summary>
     /// Container panel for all settings
     /// </summary>
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Private methods

@@ -6,7 +6,6 @@ using System.Resources;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using DRATEREX.Tools.Net;
 using System.Xml.XPath;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000c
@@ -492,7 +491,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 						0,
 						0,
 						0});
-			this.paramIRAddress.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.IRAddress;
+			this.paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.IRAddress;
 			this.paramIRAddress.Size = new System.Drawing.Size(275, 56);
 			this.paramIRAddress.TabIndex = 3;
 			// 
@@ -522,7 +521,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 			this.paramPicMute.Indent2 = 0;
 			this.paramPicMute.Location = new System.Drawing.Point(2, 212);
 			this.paramPicMute.Name = "paramPicMute";
-			this.paramPicMute.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.Shutter;
+			this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.Shutter;
 			this.paramPicMute.Size = new System.Drawing.Size(275, 42);
 			this.paramPicMute.TabIndex = 4;
 			// 
@@ -536,7 +535,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 			this.paramPower.Indent2 = 0;
 			this.paramPower.Location = new System.Drawing.Point(2, 193);
 			this.paramPower.Name = "paramPower";
-			this.paramPower.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.Power;
+			this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.Power;
 			this.paramPower.Size = new System.Drawing.Size(275, 19);
 			this.paramPower.TabIndex = 3;
 			// 
@@ -550,7 +549,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 			this.paramSystemConfig.Indent3 = 0;
 			this.paramSystemConfig.Location = new System.Drawing.Point(2, 148);
 			this.paramSystemConfig.Name = "paramSystemConfig";
-			this.paramSystemConfig.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.SystemConfig;
+			this.paramSystemConfig.Parameter = DRATEREX.Tools.ProjectorCommand.SystemConfig;
 			this.paramSystemConfig.Size = new System.Drawing.Size(275, 45);
 			this.paramSystemConfig.TabIndex = 2;
 			// 
@@ -584,7 +583,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 			this.paramSetupDisplayMode.Indent3 = 248;
 			this.paramSetupDisplayMode.Location = new System.Drawing.Point(2, 68);
 			this.paramSetupDisplayMode.Name = "paramSetupDisplayMode";
-			this.paramSetupDisplayMode.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.Latency;
+			this.paramSetupDisplayMode.Parameter = DRATEREX.Tools.ProjectorCommand.Latency;
 			this.paramSetupDisplayMode.Size = new System.Drawing.Size(275, 48);
 			this.paramSetupDisplayMode.TabIndex = 1;
 			// 
@@ -598,7 +597,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 			this.paramSetupOrientation.Indent3 = 248;
 			this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
 			this.paramSetupOrientation.Name = "paramSetupOrientation";
-			this.paramSetupOrientation.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.Orientation;
+			this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
 			this.paramSetupOrientation.Size = new System.Drawing.Size(275, 27);
 			this.paramSetupOrientation.TabIndex = 0;
 			// 
@@ -1045,7 +1044,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 						0,
 						0,
 						0});
-			this.paramOverscan.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.Overscan;
+			this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
 			this.paramOverscan.Size = new System.Drawing.Size(275, 56);
 			this.paramOverscan.TabIndex = 1;
 			// 
@@ -1058,7 +1057,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 			this.paramAspectRatio.Indent3 = 248;
 			this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
 			this.paramAspectRatio.Name = "paramAspectRatio";
-			this.paramAspectRatio.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.AspectRatio;
+			this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramAspectRatio.Size = new System.Drawing.Size(275, 36);
 			this.paramAspectRatio.TabIndex = 0;
 			// 
@@ -1134,7 +1133,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 			this.paramControlDHCP.Indent2 = 0;
 			this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
 			this.paramControlDHCP.Name = "paramControlDHCP";
-			this.paramControlDHCP.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.ControlDHCP;
+			this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlDHCP;
 			this.paramControlDHCP.Size = new System.Drawing.Size(275, 26);
 			this.paramControlDHCP.TabIndex = 6;
 			// 
@@ -1147,7 +1146,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 			this.paramControlSubnet.Indent2 = 109;
 			this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
 			this.paramControlSubnet.Name = "paramControlSubnet";
-			this.paramControlSubnet.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.ControlSubnet;
+			this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.ControlSubnet;
 			this.paramControlSubnet.ReadOnly = false;
 			this.paramControlSubnet.Size = new System.Drawing.Size(275, 32);
 			this.paramControlSubnet.TabIndex = 5;
@@ -1163,7 +1162,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 			this.paramControlIP.Indent2 = 109;
 			this.paramControlIP.Location = new System.Drawing.Point(2, 196);
 			this.paramControlIP.Name = "paramControlIP";
-			this.paramControlIP.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.ControlIP;
+			this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlIP;
 			this.paramControlIP.ReadOnly = false;
 			this.paramControlIP.Size = new System.Drawing.Size(275, 27);
 			this.paramControlIP.TabIndex = 4;

@@ -6,12 +6,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using DRATEREX.Tools.Common;
-using DRATEREX.Tools.Dialogs.PrintDialog;
-using DRATEREX.Tools.Dialogs.SaveFileDialog;
-using DRATEREX.Tools.Forms;
-using DRATEREX.Tools.Monitors;
-using DRATEREX.Tools.Serialization;
 
 
 namespace DRATEREX.Projector.Model.HIGHlite8000c
@@ -40,7 +34,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.paramEBBLURBRY4.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.EdgeBlendBLUY4;
+            this.paramEBBLURBRY4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY4;
             this.paramEBBLURBRY4.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURBRY4.TabIndex = 7;
             this.paramEBBLURBRX4.BackColor = System.Drawing.Color.Transparent;
@@ -56,7 +50,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.paramEBBLURBRX4.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.EdgeBlendBLUX4;
+            this.paramEBBLURBRX4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX4;
             this.paramEBBLURBRX4.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURBRX4.TabIndex = 6;
             this.headingEBBLURBR.BackColor = System.Drawing.Color.Transparent;
@@ -86,7 +80,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.paramEBBLURBLY3.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.EdgeBlendBLUY3;
+            this.paramEBBLURBLY3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY3;
             this.paramEBBLURBLY3.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURBLY3.TabIndex = 5;
             this.paramEBBLURBLX3.BackColor = System.Drawing.Color.Transparent;
@@ -102,7 +96,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.paramEBBLURBLX3.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.EdgeBlendBLUX3;
+            this.paramEBBLURBLX3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX3;
             this.paramEBBLURBLX3.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURBLX3.TabIndex = 4;
             this.headingEBBLURBL.BackColor = System.Drawing.Color.Transparent;
@@ -132,7 +126,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.paramEBBLURTRY2.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.EdgeBlendBLUY2;
+            this.paramEBBLURTRY2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY2;
             this.paramEBBLURTRY2.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURTRY2.TabIndex = 3;
             this.paramEBBLURTRX2.BackColor = System.Drawing.Color.Transparent;
@@ -148,7 +142,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.paramEBBLURTRX2.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.EdgeBlendBLUX2;
+            this.paramEBBLURTRX2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX2;
             this.paramEBBLURTRX2.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURTRX2.TabIndex = 2;
             this.headingEBBLUTTR.BackColor = System.Drawing.Color.Transparent;
@@ -178,7 +172,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.paramEBBLURTLY1.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.EdgeBlendBLUY1;
+            this.paramEBBLURTLY1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY1;
             this.paramEBBLURTLY1.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURTLY1.TabIndex = 1;
             this.paramEBBLURTLX1.BackColor = System.Drawing.Color.Transparent;
@@ -194,7 +188,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             0,
             0,
             0});
-            this.paramEBBLURTLX1.Parameter = DRATEREX.Projector.Model.HIGHlite8000c.ProjectorCommand.EdgeBlendBLUX1;
+            this.paramEBBLURTLX1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX1;
             this.paramEBBLURTLX1.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURTLX1.TabIndex = 0;
             this.headingEBBLURTL.BackColor = System.Drawing.Color.Transparent;

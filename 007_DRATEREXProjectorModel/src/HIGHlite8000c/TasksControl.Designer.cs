@@ -330,6 +330,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 
         #region Nested ParameterControls
 
+#if false
         private DRATEREX.Controls.ParameterSliderTop paramEBWidthT;
         private DRATEREX.Controls.ParameterSliderTop paramEBWidthB;
         private DRATEREX.Controls.ParameterSliderTop paramEBWidthL;
@@ -351,6 +352,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
         private DRATEREX.Controls.ParameterSliderTop paramEBBLURTLX1;
         private DRATEREX.Controls.ParameterSliderTop paramEBBLURBRY4;
         private DRATEREX.Controls.ParameterSliderTop paramEBBLURBRX4;
+#endif
 
 
 

@@ -13,12 +13,9 @@ using System.Windows.Forms;
 
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Serialization;
-using DRATEREX.Tools.SerialPort;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000c
 {
-	[System.ComponentModel.ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 		/// <summary>

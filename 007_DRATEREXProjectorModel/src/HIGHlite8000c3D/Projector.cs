@@ -14,7 +14,8 @@ using System.Collections.Generic;
 
 using DRATEREX.Projector.Groups;
 using DRATEREX.Projector.Warp;
-using DRATEREX.Communications;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 {

@@ -14,7 +14,7 @@ using System.Xml;
 using System.IO;
 using System.Drawing;
 using DRATEREX.Projector.Warp;
-using DRATEREX.Projector.Matrix;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 {

@@ -13,6 +13,8 @@ using System.Drawing;
 
 
 using DRATEREX.Projector;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 
 namespace DRATEREX.Projector.Model.HIGHlite8000c3D
@@ -22,7 +24,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
   /// share these fields, so a value written either way is what the next query of that command
   /// returns. The float tables and TcgdCount near the end serve the IGamutData side of the class.
   /// </summary>
-  public sealed class ProjectorHost : Projector.ProjectorHost, IGamutData
+  public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
   {
     #region Variables
 
@@ -436,10 +438,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
           case ProjectorCommand.VPosition:
             _vertPosition = e.Command.GetIntegerValue();
             break;
-          // The casts to Projector.Warp types and to DRATEREX.Projector.Warp types refer to the
-          // same namespace, written with two different prefixes.
           case ProjectorCommand.GeometryEngine:
-            this._geometryEngine = (Projector.Warp.GeometryEngine)e.Command.GetIntegerValue();
+            this._geometryEngine = (DRATEREX.Projector.Warp.GeometryEngine)e.Command.GetIntegerValue();
             break;
           case ProjectorCommand.HKeyStone:
             this._horzKeystone = e.Command.GetIntegerValue();

@@ -16,10 +16,8 @@ using System.Drawing;
 using System.Net;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Projector.Device;
-using DRATEREX.Projector.Error;
 using DRATEREX.Projector.Warp;
-using DRATEREX.Tools.Common;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 {

@@ -12,8 +12,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DRATEREX.Tools.DynamicSettings;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 {
@@ -405,7 +405,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
             }
 
             // Edge Blend & PIP taskpane UIs
-            bool isPIPAvailable = (paramSystemConfig.Value == (int)SystemConfig.Standard);
+            bool isPIPAvailable = (paramSystemConfig.Value == (int)SystemConfig.PIP);
             // PIP and edge blending exclude each other. In Standard configuration PIP is usable
             // and all four edge-blend panes with their link are disabled; any other value, such as
             // EdgeBlend, reverses this.
@@ -548,7 +548,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    if( _selectedProjector.SystemConfig == SystemConfig.Standard )
+                    if( _selectedProjector.SystemConfig == SystemConfig.PIP )
                     {
                         return false;
                     }
@@ -586,8 +586,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                     // model, each time the lens category is shown.
                     ModelType model = _selectedProjector.Information.ModelID;
 
-                    if (model == ModelType.Presenter1080p || model == ModelType.Presenter1080 || model == ModelType.SuperQuad
-                        || model == ModelType.Pro || model == ModelType.Lightning3D || model == ModelType.Marquee )
+                    if (model == ModelType.SuperQuad || model == ModelType.Lightning3D)
                     {
                         buttonLensCalibrate.Enabled = false;
                     }

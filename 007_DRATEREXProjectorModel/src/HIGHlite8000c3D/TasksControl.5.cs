@@ -13,16 +13,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DRATEREX.Projector.Model.HIGHlite8000c3D.Int;
-using DRATEREX.Projector.Communication;
-using DRATEREX.Projector.Communication.Int;
-using DRATEREX.Projector.Model.Int;
-using DRATEREX.Hardware.Int;
 using DRATEREX.Tools;
-using DRATEREX.UserInterface;
 
-using SimpleIoc;
-using Commands = DRATEREX.Projector.Model.HIGHlite8000c3D.Int.CommandKeys;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 {

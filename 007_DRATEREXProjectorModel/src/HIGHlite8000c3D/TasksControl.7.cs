@@ -2,6 +2,7 @@
  * Lays out the lamp, edge-blend, warp, input and image panes, binding each row to a projector
  * command.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 {
     using System;
@@ -9,7 +10,6 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
     using System.Drawing;
     using System.Drawing.Design;
     using System.Windows.Forms;
-    using DRATEREX.Projector.Model.TaskPane;
     using DRATEREX.Tools.Properties;
 
     public partial class TasksControl : UserControl, ITasksControl

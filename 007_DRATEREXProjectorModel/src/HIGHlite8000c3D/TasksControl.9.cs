@@ -4,7 +4,6 @@
  */
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Common.WinForms.UITools;
 using DRATEREX.Projector;
 namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 {
@@ -13,6 +12,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
     /// <summary>
     /// Private and sealed, so only TasksControl can create or read these bundles.
     /// </summary>
+#if false
     private sealed class AsyncStateData
     {
       private ProjectorViewElement _viewElement;
@@ -50,5 +50,6 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
         set { _taskPane = value; }
       }
     }
+#endif
   }
 }

@@ -4,6 +4,7 @@
  */
 using System.Windows.Forms;
 using DRATEREX.Projector.Properties;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 {

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 {

@@ -12,12 +12,12 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Projector.Properties;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 
 namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 {
     #region Constructor
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>
@@ -64,6 +64,11 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
         const int EBMASK_O = 14;
         const int EBMASK_ALL = 15;
         const int EBMASK_NONE = 16;
+        const int EBMASK_RBRT = EBMASK_K;
+        const int EBMASK_BRBB = EBMASK_L;
+        const int EBMASK_LBLT = EBMASK_M;
+        const int EBMASK_TBT = EBMASK_N;
+        const int EBMASK_BBB = EBMASK_O;
         const int WRITE_BUSY_DELAY = 1000;
 
         /// <summary>
@@ -493,7 +498,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
         /// </summary>
         void Projector_ReadCategoryAsyncCallback(IAsyncResult asyncResult)
         {
-            ThreadSafeCallback(new AsyncCallback(OnProjectorReadCategoryCompleted), asyncResult);
+            ThreadSafeCallback(new AsyncCallback(OnProjectorReadCategoryCompleted), new object[] { asyncResult });
         }
 
         /// <summary>

@@ -7,6 +7,7 @@ using System.Drawing;
 using DRATEREX.Tools.Comms;
 using DRATEREX.Tools.Warp;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Projector.Warp;
 
 
 namespace DRATEREX.Projector.Model.HIGHliteLaser
@@ -159,7 +160,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
         /// <summary>
         /// Orientation : Desktop Front by default
         /// </summary>
-        public Orientation1 Orientation { get; set; } = Orientation1.DeskFront;
+        public Orientation1 Orientation { get; set; } = Orientation1.FrontTableTop;
 
         /// <summary>
         /// TotalHours: Gets total usage hours
@@ -169,7 +170,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
         /// <summary>
         /// ErrorStatus: Gets current error status for error 4D 5y 22 00 00 (*)
         /// </summary>
-        public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.Good;
+        public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.Standby;
 
         /// <summary>
         /// ErrorCode:  Additional 2-byte error code
@@ -217,7 +218,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
         public override void InitVirtualProjector()
         {
             TotalHours = 12345;
-            ErrorStatus = ErrorStatus.Other;
+            ErrorStatus = ErrorStatus.Error;
         }
 
 
@@ -303,10 +304,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             {
                 switch (parameter)
                 {
-                    case GroupOrientation.DesktopFront: Orientation = Orientation1.DeskFront; break;
-                    case GroupOrientation.DesktopRear: Orientation = Orientation1.DeskRear; break;
-                    case GroupOrientation.CeilingFront: Orientation = Orientation1.CeilingFront; break;   
-                    case GroupOrientation.CeilingRear: Orientation = Orientation1.CeilingRear; break;
+                    case GroupOrientation.DesktopFront: Orientation = Orientation1.FrontTableTop; break;
+                    case GroupOrientation.DesktopRear: Orientation = Orientation1.RearTableTop; break;
+                    case GroupOrientation.CeilingFront: Orientation = Orientation1.FrontCeiling; break;   
+                    case GroupOrientation.CeilingRear: Orientation = Orientation1.RearCeiling; break;
                 }
             }
 
@@ -314,10 +315,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             {
                 switch (parameter)
                 {
-                    case GroupOrientation.DesktopFront: return (int)Orientation1.DeskFront;
-                    case GroupOrientation.DesktopRear: return (int)Orientation1.DeskRear;
-                    case GroupOrientation.CeilingFront: return (int)Orientation1.CeilingFront;
-                    case GroupOrientation.CeilingRear: return (int)Orientation1.CeilingRear;
+                    case GroupOrientation.DesktopFront: return (int)Orientation1.FrontTableTop;
+                    case GroupOrientation.DesktopRear: return (int)Orientation1.RearTableTop;
+                    case GroupOrientation.CeilingFront: return (int)Orientation1.FrontCeiling;
+                    case GroupOrientation.CeilingRear: return (int)Orientation1.RearCeiling;
                     default: return -1;
                 }
             }
@@ -335,7 +336,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                     case GroupGamma.G22: _gamma = (int) (Gamma1.G22); break;
                     case GroupGamma.G235: _gamma = (int) (Gamma1.G235); break;
                     case GroupGamma.G25: _gamma = (int) (Gamma1.G25); break;
-                    case GroupGamma.SCurve: _gamma = (int) (Gamma1.SCurve); break;
+                    case GroupGamma.SCurve: _gamma = (int) (Gamma1.G25); break;
                 }
             }
         
@@ -349,7 +350,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                     case GroupGamma.G22: return (int)Gamma1.G22;
                     case GroupGamma.G235: return (int)Gamma1.G235;
                     case GroupGamma.G25: return (int)Gamma1.G25;
-                    case GroupGamma.SCurve: return (int)Gamma1.SCurve;
+                    case GroupGamma.SCurve: return (int)Gamma1.G25;
                     default: return -1;
                 }
             }
@@ -553,25 +554,25 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                         switch (parameter.Command)
                         {
                             case ProjectorCommand.EdgeBlendStatus: commandType = ProjectorCommand.EdgeBlendStatus; ok = true; break;
-                            case ProjectorCommand.EdgeBlendPattern: commandType = ProjectorCommand.EdgeBlendPattern; ok = true; break;
-                            case ProjectorCommand.EdgeBlendL: commandType = ProjectorCommand.EdgeBlendL; ok = true; break;
-                            case ProjectorCommand.EdgeBlendT: commandType = ProjectorCommand.EdgeBlendT; ok = true; break;
-                            case ProjectorCommand.EdgeBlendR: commandType = ProjectorCommand.EdgeBlendR; ok = true; break;
-                            case ProjectorCommand.EdgeBlendB: commandType = ProjectorCommand.EdgeBlendB; ok = true; break;
-                            case ProjectorCommand.EdgeBlendBluT: commandType = ProjectorCommand.EdgeBlendBluT; ok = true; break;
-                            case ProjectorCommand.EdgeBlendBluB: commandType = ProjectorCommand.EdgeBlendBluB; ok = true; break;
-                            case ProjectorCommand.EdgeBlendBluL: commandType = ProjectorCommand.EdgeBlendBluL; ok = true; break;
-                            case ProjectorCommand.EdgeBlendBluR: commandType = ProjectorCommand.EdgeBlendBluR; ok = true; break;         
+                            case ProjectorCommand.EdgeBlendAlignPattern: commandType = ProjectorCommand.EdgeBlendAlignPattern; ok = true; break;
+                            case ProjectorCommand.EdgeBlendLeft: commandType = ProjectorCommand.EdgeBlendLeft; ok = true; break;
+                            case ProjectorCommand.EdgeBlendTop: commandType = ProjectorCommand.EdgeBlendTop; ok = true; break;
+                            case ProjectorCommand.EdgeBlendRight: commandType = ProjectorCommand.EdgeBlendRight; ok = true; break;
+                            case ProjectorCommand.EdgeBlendBottom: commandType = ProjectorCommand.EdgeBlendBottom; ok = true; break;
+                            case ProjectorCommand.EdgeBlendBLUTop: commandType = ProjectorCommand.EdgeBlendBLUTop; ok = true; break;
+                            case ProjectorCommand.EdgeBlendBLUBottom: commandType = ProjectorCommand.EdgeBlendBLUBottom; ok = true; break;
+                            case ProjectorCommand.EdgeBlendBLULeft: commandType = ProjectorCommand.EdgeBlendBLULeft; ok = true; break;
+                            case ProjectorCommand.EdgeBlendBLURight: commandType = ProjectorCommand.EdgeBlendBLURight; ok = true; break;         
                             case ProjectorCommand.EdgeBlendAll: commandType = ProjectorCommand.EdgeBlendAll; ok = true; break;
-                            case ProjectorCommand.EdgeBlendRed: commandType = ProjectorCommand.EdgeBlendRed; ok = true; break;
-                            case ProjectorCommand.EdgeBlendGreen: commandType = ProjectorCommand.EdgeBlendGreen; ok = true; break;
-                            case ProjectorCommand.EdgeBlendBlue: commandType = ProjectorCommand.EdgeBlendBlue; ok = true; break;          
+                            case ProjectorCommand.EdgeBlendBLURed: commandType = ProjectorCommand.EdgeBlendBLURed; ok = true; break;
+                            case ProjectorCommand.EdgeBlendBLUGreen: commandType = ProjectorCommand.EdgeBlendBLUGreen; ok = true; break;
+                            case ProjectorCommand.EdgeBlendBLUBlue: commandType = ProjectorCommand.EdgeBlendBLUBlue; ok = true; break;          
                             case ProjectorCommand.EdgeBlendTopStart: commandType = ProjectorCommand.EdgeBlendTopStart; ok = true; break;
                             case ProjectorCommand.EdgeBlendBottomStart: commandType = ProjectorCommand.EdgeBlendBottomStart; ok = true; break;
                             case ProjectorCommand.EdgeBlendLeftStart: commandType = ProjectorCommand.EdgeBlendLeftStart; ok = true; break;
                             case ProjectorCommand.EdgeBlendRightStart: commandType = ProjectorCommand.EdgeBlendRightStart; ok = true; break;
                             case ProjectorCommand.EdgeBlendGammaAdjust: commandType = ProjectorCommand.EdgeBlendGammaAdjust; ok = true; break;
-                            case ProjectorCommand.EdgeBlendBluGammaAdjust: commandType = ProjectorCommand.EdgeBlendBluGammaAdjust; ok = true; break;
+                            case ProjectorCommand.EdgeBlendBLUGammaAdjust: commandType = ProjectorCommand.EdgeBlendBLUGammaAdjust; ok = true; break;
                             // Commands outside the edge-blend set are skipped. The ok flag is
                             // reset on every pass, so a previous match does not carry over to the
                             // next parameter.
@@ -660,10 +661,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 				case ProjectorCommand.TestPattern: packet.SetValue((int) _testPattern); break;
 				case ProjectorCommand.Brightness: packet.SetValue(_brightness); break;
 				case ProjectorCommand.Contrast: packet.SetValue(_contrast); break;
-				case ProjectorCommand.Gamma1: packet.SetValue(_gamma); break;
-				case ProjectorCommand.ColourPhase: packet.SetValue(_hue); break;
-				case ProjectorCommand.Color: packet.SetValue(_saturation); break;
-				case ProjectorCommand.AdapContrast: packet.SetValue(Convert.ToInt32(_adaptiveContrast)); break;
+				case ProjectorCommand.Gamma: packet.SetValue(_gamma); break;
+				case ProjectorCommand.Hue: packet.SetValue(_hue); break;
+				case ProjectorCommand.COLOR: packet.SetValue(_saturation); break;
+				case ProjectorCommand.AdaptiveContrast: packet.SetValue(Convert.ToInt32(_adaptiveContrast)); break;
 		
 				case ProjectorCommand.ColorSpace: packet.SetValue((int) _colorSpace); break;
 				case ProjectorCommand.ColorTemp: packet.SetValue((int) _colorTemp); break;
@@ -677,81 +678,81 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 				case ProjectorCommand.BlueGain: packet.SetValue(_blueGain); break;
                 // Colour-table values are floats, so they go through the P7 encoding instead of
                 // the integer SetValue.
-                case ProjectorCommand.McgdRedGain: packet.SetValueP7 (McgdData[0]); break;
-                case ProjectorCommand.McgdGreenGain: packet.SetValueP7 (McgdData[1]); break;
-                case ProjectorCommand.McgdBlueGain: packet.SetValueP7 (McgdData[2]); break;
-                case ProjectorCommand.McgdHueShift: packet.SetValueP7 (McgdData[3]); break;
-                case ProjectorCommand.McgdRedSat: packet.SetValueP7 (McgdData[4]); break;
-                case ProjectorCommand.McgdGreenSat: packet.SetValueP7 (McgdData[5]); break;
-                case ProjectorCommand.McgdBlueSat: packet.SetValueP7 (McgdData[6]); break;
-                case ProjectorCommand.McgdMagentaSat: packet.SetValueP7 (McgdData[7]); break;
-                case ProjectorCommand.Tcgd1RedGain: packet.SetValueP7 (Tcgd1Data[0]); break;
-                case ProjectorCommand.Tcgd1GreenGain: packet.SetValueP7 (Tcgd1Data[1]); break;
-                case ProjectorCommand.Tcgd1BlueGain: packet.SetValueP7 (Tcgd1Data[2]); break;
-                case ProjectorCommand.Tcgd1HueShift1: packet.SetValueP7 (Tcgd1Data[3]); break;
-                case ProjectorCommand.Tcgd1RedSat: packet.SetValueP7 (Tcgd1Data[4]); break;
-                case ProjectorCommand.Tcgd1GreenSat: packet.SetValueP7 (Tcgd1Data[5]); break;
-                case ProjectorCommand.Tcgd1BlueSat: packet.SetValueP7 (Tcgd1Data[6]); break;
-                case ProjectorCommand.Tcgd1CyanSat: packet.SetValueP7 (Tcgd1Data[7]); break;
-                case ProjectorCommand.Tcgd1CyanGain: packet.SetValueP7 (Tcgd1Data[8]); break;
-                case ProjectorCommand.Tcgd1CyanHue: packet.SetValueP7 (Tcgd1Data[9]); break;
-                case ProjectorCommand.Tcgd1CyanLum: packet.SetValueP7 (Tcgd1Data[10]); break;
-                case ProjectorCommand.Tcgd1CyanSatR: packet.SetValueP7 (Tcgd1Data[11]); break;
-                case ProjectorCommand.Tcgd1CyanRedSat: packet.SetValueP7 (Tcgd1Data[12]); break;
-                case ProjectorCommand.Tcgd1CyanHueShift: packet.SetValueP7 (Tcgd1Data[13]); break;
+                case ProjectorCommand.UserMCGDGX: packet.SetValueP7 (McgdData[0]); break;
+                case ProjectorCommand.UserMCGDGY: packet.SetValueP7 (McgdData[1]); break;
+                case ProjectorCommand.UserMCGDRX: packet.SetValueP7 (McgdData[2]); break;
+                case ProjectorCommand.UserMCGDRY: packet.SetValueP7 (McgdData[3]); break;
+                case ProjectorCommand.UserMCGDBX: packet.SetValueP7 (McgdData[4]); break;
+                case ProjectorCommand.UserMCGDBY: packet.SetValueP7 (McgdData[5]); break;
+                case ProjectorCommand.UserMCGDWX: packet.SetValueP7 (McgdData[6]); break;
+                case ProjectorCommand.UserMCGDWY: packet.SetValueP7 (McgdData[7]); break;
+                case ProjectorCommand.UserTCGDGX: packet.SetValueP7 (Tcgd1Data[0]); break;
+                case ProjectorCommand.UserTCGDGY: packet.SetValueP7 (Tcgd1Data[1]); break;
+                case ProjectorCommand.UserTCGDRX: packet.SetValueP7 (Tcgd1Data[2]); break;
+                case ProjectorCommand.UserTCGDRY: packet.SetValueP7 (Tcgd1Data[3]); break;
+                case ProjectorCommand.UserTCGDBX: packet.SetValueP7 (Tcgd1Data[4]); break;
+                case ProjectorCommand.UserTCGDBY: packet.SetValueP7 (Tcgd1Data[5]); break;
+                case ProjectorCommand.UserTCGDWX: packet.SetValueP7 (Tcgd1Data[6]); break;
+                case ProjectorCommand.UserTCGDWY: packet.SetValueP7 (Tcgd1Data[7]); break;
+                case ProjectorCommand.UserTCGDMX: packet.SetValueP7 (Tcgd1Data[8]); break;
+                case ProjectorCommand.UserTCGDMY: packet.SetValueP7 (Tcgd1Data[9]); break;
+                case ProjectorCommand.UserTCGDYX: packet.SetValueP7 (Tcgd1Data[10]); break;
+                case ProjectorCommand.UserTCGDYY: packet.SetValueP7 (Tcgd1Data[11]); break;
+                case ProjectorCommand.UserTCGDCX: packet.SetValueP7 (Tcgd1Data[12]); break;
+                case ProjectorCommand.UserTCGDCY: packet.SetValueP7 (Tcgd1Data[13]); break;
 
                 case ProjectorCommand.AspectRatio: packet.SetValue((int) _aspectRatio); break;
                 case ProjectorCommand.Overscan: packet.SetValue((int) _overScan); break;
-				case ProjectorCommand.HPosKeystone: packet.SetValue(_horzKeystone); break;
-				case ProjectorCommand.VPosKeystone: packet.SetValue(_vertKeystone); break;
-				case ProjectorCommand.PinBarrelDist: packet.SetValue(_pinBarrel); break;
+				case ProjectorCommand.HKeyStone: packet.SetValue(_horzKeystone); break;
+				case ProjectorCommand.VKeyStone: packet.SetValue(_vertKeystone); break;
+				case ProjectorCommand.PinBarrel: packet.SetValue(_pinBarrel); break;
 
-				case ProjectorCommand.WarpULX: packet.SetValue(_4cornerUL.X); break;
-				case ProjectorCommand.WarpULY: packet.SetValue(_4cornerUL.Y); break;
-				case ProjectorCommand.WarpURX: packet.SetValue(_4cornerUR.X); break;
-				case ProjectorCommand.WarpURY: packet.SetValue(_4cornerUR.Y); break;
-				case ProjectorCommand.WarpLLX: packet.SetValue(_4cornerLL.X); break;
-				case ProjectorCommand.WarpLLY: packet.SetValue(_4cornerLL.Y); break;
-				case ProjectorCommand.WarpLRX: packet.SetValue(_4cornerLR.X); break;
-				case ProjectorCommand.WarpLRY: packet.SetValue(_4cornerLR.Y); break;
+				case ProjectorCommand.Corner4ULX: packet.SetValue(_4cornerUL.X); break;
+				case ProjectorCommand.Corner4ULY: packet.SetValue(_4cornerUL.Y); break;
+				case ProjectorCommand.Corner4URX: packet.SetValue(_4cornerUR.X); break;
+				case ProjectorCommand.Corner4URY: packet.SetValue(_4cornerUR.Y); break;
+				case ProjectorCommand.Corner4LLX: packet.SetValue(_4cornerLL.X); break;
+				case ProjectorCommand.Corner4LLY: packet.SetValue(_4cornerLL.Y); break;
+				case ProjectorCommand.Corner4LRX: packet.SetValue(_4cornerLR.X); break;
+				case ProjectorCommand.Corner4LRY: packet.SetValue(_4cornerLR.Y); break;
         
 				case ProjectorCommand.Rotation: packet.SetValue(_rotation); break;
 				case ProjectorCommand.Sharpness: packet.SetValue(_sharpness); break;
-                case ProjectorCommand.Noisereduction: packet.SetValue(_noiseReduction); break;
+                case ProjectorCommand.NoiseReduction: packet.SetValue(_noiseReduction); break;
 				case ProjectorCommand.HPosition: packet.SetValue(_horzPosition); break;
 				case ProjectorCommand.VPosition: packet.SetValue(_vertPosition); break;
 
-                case ProjectorCommand.P3DFormat: packet.SetValue((int) _3dFormat); break;
-				case ProjectorCommand.P3DDarkTime: packet.SetValue((int) _3dDarkTime); break;
+                case ProjectorCommand.Format3D: packet.SetValue((int) _3dFormat); break;
+				case ProjectorCommand.DarkTime3D: packet.SetValue((int) _3dDarkTime); break;
                 case ProjectorCommand.SynchOffset3D: packet.SetValue(_3dSynchOffset); break;
-				case ProjectorCommand.P3DDominance: packet.SetValue((int) _3dDominance); break;
-				case ProjectorCommand.P3DMode: packet.SetValue((int) _mode24p3D); break;
+				case ProjectorCommand.Dominance3D: packet.SetValue((int) _3dDominance); break;
+				case ProjectorCommand.Mode24p3D: packet.SetValue((int) _mode24p3D); break;
 
-				case ProjectorCommand.LaserDimMode: packet.SetValue((int) _laserMode); break;
-				case ProjectorCommand.LaserDim: packet.SetValue(_laserPower); break;
-				case ProjectorCommand.AltitudeAdjust: packet.SetValue(Convert.ToInt32(_highAltitude)); break;
+				case ProjectorCommand.LaserMode: packet.SetValue((int) _laserMode); break;
+				case ProjectorCommand.LaserPower: packet.SetValue(_laserPower); break;
+				case ProjectorCommand.HighAltitude: packet.SetValue(Convert.ToInt32(_highAltitude)); break;
 				
 				case ProjectorCommand.EdgeBlendStatus: packet.SetValue(Convert.ToInt32(_edgeBlendStatus)); break;
-				case ProjectorCommand.EdgeBlendPattern: packet.SetValue(Convert.ToInt32(_edgeBlendAlignPattern)); break;
-				case ProjectorCommand.EdgeBlendL: packet.SetValue(_edgeBlendL); break;
-				case ProjectorCommand.EdgeBlendT: packet.SetValue(_edgeBlendT); break;
-				case ProjectorCommand.EdgeBlendR: packet.SetValue(_edgeBlendR); break;
-				case ProjectorCommand.EdgeBlendB: packet.SetValue(_edgeBlendB); break;
-				case ProjectorCommand.EdgeBlendBluT: packet.SetValue(_edgeBlendBluT); break;
-				case ProjectorCommand.EdgeBlendBluB: packet.SetValue(_edgeBlendBluB); break;
-				case ProjectorCommand.EdgeBlendBluL: packet.SetValue(_edgeBlendBluL); break;
-				case ProjectorCommand.EdgeBlendBluR: packet.SetValue(_edgeBlendBluR); break;
+				case ProjectorCommand.EdgeBlendAlignPattern: packet.SetValue(Convert.ToInt32(_edgeBlendAlignPattern)); break;
+				case ProjectorCommand.EdgeBlendLeft: packet.SetValue(_edgeBlendL); break;
+				case ProjectorCommand.EdgeBlendTop: packet.SetValue(_edgeBlendT); break;
+				case ProjectorCommand.EdgeBlendRight: packet.SetValue(_edgeBlendR); break;
+				case ProjectorCommand.EdgeBlendBottom: packet.SetValue(_edgeBlendB); break;
+				case ProjectorCommand.EdgeBlendBLUTop: packet.SetValue(_edgeBlendBluT); break;
+				case ProjectorCommand.EdgeBlendBLUBottom: packet.SetValue(_edgeBlendBluB); break;
+				case ProjectorCommand.EdgeBlendBLULeft: packet.SetValue(_edgeBlendBluL); break;
+				case ProjectorCommand.EdgeBlendBLURight: packet.SetValue(_edgeBlendBluR); break;
 				case ProjectorCommand.EdgeBlendAll: packet.SetValue(_edgeBlendBluAll); break;
-				case ProjectorCommand.EdgeBlendRed: packet.SetValue(_edgeBlendBluRed); break;
-				case ProjectorCommand.EdgeBlendGreen: packet.SetValue(_edgeBlendBluGreen); break;
-				case ProjectorCommand.EdgeBlendBlue: packet.SetValue(_edgeBlendBluBlue); break;
+				case ProjectorCommand.EdgeBlendBLURed: packet.SetValue(_edgeBlendBluRed); break;
+				case ProjectorCommand.EdgeBlendBLUGreen: packet.SetValue(_edgeBlendBluGreen); break;
+				case ProjectorCommand.EdgeBlendBLUBlue: packet.SetValue(_edgeBlendBluBlue); break;
 
 				case ProjectorCommand.Shutter: packet.SetValue(Convert.ToInt32(Shutter)); break;
 				case ProjectorCommand.Power: packet.SetValue(Convert.ToInt32(Power)); break;
 		
-				case ProjectorCommand.VgaTrackDigital: packet.SetValue(_vgaTracking); break;
-				case ProjectorCommand.VgaSyncLevel: packet.SetValue(_vgaSyncLevel); break;
-				case ProjectorCommand.VgaPhaseDigital: packet.SetValue(_vgaPhase); break;
+				case ProjectorCommand.Tracking: packet.SetValue(_vgaTracking); break;
+				case ProjectorCommand.VGASyncLevel: packet.SetValue(_vgaSyncLevel); break;
+				case ProjectorCommand.Phase: packet.SetValue(_vgaPhase); break;
 
                 case ProjectorCommand.BlankingTop: packet.SetValue(_blankingT); break;
 				case ProjectorCommand.BlankingBottom: packet.SetValue(_blankingB); break;
@@ -766,7 +767,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 				case ProjectorCommand.BlankScreen: packet.SetValue((int) _blankScreen); break;
 				case ProjectorCommand.Trigger1: packet.SetValue((int) _trigger1); break;
 				case ProjectorCommand.Trigger2: packet.SetValue((int) _trigger2); break;
-				case ProjectorCommand.AutomaticSource: packet.SetValue(Convert.ToInt32(_autoSource)); break;
+				case ProjectorCommand.AutoSource: packet.SetValue(Convert.ToInt32(_autoSource)); break;
 		
 				case ProjectorCommand.IREnable: packet.SetValue(Convert.ToInt32(_irEnable)); break;
                 case ProjectorCommand.LanStandby: packet.SetValue(Convert.ToInt32(_lanStandby)); break;
@@ -778,14 +779,14 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                 case ProjectorCommand.RecallPreset: packet.SetValue((int) _recallPreset); break;
 				case ProjectorCommand.SavePreset: packet.SetValue((int) _savePreset); break;
 
-				case ProjectorCommand.OSDMenuPosition: packet.SetValue((int) _osdMenuPos); break;
+				case ProjectorCommand.OSDMenuPos: packet.SetValue((int) _osdMenuPos); break;
 				case ProjectorCommand.OSDTransparency: packet.SetValue((int) _osdTransparency); break;
 				case ProjectorCommand.OSDTimer: packet.SetValue((int) _osdTimer); break;
 				// The OSD message box flag uses SetValue01 rather than Convert.ToInt32, the same
 				// encoding as LanIsDHCP.
 				case ProjectorCommand.OSDMessageBox: packet.SetValue01(_osdMessageBox); break;
 				
-				case ProjectorCommand.LanIsDHCP: packet.SetValue01(LanDHCP); break;
+				case ProjectorCommand.LanDHCP: packet.SetValue01(LanDHCP); break;
 				case ProjectorCommand.LanIP: packet.SetValue(LanIP); break;
 				case ProjectorCommand.LanSubnet: packet.SetValue(LanSubnet); break;
 				case ProjectorCommand.LanGateway: packet.SetValue(LanGateway); break;
@@ -809,7 +810,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 				case ProjectorCommand.FirmwareVersion: packet.SetValue(SoftVersion); break;
 				// The cast to Enum makes the call use the enum overload of SetValue instead of the
 				// integer one.
-				case ProjectorCommand.ActiveSource: packet.SetValue((Enum) _activeSource); break; //4C 55
+				case ProjectorCommand.ActiveSource: packet.SetValue((int) _activeSource); break; //4C 55
 
 				default:
 					// Action commands carry no stored value. They count as supported and leave the
@@ -867,86 +868,86 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 
                 // The same P7 encoding is used when reading a reply, so a read and a write
                 // round-trip through the same slot.
-                case ProjectorCommand.McgdRedGain : McgdData[0] = dat.GetValueP7 (); break;
-                case ProjectorCommand.McgdGreenGain : McgdData[1] = dat.GetValueP7 (); break;
-                case ProjectorCommand.McgdBlueGain : McgdData[2] = dat.GetValueP7 (); break;
-                case ProjectorCommand.McgdHueShift : McgdData[3] = dat.GetValueP7 (); break;
-                case ProjectorCommand.McgdRedSat : McgdData[4] = dat.GetValueP7 (); break;
-                case ProjectorCommand.McgdGreenSat : McgdData[5] = dat.GetValueP7 (); break;
-                case ProjectorCommand.McgdBlueSat : McgdData[6] = dat.GetValueP7 (); break;
-                case ProjectorCommand.McgdMagentaSat : McgdData[7] = dat.GetValueP7 (); break;
+                case ProjectorCommand.UserMCGDGX : McgdData[0] = dat.GetValueP7 (); break;
+                case ProjectorCommand.UserMCGDGY : McgdData[1] = dat.GetValueP7 (); break;
+                case ProjectorCommand.UserMCGDRX : McgdData[2] = dat.GetValueP7 (); break;
+                case ProjectorCommand.UserMCGDRY : McgdData[3] = dat.GetValueP7 (); break;
+                case ProjectorCommand.UserMCGDBX : McgdData[4] = dat.GetValueP7 (); break;
+                case ProjectorCommand.UserMCGDBY : McgdData[5] = dat.GetValueP7 (); break;
+                case ProjectorCommand.UserMCGDWX : McgdData[6] = dat.GetValueP7 (); break;
+                case ProjectorCommand.UserMCGDWY : McgdData[7] = dat.GetValueP7 (); break;
 
-    			case ProjectorCommand.Tcgd1RedGain: Tcgd1Data[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1GreenGain: Tcgd1Data[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1BlueGain: Tcgd1Data[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1HueShift1: Tcgd1Data[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1RedSat: Tcgd1Data[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1GreenSat: Tcgd1Data[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1BlueSat: Tcgd1Data[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1CyanSat: Tcgd1Data[7] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1CyanGain: Tcgd1Data[8] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1CyanHue: Tcgd1Data[9] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1CyanLum: Tcgd1Data[10] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1CyanSatR: Tcgd1Data[11] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1CyanRedSat: Tcgd1Data[12] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1CyanHueShift: Tcgd1Data[13] = dat.GetValueP7(); break;
+    			case ProjectorCommand.UserTCGDGX: Tcgd1Data[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDGY: Tcgd1Data[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDRX: Tcgd1Data[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDRY: Tcgd1Data[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDBX: Tcgd1Data[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDBY: Tcgd1Data[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDWX: Tcgd1Data[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDWY: Tcgd1Data[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDMX: Tcgd1Data[8] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDMY: Tcgd1Data[9] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDYX: Tcgd1Data[10] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDYY: Tcgd1Data[11] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDCX: Tcgd1Data[12] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDCY: Tcgd1Data[13] = dat.GetValueP7(); break;
 
 				case ProjectorCommand.Brightness: _brightness = dat.GetIntegerValue(); break;
 				case ProjectorCommand.Contrast: _contrast = dat.GetIntegerValue(); break;
-				case ProjectorCommand.Gamma1: _gamma = dat.GetIntegerValue(); break;
-				case ProjectorCommand.ColourPhase: _hue = dat.GetIntegerValue(); break;
-				case ProjectorCommand.Color: _saturation = dat.GetIntegerValue(); break;
-				case ProjectorCommand.AdapContrast: _adaptiveContrast = dat.GetBoolValue(); break;
+				case ProjectorCommand.Gamma: _gamma = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Hue: _hue = dat.GetIntegerValue(); break;
+				case ProjectorCommand.COLOR: _saturation = dat.GetIntegerValue(); break;
+				case ProjectorCommand.AdaptiveContrast: _adaptiveContrast = dat.GetBoolValue(); break;
 				
-				case ProjectorCommand.LaserDimMode: _laserMode = (LaserMode) dat.GetIntegerValue(); break;
-				case ProjectorCommand.LaserDim: _laserPower = dat.GetIntegerValue(); break;
-				case ProjectorCommand.AltitudeAdjust: _highAltitude = dat.GetBoolValue(); break;
+				case ProjectorCommand.LaserMode: _laserMode = (LaserMode) dat.GetIntegerValue(); break;
+				case ProjectorCommand.LaserPower: _laserPower = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HighAltitude: _highAltitude = dat.GetBoolValue(); break;
 				// The laser hours reply is kept as text. LaserHours exposes it without any
 				// conversion.
-				case ProjectorCommand.LampHourLaserLight: _laserHours = dat.GetStringValue(); break;
+				case ProjectorCommand.LaserHours: _laserHours = dat.GetStringValue(); break;
 				
 				case ProjectorCommand.LaserStatus:  _laserStatus = dat.GetIntegerValue(); break;
 
 				case ProjectorCommand.Overscan: _overScan = (Overscan) dat.GetIntegerValue(); break;
 				case ProjectorCommand.AspectRatio: _aspectRatio = (AspectRatio) dat.GetIntegerValue(); break;
                 
-                case ProjectorCommand.VgaTrackDigital: _vgaTracking = dat.GetIntegerValue(); break;
-				case ProjectorCommand.VgaSyncLevel: _vgaSyncLevel = dat.GetIntegerValue(); break;
-				case ProjectorCommand.VgaPhaseDigital: _vgaPhase = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Tracking: _vgaTracking = dat.GetIntegerValue(); break;
+				case ProjectorCommand.VGASyncLevel: _vgaSyncLevel = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Phase: _vgaPhase = dat.GetIntegerValue(); break;
  
                 	
 				case ProjectorCommand.HPosition: _horzPosition = dat.GetIntegerValue(); break;
 				case ProjectorCommand.VPosition: _vertPosition = dat.GetIntegerValue(); break;
-				case ProjectorCommand.HPosKeystone: _horzKeystone = dat.GetIntegerValue(); break;
-				case ProjectorCommand.VPosKeystone: _vertKeystone = dat.GetIntegerValue(); break;
-				case ProjectorCommand.PinBarrelDist: _pinBarrel = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HKeyStone: _horzKeystone = dat.GetIntegerValue(); break;
+				case ProjectorCommand.VKeyStone: _vertKeystone = dat.GetIntegerValue(); break;
+				case ProjectorCommand.PinBarrel: _pinBarrel = dat.GetIntegerValue(); break;
 				case ProjectorCommand.Rotation: _rotation = dat.GetIntegerValue();break;
 				
-				case ProjectorCommand.WarpULX: _4cornerUL.X = dat.GetIntegerValue(); break;
-				case ProjectorCommand.WarpULY: _4cornerUL.Y = dat.GetIntegerValue(); break;
-				case ProjectorCommand.WarpURX: _4cornerUR.X = dat.GetIntegerValue(); break;
-				case ProjectorCommand.WarpURY: _4cornerUR.Y = dat.GetIntegerValue(); break;
-				case ProjectorCommand.WarpLLX: _4cornerLL.X = dat.GetIntegerValue(); break;
-				case ProjectorCommand.WarpLLY: _4cornerLL.Y = dat.GetIntegerValue(); break;
-				case ProjectorCommand.WarpLRX: _4cornerLR.X = dat.GetIntegerValue(); break;
-				case ProjectorCommand.WarpLRY: _4cornerLR.Y = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Corner4ULX: _4cornerUL.X = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Corner4ULY: _4cornerUL.Y = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Corner4URX: _4cornerUR.X = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Corner4URY: _4cornerUR.Y = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Corner4LLX: _4cornerLL.X = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Corner4LLY: _4cornerLL.Y = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Corner4LRX: _4cornerLR.X = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Corner4LRY: _4cornerLR.Y = dat.GetIntegerValue(); break;
 
-				case ProjectorCommand.P3DFormat: _3dFormat = (Format3D) dat.GetIntegerValue(); break;
-				case ProjectorCommand.P3DDarkTime: _3dDarkTime = (DarkTime3D) dat.GetIntegerValue(); break;
-				case ProjectorCommand.P3DDominance: _3dDominance = (Dominance3D) dat.GetIntegerValue(); break;
+				case ProjectorCommand.Format3D: _3dFormat = (Format3D) dat.GetIntegerValue(); break;
+				case ProjectorCommand.DarkTime3D: _3dDarkTime = (DarkTime3D) dat.GetIntegerValue(); break;
+				case ProjectorCommand.Dominance3D: _3dDominance = (Dominance3D) dat.GetIntegerValue(); break;
 				case ProjectorCommand.SynchOffset3D: _3dSynchOffset = dat.GetIntegerValue(); break;
-				case ProjectorCommand.P3DMode: _mode24p3D = (Display24P3DMode) dat.GetIntegerValue(); break;
+				case ProjectorCommand.Mode24p3D: _mode24p3D = (Display24P3DMode) dat.GetIntegerValue(); break;
 
 				case ProjectorCommand.EdgeBlendStatus: _edgeBlendStatus = dat.GetBoolValue(); break;
-				case ProjectorCommand.EdgeBlendPattern: _edgeBlendAlignPattern = dat.GetBoolValue(); break;
-				case ProjectorCommand.EdgeBlendL: _edgeBlendL = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendT: _edgeBlendT = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendR: _edgeBlendR = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendB: _edgeBlendB = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendBluT: _edgeBlendBluT = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendBluB: _edgeBlendBluB = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendBluL: _edgeBlendBluL = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendBluR: _edgeBlendBluR = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendAlignPattern: _edgeBlendAlignPattern = dat.GetBoolValue(); break;
+				case ProjectorCommand.EdgeBlendLeft: _edgeBlendL = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendTop: _edgeBlendT = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendRight: _edgeBlendR = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBottom: _edgeBlendB = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLUTop: _edgeBlendBluT = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLUBottom: _edgeBlendBluB = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLULeft: _edgeBlendBluL = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLURight: _edgeBlendBluR = dat.GetIntegerValue(); break;
 
 				case ProjectorCommand.EdgeBlendAll:
                     // This reply comes back as text instead of a plain integer. Only the first
@@ -973,12 +974,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                     }
                     break;
 
-				case ProjectorCommand.EdgeBlendRed: _edgeBlendBluRed = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendGreen: _edgeBlendBluGreen = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendBlue: _edgeBlendBluBlue = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLURed: _edgeBlendBluRed = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLUGreen: _edgeBlendBluGreen = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLUBlue: _edgeBlendBluBlue = dat.GetIntegerValue(); break;
 	
                 case ProjectorCommand.Sharpness: _sharpness = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Noisereduction: _noiseReduction = dat.GetIntegerValue(); break;
+                case ProjectorCommand.NoiseReduction: _noiseReduction = dat.GetIntegerValue(); break;
                 case ProjectorCommand.BlankingTop: _blankingT = dat.GetIntegerValue(); break;
 				case ProjectorCommand.BlankingBottom: _blankingB = dat.GetIntegerValue(); break;
 				case ProjectorCommand.BlankingLeft: _blankingL = dat.GetIntegerValue(); break; ;
@@ -986,7 +987,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 
 				case ProjectorCommand.RecallPreset: _recallPreset = (MemoryPreset) dat.GetIntegerValue(); break;
 
-				case ProjectorCommand.OSDMenuPosition: _osdMenuPos = (OSDMenuPosition) dat.GetIntegerValue(); break;
+				case ProjectorCommand.OSDMenuPos: _osdMenuPos = (OSDMenuPosition) dat.GetIntegerValue(); break;
 				case ProjectorCommand.OSDTransparency: _osdTransparency = (OSDTransparency) dat.GetIntegerValue(); break;
 				case ProjectorCommand.OSDTimer: _osdTimer = (OSDTimer) dat.GetIntegerValue(); break;
 				case ProjectorCommand.OSDMessageBox: _osdMessageBox = dat.GetBoolValue(); break;
@@ -1000,7 +1001,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 				case ProjectorCommand.Trigger2: _trigger2 = (Trigger) dat.GetIntegerValue(); break;
 				case ProjectorCommand.AutoPowerOn: _autoPowerOn = dat.GetBoolValue(); break;
 				case ProjectorCommand.AutoPowerOff: _autoPowerOff = dat.GetBoolValue(); break;
-				case ProjectorCommand.AutomaticSource: _autoSource = dat.GetBoolValue(); break;
+				case ProjectorCommand.AutoSource: _autoSource = dat.GetBoolValue(); break;
 		
 				case ProjectorCommand.IREnable: _irEnable = dat.GetBoolValue(); break;
                 case ProjectorCommand.LanStandby: _lanStandby = dat.GetBoolValue(); break;
@@ -1013,7 +1014,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 				case ProjectorCommand.LanSubnet: LanSubnet = dat.GetStringValue(); break;
 				case ProjectorCommand.LanGateway: LanGateway = dat.GetStringValue(); break;
 				case ProjectorCommand.LanDNS: LanDNS = dat.GetStringValue(); break;
-				case ProjectorCommand.LanIsDHCP: LanDHCP = dat.GetBoolValue(); break;
+				case ProjectorCommand.LanDHCP: LanDHCP = dat.GetBoolValue(); break;
 
 				case ProjectorCommand.Shutter: Shutter = dat.GetBoolValue(); break;
 				case ProjectorCommand.Power: Power = dat.GetBoolValue(); break;
@@ -1057,12 +1058,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             {
                 // On this path an error report also fills in a sample signal string. NoErrors
                 // clears it again.
-                case ProjectorCommand.Errors: // 4D 31 01 22 
-                    ErrorStatus = ErrorStatus.Other;
+                case ProjectorCommand.ErrorStatus: // 4D 31 01 22 
+                    ErrorStatus = ErrorStatus.Error;
                     _signal = "1920x1200@60Hz RB";
                     break;
-                case ProjectorCommand.NoErrors: //4D 31 00 25
-                    ErrorStatus = ErrorStatus.Good;
+                case ProjectorCommand.ErrorCode: //4D 31 00 25
+                    ErrorStatus = ErrorStatus.Standby;
                     _signal = string.Empty;
                     break;
             }
@@ -1120,9 +1121,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			
 			// Every default below is read through the Parameters indexer. Each of these commands
 			// therefore needs an entry in ProjectorParameters before the constructor runs.
-			_3dDominance = (Dominance3D) ProjectorParameters.Parameters[ProjectorCommand.P3DDominance].Default;
-			_3dFormat = (Format3D)ProjectorParameters.Parameters[ProjectorCommand.P3DFormat].Default;
-			_3dDarkTime = (DarkTime3D) ProjectorParameters.Parameters[ProjectorCommand.P3DDarkTime].Default;
+			_3dDominance = (Dominance3D) ProjectorParameters.Parameters[ProjectorCommand.Dominance3D].Default;
+			_3dFormat = (Format3D)ProjectorParameters.Parameters[ProjectorCommand.Format3D].Default;
+			_3dDarkTime = (DarkTime3D) ProjectorParameters.Parameters[ProjectorCommand.DarkTime3D].Default;
 			
 			_testPattern = (TestPattern)ProjectorParameters.Parameters[ProjectorCommand.TestPattern].Default;
 			_colorTemp = (ColorTemp)ProjectorParameters.Parameters[ProjectorCommand.ColorTemp].Default;
@@ -1131,13 +1132,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			_overScan = (Overscan)ProjectorParameters.Parameters[ProjectorCommand.Overscan].Default;
 			
 			_input = (Input)ProjectorParameters.Parameters[ProjectorCommand.Input].Default;
-			_laserMode = (LaserMode) ProjectorParameters.Parameters[ProjectorCommand.LaserDimMode].Default;
+			_laserMode = (LaserMode) ProjectorParameters.Parameters[ProjectorCommand.LaserMode].Default;
 			
 			_3dSynchOffset = ProjectorParameters.Parameters[ProjectorCommand.SynchOffset3D].Default;
 			_brightness = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
 			_contrast = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
-			_hue = ProjectorParameters.Parameters[ProjectorCommand.ColourPhase].Default;
-			_saturation = ProjectorParameters.Parameters[ProjectorCommand.Color].Default;
+			_hue = ProjectorParameters.Parameters[ProjectorCommand.Hue].Default;
+			_saturation = ProjectorParameters.Parameters[ProjectorCommand.COLOR].Default;
             _sharpness = ProjectorParameters.Parameters[ProjectorCommand.Sharpness].Default;
 			_redLift = ProjectorParameters.Parameters[ProjectorCommand.RedLift].Default;
 			_greenLift = ProjectorParameters.Parameters[ProjectorCommand.GreenLift].Default;
@@ -1147,37 +1148,37 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			_blueGain = ProjectorParameters.Parameters[ProjectorCommand.BlueGain].Default;
 			_horzPosition = ProjectorParameters.Parameters[ProjectorCommand.HPosition].Default;
 			_vertPosition = ProjectorParameters.Parameters[ProjectorCommand.VPosition].Default;
-			_horzKeystone = ProjectorParameters.Parameters[ProjectorCommand.HPosKeystone].Default;
-			_vertKeystone = ProjectorParameters.Parameters[ProjectorCommand.VPosKeystone].Default;
-			_pinBarrel = ProjectorParameters.Parameters[ProjectorCommand.PinBarrelDist].Default;
+			_horzKeystone = ProjectorParameters.Parameters[ProjectorCommand.HKeyStone].Default;
+			_vertKeystone = ProjectorParameters.Parameters[ProjectorCommand.VKeyStone].Default;
+			_pinBarrel = ProjectorParameters.Parameters[ProjectorCommand.PinBarrel].Default;
 			_rotation = ProjectorParameters.Parameters[ProjectorCommand.Rotation].Default;
 			
-			_vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.VgaPhaseDigital].Default;
-			_laserPower = ProjectorParameters.Parameters[ProjectorCommand.LaserDim].Default;
-			_edgeBlendT = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendT].Default;
-			_edgeBlendB = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendB].Default;
-			_edgeBlendL = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendL].Default;
-			_edgeBlendR = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendR].Default;
-			_edgeBlendBluT = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBluT].Default;
-			_edgeBlendBluL = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBluL].Default;
-			_edgeBlendBluR = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBluR].Default;
-			_edgeBlendBluB = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBluB].Default;
+			_vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.Phase].Default;
+			_laserPower = ProjectorParameters.Parameters[ProjectorCommand.LaserPower].Default;
+			_edgeBlendT = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendTop].Default;
+			_edgeBlendB = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBottom].Default;
+			_edgeBlendL = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendLeft].Default;
+			_edgeBlendR = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendRight].Default;
+			_edgeBlendBluT = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLUTop].Default;
+			_edgeBlendBluL = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLULeft].Default;
+			_edgeBlendBluR = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLURight].Default;
+			_edgeBlendBluB = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLUBottom].Default;
 			// Defaults are stored as integers. Convert.ToBoolean maps 0 to false and any other
 			// value to true.
-			_adaptiveContrast = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AdapContrast].Default);
-            _noiseReduction = ProjectorParameters.Parameters [ProjectorCommand.Noisereduction].Default;
-            _vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.VgaTrackDigital].Default;
-            _vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.VgaSyncLevel].Default;
+			_adaptiveContrast = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AdaptiveContrast].Default);
+            _noiseReduction = ProjectorParameters.Parameters [ProjectorCommand.NoiseReduction].Default;
+            _vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.Tracking].Default;
+            _vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.VGASyncLevel].Default;
        
             _colorSpace = (ColorSpace)ProjectorParameters.Parameters[ProjectorCommand.ColorSpace].Default;
 			_edgeBlendStatus = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendStatus].Default);
-			_edgeBlendAlignPattern = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendPattern].Default);
+			_edgeBlendAlignPattern = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendAlignPattern].Default);
 			_edgeBlendBluAll = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendAll].Default;
-			_edgeBlendBluRed = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendRed].Default;
-			_edgeBlendBluGreen = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendGreen].Default;
-			_edgeBlendBluBlue = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBlue].Default;
+			_edgeBlendBluRed = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLURed].Default;
+			_edgeBlendBluGreen = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLUGreen].Default;
+			_edgeBlendBluBlue = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLUBlue].Default;
          		
-			_highAltitude = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AltitudeAdjust].Default);
+			_highAltitude = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.HighAltitude].Default);
 			
 			_autoPowerOn = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutoPowerOn].Default);
 			_autoPowerOff = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutoPowerOff].Default);
@@ -1185,10 +1186,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			_blankScreen = (BlankScreen)ProjectorParameters.Parameters[ProjectorCommand.BlankScreen].Default;
 			_trigger1 = (Trigger)ProjectorParameters.Parameters[ProjectorCommand.Trigger1].Default;
 			_trigger2 = (Trigger)ProjectorParameters.Parameters[ProjectorCommand.Trigger2].Default;
-			_autoSource =Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutomaticSource].Default);
+			_autoSource =Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutoSource].Default);
 			_recallPreset = (MemoryPreset)ProjectorParameters.Parameters[ProjectorCommand.RecallPreset].Default;
 			_activeSource = (Input)ProjectorParameters.Parameters[ProjectorCommand.ActiveSource].Default;
-			_osdMenuPos = (OSDMenuPosition)ProjectorParameters.Parameters[ProjectorCommand.OSDMenuPosition].Default;
+			_osdMenuPos = (OSDMenuPosition)ProjectorParameters.Parameters[ProjectorCommand.OSDMenuPos].Default;
 			_osdTransparency = (OSDTransparency)ProjectorParameters.Parameters[ProjectorCommand.OSDTransparency].Default;
 			_osdTimer = (OSDTimer)ProjectorParameters.Parameters[ProjectorCommand.OSDTimer].Default;
 			_osdMessageBox = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.OSDMessageBox].Default);        
@@ -1222,7 +1223,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 				parameters = new List<ProjectorCommand>(new ProjectorCommand[] { 
 					ProjectorCommand.Input,             //3D Src
 					ProjectorCommand.EdgeBlendStatus,  //3D Warping
-					ProjectorCommand.P3DFormat });			
+					ProjectorCommand.Format3D });			
 			}
 			//Full Picture
 			else if (category == CommandCategory.PictureAdvanced)

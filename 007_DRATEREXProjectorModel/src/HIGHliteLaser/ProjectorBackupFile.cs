@@ -42,7 +42,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             // flag so both sides agree on whether these two entries are present.
             if (projector.Is3DProjector)
             {
-                WriteParameter(writer, ProjectorCommand.Projector3DDarkTime, projector.DarkTime3D);
+                WriteParameter(writer, ProjectorCommand.DarkTime3D, projector.DarkTime3D);
                 WriteParameter(writer, ProjectorCommand.SyncOffset3D, projector.SynchOffset3D);
             }
             WriteParameter(writer, ProjectorCommand.Gamma, projector.Gamma);
@@ -52,22 +52,22 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             WriteParameter(writer, ProjectorCommand.Rotation, projector.Rotation);
             // Each corner is stored as two separate integer parameters, X then Y; _ReadSettings
             // rebuilds the Point from the pair in that order.
-            WriteParameter(writer, ProjectorCommand.CornerULX, projector.Corner4UL.X);
-            WriteParameter(writer, ProjectorCommand.CornerULY, projector.Corner4UL.Y);
-            WriteParameter(writer, ProjectorCommand.CornerURX, projector.Corner4UR.X);
-            WriteParameter(writer, ProjectorCommand.CornerURY, projector.Corner4UR.Y);
-            WriteParameter(writer, ProjectorCommand.CornerLLX, projector.Corner4LL.X);
-            WriteParameter(writer, ProjectorCommand.CornerLLY, projector.Corner4LL.Y);
-            WriteParameter(writer, ProjectorCommand.CornerLRX, projector.Corner4LR.X);
-            WriteParameter(writer, ProjectorCommand.CornerLRY, projector.Corner4LR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4ULX, projector.Corner4UL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4ULY, projector.Corner4UL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4URX, projector.Corner4UR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4URY, projector.Corner4UR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LLX, projector.Corner4LL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LLY, projector.Corner4LL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LRX, projector.Corner4LR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LRY, projector.Corner4LR.Y);
             WriteParameter(writer, ProjectorCommand.EdgeBlendTop, projector.EdgeBlendTop);
             WriteParameter(writer, ProjectorCommand.EdgeBlendBottom, projector.EdgeBlendBottom);
             WriteParameter(writer, ProjectorCommand.EdgeBlendLeft, projector.EdgeBlendLeft);
             WriteParameter(writer, ProjectorCommand.EdgeBlendRight, projector.EdgeBlendRight);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluTop, projector.EdgeBlendBluTop);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluBottom, projector.EdgeBlendBluBottom);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluLeft, projector.EdgeBlendBluLeft);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluRight, projector.EdgeBlendBluRight);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTop, projector.EdgeBlendBluTop);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottom, projector.EdgeBlendBluBottom);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLULeft, projector.EdgeBlendBluLeft);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLURight, projector.EdgeBlendBluRight);
             WriteParameter(writer, ProjectorCommand.EdgeBlendBluAll, projector.EdgeBlendBluAll);
             WriteParameter(writer, ProjectorCommand.EdgeBlendBluRed, projector.EdgeBlendBluRed);
             WriteParameter(writer, ProjectorCommand.EdgeBlendBluGreen, projector.EdgeBlendBluGreen);
@@ -101,7 +101,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             {
                 // DarkTime3D is restored as an enum while SynchOffset3D is restored as a plain
                 // integer, matching the types written above.
-                projector.DarkTime3D = (DRATEREX.Projector.Model.HIGHliteLaser.DarkTime3D)ReadEnumParameter(reader, ProjectorCommand.Projector3DDarkTime, typeof(DRATEREX.Projector.Model.HIGHliteLaser.DarkTime3D));
+                projector.DarkTime3D = (DRATEREX.Projector.Model.HIGHliteLaser.DarkTime3D)ReadEnumParameter(reader, ProjectorCommand.DarkTime3D, typeof(DRATEREX.Projector.Model.HIGHliteLaser.DarkTime3D));
                 projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SyncOffset3D);
             }
             projector.Gamma = ReadIntParameter(reader, ProjectorCommand.Gamma);
@@ -113,26 +113,26 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             // a value type, so each assignment below stores a copy and later edits to pnt do not
             // change corners already set.
             System.Drawing.Point pnt = System.Drawing.Point.Empty;
-            pnt.X = ReadIntParameter(reader, ProjectorCommand.CornerULX);
-            pnt.Y = ReadIntParameter(reader, ProjectorCommand.CornerULY);
+            pnt.X = ReadIntParameter(reader, ProjectorCommand.Corner4ULX);
+            pnt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4ULY);
             projector.Corner4UL = pnt;
-            pnt.X = ReadIntParameter(reader, ProjectorCommand.CornerURX);
-            pnt.Y = ReadIntParameter(reader, ProjectorCommand.CornerURY);
+            pnt.X = ReadIntParameter(reader, ProjectorCommand.Corner4URX);
+            pnt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4URY);
             projector.Corner4UR = pnt;
-            pnt.X = ReadIntParameter(reader, ProjectorCommand.CornerLLX);
-            pnt.Y = ReadIntParameter(reader, ProjectorCommand.CornerLLY);
+            pnt.X = ReadIntParameter(reader, ProjectorCommand.Corner4LLX);
+            pnt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LLY);
             projector.Corner4LL = pnt;
-            pnt.X = ReadIntParameter(reader, ProjectorCommand.CornerLRX);
-            pnt.Y = ReadIntParameter(reader, ProjectorCommand.CornerLRY);
+            pnt.X = ReadIntParameter(reader, ProjectorCommand.Corner4LRX);
+            pnt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LRY);
             projector.Corner4LR = pnt;
             projector.EdgeBlendTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendTop);
             projector.EdgeBlendBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBottom);
             projector.EdgeBlendLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendLeft);
             projector.EdgeBlendRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendRight);
-            projector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluTop);
-            projector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluBottom);
-            projector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluLeft);
-            projector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRight);
+            projector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTop);
+            projector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottom);
+            projector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLULeft);
+            projector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLURight);
             projector.EdgeBlendBluAll = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluAll);
             projector.EdgeBlendBluRed = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRed);
             projector.EdgeBlendBluGreen = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluGreen);

@@ -12,6 +12,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Text;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 using Encoding = System.Text.Encoding;
 
 namespace DRATEREX.Projector.Model.HIGHliteLaser {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Warp;
+using DRATEREX.Projector.Warp;
 
 
 namespace DRATEREX.Projector.Model.HIGHliteLaser
@@ -28,7 +28,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			t[ProjectorCommand.Discovery] = new ParameterInfo(CommandCategory.None, ProjectorCommand.Discovery, typeof(string), "Discovery", ParameterFlags.ReadOnly);
 
 			// Input and test pattern entries are given a range but no default argument.
-			t[ProjectorCommand.InputSource] = new ParameterInfo(CommandCategory.Basic, ProjectorCommand.InputSource, typeof(Input), "Input source", 0, 7, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.Input] = new ParameterInfo(CommandCategory.Basic, ProjectorCommand.Input, typeof(Input), "Input source", 0, 7, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			t[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.Basic, ProjectorCommand.TestPattern, typeof(TestPattern), "Test pattern", 0, 10, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 
 			t[ProjectorCommand.ColorSpace] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorSpace, typeof(ColorSpace), "Color Space", 0, 4, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
@@ -37,9 +37,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			t[ProjectorCommand.ColorRedGain] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorRedGain, typeof(int), "Red gain", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
 			t[ProjectorCommand.ColorGreenGain] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorGreenGain, typeof(int), "Green gain", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
 			t[ProjectorCommand.ColorBlueGain] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorBlueGain, typeof(int), "Blue gain", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.ColorRedLift] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorRedLift, typeof(int), "Red lift", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.ColorGreenLift] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorGreenLift, typeof(int), "Green lift", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.ColorBlueLift] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorBlueLift, typeof(int), "Blue lift", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.RedLift] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.RedLift, typeof(int), "Red lift", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.GreenLift] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.GreenLift, typeof(int), "Green lift", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.BlueLift] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.BlueLift, typeof(int), "Blue lift", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
 
 			// The MCGD and TCGD points all share the range 0 to 999 with a default of 0. The TCGD
 			// group adds C, M and Y points that MCGD does not have.
@@ -52,20 +52,20 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			t[ProjectorCommand.MCGD_WX] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.MCGD_WX, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
 			t[ProjectorCommand.MCGD_WY] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.MCGD_WY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
 
-			t[ProjectorCommand.TCGD_RX] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TCGD_RX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.TCGD_RY] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TCGD_RY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.TCGD_GX] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TCGD_GX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.TCGD_GY] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TCGD_GY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.TCGD_BX] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TCGD_BX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.TCGD_BY] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TCGD_BY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.TCGD_CX] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TCGD_CX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.TCGD_CY] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TCGD_CY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.TCGD_MX] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TCGD_MX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.TCGD_MY] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TCGD_MY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.TCGD_YX] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TCGD_YX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.TCGD_YY] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TCGD_YY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.TCGD_WX] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TCGD_WX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.TCGD_WY] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TCGD_WY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.TcgdRx] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TcgdRx, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.TcgdRy] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TcgdRy, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.TcgdGx] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TcgdGx, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.TcgdGy] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TcgdGy, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.TcgdBx] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TcgdBx, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.TcgdBy] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TcgdBy, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.TcgdCx] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TcgdCx, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.TcgdCy] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TcgdCy, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.TcgdMx] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TcgdMx, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.TcgdMy] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TcgdMy, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.TcgdYx] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TcgdYx, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.TcgdYy] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TcgdYy, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.TcgdWx] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TcgdWx, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.TcgdWy] = new ParameterInfo(CommandCategory.CMU, ProjectorCommand.TcgdWy, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
 
 
 			// Most of the 0 to 200 adjustments default to 100, the midpoint of their range.
@@ -89,58 +89,58 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			t[ProjectorCommand.AspectRatio] = new ParameterInfo(CommandCategory.Screen, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect Ratio", 0, 6, 4, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 
 			t[ProjectorCommand.Tracking] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.Tracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.SyncLevel] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.SyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.VGASyncLevel] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.VGASyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			t[ProjectorCommand.VGAPhase] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.VGAPhase, typeof(int), "VGA Phase", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
 
 			// Position entries carry the Step flag instead of Stored, so a query for Stored leaves
 			// them out.
-			t[ProjectorCommand.Vposition] = new ParameterInfo(CommandCategory.Position, ProjectorCommand.Vposition, typeof(int), "V-Position", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Step);
-			t[ProjectorCommand.Hposition] = new ParameterInfo(CommandCategory.Position, ProjectorCommand.Hposition, typeof(int), "H-Position", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Step);
+			t[ProjectorCommand.VPosition] = new ParameterInfo(CommandCategory.Position, ProjectorCommand.VPosition, typeof(int), "V-Position", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Step);
+			t[ProjectorCommand.HPosition] = new ParameterInfo(CommandCategory.Position, ProjectorCommand.HPosition, typeof(int), "H-Position", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Step);
 
 			// Horizontal keystone allows ±350 while vertical keystone allows only ±200. The two
 			// ranges are intentionally unequal, so they should not be unified.
-			t[ProjectorCommand.Hkeystone] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.Hkeystone, typeof(int), "H-Keystone", -350, 350, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.Vkeystone] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.Vkeystone, typeof(int), "V-Keystone", -200, 200, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.HKeyStone] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.HKeyStone, typeof(int), "H-Keystone", -350, 350, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.VKeyStone] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.VKeyStone, typeof(int), "V-Keystone", -200, 200, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			// Rotation is limited to ±20, which is narrower than the ±100 allowed for the corner
 			// and pin barrel entries below.
-			t[ProjectorCommand.RotationAngle] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.RotationAngle, typeof(int), "Rotation angle", -20, 20, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.Rotation, typeof(int), "Rotation angle", -20, 20, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			t[ProjectorCommand.PinBarrel] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.PinBarrel, typeof(int), "Pin barrel", -100, 100, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.UpLeftX] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.UpLeftX, typeof(int), "Up-Left X", -100, 100, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.UpLeftY] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.UpLeftY, typeof(int), "Up-Left Y", -100, 100, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.UpRightX] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.UpRightX, typeof(int), "Up-Right X", -100, 100, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.UpRightY] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.UpRightY, typeof(int), "Up-Right Y", -100, 100, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.LowerLeftX] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.LowerLeftX, typeof(int), "Lower-Left X", -100, 100, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.LowerLeftY] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.LowerLeftY, typeof(int), "Lower-Left Y", -100, 100, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.LowerRightX] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.LowerRightX, typeof(int), "Lower-Right X", -100, 100, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.LowerRightY] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.LowerRightY, typeof(int), "Lower-Right Y", -100, 100, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.Corner4ULX] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.Corner4ULX, typeof(int), "Up-Left X", -100, 100, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.Corner4ULY] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.Corner4ULY, typeof(int), "Up-Left Y", -100, 100, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.Corner4URX] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.Corner4URX, typeof(int), "Up-Right X", -100, 100, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.Corner4URY] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.Corner4URY, typeof(int), "Up-Right Y", -100, 100, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.Corner4LLX] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.Corner4LLX, typeof(int), "Lower-Left X", -100, 100, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.Corner4LLY] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.Corner4LLY, typeof(int), "Lower-Left Y", -100, 100, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.Corner4LRX] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.Corner4LRX, typeof(int), "Lower-Right X", -100, 100, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.Corner4LRY] = new ParameterInfo(CommandCategory.GeometricCorrection, ProjectorCommand.Corner4LRY, typeof(int), "Lower-Right Y", -100, 100, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 
 			// The 3D entries in this block are exactly the ones that GetParameters removes for
 			// units that are not 3D projectors.
 			t[ProjectorCommand.Format3D] = new ParameterInfo(CommandCategory.Format3D, ProjectorCommand.Format3D, typeof(Format3D), "3D format", 0, 4, 1, ParameterFlags.Readable | ParameterFlags.Writeable);
 			t[ProjectorCommand.DarkTime3D] = new ParameterInfo(CommandCategory.Format3D, ProjectorCommand.DarkTime3D, typeof(DarkTime3D), "3D Dark time", 0, 3, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			t[ProjectorCommand.Dominance3D] = new ParameterInfo(CommandCategory.Format3D, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.Offset3D] = new ParameterInfo(CommandCategory.Format3D, ProjectorCommand.Offset3D, typeof(int), "3D sync offset", 0, 60, 30, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.SynchOffset3D] = new ParameterInfo(CommandCategory.Format3D, ProjectorCommand.SynchOffset3D, typeof(int), "3D sync offset", 0, 60, 30, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 
-			t[ProjectorCommand.EB_Enabled] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EB_Enabled, typeof(bool), "EB Enabled", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EbEnabled] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EbEnabled, typeof(bool), "EB Enabled", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			t[ProjectorCommand.EB_Pattern] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EB_Pattern, typeof(bool), "EB Pattern", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 
 			// The edge-blending blanking ranges start at 199, unlike the Blanking group further
 			// down, which starts at 0. Left and right run up to 800, while top and bottom run up
 			// to 500.
-			t[ProjectorCommand.EB_TopBlanking] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EB_TopBlanking, typeof(int), "Top blanking", 199, 500, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.EB_BottomBlanking] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EB_BottomBlanking, typeof(int), "Bottom blanking", 199, 500, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.EB_LeftBlanking] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EB_LeftBlanking, typeof(int), "Left blanking", 199, 800, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.EB_RightBlanking] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EB_RightBlanking, typeof(int), "Right blanking", 199, 800, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EdgeBlendTop] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendTop, typeof(int), "Top blanking", 199, 500, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EdgeBlendBottom] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBottom, typeof(int), "Bottom blanking", 199, 500, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EdgeBlendLeft] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendLeft, typeof(int), "Left blanking", 199, 800, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EdgeBlendRight] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendRight, typeof(int), "Right blanking", 199, 800, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			// The BLU limits mirror the blanking split: top and bottom go up to 4, and left and
 			// right go up to 8.
-			t[ProjectorCommand.EB_BLUTop] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EB_BLUTop, typeof(int), "BLU Top", 0, 4, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.EB_BLUBottom] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EB_BLUBottom, typeof(int), "BLU Bottom", 0, 4, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.EB_BLULeft] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EB_BLULeft, typeof(int), "BLU Left", 0, 8, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.EB_BLURight] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EB_BLURight, typeof(int), "BLU Right", 0, 8, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.EB_All] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EB_All, typeof(int), "EB All", 0, 32, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.EB_Red] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EB_Red, typeof(int), "EB Red", 0, 32, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.EB_Green] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EB_Green, typeof(int), "EB Green", 0, 32, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.EB_Blue] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EB_Blue, typeof(int), "EB Blue", 0, 32, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EbBluTop] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EbBluTop, typeof(int), "BLU Top", 0, 4, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.Ebblubottom] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.Ebblubottom, typeof(int), "BLU Bottom", 0, 4, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EbBluLeft] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EbBluLeft, typeof(int), "BLU Left", 0, 8, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EbBluRight] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EbBluRight, typeof(int), "BLU Right", 0, 8, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EBAll] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBAll, typeof(int), "EB All", 0, 32, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EbRed] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EbRed, typeof(int), "EB Red", 0, 32, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EbGreen] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EbGreen, typeof(int), "EB Green", 0, 32, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EbBlue] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EbBlue, typeof(int), "EB Blue", 0, 32, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 
 			t[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.ImageProcessing, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 200, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
 			t[ProjectorCommand.NoiseReduction] = new ParameterInfo(CommandCategory.ImageProcessing, ProjectorCommand.NoiseReduction, typeof(int), "Noise Reduction", 0, 200, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
@@ -160,20 +160,20 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			// The two triggers share one range but differ in their defaults, 0 for trigger 1 and 1
 			// for trigger 2.
 			t[ProjectorCommand.Trigger2] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.Trigger2, typeof(Trigger), "Trigger 2", 0, 7, 1, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.AutomaticPowerOff] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.AutomaticPowerOff, typeof(bool), "Auto Power Off", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.AutoPowerOff] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.AutoPowerOff, typeof(bool), "Auto Power Off", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			t[ProjectorCommand.AutomaticPowerOn] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.AutomaticPowerOn, typeof(bool), "Auto Power On", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.AutomaticSource] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.AutomaticSource, typeof(bool), "Auto Source", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.AutoSource] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.AutoSource, typeof(bool), "Auto Source", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			t[ProjectorCommand.IREnable] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.IREnable, typeof(bool), "IR Enable", 0, 1, 1, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.LANStandby] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.LANStandby, typeof(bool), "LAN standby", 0, 1, 1, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.LanStandby] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.LanStandby, typeof(bool), "LAN standby", 0, 1, 1, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			t[ProjectorCommand.WarpCustom] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.WarpCustom, typeof(WarpCustomMode), "Warp custom", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			// The warp chip and warp DB9 mode enums each allow the values 0 to 2.
-			t[ProjectorCommand.WarpChip] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.WarpChip, typeof(WarpChipSelect), "Warp chip", 0, 2, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.WarpChipSelect] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.WarpChipSelect, typeof(WarpChipSelect), "Warp chip", 0, 2, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			t[ProjectorCommand.WarpDB9Mode] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.WarpDB9Mode, typeof(WarpDB9Mode), "Warp DB9 mode", 0, 2, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 
-			t[ProjectorCommand.OSDMenuPosition] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.OSDMenuPosition, typeof(OSDMenuPosition), "OSD Menu Position", 0, 4, 4, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.OSDMenuPos] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "OSD Menu Position", 0, 4, 4, ParameterFlags.Readable | ParameterFlags.Writeable);
 			t[ProjectorCommand.OSDTransparency] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", 0, 3, 3, ParameterFlags.Readable | ParameterFlags.Writeable);
 			t[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", 0, 3, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.OSDMessages] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.OSDMessages, typeof(bool), "OSD Messages", 0, 1, 1, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.OSDMessageBox] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.OSDMessageBox, typeof(bool), "OSD Messages", 0, 1, 1, ParameterFlags.Readable | ParameterFlags.Writeable);
 
 			t[ProjectorCommand.RecallPreset] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.RecallPreset, typeof(MemoryPreset), "Recall Preset", 0, 4, 4, ParameterFlags.Readable | ParameterFlags.Writeable);
 			// Save preset is Writeable only. A query that requires Readable never returns it,
@@ -191,11 +191,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			// Shutter and power status are both writeable and stored, unlike LaserStatus, which is
 			// read-only.
 			t[ProjectorCommand.ShutterState] = new ParameterInfo(CommandCategory.Operation, ProjectorCommand.ShutterState, typeof(bool), "Shutter state", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.PowerStatus] = new ParameterInfo(CommandCategory.Operation, ProjectorCommand.PowerStatus, typeof(bool), "Power status", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.Operation, ProjectorCommand.Power, typeof(bool), "Power status", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 
 			// The information entries are read-only strings, apart from ActiveSource, which is
 			// typed as Input.
-			t[ProjectorCommand.SWVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SWVersion, typeof(string), "S/W version", ParameterFlags.ReadOnly);
+			t[ProjectorCommand.SwVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SwVersion, typeof(string), "S/W version", ParameterFlags.ReadOnly);
 			t[ProjectorCommand.Serial] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Serial, typeof(string), "Serial number", ParameterFlags.ReadOnly);
 			t[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.ReadOnly);
 			t[ProjectorCommand.ActiveSource] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ActiveSource, typeof(Input), "Active Source", ParameterFlags.ReadOnly);
@@ -203,7 +203,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 
 			t[ProjectorCommand.HRefresh] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.HRefresh, typeof(string), "H-Refresh", ParameterFlags.ReadOnly);
 			t[ProjectorCommand.VRefresh] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.VRefresh, typeof(string), "V-Refresh", ParameterFlags.ReadOnly);
-			t[ProjectorCommand.SG2Pixelclock] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SG2Pixelclock, typeof(string), "Pixel Clock", ParameterFlags.ReadOnly);
+			t[ProjectorCommand.PixelClock] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.PixelClock, typeof(string), "Pixel Clock", ParameterFlags.ReadOnly);
 
 			return t;
 		}
@@ -357,14 +357,14 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			{
 				case ProjectorCommand.Format3D:
 				case ProjectorCommand.DarkTime3D:
-				case ProjectorCommand.Offset3D:
+				case ProjectorCommand.SynchOffset3D:
 				case ProjectorCommand.Dominance3D:
-				case ProjectorCommand.MenuLeftRight3D:
-				case ProjectorCommand.Dark3D:
-				case ProjectorCommand.Checker3D:
-				case ProjectorCommand.Signal3DRefresh:
-				case ProjectorCommand.Invert3DSignal:
-				case ProjectorCommand.MemoryDepth:
+				case ProjectorCommand.SyncInPolarity3D:
+				case ProjectorCommand.DarkTime:
+				case ProjectorCommand.Enable3D:
+				case ProjectorCommand.FrameMultiplier3D:
+				case ProjectorCommand.SynchPolarity3D:
+				case ProjectorCommand.UserData:
 				case ProjectorCommand.SyncDelay:
 					return true;
 			}
@@ -379,9 +379,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 		{
 			switch (parameter)
 			{
-				case ProjectorCommand.NumLampHrs:
-				case ProjectorCommand.LampHrs1:
-				case ProjectorCommand.LampMode1:
+				case ProjectorCommand.LampCount:
+				case ProjectorCommand.Lamp1Hours:
+				case ProjectorCommand.LampMode:
 				case ProjectorCommand.LampPower1:
 					return true;
 			}
@@ -397,14 +397,14 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 		{
 			switch (parameter)
 			{
-				case ProjectorCommand.LampSyncMode:
-				case ProjectorCommand.NumLampHrs:
+				case ProjectorCommand.LampPowerMode:
+				case ProjectorCommand.LampCount:
 
-				case ProjectorCommand.LampHrs1:
-				case ProjectorCommand.LampHrs2:
+				case ProjectorCommand.Lamp1Hours:
+				case ProjectorCommand.Lamp2Hours:
 
-				case ProjectorCommand.LampMode1:
-				case ProjectorCommand.LampMode2:
+				case ProjectorCommand.LampMode:
+				case ProjectorCommand.Lamp2Mode:
 
 				case ProjectorCommand.LampPower1:
 				case ProjectorCommand.LampPower2:
@@ -421,18 +421,18 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 		{
 			switch (parameter)
 			{
-				case ProjectorCommand.LampSyncMode:
-				case ProjectorCommand.NumLampHrs:
+				case ProjectorCommand.LampPowerMode:
+				case ProjectorCommand.LampCount:
 
-				case ProjectorCommand.LampHrs1:
-				case ProjectorCommand.LampHrs2:
-				case ProjectorCommand.LampHrs3:
-				case ProjectorCommand.LampHrs4:
+				case ProjectorCommand.Lamp1Hours:
+				case ProjectorCommand.Lamp2Hours:
+				case ProjectorCommand.Lamp3Hours:
+				case ProjectorCommand.Lamp4Hours:
 
-				case ProjectorCommand.LampMode1:
-				case ProjectorCommand.LampMode2:
-				case ProjectorCommand.LampMode3:
-				case ProjectorCommand.LampMode4:
+				case ProjectorCommand.LampMode:
+				case ProjectorCommand.Lamp2Mode:
+				case ProjectorCommand.Lamp3Status:
+				case ProjectorCommand.Lamp4Mode:
 
 				case ProjectorCommand.LampPower1:
 				case ProjectorCommand.LampPower2:

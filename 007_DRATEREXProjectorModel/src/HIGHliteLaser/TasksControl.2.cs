@@ -14,13 +14,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 		private void buttonRecallPreset_Clicked(object sender, EventArgs e)
 		{
 			_selectedProjector.RecallPreset = (MemoryPreset)paramMemoryPreset.Value;
-			_selectedProjector.BeginWriteParameter(ProjectorCommand.Preset_Recall);
+			_selectedProjector.BeginWriteParameter(ProjectorCommand.RecallMemory);
 		}
 
 		private void buttonSavePreset_Clicked(object sender, EventArgs e)
 		{
 			_selectedProjector.SavePreset = (MemoryPreset)paramMemoryPreset.Value;
-			_selectedProjector.BeginWriteParameter(ProjectorCommand.Preset_Save);
+			_selectedProjector.BeginWriteParameter(ProjectorCommand.SaveMemory);
 		}
 		#endregion
 
@@ -49,7 +49,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 					// catch below, so the change is dropped without a write.
 					switch (ctrl.Parameter)
 					{
-						case ProjectorCommand.InputSource:
+						case ProjectorCommand.Input:
 							_selectedProjector.Input = (Input)ctrl.Value;
 							break;
 						case ProjectorCommand.TestPattern:
@@ -64,22 +64,22 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 						case ProjectorCommand.ColorGamut:
 							_selectedProjector.ColorGamut = (ColorGamut)ctrl.Value;
 							break;
-						case ProjectorCommand.GainR:
+						case ProjectorCommand.RedGain:
 							_selectedProjector.RedGain = (int)ctrl.Value;
 							break;
-						case ProjectorCommand.GainG:
+						case ProjectorCommand.GreenGain:
 							_selectedProjector.GreenGain = (int)ctrl.Value;
 							break;
-						case ProjectorCommand.GainB:
+						case ProjectorCommand.BlueGain:
 							_selectedProjector.BlueGain = (int)ctrl.Value;
 							break;
-						case ProjectorCommand.LiftR:
+						case ProjectorCommand.RedLift:
 							_selectedProjector.RedLift = (int)ctrl.Value;
 							break;
-						case ProjectorCommand.LiftG:
+						case ProjectorCommand.GreenLift:
 							_selectedProjector.GreenLift = (int)ctrl.Value;
 							break;
-						case ProjectorCommand.LiftB:
+						case ProjectorCommand.BlueLift:
 							_selectedProjector.BlueLift = (int)ctrl.Value;
 							break;
 						case ProjectorCommand.Brightness:
@@ -100,7 +100,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 						case ProjectorCommand.AdaptiveContrast:
 							_selectedProjector.AdaptiveContrast = (bool)ctrl.Value;
 							break;
-						case ProjectorCommand.LaserEmission:
+						case ProjectorCommand.LaserMode:
 							_selectedProjector.LaserMode = (LaserMode)ctrl.Value;
 							break;
 						case ProjectorCommand.LaserPower:
@@ -112,7 +112,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 						case ProjectorCommand.AspectRatio:
 							_selectedProjector.AspectRatio = (AspectRatio)ctrl.Value;
 							break;
-						case ProjectorCommand.OverScan:
+						case ProjectorCommand.Overscan:
 							_selectedProjector.OverScan = (Overscan)ctrl.Value;
 							break;
 						case ProjectorCommand.Sharpness:
@@ -124,16 +124,16 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 						case ProjectorCommand.VGATracking:
 							_selectedProjector.VGATracking = (int)ctrl.Value;
 							break;
-						case ProjectorCommand.VGASync:
+						case ProjectorCommand.VGASyncLevel:
 							_selectedProjector.VGASyncLevel = (int)ctrl.Value;
 							break;
 						case ProjectorCommand.VGAPhase:
 							_selectedProjector.VGAPhase = (int)ctrl.Value;
 							break;
-						case ProjectorCommand.VertPosition:
+						case ProjectorCommand.VPosition:
 							_selectedProjector.VertPosition = (int)ctrl.Value;
 							break;
-						case ProjectorCommand.HorzPosition:
+						case ProjectorCommand.HPosition:
 							_selectedProjector.HorzPosition = (int)ctrl.Value;
 							break;
 						case ProjectorCommand.HorzKeystone:
@@ -150,38 +150,38 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 						case ProjectorCommand.PinBarrel:
 							_selectedProjector.PinBarrel = (int)ctrl.Value;
 							break;
-						case ProjectorCommand.Corner4UL_X:
-						case ProjectorCommand.Corner4UL_Y:
+						case ProjectorCommand.Corner4ULX:
+						case ProjectorCommand.Corner4ULY:
 							// Each corner is written as one Point, so a change to either the X or
 							// the Y control resends both coordinates of that corner, read straight
 							// from the pair of controls.
 							_selectedProjector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
 							break;
-						case ProjectorCommand.Corner4UR_X:
-						case ProjectorCommand.Corner4UR_Y:
+						case ProjectorCommand.Corner4URX:
+						case ProjectorCommand.Corner4URY:
 							_selectedProjector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
 							break;
-						case ProjectorCommand.Corner4LL_X:
-						case ProjectorCommand.Corner4LL_Y:
+						case ProjectorCommand.Corner4LLX:
+						case ProjectorCommand.Corner4LLY:
 							_selectedProjector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
 							break;
-						case ProjectorCommand.Corner4LR_X:
-						case ProjectorCommand.Corner4LR_Y:
+						case ProjectorCommand.Corner4LRX:
+						case ProjectorCommand.Corner4LRY:
 							_selectedProjector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
 							break;
 						case ProjectorCommand.ThreeDFormat:
 							_selectedProjector.Format3D = (Format3D)ctrl.Value;
 							break;
-						case ProjectorCommand.ThreeDDarkTime:
+						case ProjectorCommand.DarkTime3D:
 							_selectedProjector.DarkTime3D = (DarkTime3D)ctrl.Value;
 							break;
-						case ProjectorCommand.ThreeDDominance:
+						case ProjectorCommand.Dominance3D:
 							_selectedProjector.Dominance3D = (Dominance3D)ctrl.Value;
 							break;
-						case ProjectorCommand.ThreeDSync:
+						case ProjectorCommand.SynchOffset3D:
 							_selectedProjector.SynchOffset3D = (int)ctrl.Value;
 							break;
-						case ProjectorCommand.ThreeD24pmode:
+						case ProjectorCommand.Mode24p3D:
 							_selectedProjector.Mode24p3D = (Display24P3DMode)ctrl.Value;
 							break;
 						case ProjectorCommand.EdgeBlend:
@@ -204,19 +204,19 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 						case ProjectorCommand.EdgeBlendRight:
 							_selectedProjector.EdgeBlendRight = ((int)ctrl.Value == EB_WIDTH_OFF) ? 0 : (int)ctrl.Value;
 							break;
-						case ProjectorCommand.EdgeBlendBluTop:
+						case ProjectorCommand.EdgeBlendBLUTop:
 							// The control works in coarser steps than the device. Top and bottom
 							// scale by 8, so a control value of 5 is written as 40.
 							_selectedProjector.EdgeBlendBluTop = (int)ctrl.Value * 8;
 							break;
-						case ProjectorCommand.EdgeBlendBluBottom:
+						case ProjectorCommand.EdgeBlendBLUBottom:
 							_selectedProjector.EdgeBlendBluBottom = (int)ctrl.Value * 8;
 							break;
-						case ProjectorCommand.EdgeBlendBluLeft:
+						case ProjectorCommand.EdgeBlendBLULeft:
 							// Left and right scale by 4, so a control value of 5 is written as 20.
 							_selectedProjector.EdgeBlendBluLeft = (int)ctrl.Value * 4;
 							break;
-						case ProjectorCommand.EdgeBlendBluRight:
+						case ProjectorCommand.EdgeBlendBLURight:
 							_selectedProjector.EdgeBlendBluRight = (int)ctrl.Value * 4;
 							break;
 						case ProjectorCommand.EdgeBlendBluAll:
@@ -267,14 +267,14 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 						case ProjectorCommand.AutoSource:
 							_selectedProjector.AutoSource = (bool)ctrl.Value;
 							break;
-						case ProjectorCommand.IR:
+						case ProjectorCommand.IREnable:
 							_selectedProjector.IREnable = (bool)ctrl.Value;
 							break;
 						case ProjectorCommand.WarpCustomMode:
-							_selectedProjector.WarpCustomMode = (DRATEREX.Tools.Warp.WarpCustomMode)ctrl.Value;
+							_selectedProjector.WarpCustomMode = (DRATEREX.Projector.Warp.WarpCustomMode)ctrl.Value;
 							break;
 						case ProjectorCommand.WarpDB9Mode:
-							_selectedProjector.WarpDB9Mode = (DRATEREX.Tools.Warp.WarpDB9Mode)ctrl.Value;
+							_selectedProjector.WarpDB9Mode = (DRATEREX.Projector.Warp.WarpDB9Mode)ctrl.Value;
 							break;
 						case ProjectorCommand.OSDMenuPos:
 							_selectedProjector.OSDMenuPos = (OSDMenuPosition)ctrl.Value;

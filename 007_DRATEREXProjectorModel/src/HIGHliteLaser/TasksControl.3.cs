@@ -7,7 +7,6 @@ using System.Security.Permissions;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using DRATEREX.Controls;
-using DRATEREX.Properties;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.HIGHliteLaser
@@ -614,7 +613,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             _internalChanging = false;
 
             if (exec)
-                ExecuteCommand(ProjectorCommand.WarpMesh);
+                ExecuteCommand(ProjectorCommand.WarpReset);
         }
 
         /// <summary>
@@ -643,14 +642,14 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             {
                 paramHKeystone.Value = paramHKeystone.ParameterInfo.Default;
                 _selectedProjector.HorzKeystone = paramHKeystone.ParameterInfo.Default;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.HKeystone);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.HKeyStone);
             }
 
             if (paramVKeystone.Value != paramVKeystone.ParameterInfo.Default)
             {
                 paramVKeystone.Value = paramVKeystone.ParameterInfo.Default;
                 _selectedProjector.VertKeystone = paramVKeystone.ParameterInfo.Default;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.VKeystone);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.VKeyStone);
             }
 
             if (param4CornerULX.Value != 0)
@@ -746,7 +745,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             _internalChanging = false;
 
             // Sends the command after the flag is cleared, then re-syncs the warp mode controls.
-            ExecuteCommand(ProjectorCommand.WarpMesh);
+            ExecuteCommand(ProjectorCommand.WarpReset);
             UpdateWarpTaskPaneUI();
         }
 
@@ -788,7 +787,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
             paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
 
-            ExecuteCommand(ProjectorCommand.EdgeBlendSave);
+            ExecuteCommand(ProjectorCommand.EdgeBlendReset);
         }
 
         /// <summary>
@@ -807,7 +806,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramBlankingL.Value = paramBlankingL.ParameterInfo.Default;
             paramBlankingR.Value = paramBlankingR.ParameterInfo.Default;
 
-            ExecuteCommand(ProjectorCommand.Blanking);
+            ExecuteCommand(ProjectorCommand.BlankingReset);
         }
     }
 }

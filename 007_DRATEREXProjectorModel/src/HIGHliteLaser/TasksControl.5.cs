@@ -85,7 +85,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new Point(2, 145);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = ProjectorCommand.SetTestPattern;
+            this.paramTestPattern.Parameter = ProjectorCommand.TestPattern;
             this.paramTestPattern.Size = new Size(275, 32);
             this.paramTestPattern.TabIndex = 2;
             this.paramTestPattern.ValueEnum = 0;
@@ -134,7 +134,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = ProjectorCommand.SetSource;
+            this.paramInput.Parameter = ProjectorCommand.Source;
             this.paramInput.Size = new Size(275, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -224,7 +224,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramVRefresh.Indent2 = 109;
             this.paramVRefresh.Location = new Point(2, 232);
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = ProjectorCommand.GetVRefresh;
+            this.paramVRefresh.Parameter = ProjectorCommand.VRefresh;
             this.paramVRefresh.Size = new Size(275, 27);
             this.paramVRefresh.TabIndex = 7;
             this.paramVRefresh.TabStop = false;
@@ -238,7 +238,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramHRefresh.Indent2 = 109;
             this.paramHRefresh.Location = new Point(2, 205);
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = ProjectorCommand.GetHRefresh;
+            this.paramHRefresh.Parameter = ProjectorCommand.HRefresh;
             this.paramHRefresh.Size = new Size(275, 27);
             this.paramHRefresh.TabIndex = 6;
             this.paramHRefresh.TabStop = false;
@@ -252,7 +252,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramSignalInfo.Indent2 = 109;
             this.paramSignalInfo.Location = new Point(2, 178);
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = ProjectorCommand.GetSignalInfo;
+            this.paramSignalInfo.Parameter = ProjectorCommand.SignalInfo;
             this.paramSignalInfo.Size = new Size(275, 27);
             this.paramSignalInfo.TabIndex = 5;
             this.paramSignalInfo.TabStop = false;
@@ -295,7 +295,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = ProjectorCommand.GetSerialNumber;
+            this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new Size(275, 30);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -309,7 +309,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = ProjectorCommand.GetModel;
+            this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new Size(275, 27);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -405,7 +405,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramSaturation.Location = new Point(2, 282);
             this.paramSaturation.Name = "paramSaturation";
             this.paramSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramSaturation.Parameter = ProjectorCommand.SetSaturation;
+            this.paramSaturation.Parameter = ProjectorCommand.Saturation;
             this.paramSaturation.Size = new Size(275, 47);
             this.paramSaturation.TabIndex = 4;
             this.paramSaturation.ValueEnum = 0;
@@ -418,7 +418,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramHue.Location = new Point(2, 244);
             this.paramHue.Name = "paramHue";
             this.paramHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramHue.Parameter = ProjectorCommand.SetHUE;
+            this.paramHue.Parameter = ProjectorCommand.Hue;
             this.paramHue.Size = new Size(275, 38);
             this.paramHue.TabIndex = 3;
             this.paramHue.ValueEnum = 0;
@@ -454,7 +454,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new Point(2, 163);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = ProjectorCommand.SetGamma;
+            this.paramGamma.Parameter = ProjectorCommand.Gamma;
             this.paramGamma.Size = new Size(275, 44);
             this.paramGamma.TabIndex = 2;
             this.paramGamma.ValueEnum = 0;
@@ -464,7 +464,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramAdaptiveContrast.Indent2 = 0;
             this.paramAdaptiveContrast.Location = new Point(2, 131);
             this.paramAdaptiveContrast.Name = "paramAdaptiveContrast";
-            this.paramAdaptiveContrast.Parameter = ProjectorCommand.SetAdaptiveContrast;
+            this.paramAdaptiveContrast.Parameter = ProjectorCommand.AdaptiveContrast;
             this.paramAdaptiveContrast.Size = new Size(275, 32);
             this.paramAdaptiveContrast.TabIndex = 10;
             this.paramAdaptiveContrast.ValueEnum = 0;
@@ -477,7 +477,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramContrast.Location = new Point(2, 84);
             this.paramContrast.Name = "paramContrast";
             this.paramContrast.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramContrast.Parameter = ProjectorCommand.SetContrast;
+            this.paramContrast.Parameter = ProjectorCommand.Contrast;
             this.paramContrast.Size = new Size(275, 47);
             this.paramContrast.TabIndex = 1;
             this.paramContrast.ValueEnum = 0;
@@ -490,7 +490,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramBrightness.Location = new Point(2, 46);
             this.paramBrightness.Name = "paramBrightness";
             this.paramBrightness.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBrightness.Parameter = ProjectorCommand.SetBrightness;
+            this.paramBrightness.Parameter = ProjectorCommand.Brightness;
             this.paramBrightness.Size = new Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             this.paramBrightness.ValueEnum = 0;
@@ -595,7 +595,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramOverscan.Indent3 = 248;
             this.paramOverscan.Location = new Point(2, 75);
             this.paramOverscan.Name = "paramOverscan";
-            this.paramOverscan.Parameter = ProjectorCommand.SetOverscan;
+            this.paramOverscan.Parameter = ProjectorCommand.Overscan;
             this.paramOverscan.Size = new Size(275, 44);
             this.paramOverscan.TabIndex = 12;
             this.paramOverscan.ValueEnum = 0;
@@ -615,7 +615,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = ProjectorCommand.SetAspectRatio;
+            this.paramAspectRatio.Parameter = ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new Size(275, 34);
             this.paramAspectRatio.TabIndex = 0;
             this.paramAspectRatio.ValueEnum = 0;
@@ -681,7 +681,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBBLUBlue.Name = "paramEBBLUBlue";
             this.paramEBBLUBlue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBBLUBlue.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUBlue.Parameter = ProjectorCommand.SetEBBLUBlue;
+            this.paramEBBLUBlue.Parameter = ProjectorCommand.EBBLUBlue;
             this.paramEBBLUBlue.Size = new Size(275, 43);
             this.paramEBBLUBlue.TabIndex = 14;
             this.paramEBBLUBlue.ValueEnum = 0;
@@ -695,7 +695,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBBLUGreen.Name = "paramEBBLUGreen";
             this.paramEBBLUGreen.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBBLUGreen.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUGreen.Parameter = ProjectorCommand.SetEBBLUGreen;
+            this.paramEBBLUGreen.Parameter = ProjectorCommand.EBBLUGreen;
             this.paramEBBLUGreen.Size = new Size(275, 43);
             this.paramEBBLUGreen.TabIndex = 16;
             this.paramEBBLUGreen.ValueEnum = 0;
@@ -709,7 +709,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBBLURed.Name = "paramEBBLURed";
             this.paramEBBLURed.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBBLURed.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLURed.Parameter = ProjectorCommand.SetEBBLURed;
+            this.paramEBBLURed.Parameter = ProjectorCommand.EBBLURed;
             this.paramEBBLURed.Size = new Size(275, 43);
             this.paramEBBLURed.TabIndex = 15;
             this.paramEBBLURed.ValueEnum = 0;
@@ -723,7 +723,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBBLUAll.Name = "paramEBBLUAll";
             this.paramEBBLUAll.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBBLUAll.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUAll.Parameter = ProjectorCommand.SetEBBLUAll;
+            this.paramEBBLUAll.Parameter = ProjectorCommand.EBBLUAll;
             this.paramEBBLUAll.Size = new Size(275, 43);
             this.paramEBBLUAll.TabIndex = 17;
             this.paramEBBLUAll.ValueEnum = 0;
@@ -753,7 +753,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBBLUR.Name = "paramEBBLUR";
             this.paramEBBLUR.NUDIncrement = new decimal(new int[] { 4, 0, 0, 0 });
             this.paramEBBLUR.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUR.Parameter = ProjectorCommand.SetEBBLUR;
+            this.paramEBBLUR.Parameter = ProjectorCommand.EdgeBlendBLURight;
             this.paramEBBLUR.ReadOnly = true;
             this.paramEBBLUR.ScaleFactor = 4;
             this.paramEBBLUR.Size = new Size(275, 43);
@@ -770,7 +770,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBBLUL.Name = "paramEBBLUL";
             this.paramEBBLUL.NUDIncrement = new decimal(new int[] { 4, 0, 0, 0 });
             this.paramEBBLUL.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUL.Parameter = ProjectorCommand.SetEBBLUL;
+            this.paramEBBLUL.Parameter = ProjectorCommand.EdgeBlendBLULeft;
             this.paramEBBLUL.ReadOnly = true;
             this.paramEBBLUL.ScaleFactor = 4;
             this.paramEBBLUL.Size = new Size(275, 43);
@@ -787,7 +787,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBBLUB.Name = "paramEBBLUB";
             this.paramEBBLUB.NUDIncrement = new decimal(new int[] { 8, 0, 0, 0 });
             this.paramEBBLUB.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUB.Parameter = ProjectorCommand.SetEBBLUB;
+            this.paramEBBLUB.Parameter = ProjectorCommand.EdgeBlendBLUBottom;
             this.paramEBBLUB.ReadOnly = true;
             this.paramEBBLUB.ScaleFactor = 8;
             this.paramEBBLUB.Size = new Size(275, 43);
@@ -804,7 +804,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBBLUT.Name = "paramEBBLUT";
             this.paramEBBLUT.NUDIncrement = new decimal(new int[] { 8, 0, 0, 0 });
             this.paramEBBLUT.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUT.Parameter = ProjectorCommand.SetEBBLUT;
+            this.paramEBBLUT.Parameter = ProjectorCommand.EdgeBlendBLUTop;
             this.paramEBBLUT.ReadOnly = true;
             this.paramEBBLUT.ScaleFactor = 8;
             this.paramEBBLUT.Size = new Size(275, 43);
@@ -836,7 +836,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBWidthR.Name = "paramEBWidthR";
             this.paramEBWidthR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBWidthR.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBWidthR.Parameter = ProjectorCommand.SetEBWidthR;
+            this.paramEBWidthR.Parameter = ProjectorCommand.EB_WIDTHR;
             this.paramEBWidthR.Size = new Size(275, 43);
             this.paramEBWidthR.TabIndex = 19;
             this.paramEBWidthR.ValueEnum = 0;
@@ -851,7 +851,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBWidthL.Name = "paramEBWidthL";
             this.paramEBWidthL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBWidthL.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBWidthL.Parameter = ProjectorCommand.SetEBWidthL;
+            this.paramEBWidthL.Parameter = ProjectorCommand.EB_WIDTHL;
             this.paramEBWidthL.Size = new Size(275, 43);
             this.paramEBWidthL.TabIndex = 18;
             this.paramEBWidthL.ValueEnum = 0;
@@ -866,7 +866,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBWidthB.Name = "paramEBWidthB";
             this.paramEBWidthB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBWidthB.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBWidthB.Parameter = ProjectorCommand.SetEBWidthB;
+            this.paramEBWidthB.Parameter = ProjectorCommand.EB_WIDTHB;
             this.paramEBWidthB.Size = new Size(275, 43);
             this.paramEBWidthB.TabIndex = 17;
             this.paramEBWidthB.ValueEnum = 0;
@@ -881,7 +881,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBWidthT.Name = "paramEBWidthT";
             this.paramEBWidthT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBWidthT.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBWidthT.Parameter = ProjectorCommand.SetEBWidthT;
+            this.paramEBWidthT.Parameter = ProjectorCommand.EB_WIDTHT;
             this.paramEBWidthT.Size = new Size(275, 43);
             this.paramEBWidthT.TabIndex = 16;
             this.paramEBWidthT.ValueEnum = 0;
@@ -906,7 +906,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBAlignPattern.Indent2 = 0;
             this.paramEBAlignPattern.Location = new Point(2, 69);
             this.paramEBAlignPattern.Name = "paramEBAlignPattern";
-            this.paramEBAlignPattern.Parameter = ProjectorCommand.SetEBAlignPattern;
+            this.paramEBAlignPattern.Parameter = ProjectorCommand.EBAlignPattern;
             this.paramEBAlignPattern.Size = new Size(275, 23);
             this.paramEBAlignPattern.TabIndex = 2;
             this.paramEBAlignPattern.ValueEnum = 0;

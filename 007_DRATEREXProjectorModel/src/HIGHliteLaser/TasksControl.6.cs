@@ -2,12 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using DRATEREX.Projector.UI;
-using TaskPoint.Controls;
-using DRATEREX.Projector.Common;
 using DRATEREX.Projector.Properties;
 using DRATEREX.Tools;
-using header;
 
 
 namespace DRATEREX.Projector.Model.HIGHliteLaser

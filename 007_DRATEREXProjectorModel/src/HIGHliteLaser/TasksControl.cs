@@ -584,25 +584,25 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
         // Lens move up button mouse down
         private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LensUpStart);
+            ExecuteMouseCommand(ProjectorCommand.LensUp);
         }
 
         // Lens move left button mouse down
         private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LensLeftStart);
+            ExecuteMouseCommand(ProjectorCommand.LensLeft);
         }
 
         // Lens move right button mouse down
         private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LensRightStart);
+            ExecuteMouseCommand(ProjectorCommand.LensRight);
         }
 
         // Lens move down button mouse down
         private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LensDownStart);
+            ExecuteMouseCommand(ProjectorCommand.LensDown);
         }
         
         // Apply lan button clicked
@@ -678,16 +678,16 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                 _selectedProjector.Tcgd1Data[7] = (float)nudTCGDWY1.Value;
 
 
-                _selectedProjector.BeginWriteParameter(new[] { ProjectorCommand.McgdGX, ProjectorCommand.McgdGY, ProjectorCommand.McgdRX, ProjectorCommand.McgdRY, ProjectorCommand.McgdBX, ProjectorCommand.McgdBY, ProjectorCommand.McgdWX, ProjectorCommand.McgdWY });
+                _selectedProjector.BeginWriteParameter(new[] { ProjectorCommand.MCGD_GX, ProjectorCommand.MCGD_GY, ProjectorCommand.MCGD_RX, ProjectorCommand.MCGD_RY, ProjectorCommand.MCGD_BX, ProjectorCommand.MCGD_BY, ProjectorCommand.MCGD_WX, ProjectorCommand.MCGD_WY });
                 // The MCGD and TCGD1 writes are separate requests of eight commands each.
-                _selectedProjector.BeginWriteParameter(new[] { ProjectorCommand.Tcgd1GX, ProjectorCommand.Tcgd1GY, ProjectorCommand.Tcgd1RX, ProjectorCommand.Tcgd1RY, ProjectorCommand.Tcgd1BX, ProjectorCommand.Tcgd1BY, ProjectorCommand.Tcgd1WX, ProjectorCommand.Tcgd1WY });
+                _selectedProjector.BeginWriteParameter(new[] { ProjectorCommand.Tcgd1Gx, ProjectorCommand.Tcgd1Gy, ProjectorCommand.Tcgd1Rx, ProjectorCommand.Tcgd1Ry, ProjectorCommand.Tcgd1Bx, ProjectorCommand.Tcgd1By, ProjectorCommand.Tcgd1Wx, ProjectorCommand.Tcgd1Wy });
                 // ColorGamut is set to User on the model before ColorGamutN is written, so the
                 // write carries the user gamut.
                 _selectedProjector.ColorGamut = ColorGamut.User;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.ColorGamutN);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.ColorGamut);
 
                 // GamutSave is issued after all three writes have been started.
-                ExecuteCommand(ProjectorCommand.GamutSave);
+                ExecuteCommand(ProjectorCommand.UserP7Set);
             }
         }
 
@@ -697,7 +697,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             if (MessageBox.Show("Are you sure you want to modify the MCGD for this projector?", "Modify MCGD", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.Yes)
             {
                 // The discard command is sent first, and the pane is refreshed after it.
-                ExecuteCommand(ProjectorCommand.GamutDiscard);
+                ExecuteCommand(ProjectorCommand.UserMCGDReset);
                 RefreshTaskPane(taskPaneColorMax);
             }
         }
@@ -725,7 +725,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                 _selectedProjector.LanStandby = true;
                 System.Threading.Thread.Sleep(3000);
                 // The Standby write follows the pause and is the last step of the reset.
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.Standby);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.StandbyMode);
             }
         }
         
@@ -757,7 +757,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
         }
         private void buttonInputReSync_Clicked(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.SourceReSync);
+            ExecuteCommand(ProjectorCommand.Resync);
         }
 
         private void buttonEBReset_Clicked(object sender, EventArgs e)

@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                     0, 
                     0
                 });
-            paramVPos.Parameter = ProjectorCommand.VPos;
+            paramVPos.Parameter = ProjectorCommand.VPosition;
             paramVPos.Size = new Size(275, 52);
             paramVPos.TabIndex = 15;
             paramVPos.ValueEnum = 0;
@@ -317,7 +317,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramAutoPowerOff.Indent2 = 0;
             paramAutoPowerOff.Location = new Point(2, 313);
             paramAutoPowerOff.Name = "paramAutoPowerOff";
-            paramAutoPowerOff.Parameter = ProjectorCommand.Out_ParamAutoPowerOff;
+            paramAutoPowerOff.Parameter = ProjectorCommand.AutoPowerOff;
             paramAutoPowerOff.Size = new Size(275, 40);
             paramAutoPowerOff.TabIndex = 12;
             paramAutoPowerOff.ValueEnum = 0;
@@ -328,7 +328,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramAutoPowerOn.Indent2 = 0;
             paramAutoPowerOn.Location = new Point(2, 287);
             paramAutoPowerOn.Name = "paramAutoPowerOn";
-            paramAutoPowerOn.Parameter = ProjectorCommand.Out_ParamAutoPowerOn;
+            paramAutoPowerOn.Parameter = ProjectorCommand.AutoPowerOn;
             paramAutoPowerOn.Size = new Size(275, 26);
             paramAutoPowerOn.TabIndex = 11;
             paramAutoPowerOn.ValueEnum = 0;
@@ -353,7 +353,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramEnableIR.Indent2 = 0;
             paramEnableIR.Location = new Point(2, 217);
             paramEnableIR.Name = "paramEnableIR";
-            paramEnableIR.Parameter = ProjectorCommand.Out_EnableIR;
+            paramEnableIR.Parameter = ProjectorCommand.IREnable;
             paramEnableIR.Size = new Size(275, 38);
             paramEnableIR.TabIndex = 16;
             paramEnableIR.ValueEnum = 0;
@@ -364,7 +364,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramStartupLogo.Indent2 = 0;
             paramStartupLogo.Location = new Point(2, 191);
             paramStartupLogo.Name = "paramStartupLogo";
-            paramStartupLogo.Parameter = ProjectorCommand.Out_ParamStartupLogo;
+            paramStartupLogo.Parameter = ProjectorCommand.StartupLogo;
             paramStartupLogo.Size = new Size(275, 26);
             paramStartupLogo.TabIndex = 14;
             paramStartupLogo.ValueEnum = 0;
@@ -375,7 +375,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramAutoSourceInput.Indent2 = 0;
             paramAutoSourceInput.Location = new Point(2, 165);
             paramAutoSourceInput.Name = "paramAutoSourceInput";
-            paramAutoSourceInput.Parameter = ProjectorCommand.Out_ParamAutoSourceInput;
+            paramAutoSourceInput.Parameter = ProjectorCommand.AutoSource;
             paramAutoSourceInput.Size = new Size(275, 26);
             paramAutoSourceInput.TabIndex = 15;
             paramAutoSourceInput.ValueEnum = 0;
@@ -387,7 +387,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramBlankScreen.Indent3 = 248;
             paramBlankScreen.Location = new Point(2, 125);
             paramBlankScreen.Name = "paramBlankScreen";
-            paramBlankScreen.Parameter = ProjectorCommand.Out_ParamBlankScreen;
+            paramBlankScreen.Parameter = ProjectorCommand.BlankScreen;
             paramBlankScreen.Size = new Size(275, 40);
             paramBlankScreen.TabIndex = 13;
             paramBlankScreen.ValueEnum = 0;
@@ -410,7 +410,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramTrigger2.Indent3 = 248;
             paramTrigger2.Location = new Point(2, 97);
             paramTrigger2.Name = "paramTrigger2";
-            paramTrigger2.Parameter = ProjectorCommand.Out_ParamTrigger2;
+            paramTrigger2.Parameter = ProjectorCommand.Trigger2;
             paramTrigger2.Size = new Size(275, 28);
             paramTrigger2.TabIndex = 1;
             paramTrigger2.ValueEnum = 0;
@@ -433,7 +433,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramTrigger1.Indent3 = 248;
             paramTrigger1.Location = new Point(2, 69);
             paramTrigger1.Name = "paramTrigger1";
-            paramTrigger1.Parameter = ProjectorCommand.Out_ParamTrigger1;
+            paramTrigger1.Parameter = ProjectorCommand.Trigger1;
             paramTrigger1.Size = new Size(275, 28);
             paramTrigger1.TabIndex = 10;
             paramTrigger1.ValueEnum = 0;
@@ -452,7 +452,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramSetupOrientation.Indent3 = 248;
             paramSetupOrientation.Location = new Point(2, 41);
             paramSetupOrientation.Name = "paramSetupOrientation";
-            paramSetupOrientation.Parameter = ProjectorCommand.FlipImage;
+            paramSetupOrientation.Parameter = ProjectorCommand.Orientation;
             paramSetupOrientation.Size = new Size(275, 28);
             paramSetupOrientation.TabIndex = 0;
             paramSetupOrientation.ValueEnum = 0;
@@ -533,7 +533,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramMemoryPreset.Indent3 = 248;
             paramMemoryPreset.Location = new Point(2, 46);
             paramMemoryPreset.Name = "paramMemoryPreset";
-            paramMemoryPreset.Parameter = ProjectorCommand.MemoryPresets;
+            paramMemoryPreset.Parameter = ProjectorCommand.RecallMemory;
             paramMemoryPreset.Size = new Size(275, 40);
             paramMemoryPreset.TabIndex = 2;
             paramMemoryPreset.ValueEnum = 0;
@@ -577,7 +577,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramOSDMessageBox.Indent2 = 0;
             paramOSDMessageBox.Location = new Point(2, 146);
             paramOSDMessageBox.Name = "paramOSDMessageBox";
-            paramOSDMessageBox.Parameter = ProjectorCommand.Out_ParamOSDMessageBox;
+            paramOSDMessageBox.Parameter = ProjectorCommand.OSDMessageBox;
             paramOSDMessageBox.Size = new Size(275, 32);
             paramOSDMessageBox.TabIndex = 3;
             paramOSDMessageBox.ValueEnum = 0;
@@ -596,7 +596,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramOSDTimer.Indent3 = 248;
             paramOSDTimer.Location = new Point(2, 105);
             paramOSDTimer.Name = "paramOSDTimer";
-            paramOSDTimer.Parameter = ProjectorCommand.Out_ParamOSDTimer;
+            paramOSDTimer.Parameter = ProjectorCommand.OSDTimer;
             paramOSDTimer.Size = new Size(275, 41);
             paramOSDTimer.TabIndex = 2;
             paramOSDTimer.ValueEnum = 0;
@@ -615,7 +615,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramOSDTransparency.Indent3 = 248;
             paramOSDTransparency.Location = new Point(2, 73);
             paramOSDTransparency.Name = "paramOSDTransparency";
-            paramOSDTransparency.Parameter = ProjectorCommand.Out_ParamOSDTransparency;
+            paramOSDTransparency.Parameter = ProjectorCommand.OSDTransparency;
             paramOSDTransparency.Size = new Size(275, 32);
             paramOSDTransparency.TabIndex = 1;
             paramOSDTransparency.ValueEnum = 0;
@@ -627,7 +627,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramOSDMenuPos.Indent3 = 248;
             paramOSDMenuPos.Location = new Point(2, 41);
             paramOSDMenuPos.Name = "paramOSDMenuPos";
-            paramOSDMenuPos.Parameter = ProjectorCommand.Out_ParamOSDMenuPos;
+            paramOSDMenuPos.Parameter = ProjectorCommand.OSDMenuPos;
             paramOSDMenuPos.Size = new Size(275, 32);
             paramOSDMenuPos.TabIndex = 0;
             paramOSDMenuPos.ValueEnum = 0;
@@ -688,7 +688,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramLanDHCP.Indent2 = 0;
             paramLanDHCP.Location = new Point(2, 158);
             paramLanDHCP.Name = "paramLanDHCP";
-            paramLanDHCP.Parameter = ProjectorCommand.LAN_DHCP;
+            paramLanDHCP.Parameter = ProjectorCommand.LanDHCP;
             paramLanDHCP.Size = new Size(275, 26);
             paramLanDHCP.TabIndex = 2;
             paramLanDHCP.ValueEnum = 0;
@@ -699,7 +699,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramLanDNS.Indent2 = 109;
             paramLanDNS.Location = new Point(2, 125);
             paramLanDNS.Name = "paramLanDNS";
-            paramLanDNS.Parameter = ProjectorCommand.LAN_DNS_REQ;
+            paramLanDNS.Parameter = ProjectorCommand.LanDNS;
             paramLanDNS.ReadOnly = false;
             paramLanDNS.Size = new Size(275, 33);
             paramLanDNS.TabIndex = 5;
@@ -713,7 +713,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramLanGateway.Indent2 = 109;
             paramLanGateway.Location = new Point(2, 97);
             paramLanGateway.Name = "paramLanGateway";
-            paramLanGateway.Parameter = ProjectorCommand.LAN_GTW_REQ;
+            paramLanGateway.Parameter = ProjectorCommand.LanGateway;
             paramLanGateway.ReadOnly = false;
             paramLanGateway.Size = new Size(275, 28);
             paramLanGateway.TabIndex = 4;
@@ -727,7 +727,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramLanSubnet.Indent2 = 109;
             paramLanSubnet.Location = new Point(2, 69);
             paramLanSubnet.Name = "paramLanSubnet";
-            paramLanSubnet.Parameter = ProjectorCommand.LAN_SBN_REQ;
+            paramLanSubnet.Parameter = ProjectorCommand.LanSubnet;
             paramLanSubnet.ReadOnly = false;
             paramLanSubnet.Size = new Size(275, 28);
             paramLanSubnet.TabIndex = 1;
@@ -741,7 +741,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramLanIP.Indent2 = 109;
             paramLanIP.Location = new Point(2, 41);
             paramLanIP.Name = "paramLanIP";
-            paramLanIP.Parameter = ProjectorCommand.LAN_IP_REQ;
+            paramLanIP.Parameter = ProjectorCommand.LanIP;
             paramLanIP.ReadOnly = false;
             paramLanIP.Size = new Size(275, 28);
             paramLanIP.TabIndex = 0;
@@ -973,7 +973,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramLaserStatus.Indent2 = 130;
             paramLaserStatus.Location = new Point(2, 231);
             paramLaserStatus.Name = "paramLaserStatus";
-            paramLaserStatus.Parameter = ProjectorCommand.Out_ParamLampHour1;
+            paramLaserStatus.Parameter = ProjectorCommand.LaserStatus;
             paramLaserStatus.Size = new Size(275, 32);
             paramLaserStatus.TabIndex = 12;
             paramLaserStatus.TabStop = false;
@@ -986,7 +986,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramLaserHours.Indent2 = 130;
             paramLaserHours.Location = new Point(2, 199);
             paramLaserHours.Name = "paramLaserHours";
-            paramLaserHours.Parameter = ProjectorCommand.Out_ParamLampHour1;
+            paramLaserHours.Parameter = ProjectorCommand.LaserStatus;
             paramLaserHours.Size = new Size(275, 32);
             paramLaserHours.TabIndex = 3;
             paramLaserHours.TabStop = false;

@@ -755,7 +755,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             0,
             0});
 			this.param4CornerLRY.Padding = new Padding(0, 8, 0, 0);
-			this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.FourCornerLRY;
+			this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
 			this.param4CornerLRY.Size = new Size(275, 44);
 			this.param4CornerLRY.TabIndex = 29;
 			this.param4CornerLRY.ValueEnum = 0;
@@ -776,7 +776,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             0,
             0});
 			this.param4CornerLRX.Padding = new Padding(0, 8, 0, 0);
-			this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.FourCornerLRX;
+			this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
 			this.param4CornerLRX.Size = new Size(275, 44);
 			this.param4CornerLRX.TabIndex = 28;
 			this.param4CornerLRX.ValueEnum = 0;
@@ -797,7 +797,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             0,
             0});
 			this.param4CornerLLY.Padding = new Padding(0, 8, 0, 0);
-			this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.FourCornerLLY;
+			this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
 			this.param4CornerLLY.Size = new Size(275, 44);
 			this.param4CornerLLY.TabIndex = 27;
 			this.param4CornerLLY.ValueEnum = 0;
@@ -818,7 +818,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             0,
             0});
 			this.param4CornerLLX.Padding = new Padding(0, 8, 0, 0);
-			this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.FourCornerLLX;
+			this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
 			this.param4CornerLLX.Size = new Size(275, 44);
 			this.param4CornerLLX.TabIndex = 26;
 			this.param4CornerLLX.ValueEnum = 0;
@@ -838,7 +838,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             0,
             0});
 			this.param4CornerURY.Padding = new Padding(0, 8, 0, 0);
-			this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.FourCornerURY;
+			this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
 			this.param4CornerURY.Size = new Size(275, 44);
 			this.param4CornerURY.TabIndex = 25;
 			this.param4CornerURY.ValueEnum = 0;
@@ -858,7 +858,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             0,
             0});
 			this.param4CornerURX.Padding = new Padding(0, 8, 0, 0);
-			this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.FourCornerURX;
+			this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
 			this.param4CornerURX.Size = new Size(275, 44);
 			this.param4CornerURX.TabIndex = 24;
 			this.param4CornerURX.ValueEnum = 0;
@@ -878,7 +878,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             0,
             0});
 			this.param4CornerULY.Padding = new Padding(0, 8, 0, 0);
-			this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.FourCornerULY;
+			this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
 			this.param4CornerULY.Size = new Size(275, 44);
 			this.param4CornerULY.TabIndex = 23;
 			this.param4CornerULY.ValueEnum = 0;
@@ -899,7 +899,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             0,
             0});
 			this.param4CornerULX.Padding = new Padding(0, 8, 0, 0);
-			this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.FourCornerULX;
+			this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
 			this.param4CornerULX.Size = new Size(275, 44);
 			this.param4CornerULX.TabIndex = 22;
 			this.param4CornerULX.ValueEnum = 0;
@@ -936,7 +936,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             0,
             0});
 			this.paramPincushion.Padding = new Padding(0, 8, 0, 0);
-			this.paramPincushion.Parameter = DRATEREX.Tools.ProjectorCommand.Pincushion;
+			this.paramPincushion.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrel;
 			this.paramPincushion.Size = new Size(275, 44);
 			this.paramPincushion.TabIndex = 7;
 			this.paramPincushion.ValueEnum = 0;
@@ -1011,7 +1011,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             0,
             0});
 			this.paramVKeystone.Padding = new Padding(0, 8, 0, 0);
-			this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VerticalKeystone;
+			this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
 			this.paramVKeystone.Size = new Size(275, 44);
 			this.paramVKeystone.TabIndex = 9;
 			this.paramVKeystone.ValueEnum = 0;
@@ -1031,7 +1031,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             0,
             0});
 			this.paramHKeystone.Padding = new Padding(0, 8, 0, 0);
-			this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HorizontalKeystone;
+			this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
 			this.paramHKeystone.Size = new Size(275, 44);
 			this.paramHKeystone.TabIndex = 8;
 			this.paramHKeystone.ValueEnum = 0;

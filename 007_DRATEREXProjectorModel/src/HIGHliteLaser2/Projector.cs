@@ -1,6 +1,7 @@
 /// <title>HighLite Projector Data Model</title>
 /// <date>2023-05-22</date>
 
+using DRATEREX.Projector.Warp;
 namespace DRATEREX.Projector.Model.HIGHliteLaser2
 {
     using System;
@@ -19,8 +20,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
     {
         #region Data structures and features
 
-        private DRATEREX.Tools.Warp.WarpDB9Mode _warpDB9Mode;
-        private DRATEREX.Tools.Warp.WarpChipSelect _warpChipSelect;
+        private DRATEREX.Projector.Warp.WarpDB9Mode _warpDB9Mode;
+        private DRATEREX.Projector.Warp.WarpChipSelect _warpChipSelect;
         private string _warpComPort;
 
         #endregion Data structures and features
@@ -137,7 +138,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         /// <summary>
         /// Gets or sets the input
         /// </summary>
-        public DRATEREX.Tools.InputHL Input { get; set; } = DRATEREX.Tools.InputHL.HDMI_1;
+        public DRATEREX.Tools.InputHL Input { get; set; } = DRATEREX.Tools.InputHL.HDMI1;
 
         /// <summary>
         /// Gets or sets the test pattern
@@ -157,7 +158,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         /// <summary>
         /// Gets or sets the color mode
         /// </summary>
-        public DRATEREX.Tools.ColorMode ColorMode { get; set; } = DRATEREX.Tools.ColorMode.DCI;
+        public DRATEREX.Tools.ColorMode ColorMode { get; set; } = DRATEREX.Tools.ColorMode.ColorTemperature;
 
         /// <summary>
         /// Gets or sets the color max
@@ -167,12 +168,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         /// <summary>
         /// Gets or sets the aspect ratio
         /// </summary>
-        public DRATEREX.Tools.AspectRatio AspectRatio { get; set; } = DRATEREX.Tools.AspectRatio.Auto;
+        public DRATEREX.Tools.AspectRatio AspectRatio { get; set; } = DRATEREX.Tools.AspectRatio.Source;
 
         /// <summary>
         /// Gets or sets the orientation
         /// </summary>
-        public DRATEREX.Tools.Orientation1 Orientation { get; set; } = DRATEREX.Tools.Orientation1.CeilingFront;
+        public DRATEREX.Tools.Orientation1 Orientation { get; set; } = DRATEREX.Tools.Orientation1.FrontCeiling;
 
         /// <summary>
         /// Gets or sets the overscan
@@ -192,7 +193,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         /// <summary>
         /// Gets or sets the 3D dark time
         /// </summary>
-        public DRATEREX.Tools.DarkTime3D DarkTime3D { get; set; } = DRATEREX.Tools.DarkTime3D.t650µs;
+        public DRATEREX.Tools.DarkTime3D DarkTime3D { get; set; } = DRATEREX.Tools.DarkTime3D.t650us;
 
         /// <summary>
         /// Gets or sets the 3D sync offset
@@ -202,7 +203,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         /// <summary>
         /// Gets or sets the 3D sync reference
         /// </summary>
-        public DRATEREX.Tools.SyncRef3D SyncRef3D { get; set; } = DRATEREX.Tools.SyncRef3D.Inverted;
+        public DRATEREX.Tools.SyncRef3D SyncRef3D { get; set; } = DRATEREX.Tools.SyncRef3D.Internal;
 
         /// <summary>
         /// Gets or sets the brightness
@@ -462,12 +463,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         /// <summary>
         /// Gets or sets the OSD transparency
         /// </summary>
-        public DRATEREX.Tools.OSDTransparency OSDTransparency { get; set; } = DRATEREX.Tools.OSDTransparency.Off;
+        public DRATEREX.Tools.OSDTransparency OSDTransparency { get; set; } = DRATEREX.Tools.OSDTransparency.P00;
 
         /// <summary>
         /// Gets or sets the OSD timer
         /// </summary>
-        public DRATEREX.Tools.OSDTimer OSDTimer { get; set; } = DRATEREX.Tools.OSDTimer.Sec30;
+        public DRATEREX.Tools.OSDTimer OSDTimer { get; set; } = DRATEREX.Tools.OSDTimer.T30;
 
         /// <summary>
         /// Gets or sets the OSD message box
@@ -527,22 +528,22 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         /// <summary>
         /// Gets or sets the block noise reduction
         /// </summary>
-        public DRATEREX.Tools.NoiseReduction BlockNoiseReduction { get; set; } = DRATEREX.Tools.NoiseReduction.Off;
+        public DRATEREX.Tools.NoiseReduction BlockNoiseReduction { get; set; } = DRATEREX.Tools.NoiseReduction.NR_0;
 
         /// <summary>
         /// Gets or sets the mosquito noise reduction
         /// </summary>
-        public DRATEREX.Tools.NoiseReduction MosquitoNoiseReduction { get; set; } = DRATEREX.Tools.NoiseReduction.Off;
+        public DRATEREX.Tools.NoiseReduction MosquitoNoiseReduction { get; set; } = DRATEREX.Tools.NoiseReduction.NR_0;
 
         /// <summary>
         /// Gets or sets the horizontal noise reduction
         /// </summary>
-        public DRATEREX.Tools.NoiseReduction HorizontalNoiseReduction { get; set; } = DRATEREX.Tools.NoiseReduction.Off;
+        public DRATEREX.Tools.NoiseReduction HorizontalNoiseReduction { get; set; } = DRATEREX.Tools.NoiseReduction.NR_0;
 
         /// <summary>
         /// Gets or sets the vertical noise reduction
         /// </summary>
-        public DRATEREX.Tools.NoiseReduction VerticalNoiseReduction { get; set; } = DRATEREX.Tools.NoiseReduction.Off;
+        public DRATEREX.Tools.NoiseReduction VerticalNoiseReduction { get; set; } = DRATEREX.Tools.NoiseReduction.NR_0;
 
         /// <summary>
         /// Gets or sets the screen setting
@@ -567,7 +568,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         /// <summary>
         /// Gets or sets the network mode
         /// </summary>
-        public DRATEREX.Tools.NetworkMode NetworkMode { get; set; } = DRATEREX.Tools.NetworkMode.Normal;
+        public DRATEREX.Tools.NetworkMode NetworkMode { get; set; } = DRATEREX.Tools.NetworkMode.Control;
 
         /// <summary>
         /// Gets or sets the AC voltage
@@ -678,7 +679,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         void Init()
         {
             // The model type is set before ResetDefaults reads the shared parameter table.
-            InitModel(DRATEREX.Tools.ModelType.HighLiteLaser2);
+            InitModel(DRATEREX.Tools.ModelType.HIGHliteLaser2);
             // Both constructors end here, so every instance starts from table defaults, not from
             // the property initialisers alone.
             ResetDefaults();
@@ -705,8 +706,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.LanGateway = "4.3.2.1";
             this.LanDNS = "1.1.1.1";
             this.TotalHours = 56789;
-            this.LaserMode = LaserMode.CineScope;
-            this.ErrorStatus = DRATEREX.Tools.ErrorStatus.NoSignal;
+            this.LaserMode = LaserMode.Custom;
+            this.ErrorStatus = DRATEREX.Tools.ErrorStatus.Warmup;
             // With Power false, GetPowerStatus depends only on LanPower.
             this.Power = false;
         }
@@ -723,8 +724,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             switch (parameter)
             {
                 case GroupTestPattern.Black: this.TestPattern = DRATEREX.Tools.TestPattern1.Black; break;
-                case GroupTestPattern.CheckerBoard: this.TestPattern = DRATEREX.Tools.TestPattern1.CheckerBoard; break;
-                case GroupTestPattern.ColourBar: this.TestPattern = DRATEREX.Tools.TestPattern1.Colourbar; break;
+                case GroupTestPattern.CheckerBoard: this.TestPattern = DRATEREX.Tools.TestPattern1.ANSICheckBoard; break;
+                case GroupTestPattern.ColourBar: this.TestPattern = DRATEREX.Tools.TestPattern1.ColorBar; break;
                 case GroupTestPattern.GreyHorizontal: this.TestPattern = DRATEREX.Tools.TestPattern1.GreyHorizontal; break;
                 case GroupTestPattern.GreyVertical: this.TestPattern = DRATEREX.Tools.TestPattern1.GreyVertical; break;
                 case GroupTestPattern.White: this.TestPattern = DRATEREX.Tools.TestPattern1.White; break;
@@ -738,8 +739,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             switch (parameter)
             {
                 case GroupTestPattern.Black: return (int)DRATEREX.Tools.TestPattern1.Black;
-                case GroupTestPattern.CheckerBoard: return (int)DRATEREX.Tools.TestPattern1.CheckerBoard;
-                case GroupTestPattern.ColourBar: return (int)DRATEREX.Tools.TestPattern1.Colourbar;
+                case GroupTestPattern.CheckerBoard: return (int)DRATEREX.Tools.TestPattern1.ANSICheckBoard;
+                case GroupTestPattern.ColourBar: return (int)DRATEREX.Tools.TestPattern1.ColorBar;
                 case GroupTestPattern.GreyHorizontal: return (int)DRATEREX.Tools.TestPattern1.GreyHorizontal;
                 case GroupTestPattern.GreyVertical: return (int)DRATEREX.Tools.TestPattern1.GreyVertical;
                 case GroupTestPattern.White: return (int)DRATEREX.Tools.TestPattern1.White;
@@ -756,13 +757,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         {
             switch (parameter)
             {
-                case GroupInput.HDMI1: this.Input = DRATEREX.Tools.InputHL.HDMI_1; break;
-                case GroupInput.HDMI2: this.Input = DRATEREX.Tools.InputHL.HDMI_2; break;
+                case GroupInput.HDMI1: this.Input = DRATEREX.Tools.InputHL.HDMI1; break;
+                case GroupInput.HDMI2: this.Input = DRATEREX.Tools.InputHL.HDMI2; break;
                 case GroupInput.HDBaseT: this.Input = DRATEREX.Tools.InputHL.HDBaseT; break;
                 case GroupInput.VGA: this.Input = DRATEREX.Tools.InputHL.VGA; break;
-                case GroupInput.Component1: this.Input = DRATEREX.Tools.InputHL.Component_RGBHV; break;
-                case GroupInput.SDI3G: this.Input = DRATEREX.Tools.InputHL.SDI; break;
-                case GroupInput.DisplayPort1: this.Input = DRATEREX.Tools.InputHL.DP; break;
+                case GroupInput.Component1: this.Input = DRATEREX.Tools.InputHL.Component; break;
+                case GroupInput.SDI3G: this.Input = DRATEREX.Tools.InputHL.ThreeGSDI; break;
+                case GroupInput.DisplayPort1: this.Input = DRATEREX.Tools.InputHL.DisplayPort; break;
             }
         }
 
@@ -770,13 +771,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         {
             switch (parameter)
             {
-                case GroupInput.HDMI1: return (int)DRATEREX.Tools.InputHL.HDMI_1;
-                case GroupInput.HDMI2: return (int)DRATEREX.Tools.InputHL.HDMI_2;
+                case GroupInput.HDMI1: return (int)DRATEREX.Tools.InputHL.HDMI1;
+                case GroupInput.HDMI2: return (int)DRATEREX.Tools.InputHL.HDMI2;
                 case GroupInput.HDBaseT: return (int)DRATEREX.Tools.InputHL.HDBaseT;
                 case GroupInput.VGA: return (int)DRATEREX.Tools.InputHL.VGA;
-                case GroupInput.Component1: return (int)DRATEREX.Tools.InputHL.Component_RGBHV;
-                case GroupInput.SDI3G: return (int)DRATEREX.Tools.InputHL.SDI;
-                case GroupInput.DisplayPort1: return (int)DRATEREX.Tools.InputHL.DP;
+                case GroupInput.Component1: return (int)DRATEREX.Tools.InputHL.Component;
+                case GroupInput.SDI3G: return (int)DRATEREX.Tools.InputHL.ThreeGSDI;
+                case GroupInput.DisplayPort1: return (int)DRATEREX.Tools.InputHL.DisplayPort;
             }
 
             return -1;
@@ -786,10 +787,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront: this.Orientation = DRATEREX.Tools.Orientation1.DesktopFront; break;
-                case GroupOrientation.DesktopRear: this.Orientation = DRATEREX.Tools.Orientation1.DesktopRear; break;
-                case GroupOrientation.CeilingFront: this.Orientation = DRATEREX.Tools.Orientation1.CeilingFront; break;
-                case GroupOrientation.CeilingRear: this.Orientation = DRATEREX.Tools.Orientation1.CeilingRear; break;
+                case GroupOrientation.DesktopFront: this.Orientation = DRATEREX.Tools.Orientation1.FrontTableTop; break;
+                case GroupOrientation.DesktopRear: this.Orientation = DRATEREX.Tools.Orientation1.RearTableTop; break;
+                case GroupOrientation.CeilingFront: this.Orientation = DRATEREX.Tools.Orientation1.FrontCeiling; break;
+                case GroupOrientation.CeilingRear: this.Orientation = DRATEREX.Tools.Orientation1.RearCeiling; break;
             }
         }
 
@@ -797,10 +798,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront: return (int)DRATEREX.Tools.Orientation1.DesktopFront;
-                case GroupOrientation.DesktopRear: return (int)DRATEREX.Tools.Orientation1.DesktopRear;
-                case GroupOrientation.CeilingFront: return (int)DRATEREX.Tools.Orientation1.CeilingFront;
-                case GroupOrientation.CeilingRear: return (int)DRATEREX.Tools.Orientation1.CeilingRear;
+                case GroupOrientation.DesktopFront: return (int)DRATEREX.Tools.Orientation1.FrontTableTop;
+                case GroupOrientation.DesktopRear: return (int)DRATEREX.Tools.Orientation1.RearTableTop;
+                case GroupOrientation.CeilingFront: return (int)DRATEREX.Tools.Orientation1.FrontCeiling;
+                case GroupOrientation.CeilingRear: return (int)DRATEREX.Tools.Orientation1.RearCeiling;
             }
 
             return -1;
@@ -815,7 +816,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case GroupGamma.G20: this.Gamma = DRATEREX.Tools.Gamma1.G20; break;
                 case GroupGamma.G22: this.Gamma = DRATEREX.Tools.Gamma1.G22; break;
                 case GroupGamma.G235: this.Gamma = DRATEREX.Tools.Gamma1.G235; break;
-                case GroupGamma.G25: this.Gamma = DRATEREX.Tools.Gamma1.G26; break;
+                case GroupGamma.G25: this.Gamma = DRATEREX.Tools.Gamma1.G25; break;
             }
         }
 
@@ -828,7 +829,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case GroupGamma.G20: return (int)DRATEREX.Tools.Gamma1.G20;
                 case GroupGamma.G22: return (int)DRATEREX.Tools.Gamma1.G22;
                 case GroupGamma.G235: return (int)DRATEREX.Tools.Gamma1.G235;
-                case GroupGamma.G25: return (int)DRATEREX.Tools.Gamma1.G26;
+                case GroupGamma.G25: return (int)DRATEREX.Tools.Gamma1.G25;
             }
 
             return -1;
@@ -901,27 +902,27 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 // Gamut choices pair DCI colour mode with a ColorMax value. ColorTemp is left as
                 // it was.
                 case GroupGamut.REC709:
-                    this.ColorMode = DRATEREX.Tools.ColorMode.DCI;
+                    this.ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
                     this.ColorMax = DRATEREX.Tools.ColorMax1.REC709;
                     break;
                 case GroupGamut.EBU:
-                    this.ColorMode = DRATEREX.Tools.ColorMode.DCI;
+                    this.ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
                     this.ColorMax = DRATEREX.Tools.ColorMax1.EBU;
                     break;
                 case GroupGamut.SMPTE_C:
-                    this.ColorMode = DRATEREX.Tools.ColorMode.DCI;
-                    this.ColorMax = DRATEREX.Tools.ColorMax1.SMTPE_C;
+                    this.ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+                    this.ColorMax = DRATEREX.Tools.ColorMax1.SMPTE;
                     break;
                 case GroupGamut.Peak:
-                    this.ColorMode = DRATEREX.Tools.ColorMode.DCI;
+                    this.ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
                     this.ColorMax = DRATEREX.Tools.ColorMax1.Peak;
                     break;
                 case GroupGamut.User1:
-                    this.ColorMode = DRATEREX.Tools.ColorMode.DCI;
+                    this.ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
                     this.ColorMax = DRATEREX.Tools.ColorMax1.User1;
                     break;
                 case GroupGamut.User2:
-                    this.ColorMode = DRATEREX.Tools.ColorMode.DCI;
+                    this.ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
                     this.ColorMax = DRATEREX.Tools.ColorMax1.User2;
                     break;
 
@@ -989,7 +990,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case GroupFormat3D.SideBySide: this.Format3D = DRATEREX.Tools.Format3D.SideBySide; break;
                 case GroupFormat3D.TopAndBottom: this.Format3D = DRATEREX.Tools.Format3D.TopAndBottom; break;
                 case GroupFormat3D.DualPipe: this.Format3D = DRATEREX.Tools.Format3D.DualPipe; break;
-                case GroupFormat3D.Sequential: this.Format3D = DRATEREX.Tools.Format3D.Sequential; break;
+                case GroupFormat3D.Sequential: this.Format3D = DRATEREX.Tools.Format3D.FrameSequential; break;
             }
         }
 
@@ -1001,7 +1002,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case GroupFormat3D.SideBySide: return (int)DRATEREX.Tools.Format3D.SideBySide;
                 case GroupFormat3D.TopAndBottom: return (int)DRATEREX.Tools.Format3D.TopAndBottom;
                 case GroupFormat3D.DualPipe: return (int)DRATEREX.Tools.Format3D.DualPipe;
-                case GroupFormat3D.Sequential: return (int)DRATEREX.Tools.Format3D.Sequential;
+                case GroupFormat3D.Sequential: return (int)DRATEREX.Tools.Format3D.FrameSequential;
             }
 
             return -1;
@@ -1024,9 +1025,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         {
             switch (parameter)
             {
-                case GroupDarkTime3D.t650µs: this.DarkTime3D = DRATEREX.Tools.DarkTime3D.t650µs; break;
-                case GroupDarkTime3D.t1300µs: this.DarkTime3D = DRATEREX.Tools.DarkTime3D.t1300µs; break;
-                case GroupDarkTime3D.t1950µs: this.DarkTime3D = DRATEREX.Tools.DarkTime3D.t1950µs; break;
+                case GroupDarkTime3D.t650µs: this.DarkTime3D = DRATEREX.Tools.DarkTime3D.t650us; break;
+                case GroupDarkTime3D.t1300µs: this.DarkTime3D = DRATEREX.Tools.DarkTime3D.t1300us; break;
+                case GroupDarkTime3D.t1950µs: this.DarkTime3D = DRATEREX.Tools.DarkTime3D.t1950us; break;
             }
         }
 
@@ -1034,9 +1035,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         {
             switch (parameter)
             {
-                case GroupDarkTime3D.t650µs: return (int)DRATEREX.Tools.DarkTime3D.t650µs;
-                case GroupDarkTime3D.t1300µs: return (int)DRATEREX.Tools.DarkTime3D.t1300µs;
-                case GroupDarkTime3D.t1950µs: return (int)DRATEREX.Tools.DarkTime3D.t1950µs;
+                case GroupDarkTime3D.t650µs: return (int)DRATEREX.Tools.DarkTime3D.t650us;
+                case GroupDarkTime3D.t1300µs: return (int)DRATEREX.Tools.DarkTime3D.t1300us;
+                case GroupDarkTime3D.t1950µs: return (int)DRATEREX.Tools.DarkTime3D.t1950us;
             }
 
             return -1;
@@ -1073,7 +1074,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 Dictionary<ProjectorCommand, ParameterInfo> ebcProjectorParameterInfoTable = new Dictionary<ProjectorCommand, ParameterInfo>();
                 try
                 {
-                    ProjectorCommand ebCommand = ProjectorCommand.CmdNotSet;
+                    ProjectorCommand ebCommand = ProjectorCommand.Invalid;
                     bool ebCypher = false;
 
                     var ebcParameterInfoTable = ProjectorParameters.GetParameterInfo(CommandCategory.EdgeBlend);
@@ -1092,80 +1093,80 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                                 ebCommand = ProjectorCommand.EBAlignPattern;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBtopstart:
-                                ebCommand = ProjectorCommand.EBtopstart;
+                            case ProjectorCommand.EBTopStart:
+                                ebCommand = ProjectorCommand.EBTopStart;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBbottomstart:
-                                ebCommand = ProjectorCommand.EBbottomstart;
+                            case ProjectorCommand.EBBottomStart:
+                                ebCommand = ProjectorCommand.EBBottomStart;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBleftstart:
-                                ebCommand = ProjectorCommand.EBleftstart;
+                            case ProjectorCommand.EBLeftStart:
+                                ebCommand = ProjectorCommand.EBLeftStart;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBrightstart:
-                                ebCommand = ProjectorCommand.EBrightstart;
+                            case ProjectorCommand.EBRightStart:
+                                ebCommand = ProjectorCommand.EBRightStart;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBtoplevel:
-                                ebCommand = ProjectorCommand.EBtoplevel;
+                            case ProjectorCommand.EdgeBlendBLUTop:
+                                ebCommand = ProjectorCommand.EdgeBlendBLUTop;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBbottomlevel:
-                                ebCommand = ProjectorCommand.EBbottomlevel;
+                            case ProjectorCommand.EdgeBlendBLUBottom:
+                                ebCommand = ProjectorCommand.EdgeBlendBLUBottom;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBleftlevel:
-                                ebCommand = ProjectorCommand.EBleftlevel;
+                            case ProjectorCommand.EdgeBlendBLULeft:
+                                ebCommand = ProjectorCommand.EdgeBlendBLULeft;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBrightlevel:
-                                ebCommand = ProjectorCommand.EBrightlevel;
+                            case ProjectorCommand.EdgeBlendBLURight:
+                                ebCommand = ProjectorCommand.EdgeBlendBLURight;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBbrdtoplevel:
-                                ebCommand = ProjectorCommand.EBbrdtoplevel;
+                            case ProjectorCommand.EdgeBlendTopStart:
+                                ebCommand = ProjectorCommand.EdgeBlendTopStart;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBbrdbottomlevel:
-                                ebCommand = ProjectorCommand.EBbrdbottomlevel;
+                            case ProjectorCommand.EdgeBlendBottomStart:
+                                ebCommand = ProjectorCommand.EdgeBlendBottomStart;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBbrdleftlevel:
-                                ebCommand = ProjectorCommand.EBbrdleftlevel;
+                            case ProjectorCommand.EdgeBlendLeftStart:
+                                ebCommand = ProjectorCommand.EdgeBlendLeftStart;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBbrdrightlevel:
-                                ebCommand = ProjectorCommand.EBbrdrightlevel;
+                            case ProjectorCommand.EdgeBlendRightStart:
+                                ebCommand = ProjectorCommand.EdgeBlendRightStart;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBbrdredlevel:
-                                ebCommand = ProjectorCommand.EBbrdredlevel;
+                            case ProjectorCommand.EdgeBlendBLURed:
+                                ebCommand = ProjectorCommand.EdgeBlendBLURed;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBbrdbluelevel:
-                                ebCommand = ProjectorCommand.EBbrdbluelevel;
+                            case ProjectorCommand.EdgeBlendBLUBlue:
+                                ebCommand = ProjectorCommand.EdgeBlendBLUBlue;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBbrdgreenlevel:
-                                ebCommand = ProjectorCommand.EBbrdgreenlevel;
+                            case ProjectorCommand.EdgeBlendBLUGreen:
+                                ebCommand = ProjectorCommand.EdgeBlendBLUGreen;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBbrdallcolorlevel:
-                                ebCommand = ProjectorCommand.EBbrdallcolorlevel;
+                            case ProjectorCommand.EdgeBlendBLUAll:
+                                ebCommand = ProjectorCommand.EdgeBlendBLUAll;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBGammaAdjust:
-                                ebCommand = ProjectorCommand.EBGammaAdjust;
+                            case ProjectorCommand.EdgeBlendGammaAdjust:
+                                ebCommand = ProjectorCommand.EdgeBlendGammaAdjust;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBbrdGammaAdjust:
-                                ebCommand = ProjectorCommand.EBbrdGammaAdjust;
+                            case ProjectorCommand.EdgeBlendBLUGammaAdjust:
+                                ebCommand = ProjectorCommand.EdgeBlendBLUGammaAdjust;
                                 ebCypher = true;
                                 break;
                             default:
-                                ebCommand = ProjectorCommand.CmdNotSet;
+                                ebCommand = ProjectorCommand.Invalid;
                                 ebCypher = false;
                                 break;
                         }
@@ -1206,7 +1207,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         /// <summary>
         /// Gets the warp processor property
         /// </summary>
-        WarpProcessor IWarpProjector.Processor { get => WarpProcessor.Gen1; }
+        WarpProcessor IWarpProjector.Processor { get => WarpProcessor.DPIChips; }
 
         /// <summary>
         /// Gets the warp connection type property
@@ -1286,13 +1287,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.Contrast: packet.SetValue(this.Contrast); break;
                 case ProjectorCommand.Gamma: packet.SetValue((int)this.Gamma); break;
                 case ProjectorCommand.Hue: packet.SetValue(this.Hue); break;
-                case ProjectorCommand.Saturaion: packet.SetValue(this.Saturation); break;
+                case ProjectorCommand.Saturation: packet.SetValue(this.Saturation); break;
                 case ProjectorCommand.Freeze: packet.SetValue01(this._freeze); break;
                 case ProjectorCommand.DynamicBlack: packet.SetValue01(this._dynamicBlack); break;
-                case ProjectorCommand.ColourSpace: packet.SetValue((int)this.ColorSpace); break;
-                case ProjectorCommand.ColourTemp: packet.SetValue((int)this.ColorTemp); break;
-                case ProjectorCommand.ColourMode: packet.SetValue((int)this.ColorMode); break;
-                case ProjectorCommand.ColourMax: packet.SetValue((int)this.ColorMax); break;
+                case ProjectorCommand.ColorSpace: packet.SetValue((int)this.ColorSpace); break;
+                case ProjectorCommand.ColorTemp: packet.SetValue((int)this.ColorTemp); break;
+                case ProjectorCommand.ColorMode: packet.SetValue((int)this.ColorMode); break;
+                case ProjectorCommand.ColorMax: packet.SetValue((int)this.ColorMax); break;
                 case ProjectorCommand.RedLift: packet.SetValue(this.RedLift); break;
                 case ProjectorCommand.GreenLift: packet.SetValue(this.GreenLift); break;
                 case ProjectorCommand.BlueLift: packet.SetValue(this.BlueLift); break;
@@ -1301,74 +1302,74 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.BlueGain: packet.SetValue(this.BlueGain); break;
                 // Gamut table values are floats and are written with SetValueP7. SetCommandValue
                 // reads them back with GetValueP7, keeping the same index for each command.
-                case ProjectorCommand.MCGDCB: packet.SetValueP7(this.McgdData[0]); break;
-                case ProjectorCommand.MCGDCR: packet.SetValueP7(this.McgdData[1]); break;
-                case ProjectorCommand.MCGDMY: packet.SetValueP7(this.McgdData[2]); break;
-                case ProjectorCommand.MCGDMX: packet.SetValueP7(this.McgdData[3]); break;
-                case ProjectorCommand.MCGDYR: packet.SetValueP7(this.McgdData[4]); break;
-                case ProjectorCommand.MCGDYX: packet.SetValueP7(this.McgdData[5]); break;
-                case ProjectorCommand.MCGDGY: packet.SetValueP7(this.McgdData[6]); break;
-                case ProjectorCommand.MCGDGX: packet.SetValueP7(this.McgdData[7]); break;
+                case ProjectorCommand.UserMCGDGX: packet.SetValueP7(this.McgdData[0]); break;
+                case ProjectorCommand.UserMCGDGY: packet.SetValueP7(this.McgdData[1]); break;
+                case ProjectorCommand.UserMCGDRX: packet.SetValueP7(this.McgdData[2]); break;
+                case ProjectorCommand.UserMCGDRY: packet.SetValueP7(this.McgdData[3]); break;
+                case ProjectorCommand.UserMCGDBX: packet.SetValueP7(this.McgdData[4]); break;
+                case ProjectorCommand.UserMCGDBY: packet.SetValueP7(this.McgdData[5]); break;
+                case ProjectorCommand.UserMCGDWX: packet.SetValueP7(this.McgdData[6]); break;
+                case ProjectorCommand.UserMCGDWY: packet.SetValueP7(this.McgdData[7]); break;
                 // Each TCGD table has 14 entries, indexed 0..13 in the order of these commands.
                 // The order must stay the same in both methods.
-                case ProjectorCommand.T1CGDW: packet.SetValueP7(this.Tcgd1Data[0]); break;
-                case ProjectorCommand.T1CGDK: packet.SetValueP7(this.Tcgd1Data[1]); break;
-                case ProjectorCommand.T1CGDMy: packet.SetValueP7(this.Tcgd1Data[2]); break;
-                case ProjectorCommand.T1CGDMx: packet.SetValueP7(this.Tcgd1Data[3]); break;
-                case ProjectorCommand.T1CGDMz: packet.SetValueP7(this.Tcgd1Data[4]); break;
-                case ProjectorCommand.T1CGDRx: packet.SetValueP7(this.Tcgd1Data[5]); break;
-                case ProjectorCommand.T1CGDRz: packet.SetValueP7(this.Tcgd1Data[6]); break;
-                case ProjectorCommand.T1CGDYy: packet.SetValueP7(this.Tcgd1Data[7]); break;
-                case ProjectorCommand.T1CGDYx: packet.SetValueP7(this.Tcgd1Data[8]); break;
-                case ProjectorCommand.T1CGDYz: packet.SetValueP7(this.Tcgd1Data[9]); break;
-                case ProjectorCommand.T1CGDRy: packet.SetValueP7(this.Tcgd1Data[10]); break;
-                case ProjectorCommand.T1CGDGy: packet.SetValueP7(this.Tcgd1Data[11]); break;
-                case ProjectorCommand.T1CGDGx: packet.SetValueP7(this.Tcgd1Data[12]); break;
-                case ProjectorCommand.T1CGDGz: packet.SetValueP7(this.Tcgd1Data[13]); break;
-                case ProjectorCommand.T2CGDW: packet.SetValueP7(this.Tcgd2Data[0]); break;
-                case ProjectorCommand.T2CGDK: packet.SetValueP7(this.Tcgd2Data[1]); break;
-                case ProjectorCommand.T2CGDMy: packet.SetValueP7(this.Tcgd2Data[2]); break;
-                case ProjectorCommand.T2CGDMx: packet.SetValueP7(this.Tcgd2Data[3]); break;
-                case ProjectorCommand.T2CGDMz: packet.SetValueP7(this.Tcgd2Data[4]); break;
-                case ProjectorCommand.T2CGDRx: packet.SetValueP7(this.Tcgd2Data[5]); break;
-                case ProjectorCommand.T2CGDRz: packet.SetValueP7(this.Tcgd2Data[6]); break;
-                case ProjectorCommand.T2CGDYy: packet.SetValueP7(this.Tcgd2Data[7]); break;
-                case ProjectorCommand.T2CGDYx: packet.SetValueP7(this.Tcgd2Data[8]); break;
-                case ProjectorCommand.T2CGDYz: packet.SetValueP7(this.Tcgd2Data[9]); break;
-                case ProjectorCommand.T2CGDRy: packet.SetValueP7(this.Tcgd2Data[10]); break;
-                case ProjectorCommand.T2CGDGy: packet.SetValueP7(this.Tcgd2Data[11]); break;
-                case ProjectorCommand.T2CGDGx: packet.SetValueP7(this.Tcgd2Data[12]); break;
-                case ProjectorCommand.T2CGDGz: packet.SetValueP7(this.Tcgd2Data[13]); break;
-                case ProjectorCommand.EsHueRed: packet.SetValue(this._hsgHueRed); break;
-                case ProjectorCommand.EsHueGreen: packet.SetValue(this._hsgHueGreen); break;
-                case ProjectorCommand.EsHueBlue: packet.SetValue(this._hsgHueBlue); break;
-                case ProjectorCommand.EsHueCyan: packet.SetValue(this._hsgHueCyan); break;
-                case ProjectorCommand.EsHueMagenta: packet.SetValue(this._hsgHueMagenta); break;
-                case ProjectorCommand.EsHueYellow: packet.SetValue(this._hsgHueYellow); break;
-                case ProjectorCommand.EsSaturationRed: packet.SetValue(this._hsgSaturationRed); break;
-                case ProjectorCommand.EsSaturationGreen: packet.SetValue(this._hsgSaturationGreen); break;
-                case ProjectorCommand.EsSaturationBlue: packet.SetValue(this._hsgSaturationBlue); break;
-                case ProjectorCommand.EsSaturationCyan: packet.SetValue(this._hsgSaturationCyan); break;
-                case ProjectorCommand.EsSaturationMagenta: packet.SetValue(this._hsgSaturationMagenta); break;
-                case ProjectorCommand.EsSaturationYellow: packet.SetValue(this._hsgSaturationYellow); break;
-                case ProjectorCommand.EsGainRed: packet.SetValue(this._hsgGainRed); break;
-                case ProjectorCommand.EsGainGreen: packet.SetValue(this._hsgGainGreen); break;
-                case ProjectorCommand.EsGainBlue: packet.SetValue(this._hsgGainBlue); break;
-                case ProjectorCommand.EsGainCyan: packet.SetValue(this._hsgGainCyan); break;
-                case ProjectorCommand.EsGainMagenta: packet.SetValue(this._hsgGainMagenta); break;
-                case ProjectorCommand.EsGainYellow: packet.SetValue(this._hsgGainYellow); break;
-                case ProjectorCommand.EsWhiteBalanceRed: packet.SetValue(this._hsgWhiteBalanceRed); break;
-                case ProjectorCommand.EsWhiteBalanceGreen: packet.SetValue(this._hsgWhiteBalanceGreen); break;
-                case ProjectorCommand.EsWhiteBalanceBlue: packet.SetValue(this._hsgWhiteBalanceBlue); break;
+                case ProjectorCommand.UserTCGDGX: packet.SetValueP7(this.Tcgd1Data[0]); break;
+                case ProjectorCommand.UserTCGDGY: packet.SetValueP7(this.Tcgd1Data[1]); break;
+                case ProjectorCommand.UserTCGDRX: packet.SetValueP7(this.Tcgd1Data[2]); break;
+                case ProjectorCommand.UserTCGDRY: packet.SetValueP7(this.Tcgd1Data[3]); break;
+                case ProjectorCommand.UserTCGDBX: packet.SetValueP7(this.Tcgd1Data[4]); break;
+                case ProjectorCommand.UserTCGDBY: packet.SetValueP7(this.Tcgd1Data[5]); break;
+                case ProjectorCommand.UserTCGDWX: packet.SetValueP7(this.Tcgd1Data[6]); break;
+                case ProjectorCommand.UserTCGDWY: packet.SetValueP7(this.Tcgd1Data[7]); break;
+                case ProjectorCommand.UserTCGDMX: packet.SetValueP7(this.Tcgd1Data[8]); break;
+                case ProjectorCommand.UserTCGDMY: packet.SetValueP7(this.Tcgd1Data[9]); break;
+                case ProjectorCommand.UserTCGDYX: packet.SetValueP7(this.Tcgd1Data[10]); break;
+                case ProjectorCommand.UserTCGDYY: packet.SetValueP7(this.Tcgd1Data[11]); break;
+                case ProjectorCommand.UserTCGDCX: packet.SetValueP7(this.Tcgd1Data[12]); break;
+                case ProjectorCommand.UserTCGDCY: packet.SetValueP7(this.Tcgd1Data[13]); break;
+                case ProjectorCommand.UserTCGDGX2: packet.SetValueP7(this.Tcgd2Data[0]); break;
+                case ProjectorCommand.UserTCGDGY2: packet.SetValueP7(this.Tcgd2Data[1]); break;
+                case ProjectorCommand.UserTCGDRX2: packet.SetValueP7(this.Tcgd2Data[2]); break;
+                case ProjectorCommand.UserTCGDRY2: packet.SetValueP7(this.Tcgd2Data[3]); break;
+                case ProjectorCommand.UserTCGDBX2: packet.SetValueP7(this.Tcgd2Data[4]); break;
+                case ProjectorCommand.UserTCGDBY2: packet.SetValueP7(this.Tcgd2Data[5]); break;
+                case ProjectorCommand.UserTCGDWX2: packet.SetValueP7(this.Tcgd2Data[6]); break;
+                case ProjectorCommand.UserTCGDWY2: packet.SetValueP7(this.Tcgd2Data[7]); break;
+                case ProjectorCommand.UserTCGDMX2: packet.SetValueP7(this.Tcgd2Data[8]); break;
+                case ProjectorCommand.UserTCGDMY2: packet.SetValueP7(this.Tcgd2Data[9]); break;
+                case ProjectorCommand.UserTCGDYX2: packet.SetValueP7(this.Tcgd2Data[10]); break;
+                case ProjectorCommand.UserTCGDYY2: packet.SetValueP7(this.Tcgd2Data[11]); break;
+                case ProjectorCommand.UserTCGDCX2: packet.SetValueP7(this.Tcgd2Data[12]); break;
+                case ProjectorCommand.UserTCGDCY2: packet.SetValueP7(this.Tcgd2Data[13]); break;
+                case ProjectorCommand.HSGHueRed: packet.SetValue(this._hsgHueRed); break;
+                case ProjectorCommand.HSGHueGreen: packet.SetValue(this._hsgHueGreen); break;
+                case ProjectorCommand.HSGHueBlue: packet.SetValue(this._hsgHueBlue); break;
+                case ProjectorCommand.HSGHueCyan: packet.SetValue(this._hsgHueCyan); break;
+                case ProjectorCommand.HSGHueMagenta: packet.SetValue(this._hsgHueMagenta); break;
+                case ProjectorCommand.HSGHueYellow: packet.SetValue(this._hsgHueYellow); break;
+                case ProjectorCommand.HSGSaturationRed: packet.SetValue(this._hsgSaturationRed); break;
+                case ProjectorCommand.HSGSaturationGreen: packet.SetValue(this._hsgSaturationGreen); break;
+                case ProjectorCommand.HSGSaturationBlue: packet.SetValue(this._hsgSaturationBlue); break;
+                case ProjectorCommand.HSGSaturationCyan: packet.SetValue(this._hsgSaturationCyan); break;
+                case ProjectorCommand.HSGSaturationMagenta: packet.SetValue(this._hsgSaturationMagenta); break;
+                case ProjectorCommand.HSGSaturationYellow: packet.SetValue(this._hsgSaturationYellow); break;
+                case ProjectorCommand.HSGGainRed: packet.SetValue(this._hsgGainRed); break;
+                case ProjectorCommand.HSGGainGreen: packet.SetValue(this._hsgGainGreen); break;
+                case ProjectorCommand.HSGGainBlue: packet.SetValue(this._hsgGainBlue); break;
+                case ProjectorCommand.HSGGainCyan: packet.SetValue(this._hsgGainCyan); break;
+                case ProjectorCommand.HSGGainMagenta: packet.SetValue(this._hsgGainMagenta); break;
+                case ProjectorCommand.HSGGainYellow: packet.SetValue(this._hsgGainYellow); break;
+                case ProjectorCommand.HSGWhiteBalanceRed: packet.SetValue(this._hsgWhiteBalanceRed); break;
+                case ProjectorCommand.HSGWhiteBalanceGreen: packet.SetValue(this._hsgWhiteBalanceGreen); break;
+                case ProjectorCommand.HSGWhiteBalanceBlue: packet.SetValue(this._hsgWhiteBalanceBlue); break;
 
                 //// Aspect Scale PIP
                 case ProjectorCommand.AspectRatio: packet.SetValue((int)this.AspectRatio); break;
-                case ProjectorCommand.OverScan: packet.SetValue((int)this.OverScan); break;
+                case ProjectorCommand.Overscan: packet.SetValue((int)this.OverScan); break;
 
-                case ProjectorCommand.DigiZoom: packet.SetValue(this.DigitalZoom); break;
-                case ProjectorCommand.DigiZoomPan: packet.SetValue(this.DigitalZoomPan); break;
-                case ProjectorCommand.DigiZoomScan: packet.SetValue(this.DigitalZoomScan); break;
-                case ProjectorCommand.WarpMode: packet.SetValue((int)this.ActiveWarp); break;
+                case ProjectorCommand.DigitalZoom: packet.SetValue(this.DigitalZoom); break;
+                case ProjectorCommand.DigitalZoomPan: packet.SetValue(this.DigitalZoomPan); break;
+                case ProjectorCommand.DigitalZoomScan: packet.SetValue(this.DigitalZoomScan); break;
+                case ProjectorCommand.ActiveWarp: packet.SetValue((int)this.ActiveWarp); break;
 
                 // Geometry
                 case ProjectorCommand.HorzKeystone: packet.SetValue(this.HorzKeystone); break;
@@ -1376,21 +1377,21 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.HorzPinBarrel: packet.SetValue(this.HorzPinBarrel); break;
                 case ProjectorCommand.VertPinBarrel: packet.SetValue(this.VertPinBarrel); break;
                 case ProjectorCommand.Rotation: packet.SetValue(this.Rotation); break;
-                case ProjectorCommand.Corner4UL: packet.SetValue(this._4cornerUL.X); break;
-                case ProjectorCommand.Corner4UL_V: packet.SetValue(this._4cornerUL.Y); break;
-                case ProjectorCommand.Corner4UR: packet.SetValue(this._4cornerUR.X); break;
-                case ProjectorCommand.Corner4UR_V: packet.SetValue(this._4cornerUR.Y); break;
-                case ProjectorCommand.Corner4LL: packet.SetValue(this._4cornerLL.X); break;
-                case ProjectorCommand.Corner4LL_V: packet.SetValue(this._4cornerLL.Y); break;
-                case ProjectorCommand.Corner4LR: packet.SetValue(this._4cornerLR.X); break;
-                case ProjectorCommand.Corner4LR_V: packet.SetValue(this._4cornerLR.Y); break;
+                case ProjectorCommand.Corner4ULX: packet.SetValue(this._4cornerUL.X); break;
+                case ProjectorCommand.Corner4ULY: packet.SetValue(this._4cornerUL.Y); break;
+                case ProjectorCommand.Corner4URX: packet.SetValue(this._4cornerUR.X); break;
+                case ProjectorCommand.Corner4URY: packet.SetValue(this._4cornerUR.Y); break;
+                case ProjectorCommand.Corner4LLX: packet.SetValue(this._4cornerLL.X); break;
+                case ProjectorCommand.Corner4LLY: packet.SetValue(this._4cornerLL.Y); break;
+                case ProjectorCommand.Corner4LRX: packet.SetValue(this._4cornerLR.X); break;
+                case ProjectorCommand.Corner4LRY: packet.SetValue(this._4cornerLR.Y); break;
                 case ProjectorCommand.Sharpness: packet.SetValue(this.Sharpness); break;
 
-                case ProjectorCommand.TmpNRedu: packet.SetValue((int)this.TemporalNoiseReduction); break;
-                case ProjectorCommand.BlkNRedu: packet.SetValue((int)this.BlockNoiseReduction); break;
-                case ProjectorCommand.MoNRedu: packet.SetValue((int)this.MosquitoNoiseReduction); break;
-                case ProjectorCommand.HorNRedu: packet.SetValue((int)this.HorizontalNoiseReduction); break;
-                case ProjectorCommand.Verl3RedNr: packet.SetValue((int)this.VerticalNoiseReduction); break;
+                case ProjectorCommand.TemporalNoiseReduction: packet.SetValue((int)this.TemporalNoiseReduction); break;
+                case ProjectorCommand.BlockNoiseReduction: packet.SetValue((int)this.BlockNoiseReduction); break;
+                case ProjectorCommand.MosquitoNoiseReduction: packet.SetValue((int)this.MosquitoNoiseReduction); break;
+                case ProjectorCommand.HorizontalNoiseReduction: packet.SetValue((int)this.HorizontalNoiseReduction); break;
+                case ProjectorCommand.VerticalNoiseReduction: packet.SetValue((int)this.VerticalNoiseReduction); break;
 
                 case ProjectorCommand.HPosition: packet.SetValue(this.HorzPosition); break;
                 case ProjectorCommand.VPosition: packet.SetValue(this.VertPosition); break;
@@ -1400,7 +1401,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.DarkTime3D: packet.SetValue((int)this.DarkTime3D); break;    //// 3ddarktime
                 case ProjectorCommand.SyncOffset: packet.SetValue(this.SynchOffset3D); break;    //// 3dsyncoffset
                 case ProjectorCommand.Dominance3D: packet.SetValue((int)this.Dominance3D); break;    //// 3ddominance
-                case ProjectorCommand.SyncInv: packet.SetValue((int)this.SyncRef3D); break;    //// 3dsyncref
+                case ProjectorCommand.SyncRef3D: packet.SetValue((int)this.SyncRef3D); break;    //// 3dsyncref
 
                 //// Laser
                 case ProjectorCommand.LaserMode: packet.SetValue((int)this.LaserMode); break;
@@ -1412,32 +1413,32 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 // The edge blend pairing here must match the pairing in SetCommandValue. For
                 // example, EBleftstart reads EdgeBlendLeft, and EBbrdleftlevel reads
                 // EdgeBlendLeftStart.
-                case ProjectorCommand.EBleftstart: packet.SetValue(this.EdgeBlendLeft); break;
-                case ProjectorCommand.EBtopstart: packet.SetValue(this.EdgeBlendTop); break;
-                case ProjectorCommand.EBrightstart: packet.SetValue(this.EdgeBlendRight); break;
-                case ProjectorCommand.EBbottomstart: packet.SetValue(this.EdgeBlendBottom); break;
-                case ProjectorCommand.EBtoplevel: packet.SetValue(this.EdgeBlendBluTop); break;
-                case ProjectorCommand.EBbottomlevel: packet.SetValue(this.EdgeBlendBluBottom); break;
-                case ProjectorCommand.EBleftlevel: packet.SetValue(this.EdgeBlendBluLeft); break;
-                case ProjectorCommand.EBrightlevel: packet.SetValue(this.EdgeBlendBluRight); break;
-                case ProjectorCommand.EBbrdredlevel: packet.SetValue(this.EdgeBlendBluRed); break;
-                case ProjectorCommand.EBbrdgreenlevel: packet.SetValue(this.EdgeBlendBluGreen); break;
-                case ProjectorCommand.EBbrdbluelevel: packet.SetValue(this.EdgeBlendBluBlue); break;
-                case ProjectorCommand.EBbrdallcolorlevel: packet.SetValue(this.EdgeBlendBluAll); break;
-                case ProjectorCommand.EBbrdleftlevel: packet.SetValue(this.EdgeBlendLeftStart); break;
-                case ProjectorCommand.EBbrdrightlevel: packet.SetValue(this.EdgeBlendRightStart); break;
-                case ProjectorCommand.EBbrdtoplevel: packet.SetValue(this.EdgeBlendTopStart); break;
-                case ProjectorCommand.EBbrdbottomlevel: packet.SetValue(this.EdgeBlendBottomStart); break;
-                case ProjectorCommand.EBGammaAdjust: packet.SetValue(this.EdgeBlendGammaAdjust); break;
-                case ProjectorCommand.EBbrdGammaAdjust: packet.SetValue(this.EdgeBlendBluGammaAdjust); break;
+                case ProjectorCommand.EBLeftStart: packet.SetValue(this.EdgeBlendLeft); break;
+                case ProjectorCommand.EBTopStart: packet.SetValue(this.EdgeBlendTop); break;
+                case ProjectorCommand.EBRightStart: packet.SetValue(this.EdgeBlendRight); break;
+                case ProjectorCommand.EBBottomStart: packet.SetValue(this.EdgeBlendBottom); break;
+                case ProjectorCommand.EdgeBlendBLUTop: packet.SetValue(this.EdgeBlendBluTop); break;
+                case ProjectorCommand.EdgeBlendBLUBottom: packet.SetValue(this.EdgeBlendBluBottom); break;
+                case ProjectorCommand.EdgeBlendBLULeft: packet.SetValue(this.EdgeBlendBluLeft); break;
+                case ProjectorCommand.EdgeBlendBLURight: packet.SetValue(this.EdgeBlendBluRight); break;
+                case ProjectorCommand.EdgeBlendBLURed: packet.SetValue(this.EdgeBlendBluRed); break;
+                case ProjectorCommand.EdgeBlendBLUGreen: packet.SetValue(this.EdgeBlendBluGreen); break;
+                case ProjectorCommand.EdgeBlendBLUBlue: packet.SetValue(this.EdgeBlendBluBlue); break;
+                case ProjectorCommand.EdgeBlendBLUAll: packet.SetValue(this.EdgeBlendBluAll); break;
+                case ProjectorCommand.EdgeBlendLeftStart: packet.SetValue(this.EdgeBlendLeftStart); break;
+                case ProjectorCommand.EdgeBlendRightStart: packet.SetValue(this.EdgeBlendRightStart); break;
+                case ProjectorCommand.EdgeBlendTopStart: packet.SetValue(this.EdgeBlendTopStart); break;
+                case ProjectorCommand.EdgeBlendBottomStart: packet.SetValue(this.EdgeBlendBottomStart); break;
+                case ProjectorCommand.EdgeBlendGammaAdjust: packet.SetValue(this.EdgeBlendGammaAdjust); break;
+                case ProjectorCommand.EdgeBlendBLUGammaAdjust: packet.SetValue(this.EdgeBlendBluGammaAdjust); break;
 
                 //// Display
                 case ProjectorCommand.Shutter: packet.SetValue01(this.Shutter); break;
                 case ProjectorCommand.Power: packet.SetValue01(this.Power); break;
 
-                case ProjectorCommand.VgaTracking: packet.SetValue(this._vgaTracking); break;	//// saved
-                case ProjectorCommand.VgaSyncLevel: packet.SetValue(this._vgaSyncLevel); break;	    //// saved
-                case ProjectorCommand.VgaPhase: packet.SetValue(this._vgaPhase); break;	            //// saved
+                case ProjectorCommand.VGATracking: packet.SetValue(this._vgaTracking); break;	//// saved
+                case ProjectorCommand.VGASyncLevel: packet.SetValue(this._vgaSyncLevel); break;	    //// saved
+                case ProjectorCommand.VGAPhase: packet.SetValue(this._vgaPhase); break;	            //// saved
 
                 case ProjectorCommand.BlankingTop: packet.SetValue(this.BlankingTop); break;
                 case ProjectorCommand.BlankingBottom: packet.SetValue(this.BlankingBottom); break;
@@ -1453,29 +1454,29 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.Trigger2: packet.SetValue((int)this.Trigger2); break;
                 case ProjectorCommand.AutoSource: packet.SetValue01(this.AutoSource); break;
 
-                case ProjectorCommand.DigitalRobustOption: packet.SetValue((int)this.WarpCustomMode); break; //// warpRobustOption 0
-                case ProjectorCommand.DB9Setting: packet.SetValue((int)this._warpDB9Mode); break; //// warpDB9MSetting 0
-                case ProjectorCommand.DB9ChipSelect: packet.SetValue((int)this._warpChipSelect); break; //// warpDB9MChipSelect 0
+                case ProjectorCommand.WarpCustomMode: packet.SetValue((int)this.WarpCustomMode); break; //// warpRobustOption 0
+                case ProjectorCommand.WarpDB9Mode: packet.SetValue((int)this._warpDB9Mode); break; //// warpDB9MSetting 0
+                case ProjectorCommand.WarpChipSelect: packet.SetValue((int)this._warpChipSelect); break; //// warpDB9MChipSelect 0
 
-                case ProjectorCommand.ScreenSet: packet.SetValue((int)this.ScreenSetting); break;
+                case ProjectorCommand.ScreenSetting: packet.SetValue((int)this.ScreenSetting); break;
                 case ProjectorCommand.Altitude1: packet.SetValue((int)this.HighAltitude); break;
 
-                case ProjectorCommand.MaskType: packet.SetValue((int)this.CustomMask); break;
+                case ProjectorCommand.CustomMask: packet.SetValue((int)this.CustomMask); break;
                 case ProjectorCommand.RecallPreset: packet.SetValue((int)this.RecallPreset); break;
                 // SavePreset can only be read through packets, because its getter is private.
                 case ProjectorCommand.SavePreset: packet.SetValue((int)this.SavePreset); break;
 
                 // OSD
                 case ProjectorCommand.OSDLanguage: packet.SetValue((int)this.OSDLanguage); break;
-                case ProjectorCommand.OSDPosition: packet.SetValue((int)this.OSDMenuPos); break;
-                case ProjectorCommand.OsdTransparency: packet.SetValue((int)this.OSDTransparency); break;    //// OSDTransparency
+                case ProjectorCommand.OSDMenuPos: packet.SetValue((int)this.OSDMenuPos); break;
+                case ProjectorCommand.OSDTransparency: packet.SetValue((int)this.OSDTransparency); break;    //// OSDTransparency
                 case ProjectorCommand.OSDTimer: packet.SetValue((int)this.OSDTimer); break;
                 case ProjectorCommand.OSDMessageBox: packet.SetValue01(this.OSDMessageBox); break;    //// Edit message
 
                 //// Network
                 case ProjectorCommand.LanMode: packet.SetValue((int)this.NetworkMode); break;
                 //// DHCP Value?
-                case ProjectorCommand.LanDhcpSet: packet.SetValue01(this.LanDHCP); break;
+                case ProjectorCommand.LanDHCP: packet.SetValue01(this.LanDHCP); break;
                 case ProjectorCommand.LanIP: packet.SetValue(this.LanIP); break;
                 case ProjectorCommand.LanSubnet: packet.SetValue(this.LanSubnet); break;
                 case ProjectorCommand.LanGateway: packet.SetValue(this.LanGateway); break;
@@ -1487,16 +1488,16 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 
                 // FactoryDefault carries no value, so the packet is left as it is and reported
                 // handled.
-                case ProjectorCommand.FactoryDefault: break; //// lanReset
+                case ProjectorCommand.FactoryReset: break; //// lanReset
 
                 // IR
                 case ProjectorCommand.IRFunction: packet.SetValue01(this._irEnable); break;
                 case ProjectorCommand.IRCode: packet.SetValue(this._irCode); break;
 
                 //// PIP
-                case ProjectorCommand.PIP_Mode: packet.SetValue01(this.PipMode); break;
-                case ProjectorCommand.PIP_Source: packet.SetValue((int)this.PipInput); break;
-                case ProjectorCommand.PIP_Position: packet.SetValue((int)this.PipPosition); break;
+                case ProjectorCommand.PipMode: packet.SetValue01(this.PipMode); break;
+                case ProjectorCommand.PipSource: packet.SetValue((int)this.PipInput); break;
+                case ProjectorCommand.PipPosition: packet.SetValue((int)this.PipPosition); break;
 
                 // Status
                 case ProjectorCommand.AltitudeInfo: packet.SetValue((int)this.AltitudeInfo); break;
@@ -1507,29 +1508,29 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 //// Schedule
                 case ProjectorCommand.SchedulePower: packet.SetValue01(this._schedulePower); break;
                 // Schedule days and times use their own day and time encodings, not plain strings.
-                case ProjectorCommand.Sch1OnDay: packet.SetDaysValue(this.Schedule1OnDay);break;
-                case ProjectorCommand.Sch1OnTime: packet.SetTimeValue(this.Schedule1OnTime);break;
-                case ProjectorCommand.Sch1OffDay: packet.SetDaysValue(this.Schedule1OffDay);break;
-                case ProjectorCommand.Sch1OffTime: packet.SetTimeValue(this.Schedule1OffTime);break;
-                case ProjectorCommand.Sch2OnDay: packet.SetDaysValue(this.Schedule2OnDay);break;
-                case ProjectorCommand.Sch2OnTime: packet.SetTimeValue(this.Schedule2OnTime);break;
-                case ProjectorCommand.Sch2OffDay: packet.SetDaysValue(this.Schedule2OffDay);break;
-                case ProjectorCommand.Sch2OffTime: packet.SetTimeValue(this.Schedule2OffTime);break;
+                case ProjectorCommand.Schedule1OnDay: packet.SetDaysValue(this.Schedule1OnDay);break;
+                case ProjectorCommand.Schedule1OnTime: packet.SetTimeValue(this.Schedule1OnTime);break;
+                case ProjectorCommand.Schedule1OffDay: packet.SetDaysValue(this.Schedule1OffDay);break;
+                case ProjectorCommand.Schedule1OffTime: packet.SetTimeValue(this.Schedule1OffTime);break;
+                case ProjectorCommand.Schedule2OnDay: packet.SetDaysValue(this.Schedule2OnDay);break;
+                case ProjectorCommand.Schedule2OnTime: packet.SetTimeValue(this.Schedule2OnTime);break;
+                case ProjectorCommand.Schedule2OffDay: packet.SetDaysValue(this.Schedule2OffDay);break;
+                case ProjectorCommand.Schedule2OffTime: packet.SetTimeValue(this.Schedule2OffTime);break;
 
                 // Clock
-                case ProjectorCommand.ProjectionDate: packet.SetDateValue(this._date);break;
-                case ProjectorCommand.ProjectionTime: packet.SetValue(this._time);break;
-                case ProjectorCommand.ProjectionTimeZone: packet.SetValue(this._timeZone);break;
+                case ProjectorCommand.Date: packet.SetDateValue(this._date);break;
+                case ProjectorCommand.Time: packet.SetValue(this._time);break;
+                case ProjectorCommand.TimeZone: packet.SetValue(this._timeZone);break;
 
                 // Error code
-                case ProjectorCommand.StatusCode: packet.SetValue((int)this.ErrorStatus); break;
+                case ProjectorCommand.ErrorStatus: packet.SetValue((int)this.ErrorStatus); break;
 
                 // General
-                case ProjectorCommand.PName: packet.SetValue(this.ProjectorName); break;
+                case ProjectorCommand.ProjectorName: packet.SetValue(this.ProjectorName); break;
                 // The serial number comes from the projector information, not from a field of this
                 // model.
                 case ProjectorCommand.SerialNumber: packet.SetValue(this.Information.SerialNo); break;
-                case ProjectorCommand.WarningCode: packet.SetValue(this.ErrorCode); break;    //// Send a string for better status
+                case ProjectorCommand.ErrorCode: packet.SetValue(this.ErrorCode); break;    //// Send a string for better status
 
                 // Unknown
                 case ProjectorCommand.Signal: packet.SetValue(this.Signal); break;
@@ -1539,7 +1540,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.TotalHours: packet.SetValue(this.TotalHours); break;
                 // The software version is read under SoftUpgrade, but replies to VERSION or
                 // Upgrade set it.
-                case ProjectorCommand.SoftUpgrade: packet.SetValue(this.SoftVersion); break;
+                case ProjectorCommand.SoftVersion: packet.SetValue(this.SoftVersion); break;
                 case ProjectorCommand.ActiveSource: packet.SetValue(this.ActiveSource); break;
 
                 default:
@@ -1557,7 +1558,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                         Debug.Assert(false, "Assert: No match parameter command for : " + packet.Command.ToString());
                         // The packet's command is changed in place, so the caller sees CmdNotSet
                         // rather than the command it asked for.
-                        packet.Command = ProjectorCommand.CmdNotSet;
+                        packet.Command = ProjectorCommand.Invalid;
                     }
 
                     // Only non-action commands this model does not map reach this point and report
@@ -1596,10 +1597,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 
                 case ProjectorCommand.LensLock: this._lensLock = dat.GetBoolValue(); break;
 
-                case ProjectorCommand.ColourSpace: this.ColorSpace = (DRATEREX.Tools.ColorSpace)dat.GetEnum(typeof(DRATEREX.Tools.ColorSpace)); break;
-                case ProjectorCommand.ColourTemp: this.ColorTemp = (DRATEREX.Tools.ColorTemp)dat.GetEnum(typeof(DRATEREX.Tools.ColorTemp)); break;
-                case ProjectorCommand.ColourMode: this.ColorMode = (DRATEREX.Tools.ColorMode)dat.GetEnum(typeof(DRATEREX.Tools.ColorMode)); break;
-                case ProjectorCommand.ColourMax: this.ColorMax = (DRATEREX.Tools.ColorMax1)dat.GetEnum(typeof(DRATEREX.Tools.ColorMax1)); break;
+                case ProjectorCommand.ColorSpace: this.ColorSpace = (DRATEREX.Tools.ColorSpace)dat.GetEnum(typeof(DRATEREX.Tools.ColorSpace)); break;
+                case ProjectorCommand.ColorTemp: this.ColorTemp = (DRATEREX.Tools.ColorTemp)dat.GetEnum(typeof(DRATEREX.Tools.ColorTemp)); break;
+                case ProjectorCommand.ColorMode: this.ColorMode = (DRATEREX.Tools.ColorMode)dat.GetEnum(typeof(DRATEREX.Tools.ColorMode)); break;
+                case ProjectorCommand.ColorMax: this.ColorMax = (DRATEREX.Tools.ColorMax1)dat.GetEnum(typeof(DRATEREX.Tools.ColorMax1)); break;
 
                 case ProjectorCommand.RedGain: this.RedGain = dat.GetIntegerValue(); break;
                 case ProjectorCommand.GreenGain: this.GreenGain = dat.GetIntegerValue(); break;
@@ -1608,66 +1609,66 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.GreenLift: this.GreenLift = dat.GetIntegerValue(); break;
                 case ProjectorCommand.BlueLift: this.BlueLift = dat.GetIntegerValue(); break;
 
-                case ProjectorCommand.MCGDCB: this.McgdData[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.MCGDCR: this.McgdData[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.MCGDMY: this.McgdData[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.MCGDMX: this.McgdData[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.MCGDYR: this.McgdData[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.MCGDYX: this.McgdData[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.MCGDGY: this.McgdData[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.MCGDGX: this.McgdData[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserMCGDGX: this.McgdData[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserMCGDGY: this.McgdData[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserMCGDRX: this.McgdData[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserMCGDRY: this.McgdData[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserMCGDBX: this.McgdData[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserMCGDBY: this.McgdData[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserMCGDWX: this.McgdData[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserMCGDWY: this.McgdData[7] = dat.GetValueP7(); break;
 
-                case ProjectorCommand.T1CGDW: this.Tcgd1Data[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.T1CGDK: this.Tcgd1Data[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.T1CGDMy: this.Tcgd1Data[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.T1CGDMx: this.Tcgd1Data[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.T1CGDMz: this.Tcgd1Data[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.T1CGDRx: this.Tcgd1Data[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.T1CGDRz: this.Tcgd1Data[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.T1CGDYy: this.Tcgd1Data[7] = dat.GetValueP7(); break;
-                case ProjectorCommand.T1CGDYx: this.Tcgd1Data[8] = dat.GetValueP7(); break;
-                case ProjectorCommand.T1CGDYz: this.Tcgd1Data[9] = dat.GetValueP7(); break;
-                case ProjectorCommand.T1CGDRy: this.Tcgd1Data[10] = dat.GetValueP7(); break;
-                case ProjectorCommand.T1CGDGy: this.Tcgd1Data[11] = dat.GetValueP7(); break;
-                case ProjectorCommand.T1CGDGx: this.Tcgd1Data[12] = dat.GetValueP7(); break;
-                case ProjectorCommand.T1CGDGz: this.Tcgd1Data[13] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDGX: this.Tcgd1Data[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDGY: this.Tcgd1Data[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDRX: this.Tcgd1Data[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDRY: this.Tcgd1Data[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDBX: this.Tcgd1Data[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDBY: this.Tcgd1Data[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDWX: this.Tcgd1Data[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDWY: this.Tcgd1Data[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDMX: this.Tcgd1Data[8] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDMY: this.Tcgd1Data[9] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDYX: this.Tcgd1Data[10] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDYY: this.Tcgd1Data[11] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDCX: this.Tcgd1Data[12] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDCY: this.Tcgd1Data[13] = dat.GetValueP7(); break;
 
-                case ProjectorCommand.T2CGDW: this.Tcgd2Data[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.T2CGDK: this.Tcgd2Data[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.T2CGDMy: this.Tcgd2Data[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.T2CGDMx: this.Tcgd2Data[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.T2CGDMz: this.Tcgd2Data[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.T2CGDRx: this.Tcgd2Data[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.T2CGDRz: this.Tcgd2Data[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.T2CGDYy: this.Tcgd2Data[7] = dat.GetValueP7(); break;
-                case ProjectorCommand.T2CGDYx: this.Tcgd2Data[8] = dat.GetValueP7(); break;
-                case ProjectorCommand.T2CGDYz: this.Tcgd2Data[9] = dat.GetValueP7(); break;
-                case ProjectorCommand.T2CGDRy: this.Tcgd2Data[10] = dat.GetValueP7(); break;
-                case ProjectorCommand.T2CGDGy: this.Tcgd2Data[11] = dat.GetValueP7(); break;
-                case ProjectorCommand.T2CGDGx: this.Tcgd2Data[12] = dat.GetValueP7(); break;
-                case ProjectorCommand.T2CGDGz: this.Tcgd2Data[13] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDGX2: this.Tcgd2Data[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDGY2: this.Tcgd2Data[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDRX2: this.Tcgd2Data[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDRY2: this.Tcgd2Data[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDBX2: this.Tcgd2Data[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDBY2: this.Tcgd2Data[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDWX2: this.Tcgd2Data[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDWY2: this.Tcgd2Data[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDMX2: this.Tcgd2Data[8] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDMY2: this.Tcgd2Data[9] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDYX2: this.Tcgd2Data[10] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDYY2: this.Tcgd2Data[11] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDCX2: this.Tcgd2Data[12] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDCY2: this.Tcgd2Data[13] = dat.GetValueP7(); break;
 
-                case ProjectorCommand.EsHueRed: this._hsgHueRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsHueGreen: this._hsgHueGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsHueBlue: this._hsgHueBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsHueCyan: this._hsgHueCyan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsHueMagenta: this._hsgHueMagenta = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsHueYellow: this._hsgHueYellow = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsSaturationRed: this._hsgSaturationRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsSaturationGreen: this._hsgSaturationGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsSaturationBlue: this._hsgSaturationBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsSaturationCyan: this._hsgSaturationCyan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsSaturationMagenta: this._hsgSaturationMagenta = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsSaturationYellow: this._hsgSaturationYellow = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsGainRed: this._hsgGainRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsGainGreen: this._hsgGainGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsGainBlue: this._hsgGainBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsGainCyan: this._hsgGainCyan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsGainMagenta: this._hsgGainMagenta = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsGainYellow: this._hsgGainYellow = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsWhiteBalanceRed: this._hsgWhiteBalanceRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsWhiteBalanceGreen: this._hsgWhiteBalanceGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EsWhiteBalanceBlue: this._hsgWhiteBalanceBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueRed: this._hsgHueRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueGreen: this._hsgHueGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueBlue: this._hsgHueBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueCyan: this._hsgHueCyan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueMagenta: this._hsgHueMagenta = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueYellow: this._hsgHueYellow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationRed: this._hsgSaturationRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationGreen: this._hsgSaturationGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationBlue: this._hsgSaturationBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationCyan: this._hsgSaturationCyan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationMagenta: this._hsgSaturationMagenta = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationYellow: this._hsgSaturationYellow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainRed: this._hsgGainRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainGreen: this._hsgGainGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainBlue: this._hsgGainBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainCyan: this._hsgGainCyan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainMagenta: this._hsgGainMagenta = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainYellow: this._hsgGainYellow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGWhiteBalanceRed: this._hsgWhiteBalanceRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGWhiteBalanceGreen: this._hsgWhiteBalanceGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGWhiteBalanceBlue: this._hsgWhiteBalanceBlue = dat.GetIntegerValue(); break;
                 //// End HSG AVCT part
 
                 // PQ
@@ -1677,7 +1678,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 // other enums.
                 case ProjectorCommand.Gamma: this.Gamma = (DRATEREX.Tools.Gamma1)dat.GetIntegerValue(); break;
                 case ProjectorCommand.Hue: this.Hue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Saturaion: this.Saturation = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Saturation: this.Saturation = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Freeze: this._freeze = dat.GetBoolValue(); break;
                 case ProjectorCommand.DynamicBlack: this._dynamicBlack = dat.GetBoolValue(); break;
 
@@ -1688,32 +1689,32 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.LaserHours: this.LaserHours = dat.GetStringValue(); break;
                 case ProjectorCommand.LaserStatus: this._laserStatus = dat.GetIntegerValue(); break;
 
-                case ProjectorCommand.OverScan: this.OverScan = (DRATEREX.Tools.Overscan)dat.GetEnum(typeof(DRATEREX.Tools.Overscan)); break;
+                case ProjectorCommand.Overscan: this.OverScan = (DRATEREX.Tools.Overscan)dat.GetEnum(typeof(DRATEREX.Tools.Overscan)); break;
                 case ProjectorCommand.AspectRatio: this.AspectRatio = (DRATEREX.Tools.AspectRatio)dat.GetEnum(typeof(DRATEREX.Tools.AspectRatio)); break;
 
                 // Zoom
-                case ProjectorCommand.DigiZoom: this._digitalZoom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.DigiZoomPan: this._digitalZoomPan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.ReadDigiZoomPanBounds:
+                case ProjectorCommand.DigitalZoom: this._digitalZoom = dat.GetIntegerValue(); break;
+                case ProjectorCommand.DigitalZoomPan: this._digitalZoomPan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.DigitalPanBounds:
                     // A single bounds reply carries both limits and sets the high and low values
                     // together.
                     this._digitalZoomPanBoundsHigh = dat.GetDigiHighValue();
                     this._digitalZoomPanBoundsLow = dat.GetDigiLowValue();
                     break;
-                case ProjectorCommand.DigiZoomScan: this._digitalZoomScan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.ReadDigiZoomScanBounds:
+                case ProjectorCommand.DigitalZoomScan: this._digitalZoomScan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.DigitalScanBounds:
                     this._digitalZoomScanBoundsHigh = dat.GetDigiHighValue();
                     this._digitalZoomScanBoundsLow = dat.GetDigiLowValue();
                     break;
 
-                case ProjectorCommand.VgaTracking: this._vgaTracking = dat.GetIntegerValue(); break;
-                case ProjectorCommand.VgaSyncLevel: this._vgaSyncLevel = dat.GetIntegerValue(); break;
-                case ProjectorCommand.VgaPhase: this._vgaPhase = dat.GetIntegerValue(); break;
+                case ProjectorCommand.VGATracking: this._vgaTracking = dat.GetIntegerValue(); break;
+                case ProjectorCommand.VGASyncLevel: this._vgaSyncLevel = dat.GetIntegerValue(); break;
+                case ProjectorCommand.VGAPhase: this._vgaPhase = dat.GetIntegerValue(); break;
 
                 case ProjectorCommand.HPosition: this.HorzPosition = dat.GetIntegerValue(); break;
                 case ProjectorCommand.VPosition: this.VertPosition = dat.GetIntegerValue(); break;
 
-                case ProjectorCommand.WarpMode: this.ActiveWarp = (DRATEREX.Tools.WarpMode)dat.GetEnum(typeof(DRATEREX.Tools.WarpMode)); break;
+                case ProjectorCommand.ActiveWarp: this.ActiveWarp = (DRATEREX.Tools.WarpMode)dat.GetEnum(typeof(DRATEREX.Tools.WarpMode)); break;
 
                 // Geometry
                 case ProjectorCommand.HorzKeystone: this.HorzKeystone = dat.GetIntegerValue(); break;
@@ -1723,50 +1724,50 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.Rotation: this.Rotation = dat.GetIntegerValue(); break;
                 // Corner points are structs. Setting X or Y on the field changes the stored point
                 // directly, which the Point properties could not do through a getter copy.
-                case ProjectorCommand.Corner4UL: this._4cornerUL.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Corner4UL_V: this._4cornerUL.Y = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Corner4UR: this._4cornerUR.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Corner4UR_V: this._4cornerUR.Y = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Corner4LL: this._4cornerLL.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Corner4LL_V: this._4cornerLL.Y = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Corner4LR: this._4cornerLR.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Corner4LR_V: this._4cornerLR.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4ULX: this._4cornerUL.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4ULY: this._4cornerUL.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4URX: this._4cornerUR.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4URY: this._4cornerUR.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LLX: this._4cornerLL.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LLY: this._4cornerLL.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LRX: this._4cornerLR.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LRY: this._4cornerLR.Y = dat.GetIntegerValue(); break;
 
                 case ProjectorCommand.Format3D: this.Format3D = (DRATEREX.Tools.Format3D)dat.GetEnum(typeof(DRATEREX.Tools.Format3D)); break;
                 case ProjectorCommand.DarkTime3D: this.DarkTime3D = (DRATEREX.Tools.DarkTime3D)dat.GetEnum(typeof(DRATEREX.Tools.DarkTime3D)); break;
                 case ProjectorCommand.Dominance3D: this.Dominance3D = (DRATEREX.Tools.Dominance3D)dat.GetEnum(typeof(DRATEREX.Tools.Dominance3D)); break;
                 case ProjectorCommand.SyncOffset: this.SynchOffset3D = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SyncInv: this.SyncRef3D = (DRATEREX.Tools.SyncRef3D)dat.GetEnum(typeof(DRATEREX.Tools.SyncRef3D)); break;
+                case ProjectorCommand.SyncRef3D: this.SyncRef3D = (DRATEREX.Tools.SyncRef3D)dat.GetEnum(typeof(DRATEREX.Tools.SyncRef3D)); break;
 
                 // Edge Blend
                 case ProjectorCommand.EBStatus: this.EdgeBlendStatus = dat.GetBoolValue(); break;
                 case ProjectorCommand.EBAlignPattern: this.EdgeBlendAlignPattern = dat.GetBoolValue(); break;
-                case ProjectorCommand.EBleftstart: this.EdgeBlendLeft = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EBtopstart: this.EdgeBlendTop = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EBrightstart: this.EdgeBlendRight = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EBbottomstart: this.EdgeBlendBottom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EBtoplevel: this.EdgeBlendBluTop = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EBbottomlevel: this.EdgeBlendBluBottom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EBleftlevel: this.EdgeBlendBluLeft = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EBrightlevel: this.EdgeBlendBluRight = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EBbrdredlevel: this.EdgeBlendBluRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EBbrdgreenlevel: this.EdgeBlendBluGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EBbrdbluelevel: this.EdgeBlendBluBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EBbrdallcolorlevel: this.EdgeBlendBluAll = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EBbrdleftlevel: this.EdgeBlendLeftStart = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EBbrdrightlevel: this.EdgeBlendRightStart = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EBbrdtoplevel: this.EdgeBlendTopStart = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EBbrdbottomlevel: this.EdgeBlendBottomStart = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EBGammaAdjust: this.EdgeBlendGammaAdjust = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EBbrdGammaAdjust: this.EdgeBlendBluGammaAdjust = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EBLeftStart: this.EdgeBlendLeft = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EBTopStart: this.EdgeBlendTop = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EBRightStart: this.EdgeBlendRight = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EBBottomStart: this.EdgeBlendBottom = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUTop: this.EdgeBlendBluTop = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUBottom: this.EdgeBlendBluBottom = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLULeft: this.EdgeBlendBluLeft = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLURight: this.EdgeBlendBluRight = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLURed: this.EdgeBlendBluRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUGreen: this.EdgeBlendBluGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUBlue: this.EdgeBlendBluBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUAll: this.EdgeBlendBluAll = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendLeftStart: this.EdgeBlendLeftStart = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendRightStart: this.EdgeBlendRightStart = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendTopStart: this.EdgeBlendTopStart = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBottomStart: this.EdgeBlendBottomStart = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendGammaAdjust: this.EdgeBlendGammaAdjust = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUGammaAdjust: this.EdgeBlendBluGammaAdjust = dat.GetIntegerValue(); break;
 
                 // Image
                 case ProjectorCommand.Sharpness: this.Sharpness = dat.GetIntegerValue(); break;
-                case ProjectorCommand.TmpNRedu: this.TemporalNoiseReduction = (DRATEREX.Tools.NoiseReduction)dat.GetEnum(typeof(DRATEREX.Tools.NoiseReduction)); break;
-                case ProjectorCommand.BlkNRedu: this.BlockNoiseReduction = (DRATEREX.Tools.NoiseReduction)dat.GetEnum(typeof(DRATEREX.Tools.NoiseReduction)); break;
-                case ProjectorCommand.MoNRedu: this.MosquitoNoiseReduction = (DRATEREX.Tools.NoiseReduction)dat.GetEnum(typeof(DRATEREX.Tools.NoiseReduction)); break;
-                case ProjectorCommand.HorNRedu: this.HorizontalNoiseReduction = (DRATEREX.Tools.NoiseReduction)dat.GetEnum(typeof(DRATEREX.Tools.NoiseReduction)); break;
-                case ProjectorCommand.Verl3RedNr: this.VerticalNoiseReduction = (DRATEREX.Tools.NoiseReduction)dat.GetEnum(typeof(DRATEREX.Tools.NoiseReduction)); break;
+                case ProjectorCommand.TemporalNoiseReduction: this.TemporalNoiseReduction = (DRATEREX.Tools.NoiseReduction)dat.GetEnum(typeof(DRATEREX.Tools.NoiseReduction)); break;
+                case ProjectorCommand.BlockNoiseReduction: this.BlockNoiseReduction = (DRATEREX.Tools.NoiseReduction)dat.GetEnum(typeof(DRATEREX.Tools.NoiseReduction)); break;
+                case ProjectorCommand.MosquitoNoiseReduction: this.MosquitoNoiseReduction = (DRATEREX.Tools.NoiseReduction)dat.GetEnum(typeof(DRATEREX.Tools.NoiseReduction)); break;
+                case ProjectorCommand.HorizontalNoiseReduction: this.HorizontalNoiseReduction = (DRATEREX.Tools.NoiseReduction)dat.GetEnum(typeof(DRATEREX.Tools.NoiseReduction)); break;
+                case ProjectorCommand.VerticalNoiseReduction: this.VerticalNoiseReduction = (DRATEREX.Tools.NoiseReduction)dat.GetEnum(typeof(DRATEREX.Tools.NoiseReduction)); break;
 
                 // Blanking
                 case ProjectorCommand.BlankingTop: this.BlankingTop = dat.GetIntegerValue(); break;
@@ -1779,8 +1780,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 
                 // OSD
                 case ProjectorCommand.OSDLanguage: this.OSDLanguage = (DRATEREX.Tools.OSDLanguage2)dat.GetEnum(typeof(DRATEREX.Tools.OSDLanguage2)); break;
-                case ProjectorCommand.OSDPosition: this.OSDMenuPos = (DRATEREX.Tools.OSDMenuPosition)dat.GetEnum(typeof(DRATEREX.Tools.OSDMenuPosition)); break;
-                case ProjectorCommand.OsdTransparency: this.OSDTransparency = (DRATEREX.Tools.OSDTransparency)dat.GetEnum(typeof(DRATEREX.Tools.OSDTransparency)); break;
+                case ProjectorCommand.OSDMenuPos: this.OSDMenuPos = (DRATEREX.Tools.OSDMenuPosition)dat.GetEnum(typeof(DRATEREX.Tools.OSDMenuPosition)); break;
+                case ProjectorCommand.OSDTransparency: this.OSDTransparency = (DRATEREX.Tools.OSDTransparency)dat.GetEnum(typeof(DRATEREX.Tools.OSDTransparency)); break;
                 case ProjectorCommand.OSDTimer: this.OSDTimer = (DRATEREX.Tools.OSDTimer)dat.GetEnum(typeof(DRATEREX.Tools.OSDTimer)); break;
                 case ProjectorCommand.OSDMessageBox: this.OSDMessageBox = dat.GetBoolValue(); break;
                 case ProjectorCommand.Orientation: this.Orientation = (DRATEREX.Tools.Orientation1)dat.GetEnum(typeof(DRATEREX.Tools.Orientation1)); break;
@@ -1789,12 +1790,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.Trigger1: this.Trigger1 = (DRATEREX.Tools.Trigger)dat.GetEnum(typeof(DRATEREX.Tools.Trigger)); break;
                 case ProjectorCommand.Trigger2: this.Trigger2 = (DRATEREX.Tools.Trigger)dat.GetEnum(typeof(DRATEREX.Tools.Trigger)); break;
                 case ProjectorCommand.AutoSource: this.AutoSource = dat.GetBoolValue(); break;
-                case ProjectorCommand.DigitalRobustOption: this.WarpCustomMode = (DRATEREX.Tools.WarpCustomMode2)dat.GetEnum(typeof(DRATEREX.Tools.WarpCustomMode2)); break; //// warpRobustOption 0
-                case ProjectorCommand.DB9Setting: this._warpDB9Mode = (DRATEREX.Tools.Warp.WarpDB9Mode)dat.GetEnum(typeof(DRATEREX.Tools.Warp.WarpDB9Mode)); break; //// warpDB9MSetting 0
-                case ProjectorCommand.DB9ChipSelect: this._warpChipSelect = (DRATEREX.Tools.Warp.WarpChipSelect)dat.GetEnum(typeof(DRATEREX.Tools.Warp.WarpChipSelect)); break; //// warpDB9MChipSelect 0
-                case ProjectorCommand.ScreenSet: this.ScreenSetting = (DRATEREX.Tools.ScreenSetting1)dat.GetEnum(typeof(DRATEREX.Tools.ScreenSetting1)); break;
+                case ProjectorCommand.WarpCustomMode: this.WarpCustomMode = (DRATEREX.Tools.WarpCustomMode2)dat.GetEnum(typeof(DRATEREX.Tools.WarpCustomMode2)); break; //// warpRobustOption 0
+                case ProjectorCommand.WarpDB9Mode: this._warpDB9Mode = (DRATEREX.Projector.Warp.WarpDB9Mode)dat.GetEnum(typeof(DRATEREX.Projector.Warp.WarpDB9Mode)); break; //// warpDB9MSetting 0
+                case ProjectorCommand.WarpChipSelect: this._warpChipSelect = (DRATEREX.Projector.Warp.WarpChipSelect)dat.GetEnum(typeof(DRATEREX.Projector.Warp.WarpChipSelect)); break; //// warpDB9MChipSelect 0
+                case ProjectorCommand.ScreenSetting: this.ScreenSetting = (DRATEREX.Tools.ScreenSetting1)dat.GetEnum(typeof(DRATEREX.Tools.ScreenSetting1)); break;
                 case ProjectorCommand.Altitude1: this.HighAltitude = (DRATEREX.Tools.Altitude1)dat.GetEnum(typeof(DRATEREX.Tools.Altitude1)); break;
-                case ProjectorCommand.MaskType: this.CustomMask = (DRATEREX.Tools.CustomMask)dat.GetEnum(typeof(DRATEREX.Tools.CustomMask)); break;
+                case ProjectorCommand.CustomMask: this.CustomMask = (DRATEREX.Tools.CustomMask)dat.GetEnum(typeof(DRATEREX.Tools.CustomMask)); break;
 
                 // Network
                 case ProjectorCommand.LanMode: this.NetworkMode = (DRATEREX.Tools.NetworkMode)dat.GetEnum(typeof(DRATEREX.Tools.NetworkMode)); break;
@@ -1802,19 +1803,19 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.LanSubnet: this.LanSubnet = dat.GetStringValue(); break;
                 case ProjectorCommand.LanGateway: this.LanGateway = dat.GetStringValue(); break;
                 case ProjectorCommand.LanDNS: this.LanDNS = dat.GetStringValue(); break;
-                case ProjectorCommand.LanDhcpSet: this.LanDHCP = dat.GetBoolValue(); break;
+                case ProjectorCommand.LanDHCP: this.LanDHCP = dat.GetBoolValue(); break;
                 case ProjectorCommand.LanAmxControl: this._lanAmxControl = dat.GetBoolValue(); break;
                 case ProjectorCommand.LanPower: this._lanPower = dat.GetBoolValue(); break;
 
-                case ProjectorCommand.FactoryDefault: break; //// lanReset
+                case ProjectorCommand.FactoryReset: break; //// lanReset
 
                 // Powersave
                 case ProjectorCommand.Shutter: this.Shutter = dat.GetBoolValue(); break;
                 case ProjectorCommand.Power: this.Power = dat.GetBoolValue(); break;
 
                 // Both version replies write the same property.
-                case ProjectorCommand.VERSION:
-                case ProjectorCommand.Upgrade:
+                case ProjectorCommand.Version:
+                case ProjectorCommand.SoftVersion:
                     this.SoftVersion = dat.GetStringValue();
                     break;
 
@@ -1831,22 +1832,22 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 // Status
                 case ProjectorCommand.AltitudeInfo: this.AltitudeInfo = (DRATEREX.Tools.AltitudeInfo)dat.GetEnum(typeof(DRATEREX.Tools.AltitudeInfo)); break;
                 case ProjectorCommand.LaserPowerInfo: this._laserPowerInfo = dat.GetIntegerValue(); break;
-                case ProjectorCommand.InputTemp: this._powerInTemp = dat.GetIntegerValue(); break;
+                case ProjectorCommand.PowerInTemperature: this._powerInTemp = dat.GetIntegerValue(); break;
                 case ProjectorCommand.DMDTemp: this._dmdTemp = dat.GetIntegerValue(); break;
-                case ProjectorCommand.FanInfo: this._fanSpeedInfo = dat.GetStringValue(); break;
+                case ProjectorCommand.FanSpeedInfo: this._fanSpeedInfo = dat.GetStringValue(); break;
 
                 // Status
-                case ProjectorCommand.Error_status: this.ErrorStatus = (DRATEREX.Tools.ErrorStatus)dat.GetEnum(typeof(DRATEREX.Tools.ErrorStatus)); if (this.ErrorStatus != ErrorStatus.LampError) this.ErrorCode = 0; break;
-                case ProjectorCommand.WarningCode: this.ErrorCode = dat.GetIntegerValue(); break;
+                case ProjectorCommand.ErrorStatus: this.ErrorStatus = (DRATEREX.Tools.ErrorStatus)dat.GetEnum(typeof(DRATEREX.Tools.ErrorStatus)); if (this.ErrorStatus != ErrorStatus.Error) this.ErrorCode = 0; break;
+                case ProjectorCommand.ErrorCode: this.ErrorCode = dat.GetIntegerValue(); break;
 
                 // Edit IR
                 case ProjectorCommand.IRFunction: this._irEnable = dat.GetBoolValue(); break;
                 case ProjectorCommand.IRCode: this._irCode = dat.GetIntegerValue(); break;
 
                 // PIP
-                case ProjectorCommand.PIP_Mode: this.PipMode = dat.GetBoolValue(); break;
-                case ProjectorCommand.PIP_Source: this.PipInput = (DRATEREX.Tools.PipInputEV)dat.GetEnum(typeof(DRATEREX.Tools.PipInputEV)); break;
-                case ProjectorCommand.PIP_Position: this.PipPosition = (DRATEREX.Tools.PipPosition)dat.GetEnum(typeof(DRATEREX.Tools.PipPosition)); break;
+                case ProjectorCommand.PipMode: this.PipMode = dat.GetBoolValue(); break;
+                case ProjectorCommand.PipSource: this.PipInput = (DRATEREX.Tools.PipInputEV)dat.GetEnum(typeof(DRATEREX.Tools.PipInputEV)); break;
+                case ProjectorCommand.PipPosition: this.PipPosition = (DRATEREX.Tools.PipPosition)dat.GetEnum(typeof(DRATEREX.Tools.PipPosition)); break;
 
                 // Power
                 case ProjectorCommand.AutoPowerOn: this._autoPowerOn = dat.GetBoolValue(); break;
@@ -1857,21 +1858,21 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 // When GetDaysValue returns null, the previous schedule string is kept, so an
                 // unreadable reply never blanks a schedule that was already known. The other seven
                 // schedule cases follow the same rule.
-                case ProjectorCommand.Sch1OnDay: this.Schedule1OnDay = dat.GetDaysValue() ?? this.Schedule1OnDay; break;
-                case ProjectorCommand.Sch1OnTime: this.Schedule1OnTime = dat.GetTimeValue() ?? this.Schedule1OnTime; break;
-                case ProjectorCommand.Sch1OffDay: this.Schedule1OffDay = dat.GetDaysValue() ?? this.Schedule1OffDay; break;
-                case ProjectorCommand.Sch1OffTime: this.Schedule1OffTime = dat.GetTimeValue() ?? this.Schedule1OffTime; break;
-                case ProjectorCommand.Sch2OnDay: this.Schedule2OnDay = dat.GetDaysValue() ?? this.Schedule2OnDay; break;
-                case ProjectorCommand.Sch2OnTime: this.Schedule2OnTime = dat.GetTimeValue() ?? this.Schedule2OnTime; break;
-                case ProjectorCommand.Sch2OffDay: this.Schedule2OffDay = dat.GetDaysValue() ?? this.Schedule2OffDay; break;
-                case ProjectorCommand.Sch2OffTime: this.Schedule2OffTime = dat.GetTimeValue() ?? this.Schedule2OffTime; break;
+                case ProjectorCommand.Schedule1OnDay: this.Schedule1OnDay = dat.GetDaysValue() ?? this.Schedule1OnDay; break;
+                case ProjectorCommand.Schedule1OnTime: this.Schedule1OnTime = dat.GetTimeValue() ?? this.Schedule1OnTime; break;
+                case ProjectorCommand.Schedule1OffDay: this.Schedule1OffDay = dat.GetDaysValue() ?? this.Schedule1OffDay; break;
+                case ProjectorCommand.Schedule1OffTime: this.Schedule1OffTime = dat.GetTimeValue() ?? this.Schedule1OffTime; break;
+                case ProjectorCommand.Schedule2OnDay: this.Schedule2OnDay = dat.GetDaysValue() ?? this.Schedule2OnDay; break;
+                case ProjectorCommand.Schedule2OnTime: this.Schedule2OnTime = dat.GetTimeValue() ?? this.Schedule2OnTime; break;
+                case ProjectorCommand.Schedule2OffDay: this.Schedule2OffDay = dat.GetDaysValue() ?? this.Schedule2OffDay; break;
+                case ProjectorCommand.Schedule2OffTime: this.Schedule2OffTime = dat.GetTimeValue() ?? this.Schedule2OffTime; break;
 
                 // Clock
-                case ProjectorCommand.ProjectionDate:this._date = dat.GetDateValue() ?? this._date;break;
+                case ProjectorCommand.Date:this._date = dat.GetDateValue() ?? this._date;break;
                 // Unlike the date and schedule times, a null time reply is stored as is, so _time
                 // can become null after a parse that yields nothing.
-                case ProjectorCommand.ProjectionTime:this._time = dat.GetTimeValue();break;
-                case ProjectorCommand.ProjectionTimeZone: this._timeZone = dat.GetIntegerValue();break;
+                case ProjectorCommand.Time:this._time = dat.GetTimeValue();break;
+                case ProjectorCommand.TimeZone: this._timeZone = dat.GetIntegerValue();break;
 
                 default:
                     // Action commands are accepted without changing state and report true; other
@@ -1904,12 +1905,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             {
                 // InfoTest puts the model into a fixed no-signal state with a sample signal
                 // string.
-                case ProjectorCommand.InfoTest:
-                    this.ErrorStatus = ErrorStatus.NoSignal;
+                case ProjectorCommand.Signal:
+                    this.ErrorStatus = ErrorStatus.Warmup;
                     this.Signal = "1920x1200@60Hz RB";
                     break;
                 // ClearErrorStatus returns to OK and empties the signal text that InfoTest set.
-                case ProjectorCommand.ClearErrorStatus:
+                case ProjectorCommand.ErrorReset:
                     this.ErrorStatus = ErrorStatus.OK;
                     this.Signal = string.Empty;
                     break;
@@ -1951,9 +1952,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this._laserStatus = 0; //// not saved but initiated to avoid null reference
             // Defaults come from the shared parameter table. Each command used here must be
             // present in ProjectorParameters.Parameters.
-            this._vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.VgaPhase].Default;	//// saved 
-            this._vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.VgaTracking].Default;	//// saved 
-            this._vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.VgaSyncLevel].Default;	//// saved 
+            this._vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.VGAPhase].Default;	//// saved 
+            this._vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.VGATracking].Default;	//// saved 
+            this._vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.VGASyncLevel].Default;	//// saved 
 
             // Boolean defaults are stored in the table as numbers and converted, so zero gives
             // false and any other value gives true.
@@ -1966,45 +1967,45 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this._lensLock = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.LensLock].Default);
             this._freeze = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.Freeze].Default);
 
-            this._digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.DigiZoom].Default;
-            this._digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.DigiZoomPan].Default;
-            this._digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.DigiZoomScan].Default;
+            this._digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoom].Default;
+            this._digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoomPan].Default;
+            this._digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoomScan].Default;
             // This default is looked up under DynamicBlackLevel, while packets use DynamicBlack.
-            this._dynamicBlack = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.DynamicBlackLevel].Default);
+            this._dynamicBlack = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.DynamicBlack].Default);
             this._lanAmxControl = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.LanAmxControl].Default);
             this._lanPower = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.LanPower].Default);
 
             this._laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.LaserPowerInfo].Default;
-            this._powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.InputTemp].Default;
+            this._powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.PowerInTemperature].Default;
             this._dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DMDTemp].Default;
 
-            this._hsgHueRed = ProjectorParameters.Parameters[ProjectorCommand.EsHueRed].Default;
-            this._hsgHueGreen = ProjectorParameters.Parameters[ProjectorCommand.EsHueGreen].Default;
-            this._hsgHueBlue = ProjectorParameters.Parameters[ProjectorCommand.EsHueBlue].Default;
-            this._hsgHueCyan = ProjectorParameters.Parameters[ProjectorCommand.EsHueCyan].Default;
-            this._hsgHueMagenta = ProjectorParameters.Parameters[ProjectorCommand.EsHueMagenta].Default;
-            this._hsgHueYellow = ProjectorParameters.Parameters[ProjectorCommand.EsHueYellow].Default;
+            this._hsgHueRed = ProjectorParameters.Parameters[ProjectorCommand.HSGHueRed].Default;
+            this._hsgHueGreen = ProjectorParameters.Parameters[ProjectorCommand.HSGHueGreen].Default;
+            this._hsgHueBlue = ProjectorParameters.Parameters[ProjectorCommand.HSGHueBlue].Default;
+            this._hsgHueCyan = ProjectorParameters.Parameters[ProjectorCommand.HSGHueCyan].Default;
+            this._hsgHueMagenta = ProjectorParameters.Parameters[ProjectorCommand.HSGHueMagenta].Default;
+            this._hsgHueYellow = ProjectorParameters.Parameters[ProjectorCommand.HSGHueYellow].Default;
 
-            this._hsgSaturationRed = ProjectorParameters.Parameters[ProjectorCommand.EsSaturationRed].Default;
-            this._hsgSaturationGreen = ProjectorParameters.Parameters[ProjectorCommand.EsSaturationGreen].Default;
-            this._hsgSaturationBlue = ProjectorParameters.Parameters[ProjectorCommand.EsSaturationBlue].Default;
-            this._hsgSaturationCyan = ProjectorParameters.Parameters[ProjectorCommand.EsSaturationCyan].Default;
-            this._hsgSaturationMagenta = ProjectorParameters.Parameters[ProjectorCommand.EsSaturationMagenta].Default;
-            this._hsgSaturationYellow = ProjectorParameters.Parameters[ProjectorCommand.EsSaturationYellow].Default;
+            this._hsgSaturationRed = ProjectorParameters.Parameters[ProjectorCommand.HSGSaturationRed].Default;
+            this._hsgSaturationGreen = ProjectorParameters.Parameters[ProjectorCommand.HSGSaturationGreen].Default;
+            this._hsgSaturationBlue = ProjectorParameters.Parameters[ProjectorCommand.HSGSaturationBlue].Default;
+            this._hsgSaturationCyan = ProjectorParameters.Parameters[ProjectorCommand.HSGSaturationCyan].Default;
+            this._hsgSaturationMagenta = ProjectorParameters.Parameters[ProjectorCommand.HSGSaturationMagenta].Default;
+            this._hsgSaturationYellow = ProjectorParameters.Parameters[ProjectorCommand.HSGSaturationYellow].Default;
 
-            this._hsgGainRed = ProjectorParameters.Parameters[ProjectorCommand.EsGainRed].Default;
-            this._hsgGainGreen = ProjectorParameters.Parameters[ProjectorCommand.EsGainGreen].Default;
-            this._hsgGainBlue = ProjectorParameters.Parameters[ProjectorCommand.EsGainBlue].Default;
-            this._hsgGainCyan = ProjectorParameters.Parameters[ProjectorCommand.EsGainCyan].Default;
-            this._hsgGainMagenta = ProjectorParameters.Parameters[ProjectorCommand.EsGainMagenta].Default;
-            this._hsgGainYellow = ProjectorParameters.Parameters[ProjectorCommand.EsGainYellow].Default;
+            this._hsgGainRed = ProjectorParameters.Parameters[ProjectorCommand.HSGGainRed].Default;
+            this._hsgGainGreen = ProjectorParameters.Parameters[ProjectorCommand.HSGGainGreen].Default;
+            this._hsgGainBlue = ProjectorParameters.Parameters[ProjectorCommand.HSGGainBlue].Default;
+            this._hsgGainCyan = ProjectorParameters.Parameters[ProjectorCommand.HSGGainCyan].Default;
+            this._hsgGainMagenta = ProjectorParameters.Parameters[ProjectorCommand.HSGGainMagenta].Default;
+            this._hsgGainYellow = ProjectorParameters.Parameters[ProjectorCommand.HSGGainYellow].Default;
 
-            this._hsgWhiteBalanceRed = ProjectorParameters.Parameters[ProjectorCommand.EsWhiteBalanceRed].Default;
-            this._hsgWhiteBalanceGreen = ProjectorParameters.Parameters[ProjectorCommand.EsWhiteBalanceGreen].Default;
-            this._hsgWhiteBalanceBlue = ProjectorParameters.Parameters[ProjectorCommand.EsWhiteBalanceBlue].Default;
+            this._hsgWhiteBalanceRed = ProjectorParameters.Parameters[ProjectorCommand.HSGWhiteBalanceRed].Default;
+            this._hsgWhiteBalanceGreen = ProjectorParameters.Parameters[ProjectorCommand.HSGWhiteBalanceGreen].Default;
+            this._hsgWhiteBalanceBlue = ProjectorParameters.Parameters[ProjectorCommand.HSGWhiteBalanceBlue].Default;
 
             // The time zone resets to the table default. Date and time strings do not reset.
-            this._timeZone = ProjectorParameters.Parameters[ProjectorCommand.ProjectionTimeZone].Default;
+            this._timeZone = ProjectorParameters.Parameters[ProjectorCommand.TimeZone].Default;
             
             //// Schedule
             this._schedulePower = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.SchedulePower].Default);
@@ -2067,14 +2068,14 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 categoryparameters = ProjectorParameters.GetParameters(CommandCategory.EdgeBlend);
                 // The all-colour black level is taken out of the edge blend group here, but it
                 // stays in the edge blend table for get and set.
-                categoryparameters.Remove(ProjectorCommand.EBbrdallcolorlevel);           // 208
+                categoryparameters.Remove(ProjectorCommand.EdgeBlendBLUAll);           // 208
             }
             else if (category == CommandCategory.Zoom)
             {
                 categoryparameters = ProjectorParameters.GetParameters(CommandCategory.Zoom);
                 // WarningCode is taken out of the list that ProjectorParameters returns for the
                 // zoom category.
-                categoryparameters.Remove(ProjectorCommand.WarningCode);       // 455
+                categoryparameters.Remove(ProjectorCommand.ErrorCode);       // 455
             }
             else if (category == CommandCategory.ImageControls)
             {
@@ -2096,10 +2097,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 categoryparameters = ProjectorParameters.GetParameters(CommandCategory.Network);
                 // In AMX network mode, AMX control and DHCP are dropped from the network parameter
                 // list.
-                if (this.NetworkMode == NetworkMode.AMX)
+                if (this.NetworkMode == NetworkMode.Service)
                 {
                     categoryparameters.Remove(ProjectorCommand.LanAmxControl);             // 306
-                    categoryparameters.Remove(ProjectorCommand.LanDhcpSet);                // 299
+                    categoryparameters.Remove(ProjectorCommand.LanDHCP);                // 299
                 }
             }
             else
@@ -2173,7 +2174,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 // Packets still marked CmdNotSet have no value to send and are left out. On a
                 // virtual projector an unmatched command keeps its name, so it is added without a
                 // value.
-                if (dat.Command != ProjectorCommand.CmdNotSet)
+                if (dat.Command != ProjectorCommand.Invalid)
                     packetList.Add(dat);
             }
 
@@ -2690,7 +2691,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         /// <summary>
         /// Gets the DPWarpType property
         /// </summary>
-        public ResFormat DPWarpType { get => ResFormat.HD; }
+        public ResFormat DPWarpType { get => ResFormat.FHD; }
         #endregion
 
         #region IGamutData

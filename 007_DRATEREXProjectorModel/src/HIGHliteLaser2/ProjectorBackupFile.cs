@@ -106,72 +106,72 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             writer.WriteAttributeString(ATTRIBUTE_PROJ_SERIAL, projector.Information.SerialNo);
             writer.WriteAttributeString(ATTRIBUTE_PROJ_MAC, projector.Information.MAC);
 
-            WriteParameter(writer, ProjectorCommand.INPUT, projector.Input);
-            WriteParameter(writer, ProjectorCommand.ORIENTATION, projector.Orientation);
-            WriteParameter(writer, ProjectorCommand.TESTPATTERN, projector.TestPattern);
-            WriteParameter(writer, ProjectorCommand.LASERMODE, projector.LaserMode);
-            WriteParameter(writer, ProjectorCommand.LASERPOWER, projector.LaserPower);
+            WriteParameter(writer, ProjectorCommand.Input, projector.Input);
+            WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
+            WriteParameter(writer, ProjectorCommand.TestPattern, projector.TestPattern);
+            WriteParameter(writer, ProjectorCommand.LaserMode, projector.LaserMode);
+            WriteParameter(writer, ProjectorCommand.LaserPower, projector.LaserPower);
 
             // The three 3D parameters are only written for 3D projectors. ReadSettings skips them
             // under the same condition, so both sides must change together.
             if (projector.Is3DProjector)
             {
-                WriteParameter(writer, ProjectorCommand.DARKTIME3D, projector.DarkTime3D);
-                WriteParameter(writer, ProjectorCommand.SYNCOFFSET3D, projector.SynchOffset3D);
-                WriteParameter(writer, ProjectorCommand.SYNCREF3D, projector.SyncRef3D);
+                WriteParameter(writer, ProjectorCommand.DarkTime3D, projector.DarkTime3D);
+                WriteParameter(writer, ProjectorCommand.SynchOffset3D, projector.SynchOffset3D);
+                WriteParameter(writer, ProjectorCommand.SyncRef3D, projector.SyncRef3D);
             }
 
             WriteParameter(writer, ProjectorCommand.GAMMA, projector.Gamma);
-            WriteParameter(writer, ProjectorCommand.WARPMODE, projector.ActiveWarp);
-            WriteParameter(writer, ProjectorCommand.HKEYSTONE, projector.HorzKeystone);
-            WriteParameter(writer, ProjectorCommand.VKEYSTONE, projector.VertKeystone);
+            WriteParameter(writer, ProjectorCommand.ActiveWarp, projector.ActiveWarp);
+            WriteParameter(writer, ProjectorCommand.HKeyStone, projector.HorzKeystone);
+            WriteParameter(writer, ProjectorCommand.VKeyStone, projector.VertKeystone);
 
-            WriteParameter(writer, ProjectorCommand.HPINBARREL, projector.HorzPinBarrel);
-            WriteParameter(writer, ProjectorCommand.VPINBARREL, projector.VertPinBarrel);
+            WriteParameter(writer, ProjectorCommand.HPinBarrel, projector.HorzPinBarrel);
+            WriteParameter(writer, ProjectorCommand.VPinBarrel, projector.VertPinBarrel);
 
-            WriteParameter(writer, ProjectorCommand.ROTATION, projector.Rotation);
-            WriteParameter(writer, ProjectorCommand.CORNER4ULX, projector.Corner4UL.X);
-            WriteParameter(writer, ProjectorCommand.CORNER4ULY, projector.Corner4UL.Y);
-            WriteParameter(writer, ProjectorCommand.CORNER4URX, projector.Corner4UR.X);
-            WriteParameter(writer, ProjectorCommand.CORNER4URY, projector.Corner4UR.Y);
-            WriteParameter(writer, ProjectorCommand.CORNER4LLX, projector.Corner4LL.X);
-            WriteParameter(writer, ProjectorCommand.CORNER4LLY, projector.Corner4LL.Y);
-            WriteParameter(writer, ProjectorCommand.CORNER4LRX, projector.Corner4LR.X);
-            WriteParameter(writer, ProjectorCommand.CORNER4LRY, projector.Corner4LR.Y);
+            WriteParameter(writer, ProjectorCommand.Rotation, projector.Rotation);
+            WriteParameter(writer, ProjectorCommand.Corner4ULX, projector.Corner4UL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4ULY, projector.Corner4UL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4URX, projector.Corner4UR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4URY, projector.Corner4UR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LLX, projector.Corner4LL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LLY, projector.Corner4LL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LRX, projector.Corner4LR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LRY, projector.Corner4LR.Y);
 
-            WriteParameter(writer, ProjectorCommand.EDGEBLENDTOP, projector.EdgeBlendTop);
-            WriteParameter(writer, ProjectorCommand.EDGEBLENDBOTTOM, projector.EdgeBlendBottom);
-            WriteParameter(writer, ProjectorCommand.EDGEBLENDLEFT, projector.EdgeBlendLeft);
-            WriteParameter(writer, ProjectorCommand.EDGEBLENDRIGHT, projector.EdgeBlendRight);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendTop, projector.EdgeBlendTop);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBottom, projector.EdgeBlendBottom);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendLeft, projector.EdgeBlendLeft);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendRight, projector.EdgeBlendRight);
 
-            WriteParameter(writer, ProjectorCommand.EDGEBLEND2TOP, projector.EdgeBlendBluTop);
-            WriteParameter(writer, ProjectorCommand.EDGEBLEND2BOTTOM, projector.EdgeBlendBluBottom);
-            WriteParameter(writer, ProjectorCommand.EDGEBLEND2LEFT, projector.EdgeBlendBluLeft);
-            WriteParameter(writer, ProjectorCommand.EDGEBLEND2RIGHT, projector.EdgeBlendBluRight);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTop, projector.EdgeBlendBluTop);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottom, projector.EdgeBlendBluBottom);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLULeft, projector.EdgeBlendBluLeft);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLURight, projector.EdgeBlendBluRight);
 
-            WriteParameter(writer, ProjectorCommand.BLENDCOLOUR1, projector.EdgeBlendBluRed);
-            WriteParameter(writer, ProjectorCommand.BLENDCOLOUR2, projector.EdgeBlendBluGreen);
-            WriteParameter(writer, ProjectorCommand.BLENDCOLOUR3, projector.EdgeBlendBluBlue);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLURed, projector.EdgeBlendBluRed);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUGreen, projector.EdgeBlendBluGreen);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBlue, projector.EdgeBlendBluBlue);
 
-            WriteParameter(writer, ProjectorCommand.BLANKINGTOP1, projector.BlankingTop);
-            WriteParameter(writer, ProjectorCommand.BLANKINGBOTTOM1, projector.BlankingBottom);
-            WriteParameter(writer, ProjectorCommand.BLANKINGLEFT1, projector.BlankingLeft);
-            WriteParameter(writer, ProjectorCommand.BLANKINGRIGHT1, projector.BlankingRight);
+            WriteParameter(writer, ProjectorCommand.BlankingTop, projector.BlankingTop);
+            WriteParameter(writer, ProjectorCommand.BlankingBottom, projector.BlankingBottom);
+            WriteParameter(writer, ProjectorCommand.BlankingLeft, projector.BlankingLeft);
+            WriteParameter(writer, ProjectorCommand.BlankingRight, projector.BlankingRight);
 
-            WriteParameter(writer, ProjectorCommand.DIGITALZOOM, projector.DigitalZoom);
-            WriteParameter(writer, ProjectorCommand.DIGITALPAN, projector.DigitalZoomPan);
-            WriteParameter(writer, ProjectorCommand.DIGITALTILT, projector.DigitalZoomScan);
+            WriteParameter(writer, ProjectorCommand.DigitalZoom, projector.DigitalZoom);
+            WriteParameter(writer, ProjectorCommand.DigitalZoomPan, projector.DigitalZoomPan);
+            WriteParameter(writer, ProjectorCommand.DigitalZoomScan, projector.DigitalZoomScan);
 
-            WriteParameter(writer, ProjectorCommand.SCHEDULERENABLE, projector.SchedulePower);
-            WriteParameter(writer, ProjectorCommand.SCHEDULE1ONDATE, projector.Schedule1OnDay);
-            WriteParameter(writer, ProjectorCommand.SCHEDULE1ONTIME, projector.Schedule1OnTime);
-            WriteParameter(writer, ProjectorCommand.SCHEDULE1OFFDATE, projector.Schedule1OffDay);
-            WriteParameter(writer, ProjectorCommand.SCHEDULE1OFFTIME, projector.Schedule1OffTime);
+            WriteParameter(writer, ProjectorCommand.SchedulePower, projector.SchedulePower);
+            WriteParameter(writer, ProjectorCommand.Schedule1OnDay, projector.Schedule1OnDay);
+            WriteParameter(writer, ProjectorCommand.Schedule1OnTime, projector.Schedule1OnTime);
+            WriteParameter(writer, ProjectorCommand.Schedule1OffDay, projector.Schedule1OffDay);
+            WriteParameter(writer, ProjectorCommand.Schedule1OffTime, projector.Schedule1OffTime);
 
-            WriteParameter(writer, ProjectorCommand.SCHEDULE2ONDATE, projector.Schedule2OnDay);
-            WriteParameter(writer, ProjectorCommand.SCHEDULE2ONTIME, projector.Schedule2OnTime);
-            WriteParameter(writer, ProjectorCommand.SCHEDULE2OFFDATE, projector.Schedule2OffDay);
-            WriteParameter(writer, ProjectorCommand.SCHEDULE2OFFTIME, projector.Schedule2OffTime);
+            WriteParameter(writer, ProjectorCommand.Schedule2OnDay, projector.Schedule2OnDay);
+            WriteParameter(writer, ProjectorCommand.Schedule2OnTime, projector.Schedule2OnTime);
+            WriteParameter(writer, ProjectorCommand.Schedule2OffDay, projector.Schedule2OffDay);
+            WriteParameter(writer, ProjectorCommand.Schedule2OffTime, projector.Schedule2OffTime);
 
             writer.WriteEndElement();
         }
@@ -190,79 +190,79 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                     // must be mirrored on the other, or every later value lands on the wrong
                     // setting.
                     reader.Read();
-                    projector.Input = (InputHL)ReadEnumParameter(reader, ProjectorCommand.INPUT, typeof(InputHL));
-                    projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.ORIENTATION, typeof(Orientation1));
-                    projector.TestPattern = (TestPattern1)ReadEnumParameter(reader, ProjectorCommand.TESTPATTERN, typeof(TestPattern1));
-                    projector.LaserMode = (LaserMode)ReadEnumParameter(reader, ProjectorCommand.LASERMODE, typeof(LaserMode));
-                    projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.LASERPOWER);
+                    projector.Input = (InputHL)ReadEnumParameter(reader, ProjectorCommand.Input, typeof(InputHL));
+                    projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation1));
+                    projector.TestPattern = (TestPattern1)ReadEnumParameter(reader, ProjectorCommand.TestPattern, typeof(TestPattern1));
+                    projector.LaserMode = (LaserMode)ReadEnumParameter(reader, ProjectorCommand.LaserMode, typeof(LaserMode));
+                    projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.LaserPower);
 
                     // This must use the same Is3DProjector test as WriteSettings. The three 3D
                     // parameters only exist in the file when that test was true at save time.
                     if (projector.Is3DProjector)
                     {
-                        projector.DarkTime3D = (DarkTime3D)ReadEnumParameter(reader, ProjectorCommand.DARKTIME3D, typeof(DarkTime3D));
-                        projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SYNCOFFSET3D);
-                        projector.SyncRef3D = (SyncRef3D)ReadEnumParameter(reader, ProjectorCommand.SYNCREF3D, typeof(SyncRef3D));
+                        projector.DarkTime3D = (DarkTime3D)ReadEnumParameter(reader, ProjectorCommand.DarkTime3D, typeof(DarkTime3D));
+                        projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SynchOffset3D);
+                        projector.SyncRef3D = (SyncRef3D)ReadEnumParameter(reader, ProjectorCommand.SyncRef3D, typeof(SyncRef3D));
                     }
 
                     projector.Gamma = (Gamma1)ReadEnumParameter(reader, ProjectorCommand.GAMMA, typeof(Gamma1));
-                    projector.ActiveWarp = (WarpMode)ReadEnumParameter(reader, ProjectorCommand.WARPMODE, typeof(WarpMode));
-                    projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKEYSTONE);
-                    projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKEYSTONE);
-                    projector.HorzPinBarrel = ReadIntParameter(reader, ProjectorCommand.HPINBARREL);
-                    projector.VertPinBarrel = ReadIntParameter(reader, ProjectorCommand.VPINBARREL);
-                    projector.Rotation = ReadIntParameter(reader, ProjectorCommand.ROTATION);
+                    projector.ActiveWarp = (WarpMode)ReadEnumParameter(reader, ProjectorCommand.ActiveWarp, typeof(WarpMode));
+                    projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
+                    projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeyStone);
+                    projector.HorzPinBarrel = ReadIntParameter(reader, ProjectorCommand.HPinBarrel);
+                    projector.VertPinBarrel = ReadIntParameter(reader, ProjectorCommand.VPinBarrel);
+                    projector.Rotation = ReadIntParameter(reader, ProjectorCommand.Rotation);
 
                     // Point is a struct, so each assignment to a corner stores a copy. Reusing the
                     // same local for all four corners does not link them.
                     Point point = Point.Empty;
-                    point.X = ReadIntParameter(reader, ProjectorCommand.CORNER4ULX);
-                    point.Y = ReadIntParameter(reader, ProjectorCommand.CORNER4ULY);
+                    point.X = ReadIntParameter(reader, ProjectorCommand.Corner4ULX);
+                    point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4ULY);
                     projector.Corner4UL = point;
-                    point.X = ReadIntParameter(reader, ProjectorCommand.CORNER4URX);
-                    point.Y = ReadIntParameter(reader, ProjectorCommand.CORNER4URY);
+                    point.X = ReadIntParameter(reader, ProjectorCommand.Corner4URX);
+                    point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4URY);
                     projector.Corner4UR = point;
-                    point.X = ReadIntParameter(reader, ProjectorCommand.CORNER4LLX);
-                    point.Y = ReadIntParameter(reader, ProjectorCommand.CORNER4LLY);
+                    point.X = ReadIntParameter(reader, ProjectorCommand.Corner4LLX);
+                    point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LLY);
                     projector.Corner4LL = point;
-                    point.X = ReadIntParameter(reader, ProjectorCommand.CORNER4LRX);
-                    point.Y = ReadIntParameter(reader, ProjectorCommand.CORNER4LRY);
+                    point.X = ReadIntParameter(reader, ProjectorCommand.Corner4LRX);
+                    point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LRY);
                     projector.Corner4LR = point;
 
-                    projector.EdgeBlendTop = ReadIntParameter(reader, ProjectorCommand.EDGEBLENDTOP);
-                    projector.EdgeBlendBottom = ReadIntParameter(reader, ProjectorCommand.EDGEBLENDBOTTOM);
-                    projector.EdgeBlendLeft = ReadIntParameter(reader, ProjectorCommand.EDGEBLENDLEFT);
-                    projector.EdgeBlendRight = ReadIntParameter(reader, ProjectorCommand.EDGEBLENDRIGHT);
+                    projector.EdgeBlendTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendTop);
+                    projector.EdgeBlendBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBottom);
+                    projector.EdgeBlendLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendLeft);
+                    projector.EdgeBlendRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendRight);
 
-                    projector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EDGEBLEND2TOP);
-                    projector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EDGEBLEND2BOTTOM);
-                    projector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EDGEBLEND2LEFT);
-                    projector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EDGEBLEND2RIGHT);
+                    projector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTop);
+                    projector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottom);
+                    projector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLULeft);
+                    projector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLURight);
 
-                    projector.EdgeBlendBluRed = ReadIntParameter(reader, ProjectorCommand.BLENDCOLOUR1);
-                    projector.EdgeBlendBluGreen = ReadIntParameter(reader, ProjectorCommand.BLENDCOLOUR2);
-                    projector.EdgeBlendBluBlue = ReadIntParameter(reader, ProjectorCommand.BLENDCOLOUR3);
+                    projector.EdgeBlendBluRed = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLURed);
+                    projector.EdgeBlendBluGreen = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUGreen);
+                    projector.EdgeBlendBluBlue = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBlue);
 
-                    projector.BlankingTop = ReadIntParameter(reader, ProjectorCommand.BLANKINGTOP1);
-                    projector.BlankingBottom = ReadIntParameter(reader, ProjectorCommand.BLANKINGBOTTOM1);
-                    projector.BlankingLeft = ReadIntParameter(reader, ProjectorCommand.BLANKINGLEFT1);
-                    projector.BlankingRight = ReadIntParameter(reader, ProjectorCommand.BLANKINGRIGHT1);
+                    projector.BlankingTop = ReadIntParameter(reader, ProjectorCommand.BlankingTop);
+                    projector.BlankingBottom = ReadIntParameter(reader, ProjectorCommand.BlankingBottom);
+                    projector.BlankingLeft = ReadIntParameter(reader, ProjectorCommand.BlankingLeft);
+                    projector.BlankingRight = ReadIntParameter(reader, ProjectorCommand.BlankingRight);
 
 
-                    projector.DigitalZoom = ReadIntParameter(reader, ProjectorCommand.DIGITALZOOM);
-                    projector.DigitalZoomPan = ReadIntParameter(reader, ProjectorCommand.DIGITALPAN);
-                    projector.DigitalZoomScan = ReadIntParameter(reader, ProjectorCommand.DIGITALTILT);
+                    projector.DigitalZoom = ReadIntParameter(reader, ProjectorCommand.DigitalZoom);
+                    projector.DigitalZoomPan = ReadIntParameter(reader, ProjectorCommand.DigitalZoomPan);
+                    projector.DigitalZoomScan = ReadIntParameter(reader, ProjectorCommand.DigitalZoomScan);
 
-                    projector.SchedulePower = ReadBoolParameter(reader, ProjectorCommand.SCHEDULERENABLE);
-                    projector.Schedule1OnDay = ReadStringParameter(reader, ProjectorCommand.SCHEDULE1ONDATE);
-                    projector.Schedule1OnTime = ReadStringParameter(reader, ProjectorCommand.SCHEDULE1ONTIME);
-                    projector.Schedule1OffDay = ReadStringParameter(reader, ProjectorCommand.SCHEDULE1OFFDATE);
-                    projector.Schedule1OffTime = ReadStringParameter(reader, ProjectorCommand.SCHEDULE1OFFTIME);
+                    projector.SchedulePower = ReadBoolParameter(reader, ProjectorCommand.SchedulePower);
+                    projector.Schedule1OnDay = ReadStringParameter(reader, ProjectorCommand.Schedule1OnDay);
+                    projector.Schedule1OnTime = ReadStringParameter(reader, ProjectorCommand.Schedule1OnTime);
+                    projector.Schedule1OffDay = ReadStringParameter(reader, ProjectorCommand.Schedule1OffDay);
+                    projector.Schedule1OffTime = ReadStringParameter(reader, ProjectorCommand.Schedule1OffTime);
 
-                    projector.Schedule2OnDay = ReadStringParameter(reader, ProjectorCommand.SCHEDULE2ONDATE);
-                    projector.Schedule2OnTime = ReadStringParameter(reader, ProjectorCommand.SCHEDULE2ONTIME);
-                    projector.Schedule2OffDay = ReadStringParameter(reader, ProjectorCommand.SCHEDULE2OFFDATE);
-                    projector.Schedule2OffTime = ReadStringParameter(reader, ProjectorCommand.SCHEDULE2OFFTIME);
+                    projector.Schedule2OnDay = ReadStringParameter(reader, ProjectorCommand.Schedule2OnDay);
+                    projector.Schedule2OnTime = ReadStringParameter(reader, ProjectorCommand.Schedule2OnTime);
+                    projector.Schedule2OffDay = ReadStringParameter(reader, ProjectorCommand.Schedule2OffDay);
+                    projector.Schedule2OffTime = ReadStringParameter(reader, ProjectorCommand.Schedule2OffTime);
                 }
             }
             // Consumes the end of the Projector element so that RestoreSettings can then close

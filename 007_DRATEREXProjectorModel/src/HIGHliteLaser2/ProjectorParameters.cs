@@ -53,50 +53,50 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.ColorMax] = new ParameterInfo(CommandCategory.ColorMaxMode, ProjectorCommand.ColorMax, typeof(ColorMax1), "ColorMax", ParameterFlags.InstallerOnly);
 
             // ColorMax
-            parameters[ProjectorCommand.VCGDRX] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.VCGDRX, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGDRY] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.VCGDRY, typeof(int), "MCGD RY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGDGX] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.VCGDGX, typeof(int), "MCGD GX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGDGY] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.VCGDGY, typeof(int), "MCGD GY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGDBX] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.VCGDBX, typeof(int), "MCGD BX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGDBY] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.VCGDBY, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGDWX] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.VCGDWX, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGDWY] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.VCGDWY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserMCGDRX] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.UserMCGDRX, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserMCGDRY] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.UserMCGDRY, typeof(int), "MCGD RY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserMCGDGX] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.UserMCGDGX, typeof(int), "MCGD GX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserMCGDGY] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.UserMCGDGY, typeof(int), "MCGD GY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserMCGDBX] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.UserMCGDBX, typeof(int), "MCGD BX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserMCGDBY] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.UserMCGDBY, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserMCGDWX] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.UserMCGDWX, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserMCGDWY] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.UserMCGDWY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.InstallerOnly);
 
             // ColorMax2D
-            parameters[ProjectorCommand.VCGD2DRX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DRX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDRX2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDRX2, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.InstallerOnly);
             // The ColorMax2D and ColorMax3D groups reuse the same display names, for example "TCGD
             // RY" in both. Display names are therefore not unique, and lookups must go by command
             // key.
-            parameters[ProjectorCommand.VCGD2DRY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DRY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD2DGX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DGX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD2DGY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DGY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD2DBX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DBX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD2DBY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DBY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD2DCX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DCX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD2DCY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DCY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD2DMX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DMX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD2DMY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DMY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD2DYX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DYX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD2DYY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DYY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD2DWX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DWX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD2DWY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.VCGD2DWY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDRY2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDRY2, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDGX2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDGX2, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDGY2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDGY2, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDBX2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDBX2, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDBY2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDBY2, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDCX2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDCX2, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDCY2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDCY2, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDMX2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDMX2, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDMY2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDMY2, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDYX2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDYX2, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDYY2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDYY2, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDWX2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDWX2, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDWY2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDWY2, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.InstallerOnly);
 
             // ColorMax3D
-            parameters[ProjectorCommand.VCGD3DRX] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DRX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDRX2] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.UserTCGDRX2, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.InstallerOnly);
             // Same 0..999 range and 0 default as the 2D set. Only the category and command differ.
-            parameters[ProjectorCommand.VCGD3DRY] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DRY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD3DGX] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DGX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD3DGY] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DGY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD3DBX] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DBX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD3DBY] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DBY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD3DCX] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DCX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD3DCY] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DCY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD3DMX] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DMX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD3DMY] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DMY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD3DYX] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DYX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD3DYY] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DYY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD3DWX] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DWX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.VCGD3DWY] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.VCGD3DWY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDRY2] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.UserTCGDRY2, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDGX2] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.UserTCGDGX2, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDGY2] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.UserTCGDGY2, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDBX2] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.UserTCGDBX2, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDBY2] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.UserTCGDBY2, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDCX2] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.UserTCGDCX2, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDCY2] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.UserTCGDCY2, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDMX2] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.UserTCGDMX2, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDMY2] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.UserTCGDMY2, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDYX2] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.UserTCGDYX2, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDYY2] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.UserTCGDYY2, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDWX2] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.UserTCGDWX2, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDWY2] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.UserTCGDWY2, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.InstallerOnly);
 
             // ColorManagement
             parameters[ProjectorCommand.ColorRedHue] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorRedHue, typeof(int), "Red Hue", 0, 200, 100, ParameterFlags.InstallerOnly);
@@ -123,13 +123,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.ColorWhiteBalanceBlue] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorWhiteBalanceBlue, typeof(int), "White Balance Blue", 0, 200, 100, ParameterFlags.InstallerOnly);
 
             // DCI
-            parameters[ProjectorCommand.DCIRedGain] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.DCIRedGain, typeof(int), "Red gain", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.RedGain, typeof(int), "Red gain", 0, 200, 100, ParameterFlags.InstallerOnly);
             // The DCI gain and lift values share the 0..200 range with default 100.
-            parameters[ProjectorCommand.DCIGreenGain] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.DCIGreenGain, typeof(int), "Green gain", 0, 200, 100, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.DCIBlueGain] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.DCIBlueGain, typeof(int), "Blue gain", 0, 200, 100, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.DCIRedLift] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.DCIRedLift, typeof(int), "Red lift", 0, 200, 100, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.DCIGreenLift] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.DCIGreenLift, typeof(int), "Green lift", 0, 200, 100, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.DCIBlueLift] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.DCIBlueLift, typeof(int), "Blue lift", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.GreenGain, typeof(int), "Green gain", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.BlueGain, typeof(int), "Blue gain", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.RedLift] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.RedLift, typeof(int), "Red lift", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.GreenLift] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.GreenLift, typeof(int), "Green lift", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.BlueLift] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.BlueLift, typeof(int), "Blue lift", 0, 200, 100, ParameterFlags.InstallerOnly);
 
             // Image
             parameters[ProjectorCommand.Brightness] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Brightness, typeof(int), "Brightness", 0, 200, 100, ParameterFlags.InstallerOnly);
@@ -138,7 +138,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.Hue] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Hue, typeof(int), "Hue", 0, 200, 100, ParameterFlags.InstallerOnly);
             parameters[ProjectorCommand.Saturation] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Saturation, typeof(int), "Saturation", 0, 200, 100, ParameterFlags.InstallerOnly);
             parameters[ProjectorCommand.Freeze] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Freeze, typeof(bool), "Freeze", 0, 1, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.DynamicBlack] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.EcoMode, typeof(bool), "Dynamic black", 0, 1, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.DynamicBlack] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.DynamicBlack, typeof(bool), "Dynamic black", 0, 1, 0, ParameterFlags.Basic);
 
             // Laser
             parameters[ProjectorCommand.LaserMode] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserMode, typeof(LaserMode), "Laser mode", ParameterFlags.Basic);
@@ -149,7 +149,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 
             // Image Transform
             parameters[ProjectorCommand.DigitalPanBounds] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.DigitalPanBounds, typeof(int), "Digital Pan Bounds", -1000, 1000, 320, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.DigitalShiftBounds] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.DigitalShiftBounds, typeof(int), "Digital Shift Bounds", -1000, 1000, 200, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.DigitalScanBounds] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.DigitalScanBounds, typeof(int), "Digital Shift Bounds", -1000, 1000, 200, ParameterFlags.InstallerOnly);
 
             parameters[ProjectorCommand.Overscan] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.Overscan, typeof(Overscan), "Overscan percentage", ParameterFlags.Basic);
 
@@ -158,7 +158,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.DigitalZoom] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.DigitalZoom, typeof(int), "Digital Zoom", 0, 100, 0, ParameterFlags.InstallerOnly);
             // Symmetric range: 641 steps from -320 to 320, centred on default 0.
             parameters[ProjectorCommand.DigitalPan] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -320, 320, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.DigitalShift] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.DigitalShift, typeof(int), "Digital Shift", -200, 200, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.DigitalScan] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.DigitalScan, typeof(int), "Digital Shift", -200, 200, 0, ParameterFlags.InstallerOnly);
 
             // VGA
             parameters[ProjectorCommand.VGATracking] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.VGATracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.Basic);
@@ -170,23 +170,23 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.HPosition] = new ParameterInfo(CommandCategory.Position, ProjectorCommand.HPosition, typeof(int), "H-Position", 0, 200, 100, ParameterFlags.Getable);
 
             // Geometry
-            parameters[ProjectorCommand.WarpMode] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.WarpMode, typeof(WarpMode), "Warp mode", ParameterFlags.Basic);
-            parameters[ProjectorCommand.HorizontalKeystone] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.HorizontalKeystone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.VerticalKeystone] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.VerticalKeystone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.RotationAngle] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.RotationAngle, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.ActiveWarp] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.ActiveWarp, typeof(WarpMode), "Warp mode", ParameterFlags.Basic);
+            parameters[ProjectorCommand.HKeyStone] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.HKeyStone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.VKeyStone] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.VKeyStone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Rotation, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.Basic);
             // The pin barrel range is asymmetric, -150..300, so the default 0 is not the midpoint.
-            parameters[ProjectorCommand.HorizontalPinBarrel] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.HorizontalPinBarrel, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.VerticalPinBarrel] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.VerticalPinBarrel, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.HPinBarrel] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.HPinBarrel, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.VPinBarrel] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.VPinBarrel, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.Basic);
             // Corner X offsets use ±192 and Y offsets use ±120. Each corner uses both ranges, one
             // per axis.
-            parameters[ProjectorCommand.UpLeftX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.UpLeftX, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.UpLeftY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.UpLeftY, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.UpRightX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.UpRightX, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.UpRightY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.UpRightY, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.LowerLeftX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.LowerLeftX, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.LowerLeftY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.LowerLeftY, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.LowerRightX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.LowerRightX, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.LowerRightY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.LowerRightY, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Corner4ULX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4ULX, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Corner4ULY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4ULY, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Corner4URX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4URX, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Corner4URY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4URY, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Corner4LLX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4LLX, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Corner4LLY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4LLY, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Corner4LRX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4LRX, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Corner4LRY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4LRY, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.Basic);
 
             // 3D
             parameters[ProjectorCommand.Format3D] = new ParameterInfo(CommandCategory.Dual3D, ProjectorCommand.Format3D, typeof(Format3D), "3D format", ParameterFlags.InstallerOnly);
@@ -196,65 +196,65 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.SyncRef3D] = new ParameterInfo(CommandCategory.Dual3D, ProjectorCommand.SyncRef3D, typeof(SyncRef3D), "3D Sync ref", ParameterFlags.InstallerOnly);
 
             // Expandable
-            parameters[ProjectorCommand.ImageMasking] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.ImageMasking, typeof(bool), "EB Enabled", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Pattern] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.Pattern, typeof(bool), "EB Pattern", ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendStatus] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendStatus, typeof(bool), "EB Enabled", ParameterFlags.Basic);
+            parameters[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.TestPattern, typeof(bool), "EB Pattern", ParameterFlags.Basic);
             // The blanking widths allow 0..500. The BLU values below allow 0..32, and the colour
             // values allow 0..255.
-            parameters[ProjectorCommand.MaskTop] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskTop, typeof(int), "Top blanking", 0, 500, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.MaskBottom] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskBottom, typeof(int), "Bottom blanking", 0, 500, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.MaskLeft] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskLeft, typeof(int), "Left blanking", 0, 500, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.MaskRight] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskRight, typeof(int), "Right blanking", 0, 500, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.MaskBluTop] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskBluTop, typeof(int), "BLU Top", 0, 32, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.MaskBluBottom] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskBluBottom, typeof(int), "BLU Bottom", 0, 32, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.MaskBluLeft] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskBluLeft, typeof(int), "BLU Left", 0, 32, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.MaskBluRight] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskBluRight, typeof(int), "BLU Right", 0, 32, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.MaskRedColor] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskRedColor, typeof(int), "EB Red", 0, 255, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.MaskGreenColor] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskGreenColor, typeof(int), "EB Green", 0, 255, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.MaskBlueColor] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskBlueColor, typeof(int), "EB Blue", 0, 255, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.MaskAllColor] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskAllColor, typeof(int), "EB All", 0, 255, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.BlankingTop] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.BlankingTop, typeof(int), "Top blanking", 0, 500, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.BlankingBottom] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.BlankingBottom, typeof(int), "Bottom blanking", 0, 500, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.BlankingLeft] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.BlankingLeft, typeof(int), "Left blanking", 0, 500, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.BlankingRight] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.BlankingRight, typeof(int), "Right blanking", 0, 500, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBLUTop] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBLUTop, typeof(int), "BLU Top", 0, 32, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBLUBottom] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBLUBottom, typeof(int), "BLU Bottom", 0, 32, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBLULeft] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBLULeft, typeof(int), "BLU Left", 0, 32, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBLURight] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBLURight, typeof(int), "BLU Right", 0, 32, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBLURed] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBLURed, typeof(int), "EB Red", 0, 255, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBLUGreen] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBLUGreen, typeof(int), "EB Green", 0, 255, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBLUBlue] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBLUBlue, typeof(int), "EB Blue", 0, 255, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBLUAll] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBLUAll, typeof(int), "EB All", 0, 255, 0, ParameterFlags.Basic);
             // The left and right start values allow 0..710, while top and bottom allow 0..390.
-            parameters[ProjectorCommand.MaskLeftStart] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskLeftStart, typeof(int), "EB Left Start", 0, 710, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.MaskRightStart] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskRightStart, typeof(int), "EB Right Start", 0, 710, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.MaskTopStart] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskTopStart, typeof(int), "EB Top Start", 0, 390, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.MaskDownStart] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.MaskDownStart, typeof(int), "EB Bottom Start", 0, 390, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.ImageMaskingCorrection] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.ImageMaskingCorrection, typeof(int), "EB Gamma Adjust", -100, 100, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.ImageMaskingBluCorrection] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.ImageMaskingBluCorrection, typeof(int), "EB BLU Gamma Adjust", -100, 100, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendLeftStart] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendLeftStart, typeof(int), "EB Left Start", 0, 710, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendRightStart] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendRightStart, typeof(int), "EB Right Start", 0, 710, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendTopStart] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendTopStart, typeof(int), "EB Top Start", 0, 390, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBottomStart] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBottomStart, typeof(int), "EB Bottom Start", 0, 390, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendGammaAdjust] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendGammaAdjust, typeof(int), "EB Gamma Adjust", -100, 100, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBLUGammaAdjust] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBLUGammaAdjust, typeof(int), "EB BLU Gamma Adjust", -100, 100, 0, ParameterFlags.Basic);
 
             //Sharpness
             parameters[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 15, 10, ParameterFlags.InstallerOnly);
 
             //Noise Reduction
-            parameters[ProjectorCommand.Temporal] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.Temporal, typeof(NoiseReduction), "Temporal", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Block] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.Block, typeof(NoiseReduction), "Block", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Mosquito] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.Mosquito, typeof(NoiseReduction), "Mosquito", ParameterFlags.Basic);
+            parameters[ProjectorCommand.TemporalNoiseReduction] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.TemporalNoiseReduction, typeof(NoiseReduction), "Temporal", ParameterFlags.Basic);
+            parameters[ProjectorCommand.BlockNoiseReduction] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.BlockNoiseReduction, typeof(NoiseReduction), "Block", ParameterFlags.Basic);
+            parameters[ProjectorCommand.MosquitoNoiseReduction] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.MosquitoNoiseReduction, typeof(NoiseReduction), "Mosquito", ParameterFlags.Basic);
             parameters[ProjectorCommand.Horizontal] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.Horizontal, typeof(NoiseReduction), "Horizontal", ParameterFlags.Basic);
             parameters[ProjectorCommand.Vertical] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.Vertical, typeof(NoiseReduction), "Vertical", ParameterFlags.Basic);
 
             //Screen Mask
-            parameters[ProjectorCommand.ScreenMaskTop] = new ParameterInfo(CommandCategory.ScreenMask, ProjectorCommand.ScreenMaskTop, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.ScreenMaskBottom] = new ParameterInfo(CommandCategory.ScreenMask, ProjectorCommand.ScreenMaskBottom, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendTop] = new ParameterInfo(CommandCategory.ScreenMask, ProjectorCommand.EdgeBlendTop, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBottom] = new ParameterInfo(CommandCategory.ScreenMask, ProjectorCommand.EdgeBlendBottom, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.Basic);
             // The screen mask limits differ by axis: top and bottom allow 0..360, left and right
             // allow 0..534.
-            parameters[ProjectorCommand.ScreenMaskLeft] = new ParameterInfo(CommandCategory.ScreenMask, ProjectorCommand.ScreenMaskLeft, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.ScreenMaskRight] = new ParameterInfo(CommandCategory.ScreenMask, ProjectorCommand.ScreenMaskRight, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendLeft] = new ParameterInfo(CommandCategory.ScreenMask, ProjectorCommand.EdgeBlendLeft, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendRight] = new ParameterInfo(CommandCategory.ScreenMask, ProjectorCommand.EdgeBlendRight, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.Basic);
 
             //Installation
             parameters[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.Orientation, typeof(Orientation1), "Orientation", ParameterFlags.Basic);
             parameters[ProjectorCommand.StartupLogo] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.StartupLogo, typeof(bool), "Startup Logo", 0, 1, 1, ParameterFlags.Basic);
             parameters[ProjectorCommand.BlankScreen] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.BlankScreen, typeof(BlankScreen1), "Blank Screen", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Trigger] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.Trigger, typeof(Trigger), "Trigger 1", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Trigger1] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.Trigger1, typeof(Trigger), "Trigger 1", ParameterFlags.Basic);
             parameters[ProjectorCommand.Trigger2] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.Trigger2, typeof(Trigger), "Trigger 2", ParameterFlags.Basic);
             parameters[ProjectorCommand.AutoSource] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.AutoSource, typeof(bool), "Auto Source", 0, 1, 0, ParameterFlags.Basic);
             parameters[ProjectorCommand.ScreenSetting] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.ScreenSetting, typeof(ScreenSetting1), "Screen setting", ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.CheckAltitude] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.CheckAltitude, typeof(Altitude), "High  Altitude", ParameterFlags.Basic);
+            parameters[ProjectorCommand.HighAltitude] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.HighAltitude, typeof(Altitude), "High  Altitude", ParameterFlags.Basic);
             parameters[ProjectorCommand.WarpCustom] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.WarpCustom, typeof(WarpCustomMode2), "Warp custom", ParameterFlags.Basic);
 
             //OSD
             parameters[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDLanguage, typeof(OSDLanguage2), "OSD Language", ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.OSDMenuPosition] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDMenuPosition, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.OSDMenuPos] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.InstallerOnly);
             parameters[ProjectorCommand.OSDTransparency] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.InstallerOnly);
             parameters[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.OSDMessages] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDMessages, typeof(bool), "OSD Messages", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.OSDMessageBox] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDMessageBox, typeof(bool), "OSD Messages", ParameterFlags.InstallerOnly);
 
             //MemoryPreset
             parameters[ProjectorCommand.RecallPreset] = new ParameterInfo(CommandCategory.MemoryPreset, ProjectorCommand.RecallPreset, typeof(MemoryPreset), "Recall Preset", ParameterFlags.InstallerOnly);
@@ -264,15 +264,15 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 
             //NetworkControl
             parameters[ProjectorCommand.NetworkControl] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkControl, typeof(NetworkMode), "Net Mode", ParameterFlags.Basic);
-            parameters[ProjectorCommand.NetworkDHCP] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkDHCP, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.NetworkDhcp] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkDhcp, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.Basic);
             // String-typed entries have no numeric range. Their format is left to the value text.
-            parameters[ProjectorCommand.NetworkIPAddress] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkIPAddress, typeof(string), "Net IP", ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.NetworkSubnet] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkSubnet, typeof(string), "Net Subnet", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.NetworkIpAddress] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkIpAddress, typeof(string), "Net IP", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.InstallerOnly);
             parameters[ProjectorCommand.NetworkGateway] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkGateway, typeof(string), "Net Gateway", ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.NetworkDNS] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkDNS, typeof(string), "Net DNS", ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.NetWorkTelnetCircuit] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetWorkTelnetCircuit, typeof(bool), "AMX Control", 0, 1, 1, ParameterFlags.Basic);
-            parameters[ProjectorCommand.NetWorkHttpCircuit] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetWorkHttpCircuit, typeof(bool), "Net Power", 0, 1, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.NetworkEth0Addr] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkEth0Addr, typeof(string), "Net MAC", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.LanAmxControl] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.LanAmxControl, typeof(bool), "AMX Control", 0, 1, 1, ParameterFlags.Basic);
+            parameters[ProjectorCommand.LanPower] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.LanPower, typeof(bool), "Net Power", 0, 1, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.LanMac] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.LanMac, typeof(string), "Net MAC", ParameterFlags.InstallerOnly);
 
             //Lamp
             parameters[ProjectorCommand.ShutterState] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.ShutterState, typeof(bool), "Shutter state", 0, 1, 0, ParameterFlags.Basic);
@@ -290,16 +290,16 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.TotalHours] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.TotalHours, typeof(string), "Total Hours", ParameterFlags.ReadOnly);
 
             //Power Supply
-            parameters[ProjectorCommand.AcVoltage] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.AcVoltage, typeof(string), "AC Voltage", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.ACVoltage] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.ReadOnly);
 
             //Thermostat
-            parameters[ProjectorCommand.Altitude] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.Altitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.AltitudeInfo, typeof(string), "Altitude", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.Pressure] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.Pressure, typeof(string), "Pressure", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.LaserPowerInfo] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.LaserPowerInfo, typeof(int), "Laser Power", ParameterFlags.ReadOnly);
             // These two temperature readings are filed under CoolingFan, although they appear in
             // the thermostat block.
-            parameters[ProjectorCommand.PowerInTemp] = new ParameterInfo(CommandCategory.CoolingFan, ProjectorCommand.PowerInTemp, typeof(int), "Power In Temp", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.PowerInTemperature] = new ParameterInfo(CommandCategory.CoolingFan, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.DMDTemp] = new ParameterInfo(CommandCategory.CoolingFan, ProjectorCommand.DMDTemp, typeof(int), "DMD Temp", ParameterFlags.ReadOnly);
 
             //Error State
@@ -307,8 +307,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.ErrorCode] = new ParameterInfo(CommandCategory.ErrorState, ProjectorCommand.ErrorCode, typeof(string), "Error Code", ParameterFlags.ReadOnly);
 
             //Remote
-            parameters[ProjectorCommand.RemoteCommEnable] = new ParameterInfo(CommandCategory.RemoteControl, ProjectorCommand.RemoteCommEnable, typeof(bool), "IR Enable", 0, 1, 1, ParameterFlags.Basic);
-            parameters[ProjectorCommand.RemoteCommCode] = new ParameterInfo(CommandCategory.RemoteControl, ProjectorCommand.RemoteCommCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.IREnable] = new ParameterInfo(CommandCategory.RemoteControl, ProjectorCommand.IREnable, typeof(bool), "IR Enable", 0, 1, 1, ParameterFlags.Basic);
+            parameters[ProjectorCommand.IRCode] = new ParameterInfo(CommandCategory.RemoteControl, ProjectorCommand.IRCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.Basic);
 
             //Picture in Picture
             parameters[ProjectorCommand.PipMode] = new ParameterInfo(CommandCategory.PictureInPicture, ProjectorCommand.PipMode, typeof(bool), "PIP Mode", ParameterFlags.Basic);
@@ -316,23 +316,23 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.PipPosition] = new ParameterInfo(CommandCategory.PictureInPicture, ProjectorCommand.PipPosition, typeof(PipPosition), "PIP Position", ParameterFlags.Basic);
 
             //Timers
-            parameters[ProjectorCommand.Auto_Power_Off] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Auto_Power_Off, typeof(bool), "Auto Power Off", 0, 1, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.Auto_Power_On] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Auto_Power_On, typeof(bool), "Auto Power On", 0, 1, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.Schedule_Power] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule_Power, typeof(bool), "Schedule Power", 0, 1, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.Schedule_1_On_Day] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule_1_On_Day, typeof(string), "Schedule 1 On Day", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Schedule_1_On_Time] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule_1_On_Time, typeof(string), "Schedule 1 On Time", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Schedule_1_Off_Day] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule_1_Off_Day, typeof(string), "Schedule 1 Off Day", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Schedule_1_Off_Time] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule_1_Off_Time, typeof(string), "Schedule 1 Off Time", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Schedule_2_On_Day] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule_2_On_Day, typeof(string), "Schedule 2 On Day", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Schedule_2_On_Time] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule_2_On_Time, typeof(string), "Schedule 2 On Time", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Schedule_2_Off_Day] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule_2_Off_Day, typeof(string), "Schedule 2 Off Day", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Schedule_2_Off_Time] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule_2_Off_Time, typeof(string), "Schedule 2 Off Time", ParameterFlags.Basic);
+            parameters[ProjectorCommand.AutoPowerOff] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.AutoPowerOff, typeof(bool), "Auto Power Off", 0, 1, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.AutoPowerOn] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.AutoPowerOn, typeof(bool), "Auto Power On", 0, 1, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.SchedulePower] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.SchedulePower, typeof(bool), "Schedule Power", 0, 1, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule1OnDay] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule1OnDay, typeof(string), "Schedule 1 On Day", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule1OnTime] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule1OnTime, typeof(string), "Schedule 1 On Time", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule1OffDay] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule1OffDay, typeof(string), "Schedule 1 Off Day", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule1OffTime] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule1OffTime, typeof(string), "Schedule 1 Off Time", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule2OnDay] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule2OnDay, typeof(string), "Schedule 2 On Day", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule2OnTime] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule2OnTime, typeof(string), "Schedule 2 On Time", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule2OffDay] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule2OffDay, typeof(string), "Schedule 2 Off Day", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule2OffTime] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule2OffTime, typeof(string), "Schedule 2 Off Time", ParameterFlags.Basic);
             
             //DateTime
             parameters[ProjectorCommand.Date] = new ParameterInfo(CommandCategory.DateTime, ProjectorCommand.Date, typeof(string), "Date", ParameterFlags.Basic);
             parameters[ProjectorCommand.Time] = new ParameterInfo(CommandCategory.DateTime, ProjectorCommand.Time, typeof(string), "Time", ParameterFlags.Basic);
             // Timezone allows -11..12, which is 24 whole-hour values, with default 0.
-            parameters[ProjectorCommand.Timezone] = new ParameterInfo(CommandCategory.DateTime, ProjectorCommand.Timezone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.TimeZone] = new ParameterInfo(CommandCategory.DateTime, ProjectorCommand.TimeZone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.Basic);
 
             // Custom mask
             parameters[ProjectorCommand.CustomMask] = new ParameterInfo(CommandCategory.CustomMask, ProjectorCommand.CustomMask, typeof(CustomMask), "Custom Mask", ParameterFlags.Basic);
@@ -491,9 +491,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.Format3D:
                 case ProjectorCommand.DarkTime3D:
                 case ProjectorCommand.SyncOffset3D:
-                case ProjectorCommand.SyncOutput3D:
+                case ProjectorCommand.SyncOutEnabled3D:
                 case ProjectorCommand.Dominance3D:
-                case ProjectorCommand.SyncInvert3D:
+                case ProjectorCommand.SynchPolarity3D:
                 case ProjectorCommand.LeftEyeZoom:
                 case ProjectorCommand.RightEyeZoom:
                 case ProjectorCommand.StereoSeparation:
@@ -510,7 +510,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         {
             switch (parameter)
             {
-                case ProjectorCommand.EnableSingle:
+                case ProjectorCommand.Enable3D:
                 case ProjectorCommand.ThresholdValue1:
                 case ProjectorCommand.CustomMask1:
                 case ProjectorCommand.LampPower1:
@@ -527,8 +527,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         {
             switch (parameter)
             {
-                case ProjectorCommand.LampConfig:
-                case ProjectorCommand.EnableSingle:
+                case ProjectorCommand.LampMode:
+                case ProjectorCommand.Enable3D:
                 case ProjectorCommand.ThresholdValue1:
                 case ProjectorCommand.ThresholdValue2:
                 case ProjectorCommand.CustomMask1:
@@ -548,8 +548,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         {
             switch (parameter)
             {
-                case ProjectorCommand.LampConfig:
-                case ProjectorCommand.EnableSingle:
+                case ProjectorCommand.LampMode:
+                case ProjectorCommand.Enable3D:
                 case ProjectorCommand.ThresholdValue1:
                 case ProjectorCommand.ThresholdValue2:
                 case ProjectorCommand.ThresholdValue3:

@@ -40,7 +40,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramCustomMask.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 559 ) );
             this.paramCustomMask.Size = new Size( 275, 26 );
             this.paramCustomMask.TabIndex = 4;
-            this.paramCustomMask.ValueEnum = 0D;
+            this.paramCustomMask.ValueEnum = 0;
 // 
 // paramMaskLayouts
 // 
@@ -55,7 +55,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramMaskLayouts.Name = "paramMaskLayouts";
             this.paramMaskLayouts.Size = new Size( 275, 30 );
             this.paramMaskLayouts.TabIndex = 3;
-            this.paramMaskLayouts.ValueEnum = 0D;
+            this.paramMaskLayouts.ValueEnum = 0;
             this.paramMaskLayouts.Clicked += new EventHandler( this.paramMaskLayouts_Clicked );
 // 
 // headingMaskSetup
@@ -74,7 +74,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.headingMaskSetup.Size = new Size( 275, 32 );
             this.headingMaskSetup.TabIndex = 2;
             this.headingMaskSetup.TabStop = false;
-            this.headingMaskSetup.ValueEnum = 0D;
+            this.headingMaskSetup.ValueEnum = 0;
 // 
 // taskPaneSetup
 // 
@@ -126,7 +126,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.linkMaskSetup.Name = "linkMaskSetup";
             this.linkMaskSetup.Size = new Size( 275, 22 );
             this.linkMaskSetup.TabIndex = 32;
-            this.linkMaskSetup.ValueEnum = 0D;
+            this.linkMaskSetup.ValueEnum = 0;
             this.linkMaskSetup.Clicked += new EventHandler( this.linkMaskSetup_Clicked );
 // 
 // linkClockSetup
@@ -140,7 +140,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.linkClockSetup.Name = "linkClockSetup";
             this.linkClockSetup.Size = new Size( 275, 22 );
             this.linkClockSetup.TabIndex = 30;
-            this.linkClockSetup.ValueEnum = 0D;
+            this.linkClockSetup.ValueEnum = 0;
             this.linkClockSetup.Clicked += new EventHandler( this.linkSetupClockSetup_Clicked );
 // 
 // linkPowerSetup
@@ -154,7 +154,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.linkPowerSetup.Name = "linkPowerSetup";
             this.linkPowerSetup.Size = new Size( 275, 22 );
             this.linkPowerSetup.TabIndex = 29;
-            this.linkPowerSetup.ValueEnum = 0D;
+            this.linkPowerSetup.ValueEnum = 0;
             this.linkPowerSetup.Clicked += new EventHandler( this.linkSetupPowerSetup_Clicked );
 // 
 // linkSetupInfrared
@@ -168,7 +168,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.linkSetupInfrared.Name = "linkSetupInfrared";
             this.linkSetupInfrared.Size = new Size( 275, 22 );
             this.linkSetupInfrared.TabIndex = 28;
-            this.linkSetupInfrared.ValueEnum = 0D;
+            this.linkSetupInfrared.ValueEnum = 0;
             this.linkSetupInfrared.Clicked += new EventHandler( this.linkSetupInfrared_Clicked );
 // 
 // linkSetupMemoryPresets
@@ -183,7 +183,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.linkSetupMemoryPresets.Name = "linkSetupMemoryPresets";
             this.linkSetupMemoryPresets.Size = new Size( 275, 22 );
             this.linkSetupMemoryPresets.TabIndex = 25;
-            this.linkSetupMemoryPresets.ValueEnum = 0D;
+            this.linkSetupMemoryPresets.ValueEnum = 0;
             this.linkSetupMemoryPresets.Clicked += new EventHandler( this.linkSetupMemoryPresets_Clicked );
 // 
 // linkSetupOSD
@@ -198,7 +198,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.linkSetupOSD.Name = "linkSetupOSD";
             this.linkSetupOSD.Size = new Size( 275, 22 );
             this.linkSetupOSD.TabIndex = 24;
-            this.linkSetupOSD.ValueEnum = 0D;
+            this.linkSetupOSD.ValueEnum = 0;
             this.linkSetupOSD.Clicked += new EventHandler( this.linkSetupOSD_Clicked );
 // 
 // linkSetupNetwork
@@ -213,7 +213,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.linkSetupNetwork.Name = "linkSetupNetwork";
             this.linkSetupNetwork.Size = new Size( 275, 22 );
             this.linkSetupNetwork.TabIndex = 9;
-            this.linkSetupNetwork.ValueEnum = 0D;
+            this.linkSetupNetwork.ValueEnum = 0;
             this.linkSetupNetwork.Clicked += new EventHandler( this.linkSetupNetwork_Clicked );
 // 
 // linkSetupVGA
@@ -228,7 +228,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.linkSetupVGA.Name = "linkSetupVGA";
             this.linkSetupVGA.Size = new Size( 275, 22 );
             this.linkSetupVGA.TabIndex = 5;
-            this.linkSetupVGA.ValueEnum = 0D;
+            this.linkSetupVGA.ValueEnum = 0;
             this.linkSetupVGA.Clicked += new EventHandler( this.linkSetupVGA_Clicked );
 // 
 // headingSetupFurther
@@ -247,7 +247,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.headingSetupFurther.Size = new Size( 275, 32 );
             this.headingSetupFurther.TabIndex = 3;
             this.headingSetupFurther.TabStop = false;
-            this.headingSetupFurther.ValueEnum = 0D;
+            this.headingSetupFurther.ValueEnum = 0;
 // 
 // buttonResetDefaults
 // 
@@ -262,7 +262,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.buttonResetDefaults.Name = "buttonResetDefaults";
             this.buttonResetDefaults.Size = new Size( 275, 46 );
             this.buttonResetDefaults.TabIndex = 8;
-            this.buttonResetDefaults.ValueEnum = 0D;
+            this.buttonResetDefaults.ValueEnum = 0;
             this.buttonResetDefaults.Clicked += new EventHandler( this.buttonResetDefaults_Clicked );
 // 
 // headingFactoryDefaults
@@ -280,7 +280,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.headingFactoryDefaults.SeperatorColor = SystemColors.ControlDark;
             this.headingFactoryDefaults.Size = new Size( 275, 32 );
             this.headingFactoryDefaults.TabIndex = 7;
-            this.headingFactoryDefaults.ValueEnum = 0D;
+            this.headingFactoryDefaults.ValueEnum = 0;
 // 
 // paramStartupLogo
 // 
@@ -295,7 +295,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramStartupLogo.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 329 ) );
             this.paramStartupLogo.Size = new Size( 275, 36 );
             this.paramStartupLogo.TabIndex = 14;
-            this.paramStartupLogo.ValueEnum = 0D;
+            this.paramStartupLogo.ValueEnum = 0;
 // 
 // paramAutoSourceInput
 // 
@@ -309,7 +309,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramAutoSourceInput.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 333 ) );
             this.paramAutoSourceInput.Size = new Size( 275, 26 );
             this.paramAutoSourceInput.TabIndex = 15;
-            this.paramAutoSourceInput.ValueEnum = 0D;
+            this.paramAutoSourceInput.ValueEnum = 0;
 // 
 // paramHighAltitude
 // 
@@ -323,7 +323,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramHighAltitude.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 335 ) );
             this.paramHighAltitude.Size = new Size( 275, 35 );
             this.paramHighAltitude.TabIndex = 31;
-            this.paramHighAltitude.ValueEnum = 0D;
+            this.paramHighAltitude.ValueEnum = 0;
 // 
 // paramScreenSetting
 // 
@@ -341,7 +341,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramScreenSetting.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 447 ) );
             this.paramScreenSetting.Size = new Size( 275, 30 );
             this.paramScreenSetting.TabIndex = 27;
-            this.paramScreenSetting.ValueEnum = 0D;
+            this.paramScreenSetting.ValueEnum = 0;
 // 
 // paramBlankScreen
 // 
@@ -356,7 +356,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramBlankScreen.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 330 ) );
             this.paramBlankScreen.Size = new Size( 275, 28 );
             this.paramBlankScreen.TabIndex = 13;
-            this.paramBlankScreen.ValueEnum = 0D;
+            this.paramBlankScreen.ValueEnum = 0;
 // 
 // paramTrigger2
 // 
@@ -386,7 +386,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramTrigger2.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 332 ) );
             this.paramTrigger2.Size = new Size( 275, 28 );
             this.paramTrigger2.TabIndex = 1;
-            this.paramTrigger2.ValueEnum = 0D;
+            this.paramTrigger2.ValueEnum = 0;
 // 
 // paramTrigger1
 // 
@@ -416,7 +416,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramTrigger1.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 331 ) );
             this.paramTrigger1.Size = new Size( 275, 28 );
             this.paramTrigger1.TabIndex = 10;
-            this.paramTrigger1.ValueEnum = 0D;
+            this.paramTrigger1.ValueEnum = 0;
 // 
 // paramSetupOrientation
 // 
@@ -436,7 +436,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramSetupOrientation.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 116 ) );
             this.paramSetupOrientation.Size = new Size( 275, 28 );
             this.paramSetupOrientation.TabIndex = 0;
-            this.paramSetupOrientation.ValueEnum = 0D;
+            this.paramSetupOrientation.ValueEnum = 0;
 // 
 // headingSetupConfig
 // 
@@ -454,7 +454,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.headingSetupConfig.Size = new Size( 275, 32 );
             this.headingSetupConfig.TabIndex = 0;
             this.headingSetupConfig.TabStop = false;
-            this.headingSetupConfig.ValueEnum = 0D;
+            this.headingSetupConfig.ValueEnum = 0;
 // 
 // taskPaneIR
 // 
@@ -493,7 +493,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.buttonInfraredReset.Name = "buttonInfraredReset";
             this.buttonInfraredReset.Size = new Size( 275, 30 );
             this.buttonInfraredReset.TabIndex = 3;
-            this.buttonInfraredReset.ValueEnum = 0D;
+            this.buttonInfraredReset.ValueEnum = 0;
             this.buttonInfraredReset.Clicked += new EventHandler( this.buttonInfraredReset_Clicked );
 // 
 // paramInfraredCode
@@ -513,7 +513,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramInfraredCode.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 281 ) );
             this.paramInfraredCode.Size = new Size( 275, 44 );
             this.paramInfraredCode.TabIndex = 2;
-            this.paramInfraredCode.ValueEnum = 0D;
+            this.paramInfraredCode.ValueEnum = 0;
 // 
 // parameterHeading7
 // 
@@ -528,7 +528,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.parameterHeading7.SeperatorColor = SystemColors.ControlDark;
             this.parameterHeading7.Size = new Size( 275, 32 );
             this.parameterHeading7.TabIndex = 4;
-            this.parameterHeading7.ValueEnum = 0D;
+            this.parameterHeading7.ValueEnum = 0;
 // 
 // paramInfraredEnable
 // 
@@ -541,7 +541,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramInfraredEnable.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 280 ) );
             this.paramInfraredEnable.Size = new Size( 275, 36 );
             this.paramInfraredEnable.TabIndex = 1;
-            this.paramInfraredEnable.ValueEnum = 0D;
+            this.paramInfraredEnable.ValueEnum = 0;
 // 
 // parameterHeading6
 // 
@@ -556,7 +556,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.parameterHeading6.SeperatorColor = SystemColors.ControlDark;
             this.parameterHeading6.Size = new Size( 275, 32 );
             this.parameterHeading6.TabIndex = 0;
-            this.parameterHeading6.ValueEnum = 0D;
+            this.parameterHeading6.ValueEnum = 0;
 // 
 // taskPaneManualColorMatching
 // 
@@ -599,7 +599,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.buttonResetManualColorMatch.Name = "buttonResetManualColorMatch";
             this.buttonResetManualColorMatch.Size = new Size( 275, 30 );
             this.buttonResetManualColorMatch.TabIndex = 60;
-            this.buttonResetManualColorMatch.ValueEnum = 0D;
+            this.buttonResetManualColorMatch.ValueEnum = 0;
             this.buttonResetManualColorMatch.Clicked += new EventHandler( this.buttonResetManualColorMatch_Clicked );
 // 
 // expandableContainerColorWB
@@ -635,7 +635,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorWBBlue.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 507 ) );
             this.paramColorWBBlue.Size = new Size( 275, 44 );
             this.paramColorWBBlue.TabIndex = 57;
-            this.paramColorWBBlue.ValueEnum = 0D;
+            this.paramColorWBBlue.ValueEnum = 0;
 // 
 // paramColorWBGreen
 // 
@@ -654,7 +654,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorWBGreen.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 506 ) );
             this.paramColorWBGreen.Size = new Size( 275, 44 );
             this.paramColorWBGreen.TabIndex = 56;
-            this.paramColorWBGreen.ValueEnum = 0D;
+            this.paramColorWBGreen.ValueEnum = 0;
 // 
 // paramColorWBRed
 // 
@@ -673,7 +673,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorWBRed.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 505 ) );
             this.paramColorWBRed.Size = new Size( 275, 44 );
             this.paramColorWBRed.TabIndex = 55;
-            this.paramColorWBRed.ValueEnum = 0D;
+            this.paramColorWBRed.ValueEnum = 0;
 // 
 // expandableContainerColorYellow
 // 
@@ -708,7 +708,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorYellowGain.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 504 ) );
             this.paramColorYellowGain.Size = new Size( 275, 44 );
             this.paramColorYellowGain.TabIndex = 57;
-            this.paramColorYellowGain.ValueEnum = 0D;
+            this.paramColorYellowGain.ValueEnum = 0;
 // 
 // paramColorYellowSaturation
 // 
@@ -727,7 +727,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorYellowSaturation.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 498 ) );
             this.paramColorYellowSaturation.Size = new Size( 275, 44 );
             this.paramColorYellowSaturation.TabIndex = 56;
-            this.paramColorYellowSaturation.ValueEnum = 0D;
+            this.paramColorYellowSaturation.ValueEnum = 0;
 // 
 // paramColorYellowHue
 // 
@@ -746,7 +746,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorYellowHue.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 492 ) );
             this.paramColorYellowHue.Size = new Size( 275, 44 );
             this.paramColorYellowHue.TabIndex = 55;
-            this.paramColorYellowHue.ValueEnum = 0D;
+            this.paramColorYellowHue.ValueEnum = 0;
 // 
 // expandableContainerColorMagenta
 // 
@@ -781,7 +781,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorMagentaGain.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 503 ) );
             this.paramColorMagentaGain.Size = new Size( 275, 44 );
             this.paramColorMagentaGain.TabIndex = 57;
-            this.paramColorMagentaGain.ValueEnum = 0D;
+            this.paramColorMagentaGain.ValueEnum = 0;
 // 
 // paramColorMagentaSaturation
 // 
@@ -800,7 +800,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorMagentaSaturation.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 497 ) );
             this.paramColorMagentaSaturation.Size = new Size( 275, 44 );
             this.paramColorMagentaSaturation.TabIndex = 56;
-            this.paramColorMagentaSaturation.ValueEnum = 0D;
+            this.paramColorMagentaSaturation.ValueEnum = 0;
 // 
 // paramColorMagentaHue
 // 
@@ -819,7 +819,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorMagentaHue.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 491 ) );
             this.paramColorMagentaHue.Size = new Size( 275, 44 );
             this.paramColorMagentaHue.TabIndex = 55;
-            this.paramColorMagentaHue.ValueEnum = 0D;
+            this.paramColorMagentaHue.ValueEnum = 0;
 // 
 // expandableContainerColorCyan
 // 
@@ -854,7 +854,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorCyanGain.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 502 ) );
             this.paramColorCyanGain.Size = new Size( 275, 44 );
             this.paramColorCyanGain.TabIndex = 57;
-            this.paramColorCyanGain.ValueEnum = 0D;
+            this.paramColorCyanGain.ValueEnum = 0;
 // 
 // paramColorCyanSaturation
 // 
@@ -873,7 +873,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorCyanSaturation.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 496 ) );
             this.paramColorCyanSaturation.Size = new Size( 275, 44 );
             this.paramColorCyanSaturation.TabIndex = 56;
-            this.paramColorCyanSaturation.ValueEnum = 0D;
+            this.paramColorCyanSaturation.ValueEnum = 0;
 // 
 // paramColorCyanHue
 // 
@@ -892,7 +892,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorCyanHue.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 490 ) );
             this.paramColorCyanHue.Size = new Size( 275, 44 );
             this.paramColorCyanHue.TabIndex = 55;
-            this.paramColorCyanHue.ValueEnum = 0D;
+            this.paramColorCyanHue.ValueEnum = 0;
 // 
 // expandableContainerColorBlue
 // 
@@ -927,7 +927,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorBlueGain.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 501 ) );
             this.paramColorBlueGain.Size = new Size( 275, 44 );
             this.paramColorBlueGain.TabIndex = 57;
-            this.paramColorBlueGain.ValueEnum = 0D;
+            this.paramColorBlueGain.ValueEnum = 0;
 // 
 // paramColorBlueSaturation
 // 
@@ -946,7 +946,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorBlueSaturation.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 495 ) );
             this.paramColorBlueSaturation.Size = new Size( 275, 44 );
             this.paramColorBlueSaturation.TabIndex = 56;
-            this.paramColorBlueSaturation.ValueEnum = 0D;
+            this.paramColorBlueSaturation.ValueEnum = 0;
 // 
 // paramColorBlueHue
 // 
@@ -965,7 +965,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorBlueHue.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 489 ) );
             this.paramColorBlueHue.Size = new Size( 275, 44 );
             this.paramColorBlueHue.TabIndex = 55;
-            this.paramColorBlueHue.ValueEnum = 0D;
+            this.paramColorBlueHue.ValueEnum = 0;
 // 
 // expandableContainerColorGreen
 // 
@@ -1000,7 +1000,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorGreenGain.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 500 ) );
             this.paramColorGreenGain.Size = new Size( 275, 44 );
             this.paramColorGreenGain.TabIndex = 57;
-            this.paramColorGreenGain.ValueEnum = 0D;
+            this.paramColorGreenGain.ValueEnum = 0;
 // 
 // paramColorGreenSaturation
 // 
@@ -1019,7 +1019,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorGreenSaturation.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 494 ) );
             this.paramColorGreenSaturation.Size = new Size( 275, 44 );
             this.paramColorGreenSaturation.TabIndex = 56;
-            this.paramColorGreenSaturation.ValueEnum = 0D;
+            this.paramColorGreenSaturation.ValueEnum = 0;
 // 
 // paramColorGreenHue
 // 
@@ -1038,7 +1038,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorGreenHue.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 488 ) );
             this.paramColorGreenHue.Size = new Size( 275, 44 );
             this.paramColorGreenHue.TabIndex = 55;
-            this.paramColorGreenHue.ValueEnum = 0D;
+            this.paramColorGreenHue.ValueEnum = 0;
 // 
 // expandableContainerColorRed
 // 
@@ -1073,7 +1073,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorRedGain.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 499 ) );
             this.paramColorRedGain.Size = new Size( 275, 44 );
             this.paramColorRedGain.TabIndex = 57;
-            this.paramColorRedGain.ValueEnum = 0D;
+            this.paramColorRedGain.ValueEnum = 0;
 // 
 // paramColorRedSaturation
 // 
@@ -1092,7 +1092,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorRedSaturation.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 493 ) );
             this.paramColorRedSaturation.Size = new Size( 275, 44 );
             this.paramColorRedSaturation.TabIndex = 56;
-            this.paramColorRedSaturation.ValueEnum = 0D;
+            this.paramColorRedSaturation.ValueEnum = 0;
 // 
 // paramColorRedHue
 // 
@@ -1111,7 +1111,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorRedHue.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 487 ) );
             this.paramColorRedHue.Size = new Size( 275, 44 );
             this.paramColorRedHue.TabIndex = 55;
-            this.paramColorRedHue.ValueEnum = 0D;
+            this.paramColorRedHue.ValueEnum = 0;
 // 
 // headingManualColorMatching
 // 
@@ -1129,7 +1129,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.headingManualColorMatching.Size = new Size( 275, 32 );
             this.headingManualColorMatching.TabIndex = 1;
             this.headingManualColorMatching.TabStop = false;
-            this.headingManualColorMatching.ValueEnum = 0D;
+            this.headingManualColorMatching.ValueEnum = 0;
 // 
 // taskPaneGeometry
 // 
@@ -1174,7 +1174,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.linkGeometryWarp.Name = "linkGeometryWarp";
             this.linkGeometryWarp.Size = new Size( 275, 25 );
             this.linkGeometryWarp.TabIndex = 4;
-            this.linkGeometryWarp.ValueEnum = 0D;
+            this.linkGeometryWarp.ValueEnum = 0;
             this.linkGeometryWarp.Clicked += new EventHandler( this.linkGeometryWarp_Clicked );
 // 
 // linkGeometryBlanking
@@ -1189,7 +1189,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.linkGeometryBlanking.Name = "linkGeometryBlanking";
             this.linkGeometryBlanking.Size = new Size( 275, 25 );
             this.linkGeometryBlanking.TabIndex = 3;
-            this.linkGeometryBlanking.ValueEnum = 0D;
+            this.linkGeometryBlanking.ValueEnum = 0;
             this.linkGeometryBlanking.Clicked += new EventHandler( this.linkGeometryBlanking_Clicked );
 // 
 // linkGeometrySizePos
@@ -1204,7 +1204,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.linkGeometrySizePos.Name = "linkGeometrySizePos";
             this.linkGeometrySizePos.Size = new Size( 275, 25 );
             this.linkGeometrySizePos.TabIndex = 2;
-            this.linkGeometrySizePos.ValueEnum = 0D;
+            this.linkGeometrySizePos.ValueEnum = 0;
             this.linkGeometrySizePos.Clicked += new EventHandler( this.linkGeometrySizePos_Clicked );
 // 
 // parameterHeading1
@@ -1223,7 +1223,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.parameterHeading1.Size = new Size( 275, 26 );
             this.parameterHeading1.TabIndex = 9;
             this.parameterHeading1.TabStop = false;
-            this.parameterHeading1.ValueEnum = 0D;
+            this.parameterHeading1.ValueEnum = 0;
 // 
 // buttonResetDigitalZoom
 // 
@@ -1237,7 +1237,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.buttonResetDigitalZoom.Name = "buttonResetDigitalZoom";
             this.buttonResetDigitalZoom.Size = new Size( 275, 30 );
             this.buttonResetDigitalZoom.TabIndex = 18;
-            this.buttonResetDigitalZoom.ValueEnum = 0D;
+            this.buttonResetDigitalZoom.ValueEnum = 0;
             this.buttonResetDigitalZoom.Clicked += new EventHandler( this.buttonResetDigitalZoom_Click );
 // 
 // paramDigitalScan
@@ -1257,7 +1257,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramDigitalScan.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 432 ) );
             this.paramDigitalScan.Size = new Size( 275, 40 );
             this.paramDigitalScan.TabIndex = 16;
-            this.paramDigitalScan.ValueEnum = 0D;
+            this.paramDigitalScan.ValueEnum = 0;
 // 
 // paramDigitalPan
 // 
@@ -1276,7 +1276,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramDigitalPan.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 430 ) );
             this.paramDigitalPan.Size = new Size( 275, 40 );
             this.paramDigitalPan.TabIndex = 15;
-            this.paramDigitalPan.ValueEnum = 0D;
+            this.paramDigitalPan.ValueEnum = 0;
 // 
 // paramDigitalZoom
 // 

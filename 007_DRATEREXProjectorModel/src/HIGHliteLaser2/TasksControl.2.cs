@@ -4,9 +4,6 @@ using System.Net;
 using System.Windows.Forms;
 using DRATEREX.Tools;
 using DRATEREX.Projector.Properties;
-using DRATEREX.Projector.Model.Generic;
-using DRATEREX.Tools.UI.Parameters;
-using DRATEREX.Projector.UI;
 
 namespace DRATEREX.Projector.Model.HIGHliteLaser2
 {
@@ -281,22 +278,22 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         /// </summary>
         private void buttonZoomIn_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.DoLensZoomIn);
+            ExecuteMouseCommand(ProjectorCommand.ZoomIn);
         }
 
         private void buttonZoomOut_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.DoLensZoomOut);
+            ExecuteMouseCommand(ProjectorCommand.ZoomOut);
         }
 
         private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.DoLensFocusNear);
+            ExecuteMouseCommand(ProjectorCommand.FocusNear);
         }
 
         private void buttonFocusFar_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.DoLensFocusFar);
+            ExecuteMouseCommand(ProjectorCommand.FocusFar);
         }
 
         /// <summary>
@@ -305,27 +302,27 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         /// </summary>
         private void buttonLensCentre_Click(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.DoLensCentre, true, false);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.LensCenter, true, false);
         }
 
         private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.DoLensPanUp);
+            ExecuteMouseCommand(ProjectorCommand.LensUp);
         }
 
         private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.DoLensPanLeft);
+            ExecuteMouseCommand(ProjectorCommand.LensLeft);
         }
 
         private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.DoLensPanRight);
+            ExecuteMouseCommand(ProjectorCommand.LensRight);
         }
 
         private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.DoLensPanDown);
+            ExecuteMouseCommand(ProjectorCommand.LensDown);
         }
 
         #endregion
@@ -371,7 +368,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 
                 // DNS is written only when the projector reports static network mode; in other
                 // modes only IP, subnet and gateway are sent.
-                if (_selectedProjector.NetworkMode == NetworkMode.StaticMode) cmds.Add(ProjectorCommand.LanDNS);
+                if (_selectedProjector.NetworkMode == NetworkMode.Control) cmds.Add(ProjectorCommand.LanDNS);
 
                 // The property values must be set before BeginWriteParameter, since the write is
                 // given only command IDs and not the values.
@@ -391,10 +388,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             // The colour mode is switched to MCGD and written before the gamut coordinates, as the
             // inline comment requires; reordering would send the coordinates while the old mode is
             // active.
-            _selectedProjector.ColorMode = ColorMode.McgdMode;
+            _selectedProjector.ColorMode = ColorMode.ColorMax;
 
             //Activate color mode first before CGD is set
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.McgdColorMode);           
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.ColorMode);           
 
             // McgdData holds x,y pairs in the order green, red, blue, white. The command list
             // below has to keep that same order, so index 0 matches McgdGreenX and index 7 matches
@@ -417,7 +414,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             DialogResult dr = MessageBox.Show("Are you sure you want to modify the MCGD for this projector?", "Modify MCGD", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (dr == DialogResult.No) return;
 
-            ExecuteCommand(ProjectorCommand.DoMcgdReset);
+            ExecuteCommand(ProjectorCommand.UserMCGDReset);
 
             RefreshTaskPane(taskPaneColorMaxMCGD);
         }
@@ -482,8 +479,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             _selectedProjector.Tcgd1Data[13] = (float)nudTCGDCY1.Value;
 
             // The order of the command array must match Tcgd1Data indices 0 to 13.
-            _selectedProjector.BeginWriteParameter(new ProjectorCommand[] { ProjectorCommand.Tcgd1GreenX, ProjectorCommand.Tcgd1GreenY, ProjectorCommand.Tcgd1RedX, ProjectorCommand.Tcgd1RedY, ProjectorCommand.Tcgd1BlueX, ProjectorCommand.Tcgd1BlueY, ProjectorCommand.Tcgd1WhiteX, ProjectorCommand.Tcgd1WhiteY, ProjectorCommand.Tcgd1MagentaX,
-            ProjectorCommand.Tcgd1MagentaY, ProjectorCommand.Tcgd1YellowX, ProjectorCommand.Tcgd1YellowY, ProjectorCommand.Tcgd1CyanX, ProjectorCommand.Tcgd1CyanY});
+            _selectedProjector.BeginWriteParameter(new ProjectorCommand[] { ProjectorCommand.TCGD1GreenX, ProjectorCommand.TCGD1GreenY, ProjectorCommand.TCGD1RedX, ProjectorCommand.TCGD1RedY, ProjectorCommand.TCGD1BlueX, ProjectorCommand.TCGD1BlueY, ProjectorCommand.TCGD1WhiteX, ProjectorCommand.TCGD1WhiteY, ProjectorCommand.TCGD1MagentaX,
+            ProjectorCommand.TCGD1MagentaY, ProjectorCommand.TCGD1YellowX, ProjectorCommand.TCGD1YellowY, ProjectorCommand.TCGD1CyanX, ProjectorCommand.TCGD1CyanY});
         }
 
         /// <summary>
@@ -491,7 +488,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         /// </summary>
         private void btnResetTCGD1_Click(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.DoTcgd1Reset);
+            ExecuteCommand(ProjectorCommand.UserTCGDReset);
 
             RefreshTaskPane(taskPaneColorMaxTCGD1);
         }
@@ -547,13 +544,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             _selectedProjector.Tcgd2Data[12] = (float)nudTCGDCX2.Value;
             _selectedProjector.Tcgd2Data[13] = (float)nudTCGDCY2.Value;
 
-            _selectedProjector.BeginWriteParameter(new ProjectorCommand[] { ProjectorCommand.Tcgd2GreenX, ProjectorCommand.Tcgd2GreenY, ProjectorCommand.Tcgd2RedX, ProjectorCommand.Tcgd2RedY, ProjectorCommand.Tcgd2BlueX, ProjectorCommand.Tcgd2BlueY,
-            ProjectorCommand.Tcgd2WhiteX, ProjectorCommand.Tcgd2WhiteY, ProjectorCommand.Tcgd2MagentaX, ProjectorCommand.Tcgd2MagentaY, ProjectorCommand.Tcgd2YellowX, ProjectorCommand.Tcgd2YellowY, ProjectorCommand.Tcgd2CyanX, ProjectorCommand.Tcgd2CyanY});
+            _selectedProjector.BeginWriteParameter(new ProjectorCommand[] { ProjectorCommand.TCGD2GreenX, ProjectorCommand.TCGD2GreenY, ProjectorCommand.TCGD2RedX, ProjectorCommand.TCGD2RedY, ProjectorCommand.TCGD2BlueX, ProjectorCommand.TCGD2BlueY,
+            ProjectorCommand.TCGD2WhiteX, ProjectorCommand.TCGD2WhiteY, ProjectorCommand.TCGD2MagentaX, ProjectorCommand.TCGD2MagentaY, ProjectorCommand.TCGD2YellowX, ProjectorCommand.TCGD2YellowY, ProjectorCommand.TCGD2CyanX, ProjectorCommand.TCGD2CyanY});
         }
 
         private void btnResetTCGD2_Click(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.DoTcgd2Reset);
+            ExecuteCommand(ProjectorCommand.UserTCGD2Reset);
 
             RefreshTaskPane(taskPaneColorMaxTCGD2);
         }
@@ -571,7 +568,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 _selectedView.LockInterval = TCGDYX_MINIMUM;
                 _selectedView.TimeStamp = DateTime.Now;
 
-                _selectedProjector.BeginSendCommand(ProjectorCommand.DoFactoryDefault, true, true);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
 
                 RefreshTaskPane(taskPaneSetup);
             }
@@ -612,7 +609,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 
         private void buttonInputReSync_Clicked(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.DoInputReSync);
+            ExecuteCommand(ProjectorCommand.Resync);
         }
 
         private void buttonEBReset_Clicked(object sender, EventArgs e)
@@ -652,19 +649,19 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         private void buttonLensSave_Click(object sender, EventArgs e)
         {
             int mem = (int)nudLensMemory.Value;
-            _selectedProjector.BeginSendCommand(ProjectorCommand.DoStoreLensMemory, mem);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.LensSaveShort, mem);
         }
 
         private void buttonLensRecall_Click(object sender, EventArgs e)
         {
             int mem = (int)nudLensMemory.Value;
-            _selectedProjector.BeginSendCommand(ProjectorCommand.DoRecallLensMemory, mem);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.LensRecallShort, mem);
         }
 
         private void buttonLensClear_Click(object sender, EventArgs e)
         {
             int mem = (int)nudLensMemory.Value;
-            _selectedProjector.BeginSendCommand(ProjectorCommand.DoClearLensMemory, mem);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.LensClear, mem);
         }
 
         /// <summary>
@@ -673,54 +670,54 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         /// </summary>
         private void buttonResetDigitalZoom_Click(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.DoResetDigitalZoom);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.ResetDigitalZoomLong);
 
             RefreshTaskPane(taskPaneGeometry);
         }
 
         private void buttonResetNoiseReduction_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.DoResetNoiseReduction);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.ResetNoiseReduction);
 
             RefreshTaskPane(taskPaneVideoFilters);
         }
 
         private void buttonInfraredReset_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.DoInfraredReset);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.ResetIRCode);
 
             RefreshTaskPane(taskPaneIR);
         }
 
         private void buttonPIPSwap_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.DoPIPImageSwap);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.PipSwap);
         }
 
         private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.DoResetManualColorMatching);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.HSGReset);
 
             RefreshTaskPane(taskPaneManualColorMatching);
         }
 
         private void buttonEdgeBlendBluIncAll_Click(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.DoEdgeBlendBluIncAll);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllIncrement);
 
             RefreshTaskPane(taskPaneEB);
         }
 
         private void buttonEdgeBlendBluDecAll_Click(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.DoEdgeBlendBluDecAll);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllDecrement);
 
             RefreshTaskPane(taskPaneEB);
         }
 
         private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.DoResetLiftsGains);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.ColorLiftsGainsReset);
 
             RefreshTaskPane(taskPaneLiftsAndGains);
         }

@@ -436,7 +436,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramLaserStatus.Location = new System.Drawing.Point(2, 182);
             this.paramLaserStatus.MultiLineHeight = 23;
             this.paramLaserStatus.Name = "paramLaserStatus";
-            this.paramLaserStatus.Parameter = DRATEREX.Tools.ProjectorCommand.LightStatus;
+            this.paramLaserStatus.Parameter = DRATEREX.Tools.ProjectorCommand.LaserStatus;
             this.paramLaserStatus.Size = new System.Drawing.Size(275, 32);
             this.paramLaserStatus.TabIndex = 12;
             this.paramLaserStatus.TabStop = false;
@@ -454,7 +454,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramLaserHours.Location = new System.Drawing.Point(2, 150);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LightStatus;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserStatus;
             this.paramLaserHours.Size = new System.Drawing.Size(275, 32);
             this.paramLaserHours.TabIndex = 3;
             this.paramLaserHours.TabStop = false;
@@ -652,7 +652,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.InputSource;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
             this.paramInput.Size = new System.Drawing.Size(275, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -793,7 +793,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramVRefresh.Location = new System.Drawing.Point(2, 270);
             this.paramVRefresh.MultiLineHeight = 23;
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.SourceVRef;
+            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.VRefresh;
             this.paramVRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramVRefresh.TabIndex = 7;
             this.paramVRefresh.TabStop = false;
@@ -810,7 +810,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramHRefresh.Location = new System.Drawing.Point(2, 243);
             this.paramHRefresh.MultiLineHeight = 23;
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.SourceHRef;
+            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.HRefresh;
             this.paramHRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramHRefresh.TabIndex = 6;
             this.paramHRefresh.TabStop = false;
@@ -875,7 +875,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramTotalHours.Location = new System.Drawing.Point(2, 122);
             this.paramTotalHours.MultiLineHeight = 23;
             this.paramTotalHours.Name = "paramTotalHours";
-            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.HoursUsage;
+            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.TotalHours;
             this.paramTotalHours.Size = new System.Drawing.Size(275, 27);
             this.paramTotalHours.TabIndex = 25;
             this.paramTotalHours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -908,7 +908,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.DeviceSerial;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -1054,7 +1054,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramFreeze.Indent2 = 0;
             this.paramFreeze.Location = new System.Drawing.Point(2, 351);
             this.paramFreeze.Name = "paramFreeze";
-            this.paramFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.ImageFreeze;
+            this.paramFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.Freeze;
             this.paramFreeze.Size = new System.Drawing.Size(275, 38);
             this.paramFreeze.TabIndex = 10;
             this.paramFreeze.ValueEnum = 0;

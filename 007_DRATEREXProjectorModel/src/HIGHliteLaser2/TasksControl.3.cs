@@ -45,7 +45,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 					{
 						#region Main
 
-						case ProjectorCommand.InputMode:
+						case ProjectorCommand.Input:
 							_selectedProjector.Input = (InputHL)control.Value;
 							break;
 
@@ -195,7 +195,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 
                         #endregion HSG
 
-                        case ProjectorCommand.BrightnessLevel:
+                        case ProjectorCommand.Brightness:
 							_selectedProjector.Brightness = (int)control.Value;
 							break;
 
@@ -219,7 +219,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 							_selectedProjector.Freeze = (bool)control.Value;
 							break;
 
-                        case ProjectorCommand.DynamicBlackMode:
+                        case ProjectorCommand.DynamicBlack:
 				            _selectedProjector.DynamicBlack = (bool)control.Value;
 				            break;
 					    #endregion
@@ -242,7 +242,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 							_selectedProjector.AspectRatio = (AspectRatio)control.Value;
 							break;
 
-						case ProjectorCommand.OverScan:
+						case ProjectorCommand.Overscan:
 							_selectedProjector.OverScan = (Overscan)control.Value;
 							break;
 
@@ -250,11 +250,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 							_selectedProjector.DigitalZoom = (int)control.Value;
 							break;
 
-						case ProjectorCommand.HorzZoomScroll:
+						case ProjectorCommand.DigitalZoomPan:
 							_selectedProjector.DigitalZoomPan = (int)control.Value;
 							break;
 
-						case ProjectorCommand.VertZoomScroll:
+						case ProjectorCommand.DigitalZoomScan:
 							_selectedProjector.DigitalZoomScan = (int)control.Value;
 							break;
 
@@ -294,11 +294,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 				            _selectedProjector.VGAPhase = (int)control.Value;
 				            break;
 
-                        case ProjectorCommand.VertPosition:
+                        case ProjectorCommand.VPosition:
 				            _selectedProjector.VertPosition = (int)control.Value;
 				            break;
 
-                        case ProjectorCommand.HorzPosition:
+                        case ProjectorCommand.HPosition:
                             _selectedProjector.HorzPosition = (int)control.Value;
                             break;
 
@@ -333,32 +333,32 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 						// The X and Y editors of a corner share one property. Either edit sends
 						// both current editor values as one point, so the untouched axis keeps
 						// what its editor shows.
-						case ProjectorCommand.Corner1X:
-						case ProjectorCommand.Corner1Y:
+						case ProjectorCommand.Corner4ULX:
+						case ProjectorCommand.Corner4ULY:
 							_selectedProjector.Corner4UL = new System.Drawing.Point(
 								param4CornerULX.Value,
 								param4CornerULY.Value
 								);
 							break;
 
-						case ProjectorCommand.Corner2X:
-						case ProjectorCommand.Corner2Y:
+						case ProjectorCommand.Corner4URX:
+						case ProjectorCommand.Corner4URY:
 							_selectedProjector.Corner4UR = new System.Drawing.Point(
 								param4CornerURX.Value,
 								param4CornerURY.Value
 								);
 							break;
 						
-						case ProjectorCommand.Corner3X:
-						case ProjectorCommand.Corner3Y:
+						case ProjectorCommand.Corner4LLX:
+						case ProjectorCommand.Corner4LLY:
 							_selectedProjector.Corner4LL = new System.Drawing.Point(
 								param4CornerLLX.Value,
 								param4CornerLLY.Value
 								);
 							break;
 						
-						case ProjectorCommand.Corner4X:
-						case ProjectorCommand.Corner4Y:
+						case ProjectorCommand.Corner4LRX:
+						case ProjectorCommand.Corner4LRY:
 							_selectedProjector.Corner4LR = new System.Drawing.Point(
 								param4CornerLRX.Value,
 								param4CornerLRY.Value
@@ -395,7 +395,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 							_selectedProjector.EdgeBlendStatus = (bool)control.Value;
 							break;
 
-						case ProjectorCommand.EdgeBlendAlignLines:
+						case ProjectorCommand.EdgeBlendAlignPattern:
 							_selectedProjector.EdgeBlendAlignPattern = (bool)control.Value;
 							break;
 
@@ -421,35 +421,35 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 								(int)control.Value == EB_WIDTH_OFF ? 0 : (int)control.Value;
 							break;
 
-						case ProjectorCommand.EdgeBluBlackLevelTop:
+						case ProjectorCommand.EdgeBlendBLUTop:
 							_selectedProjector.EdgeBlendBluTop = (int)control.Value;
 							break;
 
-						case ProjectorCommand.EdgeBluBlackLevelBottom:
+						case ProjectorCommand.EdgeBlendBLUBottom:
 							_selectedProjector.EdgeBlendBluBottom = (int)control.Value;
 							break;
 
-						case ProjectorCommand.EdgeBluBlackLevelLeft:
+						case ProjectorCommand.EdgeBlendBLULeft:
 							_selectedProjector.EdgeBlendBluLeft = (int)control.Value;
 							break;
 
-						case ProjectorCommand.EdgeBluBlackLevelRight:
+						case ProjectorCommand.EdgeBlendBLURight:
 							_selectedProjector.EdgeBlendBluRight = (int)control.Value;
 							break;
 
-						case ProjectorCommand.EdgeBluBlackLevelRed:
+						case ProjectorCommand.EdgeBlendBLURed:
 							_selectedProjector.EdgeBlendBluRed = (int)control.Value;
 							break;
 
-						case ProjectorCommand.EdgeBluBlackLevelGreen:
+						case ProjectorCommand.EdgeBlendBLUGreen:
 							_selectedProjector.EdgeBlendBluGreen = (int)control.Value;
 							break;
 
-						case ProjectorCommand.EdgeBluBlackLevelBlue:
+						case ProjectorCommand.EdgeBlendBLUBlue:
 							_selectedProjector.EdgeBlendBluBlue = (int)control.Value;
 							break;
 
-						case ProjectorCommand.EdgeBlackLevelAll:
+						case ProjectorCommand.EdgeBlendBLUAll:
 							_selectedProjector.EdgeBlendBluAll = (int)control.Value;
 							break;
 
@@ -473,7 +473,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 							_selectedProjector.EdgeBlendGammaAdjust = (int)control.Value;
 							break;
 
-						case ProjectorCommand.EdgeBluGammaAdjust:
+						case ProjectorCommand.EdgeBlendBLUGammaAdjust:
 							_selectedProjector.EdgeBlendBluGammaAdjust = (int)control.Value;
 							break;
 
@@ -538,15 +538,15 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 							_selectedProjector.WarpDB9Mode = (Warp.WarpDB9Mode)control.Value;
 							break;
 
-						case ProjectorCommand.AltitudeMode:
+						case ProjectorCommand.HighAltitude:
 							_selectedProjector.ScreenSetting = (ScreenSetting1)control.Value;
 							break;
 
-						case ProjectorCommand.HighAltitudeMode:
+						case ProjectorCommand.CoolingCondition:
 							_selectedProjector.HighAltitude = (Altitude1)control.Value;
 							break;
 
-						case ProjectorCommand.UserMask:
+						case ProjectorCommand.CustomMask:
 							_selectedProjector.CustomMask = (CustomMask)control.Value;
 							break;
 
@@ -554,7 +554,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 							_selectedProjector.OSDLanguage = (OSDLanguage2)control.Value;
 							break;
 
-						case ProjectorCommand.OSDMenuPosition:
+						case ProjectorCommand.OSDMenuPos:
 							_selectedProjector.OSDMenuPos = (OSDMenuPosition)control.Value;
 							break;
 
@@ -875,12 +875,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             }
 
             // DHCP and AMX control are offered only in advanced mode.
-            paramLanDHCP.Enabled = _selectedProjector.NetworkMode == NetworkMode.Advanced;
-            paramLanAmxControl.Enabled = _selectedProjector.NetworkMode == NetworkMode.Advanced;
+            paramLanDHCP.Enabled = _selectedProjector.NetworkMode == NetworkMode.Service;
+            paramLanAmxControl.Enabled = _selectedProjector.NetworkMode == NetworkMode.Service;
 
             // Simple mode forces DHCP and AMX off in the UI only. The flag keeps these assignments
             // from sending writes.
-            if (_selectedProjector.NetworkMode == NetworkMode.Simple)
+            if (_selectedProjector.NetworkMode == NetworkMode.Control)
             {
                 _internalChanging = true;
                 paramLanDHCP.Value = false;
@@ -941,17 +941,17 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 
 	            switch (mode)
 	            {
-	                case WarpMode.Simple:
+	                case WarpMode.Keystone:
 	                    EnableWarpSettings(expandableContainerKeystone, true, true);
 	                    ResetWarpSettings(false);
 	                    break;
 
-	                case WarpMode.HorzVert:
+	                case WarpMode.Pincushion:
 	                    EnableWarpSettings(expandableContainerRotation, true, true);
 	                    ResetWarpSettings(false);
 	                    break;
 
-	                case WarpMode.Area:
+	                case WarpMode.SlantVertical:
 	                    EnableWarpSettings(expandableContainerCornerstone, true, true);
 	                    ResetWarpSettings(false);
 	                    break;

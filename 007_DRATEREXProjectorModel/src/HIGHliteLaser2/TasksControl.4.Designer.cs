@@ -9,7 +9,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.headingBrightness.TabIndex = 0;
             this.headingBrightness.TabStop = false;
             this.headingBrightness.Tag = "XC";
-            this.headingBrightness.ValueEnum = DRATEREX.Tools.Enums.CommandHeadingType.LumensSuffix;
+            this.headingBrightness.ValueEnum = 0;
             this.taskPaneErrorInformation.Controls.Add(this.groupErrorInformation);
             this.taskPaneErrorInformation.Dock = System.Windows.Forms.DockStyle.Fill;
             this.taskPaneErrorInformation.Location = new System.Drawing.Point(0, 0);
@@ -44,7 +44,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramErrorCode.Size = new System.Drawing.Size(275, 35);
             this.paramErrorCode.TabIndex = 27;
             this.paramErrorCode.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramErrorCode.ValueEnum = DRATEREX.Tools.Enums.CommandValueType.String;
+            this.paramErrorCode.ValueEnum = 0;
             // 
             // paramErrorStatus
             // 
@@ -59,7 +59,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramErrorStatus.Size = new System.Drawing.Size(275, 27);
             this.paramErrorStatus.TabIndex = 26;
             this.paramErrorStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramErrorStatus.ValueEnum = DRATEREX.Tools.Enums.CommandValueType.String;
+            this.paramErrorStatus.ValueEnum = 0;
             // 
             // headingStatus
             // 
@@ -77,7 +77,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.headingStatus.Size = new System.Drawing.Size(275, 32);
             this.headingStatus.TabIndex = 25;
             this.headingStatus.TabStop = false;
-            this.headingStatus.ValueEnum = DRATEREX.Tools.Enums.CommandHeadingType.Heading;
+            this.headingStatus.ValueEnum = 0;
             // 
             // taskPaneColorMaxTCGD2
             // 
@@ -597,7 +597,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.parameterHeading8.Size = new System.Drawing.Size(275, 28);
             this.parameterHeading8.TabIndex = 7;
             this.parameterHeading8.TabStop = false;
-            this.parameterHeading8.ValueEnum = DRATEREX.Tools.Enums.CommandHeadingType.Heading;
+            this.parameterHeading8.ValueEnum = 0;
             // 
             // taskPaneColorMaxTCGD1
             // 
@@ -1117,7 +1117,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.parameterHeading2.Size = new System.Drawing.Size(275, 28);
             this.parameterHeading2.TabIndex = 3;
             this.parameterHeading2.TabStop = false;
-            this.parameterHeading2.ValueEnum = DRATEREX.Tools.Enums.CommandHeadingType.Heading;
+            this.parameterHeading2.ValueEnum = 0;
             // 
             // taskPaneColorMaxMCGD
             // 
@@ -1484,7 +1484,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.parameterHeading4.Size = new System.Drawing.Size(275, 28);
             this.parameterHeading4.TabIndex = 8;
             this.parameterHeading4.TabStop = false;
-            this.parameterHeading4.ValueEnum = DRATEREX.Tools.Enums.CommandHeadingType.Heading;
+            this.parameterHeading4.ValueEnum = 0;
             // 
             // taskPaneColorMax
             // 
@@ -1523,7 +1523,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.linkColorMaxTCGD2.Name = "linkColorMaxTCGD2";
             this.linkColorMaxTCGD2.Size = new System.Drawing.Size(275, 30);
             this.linkColorMaxTCGD2.TabIndex = 31;
-            this.linkColorMaxTCGD2.ValueEnum = DRATEREX.Tools.Enums.CommandHeadingType.Link;
+            this.linkColorMaxTCGD2.ValueEnum = 0;
             this.linkColorMaxTCGD2.Clicked += new System.EventHandler(this.linkColorMaxTCGD2_Clicked);
             // 
             // linkColorMaxTCGD1
@@ -1538,7 +1538,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.linkColorMaxTCGD1.Name = "linkColorMaxTCGD1";
             this.linkColorMaxTCGD1.Size = new System.Drawing.Size(275, 25);
             this.linkColorMaxTCGD1.TabIndex = 30;
-            this.linkColorMaxTCGD1.ValueEnum = DRATEREX.Tools.Enums.CommandHeadingType.Link;
+            this.linkColorMaxTCGD1.ValueEnum = 0;
             this.linkColorMaxTCGD1.Clicked += new System.EventHandler(this.linkColorMaxTCGD1_Clicked);
             // 
             // linkColorMaxMCGD
@@ -1553,7 +1553,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.linkColorMaxMCGD.Name = "linkColorMaxMCGD";
             this.linkColorMaxMCGD.Size = new System.Drawing.Size(275, 25);
             this.linkColorMaxMCGD.TabIndex = 29;
-            this.linkColorMaxMCGD.ValueEnum = DRATEREX.Tools.Enums.CommandHeadingType.Link;
+            this.linkColorMaxMCGD.ValueEnum = 0;
             this.linkColorMaxMCGD.Clicked += new System.EventHandler(this.linkColorMaxMCGD_Clicked);
             // 
             // paramColorMax
@@ -1569,7 +1569,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMax;
             this.paramColorMax.Size = new System.Drawing.Size(275, 35);
             this.paramColorMax.TabIndex = 1;
-            this.paramColorMax.ValueEnum = DRATEREX.Tools.Enums.CommandValueType.InputList;
+            this.paramColorMax.ValueEnum = 0;
             // 
             // headingColorMax
             // 
@@ -1587,7 +1587,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.headingColorMax.Size = new System.Drawing.Size(275, 32);
             this.headingColorMax.TabIndex = 0;
             this.headingColorMax.TabStop = false;
-            this.headingColorMax.ValueEnum = DRATEREX.Tools.Enums.CommandHeadingType.Heading;
+            this.headingColorMax.ValueEnum = 0;
             // 
             // taskPaneColor
             // 
@@ -1627,7 +1627,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.linkColorLiftsAndGains.Name = "linkColorLiftsAndGains";
             this.linkColorLiftsAndGains.Size = new System.Drawing.Size(275, 30);
             this.linkColorLiftsAndGains.TabIndex = 28;
-            this.linkColorLiftsAndGains.ValueEnum = DRATEREX.Tools.Enums.CommandHeadingType.Link;
+            this.linkColorLiftsAndGains.ValueEnum = 0;
             this.linkColorLiftsAndGains.Clicked += new System.EventHandler(this.linkColorLiftsAndGains_Clicked);
             // 
             // linkColorManualColorMatching
@@ -1642,7 +1642,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.linkColorManualColorMatching.Name = "linkColorManualColorMatching";
             this.linkColorManualColorMatching.Size = new System.Drawing.Size(275, 25);
             this.linkColorManualColorMatching.TabIndex = 27;
-            this.linkColorManualColorMatching.ValueEnum = DRATEREX.Tools.Enums.CommandHeadingType.Link;
+            this.linkColorManualColorMatching.ValueEnum = 0;
             this.linkColorManualColorMatching.Clicked += new System.EventHandler(this.linkColorManualColorMatching_Clicked);
             // 
             // linkColorColorMax
@@ -1657,7 +1657,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.linkColorColorMax.Name = "linkColorColorMax";
             this.linkColorColorMax.Size = new System.Drawing.Size(275, 25);
             this.linkColorColorMax.TabIndex = 22;
-            this.linkColorColorMax.ValueEnum = DRATEREX.Tools.Enums.CommandHeadingType.Link;
+            this.linkColorColorMax.ValueEnum = 0;
             this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
             // 
             // paramColorTemp
@@ -1673,7 +1673,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
             this.paramColorTemp.Size = new System.Drawing.Size(275, 35);
             this.paramColorTemp.TabIndex = 1;
-            this.paramColorTemp.ValueEnum = DRATEREX.Tools.Enums.CommandValueType.InputList;
+            this.paramColorTemp.ValueEnum = 0;
             // 
             // paramColorMode
             // 
@@ -1688,7 +1688,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMode;
             this.paramColorMode.Size = new System.Drawing.Size(275, 27);
             this.paramColorMode.TabIndex = 2;
-            this.paramColorMode.ValueEnum = DRATEREX.Tools.Enums.CommandValueType.InputList;
+            this.paramColorMode.ValueEnum = 0;
             // 
             // paramColorSpace
             // 

@@ -4,10 +4,6 @@ using System.Windows.Forms;
 using DRATEREX.Tools;
 using DRATEREX.Controls;
 using DRATEREX.Projector;
-using DRATEREX.Projector.Core;
-using DRATEREX.Projector.EpsonProxies;
-using DRATEREX.Projector.HIGHliteLaser.Core;
-using DRATEREX.Projector.HIGHliteLaser.EpsonProxies;
 
 namespace DRATEREX.Projector.Model.HIGHliteLaser2
 {

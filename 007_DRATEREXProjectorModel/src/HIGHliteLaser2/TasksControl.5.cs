@@ -442,7 +442,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 		{
 			LaserMode laserMode = (LaserMode)paramLaserMode.Value;
 
-			paramLaserPower.Enabled = paramLaserMode.Value == (int)LaserMode.ECO;
+			paramLaserPower.Enabled = paramLaserMode.Value == (int)LaserMode.Eco;
 		}
 
 		/// <summary>
@@ -452,7 +452,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 		internal void UpdateInputTaskPaneUI()
 		{
 			InputHL input = (InputHL)paramInput.Value;
-			if (input == InputHL.RGB1 || input == InputHL.RGB2)
+			if (input == InputHL.VGA || input == InputHL.Component)
 			{
 				linkVGASetup.Enabled = true;
 				linkInputVGASetup.Enabled = true;
@@ -482,7 +482,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 		{
 			Format3D x3DFormat = (Format3D)param3DFormat.Value;
 
-			if (x3DFormat != Format3D.FrameSequential && x3DFormat != Format3D.FrameSequentialInvStream)
+			if (x3DFormat != Format3D.FrameSequential && x3DFormat != Format3D.DualPipe)
 			{
 				paramColorTemp.Enabled = false;
 				paramColorMode.Enabled = false;
@@ -498,28 +498,28 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 				// temperature control and the three links unchanged.
 				switch (paramColorMode.Value)
 				{
-					case (int)ColorMode.Off:
+					case (int)ColorMode.ColorTemperature:
 						paramColorTemp.Enabled = false;
 						linkColorColorMax.Enabled = true;
 						linkColorManualColorMatching.Enabled = false;
 						linkColorLiftsAndGains.Enabled = false;
 						break;
 
-					case (int)ColorMode.MCGD:
+					case (int)ColorMode.ColorMax:
 						paramColorTemp.Enabled = false;
 						linkColorColorMax.Enabled = false;
 						linkColorManualColorMatching.Enabled = true;
 						linkColorLiftsAndGains.Enabled = false;
 						break;
 
-					case (int)ColorMode.CCP:
+					case (int)ColorMode.GainsAndLifts:
 						paramColorTemp.Enabled = true;
 						linkColorColorMax.Enabled = false;
 						linkColorManualColorMatching.Enabled = false;
 						linkColorLiftsAndGains.Enabled = false;
 						break;
 
-					case (int)ColorMode.Manual:
+					case (int)ColorMode.ManualColorMatching:
 						paramColorTemp.Enabled = false;
 						linkColorColorMax.Enabled = false;
 						linkColorManualColorMatching.Enabled = false;
@@ -539,22 +539,22 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 
 			switch (colorMax1)
 			{
-				case ColorMax1.Bright:
-				case ColorMax1.DICOM:
-				case ColorMax1.DICOM_SimRev1:
-				case ColorMax1.DICOM_SimRev2:
+				case ColorMax1.REC709:
+				case ColorMax1.EBU:
+				case ColorMax1.SMPTE:
+				case ColorMax1.Peak:
 					linkColorMaxMCGD.Enabled = true;
 					linkColorMaxTCGD1.Enabled = false;
 					linkColorMaxTCGD2.Enabled = false;
 					break;
 
-				case ColorMax1.TCGD1:
+				case ColorMax1.User1:
 					linkColorMaxMCGD.Enabled = true;
 					linkColorMaxTCGD1.Enabled = true;
 					linkColorMaxTCGD2.Enabled = false;
 					break;
 
-				case ColorMax1.TCGD2:
+				case ColorMax1.User2:
 					linkColorMaxMCGD.Enabled = true;
 					linkColorMaxTCGD1.Enabled = false;
 					linkColorMaxTCGD2.Enabled = true;
@@ -572,7 +572,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 		{
 			Format3D format3D = (Format3D)param3DFormat.Value;
 
-			if (format3D == Format3D.FrameSequential || format3D == Format3D.FrameSequentialInvStream)
+			if (format3D == Format3D.FrameSequential || format3D == Format3D.DualPipe)
 			{
 				param3DDarktime.Enabled = false;
 				param3DEyeSwap.Enabled = false;

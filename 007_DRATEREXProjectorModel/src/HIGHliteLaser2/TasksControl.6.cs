@@ -5,7 +5,6 @@ using System.Threading;
 using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using System.Drawing.Drawing2D;
 
 namespace DRATEREX.Projector.Model.HIGHliteLaser2
 {
@@ -27,31 +26,31 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 
             switch (warpMode)
             {
-                case WarpMode.Warp4CornerSetting:
+                case WarpMode.Cornerstone:
                     EnableWarpSettings(expandableContainerKeystone);
                     break;
 
-                case WarpMode.Warp16CornerSetting:
+                case WarpMode.CornerstoneEx:
                     EnableWarpSettings(expandableContainerCornerstone);
                     break;
 
-                case WarpMode.Warp32PointSetting:
+                case WarpMode.PinBarrel:
                     EnableWarpSettings(expandableContainerRotation);
                     break;
 
-                case WarpMode.Warp64PointSetting:
+                case WarpMode.SlantVertical:
                     EnableWarpSettings(expandableContainerPincushion);
                     break;
 
-                case WarpMode.WarpGridSetting:
+                case WarpMode.UserDefine:
                     EnableWarpSettings(expandableContainerArc);
                     break;
 
                 // WarpCustomMode2 leaves the containers exactly as they are.
-                case WarpMode.WarpCustomMode2:
+                case WarpMode.CustomWarp:
                     break;
 
-                case WarpMode.WarpNone:
+                case WarpMode.Off:
                 default:
                     EnableWarpSettings(null);
                     break;
@@ -125,7 +124,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         /// </summary>
         internal void UpdateSystemConfigTaskPaneUI()
         {
-            if (paramInput.Value == (int)Inputs.Analog1 || paramInput.Value == (int)Inputs.Analog2)
+            if (paramInput.Value == (int)InputHL.VGA || paramInput.Value == (int)InputHL.Component)
             {
                 linkVGASetup.Enabled = true;
                 linkInputVGASetup.Enabled = true;
@@ -153,7 +152,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             if (_selectedProjector.ErrorStatus == ErrorStatus.Error)
             {
                 AsyncStateData asyncStateData = new AsyncStateData(CommandCategory.ErrorInformation, _selectedView, taskPaneErrorInformation);
-                _selectedProjector.BeginReadParameter(ProjectorCommand.ReadedErrorFlag, Projector_ReadParameterAsyncCallback, asyncStateData);
+                _selectedProjector.BeginReadParameter(ProjectorCommand.ErrorCode, Projector_ReadParameterAsyncCallback, asyncStateData);
             }
         }
 
@@ -207,7 +206,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             {
                 cboWarpMode.Enabled = false;
                 paramCustomWarp.Enabled = true;
-                cboWarpMode.SelectedIndex = (int)WarpMode.WarpCustomMode2;
+                cboWarpMode.SelectedIndex = (int)WarpMode.CustomWarp;
                 
             }
             else
@@ -237,18 +236,18 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             bool changed = false;
             _internalChanging = true;
 
-            if ((cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.WarpFlag].Default) && hardReset)
+            if ((cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default) && hardReset)
             {
                 changed = true;
-                cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.WarpFlag].Default;
-                _selectedProjector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.WarpFlag].Default;
+                cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
+                _selectedProjector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
             }
 
-            if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.CustomWarpFlag].Default)
+            if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default)
             {
                 changed = true;
-                paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.CustomWarpFlag].Default;
-                _selectedProjector.WarpCustomMode = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.CustomWarpFlag].Default;
+                paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
+                _selectedProjector.WarpCustomMode = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
             }
 
             if (paramRotation.Value != paramRotation.ParameterInfo.Default)
@@ -347,7 +346,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             _internalChanging = false;
 
             if (changed)
-                ExecuteCommand(ProjectorCommand.AllActiveWarp);
+                ExecuteCommand(ProjectorCommand.WarpReset);
         }
 
 
@@ -363,7 +362,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             {
                 paramRotation.Value = paramRotation.ParameterInfo.Default;
                 _selectedProjector.Rotation = paramRotation.ParameterInfo.Default;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.PutDegree);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.Rotation);
             }
 
             if (paramHorzPinBarrel.Value != paramHorzPinBarrel.ParameterInfo.Default ||
@@ -373,77 +372,77 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 paramVertPinBarrel.Value = paramVertPinBarrel.ParameterInfo.Default;
                 _selectedProjector.HorzPinBarrel = paramHorzPinBarrel.ParameterInfo.Default;
                 _selectedProjector.VertPinBarrel = paramVertPinBarrel.ParameterInfo.Default;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.PutHorzPinBarrel, ProjectorCommand.PutVertPinBarrel);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.HPinBarrel, ProjectorCommand.VPinBarrel);
             }
 
             if (paramHKeystone.Value != paramHKeystone.ParameterInfo.Default)
             {
                 paramHKeystone.Value = paramHKeystone.ParameterInfo.Default;
                 _selectedProjector.HorzKeystone = paramHKeystone.ParameterInfo.Default;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.PutHorzKeystone);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.HKeyStone);
             }
 
             if (paramVKeystone.Value != paramVKeystone.ParameterInfo.Default)
             {
                 paramVKeystone.Value = paramVKeystone.ParameterInfo.Default;
                 _selectedProjector.VertKeystone = paramVKeystone.ParameterInfo.Default;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.PutVertKeystone);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.VKeyStone);
             }
 
             if (param4CornerULX.Value != 0)
             {
                 param4CornerULX.Value = 0;
                 _selectedProjector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.Put4UpLeftX);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.Corner4ULX);
             }
 
             if (param4CornerULY.Value != 0)
             {
                 param4CornerULY.Value = 0;
                 _selectedProjector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.Put4UpLeftY);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.Corner4ULY);
             }
 
             if (param4CornerURX.Value != 0)
             {
                 param4CornerURX.Value = 0;
                 _selectedProjector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.Put4UpRightX);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.Corner4URX);
             }
 
             if (param4CornerURY.Value != 0)
             {
                 param4CornerURY.Value = 0;
                 _selectedProjector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.Put4UpRightY);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.Corner4URY);
             }
 
             if (param4CornerLRX.Value != 0)
             {
                 param4CornerLRX.Value = 0;
                 _selectedProjector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.Put4LowRightX);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.Corner4LRX);
             }
 
             if (param4CornerLRY.Value != 0)
             {
                 param4CornerLRY.Value = 0;
                 _selectedProjector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.Put4LowRightY);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.Corner4LRY);
             }
 
             if (param4CornerLLX.Value != 0)
             {
                 param4CornerLLX.Value = 0;
                 _selectedProjector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.Put4LowLeftX);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.Corner4LLX);
             }
 
             if (param4CornerLLY.Value != 0)
             {
                 param4CornerLLY.Value = 0;
                 _selectedProjector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.Put4LowLeftY);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.Corner4LLY);
             }
 
             _internalChanging = false;
@@ -484,7 +483,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             param4CornerLRY.Value = _selectedProjector.Corner4LR.Y;
             _internalChanging = false;
 
-            ExecuteCommand(ProjectorCommand.AllActiveWarp);
+            ExecuteCommand(ProjectorCommand.WarpReset);
             UpdateWarpTaskPaneUI();
         }
 
@@ -533,7 +532,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             paramEBBLUAll.Value = paramEBBLUAll.ParameterInfo.Default;
                     
 
-            ExecuteCommand(ProjectorCommand.EdBlending);
+            ExecuteCommand(ProjectorCommand.EdgeBlendReset);
         }
 
 
@@ -552,7 +551,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             paramBlankingL.Value = paramBlankingL.ParameterInfo.Default;
             paramBlankingR.Value = paramBlankingR.ParameterInfo.Default;
 
-            ExecuteCommand(ProjectorCommand.ImageArea);
+            ExecuteCommand(ProjectorCommand.BlankingReset);
         }
 
 
@@ -608,21 +607,21 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
                 return EdgeBlendMode.Off;
             else if (paramEBWidthT.Value != EB_WIDTH_OFF && paramEBWidthB.Value != EB_WIDTH_OFF && paramEBWidthL.Value != EB_WIDTH_OFF && paramEBWidthR.Value != EB_WIDTH_OFF)
-                return EdgeBlendMode.Plus;
+                return EdgeBlendMode.FourSide;
             else if (paramEBWidthT.Value != EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
-                return EdgeBlendMode.Single;
+                return EdgeBlendMode.TwoSide;
             else if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value != EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
-                return EdgeBlendMode.Single;
+                return EdgeBlendMode.TwoSide;
             else if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value != EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
-                return EdgeBlendMode.Single;
+                return EdgeBlendMode.TwoSide;
             else if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value != EB_WIDTH_OFF)
-                return EdgeBlendMode.Single;
+                return EdgeBlendMode.TwoSide;
             else if(paramEBWidthT.Value != EB_WIDTH_OFF && paramEBWidthB.Value != EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
-                return EdgeBlendMode.Single;
+                return EdgeBlendMode.TwoSide;
             else if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value != EB_WIDTH_OFF && paramEBWidthR.Value != EB_WIDTH_OFF)
-                return EdgeBlendMode.Single;
+                return EdgeBlendMode.TwoSide;
             else
-                return EdgeBlendMode.Detailed;
+                return EdgeBlendMode.BlackLevel;
         }
 
 

@@ -8,9 +8,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2 {
     /// line from the opposite primary through white. For none or any other value, cmyValueX and
     /// cmyValueY keep their incoming values.
     /// </summary>
-    private void TCGDCalculateCMY(decimal targetRedX, decimal targetRedY, decimal targetBlueX, decimal targetBlueY, decimal targetGreenX, decimal targetGreenY, decimal whiteX, decimal whiteY, ref decimal cmyValueX, ref decimal cmyValueY, TCGDSupportedColours cmy = TCGDSupportedColours.none) {
+    private void TCGDCalculateCMY(decimal targetRedX, decimal targetRedY, decimal targetBlueX, decimal targetBlueY, decimal targetGreenX, decimal targetGreenY, decimal whiteX, decimal whiteY, ref decimal cmyValueX, ref decimal cmyValueY, TCGDSupportedColours cmy = TCGDSupportedColours.None) {
       switch (cmy) {
-        case TCGDSupportedColours.M:
+        case TCGDSupportedColours.Magenta:
           decimal redRGBSpecial = CalculateSpecialColourRGB(targetRedX, targetRedY, targetGreenX, targetGreenY);
           decimal redRGBSpecialInvers = InvertSpecialColour(redRGBSpecial);
           // Coefficient of y is 1 because each line is written as -slope*x + y = intercept, the
@@ -25,7 +25,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2 {
 
           CalculateCMY(redRGBSpecialInvers, redRGB_A, redRGB_B, whiteSpecialInvers, whiteSpecial_C, whiteColor, out cmyValueX, out cmyValueY);
           break;
-        case TCGDSupportedColours.C:
+        case TCGDSupportedColours.Cyan:
           decimal blueRGBSpecial = CalculateSpecialColourRGB(targetBlueX, targetBlueY, targetGreenX, targetGreenY);
           decimal blueRGBSpecialInvers = InvertSpecialColour(blueRGBSpecial);
           decimal blueRGB_A = 1;
@@ -39,7 +39,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2 {
           CalculateCMY(blueRGBSpecialInvers, blueRGB_A, blueRGB_B, whiteSpecialInvers_Blue, whiteSpecialInvers_C_Blue, whiteSpecial_C_Blue, out cmyValueX, out cmyValueY);
 
           break;
-        case TCGDSupportedColours.Y:
+        case TCGDSupportedColours.Yellow:
           decimal greenSpecial = CalculateSpecialColourRGB(targetRedX, targetRedY, targetBlueX, targetBlueY);
           decimal greenRGBSpecialInvers = InvertSpecialColour(greenSpecial);
           decimal greenRGB_A = 1;

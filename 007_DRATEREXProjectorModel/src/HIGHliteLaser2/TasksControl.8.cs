@@ -2,10 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Projector.Presentation;
 using System.Drawing;
 using System.Drawing.Design;
-using System.Drawing.Drawing2D;
 
 
 
@@ -53,7 +51,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramOverscan.Indent3 = 248;
 			this.paramOverscan.Location = new System.Drawing.Point( 2, 68 );
 			this.paramOverscan.Name = "paramOverscan";
-			this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.GEOMOVERSCAN;
+			this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
 			this.paramOverscan.Size = new System.Drawing.Size( 275, 35 );
 			this.paramOverscan.TabIndex = 12;
 			this.paramOverscan.ValueEnum = 0;
@@ -67,7 +65,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramAspectRatio.Indent3 = 248;
 			this.paramAspectRatio.Location = new System.Drawing.Point( 2, 41 );
 			this.paramAspectRatio.Name = "paramAspectRatio";
-			this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.ASPECTRATIO;
+			this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramAspectRatio.Size = new System.Drawing.Size( 275, 27 );
 			this.paramAspectRatio.TabIndex = 0;
 			this.paramAspectRatio.ValueEnum = 0;
@@ -147,7 +145,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramVertNoiseReduction.Indent3 = 245;
 			this.paramVertNoiseReduction.Location = new System.Drawing.Point( 2, 234 );
 			this.paramVertNoiseReduction.Name = "paramVertNoiseReduction";
-			this.paramVertNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.SETNRVERTICAL;
+			this.paramVertNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.VerticalNoiseReduction;
 			this.paramVertNoiseReduction.Size = new System.Drawing.Size( 275, 31 );
 			this.paramVertNoiseReduction.TabIndex = 34;
 			this.paramVertNoiseReduction.ValueEnum = 0;
@@ -166,7 +164,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramHorzNoiseReduction.Indent3 = 245;
 			this.paramHorzNoiseReduction.Location = new System.Drawing.Point( 2, 208 );
 			this.paramHorzNoiseReduction.Name = "paramHorzNoiseReduction";
-			this.paramHorzNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.SETNRHORIZONTAL;
+			this.paramHorzNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.HorizontalNoiseReduction;
 			this.paramHorzNoiseReduction.Size = new System.Drawing.Size( 275, 26 );
 			this.paramHorzNoiseReduction.TabIndex = 33;
 			this.paramHorzNoiseReduction.ValueEnum = 0;
@@ -185,7 +183,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramMosquitoNoiseReduction.Indent3 = 245;
 			this.paramMosquitoNoiseReduction.Location = new System.Drawing.Point( 2, 182 );
 			this.paramMosquitoNoiseReduction.Name = "paramMosquitoNoiseReduction";
-			this.paramMosquitoNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.SETNRMOSQUITO;
+			this.paramMosquitoNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.MosquitoNoiseReduction;
 			this.paramMosquitoNoiseReduction.Size = new System.Drawing.Size( 275, 26 );
 			this.paramMosquitoNoiseReduction.TabIndex = 32;
 			this.paramMosquitoNoiseReduction.ValueEnum = 0;
@@ -204,7 +202,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramBlockNoiseReduction.Indent3 = 245;
 			this.paramBlockNoiseReduction.Location = new System.Drawing.Point( 2, 156 );
 			this.paramBlockNoiseReduction.Name = "paramBlockNoiseReduction";
-			this.paramBlockNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.SETNRBLOCK;
+			this.paramBlockNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.BlockNoiseReduction;
 			this.paramBlockNoiseReduction.Size = new System.Drawing.Size( 275, 26 );
 			this.paramBlockNoiseReduction.TabIndex = 31;
 			this.paramBlockNoiseReduction.ValueEnum = 0;
@@ -223,7 +221,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramTemporalNoiseReduction.Indent3 = 245;
 			this.paramTemporalNoiseReduction.Location = new System.Drawing.Point( 2, 130 );
 			this.paramTemporalNoiseReduction.Name = "paramTemporalNoiseReduction";
-			this.paramTemporalNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.SETNRTEMPORAL;
+			this.paramTemporalNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.TemporalNoiseReduction;
 			this.paramTemporalNoiseReduction.Size = new System.Drawing.Size( 275, 26 );
 			this.paramTemporalNoiseReduction.TabIndex = 30;
 			this.paramTemporalNoiseReduction.ValueEnum = 0;
@@ -261,7 +259,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 		0,
 		0,
 		0} );
-			this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.SHARPNESS;
+			this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
 			this.paramSharpness.Size = new System.Drawing.Size( 275, 51 );
 			this.paramSharpness.TabIndex = 1;
 			this.paramSharpness.ValueEnum = 0;
@@ -322,7 +320,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 		0,
 		0,
 		0} );
-			this.paramVGASyncLevel.Parameter = DRATEREX.Tools.ProjectorCommand.VGASYNCLEVEL;
+			this.paramVGASyncLevel.Parameter = DRATEREX.Tools.ProjectorCommand.VGASyncLevel;
 			this.paramVGASyncLevel.Size = new System.Drawing.Size( 275, 44 );
 			this.paramVGASyncLevel.TabIndex = 21;
 			this.paramVGASyncLevel.ValueEnum = 0;
@@ -342,7 +340,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 		0,
 		0,
 		0} );
-			this.paramVGATracking.Parameter = DRATEREX.Tools.ProjectorCommand.VGATRACKING;
+			this.paramVGATracking.Parameter = DRATEREX.Tools.ProjectorCommand.VGATracking;
 			this.paramVGATracking.Size = new System.Drawing.Size( 275, 44 );
 			this.paramVGATracking.TabIndex = 1;
 			this.paramVGATracking.ValueEnum = 0;
@@ -362,7 +360,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 		0,
 		0,
 		0} );
-			this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGAPHASE;
+			this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGAPhase;
 			this.paramVGAPhase.Size = new System.Drawing.Size( 275, 44 );
 			this.paramVGAPhase.TabIndex = 0;
 			this.paramVGAPhase.ValueEnum = 0;
@@ -417,7 +415,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramDmdTemp.Location = new System.Drawing.Point( 2, 68 );
 			this.paramDmdTemp.MultiLineHeight = 23;
 			this.paramDmdTemp.Name = "paramDmdTemp";
-			this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.GETTEMPDMD;
+			this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.TempDMD;
 			this.paramDmdTemp.Size = new System.Drawing.Size( 275, 27 );
 			this.paramDmdTemp.TabIndex = 4;
 			this.paramDmdTemp.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0 );
@@ -432,7 +430,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramPowerInTemp.Location = new System.Drawing.Point( 2, 41 );
 			this.paramPowerInTemp.MultiLineHeight = 23;
 			this.paramPowerInTemp.Name = "paramPowerInTemp";
-			this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.GETTEMPPOWERIN;
+			this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.TempPowerIn;
 			this.paramPowerInTemp.Size = new System.Drawing.Size( 275, 27 );
 			this.paramPowerInTemp.TabIndex = 2;
 			this.paramPowerInTemp.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0 );
@@ -488,7 +486,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramLaserPowerInfo.Location = new System.Drawing.Point( 2, 149 );
 			this.paramLaserPowerInfo.MultiLineHeight = 23;
 			this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-			this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.GETLASERPWRINFO;
+			this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPowerInfo;
 			this.paramLaserPowerInfo.Size = new System.Drawing.Size( 275, 35 );
 			this.paramLaserPowerInfo.TabIndex = 26;
 			this.paramLaserPowerInfo.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0 );
@@ -503,7 +501,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramAltitudeInfo.Location = new System.Drawing.Point( 2, 122 );
 			this.paramAltitudeInfo.MultiLineHeight = 23;
 			this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-			this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.GETALTITUDEINFO;
+			this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.AltitudeInfo;
 			this.paramAltitudeInfo.Size = new System.Drawing.Size( 275, 27 );
 			this.paramAltitudeInfo.TabIndex = 25;
 			this.paramAltitudeInfo.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0 );
@@ -518,7 +516,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramACVoltage.Location = new System.Drawing.Point( 2, 95 );
 			this.paramACVoltage.MultiLineHeight = 23;
 			this.paramACVoltage.Name = "paramACVoltage";
-			this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.GETACVOLTAGE;
+			this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.ACVoltage;
 			this.paramACVoltage.Size = new System.Drawing.Size( 275, 27 );
 			this.paramACVoltage.TabIndex = 19;
 			this.paramACVoltage.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0 );
@@ -533,7 +531,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramAtmosPressure.Location = new System.Drawing.Point( 2, 68 );
 			this.paramAtmosPressure.MultiLineHeight = 23;
 			this.paramAtmosPressure.Name = "paramAtmosPressure";
-			this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.GETAIMOSPRESSUREINFO;
+			this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.AtmospherePressure;
 			this.paramAtmosPressure.Size = new System.Drawing.Size( 275, 27 );
 			this.paramAtmosPressure.TabIndex = 24;
 			this.paramAtmosPressure.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0 );
@@ -548,7 +546,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramAtmosAltitude.Location = new System.Drawing.Point( 2, 41 );
 			this.paramAtmosAltitude.MultiLineHeight = 23;
 			this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-			this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.GETATMOSALTITUDEINFO;
+			this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosphereAltitude;
 			this.paramAtmosAltitude.Size = new System.Drawing.Size( 275, 27 );
 			this.paramAtmosAltitude.TabIndex = 23;
 			this.paramAtmosAltitude.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0 );
@@ -606,7 +604,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 		0,
 		0,
 		0} );
-			this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPOS;
+			this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPosition;
 			this.paramVPos.Size = new System.Drawing.Size( 275, 52 );
 			this.paramVPos.TabIndex = 15;
 			this.paramVPos.ValueEnum = 0;
@@ -625,7 +623,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 		0,
 		0,
 		0} );
-			this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPOS;
+			this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPos;
 			this.paramHPos.Size = new System.Drawing.Size( 275, 42 );
 			this.paramHPos.TabIndex = 13;
 			this.paramHPos.ValueEnum = 0;
@@ -722,7 +720,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramMemoryPreset.Indent3 = 248;
 			this.paramMemoryPreset.Location = new System.Drawing.Point( 2, 46 );
 			this.paramMemoryPreset.Name = "paramMemoryPreset";
-			this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.MEMORYPRESET;
+			this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.MemoryPreset;
 			this.paramMemoryPreset.Size = new System.Drawing.Size( 275, 40 );
 			this.paramMemoryPreset.TabIndex = 2;
 			this.paramMemoryPreset.ValueEnum = 0;
@@ -800,7 +798,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramPIPPosition.Indent3 = 245;
 			this.paramPIPPosition.Location = new System.Drawing.Point( 2, 96 );
 			this.paramPIPPosition.Name = "paramPIPPosition";
-			this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PIPPOSITION;
+			this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
 			this.paramPIPPosition.Size = new System.Drawing.Size( 275, 30 );
 			this.paramPIPPosition.TabIndex = 3;
 			this.paramPIPPosition.ValueEnum = 0;
@@ -822,7 +820,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramPIPInput.Indent3 = 245;
 			this.paramPIPInput.Location = new System.Drawing.Point( 2, 66 );
 			this.paramPIPInput.Name = "paramPIPInput";
-			this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PIPINPUT;
+			this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
 			this.paramPIPInput.Size = new System.Drawing.Size( 275, 30 );
 			this.paramPIPInput.TabIndex = 2;
 			this.paramPIPInput.ValueEnum = 0;
@@ -835,7 +833,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramPIPMode.Indent2 = 0;
 			this.paramPIPMode.Location = new System.Drawing.Point( 2, 40 );
 			this.paramPIPMode.Name = "paramPIPMode";
-			this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PIPMODE;
+			this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
 			this.paramPIPMode.Size = new System.Drawing.Size( 275, 26 );
 			this.paramPIPMode.TabIndex = 1;
 			this.paramPIPMode.ValueEnum = 0;
@@ -892,7 +890,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramOSDMessageBox.Indent2 = 0;
 			this.paramOSDMessageBox.Location = new System.Drawing.Point( 2, 178 );
 			this.paramOSDMessageBox.Name = "paramOSDMessageBox";
-			this.paramOSDMessageBox.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMESSAGEBOX;
+			this.paramOSDMessageBox.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMessageBox;
 			this.paramOSDMessageBox.Size = new System.Drawing.Size( 275, 32 );
 			this.paramOSDMessageBox.TabIndex = 3;
 			this.paramOSDMessageBox.ValueEnum = 0;
@@ -912,7 +910,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramOSDTimer.Indent3 = 248;
 			this.paramOSDTimer.Location = new System.Drawing.Point( 2, 137 );
 			this.paramOSDTimer.Name = "paramOSDTimer";
-			this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTIMER;
+			this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTimer;
 			this.paramOSDTimer.Size = new System.Drawing.Size( 275, 41 );
 			this.paramOSDTimer.TabIndex = 2;
 			this.paramOSDTimer.ValueEnum = 0;
@@ -932,7 +930,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramOSDTransparency.Indent3 = 248;
 			this.paramOSDTransparency.Location = new System.Drawing.Point( 2, 105 );
 			this.paramOSDTransparency.Name = "paramOSDTransparency";
-			this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTRANSPARENCY;
+			this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTransparency;
 			this.paramOSDTransparency.Size = new System.Drawing.Size( 275, 32 );
 			this.paramOSDTransparency.TabIndex = 1;
 			this.paramOSDTransparency.ValueEnum = 0;
@@ -953,7 +951,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramOSDMenuPos.Indent3 = 248;
 			this.paramOSDMenuPos.Location = new System.Drawing.Point( 2, 73 );
 			this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-			this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMENUPOS;
+			this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuPos;
 			this.paramOSDMenuPos.Size = new System.Drawing.Size( 275, 32 );
 			this.paramOSDMenuPos.TabIndex = 0;
 			this.paramOSDMenuPos.ValueEnum = 0;
@@ -970,7 +968,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramOSDLanguage.Indent3 = 248;
 			this.paramOSDLanguage.Location = new System.Drawing.Point( 2, 41 );
 			this.paramOSDLanguage.Name = "paramOSDLanguage";
-			this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLANGUAGE;
+			this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
 			this.paramOSDLanguage.Size = new System.Drawing.Size( 275, 32 );
 			this.paramOSDLanguage.TabIndex = 4;
 			this.paramOSDLanguage.ValueEnum = 0;
@@ -1048,7 +1046,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramLanAmxControl.Indent2 = 0;
 			this.paramLanAmxControl.Location = new System.Drawing.Point( 2, 236 );
 			this.paramLanAmxControl.Name = "paramLanAmxControl";
-			this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.NETAMXDEVICECONTROL;
+			this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.LanAmxControl;
 			this.paramLanAmxControl.Size = new System.Drawing.Size( 275, 22 );
 			this.paramLanAmxControl.TabIndex = 7;
 			this.paramLanAmxControl.ValueEnum = 0;
@@ -1062,7 +1060,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramLanDHCP.Indent2 = 0;
 			this.paramLanDHCP.Location = new System.Drawing.Point( 2, 214 );
 			this.paramLanDHCP.Name = "paramLanDHCP";
-			this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.NETDHCP;
+			this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.NetDHCP;
 			this.paramLanDHCP.Size = new System.Drawing.Size( 275, 22 );
 			this.paramLanDHCP.TabIndex = 2;
 			this.paramLanDHCP.ValueEnum = 0;
@@ -1077,7 +1075,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramLanMac.Location = new System.Drawing.Point( 2, 181 );
 			this.paramLanMac.MultiLineHeight = 21;
 			this.paramLanMac.Name = "paramLanMac";
-			this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.NETMAC;
+			this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.Net_MAC;
 			this.paramLanMac.ReadOnly = false;
 			this.paramLanMac.Size = new System.Drawing.Size( 275, 33 );
 			this.paramLanMac.TabIndex = 11;
@@ -1095,7 +1093,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramLanDNS.Location = new System.Drawing.Point( 2, 153 );
 			this.paramLanDNS.MultiLineHeight = 21;
 			this.paramLanDNS.Name = "paramLanDNS";
-			this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.NETDNS;
+			this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.NetDNS;
 			this.paramLanDNS.ReadOnly = false;
 			this.paramLanDNS.Size = new System.Drawing.Size( 275, 28 );
 			this.paramLanDNS.TabIndex = 5;
@@ -1113,7 +1111,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramLanGateway.Location = new System.Drawing.Point( 2, 125 );
 			this.paramLanGateway.MultiLineHeight = 21;
 			this.paramLanGateway.Name = "paramLanGateway";
-			this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.NETGATEWAY;
+			this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.NetGateway;
 			this.paramLanGateway.ReadOnly = false;
 			this.paramLanGateway.Size = new System.Drawing.Size( 275, 28 );
 			this.paramLanGateway.TabIndex = 4;
@@ -1131,7 +1129,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramLanSubnet.Location = new System.Drawing.Point( 2, 97 );
 			this.paramLanSubnet.MultiLineHeight = 21;
 			this.paramLanSubnet.Name = "paramLanSubnet";
-			this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.NETSUBNET;
+			this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.NetSubnet;
 			this.paramLanSubnet.ReadOnly = false;
 			this.paramLanSubnet.Size = new System.Drawing.Size( 275, 28 );
 			this.paramLanSubnet.TabIndex = 1;
@@ -1149,7 +1147,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramLanIP.Location = new System.Drawing.Point( 2, 69 );
 			this.paramLanIP.MultiLineHeight = 21;
 			this.paramLanIP.Name = "paramLanIP";
-			this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.NETIP;
+			this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.NetIP;
 			this.paramLanIP.ReadOnly = false;
 			this.paramLanIP.Size = new System.Drawing.Size( 275, 28 );
 			this.paramLanIP.TabIndex = 0;
@@ -1169,7 +1167,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramLanMode.Indent3 = 0;
 			this.paramLanMode.Location = new System.Drawing.Point( 2, 41 );
 			this.paramLanMode.Name = "paramLanMode";
-			this.paramLanMode.Parameter = DRATEREX.Tools.ProjectorCommand.NETMODE;
+			this.paramLanMode.Parameter = DRATEREX.Tools.ProjectorCommand.NetworkMode;
 			this.paramLanMode.Size = new System.Drawing.Size( 275, 28 );
 			this.paramLanMode.TabIndex = 12;
 			this.paramLanMode.ValueEnum = 0;
@@ -1247,7 +1245,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 		0,
 		0,
 		0} );
-			this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BLUEGAIN;
+			this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
 			this.paramBlueGain.Size = new System.Drawing.Size( 279, 45 );
 			this.paramBlueGain.TabIndex = 24;
 			this.paramBlueGain.ValueEnum = 0;
@@ -1266,7 +1264,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 		0,
 		0,
 		0} );
-			this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GREENGAIN;
+			this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
 			this.paramGreenGain.Size = new System.Drawing.Size( 279, 35 );
 			this.paramGreenGain.TabIndex = 23;
 			this.paramGreenGain.ValueEnum = 0;
@@ -1285,7 +1283,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 		0,
 		0,
 		0} );
-			this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.REDGAIN;
+			this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
 			this.paramRedGain.Size = new System.Drawing.Size( 279, 35 );
 			this.paramRedGain.TabIndex = 21;
 			this.paramRedGain.ValueEnum = 0;

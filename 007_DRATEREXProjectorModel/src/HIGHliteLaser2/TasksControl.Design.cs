@@ -16,7 +16,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramColorSpace.Indent3  = 248;
 			this.paramColorSpace.Location  = new System.Drawing.Point(2, 41);
 			this.paramColorSpace.Name  = "paramColorSpace";
-			this.paramColorSpace.Parameter  = DRATEREX.Tools.ProjectorCommand.cmdColorSpace;
+			this.paramColorSpace.Parameter  = DRATEREX.Tools.ProjectorCommand.ColorSpace;
 			this.paramColorSpace.Size  = new System.Drawing.Size(275, 27);
 			this.paramColorSpace.TabIndex  = 0;
 			this.paramColorSpace.ValueEnum  = 0;
@@ -73,7 +73,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramClockTimeZone.Location  = new System.Drawing.Point(2, 95);
 			this.paramClockTimeZone.Name  = "paramClockTimeZone";
 			this.paramClockTimeZone.NUDIncrement  = new decimal(new int[] {1, 0, 0, 0});
-			this.paramClockTimeZone.Parameter  = DRATEREX.Tools.ProjectorCommand.cmdClockTimeZoneOffset;
+			this.paramClockTimeZone.Parameter  = DRATEREX.Tools.ProjectorCommand.TimeZone;
 			this.paramClockTimeZone.Size  = new System.Drawing.Size(275, 24);
 			this.paramClockTimeZone.TabIndex  = 25;
 			this.paramClockTimeZone.ValueEnum  = 0;
@@ -83,7 +83,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramClockTime.Indent2  = 130;
 			this.paramClockTime.Location  = new System.Drawing.Point(2, 68);
 			this.paramClockTime.Name  = "paramClockTime";
-			this.paramClockTime.Parameter  = DRATEREX.Tools.ProjectorCommand.cmdClockTime;
+			this.paramClockTime.Parameter  = DRATEREX.Tools.ProjectorCommand.Time;
 			this.paramClockTime.Size  = new System.Drawing.Size(275, 27);
 			this.paramClockTime.TabIndex  = 24;
 			this.paramClockTime.ValueEnum  = 0;
@@ -93,7 +93,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramClockDate.Indent2  = 130;
 			this.paramClockDate.Location  = new System.Drawing.Point(2, 41);
 			this.paramClockDate.Name  = "paramClockDate";
-			this.paramClockDate.Parameter  = DRATEREX.Tools.ProjectorCommand.cmdClockDate;
+			this.paramClockDate.Parameter  = DRATEREX.Tools.ProjectorCommand.Date;
 			this.paramClockDate.Size  = new System.Drawing.Size(275, 27);
 			this.paramClockDate.TabIndex  = 23;
 			this.paramClockDate.ValueEnum  = 0;
@@ -163,7 +163,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramBlankingR.Location  = new System.Drawing.Point(2, 173);
 			this.paramBlankingR.Name  = "paramBlankingR";
 			this.paramBlankingR.NUDIncrement  = new decimal(new int[] {1, 0, 0, 0});
-			this.paramBlankingR.Parameter  = DRATEREX.Tools.ProjectorCommand.cmdBlankingRight;
+			this.paramBlankingR.Parameter  = DRATEREX.Tools.ProjectorCommand.BlankingRight;
 			this.paramBlankingR.Size  = new System.Drawing.Size(275, 44);
 			this.paramBlankingR.TabIndex  = 4;
 			this.paramBlankingR.ValueEnum  = 0;
@@ -178,7 +178,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramBlankingL.Location  = new System.Drawing.Point(2, 129);
 			this.paramBlankingL.Name  = "paramBlankingL";
 			this.paramBlankingL.NUDIncrement  = new decimal(new int[] {1, 0, 0, 0});
-			this.paramBlankingL.Parameter  = DRATEREX.Tools.ProjectorCommand.cmdBlankingLeft;
+			this.paramBlankingL.Parameter  = DRATEREX.Tools.ProjectorCommand.BlankingLeft;
 			this.paramBlankingL.Size  = new System.Drawing.Size(275, 44);
 			this.paramBlankingL.TabIndex  = 3;
 			this.paramBlankingL.ValueEnum  = 0;
@@ -193,7 +193,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramBlankingB.Location  = new System.Drawing.Point(2, 85);
 			this.paramBlankingB.Name  = "paramBlankingB";
 			this.paramBlankingB.NUDIncrement  = new decimal(new int[] {1, 0, 0, 0});
-			this.paramBlankingB.Parameter  = DRATEREX.Tools.ProjectorCommand.cmdBlankingBottom;
+			this.paramBlankingB.Parameter  = DRATEREX.Tools.ProjectorCommand.BlankingBottom;
 			this.paramBlankingB.Size  = new System.Drawing.Size(275, 44);
 			this.paramBlankingB.TabIndex  = 2;
 			this.paramBlankingB.ValueEnum  = 0;
@@ -208,7 +208,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramBlankingT.Location  = new System.Drawing.Point(2, 41);
 			this.paramBlankingT.Name  = "paramBlankingT";
 			this.paramBlankingT.NUDIncrement  = new decimal(new int[] {1, 0, 0, 0});
-			this.paramBlankingT.Parameter  = DRATEREX.Tools.ProjectorCommand.cmdBlankingTop;
+			this.paramBlankingT.Parameter  = DRATEREX.Tools.ProjectorCommand.BlankingT;
 			this.paramBlankingT.Size  = new System.Drawing.Size(275, 44);
 			this.paramBlankingT.TabIndex  = 1;
 			this.paramBlankingT.ValueEnum  = 0;
@@ -267,7 +267,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.param3DSyncDelay.Location  = new System.Drawing.Point(2, 204);
 			this.param3DSyncDelay.Name  = "param3DSyncDelay";
 			this.param3DSyncDelay.NUDIncrement  = new decimal(new int[] {1, 0, 0, 0});
-			this.param3DSyncDelay.Parameter  = DRATEREX.Tools.ProjectorCommand.cmdStereoInvConfiguration;
+			this.param3DSyncDelay.Parameter  = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
 			this.param3DSyncDelay.Size  = new System.Drawing.Size(275, 47);
 			this.param3DSyncDelay.TabIndex  = 6;
 			this.param3DSyncDelay.ValueEnum  = 0;
@@ -282,7 +282,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.param3DEmitterOutControl.Indent3  = 248;
 			this.param3DEmitterOutControl.Location  = new System.Drawing.Point(2, 168);
 			this.param3DEmitterOutControl.Name  = "param3DEmitterOutControl";
-			this.param3DEmitterOutControl.Parameter  = DRATEREX.Tools.ProjectorCommand.cmdStereoEmitterOutControl;
+			this.param3DEmitterOutControl.Parameter  = DRATEREX.Tools.ProjectorCommand.SyncRef3D;
 			this.param3DEmitterOutControl.Size  = new System.Drawing.Size(275, 36);
 			this.param3DEmitterOutControl.TabIndex  = 7;
 			this.param3DEmitterOutControl.ValueEnum  = 0;
@@ -294,7 +294,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.param3DEyeSwap.Indent3  = 248;
 			this.param3DEyeSwap.Location  = new System.Drawing.Point(2, 142);
 			this.param3DEyeSwap.Name  = "param3DEyeSwap";
-			this.param3DEyeSwap.Parameter  = DRATEREX.Tools.ProjectorCommand.cmdStereoEyeSwap;
+			this.param3DEyeSwap.Parameter  = DRATEREX.Tools.ProjectorCommand.Dominance3D;
 			this.param3DEyeSwap.Size  = new System.Drawing.Size(275, 26);
 			this.param3DEyeSwap.TabIndex  = 5;
 			this.param3DEyeSwap.ValueEnum  = 0;
@@ -309,7 +309,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.param3DDarktime.Indent3  = 248;
 			this.param3DDarktime.Location  = new System.Drawing.Point(2, 116);
 			this.param3DDarktime.Name  = "param3DDarktime";
-			this.param3DDarktime.Parameter  = DRATEREX.Tools.ProjectorCommand.cmdStereoDarktime;
+			this.param3DDarktime.Parameter  = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
 			this.param3DDarktime.Size  = new System.Drawing.Size(275, 26);
 			this.param3DDarktime.TabIndex  = 4;
 			this.param3DDarktime.ValueEnum  = 0;
@@ -342,7 +342,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.param3DFormat.Indent3  = 248;
 			this.param3DFormat.Location  = new System.Drawing.Point(2, 41);
 			this.param3DFormat.Name  = "param3DFormat";
-			this.param3DFormat.Parameter  = DRATEREX.Tools.ProjectorCommand.cmdStereoFormat;
+			this.param3DFormat.Parameter  = DRATEREX.Tools.ProjectorCommand.Format3D;
 			this.param3DFormat.Size  = new System.Drawing.Size(275, 43);
 			this.param3DFormat.TabIndex  = 2;
 			this.param3DFormat.ValueEnum  = 0;

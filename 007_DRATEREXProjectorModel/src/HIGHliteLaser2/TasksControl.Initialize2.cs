@@ -127,7 +127,6 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramEBBLUAll.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLUAll.TabIndex = 18;
 			this.paramEBBLUAll.ValueEnum = 0;
-			this.paramEBBLUAll.ValueChanged += new System.EventHandler(this.paramEBBLUAll_ValueChanged);
 			//
 			// paramEBBLUBlue
 			//

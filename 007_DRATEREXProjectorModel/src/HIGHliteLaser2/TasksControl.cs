@@ -26,6 +26,42 @@ public partial class TasksControl : UserControl, ITasksControl
 		private CommandCategory _selectedcategory;
 		private Projector _selectedProjector;
 		private IAppSettings _appSettings;
+
+		[Browsable(false)]
+		public IAppSettings ApplicationSettings { set { _appSettings = value; } }
+
+		[Browsable(false)]
+		public Control HostControl { get { return this; } }
+
+		[Browsable(false)]
+		public CommandCategory SelectedCategory
+		{
+			get { return _selectedcategory; }
+			set
+			{
+				if (value == _selectedcategory) return;
+				_selectedcategory = value;
+				SelectTaskPane(_selectedcategory);
+			}
+		}
+
+		[Browsable(false)]
+		public Panel SelectedTaskPane
+		{
+			get { return panelGroupContainer.SelectedPanel; }
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public ProjectorViewElement SelectedView
+		{
+			get { return _selectedView; }
+			set
+			{
+				if (value == _selectedView) return;
+				SelectTaskView(value);
+			}
+		}
         /// <summary>
         /// Its SelectedPanel is the pane whose Enabled state is reset after each completed category
         /// read for the selected view.
@@ -635,7 +671,7 @@ public partial class TasksControl : UserControl, ITasksControl
             // and this dereference then throws. The projector is taken from the view element
             // rather than from the current selection because the selection may have changed while
             // the read was running.
-            Projector projector = state.ViewElement.Projector;
+            Projector projector = state.ViewElement.Projector as Projector;
             // The read is ended before any display work. That way the category's values are in
             // place on the projector before the panes are refreshed. Under the Begin/End pattern,
             // each begin call is matched by one end call.
@@ -699,7 +735,7 @@ public partial class TasksControl : UserControl, ITasksControl
             AsyncStateData state = asyncResult.AsyncState as AsyncStateData;
             // Same precondition as the category handler: AsyncState must be an AsyncStateData with
             // a view element, otherwise state is null here.
-            Projector projector = state.ViewElement.Projector;
+            Projector projector = state.ViewElement.Projector as Projector;
             // The read is ended before the pane is redrawn, so the new value is on the projector
             // when DisplayTaskPaneParameters runs.
             projector.EndReadParameter(asyncResult);

@@ -4,6 +4,7 @@ using DRATEREX.Tools.Warp;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 {
@@ -12,14 +13,14 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
     /// from protocol packets through GetCommandValue and SetCommandValue. It also answers group
     /// control, warp connection queries, and saving or restoring settings to a file.
     /// </summary>
-    public sealed class Projector : global::DRATEREX.Projector.Projector, IGroupProjector, IGamutData, Tools.Warp.IDPOmnitekWarpProjector, IEdgeBlendData
+    public sealed class Projector : global::DRATEREX.Projector.Projector, IGroupProjector, IGamutData, DRATEREX.Projector.Warp.IDPOmnitekWarpProjector, IEdgeBlendData
     {
         #region Private fields
         /// <summary>
         /// Read and written as a raw integer cast through eDSUB_PIN11, not through GetEnum, so
         /// values outside the enum are kept as they come.
         /// </summary>
-        private WarpDB9Mode _warpDB9Mode;
+        private DRATEREX.Projector.Warp.WarpDB9Mode _warpDB9Mode;
         /// <summary>
         /// Read and written as a raw integer cast through eDSUB_PIN14, not through GetEnum.
         /// </summary>
@@ -190,19 +191,19 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
         public LaserMode LaserMode { get; set; } = LaserMode.Eco;
 
-        public InputHL4K Input { get; set; } = InputHL4K.DisplayPort1;
+        public InputHL4K Input { get; set; } = InputHL4K.DisplayPort;
 
-        public TestPattern1 TestPattern { get; set; } = TestPattern1.None;
+        public TestPattern1 TestPattern { get; set; } = TestPattern1.Off;
 
         public ColorSpace ColorSpace { get; set; } = ColorSpace.Auto;
 
         public ColorTemp ColorTemp { get; set; } = ColorTemp.Native;
 
-        public ColorMode ColorMode { get; set; } = ColorMode.HDR;
+        public ColorMode ColorMode { get; set; } = ColorMode.ColorTemperature;
 
         public ColorMax1 ColorMax { get; set; } = ColorMax1.REC709;
 
-        public AspectRatio AspectRatio { get; set; } = AspectRatio._Auto;
+        public AspectRatio AspectRatio { get; set; } = AspectRatio.Source;
 
         public Orientation1 Orientation { get; set; } = Orientation1.FrontDesktop;
 
@@ -268,25 +269,25 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
         #region Public properties
 
-        public Altitude4 HighAltitude { get; set; } = Altitude4.Level1;
+        public Altitude4 HighAltitude { get; set; } = Altitude4.Auto;
 
         public BlankScreen1 BlankScreen { get; set; } = BlankScreen1.Black;
 
-        public Trigger Trigger1 { get; set; } = Trigger.Up;
+        public Trigger Trigger1 { get; set; } = Trigger.Screen;
 
-        public Trigger Trigger2 { get; set; } = Trigger.Up;
+        public Trigger Trigger2 { get; set; } = Trigger.Screen;
 
         public OSDLanguageUFT1 OSDLanguage { get; set; } = OSDLanguageUFT1.English;
 
         public OSDMenuPosition OSDMenuPos { get; set; } = OSDMenuPosition.Center;
 
-        public OSDTransparency OSDTransparency { get; set; } = OSDTransparency.Low;
+        public OSDTransparency OSDTransparency { get; set; } = OSDTransparency.P25;
 
-        public OSDTimer OSDTimer { get; set; } = OSDTimer.Sec15;
+        public OSDTimer OSDTimer { get; set; } = OSDTimer.T10;
 
         public bool OSDMessageBox { get; set; } = true;
 
-        public MemoryPreset RecallPreset { get; set; } = MemoryPreset.A0;
+        public MemoryPreset RecallPreset { get; set; } = MemoryPreset.PresetA;
 
         /// <summary>
         /// Set only from eCURRENT_SOURCE replies. It is a text report and is separate from the
@@ -296,9 +297,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
         public WarpMode1 ActiveWarp { get; set; } = WarpMode1.Off;
 
-        public NoiseReduction NoiseReductionLevel { get; set; } = NoiseReduction.Off;
+        public NoiseReduction NoiseReductionLevel { get; set; } = NoiseReduction.NR_0;
 
-        public ScreenSetting1 ScreenSetting { get; set; } = ScreenSetting1.NormalThrowScreen;
+        public ScreenSetting1 ScreenSetting { get; set; } = ScreenSetting1.A1610;
 
         public bool PipMode { get; set; } = false;
 
@@ -306,11 +307,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
         public PipPosition PipPosition { get; set; } = PipPosition.TopLeft;
 
-        public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.None;
+        public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.Standby;
 
-        public Tilt Tilt { get; set; } = Tilt.OK;
+        public Tilt Tilt { get; set; } = Tilt.Table;
 
-        public AltitudeInfo AltitudeInfo { get; set; } = AltitudeInfo.Normal;
+        public AltitudeInfo AltitudeInfo { get; set; } = AltitudeInfo.Low;
 
         /// <summary>
         /// Date and time strings keep their last good value when a reply cannot be parsed, because
@@ -353,13 +354,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         #endregion
 
         #region Public Enumerators
-        public WarpCustomMode2 WarpCustomModeEx { get; set; } = WarpCustomMode2.WarpSlot1;
+        public WarpCustomMode2 WarpCustomModeEx { get; set; } = WarpCustomMode2.User1;
 
         public StandbyPower StandbyPower { get; set; } = StandbyPower.Normal;
 
-        public StandbyPeriod StandbyPeriod { get; set; } = StandbyPeriod.SleepMode;
+        public StandbyPeriod StandbyPeriod { get; set; } = 0;
 
-        public LightOffTimer LightOffTimer { get; set; } = LightOffTimer.Off;
+        public LightOffTimer LightOffTimer { get; set; } = 0;
 
         #endregion
 
@@ -415,7 +416,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             // Sample readings for the virtual projector, so status pages have non-default values
             // to show.
             TotalHours = 1215;
-            ErrorStatus = ErrorStatus.FanError;
+            ErrorStatus = ErrorStatus.Error;
         }
 
         /// <summary>
@@ -435,10 +436,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             switch (parameter)
             {
                 case GroupTestPattern.Black:
-                    TestPattern = TestPattern1.BlackScreen;
+                    TestPattern = TestPattern1.Black;
                     break;
                 case GroupTestPattern.CheckerBoard:
-                    TestPattern = TestPattern1.CheckerBoard;
+                    TestPattern = TestPattern1.ANSICheckBoard;
                     break;
                 case GroupTestPattern.ColourBar:
                     TestPattern = TestPattern1.ColorBar;
@@ -450,13 +451,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     TestPattern = TestPattern1.GrayVertical;
                     break;
                 case GroupTestPattern.White:
-                    TestPattern = TestPattern1.WhiteScreen;
+                    TestPattern = TestPattern1.White;
                     break;
                 case GroupTestPattern.Off:
-                    TestPattern = TestPattern1.None;
+                    TestPattern = TestPattern1.Off;
                     break;
                 case GroupTestPattern.AlignmentGrid:
-                    TestPattern = TestPattern1.Grid;
+                    TestPattern = TestPattern1.Crosshatch;
                     break;
                 default:
                     break;
@@ -471,9 +472,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             switch (parameter)
             {
                 case GroupTestPattern.Black:
-                    return (int)TestPattern1.BlackScreen;
+                    return (int)TestPattern1.Black;
                 case GroupTestPattern.CheckerBoard:
-                    return (int)TestPattern1.CheckerBoard;
+                    return (int)TestPattern1.ANSICheckBoard;
                 case GroupTestPattern.ColourBar:
                     return (int)TestPattern1.ColorBar;
                 case GroupTestPattern.GreyHorizontal:
@@ -481,11 +482,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 case GroupTestPattern.GreyVertical:
                     return (int)TestPattern1.GrayVertical;
                 case GroupTestPattern.White:
-                    return (int)TestPattern1.WhiteScreen;
+                    return (int)TestPattern1.White;
                 case GroupTestPattern.Off:
-                    return (int)TestPattern1.None;
+                    return (int)TestPattern1.Off;
                 case GroupTestPattern.AlignmentGrid:
-                    return (int)TestPattern1.Grid;
+                    return (int)TestPattern1.Crosshatch;
                 default:
                     return -1;
             }
@@ -508,10 +509,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     Input = InputHL4K.HDBaseT;
                     break;
                 case GroupInput.SDI3G:
-                    Input = InputHL4K.SDI;
+                    Input = InputHL4K.ThreeGSDI;
                     break;
                 case GroupInput.DisplayPort1:
-                    Input = InputHL4K.DisplayPort1;
+                    Input = InputHL4K.DisplayPort;
                     break;
                 default:
                     break;
@@ -529,9 +530,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 case GroupInput.HDBaseT:
                     return (int)InputHL4K.HDBaseT;
                 case GroupInput.SDI3G:
-                    return (int)InputHL4K.SDI;
+                    return (int)InputHL4K.ThreeGSDI;
                 case GroupInput.DisplayPort1:
-                    return (int)InputHL4K.DisplayPort1;
+                    return (int)InputHL4K.DisplayPort;
                 default:
                     return -1;
             }
@@ -633,28 +634,28 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             switch (parameter)
             {
                 case GroupColorTemp.Native:
-                    ColorMode = ColorMode.Graphics;
+                    ColorMode = ColorMode.ColorMax;
                     ColorTemp = ColorTemp.Native;
                     break;
                 case GroupColorTemp.C3200K:
-                    ColorMode = ColorMode.Graphics;
-                    ColorTemp = ColorTemp.K3200;
+                    ColorMode = ColorMode.ColorMax;
+                    ColorTemp = ColorTemp.C3200K;
                     break;
                 case GroupColorTemp.C5400K:
-                    ColorMode = ColorMode.Graphics;
-                    ColorTemp = ColorTemp.K5400;
+                    ColorMode = ColorMode.ColorMax;
+                    ColorTemp = ColorTemp.C5400K;
                     break;
                 case GroupColorTemp.C6500K:
-                    ColorMode = ColorMode.Graphics;
-                    ColorTemp = ColorTemp.K6500;
+                    ColorMode = ColorMode.ColorMax;
+                    ColorTemp = ColorTemp.C6500K;
                     break;
                 case GroupColorTemp.C7500K:
-                    ColorMode = ColorMode.Graphics;
-                    ColorTemp = ColorTemp.K7500;
+                    ColorMode = ColorMode.ColorMax;
+                    ColorTemp = ColorTemp.C7500K;
                     break;
                 case GroupColorTemp.C9300K:
-                    ColorMode = ColorMode.Graphics;
-                    ColorTemp = ColorTemp.K9300;
+                    ColorMode = ColorMode.ColorMax;
+                    ColorTemp = ColorTemp.C9300K;
                     break;
             }
         }
@@ -666,15 +667,15 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 case GroupColorTemp.Native:
                     return (int)ColorTemp.Native;
                 case GroupColorTemp.C3200K:
-                    return (int)ColorTemp.K3200;
+                    return (int)ColorTemp.C3200K;
                 case GroupColorTemp.C5400K:
-                    return (int)ColorTemp.K5400;
+                    return (int)ColorTemp.C5400K;
                 case GroupColorTemp.C6500K:
-                    return (int)ColorTemp.K6500;
+                    return (int)ColorTemp.C6500K;
                 case GroupColorTemp.C7500K:
-                    return (int)ColorTemp.K7500;
+                    return (int)ColorTemp.C7500K;
                 case GroupColorTemp.C9300K:
-                    return (int)ColorTemp.K9300;
+                    return (int)ColorTemp.C9300K;
                 default:
                     return -1;
             }
@@ -692,52 +693,52 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     ColorSpace = ColorSpace.Auto;
                     break;
                 case GroupGamut.Native:
-                    ColorMode = ColorMode.Graphics;
+                    ColorMode = ColorMode.ColorMax;
                     ColorTemp = ColorTemp.Native;
                     break;
                 case GroupGamut.REC709:
-                    ColorMode = ColorMode.HDR;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorMax = ColorMax1.REC709;
                     break;
                 case GroupGamut.EBU:
-                    ColorMode = ColorMode.HDR;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorMax = ColorMax1.EBU;
                     break;
                 case GroupGamut.SMPTE_C:
-                    ColorMode = ColorMode.HDR;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorMax = ColorMax1.SMPTE_C;
                     break;
                 case GroupGamut.Peak:
-                    ColorMode = ColorMode.HDR;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorMax = ColorMax1.Peak;
                     break;
                 case GroupGamut.User1:
-                    ColorMode = ColorMode.HDR;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorMax = ColorMax1.User1;
                     break;
                 case GroupGamut.User2:
-                    ColorMode = ColorMode.HDR;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorMax = ColorMax1.User2;
                     break;
                 case GroupGamut.C3200K:
-                    ColorMode = ColorMode.Graphics;
-                    ColorTemp = ColorTemp.K3200;
+                    ColorMode = ColorMode.ColorMax;
+                    ColorTemp = ColorTemp.C3200K;
                     break;
                 case GroupGamut.C5400K:
-                    ColorMode = ColorMode.Graphics;
-                    ColorTemp = ColorTemp.K5400;
+                    ColorMode = ColorMode.ColorMax;
+                    ColorTemp = ColorTemp.C5400K;
                     break;
                 case GroupGamut.C6500K:
-                    ColorMode = ColorMode.Graphics;
-                    ColorTemp = ColorTemp.K6500;
+                    ColorMode = ColorMode.ColorMax;
+                    ColorTemp = ColorTemp.C6500K;
                     break;
                 case GroupGamut.C7500K:
-                    ColorMode = ColorMode.Graphics;
-                    ColorTemp = ColorTemp.K7500;
+                    ColorMode = ColorMode.ColorMax;
+                    ColorTemp = ColorTemp.C7500K;
                     break;
                 case GroupGamut.C9300K:
-                    ColorMode = ColorMode.Graphics;
-                    ColorTemp = ColorTemp.K9300;
+                    ColorMode = ColorMode.ColorMax;
+                    ColorTemp = ColorTemp.C9300K;
                     break;
             }
         }
@@ -750,15 +751,15 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             switch (parameter)
             {
                 case GroupGamut.C3200K:
-                    return (int)ColorTemp.K3200;
+                    return (int)ColorTemp.C3200K;
                 case GroupGamut.C5400K:
-                    return (int)ColorTemp.K5400;
+                    return (int)ColorTemp.C5400K;
                 case GroupGamut.C6500K:
-                    return (int)ColorTemp.K6500;
+                    return (int)ColorTemp.C6500K;
                 case GroupGamut.C7500K:
-                    return (int)ColorTemp.K7500;
+                    return (int)ColorTemp.C7500K;
                 case GroupGamut.C9300K:
-                    return (int)ColorTemp.K9300;
+                    return (int)ColorTemp.C9300K;
                 case GroupGamut.Native:
                     return (int)ColorTemp.Native;
                 default:
@@ -825,7 +826,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 {
                     ParameterInfo[] temp = (ParameterInfo[])ProjectorParameters.GetParameterInfo(CommandCategory.ArcCategory);
 
-                    ProjectorCommand cmd = ProjectorCommand.eDP_COMMAND_NULL;
+                    ProjectorCommand cmd = ProjectorCommand.Invalid;
                     bool bValid = false;
 
                     // Only the edge-blend related commands listed below are kept. A command that
@@ -847,20 +848,20 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                                 cmd = ProjectorCommand.eSHARPNESS_COMBO;
                                 bValid = true;
                                 break;
-                            case ProjectorCommand.eCAST9_FAVOR:
-                                cmd = ProjectorCommand.eCAST9_FAVOR;
+                            case ProjectorCommand.EdgeBlendBLUTop:
+                                cmd = ProjectorCommand.EdgeBlendBLUTop;
                                 bValid = true;
                                 break;
-                            case ProjectorCommand.eCAST9_GAMMA_STAT:
-                                cmd = ProjectorCommand.eCAST9_GAMMA_STAT;
+                            case ProjectorCommand.EdgeBlendBLUBottom:
+                                cmd = ProjectorCommand.EdgeBlendBLUBottom;
                                 bValid = true;
                                 break;
-                            case ProjectorCommand.eCAST9_GAMMA_ADJUST:
-                                cmd = ProjectorCommand.eCAST9_GAMMA_ADJUST;
+                            case ProjectorCommand.EdgeBlendBLULeft:
+                                cmd = ProjectorCommand.EdgeBlendBLULeft;
                                 bValid = true;
                                 break;
-                            case ProjectorCommand.eCAST9_DIRECT4POINT:
-                                cmd = ProjectorCommand.eCAST9_DIRECT4POINT;
+                            case ProjectorCommand.EdgeBlendBLUBlue:
+                                cmd = ProjectorCommand.EdgeBlendBLUBlue;
                                 bValid = true;
                                 break;
                             case ProjectorCommand.eSHARPNESS_HIGH_PASS:
@@ -868,47 +869,47 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                                 bValid = true;
                                 break;
 
-                            case ProjectorCommand.eCAST9_STATUS:
-                                cmd = ProjectorCommand.eCAST9_STATUS;
+                            case ProjectorCommand.EdgeBlendStatus:
+                                cmd = ProjectorCommand.EdgeBlendStatus;
                                 bValid = true;
                                 break;
                             case ProjectorCommand.eCAST9_OVERALL:
                                 cmd = ProjectorCommand.eCAST9_OVERALL;
                                 bValid = true;
                                 break;
-                            case ProjectorCommand.eCAST9_TOP:
-                                cmd = ProjectorCommand.eCAST9_TOP;
+                            case ProjectorCommand.EdgeBlendTop:
+                                cmd = ProjectorCommand.EdgeBlendTop;
                                 bValid = true;
                                 break;
-                            case ProjectorCommand.eCAST9_BOTTOM:
-                                cmd = ProjectorCommand.eCAST9_BOTTOM;
+                            case ProjectorCommand.EdgeBlendBottom:
+                                cmd = ProjectorCommand.EdgeBlendBottom;
                                 bValid = true;
                                 break;
-                            case ProjectorCommand.eCAST9_LEFT:
-                                cmd = ProjectorCommand.eCAST9_LEFT;
+                            case ProjectorCommand.EdgeBlendLeft:
+                                cmd = ProjectorCommand.EdgeBlendLeft;
                                 bValid = true;
                                 break;
-                            case ProjectorCommand.eCAST9_RIGHT:
-                                cmd = ProjectorCommand.eCAST9_RIGHT;
-                                bValid = true;
-                                break;
-
-                            case ProjectorCommand.eCAST9_RED:
-                                cmd = ProjectorCommand.eCAST9_RED;
+                            case ProjectorCommand.EdgeBlendRight:
+                                cmd = ProjectorCommand.EdgeBlendRight;
                                 bValid = true;
                                 break;
 
-                            case ProjectorCommand.eCAST9_GREEN:
-                                cmd = ProjectorCommand.eCAST9_GREEN;
+                            case ProjectorCommand.EdgeBlendBLURight:
+                                cmd = ProjectorCommand.EdgeBlendBLURight;
                                 bValid = true;
                                 break;
 
-                            case ProjectorCommand.eCAST9_BLUE:
-                                cmd = ProjectorCommand.eCAST9_BLUE;
+                            case ProjectorCommand.EdgeBlendBLURed:
+                                cmd = ProjectorCommand.EdgeBlendBLURed;
                                 bValid = true;
                                 break;
-                            case ProjectorCommand.eCAST9_GRADATION_LOCK:
-                                cmd = ProjectorCommand.eCAST9_GRADATION_LOCK;
+
+                            case ProjectorCommand.EdgeBlendBLUGreen:
+                                cmd = ProjectorCommand.EdgeBlendBLUGreen;
+                                bValid = true;
+                                break;
+                            case ProjectorCommand.EdgeBlendAlignPattern:
+                                cmd = ProjectorCommand.EdgeBlendAlignPattern;
                                 bValid = true;
                                 break;
                             case ProjectorCommand.eCAST9_WHITE_LEVEL:
@@ -924,7 +925,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                             // Resetting bValid here stops an unlisted command from reusing the
                             // previous entry's flag.
                             default:
-                                cmd = ProjectorCommand.eDP_COMMAND_NULL;
+                                cmd = ProjectorCommand.Invalid;
                                 bValid = false;
                                 break;
                         }
@@ -973,7 +974,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         {
             get
             {
-                return WarpProcessor.V2;
+                return WarpProcessor.DPIChips;
             }
         }
 
@@ -1034,354 +1035,354 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 #region FLOATS
                 // Float values go out through SetValueP7. The array index for each command follows
                 // the layout given at TCGD_TABLE_SIZE and MCGD_TABLE_SIZE.
-                case ProjectorCommand.eTCGD1_INPUT_POINT1:
+                case ProjectorCommand.UserTCGDGX:
                     packet.SetValueP7(Tcgd1Data[0]);
                     break;
-                case ProjectorCommand.eTCGD1_INPUT_POINT2:
+                case ProjectorCommand.UserTCGDGY:
                     packet.SetValueP7(Tcgd1Data[1]);
                     break;
-                case ProjectorCommand.eTCGD1_INPUT_POINT3:
+                case ProjectorCommand.UserTCGDRX:
                     packet.SetValueP7(Tcgd1Data[2]);
                     break;
-                case ProjectorCommand.eTCGD1_INPUT_POINT4:
+                case ProjectorCommand.UserTCGDRY:
                     packet.SetValueP7(Tcgd1Data[3]);
                     break;
-                case ProjectorCommand.eTCGD1_OUTPUT_POINT1:
+                case ProjectorCommand.UserTCGDBX:
                     packet.SetValueP7(Tcgd1Data[4]);
                     break;
-                case ProjectorCommand.eTCGD1_OUTPUT_POINT2:
+                case ProjectorCommand.UserTCGDBY:
                     packet.SetValueP7(Tcgd1Data[5]);
                     break;
-                case ProjectorCommand.eTCGD1_OUTPUT_POINT3:
+                case ProjectorCommand.UserTCGDWX:
                     packet.SetValueP7(Tcgd1Data[6]);
                     break;
-                case ProjectorCommand.eTCGD1_OUTPUT_POINT4:
+                case ProjectorCommand.UserTCGDWY:
                     packet.SetValueP7(Tcgd1Data[7]);
                     break;
-                case ProjectorCommand.eTCGD1_OFFSET_BBY:
+                case ProjectorCommand.UserTCGDMX:
                     packet.SetValueP7(Tcgd1Data[8]);
                     break;
-                case ProjectorCommand.eTCGD1_OFFSET_GGY:
+                case ProjectorCommand.UserTCGDMY:
                     packet.SetValueP7(Tcgd1Data[9]);
                     break;
-                case ProjectorCommand.eTCGD1_OFFSET_RRY:
+                case ProjectorCommand.UserTCGDYX:
                     packet.SetValueP7(Tcgd1Data[10]);
                     break;
-                case ProjectorCommand.eTCGD1_SLOPE_BBY:
+                case ProjectorCommand.UserTCGDYY:
                     packet.SetValueP7(Tcgd1Data[11]);
                     break;
-                case ProjectorCommand.eTCGD1_SLOPE_GGY:
+                case ProjectorCommand.UserTCGDCX:
                     packet.SetValueP7(Tcgd1Data[12]);
                     break;
-                case ProjectorCommand.eTCGD1_SLOPE_RRY:
+                case ProjectorCommand.UserTCGDCY:
                     packet.SetValueP7(Tcgd1Data[13]);
                     break;
 
-                case ProjectorCommand.eTCGD2_INPUT_POINT1:
+                case ProjectorCommand.UserTCGDGX2:
                     packet.SetValueP7(Tcgd2Data[0]);
                     break;
-                case ProjectorCommand.eTCGD2_INPUT_POINT2:
+                case ProjectorCommand.UserTCGDGY2:
                     packet.SetValueP7(Tcgd2Data[1]);
                     break;
-                case ProjectorCommand.eTCGD2_INPUT_POINT3:
+                case ProjectorCommand.UserTCGDRX2:
                     packet.SetValueP7(Tcgd2Data[2]);
                     break;
-                case ProjectorCommand.eTCGD2_INPUT_POINT4:
+                case ProjectorCommand.UserTCGDRY2:
                     packet.SetValueP7(Tcgd2Data[3]);
                     break;
-                case ProjectorCommand.eTCGD2_OUTPUT_POINT1:
+                case ProjectorCommand.UserTCGDBX2:
                     packet.SetValueP7(Tcgd2Data[4]);
                     break;
-                case ProjectorCommand.eTCGD2_OUTPUT_POINT2:
+                case ProjectorCommand.UserTCGDBY2:
                     packet.SetValueP7(Tcgd2Data[5]);
                     break;
-                case ProjectorCommand.eTCGD2_OUTPUT_POINT3:
+                case ProjectorCommand.UserTCGDWX2:
                     packet.SetValueP7(Tcgd2Data[6]);
                     break;
-                case ProjectorCommand.eTCGD2_OUTPUT_POINT4:
+                case ProjectorCommand.UserTCGDWY2:
                     packet.SetValueP7(Tcgd2Data[7]);
                     break;
-                case ProjectorCommand.eTCGD2_OFFSET_BBY:
+                case ProjectorCommand.UserTCGDMX2:
                     packet.SetValueP7(Tcgd2Data[8]);
                     break;
-                case ProjectorCommand.eTCGD2_OFFSET_GGY:
+                case ProjectorCommand.UserTCGDMY2:
                     packet.SetValueP7(Tcgd2Data[9]);
                     break;
-                case ProjectorCommand.eTCGD2_OFFSET_RRY:
+                case ProjectorCommand.UserTCGDYX2:
                     packet.SetValueP7(Tcgd2Data[10]);
                     break;
-                case ProjectorCommand.eTCGD2_SLOPE_BBY:
+                case ProjectorCommand.UserTCGDYY2:
                     packet.SetValueP7(Tcgd2Data[11]);
                     break;
-                case ProjectorCommand.eTCGD2_SLOPE_GGY:
+                case ProjectorCommand.UserTCGDCX2:
                     packet.SetValueP7(Tcgd2Data[12]);
                     break;
-                case ProjectorCommand.eTCGD2_SLOPE_RRY:
+                case ProjectorCommand.UserTCGDCY2:
                     packet.SetValueP7(Tcgd2Data[13]);
                     break;
 
                 // MCGD index layout is given at MCGD_TABLE_SIZE. Only eight commands map here.
-                case ProjectorCommand.eMCGD_MAX_OUTPUT_BLUE:
+                case ProjectorCommand.UserMCGDGX:
                     packet.SetValueP7(McgdData[0]);
                     break;
-                case ProjectorCommand.eMCGD_MAX_OUTPUT_GREEN:
+                case ProjectorCommand.UserMCGDGY:
                     packet.SetValueP7(McgdData[1]);
                     break;
-                case ProjectorCommand.eMCGD_MAX_OUTPUT_RED:
+                case ProjectorCommand.UserMCGDRX:
                     packet.SetValueP7(McgdData[2]);
                     break;
-                case ProjectorCommand.eMCGD_MIN_OUTPUT_BLUE:
+                case ProjectorCommand.UserMCGDRY:
                     packet.SetValueP7(McgdData[3]);
                     break;
-                case ProjectorCommand.eMCGD_MIN_OUTPUT_GREEN:
+                case ProjectorCommand.UserMCGDBX:
                     packet.SetValueP7(McgdData[4]);
                     break;
-                case ProjectorCommand.eMCGD_MIN_OUTPUT_RED:
+                case ProjectorCommand.UserMCGDBY:
                     packet.SetValueP7(McgdData[5]);
                     break;
-                case ProjectorCommand.eMCGD_OFFSET_BBY:
+                case ProjectorCommand.UserMCGDWX:
                     packet.SetValueP7(McgdData[6]);
                     break;
-                case ProjectorCommand.eMCGD_OFFSET_GGY:
+                case ProjectorCommand.UserMCGDWY:
                     packet.SetValueP7(McgdData[7]);
                     break;
                 #endregion
 
                 #region INTEGERS
-                case ProjectorCommand.eHSG_RED_HUE:
+                case ProjectorCommand.HSGHueRed:
                     packet.SetValue(_hsgHueRed);
                     break;
-                case ProjectorCommand.eHSG_GREEN_HUE:
+                case ProjectorCommand.HSGHueGreen:
                     packet.SetValue(_hsgHueGreen);
                     break;
-                case ProjectorCommand.eHSG_BLUE_HUE:
+                case ProjectorCommand.HSGHueBlue:
                     packet.SetValue(_hsgHueBlue);
                     break;
-                case ProjectorCommand.eHSG_CYAN_HUE:
+                case ProjectorCommand.HSGHueCyan:
                     packet.SetValue(_hsgHueCyan);
                     break;
-                case ProjectorCommand.eHSG_MAGENTA_HUE:
+                case ProjectorCommand.HSGHueMagenta:
                     packet.SetValue(_hsgHueMagenta);
                     break;
-                case ProjectorCommand.eHSG_YELLOW_HUE:
+                case ProjectorCommand.HSGHueYellow:
                     packet.SetValue(_hsgHueYellow);
                     break;
-                case ProjectorCommand.eHSG_RED_SATURATION:
+                case ProjectorCommand.HSGSaturationRed:
                     packet.SetValue(_hsgSaturationRed);
                     break;
-                case ProjectorCommand.eHSG_GREEN_SATURATION:
+                case ProjectorCommand.HSGSaturationGreen:
                     packet.SetValue(_hsgSaturationGreen);
                     break;
-                case ProjectorCommand.eHSG_BLUE_SATURATION:
+                case ProjectorCommand.HSGSaturationBlue:
                     packet.SetValue(_hsgSaturationBlue);
                     break;
-                case ProjectorCommand.eHSG_CYAN_SATURATION:
+                case ProjectorCommand.HSGSaturationCyan:
                     packet.SetValue(_hsgSaturationCyan);
                     break;
-                case ProjectorCommand.eHSG_MAGENTA_SATURATION:
+                case ProjectorCommand.HSGSaturationMagenta:
                     packet.SetValue(_hsgSaturationMagenta);
                     break;
-                case ProjectorCommand.eHSG_YELLOW_SATURATION:
+                case ProjectorCommand.HSGSaturationYellow:
                     packet.SetValue(_hsgSaturationYellow);
                     break;
-                case ProjectorCommand.eHSG_RED_GAIN:
+                case ProjectorCommand.HSGGainRed:
                     packet.SetValue(_hsgGainRed);
                     break;
-                case ProjectorCommand.eHSG_GREEN_GAIN:
+                case ProjectorCommand.HSGGainGreen:
                     packet.SetValue(_hsgGainGreen);
                     break;
-                case ProjectorCommand.eHSG_BLUE_GAIN:
+                case ProjectorCommand.HSGGainBlue:
                     packet.SetValue(_hsgGainBlue);
                     break;
-                case ProjectorCommand.eHSG_CYAN_GAIN:
+                case ProjectorCommand.HSGGainCyan:
                     packet.SetValue(_hsgGainCyan);
                     break;
-                case ProjectorCommand.eHSG_MAGENTA_GAIN:
+                case ProjectorCommand.HSGGainMagenta:
                     packet.SetValue(_hsgGainMagenta);
                     break;
-                case ProjectorCommand.eHSG_YELLOW_GAIN:
+                case ProjectorCommand.HSGGainYellow:
                     packet.SetValue(_hsgGainYellow);
                     break;
-                case ProjectorCommand.eHSG_WHITEBALANCE_RED:
+                case ProjectorCommand.HSGWhiteBalanceRed:
                     packet.SetValue(_hsgWhiteBalanceRed);
                     break;
-                case ProjectorCommand.eHSG_WHITEBALANCE_GREEN:
+                case ProjectorCommand.HSGWhiteBalanceGreen:
                     packet.SetValue(_hsgWhiteBalanceGreen);
                     break;
-                case ProjectorCommand.eHSG_WHITEBALANCE_BLUE:
+                case ProjectorCommand.HSGWhiteBalanceBlue:
                     packet.SetValue(_hsgWhiteBalanceBlue);
                     break;
                 #endregion
 
                 #region Image commands
-                case ProjectorCommand.eBRIGHTNESS:
+                case ProjectorCommand.Brightness:
                     packet.SetValue(_brightness);
                     break;
-                case ProjectorCommand.eCONTRAST:
+                case ProjectorCommand.Contrast:
                     packet.SetValue(_contrast);
                     break;
-                case ProjectorCommand.eGAMMA:
+                case ProjectorCommand.Gamma:
                     packet.SetValue((int)Gamma);
                     break;
-                case ProjectorCommand.eHUE:
+                case ProjectorCommand.Hue:
                     packet.SetValue(_hue);
                     break;
-                case ProjectorCommand.eSATURATION:
+                case ProjectorCommand.Saturation:
                     packet.SetValue(_saturation);
                     break;
                 // Booleans go out as 0 or 1 through Convert.ToInt32. Other cases use SetValue01
                 // for the same purpose.
-                case ProjectorCommand.ePICTURE_FREEZE:
+                case ProjectorCommand.Freeze:
                     packet.SetValue(Convert.ToInt32(_freeze));
                     break;
-                case ProjectorCommand.eBLACK_LEVEL_MODE:
+                case ProjectorCommand.BlackLevelOffset:
                     packet.SetValue(Convert.ToInt32(_dynamicBlack));
                     break;
 
                 // The aperture command carries the LightOffTimer enum as its integer value.
-                case ProjectorCommand.eAPERTURE_OFF_ON:
+                case ProjectorCommand.LightOffTimer:
                     packet.SetValue((int)LightOffTimer);
                     break;
 
                 //Color setting
-                case ProjectorCommand.eCOLOR_SPACE_GRAPH__HDR:
+                case ProjectorCommand.ColorSpace:
                     packet.SetValue((int)ColorSpace);
                     break;
-                case ProjectorCommand.eCOLOR_TEMP_SRGB:
+                case ProjectorCommand.ColorTemp:
                     packet.SetValue((int)ColorTemp);
                     break;
-                case ProjectorCommand.eCOLOR_MODE:
+                case ProjectorCommand.ColorMode:
                     packet.SetValue((int)ColorMode);
                     break;
-                case ProjectorCommand.eCOLOR_SPACE:
+                case ProjectorCommand.ColorMax:
                     packet.SetValue((int)ColorMax);
                     break;
-                case ProjectorCommand.eRED_LIFT:
+                case ProjectorCommand.RedLift:
                     packet.SetValue(RedLift);
                     break;
-                case ProjectorCommand.eGREEN_LIFT:
+                case ProjectorCommand.GreenLift:
                     packet.SetValue(GreenLift);
                     break;
-                case ProjectorCommand.eBLUE_LIFT:
+                case ProjectorCommand.BlueLift:
                     packet.SetValue(BlueLift);
                     break;
-                case ProjectorCommand.eRED_GAIN:
+                case ProjectorCommand.RedGain:
                     packet.SetValue(RedGain);
                     break;
-                case ProjectorCommand.eGREEN_GAIN:
+                case ProjectorCommand.GreenGain:
                     packet.SetValue(GreenGain);
                     break;
-                case ProjectorCommand.eBLUE_GAIN:
+                case ProjectorCommand.BlueGain:
                     packet.SetValue(BlueGain);
                     break;
 
                 #endregion
 
                 #region Special commands
-                case ProjectorCommand.eSOURCE:
+                case ProjectorCommand.Input:
                     packet.SetValue((int)Input);
                     break;
-                case ProjectorCommand.eTEST_PATTERN:
+                case ProjectorCommand.TestPattern:
                     packet.SetValue((int)TestPattern);
                     break;
-                case ProjectorCommand.eAUTO_TEST_PATTERN:
+                case ProjectorCommand.AutoTestPattern:
                     packet.SetValue(Convert.ToInt32(_autoTestPattern));
                     break;
-                case ProjectorCommand.eLENSLOCK:
+                case ProjectorCommand.LensLock:
                     packet.SetValue(Convert.ToInt32(_lensLock));
                     break;
 
                 #region Geometric
-                case ProjectorCommand.eSIZE:
+                case ProjectorCommand.AspectRatio:
                     packet.SetValue((int)AspectRatio);
                     break;
-                case ProjectorCommand.eSIZE_OVERSCAN:
+                case ProjectorCommand.Overscan:
                     packet.SetValue((int)OverScan);
                     break;
 
                 #region 3D LUT
-                case ProjectorCommand.eASPECT_3DLUT_Z:
+                case ProjectorCommand.Zoom:
                     packet.SetValue(_digitalZoom);
                     break;
 
-                case ProjectorCommand.eASPECT_3DLUT_PAN:
+                case ProjectorCommand.DigitalPan:
                     packet.SetValue(_digitalZoomPan);
                     break;
 
-                case ProjectorCommand.eASPECT_3DLUT_SCAN:
+                case ProjectorCommand.DigitalScan:
                     packet.SetValue(_digitalZoomScan);
                     break;
 
 
                 #endregion
 
-                case ProjectorCommand.eWARP_SOLUTION:
+                case ProjectorCommand.ActiveWarp:
                     packet.SetValue((int)ActiveWarp);
                     break;
-                case ProjectorCommand.eKEYSTONE:
+                case ProjectorCommand.HKeyStone:
                     packet.SetValue(_horzKeystone);
                     break;
-                case ProjectorCommand.eKEYSTONE_VERTICAL:
+                case ProjectorCommand.VKeyStone:
                     packet.SetValue(_vertKeystone);
                     break;
-                case ProjectorCommand.ePINCUSHION:
+                case ProjectorCommand.HPinBarrel:
                     packet.SetValue(_horzPinBarrel);
                     break;
-                case ProjectorCommand.ePINCUSHION_VERTICAL:
+                case ProjectorCommand.VPinBarrel:
                     packet.SetValue(_vertPinBarrel);
                     break;
-                case ProjectorCommand.eCORNER_UL_H:
+                case ProjectorCommand.Corner4ULX:
                     packet.SetValue(_4cornerUL.X);
                     break;
-                case ProjectorCommand.eCORNER_UL_V:
+                case ProjectorCommand.Corner4ULY:
                     packet.SetValue(_4cornerUL.Y);
                     break;
-                case ProjectorCommand.eCORNER_UR_H:
+                case ProjectorCommand.Corner4URX:
                     packet.SetValue(_4cornerUR.X);
                     break;
-                case ProjectorCommand.eCORNER_UR_V:
+                case ProjectorCommand.Corner4URY:
                     packet.SetValue(_4cornerUR.Y);
                     break;
-                case ProjectorCommand.eCORNER_LL_H:
+                case ProjectorCommand.Corner4LLX:
                     packet.SetValue(_4cornerLL.X);
                     break;
-                case ProjectorCommand.eCORNER_LL_V:
+                case ProjectorCommand.Corner4LLY:
                     packet.SetValue(_4cornerLL.Y);
                     break;
-                case ProjectorCommand.eCORNER_LR_H:
+                case ProjectorCommand.Corner4LRX:
                     packet.SetValue(_4cornerLR.X);
                     break;
-                case ProjectorCommand.eCORNER_LR_V:
+                case ProjectorCommand.Corner4LRY:
                     packet.SetValue(_4cornerLR.Y);
                     break;
-                case ProjectorCommand.eROTATION:
+                case ProjectorCommand.Rotation:
                     packet.SetValue(_rotation);
                     break;
-                case ProjectorCommand.eASPECT_DIAL_UP:
+                case ProjectorCommand.ArcTop:
                     packet.SetValue(ArcTop);
                     break;
-                case ProjectorCommand.eASPECT_DIAL_DOWN:
+                case ProjectorCommand.ArcBottom:
                     packet.SetValue(ArcBottom);
                     break;
-                case ProjectorCommand.eASPECT_DIAL_LEFT:
+                case ProjectorCommand.ArcLeft:
                     packet.SetValue(ArcLeft);
                     break;
-                case ProjectorCommand.eASPECT_DIAL_RIGHT:
+                case ProjectorCommand.ArcRight:
                     packet.SetValue(ArcRight);
                     break;
-                case ProjectorCommand.eO_ROTATION:
+                case ProjectorCommand.KeyStoneRotation:
                     packet.SetValue(_keystoneRotation);
                     break;
                 // The eP_PIN_V command is paired with _pinBarrelKeystoneH and eP_PIN_H with
                 // _pinBarrelKeystoneV. SetCommandValue and ResetDefaults use the same pairing, so
                 // a change must be made in all three places together.
-                case ProjectorCommand.eP_PIN_V:
+                case ProjectorCommand.PinBarrelKeystoneV:
                     packet.SetValue(_pinBarrelKeystoneH);
                     break;
-                case ProjectorCommand.eP_PIN_H:
+                case ProjectorCommand.PinBarrelKeystoneH:
                     packet.SetValue(_pinBarrelKeystoneV);
                     break;
-                case ProjectorCommand.eP_ROTATION:
+                case ProjectorCommand.PinBarrelRotation:
                     packet.SetValue(_pinBarrelRotation);
                     break;
 
@@ -1390,49 +1391,49 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 // whose name differs from the command name, for example eCAST9_FAVOR carries
                 // EdgeBlendBluTop. The same pairing is used in SetCommandValue, so both must
                 // change together.
-                case ProjectorCommand.eCAST9_STATUS:
+                case ProjectorCommand.EdgeBlendStatus:
                     packet.SetValue01(EdgeBlendStatus);
                     break;
-                case ProjectorCommand.eCAST9_GRADATION_LOCK:
+                case ProjectorCommand.EdgeBlendAlignPattern:
                     packet.SetValue01(EdgeBlendAlignPattern);
                     break;
-                case ProjectorCommand.eCAST9_LEFT:
+                case ProjectorCommand.EdgeBlendLeft:
                     packet.SetValue(EdgeBlendLeft);
                     break;
-                case ProjectorCommand.eCAST9_TOP:
+                case ProjectorCommand.EdgeBlendTop:
                     packet.SetValue(EdgeBlendTop);
                     break;
-                case ProjectorCommand.eCAST9_RIGHT:
+                case ProjectorCommand.EdgeBlendRight:
                     packet.SetValue(EdgeBlendRight);
                     break;
-                case ProjectorCommand.eCAST9_BOTTOM:
+                case ProjectorCommand.EdgeBlendBottom:
                     packet.SetValue(EdgeBlendBottom);
                     break;
-                case ProjectorCommand.eCAST9_FAVOR:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     packet.SetValue(EdgeBlendBluTop);
                     break;
-                case ProjectorCommand.eCAST9_GAMMA_STAT:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     packet.SetValue(EdgeBlendBluBottom);
                     break;
 
-                case ProjectorCommand.eCAST9_GAMMA_ADJUST:
+                case ProjectorCommand.EdgeBlendBLULeft:
                     packet.SetValue(EdgeBlendBluLeft);
                     break;
 
-                case ProjectorCommand.eCAST9_RED:
+                case ProjectorCommand.EdgeBlendBLURight:
                     packet.SetValue(EdgeBlendBluRight);
                     break;
 
-                case ProjectorCommand.eCAST9_GREEN:
+                case ProjectorCommand.EdgeBlendBLURed:
                     packet.SetValue(EdgeBlendBluRed);
                     break;
 
-                case ProjectorCommand.eCAST9_BLUE:
+                case ProjectorCommand.EdgeBlendBLUGreen:
                     packet.SetValue(EdgeBlendBluGreen);
                     break;
 
 
-                case ProjectorCommand.eCAST9_DIRECT4POINT:
+                case ProjectorCommand.EdgeBlendBLUBlue:
                     packet.SetValue(EdgeBlendBluBlue);
                     break;
 
@@ -1445,31 +1446,31 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
                 #region Technical Commands
 
-                case ProjectorCommand.eSHARPNESS:
+                case ProjectorCommand.Sharpness:
                     packet.SetValue(_sharpness);
                     break;
-                case ProjectorCommand.eNOISE_REDUCTION:
+                case ProjectorCommand.NoiseReductionLevel:
                     packet.SetValue((int)NoiseReductionLevel);
                     break;
 
                 #endregion
                 #region Laser Settings
 
-                case ProjectorCommand.eLSTATUS:
+                case ProjectorCommand.LaserMode:
                     packet.SetValue((int)LaserMode);
                     break;
-                case ProjectorCommand.eLASER_POWER:
+                case ProjectorCommand.Power:
                     packet.SetValue(_laserPower);
                     break;
-                case ProjectorCommand.eINSTANT_STARTUP:
+                case ProjectorCommand.InstantStartup:
                     packet.SetValue(Convert.ToInt32(_instantStartup));
                     break;
                 #endregion
 
                 // Both mute commands read the same value, PictureMute, which is the base Shutter
                 // flag.
-                case ProjectorCommand.eVIDEO_MUTING_OFF_ON:
-                case ProjectorCommand.eMUTING:
+                case ProjectorCommand.PicMute:
+                case ProjectorCommand.PictureMute:
                     packet.SetValue(Convert.ToInt32(PictureMute));
                     break;
                 case ProjectorCommand.eP_POWER:
@@ -1480,15 +1481,15 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
                 // eEXT_VGA_TRACK_ADJ carries tracking, and eEXT_VGA_PHASE_ADJ carries the sync
                 // level, not _vgaPhase. The phase goes out under ePHASE.
-                case ProjectorCommand.eEXT_VGA_TRACK_ADJ:
+                case ProjectorCommand.Tracking:
 
                     packet.SetValue(_vgaTracking);
                     break;
-                case ProjectorCommand.eEXT_VGA_PHASE_ADJ:
+                case ProjectorCommand.VGAPhase:
                     packet.SetValue(_vgaSyncLevel);
                     break;
 
-                case ProjectorCommand.ePHASE:
+                case ProjectorCommand.Phase:
                     packet.SetValue(_vgaPhase);
                     break;
                 #endregion
@@ -1496,16 +1497,16 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
                 // The four closed-caption commands carry the blanking margins top, bottom, left
                 // and right in that order.
-                case ProjectorCommand.eCLOSEDCAPTION1:
+                case ProjectorCommand.BlankingTop:
                     packet.SetValue(BlankingTop);
                     break;
-                case ProjectorCommand.eCLOSEDCAPTION2:
+                case ProjectorCommand.BlankingBottom:
                     packet.SetValue(BlankingBottom);
                     break;
-                case ProjectorCommand.eCLOSEDCAPTION3:
+                case ProjectorCommand.BlankingLeft:
                     packet.SetValue(BlankingLeft);
                     break;
-                case ProjectorCommand.eCLOSEDCAPTION4:
+                case ProjectorCommand.BlankingRight:
                     packet.SetValue(BlankingRight);
                     break;
 
@@ -1514,32 +1515,32 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
                 // eASPECT carries the orientation, not the aspect ratio. The aspect ratio goes out
                 // under eSIZE.
-                case ProjectorCommand.eASPECT:
+                case ProjectorCommand.Orientation:
                     packet.SetValue((int)Orientation);
                     break;
 
-                case ProjectorCommand.eSTARTUP_SCREEN:
+                case ProjectorCommand.Logo:
                     packet.SetValue01(_startupLogo);
                     break;
-                case ProjectorCommand.eSCREEN:
+                case ProjectorCommand.BlankScreen:
                     packet.SetValue((int)BlankScreen);
                     break;
-                case ProjectorCommand.eTRGSET1:
+                case ProjectorCommand.Trigger1:
                     packet.SetValue((int)Trigger1);
                     break;
-                case ProjectorCommand.eTRGSET2:
+                case ProjectorCommand.Trigger2:
                     packet.SetValue((int)Trigger2);
                     break;
-                case ProjectorCommand.eAUTO_SOURCE_SEARCH:
+                case ProjectorCommand.Source:
                     packet.SetValue01(_autoSource);
                     break;
 
-                case ProjectorCommand.eLAN_WAKE:
+                case ProjectorCommand.LanPower:
                     packet.SetValue01(_lanStandby);
                     break;
 
                 #region warping related
-                case ProjectorCommand.eCUSTOM2:
+                case ProjectorCommand.WarpCustomMode:
                     packet.SetValue((int)WarpCustomModeEx);
                     break;
 
@@ -1552,20 +1553,20 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     break;
                 #endregion
 
-                case ProjectorCommand.eSCREEN_SETTING:
+                case ProjectorCommand.ScreenSetting:
                     packet.SetValue((int)ScreenSetting);
                     break;
-                case ProjectorCommand.eHIGH_ALTITUDE:
+                case ProjectorCommand.HighAltitude:
                     packet.SetValue((int)HighAltitude);
                     break;
-                case ProjectorCommand.eSTANDBY_POWER:
+                case ProjectorCommand.StandbyPower:
                     packet.SetValue((int)StandbyPower);
                     break;
-                case ProjectorCommand.eSTANDBY_TYPE:
+                case ProjectorCommand.StandbyPeriod:
                     packet.SetValue((int)StandbyPeriod);
                     break;
 
-                case ProjectorCommand.eMEMORY:
+                case ProjectorCommand.RecallMemory:
                     packet.SetValue((int)RecallPreset);
                     break;
 
@@ -1575,44 +1576,44 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 #endregion
 
                 #region OSD Settings
-                case ProjectorCommand.eOSD_LANGUAGE:
+                case ProjectorCommand.OSDLanguage:
                     packet.SetValue((int)OSDLanguage);
                     break;
-                case ProjectorCommand.eOSD_POS:
+                case ProjectorCommand.OSDMenuPos:
                     packet.SetValue((int)OSDMenuPos);
                     break;
-                case ProjectorCommand.eOSD_TRANSPARENCY:
+                case ProjectorCommand.OSDTransparency:
                     packet.SetValue((int)OSDTransparency);
                     break;
-                case ProjectorCommand.eOSD_TIMER:
+                case ProjectorCommand.OSDTimer:
                     packet.SetValue((int)OSDTimer);
                     break;
-                case ProjectorCommand.eMESSAGE:
+                case ProjectorCommand.OSDMessageBox:
                     packet.SetValue01(OSDMessageBox);
                     break;
 
                 #endregion
                 #region LAN Settings
 
-                case ProjectorCommand.eDHCP_ON_OFF:
+                case ProjectorCommand.LanDHCP:
                     packet.SetValue01(LanDHCP);
                     break;
-                case ProjectorCommand.eIP_ADDR:
+                case ProjectorCommand.LanIP:
                     packet.SetValue(LanIP);
                     break;
-                case ProjectorCommand.eSUB_NET:
+                case ProjectorCommand.LanSubnet:
                     packet.SetValue(LanSubnet);
                     break;
-                case ProjectorCommand.eGATE_WAY:
+                case ProjectorCommand.LanGateway:
                     packet.SetValue(LanGateway);
                     break;
-                case ProjectorCommand.eDNS:
+                case ProjectorCommand.LanDNS:
                     packet.SetValue(LanDNS);
                     break;
-                case ProjectorCommand.eAMX_WALL:
+                case ProjectorCommand.LanAmxControl:
                     packet.SetValue(Convert.ToInt32(_lanAmxControl));
                     break;
-                case ProjectorCommand.eMAC_ADDR:
+                case ProjectorCommand.Mac:
                     packet.SetValue(_lanMac);
                     break;
 
@@ -1620,111 +1621,111 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
                 #region IR Settings
 
-                case ProjectorCommand.eIR_ENABLE:
+                case ProjectorCommand.IREnable:
                     packet.SetValue(Convert.ToInt32(_irEnable));
                     break;
-                case ProjectorCommand.eRC_NO:
+                case ProjectorCommand.IRCode:
                     packet.SetValue(Convert.ToInt32(_irCode));
                     break;
                 #endregion
                 #region Picture In Picture
-                case ProjectorCommand.ePIP:
+                case ProjectorCommand.PipMode:
                     packet.SetValue01(PipMode);
                     break;
-                case ProjectorCommand.eSLOT1_SRC:
+                case ProjectorCommand.PipInput:
                     packet.SetValue((int)PipInput);
                     break;
-                case ProjectorCommand.ePOS:
+                case ProjectorCommand.PipPosition:
                     packet.SetValue((int)PipPosition);
                     break;
                 #endregion
                 #region Auto Power Settings
 
-                case ProjectorCommand.eAUTO_POWER_ON:
+                case ProjectorCommand.AutoPowerOn:
                     packet.SetValue(Convert.ToInt32(_autoPowerOn));
                     break;
-                case ProjectorCommand.eAUTO_POWER_OFF:
+                case ProjectorCommand.AutoPowerOff:
                     packet.SetValue(Convert.ToInt32(_autoPowerOff));
                     break;
 
                 #endregion
 
                 #region Schedule 0n/Off
-                case ProjectorCommand.eSCHEDULE_POWER:
+                case ProjectorCommand.SchedulePower:
                     packet.SetValue01(SchedulePower);
                     break;
-                case ProjectorCommand.eSCHEDULE1_POWER_ON_DAY:
+                case ProjectorCommand.Schedule1OnDay:
                     // Days, times and the date use their own packet encoders. An empty string is
                     // passed as it is.
                     packet.SetDaysValue(Schedule1OnDay);
                     break;
-                case ProjectorCommand.eSCHEDULE1_POWER_ON_TIME:
+                case ProjectorCommand.Schedule1OnTime:
                     packet.SetTimeValue(Schedule1OnTime);
                     break;
-                case ProjectorCommand.eSCHEDULE1_POWER_OFF_DAY:
+                case ProjectorCommand.Schedule1OffDay:
                     packet.SetDaysValue(Schedule1OffDay);
                     break;
-                case ProjectorCommand.eSCHEDULE1_POWER_OFF_TIME:
+                case ProjectorCommand.Schedule1OffTime:
                     packet.SetTimeValue(Schedule1OffTime);
                     break;
-                case ProjectorCommand.eSCHEDULE2_POWER_ON_DAY:
+                case ProjectorCommand.Schedule2OnDay:
                     packet.SetDaysValue(Schedule2OnDay);
                     break;
-                case ProjectorCommand.eSCHEDULE2_POWER_ON_TIME:
+                case ProjectorCommand.Schedule2OnTime:
                     packet.SetTimeValue(Schedule2OnTime);
                     break;
-                case ProjectorCommand.eSCHEDULE2_POWER_OFF_DAY:
+                case ProjectorCommand.Schedule2OffDay:
                     packet.SetDaysValue(Schedule2OffDay);
                     break;
-                case ProjectorCommand.eSCHEDULE2_POWER_OFF_TIME:
+                case ProjectorCommand.Schedule2OffTime:
                     packet.SetTimeValue(Schedule2OffTime);
                     break;
-                case ProjectorCommand.eDATE:
+                case ProjectorCommand.Date:
                     packet.SetDateValue(Date);
                     break;
-                case ProjectorCommand.eTIME:
+                case ProjectorCommand.Time:
                     packet.SetValue(Time);
                     break;
-                case ProjectorCommand.eTIME_ZONE:
+                case ProjectorCommand.TimeZone:
                     packet.SetValue(TimeZone);
                     break;
 
                 #endregion
 
                 #region Status information
-                case ProjectorCommand.eSTATUS_ERROR:
+                case ProjectorCommand.ErrorStatus:
                     packet.SetValue((int)ErrorStatus);
                     break;
-                case ProjectorCommand.eNAME:
+                case ProjectorCommand.ProjectorName:
                     packet.SetValue(ProjectorName);
                     break;
-                case ProjectorCommand.eSERIAL_NO:
+                case ProjectorCommand.Information:
                     // Comes from the ProjectorInformation held by the base class, not from a field
                     // of this class.
                     packet.SetValue(Information.SerialNo);
                     break;
-                case ProjectorCommand.eERROR_CODE:
+                case ProjectorCommand.ErrorCode:
                     packet.SetValue(ErrorCode);
                     break;
-                case ProjectorCommand.eCURRENT_INPUT:
+                case ProjectorCommand.Signal:
                     packet.SetValue(Signal);
                     break;
-                case ProjectorCommand.eH_FREQ:
+                case ProjectorCommand.HRefresh:
                     packet.SetValue(HRefresh);
                     break;
-                case ProjectorCommand.eV_FREQ:
+                case ProjectorCommand.VRefresh:
                     packet.SetValue(VRefresh);
                     break;
-                case ProjectorCommand.ePIXEL_CLOCK:
+                case ProjectorCommand.PixelClock:
                     packet.SetValue(PixelClock);
                     break;
-                case ProjectorCommand.eTOTAL_HOURS:
+                case ProjectorCommand.TotalHours:
                     packet.SetValue(TotalHours);
                     break;
-                case ProjectorCommand.eVERSION:
+                case ProjectorCommand.Version:
                     packet.SetValue(SoftVersion);
                     break;
-                case ProjectorCommand.eCURRENT_SOURCE:
+                case ProjectorCommand.ActiveSource:
                     packet.SetValue(ActiveSource);
                     break;
                 // Commands not listed above fall through to here.
@@ -1739,7 +1740,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     if (!IsVirtualProjector)
                     {
                         System.Diagnostics.Debug.Assert(false, "Assert: No match parameter command for : " + packet.Command.ToString());
-                        packet.Command = ProjectorCommand.eDP_COMMAND_NULL;
+                        packet.Command = ProjectorCommand.Invalid;
                     }
                     isMatch = false;
                     break;
@@ -1771,256 +1772,256 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             {
                 // Values from replies are stored without range checks. The TCGD and MCGD cases
                 // place each float at the index given in the layout at the size constants.
-                case ProjectorCommand.eTCGD1_INPUT_POINT1:
+                case ProjectorCommand.UserTCGDGX:
                     Tcgd1Data[0] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD1_INPUT_POINT2:
+                case ProjectorCommand.UserTCGDGY:
                     Tcgd1Data[1] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD1_INPUT_POINT3:
+                case ProjectorCommand.UserTCGDRX:
                     Tcgd1Data[2] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD1_INPUT_POINT4:
+                case ProjectorCommand.UserTCGDRY:
                     Tcgd1Data[3] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD1_OUTPUT_POINT1:
+                case ProjectorCommand.UserTCGDBX:
                     Tcgd1Data[4] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD1_OUTPUT_POINT2:
+                case ProjectorCommand.UserTCGDBY:
                     Tcgd1Data[5] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD1_OUTPUT_POINT3:
+                case ProjectorCommand.UserTCGDWX:
                     Tcgd1Data[6] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD1_OUTPUT_POINT4:
+                case ProjectorCommand.UserTCGDWY:
                     Tcgd1Data[7] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD1_OFFSET_BBY:
+                case ProjectorCommand.UserTCGDMX:
                     Tcgd1Data[8] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD1_OFFSET_GGY:
+                case ProjectorCommand.UserTCGDMY:
                     Tcgd1Data[9] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD1_OFFSET_RRY:
+                case ProjectorCommand.UserTCGDYX:
                     Tcgd1Data[10] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD1_SLOPE_BBY:
+                case ProjectorCommand.UserTCGDYY:
                     Tcgd1Data[11] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD1_SLOPE_GGY:
+                case ProjectorCommand.UserTCGDCX:
                     Tcgd1Data[12] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD1_SLOPE_RRY:
+                case ProjectorCommand.UserTCGDCY:
                     Tcgd1Data[13] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.eTCGD2_INPUT_POINT1:
+                case ProjectorCommand.UserTCGDGX2:
                     Tcgd2Data[0] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD2_INPUT_POINT2:
+                case ProjectorCommand.UserTCGDGY2:
                     Tcgd2Data[1] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD2_INPUT_POINT3:
+                case ProjectorCommand.UserTCGDRX2:
                     Tcgd2Data[2] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD2_INPUT_POINT4:
+                case ProjectorCommand.UserTCGDRY2:
                     Tcgd2Data[3] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD2_OUTPUT_POINT1:
+                case ProjectorCommand.UserTCGDBX2:
                     Tcgd2Data[4] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD2_OUTPUT_POINT2:
+                case ProjectorCommand.UserTCGDBY2:
                     Tcgd2Data[5] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD2_OUTPUT_POINT3:
+                case ProjectorCommand.UserTCGDWX2:
                     Tcgd2Data[6] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD2_OUTPUT_POINT4:
+                case ProjectorCommand.UserTCGDWY2:
                     Tcgd2Data[7] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD2_OFFSET_BBY:
+                case ProjectorCommand.UserTCGDMX2:
                     Tcgd2Data[8] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD2_OFFSET_GGY:
+                case ProjectorCommand.UserTCGDMY2:
                     Tcgd2Data[9] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD2_OFFSET_RRY:
+                case ProjectorCommand.UserTCGDYX2:
                     Tcgd2Data[10] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD2_SLOPE_BBY:
+                case ProjectorCommand.UserTCGDYY2:
                     Tcgd2Data[11] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD2_SLOPE_GGY:
+                case ProjectorCommand.UserTCGDCX2:
                     Tcgd2Data[12] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.eTCGD2_SLOPE_RRY:
+                case ProjectorCommand.UserTCGDCY2:
                     Tcgd2Data[13] = dat.GetValueP7();
                     break;
 
                 #region FLOATS
-                case ProjectorCommand.eMCGD_MAX_OUTPUT_BLUE:
+                case ProjectorCommand.UserMCGDGX:
                     McgdData[0] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.eMCGD_MAX_OUTPUT_GREEN:
+                case ProjectorCommand.UserMCGDGY:
                     McgdData[1] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.eMCGD_MAX_OUTPUT_RED:
+                case ProjectorCommand.UserMCGDRX:
                     McgdData[2] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.eMCGD_MIN_OUTPUT_BLUE:
+                case ProjectorCommand.UserMCGDRY:
                     McgdData[3] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.eMCGD_MIN_OUTPUT_GREEN:
+                case ProjectorCommand.UserMCGDBX:
                     McgdData[4] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.eMCGD_MIN_OUTPUT_RED:
+                case ProjectorCommand.UserMCGDBY:
                     McgdData[5] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.eMCGD_OFFSET_BBY:
+                case ProjectorCommand.UserMCGDWX:
                     McgdData[6] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.eMCGD_OFFSET_GGY:
+                case ProjectorCommand.UserMCGDWY:
                     McgdData[7] = dat.GetValueP7();
                     break;
                 #endregion
 
                 #region INTEGERS
-                case ProjectorCommand.eHSG_RED_HUE:
+                case ProjectorCommand.HSGHueRed:
                     _hsgHueRed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eHSG_GREEN_HUE:
+                case ProjectorCommand.HSGHueGreen:
                     _hsgHueGreen = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eHSG_BLUE_HUE:
+                case ProjectorCommand.HSGHueBlue:
                     _hsgHueBlue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eHSG_CYAN_HUE:
+                case ProjectorCommand.HSGHueCyan:
                     _hsgHueCyan = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eHSG_MAGENTA_HUE:
+                case ProjectorCommand.HSGHueMagenta:
                     _hsgHueMagenta = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eHSG_YELLOW_HUE:
+                case ProjectorCommand.HSGHueYellow:
                     _hsgHueYellow = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.eHSG_RED_SATURATION:
+                case ProjectorCommand.HSGSaturationRed:
                     _hsgSaturationRed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eHSG_GREEN_SATURATION:
+                case ProjectorCommand.HSGSaturationGreen:
                     _hsgSaturationGreen = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eHSG_BLUE_SATURATION:
+                case ProjectorCommand.HSGSaturationBlue:
                     _hsgSaturationBlue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eHSG_CYAN_SATURATION:
+                case ProjectorCommand.HSGSaturationCyan:
                     _hsgSaturationCyan = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eHSG_MAGENTA_SATURATION:
+                case ProjectorCommand.HSGSaturationMagenta:
                     _hsgSaturationMagenta = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eHSG_YELLOW_SATURATION:
+                case ProjectorCommand.HSGSaturationYellow:
                     _hsgSaturationYellow = dat.GetIntegerValue();
 
                     break;
 
-                case ProjectorCommand.eHSG_RED_GAIN:
+                case ProjectorCommand.HSGGainRed:
                     _hsgGainRed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eHSG_GREEN_GAIN:
+                case ProjectorCommand.HSGGainGreen:
                     _hsgGainGreen = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eHSG_BLUE_GAIN:
+                case ProjectorCommand.HSGGainBlue:
                     _hsgGainBlue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eHSG_CYAN_GAIN:
+                case ProjectorCommand.HSGGainCyan:
                     _hsgGainCyan = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eHSG_MAGENTA_GAIN:
+                case ProjectorCommand.HSGGainMagenta:
                     _hsgGainMagenta = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eHSG_YELLOW_GAIN:
+                case ProjectorCommand.HSGGainYellow:
                     _hsgGainYellow = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.eHSG_WHITEBALANCE_RED:
+                case ProjectorCommand.HSGWhiteBalanceRed:
                     _hsgWhiteBalanceRed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eHSG_WHITEBALANCE_GREEN:
+                case ProjectorCommand.HSGWhiteBalanceGreen:
                     _hsgWhiteBalanceGreen = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eHSG_WHITEBALANCE_BLUE:
+                case ProjectorCommand.HSGWhiteBalanceBlue:
                     _hsgWhiteBalanceBlue = dat.GetIntegerValue();
                     break;
                 #endregion
 
                 #region Image commands
-                case ProjectorCommand.eBRIGHTNESS:
+                case ProjectorCommand.Brightness:
                     _brightness = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eCONTRAST:
+                case ProjectorCommand.Contrast:
                     _contrast = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eGAMMA:
+                case ProjectorCommand.Gamma:
                     // GetEnum is given the enum type so the packet can map the wire value onto
                     // that type.
                     Gamma = (Gamma3)dat.GetEnum(typeof(Gamma3));
                     break;
-                case ProjectorCommand.eHUE:
+                case ProjectorCommand.Hue:
                     _hue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eSATURATION:
+                case ProjectorCommand.Saturation:
                     _saturation = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ePICTURE_FREEZE:
+                case ProjectorCommand.Freeze:
                     _freeze = dat.GetBoolValue();
                     break;
                 // Writes come in on eDYNAMIC_BLACK, while GetCommandValue and ResetDefaults use
                 // eBLACK_LEVEL_MODE for the same field.
-                case ProjectorCommand.eDYNAMIC_BLACK:
+                case ProjectorCommand.DynamicBlack:
                     _dynamicBlack = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.eAPERTURE_OFF_ON:
+                case ProjectorCommand.LightOffTimer:
                     LightOffTimer = (LightOffTimer)dat.GetEnum(typeof(LightOffTimer));
                     break;
 
                 //Color setting
-                case ProjectorCommand.eCOLOR_SPACE_GRAPH__HDR:
+                case ProjectorCommand.ColorSpace:
                     ColorSpace = (ColorSpace)dat.GetEnum(typeof(ColorSpace));
                     break;
-                case ProjectorCommand.eCOLOR_TEMP_SRGB:
+                case ProjectorCommand.ColorTemp:
                     ColorTemp = (ColorTemp)dat.GetEnum(typeof(ColorTemp));
                     break;
-                case ProjectorCommand.eCOLOR_MODE:
+                case ProjectorCommand.ColorMode:
                     ColorMode = (ColorMode)dat.GetEnum(typeof(ColorMode));
                     break;
-                case ProjectorCommand.eCOLOR_SPACE:
+                case ProjectorCommand.ColorMax:
                     ColorMax = (ColorMax1)dat.GetEnum(typeof(ColorMax1));
                     break;
-                case ProjectorCommand.eRED_GAIN:
+                case ProjectorCommand.RedGain:
                     RedGain = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eGREEN_GAIN:
+                case ProjectorCommand.GreenGain:
                     GreenGain = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eBLUE_GAIN:
+                case ProjectorCommand.BlueGain:
                     BlueGain = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eRED_LIFT:
+                case ProjectorCommand.RedLift:
                     RedLift = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eGREEN_LIFT:
+                case ProjectorCommand.GreenLift:
                     GreenLift = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eBLUE_LIFT:
+                case ProjectorCommand.BlueLift:
                     BlueLift = dat.GetIntegerValue();
                     break;
 
@@ -2028,16 +2029,16 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 #endregion
 
                 #region Special commands
-                case ProjectorCommand.eSOURCE:
+                case ProjectorCommand.Input:
                     Input = (InputHL4K)dat.GetEnum(typeof(InputHL4K));
                     break;
-                case ProjectorCommand.eTEST_PATTERN:
+                case ProjectorCommand.TestPattern:
                     TestPattern = (TestPattern1)dat.GetEnum(typeof(TestPattern1));
                     break;
-                case ProjectorCommand.eAUTO_TEST_PATTERN:
+                case ProjectorCommand.AutoTestPattern:
                     _autoTestPattern = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.eLENSLOCK:
+                case ProjectorCommand.LensLock:
                     _lensLock = dat.GetBoolValue();
                     break;
 
@@ -2045,148 +2046,148 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
                 #region 3D LUT
 
-                case ProjectorCommand.eASPECT_3DLUT_Z:
+                case ProjectorCommand.Zoom:
                     _digitalZoom = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.eASPECT_3DLUT_PAN:
+                case ProjectorCommand.DigitalPan:
                     _digitalZoomPan = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.eASPECT_3DLUT_SCAN:
+                case ProjectorCommand.DigitalScan:
                     _digitalZoomScan = dat.GetIntegerValue();
                     break;
 
 
                 #endregion
 
-                case ProjectorCommand.eSIZE_OVERSCAN:
+                case ProjectorCommand.Overscan:
                     OverScan = (Overscan)dat.GetEnum(typeof(Overscan));
                     break;
-                case ProjectorCommand.eSIZE:
+                case ProjectorCommand.AspectRatio:
                     AspectRatio = (AspectRatio)dat.GetEnum(typeof(AspectRatio));
                     break;
-                case ProjectorCommand.eEXT_VGA_TRACK_ADJ:
+                case ProjectorCommand.Tracking:
                     _vgaTracking = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eEXT_VGA_PHASE_ADJ:
+                case ProjectorCommand.VGAPhase:
                     _vgaSyncLevel = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ePHASE:
+                case ProjectorCommand.Phase:
                     _vgaPhase = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eWARP_SOLUTION:
+                case ProjectorCommand.ActiveWarp:
                     ActiveWarp = (WarpMode1)dat.GetEnum(typeof(WarpMode1));
                     break;
-                case ProjectorCommand.eKEYSTONE:
+                case ProjectorCommand.HKeyStone:
                     _horzKeystone = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eKEYSTONE_VERTICAL:
+                case ProjectorCommand.VKeyStone:
                     _vertKeystone = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ePINCUSHION:
+                case ProjectorCommand.HPinBarrel:
                     _horzPinBarrel = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ePINCUSHION_VERTICAL:
+                case ProjectorCommand.VPinBarrel:
                     _vertPinBarrel = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eROTATION:
+                case ProjectorCommand.Rotation:
                     _rotation = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eCORNER_UL_H:
+                case ProjectorCommand.Corner4ULX:
                     _4cornerUL.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eCORNER_UL_V:
+                case ProjectorCommand.Corner4ULY:
                     _4cornerUL.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eCORNER_UR_H:
+                case ProjectorCommand.Corner4URX:
                     _4cornerUR.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eCORNER_UR_V:
+                case ProjectorCommand.Corner4URY:
                     _4cornerUR.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eCORNER_LL_H:
+                case ProjectorCommand.Corner4LLX:
                     _4cornerLL.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eCORNER_LL_V:
+                case ProjectorCommand.Corner4LLY:
                     _4cornerLL.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eCORNER_LR_H:
+                case ProjectorCommand.Corner4LRX:
                     _4cornerLR.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eCORNER_LR_V:
+                case ProjectorCommand.Corner4LRY:
                     _4cornerLR.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eASPECT_DIAL_UP:
+                case ProjectorCommand.ArcTop:
                     ArcTop = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eASPECT_DIAL_DOWN:
+                case ProjectorCommand.ArcBottom:
                     ArcBottom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eASPECT_DIAL_LEFT:
+                case ProjectorCommand.ArcLeft:
                     ArcLeft = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eASPECT_DIAL_RIGHT:
+                case ProjectorCommand.ArcRight:
                     ArcRight = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eO_ROTATION:
+                case ProjectorCommand.KeyStoneRotation:
                     _keystoneRotation = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eP_PIN_V:
+                case ProjectorCommand.PinBarrelKeystoneV:
                     _pinBarrelKeystoneH = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eP_PIN_H:
+                case ProjectorCommand.PinBarrelKeystoneH:
                     _pinBarrelKeystoneV = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eP_ROTATION:
+                case ProjectorCommand.PinBarrelRotation:
                     _pinBarrelRotation = dat.GetIntegerValue();
                     break;
 
                 #region EdgeBlending
 
-                case ProjectorCommand.eCAST9_STATUS:
+                case ProjectorCommand.EdgeBlendStatus:
                     EdgeBlendStatus = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.eCAST9_GRADATION_LOCK:
+                case ProjectorCommand.EdgeBlendAlignPattern:
                     EdgeBlendAlignPattern = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.eCAST9_LEFT:
+                case ProjectorCommand.EdgeBlendLeft:
                     EdgeBlendLeft = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eCAST9_TOP:
+                case ProjectorCommand.EdgeBlendTop:
                     EdgeBlendTop = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eCAST9_RIGHT:
+                case ProjectorCommand.EdgeBlendRight:
                     EdgeBlendRight = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eCAST9_BOTTOM:
+                case ProjectorCommand.EdgeBlendBottom:
                     EdgeBlendBottom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eCAST9_FAVOR:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     EdgeBlendBluTop = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eCAST9_GAMMA_STAT:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     EdgeBlendBluBottom = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.eCAST9_GAMMA_ADJUST:
+                case ProjectorCommand.EdgeBlendBLULeft:
                     EdgeBlendBluLeft = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.eCAST9_RED:
+                case ProjectorCommand.EdgeBlendBLURight:
                     EdgeBlendBluRight = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.eCAST9_GREEN:
+                case ProjectorCommand.EdgeBlendBLURed:
                     EdgeBlendBluRed = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.eCAST9_BLUE:
+                case ProjectorCommand.EdgeBlendBLUGreen:
                     EdgeBlendBluGreen = dat.GetIntegerValue();
                     break;
 
 
-                case ProjectorCommand.eCAST9_DIRECT4POINT:
+                case ProjectorCommand.EdgeBlendBLUBlue:
                     EdgeBlendBluBlue = dat.GetIntegerValue();
                     break;
 
@@ -2198,44 +2199,44 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
                 #region Technical Commands
 
-                case ProjectorCommand.eSHARPNESS:
+                case ProjectorCommand.Sharpness:
                     _sharpness = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eNOISE_REDUCTION:
+                case ProjectorCommand.NoiseReductionLevel:
                     NoiseReductionLevel = (NoiseReduction)dat.GetEnum(typeof(NoiseReduction));
                     break;
 
                 #endregion
                 #region Laser Settings
 
-                case ProjectorCommand.eLSTATUS:
+                case ProjectorCommand.LaserMode:
                     LaserMode = (LaserMode)dat.GetEnum(typeof(LaserMode));
                     break;
-                case ProjectorCommand.eLASER_POWER:
+                case ProjectorCommand.Power:
                     _laserPower = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eLASER_HOURS:
+                case ProjectorCommand.LaserHours:
                     _laserHours = dat.GetStringValue();
                     break;
-                case ProjectorCommand.eLASER_STATUS:
+                case ProjectorCommand.LaserStatus:
                     _laserStatus = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eINSTANT_STARTUP:
+                case ProjectorCommand.InstantStartup:
                     _instantStartup = dat.GetBoolValue();
                     break;
                 #endregion
                 #region Blanking
 
-                case ProjectorCommand.eCLOSEDCAPTION1:
+                case ProjectorCommand.BlankingTop:
                     BlankingTop = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eCLOSEDCAPTION2:
+                case ProjectorCommand.BlankingBottom:
                     BlankingBottom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eCLOSEDCAPTION3:
+                case ProjectorCommand.BlankingLeft:
                     BlankingLeft = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eCLOSEDCAPTION4:
+                case ProjectorCommand.BlankingRight:
                     BlankingRight = dat.GetIntegerValue();
                     break;
 
@@ -2244,23 +2245,23 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 #region OSD Settings
 
 
-                case ProjectorCommand.eMEMORY:
+                case ProjectorCommand.RecallMemory:
                     RecallPreset = (MemoryPreset)dat.GetEnum(typeof(MemoryPreset));
                     break;
 
-                case ProjectorCommand.eOSD_LANGUAGE:
+                case ProjectorCommand.OSDLanguage:
                     OSDLanguage = (OSDLanguageUFT1)dat.GetEnum(typeof(OSDLanguageUFT1));
                     break;
-                case ProjectorCommand.eOSD_POS:
+                case ProjectorCommand.OSDMenuPos:
                     OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition));
                     break;
-                case ProjectorCommand.eOSD_TRANSPARENCY:
+                case ProjectorCommand.OSDTransparency:
                     OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency));
                     break;
-                case ProjectorCommand.eOSD_TIMER:
+                case ProjectorCommand.OSDTimer:
                     OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer));
                     break;
-                case ProjectorCommand.eMESSAGE:
+                case ProjectorCommand.OSDMessageBox:
                     OSDMessageBox = dat.GetBoolValue();
                     break;
 
@@ -2268,28 +2269,28 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
                 #region Power On/Off
 
-                case ProjectorCommand.eASPECT:
+                case ProjectorCommand.Orientation:
                     Orientation = (Orientation1)dat.GetEnum(typeof(Orientation1));
                     break;
-                case ProjectorCommand.eSTARTUP_SCREEN:
+                case ProjectorCommand.Logo:
                     _startupLogo = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.eSCREEN:
+                case ProjectorCommand.BlankScreen:
                     BlankScreen = (BlankScreen1)dat.GetEnum(typeof(BlankScreen1));
                     break;
-                case ProjectorCommand.eTRGSET1:
+                case ProjectorCommand.Trigger1:
                     Trigger1 = (Trigger)dat.GetEnum(typeof(Trigger));
                     break;
-                case ProjectorCommand.eTRGSET2:
+                case ProjectorCommand.Trigger2:
                     Trigger2 = (Trigger)dat.GetEnum(typeof(Trigger));
                     break;
-                case ProjectorCommand.eAUTO_SOURCE_SEARCH:
+                case ProjectorCommand.Source:
                     _autoSource = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.eLAN_WAKE:
+                case ProjectorCommand.LanPower:
                     _lanStandby = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.eCUSTOM2:
+                case ProjectorCommand.WarpCustomMode:
                     WarpCustomModeEx = (WarpCustomMode2)dat.GetEnum(typeof(WarpCustomMode2));
                     break;
 
@@ -2297,53 +2298,53 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 // A direct cast, so any integer is accepted, including values with no named
                 // member.
                 case ProjectorCommand.eDSUB_PIN11:
-                    _warpDB9Mode = (WarpDB9Mode)dat.GetIntegerValue();
+                    _warpDB9Mode = (DRATEREX.Projector.Warp.WarpDB9Mode)dat.GetIntegerValue();
                     break;
 
                 case ProjectorCommand.eDSUB_PIN14:
                     _warpChipSelect = (WarpChipSelect)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.eSCREEN_SETTING:
+                case ProjectorCommand.ScreenSetting:
                     ScreenSetting = (ScreenSetting1)dat.GetEnum(typeof(ScreenSetting1));
                     break;
-                case ProjectorCommand.eHIGH_ALTITUDE:
+                case ProjectorCommand.HighAltitude:
                     HighAltitude = (Altitude4)dat.GetEnum(typeof(Altitude4));
                     break;
-                case ProjectorCommand.eSTANDBY_POWER:
+                case ProjectorCommand.StandbyPower:
                     StandbyPower = (StandbyPower)dat.GetEnum(typeof(StandbyPower));
                     break;
-                case ProjectorCommand.eSTANDBY_TYPE:
+                case ProjectorCommand.StandbyPeriod:
                     StandbyPeriod = (StandbyPeriod)dat.GetEnum(typeof(StandbyPeriod));
                     break;
 
                 #endregion
                 #region LAN Settings
-                case ProjectorCommand.eIP_ADDR:
+                case ProjectorCommand.LanIP:
                     LanIP = dat.GetStringValue();
                     break;
-                case ProjectorCommand.eSUB_NET:
+                case ProjectorCommand.LanSubnet:
                     LanSubnet = dat.GetStringValue();
                     break;
-                case ProjectorCommand.eGATE_WAY:
+                case ProjectorCommand.LanGateway:
                     LanGateway = dat.GetStringValue();
                     break;
-                case ProjectorCommand.eDNS:
+                case ProjectorCommand.LanDNS:
                     LanDNS = dat.GetStringValue();
                     break;
-                case ProjectorCommand.eDHCP_ON_OFF:
+                case ProjectorCommand.LanDHCP:
                     LanDHCP = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.eAMX_WALL:
+                case ProjectorCommand.LanAmxControl:
                     _lanAmxControl = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.eMAC_ADDR:
+                case ProjectorCommand.Mac:
                     _lanMac = dat.GetStringValue();
                     break;
                 #endregion
                 #region Mute
-                case ProjectorCommand.eVIDEO_MUTING_OFF_ON:
-                case ProjectorCommand.eMUTING:
+                case ProjectorCommand.PicMute:
+                case ProjectorCommand.PictureMute:
                     PictureMute = dat.GetBoolValue();
                     break;
                 #endregion
@@ -2354,167 +2355,167 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 #endregion
                 #region Version
                 // Both version commands fill the same field.
-                case ProjectorCommand.ePROJECTOR_VERSION:
-                case ProjectorCommand.eVERSION:
+                case ProjectorCommand.SoftVersion:
+                case ProjectorCommand.Version:
                     _softVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.eMAIN_VERSION:
+                case ProjectorCommand.SoftwareVersion:
                     _softVersion1 = dat.GetStringValue();
                     break;
-                case ProjectorCommand.eSUB_VERSION:
+                case ProjectorCommand.SoftwareVersion2:
                     _softVersion2 = dat.GetStringValue();
                     break;
-                case ProjectorCommand.eKEY_VERSION:
+                case ProjectorCommand.SoftwareVersion3:
                     _softVersion3 = dat.GetStringValue();
                     break;
-                case ProjectorCommand.eLASER_KEY:
+                case ProjectorCommand.WarpKey:
                     _warpKey = dat.GetStringValue();
                     break;
-                case ProjectorCommand.eCURRENT_SOURCE:
+                case ProjectorCommand.ActiveSource:
                     ActiveSource = dat.GetStringValue();
                     break;
-                case ProjectorCommand.eCURRENT_INPUT:
+                case ProjectorCommand.Signal:
                     _signal = dat.GetStringValue();
                     break;
-                case ProjectorCommand.eH_FREQ:
+                case ProjectorCommand.HRefresh:
                     _hRefresh = dat.GetStringValue();
                     break;
-                case ProjectorCommand.eV_FREQ:
+                case ProjectorCommand.VRefresh:
                     _vRefresh = dat.GetStringValue();
                     break;
-                case ProjectorCommand.ePIXEL_CLOCK:
+                case ProjectorCommand.PixelClock:
                     _pixelClock = dat.GetStringValue();
                     break;
                 // The hour counter from the device replaces the local value, including the sample
                 // value set for a virtual projector.
-                case ProjectorCommand.eTOTAL_HOURS:
+                case ProjectorCommand.TotalHours:
                     _totalHours = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eAC_VOLTAGE:
+                case ProjectorCommand.ACVoltage:
                     _acVoltage = dat.GetStringValue();
                     break;
-                case ProjectorCommand.eATMOS_ALTITUDE:
+                case ProjectorCommand.AtmosphereAltitude:
                     _atmosAltitude = dat.GetStringValue();
                     break;
-                case ProjectorCommand.eATMOS_PRESSURE:
+                case ProjectorCommand.AtmospherePressure:
                     _atmosPressure = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.eTILT_DEGREE:
+                case ProjectorCommand.TiltDegree:
                     _tiltDegree = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ePORTRAIT_DEGREE:
+                case ProjectorCommand.PortraitDegree:
                     _portraitDegree = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eTILT:
+                case ProjectorCommand.Tilt:
                     Tilt = (Tilt)dat.GetEnum(typeof(Tilt));
                     break;
-                case ProjectorCommand.eALTITUDE:
+                case ProjectorCommand.AltitudeInfo:
                     AltitudeInfo = (AltitudeInfo)dat.GetEnum(typeof(AltitudeInfo));
                     break;
-                case ProjectorCommand.eLASER_POWER_INFO:
+                case ProjectorCommand.LaserPowerInfo:
                     _laserPowerInfo = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ePOWER_IN_TEMP:
+                case ProjectorCommand.PowerInTemperature:
                     _powerInTemp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eRADIATOR_IN_TEMP:
+                case ProjectorCommand.RadiatorInTemperature:
                     _radiatorInTemp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eDMD_TEMP:
+                case ProjectorCommand.DmdTemperature:
                     _dmdTemp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eLASER_BANK1_TEMP:
+                case ProjectorCommand.LaserBank1Temperature:
                     _laserBank1Temp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eLASER_BANK2_TEMP:
+                case ProjectorCommand.LaserBank2Temperature:
                     _laserBank2Temp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eWATER_PUMP_SPEED:
+                case ProjectorCommand.WaterPumpSpeed:
                     _waterPumpSpeed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.eFANSPEED_INFO:
+                case ProjectorCommand.FanSpeedInfo:
                     _fanSpeedInfo = dat.GetStringValue();
                     break;
 
                 // Any status other than LampError clears the stored error code. When a status and
                 // an error code arrive in one poll, the error code must be applied after the
                 // status, or it is lost.
-                case ProjectorCommand.eSTATUS_ERROR:
+                case ProjectorCommand.ErrorStatus:
                     ErrorStatus = (ErrorStatus)dat.GetEnum(typeof(ErrorStatus));
-                    if (ErrorStatus != ErrorStatus.LampError)
+                    if (ErrorStatus != ErrorStatus.Error)
                         _errorCode = 0;
                     break;
-                case ProjectorCommand.eERROR_CODE:
+                case ProjectorCommand.ErrorCode:
                     _errorCode = dat.GetIntegerValue();
                     break;
                 #endregion
                 #region IR
-                case ProjectorCommand.eIR_ENABLE:
+                case ProjectorCommand.IREnable:
                     _irEnable = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.eRC_NO:
+                case ProjectorCommand.IRCode:
                     _irCode = dat.GetIntegerValue();
                     break;
                 #endregion
                 #region Picture In Picture
-                case ProjectorCommand.ePIP:
+                case ProjectorCommand.PipMode:
                     PipMode = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.eSLOT1_SRC:
+                case ProjectorCommand.PipInput:
                     PipInput = (PipInputEV1)dat.GetEnum(typeof(PipInputEV1));
                     break;
-                case ProjectorCommand.ePOS:
+                case ProjectorCommand.PipPosition:
                     PipPosition = (PipPosition)dat.GetEnum(typeof(PipPosition));
                     break;
                 #endregion
                 #region Auto Power Settings
 
-                case ProjectorCommand.eAUTO_POWER_ON:
+                case ProjectorCommand.AutoPowerOn:
                     _autoPowerOn = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.eAUTO_POWER_OFF:
+                case ProjectorCommand.AutoPowerOff:
                     _autoPowerOff = dat.GetBoolValue();
                     break;
                 #endregion
                 #region Schedule 0n/Off
-                case ProjectorCommand.eSCHEDULE_POWER:
+                case ProjectorCommand.SchedulePower:
                     SchedulePower = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.eSCHEDULE1_POWER_ON_DAY:
+                case ProjectorCommand.Schedule1OnDay:
                     // A null parse result keeps the previous schedule value, so a bad reply never
                     // blanks a stored schedule.
                     Schedule1OnDay = dat.GetDaysValue() ?? Schedule1OnDay;
                     break;
-                case ProjectorCommand.eSCHEDULE1_POWER_ON_TIME:
+                case ProjectorCommand.Schedule1OnTime:
                     Schedule1OnTime = dat.GetTimeValue() ?? Schedule1OnTime;
                     break;
-                case ProjectorCommand.eSCHEDULE1_POWER_OFF_DAY:
+                case ProjectorCommand.Schedule1OffDay:
                     Schedule1OffDay = dat.GetDaysValue() ?? Schedule1OffDay;
                     break;
-                case ProjectorCommand.eSCHEDULE1_POWER_OFF_TIME:
+                case ProjectorCommand.Schedule1OffTime:
                     Schedule1OffTime = dat.GetTimeValue() ?? Schedule1OffTime;
                     break;
-                case ProjectorCommand.eSCHEDULE2_POWER_ON_DAY:
+                case ProjectorCommand.Schedule2OnDay:
                     Schedule2OnDay = dat.GetDaysValue() ?? Schedule2OnDay;
                     break;
-                case ProjectorCommand.eSCHEDULE2_POWER_ON_TIME:
+                case ProjectorCommand.Schedule2OnTime:
                     Schedule2OnTime = dat.GetTimeValue() ?? Schedule2OnTime;
                     break;
-                case ProjectorCommand.eSCHEDULE2_POWER_OFF_DAY:
+                case ProjectorCommand.Schedule2OffDay:
                     Schedule2OffDay = dat.GetDaysValue() ?? Schedule2OffDay;
                     break;
-                case ProjectorCommand.eSCHEDULE2_POWER_OFF_TIME:
+                case ProjectorCommand.Schedule2OffTime:
                     Schedule2OffTime = dat.GetTimeValue() ?? Schedule2OffTime;
                     break;
-                case ProjectorCommand.eDATE:
+                case ProjectorCommand.Date:
                     Date = dat.GetDateValue() ?? Date;
                     break;
-                case ProjectorCommand.eTIME:
+                case ProjectorCommand.Time:
                     Time = dat.GetTimeValue() ?? Time;
                     break;
                 // The time zone is taken as a plain integer with no range check.
-                case ProjectorCommand.eTIME_ZONE:
+                case ProjectorCommand.TimeZone:
                     TimeZone = dat.GetIntegerValue();
                     break;
 
@@ -2555,13 +2556,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             {
                 #region Logo
                 case ProjectorCommand.eTEST_LAN_LOGO_ON:
-                    ErrorStatus = ErrorStatus.FanError;
+                    ErrorStatus = ErrorStatus.Error;
                     // Sample status shown while the logo test is on. It is cleared by
                     // eTEST_LAN_LOGO_OFF.
                     _signal = "1920x1200@60Hz RB";
                     break;
                 case ProjectorCommand.eTEST_LAN_LOGO_OFF:
-                    ErrorStatus = ErrorStatus.None;
+                    ErrorStatus = ErrorStatus.Standby;
                     _signal = string.Empty;
                     break;
                     #endregion
@@ -2603,86 +2604,86 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             // Each lookup needs an entry for its command in ProjectorParameters.Parameters. Adding
             // a field here means adding its parameter to that table.
-            _brightness = ProjectorParameters.Parameters[ProjectorCommand.eBRIGHTNESS].Default;
-            _contrast = ProjectorParameters.Parameters[ProjectorCommand.eCONTRAST].Default;
-            _hue = ProjectorParameters.Parameters[ProjectorCommand.eHUE].Default;
-            _saturation = ProjectorParameters.Parameters[ProjectorCommand.eSATURATION].Default;
-            _sharpness = ProjectorParameters.Parameters[ProjectorCommand.eSHARPNESS].Default;
-            _horzKeystone = ProjectorParameters.Parameters[ProjectorCommand.eKEYSTONE].Default;
-            _vertKeystone = ProjectorParameters.Parameters[ProjectorCommand.eKEYSTONE_VERTICAL].Default;
-            _horzPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.ePINCUSHION].Default;
-            _vertPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.ePINCUSHION_VERTICAL].Default;
-            _rotation = ProjectorParameters.Parameters[ProjectorCommand.eROTATION].Default;
-            _vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.ePHASE].Default;
+            _brightness = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
+            _contrast = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
+            _hue = ProjectorParameters.Parameters[ProjectorCommand.Hue].Default;
+            _saturation = ProjectorParameters.Parameters[ProjectorCommand.Saturation].Default;
+            _sharpness = ProjectorParameters.Parameters[ProjectorCommand.Sharpness].Default;
+            _horzKeystone = ProjectorParameters.Parameters[ProjectorCommand.HKeyStone].Default;
+            _vertKeystone = ProjectorParameters.Parameters[ProjectorCommand.VKeyStone].Default;
+            _horzPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.HPinBarrel].Default;
+            _vertPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.VPinBarrel].Default;
+            _rotation = ProjectorParameters.Parameters[ProjectorCommand.Rotation].Default;
+            _vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.Phase].Default;
 
-            _laserPower = ProjectorParameters.Parameters[ProjectorCommand.eLASER_POWER].Default;
-            _vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.eEXT_VGA_TRACK_ADJ].Default;
-            _vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.eEXT_VGA_PHASE_ADJ].Default;
+            _laserPower = ProjectorParameters.Parameters[ProjectorCommand.Power].Default;
+            _vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.Tracking].Default;
+            _vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.VGAPhase].Default;
 
             // A table default of 0 gives false, and any other value gives true.
-            _autoPowerOn = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eAUTO_POWER_ON].Default);
-            _autoPowerOff = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eAUTO_POWER_OFF].Default);
-            _startupLogo = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eSTARTUP_SCREEN].Default);
-            _autoSource = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eAUTO_SOURCE_SEARCH].Default);
-            _irEnable = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eIR_ENABLE].Default);
-            _irCode = ProjectorParameters.Parameters[ProjectorCommand.eRC_NO].Default;
+            _autoPowerOn = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutoPowerOn].Default);
+            _autoPowerOff = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutoPowerOff].Default);
+            _startupLogo = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.Logo].Default);
+            _autoSource = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.Source].Default);
+            _irEnable = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.IREnable].Default);
+            _irCode = ProjectorParameters.Parameters[ProjectorCommand.IRCode].Default;
 
-            _lensLock = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eLENSLOCK].Default);
-            _freeze = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.ePICTURE_FREEZE].Default);
-            _autoTestPattern = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eAUTO_TEST_PATTERN].Default);
+            _lensLock = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.LensLock].Default);
+            _freeze = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.Freeze].Default);
+            _autoTestPattern = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutoTestPattern].Default);
 
-            _digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.eASPECT_3DLUT_Z].Default;
-            _digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.eASPECT_3DLUT_PAN].Default;
-            _digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.eASPECT_3DLUT_SCAN].Default;
+            _digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.Zoom].Default;
+            _digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.DigitalPan].Default;
+            _digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.DigitalScan].Default;
 
-            _dynamicBlack = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eBLACK_LEVEL_MODE].Default);
-            _lanAmxControl = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eAMX_WALL].Default);
-            _totalHours = ProjectorParameters.Parameters[ProjectorCommand.eTOTAL_HOURS].Default;
-            _errorCode = ProjectorParameters.Parameters[ProjectorCommand.eERROR_CODE].Default;
+            _dynamicBlack = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.BlackLevelOffset].Default);
+            _lanAmxControl = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.LanAmxControl].Default);
+            _totalHours = ProjectorParameters.Parameters[ProjectorCommand.TotalHours].Default;
+            _errorCode = ProjectorParameters.Parameters[ProjectorCommand.ErrorCode].Default;
 
-            _tiltDegree = ProjectorParameters.Parameters[ProjectorCommand.eTILT_DEGREE].Default;
-            _portraitDegree = ProjectorParameters.Parameters[ProjectorCommand.ePORTRAIT_DEGREE].Default;
-            _laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.eLASER_POWER_INFO].Default;
-            _powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.ePOWER_IN_TEMP].Default;
-            _radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.eRADIATOR_IN_TEMP].Default;
-            _dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.eDMD_TEMP].Default;
-            _laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.eLASER_BANK1_TEMP].Default;
-            _laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.eLASER_BANK2_TEMP].Default;
-            _waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.eWATER_PUMP_SPEED].Default;
+            _tiltDegree = ProjectorParameters.Parameters[ProjectorCommand.TiltDegree].Default;
+            _portraitDegree = ProjectorParameters.Parameters[ProjectorCommand.PortraitDegree].Default;
+            _laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.LaserPowerInfo].Default;
+            _powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.PowerInTemperature].Default;
+            _radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.RadiatorInTemperature].Default;
+            _dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DmdTemperature].Default;
+            _laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.LaserBank1Temperature].Default;
+            _laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.LaserBank2Temperature].Default;
+            _waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.WaterPumpSpeed].Default;
 
 
-            _hsgHueRed = ProjectorParameters.Parameters[ProjectorCommand.eHSG_RED_HUE].Default;
-            _hsgHueGreen = ProjectorParameters.Parameters[ProjectorCommand.eHSG_GREEN_HUE].Default;
-            _hsgHueBlue = ProjectorParameters.Parameters[ProjectorCommand.eHSG_BLUE_HUE].Default;
-            _hsgHueCyan = ProjectorParameters.Parameters[ProjectorCommand.eHSG_CYAN_HUE].Default;
-            _hsgHueMagenta = ProjectorParameters.Parameters[ProjectorCommand.eHSG_MAGENTA_HUE].Default;
-            _hsgHueYellow = ProjectorParameters.Parameters[ProjectorCommand.eHSG_YELLOW_HUE].Default;
+            _hsgHueRed = ProjectorParameters.Parameters[ProjectorCommand.HSGHueRed].Default;
+            _hsgHueGreen = ProjectorParameters.Parameters[ProjectorCommand.HSGHueGreen].Default;
+            _hsgHueBlue = ProjectorParameters.Parameters[ProjectorCommand.HSGHueBlue].Default;
+            _hsgHueCyan = ProjectorParameters.Parameters[ProjectorCommand.HSGHueCyan].Default;
+            _hsgHueMagenta = ProjectorParameters.Parameters[ProjectorCommand.HSGHueMagenta].Default;
+            _hsgHueYellow = ProjectorParameters.Parameters[ProjectorCommand.HSGHueYellow].Default;
 
-            _hsgSaturationRed = ProjectorParameters.Parameters[ProjectorCommand.eHSG_RED_SATURATION].Default;
-            _hsgSaturationGreen = ProjectorParameters.Parameters[ProjectorCommand.eHSG_GREEN_SATURATION].Default;
-            _hsgSaturationBlue = ProjectorParameters.Parameters[ProjectorCommand.eHSG_BLUE_SATURATION].Default;
-            _hsgSaturationCyan = ProjectorParameters.Parameters[ProjectorCommand.eHSG_CYAN_SATURATION].Default;
-            _hsgSaturationMagenta = ProjectorParameters.Parameters[ProjectorCommand.eHSG_MAGENTA_SATURATION].Default;
-            _hsgSaturationYellow = ProjectorParameters.Parameters[ProjectorCommand.eHSG_YELLOW_SATURATION].Default;
+            _hsgSaturationRed = ProjectorParameters.Parameters[ProjectorCommand.HSGSaturationRed].Default;
+            _hsgSaturationGreen = ProjectorParameters.Parameters[ProjectorCommand.HSGSaturationGreen].Default;
+            _hsgSaturationBlue = ProjectorParameters.Parameters[ProjectorCommand.HSGSaturationBlue].Default;
+            _hsgSaturationCyan = ProjectorParameters.Parameters[ProjectorCommand.HSGSaturationCyan].Default;
+            _hsgSaturationMagenta = ProjectorParameters.Parameters[ProjectorCommand.HSGSaturationMagenta].Default;
+            _hsgSaturationYellow = ProjectorParameters.Parameters[ProjectorCommand.HSGSaturationYellow].Default;
 
-            _hsgGainRed = ProjectorParameters.Parameters[ProjectorCommand.eHSG_RED_GAIN].Default;
-            _hsgGainGreen = ProjectorParameters.Parameters[ProjectorCommand.eHSG_GREEN_GAIN].Default;
-            _hsgGainBlue = ProjectorParameters.Parameters[ProjectorCommand.eHSG_BLUE_GAIN].Default;
-            _hsgGainCyan = ProjectorParameters.Parameters[ProjectorCommand.eHSG_CYAN_GAIN].Default;
-            _hsgGainMagenta = ProjectorParameters.Parameters[ProjectorCommand.eHSG_MAGENTA_GAIN].Default;
-            _hsgGainYellow = ProjectorParameters.Parameters[ProjectorCommand.eHSG_YELLOW_GAIN].Default;
+            _hsgGainRed = ProjectorParameters.Parameters[ProjectorCommand.HSGGainRed].Default;
+            _hsgGainGreen = ProjectorParameters.Parameters[ProjectorCommand.HSGGainGreen].Default;
+            _hsgGainBlue = ProjectorParameters.Parameters[ProjectorCommand.HSGGainBlue].Default;
+            _hsgGainCyan = ProjectorParameters.Parameters[ProjectorCommand.HSGGainCyan].Default;
+            _hsgGainMagenta = ProjectorParameters.Parameters[ProjectorCommand.HSGGainMagenta].Default;
+            _hsgGainYellow = ProjectorParameters.Parameters[ProjectorCommand.HSGGainYellow].Default;
 
-            _hsgWhiteBalanceRed = ProjectorParameters.Parameters[ProjectorCommand.eHSG_WHITEBALANCE_RED].Default;
-            _hsgWhiteBalanceGreen = ProjectorParameters.Parameters[ProjectorCommand.eHSG_WHITEBALANCE_GREEN].Default;
-            _hsgWhiteBalanceBlue = ProjectorParameters.Parameters[ProjectorCommand.eHSG_WHITEBALANCE_BLUE].Default;
+            _hsgWhiteBalanceRed = ProjectorParameters.Parameters[ProjectorCommand.HSGWhiteBalanceRed].Default;
+            _hsgWhiteBalanceGreen = ProjectorParameters.Parameters[ProjectorCommand.HSGWhiteBalanceGreen].Default;
+            _hsgWhiteBalanceBlue = ProjectorParameters.Parameters[ProjectorCommand.HSGWhiteBalanceBlue].Default;
 
-            _instantStartup = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.eINSTANT_STARTUP].Default);
+            _instantStartup = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.InstantStartup].Default);
 
-            _keystoneRotation = ProjectorParameters.Parameters[ProjectorCommand.eO_ROTATION].Default;
+            _keystoneRotation = ProjectorParameters.Parameters[ProjectorCommand.KeyStoneRotation].Default;
             // Uses the same H and V pairing as the packet switches.
-            _pinBarrelKeystoneH = ProjectorParameters.Parameters[ProjectorCommand.eP_PIN_V].Default;
-            _pinBarrelKeystoneV = ProjectorParameters.Parameters[ProjectorCommand.eP_PIN_H].Default;
-            _pinBarrelRotation = ProjectorParameters.Parameters[ProjectorCommand.eP_ROTATION].Default;
+            _pinBarrelKeystoneH = ProjectorParameters.Parameters[ProjectorCommand.PinBarrelKeystoneV].Default;
+            _pinBarrelKeystoneV = ProjectorParameters.Parameters[ProjectorCommand.PinBarrelKeystoneH].Default;
+            _pinBarrelRotation = ProjectorParameters.Parameters[ProjectorCommand.PinBarrelRotation].Default;
             #endregion
 
             #region
@@ -2739,7 +2740,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 // is null, and callers must handle that.
                 if (GetPowerStatus())
                 {
-                    parameters = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.eSOURCE, ProjectorCommand.eCAST9_STATUS });
+                    parameters = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.Input, ProjectorCommand.EdgeBlendStatus });
                 }
             }
             else if (category == CommandCategory.ColorCategory)
@@ -2768,20 +2769,20 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             {
                 parameters = ProjectorParameters.GetParameters(category);
                 // The error code is left out of this page's list.
-                parameters.Remove(ProjectorCommand.eERROR_CODE);
+                parameters.Remove(ProjectorCommand.ErrorCode);
 
             }
             else if (category == CommandCategory.FreezeCategory)
             {
                 // The freeze page only offers the lens lock.
-                parameters = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.eLENSLOCK });
+                parameters = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.LensLock });
             }
             else if (category == CommandCategory.WarpCategory)
             {
                 parameters = ProjectorParameters.GetParameters(category);
 
                 // Standby power is added to the warp page.
-                parameters.Add(ProjectorCommand.eSTANDBY_POWER);
+                parameters.Add(ProjectorCommand.StandbyPower);
             }
             else
                 parameters = ProjectorParameters.GetParameters(category);
@@ -2845,7 +2846,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 GetCommandValue(pk);
                 // GetCommandValue sets the command to null on a real projector when it has no
                 // mapping. Such packets are dropped here rather than sent empty.
-                if ((int)pk.Command != (int)ProjectorCommand.eDP_COMMAND_NULL)
+                if ((int)pk.Command != (int)ProjectorCommand.Invalid)
                     list.Add(pk);
             }
 
@@ -3097,7 +3098,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             set { _lanStandby = value; }
         }
 
-        public WarpDB9Mode WarpDB9Mode
+        public DRATEREX.Projector.Warp.WarpDB9Mode WarpDB9Mode
         {
             get { return _warpDB9Mode; }
             set { _warpDB9Mode = value; }
@@ -3434,7 +3435,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         /// <summary>
         /// Warp data for this model uses the RGB resolution format.
         /// </summary>
-        public ResFormat DPWarpType { get { return ResFormat.RGB; } }
+        public ResFormat DPWarpType { get { return ResFormat.UHD; } }
 
         /// <summary>
         /// Gets the warp slot ID where all 4-corner settings and ARC are stored.

@@ -43,7 +43,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 			WriteParameter(writer, ProjectorCommand.ActiveWarp, prj.ActiveWarp);
 			WriteParameter(writer, ProjectorCommand.HorzKeystone, prj.HorzKeystone);
 			WriteParameter(writer, ProjectorCommand.VertKeystone, prj.VertKeystone);
-			WriteParameter(writer, ProjectorCommand.KeystoneRotation, prj.KeystoneRotation);
+			WriteParameter(writer, ProjectorCommand.KeyStoneRotation, prj.KeystoneRotation);
 			WriteParameter(writer, ProjectorCommand.HorzPinBarrel, prj.HorzPinBarrel);
 			WriteParameter(writer, ProjectorCommand.VertPinBarrel, prj.VertPinBarrel);
 			WriteParameter(writer, ProjectorCommand.PinBarrelKeystoneH, prj.PinBarrelKeystoneH);
@@ -64,10 +64,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 			WriteParameter(writer, ProjectorCommand.EdgeBlendBottom, prj.EdgeBlendBottom);
 			WriteParameter(writer, ProjectorCommand.EdgeBlendLeft, prj.EdgeBlendLeft);
 			WriteParameter(writer, ProjectorCommand.EdgeBlendRight, prj.EdgeBlendRight);
-			WriteParameter(writer, ProjectorCommand.EdgeBlendBluTop, prj.EdgeBlendBluTop);
-			WriteParameter(writer, ProjectorCommand.EdgeBlendBluBottom, prj.EdgeBlendBluBottom);
-			WriteParameter(writer, ProjectorCommand.EdgeBlendBluLeft, prj.EdgeBlendBluLeft);
-			WriteParameter(writer, ProjectorCommand.EdgeBlendBluRight, prj.EdgeBlendBluRight);
+			WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTop, prj.EdgeBlendBluTop);
+			WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottom, prj.EdgeBlendBluBottom);
+			WriteParameter(writer, ProjectorCommand.EdgeBlendBLULeft, prj.EdgeBlendBluLeft);
+			WriteParameter(writer, ProjectorCommand.EdgeBlendBLURight, prj.EdgeBlendBluRight);
 			WriteParameter(writer, ProjectorCommand.EdgeBlendBluRed, prj.EdgeBlendBluRed);
 			WriteParameter(writer, ProjectorCommand.EdgeBlendBluGreen, prj.EdgeBlendBluGreen);
 			WriteParameter(writer, ProjectorCommand.EdgeBlendBluBlue, prj.EdgeBlendBluBlue);
@@ -126,7 +126,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 			prj.ActiveWarp = (WarpMode1)this.ReadEnumParameter(reader, ProjectorCommand.ActiveWarp, typeof(WarpMode1));
 			prj.HorzKeystone = (int)this.ReadIntParameter(reader, ProjectorCommand.HorzKeystone);
 			prj.VertKeystone = (int)this.ReadIntParameter(reader, ProjectorCommand.VertKeystone);
-			prj.KeystoneRotation = (int)this.ReadIntParameter(reader, ProjectorCommand.KeystoneRotation);
+			prj.KeystoneRotation = (int)this.ReadIntParameter(reader, ProjectorCommand.KeyStoneRotation);
 			prj.HorzPinBarrel = (int)this.ReadIntParameter(reader, ProjectorCommand.HorzPinBarrel);
 			prj.VertPinBarrel = (int)this.ReadIntParameter(reader, ProjectorCommand.VertPinBarrel);
 			prj.PinBarrelKeystoneH = (int)this.ReadIntParameter(reader, ProjectorCommand.PinBarrelKeystoneH);
@@ -154,10 +154,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 			prj.EdgeBlendBottom = (int)this.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBottom);
 			prj.EdgeBlendLeft = (int)this.ReadIntParameter(reader, ProjectorCommand.EdgeBlendLeft);
 			prj.EdgeBlendRight = (int)this.ReadIntParameter(reader, ProjectorCommand.EdgeBlendRight);
-			prj.EdgeBlendBluTop = (int)this.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluTop);
-			prj.EdgeBlendBluBottom = (int)this.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluBottom);
-			prj.EdgeBlendBluLeft = (int)this.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluLeft);
-			prj.EdgeBlendBluRight = (int)this.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRight);
+			prj.EdgeBlendBluTop = (int)this.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTop);
+			prj.EdgeBlendBluBottom = (int)this.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottom);
+			prj.EdgeBlendBluLeft = (int)this.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLULeft);
+			prj.EdgeBlendBluRight = (int)this.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLURight);
 			prj.EdgeBlendBluRed = (int)this.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRed);
 			prj.EdgeBlendBluGreen = (int)this.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluGreen);
 			prj.EdgeBlendBluBlue = (int)this.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluBlue);

@@ -8,6 +8,8 @@
  * the same fields, so form and protocol share one state.
  */
 using System;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 {
@@ -2678,6 +2680,22 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 _edgeBlendAlignPattern = value;
             }
         }
+
+        public int EdgeBlendTopStart { get; set; }
+
+        public int EdgeBlendBottomStart { get; set; }
+
+        public int EdgeBlendLeftStart { get; set; }
+
+        public int EdgeBlendRightStart { get; set; }
+
+        public int EdgeBlendBluAll { get; set; }
+
+        public int EdgeBlendGammaAdjust { get; set; }
+
+        public int EdgeBlendBluGammaAdjust { get; set; }
+
+        public System.Collections.Generic.Dictionary<ProjectorCommand, ParameterInfo> EdgeBlendProjectorParameterInfoTable { get; }
 
         public Altitude HighAltitude
         {

@@ -26,237 +26,237 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             Dictionary<ProjectorCommand, ParameterInfo> dictionary = new Dictionary<ProjectorCommand, ParameterInfo>();
             // Placeholder entry. It uses the one-argument constructor, so it carries no group,
             // type or label.
-            dictionary[ProjectorCommand.NullNull] = new ParameterInfo(ProjectorCommand.NullNull);
-            dictionary[ProjectorCommand.GetChecksum] = new ParameterInfo(CommandCategory.System, ProjectorCommand.GetChecksum, typeof(string), "Discovery", ParameterFlags.Read);
+            dictionary[ProjectorCommand.Invalid] = new ParameterInfo(ProjectorCommand.Invalid);
+            dictionary[ProjectorCommand.DiscoveryStatus] = new ParameterInfo(CommandCategory.System, ProjectorCommand.DiscoveryStatus, typeof(string), "Discovery", ParameterFlags.Read);
             dictionary[ProjectorCommand.InputSelect] = new ParameterInfo(CommandCategory.Range, ProjectorCommand.InputSelect, typeof(InputHL4K), "Input source", ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.Range, ProjectorCommand.TestPattern, typeof(TestPattern1), "Test pattern", ParameterFlags.WriteRead);
             // This overload gives limits but no default. Boolean settings use the range 0 to 1.
             dictionary[ProjectorCommand.LampMode] = new ParameterInfo(CommandCategory.Lens, ProjectorCommand.LampMode, typeof(bool), "Lens lock", 0, 1, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.ColorTableSelect] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.ColorTableSelect, typeof(ColorSpace), "Color Space", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.FilterMode] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.FilterMode, typeof(ColorMode), "Colour Mode", ParameterFlags.Write);
+            dictionary[ProjectorCommand.ColorSpace] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.ColorSpace, typeof(ColorSpace), "Color Space", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.ColorMode] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.ColorMode, typeof(ColorMode), "Colour Mode", ParameterFlags.Write);
             dictionary[ProjectorCommand.ColorTemp] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.ColorTemp, typeof(ColorTemp), "Colour Temperature", ParameterFlags.Write);
             dictionary[ProjectorCommand.ColorMax] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorMax, typeof(ColorMax), "ColorMax", ParameterFlags.Write);
             // Chromaticity coordinates use the range 0 to 999 and start at 0. The same limits
             // apply to all MCGD and both TCGD groups below.
-            dictionary[ProjectorCommand.SetWcsRX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.SetWcsRX, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetWcsRY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.SetWcsRY, typeof(int), "MCGD RY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetWcsGX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.SetWcsGX, typeof(int), "MCGD GX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetWcsGY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.SetWcsGY, typeof(int), "MCGD GY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetWcsBX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.SetWcsBX, typeof(int), "MCGD BX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetWcsBY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.SetWcsBY, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetWcsWX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.SetWcsWX, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetWcsWY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.SetWcsWY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdRX] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.SetCmdRX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdRY] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.SetCmdRY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdGX] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.SetCmdGX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdGY] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.SetCmdGY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdBX] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.SetCmdBX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdBY] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.SetCmdBY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdCX] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.SetCmdCX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdCY] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.SetCmdCY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdMX] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.SetCmdMX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdMY] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.SetCmdMY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdYX] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.SetCmdYX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdYY] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.SetCmdYY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdWX] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.SetCmdWX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdWY] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.SetCmdWY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserMCGDRX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDRX, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserMCGDRY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDRY, typeof(int), "MCGD RY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserMCGDGX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDGX, typeof(int), "MCGD GX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserMCGDGY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDGY, typeof(int), "MCGD GY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserMCGDBX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDBX, typeof(int), "MCGD BX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserMCGDBY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDBY, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserMCGDWX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDWX, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserMCGDWY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDWY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDRX2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDRX2, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDRY2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDRY2, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDGX2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDGX2, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDGY2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDGY2, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDBX2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDBX2, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDBY2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDBY2, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDCX2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDCX2, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDCY2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDCY2, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDMX2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDMX2, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDMY2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDMY2, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDYX2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDYX2, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDYY2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDYY2, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDWX2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDWX2, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDWY2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDWY2, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.Write);
             // Second TCGD group. Its labels are the same as the first group's, so only the
             // category tells these entries apart.
-            dictionary[ProjectorCommand.SetCmdR2RX] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.SetCmdR2RX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdR2RY] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.SetCmdR2RY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdR2GX] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.SetCmdR2GX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdR2GY] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.SetCmdR2GY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdR2BX] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.SetCmdR2BX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdR2BY] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.SetCmdR2BY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdR2CX] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.SetCmdR2CX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdR2CY] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.SetCmdR2CY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdR2MX] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.SetCmdR2MX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdR2MY] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.SetCmdR2MY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdR2YX] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.SetCmdR2YX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdR2YY] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.SetCmdR2YY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdR2WX] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.SetCmdR2WX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCmdR2WY] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.SetCmdR2WY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.AutoPatternMode] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.AutoPatternMode, typeof(bool), "Auto Test Pattern", 0, 1, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDRX2] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.UserTCGDRX2, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDRY2] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.UserTCGDRY2, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDGX2] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.UserTCGDGX2, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDGY2] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.UserTCGDGY2, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDBX2] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.UserTCGDBX2, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDBY2] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.UserTCGDBY2, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDCX2] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.UserTCGDCX2, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDCY2] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.UserTCGDCY2, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDMX2] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.UserTCGDMX2, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDMY2] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.UserTCGDMY2, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDYX2] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.UserTCGDYX2, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDYY2] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.UserTCGDYY2, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDWX2] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.UserTCGDWX2, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDWY2] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.UserTCGDWY2, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.AutoTestPattern] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.AutoTestPattern, typeof(bool), "Auto Test Pattern", 0, 1, 0, ParameterFlags.Write);
             // Hue, saturation, gain and white balance settings in this group use the range 0 to
             // 500 with a default of 250, the middle of the range.
-            dictionary[ProjectorCommand.SetColorRhi] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetColorRhi, typeof(int), "Red Hue", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetColorGhi] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetColorGhi, typeof(int), "Green Hue", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetColorBhi] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetColorBhi, typeof(int), "Blue Hue", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetColorChi] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetColorChi, typeof(int), "Cyan Hue", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetColorMhi] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetColorMhi, typeof(int), "Magenta Hue", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetColorYhi] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetColorYhi, typeof(int), "Yellow Hue", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetColorRse] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetColorRse, typeof(int), "Red Saturation", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetColorGse] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetColorGse, typeof(int), "Green Saturation", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetColorBse] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetColorBse, typeof(int), "Blue Saturation", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetColorCse] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetColorCse, typeof(int), "Cyan Saturation", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetColorMse] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetColorMse, typeof(int), "Magenta Saturation", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetColorYse] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetColorYse, typeof(int), "Yellow Saturation", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetRedGain] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetRedGain, typeof(int), "Red Gain", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetGreenGain] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetGreenGain, typeof(int), "Green Gain", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetBlueGain] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetBlueGain, typeof(int), "Blue Gain", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetCyanGain] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetCyanGain, typeof(int), "Cyan Gain", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetMagentaGain] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetMagentaGain, typeof(int), "Magenta Gain", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetYellowGain] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetYellowGain, typeof(int), "Yellow Gain", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetWhiteBalaceR] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetWhiteBalaceR, typeof(int), "White Balance Red", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetWhiteBalaceG] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetWhiteBalaceG, typeof(int), "White Balance Green", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetWhiteBalaceB] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.SetWhiteBalaceB, typeof(int), "White Balance Blue", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGHueRed] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGHueRed, typeof(int), "Red Hue", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGHueGreen] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGHueGreen, typeof(int), "Green Hue", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGHueBlue] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGHueBlue, typeof(int), "Blue Hue", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGHueCyan] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGHueCyan, typeof(int), "Cyan Hue", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGHueMagenta] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGHueMagenta, typeof(int), "Magenta Hue", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGHueYellow] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGHueYellow, typeof(int), "Yellow Hue", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGSaturationRed] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGSaturationRed, typeof(int), "Red Saturation", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGSaturationGreen] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGSaturationGreen, typeof(int), "Green Saturation", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGSaturationBlue] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGSaturationBlue, typeof(int), "Blue Saturation", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGSaturationCyan] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGSaturationCyan, typeof(int), "Cyan Saturation", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGSaturationMagenta] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGSaturationMagenta, typeof(int), "Magenta Saturation", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGSaturationYellow] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGSaturationYellow, typeof(int), "Yellow Saturation", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.RedGain, typeof(int), "Red Gain", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.GreenGain, typeof(int), "Green Gain", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.BlueGain, typeof(int), "Blue Gain", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.Cyan_Gain] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.Cyan_Gain, typeof(int), "Cyan Gain", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.Magenta_Gain] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.Magenta_Gain, typeof(int), "Magenta Gain", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.Yellow_Gain] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.Yellow_Gain, typeof(int), "Yellow Gain", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGWhiteBalanceRed] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGWhiteBalanceRed, typeof(int), "White Balance Red", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGWhiteBalanceGreen] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGWhiteBalanceGreen, typeof(int), "White Balance Green", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGWhiteBalanceBlue] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGWhiteBalanceBlue, typeof(int), "White Balance Blue", 0, 500, 250, ParameterFlags.Write);
             // Cinema gain and lift use the range 0 to 200 with a default of 100, the middle of the
             // range. The picture settings under ImageAdjust use the same limits.
-            dictionary[ProjectorCommand.UserCommand55] = new ParameterInfo(CommandCategory.Cinema, ProjectorCommand.UserCommand55, typeof(int), "Red gain", 0, 200, 100, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserCommand56] = new ParameterInfo(CommandCategory.Cinema, ProjectorCommand.UserCommand56, typeof(int), "Green gain", 0, 200, 100, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserCommand57] = new ParameterInfo(CommandCategory.Cinema, ProjectorCommand.UserCommand57, typeof(int), "Blue gain", 0, 200, 100, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserCommand52] = new ParameterInfo(CommandCategory.Cinema, ProjectorCommand.UserCommand52, typeof(int), "Red lift", 0, 200, 100, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserCommand53] = new ParameterInfo(CommandCategory.Cinema, ProjectorCommand.UserCommand53, typeof(int), "Green lift", 0, 200, 100, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserCommand54] = new ParameterInfo(CommandCategory.Cinema, ProjectorCommand.UserCommand54, typeof(int), "Blue lift", 0, 200, 100, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetBrightness] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.SetBrightness, typeof(int), "Brightness", 0, 200, 100, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetContrast] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.SetContrast, typeof(int), "Contrast", 0, 200, 100, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetGammaMode] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.SetGammaMode, typeof(Gamma3), "Gamma", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetHue] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.SetHue, typeof(int), "Hue", 0, 200, 100, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetSaturation] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.SetSaturation, typeof(int), "Saturation", 0, 200, 100, ParameterFlags.Write);
-            dictionary[ProjectorCommand.FreezeMode] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.FreezeMode, typeof(bool), "Freeze", 0, 1, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.DynamicBlack] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.DynamicBlackLevel, typeof(bool), "Dynamic black", 0, 1, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.Cinema, ProjectorCommand.RedGain, typeof(int), "Red gain", 0, 200, 100, ParameterFlags.Write);
+            dictionary[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.Cinema, ProjectorCommand.GreenGain, typeof(int), "Green gain", 0, 200, 100, ParameterFlags.Write);
+            dictionary[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.Cinema, ProjectorCommand.BlueGain, typeof(int), "Blue gain", 0, 200, 100, ParameterFlags.Write);
+            dictionary[ProjectorCommand.RedLift] = new ParameterInfo(CommandCategory.Cinema, ProjectorCommand.RedLift, typeof(int), "Red lift", 0, 200, 100, ParameterFlags.Write);
+            dictionary[ProjectorCommand.GreenLift] = new ParameterInfo(CommandCategory.Cinema, ProjectorCommand.GreenLift, typeof(int), "Green lift", 0, 200, 100, ParameterFlags.Write);
+            dictionary[ProjectorCommand.BlueLift] = new ParameterInfo(CommandCategory.Cinema, ProjectorCommand.BlueLift, typeof(int), "Blue lift", 0, 200, 100, ParameterFlags.Write);
+            dictionary[ProjectorCommand.Brightness] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.Brightness, typeof(int), "Brightness", 0, 200, 100, ParameterFlags.Write);
+            dictionary[ProjectorCommand.Contrast] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.Contrast, typeof(int), "Contrast", 0, 200, 100, ParameterFlags.Write);
+            dictionary[ProjectorCommand.GAMMA_MODE] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.GAMMA_MODE, typeof(Gamma3), "Gamma", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Hue] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.Hue, typeof(int), "Hue", 0, 200, 100, ParameterFlags.Write);
+            dictionary[ProjectorCommand.Saturation] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.Saturation, typeof(int), "Saturation", 0, 200, 100, ParameterFlags.Write);
+            dictionary[ProjectorCommand.Freeze] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.Freeze, typeof(bool), "Freeze", 0, 1, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.DynamicBlack] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.DynamicBlack, typeof(bool), "Dynamic black", 0, 1, 0, ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.LightOffTimer] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.LightOffTimer, typeof(LightOffTimer), "Light off timer", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.LampOnMode] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LampOnMode, typeof(LaserMode), "Laser mode", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.LaserMode] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserMode, typeof(LaserMode), "Laser mode", ParameterFlags.WriteRead);
             // Laser power cannot go below 30. It starts at the maximum of 100.
-            dictionary[ProjectorCommand.ELampMode] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.ELampMode, typeof(int), "Laser power", 30, 100, 100, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserPower, typeof(int), "Laser power", 30, 100, 100, ParameterFlags.WriteRead);
             // Read-only entries such as this one carry no limits or default.
             dictionary[ProjectorCommand.LaserHours] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserHours, typeof(int), "Laser Hours", ParameterFlags.Read);
-            dictionary[ProjectorCommand.OverScanMode] = new ParameterInfo(CommandCategory.DisplayMode, ProjectorCommand.OverScanMode, typeof(Overscan), "Overscan percentage", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.AspectMode] = new ParameterInfo(CommandCategory.DisplayMode, ProjectorCommand.AspectMode, typeof(AspectRatio), "Aspect Ratio", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetDigitalZoom] = new ParameterInfo(CommandCategory.DisplayMode, ProjectorCommand.SetDigitalZoom, typeof(int), "Digital Zoom", 0, 100, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.Overscan] = new ParameterInfo(CommandCategory.DisplayMode, ProjectorCommand.Overscan, typeof(Overscan), "Overscan percentage", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.AspectRatio] = new ParameterInfo(CommandCategory.DisplayMode, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect Ratio", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.DigitalZoom] = new ParameterInfo(CommandCategory.DisplayMode, ProjectorCommand.DigitalZoom, typeof(int), "Digital Zoom", 0, 100, 0, ParameterFlags.Write);
             // Pan and shift are signed and centred on 0. Pan spans -1280 to 1280 and shift spans
             // -720 to 720.
-            dictionary[ProjectorCommand.SetDigitalPan] = new ParameterInfo(CommandCategory.DisplayMode, ProjectorCommand.SetDigitalPan, typeof(int), "Digital Pan", -1280, 1280, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetDigitalShift] = new ParameterInfo(CommandCategory.DisplayMode, ProjectorCommand.SetDigitalShift, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetVgaTracking] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.SetVgaTracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetVgaSyncLevel] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.SetVgaSyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.DigitalPan] = new ParameterInfo(CommandCategory.DisplayMode, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -1280, 1280, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.Digital_shift] = new ParameterInfo(CommandCategory.DisplayMode, ProjectorCommand.Digital_shift, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.VGATracking] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.VGATracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.VGASyncLevel] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.VGASyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.VGAPhase] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.VGAPhase, typeof(int), "VGA Phase", 0, 200, 100, ParameterFlags.Write);
-            dictionary[ProjectorCommand.HVmode] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.HVmode, typeof(WarpCustomMode2), "Warp custom", 0, 2, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.FreeCornerMode] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.FreeCornerMode, typeof(WarpMode1), "Warp mode", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.WarpCustomMode] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.WarpCustomMode, typeof(WarpCustomMode2), "Warp custom", 0, 2, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.ActiveWarp] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.ActiveWarp, typeof(WarpMode1), "Warp mode", ParameterFlags.WriteRead);
             // The manual keystone ranges (-470 to 470 and -400 to 400) are wider than the
             // automatic ones further down (-60 to 60 and -40 to 40).
-            dictionary[ProjectorCommand.SetHKeystone] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetHKeystone, typeof(int), "H-Keystone", -470, 470, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetVKeystone] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetVKeystone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetRotation] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetRotation, typeof(int), "Rotation", -10, 10, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.UserCommand79] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.UserCommand79, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.HKeyStone] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.HKeyStone, typeof(int), "H-Keystone", -470, 470, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.VKeyStone] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.VKeyStone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.Rotation, typeof(int), "Rotation", -10, 10, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.Rotation, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.WriteRead);
             // The pin-barrel range is not symmetric. It runs from -150 to 300.
-            dictionary[ProjectorCommand.SetAutoHorizontalPinBarrel] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetAutoHorizontalPinBarrel, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetAutoVerticalPinBarrel] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetAutoVerticalPinBarrel, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetAutoHKeystone] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetAutoHKeystone, typeof(int), "H-Keystone", -60, 60, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetAutoVKeystone] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetAutoVKeystone, typeof(int), "V-keystone", -40, 40, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetAutoRotation] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetAutoRotation, typeof(int), "Rotation", -10, 10, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.HPinBarrel] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.HPinBarrel, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.VPinBarrel] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.VPinBarrel, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.HKeyStone] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.HKeyStone, typeof(int), "H-Keystone", -60, 60, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.VKeyStone] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.VKeyStone, typeof(int), "V-keystone", -40, 40, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.Rotation, typeof(int), "Rotation", -10, 10, 0, ParameterFlags.WriteRead);
             // Free-corner X offsets span -192 to 192 and Y offsets span -120 to 120. The same
             // limits apply to all four corners.
-            dictionary[ProjectorCommand.SetFCUpLx] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetFCUpLx, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetFCUpLy] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetFCUpLy, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetFCUpRx] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetFCUpRx, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetFCUpRy] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetFCUpRy, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetFCDwLx] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetFCDwLx, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetFCDwLy] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetFCDwLy, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetFCDwRx] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetFCDwRx, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetFCDwRy] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetFCDwRy, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetArcTop] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetArcTop, typeof(int), "Arc Top", -150, 150, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetArcBottom] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetArcBottom, typeof(int), "Arc Bottom", -150, 150, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetArcLeft] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetArcLeft, typeof(int), "Arc Left", -150, 150, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetArcRight] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.SetArcRight, typeof(int), "Arc Right", -150, 150, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetEBSwitch] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.SetEBSwitch, typeof(bool), "EB Enabled", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetEBPatternMode] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.SetEBPatternMode, typeof(bool), "EB Pattern", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Corner4ULX] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.Corner4ULX, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Corner4ULY] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.Corner4ULY, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Corner4URX] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.Corner4URX, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Corner4URY] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.Corner4URY, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Corner4LLX] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.Corner4LLX, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Corner4LLY] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.Corner4LLY, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Corner4LRX] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.Corner4LRX, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Corner4LRY] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.Corner4LRY, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.ArcTop] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.ArcTop, typeof(int), "Arc Top", -150, 150, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.ArcBottom] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.ArcBottom, typeof(int), "Arc Bottom", -150, 150, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.ArcLeft] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.ArcLeft, typeof(int), "Arc Left", -150, 150, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.ArcRight] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.ArcRight, typeof(int), "Arc Right", -150, 150, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.EdgeBlendStatus] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendStatus, typeof(bool), "EB Enabled", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.EdgeBlendAlignPattern] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendAlignPattern, typeof(bool), "EB Pattern", ParameterFlags.WriteRead);
             // Blanking on the edges starts at 199 and is limited to the range 100 to 500.
-            dictionary[ProjectorCommand.TopBlanking] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.TopBlanking, typeof(int), "Top blanking", 100, 500, 199, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.BottomBlanking] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BottomBlanking, typeof(int), "Bottom blanking", 100, 500, 199, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetLeftBlk] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.SetLeftBlk, typeof(int), "Left blanking", 100, 500, 199, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetRightBlk] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.SetRightBlk, typeof(int), "Right blanking", 100, 500, 199, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetEBWidth] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.SetEBWidth, typeof(int), "BLU Top", 0, 32, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetEBHeight] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.SetEBHeight, typeof(int), "BLU Bottom", 0, 32, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetEBXPos] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.SetEBXPos, typeof(int), "BLU Left", 0, 32, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetEBYPos] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.SetEBYPos, typeof(int), "BLU Right", 0, 32, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.EBRedLevel] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EBRedLevel, typeof(int), "EB Red", 0, 32, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.EBGreenLevel] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EBGreenLevel, typeof(int), "EB Green", 0, 32, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.EBBlueLevel] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EBBlueLevel, typeof(int), "EB Blue", 0, 32, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetSharpness] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.SetSharpness, typeof(int), "Sharpness", 0, 10, 10, ParameterFlags.Write);
-            dictionary[ProjectorCommand.SetNrMode] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.SetNrMode, typeof(NoiseReduction), "Noise reduction level", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.TopPatch] = new ParameterInfo(CommandCategory.Patch, ProjectorCommand.TopPatch, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.BottomPatch] = new ParameterInfo(CommandCategory.Patch, ProjectorCommand.BottomPatch, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.BlankingTop] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingTop, typeof(int), "Top blanking", 100, 500, 199, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.BlankingBottom] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingBottom, typeof(int), "Bottom blanking", 100, 500, 199, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.EdgeBlendLeft] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendLeft, typeof(int), "Left blanking", 100, 500, 199, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.EdgeBlendRight] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendRight, typeof(int), "Right blanking", 100, 500, 199, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.EdgeBlendBLUTop] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendBLUTop, typeof(int), "BLU Top", 0, 32, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.EdgeBlendBLUBottom] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendBLUBottom, typeof(int), "BLU Bottom", 0, 32, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.EdgeBlendBLULeft] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendBLULeft, typeof(int), "BLU Left", 0, 32, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.EdgeBlendBLURight] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendBLURight, typeof(int), "BLU Right", 0, 32, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.EdgeBlendBLURed] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendBLURed, typeof(int), "EB Red", 0, 32, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.EdgeBlendBLUGreen] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendBLUGreen, typeof(int), "EB Green", 0, 32, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.EdgeBlendBLUBlue] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendBLUBlue, typeof(int), "EB Blue", 0, 32, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 10, 10, ParameterFlags.Write);
+            dictionary[ProjectorCommand.NoiseReductionLevel] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.NoiseReductionLevel, typeof(NoiseReduction), "Noise reduction level", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.EdgeBlendTop] = new ParameterInfo(CommandCategory.Patch, ProjectorCommand.EdgeBlendTop, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.EdgeBlendBottom] = new ParameterInfo(CommandCategory.Patch, ProjectorCommand.EdgeBlendBottom, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.WriteRead);
             // Left and right patch go up to 534, while top and bottom stop at 360.
-            dictionary[ProjectorCommand.LeftPatch] = new ParameterInfo(CommandCategory.Patch, ProjectorCommand.LeftPatch, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.RightPatch] = new ParameterInfo(CommandCategory.Patch, ProjectorCommand.RightPatch, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.EdgeBlendLeft] = new ParameterInfo(CommandCategory.Patch, ProjectorCommand.EdgeBlendLeft, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.EdgeBlendRight] = new ParameterInfo(CommandCategory.Patch, ProjectorCommand.EdgeBlendRight, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.Function, ProjectorCommand.Orientation, typeof(Orientation1), "Orientation", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.LogoMode] = new ParameterInfo(CommandCategory.Function, ProjectorCommand.LogoMode, typeof(bool), "Startup Logo", 0, 1, 1, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.BlankMR] = new ParameterInfo(CommandCategory.Function, ProjectorCommand.BlankMR, typeof(BlankScreen1), "Blank Screen", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.StartupLogo] = new ParameterInfo(CommandCategory.Function, ProjectorCommand.StartupLogo, typeof(bool), "Startup Logo", 0, 1, 1, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.BlankScreen] = new ParameterInfo(CommandCategory.Function, ProjectorCommand.BlankScreen, typeof(BlankScreen1), "Blank Screen", ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.Trigger1] = new ParameterInfo(CommandCategory.Function, ProjectorCommand.Trigger1, typeof(Trigger), "Trigger 1", ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.Trigger2] = new ParameterInfo(CommandCategory.Function, ProjectorCommand.Trigger2, typeof(Trigger), "Trigger 2", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.AutoSourceMode] = new ParameterInfo(CommandCategory.Function, ProjectorCommand.AutoSourceMode, typeof(bool), "Auto Source", 0, 1, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.ScreenMagiSet] = new ParameterInfo(CommandCategory.Function, ProjectorCommand.ScreenMagiSet, typeof(ScreenSetting1), "Screen setting", ParameterFlags.Write);
-            dictionary[ProjectorCommand.AltitudeMode] = new ParameterInfo(CommandCategory.Function, ProjectorCommand.AltitudeMode, typeof(Altitude4), "High  Altitude", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.AutoSource] = new ParameterInfo(CommandCategory.Function, ProjectorCommand.AutoSource, typeof(bool), "Auto Source", 0, 1, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.ScreenSetting] = new ParameterInfo(CommandCategory.Function, ProjectorCommand.ScreenSetting, typeof(ScreenSetting1), "Screen setting", ParameterFlags.Write);
+            dictionary[ProjectorCommand.HighAltitude] = new ParameterInfo(CommandCategory.Function, ProjectorCommand.HighAltitude, typeof(Altitude4), "High  Altitude", ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.StandbyPower] = new ParameterInfo(CommandCategory.Function, ProjectorCommand.StandbyPower, typeof(StandbyPower), "Standby power", ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.StandbyPeriod] = new ParameterInfo(CommandCategory.Function, ProjectorCommand.StandbyPeriod, typeof(StandbyPeriod), "Standby period", ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.InstantStartup] = new ParameterInfo(CommandCategory.Function, ProjectorCommand.InstantStartup, typeof(bool), "Instant startup", 0, 1, 1, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.OsdLanguage] = new ParameterInfo(CommandCategory.Option, ProjectorCommand.OsdLanguage, typeof(OSDLanguageUFT1), "OSD Language", ParameterFlags.Write);
+            dictionary[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.Option, ProjectorCommand.OSDLanguage, typeof(OSDLanguageUFT1), "OSD Language", ParameterFlags.Write);
             dictionary[ProjectorCommand.OsdMenuPosition] = new ParameterInfo(CommandCategory.Option, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.Write);
-            dictionary[ProjectorCommand.OsdTransparency] = new ParameterInfo(CommandCategory.Option, ProjectorCommand.OsdTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.Write);
-            dictionary[ProjectorCommand.OsdTimer] = new ParameterInfo(CommandCategory.Option, ProjectorCommand.OsdTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.Write);
-            dictionary[ProjectorCommand.OsdMesgStatus] = new ParameterInfo(CommandCategory.Option, ProjectorCommand.OsdMesgStatus, typeof(bool), "OSD Messages", ParameterFlags.Write);
+            dictionary[ProjectorCommand.OSDTransparency] = new ParameterInfo(CommandCategory.Option, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.Write);
+            dictionary[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.Option, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.Write);
+            dictionary[ProjectorCommand.OSDMessageBox] = new ParameterInfo(CommandCategory.Option, ProjectorCommand.OSDMessageBox, typeof(bool), "OSD Messages", ParameterFlags.Write);
             dictionary[ProjectorCommand.RecallPreset] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.RecallPreset, typeof(MemoryPreset), "Recall Preset", ParameterFlags.Write);
             // Only this entry uses WriteOnly. Recall Preset on the line above uses Write.
             dictionary[ProjectorCommand.SavePreset] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.SavePreset, typeof(MemoryPreset), "Save Preset", ParameterFlags.WriteOnly);
             dictionary[ProjectorCommand.DhcpMode] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.DhcpMode, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.DstHostIpAdr] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.DstHostIpAdr, typeof(string), "Net IP", ParameterFlags.Write);
-            dictionary[ProjectorCommand.DstSubnetMask] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.DstSubnetMask, typeof(string), "Net Subnet", ParameterFlags.Write);
-            dictionary[ProjectorCommand.DstGateway] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.DstGateway, typeof(string), "Net Gateway", ParameterFlags.Write);
-            dictionary[ProjectorCommand.DstDns] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.DstDns, typeof(string), "Net DNS", ParameterFlags.Write);
-            dictionary[ProjectorCommand.FileTransfer] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.FileTransfer, typeof(bool), "AMX Control", 0, 1, 1, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.GetHostMacAdrLinux] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.GetHostMacAdrLinux, typeof(string), "Net MAC", ParameterFlags.Write);
-            dictionary[ProjectorCommand.ShutterMode] = new ParameterInfo(CommandCategory.Internal, ProjectorCommand.ShutterMode, typeof(bool), "Shutter state", 0, 1, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.MainSwStatus] = new ParameterInfo(CommandCategory.Internal, ProjectorCommand.MainSwStatus, typeof(bool), "Power status", 0, 1, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SendSoftver] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SendSoftver, typeof(string), "S/W version", ParameterFlags.Read);
-            dictionary[ProjectorCommand.Softver1] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Softver1, typeof(string), "S/W version 1", ParameterFlags.Read);
-            dictionary[ProjectorCommand.Softver2] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Softver2, typeof(string), "S/W version 2", ParameterFlags.Read);
-            dictionary[ProjectorCommand.Softver3] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Softver3, typeof(string), "S/W version 3", ParameterFlags.Read);
-            dictionary[ProjectorCommand.ProductSerial] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ProductSerial, typeof(string), "Serial number", ParameterFlags.Read);
-            dictionary[ProjectorCommand.ProductName] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ProductName, typeof(string), "Model name", ParameterFlags.Read);
-            dictionary[ProjectorCommand.ActiveInput] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ActiveInput, typeof(string), "Active Source", ParameterFlags.Read);
-            dictionary[ProjectorCommand.SyncStatus] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SyncStatus, typeof(string), "Signal", ParameterFlags.Read);
-            dictionary[ProjectorCommand.HorizFreqStart] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.HorizFreqStart, typeof(string), "H-Refresh", ParameterFlags.Read);
-            dictionary[ProjectorCommand.VertFreqStart] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.VertFreqStart, typeof(string), "V-Refresh", ParameterFlags.Read);
-            dictionary[ProjectorCommand.ClockPerLine] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ClockPerLine, typeof(string), "Pixel Clock", ParameterFlags.Read);
-            dictionary[ProjectorCommand.GetLampRuntime] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.GetLampRuntime, typeof(string), "Total Hours", ParameterFlags.Read);
-            dictionary[ProjectorCommand.GetWarpKey] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.GetWarpKey, typeof(string), "Warp key", ParameterFlags.Read);
-            dictionary[ProjectorCommand.GetAcVoltType] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.GetAcVoltType, typeof(string), "AC Voltage", ParameterFlags.Read);
+            dictionary[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.Write);
+            dictionary[ProjectorCommand.NetSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetSubnet, typeof(string), "Net Subnet", ParameterFlags.Write);
+            dictionary[ProjectorCommand.NetGateway] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", ParameterFlags.Write);
+            dictionary[ProjectorCommand.NetDNS] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetDNS, typeof(string), "Net DNS", ParameterFlags.Write);
+            dictionary[ProjectorCommand.LanAmxControl] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanAmxControl, typeof(bool), "AMX Control", 0, 1, 1, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.LanMac] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanMac, typeof(string), "Net MAC", ParameterFlags.Write);
+            dictionary[ProjectorCommand.Shutter] = new ParameterInfo(CommandCategory.Internal, ProjectorCommand.Shutter, typeof(bool), "Shutter state", 0, 1, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.Internal, ProjectorCommand.Power, typeof(bool), "Power status", 0, 1, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.SoftVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftVersion, typeof(string), "S/W version", ParameterFlags.Read);
+            dictionary[ProjectorCommand.SoftwareVersion1] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion1, typeof(string), "S/W version 1", ParameterFlags.Read);
+            dictionary[ProjectorCommand.SoftwareVersion2] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion2, typeof(string), "S/W version 2", ParameterFlags.Read);
+            dictionary[ProjectorCommand.SoftwareVersion3] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion3, typeof(string), "S/W version 3", ParameterFlags.Read);
+            dictionary[ProjectorCommand.SerialNumber] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SerialNumber, typeof(string), "Serial number", ParameterFlags.Read);
+            dictionary[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.Read);
+            dictionary[ProjectorCommand.ActiveSource] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ActiveSource, typeof(string), "Active Source", ParameterFlags.Read);
+            dictionary[ProjectorCommand.Signal] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Signal, typeof(string), "Signal", ParameterFlags.Read);
+            dictionary[ProjectorCommand.HRefresh] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.HRefresh, typeof(string), "H-Refresh", ParameterFlags.Read);
+            dictionary[ProjectorCommand.VRefresh] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.VRefresh, typeof(string), "V-Refresh", ParameterFlags.Read);
+            dictionary[ProjectorCommand.PixelClock] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.PixelClock, typeof(string), "Pixel Clock", ParameterFlags.Read);
+            dictionary[ProjectorCommand.TotalHours] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.TotalHours, typeof(string), "Total Hours", ParameterFlags.Read);
+            dictionary[ProjectorCommand.WarpKey] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.WarpKey, typeof(string), "Warp key", ParameterFlags.Read);
+            dictionary[ProjectorCommand.ACVoltage] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.Read);
             dictionary[ProjectorCommand.SensorAltitude] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.SensorAltitude, typeof(string), "Altitude", ParameterFlags.Read);
-            dictionary[ProjectorCommand.SensorAirPressure] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.SensorAirPressure, typeof(string), "Pressure", ParameterFlags.Read);
-            dictionary[ProjectorCommand.GetTiltDeg] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.GetTiltDeg, typeof(int), "Tilt Degree", ParameterFlags.Read);
-            dictionary[ProjectorCommand.GetPortraitDeg] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.GetPortraitDeg, typeof(int), "Portrait Degree", ParameterFlags.Read);
-            dictionary[ProjectorCommand.GetTilt] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.GetTilt, typeof(Tilt), "Tilt", ParameterFlags.Read);
-            dictionary[ProjectorCommand.GetAltitudePreset] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.GetAltitudePreset, typeof(AltitudeInfo), "Altitude", ParameterFlags.Read);
+            dictionary[ProjectorCommand.AtmospherePressure] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.AtmospherePressure, typeof(string), "Pressure", ParameterFlags.Read);
+            dictionary[ProjectorCommand.TiltDegree] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.TiltDegree, typeof(int), "Tilt Degree", ParameterFlags.Read);
+            dictionary[ProjectorCommand.PortraitDegree] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.PortraitDegree, typeof(int), "Portrait Degree", ParameterFlags.Read);
+            dictionary[ProjectorCommand.Tilt] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.Tilt, typeof(Tilt), "Tilt", ParameterFlags.Read);
+            dictionary[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.Read);
             dictionary[ProjectorCommand.GetPower] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.GetPower, typeof(int), "Laser Power", ParameterFlags.Read);
-            dictionary[ProjectorCommand.GetTIn] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.GetTIn, typeof(int), "Power In Temp", ParameterFlags.Read);
-            dictionary[ProjectorCommand.GetTOut] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.GetTOut, typeof(int), "Radiator In Temp", ParameterFlags.Read);
-            dictionary[ProjectorCommand.GetTLC] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.GetTLC, typeof(int), "DMD Temp", ParameterFlags.Read);
-            dictionary[ProjectorCommand.GetBank1Temperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.GetBank1Temperature, typeof(int), "Laser Bank 1 Temp", ParameterFlags.Read);
-            dictionary[ProjectorCommand.GetBank2Temperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.GetBank2Temperature, typeof(int), "Laser Bank 2 Temp", ParameterFlags.Read);
-            dictionary[ProjectorCommand.GetPumpSpeedPercent] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.GetPumpSpeedPercent, typeof(int), "Water Pump Speed", ParameterFlags.Read);
-            dictionary[ProjectorCommand.GetErrorName] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.GetErrorName, typeof(ErrorStatus), "Error Status", ParameterFlags.Read);
-            dictionary[ProjectorCommand.GetErrorCode] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.GetErrorCode, typeof(string), "Error Code", ParameterFlags.Read);
-            dictionary[ProjectorCommand.SetIrMode] = new ParameterInfo(CommandCategory.IR, ProjectorCommand.SetIrMode, typeof(bool), "IR Enable", 0, 1, 1, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetIrLocalCode] = new ParameterInfo(CommandCategory.IR, ProjectorCommand.SetIrLocalCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.EnablePip] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.EnablePip, typeof(bool), "PIP Mode", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.SetPipInput] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.SetPipInput, typeof(PipInputEV1), "PIP Input", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.PowerInTemperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.Read);
+            dictionary[ProjectorCommand.RadiatorInTemperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.RadiatorInTemperature, typeof(int), "Radiator In Temp", ParameterFlags.Read);
+            dictionary[ProjectorCommand.DmdTemperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.DmdTemperature, typeof(int), "DMD Temp", ParameterFlags.Read);
+            dictionary[ProjectorCommand.LaserBank1Temperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.LaserBank1Temperature, typeof(int), "Laser Bank 1 Temp", ParameterFlags.Read);
+            dictionary[ProjectorCommand.LaserBank2Temperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.LaserBank2Temperature, typeof(int), "Laser Bank 2 Temp", ParameterFlags.Read);
+            dictionary[ProjectorCommand.WaterPumpSpeed] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.WaterPumpSpeed, typeof(int), "Water Pump Speed", ParameterFlags.Read);
+            dictionary[ProjectorCommand.ErrorStatus] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.Read);
+            dictionary[ProjectorCommand.ErrorCode] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ErrorCode, typeof(string), "Error Code", ParameterFlags.Read);
+            dictionary[ProjectorCommand.IREnable] = new ParameterInfo(CommandCategory.IR, ProjectorCommand.IREnable, typeof(bool), "IR Enable", 0, 1, 1, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.IRCode] = new ParameterInfo(CommandCategory.IR, ProjectorCommand.IRCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.PipMode] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipMode, typeof(bool), "PIP Mode", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.PipInput] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipInput, typeof(PipInputEV1), "PIP Input", ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.PipPosition] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipPosition, typeof(PipPosition), "PIP Position", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.WollOnMode] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.WollOnMode, typeof(bool), "Auto Power Off", 0, 1, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.WolOffMode] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.WolOffMode, typeof(bool), "Auto Power On", 0, 1, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.WolTimerMode] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.WolTimerMode, typeof(bool), "Schedule Power", 0, 1, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.WolTimerOnDay1] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.WolTimerOnDay1, typeof(string), "Schedule 1 On Day", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.WolTimerOnTime1] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.WolTimerOnTime1, typeof(string), "Schedule 1 On Time", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.WolTimerOffDay1] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.WolTimerOffDay1, typeof(string), "Schedule 1 Off Day", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.WolTimerOffTime1] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.WolTimerOffTime1, typeof(string), "Schedule 1 Off Time", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.WolTimerOnDay2] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.WolTimerOnDay2, typeof(string), "Schedule 2 On Day", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.WolTimerOnTime2] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.WolTimerOnTime2, typeof(string), "Schedule 2 On Time", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.WolTimerOffDay2] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.WolTimerOffDay2, typeof(string), "Schedule 2 Off Day", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.WolTimerOffTime2] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.WolTimerOffTime2, typeof(string), "Schedule 2 Off Time", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.RealTimerDate] = new ParameterInfo(CommandCategory.RTC, ProjectorCommand.RealTimerDate, typeof(string), "Date", ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.RealTimerTime] = new ParameterInfo(CommandCategory.RTC, ProjectorCommand.RealTimerTime, typeof(string), "Time", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.AutoPowerOff] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.AutoPowerOff, typeof(bool), "Auto Power Off", 0, 1, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.AutoPowerOn] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.AutoPowerOn, typeof(bool), "Auto Power On", 0, 1, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.SchedulePower] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.SchedulePower, typeof(bool), "Schedule Power", 0, 1, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Schedule1OnDay] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.Schedule1OnDay, typeof(string), "Schedule 1 On Day", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Schedule1OnTime] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.Schedule1OnTime, typeof(string), "Schedule 1 On Time", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Schedule1OffDay] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.Schedule1OffDay, typeof(string), "Schedule 1 Off Day", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Schedule1OffTime] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.Schedule1OffTime, typeof(string), "Schedule 1 Off Time", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Schedule2OnDay] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.Schedule2OnDay, typeof(string), "Schedule 2 On Day", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Schedule2OnTime] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.Schedule2OnTime, typeof(string), "Schedule 2 On Time", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Schedule2OffDay] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.Schedule2OffDay, typeof(string), "Schedule 2 Off Day", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Schedule2OffTime] = new ParameterInfo(CommandCategory.WOL, ProjectorCommand.Schedule2OffTime, typeof(string), "Schedule 2 Off Time", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Date] = new ParameterInfo(CommandCategory.RTC, ProjectorCommand.Date, typeof(string), "Date", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Time] = new ParameterInfo(CommandCategory.RTC, ProjectorCommand.Time, typeof(string), "Time", ParameterFlags.WriteRead);
             // Whole-hour timezone offset from -11 to 12, starting at 0.
-            dictionary[ProjectorCommand.RealTimezoneHour] = new ParameterInfo(CommandCategory.RTC, ProjectorCommand.RealTimezoneHour, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.TimeZone] = new ParameterInfo(CommandCategory.RTC, ProjectorCommand.TimeZone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.WriteRead);
             return dictionary;
         }
 
@@ -415,10 +415,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 case ProjectorCommand.OsdVSSet:
                 case ProjectorCommand.OsdUpset:
                 case ProjectorCommand.OsdDnset:
-                case ProjectorCommand.D3DOffset:
+                case ProjectorCommand.SynchOffset3D:
                 case ProjectorCommand.SetSbsOut:
                 case ProjectorCommand.D3DCrosstalkAmount:
-                case ProjectorCommand.D3DFormatDetect:
+                case ProjectorCommand.Format3D:
                 case ProjectorCommand.GetSbsOut:
                 case ProjectorCommand.GetSbsMode:
                     return true;
@@ -434,8 +434,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         {
             switch (parameter)
             {
-                case ProjectorCommand.GetLamp1Usage:
-                case ProjectorCommand.GetLamp2Usage:
+                case ProjectorCommand.Lamp1Hours:
+                case ProjectorCommand.Lamp2Hours:
                 case ProjectorCommand.GetBurnTime:
                 case ProjectorCommand.GetThermalMgmt:
                     return true;
@@ -451,14 +451,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         {
             switch (parameter)
             {
-                case ProjectorCommand.SetLampMode:
-                case ProjectorCommand.GetLamp1Usage:
-                case ProjectorCommand.GetLamp2Usage:
-                case ProjectorCommand.GetLampMode:
+                case ProjectorCommand.LampMode:
+                case ProjectorCommand.Lamp1Hours:
+                case ProjectorCommand.Lamp2Hours:
                 case ProjectorCommand.GetBurnTime:
                 case ProjectorCommand.GetBurnMode:
                 case ProjectorCommand.GetThermalMgmt:
-                case ProjectorCommand.GetAutoLampMode:
+                case ProjectorCommand.Lamp4Mode:
                     return true;
                 default:
                     return false;
@@ -473,18 +472,17 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         {
             switch (parameter)
             {
-                case ProjectorCommand.SetLampMode:
-                case ProjectorCommand.GetLamp1Usage:
-                case ProjectorCommand.GetLamp2Usage:
-                case ProjectorCommand.GetLampMode:
-                case ProjectorCommand.GetLamp3Usage:
-                case ProjectorCommand.GetLamp4Usage:
+                case ProjectorCommand.LampMode:
+                case ProjectorCommand.Lamp1Hours:
+                case ProjectorCommand.Lamp2Hours:
+                case ProjectorCommand.Lamp3Hours:
+                case ProjectorCommand.Lamp4Hours:
                 case ProjectorCommand.GetBurnTime:
                 case ProjectorCommand.GetBurnMode:
                 case ProjectorCommand.GetLamp3BurnTime:
                 case ProjectorCommand.GetLamp4BurnTime:
                 case ProjectorCommand.GetThermalMgmt:
-                case ProjectorCommand.GetAutoLampMode:
+                case ProjectorCommand.Lamp4Mode:
                 case ProjectorCommand.GetThermalMgmt3:
                 case ProjectorCommand.GetThermalMgmt4:
                     return true;

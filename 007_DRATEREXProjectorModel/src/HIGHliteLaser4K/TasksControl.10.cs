@@ -53,7 +53,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
       this.paramNoiseReductionLevel.Indent3 = 245;
       this.paramNoiseReductionLevel.Location = new System.Drawing.Point(2, 130);
       this.paramNoiseReductionLevel.Name = "paramNoiseReductionLevel";
-      this.paramNoiseReductionLevel.Parameter = DRATEREX.Tools.ProjectorCommand.NoiseReduction_Level;
+      this.paramNoiseReductionLevel.Parameter = DRATEREX.Tools.ProjectorCommand.NoiseReductionLevel;
       this.paramNoiseReductionLevel.Size = new System.Drawing.Size(275, 26);
       this.paramNoiseReductionLevel.TabIndex = 30;
       this.paramNoiseReductionLevel.ValueEnum = 0;
@@ -142,7 +142,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
       this.paramOSDMessageBox.Indent2 = 0;
       this.paramOSDMessageBox.Location = new System.Drawing.Point(2, 178);
       this.paramOSDMessageBox.Name = "paramOSDMessageBox";
-      this.paramOSDMessageBox.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_MessageDisplay;
+      this.paramOSDMessageBox.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMessageBox;
       this.paramOSDMessageBox.Size = new System.Drawing.Size(275, 32);
       this.paramOSDMessageBox.TabIndex = 3;
       this.paramOSDMessageBox.ValueEnum = 0;
@@ -161,7 +161,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
       this.paramOSDTimer.Indent3 = 248;
       this.paramOSDTimer.Location = new System.Drawing.Point(2, 137);
       this.paramOSDTimer.Name = "paramOSDTimer";
-      this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_Time;
+      this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTimer;
       this.paramOSDTimer.Size = new System.Drawing.Size(275, 41);
       this.paramOSDTimer.TabIndex = 2;
       this.paramOSDTimer.ValueEnum = 0;
@@ -180,7 +180,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
       this.paramOSDTransparency.Indent3 = 248;
       this.paramOSDTransparency.Location = new System.Drawing.Point(2, 105);
       this.paramOSDTransparency.Name = "paramOSDTransparency";
-      this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_NimRate;
+      this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTransparency;
       this.paramOSDTransparency.Size = new System.Drawing.Size(275, 32);
       this.paramOSDTransparency.TabIndex = 1;
       this.paramOSDTransparency.ValueEnum = 0;
@@ -200,7 +200,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
       this.paramOSDMenuPos.Indent3 = 248;
       this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
       this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-      this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_PositionAdjust;
+      this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuPos;
       this.paramOSDMenuPos.Size = new System.Drawing.Size(275, 32);
       this.paramOSDMenuPos.TabIndex = 0;
       this.paramOSDMenuPos.ValueEnum = 0;
@@ -221,7 +221,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
       this.paramOSDLanguage.Indent3 = 248;
       this.paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
       this.paramOSDLanguage.Name = "paramOSDLanguage";
-      this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_Language;
+      this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
       this.paramOSDLanguage.Size = new System.Drawing.Size(275, 32);
       this.paramOSDLanguage.TabIndex = 4;
       this.paramOSDLanguage.ValueEnum = 0;
@@ -314,7 +314,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramVGASyncLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Computer_SyncLevel;
+      this.paramVGASyncLevel.Parameter = DRATEREX.Tools.ProjectorCommand.VGASyncLevel;
       this.paramVGASyncLevel.Size = new System.Drawing.Size(275, 44);
       this.paramVGASyncLevel.TabIndex = 21;
       this.paramVGASyncLevel.ValueEnum = 0;
@@ -333,7 +333,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramVGATracking.Parameter = DRATEREX.Tools.ProjectorCommand.Computer_Tracking;
+      this.paramVGATracking.Parameter = DRATEREX.Tools.ProjectorCommand.VGATracking;
       this.paramVGATracking.Size = new System.Drawing.Size(275, 44);
       this.paramVGATracking.TabIndex = 1;
       this.paramVGATracking.ValueEnum = 0;
@@ -352,7 +352,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.Computer_Phase;
+      this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGAPhase;
       this.paramVGAPhase.Size = new System.Drawing.Size(275, 44);
       this.paramVGAPhase.TabIndex = 0;
       this.paramVGAPhase.ValueEnum = 0;
@@ -444,7 +444,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.WhiteBalance_Blue;
+      this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.WhiteBalanceBlue;
       this.paramColorWBBlue.Size = new System.Drawing.Size(275, 44);
       this.paramColorWBBlue.TabIndex = 57;
       this.paramColorWBBlue.ValueEnum = 0;
@@ -462,7 +462,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.WhiteBalance_Green;
+      this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.WhiteBalanceGreen;
       this.paramColorWBGreen.Size = new System.Drawing.Size(275, 44);
       this.paramColorWBGreen.TabIndex = 56;
       this.paramColorWBGreen.ValueEnum = 0;
@@ -480,7 +480,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.WhiteBalance_Red;
+      this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.WhiteBalanceRed;
       this.paramColorWBRed.Size = new System.Drawing.Size(275, 44);
       this.paramColorWBRed.TabIndex = 55;
       this.paramColorWBRed.ValueEnum = 0;
@@ -513,7 +513,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_YellowGain;
+      this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
       this.paramColorYellowGain.Size = new System.Drawing.Size(275, 44);
       this.paramColorYellowGain.TabIndex = 57;
       this.paramColorYellowGain.ValueEnum = 0;
@@ -531,7 +531,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_YellowSaturation;
+      this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
       this.paramColorYellowSaturation.Size = new System.Drawing.Size(275, 44);
       this.paramColorYellowSaturation.TabIndex = 56;
       this.paramColorYellowSaturation.ValueEnum = 0;
@@ -549,7 +549,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_YellowHue;
+      this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
       this.paramColorYellowHue.Size = new System.Drawing.Size(275, 44);
       this.paramColorYellowHue.TabIndex = 55;
       this.paramColorYellowHue.ValueEnum = 0;
@@ -582,7 +582,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_MagentaGain;
+      this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
       this.paramColorMagentaGain.Size = new System.Drawing.Size(275, 44);
       this.paramColorMagentaGain.TabIndex = 57;
       this.paramColorMagentaGain.ValueEnum = 0;
@@ -600,7 +600,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_MagentaSaturation;
+      this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
       this.paramColorMagentaSaturation.Size = new System.Drawing.Size(275, 44);
       this.paramColorMagentaSaturation.TabIndex = 56;
       this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -618,7 +618,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_MagentaHue;
+      this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
       this.paramColorMagentaHue.Size = new System.Drawing.Size(275, 44);
       this.paramColorMagentaHue.TabIndex = 55;
       this.paramColorMagentaHue.ValueEnum = 0;
@@ -651,7 +651,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_CyanGain;
+      this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
       this.paramColorCyanGain.Size = new System.Drawing.Size(275, 44);
       this.paramColorCyanGain.TabIndex = 57;
       this.paramColorCyanGain.ValueEnum = 0;
@@ -669,7 +669,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_CyanSaturation;
+      this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
       this.paramColorCyanSaturation.Size = new System.Drawing.Size(275, 44);
       this.paramColorCyanSaturation.TabIndex = 56;
       this.paramColorCyanSaturation.ValueEnum = 0;
@@ -687,7 +687,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_CyanHue;
+      this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
       this.paramColorCyanHue.Size = new System.Drawing.Size(275, 44);
       this.paramColorCyanHue.TabIndex = 55;
       this.paramColorCyanHue.ValueEnum = 0;
@@ -720,7 +720,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_BlueGain;
+      this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
       this.paramColorBlueGain.Size = new System.Drawing.Size(275, 44);
       this.paramColorBlueGain.TabIndex = 57;
       this.paramColorBlueGain.ValueEnum = 0;
@@ -738,7 +738,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_BlueSaturation;
+      this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
       this.paramColorBlueSaturation.Size = new System.Drawing.Size(275, 44);
       this.paramColorBlueSaturation.TabIndex = 56;
       this.paramColorBlueSaturation.ValueEnum = 0;
@@ -756,7 +756,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_BlueHue;
+      this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
       this.paramColorBlueHue.Size = new System.Drawing.Size(275, 44);
       this.paramColorBlueHue.TabIndex = 55;
       this.paramColorBlueHue.ValueEnum = 0;
@@ -789,7 +789,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_GreenGain;
+      this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
       this.paramColorGreenGain.Size = new System.Drawing.Size(275, 44);
       this.paramColorGreenGain.TabIndex = 57;
       this.paramColorGreenGain.ValueEnum = 0;
@@ -807,7 +807,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_GreenSaturation;
+      this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
       this.paramColorGreenSaturation.Size = new System.Drawing.Size(275, 44);
       this.paramColorGreenSaturation.TabIndex = 56;
       this.paramColorGreenSaturation.ValueEnum = 0;
@@ -825,7 +825,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_GreenHue;
+      this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
       this.paramColorGreenHue.Size = new System.Drawing.Size(275, 44);
       this.paramColorGreenHue.TabIndex = 55;
       this.paramColorGreenHue.ValueEnum = 0;
@@ -858,7 +858,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_RedGain;
+      this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
       this.paramColorRedGain.Size = new System.Drawing.Size(275, 44);
       this.paramColorRedGain.TabIndex = 57;
       this.paramColorRedGain.ValueEnum = 0;
@@ -876,7 +876,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_RedSaturation;
+      this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
       this.paramColorRedSaturation.Size = new System.Drawing.Size(275, 44);
       this.paramColorRedSaturation.TabIndex = 56;
       this.paramColorRedSaturation.ValueEnum = 0;
@@ -894,7 +894,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-      this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_RedHue;
+      this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
       this.paramColorRedHue.Size = new System.Drawing.Size(275, 44);
       this.paramColorRedHue.TabIndex = 55;
       this.paramColorRedHue.ValueEnum = 0;
@@ -906,7 +906,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
       this.paramAutoTestPattern.Indent2 = 0;
       this.paramAutoTestPattern.Location = new System.Drawing.Point(2, 41);
       this.paramAutoTestPattern.Name = "paramAutoTestPattern";
-      this.paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.CMS_AutoTestPattern;
+      this.paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.AutoTestPattern;
       this.paramAutoTestPattern.Size = new System.Drawing.Size(275, 30);
       this.paramAutoTestPattern.TabIndex = 61;
       this.paramAutoTestPattern.ValueEnum = 0;
@@ -1187,7 +1187,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
       this.paramInfraredEnable.Indent2 = 0;
       this.paramInfraredEnable.Location = new System.Drawing.Point(2, 40);
       this.paramInfraredEnable.Name = "paramInfraredEnable";
-      this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.InfraredEnable;
+      this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
       this.paramInfraredEnable.Size = new System.Drawing.Size(275, 36);
       this.paramInfraredEnable.TabIndex = 1;
       this.paramInfraredEnable.ValueEnum = 0;

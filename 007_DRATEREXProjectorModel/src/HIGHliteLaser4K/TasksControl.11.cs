@@ -118,7 +118,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramDigitalZoom.Location = new System.Drawing.Point( 2, 135 );
             this.paramDigitalZoom.Name = "paramDigitalZoom";
             this.paramDigitalZoom.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramDigitalZoom.Parameter = Tools.ProjectorCommand.DigitalZoomAdj;
+            this.paramDigitalZoom.Parameter = Tools.ProjectorCommand.DigitalZoom;
             this.paramDigitalZoom.Size = new System.Drawing.Size( 275, 40 );
             this.paramDigitalZoom.TabIndex = 14;
             this.paramDigitalZoom.ValueEnum = 0;
@@ -148,7 +148,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramOverscan.Indent3 = 248;
             this.paramOverscan.Location = new System.Drawing.Point( 2, 68 );
             this.paramOverscan.Name = "paramOverscan";
-            this.paramOverscan.Parameter = Tools.ProjectorCommand.OverscanMask;
+            this.paramOverscan.Parameter = Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size( 275, 35 );
             this.paramOverscan.TabIndex = 12;
             this.paramOverscan.ValueEnum = 0;
@@ -410,7 +410,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0} );
-            this.paramBlankingR.Parameter = Tools.ProjectorCommand.BlankingMaskRight;
+            this.paramBlankingR.Parameter = Tools.ProjectorCommand.BlankingRight;
             this.paramBlankingR.Size = new System.Drawing.Size( 275, 44 );
             this.paramBlankingR.TabIndex = 4;
             this.paramBlankingR.ValueEnum = 0;
@@ -429,7 +429,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0} );
-            this.paramBlankingL.Parameter = Tools.ProjectorCommand.BlankingMaskLeft;
+            this.paramBlankingL.Parameter = Tools.ProjectorCommand.BlankingLeft;
             this.paramBlankingL.Size = new System.Drawing.Size( 275, 44 );
             this.paramBlankingL.TabIndex = 3;
             this.paramBlankingL.ValueEnum = 0;
@@ -448,7 +448,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0} );
-            this.paramBlankingB.Parameter = Tools.ProjectorCommand.BlankingMaskBottom;
+            this.paramBlankingB.Parameter = Tools.ProjectorCommand.BlankingBottom;
             this.paramBlankingB.Size = new System.Drawing.Size( 275, 44 );
             this.paramBlankingB.TabIndex = 2;
             this.paramBlankingB.ValueEnum = 0;
@@ -467,7 +467,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0} );
-            this.paramBlankingT.Parameter = Tools.ProjectorCommand.BlankingMaskTop;
+            this.paramBlankingT.Parameter = Tools.ProjectorCommand.BlankingT;
             this.paramBlankingT.Size = new System.Drawing.Size( 275, 44 );
             this.paramBlankingT.TabIndex = 1;
             this.paramBlankingT.ValueEnum = 0;

@@ -245,7 +245,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         /// </summary>
         private void buttonLensCentre_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.LensHomePosition, true, false);
+            _projector.BeginSendCommand(ProjectorCommand.LensCenter, true, false);
         }
 
         private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
@@ -327,8 +327,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             if (MessageBox.Show("Are you sure you want to modify the MCGD for this projector?", "Modify MCGD", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) != DialogResult.Yes) return;
             // The colour mode is set to Ch1 and a reset is queued before the new gamut values go
             // out, so the reset is sent ahead of the eight data writes that follow it.
-            _projector.ColorMode = ColorMode.Ch1;
-            _projector.BeginWriteParameter(ProjectorCommand.MCGDReset);
+            _projector.ColorMode = ColorMode.ManualColorMatching;
+            _projector.BeginWriteParameter(ProjectorCommand.UserMCGDReset);
             // Slots 0-7 hold green, red, blue and white as X,Y pairs in that order; the command
             // list below must keep the same order, so slot 2 (red X) pairs with MCGDXRedData.
             _projector.McgdData[0] = (float)nudMCGDGX.Value;
@@ -340,14 +340,14 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             _projector.McgdData[6] = (float)nudMCGDWX.Value;
             _projector.McgdData[7] = (float)nudMCGDWY.Value;
             // The eight data commands are queued in one call, after the MCGD reset queued above.
-            _projector.BeginWriteParameter(ProjectorCommand.MCGDXGreenData,
-                                           ProjectorCommand.MCGDYGreenData,
-                                           ProjectorCommand.MCGDXRedData,
-                                           ProjectorCommand.MCGDYRedData,
-                                           ProjectorCommand.MCGDXBlueData,
-                                           ProjectorCommand.MCGDYBlueData,
-                                           ProjectorCommand.MCGDXWhiteData,
-                                           ProjectorCommand.MCGDYWhiteData);
+            _projector.BeginWriteParameter(ProjectorCommand.UserMCGDGX,
+                                           ProjectorCommand.UserMCGDGY,
+                                           ProjectorCommand.UserMCGDRX,
+                                           ProjectorCommand.UserMCGDRY,
+                                           ProjectorCommand.UserMCGDBX,
+                                           ProjectorCommand.UserMCGDBY,
+                                           ProjectorCommand.UserMCGDWX,
+                                           ProjectorCommand.UserMCGDWY);
         }
         private void btnResetMCGD_Click(object sender, EventArgs e)
         {
@@ -356,7 +356,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             if (MessageBox.Show("Are you sure you want to modify the MCGD for this projector?", "Modify MCGD", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) != DialogResult.Yes) return;
             // The pane is refreshed after the reset so its fields show the projector's values
             // again.
-            ExecuteCommand(ProjectorCommand.MCGDReset);
+            ExecuteCommand(ProjectorCommand.UserMCGDReset);
             RefreshTaskPane(taskPaneColorMaxMCGD);
         }
         private void btnSendTCGD1_Click(object sender, EventArgs e)
@@ -380,20 +380,20 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             _projector.Tcgd1Data[13] = (float)nudTCGDCY1.Value;
             // Unlike MCGD, TCGD1 data is sent with no confirmation, no colour mode change and no
             // reset first.
-            _projector.BeginWriteParameter(ProjectorCommand.TCGD1XGreenData,
-                                           ProjectorCommand.TCGD1YGreenData,
-                                           ProjectorCommand.TCGD1XRedData,
-                                           ProjectorCommand.TCGD1YRedData,
-                                           ProjectorCommand.TCGD1XBlueData,
-                                           ProjectorCommand.TCGD1YBlueData,
-                                           ProjectorCommand.TCGD1XWhiteData,
-                                           ProjectorCommand.TCGD1YWhiteData,
-                                           ProjectorCommand.TCGD1XMagentaData,
-                                           ProjectorCommand.TCGD1YMagentaData,
-                                           ProjectorCommand.TCGD1XYellowData,
-                                           ProjectorCommand.TCGD1YYellowData,
-                                           ProjectorCommand.TCGD1XCyanData,
-                                           ProjectorCommand.TCGD1YCyanData);
+            _projector.BeginWriteParameter(ProjectorCommand.UserTCGDGX,
+                                           ProjectorCommand.UserTCGDGY,
+                                           ProjectorCommand.UserTCGDRX,
+                                           ProjectorCommand.UserTCGDRY,
+                                           ProjectorCommand.UserTCGDBX,
+                                           ProjectorCommand.UserTCGDBY,
+                                           ProjectorCommand.UserTCGDWX,
+                                           ProjectorCommand.UserTCGDWY,
+                                           ProjectorCommand.UserTCGDMX,
+                                           ProjectorCommand.UserTCGDMY,
+                                           ProjectorCommand.UserTCGDYX,
+                                           ProjectorCommand.UserTCGDYY,
+                                           ProjectorCommand.UserTCGDCX,
+                                           ProjectorCommand.UserTCGDCY);
         }
         private void btnResetTCGD1_Click(object sender, EventArgs e)
         {            
@@ -419,20 +419,20 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             _projector.Tcgd2Data[11] = (float)nudTCGDYY2.Value;
             _projector.Tcgd2Data[12] = (float)nudTCGDCX2.Value;
             _projector.Tcgd2Data[13] = (float)nudTCGDCY2.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.TCGD2XGreenData,
-                                           ProjectorCommand.TCGD2YGreenData,
-                                           ProjectorCommand.TCGD2XRedData,
-                                           ProjectorCommand.TCGD2YRedData,
-                                           ProjectorCommand.TCGD2XBlueData,
-                                           ProjectorCommand.TCGD2YBlueData,
-                                           ProjectorCommand.TCGD2XWhiteData,
-                                           ProjectorCommand.TCGD2YWhiteData,
-                                           ProjectorCommand.TCGD2XMagentaData,
-                                           ProjectorCommand.TCGD2YMagentaData,
-                                           ProjectorCommand.TCGD2XYellowData,
-                                           ProjectorCommand.TCGD2YYellowData,
-                                           ProjectorCommand.TCGD2XCyanData,
-                                           ProjectorCommand.TCGD2YCyanData);
+            _projector.BeginWriteParameter(ProjectorCommand.UserTCGDGX2,
+                                           ProjectorCommand.UserTCGDGY2,
+                                           ProjectorCommand.UserTCGDRX2,
+                                           ProjectorCommand.UserTCGDRY2,
+                                           ProjectorCommand.UserTCGDBX2,
+                                           ProjectorCommand.UserTCGDBY2,
+                                           ProjectorCommand.UserTCGDWX2,
+                                           ProjectorCommand.UserTCGDWY2,
+                                           ProjectorCommand.UserTCGDMX2,
+                                           ProjectorCommand.UserTCGDMY2,
+                                           ProjectorCommand.UserTCGDYX2,
+                                           ProjectorCommand.UserTCGDYY2,
+                                           ProjectorCommand.UserTCGDCX2,
+                                           ProjectorCommand.UserTCGDCY2);
         }
         private void btnResetTCGD2_Click(object sender, EventArgs e)
         {
@@ -457,7 +457,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             _selectedView.LockInterval = 300;
             _selectedView.TimeStamp = DateTime.Now;
             // LanStandby is set after the reset command is queued.
-            _projector.BeginSendCommand(ProjectorCommand.FactoryResetDefaults, true, true);
+            _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
             _projector.LanStandby = true;
 
             RefreshTaskPane(taskPaneSetup);
@@ -497,7 +497,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
         private void buttonInputReSync_Clicked(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.InputResync);
+            ExecuteCommand(ProjectorCommand.INPUT_RESYNC);
         }
 
         /// <summary>
@@ -583,12 +583,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
         private void buttonPIPSwap_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.PIPSwap);
+            _projector.BeginSendCommand(ProjectorCommand.PipSwap);
         }
 
         private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.ResetUserColorManualColorMatching);
+            _projector.BeginSendCommand(ProjectorCommand.HSGReset);
             RefreshTaskPane(taskPaneManualColorMatching);
         }
 
@@ -598,19 +598,19 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         /// </summary>
         private void buttonEdgeBlendBluIncAll_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBluIncAll);
+            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllIncrement);
             RefreshTaskPane(taskPaneEB);
         }
 
         private void buttonEdgeBlendBluDecAll_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBluDecAll);
+            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllDecrement);
             RefreshTaskPane(taskPaneEB);
         }
 
         private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.ResetColor);
+            _projector.BeginSendCommand(ProjectorCommand.ColorLiftsGainsReset);
             RefreshTaskPane(taskPaneLiftsAndGains);
         }
 

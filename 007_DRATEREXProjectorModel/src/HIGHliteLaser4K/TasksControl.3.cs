@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Warp;
-using DRATEREX.Properties;
 using System.Drawing;
 using DRATEREX.Controls;
 
@@ -34,20 +33,20 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     switch (ctl.Parameter)
                     {
                         #region "Source"
-                        case ProjectorCommand.INPUT:
+                        case ProjectorCommand.Input:
                             _projector.Input = (InputHL4K)ctl.Value;
                             break;
                         #endregion
 
                         #region "Lens Controls"
-                        case ProjectorCommand.TEST_PATTERN :
+                        case ProjectorCommand.TestPattern :
                             _projector.TestPattern = (TestPattern1)ctl.Value;
                             break;
                         #endregion
 
                         #region "Color Temperature"
 
-                        case ProjectorCommand.LENS_LOCK:
+                        case ProjectorCommand.LensLock:
                             _projector.LensLock = (bool)ctl.Value;
                             // The lens-lock state is mirrored onto every lens movement control, so
                             // focus, zoom, shift and save or recall can't be used while the lens
@@ -64,300 +63,300 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
 
 
-                        case ProjectorCommand.COLOR_TEMP:
+                        case ProjectorCommand.ColorTemp:
                             _projector.ColorTemp = (ColorTemp)ctl.Value;
                             break;
-                        case ProjectorCommand.COLOR_SPACE:
+                        case ProjectorCommand.ColorSpace:
                             _projector.ColorSpace = (ColorSpace)ctl.Value;
                             break;
 
 
                         // color Matching
-                        case ProjectorCommand.COLOR_MODE:
+                        case ProjectorCommand.ColorMode:
                             _projector.ColorMode = (ColorMode)ctl.Value;
                             break;
-                        case ProjectorCommand.COLOR_MAX:
+                        case ProjectorCommand.ColorMax:
                             _projector.ColorMax = (ColorMax1)ctl.Value;
                             break;
-                        case ProjectorCommand.COLOR_MAX_RED_GAIN:
+                        case ProjectorCommand.RedGain:
                             _projector.RedGain = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.COLOR_MAX_GREEN_GAIN:
+                        case ProjectorCommand.GreenGain:
                             _projector.GreenGain = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.COLOR_MAX_BLUE_GAIN:
+                        case ProjectorCommand.BlueGain:
                             _projector.BlueGain = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.COLOR_MAX_RED_LIFT :
+                        case ProjectorCommand.RedLift :
                             _projector.RedLift = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.COLOR_MAX_GREEN_LIFT :
+                        case ProjectorCommand.GreenLift :
                             _projector.GreenLift = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.COLOR_MAX_BLUE_LIFT :
+                        case ProjectorCommand.BlueLift :
                             _projector.BlueLift = (int)ctl.Value;
                             break;
 
                         // manual color matching
-                        case ProjectorCommand.HSG_AUTO_PATTERN:
+                        case ProjectorCommand.AutoTestPattern:
                             _projector.AutoTestPattern = (bool)ctl.Value;
                             break;
 
 
-                        case ProjectorCommand.HUE_RED:
+                        case ProjectorCommand.HueRed:
                             _projector.HSGHueRed = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.HUE_GREEN:
+                        case ProjectorCommand.HueGreen:
                             _projector.HSGHueGreen = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.HUE_BLUE:
+                        case ProjectorCommand.HueBlue:
                             _projector.HSGHueBlue = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.HUE_CYAN:
+                        case ProjectorCommand.HueCyan:
                             _projector.HSGHueCyan = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.HUE_MAGENTA:
+                        case ProjectorCommand.HueMagenta:
                             _projector.HSGHueMagenta = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.HUE_YELLOW:
+                        case ProjectorCommand.HueYellow:
                             _projector.HSGHueYellow = (int)ctl.Value;
                             break;
 
-                        case ProjectorCommand.SATURATION_RED:
+                        case ProjectorCommand.SaturationRed:
                             _projector.HSGSaturationRed = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.SATURATION_GREEN:
+                        case ProjectorCommand.SaturationGreen:
                             _projector.HSGSaturationGreen = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.SATURATION_BLUE:
+                        case ProjectorCommand.SaturationBlue:
                             _projector.HSGSaturationBlue = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.SATURATION_CYAN:
+                        case ProjectorCommand.SaturationCyan:
                             _projector.HSGSaturationCyan = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.SATURATION_MAGENTA:
+                        case ProjectorCommand.SaturationMagenta:
                             _projector.HSGSaturationMagenta = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.SATURATION_YELLOW:
+                        case ProjectorCommand.SaturationYellow:
                             _projector.HSGSaturationYellow = (int)ctl.Value;
                             break;
 
-                        case ProjectorCommand.GAIN_RED:
+                        case ProjectorCommand.GainRed:
                             _projector.HSGGainRed = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.GAIN_GREEN:
+                        case ProjectorCommand.GainGreen:
                             _projector.HSGGainGreen = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.GAIN_BLUE:
+                        case ProjectorCommand.GainBlue:
                             _projector.HSGGainBlue = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.GAIN_CYAN:
+                        case ProjectorCommand.GainCyan:
                             _projector.HSGGainCyan = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.GAIN_MAGENTA:
+                        case ProjectorCommand.GainMagenta:
                             _projector.HSGGainMagenta = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.GAIN_YELLOW:
+                        case ProjectorCommand.GainYellow:
                             _projector.HSGGainYellow = (int)ctl.Value;
                             break;
 
-                        case ProjectorCommand.WHITE_BALANCE_RED:
+                        case ProjectorCommand.WhiteBalanceRed:
                             _projector.HSGWhiteBalanceRed = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.WHITE_BALANCE_GREEN:
+                        case ProjectorCommand.WhiteBalanceGreen:
                             _projector.HSGWhiteBalanceGreen = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.WHITE_BALANCE_BLUE:
+                        case ProjectorCommand.WhiteBalanceBlue:
                             _projector.HSGWhiteBalanceBlue = (int)ctl.Value;
                             break;
                         #endregion
 
                         #region "Image"
                         //Image Setings 
-                        case ProjectorCommand.BRIGHTNESS:
+                        case ProjectorCommand.Brightness:
                             _projector.Brightness = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.CONTRAST:
+                        case ProjectorCommand.Contrast:
                             _projector.Contrast = (int)ctl.Value;
                             break;
                         case ProjectorCommand.GAMMA:
                             _projector.Gamma = (Gamma3)ctl.Value;
                             break;
-                        case ProjectorCommand.HUE:
+                        case ProjectorCommand.Hue:
                             _projector.Hue = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.SATURATION:
+                        case ProjectorCommand.Saturation:
                             _projector.Saturation = (int)ctl.Value;
                             break;
 
                         // Global Settings  
-                        case ProjectorCommand.FREEZE:
+                        case ProjectorCommand.Freeze:
                             _projector.Freeze = (bool)ctl.Value;
                             break;
-                        case ProjectorCommand.DYNAMIC_BLACK:
+                        case ProjectorCommand.DynamicBlack:
                             _projector.DynamicBlack = (bool)ctl.Value;
                             break;
-                        case ProjectorCommand.LIGHT_OFF_TIMER:
+                        case ProjectorCommand.LightOffTimer:
                             _projector.LightOffTimer = (LightOffTimer)ctl.Value;
                             break;
 
                         // Laser
-                        case ProjectorCommand.LASER_MODE:
+                        case ProjectorCommand.LaserMode:
                             _projector.LaserMode = (LaserMode)ctl.Value;
                             break;
-                        case ProjectorCommand.LASER_POWER_LEVEL:
+                        case ProjectorCommand.LaserPower:
                             _projector.LaserPower = (int)ctl.Value;
                             break;
                         //IMAGE SETTINGS
-                        case ProjectorCommand.ASPECT_RATIO:
+                        case ProjectorCommand.AspectRatio:
                             _projector.AspectRatio = (AspectRatio)ctl.Value;
                             break;
-                        case ProjectorCommand.OVERSCAN:
+                        case ProjectorCommand.Overscan:
                             _projector.OverScan = (Overscan)ctl.Value;
                             break;
-                        case ProjectorCommand.DIGITAL_ZOOM:
+                        case ProjectorCommand.DigitalZoom:
                             _projector.DigitalZoom = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.DZ_PAN:
+                        case ProjectorCommand.DigitalZoomPan:
                             _projector.DigitalZoomPan = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.DZ_SCAN:
+                        case ProjectorCommand.DigitalZoomScan:
                             _projector.DigitalZoomScan = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.SHARPNESS:
+                        case ProjectorCommand.Sharpness:
                             _projector.Sharpness = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.NOISE_REDUCTION_LEVEL:
+                        case ProjectorCommand.NoiseReductionLevel:
                             _projector.NoiseReductionLevel = (NoiseReduction)ctl.Value;
                             break;
 
                         //VGA Setttings
-                        case ProjectorCommand.VGA_TRACKING:
+                        case ProjectorCommand.VGATracking:
                             _projector.VGATracking = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.VGA_SYNC_LEVEL:
+                        case ProjectorCommand.VGASyncLevel:
                             _projector.VGASyncLevel = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.VGA_PHASE:
+                        case ProjectorCommand.VGAPhase:
                             _projector.VGAPhase = (int)ctl.Value;
                             break;
 
                         // Geometry
-                        case ProjectorCommand.ACTIVE_WARP_MODE:
+                        case ProjectorCommand.ActiveWarp:
                             _projector.ActiveWarp = (WarpMode1)ctl.Value;
                             break;
 
                         //  Keystone Correction
-                        case ProjectorCommand.HORZ_KEYSTONE:
+                        case ProjectorCommand.HKeyStone:
                             _projector.HorzKeystone = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.VERT_KEYSTONE:
+                        case ProjectorCommand.VKeyStone:
                             _projector.VertKeystone = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.ROTATION:
+                        case ProjectorCommand.Rotation:
                             _projector.Rotation = (int)ctl.Value;
                             break;
 
-                        case ProjectorCommand.PINBARREL_HORZ:
+                        case ProjectorCommand.HPinBarrel:
                             _projector.HorzPinBarrel = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.PINBARREL_VERT:
+                        case ProjectorCommand.VPinBarrel:
                             _projector.VertPinBarrel = (int)ctl.Value;
                             break;
 
                         // Cornerstone
-                        case ProjectorCommand.CORNERSTONE_4_UL :
+                        case ProjectorCommand.Corner4ULY :
                         // Both the corner command and its X command land here. The point is always
                         // rebuilt from the X and Y controls together, so a change to either axis
                         // sends the whole corner. For example, editing only Y to 40 with X at 12
                         // writes the point (12, 40).
-                        case ProjectorCommand.CORNERSTONE_UL_X:
+                        case ProjectorCommand.Corner4ULX:
                             _projector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
                             break;
-                        case ProjectorCommand.CORNERSTONE_4_UR :
-                        case ProjectorCommand.CORNERSTONE_UR_X:
+                        case ProjectorCommand.Corner4URY :
+                        case ProjectorCommand.Corner4URX:
                             _projector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
                             break;
-                        case ProjectorCommand.CORNERSTONE_4_LL :
-                        case ProjectorCommand.CORNERSTONE_LL_X:
+                        case ProjectorCommand.Corner4LLY :
+                        case ProjectorCommand.Corner4LLX:
                             _projector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
                             break;
-                        case ProjectorCommand.CORNERSTONE_4_LR :
-                        case ProjectorCommand.CORNERSTONE_LR_X:
+                        case ProjectorCommand.Corner4LRY :
+                        case ProjectorCommand.Corner4LRX:
                             _projector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
                             break;
 
                         // ARC
-                        case ProjectorCommand.ARC_TOP:
+                        case ProjectorCommand.ArcTop:
                             _projector.ArcTop = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.ARC_BOTTOM:
+                        case ProjectorCommand.ArcBottom:
                             _projector.ArcBottom = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.ARC_LEFT:
+                        case ProjectorCommand.ArcLeft:
                             _projector.ArcLeft = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.ARC_RIGHT:
+                        case ProjectorCommand.ArcRight:
                             _projector.ArcRight = (int)ctl.Value;
                             break;
 
 
                         // Control 4
-                        case ProjectorCommand.KEYSTONE_ROTATION:
+                        case ProjectorCommand.KeyStoneRotation:
                             _projector.KeystoneRotation = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.PINBARREL_HK:
+                        case ProjectorCommand.PinBarrelKeystoneH:
                             _projector.PinBarrelKeystoneH = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.PINBARREL_VK:
+                        case ProjectorCommand.PinBarrelKeystoneV:
                             _projector.PinBarrelKeystoneV = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.PINBARREL_ROTATION:
+                        case ProjectorCommand.PinBarrelRotation:
                             _projector.PinBarrelRotation = (int)ctl.Value;
                             break;
 
                         // Edge Blend
-                        case ProjectorCommand.EDGE_BLEND_ENABLE :
+                        case ProjectorCommand.EdgeBlendStatus :
                             _projector.EdgeBlendStatus = (bool)ctl.Value;
                             break;
-                        case ProjectorCommand.EDGE_BLEND_ALIGN :
+                        case ProjectorCommand.EdgeBlendAlign :
                             _projector.EdgeBlendAlignPattern = (bool)ctl.Value;
                             break;
 
-                        case ProjectorCommand.EDGE_BLEND_TOP :
+                        case ProjectorCommand.EdgeBlendTop :
                             // EB_WIDTH_OFF is the control value meaning "off". It is sent to the
                             // device as a width of 0, and any other value is sent unchanged. The
                             // other three edges follow the same rule.
                             _projector.EdgeBlendTop = (int)ctl.Value == EB_WIDTH_OFF ? 0 : (int)ctl.Value;
                             break;
-                        case ProjectorCommand.EDGE_BLEND_BOTTOM:
+                        case ProjectorCommand.EdgeBlendBottom:
                             _projector.EdgeBlendBottom = (int)ctl.Value == EB_WIDTH_OFF ? 0 : (int)ctl.Value;
                             break;
-                        case ProjectorCommand.EDGE_BLEND_LEFT:
+                        case ProjectorCommand.EdgeBlendLeft:
                             _projector.EdgeBlendLeft = (int)ctl.Value == EB_WIDTH_OFF ? 0 : (int)ctl.Value;
                             break;
-                        case ProjectorCommand.EDGE_BLEND_RIGHT:
+                        case ProjectorCommand.EdgeBlendRight:
                             _projector.EdgeBlendRight = (int)ctl.Value == EB_WIDTH_OFF ? 0 : (int)ctl.Value;
                             break;
-                        case ProjectorCommand.EDGE_BLEND_BLU_TOP:
+                        case ProjectorCommand.EdgeBlendBLUTop:
                             _projector.EdgeBlendBluTop = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.EDGE_BLEND_BLU_BOTTOM :
+                        case ProjectorCommand.EdgeBlendBLUBottom :
                             _projector.EdgeBlendBluBottom = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.EDGE_BLEND_BLU_LEFT :
+                        case ProjectorCommand.EdgeBlendBLULeft :
                             _projector.EdgeBlendBluLeft = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.EDGE_BLEND_BLU_RIGHT:
+                        case ProjectorCommand.EdgeBlendBLURight:
                             _projector.EdgeBlendBluRight = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.EDGE_BLEND_BLU_GAIN_RED :
+                        case ProjectorCommand.EdgeBlendBLURed :
                             _projector.EdgeBlendBluRed = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.EDGE_BLEND_BLU_GAIN_GREEN :
+                        case ProjectorCommand.EdgeBlendBLUGreen :
                             _projector.EdgeBlendBluGreen = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.EDGE_BLEND_BLU_GAIN_BLUE :
+                        case ProjectorCommand.EdgeBlendBLUBlue :
                             _projector.EdgeBlendBluBlue = (int)ctl.Value;
                             break;
 
@@ -366,7 +365,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                         case ProjectorCommand.BLANK_TOP:
                             _projector.BlankingTop = (int)ctl.Value;
                             break;
-                        case ProjectorCommand.BLANK_BOT:
+                        case ProjectorCommand.BlankingBottom:
                             _projector.BlankingBottom = (int)ctl.Value;
                             break;
                         case ProjectorCommand.BLANK_LEFT:
@@ -377,90 +376,90 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                             break;
 
                         // Sizing & Positioning
-                        case ProjectorCommand.ORIENTATION:
+                        case ProjectorCommand.Orientation:
                             _projector.Orientation = (Orientation1)ctl.Value;
                             break;
 
                         //High Altitude 
-                        case ProjectorCommand.ALTITUDE:
+                        case ProjectorCommand.AtmosphereAltitude:
                             _projector.HighAltitude = (Altitude4)ctl.Value;
                             break;
 
                         // setup
-                        case ProjectorCommand.STARTUP_LOGO:
+                        case ProjectorCommand.StartupLogo:
                             _projector.StartupLogo = (bool)ctl.Value;
                             break;
-                        case ProjectorCommand.BLANK_SCREEN:
+                        case ProjectorCommand.BlankScreen:
                             _projector.BlankScreen = (BlankScreen1)ctl.Value;
                             break;
-                        case ProjectorCommand.TRIGGER1:
+                        case ProjectorCommand.Trigger1:
                             _projector.Trigger1 = (Trigger)ctl.Value;
                             break;
-                        case ProjectorCommand.TRIGGER2:
+                        case ProjectorCommand.Trigger2:
                             _projector.Trigger2 = (Trigger)ctl.Value;
                             break;
-                        case ProjectorCommand.AUTO_SOURCE:
+                        case ProjectorCommand.AutoSource:
                             _projector.AutoSource = (bool)ctl.Value;
                             break;
                         // standby
-                        case ProjectorCommand.STANDBY_PERIOD:
+                        case ProjectorCommand.StandbyPeriod:
                             _projector.StandbyPeriod = (StandbyPeriod)ctl.Value;
                             break;
-                        case ProjectorCommand.STANDBY_POWER:
+                        case ProjectorCommand.StandbyPower:
                             _projector.StandbyPower = (StandbyPower)ctl.Value;
                             break;
-                        case ProjectorCommand.INSTANT_STARTUP:
+                        case ProjectorCommand.InstantStartup:
                             _projector.InstantStartup = (bool)ctl.Value;
                             break;
 
-                        case ProjectorCommand.OSD_LANGUAGE:
+                        case ProjectorCommand.OSDLanguage:
                             _projector.OSDLanguage = (OSDLanguageUFT1)ctl.Value;
                             break;
-                        case ProjectorCommand.OSD_MENU_POSITION:
+                        case ProjectorCommand.OsdMenuPosition:
                             _projector.OSDMenuPos = (OSDMenuPosition)ctl.Value;
                             break;
-                        case ProjectorCommand.OSD_TRANSPARENCY:
+                        case ProjectorCommand.OSDTransparency:
                             _projector.OSDTransparency = (OSDTransparency)ctl.Value;
                             break;
-                        case ProjectorCommand.OSD_TIMER:
+                        case ProjectorCommand.OSDTimer:
                             _projector.OSDTimer = (OSDTimer)ctl.Value;
                             break;
-                        case ProjectorCommand.OSD_MESSAGE_BOX:
+                        case ProjectorCommand.OSDMessageBox:
                             _projector.OSDMessageBox = (bool)ctl.Value;
                             break;
-                        case ProjectorCommand.WARP_CUSTOM_MODE :
+                        case ProjectorCommand.WarpCustomMode :
                             _projector.WarpCustomModeEx = (WarpCustomMode2)ctl.Value;
                             // The custom warp mode decides which warp controls apply, so the warp
                             // page is rebuilt right after the value changes.
                             UpdateWarpTaskPaneUI();
                             break;
-                        case ProjectorCommand.WARP_DB9_MODE:
-                            _projector.WarpDB9Mode = (WarpDB9Mode)ctl.Value;
+                        case ProjectorCommand.WarpDB9Mode:
+                            _projector.WarpDB9Mode = (DRATEREX.Projector.Warp.WarpDB9Mode)ctl.Value;
                             break;
-                        case ProjectorCommand.WARP_LOCK :
+                        case ProjectorCommand.ScreenSetting :
                             _projector.ScreenSetting = (ScreenSetting1)ctl.Value;
                             break;
 
                         // network
-                        case ProjectorCommand.LAN_IP_ADDRESS :
+                        case ProjectorCommand.LanIpAddress :
                             _projector.LanIP = (string)ctl.Value;
                             break;
-                        case ProjectorCommand.LAN_IP_SUBNET:
+                        case ProjectorCommand.LanSubnet:
                             _projector.LanSubnet = (string)ctl.Value;
                             break;
-                        case ProjectorCommand.LAN_GATEWAY :
+                        case ProjectorCommand.LanGateway :
                             _projector.LanGateway = (string)ctl.Value;
                             break;
-                        case ProjectorCommand.LAN_DNS :
+                        case ProjectorCommand.LanDNS :
                             _projector.LanDNS = (string)ctl.Value;
                             break;
-                        case ProjectorCommand.LAN_DHCP :
+                        case ProjectorCommand.LanDHCP :
                             _projector.LanDHCP = (bool)ctl.Value;
                             break;
-                        case ProjectorCommand.LAN_MAC :
+                        case ProjectorCommand.LanMac :
                             _projector.LanMac = (string)ctl.Value;
                             break;
-                        case ProjectorCommand.LAN_AMX :
+                        case ProjectorCommand.Amx :
                             _projector.LanAmxControl = (bool)ctl.Value;
                             break;
                         //IR
@@ -478,63 +477,63 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                             bool pow = (bool)ctl.Value;
                             if (pow != _projector.Power) _projector.Power = pow;
                             break;
-                        case ProjectorCommand.IR_SENSOR :
+                        case ProjectorCommand.IREnable :
                             _projector.IREnable = (bool)ctl.Value;
                             break;
-                        case ProjectorCommand.IR_CODE:
+                        case ProjectorCommand.IRCode:
                             _projector.IRCode = (int)ctl.Value;
                             break;
                         //PIP
-                        case ProjectorCommand.PIP_MODE:
+                        case ProjectorCommand.PipMode:
                             _projector.PipMode = (bool)ctl.Value;
                             break;
-                        case ProjectorCommand.PIP_INPUT :
+                        case ProjectorCommand.PipInput :
                             _projector.PipInput = (PipInputEV1)ctl.Value;
                             break;
-                        case ProjectorCommand.PIP_POSITION :
+                        case ProjectorCommand.PipPosition :
                             _projector.PipPosition = (PipPosition)ctl.Value;
                             break;
                         //power
-                        case ProjectorCommand.AUTO_POWER_ON:
+                        case ProjectorCommand.AutoPowerOn:
                             _projector.AutoPowerOn = (bool)ctl.Value;
                             break;
-                        case ProjectorCommand.AUTO_POWER_OFF:
+                        case ProjectorCommand.AutoPowerOff:
                             _projector.AutoPowerOff = (bool)ctl.Value;
                             break;
-                        case ProjectorCommand.SCHEDULE_POWER:
+                        case ProjectorCommand.SchedulePower:
                             _projector.SchedulePower = (bool)ctl.Value;
                             break;
-                        case ProjectorCommand.SCHEDULE1_ON_DAY:
+                        case ProjectorCommand.Schedule1OnDay:
                             _projector.Schedule1OnDay = (string)ctl.Value;
                             break;
-                        case ProjectorCommand.SCHEDULE1_ON_TIME:
+                        case ProjectorCommand.Schedule1OnTime:
                             _projector.Schedule1OnTime = (string)ctl.Value;
                             break;
-                        case ProjectorCommand.SCHEDULE1_OFF_DAY :
+                        case ProjectorCommand.Schedule1OffDay :
                             _projector.Schedule1OffDay = (string)ctl.Value;
                             break;
-                        case ProjectorCommand.SCHEDULE1_OFF_TIME:
+                        case ProjectorCommand.Schedule1OffTime:
                             _projector.Schedule1OffTime = (string)ctl.Value;
                             break;
-                        case ProjectorCommand.SCHEDULE2_ON_DAY:
+                        case ProjectorCommand.Schedule2OnDay:
                             _projector.Schedule2OnDay = (string)ctl.Value;
                             break;
-                        case ProjectorCommand.SCHEDULE2_ON_TIME :
+                        case ProjectorCommand.Schedule2OnTime :
                             _projector.Schedule2OnTime = (string)ctl.Value;
                             break;
-                        case ProjectorCommand.SCHEDULE2_OFF_DAY:
+                        case ProjectorCommand.Schedule2OffDay:
                             _projector.Schedule2OffDay = (string)ctl.Value;
                             break;
-                        case ProjectorCommand.SCHEDULE2_OFF_TIME:
+                        case ProjectorCommand.Schedule2OffTime:
                             _projector.Schedule2OffTime = (string)ctl.Value;
                             break;
-                        case ProjectorCommand.PJ_DATE :
+                        case ProjectorCommand.Date :
                             _projector.Date = (string)ctl.Value;
                             break;
-                        case ProjectorCommand.PJ_TIME :
+                        case ProjectorCommand.Time :
                             _projector.Time = (string)ctl.Value;
                             break;
-                        case ProjectorCommand.PJ_TIMEZONE :
+                        case ProjectorCommand.TimeZone :
                             _projector.TimeZone = (int)ctl.Value;
                             break;
                       
@@ -693,7 +692,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                         EnableWarpSettings(expandableContainerPincushion, true, true);
                         ResetWarpSettings(false);
                         break;
-                    case WarpMode1.ARC:
+                    case WarpMode1.Arc:
                         EnableWarpSettings(expandableContainerArc, true, true);
                         ResetWarpSettings(false);
                         break;
@@ -708,7 +707,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 // The mode is stored and written only after the UI has switched containers and
                 // reset its settings.
                 _projector.ActiveWarp = mode;
-                _projector.BeginWriteParameter(ProjectorCommand.ACTIVE_WARP_MODE);
+                _projector.BeginWriteParameter(ProjectorCommand.ActiveWarp);
             }
         }
         

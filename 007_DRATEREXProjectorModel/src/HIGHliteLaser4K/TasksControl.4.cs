@@ -452,15 +452,15 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             value = (ColorMax1)paramColorMax.Value;
             switch (value)
             {
-                case ColorMax1.SRGB:
                 case ColorMax1.SMPTE:
-                case ColorMax1.HDTV:
-                case ColorMax1.PROPHOTORGB:
+                case ColorMax1.SMPTE_C:
+                case ColorMax1.EBU:
+                case ColorMax1.Peak:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
-                case ColorMax1.Bt709:
+                case ColorMax1.REC709:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = true;
                     linkColorMaxTCGD2.Enabled = false;
@@ -508,13 +508,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 case WarpMode1.Keystone:
                     EnableWarpSettings(expandableContainerKeystone, true, true);
                     break;
-                case WarpMode1.Rotate:
+                case WarpMode1.Rotation:
                     EnableWarpSettings(expandableContainerRotation, true, true);
                     break;
                 case WarpMode1.Cornerstone:
                     EnableWarpSettings(expandableContainerCornerstone, true, true);
                     break;
-                case WarpMode1.PincushionKeystoneRotate:
+                case WarpMode1.Pincushion:
                     EnableWarpSettings(expandableContainerPincushion, true, true);
                     break;
                 case WarpMode1.Arc:
@@ -590,7 +590,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         }
 
         /// <summary>
-        /// Only an Error status starts another read. That read fetches ProjectorCommand.LampError
+        /// Only an Error status starts another read. That read fetches ProjectorCommand.ErrorStatus
         /// asynchronously, and its result arrives in Projector_ReadParameterAsyncCallback with this
         /// page's view and pane as state.
         /// </summary>
@@ -601,7 +601,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             if (_projector.ErrorStatus == ErrorStatus.Error)
             {
                 data = new AsyncStateData(CommandCategory.ErrorInformation, _selectedView, taskPaneErrorInformation);
-                _projector.BeginReadParameter(ProjectorCommand.LampError, new AsyncCallback(Projector_ReadParameterAsyncCallback), data);
+                _projector.BeginReadParameter(ProjectorCommand.ErrorStatus, new AsyncCallback(Projector_ReadParameterAsyncCallback), data);
             }
         }
 
@@ -661,7 +661,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 expandableContainerArc.IsExpanded = false;
             }
             // Warp mode selection only possible when Custom Warp = None
-            if (paramCustomWarp.Value != (int)WarpCustomMode.None)
+            if (paramCustomWarp.Value != (int)DRATEREX.Projector.Warp.WarpCustomMode.Disabled)
             {
                 cboWarpMode.Enabled = false;
             }

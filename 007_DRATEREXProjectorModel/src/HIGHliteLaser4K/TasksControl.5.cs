@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Extensions;
 
 namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 {
@@ -22,17 +21,17 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             // While _internalChanging is set, slider value changes come from code rather than the
             // user. The flag is cleared before the command is sent.
             _internalChanging = true;
-            if (cboWarpMode.SelectedIndex != (int)ProjectorParameters.Parameters[ProjectorCommand.WarpMode].Default && hardReset)
+            if (cboWarpMode.SelectedIndex != (int)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default && hardReset)
             {
                 isChanged = true;
-                cboWarpMode.SelectedIndex = (int)ProjectorParameters.Parameters[ProjectorCommand.WarpMode].Default;
-                _projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.WarpMode].Default;
+                cboWarpMode.SelectedIndex = (int)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
+                _projector.ActiveWarp = (WarpMode1)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
             }
             if (paramCustomWarp.Value != (int)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default)
             {
                 isChanged = true;
                 paramCustomWarp.Value = (int)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
-                _projector.WarpCustomModeEx = (WarpCustomMode)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
+                _projector.WarpCustomModeEx = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
             }
 
             if (paramRotation.Value != paramRotation.ParameterInfo.Default)
@@ -118,25 +117,25 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             {
                 isChanged = true;
                 paramArcTop.Value = 0;
-                _projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTopValue].Default;
+                _projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
             }
             if (paramArcBottom.Value != 0)
             {
                 isChanged = true;
                 paramArcBottom.Value = 0;
-                _projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottomValue].Default;
+                _projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
             }
             if (paramArcLeft.Value != 0)
             {
                 isChanged = true;
                 paramArcLeft.Value = 0;
-                _projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeftValue].Default;
+                _projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
             }
             if (paramArcRight.Value != 0)
             {
                 isChanged = true;
                 paramArcRight.Value = 0;
-                _projector.ArcRight = (ProjectorParameters.Parameters[ProjectorCommand.ArcRightValue].Default);
+                _projector.ArcRight = (ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default);
             }
             if (paramKeystoneRotation.Value != paramKeystoneRotation.ParameterInfo.Default)
             {
@@ -165,7 +164,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             _internalChanging = false;
             // With no differences, nothing is sent, so a reset on an already-default pane makes no
             // projector traffic.
-            if (isChanged) this.ExecuteCommand(ProjectorCommand.WarpControl);
+            if (isChanged) this.ExecuteCommand(ProjectorCommand.WarpReset);
         }
         /// <summary>
         /// Resets fewer fields than ResetWarpSettings and writes each changed parameter on its own
@@ -207,73 +206,73 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             {
                 param4CornerULX.Value = 0;
                 _projector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.CornerPt4Ux);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4ULX);
             }
             if (param4CornerULY.Value != 0)
             {
                 param4CornerULY.Value = 0;
                 _projector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.CornerPt4Uy);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4ULY);
             }
             if (param4CornerURX.Value != 0)
             {
                 param4CornerURX.Value = 0;
                 _projector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.CornerPt4Rx);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4URX);
             }
             if (param4CornerURY.Value != 0)
             {
                 param4CornerURY.Value = 0;
                 _projector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.CornerPt4Ry);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4URY);
             }
             if (param4CornerLRX.Value != 0)
             {
                 param4CornerLRX.Value = 0;
                 _projector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.CornerPt4RBx);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4LRX);
             }
             if (param4CornerLRY.Value != 0)
             {
                 param4CornerLRY.Value = 0;
                 _projector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.CornerPt4RBy);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4LRY);
             }
             if (param4CornerLLX.Value != 0)
             {
                 param4CornerLLX.Value = 0;
                 _projector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.CornerPt4LBx);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4LLX);
             }
             if (param4CornerLLY.Value != 0)
             {
                 param4CornerLLY.Value = 0;
                 _projector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.CornerPt4LBy);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4LLY);
             }
             if (paramArcTop.Value != 0)
             {
                 paramArcTop.Value = 0;
-                _projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTopValue].Default;
-                _projector.BeginWriteParameter(ProjectorCommand.ArcTopValue);
+                _projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
+                _projector.BeginWriteParameter(ProjectorCommand.ArcTop);
             }
             if (paramArcBottom.Value != 0)
             {
                 paramArcBottom.Value = 0;
-                _projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottomValue].Default;
-                _projector.BeginWriteParameter(ProjectorCommand.ArcBottomValue);
+                _projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
+                _projector.BeginWriteParameter(ProjectorCommand.ArcBottom);
             }
             if (paramArcLeft.Value != 0)
             {
                 paramArcLeft.Value = 0;
-                _projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeftValue].Default;
-                _projector.BeginWriteParameter(ProjectorCommand.ArcLeftValue);
+                _projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
+                _projector.BeginWriteParameter(ProjectorCommand.ArcLeft);
             }
             if (paramArcRight.Value != 0)
             {
                 paramArcRight.Value = 0;
-                _projector.ArcRight = (ProjectorParameters.Parameters[ProjectorCommand.ArcRightValue].Default);
-                _projector.BeginWriteParameter(ProjectorCommand.ArcRightValue);
+                _projector.ArcRight = (ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default);
+                _projector.BeginWriteParameter(ProjectorCommand.ArcRight);
             }
             _internalChanging = false;
         }
@@ -322,7 +321,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             paramPinBarrelKeystoneV.Value = _projector.PinBarrelKeystoneV;
             paramPinBarrelRotation.Value = _projector.PinBarrelRotation;
             _internalChanging = false;
-            ExecuteCommand(ProjectorCommand.WarpControl); 
+            ExecuteCommand(ProjectorCommand.WarpReset); 
             UpdateWarpTaskPaneUI();
         }
         /// <summary>
@@ -357,7 +356,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             paramEBBLURed.Value = paramEBBLURed.ParameterInfo.Default;
             paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
             paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
-            ExecuteCommand(ProjectorCommand.StatusEdgeBlending);
+            ExecuteCommand(ProjectorCommand.EdgeBlendReset);
         }
         /// <summary>
         /// Always resets all four blanking edges and sends one Blanking command, even when nothing
@@ -373,7 +372,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             paramBlankingB.Value = paramBlankingB.ParameterInfo.Default;
             paramBlankingL.Value = paramBlankingL.ParameterInfo.Default;
             paramBlankingR.Value = paramBlankingR.ParameterInfo.Default;
-            ExecuteCommand(ProjectorCommand.Blanking);
+            ExecuteCommand(ProjectorCommand.BlankingReset);
         }
         /// <summary>
         /// Does nothing when no projector is attached. The pane is redrawn only when

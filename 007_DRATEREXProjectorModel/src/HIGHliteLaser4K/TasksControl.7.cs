@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using DRATEREX.Projector.Common;
 
 #endregion Using
 
@@ -57,7 +56,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramMemoryPreset.Indent3 = 248;
             this.paramMemoryPreset.Location = new System.Drawing.Point(2, 46);
             this.paramMemoryPreset.Name = "paramMemoryPreset";
-            this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.ParamMemoryPreset;
+            this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.MemoryPreset;
             this.paramMemoryPreset.Size = new System.Drawing.Size(275, 40);
             this.paramMemoryPreset.TabIndex = 2;
             this.paramMemoryPreset.ValueEnum = 0;
@@ -122,7 +121,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramSchedule2OffTime.Indent2 = 130;
             this.paramSchedule2OffTime.Location = new System.Drawing.Point(2, 472);
             this.paramSchedule2OffTime.Name = "paramSchedule2OffTime";
-            this.paramSchedule2OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.ParamSchedule2OffTime;
+            this.paramSchedule2OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OffTime;
             this.paramSchedule2OffTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OffTime.TabIndex = 28;
             this.paramSchedule2OffTime.ValueEnum = 0;
@@ -135,7 +134,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramSchedule2OffDay.Indent2 = 130;
             this.paramSchedule2OffDay.Location = new System.Drawing.Point(2, 435);
             this.paramSchedule2OffDay.Name = "paramSchedule2OffDay";
-            this.paramSchedule2OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.ParamSchedule2OffDay;
+            this.paramSchedule2OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OffDay;
             this.paramSchedule2OffDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OffDay.TabIndex = 32;
             this.paramSchedule2OffDay.ValueEnum = 0;
@@ -148,7 +147,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramSchedule2OnTime.Indent2 = 130;
             this.paramSchedule2OnTime.Location = new System.Drawing.Point(2, 408);
             this.paramSchedule2OnTime.Name = "paramSchedule2OnTime";
-            this.paramSchedule2OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.ParamSchedule2OnTime;
+            this.paramSchedule2OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OnTime;
             this.paramSchedule2OnTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OnTime.TabIndex = 27;
             this.paramSchedule2OnTime.ValueEnum = 0;
@@ -161,7 +160,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramSchedule2OnDay.Indent2 = 130;
             this.paramSchedule2OnDay.Location = new System.Drawing.Point(2, 371);
             this.paramSchedule2OnDay.Name = "paramSchedule2OnDay";
-            this.paramSchedule2OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.ParamSchedule2OnDay;
+            this.paramSchedule2OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OnDay;
             this.paramSchedule2OnDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OnDay.TabIndex = 31;
             this.paramSchedule2OnDay.ValueEnum = 0;
@@ -191,7 +190,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramSchedule1OffTime.Indent2 = 130;
             this.paramSchedule1OffTime.Location = new System.Drawing.Point(2, 304);
             this.paramSchedule1OffTime.Name = "paramSchedule1OffTime";
-            this.paramSchedule1OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.ParamSchedule1OffTime;
+            this.paramSchedule1OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OffTime;
             this.paramSchedule1OffTime.Size = new System.Drawing.Size(275, 35);
             this.paramSchedule1OffTime.TabIndex = 26;
             this.paramSchedule1OffTime.ValueEnum = 0;
@@ -204,7 +203,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramSchedule1OffDay.Indent2 = 130;
             this.paramSchedule1OffDay.Location = new System.Drawing.Point(2, 267);
             this.paramSchedule1OffDay.Name = "paramSchedule1OffDay";
-            this.paramSchedule1OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.ParamSchedule1OffDay;
+            this.paramSchedule1OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OffDay;
             this.paramSchedule1OffDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule1OffDay.TabIndex = 30;
             this.paramSchedule1OffDay.ValueEnum = 0;
@@ -217,7 +216,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramSchedule1OnTime.Indent2 = 130;
             this.paramSchedule1OnTime.Location = new System.Drawing.Point(2, 240);
             this.paramSchedule1OnTime.Name = "paramSchedule1OnTime";
-            this.paramSchedule1OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.ParamSchedule1OnTime;
+            this.paramSchedule1OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OnTime;
             this.paramSchedule1OnTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule1OnTime.TabIndex = 25;
             this.paramSchedule1OnTime.ValueEnum = 0;
@@ -230,7 +229,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramSchedule1OnDay.Indent2 = 130;
             this.paramSchedule1OnDay.Location = new System.Drawing.Point(2, 203);
             this.paramSchedule1OnDay.Name = "paramSchedule1OnDay";
-            this.paramSchedule1OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.ParamSchedule1OnDay;
+            this.paramSchedule1OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OnDay;
             this.paramSchedule1OnDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule1OnDay.TabIndex = 29;
             this.paramSchedule1OnDay.ValueEnum = 0;
@@ -261,7 +260,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramSchedulePower.Indent2 = 0;
             this.paramSchedulePower.Location = new System.Drawing.Point(2, 135);
             this.paramSchedulePower.Name = "paramSchedulePower";
-            this.paramSchedulePower.Parameter = DRATEREX.Tools.ProjectorCommand.ParamSchedulePower;
+            this.paramSchedulePower.Parameter = DRATEREX.Tools.ProjectorCommand.SchedulePower;
             this.paramSchedulePower.Size = new System.Drawing.Size(275, 36);
             this.paramSchedulePower.TabIndex = 35;
             this.paramSchedulePower.ValueEnum = 0;
@@ -292,7 +291,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramAutoPowerOff.Indent2 = 0;
             this.paramAutoPowerOff.Location = new System.Drawing.Point(2, 67);
             this.paramAutoPowerOff.Name = "paramAutoPowerOff";
-            this.paramAutoPowerOff.Parameter = DRATEREX.Tools.ProjectorCommand.ParamAutoPowerOff;
+            this.paramAutoPowerOff.Parameter = DRATEREX.Tools.ProjectorCommand.AutoPowerOff;
             this.paramAutoPowerOff.Size = new System.Drawing.Size(275, 36);
             this.paramAutoPowerOff.TabIndex = 19;
             this.paramAutoPowerOff.ValueEnum = 0;
@@ -306,7 +305,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramAutoPowerOn.Indent2 = 0;
             this.paramAutoPowerOn.Location = new System.Drawing.Point(2, 41);
             this.paramAutoPowerOn.Name = "paramAutoPowerOn";
-            this.paramAutoPowerOn.Parameter = DRATEREX.Tools.ProjectorCommand.ParamAutoPowerOn;
+            this.paramAutoPowerOn.Parameter = DRATEREX.Tools.ProjectorCommand.AutoPowerOn;
             this.paramAutoPowerOn.Size = new System.Drawing.Size(275, 26);
             this.paramAutoPowerOn.TabIndex = 18;
             this.paramAutoPowerOn.ValueEnum = 0;
@@ -387,7 +386,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.paramEBBLUBlue.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUBlue.Parameter = DRATEREX.Tools.ProjectorCommand.ParamEBBLU_Blue;
+            this.paramEBBLUBlue.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUBlue;
             this.paramEBBLUBlue.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUBlue.TabIndex = 14;
             this.paramEBBLUBlue.ValueEnum = 0;
@@ -408,7 +407,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.paramEBBLUGreen.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUGreen.Parameter = DRATEREX.Tools.ProjectorCommand.ParamEBBLU_Green;
+            this.paramEBBLUGreen.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUGreen;
             this.paramEBBLUGreen.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUGreen.TabIndex = 16;
             this.paramEBBLUGreen.ValueEnum = 0;
@@ -429,7 +428,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.paramEBBLURed.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLURed.Parameter = DRATEREX.Tools.ProjectorCommand.ParamEBBLU_Red;
+            this.paramEBBLURed.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLURed;
             this.paramEBBLURed.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLURed.TabIndex = 15;
             this.paramEBBLURed.ValueEnum = 0;
@@ -469,7 +468,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.paramEBBLUR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUR.Parameter = DRATEREX.Tools.ProjectorCommand.ParamEBBLURight;
+            this.paramEBBLUR.Parameter = DRATEREX.Tools.ProjectorCommand.EbBluRight;
             this.paramEBBLUR.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUR.TabIndex = 9;
             this.paramEBBLUR.ValueEnum = 0;
@@ -491,7 +490,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.paramEBBLUL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUL.Parameter = DRATEREX.Tools.ProjectorCommand.ParamEBBLULeft;
+            this.paramEBBLUL.Parameter = DRATEREX.Tools.ProjectorCommand.EbBluLeft;
             this.paramEBBLUL.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUL.TabIndex = 8;
             this.paramEBBLUL.ValueEnum = 0;
@@ -513,7 +512,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.paramEBBLUB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.ParamEBBLUBottom;
+            this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.Ebblubottom;
             this.paramEBBLUB.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUB.TabIndex = 7;
             this.paramEBBLUB.ValueEnum = 0;
@@ -535,7 +534,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.paramEBBLUT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.ParamEBBLUTop;
+            this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EbBluTop;
             this.paramEBBLUT.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUT.TabIndex = 6;
             this.paramEBBLUT.ValueEnum = 0;
@@ -575,7 +574,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.paramEBWidthR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.ParamEBWidthRight;
+            this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EB_WIDTH_RIGHT;
             this.paramEBWidthR.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthR.TabIndex = 19;
             this.paramEBWidthR.ValueEnum = 0;
@@ -597,7 +596,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.paramEBWidthL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.ParamEBWidthLeft;
+            this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EB_WIDTH_LEFT;
             this.paramEBWidthL.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthL.TabIndex = 18;
             this.paramEBWidthL.ValueEnum = 0;
@@ -619,7 +618,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.paramEBWidthB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.ParamEBWidthBottom;
+            this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EB_WIDTH_BOTTOM;
             this.paramEBWidthB.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthB.TabIndex = 17;
             this.paramEBWidthB.ValueEnum = 0;
@@ -641,7 +640,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.paramEBWidthT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.ParamEBWidthTop;
+            this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EB_WIDTH_TOP;
             this.paramEBWidthT.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthT.TabIndex = 16;
             this.paramEBWidthT.ValueEnum = 0;
@@ -671,7 +670,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramEBAlignPattern.Indent2 = 0;
             this.paramEBAlignPattern.Location = new System.Drawing.Point(2, 69);
             this.paramEBAlignPattern.Name = "paramEBAlignPattern";
-            this.paramEBAlignPattern.Parameter = DRATEREX.Tools.ProjectorCommand.ParamEBAlignmentPattern;
+            this.paramEBAlignPattern.Parameter = DRATEREX.Tools.ProjectorCommand.eBAlignmentPattern;
             this.paramEBAlignPattern.Size = new System.Drawing.Size(275, 23);
             this.paramEBAlignPattern.TabIndex = 2;
             this.paramEBAlignPattern.ValueEnum = 0;
@@ -685,7 +684,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramEBStatus.Indent2 = 0;
             this.paramEBStatus.Location = new System.Drawing.Point(2, 46);
             this.paramEBStatus.Name = "paramEBStatus";
-            this.paramEBStatus.Parameter = DRATEREX.Tools.ProjectorCommand.ParamEBStatus;
+            this.paramEBStatus.Parameter = DRATEREX.Tools.ProjectorCommand.EBStatus;
             this.paramEBStatus.Size = new System.Drawing.Size(275, 23);
             this.paramEBStatus.TabIndex = 59;
             this.paramEBStatus.ValueEnum = 0;
@@ -763,7 +762,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramLanAmxControl.Indent2 = 0;
             this.paramLanAmxControl.Location = new System.Drawing.Point(2, 237);
             this.paramLanAmxControl.Name = "paramLanAmxControl";
-            this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.AMX_D;
+            this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.LanAmxControl;
             this.paramLanAmxControl.Size = new System.Drawing.Size(275, 22);
             this.paramLanAmxControl.TabIndex = 7;
             this.paramLanAmxControl.ValueEnum = 0;
@@ -777,7 +776,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 215);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.ParamLanUseDHCP;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(275, 22);
             this.paramLanDHCP.TabIndex = 2;
             this.paramLanDHCP.ValueEnum = 0;
@@ -791,7 +790,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramStandbyPowerNetwork.Indent3 = 248;
             this.paramStandbyPowerNetwork.Location = new System.Drawing.Point(2, 181);
             this.paramStandbyPowerNetwork.Name = "paramStandbyPowerNetwork";
-            this.paramStandbyPowerNetwork.Parameter = DRATEREX.Tools.ProjectorCommand.ParamStandbyPowerForNetwork;
+            this.paramStandbyPowerNetwork.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyPower;
             this.paramStandbyPowerNetwork.Size = new System.Drawing.Size(275, 34);
             this.paramStandbyPowerNetwork.TabIndex = 33;
             this.paramStandbyPowerNetwork.ValueEnum = 0;
@@ -806,7 +805,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramLanMac.Location = new System.Drawing.Point(2, 153);
             this.paramLanMac.MultiLineHeight = 21;
             this.paramLanMac.Name = "paramLanMac";
-            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.ParamLanMac;
+            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;
             this.paramLanMac.ReadOnly = false;
             this.paramLanMac.Size = new System.Drawing.Size(275, 28);
             this.paramLanMac.TabIndex = 11;
@@ -824,7 +823,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramLanDNS.Location = new System.Drawing.Point(2, 125);
             this.paramLanDNS.MultiLineHeight = 21;
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.ParamLanDns;
+            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LanDNS;
             this.paramLanDNS.ReadOnly = false;
             this.paramLanDNS.Size = new System.Drawing.Size(275, 28);
             this.paramLanDNS.TabIndex = 5;
@@ -842,7 +841,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramLanGateway.Location = new System.Drawing.Point(2, 97);
             this.paramLanGateway.MultiLineHeight = 21;
             this.paramLanGateway.Name = "paramLanGateway";
-            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.ParamLanGateway;
+            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LanGateway;
             this.paramLanGateway.ReadOnly = false;
             this.paramLanGateway.Size = new System.Drawing.Size(275, 28);
             this.paramLanGateway.TabIndex = 4;
@@ -860,7 +859,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 69);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.ParamLanSubnet;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(275, 28);
             this.paramLanSubnet.TabIndex = 1;
@@ -878,7 +877,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramLanIP.Location = new System.Drawing.Point(2, 41);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.ParamLanIp;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(275, 28);
             this.paramLanIP.TabIndex = 0;
@@ -1006,7 +1005,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramPixelClock.Location = new System.Drawing.Point(2, 405);
             this.paramPixelClock.MultiLineHeight = 23;
             this.paramPixelClock.Name = "paramPixelClock";
-            this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.ParamActiveSignalPixelClock;
+            this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.PixelClock;
             this.paramPixelClock.Size = new System.Drawing.Size(275, 35);
             this.paramPixelClock.TabIndex = 14;
             this.paramPixelClock.TabStop = false;
@@ -1023,7 +1022,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramVRefresh.Location = new System.Drawing.Point(2, 378);
             this.paramVRefresh.MultiLineHeight = 23;
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.ParamActiveSignalVSyncRate;
+            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.VRefresh;
             this.paramVRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramVRefresh.TabIndex = 7;
             this.paramVRefresh.TabStop = false;
@@ -1040,7 +1039,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramHRefresh.Location = new System.Drawing.Point(2, 351);
             this.paramHRefresh.MultiLineHeight = 23;
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.ParamActiveSignalHSyncRate;
+            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.HRefresh;
             this.paramHRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramHRefresh.TabIndex = 6;
             this.paramHRefresh.TabStop = false;
@@ -1057,7 +1056,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramSignalInfo.Location = new System.Drawing.Point(2, 324);
             this.paramSignalInfo.MultiLineHeight = 23;
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.ParamActiveSignal;
+            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.Signal;
             this.paramSignalInfo.Size = new System.Drawing.Size(275, 27);
             this.paramSignalInfo.TabIndex = 5;
             this.paramSignalInfo.TabStop = false;
@@ -1091,7 +1090,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramWarpKey.Location = new System.Drawing.Point(2, 257);
             this.paramWarpKey.MultiLineHeight = 23;
             this.paramWarpKey.Name = "paramWarpKey";
-            this.paramWarpKey.Parameter = DRATEREX.Tools.ProjectorCommand.ParamWarpKeyPreload;
+            this.paramWarpKey.Parameter = DRATEREX.Tools.ProjectorCommand.WarpKey;
             this.paramWarpKey.Size = new System.Drawing.Size(275, 35);
             this.paramWarpKey.TabIndex = 34;
             this.paramWarpKey.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1106,7 +1105,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramSoftVersion3.Location = new System.Drawing.Point(2, 230);
             this.paramSoftVersion3.MultiLineHeight = 23;
             this.paramSoftVersion3.Name = "paramSoftVersion3";
-            this.paramSoftVersion3.Parameter = DRATEREX.Tools.ProjectorCommand.ParamInfoEdid3;
+            this.paramSoftVersion3.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion3;
             this.paramSoftVersion3.Size = new System.Drawing.Size(275, 27);
             this.paramSoftVersion3.TabIndex = 33;
             this.paramSoftVersion3.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1121,7 +1120,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramSoftVersion2.Location = new System.Drawing.Point(2, 203);
             this.paramSoftVersion2.MultiLineHeight = 23;
             this.paramSoftVersion2.Name = "paramSoftVersion2";
-            this.paramSoftVersion2.Parameter = DRATEREX.Tools.ProjectorCommand.ParamInfoEdid2;
+            this.paramSoftVersion2.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion2;
             this.paramSoftVersion2.Size = new System.Drawing.Size(275, 27);
             this.paramSoftVersion2.TabIndex = 32;
             this.paramSoftVersion2.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1136,7 +1135,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramSoftVersion1.Location = new System.Drawing.Point(2, 176);
             this.paramSoftVersion1.MultiLineHeight = 23;
             this.paramSoftVersion1.Name = "paramSoftVersion1";
-            this.paramSoftVersion1.Parameter = DRATEREX.Tools.ProjectorCommand.ParamInfoEdid1;
+            this.paramSoftVersion1.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion1;
             this.paramSoftVersion1.Size = new System.Drawing.Size(275, 27);
             this.paramSoftVersion1.TabIndex = 31;
             this.paramSoftVersion1.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1165,7 +1164,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramTotalHours.Location = new System.Drawing.Point(2, 122);
             this.paramTotalHours.MultiLineHeight = 23;
             this.paramTotalHours.Name = "paramTotalHours";
-            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.ParamInfoLampHour;
+            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.TotalHours;
             this.paramTotalHours.Size = new System.Drawing.Size(275, 27);
             this.paramTotalHours.TabIndex = 25;
             this.paramTotalHours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1181,7 +1180,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramActiveSource.Location = new System.Drawing.Point(2, 95);
             this.paramActiveSource.MultiLineHeight = 23;
             this.paramActiveSource.Name = "paramActiveSource";
-            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.ParamInfoInputSource;
+            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.ActiveSource;
             this.paramActiveSource.Size = new System.Drawing.Size(275, 27);
             this.paramActiveSource.TabIndex = 17;
             this.paramActiveSource.TabStop = false;
@@ -1198,7 +1197,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.ParamSerialNumber;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.SerialNumber;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -1215,7 +1214,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.MultiLineHeight = 23;
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ParamModelName;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;

@@ -5,10 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.Controls;
-using DRATEREX.Tools.Forms;
 
-using DRATEREX.Projector.Controls;
 
 namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 {
@@ -29,7 +26,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.headingProjectorInfo.TabIndex = 11;
             this.headingProjectorInfo.TabStop = false;
-            this.headingProjectorInfo.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.headingProjectorInfo.ValueEnum = 0;
 
             //
             // Task: Image \ Thermal Information
@@ -81,12 +78,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramWaterPumpSpeed.MultiLineHeight = 23;
 
             this.paramWaterPumpSpeed.Name = "paramWaterPumpSpeed";
-            this.paramWaterPumpSpeed.Parameter = ProjectorCommand.LaserWaterPumpSpeedInfo;
+            this.paramWaterPumpSpeed.Parameter = ProjectorCommand.WaterPumpSpeed;
 
             this.paramWaterPumpSpeed.Size = new Size(275, 27);
             this.paramWaterPumpSpeed.TabIndex = 8;
             this.paramWaterPumpSpeed.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.paramWaterPumpSpeed.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramWaterPumpSpeed.ValueEnum = 0;
 
             //
             // Param: Thermal Information \ Thermal Information \ Laser Bank 2 Temp
@@ -102,12 +99,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramLaserBank2Temp.MultiLineHeight = 23;
 
             this.paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-            this.paramLaserBank2Temp.Parameter = ProjectorCommand.LaserBank2Temp;
+            this.paramLaserBank2Temp.Parameter = ProjectorCommand.LaserBank2Temperature;
 
             this.paramLaserBank2Temp.Size = new Size(275, 27);
             this.paramLaserBank2Temp.TabIndex = 6;
             this.paramLaserBank2Temp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.paramLaserBank2Temp.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramLaserBank2Temp.ValueEnum = 0;
 
             //
             // Param: Thermal Information \ Thermal Information \ Laser Bank 1 Temp
@@ -123,12 +120,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramLaserBank1Temp.MultiLineHeight = 23;
 
             this.paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-            this.paramLaserBank1Temp.Parameter = ProjectorCommand.LaserBank1Temp;
+            this.paramLaserBank1Temp.Parameter = ProjectorCommand.LaserBank1Temperature;
 
             this.paramLaserBank1Temp.Size = new Size(275, 27);
             this.paramLaserBank1Temp.TabIndex = 5;
             this.paramLaserBank1Temp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.paramLaserBank1Temp.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramLaserBank1Temp.ValueEnum = 0;
 
             //
             // Param: Thermal Information \ Thermal Information \ DMD Temp
@@ -144,12 +141,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramDmdTemp.MultiLineHeight = 23;
 
             this.paramDmdTemp.Name = "paramDmdTemp";
-            this.paramDmdTemp.Parameter = ProjectorCommand.DmdTemp;
+            this.paramDmdTemp.Parameter = ProjectorCommand.DmdTemperature;
 
             this.paramDmdTemp.Size = new Size(275, 27);
             this.paramDmdTemp.TabIndex = 4;
             this.paramDmdTemp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.paramDmdTemp.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramDmdTemp.ValueEnum = 0;
 
             //
             // Param: Thermal Information \ Thermal Information \ Radiator In Temp
@@ -165,12 +162,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramRadiatorInTemp.MultiLineHeight = 23;
 
             this.paramRadiatorInTemp.Name = "paramRadiatorInTemp";
-            this.paramRadiatorInTemp.Parameter = ProjectorCommand.RadiatorInTemp;
+            this.paramRadiatorInTemp.Parameter = ProjectorCommand.RadiatorInTemperature;
 
             this.paramRadiatorInTemp.Size = new Size(275, 27);
             this.paramRadiatorInTemp.TabIndex = 3;
             this.paramRadiatorInTemp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.paramRadiatorInTemp.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramRadiatorInTemp.ValueEnum = 0;
 
             //
             // Param: Thermal Information \ Thermal Information \ Power In Temp
@@ -186,12 +183,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramPowerInTemp.MultiLineHeight = 23;
 
             this.paramPowerInTemp.Name = "paramPowerInTemp";
-            this.paramPowerInTemp.Parameter = ProjectorCommand.PowerInTemp;
+            this.paramPowerInTemp.Parameter = ProjectorCommand.PowerInTemperature;
 
             this.paramPowerInTemp.Size = new Size(275, 27);
             this.paramPowerInTemp.TabIndex = 2;
             this.paramPowerInTemp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.paramPowerInTemp.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramPowerInTemp.ValueEnum = 0;
 
             //
             // Param: Thermal Information \ Thermal Information \ Heading 9 (Thermal Information)
@@ -211,7 +208,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.parameterHeading9.Size = new Size(275, 32);
             this.parameterHeading9.TabIndex = 1;
-            this.parameterHeading9.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.parameterHeading9.ValueEnum = 0;
 
             //
             // Task: Image \ PIP
@@ -265,7 +262,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.buttonPIPSwap.Size = new Size(275, 30);
             this.buttonPIPSwap.TabIndex = 4;
-            this.buttonPIPSwap.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.buttonPIPSwap.ValueEnum = 0;
 
             //
             // Button: PIP Settings \ Swap \ Event Handlers
@@ -294,11 +291,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.paramPIPPosition.Location = new Point(2, 96);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = ProjectorCommand.PIPPosition;
+            this.paramPIPPosition.Parameter = ProjectorCommand.PipPosition;
 
             this.paramPIPPosition.Size = new Size(275, 30);
             this.paramPIPPosition.TabIndex = 3;
-            this.paramPIPPosition.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramPIPPosition.ValueEnum = 0;
 
             //
             // Param: PIP Settings \ Input
@@ -321,11 +318,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.paramPIPInput.Location = new Point(2, 66);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = ProjectorCommand.PIPInput;
+            this.paramPIPInput.Parameter = ProjectorCommand.PipInput;
 
             this.paramPIPInput.Size = new Size(275, 30);
             this.paramPIPInput.TabIndex = 2;
-            this.paramPIPInput.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramPIPInput.ValueEnum = 0;
 
             //
             // Param: PIP Settings \ Mode
@@ -343,7 +340,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.paramPIPMode.Size = new Size(275, 26);
             this.paramPIPMode.TabIndex = 1;
-            this.paramPIPMode.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramPIPMode.ValueEnum = 0;
 
             //
             // Param: PIP Settings \ PIP Settings
@@ -366,7 +363,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.headingPIPSettings.Size = new Size(275, 32);
             this.headingPIPSettings.TabIndex = 5;
             this.headingPIPSettings.TabStop = false;
-            this.headingPIPSettings.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.headingPIPSettings.ValueEnum = 0;
 
             //
             // Task: Settings \ Lamp
@@ -416,13 +413,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramLaserStatus.Location = new Point(2, 176);
             this.paramLaserStatus.MultiLineHeight = 23;
             this.paramLaserStatus.Name = "paramLaserStatus";
-            this.paramLaserStatus.Parameter = ProjectorCommand.LampInformation;
+            this.paramLaserStatus.Parameter = ProjectorCommand.LaserStatus;
 
             this.paramLaserStatus.Size = new Size(275, 32);
             this.paramLaserStatus.TabIndex = 12;
             this.paramLaserStatus.TabStop = false;
             this.paramLaserStatus.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.paramLaserStatus.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramLaserStatus.ValueEnum = 0;
             this.paramLaserStatus.Visible = false;
 
             //
@@ -439,13 +436,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramLaserHours.Location = new Point(2, 144);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = ProjectorCommand.LampInformation;
+            this.paramLaserHours.Parameter = ProjectorCommand.LaserStatus;
 
             this.paramLaserHours.Size = new Size(275, 32);
             this.paramLaserHours.TabIndex = 3;
             this.paramLaserHours.TabStop = false;
             this.paramLaserHours.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.paramLaserHours.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramLaserHours.ValueEnum = 0;
 
             //
             // Param: Lamp \ Lamp \ Laser Information
@@ -468,7 +465,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.headingLamp1.Size = new Size(275, 26);
             this.headingLamp1.TabIndex = 11;
             this.headingLamp1.TabStop = false;
-            this.headingLamp1.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.headingLamp1.ValueEnum = 0;
 
             //
             // Param: Lamp \ Lamp \ Laser Power
@@ -491,7 +488,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.paramLaserPower.Size = new Size(275, 42);
             this.paramLaserPower.TabIndex = 1;
-            this.paramLaserPower.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramLaserPower.ValueEnum = 0;
 
             //
             // Param: Lamp \ Lamp \ Lamp Mode
@@ -517,7 +514,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.paramLaserMode.Size = new Size(275, 35);
             this.paramLaserMode.TabIndex = 0;
-            this.paramLaserMode.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramLaserMode.ValueEnum = 0;
 
             //
             // Param: Lamp \ Lamp \ Lamp Settings
@@ -540,7 +537,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.headingLampMode.Size = new Size(275, 32);
             this.headingLampMode.TabIndex = 0;
             this.headingLampMode.TabStop = false;
-            this.headingLampMode.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.headingLampMode.ValueEnum = 0;
 
             //
             // Task: Image \ System Information
@@ -599,7 +596,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramPortraitDegree.Size = new Size(275, 35);
             this.paramPortraitDegree.TabIndex = 30;
             this.paramPortraitDegree.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.paramPortraitDegree.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramPortraitDegree.ValueEnum = 0;
 
             //
             // Param: System Information \ System Information \ Tilt Degree
@@ -619,7 +616,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramTiltDegree.Size = new Size(275, 27);
             this.paramTiltDegree.TabIndex = 29;
             this.paramTiltDegree.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.paramTiltDegree.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramTiltDegree.ValueEnum = 0;
 
             //
             // Param: System Information \ System Information \ Tilt
@@ -634,12 +631,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramTilt.Location = new Point(2, 216);
             this.paramTilt.MultiLineHeight = 23;
             this.paramTilt.Name = "paramTilt";
-            this.paramTilt.Parameter = ProjectorCommand.AngleDegree;
+            this.paramTilt.Parameter = ProjectorCommand.Tilt;
 
             this.paramTilt.Size = new Size(275, 27);
             this.paramTilt.TabIndex = 28;
             this.paramTilt.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.paramTilt.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramTilt.ValueEnum = 0;
 
             //
             // Param: System Information \ System Information \ Header Tilt
@@ -659,7 +656,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.headerTilt.Size = new Size(275, 32);
             this.headerTilt.TabIndex = 27;
-            this.headerTilt.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.headerTilt.ValueEnum = 0;
 
             //
             // Param: System Information \ System Information \ Laser Power Info
@@ -679,7 +676,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramLaserPowerInfo.Size = new Size(275, 35);
             this.paramLaserPowerInfo.TabIndex = 26;
             this.paramLaserPowerInfo.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.paramLaserPowerInfo.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramLaserPowerInfo.ValueEnum = 0;
 
             //
             // Param: System Information \ System Information \ Altitude Info
@@ -694,12 +691,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramAltitudeInfo.Location = new Point(2, 122);
             this.paramAltitudeInfo.MultiLineHeight = 23;
             this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-            this.paramAltitudeInfo.Parameter = ProjectorCommand.AltitudeSettingStatus;
+            this.paramAltitudeInfo.Parameter = ProjectorCommand.AltitudeInfo;
 
             this.paramAltitudeInfo.Size = new Size(275, 27);
             this.paramAltitudeInfo.TabIndex = 25;
             this.paramAltitudeInfo.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.paramAltitudeInfo.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramAltitudeInfo.ValueEnum = 0;
 
             //
             // Param: System Information \ System Information \ AC Voltage
@@ -719,7 +716,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramACVoltage.Size = new Size(275, 27);
             this.paramACVoltage.TabIndex = 19;
             this.paramACVoltage.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.paramACVoltage.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramACVoltage.ValueEnum = 0;
 
             //
             // Param: System Information \ System Information \ Pressure
@@ -739,7 +736,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramAtmosPressure.Size = new Size(275, 27);
             this.paramAtmosPressure.TabIndex = 24;
             this.paramAtmosPressure.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.paramAtmosPressure.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramAtmosPressure.ValueEnum = 0;
 
             //
             // Param: System Information \ System Information \ Altitude
@@ -754,12 +751,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramAtmosAltitude.Location = new Point(2, 41);
             this.paramAtmosAltitude.MultiLineHeight = 23;
             this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-            this.paramAtmosAltitude.Parameter = ProjectorCommand.AtmosStatus;
+            this.paramAtmosAltitude.Parameter = ProjectorCommand.AtmosphereAltitude;
 
             this.paramAtmosAltitude.Size = new Size(275, 27);
             this.paramAtmosAltitude.TabIndex = 23;
             this.paramAtmosAltitude.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.paramAtmosAltitude.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramAtmosAltitude.ValueEnum = 0;
 
             //
             // Param: System Information \ System Information \ Heading (System Information)
@@ -779,7 +776,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.heading.Size = new Size(275, 32);
             this.heading.TabIndex = 0;
-            this.heading.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.heading.ValueEnum = 0;
 
             //
             // Task: Image \ ColorMax
@@ -832,7 +829,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.linkColorMaxTCGD2.Size = new Size(275, 30);
             this.linkColorMaxTCGD2.TabIndex = 31;
-            this.linkColorMaxTCGD2.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.linkColorMaxTCGD2.ValueEnum = 0;
             this.linkColorMaxTCGD2.Clicked += new EventHandler(this.linkColorMaxTCGD2_Clicked);
 
             //
@@ -852,7 +849,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.linkColorMaxTCGD1.Size = new Size(275, 25);
             this.linkColorMaxTCGD1.TabIndex = 30;
-            this.linkColorMaxTCGD1.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.linkColorMaxTCGD1.ValueEnum = 0;
             this.linkColorMaxTCGD1.Clicked += new EventHandler(this.linkColorMaxTCGD1_Clicked);
 
             //
@@ -872,7 +869,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.linkColorMaxMCGD.Size = new Size(275, 25);
             this.linkColorMaxMCGD.TabIndex = 29;
-            this.linkColorMaxMCGD.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.linkColorMaxMCGD.ValueEnum = 0;
             this.linkColorMaxMCGD.Clicked += new EventHandler(this.linkColorMaxMCGD_Clicked);
 
             //
@@ -902,7 +899,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.paramColorMax.Size = new Size(275, 35);
             this.paramColorMax.TabIndex = 1;
-            this.paramColorMax.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramColorMax.ValueEnum = 0;
 
             //
             // Param: ColorMax \ ColorMax \ Heading 6 (ColorMax)
@@ -925,7 +922,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.headingColorMax.Size = new Size(275, 32);
             this.headingColorMax.TabIndex = 0;
             this.headingColorMax.TabStop = false;
-            this.headingColorMax.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.headingColorMax.ValueEnum = 0;
 
             //
             // Task: Image \ Image \ Picture
@@ -987,7 +984,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.linkImageVGASetup.Size = new Size(275, 24);
             this.linkImageVGASetup.TabIndex = 7;
-            this.linkImageVGASetup.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.linkImageVGASetup.ValueEnum = 0;
             this.linkImageVGASetup.Visible = false;
             this.linkImageVGASetup.Clicked += new EventHandler(this.linkImageVGASetup_Clicked);
             //
@@ -1007,7 +1004,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.linkImageVideoFilters.Size = new Size(275, 24);
             this.linkImageVideoFilters.TabIndex = 6;
-            this.linkImageVideoFilters.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.linkImageVideoFilters.ValueEnum = 0;
             this.linkImageVideoFilters.Clicked += new EventHandler(this.linkImageVideoFilters_Clicked);
             //
             // Param: Image \ Image \ Size and Position
@@ -1026,7 +1023,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.linkSizeAndPosition.Size = new Size(275, 25);
             this.linkSizeAndPosition.TabIndex = 13;
-            this.linkSizeAndPosition.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.linkSizeAndPosition.ValueEnum = 0;
             this.linkSizeAndPosition.Visible = false;
             this.linkSizeAndPosition.Clicked += new EventHandler(this.linkSizeAndPosition_Clicked);
             //
@@ -1050,7 +1047,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.headingImageFurther.Size = new Size(275, 37);
             this.headingImageFurther.TabIndex = 8;
             this.headingImageFurther.TabStop = false;
-            this.headingImageFurther.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.headingImageFurther.ValueEnum = 0;
 
             //
             // Param: Image \ Image \ Freeze
@@ -1064,11 +1061,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.paramFreeze.Location = new Point(2, 385);
             this.paramFreeze.Name = "paramFreeze";
-            this.paramFreeze.Parameter = ProjectorCommand.FreezeStatus;
+            this.paramFreeze.Parameter = ProjectorCommand.Freeze;
 
             this.paramFreeze.Size = new Size(275, 38);
             this.paramFreeze.TabIndex = 10;
-            this.paramFreeze.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramFreeze.ValueEnum = 0;
 
             //
             // Param: Image \ Image \ Dynamic Black
@@ -1086,7 +1083,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.paramDynamicBlack.Size = new Size(275, 22);
             this.paramDynamicBlack.TabIndex = 12;
-            this.paramDynamicBlack.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramDynamicBlack.ValueEnum = 0;
             //
             // Param: Image \ Image \ Light Off Timer
             //
@@ -1114,7 +1111,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.paramLightOffTimer.Size = new Size(275, 34);
             this.paramLightOffTimer.TabIndex = 15;
-            this.paramLightOffTimer.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramLightOffTimer.ValueEnum = 0;
             //
             // Param: Image \ Image \ Heading 4 (Picture)
             //
@@ -1133,7 +1130,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.headingImagePicture.Size = new Size(275, 32);
             this.headingImagePicture.TabIndex = 9;
-            this.headingImagePicture.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.headingImagePicture.ValueEnum = 0;
 
             //
             // Param: Image \ Image \ Saturation
@@ -1153,7 +1150,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.paramSaturation.Size = new Size(275, 47);
             this.paramSaturation.TabIndex = 4;
-            this.paramSaturation.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramSaturation.ValueEnum = 0;
 
             //
             // Param: Image \ Image \ Hue
@@ -1169,11 +1166,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramHue.Location = new Point(2, 212);
             this.paramHue.Name = "paramHue";
             this.paramHue.NUDIncrement = 1M;
-            this.paramHue.Parameter = ProjectorCommand.Color;
+            this.paramHue.Parameter = ProjectorCommand.COLOR;
 
             this.paramHue.Size = new Size(275, 38);
             this.paramHue.TabIndex = 3;
-            this.paramHue.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramHue.ValueEnum = 0;
 
             //
             // Param: Image \ Image \ Heading 2 (Hue and Saturation)
@@ -1196,7 +1193,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.headingHue.Size = new Size(275, 37);
             this.headingHue.TabIndex = 4;
             this.headingHue.TabStop = false;
-            this.headingHue.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.headingHue.ValueEnum = 0;
 
             //
             // Param: Image \ Image \ Gamma
@@ -1231,7 +1228,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.paramGamma.Size = new Size(275, 44);
             this.paramGamma.TabIndex = 2;
-            this.paramGamma.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramGamma.ValueEnum = 0;
 
             //
             // Param: Image \ Image \ Contrast
@@ -1251,7 +1248,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.paramContrast.Size = new Size(275, 47);
             this.paramContrast.TabIndex = 1;
-            this.paramContrast.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramContrast.ValueEnum = 0;
 
             //
             // Param: Image \ Image \ Brightness
@@ -1271,7 +1268,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.paramBrightness.Size = new Size(275, 38);
             this.paramBrightness.TabIndex = 0;
-            this.paramBrightness.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramBrightness.ValueEnum = 0;
 
             //
             // Param: Image \ Image \ Heading 1 (Brightness and Contrast)
@@ -1295,7 +1292,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.headingBrightness.TabIndex = 0;
             this.headingBrightness.TabStop = false;
             this.headingBrightness.Tag = "XC";
-            this.headingBrightness.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.headingBrightness.ValueEnum = 0;
 
             //
             // Task: Settings \ Lens Settings
@@ -1436,7 +1433,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.parameterHeading3.Size = new Size(275, 26);
             this.parameterHeading3.TabIndex = 8;
-            this.parameterHeading3.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.parameterHeading3.ValueEnum = 0;
 
             //
             // Panel: Lens Settings \ Lens Settings \ Move
@@ -1468,11 +1465,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.paramLensLock.Location = new Point(15, 63);
             this.paramLensLock.Name = "paramLensLock";
-            this.paramLensLock.Parameter = ProjectorCommand.LensLockStatus;
+            this.paramLensLock.Parameter = ProjectorCommand.LensLock;
 
             this.paramLensLock.Size = new Size(90, 22);
             this.paramLensLock.TabIndex = 5;
-            this.paramLensLock.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.paramLensLock.ValueEnum = 0;
 
             //
             // Button: Move \ Center
@@ -1569,7 +1566,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.headingLensMove.Size = new Size(275, 26);
             this.headingLensMove.TabIndex = 6;
             this.headingLensMove.TabStop = false;
-            this.headingLensMove.ValueEnum = EnumOrdinalValues.UnknownAttention;
+            this.headingLensMove.ValueEnum = 0;
 
             //
             // Panel: Lens Settings \ Lens Settings \ Focus

@@ -515,7 +515,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.InputSource;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
             this.paramInput.Size = new System.Drawing.Size(275, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -702,7 +702,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-            this.paramPinBarrelRotation.Parameter = DRATEREX.Tools.ProjectorCommand.PBRotation;
+            this.paramPinBarrelRotation.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelRotation;
             this.paramPinBarrelRotation.Size = new System.Drawing.Size(275, 44);
             this.paramPinBarrelRotation.TabIndex = 58;
             this.paramPinBarrelRotation.ValueEnum = 0;
@@ -721,7 +721,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-            this.paramPinBarrelKeystoneV.Parameter = DRATEREX.Tools.ProjectorCommand.PBKeystoneV;
+            this.paramPinBarrelKeystoneV.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelKeystoneV;
             this.paramPinBarrelKeystoneV.Size = new System.Drawing.Size(275, 44);
             this.paramPinBarrelKeystoneV.TabIndex = 57;
             this.paramPinBarrelKeystoneV.ValueEnum = 0;
@@ -740,7 +740,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-            this.paramPinBarrelKeystoneH.Parameter = DRATEREX.Tools.ProjectorCommand.PBKeystoneH;
+            this.paramPinBarrelKeystoneH.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelKeystoneH;
             this.paramPinBarrelKeystoneH.Size = new System.Drawing.Size(275, 44);
             this.paramPinBarrelKeystoneH.TabIndex = 56;
             this.paramPinBarrelKeystoneH.ValueEnum = 0;
@@ -759,7 +759,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0,
             0});
-            this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.PBVPinBarrel;
+            this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.VPinBarrel;
             this.paramVertPinBarrel.Size = new System.Drawing.Size(275, 44);
             this.paramVertPinBarrel.TabIndex = 55;
             this.paramVertPinBarrel.ValueEnum = 0;
@@ -780,7 +780,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.paramHorzPinBarrel.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.PBHPinBarrel;
+            this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.HPinBarrel;
             this.paramHorzPinBarrel.Size = new System.Drawing.Size(275, 51);
             this.paramHorzPinBarrel.TabIndex = 7;
             this.paramHorzPinBarrel.ValueEnum = 0;
@@ -861,7 +861,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.param4CornerLRY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Cornerstone_RightLowY;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRY.TabIndex = 29;
             this.param4CornerLRY.ValueEnum = 0;
@@ -882,7 +882,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.param4CornerLRX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Cornerstone_RightLowX;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRX.TabIndex = 28;
             this.param4CornerLRX.ValueEnum = 0;
@@ -903,7 +903,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.param4CornerLLY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Cornerstone_LeftLowY;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLY.TabIndex = 27;
             this.param4CornerLLY.ValueEnum = 0;
@@ -924,7 +924,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.param4CornerLLX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Cornerstone_LeftLowX;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLX.TabIndex = 26;
             this.param4CornerLLX.ValueEnum = 0;
@@ -944,7 +944,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.param4CornerURY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Cornerstone_RightUpY;
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURY.TabIndex = 25;
             this.param4CornerURY.ValueEnum = 0;
@@ -964,7 +964,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.param4CornerURX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Cornerstone_RightUpX;
+            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURX.TabIndex = 24;
             this.param4CornerURX.ValueEnum = 0;
@@ -984,7 +984,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.param4CornerULY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Cornerstone_LeftUpY;
+            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULY.TabIndex = 23;
             this.param4CornerULY.ValueEnum = 0;
@@ -1005,7 +1005,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.param4CornerULX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Cornerstone_LeftUpX;
+            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULX.TabIndex = 22;
             this.param4CornerULX.ValueEnum = 0;
@@ -1044,7 +1044,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.paramKeystoneRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramKeystoneRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Keystone_Rotation;
+            this.paramKeystoneRotation.Parameter = DRATEREX.Tools.ProjectorCommand.KeyStoneRotation;
             this.paramKeystoneRotation.Size = new System.Drawing.Size(275, 44);
             this.paramKeystoneRotation.TabIndex = 10;
             this.paramKeystoneRotation.ValueEnum = 0;
@@ -1065,7 +1065,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.Keystone_Vertical;
+            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.KeystoneVertical;
             this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramVKeystone.TabIndex = 9;
             this.paramVKeystone.ValueEnum = 0;
@@ -1085,7 +1085,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.Keystone_Horizontal;
+            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.KeystoneHorizontal;
             this.paramHKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramHKeystone.TabIndex = 8;
             this.paramHKeystone.ValueEnum = 0;
@@ -1152,7 +1152,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramCustomWarp.Indent3 = 0;
             this.paramCustomWarp.Location = new System.Drawing.Point(2, 41);
             this.paramCustomWarp.Name = "paramCustomWarp";
-            this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.CustomWarp;
+            this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.CUSTOM_WARP;
             this.paramCustomWarp.Size = new System.Drawing.Size(275, 26);
             this.paramCustomWarp.TabIndex = 58;
             this.paramCustomWarp.ValueEnum = 0;

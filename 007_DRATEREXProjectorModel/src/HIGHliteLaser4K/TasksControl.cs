@@ -6,8 +6,6 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
     using DRATEREX.Controls;
     using DRATEREX.Projector;
-    using DRATEREX.Projector.Utility;
-    using DRATEREX.Projector.ViewModel;
     using DRATEREX.Tools;
 
     /// <summary>
@@ -587,7 +585,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             // The projector comes from the view element that started the read, not from the
             // _projector field. A read that finishes after the selection has moved therefore still
             // ends on the projector that began it.
-            Projector projector = asyncData.ViewElement.Projector;
+            Projector projector = asyncData.ViewElement.Projector as Projector;
 
             // optionally call EndXXX method to ensure exception if any is thrown
             projector.EndReadCategorySettings(asyncResult);
@@ -650,7 +648,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
         {
             AsyncStateData asyncData = asyncResult.AsyncState as AsyncStateData;
-            Projector projector = asyncData.ViewElement.Projector;
+            Projector projector = asyncData.ViewElement.Projector as Projector;
 
             // optionally call EndXXX method to ensure exception if any is thrown
             projector.EndReadParameter(asyncResult);

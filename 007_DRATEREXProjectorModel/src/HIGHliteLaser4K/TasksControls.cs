@@ -5,7 +5,6 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;
-    using Utilities;
 
     public partial class TasksControl : UserControl, ITasksControl
     {
@@ -844,7 +843,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramInstantStartup.Indent2 = 0;
             this.paramInstantStartup.Location = new System.Drawing.Point(2, 323);
             this.paramInstantStartup.Name = "paramInstantStartup";
-            this.paramInstantStartup.Parameter = DRATEREX.Tools.ProjectorCommand.COMMAND_InstantStartup;
+            this.paramInstantStartup.Parameter = DRATEREX.Tools.ProjectorCommand.InstantStartup;
             this.paramInstantStartup.Size = new System.Drawing.Size(275, 32);
             this.paramInstantStartup.TabIndex = 33;
             this.paramInstantStartup.ValueEnum = 0;
@@ -858,7 +857,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramStartupLogo.Indent2 = 0;
             this.paramStartupLogo.Location = new System.Drawing.Point(2, 297);
             this.paramStartupLogo.Name = "paramStartupLogo";
-            this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.COMMAND_StartupLogo;
+            this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.StartupLogo;
             this.paramStartupLogo.Size = new System.Drawing.Size(275, 26);
             this.paramStartupLogo.TabIndex = 14;
             this.paramStartupLogo.ValueEnum = 0;
@@ -872,7 +871,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramAutoSourceInput.Indent2 = 0;
             this.paramAutoSourceInput.Location = new System.Drawing.Point(2, 271);
             this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-            this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.COMMAND_AutoScan;
+            this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.AutoSource;
             this.paramAutoSourceInput.Size = new System.Drawing.Size(275, 26);
             this.paramAutoSourceInput.TabIndex = 15;
             this.paramAutoSourceInput.ValueEnum = 0;
@@ -886,7 +885,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramStandbyPeriod.Indent3 = 248;
             this.paramStandbyPeriod.Location = new System.Drawing.Point(2, 237);
             this.paramStandbyPeriod.Name = "paramStandbyPeriod";
-            this.paramStandbyPeriod.Parameter = DRATEREX.Tools.ProjectorCommand.COMMAND_StandbyPeriod;
+            this.paramStandbyPeriod.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyPeriod;
             this.paramStandbyPeriod.Size = new System.Drawing.Size(275, 34);
             this.paramStandbyPeriod.TabIndex = 34;
             this.paramStandbyPeriod.ValueEnum = 0;
@@ -900,7 +899,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramStandbyPowerSetup.Indent3 = 248;
             this.paramStandbyPowerSetup.Location = new System.Drawing.Point(2, 209);
             this.paramStandbyPowerSetup.Name = "paramStandbyPowerSetup";
-            this.paramStandbyPowerSetup.Parameter = DRATEREX.Tools.ProjectorCommand.COMMAND_StandbyPower;
+            this.paramStandbyPowerSetup.Parameter = DRATEREX.Tools.ProjectorCommand.STANDBY_POWER_SETUP;
             this.paramStandbyPowerSetup.Size = new System.Drawing.Size(275, 28);
             this.paramStandbyPowerSetup.TabIndex = 32;
             this.paramStandbyPowerSetup.ValueEnum = 0;
@@ -914,7 +913,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramHighAltitude.Indent3 = 248;
             this.paramHighAltitude.Location = new System.Drawing.Point(2, 181);
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.COMMAND_HighAltitude;
+            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HighAltitude;
             this.paramHighAltitude.Size = new System.Drawing.Size(275, 28);
             this.paramHighAltitude.TabIndex = 31;
             this.paramHighAltitude.ValueEnum = 0;
@@ -928,7 +927,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramScreenSetting.Indent3 = 248;
             this.paramScreenSetting.Location = new System.Drawing.Point(2, 153);
             this.paramScreenSetting.Name = "paramScreenSetting";
-            this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.COMMAND_ScreenSetting;
+            this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.ScreenSetting;
             this.paramScreenSetting.Size = new System.Drawing.Size(275, 28);
             this.paramScreenSetting.TabIndex = 27;
             this.paramScreenSetting.ValueEnum = 0;
@@ -943,7 +942,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramBlankScreen.Indent3 = 248;
             this.paramBlankScreen.Location = new System.Drawing.Point(2, 125);
             this.paramBlankScreen.Name = "paramBlankScreen";
-            this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.COMMAND_BlankScreen;
+            this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.BlankScreen;
             this.paramBlankScreen.Size = new System.Drawing.Size(275, 28);
             this.paramBlankScreen.TabIndex = 13;
             this.paramBlankScreen.ValueEnum = 0;
@@ -958,7 +957,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramTrigger2.Indent3 = 248;
             this.paramTrigger2.Location = new System.Drawing.Point(2, 97);
             this.paramTrigger2.Name = "paramTrigger2";
-            this.paramTrigger2.Parameter = DRATEREX.Tools.ProjectorCommand.COMMAND_Trigger2;
+            this.paramTrigger2.Parameter = DRATEREX.Tools.ProjectorCommand.Trigger2;
             this.paramTrigger2.Size = new System.Drawing.Size(275, 28);
             this.paramTrigger2.TabIndex = 1;
             this.paramTrigger2.ValueEnum = 0;
@@ -973,7 +972,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramTrigger1.Indent3 = 248;
             this.paramTrigger1.Location = new System.Drawing.Point(2, 69);
             this.paramTrigger1.Name = "paramTrigger1";
-            this.paramTrigger1.Parameter = DRATEREX.Tools.ProjectorCommand.COMMAND_Trigger1;
+            this.paramTrigger1.Parameter = DRATEREX.Tools.ProjectorCommand.Trigger1;
             this.paramTrigger1.Size = new System.Drawing.Size(275, 28);
             this.paramTrigger1.TabIndex = 10;
             this.paramTrigger1.ValueEnum = 0;
@@ -988,7 +987,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.COMMAND_Orientation;
+            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new System.Drawing.Size(275, 28);
             this.paramSetupOrientation.TabIndex = 0;
             this.paramSetupOrientation.ValueEnum = 0;

@@ -9,6 +9,8 @@
  */
 using System;
 using System.Drawing;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Insight2KHead
 {
@@ -19,7 +21,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 	/// supplies is stored as it comes and echoed back unchanged. The class also implements
 	/// IGamutData, and its colour tables live in the fixed-size float arrays declared below.
 	/// </summary>
-	public sealed class ProjectorHost : Projector.ProjectorHost, IGamutData
+	public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
 	{
 		#region Constants
 

@@ -25,6 +25,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 
     public enum SystemConfig { PIP, EdgeBlend }
     public enum VerticalMode { Vertical, Normal }
+    public enum Orientation { DesktopFront, CeilingFront, DesktopRear, CeilingRear }
 
     #endregion
     #region Input Enums
@@ -52,6 +53,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
     }
 
     public enum BlackLevelOffset { IRE, IRE75 }
+    public enum ErrorStatus { Normal, OutputTiming }
     #endregion
 
 
@@ -86,6 +88,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 
     #region OEM Settings
     public enum EdgeBlendBlending { Off, SCurve, AlignmentPattern }
+    public enum EdgeBlendMaskStyle { L, R, M, T, B, N, BL, BR, TL, TR }
     /// <summary>
     /// Flags enum with no zero member, so the value "nothing to reset" has no name. Example: Width
     /// | Offset is 3, and all three together are 7.

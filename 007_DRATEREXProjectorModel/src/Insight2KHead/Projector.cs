@@ -198,7 +198,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
         public delegate void VideoBoardIdChangedEventHandler();
         public event VideoBoardIdChangedEventHandler VideoBoardIdChanged;
 
-        public Orientation1 Orientation { get; set; } = Orientation1.Front;
+        public Orientation1 Orientation { get; set; } = Orientation1.FrontTableTop;
 
         public int TotalHours { get; private set; } = 0;
 
@@ -237,7 +237,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
         /// </summary>
         private void Init()
         {
-            InitModel(ModelType.ProjectorTypeMerlin0);
+            InitModel(ModelType.Insight2KHead);
 
             _mcgdData = new float[MCGD_TABLE_SIZE];
             _tcgd1Data = new float[(int)TCGD_TABLE_SIZE];
@@ -375,10 +375,10 @@ namespace DRATEREX.Projector.Model.Insight2KHead
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront: Orientation = Orientation1.Front; break;
-                case GroupOrientation.DesktopRear:  Orientation = Orientation1.BackDesktop; break;
-                case GroupOrientation.CeilingFront: Orientation = Orientation1.FrontInverted; break;
-                case GroupOrientation.CeilingRear:  Orientation = Orientation1.BackCeiling; break;
+                case GroupOrientation.DesktopFront: Orientation = Orientation1.FrontTableTop; break;
+                case GroupOrientation.DesktopRear:  Orientation = Orientation1.RearTableTop; break;
+                case GroupOrientation.CeilingFront: Orientation = Orientation1.FrontCeiling; break;
+                case GroupOrientation.CeilingRear:  Orientation = Orientation1.RearCeiling; break;
             }
         }
 
@@ -765,8 +765,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             {
                 // These three commands all report the same _input value.
                 case ProjectorCommand.Input:
-                case ProjectorCommand.PixelSuccessiveScanningMode:
-                case ProjectorCommand.Resolution:
+                case ProjectorCommand.Input2D:
+                case ProjectorCommand.Input3D:
                     packet.SetValue(_input);
                     break;
 
@@ -782,7 +782,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     packet.SetValue(_contrast);
                     break;
 
-                case ProjectorCommand.GammaLevel:
+                case ProjectorCommand.Gamma:
                     packet.SetValue(_gamma);
                     break;
 
@@ -802,7 +802,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     packet.SetValue(_sharpness);
                     break;
 
-                case ProjectorCommand.ColourTemp:
+                case ProjectorCommand.ColorTemp:
                     packet.SetValue((int)_colorTemp);
                     break;
 
@@ -831,39 +831,39 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     break;
 
 
-                case ProjectorCommand.ScalingMode:
+                case ProjectorCommand.AspectRatio:
                     packet.SetValue((int)_aspectRatio);
                     break;
 
-                case ProjectorCommand.HorzPosition:
+                case ProjectorCommand.HPosition:
                     packet.SetValue(_horzPosition);
                     break;
 
-                case ProjectorCommand.VertPosition:
+                case ProjectorCommand.VPosition:
                     packet.SetValue(_vertPosition);
                     break;
 
-                case ProjectorCommand.ImageMagnify:
+                case ProjectorCommand.ScalerEnabled:
                     packet.SetValue(_scalerEnabled);
                     break;
 
-                case ProjectorCommand.ImageMagnifySettings:
+                case ProjectorCommand.ScalerCoordinates:
                     packet.SetValue(_scalerCoords);
                     break;
 
-                case ProjectorCommand.ImageBlanking:
+                case ProjectorCommand.BlankingCoordinates:
                     packet.SetValue(_blankingCoords);
                     break;
 
-                case ProjectorCommand.GeometricEngine:
+                case ProjectorCommand.GeometryEngine:
                     packet.SetValue((int)_geometryEngine);
                     break;
 
-                case ProjectorCommand.HorzKeystone:
+                case ProjectorCommand.HKeyStone:
                     packet.SetValue(_horzKeystone);
                     break;
 
-                case ProjectorCommand.VertKeystone:
+                case ProjectorCommand.VKeyStone:
                     packet.SetValue(_vertKeystone);
                     break;
 
@@ -871,125 +871,125 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     packet.SetValue(_pinBarrel);
                     break;
 
-                case ProjectorCommand.ULx:
+                case ProjectorCommand.Corner4ULX:
                     packet.SetValue(_4cornerUL.X);
                     break;
 
-                case ProjectorCommand.ULy:
+                case ProjectorCommand.Corner4ULY:
                     packet.SetValue(_4cornerUL.Y);
                     break;
 
-                case ProjectorCommand.URx:
+                case ProjectorCommand.Corner4URX:
                     packet.SetValue(_4cornerUR.X);
                     break;
 
-                case ProjectorCommand.URy:
+                case ProjectorCommand.Corner4URY:
                     packet.SetValue(_4cornerUR.Y);
                     break;
 
-                case ProjectorCommand.LLx:
+                case ProjectorCommand.Corner4LLX:
                     packet.SetValue(_4cornerLL.X);
                     break;
 
-                case ProjectorCommand.LLy:
+                case ProjectorCommand.Corner4LLY:
                     packet.SetValue(_4cornerLL.Y);
                     break;
 
-                case ProjectorCommand.LRx:
+                case ProjectorCommand.Corner4LRX:
                     packet.SetValue(_4cornerLR.X);
                     break;
 
-                case ProjectorCommand.LRy:
+                case ProjectorCommand.Corner4LRY:
                     packet.SetValue(_4cornerLR.Y);
                     break;
 
-                case ProjectorCommand.ImageRotation:
+                case ProjectorCommand.Rotation:
                     packet.SetValue(_rotation);
                     break;
 
-                case ProjectorCommand.Stereo3DEnable:
+                case ProjectorCommand.Enable3D:
                     packet.SetValue(_3dEnable);
                     break;
 
-                case ProjectorCommand.Stereo3DFormat:
-                    string[] format3dParams = ProjectorParameters.GetParameterValues(ProjectorCommand.Stereo3DFormat);
+                case ProjectorCommand.Format3D:
+                    string[] format3dParams = ProjectorParameters.GetParameterValues(ProjectorCommand.Format3D);
                     // The enum value is used as an index into the parameter's string table, so the
                     // Format3D ordinals must line up with that table. An out-of-range value throws
                     // IndexOutOfRangeException.
                     packet.SetValue(format3dParams[(int)_3dFormat]);
                     break;
 
-                case ProjectorCommand.Stereo3dFrameRateMultiplier:
+                case ProjectorCommand.FrameMultiplier3D:
                     packet.SetValue((int)_3dFrameMultiplier);
                     break;
 
-                case ProjectorCommand.Stereo3dDarkTimeControl:
+                case ProjectorCommand.DarkTime3D:
                     packet.SetValue(_3dDarkTime);
                     break;
 
-                case ProjectorCommand.Stereo3DSyncOffset:
+                case ProjectorCommand.SynchOffset3D:
                     packet.SetValue(_3dSynchOffset);
                     break;
 
-                case ProjectorCommand.Stereo3dSyncOutputModeEnable:
+                case ProjectorCommand.SyncOutEnabled3D:
                     packet.SetValue(_3dSyncOutEnable);
                     break;
 
-                case ProjectorCommand.Stereo3dSyncOutputModePolarity:
-                    string[] syncOutValues = ProjectorParameters.GetParameterValues(ProjectorCommand.Stereo3dSyncOutputModePolarity);
+                case ProjectorCommand.SyncOutPolarity3D:
+                    string[] syncOutValues = ProjectorParameters.GetParameterValues(ProjectorCommand.SyncOutPolarity3D);
                     // This is indexed by enum ordinal, just like Stereo3DFormat. SetCommandValue
                     // maps the string back with GetEnumValue on the same table, so the round trip
                     // depends on the order staying identical.
                     packet.SetValue(syncOutValues[(int)_3dSyncOutPolarity]);
                     break;
 
-                case ProjectorCommand.Stereo3dSyncInPolarity:
+                case ProjectorCommand.SyncInEnabled3D:
                     packet.SetValue(_3dSyncInEnable);
                     break;
 
-                case ProjectorCommand.Stereo3dSyncInPolarityValue:
-                    string[] syncInValues = ProjectorParameters.GetParameterValues(ProjectorCommand.Stereo3dSyncInPolarityValue);
+                case ProjectorCommand.SyncInPolarity3D:
+                    string[] syncInValues = ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D);
                     packet.SetValue(syncInValues[(int)_3dSyncInPolarity]);
                     break;
 
-                case ProjectorCommand.Stereo3DImageOrder:
-                    string[] imageOrderValues = ProjectorParameters.GetParameterValues(ProjectorCommand.Stereo3DImageOrder);
+                case ProjectorCommand.Dominance3D:
+                    string[] imageOrderValues = ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D);
                     packet.SetValue(imageOrderValues[(int)_3dDominance]);
                     break;
 
 
                 // The adjust mode and calibration status both report _lampMode. On the set side,
                 // only LampMode writes it.
-                case ProjectorCommand.LampAdjustMode:
+                case ProjectorCommand.LampMode:
                 case ProjectorCommand.LampCalibrationStatus:
                     packet.SetValue(_lampMode);
                     break;
 
                     // read only commands
 
-                case ProjectorCommand.LampOutputLevel:
+                case ProjectorCommand.LampPower:
                     packet.SetValue(_lampPower);
                     break;
 
-                case ProjectorCommand.Rotation:    // image rotation
+                case ProjectorCommand.Orientation:
                     packet.SetValue((int)this.Orientation);
                     break;
 
 
 
-                case ProjectorCommand.DVIColorDriveMode:
+                case ProjectorCommand.DviBoostEq:
                     packet.SetValue(_dviBoostEq);
                     break;
 
-                case ProjectorCommand.DVIColorSpace:
+                case ProjectorCommand.DigitalColorSpace:
                     packet.SetValue((int)_digitalColorSpace);
                     break;
 
-                case ProjectorCommand.DVIColorLevel:
+                case ProjectorCommand.DigitalRange:
                     packet.SetValue((int)_digitalRange);
                     break;
 
-                case ProjectorCommand.DVIPort:
+                case ProjectorCommand.DviPort:
                     packet.SetValue((int)_dviPort);
                     break;
 
@@ -1001,7 +1001,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     packet.SetValue((int)_componentMode);
                     break;
 
-                case ProjectorCommand.StreamFormat3G:
+                case ProjectorCommand.Stream3GSDI:
                     packet.SetValue((int)_3gsdiStream);
                     break;
 
@@ -1013,25 +1013,25 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     packet.SetValue(Power);
                     break;
 
-                case ProjectorCommand.RedDMD:
+                case ProjectorCommand.RedDmd:
                     packet.SetValue(_redDMD);
                     break;
 
-                case ProjectorCommand.GreenDMD:
+                case ProjectorCommand.GreenDmd:
                     packet.SetValue(_greenDMD);
                     break;
 
-                case ProjectorCommand.BlueDMD:
+                case ProjectorCommand.BlueDmd:
                     packet.SetValue(_blueDMD);
                     break;
 
-                case ProjectorCommand.ToDGlobal:
+                case ProjectorCommand.TODSetting:
                     string todString = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
                         _todGlobal, _todRed, _todGreen, _todBlue, _todIR);
                     packet.SetValue(todString);
                     break;
 
-                case ProjectorCommand.CSC:
+                case ProjectorCommand.CSCMatrix:
                     // The first nine matrix entries go out with four decimals, and the last three
                     // are rounded to integers. Convert.ToInt32 rounds half to even, so 2.5 is sent
                     // as 2. This layout must stay in step with the 12-value parse in
@@ -1052,7 +1052,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     packet.SetValue(cscValueString);
                     break;
 
-                case ProjectorCommand.MCGD:
+                case ProjectorCommand.MCGDData:
                     // Eight values are sent with three decimals each, for example 0.5 becomes
                     // "0.500". The array holds exactly MCGD_TABLE_SIZE (8) entries.
                     string mcgdValueString = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
@@ -1067,7 +1067,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     packet.SetValue(mcgdValueString);
                     break;
 
-                case ProjectorCommand.TCGDBlock1:
+                case ProjectorCommand.TCGD1Data:
                     // Only entries 0–7 of the 14-entry table are sent. Entries 8–13 are kept
                     // locally but never written back by this command.
                     string tcgd1ValueString = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
@@ -1082,7 +1082,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     packet.SetValue(tcgd1ValueString);
                     break;
 
-                case ProjectorCommand.TCGDBlock2:
+                case ProjectorCommand.TCGD2Data:
                     string tcgd2ValueString = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _tcgd2Data[0],
                         _tcgd2Data[1],
@@ -1095,7 +1095,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     packet.SetValue(tcgd2ValueString);
                     break;
 
-                case ProjectorCommand.GamutTable:
+                case ProjectorCommand.Gamut:
                     packet.SetValue((int)_gamutTable);
                     break;
 
@@ -1123,75 +1123,75 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     packet.SetValue(_edgeBlendB);
                     break;
 
-                case ProjectorCommand.EdgeBlendBluTop:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     packet.SetValue(_edgeBlendBluT);
                     break;
 
-                case ProjectorCommand.EdgeBlendBluTL:
+                case ProjectorCommand.EdgeBlendBLUTopLeft:
                     packet.SetValue(_edgeBlendBluTL);
                     break;
 
-                case ProjectorCommand.EdgeBlendBluTR:
+                case ProjectorCommand.EdgeBlendBLUTopRight:
                     packet.SetValue(_edgeBlendBluTR);
                     break;
 
-                case ProjectorCommand.EdgeBlendBluUnblended:
+                case ProjectorCommand.EdgeBlendBLUUnBlended:
                     packet.SetValue(_edgeBlendBluUnblended);
                     break;
 
-                case ProjectorCommand.EdgeBlendBluML:
+                case ProjectorCommand.EdgeBlendBLUMiddleLeft:
                     packet.SetValue(_edgeBlendBluML);
                     break;
 
-                case ProjectorCommand.EdgeBlendBluMR:
+                case ProjectorCommand.EdgeBlendBLUMiddleRight:
                     packet.SetValue(_edgeBlendBluMR);
                     break;
 
-                case ProjectorCommand.EdgeBlendBluBottom:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     packet.SetValue(_edgeBlendBluB);
                     break;
 
-                case ProjectorCommand.EdgeBlendBluBL:
+                case ProjectorCommand.EdgeBlendBLUBottomLeft:
                     packet.SetValue(_edgeBlendBluBL);
                     break;
 
-                case ProjectorCommand.EdgeBlendBluBR:
+                case ProjectorCommand.EdgeBlendBLUBottomRight:
                     packet.SetValue(_edgeBlendBluBR);
                     break;
 
-                case ProjectorCommand.EdgeBlendBluCornerX1:
+                case ProjectorCommand.EdgeBlendBLUX1:
                     packet.SetValue(_edgeBlendBluReducedTLXY1.X);
                     break;
 
-                case ProjectorCommand.EdgeBlendBluCornerY1:
+                case ProjectorCommand.EdgeBlendBLUY1:
                     packet.SetValue(_edgeBlendBluReducedTLXY1.Y);
                     break;
 
-                case ProjectorCommand.EdgeBlendBluCornerX2:
+                case ProjectorCommand.EdgeBlendBLUX2:
                     packet.SetValue(_edgeBlendBluReducedTRXY2.X);
                     break;
 
-                case ProjectorCommand.EdgeBlendBluCornerY2:
+                case ProjectorCommand.EdgeBlendBLUY2:
                     packet.SetValue(_edgeBlendBluReducedTRXY2.Y);
                     break;
 
-                case ProjectorCommand.EdgeBlendBluCornerX3:
+                case ProjectorCommand.EdgeBlendBLUX3:
                     packet.SetValue(_edgeBlendBluReducedBLXY3.X);
                     break;
 
-                case ProjectorCommand.EdgeBlendBluCornerY3:
+                case ProjectorCommand.EdgeBlendBLUY3:
                     packet.SetValue(_edgeBlendBluReducedBLXY3.Y);
                     break;
 
-                case ProjectorCommand.EdgeBlendBluCornerX4:
+                case ProjectorCommand.EdgeBlendBLUX4:
                     packet.SetValue(_edgeBlendBluReducedBRXY4.X);
                     break;
 
-                case ProjectorCommand.EdgeBlendBluCornerY4:
+                case ProjectorCommand.EdgeBlendBLUY4:
                     packet.SetValue(_edgeBlendBluReducedBRXY4.Y);
                     break;
 
-                case ProjectorCommand.EdgeBlendBluBlending:
+                case ProjectorCommand.EdgeBlendBlending:
                     packet.SetValue((int)_edgeBlendBlending);
                     break;
 
@@ -1215,11 +1215,11 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     packet.SetValue(_arrayVSet);
                     break;
 
-                case ProjectorCommand.VgaSamples:
+                case ProjectorCommand.VGASamples:
                     packet.SetValue(_vgaSamples);
                     break;
 
-                case ProjectorCommand.VgaPhase:
+                case ProjectorCommand.VGAPhase:
                     packet.SetValue(_vgaPhase);
                     break;
 
@@ -1227,27 +1227,27 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     packet.SetValue((int)_overScan);
                     break;
 
-                case ProjectorCommand.PiPInput:
+                case ProjectorCommand.PipInput:
                     packet.SetValue((int)_pipInput);
                     break;
 
-                case ProjectorCommand.PiPMode:
+                case ProjectorCommand.PipMode:
                     packet.SetValue((int)_pipMode);
                     break;
 
-                case ProjectorCommand.PiPSize:
+                case ProjectorCommand.PipSize:
                     packet.SetValue((int)_pipSize);
                     break;
 
-                case ProjectorCommand.PiPPosition:
+                case ProjectorCommand.PipPosition:
                     packet.SetValue((int)_pipPosition);
                     break;
 
-                case ProjectorCommand.PiPHorzPosXInt16:
+                case ProjectorCommand.PipHPosition:
                     packet.SetValue(_pipHposition);
                     break;
 
-                case ProjectorCommand.PiPVertPosXInt16:
+                case ProjectorCommand.PipVPosition:
                     packet.SetValue(_pipVposition);
                     break;
 
@@ -1259,80 +1259,80 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     packet.SetValue(_detail);
                     break;
 
-                case ProjectorCommand.LTILevel:
+                case ProjectorCommand.LumaSharpness:
                     packet.SetValue((int)_ltiLevel);
                     break;
 
-                case ProjectorCommand.CTILevel:
+                case ProjectorCommand.ChromaSharpness:
                     packet.SetValue((int)_ctiLevel);
                     break;
 
-                case ProjectorCommand.TRNRLevel:
+                case ProjectorCommand.RecursiveNR:
                     packet.SetValue((int)_trnrLevel);
                     break;
 
-                case ProjectorCommand.MNRLevel:
+                case ProjectorCommand.MosquitoNR:
                     packet.SetValue((int)_mnrLevel);
                     break;
 
-                case ProjectorCommand.CCSEnable:
+                case ProjectorCommand.CCSEnabled:
                     // The protocol carries CCS as an integer 0 or 1, not as a bool. When setting,
                     // only exactly 1 counts as enabled.
                     packet.SetValue(_ccsEnabled ? 1 : 0);
                     break;
 
-                case ProjectorCommand.DisplayMode:
+                case ProjectorCommand.Latency:
                     packet.SetValue((int)_displayMode);
                     break;
 
-                case ProjectorCommand.ScurvePower:
+                case ProjectorCommand.SCurvePower:
                     packet.SetValue(_scurvePower);
                     break;
 
-                case ProjectorCommand.SizepositionEnable:
+                case ProjectorCommand.SizePosEnable:
                     packet.SetValue(_sizeposEnable);
                     break;
 
-                case ProjectorCommand.SizepositionScope:
-                    string[] sizePosScopeValues = ProjectorParameters.GetParameterValues(ProjectorCommand.SizepositionScope);
+                case ProjectorCommand.SizePosScope:
+                    string[] sizePosScopeValues = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
                     // The value is sent as the scope's string by ordinal. SetCommandValue reads it
                     // back as an integer rather than through the string table.
                     packet.SetValue(sizePosScopeValues[(int)_sizePosScope]);
                     break;
 
-                case ProjectorCommand.SizepositionAspectlock:
+                case ProjectorCommand.SizePosAspectLock:
                     packet.SetValue(_sizePosAspectLock);
                     break;
 
-                case ProjectorCommand.HorzSize:
+                case ProjectorCommand.HSize:
                     packet.SetValue(_horzSize);
                     break;
 
-                case ProjectorCommand.VertSize:
+                case ProjectorCommand.VSize:
                     packet.SetValue(_vertSize);
                     break;
 
-                case ProjectorCommand.EnableBlanking:
+                case ProjectorCommand.BlankingEnable:
                     packet.SetValue(_enableBlanking);
                     break;
 
-                case ProjectorCommand.BlankingT:
+                case ProjectorCommand.BlankingTop:
                     packet.SetValue(_blankingT);
                     break;
 
-                case ProjectorCommand.BlankingB:
+                case ProjectorCommand.BlankingBottom:
                     packet.SetValue(_blankingB);
                     break;
 
-                case ProjectorCommand.BlankingL:
+                case ProjectorCommand.BlankingLeft:
                     packet.SetValue(_blankingL);
                     break;
 
-                case ProjectorCommand.BlankingR:
+                case ProjectorCommand.BlankingRight:
                     packet.SetValue(_blankingR);
                     break;
 
-                case ProjectorCommand.IrAddress:
+                case ProjectorCommand.IRAddress:
                     packet.SetValue(_irAddress);
                     break;
 
@@ -1351,8 +1351,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     packet.SetValue(_conditioning);
                     break;
 
-                case ProjectorCommand.VerticalModeEnable:
-                    string[] verticalModes = ProjectorParameters.GetParameterValues(ProjectorCommand.VerticalModeEnable);
+                case ProjectorCommand.VerticalMode:
+                    string[] verticalModes = ProjectorParameters.GetParameterValues(ProjectorCommand.VerticalMode);
                     // Vertical mode is written and read through the same string table, so the
                     // VerticalMode ordinals must match its order.
                     packet.SetValue(verticalModes[(int)_verticalMode]);
@@ -1382,22 +1382,22 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     packet.SetValue(LanDHCP);
                     break;
 
-                case ProjectorCommand.ScalerVideoSWVersion:
+                case ProjectorCommand.VideoSoftwareVersion:
                     packet.SetValue(_videoSoftwareVersion);
                     break;
 
-                case ProjectorCommand.ScalerVideoBoardVersion:
+                case ProjectorCommand.VideoBoardId:
                     packet.SetValue(_videoBoardId);
                     break;                
                 case ProjectorCommand.ErrorStatus:
                     packet.SetValue((int)ErrorStatus);
                     break;
                 
-                case ProjectorCommand.ProjectorNameValue:
+                case ProjectorCommand.ProjectorName:
                     packet.SetValue(ProjectorName);
                     break;
 
-                case ProjectorCommand.SerialNo:
+                case ProjectorCommand.Serial:
                     packet.SetValue(Information.SerialNo);
                     break;
 
@@ -1420,10 +1420,10 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                 case ProjectorCommand.PixelClock:
                     packet.SetValue(PixelClock);
                     break;
-                case ProjectorCommand.TotalHoursInt16:
+                case ProjectorCommand.TotalHours:
                     packet.SetValue(TotalHours);
                     break;
-                case ProjectorCommand.SoftwareVersionInt16:
+                case ProjectorCommand.SoftwareVersion:
                     packet.SetValue(_swVersion);
                     break;
                 case ProjectorCommand.ActiveSource:
@@ -1490,7 +1490,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     _contrast = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.GammaLevel:
+                case ProjectorCommand.Gamma:
                     _gamma = dat.GetIntegerValue();
                     break;
 
@@ -1510,7 +1510,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     _sharpness = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.ColourTemp:
+                case ProjectorCommand.ColorTemp:
                     _colorTemp = (ColorTemp)dat.GetIntegerValue();
                     break;
 
@@ -1538,41 +1538,41 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     _blueGain = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.ScalingMode:
+                case ProjectorCommand.AspectRatio:
                     _aspectRatio = (AspectRatio)dat.GetIntegerValue();
 
 
                     break;
 
-                case ProjectorCommand.HorzPosition:
+                case ProjectorCommand.HPosition:
                     _horzPosition = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.VertPosition:
+                case ProjectorCommand.VPosition:
                     _vertPosition = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.ImageMagnify:
+                case ProjectorCommand.ScalerEnabled:
                     _scalerEnabled = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.ImageMagnifySettings:
+                case ProjectorCommand.ScalerCoordinates:
                     _scalerCoords = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.ImageBlanking:
+                case ProjectorCommand.BlankingCoordinates:
                     _blankingCoords = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.GeometricEngine:
+                case ProjectorCommand.GeometryEngine:
                     _geometryEngine = (Warp.GeometryEngine)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HorzKeystone:
+                case ProjectorCommand.HKeyStone:
                     _horzKeystone = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.VertKeystone:
+                case ProjectorCommand.VKeyStone:
                     _vertKeystone = dat.GetIntegerValue();
                     break;
 
@@ -1580,157 +1580,157 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     _pinBarrel = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.ULx:
+                case ProjectorCommand.Corner4ULX:
                     _4cornerUL.X = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.ULy:
+                case ProjectorCommand.Corner4ULY:
                     _4cornerUL.Y = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.URx:
+                case ProjectorCommand.Corner4URX:
                     _4cornerUR.X = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.URy:
+                case ProjectorCommand.Corner4URY:
                     _4cornerUR.Y = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.LLx:
+                case ProjectorCommand.Corner4LLX:
                     _4cornerLL.X = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.LLy:
+                case ProjectorCommand.Corner4LLY:
                     _4cornerLL.Y = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.LRx:
+                case ProjectorCommand.Corner4LRX:
                     _4cornerLR.X = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.LRy:
+                case ProjectorCommand.Corner4LRY:
                     _4cornerLR.Y = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.ImageRotation:
+                case ProjectorCommand.Rotation:
                     _rotation = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.Stereo3DEnable:
+                case ProjectorCommand.Enable3D:
                     _3dEnable = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.Stereo3DFormat:
-                    _3dFormat = (Format3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Stereo3DFormat));
+                case ProjectorCommand.Format3D:
+                    _3dFormat = (Format3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Format3D));
                     break;
 
-                case ProjectorCommand.Stereo3dFrameRateMultiplier:
+                case ProjectorCommand.FrameMultiplier3D:
                     _3dFrameMultiplier = (FrameMultiplier3D)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.Stereo3dDarkTimeControl:
+                case ProjectorCommand.DarkTime3D:
                     _3dDarkTime = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.Stereo3DSyncOffset:
+                case ProjectorCommand.SynchOffset3D:
                     _3dSynchOffset = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.Stereo3dSyncOutputModeEnable:
+                case ProjectorCommand.SyncOutEnabled3D:
                     _3dSyncOutEnable = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.Stereo3dSyncOutputModePolarity:
-                    _3dSyncOutPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Stereo3dSyncOutputModePolarity));
+                case ProjectorCommand.SyncOutPolarity3D:
+                    _3dSyncOutPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncOutPolarity3D));
                     break;
 
-                case ProjectorCommand.Stereo3dSyncInPolarity:
+                case ProjectorCommand.SyncInEnabled3D:
                     _3dSyncInEnable = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.Stereo3dSyncInPolarityValue:
-                    _3dSyncInPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Stereo3dSyncInPolarityValue));
+                case ProjectorCommand.SyncInPolarity3D:
+                    _3dSyncInPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D));
                     break;
 
-                case ProjectorCommand.Stereo3DImageOrder:
-                    _3dDominance = (Dominance3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Stereo3DImageOrder));
+                case ProjectorCommand.Dominance3D:
+                    _3dDominance = (Dominance3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
                     break;
 
                 case ProjectorCommand.LampMode:
                     _lampMode = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.LampOutputLevel:
+                case ProjectorCommand.LampPower:
                     _lampPower = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.TotalHours1:
+                case ProjectorCommand.Lamp1Hours:
                     _lamp1Hours = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.TotalHours2:
+                case ProjectorCommand.Lamp2Hours:
                     _lamp2Hours = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.TotalHours3:
+                case ProjectorCommand.Lamp3Hours:
                     _lamp3Hours = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.TotalHours4:
+                case ProjectorCommand.Lamp4Hours:
                     _lamp4Hours = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.Lamp1Strikes:
+                case ProjectorCommand.Lamp1Starts:
                     _lamp1Strikes = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.Lamp2Strikes:
+                case ProjectorCommand.Lamp2Starts:
                     _lamp2Strikes = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.Lamp3Strikes:
+                case ProjectorCommand.Lamp3Starts:
                     _lamp3Strikes = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.Lamp4Strikes:
+                case ProjectorCommand.Lamp4Starts:
                     _lamp4Strikes = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.Lamp1SerialNo:
+                case ProjectorCommand.Lamp1Serial:
                     _lamp1SerialNo = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.Lamp2SerialNo:
+                case ProjectorCommand.Lamp2Serial:
                     _lamp2SerialNo = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.Lamp3SerialNo:
+                case ProjectorCommand.Lamp3Serial:
                     _lamp3SerialNo = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.Lamp4SerialNo:
+                case ProjectorCommand.Lamp4Serial:
                     _lamp4SerialNo = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.Rotation:    // image rotation
+                case ProjectorCommand.Orientation:
                     // Orientation is decoded by enum type here. GetCommandValue sends it back as
                     // its integer ordinal.
                     this.Orientation = (Orientation1)dat.GetEnum(typeof(Orientation1));
                     break;
 
-                case ProjectorCommand.DVIColorDriveMode:
+                case ProjectorCommand.DviBoostEq:
                     _dviBoostEq = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.DVIColorSpace:
+                case ProjectorCommand.DigitalColorSpace:
                     _digitalColorSpace = (DigitalColorSpace)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.DVIColorLevel:
+                case ProjectorCommand.DigitalRange:
                     _digitalRange = (DigitalRange)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.DVIPort:
+                case ProjectorCommand.DviPort:
                     _dviPort = (DviPort)dat.GetIntegerValue();
                     break;
 
@@ -1742,7 +1742,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     _componentMode = (ComponentSyncType)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.StreamFormat3G:
+                case ProjectorCommand.Stream3GSDI:
                     _3gsdiStream = (Stream3GSDI)dat.GetIntegerValue();
                     break;
 
@@ -1754,7 +1754,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     Power = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.SoftwareVersionInt16:
+                case ProjectorCommand.SoftwareVersion:
                     _swVersion = dat.GetStringValue();
                     break;
 
@@ -1766,7 +1766,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     _fwVersion = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.ROMVersion:
+                case ProjectorCommand.FactoryROMVersion:
                     _romVersion = dat.GetStringValue();
                     break;
 
@@ -1774,31 +1774,31 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     _lensVersion = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.FirmwareVersion3d:
+                case ProjectorCommand.BoardID3D:
                     _boardID3d = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.FirmwareVersion3d2:
+                case ProjectorCommand.FirmwareVersion3D:
                     _fwVersion3d = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.SequenceVersionString:
+                case ProjectorCommand.SequenceVersion:
                     _seqVersion = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.RedDMD:
+                case ProjectorCommand.RedDmd:
                     _redDMD = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.GreenDMD:
+                case ProjectorCommand.GreenDmd:
                     _greenDMD = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.BlueDMD:
+                case ProjectorCommand.BlueDmd:
                     _blueDMD = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.CSC:
+                case ProjectorCommand.CSCMatrix:
                     float[] cscValues = dat.GetFloatValues(',');
                     // The reply must carry at least CSC_TABLE_SIZE (12) comma-separated values,
                     // because the copy length is fixed rather than clamped. Array.Copy throws on a
@@ -1811,7 +1811,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                 // way, as five comma-separated integers in the order global, red, green, blue, IR.
                 // For example, "10,20,30,40,50" sets _todGlobal to 10 and _todIR to 50. A reply
                 // with fewer than five values makes the indexing below throw.
-                case ProjectorCommand todCommand when todCommand >= ProjectorCommand.ToDGlobal && todCommand < ProjectorCommand.ToDGlobal + TOD_COMMAND_COUNT:
+                case ProjectorCommand todCommand when todCommand >= ProjectorCommand.TODSetting && todCommand < ProjectorCommand.TODSetting + TOD_COMMAND_COUNT:
                     int[] todValues = dat.GetIntegerValues(',');
                     _todGlobal = todValues[0];
                     _todRed = todValues[1];
@@ -1820,14 +1820,14 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     _todIR = todValues[4];
                     break;
 
-                case ProjectorCommand.MCGD:
+                case ProjectorCommand.MCGDData:
                     float[] mcgdValues = dat.GetFloatValues(',');
                     // The copy is clamped to MCGD_TABLE_SIZE, so a short reply leaves the tail
                     // entries holding their previous values, and a long reply drops the extras.
                     Array.Copy(mcgdValues, _mcgdData, Math.Min(mcgdValues.Length, MCGD_TABLE_SIZE));
                     break;
 
-                case ProjectorCommand.TCGDBlock1:
+                case ProjectorCommand.TCGD1Data:
                     float[] tcgd1Values = dat.GetFloatValues(',');
 
                     // !! WYE !!! Values are Red, Yellow, Green, Cyan, Blue, Magenta
@@ -1854,7 +1854,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     
                     break;
 
-                case ProjectorCommand.TCGDBlock2:
+                case ProjectorCommand.TCGD2Data:
                     float[] tcgd2Values = dat.GetFloatValues(',');
                     // !! WYE !!! Values are Red, Yellow, Green, Cyan, Blue, Magenta
                     // !! .40 !!! Values are Red, Yellow, Green, Cyan, Blue, Magenta, Incarnadine, White
@@ -1878,7 +1878,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 
                     break;        
 
-                case ProjectorCommand.GamutTable:
+                case ProjectorCommand.Gamut:
                     _gamutTable = (Gamut)dat.GetIntegerValue();
                     break;
 
@@ -1886,7 +1886,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     _formatterPattern = (FormatterPattern)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.Identify:
+                case ProjectorCommand.Indentify:
                     _identify = dat.GetBoolValue();
                     break;
 
@@ -1894,7 +1894,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     _freeze = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.InletTemp:
+                case ProjectorCommand.InLetTemp:
                     string tempStatus = dat.GetStringValue();
                     // The temperature text may carry a '?' suffix, and only the digits before it
                     // are parsed. For example, "35?" gives 35. If the text does not parse, the
@@ -1945,68 +1945,68 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     _edgeBlendB = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.EdgeBlendBluBottom:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     _edgeBlendBluB = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.EdgeBlendBluBL:
+                case ProjectorCommand.EdgeBlendBLUBottomLeft:
                     _edgeBlendBluBL = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.EdgeBlendBluBR:
+                case ProjectorCommand.EdgeBlendBLUBottomRight:
                     _edgeBlendBluBR = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.EdgeBlendBluUnblended:
+                case ProjectorCommand.EdgeBlendBLUUnBlended:
                     _edgeBlendBluUnblended = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.EdgeBlendBluML:
+                case ProjectorCommand.EdgeBlendBLUMiddleLeft:
                     _edgeBlendBluML = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.EdgeBlendBluMR:
+                case ProjectorCommand.EdgeBlendBLUMiddleRight:
                     _edgeBlendBluMR = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.EdgeBlendBluTop:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     _edgeBlendBluT = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.EdgeBlendBluTL:
+                case ProjectorCommand.EdgeBlendBLUTopLeft:
                     _edgeBlendBluTL = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.EdgeBlendBluTR:
+                case ProjectorCommand.EdgeBlendBLUTopRight:
                     _edgeBlendBluTR = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.EdgeBlendBluCornerX1:
+                case ProjectorCommand.EdgeBlendBLUX1:
                     _edgeBlendBluReducedTLXY1.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluCornerY1:
+                case ProjectorCommand.EdgeBlendBLUY1:
                     _edgeBlendBluReducedTLXY1.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluCornerX2:
+                case ProjectorCommand.EdgeBlendBLUX2:
                     _edgeBlendBluReducedTRXY2.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluCornerY2:
+                case ProjectorCommand.EdgeBlendBLUY2:
                     _edgeBlendBluReducedTRXY2.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluCornerX3:
+                case ProjectorCommand.EdgeBlendBLUX3:
                     _edgeBlendBluReducedBLXY3.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluCornerY3:
+                case ProjectorCommand.EdgeBlendBLUY3:
                     _edgeBlendBluReducedBLXY3.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluCornerX4:
+                case ProjectorCommand.EdgeBlendBLUX4:
                     _edgeBlendBluReducedBRXY4.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluCornerY4:
+                case ProjectorCommand.EdgeBlendBLUY4:
                     _edgeBlendBluReducedBRXY4.Y = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.EdgeBlendBluBlending:
+                case ProjectorCommand.EdgeBlendBlending:
                     _edgeBlendBlending = (EdgeBlendBlending)dat.GetIntegerValue();
                     break;
 
@@ -2030,11 +2030,11 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     _arrayVSet = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.VgaSamples:
+                case ProjectorCommand.VGASamples:
                     _vgaSamples = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.VgaPhase:
+                case ProjectorCommand.VGAPhase:
                     _vgaPhase = dat.GetIntegerValue();
                     break;
 
@@ -2042,27 +2042,27 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     _overScan = (Overscan)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.PiPInput:
+                case ProjectorCommand.PipInput:
                     _pipInput = (PipInput)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.PiPMode:
+                case ProjectorCommand.PipMode:
                     _pipMode = (PipMode)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.PiPSize:
+                case ProjectorCommand.PipSize:
                     _pipSize = (PipSize)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.PiPPosition:
+                case ProjectorCommand.PipPosition:
                     _pipPosition = (PipPosition)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.PiPHorzPosXInt16:
+                case ProjectorCommand.PipHPosition:
                     _pipHposition = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.PiPVertPosXInt16:
+                case ProjectorCommand.PipVPosition:
                     _pipVposition = dat.GetIntegerValue();
                     break;
 
@@ -2074,92 +2074,92 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     _detail = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.LTILevel:
+                case ProjectorCommand.LumaSharpness:
                     _ltiLevel = (LumaSharpness)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.CTILevel:
+                case ProjectorCommand.ChromaSharpness:
                     _ctiLevel = (ChromaSharpness)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.TRNRLevel:
+                case ProjectorCommand.RecursiveNR:
                     _trnrLevel = (RecursiveNR)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.MNRLevel:
+                case ProjectorCommand.MosquitoNR:
                     _mnrLevel = (MosquitoNR)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.CCSEnable:
+                case ProjectorCommand.CCSEnabled:
                     // Any value other than 1, including 2 or -1, is treated as disabled.
                     _ccsEnabled = dat.GetIntegerValue() == 1;
                     break;
 
-                case ProjectorCommand.DisplayMode:
+                case ProjectorCommand.Latency:
                     _displayMode = (Latency)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.ScurvePower:
+                case ProjectorCommand.SCurvePower:
                     _scurvePower = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.LampCalibrationStage1:
+                case ProjectorCommand.Lamp1Status:
                     _lamp1Stage = (LampStage)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.LampCalibrationStage2:
+                case ProjectorCommand.Lamp2Status:
                     _lamp2Stage = (LampStage)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.LampCalibrationStage3:
+                case ProjectorCommand.Lamp3Status:
                     _lamp3Stage = (LampStage)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.LampCalibrationStage4:
+                case ProjectorCommand.Lamp4Status:
                     _lamp4Stage = (LampStage)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.SizepositionEnable:
+                case ProjectorCommand.SizePosEnable:
                     _sizeposEnable = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.SizepositionScope:
+                case ProjectorCommand.SizePosScope:
                     _sizePosScope = (SizePosScope)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.SizepositionAspectlock:
+                case ProjectorCommand.SizePosAspectLock:
                     _sizePosAspectLock = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.HorzSize:
+                case ProjectorCommand.HSize:
                     _horzSize = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.VertSize:
+                case ProjectorCommand.VSize:
                     _vertSize = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.EnableBlanking:
+                case ProjectorCommand.BlankingEnable:
                     _enableBlanking = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.BlankingT:
+                case ProjectorCommand.BlankingTop:
                     _blankingT = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.BlankingB:
+                case ProjectorCommand.BlankingBottom:
                     _blankingB = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.BlankingL:
+                case ProjectorCommand.BlankingLeft:
                     _blankingL = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.BlankingR:
+                case ProjectorCommand.BlankingRight:
                     _blankingR = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.IrAddress:
+                case ProjectorCommand.IRAddress:
                     _irAddress = dat.GetIntegerValue();
                     break;
 
@@ -2175,8 +2175,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     _conditioning = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.VerticalModeEnable:
-                    string[] vModes = ProjectorParameters.GetParameterValues(ProjectorCommand.VerticalModeEnable);
+                case ProjectorCommand.VerticalMode:
+                    string[] vModes = ProjectorParameters.GetParameterValues(ProjectorCommand.VerticalMode);
                     _verticalMode = (VerticalMode)dat.GetEnumValue(vModes);
                     break;
 
@@ -2202,14 +2202,14 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     LanDHCP = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.ScalerVideoSWVersion:
+                case ProjectorCommand.VideoSoftwareVersion:
                     _videoSoftwareVersion = dat.GetStringValue();
                     // The event fires on every reply, even when the version text has not changed.
                     if (this.VideoSoftwareVersionChanged != null)
                         this.VideoSoftwareVersionChanged();
                     break;
 
-                case ProjectorCommand.ScalerVideoBoardVersion:
+                case ProjectorCommand.VideoBoardId:
                     _videoBoardId = dat.GetStringValue();
                     // This fires on every board-ID reply, whether or not the value changed.
                     if (this.VideoBoardIdChanged != null)
@@ -2402,10 +2402,10 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 
             _scalerEnabled = false;
 
-            _lamp1Stage = LampStage.Time;
-            _lamp2Stage = LampStage.Time;
-            _lamp3Stage = LampStage.Time;
-            _lamp4Stage = LampStage.Time;
+            _lamp1Stage = LampStage.Off;
+            _lamp2Stage = LampStage.Off;
+            _lamp3Stage = LampStage.Off;
+            _lamp4Stage = LampStage.Off;
 
             _sizeposEnable = false;
             _sizePosScope = SizePosScope.Global;
@@ -2462,42 +2462,42 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 
             switch (category)
             {
-                case CommandCategory.System:
+                case CommandCategory.SystemInformation:
                     // System category also need add speicial parameters for show "Video Software Version" and "Video Board ID".
                     parameters = new List<ProjectorCommand>(new ProjectorCommand[]
                         {
                             ProjectorCommand.SystemConfig,
-                            ProjectorCommand.ScalerVideoSWVersion,
-                            ProjectorCommand.ScalerVideoBoardVersion
+                            ProjectorCommand.VideoSoftwareVersion,
+                            ProjectorCommand.VideoBoardId
                         });
                     break;
 
                 case CommandCategory.Lamp:
                     parameters = new List<ProjectorCommand>(new ProjectorCommand[]
                         {
-                            ProjectorCommand.LampAdjustMode,
-                            ProjectorCommand.LampOutputLevel,
+                            ProjectorCommand.LampMode,
+                            ProjectorCommand.LampPower,
                             ProjectorCommand.CompensationMode,
                             ProjectorCommand.Compensation,
                             ProjectorCommand.Conditioning,
 
-                            ProjectorCommand.TotalHours1,
-                            ProjectorCommand.TotalHours2,
-                            ProjectorCommand.TotalHours3,
-                            ProjectorCommand.TotalHours4,
-                            ProjectorCommand.Lamp1Strikes,
-                            ProjectorCommand.Lamp2Strikes,
-                            ProjectorCommand.Lamp3Strikes,
-                            ProjectorCommand.Lamp4Strikes,
-                            ProjectorCommand.Lamp1SerialNo,
-                            ProjectorCommand.Lamp2SerialNo,
-                            ProjectorCommand.Lamp3SerialNo,
-                            ProjectorCommand.Lamp4SerialNo,
+                            ProjectorCommand.Lamp1Hours,
+                            ProjectorCommand.Lamp2Hours,
+                            ProjectorCommand.Lamp3Hours,
+                            ProjectorCommand.Lamp4Hours,
+                            ProjectorCommand.Lamp1Starts,
+                            ProjectorCommand.Lamp2Starts,
+                            ProjectorCommand.Lamp3Starts,
+                            ProjectorCommand.Lamp4Starts,
+                            ProjectorCommand.Lamp1Serial,
+                            ProjectorCommand.Lamp2Serial,
+                            ProjectorCommand.Lamp3Serial,
+                            ProjectorCommand.Lamp4Serial,
                         });
                     break;
 
                 case CommandCategory.Geometry:
-                case CommandCategory.ColorManagement:
+                case CommandCategory.Color:
                 case CommandCategory.EdgeBlend:
                     // These categories add the array size and position commands on top of the
                     // shared list. GetParameters must return a list this method may change.
@@ -2508,10 +2508,10 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     parameters.Add(ProjectorCommand.ArrayHSet);
                     break;
 
-                case CommandCategory.Sharpness:
+                case CommandCategory.VideoFilters:
                     parameters = ProjectorParameters.GetParameters(category);                                            
                     break;
-                case CommandCategory.Signal:
+                case CommandCategory.Input:
                     parameters = ProjectorParameters.GetParameters(category);
                     // Image magnify is offered only when the scaler version is at least 30 or the
                     // board ID compares at "D" or later (ordinal-culture CompareTo). For example,
@@ -2520,8 +2520,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     string videoVersion = CommonHelper.GetVideoBoardId(VideoBoardId);
                     if (scalerVersion < 30 && videoVersion.CompareTo("D") < 0)
                     {
-                        parameters.Remove(ProjectorCommand.ImageMagnify);
-                        parameters.Remove(ProjectorCommand.ImageMagnifySettings);
+                        parameters.Remove(ProjectorCommand.ScalerEnabled);
+                        parameters.Remove(ProjectorCommand.ScalerCoordinates);
                     }
                     break;
                 default:
@@ -2532,18 +2532,18 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // By design: filter some parameters from setting board by removing.
 
             // Not used flags/paraemters.
-            parameters.Remove(ProjectorCommand.VerticalModeEnable);
-            parameters.Remove(ProjectorCommand.EnableBlanking);
-            parameters.Remove(ProjectorCommand.ScalingMode); // 1.7
+            parameters.Remove(ProjectorCommand.VerticalMode);
+            parameters.Remove(ProjectorCommand.BlankingEnable);
+            parameters.Remove(ProjectorCommand.AspectRatio); // 1.7
             parameters.Remove(ProjectorCommand.Overscan); // N/A
             parameters.Remove(ProjectorCommand.Sharpness); // N/A
             parameters.Remove(ProjectorCommand.Detail);
-            parameters.Remove(ProjectorCommand.LTILevel);
-            parameters.Remove(ProjectorCommand.CTILevel);
+            parameters.Remove(ProjectorCommand.LumaSharpness);
+            parameters.Remove(ProjectorCommand.ChromaSharpness);
             parameters.Remove(ProjectorCommand.PinBarrel);
-            parameters.Remove(ProjectorCommand.TRNRLevel);
-            parameters.Remove(ProjectorCommand.MNRLevel);
-            parameters.Remove(ProjectorCommand.CCSEnable); // Warp V2 & V3 do not set this control.
+            parameters.Remove(ProjectorCommand.RecursiveNR);
+            parameters.Remove(ProjectorCommand.MosquitoNR);
+            parameters.Remove(ProjectorCommand.CCSEnabled); // Warp V2 & V3 do not set this control.
             parameters.Remove(ProjectorCommand.Segmentation);
             parameters.Remove(ProjectorCommand.CompensationMode);
             parameters.Remove(ProjectorCommand.Compensation); 
@@ -2551,23 +2551,23 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             parameters.Remove(ProjectorCommand.ControlDHCP);
             parameters.Remove(ProjectorCommand.ControlIP);
             parameters.Remove(ProjectorCommand.ControlSubnet);
-            parameters.Remove(ProjectorCommand.DisplayMode);
+            parameters.Remove(ProjectorCommand.Latency);
 
 
-            parameters.Remove(ProjectorCommand.DVIColorDriveMode);  // Hardware not supporting
-            parameters.Remove(ProjectorCommand.DVIColorSpace);      // Hardware not supporting
-            parameters.Remove(ProjectorCommand.DVIColorLevel);      // Hardware not supporting
-            parameters.Remove(ProjectorCommand.DVIPort);            // Hardware not supporting
+            parameters.Remove(ProjectorCommand.DviBoostEq);  // Hardware not supporting
+            parameters.Remove(ProjectorCommand.DigitalColorSpace);      // Hardware not supporting
+            parameters.Remove(ProjectorCommand.DigitalRange);      // Hardware not supporting
+            parameters.Remove(ProjectorCommand.DviPort);            // Hardware not supporting
             parameters.Remove(ProjectorCommand.ComponentColorSpace);// Hardware not supporting
             parameters.Remove(ProjectorCommand.ComponentSyncType);  // Hardware not supporting
-            parameters.Remove(ProjectorCommand.StreamFormat3G);     // Hardware not supporting
+            parameters.Remove(ProjectorCommand.Stream3GSDI);     // Hardware not supporting
             parameters.Remove(ProjectorCommand.SystemConfig);       // software not supporting
 
 
-            parameters.Remove(ProjectorCommand.FirmwareVersion3d);  // no use 
-            parameters.Remove(ProjectorCommand.FirmwareVersion3d2); // no use
-            parameters.Remove(ProjectorCommand.CSC); // no use
-            parameters.Remove(ProjectorCommand.SequenceVersionString); // no use
+            parameters.Remove(ProjectorCommand.FirmwareVersion3D);  // no use 
+            parameters.Remove(ProjectorCommand.FirmwareVersion3D); // no use
+            parameters.Remove(ProjectorCommand.CSCMatrix); // no use
+            parameters.Remove(ProjectorCommand.SequenceVersion); // no use
 
             return parameters;
         }

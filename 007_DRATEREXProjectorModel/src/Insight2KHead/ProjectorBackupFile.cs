@@ -35,7 +35,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                 return;
 
             base.WriteParameter(writer, ProjectorCommand.SystemConfig, projector.SystemConfig);
-            base.WriteParameter(writer, ProjectorCommand.GamutTable, projector.GamutTable);
+            base.WriteParameter(writer, ProjectorCommand.Gamut, projector.GamutTable);
             base.WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
             base.WriteParameter(writer, ProjectorCommand.FormatterPattern, projector.FormatterPattern);
 
@@ -48,40 +48,40 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                 base.WriteParameter(writer, ProjectorCommand.Lamp2Mode, projector.LampMode);
                             
             base.WriteParameter(writer, ProjectorCommand.LampPower, projector.LampPower);
-            base.WriteParameter(writer, ProjectorCommand.RedDMD, projector.RedDMD);
-            base.WriteParameter(writer, ProjectorCommand.GreenDMD, projector.GreenDMD);
-            base.WriteParameter(writer, ProjectorCommand.BlueDMD, projector.BlueDMD);
+            base.WriteParameter(writer, ProjectorCommand.RedDmd, projector.RedDMD);
+            base.WriteParameter(writer, ProjectorCommand.GreenDmd, projector.GreenDMD);
+            base.WriteParameter(writer, ProjectorCommand.BlueDmd, projector.BlueDMD);
 
             // The 3D settings go into the file only for 3D units. ReadSettings must keep the same
             // test so both sides agree on which keys exist.
             if (projector.Is3DProjector)
             {
-                base.WriteParameter(writer, ProjectorCommand.DarkTime3d, projector.DarkTime3D);
-                base.WriteParameter(writer, ProjectorCommand.SynchOffset3d, projector.SynchOffset3D);
-                base.WriteParameter(writer, ProjectorCommand.SyncOutEnable3D, projector.SyncOutEnable3D);
-                base.WriteParameter(writer, ProjectorCommand.SyncOutPolarity3d, projector.SyncOutPolarity3D);
-                base.WriteParameter(writer, ProjectorCommand.SyncInEnable3D, projector.SyncInEnable3D);
-                base.WriteParameter(writer, ProjectorCommand.SyncInPolarity3d, projector.SyncInPolarity3D);
+                base.WriteParameter(writer, ProjectorCommand.DarkTime3D, projector.DarkTime3D);
+                base.WriteParameter(writer, ProjectorCommand.SynchOffset3D, projector.SynchOffset3D);
+                base.WriteParameter(writer, ProjectorCommand.SyncOutEnabled3D, projector.SyncOutEnable3D);
+                base.WriteParameter(writer, ProjectorCommand.SyncOutPolarity3D, projector.SyncOutPolarity3D);
+                base.WriteParameter(writer, ProjectorCommand.SyncInEnabled3D, projector.SyncInEnable3D);
+                base.WriteParameter(writer, ProjectorCommand.SyncInPolarity3D, projector.SyncInPolarity3D);
             }
 
             base.WriteParameter(writer, ProjectorCommand.Gamma, projector.Gamma);            
-            base.WriteParameter(writer, ProjectorCommand.SizePositionScope, projector.SizePositionScope);
+            base.WriteParameter(writer, ProjectorCommand.SizePosScope, projector.SizePositionScope);
             
             //Formatter
-            base.WriteParameter(writer, ProjectorCommand.HorzKeystone, projector.HorzKeystone);
-            base.WriteParameter(writer, ProjectorCommand.VertKeystone, projector.VertKeystone);
+            base.WriteParameter(writer, ProjectorCommand.HKeyStone, projector.HorzKeystone);
+            base.WriteParameter(writer, ProjectorCommand.VKeyStone, projector.VertKeystone);
             base.WriteParameter(writer, ProjectorCommand.PinBarrel, projector.PinBarrel);
             base.WriteParameter(writer, ProjectorCommand.Rotation, projector.Rotation);
             // Each corner is stored as two separate integers, X and Y, under their own keys rather
             // than as a single Point. ReadSettings rebuilds the Point from that pair.
-            base.WriteParameter(writer, ProjectorCommand.Corner4UL_X, projector.Corner4UL.X);
-            base.WriteParameter(writer, ProjectorCommand.Corner4UL_Y, projector.Corner4UL.Y);
-            base.WriteParameter(writer, ProjectorCommand.Corner4UR_X, projector.Corner4UR.X);
-            base.WriteParameter(writer, ProjectorCommand.Corner4UR_Y, projector.Corner4UR.Y);
-            base.WriteParameter(writer, ProjectorCommand.Corner4LL_X, projector.Corner4LL.X);
-            base.WriteParameter(writer, ProjectorCommand.Corner4LL_Y, projector.Corner4LL.Y);
-            base.WriteParameter(writer, ProjectorCommand.Corner4LR_X, projector.Corner4LR.X);
-            base.WriteParameter(writer, ProjectorCommand.Corner4LR_Y, projector.Corner4LR.Y);            
+            base.WriteParameter(writer, ProjectorCommand.Corner4ULX, projector.Corner4UL.X);
+            base.WriteParameter(writer, ProjectorCommand.Corner4ULY, projector.Corner4UL.Y);
+            base.WriteParameter(writer, ProjectorCommand.Corner4URX, projector.Corner4UR.X);
+            base.WriteParameter(writer, ProjectorCommand.Corner4URY, projector.Corner4UR.Y);
+            base.WriteParameter(writer, ProjectorCommand.Corner4LLX, projector.Corner4LL.X);
+            base.WriteParameter(writer, ProjectorCommand.Corner4LLY, projector.Corner4LL.Y);
+            base.WriteParameter(writer, ProjectorCommand.Corner4LRX, projector.Corner4LR.X);
+            base.WriteParameter(writer, ProjectorCommand.Corner4LRY, projector.Corner4LR.Y);            
 
             // TAB Tuner
 
@@ -102,38 +102,38 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             base.WriteParameter(writer, ProjectorCommand.Stream3GSDI, projector.Stream3GSDI);
 
             //TAB Warp/Blend
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendT, projector.EdgeBlendT);
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendB, projector.EdgeBlendB);
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendL, projector.EdgeBlendL);
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendR, projector.EdgeBlendR);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendTop, projector.EdgeBlendT);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBottom, projector.EdgeBlendB);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendLeft, projector.EdgeBlendL);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendRight, projector.EdgeBlendR);
             // The keys spell Blue while the properties spell Blu. Each key is still paired with
             // one property, and ReadSettings uses the same pairs.
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlueT, projector.EdgeBlendBluT);
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlueTL, projector.EdgeBlendBluTL);
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlueTR, projector.EdgeBlendBluTR);
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlueB, projector.EdgeBlendBluB);
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlueBL, projector.EdgeBlendBluBL);
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlueBR, projector.EdgeBlendBluBR);
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlueUnblended, projector.EdgeBlendBluUnblended);
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlueMiddleL, projector.EdgeBlendBluMiddleL);
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlueMiddleR, projector.EdgeBlendBluMiddleR);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTop, projector.EdgeBlendBluT);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTopLeft, projector.EdgeBlendBluTL);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTopRight, projector.EdgeBlendBluTR);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottom, projector.EdgeBlendBluB);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottomLeft, projector.EdgeBlendBluBL);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottomRight, projector.EdgeBlendBluBR);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUUnBlended, projector.EdgeBlendBluUnblended);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUMiddleLeft, projector.EdgeBlendBluMiddleL);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUMiddleRight, projector.EdgeBlendBluMiddleR);
             // The four reduced-blend points are split into X and Y keys the same way the corners
             // are. ReadSettings rebuilds each point from its pair in this order.
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedTLXY1_X, projector.EdgeBlendBluReducedTLXY1.X);
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedTLXY1_Y, projector.EdgeBlendBluReducedTLXY1.Y);
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedTRXY2_X, projector.EdgeBlendBluReducedTRXY2.X);
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedTRXY2_Y, projector.EdgeBlendBluReducedTRXY2.Y);
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedBLXY3_X, projector.EdgeBlendBluReducedBLXY3.X);
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedBLXY3_Y, projector.EdgeBlendBluReducedBLXY3.Y);
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedBRXY4_X, projector.EdgeBlendBluReducedBRXY4.X);
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedBRXY4_Y, projector.EdgeBlendBluReducedBRXY4.Y);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX1, projector.EdgeBlendBluReducedTLXY1.X);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY1, projector.EdgeBlendBluReducedTLXY1.Y);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX2, projector.EdgeBlendBluReducedTRXY2.X);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY2, projector.EdgeBlendBluReducedTRXY2.Y);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX3, projector.EdgeBlendBluReducedBLXY3.X);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY3, projector.EdgeBlendBluReducedBLXY3.Y);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX4, projector.EdgeBlendBluReducedBRXY4.X);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY4, projector.EdgeBlendBluReducedBRXY4.Y);
             // The key is EdgeBlendBlueBlending while the property is EdgeBlendBlending. The names
             // differ, so keep this pairing when renaming either one. ReadSettings uses the same
             // key.
-            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlueBlending, projector.EdgeBlendBlending);
+            base.WriteParameter(writer, ProjectorCommand.EdgeBlendBlending, projector.EdgeBlendBlending);
 
             //TAB Stacking
-            base.WriteParameter(writer, ProjectorCommand.ScurvePower, projector.ScurvePower);
+            base.WriteParameter(writer, ProjectorCommand.SCurvePower, projector.ScurvePower);
             base.WriteParameter(writer, ProjectorCommand.Segmentation, projector.Segmentation);
             base.WriteParameter(writer, ProjectorCommand.ArrayHeight, projector.ArrayHeight);
             base.WriteParameter(writer, ProjectorCommand.ArrayWidth, projector.ArrayWidth);
@@ -145,17 +145,17 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             base.WriteParameter(writer, ProjectorCommand.PipMode, projector.PipMode);
             base.WriteParameter(writer, ProjectorCommand.PipSize, projector.PipSize);
             base.WriteParameter(writer, ProjectorCommand.PipPosition, projector.PipPosition);
-            base.WriteParameter(writer, ProjectorCommand.PipHposition, projector.PipHposition);
-            base.WriteParameter(writer, ProjectorCommand.PipVposition, projector.PipVposition);
+            base.WriteParameter(writer, ProjectorCommand.PipHPosition, projector.PipHposition);
+            base.WriteParameter(writer, ProjectorCommand.PipVPosition, projector.PipVposition);
 
             //TAB Warp/Blend
             base.WriteParameter(writer, ProjectorCommand.Latency, projector.Latency);
             base.WriteParameter(writer, ProjectorCommand.VerticalMode, projector.VerticalMode);
             
             // The three data arrays are written last and are read last in ReadSettings.
-            base.WriteParameter(writer, ProjectorCommand.Tcgd1Data, projector.Tcgd1Data);
-            base.WriteParameter(writer, ProjectorCommand.Tcgd2Data, projector.Tcgd2Data);
-            base.WriteParameter(writer, ProjectorCommand.McgdData, projector.McgdData);
+            base.WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+            base.WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+            base.WriteParameter(writer, ProjectorCommand.MCGDData, projector.McgdData);
                         
             // This method opens no element itself. The call closes the element that was open on
             // the writer when WriteSettings was entered, so the caller must have started one. The
@@ -180,7 +180,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // turn the stored value back into that type. The result is then cast to the property's
             // type.
             projector.SystemConfig = (SystemConfig)base.ReadEnumParameter(reader, ProjectorCommand.SystemConfig, typeof(SystemConfig));
-            projector.GamutTable = (Gamut)base.ReadEnumParameter(reader, ProjectorCommand.GamutTable, typeof(Gamut));
+            projector.GamutTable = (Gamut)base.ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(Gamut));
             projector.Orientation = (Orientation1)base.ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation1));
             projector.FormatterPattern = (FormatterPattern)base.ReadEnumParameter(reader, ProjectorCommand.FormatterPattern, typeof(FormatterPattern));
             // The lamp mode is looked up under the same key WriteSettings chose, Lamp4Mode for
@@ -193,45 +193,45 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                 projector.LampMode = (int)base.ReadEnumParameter(reader, ProjectorCommand.Lamp2Mode, typeof(DRATEREX.Tools.Lamp2Mode));
 
             projector.LampPower = base.ReadIntParameter(reader, ProjectorCommand.LampPower);
-            projector.RedDMD = base.ReadBoolParameter(reader, ProjectorCommand.RedDMD);
-            projector.GreenDMD = base.ReadBoolParameter(reader, ProjectorCommand.GreenDMD);
-            projector.BlueDMD = base.ReadBoolParameter(reader, ProjectorCommand.BlueDMD);
+            projector.RedDMD = base.ReadBoolParameter(reader, ProjectorCommand.RedDmd);
+            projector.GreenDMD = base.ReadBoolParameter(reader, ProjectorCommand.GreenDmd);
+            projector.BlueDMD = base.ReadBoolParameter(reader, ProjectorCommand.BlueDmd);
 
             // These six reads happen only when Is3DProjector is true, the same test that guards
             // the writes. If the flag differs between the unit that saved the file and the one
             // restoring it, the 3D keys are written but never read, or read but never written.
             if (projector.Is3DProjector)
             {
-                projector.DarkTime3D = base.ReadIntParameter(reader, ProjectorCommand.DarkTime3d);
-                projector.SynchOffset3D = base.ReadIntParameter(reader, ProjectorCommand.SynchOffset3d);
-                projector.SyncOutEnable3D = base.ReadBoolParameter(reader, ProjectorCommand.SyncOutEnable3D);
-                projector.SyncOutPolarity3D = (SynchPolarity3D)base.ReadEnumParameter(reader, ProjectorCommand.SyncOutPolarity3d, typeof(SynchPolarity3D));
-                projector.SyncInEnable3D = base.ReadBoolParameter(reader, ProjectorCommand.SyncInEnable3D);
-                projector.SyncInPolarity3D = (SynchPolarity3D)base.ReadEnumParameter(reader, ProjectorCommand.SyncInPolarity3d, typeof(SynchPolarity3D));
+                projector.DarkTime3D = base.ReadIntParameter(reader, ProjectorCommand.DarkTime3D);
+                projector.SynchOffset3D = base.ReadIntParameter(reader, ProjectorCommand.SynchOffset3D);
+                projector.SyncOutEnable3D = base.ReadBoolParameter(reader, ProjectorCommand.SyncOutEnabled3D);
+                projector.SyncOutPolarity3D = (SynchPolarity3D)base.ReadEnumParameter(reader, ProjectorCommand.SyncOutPolarity3D, typeof(SynchPolarity3D));
+                projector.SyncInEnable3D = base.ReadBoolParameter(reader, ProjectorCommand.SyncInEnabled3D);
+                projector.SyncInPolarity3D = (SynchPolarity3D)base.ReadEnumParameter(reader, ProjectorCommand.SyncInPolarity3D, typeof(SynchPolarity3D));
             }
 
             projector.Gamma = base.ReadIntParameter(reader, ProjectorCommand.Gamma);
-            projector.SizePositionScope = (SizePosScope)base.ReadEnumParameter(reader, ProjectorCommand.SizePositionScope, typeof(SizePosScope));
+            projector.SizePositionScope = (SizePosScope)base.ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
             //Formatter
-            projector.HorzKeystone = base.ReadIntParameter(reader, ProjectorCommand.HorzKeystone);
-            projector.VertKeystone = base.ReadIntParameter(reader, ProjectorCommand.VertKeystone);
+            projector.HorzKeystone = base.ReadIntParameter(reader, ProjectorCommand.HKeyStone);
+            projector.VertKeystone = base.ReadIntParameter(reader, ProjectorCommand.VKeyStone);
             projector.PinBarrel = base.ReadIntParameter(reader, ProjectorCommand.PinBarrel);
             projector.Rotation = base.ReadIntParameter(reader, ProjectorCommand.Rotation);
             // Point is a struct, so each assignment to a Corner or blend property stores a copy.
             // Reusing p for the next pair does not change values that have already been assigned.
             // Each X and Y pair must be read before its property is set.
             Point p = Point.Empty;
-            p.X = base.ReadIntParameter(reader, ProjectorCommand.Corner4UL_X);
-            p.Y = base.ReadIntParameter(reader, ProjectorCommand.Corner4UL_Y);
+            p.X = base.ReadIntParameter(reader, ProjectorCommand.Corner4ULX);
+            p.Y = base.ReadIntParameter(reader, ProjectorCommand.Corner4ULY);
             projector.Corner4UL = p;
-            p.X = base.ReadIntParameter(reader, ProjectorCommand.Corner4UR_X);
-            p.Y = base.ReadIntParameter(reader, ProjectorCommand.Corner4UR_Y);
+            p.X = base.ReadIntParameter(reader, ProjectorCommand.Corner4URX);
+            p.Y = base.ReadIntParameter(reader, ProjectorCommand.Corner4URY);
             projector.Corner4UR = p;
-            p.X = base.ReadIntParameter(reader, ProjectorCommand.Corner4LL_X);
-            p.Y = base.ReadIntParameter(reader, ProjectorCommand.Corner4LL_Y);
+            p.X = base.ReadIntParameter(reader, ProjectorCommand.Corner4LLX);
+            p.Y = base.ReadIntParameter(reader, ProjectorCommand.Corner4LLY);
             projector.Corner4LL = p;
-            p.X = base.ReadIntParameter(reader, ProjectorCommand.Corner4LR_X);
-            p.Y = base.ReadIntParameter(reader, ProjectorCommand.Corner4LR_Y);
+            p.X = base.ReadIntParameter(reader, ProjectorCommand.Corner4LRX);
+            p.Y = base.ReadIntParameter(reader, ProjectorCommand.Corner4LRY);
             projector.Corner4LR = p;
 
             // TAB Tuner
@@ -252,36 +252,36 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             projector.Stream3GSDI = (Stream3GSDI)base.ReadEnumParameter(reader, ProjectorCommand.Stream3GSDI, typeof(Stream3GSDI));
 
             //TAB Warp/Blend
-            projector.EdgeBlendT = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendT);
-            projector.EdgeBlendB = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendB);
-            projector.EdgeBlendL = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendL);
-            projector.EdgeBlendR = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendR);
-            projector.EdgeBlendBluT = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueT);
-            projector.EdgeBlendBluTL = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueTL);
-            projector.EdgeBlendBluTR = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueTR);
-            projector.EdgeBlendBluB = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueB);
-            projector.EdgeBlendBluBL = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueBL);
-            projector.EdgeBlendBluBR = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueBR);
-            projector.EdgeBlendBluUnblended = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueUnblended);
-            projector.EdgeBlendBluMiddleL = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueMiddleL);
-            projector.EdgeBlendBluMiddleR = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueMiddleR);
-            p.X = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedTLXY1_X);
-            p.Y = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedTLXY1_Y);
+            projector.EdgeBlendT = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendTop);
+            projector.EdgeBlendB = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBottom);
+            projector.EdgeBlendL = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendLeft);
+            projector.EdgeBlendR = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendRight);
+            projector.EdgeBlendBluT = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTop);
+            projector.EdgeBlendBluTL = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTopLeft);
+            projector.EdgeBlendBluTR = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTopRight);
+            projector.EdgeBlendBluB = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottom);
+            projector.EdgeBlendBluBL = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottomLeft);
+            projector.EdgeBlendBluBR = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottomRight);
+            projector.EdgeBlendBluUnblended = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUUnBlended);
+            projector.EdgeBlendBluMiddleL = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUMiddleLeft);
+            projector.EdgeBlendBluMiddleR = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUMiddleRight);
+            p.X = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX1);
+            p.Y = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY1);
             projector.EdgeBlendBluReducedTLXY1 = p;
-            p.X = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedTRXY2_X);
-            p.Y = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedTRXY2_Y);
+            p.X = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX2);
+            p.Y = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY2);
             projector.EdgeBlendBluReducedTRXY2 = p;
-            p.X = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedBLXY3_X);
-            p.Y = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedBLXY3_Y);
+            p.X = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX3);
+            p.Y = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY3);
             projector.EdgeBlendBluReducedBLXY3 = p;
-            p.X = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedBRXY4_X);
-            p.Y = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedBRXY4_Y);
+            p.X = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX4);
+            p.Y = base.ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY4);
             projector.EdgeBlendBluReducedBRXY4 = p;
             // The enum is read under the EdgeBlendBlueBlending key to match what WriteSettings
             // wrote for EdgeBlendBlending.
-            projector.EdgeBlendBlending = (EdgeBlendBlending)base.ReadEnumParameter(reader, ProjectorCommand.EdgeBlendBlueBlending, typeof(EdgeBlendBlending));
+            projector.EdgeBlendBlending = (EdgeBlendBlending)base.ReadEnumParameter(reader, ProjectorCommand.EdgeBlendBlending, typeof(EdgeBlendBlending));
             //TAB Stacking
-            projector.ScurvePower = base.ReadIntParameter(reader, ProjectorCommand.ScurvePower);
+            projector.ScurvePower = base.ReadIntParameter(reader, ProjectorCommand.SCurvePower);
             projector.Segmentation = base.ReadBoolParameter(reader, ProjectorCommand.Segmentation);
             projector.ArrayHeight = base.ReadIntParameter(reader, ProjectorCommand.ArrayHeight);
             projector.ArrayWidth = base.ReadIntParameter(reader, ProjectorCommand.ArrayWidth);
@@ -294,8 +294,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             projector.PipMode = (PipMode)base.ReadEnumParameter(reader, ProjectorCommand.PipMode, typeof(PipMode));
             projector.PipSize = (PipSize)base.ReadEnumParameter(reader, ProjectorCommand.PipSize, typeof(PipSize));
             projector.PipPosition = (PipPosition)base.ReadEnumParameter(reader, ProjectorCommand.PipPosition, typeof(PipPosition));
-            projector.PipHposition = base.ReadIntParameter(reader, ProjectorCommand.PipHposition);
-            projector.PipVposition = base.ReadIntParameter(reader, ProjectorCommand.PipVposition);
+            projector.PipHposition = base.ReadIntParameter(reader, ProjectorCommand.PipHPosition);
+            projector.PipVposition = base.ReadIntParameter(reader, ProjectorCommand.PipVPosition);
 
             //TAB Warp/Blend
             projector.Latency = (Latency)base.ReadEnumParameter(reader, ProjectorCommand.Latency, typeof(Latency));
@@ -304,9 +304,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // The three data arrays are handed to ReadArrayParameter as they are, not assigned
             // from a return value. Whatever the file holds goes into the arrays the projector
             // already owns, so their references must be set up before this call.
-            base.ReadArrayParameter(reader, ProjectorCommand.Tcgd1Data, projector.Tcgd1Data);
-            base.ReadArrayParameter(reader, ProjectorCommand.Tcgd2Data, projector.Tcgd2Data);
-            base.ReadArrayParameter(reader, ProjectorCommand.McgdData, projector.McgdData);
+            base.ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+            base.ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+            base.ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
         }
     }
 }

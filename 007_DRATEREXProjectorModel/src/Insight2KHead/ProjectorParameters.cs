@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Warp;
-using DRATEREX.Tools.Distortion;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.Insight2KHead
 {
@@ -38,32 +38,32 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			// it like any other key.
 			table[ProjectorCommand.None] = new DRATEREX.Tools.ParameterInfo(ProjectorCommand.None);
 
-			table[ProjectorCommand.Title] = new DRATEREX.Tools.ParameterInfo(CommandCategory.None, ProjectorCommand.Title, typeof(string), "Discovery", ParameterFlags.ReadOnly);
-			table[ProjectorCommand.ColorTemperature] = new DRATEREX.Tools.ParameterInfo(CommandCategory.None, ProjectorCommand.ColorTemperature, typeof(ColorTemp), "Colour temperature", 0, 3, ParameterFlags.Settable);
-			table[ProjectorCommand.VideoSWVersion] = new DRATEREX.Tools.ParameterInfo(CommandCategory.VideoInfo, ProjectorCommand.VideoSWVersion, typeof(string), "Video Software Version", ParameterFlags.ReadOnly);
-			table[ProjectorCommand.VideoBoardId] = new DRATEREX.Tools.ParameterInfo(CommandCategory.VideoInfo, ProjectorCommand.VideoBoardId, typeof(string), "Video Board Id", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.DiscoveryStatus] = new DRATEREX.Tools.ParameterInfo(CommandCategory.None, ProjectorCommand.DiscoveryStatus, typeof(string), "Discovery", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.ColorTemp] = new DRATEREX.Tools.ParameterInfo(CommandCategory.None, ProjectorCommand.ColorTemp, typeof(ColorTemp), "Colour temperature", 0, 3, ParameterFlags.Settable);
+			table[ProjectorCommand.VideoSoftwareVersion] = new DRATEREX.Tools.ParameterInfo(CommandCategory.Information, ProjectorCommand.VideoSoftwareVersion, typeof(string), "Video Software Version", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.VideoBoardId] = new DRATEREX.Tools.ParameterInfo(CommandCategory.Information, ProjectorCommand.VideoBoardId, typeof(string), "Video Board Id", ParameterFlags.ReadOnly);
 			// The range 0 to 21 covers 22 positions, one for each entry in the FormatterPattern
 			// list in GetCommandValues, from "white" at 0 to "off" at 21.
-			table[ProjectorCommand.FormatterPattern] = new DRATEREX.Tools.ParameterInfo(CommandCategory.I_o, ProjectorCommand.FormatterPattern, typeof(FormatterPattern), "Formatter pattern", 0, 21, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.FormatterPattern] = new DRATEREX.Tools.ParameterInfo(CommandCategory.Input, ProjectorCommand.FormatterPattern, typeof(FormatterPattern), "Formatter pattern", 0, 21, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 
 			
-			table[ProjectorCommand.CompColorSpace] = new DRATEREX.Tools.ParameterInfo(CommandCategory.Input, ProjectorCommand.CompColorSpace, typeof(ComponentColorSpace), "Comp Colour Space", 0, 1, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.SyncType] = new DRATEREX.Tools.ParameterInfo(CommandCategory.Input, ProjectorCommand.SyncType, typeof(ComponentSyncType), "Component Mode", 0, 2, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.DviBoost] = new DRATEREX.Tools.ParameterInfo(CommandCategory.Input, ProjectorCommand.DviBoost, typeof(bool), "DVI Boost EQ", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.ComponentColorSpace] = new DRATEREX.Tools.ParameterInfo(CommandCategory.Input, ProjectorCommand.ComponentColorSpace, typeof(ComponentColorSpace), "Comp Colour Space", 0, 1, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.ComponentSyncType] = new DRATEREX.Tools.ParameterInfo(CommandCategory.Input, ProjectorCommand.ComponentSyncType, typeof(ComponentSyncType), "Component Mode", 0, 2, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.DviBoostEq] = new DRATEREX.Tools.ParameterInfo(CommandCategory.Input, ProjectorCommand.DviBoostEq, typeof(bool), "DVI Boost EQ", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 			table[ProjectorCommand.DviPort] = new DRATEREX.Tools.ParameterInfo(CommandCategory.Input, ProjectorCommand.DviPort, typeof(DviPort), "DVI port", 0, 1, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.DviSpace] = new DRATEREX.Tools.ParameterInfo(CommandCategory.Input, ProjectorCommand.DviSpace, typeof(DigitalColorSpace), "HDMI/DVI Colour space", 0, 2, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.DviRange] = new DRATEREX.Tools.ParameterInfo(CommandCategory.Input, ProjectorCommand.DviRange, typeof(DigitalRange), "HDMI/DVI Range", 0, 2, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.DigitalColorSpace] = new DRATEREX.Tools.ParameterInfo(CommandCategory.Input, ProjectorCommand.DigitalColorSpace, typeof(DigitalColorSpace), "HDMI/DVI Colour space", 0, 2, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.DigitalRange] = new DRATEREX.Tools.ParameterInfo(CommandCategory.Input, ProjectorCommand.DigitalRange, typeof(DigitalRange), "HDMI/DVI Range", 0, 2, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 			table[ProjectorCommand.Stream3GSDI] = new DRATEREX.Tools.ParameterInfo(CommandCategory.Input, ProjectorCommand.Stream3GSDI, typeof(Stream3GSDI), "3G SDI Stream", 0, 1, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 
 			// Entries with a seventh numeric argument carry a default as well as a range. Here
 			// Brightness runs from -50 to 50 and defaults to 0.
-			table[ProjectorCommand.Brightness] = new ParameterInfo(CommandCategory.ImageProcessing, ProjectorCommand.Brightness, typeof(int), "Brightness", -50, 50, 0, ParameterFlags.Settable);
-			table[ProjectorCommand.Contrast] = new ParameterInfo(CommandCategory.ImageProcessing, ProjectorCommand.Contrast, typeof(int), "Contrast", -50, 50, 0, ParameterFlags.Settable);
-			table[ProjectorCommand.Gamma] = new ParameterInfo(CommandCategory.ImageProcessing, ProjectorCommand.Gamma, typeof(int), "Gamma", 10, 30, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.Brightness] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Brightness, typeof(int), "Brightness", -50, 50, 0, ParameterFlags.Settable);
+			table[ProjectorCommand.Contrast] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Contrast, typeof(int), "Contrast", -50, 50, 0, ParameterFlags.Settable);
+			table[ProjectorCommand.Gamma] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Gamma, typeof(int), "Gamma", 10, 30, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 
-			table[ProjectorCommand.RedDmdEnable] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.RedDmdEnable, typeof(bool), "Red DMD status", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.BlueDmdEnable] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.BlueDmdEnable, typeof(bool), "Blue DMD status", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.GreenDmdEnable] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.GreenDmdEnable, typeof(bool), "Green DMD status", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.RedDmd] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.RedDmd, typeof(bool), "Red DMD status", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.BlueDmd] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.BlueDmd, typeof(bool), "Blue DMD status", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.GreenDmd] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.GreenDmd, typeof(bool), "Green DMD status", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 			table[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.RedGain, typeof(int), "Red gain", -50, 50, 0, ParameterFlags.Settable);
 			table[ProjectorCommand.RedLift] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.RedLift, typeof(int), "Red lift", -50, 50, 0, ParameterFlags.Settable);
 			table[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.BlueGain, typeof(int), "Blue gain", -50, 50, 0, ParameterFlags.Settable);
@@ -76,147 +76,147 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			// ImgSizePosSettingsSelect.
 			table[ProjectorCommand.VPosition] = new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.VPosition, typeof(int), "V-Position", -50, 50,   ParameterFlags.Settable | ParameterFlags.Global);
 			table[ProjectorCommand.HPosition] = new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.HPosition, typeof(int), "H-Position", -50, 50,   ParameterFlags.Settable | ParameterFlags.Global);
-			table[ProjectorCommand.Aspect] = new ParameterInfo(CommandCategory.Size, ProjectorCommand.Aspect, typeof(AspectRatio), "Aspect ratio", 0, 4, ParameterFlags.Settable);
-			table[ProjectorCommand.Overscan] = new ParameterInfo(CommandCategory.Size, ProjectorCommand.Overscan, typeof(Overscan), "Overscan percentage", 0, 3, ParameterFlags.Settable);
+			table[ProjectorCommand.AspectRatio] = new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect ratio", 0, 4, ParameterFlags.Settable);
+			table[ProjectorCommand.Overscan] = new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.Overscan, typeof(Overscan), "Overscan percentage", 0, 3, ParameterFlags.Settable);
 			
-			table[ProjectorCommand.PinBarrel] = new ParameterInfo(CommandCategory.Size, ProjectorCommand.PinBarrel, typeof(int), "Pin barrel", -20, 20, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.PinBarrel] = new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.PinBarrel, typeof(int), "Pin barrel", -20, 20, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 			
-			table[ProjectorCommand.ScreenScaler] = new DRATEREX.Tools.ParameterInfo(CommandCategory.Size, ProjectorCommand.ScreenScaler, typeof(bool), "Enable Scaler", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.ScreenSetCrop] = new DRATEREX.Tools.ParameterInfo(CommandCategory.Size, ProjectorCommand.ScreenSetCrop, typeof(string), "Scaler Coords", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.ScalerEnabled] = new DRATEREX.Tools.ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.ScalerEnabled, typeof(bool), "Enable Scaler", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.ScalerCoordinates] = new DRATEREX.Tools.ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.ScalerCoordinates, typeof(string), "Scaler Coords", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 
-			table[ProjectorCommand.DetailEnhance] = new ParameterInfo(CommandCategory.Detail, ProjectorCommand.DetailEnhance, typeof(int), "Detail Enhancement", 0, 100, ParameterFlags.Settable);
-			table[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.Detail, ProjectorCommand.Sharpness, typeof(int), "Sharpness", -50, 50, ParameterFlags.Settable);
-			table[ProjectorCommand.LumaFilter] = new ParameterInfo(CommandCategory.Detail, ProjectorCommand.LumaFilter, typeof(LumaSharpness), "Luma Filter level", 0, 2, ParameterFlags.Settable);
-			table[ProjectorCommand.ChromaFilter] = new ParameterInfo(CommandCategory.Detail, ProjectorCommand.ChromaFilter, typeof(ChromaSharpness), "Chroma Filter Level", 0, 2, ParameterFlags.Settable);
-			table[ProjectorCommand.MpegFilter] = new ParameterInfo(CommandCategory.Detail, ProjectorCommand.MpegFilter, typeof(MosquitoNR), "MPEG Filter Level", 0, 3, ParameterFlags.Settable);
-			table[ProjectorCommand.XcolorFilter] = new ParameterInfo(CommandCategory.Detail, ProjectorCommand.XcolorFilter, typeof(bool), "Cross Colour Suppression", 0, 1, ParameterFlags.Settable);
-			table[ProjectorCommand.RnrFilter] = new ParameterInfo(CommandCategory.Detail, ProjectorCommand.RnrFilter, typeof(RecursiveNR), "TRNR Filter Level", 0, 3, ParameterFlags.Settable);
+			table[ProjectorCommand.Detail] = new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.Detail, typeof(int), "Detail Enhancement", 0, 100, ParameterFlags.Settable);
+			table[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.Sharpness, typeof(int), "Sharpness", -50, 50, ParameterFlags.Settable);
+			table[ProjectorCommand.LumaSharpness] = new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.LumaSharpness, typeof(LumaSharpness), "Luma Filter level", 0, 2, ParameterFlags.Settable);
+			table[ProjectorCommand.ChromaSharpness] = new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.ChromaSharpness, typeof(ChromaSharpness), "Chroma Filter Level", 0, 2, ParameterFlags.Settable);
+			table[ProjectorCommand.MosquitoNR] = new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.MosquitoNR, typeof(MosquitoNR), "MPEG Filter Level", 0, 3, ParameterFlags.Settable);
+			table[ProjectorCommand.CCSEnabled] = new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.CCSEnabled, typeof(bool), "Cross Colour Suppression", 0, 1, ParameterFlags.Settable);
+			table[ProjectorCommand.RecursiveNR] = new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.RecursiveNR, typeof(RecursiveNR), "TRNR Filter Level", 0, 3, ParameterFlags.Settable);
 
-			table[ProjectorCommand.Enable3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.Enable3D, typeof(bool), "Enables 3D", ParameterFlags.Settable);
-			table[ProjectorCommand.Format3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.Format3D, typeof(Format3D), "3D Format", 0, 4, ParameterFlags.Settable);
-			table[ProjectorCommand.FrameMultiplier3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.FrameMultiplier3D, typeof(FrameMultiplier3D), "3D Frame rate multiplier", 0, 3, ParameterFlags.Settable);
-			table[ProjectorCommand.DarkTime3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.DarkTime3D, typeof(int), "3D Dark time", 0, 8000, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.Dominance3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", 0, 1, ParameterFlags.Settable);
-			table[ProjectorCommand.SyncOffset3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncOffset3D, typeof(int), "3D sync offset", -5000, 5000, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.SyncOutEnable3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncOutEnable3D, typeof(bool), "3D Sync Out Enable", 0, 1, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.SyncOutPolarity3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncOutPolarity3D, typeof(SynchPolarity3D), "3D Sync Out Polarity", 0, 1, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.SyncInEnable3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncInEnable3D, typeof(bool), "3D Sync In Enable", 0, 1, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.SyncInPolarity3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncInPolarity3D, typeof(SynchPolarity3D), "3D Sync In Polarity", 0, 1, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.Enable3D] = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.Enable3D, typeof(bool), "Enables 3D", ParameterFlags.Settable);
+			table[ProjectorCommand.Format3D] = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.Format3D, typeof(Format3D), "3D Format", 0, 4, ParameterFlags.Settable);
+			table[ProjectorCommand.FrameMultiplier3D] = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.FrameMultiplier3D, typeof(FrameMultiplier3D), "3D Frame rate multiplier", 0, 3, ParameterFlags.Settable);
+			table[ProjectorCommand.DarkTime3D] = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.DarkTime3D, typeof(int), "3D Dark time", 0, 8000, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.Dominance3D] = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", 0, 1, ParameterFlags.Settable);
+			table[ProjectorCommand.SynchOffset3D] = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SynchOffset3D, typeof(int), "3D sync offset", -5000, 5000, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.SyncOutEnabled3D] = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SyncOutEnabled3D, typeof(bool), "3D Sync Out Enable", 0, 1, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.SyncOutPolarity3D] = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SyncOutPolarity3D, typeof(SynchPolarity3D), "3D Sync Out Polarity", 0, 1, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.SyncInEnabled3D] = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SyncInEnabled3D, typeof(bool), "3D Sync In Enable", 0, 1, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.SyncInPolarity3D] = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SyncInPolarity3D, typeof(SynchPolarity3D), "3D Sync In Polarity", 0, 1, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 
-			table[ProjectorCommand.PipInput] = new ParameterInfo(CommandCategory.PictureInPicture, ProjectorCommand.PipInput, typeof(PipInput), "PIP Input", 0, 7, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.PipMode] = new ParameterInfo(CommandCategory.PictureInPicture, ProjectorCommand.PipMode, typeof(PipMode), "PIP Mode", 0, 3, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.PipPosition] = new ParameterInfo(CommandCategory.PictureInPicture, ProjectorCommand.PipPosition, typeof(PipPosition), "PIP Position", 0, 4, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.PipSize] = new ParameterInfo(CommandCategory.PictureInPicture, ProjectorCommand.PipSize, typeof(PipSize), "PIP Size", 0, 2, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.PipInput] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipInput, typeof(PipInput), "PIP Input", 0, 7, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.PipMode] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipMode, typeof(PipMode), "PIP Mode", 0, 3, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.PipPosition] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipPosition, typeof(PipPosition), "PIP Position", 0, 4, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.PipSize] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipSize, typeof(PipSize), "PIP Size", 0, 2, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 			// The PIP position default of 50 is the midpoint of the 0 to 100 range.
-			table[ProjectorCommand.PipVPosition] = new ParameterInfo(CommandCategory.PictureInPicture, ProjectorCommand.PipVPosition, typeof(int), "PIP V-position", 0, 100, 50, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.PipHPosition] = new ParameterInfo(CommandCategory.PictureInPicture, ProjectorCommand.PipHPosition, typeof(int), "PIP H-position", 0, 100, 50, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.PipVPosition] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipVPosition, typeof(int), "PIP V-position", 0, 100, 50, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.PipHPosition] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipHPosition, typeof(int), "PIP H-position", 0, 100, 50, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 
-			table[ProjectorCommand.VgaSamples] = new ParameterInfo(CommandCategory.VgaSignal, ProjectorCommand.VgaSamples, typeof(int), "VGA Samples", 0, 1444, ParameterFlags.Settable);
-			table[ProjectorCommand.VgaPhase] = new ParameterInfo(CommandCategory.VgaSignal, ProjectorCommand.VgaPhase, typeof(int), "VGA Phase", -15, 15, ParameterFlags.Settable);
+			table[ProjectorCommand.VGASamples] = new ParameterInfo(CommandCategory.VGASetup, ProjectorCommand.VGASamples, typeof(int), "VGA Samples", 0, 1444, ParameterFlags.Settable);
+			table[ProjectorCommand.VGAPhase] = new ParameterInfo(CommandCategory.VGASetup, ProjectorCommand.VGAPhase, typeof(int), "VGA Phase", -15, 15, ParameterFlags.Settable);
 
 			// The convergence entries carry whole float arrays as their value type, so they have
 			// no numeric range.
-			table[ProjectorCommand.TcgdDark] = new ParameterInfo(CommandCategory.Convergence, ProjectorCommand.TcgdDark, typeof(float[]), "TCGD1 Data", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.TcgdBright] = new ParameterInfo(CommandCategory.Convergence, ProjectorCommand.TcgdBright, typeof(float[]), "TCGD2 Data", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.Mcgd] = new ParameterInfo(CommandCategory.Convergence, ProjectorCommand.Mcgd, typeof(float[]), "MCGD data", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.TCGD1Data] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.TCGD1Data, typeof(float[]), "TCGD1 Data", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.TCGD2Data] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.TCGD2Data, typeof(float[]), "TCGD2 Data", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.MCGDData] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.MCGDData, typeof(float[]), "MCGD data", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 
-			table[ProjectorCommand.TODIndexValueGet] = new ParameterInfo(CommandCategory.Distortion, ProjectorCommand.TODIndexValueGet, typeof(int[]), "TOD Data", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.TODSetting] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.TODSetting, typeof(int[]), "TOD Data", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 
-			table[ProjectorCommand.Selection] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.Selection, typeof(GeometryEngine), "Warp selection", 0, 4, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.Rotation, typeof(int), "Rotation angle", -180, 180, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.Map] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.Map, typeof(WarpMapSlot), "Warp slot", 0, 8, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-            table[ProjectorCommand.VKeystone] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.VKeystone, typeof(int), "V-Keystone", -50, 50, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-            table[ProjectorCommand.HKeystone] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.HKeystone, typeof(int), "H-Keystone", -50, 50, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-            table[ProjectorCommand.LlxCoord] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.LlxCoord, typeof(int), "Lower-Left X", -500, 500, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-            table[ProjectorCommand.LlyCoord] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.LlyCoord, typeof(int), "Lower-Left Y", -500, 500, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-            table[ProjectorCommand.LrxCoord] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.LrxCoord, typeof(int), "Lower-Right X", -500, 500, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-            table[ProjectorCommand.LryCoord] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.LryCoord, typeof(int), "Lower-Right Y", -500, 500, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-            table[ProjectorCommand.UlxCoord] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.UlxCoord, typeof(int), "Up-Left X", -500, 500, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-            table[ProjectorCommand.UlyCoord] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.UlyCoord, typeof(int), "Up-Left Y", -500, 500, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-            table[ProjectorCommand.UrxCoord] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.UrxCoord, typeof(int), "Up-Right X", -500, 500, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.UryCoord] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.UryCoord, typeof(int), "Up-Right Y", -500, 500, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.GeometryEngine] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.GeometryEngine, typeof(GeometryEngine), "Warp selection", 0, 4, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Rotation, typeof(int), "Rotation angle", -180, 180, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.WarpSlot] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.WarpSlot, typeof(DRATEREX.Projector.Warp.WarpSlot), "Warp slot", 0, 8, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+            table[ProjectorCommand.VKeyStone] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.VKeyStone, typeof(int), "V-Keystone", -50, 50, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+            table[ProjectorCommand.HKeyStone] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.HKeyStone, typeof(int), "H-Keystone", -50, 50, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+            table[ProjectorCommand.Corner4LLX] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4LLX, typeof(int), "Lower-Left X", -500, 500, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+            table[ProjectorCommand.Corner4LLY] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4LLY, typeof(int), "Lower-Left Y", -500, 500, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+            table[ProjectorCommand.Corner4LRX] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4LRX, typeof(int), "Lower-Right X", -500, 500, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+            table[ProjectorCommand.Corner4LRY] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4LRY, typeof(int), "Lower-Right Y", -500, 500, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+            table[ProjectorCommand.Corner4ULX] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4ULX, typeof(int), "Up-Left X", -500, 500, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+            table[ProjectorCommand.Corner4ULY] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4ULY, typeof(int), "Up-Left Y", -500, 500, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+            table[ProjectorCommand.Corner4URX] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4URX, typeof(int), "Up-Right X", -500, 500, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.Corner4URY] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4URY, typeof(int), "Up-Right Y", -500, 500, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 
-            table[ProjectorCommand.WarpMapCommandOverlay] = new DRATEREX.Tools.ParameterInfo(CommandCategory.WarpMap, ProjectorCommand.WarpMapCommandOverlay, typeof(bool), "Warp-Map Overlay", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-            table[ProjectorCommand.WarpMapMode] = new DRATEREX.Tools.ParameterInfo(CommandCategory.WarpMap, ProjectorCommand.WarpMapMode, typeof(WarpInput), "Warp-Map Input", 0, 1, 0, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-            table[ProjectorCommand.WarpMapFreeze] = new DRATEREX.Tools.ParameterInfo(CommandCategory.WarpMap, ProjectorCommand.WarpMapFreeze, typeof(bool), "Warp-Map Freeze", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.BlendMode] = new ParameterInfo(CommandCategory.Blending, ProjectorCommand.BlendMode, typeof(EdgeBlendBlending), "EdgeBlendBlending", 0, 2, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+            table[ProjectorCommand.WarpOverlay] = new DRATEREX.Tools.ParameterInfo(CommandCategory.WarpSlot, ProjectorCommand.WarpOverlay, typeof(bool), "Warp-Map Overlay", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+            table[ProjectorCommand.WarpInput] = new DRATEREX.Tools.ParameterInfo(CommandCategory.WarpSlot, ProjectorCommand.WarpInput, typeof(WarpInput), "Warp-Map Input", 0, 1, 0, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+            table[ProjectorCommand.WarpFreeze] = new DRATEREX.Tools.ParameterInfo(CommandCategory.WarpSlot, ProjectorCommand.WarpFreeze, typeof(bool), "Warp-Map Freeze", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendBlending] = new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.EdgeBlendBlending, typeof(EdgeBlendBlending), "EdgeBlendBlending", 0, 2, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 			// This entry is the only one marked WriteOnly. It has no Settable flag, so a query
 			// that asks for Settable leaves it out.
-			table[ProjectorCommand.BlendReset] = new ParameterInfo(CommandCategory.Blending, ProjectorCommand.BlendReset, typeof(int), "Resets Edge Blend parameters", 1, 7, ParameterFlags.WriteOnly);
-			table[ProjectorCommand.AblendCurve] = new ParameterInfo(CommandCategory.Blending, ProjectorCommand.AblendCurve, typeof(int), "S-Curve Power", 10, 25, 10, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblendSegment] = new ParameterInfo(CommandCategory.Blending, ProjectorCommand.AblendSegment, typeof(bool), "Segmentation", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblendTileHeight] = new ParameterInfo(CommandCategory.Blending, ProjectorCommand.AblendTileHeight, typeof(int), "Array height", 1, 4, 1, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblendTileWidth] = new ParameterInfo(CommandCategory.Blending, ProjectorCommand.AblendTileWidth, typeof(int), "Array width", 1, 4, 1, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblendTileHIndex] = new ParameterInfo(CommandCategory.Blending, ProjectorCommand.AblendTileHIndex, typeof(int), "Array H-Position", 0, 3, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblendTileVIndex] = new ParameterInfo(CommandCategory.Blending, ProjectorCommand.AblendTileVIndex, typeof(int), "Array V-Position", 0, 3, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendReset] = new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.EdgeBlendReset, typeof(int), "Resets Edge Blend parameters", 1, 7, ParameterFlags.Write);
+			table[ProjectorCommand.SCurvePower] = new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.SCurvePower, typeof(int), "S-Curve Power", 10, 25, 10, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.Segmentation] = new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.Segmentation, typeof(bool), "Segmentation", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.ArrayHeight] = new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.ArrayHeight, typeof(int), "Array height", 1, 4, 1, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.ArrayWidth] = new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.ArrayWidth, typeof(int), "Array width", 1, 4, 1, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.ArrayHSet] = new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.ArrayHSet, typeof(int), "Array H-Position", 0, 3, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.ArrayVSet] = new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.ArrayVSet, typeof(int), "Array V-Position", 0, 3, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 
-			table[ProjectorCommand.AblndCoordTop] = new ParameterInfo(CommandCategory.BlendGeometry, ProjectorCommand.AblndCoordTop, typeof(int), "BLU Top", 0, 63, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblndCoordTopLeft] = new ParameterInfo(CommandCategory.BlendGeometry, ProjectorCommand.AblndCoordTopLeft, typeof(int), "BLU Top-Left", 0, 63, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblndCoordTopRight] = new ParameterInfo(CommandCategory.BlendGeometry, ProjectorCommand.AblndCoordTopRight, typeof(int), "BLU Top-Right", 0, 63, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblndCoordBottom] = new ParameterInfo(CommandCategory.BlendGeometry, ProjectorCommand.AblndCoordBottom, typeof(int), "BLU Bottom", 0, 63, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblndCoordBottomLeft] = new ParameterInfo(CommandCategory.BlendGeometry, ProjectorCommand.AblndCoordBottomLeft, typeof(int), "BLU Bottom-Left", 0, 63, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblndCoordBottomRight] = new ParameterInfo(CommandCategory.BlendGeometry, ProjectorCommand.AblndCoordBottomRight, typeof(int), "BLU Bottom-Right", 0, 63, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblndCoordMiddle] = new ParameterInfo(CommandCategory.BlendGeometry, ProjectorCommand.AblndCoordMiddle, typeof(int), "BLU Middle", 0, 63, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblndCoordMiddleLeft] = new ParameterInfo(CommandCategory.BlendGeometry, ProjectorCommand.AblndCoordMiddleLeft, typeof(int), "BLU Middle-Left", 0, 63, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblndCoordMiddleRight] = new ParameterInfo(CommandCategory.BlendGeometry, ProjectorCommand.AblndCoordMiddleRight, typeof(int), "BLU Middle-Right", 0, 63, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendBLUTop] = new ParameterInfo(CommandCategory.EdgeBlendWidth, ProjectorCommand.EdgeBlendBLUTop, typeof(int), "BLU Top", 0, 63, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendBLUTopLeft] = new ParameterInfo(CommandCategory.EdgeBlendWidth, ProjectorCommand.EdgeBlendBLUTopLeft, typeof(int), "BLU Top-Left", 0, 63, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendBLUTopRight] = new ParameterInfo(CommandCategory.EdgeBlendWidth, ProjectorCommand.EdgeBlendBLUTopRight, typeof(int), "BLU Top-Right", 0, 63, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendBLUBottom] = new ParameterInfo(CommandCategory.EdgeBlendWidth, ProjectorCommand.EdgeBlendBLUBottom, typeof(int), "BLU Bottom", 0, 63, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendBLUBottomLeft] = new ParameterInfo(CommandCategory.EdgeBlendWidth, ProjectorCommand.EdgeBlendBLUBottomLeft, typeof(int), "BLU Bottom-Left", 0, 63, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendBLUBottomRight] = new ParameterInfo(CommandCategory.EdgeBlendWidth, ProjectorCommand.EdgeBlendBLUBottomRight, typeof(int), "BLU Bottom-Right", 0, 63, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendBLUUnBlended] = new ParameterInfo(CommandCategory.EdgeBlendWidth, ProjectorCommand.EdgeBlendBLUUnBlended, typeof(int), "BLU Middle", 0, 63, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendBLUMiddleLeft] = new ParameterInfo(CommandCategory.EdgeBlendWidth, ProjectorCommand.EdgeBlendBLUMiddleLeft, typeof(int), "BLU Middle-Left", 0, 63, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendBLUMiddleRight] = new ParameterInfo(CommandCategory.EdgeBlendWidth, ProjectorCommand.EdgeBlendBLUMiddleRight, typeof(int), "BLU Middle-Right", 0, 63, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 
-			table[ProjectorCommand.AblurCoordMiddleRightTopLeftX] = new ParameterInfo(CommandCategory.BlurGeometry, ProjectorCommand.AblurCoordMiddleRightTopLeftX, typeof(int), "BLUR TopLeft-X", 0, 100, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendBLUX1] = new ParameterInfo(CommandCategory.EdgeBlendBLUR, ProjectorCommand.EdgeBlendBLUX1, typeof(int), "BLUR TopLeft-X", 0, 100, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 			// The right-hand blur X and Y values run from -100 to 0, a mirror of the left-hand 0
 			// to 100 ranges.
-			table[ProjectorCommand.AblurCoordMiddleRightTopRightX] = new ParameterInfo(CommandCategory.BlurGeometry, ProjectorCommand.AblurCoordMiddleRightTopRightX, typeof(int), "BLUR TopRight-X", -100, 0, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblurCoordMiddleRightBottomLeftX] = new ParameterInfo(CommandCategory.BlurGeometry, ProjectorCommand.AblurCoordMiddleRightBottomLeftX, typeof(int), "BLUR BottomLeft-X", 0, 100, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblurCoordMiddleRightBottomRightX] = new ParameterInfo(CommandCategory.BlurGeometry, ProjectorCommand.AblurCoordMiddleRightBottomRightX, typeof(int), "BLUR BottomRight-X", -100, 0, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblurCoordMiddleRightTopLeftY] = new ParameterInfo(CommandCategory.BlurGeometry, ProjectorCommand.AblurCoordMiddleRightTopLeftY, typeof(int), "BLUR TopLeft-Y", 0, 100, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblurCoordMiddleRightTopRightY] = new ParameterInfo(CommandCategory.BlurGeometry, ProjectorCommand.AblurCoordMiddleRightTopRightY, typeof(int), "BLUR TopRight-Y", -100, 0, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblurCoordMiddleRightBottomLeftY] = new ParameterInfo(CommandCategory.BlurGeometry, ProjectorCommand.AblurCoordMiddleRightBottomLeftY, typeof(int), "BLUR BottomLeft-Y", 0, 100, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblurCoordMiddleRightBottomRightY] = new ParameterInfo(CommandCategory.BlurGeometry, ProjectorCommand.AblurCoordMiddleRightBottomRightY, typeof(int), "BLUR BottomRight-Y", -100, 0, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendBLUX2] = new ParameterInfo(CommandCategory.EdgeBlendBLUR, ProjectorCommand.EdgeBlendBLUX2, typeof(int), "BLUR TopRight-X", -100, 0, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendBLUX3] = new ParameterInfo(CommandCategory.EdgeBlendBLUR, ProjectorCommand.EdgeBlendBLUX3, typeof(int), "BLUR BottomLeft-X", 0, 100, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendBLUX4] = new ParameterInfo(CommandCategory.EdgeBlendBLUR, ProjectorCommand.EdgeBlendBLUX4, typeof(int), "BLUR BottomRight-X", -100, 0, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendBLUY1] = new ParameterInfo(CommandCategory.EdgeBlendBLUR, ProjectorCommand.EdgeBlendBLUY1, typeof(int), "BLUR TopLeft-Y", 0, 100, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendBLUY2] = new ParameterInfo(CommandCategory.EdgeBlendBLUR, ProjectorCommand.EdgeBlendBLUY2, typeof(int), "BLUR TopRight-Y", -100, 0, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendBLUY3] = new ParameterInfo(CommandCategory.EdgeBlendBLUR, ProjectorCommand.EdgeBlendBLUY3, typeof(int), "BLUR BottomLeft-Y", 0, 100, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.EdgeBlendBLUY4] = new ParameterInfo(CommandCategory.EdgeBlendBLUR, ProjectorCommand.EdgeBlendBLUY4, typeof(int), "BLUR BottomRight-Y", -100, 0, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 			
 			// Top and bottom blanking reach 720 while left and right reach 1280.
-			table[ProjectorCommand.AblndBlankingTop] = new ParameterInfo(CommandCategory.BlendBlanking, ProjectorCommand.AblndBlankingTop, typeof(int), "Top blanking", 0, 720, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblndBlankingBottom] = new ParameterInfo(CommandCategory.BlendBlanking, ProjectorCommand.AblndBlankingBottom, typeof(int), "Bottom blanking", 0, 720, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblndBlankingLeft] = new ParameterInfo(CommandCategory.BlendBlanking, ProjectorCommand.AblndBlankingLeft, typeof(int), "Left blanking", 0, 1280, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.AblndBlankingRight] = new ParameterInfo(CommandCategory.BlendBlanking, ProjectorCommand.AblndBlankingRight, typeof(int), "Right blanking", 0, 1280, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.BlankingTop] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingTop, typeof(int), "Top blanking", 0, 720, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.BlankingBottom] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingBottom, typeof(int), "Bottom blanking", 0, 720, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.BlankingLeft] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingLeft, typeof(int), "Left blanking", 0, 1280, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.BlankingRight] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingRight, typeof(int), "Right blanking", 0, 1280, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 			
-			table[ProjectorCommand.PowerGet] = new ParameterInfo(CommandCategory.ProjectorMode, ProjectorCommand.PowerGet, typeof(bool), "Power status", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.BlankGet] = new ParameterInfo(CommandCategory.ProjectorMode, ProjectorCommand.BlankGet, typeof(bool), "Shutter state", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.FreezeGet] = new ParameterInfo(CommandCategory.ProjectorMode, ProjectorCommand.FreezeGet, typeof(bool), "Freeze state", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.SystemConfig, ProjectorCommand.Power, typeof(bool), "Power status", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.Shutter] = new ParameterInfo(CommandCategory.SystemConfig, ProjectorCommand.Shutter, typeof(bool), "Shutter state", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.Freeze] = new ParameterInfo(CommandCategory.SystemConfig, ProjectorCommand.Freeze, typeof(bool), "Freeze state", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 
-			table[ProjectorCommand.GlobalEnable] = new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.GlobalEnable, typeof(bool), "Enable", ParameterFlags.Settable);
-			table[ProjectorCommand.ImgSizePosSettingsSelect] = new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.ImgSizePosSettingsSelect, typeof(SizePosScope), "Settings", 0, 1, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.SizePosEnable] = new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.SizePosEnable, typeof(bool), "Enable", ParameterFlags.Settable);
+			table[ProjectorCommand.SizePosScope] = new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.SizePosScope, typeof(SizePosScope), "Settings", 0, 1, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 			// Aspect Lock is a bool, but it is also given a 0 to 1 range with a default of 1.
-			table[ProjectorCommand.AspectLock] = new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.AspectLock, typeof(bool), "Aspect Lock", 0, 1, 1, ParameterFlags.Settable | ParameterFlags.Global);
+			table[ProjectorCommand.SizePosAspectLock] = new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.SizePosAspectLock, typeof(bool), "Aspect Lock", 0, 1, 1, ParameterFlags.Settable | ParameterFlags.Global);
 			// H Size and V Size run from 50 to 5000 and default to 1000.
-			table[ProjectorCommand.SizeH] = new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.SizeH, typeof(int), "H Size", 50, 5000, 1000, ParameterFlags.Settable | ParameterFlags.Global);
-			table[ProjectorCommand.SizeV] = new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.SizeV, typeof(int), "V Size", 50, 5000, 1000, ParameterFlags.Settable | ParameterFlags.Global);
+			table[ProjectorCommand.HSize] = new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.HSize, typeof(int), "H Size", 50, 5000, 1000, ParameterFlags.Settable | ParameterFlags.Global);
+			table[ProjectorCommand.VSize] = new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.VSize, typeof(int), "V Size", 50, 5000, 1000, ParameterFlags.Settable | ParameterFlags.Global);
 
-            table[ProjectorCommand.AblndBlankingCoordExtraSet] = new DRATEREX.Tools.ParameterInfo(CommandCategory.SoftBlankingFeature, ProjectorCommand.AblndBlankingCoordExtraSet, typeof(string), "Blanking Coords", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+            table[ProjectorCommand.BlankingCoordinates] = new DRATEREX.Tools.ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingCoordinates, typeof(string), "Blanking Coords", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
            
-            table[ProjectorCommand.NetControlIpAddress] = new ParameterInfo(CommandCategory.NetSetup, ProjectorCommand.NetControlIpAddress, typeof(string), "Control IP", ParameterFlags.Settable);
-            table[ProjectorCommand.NetControlSubnet] = new ParameterInfo(CommandCategory.NetSetup, ProjectorCommand.NetControlSubnet, typeof(string), "Control Subnet", ParameterFlags.Settable);
-            table[ProjectorCommand.NetControlDhcp] = new ParameterInfo(CommandCategory.NetSetup, ProjectorCommand.NetControlDhcp, typeof(bool), "Control DHCP", ParameterFlags.Settable);
+            table[ProjectorCommand.ControlIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.ControlIP, typeof(string), "Control IP", ParameterFlags.Settable);
+            table[ProjectorCommand.ControlSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.ControlSubnet, typeof(string), "Control Subnet", ParameterFlags.Settable);
+            table[ProjectorCommand.ControlDHCP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.ControlDHCP, typeof(bool), "Control DHCP", ParameterFlags.Settable);
 
-            table[ProjectorCommand.NetLanIpAddress] = new ParameterInfo(CommandCategory.NetSetup, ProjectorCommand.NetLanIpAddress, typeof(string), "Lan IP", ParameterFlags.Settable);
-            table[ProjectorCommand.NetLanSubnet] = new ParameterInfo(CommandCategory.NetSetup, ProjectorCommand.NetLanSubnet, typeof(string), "Lan Subnet", ParameterFlags.Settable);
-            table[ProjectorCommand.NetLanDhcp] = new ParameterInfo(CommandCategory.NetSetup, ProjectorCommand.NetLanDhcp, typeof(bool), "Lan DHCP", ParameterFlags.Settable);
+            table[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Lan IP", ParameterFlags.Settable);
+            table[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Lan Subnet", ParameterFlags.Settable);
+            table[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDHCP, typeof(bool), "Lan DHCP", ParameterFlags.Settable);
 
             // Both temperature entries are ReadOnly here and are also listed in
             // IsReadOnlyParameter, so the two checks agree for them.
-            table[ProjectorCommand.PropertyTemperatureGetInt] = new ParameterInfo(CommandCategory.StatusBar, ProjectorCommand.PropertyTemperatureGetInt, typeof(int), "DMD temperature", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.PropertyTemperatureGet] = new ParameterInfo(CommandCategory.StatusBar, ProjectorCommand.PropertyTemperatureGet, typeof(int), "Inlet temperature", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.DMDTemp] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.DMDTemp, typeof(int), "DMD temperature", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.InLetTemp] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.InLetTemp, typeof(int), "Inlet temperature", ParameterFlags.ReadOnly);
 
-            table[ProjectorCommand.Install] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.Install, typeof(Orientation1), "Orientation", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
-			table[ProjectorCommand.VerticalMode] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.VerticalMode, typeof(VerticalMode), "Vertical Mode", 0, 1, 0, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+            table[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.Orientation, typeof(Orientation1), "Orientation", ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
+			table[ProjectorCommand.VerticalMode] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.VerticalMode, typeof(VerticalMode), "Vertical Mode", 0, 1, 0, ParameterFlags.Settable | ParameterFlags.RequiresRefresh);
 
-			table[ProjectorCommand.MachineSeries] = new ParameterInfo(CommandCategory.MiscInfo, ProjectorCommand.MachineSeries, typeof(string), "Model name", ParameterFlags.ReadOnly);
-			table[ProjectorCommand.LensVersion] = new ParameterInfo(CommandCategory.MiscInfo, ProjectorCommand.LensVersion, typeof(string), "Lens version", ParameterFlags.ReadOnly);
-			table[ProjectorCommand.BoardId] = new ParameterInfo(CommandCategory.MiscInfo, ProjectorCommand.BoardId, typeof(int), "Board ID", ParameterFlags.ReadOnly);
-			table[ProjectorCommand.TdFirmware] = new ParameterInfo(CommandCategory.MiscInfo, ProjectorCommand.TdFirmware, typeof(int), "3D board ID", ParameterFlags.ReadOnly);
-			table[ProjectorCommand.FormatterSeqVersion_Get] = new ParameterInfo(CommandCategory.MiscInfo, ProjectorCommand.FormatterSeqVersion_Get, typeof(string), "Formatter seq version", ParameterFlags.ReadOnly);
-			table[ProjectorCommand.SerialNumber] = new ParameterInfo(CommandCategory.MiscInfo, ProjectorCommand.SerialNumber, typeof(string), "Serial number", ParameterFlags.ReadOnly);
-			table[ProjectorCommand.RomVersion] = new ParameterInfo(CommandCategory.MiscInfo, ProjectorCommand.RomVersion, typeof(string), "Software version", ParameterFlags.ReadOnly);
-			table[ProjectorCommand.RomVersion2] = new ParameterInfo(CommandCategory.MiscInfo, ProjectorCommand.RomVersion2, typeof(string), "Factory ROM version", ParameterFlags.ReadOnly);
-			table[ProjectorCommand.MainFirmwareVersion_Get] = new ParameterInfo(CommandCategory.MiscInfo, ProjectorCommand.MainFirmwareVersion_Get, typeof(string), "Firmware version", ParameterFlags.ReadOnly);
-			table[ProjectorCommand.TdFirmwareVersion_Get] = new ParameterInfo(CommandCategory.MiscInfo, ProjectorCommand.TdFirmwareVersion_Get, typeof(string), "3D firmware version", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.LensVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.LensVersion, typeof(string), "Lens version", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.BoardID] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.BoardID, typeof(int), "Board ID", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.BoardID3D] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.BoardID3D, typeof(int), "3D board ID", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.SequenceVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SequenceVersion, typeof(string), "Formatter seq version", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.Serial] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Serial, typeof(string), "Serial number", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.SoftwareVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion, typeof(string), "Software version", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.FactoryROMVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.FactoryROMVersion, typeof(string), "Factory ROM version", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.FirmwareVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.FirmwareVersion, typeof(string), "Firmware version", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.FirmwareVersion3D] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.FirmwareVersion3D, typeof(string), "3D firmware version", ParameterFlags.ReadOnly);
 
 
 			return table;
@@ -241,10 +241,10 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 				case ProjectorCommand.Dominance3D: return new[] { "left", "right" };
 				case ProjectorCommand.SyncOutPolarity3D: return new[] { "pos", "neg" };
 				case ProjectorCommand.SyncInPolarity3D: return new[] { "pos", "neg" };
-				case ProjectorCommand.ImgSizePosSettingsSelect: return new[] { "global", "modal" };
+				case ProjectorCommand.SizePosScope: return new[] { "global", "modal" };
 				case ProjectorCommand.DataDestinationSelect: return new[] { "auto", "manual" };
 		        case ProjectorCommand.VerticalMode: return new[] { "vertical", "normal" };
-                case ProjectorCommand.WarpMapMode: return new[] { "main", "sub" };
+                case ProjectorCommand.WarpInput: return new[] { "main", "sub" };
 
 				default: return null;
 			}
@@ -367,16 +367,16 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			{
 				// The test pattern names are not table entries. They exist only as a command
 				// choice list.
-				case ProjectorCommand.GlbTestPattern: return new [] { "greyvbars", "greyhbars", "aspecttest", "alignmentgrid", "warpadjust", "smpte", "checker", "whitefield", "blackfield", "custom1", "custom2", "custom3", "custom4", "convergence" };
+				case ProjectorCommand.TestPattern: return new [] { "greyvbars", "greyhbars", "aspecttest", "alignmentgrid", "warpadjust", "smpte", "checker", "whitefield", "blackfield", "custom1", "custom2", "custom3", "custom4", "convergence" };
 				case ProjectorCommand.FormatterPattern: return new[] { "white", "black", "green", "red", "blue", "magenta", "cyan", "yellow", "checker" ,"align","h-ramp","v-ramp","max_lumens","native_white","native_black","native_green","native_red","native_blue","native_magenta","native_cyan","native_yellow", "off" };
 				case ProjectorCommand.Dominance3D: return new[] { "left", "right" };
 				case ProjectorCommand.SyncOutPolarity3D: return new[] { "pos", "neg" };
-				case ProjectorCommand.SyncPolarity3D: return new[] { "pos", "neg" };
+				case ProjectorCommand.SynchPolarity3D: return new[] { "pos", "neg" };
 				case ProjectorCommand.SyncInPolarity3D: return new[] { "pos", "neg" };
-				case ProjectorCommand.ImgSizePosSettingsSelect: return new[] { "global", "modal" };
+				case ProjectorCommand.SizePosScope: return new[] { "global", "modal" };
                 case ProjectorCommand.DataDestinationSelect: return new[] { "auto", "manual" };
                 case ProjectorCommand.VerticalMode: return new[] { "vertical", "normal" };
-                case ProjectorCommand.WarpMapMode: return new[] { "main", "sub" };
+                case ProjectorCommand.WarpInput: return new[] { "main", "sub" };
 
 				default: return null;
 			}
@@ -394,15 +394,15 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 				case ProjectorCommand.Enable3D:
 				case ProjectorCommand.FrameMultiplier3D:
 				case ProjectorCommand.DarkTime3D:
-				case ProjectorCommand.SyncOffset3D:
-				case ProjectorCommand.SyncPolarity3D:
-				case ProjectorCommand.SyncOutEnable3D:
+				case ProjectorCommand.SynchOffset3D:
+				case ProjectorCommand.SynchPolarity3D:
+				case ProjectorCommand.SyncOutEnabled3D:
 				case ProjectorCommand.SyncOutPolarity3D:
-				case ProjectorCommand.SyncInEnable3D:
+				case ProjectorCommand.SyncInEnabled3D:
 				case ProjectorCommand.SyncInPolarity3D:
 				case ProjectorCommand.Dominance3D:
-				case ProjectorCommand.TdFirmware:
-				case ProjectorCommand.TdFirmwareVersion_Get:
+				case ProjectorCommand.BoardID3D:
+				case ProjectorCommand.FirmwareVersion3D:
 					return true;
 			}
 			return false;
@@ -428,26 +428,26 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 				case ProjectorCommand.GeneralPurposeTemp3Get:
 				case ProjectorCommand.GeneralPurposeInCurrentGet:
 				case ProjectorCommand.GeneralPurposeOutGet:
-				case ProjectorCommand.Title:
-				case ProjectorCommand.MachineSeries:
-				case ProjectorCommand.SerialNumber:
-				case ProjectorCommand.RomVersion:
-				case ProjectorCommand.RomVersion2:
-				case ProjectorCommand.BoardId:
+				case ProjectorCommand.DiscoveryStatus:
+				case ProjectorCommand.ModelName:
+				case ProjectorCommand.Serial:
+				case ProjectorCommand.SoftwareVersion:
+				case ProjectorCommand.FactoryROMVersion:
+				case ProjectorCommand.BoardID:
 				case ProjectorCommand.GeneralPurposeVersionGet:
 				case ProjectorCommand.GeneralPurposeIdGet:
 				case ProjectorCommand.GeneralPurposeOutVersionGet:
 				case ProjectorCommand.GeneralPurposeOutIdGet:
 				case ProjectorCommand.FpgaBoardId:
 				case ProjectorCommand.LensVersion:
-				case ProjectorCommand.TdFirmware:
+				case ProjectorCommand.BoardID3D:
 				case ProjectorCommand.AuxiliaryFirmwareVersion_Get:
 				case ProjectorCommand.BootFirmwareVersion_Get:
-				case ProjectorCommand.FormatterSeqVersion_Get:
-				case ProjectorCommand.MainFirmwareVersion_Get:
-				case ProjectorCommand.TdFirmwareVersion_Get:
-				case ProjectorCommand.PropertyTemperatureGetInt:
-				case ProjectorCommand.PropertyTemperatureGet:
+				case ProjectorCommand.SequenceVersion:
+				case ProjectorCommand.FirmwareVersion:
+				case ProjectorCommand.FirmwareVersion3D:
+				case ProjectorCommand.DMDTemp:
+				case ProjectorCommand.InLetTemp:
 					return true;
 			}
 			return false;

@@ -118,7 +118,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramEBVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.TPBLPY;
+            this.paramEBVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayVSet;
             this.paramEBVPosition.Size = new System.Drawing.Size(282, 46);
             this.paramEBVPosition.TabIndex = 6;
             //
@@ -137,7 +137,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramEBHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.TPBLPX;
+            this.paramEBHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHSet;
             this.paramEBHPosition.Size = new System.Drawing.Size(282, 38);
             this.paramEBHPosition.TabIndex = 5;
             //
@@ -156,7 +156,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramEBArrayHeight.Parameter = DRATEREX.Tools.ProjectorCommand.SAD;
+            this.paramEBArrayHeight.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHeight;
             this.paramEBArrayHeight.Size = new System.Drawing.Size(282, 38);
             this.paramEBArrayHeight.TabIndex = 4;
             //
@@ -175,7 +175,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramEBArrayWidth.Parameter = DRATEREX.Tools.ProjectorCommand.SAC;
+            this.paramEBArrayWidth.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayWidth;
             this.paramEBArrayWidth.Size = new System.Drawing.Size(282, 38);
             this.paramEBArrayWidth.TabIndex = 3;
             //
@@ -205,7 +205,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramEBSegmentation.Indent2 = 0;
             this.paramEBSegmentation.Location = new System.Drawing.Point(2, 127);
             this.paramEBSegmentation.Name = "paramEBSegmentation";
-            this.paramEBSegmentation.Parameter = DRATEREX.Tools.ProjectorCommand.TPEBSPCF;
+            this.paramEBSegmentation.Parameter = DRATEREX.Tools.ProjectorCommand.Segmentation;
             this.paramEBSegmentation.Size = new System.Drawing.Size(282, 41);
             this.paramEBSegmentation.TabIndex = 2;
             this.paramEBSegmentation.Visible = false;
@@ -225,7 +225,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramEBSCurveLevel.Parameter = DRATEREX.Tools.ProjectorCommand.TPEBSLEL;
+            this.paramEBSCurveLevel.Parameter = DRATEREX.Tools.ProjectorCommand.SCurvePower;
             this.paramEBSCurveLevel.Size = new System.Drawing.Size(282, 43);
             this.paramEBSCurveLevel.TabIndex = 1;
             //
@@ -239,7 +239,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramEBMode.Indent3 = 48;
             this.paramEBMode.Location = new System.Drawing.Point(2, 46);
             this.paramEBMode.Name = "paramEBMode";
-            this.paramEBMode.Parameter = DRATEREX.Tools.ProjectorCommand.TPEBMOM;
+            this.paramEBMode.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBlending;
             this.paramEBMode.Size = new System.Drawing.Size(282, 38);
             this.paramEBMode.TabIndex = 0;
             //
@@ -289,7 +289,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramBlankingCoords.Indent2 = 160;
             this.paramBlankingCoords.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingCoords.Name = "paramBlankingCoords";
-            this.paramBlankingCoords.Parameter = DRATEREX.Tools.ProjectorCommand.TPIMBCDT;
+            this.paramBlankingCoords.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingCoordinates;
             this.paramBlankingCoords.RangeX = 4095;
             this.paramBlankingCoords.RangeY = 2159;
             this.paramBlankingCoords.ResetButtonIndent = 202;

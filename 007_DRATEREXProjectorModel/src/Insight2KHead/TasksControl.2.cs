@@ -34,8 +34,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                         // Input, Test and SignalLossImage all set the same Input property. A test
                         // or signal-loss selection is handled as just another input number.
                         case ProjectorCommand.Input:
-                        case ProjectorCommand.Test:
-                        case ProjectorCommand.SignalLossImage:
+                        case ProjectorCommand.Input2D:
+                        case ProjectorCommand.Input3D:
                             _selectedProjector.Input = (int)p.Value;
                             break;
                         case ProjectorCommand.TestPattern:
@@ -85,13 +85,13 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                         case ProjectorCommand.BlueGain:
                             _selectedProjector.BlueGain = (int)p.Value;
                             break;
-                        case ProjectorCommand.RedDMD:
+                        case ProjectorCommand.RedDmd:
                             _selectedProjector.RedDMD = (bool)p.Value;
                             break;
-                        case ProjectorCommand.GreenDMD:
+                        case ProjectorCommand.GreenDmd:
                             _selectedProjector.GreenDMD = (bool)p.Value;
                             break;
-                        case ProjectorCommand.BlueDMD:
+                        case ProjectorCommand.BlueDmd:
                             _selectedProjector.BlueDMD = (bool)p.Value;
                             break;
                         #endregion
@@ -99,13 +99,13 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                         case ProjectorCommand.AspectRatio:
                             _selectedProjector.AspectRatio = (AspectRatio)p.Value;
                             break;
-                        case ProjectorCommand.HorzPosition:
+                        case ProjectorCommand.HPosition:
                             _selectedProjector.HorzPosition = (int)p.Value;
                             break;
-                        case ProjectorCommand.VertPosition:
+                        case ProjectorCommand.VPosition:
                             _selectedProjector.VertPosition = (int)p.Value;
                             break;
-                        case ProjectorCommand.ScalerEnable:
+                        case ProjectorCommand.ScalerEnabled:
                             _selectedProjector.ScalerEnabled = (bool)p.Value;
                             break;
                         case ProjectorCommand.ScalerCoordinates:
@@ -114,10 +114,10 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                         case ProjectorCommand.BlankingCoordinates:
                             _selectedProjector.BlankingCoordinates = (string)p.Value;
                             break;
-                        case ProjectorCommand.HorzKeystone:
+                        case ProjectorCommand.HKeyStone:
                             _selectedProjector.HorzKeystone = (int)p.Value;
                             break;
-                        case ProjectorCommand.VertKeystone:
+                        case ProjectorCommand.VKeyStone:
                             _selectedProjector.VertKeystone = (int)p.Value;
                             break;
                         case ProjectorCommand.PinBarrel:
@@ -126,23 +126,23 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                         // The X and Y controls of one corner raise separate events. Either event
                         // rebuilds the whole point from both controls, so the corner always goes
                         // out with the current values of both axes.
-                        case ProjectorCommand.PXCoordinate1:
-                        case ProjectorCommand.PYCoordinate1:
+                        case ProjectorCommand.Corner4ULX:
+                        case ProjectorCommand.Corner4ULY:
                             // Reads the named corner controls directly rather than p.Value. This
                             // stays correct only while these are the controls bound to the PX/PY
                             // commands for the upper-left corner.
                             _selectedProjector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
                             break;
-                        case ProjectorCommand.PXCoordinate2:
-                        case ProjectorCommand.PYCoordinate2:
+                        case ProjectorCommand.Corner4URX:
+                        case ProjectorCommand.Corner4URY:
                             _selectedProjector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
                             break;
-                        case ProjectorCommand.PXCoordinate3:
-                        case ProjectorCommand.PYCoordinate3:
+                        case ProjectorCommand.Corner4LLX:
+                        case ProjectorCommand.Corner4LLY:
                             _selectedProjector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
                             break;
-                        case ProjectorCommand.PXCoordinate4:
-                        case ProjectorCommand.PYCoordinate4:
+                        case ProjectorCommand.Corner4LRX:
+                        case ProjectorCommand.Corner4LRY:
                             _selectedProjector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
                             break;
                         case ProjectorCommand.Rotation:
@@ -165,13 +165,13 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                         case ProjectorCommand.SynchOffset3D:
                             _selectedProjector.SynchOffset3D = (int)p.Value;
                             break;
-                        case ProjectorCommand.SyncOut3D:
+                        case ProjectorCommand.SyncOutEnabled3D:
                             _selectedProjector.SyncOutEnable3D = (bool)p.Value;
                             break;
                         case ProjectorCommand.SyncOutPolarity3D:
                             _selectedProjector.SyncOutPolarity3D = (SynchPolarity3D)p.Value;
                             break;
-                        case ProjectorCommand.SyncIn3D:
+                        case ProjectorCommand.SyncInEnabled3D:
                             _selectedProjector.SyncInEnable3D = (bool)p.Value;
                             break;
                         case ProjectorCommand.SyncInPolarity3D:
@@ -187,7 +187,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                             break;
                         #endregion
                         #region Input Config Category
-                        case ProjectorCommand.DviEquilization:
+                        case ProjectorCommand.DviBoostEq:
                             _selectedProjector.DviBoostEq = (bool)p.Value;
                             break;
                         case ProjectorCommand.DigitalColorSpace:
@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                         case ProjectorCommand.DigitalRange:
                             _selectedProjector.DigitalRange = (DigitalRange)p.Value;
                             break;
-                        case ProjectorCommand.DVIPort:
+                        case ProjectorCommand.DviPort:
                             _selectedProjector.DviPort = (DviPort)p.Value;
                             break;
                         case ProjectorCommand.ComponentColorSpace:
@@ -213,12 +213,12 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                         // The shutter is written only when the requested state differs from the
                         // state the projector object already holds. Selecting the current state
                         // sets nothing, but the write below is still issued.
-                        case ProjectorCommand.ShutterCloseTest:
+                        case ProjectorCommand.Shutter:
                             bool ovrd = (bool)p.Value;
                             if (ovrd != _selectedProjector.Shutter)
                                 _selectedProjector.Shutter = ovrd;
                             break;
-                        case ProjectorCommand.LampCoolTest:
+                        case ProjectorCommand.Power:
                             // Drives the Power property from the lamp-cool control. The value is
                             // assigned only when it differs from the current power state.
                             bool cool = (bool)p.Value;
@@ -230,7 +230,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                         // Choosing Gamut.Empty is treated as "no selection". It leaves GamutTable
                         // untouched and suppresses the write, so the placeholder is never sent to
                         // the projector.
-                        case ProjectorCommand.GamutTable:
+                        case ProjectorCommand.Gamut:
                             if (((Gamut)p.Value) == Gamut.Empty) {
                                 formatterSettingRequired = false;
                             } else {
@@ -244,61 +244,61 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                             break;
                         #endregion
                         #region Edge Blend Category
-                        case ProjectorCommand.EdgeBlendL:
+                        case ProjectorCommand.EdgeBlendLeft:
                             _selectedProjector.EdgeBlendL = (int)p.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendT:
+                        case ProjectorCommand.EdgeBlendTop:
                             _selectedProjector.EdgeBlendT = (int)p.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendR:
+                        case ProjectorCommand.EdgeBlendRight:
                             _selectedProjector.EdgeBlendR = (int)p.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendB:
+                        case ProjectorCommand.EdgeBlendBottom:
                             _selectedProjector.EdgeBlendB = (int)p.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluB:
+                        case ProjectorCommand.EdgeBlendBLUBottom:
                             _selectedProjector.EdgeBlendBluB = (int)p.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluBL:
+                        case ProjectorCommand.EdgeBlendBLUBottomLeft:
                             _selectedProjector.EdgeBlendBluBL = (int)p.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluBR:
+                        case ProjectorCommand.EdgeBlendBLUBottomRight:
                             _selectedProjector.EdgeBlendBluBR = (int)p.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluUnblended:
+                        case ProjectorCommand.EdgeBlendBLUUnBlended:
                             _selectedProjector.EdgeBlendBluUnblended = (int)p.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluMiddleL:
+                        case ProjectorCommand.EdgeBlendBLUMiddleLeft:
                             _selectedProjector.EdgeBlendBluMiddleL = (int)p.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluMiddleR:
+                        case ProjectorCommand.EdgeBlendBLUMiddleRight:
                             _selectedProjector.EdgeBlendBluMiddleR = (int)p.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluT:
+                        case ProjectorCommand.EdgeBlendBLUTop:
                             _selectedProjector.EdgeBlendBluT = (int)p.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluTL:
+                        case ProjectorCommand.EdgeBlendBLUTopLeft:
                             _selectedProjector.EdgeBlendBluTL = (int)p.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluTR:
+                        case ProjectorCommand.EdgeBlendBLUTopRight:
                             _selectedProjector.EdgeBlendBluTR = (int)p.Value;
                             break;
                         // These are paired X/Y controls, handled like the four warp corners above.
                         // Either axis rebuilds the full point from both reduced-blend controls.
-                        case ProjectorCommand.EdgeBlendBluReducedTLX1:
-                        case ProjectorCommand.EdgeBlendBluReducedTLY1:
+                        case ProjectorCommand.EdgeBlendBLUX1:
+                        case ProjectorCommand.EdgeBlendBLUY1:
                             _selectedProjector.EdgeBlendBluReducedTLXY1 = new Point(paramEBBLURTLX1.Value, paramEBBLURTLY1.Value);
                             break;
-                        case ProjectorCommand.EdgeBlendBluReducedTRX2:
-                        case ProjectorCommand.EdgeBlendBluReducedTRY2:
+                        case ProjectorCommand.EdgeBlendBLUX2:
+                        case ProjectorCommand.EdgeBlendBLUY2:
                             _selectedProjector.EdgeBlendBluReducedTRXY2 = new Point(paramEBBLURTRX2.Value, paramEBBLURTRY2.Value);
                             break;
-                        case ProjectorCommand.EdgeBlendBluReducedBLX3:
-                        case ProjectorCommand.EdgeBlendBluReducedBLY3:
+                        case ProjectorCommand.EdgeBlendBLUX3:
+                        case ProjectorCommand.EdgeBlendBLUY3:
                             _selectedProjector.EdgeBlendBluReducedBLXY3 = new Point(paramEBBLURBLX3.Value, paramEBBLURBLY3.Value);
                             break;
-                        case ProjectorCommand.EdgeBlendBluReducedBRX4:
-                        case ProjectorCommand.EdgeBlendBluReducedBRY4:
+                        case ProjectorCommand.EdgeBlendBLUX4:
+                        case ProjectorCommand.EdgeBlendBLUY4:
                             _selectedProjector.EdgeBlendBluReducedBRXY4 = new Point(paramEBBLURBRX4.Value, paramEBBLURBRY4.Value);
                             break;
                         case ProjectorCommand.EdgeBlendBlending:
@@ -315,7 +315,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                         case ProjectorCommand.VGAPhase:
                             _selectedProjector.VGAPhase = (int)p.Value;
                             break;
-                        case ProjectorCommand.OverScan:
+                        case ProjectorCommand.Overscan:
                             _selectedProjector.OverScan = (Overscan)p.Value;
                             break;
                         #endregion
@@ -332,10 +332,10 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                         case ProjectorCommand.PipPosition:
                             _selectedProjector.PipPosition = (PipPosition)p.Value;
                             break;
-                        case ProjectorCommand.PipHpos:
+                        case ProjectorCommand.PipHPosition:
                             _selectedProjector.PipHposition = (int)p.Value;
                             break;
-                        case ProjectorCommand.PipVpos:
+                        case ProjectorCommand.PipVPosition:
                             _selectedProjector.PipVposition = (int)p.Value;
                             break;
                         #endregion
@@ -343,25 +343,25 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                         case ProjectorCommand.Detail:
                             _selectedProjector.Detail = (int)p.Value;
                             break;
-                        case ProjectorCommand.LtiLevel:
+                        case ProjectorCommand.LumaSharpness:
                             _selectedProjector.LtiLevel = (LumaSharpness)p.Value;
                             break;
-                        case ProjectorCommand.CtiLevel:
+                        case ProjectorCommand.ChromaSharpness:
                             _selectedProjector.CtiLevel = (ChromaSharpness)p.Value;
                             break;
-                        case ProjectorCommand.TrnrLevel:
+                        case ProjectorCommand.RecursiveNR:
                             _selectedProjector.TrnrLevel = (RecursiveNR)p.Value;
                             break;
-                        case ProjectorCommand.MnrLevel:
+                        case ProjectorCommand.MosquitoNR:
                             _selectedProjector.MnrLevel = (MosquitoNR)p.Value;
                             break;
-                        case ProjectorCommand.CcsEnable:
+                        case ProjectorCommand.CCSEnabled:
                             _selectedProjector.CcsEnabled = (bool)p.Value;
                             break;
                         case ProjectorCommand.Latency:
                             _selectedProjector.Latency = (Latency)p.Value;
                             break;
-                        case ProjectorCommand.ScurvePower:
+                        case ProjectorCommand.SCurvePower:
                             _selectedProjector.ScurvePower = (int)p.Value;
                             break;
                         #endregion
@@ -383,41 +383,41 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                             break;
                         #endregion
                         #region Size & Position Category
-                        case ProjectorCommand.SizePosistionEnable:
+                        case ProjectorCommand.SizePosEnable:
                             _selectedProjector.SizePosistionEnable = (bool)p.Value;
                             break;
-                        case ProjectorCommand.SizePositionScope:
+                        case ProjectorCommand.SizePosScope:
                             _selectedProjector.SizePositionScope = (SizePosScope)p.Value;
                             break;
-                        case ProjectorCommand.SizePositionAspectLock:
+                        case ProjectorCommand.SizePosAspectLock:
                             _selectedProjector.SizePositionAspectLock = (bool)p.Value;
                             break;
-                        case ProjectorCommand.HorzSize:
+                        case ProjectorCommand.HSize:
                             _selectedProjector.HorzSize = (int)p.Value;
                             break;
-                        case ProjectorCommand.VertSize:
+                        case ProjectorCommand.VSize:
                             _selectedProjector.VertSize = (int)p.Value;
                             break;
                         #endregion
                         #region Blanking Category
-                        case ProjectorCommand.EnableBlanking:
+                        case ProjectorCommand.BlankingEnable:
                             _selectedProjector.EnableBlanking = (bool)p.Value;
                             break;
-                        case ProjectorCommand.BlankingT:
+                        case ProjectorCommand.BlankingTop:
                             _selectedProjector.BlankingT = (int)p.Value;
                             break;
-                        case ProjectorCommand.BlankingB:
+                        case ProjectorCommand.BlankingBottom:
                             _selectedProjector.BlankingB = (int)p.Value;
                             break;
-                        case ProjectorCommand.BlankingL:
+                        case ProjectorCommand.BlankingLeft:
                             _selectedProjector.BlankingL = (int)p.Value;
                             break;
-                        case ProjectorCommand.BlankingR:
+                        case ProjectorCommand.BlankingRight:
                             _selectedProjector.BlankingR = (int)p.Value;
                             break;
                         #endregion
                         #region Network Setup Category
-                        case ProjectorCommand.IrAddress:
+                        case ProjectorCommand.IRAddress:
                             _selectedProjector.IrAddress = (int)p.Value;
                             break;
                         #endregion
@@ -447,11 +447,11 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
 
                         // After a gamut change the formatter pattern is read back into the
                         // ColorMAX pane. The projector may change it as part of the new gamut.
-                        if (p.Parameter == ProjectorCommand.GamutTable) {
+                        if (p.Parameter == ProjectorCommand.Gamut) {
                             // The state carries the category, the view and the pane, so the
                             // callback can tell where the value belongs. It can also tell whether
                             // the selection has changed since the read started.
-                            AsyncStateData data = new AsyncStateData(CommandCategory.ColorMAX, _selectedView, taskPaneColorMax);
+                            AsyncStateData data = new AsyncStateData(CommandCategory.ColorMax, _selectedView, taskPaneColorMax);
                             _selectedProjector.BeginReadParameter(ProjectorCommand.FormatterPattern, Projector_ReadParameterAsyncCallback, data);
                         }
                     }
@@ -508,14 +508,14 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
 
         /// <summary>
         /// The global and per-channel TOD handlers all issue the write under
-        /// ProjectorCommand.TODGlobal. The five TOD values therefore appear to travel in one
+        /// ProjectorCommand.TODSetting. The five TOD values therefore appear to travel in one
         /// command.
         /// </summary>
         private void paramTODGlobal_ValueChanged(object sender, EventArgs e) {
             if (_selectedProjector != null) {
                 ParameterControl p = sender as ParameterControl;
                 _selectedProjector.TodGlobal = (int)p.Value;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.TODGlobal);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -526,7 +526,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
             if (_selectedProjector != null) {
                 ParameterControl p = sender as ParameterControl;
                 _selectedProjector.TodBlue = (int)p.Value;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.TODGlobal);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -534,7 +534,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
             if (_selectedProjector != null) {
                 ParameterControl p = sender as ParameterControl;
                 _selectedProjector.TodGreen = (int)p.Value;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.TODGlobal);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -542,7 +542,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
             if (_selectedProjector != null) {
                 ParameterControl p = sender as ParameterControl;
                 _selectedProjector.TodRed = (int)p.Value;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.TODGlobal);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -550,7 +550,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
             if (_selectedProjector != null) {
                 ParameterControl p = sender as ParameterControl;
                 _selectedProjector.TodIR = (int)p.Value;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.TODGlobal);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -617,11 +617,11 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
         }
 
         private void paramPIPMode_ValueChanged(object sender, EventArgs e) {
-            UpdateTaskPaneUI(CommandCategory.PiP);
+            UpdateTaskPaneUI(CommandCategory.PIP);
         }
 
         private void paramPIPPosition_ValueChanged(object sender, EventArgs e) {
-            UpdateTaskPaneUI(CommandCategory.PiP);
+            UpdateTaskPaneUI(CommandCategory.PIP);
         }
 
         private void paramEBMode_ValueChanged(object sender, EventArgs e) {
@@ -753,22 +753,22 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                 case CommandCategory.Lens: taskPane = taskPaneLens; break;
                 case CommandCategory.Image: taskPane = taskPaneImage; break;
                 case CommandCategory.Color: taskPane = taskPaneColor; break;
-                case CommandCategory.ColorMAX: taskPane = taskPaneColorMax; break;
+                case CommandCategory.ColorMax: taskPane = taskPaneColorMax; break;
                 case CommandCategory.Geometry: taskPane = taskPaneGeometry; break;
                 case CommandCategory.SizePosition: taskPane = taskPaneSizePos; break;
                 case CommandCategory.Blanking: taskPane = taskPaneBlanking; break;
                 case CommandCategory.EdgeBlend: taskPane = taskPaneEB; break;
                 case CommandCategory.Warp: taskPane = taskPaneWarp; break;
-                case CommandCategory.PiP: taskPane = taskPanePIP; break;
-                case CommandCategory.ThreeD: taskPane = taskPane3D; break;
+                case CommandCategory.PIP: taskPane = taskPanePIP; break;
+                case CommandCategory.Settings3D: taskPane = taskPane3D; break;
                 case CommandCategory.Lamps: taskPane = taskPaneLamps; break;
                 case CommandCategory.InputConfig: taskPane = taskPaneInputConfig; break;
-                case CommandCategory.VideoAdjust: taskPane = taskPaneVideoFilters; break;
+                case CommandCategory.VideoFilters: taskPane = taskPaneVideoFilters; break;
                 case CommandCategory.VGASetup: taskPane = taskPaneVGASetup; break;
                 case CommandCategory.Information: taskPane = taskPaneInformation; break;
                 case CommandCategory.Diagnostics: taskPane = taskPaneDiagnostics; break;
                 case CommandCategory.Setup: taskPane = taskPaneSetup; break;
-                case CommandCategory.NetworkSetup: taskPane = taskPaneNetworkSetup; break;
+                case CommandCategory.Network: taskPane = taskPaneNetworkSetup; break;
             }
 
             if (!IsTaskPaneEnabled(category))

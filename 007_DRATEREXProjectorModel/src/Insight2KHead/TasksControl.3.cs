@@ -1,10 +1,10 @@
 using DRATEREX.Projector.Model;
-using DRATEREX.Projector.View;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Warp;
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.Insight2KHead
 {
@@ -24,16 +24,16 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // Stale version data is cleared only when one of the two strings is empty. A projector
             // that already has both values keeps them while the new read is in progress.
             if (_selectedProjector.VideoSoftwareVersion == string.Empty || _selectedProjector.VideoBoardId == string.Empty)
-                _selectedProjector.ResetCategorySettings(CommandCategory.VideoSoftwareVersionAndBoardId);
+                _selectedProjector.ResetCategorySettings(CommandCategory.SystemInformation);
 
-            AsyncStateData taskData = new AsyncStateData(CommandCategory.VideoSoftwareVersionAndBoardId, _selectedView, null);
+            AsyncStateData taskData = new AsyncStateData(CommandCategory.SystemInformation, _selectedView, null);
             // When the read is accepted at once, the pane is filled from the projector's current
             // values. Otherwise the results arrive later through
             // Projector_ReadCategoryAsyncCallback.
-            if (_selectedProjector.BeginReadCategorySettings(CommandCategory.VideoSoftwareVersionAndBoardId, Projector_ReadCategoryAsyncCallback, taskData))
+            if (_selectedProjector.BeginReadCategorySettings(CommandCategory.SystemInformation, Projector_ReadCategoryAsyncCallback, taskData))
             {
-                DisplayTaskPaneParameters(CommandCategory.VideoSoftwareVersionAndBoardId);
-                UpdateTaskPaneUI(CommandCategory.VideoSoftwareVersionAndBoardId);
+                DisplayTaskPaneParameters(CommandCategory.SystemInformation);
+                UpdateTaskPaneUI(CommandCategory.SystemInformation);
             }
         }
 
@@ -155,26 +155,26 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 
             switch (category)
             {
-                case CommandCategory.BlankingCoordinates:
+                case CommandCategory.Blanking:
                     if (_selectedProjector.SupportsBlanking == false)
                         return false;
                     break;
 
                 case CommandCategory.Geometry:
                 case CommandCategory.EdgeBlend:
-                case CommandCategory.EdgeBlendBottom:
-                case CommandCategory.EdgeBlendBlue:
-                case CommandCategory.EdgeBlendBlueReduced:
+                case CommandCategory.EdgeBlendWidth:
+                case CommandCategory.EdgeBlendBLU:
+                case CommandCategory.EdgeBlendBLUR:
                 case CommandCategory.Warp:
-                case CommandCategory.PIPMode:
-                case CommandCategory.ThreeD:
-                case CommandCategory.LensSelect:
-                case CommandCategory.QPCRevision:
-                case CommandCategory.VideoEdgeEnhance:
-                case CommandCategory.VideoFormatterSetup:
-                case CommandCategory.TemperatureMonitoring:
+                case CommandCategory.PIP:
+                case CommandCategory.Settings3D:
+                case CommandCategory.Lens:
+                case CommandCategory.Information:
+                case CommandCategory.VideoFilters:
+                case CommandCategory.Setup:
+                case CommandCategory.ThermalInformation:
                 case CommandCategory.SizePosition:
-                case CommandCategory.MultiStage:
+                case CommandCategory.Lamps:
                     return false;
             }
 
@@ -226,6 +226,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     // other model.
                     switch (_selectedProjector.Information.ModelID)
                     {
+#if false
                         case ModelType.DP1080QwxgaK2:
                         case ModelType.DP2K_Converged:
                         case ModelType.DP2K_ConvergedE_PremierOnlaboratory:
@@ -234,13 +235,14 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                         case ModelType.DP2K_DLDS_2:
                             buttonLensCalibrate.Enabled = false;
                             break;
+#endif
                         default:
                             buttonLensCalibrate.Enabled = true;
                             break;
                     }
                     break;
 
-                case CommandCategory.ImageCoefficients:
+                case CommandCategory.ColorSpaceCoeff:
 
                     // DMD must be enabled to get valid results for brightness / contrast
                     if (_selectedProjector.IsBrightnessEnabled)
@@ -259,7 +261,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     paramGamma.Value = _selectedProjector.Gamma;
                     break;
 
-                case CommandCategory.DMDLift:
+                case CommandCategory.ColorLiftsAndGains:
                     paramGamutTable.Value = (int)_selectedProjector.GamutTable;
                     paramRedLift.Value = _selectedProjector.RedLift;
                     paramGreenLift.Value = _selectedProjector.GreenLift;
@@ -291,7 +293,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     nudCSCr.Value = (decimal)Math.Max(Math.Min(_selectedProjector.CSCMatrix[11], +255.00f), 0.0000f);
                     break;
 
-                case CommandCategory.TCGD1:
+                case CommandCategory.ColorMaxTCGD1:
                     // Every TCGD and MCGD value is clamped to the range 0 to 1, for example 1.2
                     // shows as 1.0000 and -0.1 shows as 0.0000. Each array is read at indexes 0 to
                     // 7, so it must hold at least eight values. The index order runs GX, GY, RX,
@@ -314,7 +316,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     nudMCGDWY.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[7], +1.0000f), 0.0000f);
                     break;
 
-                case CommandCategory.TODControl:
+                case CommandCategory.TimeOffDay:
                     paramTODGlobal.Value = _selectedProjector.TodGlobal;
                     paramTODRed.Value = _selectedProjector.TodRed;
                     paramTODGreen.Value = _selectedProjector.TodGreen;
@@ -329,7 +331,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     paramScalerCoords.Value = _selectedProjector.ScalerCoordinates;
                     break;
 
-                case CommandCategory.BlankingCoordinates:
+                case CommandCategory.Blanking:
                     paramBlankingCoords.Value = _selectedProjector.BlankingCoordinates;
                     break;
 
@@ -354,7 +356,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     paramEBVPosition.Value = _selectedProjector.ArrayVSet;
                     break;
 
-                case CommandCategory.EdgeBlendBottom:
+                case CommandCategory.EdgeBlendWidth:
                     paramEBArrayWidth.Value = _selectedProjector.ArrayWidth;
                     paramEBArrayHeight.Value = _selectedProjector.ArrayHeight;
                     paramEBHPosition.Value = _selectedProjector.ArrayHSet;
@@ -365,7 +367,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     paramEBWidthB.Value = _selectedProjector.EdgeBlendB;
                     break;
 
-                case CommandCategory.EdgeBlendBlue:
+                case CommandCategory.EdgeBlendBLU:
                     paramEBArrayWidth.Value = _selectedProjector.ArrayWidth;
                     paramEBArrayHeight.Value = _selectedProjector.ArrayHeight;
                     paramEBHPosition.Value = _selectedProjector.ArrayHSet;
@@ -381,7 +383,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     paramEBBLUBR.Value = _selectedProjector.EdgeBlendBluBR;
                     break;
 
-                case CommandCategory.EdgeBlendBlueReduced:
+                case CommandCategory.EdgeBlendBLUR:
                     paramEBArrayWidth.Value = _selectedProjector.ArrayWidth;
                     paramEBArrayHeight.Value = _selectedProjector.ArrayHeight;
                     paramEBHPosition.Value = _selectedProjector.ArrayHSet;
@@ -411,7 +413,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     param4CornerLRY.Value = _selectedProjector.Corner4LR.Y;
                     break;
 
-                case CommandCategory.PIPMode:
+                case CommandCategory.PIP:
                     paramPIPMode.Value = (int)_selectedProjector.PipMode;
                     paramPIPInput.Value = (int)_selectedProjector.PipInput;
                     paramPIPSize.Value = (int)_selectedProjector.PipSize;
@@ -420,7 +422,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     paramPIPCustomVPosition.Value = _selectedProjector.PipVposition;
                     break;
 
-                case CommandCategory.ThreeD:
+                case CommandCategory.Settings3D:
                     param3DEnable.Value = _selectedProjector.Enable3D;
                     param3DFormat.Value = (int)_selectedProjector.Format3D;
                     param3DFrameRate.Value = (int)_selectedProjector.FrameMultiplier3D;
@@ -433,10 +435,10 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     param3DSyncInPolarity.Value = (int)_selectedProjector.SyncInPolarity3D;
                     break;
 
-                case CommandCategory.LensSelect:
+                case CommandCategory.Lens:
                     break;
 
-                case CommandCategory.VideoEdgeEnhance:
+                case CommandCategory.VideoFilters:
                     paramSharpness.Value = _selectedProjector.Sharpness;
                     paramDetail.Value = _selectedProjector.Detail;
                     paramLumaFilter.Value = (int)_selectedProjector.LtiLevel;
@@ -446,7 +448,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     paramCCS.Value = _selectedProjector.CcsEnabled;
                     break;
 
-                case CommandCategory.VideoFormatterSetup:
+                case CommandCategory.Setup:
                     paramDigitalColorSpace.Value = (int)_selectedProjector.DigitalColorSpace;
                     paramDigitalRange.Value = (int)_selectedProjector.DigitalRange;
                     paramDVIPort.Value = (int)_selectedProjector.DviPort;
@@ -456,10 +458,10 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     param3GSDI.Value = (int)_selectedProjector.Stream3GSDI;
                     break;
 
-                case CommandCategory.DataImage:
+                case CommandCategory.Image:
                     break;
 
-                case CommandCategory.NetworkSetup:
+                case CommandCategory.Network:
                     paramLanIP.Value = _selectedProjector.LanIP;
                     paramLanSubnet.Value = _selectedProjector.LanSubnet;
                     paramLanDHCP.Value = _selectedProjector.LanDHCP;
@@ -495,7 +497,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     paramHSamples.Value = _selectedProjector.VGASamples;
                     break;
 
-                case CommandCategory.TemperatureMonitoring:
+                case CommandCategory.ThermalInformation:
                     // Temperatures are shown as text with a degree Celsius suffix, for example 42
                     // shows as "42 °C".
                     paramInletTemp.Value = String.Format("{0} °C", _selectedProjector.InletTemp);
@@ -514,7 +516,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
         {
             switch (category)
             {
-                case CommandCategory.ImageCoefficients:
+                case CommandCategory.ColorSpaceCoeff:
                     UpdateImageTaskPaneUI();
                     break;
 
@@ -522,7 +524,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     UpdateWarpTaskPaneUI();
                     break;
 
-                case CommandCategory.PIPMode:
+                case CommandCategory.PIP:
                     UpdatePIPTaskPaneUI();
                     break;
 
@@ -531,13 +533,13 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     break;
 
                 case CommandCategory.EdgeBlend:
-                case CommandCategory.EdgeBlendBottom:
-                case CommandCategory.EdgeBlendBlue:
-                case CommandCategory.EdgeBlendBlueReduced:
+                case CommandCategory.EdgeBlendWidth:
+                case CommandCategory.EdgeBlendBLU:
+                case CommandCategory.EdgeBlendBLUR:
                     UpdateEdgeBlendTaskPaneUI();
                     break;
 
-                case CommandCategory.VideoSoftwareVersionAndBoardId:
+                case CommandCategory.SystemInformation:
                     UpdateSystemConfigTaskPaneUI();
                     break;
 
@@ -545,13 +547,13 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     UpdateGeometryConfigTaskPaneUI();
                     break;
 
-                case CommandCategory.DMDLift:
+                case CommandCategory.ColorLiftsAndGains:
                     break;
 
-                case CommandCategory.TCGD1:
+                case CommandCategory.ColorMaxTCGD1:
                     break;
 
-                case CommandCategory.DMDRGB:
+                case CommandCategory.Color:
                     break;
 
                 case CommandCategory.CSCMatrix:
@@ -628,7 +630,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 
             switch (geoMode)
             {
-                case GeometryEngine.CSC3:
+                case GeometryEngine.Rotation:
 
                     paramWarpMap.Enabled = false;
 
@@ -651,7 +653,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     param4CornerLRY.Enabled = false;
                     break;
 
-                case GeometryEngine.HxV1:
+                case GeometryEngine.Keystone:
 
                     paramWarpMap.Enabled = false;
 
@@ -674,7 +676,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     param4CornerLRY.Enabled = false;
                     break;
 
-                case GeometryEngine.HxV2:
+                case GeometryEngine.Corner4:
                     paramWarpMap.Enabled = false;
                     headingKeystone.Enabled = false;
                     paramHKeyStone.Enabled = false;
@@ -695,7 +697,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     param4CornerLRY.Enabled = true;
                     break;
 
-                case GeometryEngine.FreePoint:
+                case GeometryEngine.Warp:
                     paramWarpMap.Enabled = true;
 
                     headingKeystone.Enabled = false;

@@ -2,12 +2,8 @@ using System;
 using System.Windows.Forms;
 
 using DRATEREX.Controls;
-using DRATEREX.Controls.Form;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Graphics;
 
-using DRATEREX.Projector.Common;
-using DRATEREX.Projector.UserControl;
 
 namespace DRATEREX.Projector.Model.Insight2KHead
 {
@@ -28,7 +24,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
       if (_selectedProjector.SystemConfig == SystemConfig.EdgeBlend)
       {
         // are any segments currently editing?
-        bool v = paramEBMode.Value != (int)EdgeBlendStyle.Bypass;
+        bool v = paramEBMode.Value != (int)EdgeBlendBlending.Off;
         // Bypass disables the layout inputs. The width and region controls below are only updated
         // when not in Bypass, so in Bypass they keep their earlier state.
         paramEBSegmentation.Enabled = v;
@@ -40,7 +36,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
         linkEBBLURRegion.Enabled = v;
         linkEBWidthRegion.Enabled = v;
         // The S-curve level can only be changed in View mode, whatever the other settings are.
-        paramEBSCurveLevel.Enabled = paramEBMode.Value == (int)EdgeBlendStyle.View;
+        paramEBSCurveLevel.Enabled = paramEBMode.Value == (int)EdgeBlendBlending.SCurve;
 
         // all canevas unavailable
         int mask = 16;

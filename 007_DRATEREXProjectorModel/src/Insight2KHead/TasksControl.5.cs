@@ -20,9 +20,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
         {
             // Initialize Task Panes.
             taskPaneHome.Text = "Select Task";
-            // The home pane is tagged Unknown, so CommandCategory.Unknown stands for "no task
+            // The home pane is tagged Unknown, so CommandCategory.None stands for "no task
             // selected".
-            taskPaneHome.Tag = CommandCategory.Unknown;      // home
+            taskPaneHome.Tag = CommandCategory.None;      // home
             // The handler is attached before the home pane is selected. If the container raises
             // SelectedPanelChanged on assignment, the handler then runs for the initial selection
             // too; reversing these two lines would skip that first call.
@@ -44,9 +44,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             taskPaneNetworkSetup.Text = "Network";
             taskPaneNetworkSetup.Tag = CommandCategory.Network;
             taskPaneVGASetup.Text = "VGA Setup";
-            taskPaneVGASetup.Tag = CommandCategory.Analog;
+            taskPaneVGASetup.Tag = CommandCategory.VGASetup;
             taskPaneVideoFilters.Text = "Video Filters";
-            taskPaneVideoFilters.Tag = CommandCategory.Filter;
+            taskPaneVideoFilters.Tag = CommandCategory.VideoFilters;
             taskPaneWarp.Text = "Warp";
             taskPaneWarp.Tag = (CommandCategory)EBMASK_N;
             taskPaneColor.Text = "Color";
@@ -74,11 +74,11 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             taskPaneColorMax.Text = "ColorMax Configuration";
             taskPaneColorMax.Tag = CommandCategory.ColorMax;
             taskPaneSizePos.Text = "Size and Position";
-            taskPaneSizePos.Tag = CommandCategory.Sizing;
+            taskPaneSizePos.Tag = CommandCategory.SizePosition;
             taskPaneBlanking.Text = "Blanking";
             taskPaneBlanking.Tag = CommandCategory.Blanking;
             taskPaneTOD.Text = "LED - Time of Day";
-            taskPaneTOD.Tag = CommandCategory.TOD;
+            taskPaneTOD.Tag = CommandCategory.TimeOffDay;
 
             // Add event handlers to the various parameter controls.
             {

@@ -10,7 +10,6 @@ namespace DRATEREX.Projector.Model.Insight2KHead
     /// <summary>
     /// User control for displaying user control tasks.
     /// </summary>
-    [ToolboxItem(false)]
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
         /// <summary>
@@ -115,7 +114,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramScalerCoords.Indent2 = 160;
             this.paramScalerCoords.Location = new System.Drawing.Point(2, 187);
             this.paramScalerCoords.Name = "paramScalerCoords";
-            this.paramScalerCoords.Parameter = ProjectorCommand.ScalerImagePosition;
+            this.paramScalerCoords.Parameter = ProjectorCommand.ScalerCoordinates;
             this.paramScalerCoords.RangeX = 4095;
             this.paramScalerCoords.RangeY = 2159;
             this.paramScalerCoords.ResetButtonIndent = 202;
@@ -132,7 +131,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramScalerEnabled.Indent2 = 0;
             this.paramScalerEnabled.Location = new System.Drawing.Point(2, 159);
             this.paramScalerEnabled.Name = "paramScalerEnabled";
-            this.paramScalerEnabled.Parameter = ProjectorCommand.ScalerZoomEnabled;
+            this.paramScalerEnabled.Parameter = ProjectorCommand.ScalerEnabled;
             this.paramScalerEnabled.Size = new System.Drawing.Size(282, 28);
             this.paramScalerEnabled.TabIndex = EBMASK_ALL;
             this.paramScalerEnabled.ValueChanged += new System.EventHandler(this.paramScalerEnabled_ValueChanged);
@@ -169,7 +168,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramOverscan.Parameter = ProjectorCommand.ScreensContentOffset;
+            this.paramOverscan.Parameter = ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(282, 56);
             this.paramOverscan.TabIndex = 1;
             this.paramOverscan.Visible = false;
@@ -184,7 +183,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = ProjectorCommand.ProjectorScreenAspectRatio;
+            this.paramAspectRatio.Parameter = ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(282, 36);
             this.paramAspectRatio.TabIndex = 0;
             this.paramAspectRatio.Visible = false;
@@ -238,7 +237,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramDMDTemp.Indent2 = 118;
             this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
             this.paramDMDTemp.Name = "paramDMDTemp";
-            this.paramDMDTemp.Parameter = ProjectorCommand.SystemTemperatureDMD;
+            this.paramDMDTemp.Parameter = ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new System.Drawing.Size(282, 38);
             this.paramDMDTemp.TabIndex = EBMASK_O;
             this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -252,7 +251,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramInletTemp.Indent2 = 118;
             this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
             this.paramInletTemp.Name = "paramInletTemp";
-            this.paramInletTemp.Parameter = ProjectorCommand.SystemTemperatureInlet;
+            this.paramInletTemp.Parameter = ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new System.Drawing.Size(282, 26);
             this.paramInletTemp.TabIndex = EBMASK_N;
             this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

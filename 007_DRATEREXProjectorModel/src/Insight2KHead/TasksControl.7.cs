@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 namespace DRATEREX.Projector.Model.Insight2KHead
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Designer Generated
@@ -93,7 +92,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.BrightnessGamma;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(282, 56);
             this.paramGamma.TabIndex = 9;
             //
@@ -643,7 +642,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
-            this.param3DBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.Boardversion3D;
+            this.param3DBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new System.Drawing.Size(278, 33);
             this.param3DBoardID.TabIndex = EBMASK_N;
             this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -657,7 +656,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
-            this.param3DFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.Firmwareversion3D;
+            this.param3DFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion3D;
             this.param3DFirmwareVer.Size = new System.Drawing.Size(278, 27);
             this.param3DFirmwareVer.TabIndex = 16;
             this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -687,7 +686,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new System.Drawing.Point(2, 376);
             this.paramSeqVer.Name = "paramSeqVer";
-            this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SequencesInstalled;
+            this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SequenceVersion;
             this.paramSeqVer.Size = new System.Drawing.Size(282, 44);
             this.paramSeqVer.TabIndex = 7;
             this.paramSeqVer.TabStop = false;
@@ -718,7 +717,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramBoardID.Indent2 = 109;
             this.paramBoardID.Location = new System.Drawing.Point(2, 322);
             this.paramBoardID.Name = "paramBoardID";
-            this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardVersion;
+            this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID;
             this.paramBoardID.Size = new System.Drawing.Size(282, 27);
             this.paramBoardID.TabIndex = 5;
             this.paramBoardID.TabStop = false;
@@ -750,7 +749,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramVideoSoftwareVersion.Indent2 = 109;
             this.paramVideoSoftwareVersion.Location = new System.Drawing.Point(2, 246);
             this.paramVideoSoftwareVersion.Name = "paramVideoSoftwareVersion";
-            this.paramVideoSoftwareVersion.Parameter = DRATEREX.Tools.ProjectorCommand.VideboardSWversion;
+            this.paramVideoSoftwareVersion.Parameter = DRATEREX.Tools.ProjectorCommand.VideoSoftwareVersion;
             this.paramVideoSoftwareVersion.Size = new System.Drawing.Size(282, 44);
             this.paramVideoSoftwareVersion.TabIndex = 28;
             this.paramVideoSoftwareVersion.TabStop = false;
@@ -765,7 +764,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramVideoBoardId.Indent2 = 109;
             this.paramVideoBoardId.Location = new System.Drawing.Point(2, 219);
             this.paramVideoBoardId.Name = "paramVideoBoardId";
-            this.paramVideoBoardId.Parameter = DRATEREX.Tools.ProjectorCommand.VideoBoardVersion;
+            this.paramVideoBoardId.Parameter = DRATEREX.Tools.ProjectorCommand.VideoBoardId;
             this.paramVideoBoardId.Size = new System.Drawing.Size(282, 27);
             this.paramVideoBoardId.TabIndex = 29;
             this.paramVideoBoardId.TabStop = false;
@@ -780,7 +779,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";
-            this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryROM;
+            this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryROMVersion;
             this.paramFactoryROM.Size = new System.Drawing.Size(282, 27);
             this.paramFactoryROM.TabIndex = 3;
             this.paramFactoryROM.TabStop = false;
@@ -810,7 +809,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramSoftwareVer.Indent2 = 109;
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
             this.paramSoftwareVer.Name = "paramSoftwareVer";
-            this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.InterfaceVersion;
+            this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftwareVer.Size = new System.Drawing.Size(282, 27);
             this.paramSoftwareVer.TabIndex = 1;
             this.paramSoftwareVer.TabStop = false;
@@ -842,7 +841,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.SerialNumber;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(282, 38);
             this.paramProjectorSerial.TabIndex = EBMASK_N;
             this.paramProjectorSerial.TabStop = false;
@@ -857,7 +856,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorModel;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(282, 27);
             this.paramProjectorModel.TabIndex = 16;
             this.paramProjectorModel.TabStop = false;
@@ -928,7 +927,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.Step3DSynchronisationOffset;
+            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size = new System.Drawing.Size(282, 40);
             this.param3DSyncOffset.SmallChange = 100;
             this.param3DSyncOffset.TabIndex = 6;
@@ -943,7 +942,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.param3DSyncOutPolarity.Indent3 = 248;
             this.param3DSyncOutPolarity.Location = new System.Drawing.Point(2, 377);
             this.param3DSyncOutPolarity.Name = "param3DSyncOutPolarity";
-            this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.Step3DSynchronisationPolarity;
+            this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D;
             this.param3DSyncOutPolarity.Size = new System.Drawing.Size(282, 40);
             this.param3DSyncOutPolarity.TabIndex = 5;
             //
@@ -957,7 +956,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.param3DSyncInPolarity.Indent3 = 248;
             this.param3DSyncInPolarity.Location = new System.Drawing.Point(2, 341);
             this.param3DSyncInPolarity.Name = "param3DSyncInPolarity";
-            this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.Step3DTransmitterPolarity;
+            this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D;
             this.param3DSyncInPolarity.Size = new System.Drawing.Size(282, 36);
             this.param3DSyncInPolarity.TabIndex = 8;
             //
@@ -969,7 +968,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.param3DSyncOutEnable.Indent2 = 0;
             this.param3DSyncOutEnable.Location = new System.Drawing.Point(2, 313);
             this.param3DSyncOutEnable.Name = "param3DSyncOutEnable";
-            this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Step3DDetectedSignalOut;
+            this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutEnabled3D;
             this.param3DSyncOutEnable.Size = new System.Drawing.Size(282, 28);
             this.param3DSyncOutEnable.TabIndex = 7;
             //
@@ -981,7 +980,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.param3DSyncInEnable.Indent2 = 0;
             this.param3DSyncInEnable.Location = new System.Drawing.Point(2, 285);
             this.param3DSyncInEnable.Name = "param3DSyncInEnable";
-            this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Step3DDetectedSignalIn;
+            this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInEnabled3D;
             this.param3DSyncInEnable.Size = new System.Drawing.Size(282, 28);
             this.param3DSyncInEnable.TabIndex = 9;
             //
@@ -1018,7 +1017,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.Step3DInterleavedBlackSize;
+            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(282, 50);
             this.param3DDarktime.SmallChange = 50;
             this.param3DDarktime.TabIndex = 4;
@@ -1033,7 +1032,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 165);
             this.param3DFrameRate.Name = "param3DFrameRate";
-            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.Step3DSourceFrameMultipler;
+            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
             this.param3DFrameRate.Size = new System.Drawing.Size(282, 38);
             this.param3DFrameRate.TabIndex = 2;
             //
@@ -1047,7 +1046,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 137);
             this.param3DSourceDominance.Name = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Step3DSourceDObeyFormatter;
+            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size = new System.Drawing.Size(282, 28);
             this.param3DSourceDominance.TabIndex = 1;
             //
@@ -1067,7 +1066,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 109);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Step3DSourceFormat;
+            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(282, 28);
             this.param3DFormat.TabIndex = 23;
             //
@@ -1097,7 +1096,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
-            this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Step3DEnable;
+            this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
             this.param3DEnable.Size = new System.Drawing.Size(282, 36);
             this.param3DEnable.TabIndex = 0;
             //
@@ -1169,7 +1168,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.LRYpoint;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(282, 43);
             this.param4CornerLRY.TabIndex = EBMASK_N;
             //
@@ -1188,7 +1187,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.LRXpoint;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerLRX.TabIndex = 16;
             //
@@ -1207,7 +1206,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.LLYpoint;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(282, 38);
             this.param4CornerLLY.TabIndex = EBMASK_L;
             //
@@ -1226,7 +1225,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.LLXpoint;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(282, 38);
         }
         #endregion "Designer Generated"

@@ -32,7 +32,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.param4CornerURY.Parameter = ProjectorCommand.CST_URY;
+            this.param4CornerURY.Parameter = ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(282, 38);
             this.param4CornerURY.TabIndex = 9;
             // 
@@ -51,7 +51,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.param4CornerURX.Parameter = ProjectorCommand.CST_URX;
+            this.param4CornerURX.Parameter = ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerURX.TabIndex = 8;
             // 
@@ -70,7 +70,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.param4CornerULY.Parameter = ProjectorCommand.CST_ULY;
+            this.param4CornerULY.Parameter = ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(282, 38);
             this.param4CornerULY.TabIndex = 7;
             // 
@@ -89,7 +89,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.param4CornerULX.Parameter = ProjectorCommand.CST_ULX;
+            this.param4CornerULX.Parameter = ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerULX.TabIndex = 6;
             // 
@@ -125,7 +125,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramPincushion.Parameter = ProjectorCommand.CST_ROT_PIN_CUSHION;
+            this.paramPincushion.Parameter = ProjectorCommand.PinBarrel;
             this.paramPincushion.Size = new System.Drawing.Size(282, 50);
             this.paramPincushion.TabIndex = 5;
             // 
@@ -144,7 +144,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramRotation.Parameter = ProjectorCommand.CST_ROT_HOR;
+            this.paramRotation.Parameter = ProjectorCommand.Rotation;
             this.paramRotation.Size = new System.Drawing.Size(282, 41);
             this.paramRotation.TabIndex = 4;
             // 
@@ -180,7 +180,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramVKeystone.Parameter = ProjectorCommand.CST_VERTKEYST;
+            this.paramVKeystone.Parameter = ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new System.Drawing.Size(282, 38);
             this.paramVKeystone.TabIndex = 3;
             // 
@@ -199,7 +199,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramHKeyStone.Parameter = ProjectorCommand.CST_HORZKEYST;
+            this.paramHKeyStone.Parameter = ProjectorCommand.HKeyStone;
             this.paramHKeyStone.Size = new System.Drawing.Size(282, 26);
             this.paramHKeyStone.TabIndex = 2;
             // 
@@ -230,7 +230,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramWarpMap.Indent3 = 248;
             this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
             this.paramWarpMap.Name = "paramWarpMap";
-            this.paramWarpMap.Parameter = ProjectorCommand.WARPMAP;
+            this.paramWarpMap.Parameter = ProjectorCommand.WarpSlot;
             this.paramWarpMap.Size = new System.Drawing.Size(282, 43);
             this.paramWarpMap.TabIndex = 1;
             // 
@@ -244,7 +244,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramWarpMode.Indent3 = 248;
             this.paramWarpMode.Location = new System.Drawing.Point(2, 41);
             this.paramWarpMode.Name = "paramWarpMode";
-            this.paramWarpMode.Parameter = ProjectorCommand.WARPMODE;
+            this.paramWarpMode.Parameter = ProjectorCommand.GeometryEngine;
             this.paramWarpMode.Size = new System.Drawing.Size(282, 27);
             this.paramWarpMode.TabIndex = 0;
             // 
@@ -303,7 +303,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramCCS.Indent2 = 0;
             this.paramCCS.Location = new System.Drawing.Point(2, 369);
             this.paramCCS.Name = "paramCCS";
-            this.paramCCS.Parameter = ProjectorCommand.CCS;
+            this.paramCCS.Parameter = ProjectorCommand.CCSEnabled;
             this.paramCCS.Size = new System.Drawing.Size(282, 62);
             this.paramCCS.TabIndex = 6;
             // 
@@ -317,7 +317,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramMpegNR.Indent3 = 248;
             this.paramMpegNR.Location = new System.Drawing.Point(2, 329);
             this.paramMpegNR.Name = "paramMpegNR";
-            this.paramMpegNR.Parameter = ProjectorCommand.CST_MPEGNR;
+            this.paramMpegNR.Parameter = ProjectorCommand.MosquitoNR;
             this.paramMpegNR.Size = new System.Drawing.Size(282, 40);
             this.paramMpegNR.TabIndex = 5;
             // 
@@ -331,7 +331,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramRecursiveNR.Indent3 = 248;
             this.paramRecursiveNR.Location = new System.Drawing.Point(2, 302);
             this.paramRecursiveNR.Name = "paramRecursiveNR";
-            this.paramRecursiveNR.Parameter = ProjectorCommand.CST_RECURSIVENR;
+            this.paramRecursiveNR.Parameter = ProjectorCommand.RecursiveNR;
             this.paramRecursiveNR.Size = new System.Drawing.Size(282, 27);
             this.paramRecursiveNR.TabIndex = 4;
             // 
@@ -362,7 +362,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramChromaFilter.Indent3 = 248;
             this.paramChromaFilter.Location = new System.Drawing.Point(2, 212);
             this.paramChromaFilter.Name = "paramChromaFilter";
-            this.paramChromaFilter.Parameter = ProjectorCommand.CST_CHROMAFILTSEL;
+            this.paramChromaFilter.Parameter = ProjectorCommand.ChromaSharpness;
             this.paramChromaFilter.Size = new System.Drawing.Size(282, 51);
             this.paramChromaFilter.TabIndex = 3;
             // 
@@ -376,7 +376,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramLumaFilter.Indent3 = 248;
             this.paramLumaFilter.Location = new System.Drawing.Point(2, 185);
             this.paramLumaFilter.Name = "paramLumaFilter";
-            this.paramLumaFilter.Parameter = ProjectorCommand.CST_LUMAFILTSEL;
+            this.paramLumaFilter.Parameter = ProjectorCommand.LumaSharpness;
             this.paramLumaFilter.Size = new System.Drawing.Size(282, 27);
             this.paramLumaFilter.TabIndex = 2;
             // 
@@ -395,7 +395,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramSharpness.Parameter = ProjectorCommand.SHARPNESS;
+            this.paramSharpness.Parameter = ProjectorCommand.Sharpness;
             this.paramSharpness.Size = new System.Drawing.Size(282, 51);
             this.paramSharpness.TabIndex = 1;
             // 
@@ -431,7 +431,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramDetail.Parameter = ProjectorCommand.CST_DETAIL;
+            this.paramDetail.Parameter = ProjectorCommand.Detail;
             this.paramDetail.Size = new System.Drawing.Size(282, 53);
             this.paramDetail.TabIndex = 0;
             // 
@@ -505,7 +505,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramHSamples.Parameter = ProjectorCommand.CST_TOTHSAMPLE;
+            this.paramHSamples.Parameter = ProjectorCommand.VGASamples;
             this.paramHSamples.Size = new System.Drawing.Size(282, 49);
             this.paramHSamples.TabIndex = 1;
             // 
@@ -524,7 +524,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramVGAPhase.Parameter = ProjectorCommand.CST_DFPPHASE;
+            this.paramVGAPhase.Parameter = ProjectorCommand.VGAPhase;
             this.paramVGAPhase.Size = new System.Drawing.Size(282, 42);
             this.paramVGAPhase.TabIndex = 0;
             // 
@@ -987,7 +987,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramTODIR.Parameter = ProjectorCommand.CST_TOD_IR;
+            this.paramTODIR.Parameter = ProjectorCommand.TODSetting;
             this.paramTODIR.Size = new System.Drawing.Size(282, 58);
             this.paramTODIR.SmallChange = 10;
             this.paramTODIR.TabIndex = 13;
@@ -1008,7 +1008,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramTODBlue.Parameter = ProjectorCommand.CST_TOD_BLUE;
+            this.paramTODBlue.Parameter = ProjectorCommand.TODSetting;
             this.paramTODBlue.Size = new System.Drawing.Size(282, 37);
             this.paramTODBlue.SmallChange = 10;
             this.paramTODBlue.TabIndex = 12;
@@ -1029,7 +1029,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramTODGreen.Parameter = ProjectorCommand.CST_TOD_GREEN;
+            this.paramTODGreen.Parameter = ProjectorCommand.TODSetting;
             this.paramTODGreen.Size = new System.Drawing.Size(282, 37);
             this.paramTODGreen.SmallChange = 10;
             this.paramTODGreen.TabIndex = 9;
@@ -1050,7 +1050,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramTODRed.Parameter = ProjectorCommand.CST_TOD_RED;
+            this.paramTODRed.Parameter = ProjectorCommand.TODSetting;
             this.paramTODRed.Size = new System.Drawing.Size(282, 37);
             this.paramTODRed.SmallChange = 10;
             this.paramTODRed.TabIndex = 8;
@@ -1071,7 +1071,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramTODGlobal.Parameter = ProjectorCommand.CST_TOD_GLOBAL;
+            this.paramTODGlobal.Parameter = ProjectorCommand.TODSetting;
             this.paramTODGlobal.Size = new System.Drawing.Size(282, 37);
             this.paramTODGlobal.SmallChange = 10;
             this.paramTODGlobal.TabIndex = 7;
@@ -1136,7 +1136,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramVSize.Parameter = ProjectorCommand.CST_SIZEPOST_VSIZE;
+            this.paramVSize.Parameter = ProjectorCommand.VSize;
             this.paramVSize.Size = new System.Drawing.Size(282, 51);
             this.paramVSize.TabIndex = 19;
             // 
@@ -1155,7 +1155,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramHSize.Parameter = ProjectorCommand.CST_SIZEPOST_HSIZE;
+            this.paramHSize.Parameter = ProjectorCommand.HSize;
             this.paramHSize.Size = new System.Drawing.Size(282, 44);
             this.paramHSize.TabIndex = 18;
             // 
@@ -1167,7 +1167,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramAspectLock.Indent2 = 0;
             this.paramAspectLock.Location = new System.Drawing.Point(2, 203);
             this.paramAspectLock.Name = "paramAspectLock";
-            this.paramAspectLock.Parameter = ProjectorCommand.CST_SIZEPOST_ASPECT;
+            this.paramAspectLock.Parameter = ProjectorCommand.SizePosAspectLock;
             this.paramAspectLock.Size = new System.Drawing.Size(282, 29);
             this.paramAspectLock.TabIndex = 20;
             // 
@@ -1186,7 +1186,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramVPos.Parameter = ProjectorCommand.CST_VPOSITION;
+            this.paramVPos.Parameter = ProjectorCommand.VPosition;
             this.paramVPos.Size = new System.Drawing.Size(282, 52);
             this.paramVPos.TabIndex = 7;
             // 
@@ -1205,7 +1205,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            this.paramHPos.Parameter = ProjectorCommand.CST_HPOSITION;
+            this.paramHPos.Parameter = ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(282, 42);
             this.paramHPos.TabIndex = 6;
             // 
@@ -1223,7 +1223,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramSizePosScope.Indent3 = 0;
             this.paramSizePosScope.Location = new System.Drawing.Point(2, 65);
             this.paramSizePosScope.Name = "paramSizePosScope";
-            this.paramSizePosScope.Parameter = ProjectorCommand.CST_SIZEPOST_SCOPE;
+            this.paramSizePosScope.Parameter = ProjectorCommand.SizePosScope;
             this.paramSizePosScope.Size = new System.Drawing.Size(282, 44);
             this.paramSizePosScope.TabIndex = 17;
             // 
@@ -1236,7 +1236,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramSizePosEnable.Indent2 = 0;
             this.paramSizePosEnable.Location = new System.Drawing.Point(2, 43);
             this.paramSizePosEnable.Name = "paramSizePosEnable";
-            this.paramSizePosEnable.Parameter = ProjectorCommand.CST_SIZEPOST_ENABLE;
+            this.paramSizePosEnable.Parameter = ProjectorCommand.SizePosEnable;
             this.paramSizePosEnable.Size = new System.Drawing.Size(282, 22);
             this.paramSizePosEnable.TabIndex = 16;
             // 

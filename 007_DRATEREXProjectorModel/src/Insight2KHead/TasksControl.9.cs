@@ -34,8 +34,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             headingSetupFurther.Dock = System.Windows.Forms.DockStyle.Top;
             headingSetupFurther.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingSetupFurther.Image = ((Image)(resources.GetObject("headingSetupFurther.Image")));
-            headingSetupFurther.Indent1 = 3f;
-            headingSetupFurther.Indent2 = 0f;
+            headingSetupFurther.Indent1 = 3;
+            headingSetupFurther.Indent2 = 0;
             headingSetupFurther.Location = new System.Drawing.Point(2, 148);
             headingSetupFurther.Name = "headingSetupFurther";
             headingSetupFurther.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -51,8 +51,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             buttonResetDefaults.ButtonWidth = 90;
             buttonResetDefaults.Caption = "Reset Defaults";
             buttonResetDefaults.Dock = System.Windows.Forms.DockStyle.Top;
-            buttonResetDefaults.Indent1 = 17f;
-            buttonResetDefaults.Indent2 = 0f;
+            buttonResetDefaults.Indent1 = 17;
+            buttonResetDefaults.Indent2 = 0;
             buttonResetDefaults.Location = new System.Drawing.Point(2, 108);
             buttonResetDefaults.Name = "buttonResetDefaults";
             buttonResetDefaults.Size = new System.Drawing.Size(282, 40);
@@ -66,8 +66,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             headingFactoryDefaults.Dock = System.Windows.Forms.DockStyle.Top;
             headingFactoryDefaults.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingFactoryDefaults.Image = ((Image)(resources.GetObject("headingFactoryDefaults.Image")));
-            headingFactoryDefaults.Indent1 = 3f;
-            headingFactoryDefaults.Indent2 = 0f;
+            headingFactoryDefaults.Indent1 = 3;
+            headingFactoryDefaults.Indent2 = 0;
             headingFactoryDefaults.Location = new System.Drawing.Point(2, 76);
             headingFactoryDefaults.Name = "headingFactoryDefaults";
             headingFactoryDefaults.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -80,12 +80,12 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramSetupOrientation.BackColor = System.Drawing.Color.Transparent;
             paramSetupOrientation.Caption = "Orientation";
             paramSetupOrientation.Dock = System.Windows.Forms.DockStyle.Top;
-            paramSetupOrientation.Indent1 = 8f;
-            paramSetupOrientation.Indent2 = 118f;
-            paramSetupOrientation.Indent3 = 248f;
+            paramSetupOrientation.Indent1 = 8;
+            paramSetupOrientation.Indent2 = 118;
+            paramSetupOrientation.Indent3 = 248;
             paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
             paramSetupOrientation.Name = "paramSetupOrientation";
-            paramSetupOrientation.Parameter = ProjectorCommand.PARAM_SETUP_ORIENTATION;
+            paramSetupOrientation.Parameter = ProjectorCommand.Orientation;
             paramSetupOrientation.Size = new System.Drawing.Size(282, 35);
             paramSetupOrientation.TabIndex = 0;
             // 
@@ -96,8 +96,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             headingSetupConfig.Dock = System.Windows.Forms.DockStyle.Top;
             headingSetupConfig.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingSetupConfig.Image = ((Image)(resources.GetObject("headingSetupConfig.Image")));
-            headingSetupConfig.Indent1 = 3f;
-            headingSetupConfig.Indent2 = 0f;
+            headingSetupConfig.Indent1 = 3;
+            headingSetupConfig.Indent2 = 0;
             headingSetupConfig.Location = new System.Drawing.Point(2, 9);
             headingSetupConfig.Name = "headingSetupConfig";
             headingSetupConfig.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -141,9 +141,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramPIPCustomVPosition.BackColor = System.Drawing.Color.Transparent;
             paramPIPCustomVPosition.Caption = "V-Position";
             paramPIPCustomVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            paramPIPCustomVPosition.Indent1 = 8f;
-            paramPIPCustomVPosition.Indent2 = 17f;
-            paramPIPCustomVPosition.Indent3 = 224f;
+            paramPIPCustomVPosition.Indent1 = 8;
+            paramPIPCustomVPosition.Indent2 = 17;
+            paramPIPCustomVPosition.Indent3 = 224;
             paramPIPCustomVPosition.Location = new System.Drawing.Point(2, 303);
             paramPIPCustomVPosition.Name = "paramPIPCustomVPosition";
             paramPIPCustomVPosition.NUDIncrement = new decimal(new int[] {
@@ -151,7 +151,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramPIPCustomVPosition.Parameter = ProjectorCommand.PARAM_PIP_CUSTOM_V_POSITION;
+            paramPIPCustomVPosition.Parameter = ProjectorCommand.PipVPosition;
             paramPIPCustomVPosition.Size = new System.Drawing.Size(282, 60);
             paramPIPCustomVPosition.TabIndex = 5;
             // 
@@ -160,9 +160,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramPIPCustomHPosition.BackColor = System.Drawing.Color.Transparent;
             paramPIPCustomHPosition.Caption = "H-Position";
             paramPIPCustomHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            paramPIPCustomHPosition.Indent1 = 8f;
-            paramPIPCustomHPosition.Indent2 = 17f;
-            paramPIPCustomHPosition.Indent3 = 224f;
+            paramPIPCustomHPosition.Indent1 = 8;
+            paramPIPCustomHPosition.Indent2 = 17;
+            paramPIPCustomHPosition.Indent3 = 224;
             paramPIPCustomHPosition.Location = new System.Drawing.Point(2, 259);
             paramPIPCustomHPosition.Name = "paramPIPCustomHPosition";
             paramPIPCustomHPosition.NUDIncrement = new decimal(new int[] {
@@ -170,7 +170,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramPIPCustomHPosition.Parameter = ProjectorCommand.PARAM_PIP_CUSTOM_H_POSITION;
+            paramPIPCustomHPosition.Parameter = ProjectorCommand.PipHPosition;
             paramPIPCustomHPosition.Size = new System.Drawing.Size(282, 44);
             paramPIPCustomHPosition.TabIndex = 4;
             // 
@@ -181,8 +181,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             headingPIPCustomPosition.Dock = System.Windows.Forms.DockStyle.Top;
             headingPIPCustomPosition.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingPIPCustomPosition.Image = ((Image)(resources.GetObject("headingPIPCustomPosition.Image")));
-            headingPIPCustomPosition.Indent1 = 3f;
-            headingPIPCustomPosition.Indent2 = 0f;
+            headingPIPCustomPosition.Indent1 = 3;
+            headingPIPCustomPosition.Indent2 = 0;
             headingPIPCustomPosition.Location = new System.Drawing.Point(2, 227);
             headingPIPCustomPosition.Name = "headingPIPCustomPosition";
             headingPIPCustomPosition.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -196,12 +196,12 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramPIPPosition.BackColor = System.Drawing.Color.Transparent;
             paramPIPPosition.Caption = "Position";
             paramPIPPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            paramPIPPosition.Indent1 = 8f;
-            paramPIPPosition.Indent2 = 109f;
-            paramPIPPosition.Indent3 = 248f;
+            paramPIPPosition.Indent1 = 8;
+            paramPIPPosition.Indent2 = 109;
+            paramPIPPosition.Indent3 = 248;
             paramPIPPosition.Location = new System.Drawing.Point(2, 177);
             paramPIPPosition.Name = "paramPIPPosition";
-            paramPIPPosition.Parameter = ProjectorCommand.PARAM_PIP_POSITION;
+            paramPIPPosition.Parameter = ProjectorCommand.PipPosition;
             paramPIPPosition.Size = new System.Drawing.Size(282, 50);
             paramPIPPosition.TabIndex = 3;
             // 
@@ -210,12 +210,12 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramPIPSize.BackColor = System.Drawing.Color.Transparent;
             paramPIPSize.Caption = "Size";
             paramPIPSize.Dock = System.Windows.Forms.DockStyle.Top;
-            paramPIPSize.Indent1 = 8f;
-            paramPIPSize.Indent2 = 109f;
-            paramPIPSize.Indent3 = 248f;
+            paramPIPSize.Indent1 = 8;
+            paramPIPSize.Indent2 = 109;
+            paramPIPSize.Indent3 = 248;
             paramPIPSize.Location = new System.Drawing.Point(2, 150);
             paramPIPSize.Name = "paramPIPSize";
-            paramPIPSize.Parameter = ProjectorCommand.PARAM_PIP_SIZE;
+            paramPIPSize.Parameter = ProjectorCommand.PipSize;
             paramPIPSize.Size = new System.Drawing.Size(282, 27);
             paramPIPSize.TabIndex = 2;
             // 
@@ -226,8 +226,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             headingPipSizePosition.Dock = System.Windows.Forms.DockStyle.Top;
             headingPipSizePosition.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingPipSizePosition.Image = ((Image)(resources.GetObject("headingPipSizePosition.Image")));
-            headingPipSizePosition.Indent1 = 3f;
-            headingPipSizePosition.Indent2 = 0f;
+            headingPipSizePosition.Indent1 = 3;
+            headingPipSizePosition.Indent2 = 0;
             headingPipSizePosition.Location = new System.Drawing.Point(2, 118);
             headingPipSizePosition.Name = "headingPipSizePosition";
             headingPipSizePosition.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -241,12 +241,12 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramPIPInput.BackColor = System.Drawing.Color.Transparent;
             paramPIPInput.Caption = "Input source";
             paramPIPInput.Dock = System.Windows.Forms.DockStyle.Top;
-            paramPIPInput.Indent1 = 8f;
-            paramPIPInput.Indent2 = 109f;
-            paramPIPInput.Indent3 = 248f;
+            paramPIPInput.Indent1 = 8;
+            paramPIPInput.Indent2 = 109;
+            paramPIPInput.Indent3 = 248;
             paramPIPInput.Location = new System.Drawing.Point(2, 68);
             paramPIPInput.Name = "paramPIPInput";
-            paramPIPInput.Parameter = ProjectorCommand.PARAM_PIP_INPUT;
+            paramPIPInput.Parameter = ProjectorCommand.PipInput;
             paramPIPInput.Size = new System.Drawing.Size(282, 50);
             paramPIPInput.TabIndex = 1;
             // 
@@ -255,12 +255,12 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramPIPMode.BackColor = System.Drawing.Color.Transparent;
             paramPIPMode.Caption = "Mode";
             paramPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
-            paramPIPMode.Indent1 = 8f;
-            paramPIPMode.Indent2 = 109f;
-            paramPIPMode.Indent3 = 248f;
+            paramPIPMode.Indent1 = 8;
+            paramPIPMode.Indent2 = 109;
+            paramPIPMode.Indent3 = 248;
             paramPIPMode.Location = new System.Drawing.Point(2, 41);
             paramPIPMode.Name = "paramPIPMode";
-            paramPIPMode.Parameter = ProjectorCommand.PARAM_PIP_MODE;
+            paramPIPMode.Parameter = ProjectorCommand.PipMode;
             paramPIPMode.Size = new System.Drawing.Size(282, 27);
             paramPIPMode.TabIndex = 0;
             // 
@@ -271,8 +271,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             headingPIPSettings.Dock = System.Windows.Forms.DockStyle.Top;
             headingPIPSettings.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingPIPSettings.Image = ((Image)(resources.GetObject("headingPIPSettings.Image")));
-            headingPIPSettings.Indent1 = 3f;
-            headingPIPSettings.Indent2 = 0f;
+            headingPIPSettings.Indent1 = 3;
+            headingPIPSettings.Indent2 = 0;
             headingPIPSettings.Location = new System.Drawing.Point(2, 9);
             headingPIPSettings.Name = "headingPIPSettings";
             headingPIPSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -320,8 +320,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             buttonApplyControl.ButtonWidth = 98;
             buttonApplyControl.Caption = "Apply Settings";
             buttonApplyControl.Dock = System.Windows.Forms.DockStyle.Top;
-            buttonApplyControl.Indent1 = 8f;
-            buttonApplyControl.Indent2 = 0f;
+            buttonApplyControl.Indent1 = 8;
+            buttonApplyControl.Indent2 = 0;
             buttonApplyControl.Location = new System.Drawing.Point(2, 281);
             buttonApplyControl.Name = "buttonApplyControl";
             buttonApplyControl.Size = new System.Drawing.Size(282, 30);
@@ -334,11 +334,11 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramControlDHCP.BackColor = System.Drawing.Color.Transparent;
             paramControlDHCP.Caption = "Enable DHCP";
             paramControlDHCP.Dock = System.Windows.Forms.DockStyle.Top;
-            paramControlDHCP.Indent1 = 15f;
-            paramControlDHCP.Indent2 = 0f;
+            paramControlDHCP.Indent1 = 15;
+            paramControlDHCP.Indent2 = 0;
             paramControlDHCP.Location = new System.Drawing.Point(2, 255);
             paramControlDHCP.Name = "paramControlDHCP";
-            paramControlDHCP.Parameter = ProjectorCommand.PARAM_CONTROL_DHCP;
+            paramControlDHCP.Parameter = ProjectorCommand.ControlDHCP;
             paramControlDHCP.Size = new System.Drawing.Size(282, 26);
             paramControlDHCP.TabIndex = 6;
             paramControlDHCP.Visible = false;
@@ -348,11 +348,11 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramControlSubnet.BackColor = System.Drawing.Color.Transparent;
             paramControlSubnet.Caption = "Subnet";
             paramControlSubnet.Dock = System.Windows.Forms.DockStyle.Top;
-            paramControlSubnet.Indent1 = 8f;
-            paramControlSubnet.Indent2 = 109f;
+            paramControlSubnet.Indent1 = 8;
+            paramControlSubnet.Indent2 = 109;
             paramControlSubnet.Location = new System.Drawing.Point(2, 223);
             paramControlSubnet.Name = "paramControlSubnet";
-            paramControlSubnet.Parameter = ProjectorCommand.PARAM_CONTROL_SUBNET;
+            paramControlSubnet.Parameter = ProjectorCommand.ControlSubnet;
             paramControlSubnet.ReadOnly = false;
             paramControlSubnet.Size = new System.Drawing.Size(282, 32);
             paramControlSubnet.TabIndex = 5;
@@ -365,11 +365,11 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramControlIP.BackColor = System.Drawing.Color.Transparent;
             paramControlIP.Caption = "IP Address";
             paramControlIP.Dock = System.Windows.Forms.DockStyle.Top;
-            paramControlIP.Indent1 = 8f;
-            paramControlIP.Indent2 = 109f;
+            paramControlIP.Indent1 = 8;
+            paramControlIP.Indent2 = 109;
             paramControlIP.Location = new System.Drawing.Point(2, 196);
             paramControlIP.Name = "paramControlIP";
-            paramControlIP.Parameter = ProjectorCommand.PARAM_CONTROL_STATIC_IP;
+            paramControlIP.Parameter = ProjectorCommand.ControlIP;
             paramControlIP.ReadOnly = false;
             paramControlIP.Size = new System.Drawing.Size(282, 27);
             paramControlIP.TabIndex = 4;
@@ -384,8 +384,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             headingControlInterface.Dock = System.Windows.Forms.DockStyle.Top;
             headingControlInterface.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingControlInterface.Image = ((Image)(resources.GetObject("headingControlInterface.Image")));
-            headingControlInterface.Indent1 = 1f;
-            headingControlInterface.Indent2 = 0f;
+            headingControlInterface.Indent1 = 1;
+            headingControlInterface.Indent2 = 0;
             headingControlInterface.Location = new System.Drawing.Point(2, 164);
             headingControlInterface.Name = "headingControlInterface";
             headingControlInterface.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -402,8 +402,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             buttonApplyLan.ButtonWidth = 98;
             buttonApplyLan.Caption = "Apply Settings";
             buttonApplyLan.Dock = System.Windows.Forms.DockStyle.Top;
-            buttonApplyLan.Indent1 = 8f;
-            buttonApplyLan.Indent2 = 0f;
+            buttonApplyLan.Indent1 = 8;
+            buttonApplyLan.Indent2 = 0;
             buttonApplyLan.Location = new System.Drawing.Point(2, 126);
             buttonApplyLan.Name = "buttonApplyLan";
             buttonApplyLan.Size = new System.Drawing.Size(282, 38);
@@ -415,11 +415,11 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramLanDHCP.BackColor = System.Drawing.Color.Transparent;
             paramLanDHCP.Caption = "Enable DHCP";
             paramLanDHCP.Dock = System.Windows.Forms.DockStyle.Top;
-            paramLanDHCP.Indent1 = 15f;
-            paramLanDHCP.Indent2 = 0f;
+            paramLanDHCP.Indent1 = 15;
+            paramLanDHCP.Indent2 = 0;
             paramLanDHCP.Location = new System.Drawing.Point(2, 100);
             paramLanDHCP.Name = "paramLanDHCP";
-            paramLanDHCP.Parameter = ProjectorCommand.PARAM_LAN_DHCP;
+            paramLanDHCP.Parameter = ProjectorCommand.LanDHCP;
             paramLanDHCP.Size = new System.Drawing.Size(282, 26);
             paramLanDHCP.TabIndex = 2;
             // 
@@ -428,11 +428,11 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramLanSubnet.BackColor = System.Drawing.Color.Transparent;
             paramLanSubnet.Caption = "Subnet";
             paramLanSubnet.Dock = System.Windows.Forms.DockStyle.Top;
-            paramLanSubnet.Indent1 = 8f;
-            paramLanSubnet.Indent2 = 109f;
+            paramLanSubnet.Indent1 = 8;
+            paramLanSubnet.Indent2 = 109;
             paramLanSubnet.Location = new System.Drawing.Point(2, 68);
             paramLanSubnet.Name = "paramLanSubnet";
-            paramLanSubnet.Parameter = ProjectorCommand.PARAM_LAN_SUBNET;
+            paramLanSubnet.Parameter = ProjectorCommand.LanSubnet;
             paramLanSubnet.ReadOnly = false;
             paramLanSubnet.Size = new System.Drawing.Size(282, 32);
             paramLanSubnet.TabIndex = 1;
@@ -444,11 +444,11 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramLanIP.BackColor = System.Drawing.Color.Transparent;
             paramLanIP.Caption = "IP Address";
             paramLanIP.Dock = System.Windows.Forms.DockStyle.Top;
-            paramLanIP.Indent1 = 8f;
-            paramLanIP.Indent2 = 109f;
+            paramLanIP.Indent1 = 8;
+            paramLanIP.Indent2 = 109;
             paramLanIP.Location = new System.Drawing.Point(2, 41);
             paramLanIP.Name = "paramLanIP";
-            paramLanIP.Parameter = ProjectorCommand.PARAM_LAN_STATIC_IP;
+            paramLanIP.Parameter = ProjectorCommand.LanIP;
             paramLanIP.ReadOnly = false;
             paramLanIP.Size = new System.Drawing.Size(282, 27);
             paramLanIP.TabIndex = 0;
@@ -462,8 +462,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             headingLanInterface.Dock = System.Windows.Forms.DockStyle.Top;
             headingLanInterface.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingLanInterface.Image = ((Image)(resources.GetObject("headingLanInterface.Image")));
-            headingLanInterface.Indent1 = 1f;
-            headingLanInterface.Indent2 = 0f;
+            headingLanInterface.Indent1 = 1;
+            headingLanInterface.Indent2 = 0;
             headingLanInterface.Location = new System.Drawing.Point(2, 9);
             headingLanInterface.Name = "headingLanInterface";
             headingLanInterface.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -507,12 +507,12 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             param3GSDI.BackColor = System.Drawing.Color.Transparent;
             param3GSDI.Caption = "3G-SDI";
             param3GSDI.Dock = System.Windows.Forms.DockStyle.Top;
-            param3GSDI.Indent1 = 8f;
-            param3GSDI.Indent2 = 109f;
-            param3GSDI.Indent3 = 248f;
+            param3GSDI.Indent1 = 8;
+            param3GSDI.Indent2 = 109;
+            param3GSDI.Indent3 = 248;
             param3GSDI.Location = new System.Drawing.Point(2, 313);
             param3GSDI.Name = "param3GSDI";
-            param3GSDI.Parameter = ProjectorCommand.PARAM_INPUT_3G_SDI;
+            param3GSDI.Parameter = ProjectorCommand.Stream3GSDI;
             param3GSDI.Size = new System.Drawing.Size(282, 40);
             param3GSDI.TabIndex = 6;
             // 
@@ -523,8 +523,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             heading3GSDI.Dock = System.Windows.Forms.DockStyle.Top;
             heading3GSDI.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             heading3GSDI.Image = ((Image)(resources.GetObject("heading3GSDI.Image")));
-            heading3GSDI.Indent1 = 3f;
-            heading3GSDI.Indent2 = 0f;
+            heading3GSDI.Indent1 = 3;
+            heading3GSDI.Indent2 = 0;
             heading3GSDI.Location = new System.Drawing.Point(2, 281);
             heading3GSDI.Name = "heading3GSDI";
             heading3GSDI.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -538,12 +538,12 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramCompSyncType.BackColor = System.Drawing.Color.Transparent;
             paramCompSyncType.Caption = "Sync type";
             paramCompSyncType.Dock = System.Windows.Forms.DockStyle.Top;
-            paramCompSyncType.Indent1 = 8f;
-            paramCompSyncType.Indent2 = 109f;
-            paramCompSyncType.Indent3 = 248f;
+            paramCompSyncType.Indent1 = 8;
+            paramCompSyncType.Indent2 = 109;
+            paramCompSyncType.Indent3 = 248;
             paramCompSyncType.Location = new System.Drawing.Point(2, 233);
             paramCompSyncType.Name = "paramCompSyncType";
-            paramCompSyncType.Parameter = ProjectorCommand.PARAM_COMP_SYNC_TYPE;
+            paramCompSyncType.Parameter = ProjectorCommand.ComponentSyncType;
             paramCompSyncType.Size = new System.Drawing.Size(282, 48);
             paramCompSyncType.TabIndex = 5;
             // 
@@ -552,12 +552,12 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramCompColorSpace.BackColor = System.Drawing.Color.Transparent;
             paramCompColorSpace.Caption = "Color space";
             paramCompColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
-            paramCompColorSpace.Indent1 = 8f;
-            paramCompColorSpace.Indent2 = 109f;
-            paramCompColorSpace.Indent3 = 248f;
+            paramCompColorSpace.Indent1 = 8;
+            paramCompColorSpace.Indent2 = 109;
+            paramCompColorSpace.Indent3 = 248;
             paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
             paramCompColorSpace.Name = "paramCompColorSpace";
-            paramCompColorSpace.Parameter = ProjectorCommand.PARAM_COMP_COLOR_SPACE;
+            paramCompColorSpace.Parameter = ProjectorCommand.ComponentColorSpace;
             paramCompColorSpace.Size = new System.Drawing.Size(282, 27);
             paramCompColorSpace.TabIndex = 4;
             // 
@@ -568,8 +568,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             headingComponent.Dock = System.Windows.Forms.DockStyle.Top;
             headingComponent.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingComponent.Image = ((Image)(resources.GetObject("headingComponent.Image")));
-            headingComponent.Indent1 = 3f;
-            headingComponent.Indent2 = 0f;
+            headingComponent.Indent1 = 3;
+            headingComponent.Indent2 = 0;
             headingComponent.Location = new System.Drawing.Point(2, 174);
             headingComponent.Name = "headingComponent";
             headingComponent.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -583,11 +583,11 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramDVIBoostEQ.BackColor = System.Drawing.Color.Transparent;
             paramDVIBoostEQ.Caption = "DVI boost";
             paramDVIBoostEQ.Dock = System.Windows.Forms.DockStyle.Top;
-            paramDVIBoostEQ.Indent1 = 17f;
-            paramDVIBoostEQ.Indent2 = 0f;
+            paramDVIBoostEQ.Indent1 = 17;
+            paramDVIBoostEQ.Indent2 = 0;
             paramDVIBoostEQ.Location = new System.Drawing.Point(2, 130);
             paramDVIBoostEQ.Name = "paramDVIBoostEQ";
-            paramDVIBoostEQ.Parameter = ProjectorCommand.PARAM_INPUT_DVI_BOOST;
+            paramDVIBoostEQ.Parameter = ProjectorCommand.DviBoostEq;
             paramDVIBoostEQ.Size = new System.Drawing.Size(282, 44);
             paramDVIBoostEQ.TabIndex = 3;
             // 
@@ -596,12 +596,12 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramDVIPort.BackColor = System.Drawing.Color.Transparent;
             paramDVIPort.Caption = "DVI port";
             paramDVIPort.Dock = System.Windows.Forms.DockStyle.Top;
-            paramDVIPort.Indent1 = 8f;
-            paramDVIPort.Indent2 = 109f;
-            paramDVIPort.Indent3 = 248f;
+            paramDVIPort.Indent1 = 8;
+            paramDVIPort.Indent2 = 109;
+            paramDVIPort.Indent3 = 248;
             paramDVIPort.Location = new System.Drawing.Point(2, 95);
             paramDVIPort.Name = "paramDVIPort";
-            paramDVIPort.Parameter = ProjectorCommand.PARAM_INPUT_DVI_PORT;
+            paramDVIPort.Parameter = ProjectorCommand.DviPort;
             paramDVIPort.Size = new System.Drawing.Size(282, 35);
             paramDVIPort.TabIndex = 2;
             // 
@@ -610,12 +610,12 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramDigitalRange.BackColor = System.Drawing.Color.Transparent;
             paramDigitalRange.Caption = "Digital range";
             paramDigitalRange.Dock = System.Windows.Forms.DockStyle.Top;
-            paramDigitalRange.Indent1 = 8f;
-            paramDigitalRange.Indent2 = 109f;
-            paramDigitalRange.Indent3 = 248f;
+            paramDigitalRange.Indent1 = 8;
+            paramDigitalRange.Indent2 = 109;
+            paramDigitalRange.Indent3 = 248;
             paramDigitalRange.Location = new System.Drawing.Point(2, 68);
             paramDigitalRange.Name = "paramDigitalRange";
-            paramDigitalRange.Parameter = ProjectorCommand.PARAM_INPUT_DIGITAL_RANGE;
+            paramDigitalRange.Parameter = ProjectorCommand.DigitalRange;
             paramDigitalRange.Size = new System.Drawing.Size(282, 27);
             paramDigitalRange.TabIndex = 1;
             // 
@@ -624,12 +624,12 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramDigitalColorSpace.BackColor = System.Drawing.Color.Transparent;
             paramDigitalColorSpace.Caption = "Color space";
             paramDigitalColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
-            paramDigitalColorSpace.Indent1 = 8f;
-            paramDigitalColorSpace.Indent2 = 109f;
-            paramDigitalColorSpace.Indent3 = 248f;
+            paramDigitalColorSpace.Indent1 = 8;
+            paramDigitalColorSpace.Indent2 = 109;
+            paramDigitalColorSpace.Indent3 = 248;
             paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
             paramDigitalColorSpace.Name = "paramDigitalColorSpace";
-            paramDigitalColorSpace.Parameter = ProjectorCommand.PARAM_INPUT_DIGITAL_COLOR_SPACE;
+            paramDigitalColorSpace.Parameter = ProjectorCommand.DigitalColorSpace;
             paramDigitalColorSpace.Size = new System.Drawing.Size(282, 27);
             paramDigitalColorSpace.TabIndex = 0;
             // 
@@ -640,8 +640,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             headingDVIHDMI.Dock = System.Windows.Forms.DockStyle.Top;
             headingDVIHDMI.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingDVIHDMI.Image = ((Image)(resources.GetObject("headingDVIHDMI.Image")));
-            headingDVIHDMI.Indent1 = 3f;
-            headingDVIHDMI.Indent2 = 0f;
+            headingDVIHDMI.Indent1 = 3;
+            headingDVIHDMI.Indent2 = 0;
             headingDVIHDMI.Location = new System.Drawing.Point(2, 9);
             headingDVIHDMI.Name = "headingDVIHDMI";
             headingDVIHDMI.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -679,9 +679,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBWidthR.BackColor = System.Drawing.Color.Transparent;
             paramEBWidthR.Caption = "Right Blend Region";
             paramEBWidthR.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBWidthR.Indent1 = 8f;
-            paramEBWidthR.Indent2 = 17f;
-            paramEBWidthR.Indent3 = 220f;
+            paramEBWidthR.Indent1 = 8;
+            paramEBWidthR.Indent2 = 17;
+            paramEBWidthR.Indent3 = 220;
             paramEBWidthR.Location = new System.Drawing.Point(2, 173);
             paramEBWidthR.Name = "paramEBWidthR";
             paramEBWidthR.NUDIncrement = new decimal(new int[] {
@@ -689,7 +689,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBWidthR.Parameter = ProjectorCommand.PARAM_ALG_EDGE_WIDTH_R;
+            paramEBWidthR.Parameter = ProjectorCommand.EdgeBlendRight;
             paramEBWidthR.Size = new System.Drawing.Size(282, 50);
             paramEBWidthR.TabIndex = 3;
             // 
@@ -698,9 +698,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBWidthL.BackColor = System.Drawing.Color.Transparent;
             paramEBWidthL.Caption = "Left Blend Region";
             paramEBWidthL.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBWidthL.Indent1 = 8f;
-            paramEBWidthL.Indent2 = 17f;
-            paramEBWidthL.Indent3 = 220f;
+            paramEBWidthL.Indent1 = 8;
+            paramEBWidthL.Indent2 = 17;
+            paramEBWidthL.Indent3 = 220;
             paramEBWidthL.Location = new System.Drawing.Point(2, 131);
             paramEBWidthL.Name = "paramEBWidthL";
             paramEBWidthL.NUDIncrement = new decimal(new int[] {
@@ -708,7 +708,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBWidthL.Parameter = ProjectorCommand.PARAM_ALG_EDGE_WIDTH_L;
+            paramEBWidthL.Parameter = ProjectorCommand.EdgeBlendLeft;
             paramEBWidthL.Size = new System.Drawing.Size(282, 42);
             paramEBWidthL.TabIndex = 2;
             // 
@@ -717,9 +717,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBWidthB.BackColor = System.Drawing.Color.Transparent;
             paramEBWidthB.Caption = "Bottom Blend Region";
             paramEBWidthB.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBWidthB.Indent1 = 8f;
-            paramEBWidthB.Indent2 = 17f;
-            paramEBWidthB.Indent3 = 220f;
+            paramEBWidthB.Indent1 = 8;
+            paramEBWidthB.Indent2 = 17;
+            paramEBWidthB.Indent3 = 220;
             paramEBWidthB.Location = new System.Drawing.Point(2, 89);
             paramEBWidthB.Name = "paramEBWidthB";
             paramEBWidthB.NUDIncrement = new decimal(new int[] {
@@ -727,7 +727,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBWidthB.Parameter = ProjectorCommand.PARAM_ALG_EDGE_WIDTH_B;
+            paramEBWidthB.Parameter = ProjectorCommand.EdgeBlendBottom;
             paramEBWidthB.Size = new System.Drawing.Size(282, 42);
             paramEBWidthB.TabIndex = 1;
             // 
@@ -736,9 +736,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBWidthT.BackColor = System.Drawing.Color.Transparent;
             paramEBWidthT.Caption = "Top Blend Region";
             paramEBWidthT.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBWidthT.Indent1 = 8f;
-            paramEBWidthT.Indent2 = 17f;
-            paramEBWidthT.Indent3 = 220f;
+            paramEBWidthT.Indent1 = 8;
+            paramEBWidthT.Indent2 = 17;
+            paramEBWidthT.Indent3 = 220;
             paramEBWidthT.Location = new System.Drawing.Point(2, 47);
             paramEBWidthT.Name = "paramEBWidthT";
             paramEBWidthT.NUDIncrement = new decimal(new int[] {
@@ -746,7 +746,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBWidthT.Parameter = ProjectorCommand.PARAM_ALG_EDGE_WIDTH_T;
+            paramEBWidthT.Parameter = ProjectorCommand.EdgeBlendTop;
             paramEBWidthT.Size = new System.Drawing.Size(282, 42);
             paramEBWidthT.TabIndex = 0;
             // 
@@ -757,8 +757,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             headingEBWidth.Dock = System.Windows.Forms.DockStyle.Top;
             headingEBWidth.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingEBWidth.Image = ((Image)(resources.GetObject("headingEBWidth.Image")));
-            headingEBWidth.Indent1 = 3f;
-            headingEBWidth.Indent2 = 0f;
+            headingEBWidth.Indent1 = 3;
+            headingEBWidth.Indent2 = 0;
             headingEBWidth.Location = new System.Drawing.Point(2, 9);
             headingEBWidth.Name = "headingEBWidth";
             headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -803,9 +803,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBBLURBRY4.BackColor = System.Drawing.Color.Transparent;
             paramEBBLURBRY4.Caption = "Y";
             paramEBBLURBRY4.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLURBRY4.Indent1 = 8f;
-            paramEBBLURBRY4.Indent2 = 17f;
-            paramEBBLURBRY4.Indent3 = 220f;
+            paramEBBLURBRY4.Indent1 = 8;
+            paramEBBLURBRY4.Indent2 = 17;
+            paramEBBLURBRY4.Indent3 = 220;
             paramEBBLURBRY4.Location = new System.Drawing.Point(2, 439);
             paramEBBLURBRY4.Name = "paramEBBLURBRY4";
             paramEBBLURBRY4.NUDIncrement = new decimal(new int[] {
@@ -813,7 +813,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBBLURBRY4.Parameter = ProjectorCommand.PARAM_BLEND_POINT_BRY4;
+            paramEBBLURBRY4.Parameter = ProjectorCommand.EdgeBlendBLUY4;
             paramEBBLURBRY4.Size = new System.Drawing.Size(282, 50);
             paramEBBLURBRY4.TabIndex = 7;
             // 
@@ -822,9 +822,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBBLURBRX4.BackColor = System.Drawing.Color.Transparent;
             paramEBBLURBRX4.Caption = "X";
             paramEBBLURBRX4.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLURBRX4.Indent1 = 8f;
-            paramEBBLURBRX4.Indent2 = 17f;
-            paramEBBLURBRX4.Indent3 = 220f;
+            paramEBBLURBRX4.Indent1 = 8;
+            paramEBBLURBRX4.Indent2 = 17;
+            paramEBBLURBRX4.Indent3 = 220;
             paramEBBLURBRX4.Location = new System.Drawing.Point(2, 401);
             paramEBBLURBRX4.Name = "paramEBBLURBRX4";
             paramEBBLURBRX4.NUDIncrement = new decimal(new int[] {
@@ -832,7 +832,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBBLURBRX4.Parameter = ProjectorCommand.PARAM_BLEND_POINT_BRX4;
+            paramEBBLURBRX4.Parameter = ProjectorCommand.EdgeBlendBLUX4;
             paramEBBLURBRX4.Size = new System.Drawing.Size(282, 38);
             paramEBBLURBRX4.TabIndex = 6;
             // 
@@ -843,8 +843,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             headingEBBLURBR.Dock = System.Windows.Forms.DockStyle.Top;
             headingEBBLURBR.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingEBBLURBR.Image = ((Image)(resources.GetObject("headingEBBLURBR.Image")));
-            headingEBBLURBR.Indent1 = 3f;
-            headingEBBLURBR.Indent2 = 0f;
+            headingEBBLURBR.Indent1 = 3;
+            headingEBBLURBR.Indent2 = 0;
             headingEBBLURBR.Location = new System.Drawing.Point(2, 369);
             headingEBBLURBR.Name = "headingEBBLURBR";
             headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -858,9 +858,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBBLURBLY3.BackColor = System.Drawing.Color.Transparent;
             paramEBBLURBLY3.Caption = "Y";
             paramEBBLURBLY3.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLURBLY3.Indent1 = 8f;
-            paramEBBLURBLY3.Indent2 = 17f;
-            paramEBBLURBLY3.Indent3 = 220f;
+            paramEBBLURBLY3.Indent1 = 8;
+            paramEBBLURBLY3.Indent2 = 17;
+            paramEBBLURBLY3.Indent3 = 220;
             paramEBBLURBLY3.Location = new System.Drawing.Point(2, 319);
             paramEBBLURBLY3.Name = "paramEBBLURBLY3";
             paramEBBLURBLY3.NUDIncrement = new decimal(new int[] {
@@ -868,7 +868,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBBLURBLY3.Parameter = ProjectorCommand.PARAM_BLEND_POINT_BLY3;
+            paramEBBLURBLY3.Parameter = ProjectorCommand.EdgeBlendBLUY3;
             paramEBBLURBLY3.Size = new System.Drawing.Size(282, 50);
             paramEBBLURBLY3.TabIndex = 5;
             // 
@@ -877,9 +877,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBBLURBLX3.BackColor = System.Drawing.Color.Transparent;
             paramEBBLURBLX3.Caption = "X";
             paramEBBLURBLX3.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLURBLX3.Indent1 = 8f;
-            paramEBBLURBLX3.Indent2 = 17f;
-            paramEBBLURBLX3.Indent3 = 220f;
+            paramEBBLURBLX3.Indent1 = 8;
+            paramEBBLURBLX3.Indent2 = 17;
+            paramEBBLURBLX3.Indent3 = 220;
             paramEBBLURBLX3.Location = new System.Drawing.Point(2, 281);
             paramEBBLURBLX3.Name = "paramEBBLURBLX3";
             paramEBBLURBLX3.NUDIncrement = new decimal(new int[] {
@@ -887,7 +887,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBBLURBLX3.Parameter = ProjectorCommand.PARAM_BLEND_POINT_BLX3;
+            paramEBBLURBLX3.Parameter = ProjectorCommand.EdgeBlendBLUX3;
             paramEBBLURBLX3.Size = new System.Drawing.Size(282, 38);
             paramEBBLURBLX3.TabIndex = 4;
             // 
@@ -898,8 +898,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             headingEBBLURBL.Dock = System.Windows.Forms.DockStyle.Top;
             headingEBBLURBL.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingEBBLURBL.Image = ((Image)(resources.GetObject("headingEBBLURBL.Image")));
-            headingEBBLURBL.Indent1 = 3f;
-            headingEBBLURBL.Indent2 = 0f;
+            headingEBBLURBL.Indent1 = 3;
+            headingEBBLURBL.Indent2 = 0;
             headingEBBLURBL.Location = new System.Drawing.Point(2, 249);
             headingEBBLURBL.Name = "headingEBBLURBL";
             headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -913,9 +913,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBBLURTRY2.BackColor = System.Drawing.Color.Transparent;
             paramEBBLURTRY2.Caption = "Y";
             paramEBBLURTRY2.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLURTRY2.Indent1 = 8f;
-            paramEBBLURTRY2.Indent2 = 17f;
-            paramEBBLURTRY2.Indent3 = 220f;
+            paramEBBLURTRY2.Indent1 = 8;
+            paramEBBLURTRY2.Indent2 = 17;
+            paramEBBLURTRY2.Indent3 = 220;
             paramEBBLURTRY2.Location = new System.Drawing.Point(2, 199);
             paramEBBLURTRY2.Name = "paramEBBLURTRY2";
             paramEBBLURTRY2.NUDIncrement = new decimal(new int[] {
@@ -923,7 +923,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBBLURTRY2.Parameter = ProjectorCommand.PARAM_BLEND_POINT_TRY2;
+            paramEBBLURTRY2.Parameter = ProjectorCommand.EdgeBlendBLUY2;
             paramEBBLURTRY2.Size = new System.Drawing.Size(282, 50);
             paramEBBLURTRY2.TabIndex = 3;
             // 
@@ -932,9 +932,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBBLURTRX2.BackColor = System.Drawing.Color.Transparent;
             paramEBBLURTRX2.Caption = "X";
             paramEBBLURTRX2.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLURTRX2.Indent1 = 8f;
-            paramEBBLURTRX2.Indent2 = 17f;
-            paramEBBLURTRX2.Indent3 = 220f;
+            paramEBBLURTRX2.Indent1 = 8;
+            paramEBBLURTRX2.Indent2 = 17;
+            paramEBBLURTRX2.Indent3 = 220;
             paramEBBLURTRX2.Location = new System.Drawing.Point(2, 161);
             paramEBBLURTRX2.Name = "paramEBBLURTRX2";
             paramEBBLURTRX2.NUDIncrement = new decimal(new int[] {
@@ -942,7 +942,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBBLURTRX2.Parameter = ProjectorCommand.PARAM_BLEND_POINT_TRX2;
+            paramEBBLURTRX2.Parameter = ProjectorCommand.EdgeBlendBLUX2;
             paramEBBLURTRX2.Size = new System.Drawing.Size(282, 38);
             paramEBBLURTRX2.TabIndex = 2;
             // 
@@ -953,8 +953,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             headingEBBLUTTR.Dock = System.Windows.Forms.DockStyle.Top;
             headingEBBLUTTR.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingEBBLUTTR.Image = ((Image)(resources.GetObject("headingEBBLUTTR.Image")));
-            headingEBBLUTTR.Indent1 = 3f;
-            headingEBBLUTTR.Indent2 = 0f;
+            headingEBBLUTTR.Indent1 = 3;
+            headingEBBLUTTR.Indent2 = 0;
             headingEBBLUTTR.Location = new System.Drawing.Point(2, 129);
             headingEBBLUTTR.Name = "headingEBBLUTTR";
             headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -968,9 +968,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBBLURTLY1.BackColor = System.Drawing.Color.Transparent;
             paramEBBLURTLY1.Caption = "Y";
             paramEBBLURTLY1.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLURTLY1.Indent1 = 8f;
-            paramEBBLURTLY1.Indent2 = 17f;
-            paramEBBLURTLY1.Indent3 = 220f;
+            paramEBBLURTLY1.Indent1 = 8;
+            paramEBBLURTLY1.Indent2 = 17;
+            paramEBBLURTLY1.Indent3 = 220;
             paramEBBLURTLY1.Location = new System.Drawing.Point(2, 79);
             paramEBBLURTLY1.Name = "paramEBBLURTLY1";
             paramEBBLURTLY1.NUDIncrement = new decimal(new int[] {
@@ -978,7 +978,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBBLURTLY1.Parameter = ProjectorCommand.PARAM_BLEND_POINT_TLY1;
+            paramEBBLURTLY1.Parameter = ProjectorCommand.EdgeBlendBLUY1;
             paramEBBLURTLY1.Size = new System.Drawing.Size(282, 50);
             paramEBBLURTLY1.TabIndex = 1;
             // 
@@ -987,9 +987,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBBLURTLX1.BackColor = System.Drawing.Color.Transparent;
             paramEBBLURTLX1.Caption = "X";
             paramEBBLURTLX1.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLURTLX1.Indent1 = 8f;
-            paramEBBLURTLX1.Indent2 = 17f;
-            paramEBBLURTLX1.Indent3 = 220f;
+            paramEBBLURTLX1.Indent1 = 8;
+            paramEBBLURTLX1.Indent2 = 17;
+            paramEBBLURTLX1.Indent3 = 220;
             paramEBBLURTLX1.Location = new System.Drawing.Point(2, 41);
             paramEBBLURTLX1.Name = "paramEBBLURTLX1";
             paramEBBLURTLX1.NUDIncrement = new decimal(new int[] {
@@ -997,7 +997,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBBLURTLX1.Parameter = ProjectorCommand.PARAM_BLEND_POINT_TLX1;
+            paramEBBLURTLX1.Parameter = ProjectorCommand.EdgeBlendBLUX1;
             paramEBBLURTLX1.Size = new System.Drawing.Size(282, 38);
             paramEBBLURTLX1.TabIndex = 0;
             // 
@@ -1008,8 +1008,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             headingEBBLURTL.Dock = System.Windows.Forms.DockStyle.Top;
             headingEBBLURTL.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingEBBLURTL.Image = ((Image)(resources.GetObject("headingEBBLURTL.Image")));
-            headingEBBLURTL.Indent1 = 3f;
-            headingEBBLURTL.Indent2 = 0f;
+            headingEBBLURTL.Indent1 = 3;
+            headingEBBLURTL.Indent2 = 0;
             headingEBBLURTL.Location = new System.Drawing.Point(2, 9);
             headingEBBLURTL.Name = "headingEBBLURTL";
             headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -1054,9 +1054,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBBLUBR.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUBR.Caption = "Lower-Right";
             paramEBBLUBR.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUBR.Indent1 = 8f;
-            paramEBBLUBR.Indent2 = 17f;
-            paramEBBLUBR.Indent3 = 220f;
+            paramEBBLUBR.Indent1 = 8;
+            paramEBBLUBR.Indent2 = 17;
+            paramEBBLUBR.Indent3 = 220;
             paramEBBLUBR.Location = new System.Drawing.Point(2, 448);
             paramEBBLUBR.Name = "paramEBBLUBR";
             paramEBBLUBR.NUDIncrement = new decimal(new int[] {
@@ -1064,7 +1064,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBBLUBR.Parameter = ProjectorCommand.PARAM_EDGE_BLEND_REGION_BR;
+            paramEBBLUBR.Parameter = ProjectorCommand.EdgeBlendBLUBottomRight;
             paramEBBLUBR.Size = new System.Drawing.Size(282, 49);
             paramEBBLUBR.TabIndex = 8;
             // 
@@ -1073,9 +1073,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBBLUBL.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUBL.Caption = "Lower-Left";
             paramEBBLUBL.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUBL.Indent1 = 8f;
-            paramEBBLUBL.Indent2 = 17f;
-            paramEBBLUBL.Indent3 = 220f;
+            paramEBBLUBL.Indent1 = 8;
+            paramEBBLUBL.Indent2 = 17;
+            paramEBBLUBL.Indent3 = 220;
             paramEBBLUBL.Location = new System.Drawing.Point(2, 410);
             paramEBBLUBL.Name = "paramEBBLUBL";
             paramEBBLUBL.NUDIncrement = new decimal(new int[] {
@@ -1083,7 +1083,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBBLUBL.Parameter = ProjectorCommand.PARAM_EDGE_BLEND_REGION_BL;
+            paramEBBLUBL.Parameter = ProjectorCommand.EdgeBlendBLUBottomLeft;
             paramEBBLUBL.Size = new System.Drawing.Size(282, 38);
             paramEBBLUBL.TabIndex = 7;
             // 
@@ -1092,9 +1092,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBBLUB.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUB.Caption = "Lower-Middle";
             paramEBBLUB.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUB.Indent1 = 8f;
-            paramEBBLUB.Indent2 = 17f;
-            paramEBBLUB.Indent3 = 220f;
+            paramEBBLUB.Indent1 = 8;
+            paramEBBLUB.Indent2 = 17;
+            paramEBBLUB.Indent3 = 220;
             paramEBBLUB.Location = new System.Drawing.Point(2, 372);
             paramEBBLUB.Name = "paramEBBLUB";
             paramEBBLUB.NUDIncrement = new decimal(new int[] {
@@ -1102,7 +1102,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBBLUB.Parameter = ProjectorCommand.PARAM_EDGE_BLEND_REGION_B;
+            paramEBBLUB.Parameter = ProjectorCommand.EdgeBlendBLUBottom;
             paramEBBLUB.Size = new System.Drawing.Size(282, 38);
             paramEBBLUB.TabIndex = 6;
             // 
@@ -1113,8 +1113,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             headingEBBLUB.Dock = System.Windows.Forms.DockStyle.Top;
             headingEBBLUB.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingEBBLUB.Image = ((Image)(resources.GetObject("headingEBBLUB.Image")));
-            headingEBBLUB.Indent1 = 3f;
-            headingEBBLUB.Indent2 = 0f;
+            headingEBBLUB.Indent1 = 3;
+            headingEBBLUB.Indent2 = 0;
             headingEBBLUB.Location = new System.Drawing.Point(2, 335);
             headingEBBLUB.Name = "headingEBBLUB";
             headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -1128,9 +1128,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBBLUMR.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUMR.Caption = "Middle-Right";
             paramEBBLUMR.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUMR.Indent1 = 8f;
-            paramEBBLUMR.Indent2 = 17f;
-            paramEBBLUMR.Indent3 = 220f;
+            paramEBBLUMR.Indent1 = 8;
+            paramEBBLUMR.Indent2 = 17;
+            paramEBBLUMR.Indent3 = 220;
             paramEBBLUMR.Location = new System.Drawing.Point(2, 285);
             paramEBBLUMR.Name = "paramEBBLUMR";
             paramEBBLUMR.NUDIncrement = new decimal(new int[] {
@@ -1138,7 +1138,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBBLUMR.Parameter = ProjectorCommand.PARAM_EDGE_BLEND_REGION_MR;
+            paramEBBLUMR.Parameter = ProjectorCommand.EdgeBlendBLUMiddleRight;
             paramEBBLUMR.Size = new System.Drawing.Size(282, 50);
             paramEBBLUMR.TabIndex = 5;
             // 
@@ -1147,9 +1147,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBBLUML.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUML.Caption = "Middle-Left";
             paramEBBLUML.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUML.Indent1 = 8f;
-            paramEBBLUML.Indent2 = 17f;
-            paramEBBLUML.Indent3 = 220f;
+            paramEBBLUML.Indent1 = 8;
+            paramEBBLUML.Indent2 = 17;
+            paramEBBLUML.Indent3 = 220;
             paramEBBLUML.Location = new System.Drawing.Point(2, 247);
             paramEBBLUML.Name = "paramEBBLUML";
             paramEBBLUML.NUDIncrement = new decimal(new int[] {
@@ -1157,7 +1157,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBBLUML.Parameter = ProjectorCommand.PARAM_EDGE_BLEND_REGION_ML;
+            paramEBBLUML.Parameter = ProjectorCommand.EdgeBlendBLUMiddleLeft;
             paramEBBLUML.Size = new System.Drawing.Size(282, 38);
             paramEBBLUML.TabIndex = 4;
             // 
@@ -1166,9 +1166,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBBLUUnBlended.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUUnBlended.Caption = "Unblended Region";
             paramEBBLUUnBlended.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUUnBlended.Indent1 = 8f;
-            paramEBBLUUnBlended.Indent2 = 17f;
-            paramEBBLUUnBlended.Indent3 = 220f;
+            paramEBBLUUnBlended.Indent1 = 8;
+            paramEBBLUUnBlended.Indent2 = 17;
+            paramEBBLUUnBlended.Indent3 = 220;
             paramEBBLUUnBlended.Location = new System.Drawing.Point(2, 209);
             paramEBBLUUnBlended.Name = "paramEBBLUUnBlended";
             paramEBBLUUnBlended.NUDIncrement = new decimal(new int[] {
@@ -1176,7 +1176,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBBLUUnBlended.Parameter = ProjectorCommand.PARAM_EDGE_BLEND_REGION_UNBLENDED;
+            paramEBBLUUnBlended.Parameter = ProjectorCommand.EdgeBlendBLUUnBlended;
             paramEBBLUUnBlended.Size = new System.Drawing.Size(282, 38);
             paramEBBLUUnBlended.TabIndex = 3;
             // 
@@ -1187,8 +1187,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             headingEBBLUM.Dock = System.Windows.Forms.DockStyle.Top;
             headingEBBLUM.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingEBBLUM.Image = ((Image)(resources.GetObject("headingEBBLUM.Image")));
-            headingEBBLUM.Indent1 = 3f;
-            headingEBBLUM.Indent2 = 0f;
+            headingEBBLUM.Indent1 = 3;
+            headingEBBLUM.Indent2 = 0;
             headingEBBLUM.Location = new System.Drawing.Point(2, 172);
             headingEBBLUM.Name = "headingEBBLUM";
             headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -1202,9 +1202,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBBLUTR.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUTR.Caption = "Upper-Right";
             paramEBBLUTR.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUTR.Indent1 = 8f;
-            paramEBBLUTR.Indent2 = 17f;
-            paramEBBLUTR.Indent3 = 220f;
+            paramEBBLUTR.Indent1 = 8;
+            paramEBBLUTR.Indent2 = 17;
+            paramEBBLUTR.Indent3 = 220;
             paramEBBLUTR.Location = new System.Drawing.Point(2, 122);
             paramEBBLUTR.Name = "paramEBBLUTR";
             paramEBBLUTR.NUDIncrement = new decimal(new int[] {
@@ -1212,7 +1212,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBBLUTR.Parameter = ProjectorCommand.PARAM_EDGE_BLEND_REGION_TR;
+            paramEBBLUTR.Parameter = ProjectorCommand.EdgeBlendBLUTopRight;
             paramEBBLUTR.Size = new System.Drawing.Size(282, 50);
             paramEBBLUTR.TabIndex = 2;
             // 
@@ -1221,9 +1221,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBBLUTL.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUTL.Caption = "Upper-Left";
             paramEBBLUTL.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUTL.Indent1 = 8f;
-            paramEBBLUTL.Indent2 = 17f;
-            paramEBBLUTL.Indent3 = 220f;
+            paramEBBLUTL.Indent1 = 8;
+            paramEBBLUTL.Indent2 = 17;
+            paramEBBLUTL.Indent3 = 220;
             paramEBBLUTL.Location = new System.Drawing.Point(2, 84);
             paramEBBLUTL.Name = "paramEBBLUTL";
             paramEBBLUTL.NUDIncrement = new decimal(new int[] {
@@ -1231,7 +1231,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBBLUTL.Parameter = ProjectorCommand.PARAM_EDGE_BLEND_REGION_TL;
+            paramEBBLUTL.Parameter = ProjectorCommand.EdgeBlendBLUTopLeft;
             paramEBBLUTL.Size = new System.Drawing.Size(282, 38);
             paramEBBLUTL.TabIndex = 1;
             // 
@@ -1240,9 +1240,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBBLUT.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUT.Caption = "Upper-Middle";
             paramEBBLUT.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUT.Indent1 = 8f;
-            paramEBBLUT.Indent2 = 17f;
-            paramEBBLUT.Indent3 = 220f;
+            paramEBBLUT.Indent1 = 8;
+            paramEBBLUT.Indent2 = 17;
+            paramEBBLUT.Indent3 = 220;
             paramEBBLUT.Location = new System.Drawing.Point(2, 46);
             paramEBBLUT.Name = "paramEBBLUT";
             paramEBBLUT.NUDIncrement = new decimal(new int[] {
@@ -1250,7 +1250,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0,
             0,
             0});
-            paramEBBLUT.Parameter = ProjectorCommand.PARAM_EDGE_BLEND_REGION_T;
+            paramEBBLUT.Parameter = ProjectorCommand.EdgeBlendBLUTop;
             paramEBBLUT.Size = new System.Drawing.Size(282, 38);
             paramEBBLUT.TabIndex = 0;
             // 
@@ -1261,8 +1261,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             headingEBBLUT.Dock = System.Windows.Forms.DockStyle.Top;
             headingEBBLUT.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingEBBLUT.Image = ((Image)(resources.GetObject("headingEBBLUT.Image")));
-            headingEBBLUT.Indent1 = 3f;
-            headingEBBLUT.Indent2 = 0f;
+            headingEBBLUT.Indent1 = 3;
+            headingEBBLUT.Indent2 = 0;
             headingEBBLUT.Location = new System.Drawing.Point(2, 9);
             headingEBBLUT.Name = "headingEBBLUT";
             headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);

@@ -607,7 +607,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.paramBlueDMD.Indent2 = 0;
 			this.paramBlueDMD.Location = new System.Drawing.Point(2, 672);
 			this.paramBlueDMD.Name = "paramBlueDMD";
-			this.paramBlueDMD.Parameter = DRATEREX.Tools.ProjectorCommand.BlueDMD;
+			this.paramBlueDMD.Parameter = DRATEREX.Tools.ProjectorCommand.BlueDmd;
 			this.paramBlueDMD.Size = new System.Drawing.Size(282, 33);
 			this.paramBlueDMD.TabIndex = 8;
 			// 
@@ -620,7 +620,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.paramGreenDMD.Indent2 = 0;
 			this.paramGreenDMD.Location = new System.Drawing.Point(2, 651);
 			this.paramGreenDMD.Name = "paramGreenDMD";
-			this.paramGreenDMD.Parameter = DRATEREX.Tools.ProjectorCommand.GreenDMD;
+			this.paramGreenDMD.Parameter = DRATEREX.Tools.ProjectorCommand.GreenDmd;
 			this.paramGreenDMD.Size = new System.Drawing.Size(282, 21);
 			this.paramGreenDMD.TabIndex = 7;
 			// 
@@ -633,7 +633,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.paramRedDMD.Indent2 = 0;
 			this.paramRedDMD.Location = new System.Drawing.Point(2, 630);
 			this.paramRedDMD.Name = "paramRedDMD";
-			this.paramRedDMD.Parameter = DRATEREX.Tools.ProjectorCommand.RedDMD;
+			this.paramRedDMD.Parameter = DRATEREX.Tools.ProjectorCommand.RedDmd;
 			this.paramRedDMD.Size = new System.Drawing.Size(282, 21);
 			this.paramRedDMD.TabIndex = 6;
 			// 
@@ -1080,7 +1080,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.paramGamutTable.Indent3 = 248;
 			this.paramGamutTable.Location = new System.Drawing.Point(2, 36);
 			this.paramGamutTable.Name = "paramGamutTable";
-			this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.GamutTable;
+			this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.Gamut;
 			this.paramGamutTable.Size = new System.Drawing.Size(282, 32);
 			this.paramGamutTable.TabIndex = 9;
 			// 

@@ -558,7 +558,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             AsyncStateData state = asyncResult.AsyncState as AsyncStateData;
             // AsyncState must be an AsyncStateData whose ViewElement is set. Otherwise the "as"
             // cast yields null and this line throws NullReferenceException.
-            Projector projector = state.ViewElement.Projector;
+            Projector projector = (Projector)state.ViewElement.Projector;
             // In the Begin/End asynchronous pattern this End call pairs with the earlier Begin
             // call. It is where a failed read would surface, so it must run before any pane reads
             // the projector's values.
@@ -567,7 +567,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // Poll reads never clear Busy and never change whether the pane is enabled. That way a
             // poll that finishes while a category read is still outstanding cannot end that read's
             // busy state early. Only non-poll reads clear Busy and re-enable the pane.
-            if (state.Category != CommandCategory.Poll)
+            if (state.Category != CommandCategory.Status)
             {
                 state.ViewElement.Busy = false;
                 // Busy is cleared for every finished non-poll read, even one for a view that is no
@@ -616,7 +616,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // Unlike the category path, this refreshes parameters for state.Category whichever
             // view is selected. It leaves Busy and the pane's Enabled state unchanged and does not
             // call UpdateTaskPaneUI.
-            Projector projector = state.ViewElement.Projector;
+            Projector projector = (Projector)state.ViewElement.Projector;
 
             // Get end result
             projector.EndReadParameter(asyncResult);

@@ -28,132 +28,132 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 
 		private void buttonAutoVGA_Clicked(object sender, EventArgs e)
 		{
-			this._selectedProjector.BeginSendCommand(ProjectorCommand.Audto_Vga);
+			this._selectedProjector.BeginSendCommand(ProjectorCommand.AutoVGA);
 		}
 
 		private void buttonZoomIn_MouseDown(object sender, MouseEventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Zoom_TeleZoom);
+			this._selectedProjector.SendCommand(ProjectorCommand.ZoomIn);
 		}
 
 		private void buttonZoomOut_MouseDown(object sender, MouseEventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Zoom_WideZoom);
+			this._selectedProjector.SendCommand(ProjectorCommand.ZoomOut);
 		}
 
 		private void buttonZoom_MouseUp(object sender, MouseEventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Focus_FocusStop);
+			this._selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Focus_TeleFocus);
+			this._selectedProjector.SendCommand(ProjectorCommand.FocusFar);
 		}
 
 		private void buttonFocusFar_MouseDown(object sender, MouseEventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Focus_WideFocus);
+			this._selectedProjector.SendCommand(ProjectorCommand.FocusNear);
 		}
 
 		private void buttonFocusStop_Click(object sender, EventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Focus_FocusStop);
+			this._selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		private void buttonFocus_MouseUp(object sender, MouseEventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Focus_FocusStop);
+			this._selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		private void buttonZoomStop_Click(object sender, EventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Focus_FocusStop);
+			this._selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		private void buttonZoomCalibrate_Click(object sender, EventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Lens_Calibrate_Zoom);
+			this._selectedProjector.SendCommand(ProjectorCommand.CalibrateZoom);
 		}
 
 		private void buttonFocusCalibrate_Click(object sender, EventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Lens_Calibrate_Focus);
+			this._selectedProjector.SendCommand(ProjectorCommand.CalibrateFocus);
 		}
 
 		private void buttonNudgeUp_Click(object sender, EventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Lens_Nudge_Up, _appSettings.LensNudgeSize);
+			this._selectedProjector.SendCommand(ProjectorCommand.NudgeUp, _appSettings.LensNudgeSize);
 		}
 
 		private void buttonNudgeLeft_Click(object sender, EventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Lens_Nudge_Left, _appSettings.LensNudgeSize);
+			this._selectedProjector.SendCommand(ProjectorCommand.NudgeLeft, _appSettings.LensNudgeSize);
 		}
 
 		private void buttonNudgeRight_Click(object sender, EventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Lens_Nudge_Right, _appSettings.LensNudgeSize);
+			this._selectedProjector.SendCommand(ProjectorCommand.NudgeRight, _appSettings.LensNudgeSize);
 		}
 
 		private void buttonNudgeDown_Click(object sender, EventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Lens_Nudge_Down, _appSettings.LensNudgeSize);
+			this._selectedProjector.SendCommand(ProjectorCommand.NudgeDown, _appSettings.LensNudgeSize);
 		}
 
 		private void buttonLensCentre_Click(object sender, EventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Lens_Centre);
+			this._selectedProjector.SendCommand(ProjectorCommand.LensCentre);
 		}
 
 		private void buttonLensStop_Click(object sender, EventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Focus_FocusStop);
+			this._selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Lens_Move_Up, _appSettings.LensMoveSpeed);
+			this._selectedProjector.SendCommand(ProjectorCommand.LensUp, _appSettings.LensMoveSpeed);
 		}
 
 		private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Lens_Move_Left, _appSettings.LensMoveSpeed);
+			this._selectedProjector.SendCommand(ProjectorCommand.LensLeft, _appSettings.LensMoveSpeed);
 		}
 
 		private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Lens_Move_Right, _appSettings.LensMoveSpeed);
+			this._selectedProjector.SendCommand(ProjectorCommand.LensRight, _appSettings.LensMoveSpeed);
 		}
 
 		private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Lens_Move_Down, _appSettings.LensMoveSpeed);
+			this._selectedProjector.SendCommand(ProjectorCommand.LensDown, _appSettings.LensMoveSpeed);
 		}
 
 		private void buttonLensMoveStop_Click(object sender, EventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Focus_FocusStop);
+			this._selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		private void buttonLensUp_MouseUp(object sender, MouseEventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Focus_FocusStop);
+			this._selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		private void buttonLensLeft_MouseUp(object sender, MouseEventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Focus_FocusStop);
+			this._selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		private void buttonLensRight_MouseUp(object sender, MouseEventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Focus_FocusStop);
+			this._selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		private void buttonLensDown_MouseUp(object sender, MouseEventArgs e)
 		{
-			this._selectedProjector.SendCommand(ProjectorCommand.Focus_FocusStop);
+			this._selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		private void buttonLensSettings_Click(object sender, EventArgs e)
@@ -163,21 +163,21 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 
 		private void buttonLensCalibrate_Click(object sender, EventArgs e)
 		{
-			if ( _appSettings.LensCalibrateFocus ) this._selectedProjector.BeginSendCommand(ProjectorCommand.Lens_Calibrate_Focus);
-			if ( _appSettings.LensCalibrateZoom ) this._selectedProjector.BeginSendCommand(ProjectorCommand.Lens_Calibrate_Zoom);
-			if ( _appSettings.LensCalibrateCentre ) this._selectedProjector.BeginSendCommand(ProjectorCommand.Lens_Centre);
+			if ( _appSettings.LensCalibrateFocus ) this._selectedProjector.BeginSendCommand(ProjectorCommand.CalibrateFocus);
+			if ( _appSettings.LensCalibrateZoom ) this._selectedProjector.BeginSendCommand(ProjectorCommand.CalibrateZoom);
+			if ( _appSettings.LensCalibrateCentre ) this._selectedProjector.BeginSendCommand(ProjectorCommand.LensCentre);
 		}
 
 		private void buttonLensSave_Click(object sender, EventArgs e)
 		{
 			int i = (int)nudLensMemory.Value;
-			this._selectedProjector.SendCommand(ProjectorCommand.Lens_Memory_Save, i);
+			this._selectedProjector.SendCommand(ProjectorCommand.LensSave, i);
 		}
 
 		private void buttonLensRecall_Click(object sender, EventArgs e)
 		{
 			int memory = (int)nudLensMemory.Value;
-			this._selectedProjector.SendCommand(ProjectorCommand.Lens_Memory_Recall, memory);
+			this._selectedProjector.SendCommand(ProjectorCommand.LensRecall, memory);
 		}
 
 		private void buttonEBApplyDimensions_Clicked(object sender, EventArgs e)
@@ -187,22 +187,22 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 				if (this._selectedProjector.ArrayHeight != paramEBArrayHeight.Value)
 				{
 					this._selectedProjector.ArrayHeight = paramEBArrayHeight.Value;
-					parameters.Add(ProjectorCommand.Array_Height);
+					parameters.Add(ProjectorCommand.ArrayHeight);
 				}
 				if (this._selectedProjector.ArrayWidth != paramEBArrayWidth.Value)
 				{
 					this._selectedProjector.ArrayWidth = paramEBArrayWidth.Value;
-					parameters.Add(ProjectorCommand.Array_Width);
+					parameters.Add(ProjectorCommand.ArrayWidth);
 				}
 				if (this._selectedProjector.ArrayHSet != paramEBHPosition.Value)
 				{
 					this._selectedProjector.ArrayHSet = paramEBHPosition.Value;
-					parameters.Add(ProjectorCommand.Array_HSet);
+					parameters.Add(ProjectorCommand.ArrayHSet);
 				}
 				if (this._selectedProjector.ArrayVSet != paramEBVPosition.Value)
 				{
 					this._selectedProjector.ArrayVSet = paramEBVPosition.Value;
-					parameters.Add(ProjectorCommand.Array_VSet);
+					parameters.Add(ProjectorCommand.ArrayVSet);
 				}
 
 				if (parameters.Count > 0)
@@ -231,7 +231,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 				this._selectedProjector.LanSubnet = paramLanSubnet.Value;
 				this._selectedProjector.LanDHCP = paramLanDHCP.Value;
 
-				ProjectorCommand[] cmds = { ProjectorCommand.Lan_IP, ProjectorCommand.Lan_Subnet, ProjectorCommand.Lan_DHCP };
+				ProjectorCommand[] cmds = { ProjectorCommand.LanIP, ProjectorCommand.LanSubnet, ProjectorCommand.LanDHCP };
 				this._selectedProjector.BeginWriteParameter(cmds);
 			}
 		}
@@ -253,7 +253,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 				this._selectedProjector.ControlSubnet = paramControlSubnet.Value;
 				this._selectedProjector.ControlDHCP = paramControlDHCP.Value;
 
-				ProjectorCommand[] cmds = { ProjectorCommand.Control_IP, ProjectorCommand.Control_Subnet, ProjectorCommand.Control_DHCP };
+				ProjectorCommand[] cmds = { ProjectorCommand.ControlIP, ProjectorCommand.ControlSubnet, ProjectorCommand.ControlDHCP };
 				this._selectedProjector.BeginWriteParameter(cmds);
 			}
 		}
@@ -273,7 +273,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			_selectedProjector.CSCMatrix[9] = (float) nudCSy.Value;
 			_selectedProjector.CSCMatrix[EBMASK_K] = (float) nudCSCb.Value;
 			_selectedProjector.CSCMatrix[EBMASK_L] = (float) nudCSCr.Value;
-			_selectedProjector.BeginWriteParameter(ProjectorCommand.Csc);
+			_selectedProjector.BeginWriteParameter(ProjectorCommand.CSCMatrix);
 		}
 
 		private void btnSendTCGD1_Click(object sender, EventArgs e)
@@ -286,7 +286,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			_selectedProjector.Tcgd1Data[5] = (float)nudTCGDBY1.Value;
 			_selectedProjector.Tcgd1Data[6] = (float)nudTCGDWX1.Value;
 			_selectedProjector.Tcgd1Data[7] = (float)nudTCGDWY1.Value;
-			_selectedProjector.BeginWriteParameter(ProjectorCommand.Tcgd1);
+			_selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD1Data);
 		}
 
 		private void btnSendMCGD_Click(object sender, EventArgs e)
@@ -302,7 +302,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this._selectedProjector.McgdData[5] = (float)nudMCGDBY.Value;
 			this._selectedProjector.McgdData[6] = (float)nudMCGDWX.Value;
 			this._selectedProjector.McgdData[7] = (float)nudMCGDWY.Value;
-			this._selectedProjector.BeginWriteParameter(ProjectorCommand.Mcgd);
+			this._selectedProjector.BeginWriteParameter(ProjectorCommand.MCGDData);
 		}
 
 		private void buttonResetDefaults_Clicked(object sender, EventArgs e)
@@ -314,10 +314,10 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 				this._selectedView.LockInterval = 300;
 				this._selectedView.TimeStamp = DateTime.Now;
 
-				if ( _selectedcategory == CommandCategory.AdvancedService )
+				if ( _selectedcategory == CommandCategory.Diagnostics )
 					this.panelGroupContainer.SelectedPanel.Enabled = false;
 
-				this._selectedProjector.BeginSendCommand(ProjectorCommand.Factory_Default, true, true);
+				this._selectedProjector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
 			}
 		}
 

@@ -24,6 +24,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 
     public enum SystemConfig { PIP, EdgeBlend }
     public enum VerticalMode { Vertical, Normal }
+    public enum Orientation { DesktopFront, CeilingFront, DesktopRear, CeilingRear }
+    public enum ErrorStatus { OK, Warm }
 
     #endregion
     #region Input Enums

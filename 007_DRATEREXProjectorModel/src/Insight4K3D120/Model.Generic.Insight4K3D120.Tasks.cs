@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using DRATEREX.DeviceManager;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
 
@@ -13,7 +12,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 	/// <summary>
 	/// Summary description for TasksControl.
 	/// </summary>
-	[ToolboxItem(false)]
 	public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
 	{		
 		#region Private InitializeComponent part2
@@ -30,7 +28,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramLamp1Starts.Indent2 = 130;
             this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp1Starts.Name = "paramLamp1Starts";
-            this.paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.LATCH_ASPECT_RATIO;
+            this.paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp1Starts.Size = new System.Drawing.Size(278, 27);
             this.paramLamp1Starts.TabIndex = 9;
             this.paramLamp1Starts.TabStop = false;
@@ -45,7 +43,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramLamp1Hours.Indent2 = 130;
             this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp1Hours.Name = "paramLamp1Hours";
-            this.paramLamp1Hours.Parameter = DRATEREX.Tools.ProjectorCommand.LAMP1_HOURS;
+            this.paramLamp1Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Hours;
             this.paramLamp1Hours.Size = new System.Drawing.Size(278, 27);
             this.paramLamp1Hours.TabIndex = 8;
             this.paramLamp1Hours.TabStop = false;
@@ -83,7 +81,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramLampPower.Parameter = DRATEREX.Tools.ProjectorCommand.LAMP1_POWER;
+            this.paramLampPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
             this.paramLampPower.Size = new System.Drawing.Size(282, 35);
             this.paramLampPower.TabIndex = 1;
             // 
@@ -501,7 +499,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.REF_3D_SYNC_DELAY;
+            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size = new System.Drawing.Size(282, 47);
             this.param3DSyncOffset.SmallChange = 100;
             this.param3DSyncOffset.TabIndex = 16;
@@ -516,7 +514,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param3DSyncOutPolarity.Indent3 = 248;
             this.param3DSyncOutPolarity.Location = new System.Drawing.Point(2, 374);
             this.param3DSyncOutPolarity.Name = "param3DSyncOutPolarity";
-            this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.REF_3D_SYNC_OUTPUT_POLARITY;
+            this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D;
             this.param3DSyncOutPolarity.Size = new System.Drawing.Size(282, 40);
             this.param3DSyncOutPolarity.TabIndex = 17;
             // 
@@ -530,7 +528,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param3DSyncInPolarity.Indent3 = 248;
             this.param3DSyncInPolarity.Location = new System.Drawing.Point(2, 338);
             this.param3DSyncInPolarity.Name = "param3DSyncInPolarity";
-            this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.REF_3D_SYNC_INPUT_POLARITY;
+            this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D;
             this.param3DSyncInPolarity.Size = new System.Drawing.Size(282, 36);
             this.param3DSyncInPolarity.TabIndex = 19;
             // 
@@ -542,7 +540,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param3DSyncOutEnable.Indent2 = 0;
             this.param3DSyncOutEnable.Location = new System.Drawing.Point(2, 310);
             this.param3DSyncOutEnable.Name = "param3DSyncOutEnable";
-            this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.REF_3D_SYNC_OUTPUT;
+            this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutEnabled3D;
             this.param3DSyncOutEnable.Size = new System.Drawing.Size(282, 28);
             this.param3DSyncOutEnable.TabIndex = 18;
             // 
@@ -554,7 +552,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param3DSyncInEnable.Indent2 = 0;
             this.param3DSyncInEnable.Location = new System.Drawing.Point(2, 282);
             this.param3DSyncInEnable.Name = "param3DSyncInEnable";
-            this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.REF_3D_SYNC_INPUT;
+            this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInEnabled3D;
             this.param3DSyncInEnable.Size = new System.Drawing.Size(282, 28);
             this.param3DSyncInEnable.TabIndex = 20;
             // 
@@ -591,7 +589,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.REF_3D_DARKTIME;
+            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(282, 47);
             this.param3DDarktime.SmallChange = 50;
             this.param3DDarktime.TabIndex = 4;
@@ -606,7 +604,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 165);
             this.param3DFrameRate.Name = "param3DFrameRate";
-            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.REF_3D_FRAMERATE;
+            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
             this.param3DFrameRate.Size = new System.Drawing.Size(282, 38);
             this.param3DFrameRate.TabIndex = 2;
             // 
@@ -620,7 +618,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 137);
             this.param3DSourceDominance.Name = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.REF_3D_SYNC_DOMINANCE;
+            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size = new System.Drawing.Size(282, 28);
             this.param3DSourceDominance.TabIndex = 1;
             // 
@@ -640,7 +638,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 109);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.REF_3D_FORMAT;
+            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(282, 28);
             this.param3DFormat.TabIndex = 22;
             // 
@@ -670,7 +668,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
-            this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.REF_3D_ENABLE;
+            this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
             this.param3DEnable.Size = new System.Drawing.Size(282, 36);
             this.param3DEnable.TabIndex = 0;
             // 
@@ -787,7 +785,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramScalerCoords.Indent2 = 160;
             this.paramScalerCoords.Location = new System.Drawing.Point(2, 187);
             this.paramScalerCoords.Name = "paramScalerCoords";
-            this.paramScalerCoords.Parameter = DRATEREX.Tools.ProjectorCommand.IDX_SCALER_20_2;
+            this.paramScalerCoords.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerCoordinates;
             this.paramScalerCoords.RangeX = 4095;
             this.paramScalerCoords.RangeY = 2159;
             this.paramScalerCoords.ResetButtonIndent = 202;
@@ -804,7 +802,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramScalerEnabled.Indent2 = 0;
             this.paramScalerEnabled.Location = new System.Drawing.Point(2, 159);
             this.paramScalerEnabled.Name = "paramScalerEnabled";
-            this.paramScalerEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.IDX_SCALER_20_1;
+            this.paramScalerEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerEnabled;
             this.paramScalerEnabled.Size = new System.Drawing.Size(282, 28);
             this.paramScalerEnabled.TabIndex = EBMASK_ALL;
             this.paramScalerEnabled.ValueChanged += new System.EventHandler(this.paramScalerEnabled_ValueChanged);
@@ -841,7 +839,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.LATCH_OVERSCAN_AMOUNT;
+            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(282, 56);
             this.paramOverscan.TabIndex = 1;
             this.paramOverscan.Visible = false;
@@ -856,7 +854,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.LATCH_ASPECT_RATIO;
+            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(282, 36);
             this.paramAspectRatio.TabIndex = 0;
             this.paramAspectRatio.Visible = false;
@@ -931,7 +929,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.IDX_CORNERSTONE_FLEX_15_8;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(282, 43);
             this.param4CornerLRY.TabIndex = EBMASK_N;
             // 
@@ -950,7 +948,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.IDX_CORNERSTONE_FLEX_14_8;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerLRX.TabIndex = EBMASK_M;
             // 
@@ -969,7 +967,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.IDX_CORNERSTONE_FLEX_13_8;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(282, 38);
             this.param4CornerLLY.TabIndex = EBMASK_L;
             // 
@@ -988,7 +986,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.IDX_CORNERSTONE_FLEX_12_8;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerLLX.TabIndex = EBMASK_K;
             // 
@@ -1007,7 +1005,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.IDX_CORNERSTONE_FLEX_11_8;
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(282, 38);
             this.param4CornerURY.TabIndex = 9;
             // 
@@ -1026,7 +1024,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.IDX_CORNERSTONE_FLEX_10_8;
+            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerURX.TabIndex = 8;
             // 
@@ -1045,7 +1043,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.IDX_CORNERSTONE_FLEX_09_8;
+            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(282, 38);
             this.param4CornerULY.TabIndex = 7;
             // 
@@ -1064,7 +1062,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.IDX_CORNERSTONE_FLEX_08_8;
+            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerULX.TabIndex = 6;
             // 
@@ -1100,7 +1098,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramPincushion.Parameter = DRATEREX.Tools.ProjectorCommand.IDX_PINCUSHION;
+            this.paramPincushion.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrel;
             this.paramPincushion.Size = new System.Drawing.Size(282, 50);
             this.paramPincushion.TabIndex = 5;
             // 
@@ -1119,7 +1117,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.LATCH_ORIENTATION;
+            this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
             this.paramRotation.Size = new System.Drawing.Size(282, 41);
             this.paramRotation.TabIndex = 4;
             // 
@@ -1155,7 +1153,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.IDX_KEYSTONEV;
+            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new System.Drawing.Size(282, 38);
             this.paramVKeystone.TabIndex = 3;
             // 
@@ -1174,7 +1172,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramHKeyStone.Parameter = DRATEREX.Tools.ProjectorCommand.IDX_KEYSTONEH;
+            this.paramHKeyStone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
             this.paramHKeyStone.Size = new System.Drawing.Size(282, 26);
             this.paramHKeyStone.TabIndex = 2;
             // 
@@ -1205,7 +1203,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramWarpMap.Indent3 = 248;
             this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
             this.paramWarpMap.Name = "paramWarpMap";
-            this.paramWarpMap.Parameter = DRATEREX.Tools.ProjectorCommand.LED_WARP_MAP_SELECTION;
+            this.paramWarpMap.Parameter = DRATEREX.Tools.ProjectorCommand.WarpSlot;
             this.paramWarpMap.Size = new System.Drawing.Size(282, 43);
             this.paramWarpMap.TabIndex = 1;
             // 
@@ -1219,7 +1217,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramWarpMode.Indent3 = 248;
             this.paramWarpMode.Location = new System.Drawing.Point(2, 41);
             this.paramWarpMode.Name = "paramWarpMode";
-            this.paramWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.LATCH_WARP_MODE;
+            this.paramWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.GeometryEngine;
             this.paramWarpMode.Size = new System.Drawing.Size(282, 27);
             this.paramWarpMode.TabIndex = 0;
             // 
@@ -1278,7 +1276,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramCCS.Indent2 = 0;
             this.paramCCS.Location = new System.Drawing.Point(2, 369);
             this.paramCCS.Name = "paramCCS";
-            this.paramCCS.Parameter = DRATEREX.Tools.ProjectorCommand.BDI_CLOSE_CAPTION_CONTROLLER;
+            this.paramCCS.Parameter = DRATEREX.Tools.ProjectorCommand.CCSEnabled;
             this.paramCCS.Size = new System.Drawing.Size(282, 62);
             this.paramCCS.TabIndex = 6;
             // 

@@ -5,6 +5,7 @@ using System.Drawing;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
 using DRATEREX.Tools.Warp;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.Insight4K3D120
 {
@@ -351,16 +352,16 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             switch (parameter)
             {
                 case Groups.GroupOrientation.DesktopFront:
-                    Orientation = Orientation1.DesktopFront;
+                    Orientation = Orientation1.FrontTableTop;
                     break;
                 case Groups.GroupOrientation.DesktopRear:
-                    Orientation = Orientation1.DesktopRear;
+                    Orientation = Orientation1.RearTableTop;
                     break;
                 case Groups.GroupOrientation.CeilingFront:
-                    Orientation = Orientation1.CeilingFront;
+                    Orientation = Orientation1.FrontCeiling;
                     break;
                 case Groups.GroupOrientation.CeilingRear:
-                    Orientation = Orientation1.CeilingRear;
+                    Orientation = Orientation1.RearCeiling;
                     break;
             }
         }
@@ -743,9 +744,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             switch (packet.Command)
             {
                 // All three input commands report the same input index.
-                case ProjectorCommand.InputHDMI1:
-                case ProjectorCommand.InputHDMI2:
-                case ProjectorCommand.InputDP:
+                case ProjectorCommand.Input:
+                case ProjectorCommand.Input2D:
+                case ProjectorCommand.Input3D:
                     packet.SetValue(_input);
                     break;
                 case ProjectorCommand.TestPattern:
@@ -796,98 +797,98 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case ProjectorCommand.AspectRatio:
                     packet.SetValue((int)_aspectRatio);
                     break;
-                case ProjectorCommand.HorzPosition:
+                case ProjectorCommand.HPosition:
                     packet.SetValue(_horzPosition);
                     break;
-                case ProjectorCommand.VertPosition:
+                case ProjectorCommand.VPosition:
                     packet.SetValue(_vertPosition);
                     break;
-                case ProjectorCommand.ScalerEnable:
+                case ProjectorCommand.ScalerEnabled:
                     packet.SetValue(_scalerEnabled);
                     break;
-                case ProjectorCommand.ScalerCoords:
+                case ProjectorCommand.ScalerCoordinates:
                     packet.SetValue(_scalerCoords);
                     break;
-                case ProjectorCommand.BlankingCoords:
+                case ProjectorCommand.BlankingCoordinates:
                     packet.SetValue(_blankingCoords);
                     break;
                 case ProjectorCommand.GeometryEngine:
                     packet.SetValue((int)_geometryEngine);
                     break;
-                case ProjectorCommand.HorzKeystone:
+                case ProjectorCommand.HKeyStone:
                     packet.SetValue(_horzKeystone);
                     break;
-                case ProjectorCommand.VertKeystone:
+                case ProjectorCommand.VKeyStone:
                     packet.SetValue(_vertKeystone);
                     break;
                 case ProjectorCommand.PinBarrel:
                     packet.SetValue(_pinBarrel);
                     break;
-                case ProjectorCommand._4CornerUlX:
+                case ProjectorCommand.Corner4ULX:
                     packet.SetValue(_4cornerUL.X);
                     break;
-                case ProjectorCommand._4CornerUlY:
+                case ProjectorCommand.Corner4ULY:
                     packet.SetValue(_4cornerUL.Y);
                     break;
-                case ProjectorCommand._4CornerUrX:
+                case ProjectorCommand.Corner4URX:
                     packet.SetValue(_4cornerUR.X);
                     break;
-                case ProjectorCommand._4CornerUrY:
+                case ProjectorCommand.Corner4URY:
                     packet.SetValue(_4cornerUR.Y);
                     break;
-                case ProjectorCommand._4CornerLlX:
+                case ProjectorCommand.Corner4LLX:
                     packet.SetValue(_4cornerLL.X);
                     break;
-                case ProjectorCommand._4CornerLlY:
+                case ProjectorCommand.Corner4LLY:
                     packet.SetValue(_4cornerLL.Y);
                     break;
-                case ProjectorCommand._4CornerLrX:
+                case ProjectorCommand.Corner4LRX:
                     packet.SetValue(_4cornerLR.X);
                     break;
-                case ProjectorCommand._4CornerLrY:
+                case ProjectorCommand.Corner4LRY:
                     packet.SetValue(_4cornerLR.Y);
                     break;
                 case ProjectorCommand.Rotation:
                     packet.SetValue(_rotation);
                     break;
-                case ProjectorCommand.ThreeDEnable:
+                case ProjectorCommand.Enable3D:
                     packet.SetValue(_3dEnable);
                     break;
-                case ProjectorCommand.ThreeDFormat:
+                case ProjectorCommand.Format3D:
                     // The format is sent as text by indexing the parameter's value list with the
                     // enum number. The enum must therefore stay within the list's length and
                     // order.
-                    string[] vals3 = ProjectorParameters.GetParameterValues(ProjectorCommand.ThreeDFormat);
+                    string[] vals3 = ProjectorParameters.GetParameterValues(ProjectorCommand.Format3D);
                     packet.SetValue(vals3[(int)_3dFormat]);
                     break;
-                case ProjectorCommand.ThreeDFrameRate:
+                case ProjectorCommand.FrameMultiplier3D:
                     packet.SetValue((int)_3dFrameMultiplier);
                     break;
-                case ProjectorCommand.ThreeDDarkTime:
+                case ProjectorCommand.DarkTime3D:
                     packet.SetValue(_3dDarkTime);
                     break;
-                case ProjectorCommand.ThreeDSynchOffset:
+                case ProjectorCommand.SynchOffset3D:
                     packet.SetValue(_3dSynchOffset);
                     break;
-                case ProjectorCommand.ThreeDSynchOutEnable:
+                case ProjectorCommand.SyncOutEnabled3D:
                     packet.SetValue(_3dSyncOutEnable);
                     break;
-                case ProjectorCommand.ThreeDSynchOutPolarity:
+                case ProjectorCommand.SyncOutPolarity3D:
                     // Polarity is sent as the text at the enum's position in the parameter's value
                     // list, so the enum order must match that list.
-                    string[] vals88 = ProjectorParameters.GetParameterValues(ProjectorCommand.ThreeDSynchOutPolarity);
+                    string[] vals88 = ProjectorParameters.GetParameterValues(ProjectorCommand.SyncOutPolarity3D);
                     packet.SetValue(vals88[(int)_3dSyncOutPolarity]);
                     break;
-                case ProjectorCommand.ThreeDSynchInEnable:
+                case ProjectorCommand.SyncInEnabled3D:
                     packet.SetValue(_3dSyncInEnable);
                     break;
-                case ProjectorCommand.ThreeDSynchInPolarity:
-                    string[] vals90 = ProjectorParameters.GetParameterValues(ProjectorCommand.ThreeDSynchInPolarity);
+                case ProjectorCommand.SyncInPolarity3D:
+                    string[] vals90 = ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D);
                     packet.SetValue(vals90[(int)_3dSyncInPolarity]);
                     break;
-                case ProjectorCommand.ThreeDDominance:
+                case ProjectorCommand.Dominance3D:
                     // Dominance is sent as text taken from the value list by enum position.
-                    string[] vals91 = ProjectorParameters.GetParameterValues(ProjectorCommand.ThreeDDominance);
+                    string[] vals91 = ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D);
                     packet.SetValue(vals91[(int)_3dDominance]);
                     break;
                 // The three lamp mode commands share one stored mode.
@@ -902,13 +903,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case ProjectorCommand.Orientation:
                     packet.SetValue((int)Orientation);
                     break;
-                case ProjectorCommand.DviBoostEnable:
+                case ProjectorCommand.DviBoostEq:
                     packet.SetValue(_dviBoostEq);
                     break;
                 case ProjectorCommand.DigitalColorSpace:
                     packet.SetValue((int)_digitalColorSpace);
                     break;
-                case ProjectorCommand.DigitalOutputRange:
+                case ProjectorCommand.DigitalRange:
                     packet.SetValue((int)_digitalRange);
                     break;
                 case ProjectorCommand.DviPort:
@@ -917,7 +918,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case ProjectorCommand.ComponentColorSpace:
                     packet.SetValue((int)_componentColorSpace);
                     break;
-                case ProjectorCommand.ComponentMode:
+                case ProjectorCommand.ComponentSyncType:
                     packet.SetValue((int)_componentMode);
                     break;
                 case ProjectorCommand.Stream3GSDI:
@@ -929,16 +930,16 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case ProjectorCommand.Power:
                     packet.SetValue(Power);
                     break;
-                case ProjectorCommand.RedDmdEnable:
+                case ProjectorCommand.RedDmd:
                     packet.SetValue(_redDMD);
                     break;
-                case ProjectorCommand.GreenDmdEnable:
+                case ProjectorCommand.GreenDmd:
                     packet.SetValue(_greenDMD);
                     break;
-                case ProjectorCommand.BlueDmdEnable:
+                case ProjectorCommand.BlueDmd:
                     packet.SetValue(_blueDMD);
                     break;
-                case ProjectorCommand.TODTemperature:
+                case ProjectorCommand.TODSetting:
                     // The five values are sent as one comma-separated string in the same order
                     // SetCommandValue reads them back.
                     string strTod = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todGlobal, _todRed, _todGreen, _todBlue, _todIR);
@@ -955,7 +956,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                         Convert.ToInt32(_cscMatrix[9]), Convert.ToInt32(_cscMatrix[10]), Convert.ToInt32(_cscMatrix[11]));
                     packet.SetValue(strCscParams);
                     break;
-                case ProjectorCommand.MCGDTable:
+                case ProjectorCommand.MCGDData:
                     // Each table entry is written with three decimals, so 0.12345 is sent as
                     // 0.123.
                     string strMcgdTable = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",  
@@ -964,14 +965,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                         _mcgdData[6], _mcgdData[7]);
                     packet.SetValue(strMcgdTable);
                     break;
-                case ProjectorCommand.TCGD1Table:
+                case ProjectorCommand.TCGD1Data:
                     string strTcgd1Data = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",  
                         _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2],
                         _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5],
                         _tcgd1Data[6], _tcgd1Data[7]);
                     packet.SetValue(strTcgd1Data);
                     break;
-                case ProjectorCommand.TCGD2Table:
+                case ProjectorCommand.TCGD2Data:
                     string strTcgd2Data = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2],
                         _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5],
@@ -987,70 +988,70 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case ProjectorCommand.Freeze:
                     packet.SetValue(_freeze);
                     break;
-                case ProjectorCommand.EdgeBlendMasterLSet:
+                case ProjectorCommand.EdgeBlendLeft:
                     packet.SetValue(_edgeBlendL);
                     break;
-                case ProjectorCommand.EdgeBlendMasterTSet:
+                case ProjectorCommand.EdgeBlendTop:
                     packet.SetValue(_edgeBlendT);
                     break;
-                case ProjectorCommand.EdgeBlendMasterRSet:
+                case ProjectorCommand.EdgeBlendRight:
                     packet.SetValue(_edgeBlendR);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBSet:
+                case ProjectorCommand.EdgeBlendBottom:
                     packet.SetValue(_edgeBlendB);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluTSet:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     packet.SetValue(_edgeBlendBluT);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluTlSet:
+                case ProjectorCommand.EdgeBlendBLUTopLeft:
                     packet.SetValue(_edgeBlendBluTL);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluTrSet:
+                case ProjectorCommand.EdgeBlendBLUTopRight:
                     packet.SetValue(_edgeBlendBluTR);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluUnblendSet:
+                case ProjectorCommand.EdgeBlendBLUUnBlended:
                     packet.SetValue(_edgeBlendBluUnblended);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluMiddleLSet:
+                case ProjectorCommand.EdgeBlendBLUMiddleLeft:
                     packet.SetValue(_edgeBlendBluML);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluMiddleRSet:
+                case ProjectorCommand.EdgeBlendBLUMiddleRight:
                     packet.SetValue(_edgeBlendBluMR);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluBSet:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     packet.SetValue(_edgeBlendBluB);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluBLSet:
+                case ProjectorCommand.EdgeBlendBLUBottomLeft:
                     packet.SetValue(_edgeBlendBluBL);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluBRSet:
+                case ProjectorCommand.EdgeBlendBLUBottomRight:
                     packet.SetValue(_edgeBlendBluBR);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluReducedTLX1Set:
+                case ProjectorCommand.EdgeBlendBLUX1:
                     packet.SetValue(_edgeBlendBluReducedTLXY1.X);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluReducedTLY1Set:
+                case ProjectorCommand.EdgeBlendBLUY1:
                     packet.SetValue(_edgeBlendBluReducedTLXY1.Y);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluReducedTRX2Set:
+                case ProjectorCommand.EdgeBlendBLUX2:
                     packet.SetValue(_edgeBlendBluReducedTRXY2.X);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluReducedTRY2Set:
+                case ProjectorCommand.EdgeBlendBLUY2:
                     packet.SetValue(_edgeBlendBluReducedTRXY2.Y);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluReducedBLX3Set:
+                case ProjectorCommand.EdgeBlendBLUX3:
                     packet.SetValue(_edgeBlendBluReducedBLXY3.X);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluReducedBLY3Set:
+                case ProjectorCommand.EdgeBlendBLUY3:
                     packet.SetValue(_edgeBlendBluReducedBLXY3.Y);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluReducedBRX4Set:
+                case ProjectorCommand.EdgeBlendBLUX4:
                     packet.SetValue(_edgeBlendBluReducedBRXY4.X);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluReducedBRY4Set:
+                case ProjectorCommand.EdgeBlendBLUY4:
                     packet.SetValue(_edgeBlendBluReducedBRXY4.Y);
                     break;
-                case ProjectorCommand.EdgeBlendMasterBlendingMethodSet:
+                case ProjectorCommand.EdgeBlendBlending:
                     packet.SetValue((int)_edgeBlendBlending);
                     break;
                 case ProjectorCommand.Segmentation:
@@ -1101,19 +1102,19 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case ProjectorCommand.Detail:
                     packet.SetValue(_detail);
                     break;
-                case ProjectorCommand.DetailLti:
+                case ProjectorCommand.LumaSharpness:
                     packet.SetValue((int)_ltiLevel);
                     break;
-                case ProjectorCommand.DetailCti:
+                case ProjectorCommand.ChromaSharpness:
                     packet.SetValue((int)_ctiLevel);
                     break;
-                case ProjectorCommand.DetailTrnr:
+                case ProjectorCommand.RecursiveNR:
                     packet.SetValue((int)_trnrLevel);
                     break;
-                case ProjectorCommand.DetailMosquitoNr:
+                case ProjectorCommand.MosquitoNR:
                     packet.SetValue((int)_mnrLevel);
                     break;
-                case ProjectorCommand.CCSEnable:
+                case ProjectorCommand.CCSEnabled:
                     // The flag is sent as 1 or 0 instead of a boolean, matching how
                     // SetCommandValue reads it back.
                     packet.SetValue(_ccsEnabled ? 1 : 0);
@@ -1121,39 +1122,39 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case ProjectorCommand.Latency:
                     packet.SetValue((int)_displayMode);
                     break;
-                case ProjectorCommand.Scurve:
+                case ProjectorCommand.SCurvePower:
                     packet.SetValue(_scurvePower);
                     break;
-                case ProjectorCommand.SizePositionEnable:
+                case ProjectorCommand.SizePosEnable:
                     packet.SetValue(_sizeposEnable);
                     break;
-                case ProjectorCommand.SizePositionScope:
+                case ProjectorCommand.SizePosScope:
                     // Scope is sent as text from the parameter's value list by enum position.
-                    string[] vals269 = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePositionScope);
+                    string[] vals269 = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
                     packet.SetValue(vals269[(int)_sizePosScope]);
                     break;
-                case ProjectorCommand.SizePositionLockAspectRatio:
+                case ProjectorCommand.SizePosAspectLock:
                     packet.SetValue(_sizePosAspectLock);
                     break;
-                case ProjectorCommand.SizePositionHSize:
+                case ProjectorCommand.HSize:
                     packet.SetValue(_horzSize);
                     break;
-                case ProjectorCommand.SizePositionVSize:
+                case ProjectorCommand.VSize:
                     packet.SetValue(_vertSize);
                     break;
-                case ProjectorCommand.BlankingeEnable:
+                case ProjectorCommand.BlankingEnable:
                     packet.SetValue(_enableBlanking);
                     break;
-                case ProjectorCommand.BlankingT:
+                case ProjectorCommand.BlankingTop:
                     packet.SetValue(_blankingT);
                     break;
-                case ProjectorCommand.BlankingB:
+                case ProjectorCommand.BlankingBottom:
                     packet.SetValue(_blankingB);
                     break;
-                case ProjectorCommand.BlankingL:
+                case ProjectorCommand.BlankingLeft:
                     packet.SetValue(_blankingL);
                     break;
-                case ProjectorCommand.BlankingR:
+                case ProjectorCommand.BlankingRight:
                     packet.SetValue(_blankingR);
                     break;
                 case ProjectorCommand.IRAddress:
@@ -1168,7 +1169,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case ProjectorCommand.Compensation:
                     packet.SetValue(_compensation);
                     break;
-                case ProjectorCommand.Condition:
+                case ProjectorCommand.Conditioning:
                     packet.SetValue(_conditioning);
                     break;
                 case ProjectorCommand.VerticalMode:
@@ -1209,7 +1210,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case ProjectorCommand.ProjectorName:
                     packet.SetValue(ProjectorName);
                     break;
-                case ProjectorCommand.SerialNo:
+                case ProjectorCommand.Serial:
                     packet.SetValue(Information.SerialNo);
                     break;
                 // Action commands carry no stored value, so they fall through with a true result.
@@ -1251,7 +1252,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             {
                 // Only the HDMI1 command writes the input index, while all three input commands
                 // read the same field in GetCommandValue.
-                case ProjectorCommand.InputHDMI1:
+                case ProjectorCommand.Input:
                     _input = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.TestPattern:
@@ -1302,91 +1303,91 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case ProjectorCommand.AspectRatio:
                     _aspectRatio = (AspectRatio)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HorzPosition:
+                case ProjectorCommand.HPosition:
                     _horzPosition = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.VertPosition:
+                case ProjectorCommand.VPosition:
                     _vertPosition = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ScalerEnable:
+                case ProjectorCommand.ScalerEnabled:
                     _scalerEnabled = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.ScalerCoords:
+                case ProjectorCommand.ScalerCoordinates:
                     _scalerCoords = dat.GetStringValue();
                     break;
-                case ProjectorCommand.BlankingCoords:
+                case ProjectorCommand.BlankingCoordinates:
                     _blankingCoords = dat.GetStringValue();
                     break;
                 case ProjectorCommand.GeometryEngine:
                     _geometryEngine = (GeometryEngine)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HorzKeystone:
+                case ProjectorCommand.HKeyStone:
                     _horzKeystone = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.VertKeystone:
+                case ProjectorCommand.VKeyStone:
                     _vertKeystone = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.PinBarrel:
                     _pinBarrel = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand._4CornerUlX:
+                case ProjectorCommand.Corner4ULX:
                     _4cornerUL.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand._4CornerUlY:
+                case ProjectorCommand.Corner4ULY:
                     _4cornerUL.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand._4CornerUrX:
+                case ProjectorCommand.Corner4URX:
                     _4cornerUR.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand._4CornerUrY:
+                case ProjectorCommand.Corner4URY:
                     _4cornerUR.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand._4CornerLlX:
+                case ProjectorCommand.Corner4LLX:
                     _4cornerLL.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand._4CornerLlY:
+                case ProjectorCommand.Corner4LLY:
                     _4cornerLL.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand._4CornerLrX:
+                case ProjectorCommand.Corner4LRX:
                     _4cornerLR.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand._4CornerLrY:
+                case ProjectorCommand.Corner4LRY:
                     _4cornerLR.Y = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.Rotation:
                     _rotation = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ThreeDEnable:
+                case ProjectorCommand.Enable3D:
                     _3dEnable = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.ThreeDFormat:
+                case ProjectorCommand.Format3D:
                     // The received text is matched against the same value list that
                     // GetCommandValue indexes, so the two stay symmetric.
-                    _3dFormat = (Format3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.ThreeDFormat));
+                    _3dFormat = (Format3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Format3D));
                     break;
-                case ProjectorCommand.ThreeDFrameRate:
+                case ProjectorCommand.FrameMultiplier3D:
                     _3dFrameMultiplier = (FrameMultiplier3D)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ThreeDDarkTime:
+                case ProjectorCommand.DarkTime3D:
                     _3dDarkTime = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ThreeDSynchOffset:
+                case ProjectorCommand.SynchOffset3D:
                     _3dSynchOffset = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ThreeDSynchOutEnable:
+                case ProjectorCommand.SyncOutEnabled3D:
                     _3dSyncOutEnable = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.ThreeDSynchOutPolarity:
-                    _3dSyncOutPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.ThreeDSynchOutPolarity));
+                case ProjectorCommand.SyncOutPolarity3D:
+                    _3dSyncOutPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncOutPolarity3D));
                     break;
-                case ProjectorCommand.ThreeDSynchInEnable:
+                case ProjectorCommand.SyncInEnabled3D:
                     _3dSyncInEnable = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.ThreeDSynchInPolarity:
-                    _3dSyncInPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.ThreeDSynchInPolarity));
+                case ProjectorCommand.SyncInPolarity3D:
+                    _3dSyncInPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D));
                     break;
-                case ProjectorCommand.ThreeDDominance:
-                    _3dDominance = (Dominance3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.ThreeDDominance));
+                case ProjectorCommand.Dominance3D:
+                    _3dDominance = (Dominance3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
                     break;
                 case ProjectorCommand.LampMode:
                     _lampMode = dat.GetIntegerValue();
@@ -1408,42 +1409,42 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     _lamp4Hours = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.Lamp1Strikes:
+                case ProjectorCommand.Lamp1Starts:
                     _lamp1Strikes = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Lamp2Strikes:
+                case ProjectorCommand.Lamp2Starts:
                     _lamp2Strikes = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Lamp3Strikes:
+                case ProjectorCommand.Lamp3Starts:
                     _lamp3Strikes = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Lamp4Strikes:
+                case ProjectorCommand.Lamp4Starts:
                     _lamp4Strikes = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.Lamp1SerialNo:
+                case ProjectorCommand.Lamp1Serial:
                     _lamp1SerialNo = dat.GetStringValue();
                     break;
-                case ProjectorCommand.Lamp2SerialNo:
+                case ProjectorCommand.Lamp2Serial:
                     _lamp2SerialNo = dat.GetStringValue();
                     break;
-                case ProjectorCommand.Lamp3SerialNo:
+                case ProjectorCommand.Lamp3Serial:
                     _lamp3SerialNo = dat.GetStringValue();
                     break;
-                case ProjectorCommand.Lamp4SerialNo:
+                case ProjectorCommand.Lamp4Serial:
                     _lamp4SerialNo = dat.GetStringValue();
                     break;
                 case ProjectorCommand.Orientation:
                     // Orientation is parsed by the enum type itself and not by an integer cast.
                     Orientation = (Orientation1)dat.GetEnum(typeof(Orientation1));
                     break;
-                case ProjectorCommand.DviBoostEnable:
+                case ProjectorCommand.DviBoostEq:
                     _dviBoostEq = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.DigitalColorSpace:
                     _digitalColorSpace = (DigitalColorSpace)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DigitalOutputRange:
+                case ProjectorCommand.DigitalRange:
                     _digitalRange = (DigitalRange)dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.DviPort:
@@ -1452,7 +1453,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case ProjectorCommand.ComponentColorSpace:
                     _componentColorSpace = (ComponentColorSpace)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ComponentMode:
+                case ProjectorCommand.ComponentSyncType:
                     _componentMode = (ComponentSyncType)dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.Stream3GSDI:
@@ -1464,16 +1465,16 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case ProjectorCommand.Power:
                     Power = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.SWVersion:
+                case ProjectorCommand.SoftwareVersion:
                     _swVersion = dat.GetStringValue();
                     break;
                 case ProjectorCommand.BoardID:
                     _boardID = dat.GetStringValue();
                     break;
-                case ProjectorCommand.FWVersion:
+                case ProjectorCommand.FirmwareVersion:
                     _fwVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.ROMVersion:
+                case ProjectorCommand.FactoryROMVersion:
                     _romVersion = dat.GetStringValue();
                     break;
                 case ProjectorCommand.LensVersion:
@@ -1482,19 +1483,19 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case ProjectorCommand.BoardID3D:
                     _boardID3d = dat.GetStringValue();
                     break;
-                case ProjectorCommand.FWVersion3D:
+                case ProjectorCommand.FirmwareVersion3D:
                     _fwVersion3d = dat.GetStringValue();
                     break;
-                case ProjectorCommand.SeqVersion:
+                case ProjectorCommand.SequenceVersion:
                     _seqVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.RedDmdEnable:
+                case ProjectorCommand.RedDmd:
                     _redDMD = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.GreenDmdEnable:
+                case ProjectorCommand.GreenDmd:
                     _greenDMD = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.BlueDmdEnable:
+                case ProjectorCommand.BlueDmd:
                     _blueDMD = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.CSCMatrix:
@@ -1503,7 +1504,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     // are dropped, and missing ones leave earlier entries untouched.
                     Array.Copy(cscParams, _cscMatrix, Math.Min(cscParams.Length, CSC_TABLE_SIZE));
                     break;
-                case ProjectorCommand.TODTemperature:
+                case ProjectorCommand.TODSetting:
                 case ProjectorCommand.TODRed:
                 case ProjectorCommand.TODGreen:
                 case ProjectorCommand.TODBlue:
@@ -1518,13 +1519,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     _todBlue = todVals[3];
                     _todIR = todVals[4];
                     break;
-                case ProjectorCommand.MCGDTable:
+                case ProjectorCommand.MCGDData:
                     float[] mcgdTable = dat.GetFloatValues(',');
                     // Copies at most MCGD_TABLE_SIZE values, keeping the array reference returned
                     // by McgdData. Missing trailing values keep their old contents.
                     Array.Copy(mcgdTable, _mcgdData, Math.Min(mcgdTable.Length, MCGD_TABLE_SIZE));
                     break;
-                case ProjectorCommand.TCGD1Table:
+                case ProjectorCommand.TCGD1Data:
                     float[] tcgd1Table = dat.GetFloatValues(',');
                     // A table of exactly TCGD_TABLE_SIZE (14) values has entries 6–7 swapped with
                     // entries 12–13 before it is stored. For example, [.., a6, a7, .., a12, a13]
@@ -1544,7 +1545,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     // leading entries and leaves the rest at their previous values.
                     Array.Copy(tcgd1Table, _tcgd1Data, Math.Min(tcgd1Table.Length, TCGD_TABLE_SIZE));
                     break;
-                case ProjectorCommand.TCGD2Table:
+                case ProjectorCommand.TCGD2Data:
                     float[] tcgd2Table = dat.GetFloatValues(',');
                     // Same reordering as TCGD1: only a full 14-value table has its pairs at 6–7
                     // and 12–13 exchanged before storing.
@@ -1567,13 +1568,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case ProjectorCommand.FormatterPattern:
                     _formatterPattern = (FormatterPattern)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Identify:
+                case ProjectorCommand.Indentify:
                     _identify = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.Freeze:
                     _freeze = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.ErrorInletTemp:
+                case ProjectorCommand.InLetTemp:
                     // The text before the first '?' is parsed as the temperature. For example,
                     // "41?" stores 41. Without a '?', the whole string is parsed.
                     string strTemp = dat.GetStringValue();
@@ -1587,7 +1588,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     }
                     catch { };
                     break;
-                case ProjectorCommand.ErrorGammaTemp:
+                case ProjectorCommand.DMDTemp:
                     // Parsed the same way as the inlet temperature. Only the part before '?' is
                     // used, and unparsable text keeps the last value.
                     string strDmdTemp = dat.GetStringValue();
@@ -1602,71 +1603,71 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     catch { };
                     break;
 
-                case ProjectorCommand.EdgeBlendMasterLSet:
+                case ProjectorCommand.EdgeBlendLeft:
                     _edgeBlendL = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterTSet:
+                case ProjectorCommand.EdgeBlendTop:
                     _edgeBlendT = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterRSet:
+                case ProjectorCommand.EdgeBlendRight:
                     _edgeBlendR = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterBSet:
+                case ProjectorCommand.EdgeBlendBottom:
                     _edgeBlendB = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluBSet:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     _edgeBlendBluB = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluBLSet:
+                case ProjectorCommand.EdgeBlendBLUBottomLeft:
                     _edgeBlendBluBL = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluBRSet:
+                case ProjectorCommand.EdgeBlendBLUBottomRight:
                     _edgeBlendBluBR = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluUnblendSet:
+                case ProjectorCommand.EdgeBlendBLUUnBlended:
                     _edgeBlendBluUnblended = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluMiddleLSet:
+                case ProjectorCommand.EdgeBlendBLUMiddleLeft:
                     _edgeBlendBluML = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluMiddleRSet:
+                case ProjectorCommand.EdgeBlendBLUMiddleRight:
                     _edgeBlendBluMR = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluTSet:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     _edgeBlendBluT = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluTlSet:
+                case ProjectorCommand.EdgeBlendBLUTopLeft:
                     _edgeBlendBluTL = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluTrSet:
+                case ProjectorCommand.EdgeBlendBLUTopRight:
                     _edgeBlendBluTR = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.EdgeBlendMasterBluReducedTLX1Set:
+                case ProjectorCommand.EdgeBlendBLUX1:
                     _edgeBlendBluReducedTLXY1.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluReducedTLY1Set:
+                case ProjectorCommand.EdgeBlendBLUY1:
                     _edgeBlendBluReducedTLXY1.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluReducedTRX2Set:
+                case ProjectorCommand.EdgeBlendBLUX2:
                     _edgeBlendBluReducedTRXY2.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluReducedTRY2Set:
+                case ProjectorCommand.EdgeBlendBLUY2:
                     _edgeBlendBluReducedTRXY2.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluReducedBLX3Set:
+                case ProjectorCommand.EdgeBlendBLUX3:
                     _edgeBlendBluReducedBLXY3.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluReducedBLY3Set:
+                case ProjectorCommand.EdgeBlendBLUY3:
                     _edgeBlendBluReducedBLXY3.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluReducedBRX4Set:
+                case ProjectorCommand.EdgeBlendBLUX4:
                     _edgeBlendBluReducedBRXY4.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterBluReducedBRY4Set:
+                case ProjectorCommand.EdgeBlendBLUY4:
                     _edgeBlendBluReducedBRXY4.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendMasterBlendingMethodSet:
+                case ProjectorCommand.EdgeBlendBlending:
                     _edgeBlendBlending = (EdgeBlendBlending)dat.GetIntegerValue();
                     break;
 
@@ -1718,19 +1719,19 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case ProjectorCommand.Detail:
                     _detail = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DetailLti:
+                case ProjectorCommand.LumaSharpness:
                     _ltiLevel = (LumaSharpness)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DetailCti:
+                case ProjectorCommand.ChromaSharpness:
                     _ctiLevel = (ChromaSharpness)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DetailTrnr:
+                case ProjectorCommand.RecursiveNR:
                     _trnrLevel = (RecursiveNR)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DetailMosquitoNr:
+                case ProjectorCommand.MosquitoNR:
                     _mnrLevel = (MosquitoNR)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CCSEnable:
+                case ProjectorCommand.CCSEnabled:
                     // Only an integer 1 enables CCS, and any other number disables it. This
                     // mirrors GetCommandValue, which sends 1 or 0.
                     _ccsEnabled = dat.GetIntegerValue() == 1;
@@ -1738,49 +1739,49 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case ProjectorCommand.Latency:
                     _displayMode = (Latency)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Scurve:
+                case ProjectorCommand.SCurvePower:
                     _scurvePower = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LampStage:
+                case ProjectorCommand.Lamp1Status:
                     _lamp1Stage = (LampStage)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Lamp2Stage:
+                case ProjectorCommand.Lamp2Status:
                     _lamp2Stage = (LampStage)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Lamp3Stage:
+                case ProjectorCommand.Lamp3Status:
                     _lamp3Stage = (LampStage)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Lamp4Stage:
+                case ProjectorCommand.Lamp4Status:
                     _lamp4Stage = (LampStage)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SizePositionEnable:
+                case ProjectorCommand.SizePosEnable:
                     _sizeposEnable = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.SizePositionScope:
+                case ProjectorCommand.SizePosScope:
                     _sizePosScope = (SizePosScope)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SizePositionLockAspectRatio:
+                case ProjectorCommand.SizePosAspectLock:
                     _sizePosAspectLock = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.SizePositionHSize:
+                case ProjectorCommand.HSize:
                     _horzSize = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SizePositionVSize:
+                case ProjectorCommand.VSize:
                     _vertSize = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.BlankingeEnable:
+                case ProjectorCommand.BlankingEnable:
                     _enableBlanking = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.BlankingT:
+                case ProjectorCommand.BlankingTop:
                     _blankingT = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.BlankingB:
+                case ProjectorCommand.BlankingBottom:
                     _blankingB = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.BlankingL:
+                case ProjectorCommand.BlankingLeft:
                     _blankingL = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.BlankingR:
+                case ProjectorCommand.BlankingRight:
                     _blankingR = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.IRAddress:
@@ -1792,7 +1793,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case ProjectorCommand.Compensation:
                     _compensation = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Condition:
+                case ProjectorCommand.Conditioning:
                     _conditioning = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.VerticalMode:
@@ -1919,7 +1920,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             _3dDominance = Dominance3D.Left;
             _3dFormat = Format3D.Auto;
             _3dDarkTime = 0;
-            _geometryEngine = GeometryEngine.Auto;
+            _geometryEngine = GeometryEngine.Off;
             _testPattern = TestPattern.GreyVBars;
             _colorTemp = ColorTemp.C5500K;
             _aspectRatio = AspectRatio.Source;
@@ -2072,10 +2073,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case CommandCategory.Status:
                     result = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.SystemConfig, ProjectorCommand.VideoSoftwareVersion, ProjectorCommand.VideoBoardId });
                     break;
-                case CommandCategory.DisplayMode:
+                case CommandCategory.SystemConfig:
                     // The display mode category lists only the input and formatter pattern for
                     // this model.
-                    result = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.InputHDMI1, ProjectorCommand.FormatterPattern });
+                    result = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.Input, ProjectorCommand.FormatterPattern });
                     break;
                 case CommandCategory.Colour:
                     result = ProjectorParameters.GetParameters(category);
@@ -2090,7 +2091,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     break;
                 case CommandCategory.Image:
                 case CommandCategory.EdgeBlend:
-                case CommandCategory.EdgeBlendBlue:
+                case CommandCategory.EdgeBlendBLU:
                     result = ProjectorParameters.GetParameters(category);
                     // The image and edge blend categories all get the array size and position
                     // settings appended.
@@ -2111,7 +2112,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // this model. List.Remove does nothing when a command is absent, and it only takes out
             // the first occurrence.
             result.Remove(ProjectorCommand.VerticalMode);
-            result.Remove(ProjectorCommand.BlankingeEnable);
+            result.Remove(ProjectorCommand.BlankingEnable);
             result.Remove(ProjectorCommand.AspectRatio);
             result.Remove(ProjectorCommand.Overscan);
             result.Remove(ProjectorCommand.Saturation);
@@ -2119,35 +2120,35 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             result.Remove(ProjectorCommand.BlackLevelOffset);
             result.Remove(ProjectorCommand.Sharpness);
             result.Remove(ProjectorCommand.Detail);
-            result.Remove(ProjectorCommand.DetailLti);
-            result.Remove(ProjectorCommand.DetailCti);
+            result.Remove(ProjectorCommand.LumaSharpness);
+            result.Remove(ProjectorCommand.ChromaSharpness);
             result.Remove(ProjectorCommand.PinBarrel);
-            result.Remove(ProjectorCommand.DetailTrnr);
-            result.Remove(ProjectorCommand.DetailMosquitoNr);
-            result.Remove(ProjectorCommand.CCSEnable);
+            result.Remove(ProjectorCommand.RecursiveNR);
+            result.Remove(ProjectorCommand.MosquitoNR);
+            result.Remove(ProjectorCommand.CCSEnabled);
             result.Remove(ProjectorCommand.Gamut);
             result.Remove(ProjectorCommand.Segmentation);
             result.Remove(ProjectorCommand.CompensationMode);
             result.Remove(ProjectorCommand.Compensation);
-            result.Remove(ProjectorCommand.Condition);
+            result.Remove(ProjectorCommand.Conditioning);
             result.Remove(ProjectorCommand.ControlDHCP);
             result.Remove(ProjectorCommand.ControlSubnet);
             result.Remove(ProjectorCommand.ControlIP);
             result.Remove(ProjectorCommand.Latency);
-            result.Remove(ProjectorCommand.DviBoostEnable);
+            result.Remove(ProjectorCommand.DviBoostEq);
             result.Remove(ProjectorCommand.DigitalColorSpace);
-            result.Remove(ProjectorCommand.DigitalOutputRange);
+            result.Remove(ProjectorCommand.DigitalRange);
             result.Remove(ProjectorCommand.DviPort);
             result.Remove(ProjectorCommand.ComponentColorSpace);
-            result.Remove(ProjectorCommand.ComponentMode);
+            result.Remove(ProjectorCommand.ComponentSyncType);
             result.Remove(ProjectorCommand.Stream3GSDI);
             result.Remove(ProjectorCommand.SystemConfig);
             result.Remove(ProjectorCommand.BoardID3D);
-            result.Remove(ProjectorCommand.FWVersion3D);
-            result.Remove(ProjectorCommand.TCGD2Table);
-            result.Remove(ProjectorCommand.RedDmdEnable);
-            result.Remove(ProjectorCommand.GreenDmdEnable);
-            result.Remove(ProjectorCommand.BlueDmdEnable);
+            result.Remove(ProjectorCommand.FirmwareVersion3D);
+            result.Remove(ProjectorCommand.TCGD2Data);
+            result.Remove(ProjectorCommand.RedDmd);
+            result.Remove(ProjectorCommand.GreenDmd);
+            result.Remove(ProjectorCommand.BlueDmd);
 
             return result;
         }

@@ -2,7 +2,6 @@ using System.Xml;
 using System.Drawing;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.Win32;
 
 namespace DRATEREX.Projector.Model.Insight4K3D120
 {
@@ -33,8 +32,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 
             #region Configuration
             WriteParameter(writer, ProjectorCommand.SystemConfig, projector.SystemConfig);
-            WriteParameter(writer, ProjectorCommand.ChangeSource, projector.Input);
-            WriteParameter(writer, ProjectorCommand.GamutTable, projector.GamutTable);
+            WriteParameter(writer, ProjectorCommand.Input, projector.Input);
+            WriteParameter(writer, ProjectorCommand.Gamut, projector.GamutTable);
             WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
             WriteParameter(writer, ProjectorCommand.FormatterPattern, projector.FormatterPattern);
             WriteParameter(writer, ProjectorCommand.TestPattern, projector.TestPattern);
@@ -46,91 +45,91 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             else
                 WriteParameter(writer, ProjectorCommand.Lamp2Mode, projector.LampMode);
             // Lamp power always goes under Lamp2Power, whatever the lamp count.
-            WriteParameter(writer, ProjectorCommand.Lamp2Power, projector.LampPower);
-            WriteParameter(writer, ProjectorCommand.ColorPowerDmdR, projector.RedDMD);
-            WriteParameter(writer, ProjectorCommand.ColorPowerDmdG, projector.GreenDMD);
-            WriteParameter(writer, ProjectorCommand.ColorPowerDmdB, projector.BlueDMD);
+            WriteParameter(writer, ProjectorCommand.LampPower, projector.LampPower);
+            WriteParameter(writer, ProjectorCommand.RedDmd, projector.RedDMD);
+            WriteParameter(writer, ProjectorCommand.GreenDmd, projector.GreenDMD);
+            WriteParameter(writer, ProjectorCommand.BlueDmd, projector.BlueDMD);
 
             // 3D
             if (projector.Is3DProjector)
             {
                 WriteParameter(writer, ProjectorCommand.DarkTime3D, projector.DarkTime3D);
                 WriteParameter(writer, ProjectorCommand.SynchOffset3D, projector.SynchOffset3D);
-                WriteParameter(writer, ProjectorCommand.SyncOutEnable3D, projector.SyncOutEnable3D);
+                WriteParameter(writer, ProjectorCommand.SyncOutEnabled3D, projector.SyncOutEnable3D);
                 WriteParameter(writer, ProjectorCommand.SyncOutPolarity3D, projector.SyncOutPolarity3D);
-                WriteParameter(writer, ProjectorCommand.SyncInEnable3D, projector.SyncInEnable3D);
+                WriteParameter(writer, ProjectorCommand.SyncInEnabled3D, projector.SyncInEnable3D);
                 WriteParameter(writer, ProjectorCommand.SyncInPolarity3D, projector.SyncInPolarity3D);
             }
 
             WriteParameter(writer, ProjectorCommand.Gamma, projector.Gamma);
-            WriteParameter(writer, ProjectorCommand.SizePosSize, projector.SizePositionScope);
-            WriteParameter(writer, ProjectorCommand.Keystone, projector.HorzKeystone);
-            WriteParameter(writer, ProjectorCommand.VertKeystone, projector.VertKeystone);
+            WriteParameter(writer, ProjectorCommand.SizePosScope, projector.SizePositionScope);
+            WriteParameter(writer, ProjectorCommand.HKeyStone, projector.HorzKeystone);
+            WriteParameter(writer, ProjectorCommand.VKeyStone, projector.VertKeystone);
             WriteParameter(writer, ProjectorCommand.PinBarrel, projector.PinBarrel);
             WriteParameter(writer, ProjectorCommand.Rotation, projector.Rotation);
 
             // Each corner is stored as two separate parameters, X then Y, and ReadSettings
             // rebuilds the Point from the same pair.
-            WriteParameter(writer, ProjectorCommand.CornerUL_X, projector.Corner4UL.X);
-            WriteParameter(writer, ProjectorCommand.CornerUL_Y, projector.Corner4UL.Y);
-            WriteParameter(writer, ProjectorCommand.CornerUR_X, projector.Corner4UR.X);
-            WriteParameter(writer, ProjectorCommand.CornerUR_Y, projector.Corner4UR.Y);
-            WriteParameter(writer, ProjectorCommand.CornerLL_X, projector.Corner4LL.X);
-            WriteParameter(writer, ProjectorCommand.CornerLL_Y, projector.Corner4LL.Y);
-            WriteParameter(writer, ProjectorCommand.CornerLR_X, projector.Corner4LR.X);
-            WriteParameter(writer, ProjectorCommand.CornerLR_Y, projector.Corner4LR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4ULX, projector.Corner4UL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4ULY, projector.Corner4UL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4URX, projector.Corner4UR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4URY, projector.Corner4UR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LLX, projector.Corner4LL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LLY, projector.Corner4LL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LRX, projector.Corner4LR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LRY, projector.Corner4LR.Y);
 
-            WriteParameter(writer, ProjectorCommand.DviBoostEQ, projector.DviBoostEq);
+            WriteParameter(writer, ProjectorCommand.DviBoostEq, projector.DviBoostEq);
             WriteParameter(writer, ProjectorCommand.DigitalColorSpace, projector.DigitalColorSpace);
             WriteParameter(writer, ProjectorCommand.DigitalRange, projector.DigitalRange);
-            WriteParameter(writer, ProjectorCommand.DVIPort, projector.DviPort);
-            WriteParameter(writer, ProjectorCommand.Component2ColorSpace, projector.ComponentColorSpace);
-            WriteParameter(writer, ProjectorCommand.Component2SyncType, projector.ComponentSyncType);
-            WriteParameter(writer, ProjectorCommand.ThreeGSDIMode, projector.Stream3GSDI);
+            WriteParameter(writer, ProjectorCommand.DviPort, projector.DviPort);
+            WriteParameter(writer, ProjectorCommand.ComponentColorSpace, projector.ComponentColorSpace);
+            WriteParameter(writer, ProjectorCommand.ComponentSyncType, projector.ComponentSyncType);
+            WriteParameter(writer, ProjectorCommand.Stream3GSDI, projector.Stream3GSDI);
 
-            WriteParameter(writer, ProjectorCommand.TBottomBlending, projector.EdgeBlendT);
-            WriteParameter(writer, ProjectorCommand.BBottomBlending, projector.EdgeBlendB);
-            WriteParameter(writer, ProjectorCommand.LBottomBlending, projector.EdgeBlendL);
-            WriteParameter(writer, ProjectorCommand.RBottomBlending, projector.EdgeBlendR);
-            WriteParameter(writer, ProjectorCommand.BlueTBottomBlending, projector.EdgeBlendBluT);
-            WriteParameter(writer, ProjectorCommand.BlueTLBottomBlending, projector.EdgeBlendBluTL);
-            WriteParameter(writer, ProjectorCommand.BlueTRBottomBlending, projector.EdgeBlendBluTR);
-            WriteParameter(writer, ProjectorCommand.BlueBBottomBlending, projector.EdgeBlendBluB);
-            WriteParameter(writer, ProjectorCommand.BlueBLBottomBlending, projector.EdgeBlendBluBL);
-            WriteParameter(writer, ProjectorCommand.BlueBRBottomBlending, projector.EdgeBlendBluBR);
-            WriteParameter(writer, ProjectorCommand.BlueBottomBlendingNB, projector.EdgeBlendBluUnblended);
-            WriteParameter(writer, ProjectorCommand.BlueBottomBlendingML, projector.EdgeBlendBluMiddleL);
-            WriteParameter(writer, ProjectorCommand.BlueBottomBlendingMR, projector.EdgeBlendBluMiddleR);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendTop, projector.EdgeBlendT);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBottom, projector.EdgeBlendB);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendLeft, projector.EdgeBlendL);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendRight, projector.EdgeBlendR);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTop, projector.EdgeBlendBluT);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTopLeft, projector.EdgeBlendBluTL);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTopRight, projector.EdgeBlendBluTR);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottom, projector.EdgeBlendBluB);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottomLeft, projector.EdgeBlendBluBL);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottomRight, projector.EdgeBlendBluBR);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUUnBlended, projector.EdgeBlendBluUnblended);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUMiddleLeft, projector.EdgeBlendBluMiddleL);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUMiddleRight, projector.EdgeBlendBluMiddleR);
             // The four blue-reduced points are split into X and Y parameters in the same way as
             // the corners.
-            WriteParameter(writer, ProjectorCommand.BlueReducedWTLX1, projector.EdgeBlendBluReducedTLXY1.X);
-            WriteParameter(writer, ProjectorCommand.BlueReducedWTLY1, projector.EdgeBlendBluReducedTLXY1.Y);
-            WriteParameter(writer, ProjectorCommand.BlueReducedWTRX2, projector.EdgeBlendBluReducedTRXY2.X);
-            WriteParameter(writer, ProjectorCommand.BlueReducedWTRY2, projector.EdgeBlendBluReducedTRXY2.Y);
-            WriteParameter(writer, ProjectorCommand.BlueReducedWBLX3, projector.EdgeBlendBluReducedBLXY3.X);
-            WriteParameter(writer, ProjectorCommand.BlueReducedWBLY3, projector.EdgeBlendBluReducedBLXY3.Y);
-            WriteParameter(writer, ProjectorCommand.BlueReducedWBRX4, projector.EdgeBlendBluReducedBRXY4.X);
-            WriteParameter(writer, ProjectorCommand.BlueReducedWBRY4, projector.EdgeBlendBluReducedBRXY4.Y);
-            WriteParameter(writer, ProjectorCommand.BlueBlending, projector.EdgeBlendBlending);
-            WriteParameter(writer, ProjectorCommand.ScurvePower, projector.ScurvePower);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX1, projector.EdgeBlendBluReducedTLXY1.X);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY1, projector.EdgeBlendBluReducedTLXY1.Y);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX2, projector.EdgeBlendBluReducedTRXY2.X);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY2, projector.EdgeBlendBluReducedTRXY2.Y);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX3, projector.EdgeBlendBluReducedBLXY3.X);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY3, projector.EdgeBlendBluReducedBLXY3.Y);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX4, projector.EdgeBlendBluReducedBRXY4.X);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY4, projector.EdgeBlendBluReducedBRXY4.Y);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBlending, projector.EdgeBlendBlending);
+            WriteParameter(writer, ProjectorCommand.SCurvePower, projector.ScurvePower);
             WriteParameter(writer, ProjectorCommand.Segmentation, projector.Segmentation);
             WriteParameter(writer, ProjectorCommand.ArrayHeight, projector.ArrayHeight);
             WriteParameter(writer, ProjectorCommand.ArrayWidth, projector.ArrayWidth);
-            WriteParameter(writer, ProjectorCommand.ArrayHorzSet, projector.ArrayHSet);
-            WriteParameter(writer, ProjectorCommand.ArrayVertSet, projector.ArrayVSet);
-            WriteParameter(writer, ProjectorCommand.PiPInput, projector.PipInput);
-            WriteParameter(writer, ProjectorCommand.PiPMode, projector.PipMode);
-            WriteParameter(writer, ProjectorCommand.PiPSize, projector.PipSize);
-            WriteParameter(writer, ProjectorCommand.PiPPosition, projector.PipPosition);
-            WriteParameter(writer, ProjectorCommand.PiPHPosition, projector.PipHposition);
-            WriteParameter(writer, ProjectorCommand.PiPVPosition, projector.PipVposition);
-            WriteParameter(writer, ProjectorCommand.DisplayLatency, projector.Latency);
+            WriteParameter(writer, ProjectorCommand.ArrayHSet, projector.ArrayHSet);
+            WriteParameter(writer, ProjectorCommand.ArrayVSet, projector.ArrayVSet);
+            WriteParameter(writer, ProjectorCommand.PipInput, projector.PipInput);
+            WriteParameter(writer, ProjectorCommand.PipMode, projector.PipMode);
+            WriteParameter(writer, ProjectorCommand.PipSize, projector.PipSize);
+            WriteParameter(writer, ProjectorCommand.PipPosition, projector.PipPosition);
+            WriteParameter(writer, ProjectorCommand.PipHPosition, projector.PipHposition);
+            WriteParameter(writer, ProjectorCommand.PipVPosition, projector.PipVposition);
+            WriteParameter(writer, ProjectorCommand.Latency, projector.Latency);
             WriteParameter(writer, ProjectorCommand.VerticalMode, projector.VerticalMode);
             // The three calibration tables are written last, after the scalar settings.
             // ReadSettings reads them last as well.
-            WriteParameter(writer, ProjectorCommand.Tgcd1Data, projector.Tcgd1Data);
-            WriteParameter(writer, ProjectorCommand.Tgcd2Data, projector.Tcgd2Data);
-            WriteParameter(writer, ProjectorCommand.MgcdData, projector.McgdData);
+            WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+            WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+            WriteParameter(writer, ProjectorCommand.MCGDData, projector.McgdData);
 
             // This method writes no start element, so the element closed here must have been
             // opened before WriteSettings was called. Removing this line leaves the XML
@@ -158,8 +157,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             projector.SystemConfig = (SystemConfig)ReadEnumParameter(reader, ProjectorCommand.SystemConfig, typeof(SystemConfig));
             // Input is an int property, but the stored value is parsed as an Input3D enum before
             // the cast.
-            projector.Input = (int)ReadEnumParameter(reader, ProjectorCommand.ChangeSource, typeof(Input3D));
-            projector.GamutTable = (Gamut)ReadEnumParameter(reader, ProjectorCommand.GamutTable, typeof(Gamut));
+            projector.Input = (int)ReadEnumParameter(reader, ProjectorCommand.Input, typeof(Input3D));
+            projector.GamutTable = (Gamut)ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(Gamut));
             projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation1));
             projector.FormatterPattern = (FormatterPattern)ReadEnumParameter(reader, ProjectorCommand.FormatterPattern, typeof(FormatterPattern));
             projector.TestPattern = (TestPattern)ReadEnumParameter(reader, ProjectorCommand.TestPattern, typeof(TestPattern));
@@ -169,27 +168,27 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 projector.LampMode = (int)ReadEnumParameter(reader, ProjectorCommand.LampMode, typeof(Lamp4Mode));
             else
                 projector.LampMode = (int)ReadEnumParameter(reader, ProjectorCommand.Lamp2Mode, typeof(Lamp2Mode));
-            projector.LampPower = ReadIntParameter(reader, ProjectorCommand.Lamp2Power);
-            projector.RedDMD = ReadBoolParameter(reader, ProjectorCommand.ColorPowerDmdR);
-            projector.GreenDMD = ReadBoolParameter(reader, ProjectorCommand.ColorPowerDmdG);
-            projector.BlueDMD = ReadBoolParameter(reader, ProjectorCommand.ColorPowerDmdB);
+            projector.LampPower = ReadIntParameter(reader, ProjectorCommand.LampPower);
+            projector.RedDMD = ReadBoolParameter(reader, ProjectorCommand.RedDmd);
+            projector.GreenDMD = ReadBoolParameter(reader, ProjectorCommand.GreenDmd);
+            projector.BlueDMD = ReadBoolParameter(reader, ProjectorCommand.BlueDmd);
 
             // 3D
             if (projector.Is3DProjector)
             {
                 projector.DarkTime3D = ReadIntParameter(reader, ProjectorCommand.DarkTime3D);
                 projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SynchOffset3D);
-                projector.SyncOutEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncOutEnable3D);
+                projector.SyncOutEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncOutEnabled3D);
                 projector.SyncOutPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SyncOutPolarity3D, typeof(SynchPolarity3D));
-                projector.SyncInEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncInEnable3D);
+                projector.SyncInEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncInEnabled3D);
                 projector.SyncInPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SyncInPolarity3D, typeof(SynchPolarity3D));
             }
 
             projector.Gamma = ReadIntParameter(reader, ProjectorCommand.Gamma);
             // The scope is stored under the SizePosSize command, matching the write side.
-            projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosSize, typeof(SizePosScope));
-            projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.Keystone);
-            projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VertKeystone);
+            projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
+            projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
+            projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeyStone);
             projector.PinBarrel = ReadIntParameter(reader, ProjectorCommand.PinBarrel);
             projector.Rotation = ReadIntParameter(reader, ProjectorCommand.Rotation);
             // Point is a value type, so each assignment to a projector property copies p. Reusing
@@ -197,76 +196,76 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // example, after Corner4UL = p, changing p.X for the next corner does not alter
             // Corner4UL.
             Point p = Point.Empty;
-            p.X = ReadIntParameter(reader, ProjectorCommand.CornerUL_X);
-            p.Y = ReadIntParameter(reader, ProjectorCommand.CornerUL_Y);
+            p.X = ReadIntParameter(reader, ProjectorCommand.Corner4ULX);
+            p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4ULY);
             projector.Corner4UL = p;
-            p.X = ReadIntParameter(reader, ProjectorCommand.CornerUR_X);
-            p.Y = ReadIntParameter(reader, ProjectorCommand.CornerUR_Y);
+            p.X = ReadIntParameter(reader, ProjectorCommand.Corner4URX);
+            p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4URY);
             projector.Corner4UR = p;
-            p.X = ReadIntParameter(reader, ProjectorCommand.CornerLL_X);
-            p.Y = ReadIntParameter(reader, ProjectorCommand.CornerLL_Y);
+            p.X = ReadIntParameter(reader, ProjectorCommand.Corner4LLX);
+            p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LLY);
             projector.Corner4LL = p;
-            p.X = ReadIntParameter(reader, ProjectorCommand.CornerLR_X);
-            p.Y = ReadIntParameter(reader, ProjectorCommand.CornerLR_Y);
+            p.X = ReadIntParameter(reader, ProjectorCommand.Corner4LRX);
+            p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LRY);
             projector.Corner4LR = p;
-            projector.DviBoostEq = ReadBoolParameter(reader, ProjectorCommand.DviBoostEQ);
+            projector.DviBoostEq = ReadBoolParameter(reader, ProjectorCommand.DviBoostEq);
             projector.DigitalColorSpace = (DigitalColorSpace)ReadEnumParameter(reader, ProjectorCommand.DigitalColorSpace, typeof(DigitalColorSpace));
             projector.DigitalRange = (DigitalRange)ReadEnumParameter(reader, ProjectorCommand.DigitalRange, typeof(DigitalRange));
-            projector.DviPort = (DviPort)ReadEnumParameter(reader, ProjectorCommand.DVIPort, typeof(DviPort));
-            projector.ComponentColorSpace = (ComponentColorSpace)ReadEnumParameter(reader, ProjectorCommand.Component2ColorSpace, typeof(ComponentColorSpace));
-            projector.ComponentSyncType = (ComponentSyncType)ReadEnumParameter(reader, ProjectorCommand.Component2SyncType, typeof(ComponentSyncType));
-            projector.Stream3GSDI = (Stream3GSDI)ReadEnumParameter(reader, ProjectorCommand.ThreeGSDIMode, typeof(Stream3GSDI));
+            projector.DviPort = (DviPort)ReadEnumParameter(reader, ProjectorCommand.DviPort, typeof(DviPort));
+            projector.ComponentColorSpace = (ComponentColorSpace)ReadEnumParameter(reader, ProjectorCommand.ComponentColorSpace, typeof(ComponentColorSpace));
+            projector.ComponentSyncType = (ComponentSyncType)ReadEnumParameter(reader, ProjectorCommand.ComponentSyncType, typeof(ComponentSyncType));
+            projector.Stream3GSDI = (Stream3GSDI)ReadEnumParameter(reader, ProjectorCommand.Stream3GSDI, typeof(Stream3GSDI));
 
-            projector.EdgeBlendT = ReadIntParameter(reader, ProjectorCommand.TBottomBlending);
-            projector.EdgeBlendB = ReadIntParameter(reader, ProjectorCommand.BBottomBlending);
-            projector.EdgeBlendL = ReadIntParameter(reader, ProjectorCommand.LBottomBlending);
-            projector.EdgeBlendR = ReadIntParameter(reader, ProjectorCommand.RBottomBlending);
-            projector.EdgeBlendBluT = ReadIntParameter(reader, ProjectorCommand.BlueTBottomBlending);
-            projector.EdgeBlendBluTL = ReadIntParameter(reader, ProjectorCommand.BlueTLBottomBlending);
-            projector.EdgeBlendBluTR = ReadIntParameter(reader, ProjectorCommand.BlueTRBottomBlending);
-            projector.EdgeBlendBluB = ReadIntParameter(reader, ProjectorCommand.BlueBBottomBlending);
-            projector.EdgeBlendBluBL = ReadIntParameter(reader, ProjectorCommand.BlueBLBottomBlending);
-            projector.EdgeBlendBluBR = ReadIntParameter(reader, ProjectorCommand.BlueBRBottomBlending);
-            projector.EdgeBlendBluUnblended = ReadIntParameter(reader, ProjectorCommand.BlueBottomBlendingNB);
-            projector.EdgeBlendBluMiddleL = ReadIntParameter(reader, ProjectorCommand.BlueBottomBlendingML);
-            projector.EdgeBlendBluMiddleR = ReadIntParameter(reader, ProjectorCommand.BlueBottomBlendingMR);
-            p.X = ReadIntParameter(reader, ProjectorCommand.BlueReducedWTLX1);
-            p.Y = ReadIntParameter(reader, ProjectorCommand.BlueReducedWTLY1);
+            projector.EdgeBlendT = ReadIntParameter(reader, ProjectorCommand.EdgeBlendTop);
+            projector.EdgeBlendB = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBottom);
+            projector.EdgeBlendL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendLeft);
+            projector.EdgeBlendR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendRight);
+            projector.EdgeBlendBluT = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTop);
+            projector.EdgeBlendBluTL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTopLeft);
+            projector.EdgeBlendBluTR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTopRight);
+            projector.EdgeBlendBluB = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottom);
+            projector.EdgeBlendBluBL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottomLeft);
+            projector.EdgeBlendBluBR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottomRight);
+            projector.EdgeBlendBluUnblended = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUUnBlended);
+            projector.EdgeBlendBluMiddleL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUMiddleLeft);
+            projector.EdgeBlendBluMiddleR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUMiddleRight);
+            p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX1);
+            p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY1);
             projector.EdgeBlendBluReducedTLXY1 = p;
-            p.X = ReadIntParameter(reader, ProjectorCommand.BlueReducedWTRX2);
-            p.Y = ReadIntParameter(reader, ProjectorCommand.BlueReducedWTRY2);
+            p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX2);
+            p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY2);
             projector.EdgeBlendBluReducedTRXY2 = p;
-            p.X = ReadIntParameter(reader, ProjectorCommand.BlueReducedWBLX3);
-            p.Y = ReadIntParameter(reader, ProjectorCommand.BlueReducedWBLY3);
+            p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX3);
+            p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY3);
             projector.EdgeBlendBluReducedBLXY3 = p;
-            p.X = ReadIntParameter(reader, ProjectorCommand.BlueReducedWBRX4);
-            p.Y = ReadIntParameter(reader, ProjectorCommand.BlueReducedWBRY4);
+            p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX4);
+            p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY4);
             projector.EdgeBlendBluReducedBRXY4 = p;
             // The blending mode is stored under the BlueBlending command even though it sets
             // EdgeBlendBlending.
-            projector.EdgeBlendBlending = (EdgeBlendBlending)ReadEnumParameter(reader, ProjectorCommand.BlueBlending, typeof(EdgeBlendBlending));
-            projector.ScurvePower = ReadIntParameter(reader, ProjectorCommand.ScurvePower);
+            projector.EdgeBlendBlending = (EdgeBlendBlending)ReadEnumParameter(reader, ProjectorCommand.EdgeBlendBlending, typeof(EdgeBlendBlending));
+            projector.ScurvePower = ReadIntParameter(reader, ProjectorCommand.SCurvePower);
             projector.Segmentation = ReadBoolParameter(reader, ProjectorCommand.Segmentation);
             projector.ArrayHeight = ReadIntParameter(reader, ProjectorCommand.ArrayHeight);
             projector.ArrayWidth = ReadIntParameter(reader, ProjectorCommand.ArrayWidth);
-            projector.ArrayHSet = ReadIntParameter(reader, ProjectorCommand.ArrayHorzSet);
-            projector.ArrayVSet = ReadIntParameter(reader, ProjectorCommand.ArrayVertSet);
+            projector.ArrayHSet = ReadIntParameter(reader, ProjectorCommand.ArrayHSet);
+            projector.ArrayVSet = ReadIntParameter(reader, ProjectorCommand.ArrayVSet);
 
-            projector.PipInput = (PipInput)ReadEnumParameter(reader, ProjectorCommand.PiPInput, typeof(PipInput));
-            projector.PipMode = (PipMode)ReadEnumParameter(reader, ProjectorCommand.PiPMode, typeof(PipMode));
-            projector.PipSize = (PipSize)ReadEnumParameter(reader, ProjectorCommand.PiPSize, typeof(PipSize));
-            projector.PipPosition = (PipPosition)ReadEnumParameter(reader, ProjectorCommand.PiPPosition, typeof(PipPosition));
-            projector.PipHposition = ReadIntParameter(reader, ProjectorCommand.PiPHPosition);
-            projector.PipVposition = ReadIntParameter(reader, ProjectorCommand.PiPVPosition);
-            projector.Latency = (Latency)ReadEnumParameter(reader, ProjectorCommand.DisplayLatency, typeof(Latency));
+            projector.PipInput = (PipInput)ReadEnumParameter(reader, ProjectorCommand.PipInput, typeof(PipInput));
+            projector.PipMode = (PipMode)ReadEnumParameter(reader, ProjectorCommand.PipMode, typeof(PipMode));
+            projector.PipSize = (PipSize)ReadEnumParameter(reader, ProjectorCommand.PipSize, typeof(PipSize));
+            projector.PipPosition = (PipPosition)ReadEnumParameter(reader, ProjectorCommand.PipPosition, typeof(PipPosition));
+            projector.PipHposition = ReadIntParameter(reader, ProjectorCommand.PipHPosition);
+            projector.PipVposition = ReadIntParameter(reader, ProjectorCommand.PipVPosition);
+            projector.Latency = (Latency)ReadEnumParameter(reader, ProjectorCommand.Latency, typeof(Latency));
 
             projector.VerticalMode = (VerticalMode)ReadEnumParameter(reader, ProjectorCommand.VerticalMode, typeof(VerticalMode));
             // The result is not assigned back. The colour tables can only change through the array
             // instances the projector already holds, so those arrays must exist and have their
             // final size before ReadSettings runs.
-            ReadArrayParameter(reader, ProjectorCommand.Tgcd1Data, projector.Tcgd1Data);
-            ReadArrayParameter(reader, ProjectorCommand.Tgcd2Data, projector.Tcgd2Data);
-            ReadArrayParameter(reader, ProjectorCommand.MgcdData, projector.McgdData);
+            ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+            ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+            ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
         }
     }
 }

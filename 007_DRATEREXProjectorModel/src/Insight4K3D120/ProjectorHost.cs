@@ -12,6 +12,8 @@
 
 using System;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 #endregion
 

@@ -24,7 +24,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramPIPCustomHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PIPCustomHPosition;
+            this.paramPIPCustomHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipHPosition;
             this.paramPIPCustomHPosition.Size = new System.Drawing.Size(282, 44);
             this.paramPIPCustomHPosition.TabIndex = 4;
             // 
@@ -55,7 +55,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PIPPosition;
+            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(282, 50);
             this.paramPIPPosition.TabIndex = 3;
             // 
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
             this.paramPIPSize.Name = "paramPIPSize";
-            this.paramPIPSize.Parameter = DRATEREX.Tools.ProjectorCommand.PIPSize;
+            this.paramPIPSize.Parameter = DRATEREX.Tools.ProjectorCommand.PipSize;
             this.paramPIPSize.Size = new System.Drawing.Size(282, 27);
             this.paramPIPSize.TabIndex = 2;
             // 
@@ -100,7 +100,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PIPInput;
+            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(282, 50);
             this.paramPIPInput.TabIndex = 1;
             // 
@@ -114,7 +114,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PIPMode;
+            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
             this.paramPIPMode.Size = new System.Drawing.Size(282, 27);
             this.paramPIPMode.TabIndex = 0;
             // 
@@ -191,7 +191,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
-            this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlDHCPEnable;
+            this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlDHCP;
             this.paramControlDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramControlDHCP.TabIndex = 6;
             this.paramControlDHCP.Visible = false;
@@ -205,7 +205,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramControlSubnet.Indent2 = 109;
             this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
             this.paramControlSubnet.Name = "paramControlSubnet";
-            this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.ControlSubnetMask;
+            this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.ControlSubnet;
             this.paramControlSubnet.ReadOnly = false;
             this.paramControlSubnet.Size = new System.Drawing.Size(282, 32);
             this.paramControlSubnet.TabIndex = 5;
@@ -222,7 +222,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramControlIP.Indent2 = 109;
             this.paramControlIP.Location = new System.Drawing.Point(2, 196);
             this.paramControlIP.Name = "paramControlIP";
-            this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlIPAddress;
+            this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlIP;
             this.paramControlIP.ReadOnly = false;
             this.paramControlIP.Size = new System.Drawing.Size(282, 27);
             this.paramControlIP.TabIndex = 4;
@@ -272,7 +272,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 100);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LANDHCPEnable;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramLanDHCP.TabIndex = 2;
             // 
@@ -285,7 +285,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 68);
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LANSubnetMask;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(282, 32);
             this.paramLanSubnet.TabIndex = 1;
@@ -301,7 +301,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new System.Drawing.Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LANIPAddress;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(282, 27);
             this.paramLanIP.TabIndex = 0;
@@ -850,7 +850,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param3GSDI.Indent3 = 248;
             this.param3GSDI.Location = new System.Drawing.Point(2, 313);
             this.param3GSDI.Name = "param3GSDI";
-            this.param3GSDI.Parameter = DRATEREX.Tools.ProjectorCommand.Input3GSDIMode;
+            this.param3GSDI.Parameter = DRATEREX.Tools.ProjectorCommand.Stream3GSDI;
             this.param3GSDI.Size = new System.Drawing.Size(282, 40);
             this.param3GSDI.TabIndex = 6;
             // 
@@ -881,7 +881,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramCompSyncType.Indent3 = 248;
             this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
             this.paramCompSyncType.Name = "paramCompSyncType";
-            this.paramCompSyncType.Parameter = DRATEREX.Tools.ProjectorCommand.InputComponentSyncType;
+            this.paramCompSyncType.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentSyncType;
             this.paramCompSyncType.Size = new System.Drawing.Size(282, 48);
             this.paramCompSyncType.TabIndex = 5;
             // 
@@ -895,7 +895,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramCompColorSpace.Indent3 = 248;
             this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
             this.paramCompColorSpace.Name = "paramCompColorSpace";
-            this.paramCompColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.InputComponentColorSpace;
+            this.paramCompColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentColorSpace;
             this.paramCompColorSpace.Size = new System.Drawing.Size(282, 27);
             this.paramCompColorSpace.TabIndex = 4;
             // 
@@ -925,7 +925,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramDVIBoostEQ.Indent2 = 0;
             this.paramDVIBoostEQ.Location = new System.Drawing.Point(2, 130);
             this.paramDVIBoostEQ.Name = "paramDVIBoostEQ";
-            this.paramDVIBoostEQ.Parameter = DRATEREX.Tools.ProjectorCommand.TMDSEQBoost;
+            this.paramDVIBoostEQ.Parameter = DRATEREX.Tools.ProjectorCommand.DviBoostEq;
             this.paramDVIBoostEQ.Size = new System.Drawing.Size(282, 44);
             this.paramDVIBoostEQ.TabIndex = 3;
             // 
@@ -939,7 +939,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramDVIPort.Indent3 = 248;
             this.paramDVIPort.Location = new System.Drawing.Point(2, 95);
             this.paramDVIPort.Name = "paramDVIPort";
-            this.paramDVIPort.Parameter = DRATEREX.Tools.ProjectorCommand.DVIPort;
+            this.paramDVIPort.Parameter = DRATEREX.Tools.ProjectorCommand.DviPort;
             this.paramDVIPort.Size = new System.Drawing.Size(282, 35);
             this.paramDVIPort.TabIndex = 2;
             // 
@@ -953,7 +953,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramDigitalRange.Indent3 = 248;
             this.paramDigitalRange.Location = new System.Drawing.Point(2, 68);
             this.paramDigitalRange.Name = "paramDigitalRange";
-            this.paramDigitalRange.Parameter = DRATEREX.Tools.ProjectorCommand.InputDigitalRange;
+            this.paramDigitalRange.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalRange;
             this.paramDigitalRange.Size = new System.Drawing.Size(282, 27);
             this.paramDigitalRange.TabIndex = 1;
             // 
@@ -967,7 +967,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramDigitalColorSpace.Indent3 = 248;
             this.paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
             this.paramDigitalColorSpace.Name = "paramDigitalColorSpace";
-            this.paramDigitalColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.InputDigitalColorSpace;
+            this.paramDigitalColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalColorSpace;
             this.paramDigitalColorSpace.Size = new System.Drawing.Size(282, 27);
             this.paramDigitalColorSpace.TabIndex = 0;
             // 
@@ -1158,7 +1158,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.GammaCorrection;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(282, 56);
             this.paramGamma.TabIndex = 9;
             // 

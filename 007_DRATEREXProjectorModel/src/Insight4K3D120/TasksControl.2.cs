@@ -2,7 +2,6 @@
 
 using DRATEREX.Tools;
 using DRATEREX.Controls;
-using DRATEREX.CDP.Model;
 
 using System;
 using System.Collections.Generic;
@@ -101,7 +100,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
         {
             // Started asynchronously so the panel stays responsive while the projector runs auto
             // setup.
-            _selectedProjector.BeginSendCommand(ProjectorCommand.VGA_AUTO);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.AutoVGA);
         }
 
 
@@ -112,138 +111,138 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
         {
             // Zoom keeps running while the button is held; the MouseUp handler sends
             // LENS_MOVE_STOP to end it.
-            _selectedProjector.SendCommand(ProjectorCommand.ZOOM_IN);
+            _selectedProjector.SendCommand(ProjectorCommand.ZoomIn);
         }
 
         private void buttonZoomOut_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.ZOOM_OUT);
+            _selectedProjector.SendCommand(ProjectorCommand.ZoomOut);
         }
 
         private void buttonZoom_MouseUp(object sender, MouseEventArgs e)
         {
             // Shared by both zoom buttons, and the same stop command as the focus and lens move
             // buttons.
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MOVE_STOP);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         // Focus Buttons
         private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
         {
             // Focus keeps running until MouseUp or the stop button sends LENS_MOVE_STOP.
-            _selectedProjector.SendCommand(ProjectorCommand.FOCUS_NEAR);
+            _selectedProjector.SendCommand(ProjectorCommand.FocusNear);
         }
 
         private void buttonFocusFar_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.FOCUS_FAR);
+            _selectedProjector.SendCommand(ProjectorCommand.FocusFar);
         }
 
         private void buttonFocusStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MOVE_STOP);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonFocus_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MOVE_STOP);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         // Zoom and Focus Buttons
         private void buttonZoomStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MOVE_STOP);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonZoomCalibrate_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.ZOOM_CALIBRATE);
+            _selectedProjector.SendCommand(ProjectorCommand.CalibrateZoom);
         }
 
         private void buttonFocusCalibrate_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.FOCUS_CALIBRATE);
+            _selectedProjector.SendCommand(ProjectorCommand.CalibrateFocus);
         }
 
         // Nudge Buttons
         private void buttonNudgeUp_Click(object sender, EventArgs e)
         {
             // Each click moves the lens one step of the nudge size set in the app settings.
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_NUDGE_UP, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.NudgeUp, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeLeft_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_NUDGE_LEFT, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.NudgeLeft, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeRight_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_NUDGE_RIGHT, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.NudgeRight, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeDown_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_NUDGE_DOWN, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.NudgeDown, _appSettings.LensNudgeSize);
         }
 
         private void buttonLensCentre_Click(object sender, EventArgs e)
         {
             // This button sends LENS_NUDGE_STOP, not a centre command.
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_NUDGE_STOP);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         // Lens Move Buttons
         private void buttonLensStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MOVE_STOP);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
         {
             // The lens moves at the configured speed until the matching MouseUp sends
             // LENS_MOVE_STOP.
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MOVE_UP, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(ProjectorCommand.LensUp, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MOVE_LEFT, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(ProjectorCommand.LensLeft, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MOVE_RIGHT, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(ProjectorCommand.LensRight, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MOVE_DOWN, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(ProjectorCommand.LensDown, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensMoveStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MOVE_STOP);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensUp_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MOVE_STOP);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensLeft_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MOVE_STOP);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensRight_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MOVE_STOP);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensDown_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MOVE_STOP);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         // Lens Tab Page Controls
@@ -257,9 +256,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
         {
             // Each calibration runs only when enabled in the app settings, and the three are
             // started in turn without waiting for one another.
-            if (_appSettings.LensCalibrateFocus) _selectedProjector.BeginSendCommand(ProjectorCommand.FOCUS_CALIBRATE);
-            if (_appSettings.LensCalibrateZoom) _selectedProjector.BeginSendCommand(ProjectorCommand.ZOOM_CALIBRATE);
-            if (_appSettings.LensCalibrateCentre) _selectedProjector.BeginSendCommand(ProjectorCommand.LENS_CENTER_MOVE);
+            if (_appSettings.LensCalibrateFocus) _selectedProjector.BeginSendCommand(ProjectorCommand.CalibrateFocus);
+            if (_appSettings.LensCalibrateZoom) _selectedProjector.BeginSendCommand(ProjectorCommand.CalibrateZoom);
+            if (_appSettings.LensCalibrateCentre) _selectedProjector.BeginSendCommand(ProjectorCommand.LensCentre);
         }
 
         private void buttonLensSave_Click(object sender, EventArgs e)
@@ -268,14 +267,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // cast.
             int memoryNumber = (int)nudLensMemory.Value;
 
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MEMORY_SAVE, memoryNumber);
+            _selectedProjector.SendCommand(ProjectorCommand.LensSave, memoryNumber);
         }
 
         private void buttonLensRecall_Click(object sender, EventArgs e)
         {
             int memoryNumber = (int)nudLensMemory.Value;
 
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MEMORY_RECALL, memoryNumber);
+            _selectedProjector.SendCommand(ProjectorCommand.LensRecall, memoryNumber);
         }
 
         #endregion
@@ -291,25 +290,25 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             if (_selectedProjector.ArrayHeight != paramEBArrayHeight.Value)
             {
                 _selectedProjector.ArrayHeight = paramEBArrayHeight.Value;
-                cmds.Add(ProjectorCommand.EB_ARRAY_VERTICAL);
+                cmds.Add(ProjectorCommand.ArrayHeight);
             }
 
             if (_selectedProjector.ArrayWidth != paramEBArrayWidth.Value)
             {
                 _selectedProjector.ArrayWidth = paramEBArrayWidth.Value;
-                cmds.Add(ProjectorCommand.EB_ARRAY_HORIZONTAL);
+                cmds.Add(ProjectorCommand.ArrayWidth);
             }
 
             if (_selectedProjector.ArrayHSet != paramEBHPosition.Value)
             {
                 _selectedProjector.ArrayHSet = paramEBHPosition.Value;
-                cmds.Add(ProjectorCommand.EB_ARRAY_HPOSITION);
+                cmds.Add(ProjectorCommand.ArrayHSet);
             }
 
             if (_selectedProjector.ArrayVSet != paramEBVPosition.Value)
             {
                 _selectedProjector.ArrayVSet = paramEBVPosition.Value;
-                cmds.Add(ProjectorCommand.EB_ARRAY_VPOSITION);
+                cmds.Add(ProjectorCommand.ArrayVSet);
             }
 
             // Nothing is sent when no value changed, so pressing Apply twice with the same values
@@ -319,11 +318,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 // Edge blend array values are only sent while EECP mode is on, and the mode is
                 // switched off again after the write is started, so the order of these three calls
                 // matters.
-                _selectedProjector.SendCommand(ProjectorCommand.EB_EECP_MODE, "on");
+                _selectedProjector.SendCommand(ProjectorCommand.EdgeBlendCommand, "on");
                 // The write is begun asynchronously, so the "off" command that follows can go out
                 // before the parameter writes have finished.
                 _selectedProjector.BeginWriteParameter(cmds.ToArray());
-                _selectedProjector.SendCommand(ProjectorCommand.EB_EECP_MODE, "off");
+                _selectedProjector.SendCommand(ProjectorCommand.EdgeBlendCommand, "off");
             }
         }
 
@@ -353,7 +352,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 
                 // The _GET command identifiers are the ones passed for writing; the write sends
                 // the LanIP, LanSubnet and LanDHCP values stored just above.
-                ProjectorCommand[] cmds = { ProjectorCommand.NetLanIP_GET, ProjectorCommand.NetLanSubnet_GET, ProjectorCommand.NetLanDHCP_GET };
+                ProjectorCommand[] cmds = { ProjectorCommand.LanIP, ProjectorCommand.LanSubnet, ProjectorCommand.LanDHCP };
 
                 _selectedProjector.BeginWriteParameter(cmds);
             }
@@ -383,7 +382,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 
                 // The control network values are written as one batch, in the same way as the LAN
                 // settings.
-                ProjectorCommand[] cmds = { ProjectorCommand.NetControlIP_GET, ProjectorCommand.NetControlSubnet_GET, ProjectorCommand.NetControlDHCP_GET };
+                ProjectorCommand[] cmds = { ProjectorCommand.ControlIP, ProjectorCommand.ControlSubnet, ProjectorCommand.ControlDHCP };
 
                 _selectedProjector.BeginWriteParameter(cmds);
             }
@@ -408,7 +407,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             _selectedProjector.CSCMatrix[EBMASK_K] = (float)nudCSCb.Value;
             _selectedProjector.CSCMatrix[EBMASK_L] = (float)nudCSCr.Value;
 
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.CSC);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.CSCMatrix);
         }
 
         private void btnSendTCGD1_Click(object sender, EventArgs e)
@@ -424,7 +423,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             _selectedProjector.Tcgd1Data[6] = (float)nudTCGDWX1.Value;
             _selectedProjector.Tcgd1Data[7] = (float)nudTCGDWY1.Value;
 
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD1Data);
         }
 
         private void btnSendMCGD_Click(object sender, EventArgs e)
@@ -447,7 +446,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             _selectedProjector.McgdData[6] = (float)nudMCGDWX.Value;
             _selectedProjector.McgdData[7] = (float)nudMCGDWY.Value;
 
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.MCGD);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.MCGDData);
         }
 
         private void buttonResetDefaults_Clicked(object sender, EventArgs e)
@@ -465,10 +464,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 
                 // On the lamp category the visible panel is disabled as well, so its controls
                 // cannot be used during the reset.
-                if (_selectedcategory == CommandCategory.CAT_LAMP)
+                if (_selectedcategory == CommandCategory.Lamps)
                     panelGroupContainer.SelectedPanel.Enabled = false;
 
-                _selectedProjector.BeginSendCommand(ProjectorCommand.ResetDefaults, true, true);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
             }
 
            

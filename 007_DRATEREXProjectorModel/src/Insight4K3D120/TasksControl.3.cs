@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using DRATEREX.Tools;
 using DRATEREX.Controls;
-using DRATEREX.Tools.LightEngineProjector;
 
 namespace DRATEREX.Projector.Model.Insight4K3D120
 {
@@ -41,12 +40,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                         // Three commands share the Input property. Whichever of these controls
                         // changed, the one Input value is written under that control's own
                         // command.
-                        case ProjectorCommand.InputSelect:
-                        case ProjectorCommand.SwLanguage:
-                        case ProjectorCommand.SwHdmiLanguage:
+                        case ProjectorCommand.Input:
+                        case ProjectorCommand.Input2D:
+                        case ProjectorCommand.Input3D:
                             _selectedProjector.Input = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.TestMode:
+                        case ProjectorCommand.TestPattern:
                             _selectedProjector.TestPattern = (TestPattern)parameter.Value;
                             break;
                         case ProjectorCommand.Brightness:
@@ -55,7 +54,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                         case ProjectorCommand.Contrast:
                             _selectedProjector.Contrast = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.GammaTable:
+                        case ProjectorCommand.Gamma:
                             _selectedProjector.Gamma = (int)parameter.Value;
                             break;
                         case ProjectorCommand.Hue:
@@ -73,55 +72,55 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                         case ProjectorCommand.ColorTemp:
                             _selectedProjector.ColorTemp = (ColorTemp)parameter.Value;
                             break;
-                        case ProjectorCommand.GainLift:
+                        case ProjectorCommand.RedLift:
                             _selectedProjector.RedLift = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.GainLift2:
+                        case ProjectorCommand.GreenLift:
                             _selectedProjector.GreenLift = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.GainLift3:
+                        case ProjectorCommand.BlueLift:
                             _selectedProjector.BlueLift = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.GainLift4:
+                        case ProjectorCommand.RedGain:
                             _selectedProjector.RedGain = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.GainLift5:
+                        case ProjectorCommand.GreenGain:
                             _selectedProjector.GreenGain = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.GainLift6:
+                        case ProjectorCommand.BlueGain:
                             _selectedProjector.BlueGain = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.DMDFlipX:
+                        case ProjectorCommand.RedDmd:
                             _selectedProjector.RedDMD = (bool)parameter.Value;
                             break;
-                        case ProjectorCommand.DMDFlipY:
+                        case ProjectorCommand.GreenDmd:
                             _selectedProjector.GreenDMD = (bool)parameter.Value;
                             break;
-                        case ProjectorCommand.DMDFlipXY:
+                        case ProjectorCommand.BlueDmd:
                             _selectedProjector.BlueDMD = (bool)parameter.Value;
                             break;
                         case ProjectorCommand.AspectRatio:
                             _selectedProjector.AspectRatio = (AspectRatio)parameter.Value;
                             break;
-                        case ProjectorCommand.HorzShift:
+                        case ProjectorCommand.HPosition:
                             _selectedProjector.HorzPosition = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.VertShift:
+                        case ProjectorCommand.VPosition:
                             _selectedProjector.VertPosition = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.ApplicationState:
+                        case ProjectorCommand.ScalerEnabled:
                             _selectedProjector.ScalerEnabled = (bool)parameter.Value;
                             break;
-                        case ProjectorCommand.ApplicationPicParam:
+                        case ProjectorCommand.ScalerCoordinates:
                             _selectedProjector.ScalerCoordinates = (string)parameter.Value;
                             break;
-                        case ProjectorCommand.Mask:
+                        case ProjectorCommand.BlankingCoordinates:
                             _selectedProjector.BlankingCoordinates = (string)parameter.Value;
                             break;
-                        case ProjectorCommand.HorzKeystone:
+                        case ProjectorCommand.HKeyStone:
                             _selectedProjector.HorzKeystone = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.VertKeystone:
+                        case ProjectorCommand.VKeyStone:
                             _selectedProjector.VertKeystone = (int)parameter.Value;
                             break;
                         case ProjectorCommand.PinBarrel:
@@ -130,56 +129,56 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                         // Each corner is a pair of controls, and either the X or the Y control can
                         // raise the event. The point is built from both named controls instead of
                         // parameter.Value, so the untouched axis keeps its current value.
-                        case ProjectorCommand.CornerCor4UL:
-                        case ProjectorCommand.CornerCorEn4UL:
+                        case ProjectorCommand.Corner4ULX:
+                        case ProjectorCommand.Corner4ULY:
                             _selectedProjector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
                             break;
-                        case ProjectorCommand.CornerCor4UR:
-                        case ProjectorCommand.CornerCorEn4UR:
+                        case ProjectorCommand.Corner4URX:
+                        case ProjectorCommand.Corner4URY:
                             _selectedProjector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
                             break;
-                        case ProjectorCommand.CornerCor4LL:
-                        case ProjectorCommand.CornerCorEn4LL:
+                        case ProjectorCommand.Corner4LLX:
+                        case ProjectorCommand.Corner4LLY:
                             _selectedProjector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
                             break;
-                        case ProjectorCommand.CornerCor4LR:
-                        case ProjectorCommand.CornerCorEn4LR:
+                        case ProjectorCommand.Corner4LRX:
+                        case ProjectorCommand.Corner4LRY:
                             _selectedProjector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
                             break;
-                        case ProjectorCommand.Inversion:
+                        case ProjectorCommand.Rotation:
                             _selectedProjector.Rotation = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.Display3DIMode:
+                        case ProjectorCommand.Enable3D:
                             _selectedProjector.Enable3D = (bool)parameter.Value;
                             break;
-                        case ProjectorCommand.Display3DIMode2:
+                        case ProjectorCommand.Format3D:
                             _selectedProjector.Format3D = (Format3D)parameter.Value;
                             break;
-                        case ProjectorCommand.Display3DIMode1:
+                        case ProjectorCommand.FrameMultiplier3D:
                             _selectedProjector.FrameMultiplier3D = (FrameMultiplier3D)parameter.Value;
                             break;
-                        case ProjectorCommand.Display3DIMode3:
+                        case ProjectorCommand.DarkTime3D:
                             _selectedProjector.DarkTime3D = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.Display3DIMode4:
+                        case ProjectorCommand.SynchOffset3D:
                             _selectedProjector.SynchOffset3D = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.OutputSyncIOState:
+                        case ProjectorCommand.SyncOutEnabled3D:
                             _selectedProjector.SyncOutEnable3D = (bool)parameter.Value;
                             break;
-                        case ProjectorCommand.OutputSyncState:
+                        case ProjectorCommand.SyncOutPolarity3D:
                             _selectedProjector.SyncOutPolarity3D = (SynchPolarity3D)parameter.Value;
                             break;
-                        case ProjectorCommand.InputSyncIOState:
+                        case ProjectorCommand.SyncInEnabled3D:
                             _selectedProjector.SyncInEnable3D = (bool)parameter.Value;
                             break;
-                        case ProjectorCommand.InputSyncState:
+                        case ProjectorCommand.SyncInPolarity3D:
                             _selectedProjector.SyncInPolarity3D = (SynchPolarity3D)parameter.Value;
                             break;
-                        case ProjectorCommand.Display3DI2PresetPanel:
+                        case ProjectorCommand.Dominance3D:
                             _selectedProjector.Dominance3D = (Dominance3D)parameter.Value;
                             break;
-                        case ProjectorCommand.LampModelSetting:
+                        case ProjectorCommand.LampMode:
                         case ProjectorCommand.InputPowersave:
                         case ProjectorCommand.InputAuto:
                             // Lamp mode is two-state here. A zero from the control maps to 0 and
@@ -187,49 +186,49 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                             // sends 3.
                             _selectedProjector.LampMode = (((int)parameter.Value) == 0 ? 0 : 3);
                             break;
-                        case ProjectorCommand.InputInputHDMIHighTimeAve:
+                        case ProjectorCommand.LampPower:
                             _selectedProjector.LampPower = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.ApplicationFlip:
+                        case ProjectorCommand.Orientation:
                             _selectedProjector.Orientation = (Orientation1)parameter.Value;
                             break;
-                        case ProjectorCommand.DviInput:
+                        case ProjectorCommand.DviBoostEq:
                             _selectedProjector.DviBoostEq = (bool)parameter.Value;
                             break;
-                        case ProjectorCommand.HDMIInput:
+                        case ProjectorCommand.DigitalColorSpace:
                             _selectedProjector.DigitalColorSpace = (DigitalColorSpace)parameter.Value;
                             break;
-                        case ProjectorCommand.ApplicationDZoomPicMode:
+                        case ProjectorCommand.DigitalRange:
                             _selectedProjector.DigitalRange = (DigitalRange)parameter.Value;
                             break;
-                        case ProjectorCommand.InputDVIHighTimeAve:
+                        case ProjectorCommand.DviPort:
                             _selectedProjector.DviPort = (DviPort)parameter.Value;
                             break;
-                        case ProjectorCommand.YPbPrInput:
+                        case ProjectorCommand.ComponentColorSpace:
                             _selectedProjector.ComponentColorSpace = (ComponentColorSpace)parameter.Value;
                             break;
-                        case ProjectorCommand.OnScreenLanguageSelect:
+                        case ProjectorCommand.ComponentSyncType:
                             _selectedProjector.ComponentSyncType = (ComponentSyncType)parameter.Value;
                             break;
-                        case ProjectorCommand.EdidStatusResp:
+                        case ProjectorCommand.Stream3GSDI:
                             _selectedProjector.Stream3GSDI = (Stream3GSDI)parameter.Value;
                             break;
                         // The shutter is written only when it differs from the projector's current
                         // state. If it is equal, wasUpdated stays true and BeginWriteParameter
                         // still runs with the unchanged value.
-                        case ProjectorCommand.Blank:
+                        case ProjectorCommand.Shutter:
                             bool shutter = (bool)parameter.Value;
                             if (shutter != _selectedProjector.Shutter)
                                 _selectedProjector.Shutter = shutter;
                             break;
                         // This follows the same pattern as the shutter: the property is assigned
                         // only on a real change, but the write below is issued either way.
-                        case ProjectorCommand.Display:
+                        case ProjectorCommand.Power:
                             bool power = (bool)parameter.Value;
                             if (power != _selectedProjector.Power)
                                 _selectedProjector.Power = (bool)parameter.Value;
                             break;
-                        case ProjectorCommand.LensTuneName7:
+                        case ProjectorCommand.Gamut:
                             // Gamut.Empty means no gamut is selected. Neither the property nor the
                             // write is sent in that case, and the ColorMax read-back below is
                             // skipped too.
@@ -238,129 +237,129 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                             else
                                 wasUpdated = false;
                             break;
-                        case ProjectorCommand.SourceLock:
+                        case ProjectorCommand.Freeze:
                             _selectedProjector.Freeze = (bool)parameter.Value;
                             break;
-                        case ProjectorCommand.IOADPresetPanel:
+                        case ProjectorCommand.EdgeBlendLeft:
                             _selectedProjector.EdgeBlendL = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.ApplicationPIP3D2:
+                        case ProjectorCommand.EdgeBlendTop:
                             _selectedProjector.EdgeBlendT = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.IOADPresetPanelExtI0:
+                        case ProjectorCommand.EdgeBlendRight:
                             _selectedProjector.EdgeBlendR = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.IOASync:
+                        case ProjectorCommand.EdgeBlendBottom:
                             _selectedProjector.EdgeBlendB = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.JustInTimeSR:
+                        case ProjectorCommand.EdgeBlendBLUBottom:
                             _selectedProjector.EdgeBlendBluB = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.IOASNR:
+                        case ProjectorCommand.EdgeBlendBLUBottomLeft:
                             _selectedProjector.EdgeBlendBluBL = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.ApplicationPIP3D3:
+                        case ProjectorCommand.EdgeBlendBLUBottomRight:
                             _selectedProjector.EdgeBlendBluBR = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.ApplicationPIP3D1:
+                        case ProjectorCommand.EdgeBlendBLUUnBlended:
                             _selectedProjector.EdgeBlendBluUnblended = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.ApplicationPIP3D0:
+                        case ProjectorCommand.EdgeBlendBLUMiddleLeft:
                             _selectedProjector.EdgeBlendBluMiddleL = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.ApplicationPIP3D4:
+                        case ProjectorCommand.EdgeBlendBLUMiddleRight:
                             _selectedProjector.EdgeBlendBluMiddleR = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.EdgeTransA52pos2:
+                        case ProjectorCommand.EdgeBlendBLUTop:
                             _selectedProjector.EdgeBlendBluT = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.EdgeTransALTpos:
+                        case ProjectorCommand.EdgeBlendBLUTopLeft:
                             _selectedProjector.EdgeBlendBluTL = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.EdgeTransART52pos1:
+                        case ProjectorCommand.EdgeBlendBLUTopRight:
                             _selectedProjector.EdgeBlendBluTR = (int)parameter.Value;
                             break;
                         // Each reduced edge-blend corner takes its point from both of its X and Y
                         // controls, as the four-corner geometry cases do, so changing one axis
                         // resends the whole point.
-                        case ProjectorCommand.ShrinkScreenMixerTL:
-                        case ProjectorCommand.ShrinkTest:
+                        case ProjectorCommand.EdgeBlendBLUX1:
+                        case ProjectorCommand.EdgeBlendBLUY1:
                             _selectedProjector.EdgeBlendBluReducedTLXY1 = new Point(paramEBBLURTLX1.Value, paramEBBLURTLY1.Value);
                             break;
-                        case ProjectorCommand.DblockCo:
-                        case ProjectorCommand.DblockToggle:
+                        case ProjectorCommand.EdgeBlendBLUX2:
+                        case ProjectorCommand.EdgeBlendBLUY2:
                             _selectedProjector.EdgeBlendBluReducedTRXY2 = new Point(paramEBBLURTRX2.Value, paramEBBLURTRY2.Value);
                             break;
-                        case ProjectorCommand.GeomVDFlip:
-                        case ProjectorCommand.RTRTimeDBlocks:
+                        case ProjectorCommand.EdgeBlendBLUX3:
+                        case ProjectorCommand.EdgeBlendBLUY3:
                             _selectedProjector.EdgeBlendBluReducedBLXY3 = new Point(paramEBBLURBLX3.Value, paramEBBLURBLY3.Value);
                             break;
-                        case ProjectorCommand.GeomLED:
-                        case ProjectorCommand.GeomPreQuadSlopeTest:
+                        case ProjectorCommand.EdgeBlendBLUX4:
+                        case ProjectorCommand.EdgeBlendBLUY4:
                             _selectedProjector.EdgeBlendBluReducedBRXY4 = new Point(paramEBBLURBRX4.Value, paramEBBLURBRY4.Value);
                             break;
-                        case ProjectorCommand.ShrinkTest3:
+                        case ProjectorCommand.EdgeBlendBlending:
                             _selectedProjector.EdgeBlendBlending = (EdgeBlendBlending)parameter.Value;
                             break;
-                        case ProjectorCommand.IpAddressConfigSubnetmask:
+                        case ProjectorCommand.Segmentation:
                             _selectedProjector.Segmentation = (bool)parameter.Value;
                             break;
-                        case ProjectorCommand.DviInputFormatAuto:
+                        case ProjectorCommand.VGASamples:
                             _selectedProjector.VGASamples = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.DVIQuickAuto:
+                        case ProjectorCommand.VGAPhase:
                             _selectedProjector.VGAPhase = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.SdiAudioPortSetting:
+                        case ProjectorCommand.Overscan:
                             _selectedProjector.OverScan = (Overscan)parameter.Value;
                             break;
-                        case ProjectorCommand.SdiCableEqMode:
+                        case ProjectorCommand.PipInput:
                             _selectedProjector.PipInput = (PipInput)parameter.Value;
                             break;
-                        case ProjectorCommand.InteractiveDetailEnhace:
+                        case ProjectorCommand.PipMode:
                             _selectedProjector.PipMode = (PipMode)parameter.Value;
                             break;
-                        case ProjectorCommand.InteractiveLPAssignmentTL:
+                        case ProjectorCommand.PipSize:
                             _selectedProjector.PipSize = (PipSize)parameter.Value;
                             break;
-                        case ProjectorCommand.InteractiveLPAssignmentTR:
+                        case ProjectorCommand.PipPosition:
                             _selectedProjector.PipPosition = (PipPosition)parameter.Value;
                             break;
-                        case ProjectorCommand.EventScheduleSetDayOfWeekTo:
+                        case ProjectorCommand.PipHPosition:
                             _selectedProjector.PipHposition = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.EventScheduleSetDayOfWeekCo:
+                        case ProjectorCommand.PipVPosition:
                             _selectedProjector.PipVposition = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.IOEnhanceDetail:
+                        case ProjectorCommand.Detail:
                             _selectedProjector.Detail = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.LptinaLTIControl:
+                        case ProjectorCommand.LumaSharpness:
                             _selectedProjector.LtiLevel = (LumaSharpness)parameter.Value;
                             break;
-                        case ProjectorCommand.ApplicationDigitalZoom1:
+                        case ProjectorCommand.ChromaSharpness:
                             _selectedProjector.CtiLevel = (ChromaSharpness)parameter.Value;
                             break;
-                        case ProjectorCommand.LpdcenLevelMode:
+                        case ProjectorCommand.RecursiveNR:
                             _selectedProjector.TrnrLevel = (RecursiveNR)parameter.Value;
                             break;
-                        case ProjectorCommand.LpdcenMode:
+                        case ProjectorCommand.MosquitoNR:
                             _selectedProjector.MnrLevel = (MosquitoNR)parameter.Value;
                             break;
-                        case ProjectorCommand.SldRunProExecuteADO3D1P3DMode:
+                        case ProjectorCommand.CCSEnabled:
                             _selectedProjector.CcsEnabled = (bool)parameter.Value;
                             break;
-                        case ProjectorCommand.GeomCorrOptimization:
+                        case ProjectorCommand.Latency:
                             _selectedProjector.Latency = (Latency)parameter.Value;
                             break;
-                        case ProjectorCommand.GlobalFilterDelay:
+                        case ProjectorCommand.SCurvePower:
                             _selectedProjector.ScurvePower = (int)parameter.Value;
                             break;
                         // A system configuration change makes the projector reboot. The view is
                         // locked for 40 (the LockInterval unit) from this moment, and UpdateStatus
                         // stops refreshing controls while Locked is set. If the Setup pane is
                         // showing, it is disabled so no further settings go out during the reboot.
-                        case ProjectorCommand.DblockResDmxDmdOP2:
+                        case ProjectorCommand.SystemConfig:
                             _selectedProjector.SystemConfig = (SystemConfig)parameter.Value;
                             _selectedView.BusyText = "Rebooting...";
                             _selectedView.Locked = true;
@@ -369,46 +368,46 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                             if (_selectedcategory == CommandCategory.Setup)
                                 panelGroupContainer.SelectedPanel.Enabled = false;
                             break;
-                        case ProjectorCommand.GeomCorrToggle:
+                        case ProjectorCommand.SizePosEnable:
                             _selectedProjector.SizePosistionEnable = (bool)parameter.Value;
                             break;
-                        case ProjectorCommand.GeomCorrPreset:
+                        case ProjectorCommand.SizePosScope:
                             _selectedProjector.SizePositionScope = (SizePosScope)parameter.Value;
                             break;
-                        case ProjectorCommand.GeomCorrLog:
+                        case ProjectorCommand.SizePosAspectLock:
                             _selectedProjector.SizePositionAspectLock = (bool)parameter.Value;
                             break;
-                        case ProjectorCommand.GeomCorrHCenter:
+                        case ProjectorCommand.HSize:
                             _selectedProjector.HorzSize = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.GeomCorrVCenter:
+                        case ProjectorCommand.VSize:
                             _selectedProjector.VertSize = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.GeomCorrShowTime:
+                        case ProjectorCommand.BlankingEnable:
                             _selectedProjector.EnableBlanking = (bool)parameter.Value;
                             break;
-                        case ProjectorCommand.GeomCorrRateSource:
+                        case ProjectorCommand.BlankingTop:
                             _selectedProjector.BlankingT = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.InteractivePipeCol:
+                        case ProjectorCommand.BlankingBottom:
                             _selectedProjector.BlankingB = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.InteractiveInvalid:
+                        case ProjectorCommand.BlankingLeft:
                             _selectedProjector.BlankingL = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.GeomCorrTransform2X2TextCoords:
+                        case ProjectorCommand.BlankingRight:
                             _selectedProjector.BlankingR = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.ApCommandMock:
+                        case ProjectorCommand.IRAddress:
                             _selectedProjector.IrAddress = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.AssetID3:
+                        case ProjectorCommand.CompensationMode:
                             _selectedProjector.CompensationMode = (CompensationMode)parameter.Value;
                             break;
-                        case ProjectorCommand.InputColorspaceCoefficientsTMatrix:
+                        case ProjectorCommand.Compensation:
                             _selectedProjector.Compensation = (int)parameter.Value;
                             break;
-                        case ProjectorCommand.DViRTBitblender:
+                        case ProjectorCommand.Conditioning:
                             _selectedProjector.Conditioning = (bool)parameter.Value;
                             break;
                         // An unmapped command returns at once, so nothing is written and the
@@ -428,10 +427,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                         // read back into the ColorMax pane so it matches the new table. The async
                         // state carries the category, view and pane that the callback should
                         // update.
-                        if (parameter.Parameter == ProjectorCommand.LensTuneName7)
+                        if (parameter.Parameter == ProjectorCommand.Gamut)
                         {
                             AsyncStateData data = new AsyncStateData(CommandCategory.ColorMax, _selectedView, taskPaneColorMax);
-                            _selectedProjector.BeginReadParameter(ProjectorCommand.ColorMaxGamut, Projector_ReadParameterAsyncCallback, data);
+                            _selectedProjector.BeginReadParameter(ProjectorCommand.Gamut, Projector_ReadParameterAsyncCallback, data);
                         }
                     }
                 }
@@ -503,7 +502,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             {
                 var parameter = sender as ParameterControl;
                 _selectedProjector.TodGlobal = (int)parameter.Value;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.TestModeTimemax);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -513,7 +512,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             {
                 var parameter = sender as ParameterControl;
                 _selectedProjector.TodBlue = (int)parameter.Value;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.TestModeTimemax);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -523,7 +522,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             {
                 var parameter = sender as ParameterControl;
                 _selectedProjector.TodGreen = (int)parameter.Value;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.TestModeTimemax);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -533,7 +532,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             {
                 var parameter = sender as ParameterControl;
                 _selectedProjector.TodRed = (int)parameter.Value;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.TestModeTimemax);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -543,7 +542,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             {
                 var parameter = sender as ParameterControl;
                 _selectedProjector.TodIR = (int)parameter.Value;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.TestModeTimemax);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -631,7 +630,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 
         internal void paramSystemConfig_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.DiagnosticsProcessing);
+            UpdateTaskPaneUI(CommandCategory.Diagnostics);
         }
 
         internal void paramGamut_ValueChanged(object sender, EventArgs e)
@@ -851,16 +850,16 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case CommandCategory.Lamps:
                     selectedTaskPane = taskPaneLamps;
                     break;
-                case CommandCategory.VideoProc:
+                case CommandCategory.VideoFilters:
                     selectedTaskPane = taskPaneVideoFilters;
                     break;
-                case CommandCategory.Interface:
+                case CommandCategory.InputConfig:
                     selectedTaskPane = taskPaneInputConfig;
                     break;
                 case CommandCategory.Status:
                     selectedTaskPane = taskPaneInformation;
                     break;
-                case CommandCategory.Analog:
+                case CommandCategory.VGASetup:
                     selectedTaskPane = taskPaneVGASetup;
                     break;
                 case CommandCategory.Diagnostics:

@@ -28,14 +28,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             if (_selectedProjector == null) return;
 
             // No pane is passed in the state data, so the callback gets no pane to act on.
-            AsyncStateData asd = new AsyncStateData(CommandCategory.Configuration2, _selectedView, null);
+            AsyncStateData asd = new AsyncStateData(CommandCategory.SystemInformation, _selectedView, null);
             // A true result is handled as settings already available, so the pane is filled at
             // once. A false result leaves the work to Projector_ReadCategoryAsyncCallback, which
             // receives asd.
-            if (_selectedProjector.BeginReadCategorySettings(CommandCategory.Configuration2, new AsyncCallback(Projector_ReadCategoryAsyncCallback), asd))
+            if (_selectedProjector.BeginReadCategorySettings(CommandCategory.SystemInformation, new AsyncCallback(Projector_ReadCategoryAsyncCallback), asd))
             {
-                this.DisplayTaskPaneParameters(CommandCategory.Configuration2);
-                this.UpdateTaskPaneUI(CommandCategory.Configuration2);
+                this.DisplayTaskPaneParameters(CommandCategory.SystemInformation);
+                this.UpdateTaskPaneUI(CommandCategory.SystemInformation);
             }
         }
 
@@ -49,12 +49,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // If either the video software version or the board id is still empty, the cached
             // Configuration2 settings are reset before the read, so both values are asked for
             // again.
-            if(_selectedProjector.VideoSoftwareVersion == String.Empty || _selectedProjector.VideoBoardId == String.Empty) _selectedProjector.ResetCategorySettings(CommandCategory.Configuration2);
-            AsyncStateData asd = new AsyncStateData(CommandCategory.Configuration2, _selectedView, null);
-            if (_selectedProjector.BeginReadCategorySettings(CommandCategory.Configuration2, new AsyncCallback(Projector_ReadCategoryAsyncCallback), asd))
+            if(_selectedProjector.VideoSoftwareVersion == String.Empty || _selectedProjector.VideoBoardId == String.Empty) _selectedProjector.ResetCategorySettings(CommandCategory.SystemInformation);
+            AsyncStateData asd = new AsyncStateData(CommandCategory.SystemInformation, _selectedView, null);
+            if (_selectedProjector.BeginReadCategorySettings(CommandCategory.SystemInformation, new AsyncCallback(Projector_ReadCategoryAsyncCallback), asd))
             {
-                this.DisplayTaskPaneParameters(CommandCategory.Configuration2);
-                this.UpdateTaskPaneUI(CommandCategory.Configuration2);
+                this.DisplayTaskPaneParameters(CommandCategory.SystemInformation);
+                this.UpdateTaskPaneUI(CommandCategory.SystemInformation);
             }
         }
         #endregion
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.panelGroupContainer.SelectedPanel = taskPane;
             // Panes tagged Unknown are only selected. Nothing is read and their enabled state is
             // left unchanged.
-            if (category != CommandCategory.Unknown)
+            if (category != CommandCategory.None)
             {
                 AsyncStateData asd = new AsyncStateData(category, _selectedView, taskPane);
 
@@ -183,7 +183,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
         internal bool IsTaskPaneEnabled(Panel taskPane)
         {
             if (taskPane.Tag == null)
-            { return IsTaskPaneEnabled(CommandCategory.Unknown); }
+            { return IsTaskPaneEnabled(CommandCategory.None); }
             else
             {
                 CommandCategory category = (CommandCategory)taskPane.Tag;
@@ -206,21 +206,21 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     if (!_selectedProjector.SupportsBlanking) return false;
                     break;
 
-                case CommandCategory.Gamut3D:
+                case CommandCategory.Settings3D:
                     if(!_selectedProjector.Is3DProjector) return false;
                     break;
 
                 // These categories are always disabled, whatever the connection, lock or model.
                 case CommandCategory.EdgeBlend:
-                case CommandCategory.EdgeBlendK:
-                case CommandCategory.EdgeBlendL:
-                case CommandCategory.EdgeBlendM:
-                case CommandCategory.GeometryConfigurationWarp:
-                case CommandCategory.GeometryConfigurationPIP:
+                case CommandCategory.EdgeBlendWidth:
+                case CommandCategory.EdgeBlendBLU:
+                case CommandCategory.EdgeBlendBLUR:
+                case CommandCategory.Warp:
+                case CommandCategory.PIP:
                 case CommandCategory.GeometryConfigurationToDRGB:
                 case CommandCategory.Image:
-                case CommandCategory.DigitalInput:
-                case CommandCategory.Sensor:
+                case CommandCategory.InputConfig:
+                case CommandCategory.ThermalInformation:
                 case CommandCategory.MiscSettings:
                 case CommandCategory.SizePosition:
                     return false;
@@ -274,11 +274,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     }
                     break;
 
-                case CommandCategory.ColorCalibration:
+                case CommandCategory.Color:
                     // Lens calibration is turned off for the listed models and on for every other
                     // model, each time the ColorCalibration pane is filled.
                     switch (_selectedProjector.Information.ModelID)
                     {
+#if false
                         case ModelType.Rigel:
                         case ModelType.Sirius:
                         case ModelType.IN5135:
@@ -288,6 +289,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                         case ModelType.IN5195:
                             this.buttonLensCalibrate.Enabled = false;
                             break;
+#endif
                         default:
                             this.buttonLensCalibrate.Enabled = true;
                             break;
@@ -299,10 +301,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     // table's default instead of the projector's value. Contrast below follows the
                     // same rule.
                     if (_selectedProjector.IsBrightnessEnabled) this.paramBrightness.Value = _selectedProjector.Brightness;
-                    else this.paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.BrightnessSettings].Default;
+                    else this.paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
 
                     if (_selectedProjector.IsContrastEnabled) this.paramContrast.Value = _selectedProjector.Contrast;
-                    else this.paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.ContrastSettings].Default;
+                    else this.paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
 
                     this.paramGamma.Value = _selectedProjector.Gamma;
                     this.paramHue.Value = _selectedProjector.Hue;
@@ -310,7 +312,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     this.paramBlackLevelOffset.Value = (int)_selectedProjector.BlackLevelOffset;
                     break;
 
-                case CommandCategory.Gamut:
+                case CommandCategory.ColorMax:
                     this.paramGamutTable.Value = (int)_selectedProjector.GamutTable;
 
                     this.paramRedLift.Value = _selectedProjector.RedLift;
@@ -364,14 +366,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     this.nudMCGDWY.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[7], 1F), 0F);
                     break;
 
-                case CommandCategory.TOD:
+                case CommandCategory.TimeOffDay:
                     this.paramTODGlobal.Value = _selectedProjector.TodGlobal;
                     this.paramTODRed.Value = _selectedProjector.TodRed;
                     this.paramTODGreen.Value = _selectedProjector.TodGreen;
                     this.paramTODBlue.Value = _selectedProjector.TodBlue;
                     this.paramTODIR.Value = _selectedProjector.TodIR;
                     break;
-                case CommandCategory.GeometryConfiguration:
+                case CommandCategory.Geometry:
                     this.paramAspectRatio.Value = (int)_selectedProjector.AspectRatio;
                     this.paramOverscan.Value = (int)_selectedProjector.OverScan;
                     this.paramScalerEnabled.Value = _selectedProjector.ScalerEnabled;
@@ -398,7 +400,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     this.paramEBHPosition.Value = _selectedProjector.ArrayHSet;
                     this.paramEBVPosition.Value = _selectedProjector.ArrayVSet;
                     break;
-                case CommandCategory.EdgeBlendK:
+                case CommandCategory.EdgeBlendWidth:
                     this.paramEBArrayWidth.Value = _selectedProjector.ArrayWidth;
                     this.paramEBArrayHeight.Value = _selectedProjector.ArrayHeight;
                     this.paramEBHPosition.Value = _selectedProjector.ArrayHSet;
@@ -409,7 +411,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     this.paramEBWidthR.Value = _selectedProjector.EdgeBlendR;
                     this.paramEBWidthB.Value = _selectedProjector.EdgeBlendB;
                     break;
-                case CommandCategory.EdgeBlendL:
+                case CommandCategory.EdgeBlendBLU:
                     this.paramEBArrayWidth.Value = _selectedProjector.ArrayWidth;
                     this.paramEBArrayHeight.Value = _selectedProjector.ArrayHeight;
                     this.paramEBHPosition.Value = _selectedProjector.ArrayHSet;
@@ -425,7 +427,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     this.paramEBBLUBL.Value = _selectedProjector.EdgeBlendBluBL;
                     this.paramEBBLUBR.Value = _selectedProjector.EdgeBlendBluBR;
                     break;
-                case CommandCategory.EdgeBlendM:
+                case CommandCategory.EdgeBlendBLUR:
                     this.paramEBArrayWidth.Value = _selectedProjector.ArrayWidth;
                     this.paramEBArrayHeight.Value = _selectedProjector.ArrayHeight;
                     this.paramEBHPosition.Value = _selectedProjector.ArrayHSet;
@@ -440,7 +442,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     this.paramEBBLURBRX4.Value = _selectedProjector.EdgeBlendBluReducedBRXY4.X;
                     this.paramEBBLURBRY4.Value = _selectedProjector.EdgeBlendBluReducedBRXY4.Y;
                     break;
-                case CommandCategory.GeometryConfigurationWarp:
+                case CommandCategory.Warp:
                     this.paramHKeyStone.Value = _selectedProjector.HorzKeystone;
                     this.paramVKeystone.Value = _selectedProjector.VertKeystone;
                     this.paramRotation.Value = _selectedProjector.Rotation;
@@ -454,7 +456,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     this.param4CornerLRX.Value = _selectedProjector.Corner4LR.X;
                     this.param4CornerLRY.Value = _selectedProjector.Corner4LR.Y;
                     break;
-                case CommandCategory.GeometryConfigurationPIP:
+                case CommandCategory.PIP:
                     this.paramPIPMode.Value = (int)_selectedProjector.PipMode;
                     this.paramPIPInput.Value = (int)_selectedProjector.PipInput;
                     this.paramPIPSize.Value = (int)_selectedProjector.PipSize;
@@ -462,9 +464,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     this.paramPIPCustomHPosition.Value = _selectedProjector.PipHposition;
                     this.paramPIPCustomVPosition.Value = _selectedProjector.PipVposition;
                     break;
-                case CommandCategory.GeometryConfigurationTable:
+                case CommandCategory.WarpSlot:
                     break;
-                case CommandCategory.Gamut3D:
+                case CommandCategory.Settings3D:
                     this.param3DEnable.Value = _selectedProjector.Enable3D;
                     this.param3DFormat.Value = (int)_selectedProjector.Format3D;
                     this.param3DFrameRate.Value = (int)_selectedProjector.FrameMultiplier3D;
@@ -497,7 +499,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     this.paramMpegNR.Value = (int)_selectedProjector.MnrLevel;
                     this.paramCCS.Value = _selectedProjector.CcsEnabled;
                     break;
-                case CommandCategory.DigitalInput:
+                case CommandCategory.InputConfig:
                     this.paramDigitalColorSpace.Value = (int)_selectedProjector.DigitalColorSpace;
                     this.paramDigitalRange.Value = (int)_selectedProjector.DigitalRange;
                     this.paramDVIPort.Value = (int)_selectedProjector.DviPort;
@@ -542,7 +544,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     this.paramVGAPhase.Value = _selectedProjector.VGAPhase;
                     this.paramHSamples.Value = _selectedProjector.VGASamples;
                     break;
-                case CommandCategory.Sensor:
+                case CommandCategory.ThermalInformation:
                     // Temperatures are shown as text with a degree Celsius suffix. For example, 41
                     // shows as "41 °C".
                     this.paramInletTemp.Value = String.Format("{0} °C", _selectedProjector.InletTemp);
@@ -556,7 +558,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     this.paramPicMute.Value = _selectedProjector.Shutter;
                     this.paramIRAddress.Value = _selectedProjector.IrAddress;
                     break;
-                case CommandCategory.Configuration2:
+                case CommandCategory.SystemInformation:
                     this.paramSystemConfig.Value = (int)_selectedProjector.SystemConfig;
                     break;
             }
@@ -578,36 +580,36 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case CommandCategory.Lamp:
                     this.UpdateLampTaskPaneUI();
                     break;
-                case CommandCategory.GeometryConfigurationWarp:
+                case CommandCategory.Warp:
                     this.UpdateWarpTaskPaneUI();
                     break;
-                case CommandCategory.GeometryConfigurationPIP:
+                case CommandCategory.PIP:
                     this.UpdatePIPTaskPaneUI();
                     break;
                 case CommandCategory.SizePosition:
                     this.UpdateSizePositionTaskPaneUI();
                     break;
                 case CommandCategory.EdgeBlend:
-                case CommandCategory.EdgeBlendK:
-                case CommandCategory.EdgeBlendL:
-                case CommandCategory.EdgeBlendM:
+                case CommandCategory.EdgeBlendWidth:
+                case CommandCategory.EdgeBlendBLU:
+                case CommandCategory.EdgeBlendBLUR:
                     this.UpdateEdgeBlendTaskPaneUI();
                     break;
-                case CommandCategory.Configuration2:
+                case CommandCategory.SystemInformation:
                     this.UpdateSystemConfigTaskPaneUI();
                     break;
-                case CommandCategory.GeometryConfiguration:
+                case CommandCategory.Geometry:
                     this.UpdateGeometryConfigTaskPaneUI();
                     break;
-                case CommandCategory.Gamut:
+                case CommandCategory.ColorMax:
                     break;
-                case CommandCategory.Gamut2:
+                case CommandCategory.ColorMaxMCGD:
                     break;
                 case CommandCategory.TCGD:
                     break;
-                case CommandCategory.TOD:
+                case CommandCategory.TimeOffDay:
                     break;
-                case CommandCategory.Gamut3D:
+                case CommandCategory.Settings3D:
                     break;
             }
         }
@@ -627,7 +629,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             else
             {
                 _internalChanging = true;
-                this.paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.BrightnessSettings].Default;
+                this.paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
                 _internalChanging = false;
             }
 
@@ -640,7 +642,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             else
             {
                 _internalChanging = true;
-                this.paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.ContrastSettings].Default;
+                this.paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
                 _internalChanging = false;
             }
         }

@@ -1,3 +1,4 @@
+using DRATEREX.Projector.Warp;
 namespace DRATEREX.Projector.Model.Insight4K3D120
 {
     using DRATEREX.Controls;
@@ -29,7 +30,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             {
                 // Spherical offers rotation and pincushion only; keystone, the warp map and the
                 // four corner points are all greyed out.
-                case GeometryEngine.Spherical:
+                case GeometryEngine.Rotation:
                     paramWarpMap.Enabled = false;
 
                     headingKeystone.Enabled = false;
@@ -82,7 +83,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 
                 // Cornerstone is the only mode that enables the eight corner coordinates, and it
                 // disables everything else.
-                case GeometryEngine.CornerStone:
+                case GeometryEngine.Corner4:
                     paramWarpMap.Enabled = false;
 
                     headingKeystone.Enabled = false;
@@ -107,7 +108,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     break;
 
                 // Custom enables only the warp map selector.
-                case GeometryEngine.Custom:
+                case GeometryEngine.Warp:
                     paramWarpMap.Enabled = true;
 
                     headingKeystone.Enabled = false;

@@ -1,5 +1,3 @@
-using DPUI.ParameterControls;
-using DPUI.TaskPanels;
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
@@ -7,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Presets;
-using DRATEREX.Tools.ColorSpacePanel;
 
 namespace DRATEREX.Projector.Model.Insight4K3D120 {
     ///<summary>A UserControl that represents task panels for an Insight4K3D120 projector.</summary>
@@ -222,7 +218,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             this.paramBlueDMD.Indent2 = 0;
             this.paramBlueDMD.Location = new System.Drawing.Point(2, 709);
             this.paramBlueDMD.Name = "paramBlueDMD";
-            this.paramBlueDMD.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBoardDMDBlueError;
+            this.paramBlueDMD.Parameter = DRATEREX.Tools.ProjectorCommand.BlueDmd;
             this.paramBlueDMD.Size = new System.Drawing.Size(282, 33);
             this.paramBlueDMD.TabIndex = 8;
             this.paramBlueDMD.Visible = false;
@@ -236,7 +232,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             this.paramGreenDMD.Indent2 = 0;
             this.paramGreenDMD.Location = new System.Drawing.Point(2, 688);
             this.paramGreenDMD.Name = "paramGreenDMD";
-            this.paramGreenDMD.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBoardDMDGreenError;
+            this.paramGreenDMD.Parameter = DRATEREX.Tools.ProjectorCommand.GreenDmd;
             this.paramGreenDMD.Size = new System.Drawing.Size(282, 21);
             this.paramGreenDMD.TabIndex = 7;
             this.paramGreenDMD.Visible = false;
@@ -250,7 +246,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             this.paramRedDMD.Indent2 = 0;
             this.paramRedDMD.Location = new System.Drawing.Point(2, 667);
             this.paramRedDMD.Name = "paramRedDMD";
-            this.paramRedDMD.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBoardDMDRedError;
+            this.paramRedDMD.Parameter = DRATEREX.Tools.ProjectorCommand.RedDmd;
             this.paramRedDMD.Size = new System.Drawing.Size(282, 21);
             this.paramRedDMD.TabIndex = 6;
             this.paramRedDMD.Visible = false;
@@ -288,7 +284,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBoardRGBGainBlue;
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(282, 47);
             this.paramBlueGain.TabIndex = 5;
             // 
@@ -307,7 +303,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBoardRGBGainGreen;
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(282, 37);
             this.paramGreenGain.TabIndex = 4;
             // 
@@ -326,7 +322,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             0,
             0,
             0});
-            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBoardRGBGainRed;
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(282, 37);
             this.paramRedGain.TabIndex = 3;
             // 
@@ -362,7 +358,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBoardRGBLiftBlue;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(282, 47);
             this.paramBlueLift.TabIndex = 2;
             // 
@@ -381,7 +377,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBoardRGBLiftGreen;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(282, 37);
             this.paramGreenLift.TabIndex = 1;
             // 
@@ -400,7 +396,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             0,
             0,
             0});
-            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBoardRGBLiftRed;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(282, 37);
             this.paramRedLift.TabIndex = 0;
             // 
@@ -854,7 +850,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new System.Drawing.Point(2, 36);
             this.paramGamutTable.Name = "paramGamutTable";
-            this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBoardGamutTable;
+            this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.Gamut;
             this.paramGamutTable.Size = new System.Drawing.Size(282, 32);
             this.paramGamutTable.TabIndex = 9;
             // 

@@ -652,7 +652,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramInput.Indent3 = 248;
 			this.paramInput.Location = new Point(2, 41);
 			this.paramInput.Name = "paramInput";
-			this.paramInput.Parameter = ProjectorCommand.Source;
+			this.paramInput.Parameter = ProjectorCommand.Input;
 			this.paramInput.Size = new Size(282, 47);
 			this.paramInput.TabIndex = 0;
 			// 
@@ -729,7 +729,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramLamp1Serial.Indent2 = 109;
 			this.paramLamp1Serial.Location = new Point(2, 34);
 			this.paramLamp1Serial.Name = "paramLamp1Serial";
-			this.paramLamp1Serial.Parameter = ProjectorCommand.LampSerial;
+			this.paramLamp1Serial.Parameter = ProjectorCommand.Lamp1Serial;
 			this.paramLamp1Serial.Size = new Size(278, 27);
 			this.paramLamp1Serial.TabIndex = 27;
 			this.paramLamp1Serial.TabStop = false;
@@ -790,7 +790,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.param3DFirmwareVer.Indent2 = 109;
 			this.param3DFirmwareVer.Location = new Point(2, 34);
 			this.param3DFirmwareVer.Name = "param3DFirmwareVer";
-			this.param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVer3D;
+			this.param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion3D;
 			this.param3DFirmwareVer.Size = new Size(278, 27);
 			this.param3DFirmwareVer.TabIndex = EBMASK_M;
 			this.param3DFirmwareVer.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -835,7 +835,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramLensVer.Indent2 = 109;
 			this.paramLensVer.Location = new Point(2, 349);
 			this.paramLensVer.Name = "paramLensVer";
-			this.paramLensVer.Parameter = ProjectorCommand.LensVer;
+			this.paramLensVer.Parameter = ProjectorCommand.LensVersion;
 			this.paramLensVer.Size = new Size(282, 27);
 			this.paramLensVer.TabIndex = 6;
 			this.paramLensVer.TabStop = false;
@@ -882,7 +882,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramVideoSoftwareVersion.Indent2 = 109;
 			this.paramVideoSoftwareVersion.Location = new Point(2, 246);
 			this.paramVideoSoftwareVersion.Name = "paramVideoSoftwareVersion";
-			this.paramVideoSoftwareVersion.Parameter = ProjectorCommand.VideoSwVersion;
+			this.paramVideoSoftwareVersion.Parameter = ProjectorCommand.VideoSoftwareVersion;
 			this.paramVideoSoftwareVersion.Size = new Size(282, 44);
 			this.paramVideoSoftwareVersion.TabIndex = 28;
 			this.paramVideoSoftwareVersion.TabStop = false;
@@ -897,7 +897,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramVideoBoardId.Indent2 = 109;
 			this.paramVideoBoardId.Location = new Point(2, 219);
 			this.paramVideoBoardId.Name = "paramVideoBoardId";
-			this.paramVideoBoardId.Parameter = ProjectorCommand.VideoBoardID;
+			this.paramVideoBoardId.Parameter = ProjectorCommand.VideoBoardId;
 			this.paramVideoBoardId.Size = new Size(282, 27);
 			this.paramVideoBoardId.TabIndex = 30;
 			this.paramVideoBoardId.TabStop = false;
@@ -912,7 +912,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramFactoryROM.Indent2 = 109;
 			this.paramFactoryROM.Location = new Point(2, 192);
 			this.paramFactoryROM.Name = "paramFactoryROM";
-			this.paramFactoryROM.Parameter = ProjectorCommand.FactoryROMVer;
+			this.paramFactoryROM.Parameter = ProjectorCommand.FactoryROMVersion;
 			this.paramFactoryROM.Size = new Size(282, 27);
 			this.paramFactoryROM.TabIndex = 3;
 			this.paramFactoryROM.TabStop = false;
@@ -927,7 +927,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramFirmwareVer.Indent2 = 109;
 			this.paramFirmwareVer.Location = new Point(2, 165);
 			this.paramFirmwareVer.Name = "paramFirmwareVer";
-			this.paramFirmwareVer.Parameter = ProjectorCommand.FirmwareVer;
+			this.paramFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion;
 			this.paramFirmwareVer.Size = new Size(282, 27);
 			this.paramFirmwareVer.TabIndex = 2;
 			this.paramFirmwareVer.TabStop = false;
@@ -942,7 +942,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramSoftwareVer.Indent2 = 109;
 			this.paramSoftwareVer.Location = new Point(2, 138);
 			this.paramSoftwareVer.Name = "paramSoftwareVer";
-			this.paramSoftwareVer.Parameter = ProjectorCommand.InterfaceVer;
+			this.paramSoftwareVer.Parameter = ProjectorCommand.SoftwareVersion;
 			this.paramSoftwareVer.Size = new Size(282, 27);
 			this.paramSoftwareVer.TabIndex = 1;
 			this.paramSoftwareVer.TabStop = false;
@@ -974,7 +974,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramProjectorSerial.Indent2 = 109;
 			this.paramProjectorSerial.Location = new Point(2, 68);
 			this.paramProjectorSerial.Name = "paramProjectorSerial";
-			this.paramProjectorSerial.Parameter = ProjectorCommand.SerialNumber;
+			this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
 			this.paramProjectorSerial.Size = new Size(282, 38);
 			this.paramProjectorSerial.TabIndex = EBMASK_N;
 			this.paramProjectorSerial.TabStop = false;
@@ -989,7 +989,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramProjectorModel.Indent2 = 109;
 			this.paramProjectorModel.Location = new Point(2, 41);
 			this.paramProjectorModel.Name = "paramProjectorModel";
-			this.paramProjectorModel.Parameter = ProjectorCommand.ProjectorModel;
+			this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
 			this.paramProjectorModel.Size = new Size(282, 27);
 			this.paramProjectorModel.TabIndex = EBMASK_M;
 			this.paramProjectorModel.TabStop = false;

@@ -512,7 +512,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // AsyncState must be the AsyncStateData given when the read began. With anything else
             // the cast yields null and the next line throws.
             AsyncStateData stateData = asyncResult.AsyncState as AsyncStateData;
-            Projector projector = stateData.ViewElement.Projector;
+            Projector projector = (Projector)stateData.ViewElement.Projector;
             // Every step below runs only after End returns, so nothing is shown or re-enabled from
             // a read that has not completed.
             projector.EndReadCategorySettings(asyncResult);
@@ -565,7 +565,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // AsyncState must be the AsyncStateData given when the read began, or the next line
             // throws.
             AsyncStateData stateData = asyncResult.AsyncState as AsyncStateData;
-            Projector projector = stateData.ViewElement.Projector;
+            Projector projector = (Projector)stateData.ViewElement.Projector;
             // The read is completed before any value is drawn.
             projector.EndReadParameter(asyncResult);
 
@@ -701,6 +701,75 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
         private void linkInputConfig_Clicked(object sender, EventArgs e)
         {
             DisplayTaskPane(taskPaneInputConfig);
+        }
+        #endregion
+
+        #region Video version handlers
+
+        private void _selectedProjector_VideoSoftwareVersionChanged()
+        {
+            if (_selectedcategory == CommandCategory.Geometry)
+            {
+                AsyncStateData callState = new AsyncStateData(CommandCategory.Geometry, _selectedView, null);
+                _selectedProjector.RefreshCategorySettings(CommandCategory.Geometry, new AsyncCallback(Projector_ReadCategoryAsyncCallback), callState);
+            }
+        }
+
+        private void _selectedProjector_VideoBoardIdChanged()
+        {
+            if (_selectedcategory == CommandCategory.Geometry)
+            {
+                AsyncStateData callState = new AsyncStateData(CommandCategory.Geometry, _selectedView, null);
+                _selectedProjector.RefreshCategorySettings(CommandCategory.Geometry, new AsyncCallback(Projector_ReadCategoryAsyncCallback), callState);
+            }
+        }
+        #endregion
+
+        #region ITasksControl properties
+
+        [Browsable(false)]
+        public IAppSettings ApplicationSettings
+        {
+            set { _appSettings = value; }
+        }
+
+        [Browsable(false)]
+        public Control HostControl
+        {
+            get { return this; }
+        }
+
+        [Browsable(false)]
+        public CommandCategory SelectedCategory
+        {
+            get { return _selectedcategory; }
+            set
+            {
+                if (value != _selectedcategory)
+                {
+                    _selectedcategory = value;
+                    SelectTaskPane(_selectedcategory);
+                }
+            }
+        }
+
+        [Browsable(false)]
+        public Panel SelectedTaskPane
+        {
+            get { return panelGroupContainer.SelectedPanel; }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public ProjectorViewElement SelectedView
+        {
+            get { return _selectedView; }
+            set
+            {
+                if (ReferenceEquals(value, _selectedView))
+                    return;
+                SelectTaskView(value);
+            }
         }
         #endregion
     }

@@ -7,6 +7,7 @@ using DRATEREX.Projector.Groups;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
 using DRATEREX.Tools.Warp;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.Insight4K3D240
 {
@@ -255,8 +256,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
         /// The orientation is kept as a public property rather than a field, and is sent as its
         /// enum ordinal.
         /// </summary>
-        public Orientation1 Orientation { get; set; } = Orientation1.DesktopFront;
-        public Tools.ErrorStatus ErrorStatus { get; set; } = Tools.ErrorStatus.None;
+        public Orientation1 Orientation { get; set; } = Orientation1.FrontTableTop;
+        public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.None;
         public int ErrorCode { get; set; } = 0;
         /// <summary>
         /// These are set only by the simulated unit and by alarm actions, never by parameter
@@ -392,10 +393,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront: Orientation = Orientation1.DesktopFront; break;
-                case GroupOrientation.DesktopRear: Orientation = Orientation1.DesktopRear; break;
-                case GroupOrientation.CeilingFront: Orientation = Orientation1.CeilingFront; break;
-                case GroupOrientation.CeilingRear: Orientation = Orientation1.CeilingRear; break;
+                case GroupOrientation.DesktopFront: Orientation = Orientation1.FrontTableTop; break;
+                case GroupOrientation.DesktopRear: Orientation = Orientation1.RearTableTop; break;
+                case GroupOrientation.CeilingFront: Orientation = Orientation1.FrontCeiling; break;
+                case GroupOrientation.CeilingRear: Orientation = Orientation1.RearCeiling; break;
             }
         }
 
@@ -403,10 +404,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront: return (int)Orientation1.DesktopFront;
-                case GroupOrientation.DesktopRear: return (int)Orientation1.DesktopRear;
-                case GroupOrientation.CeilingFront: return (int)Orientation1.CeilingFront;
-                case GroupOrientation.CeilingRear: return (int)Orientation1.CeilingRear;
+                case GroupOrientation.DesktopFront: return (int)Orientation1.FrontTableTop;
+                case GroupOrientation.DesktopRear: return (int)Orientation1.RearTableTop;
+                case GroupOrientation.CeilingFront: return (int)Orientation1.FrontCeiling;
+                case GroupOrientation.CeilingRear: return (int)Orientation1.RearCeiling;
                 default: return -1;
             }
         }
@@ -643,8 +644,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 // The main, PIP and HDBaseT input commands all report the same _input. Only Input
                 // sets it when a reply arrives.
                 case ProjectorCommand.Input: packet.SetValue(_input); break;
-                case ProjectorCommand.InputPIP: packet.SetValue(_input); break;
-                case ProjectorCommand.InputHDBaseT: packet.SetValue(_input); break;
+                case ProjectorCommand.Input2D: packet.SetValue(_input); break;
+                case ProjectorCommand.Input3D: packet.SetValue(_input); break;
                 case ProjectorCommand.TestPattern: packet.SetValue((int)_testPattern); break;
                 case ProjectorCommand.Brightness: packet.SetValue(_brightness); break;
                 case ProjectorCommand.Contrast: packet.SetValue(_contrast); break;
@@ -661,23 +662,23 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 case ProjectorCommand.GreenGain: packet.SetValue(_greenGain); break;
                 case ProjectorCommand.BlueGain: packet.SetValue(_blueGain); break;
                 case ProjectorCommand.AspectRatio: packet.SetValue((int)_aspectRatio); break;
-                case ProjectorCommand.HorzPosn: packet.SetValue(_horzPosition); break;
-                case ProjectorCommand.VertPosn: packet.SetValue(_vertPosition); break;
-                case ProjectorCommand.ScalerEnable: packet.SetValue(_scalerEnabled); break;
-                case ProjectorCommand.ScalerCoords: packet.SetValue(_scalerCoords); break;
-                case ProjectorCommand.BlankingCoords: packet.SetValue(_blankingCoords); break;
+                case ProjectorCommand.HPosition: packet.SetValue(_horzPosition); break;
+                case ProjectorCommand.VPosition: packet.SetValue(_vertPosition); break;
+                case ProjectorCommand.ScalerEnabled: packet.SetValue(_scalerEnabled); break;
+                case ProjectorCommand.ScalerCoordinates: packet.SetValue(_scalerCoords); break;
+                case ProjectorCommand.BlankingCoordinates: packet.SetValue(_blankingCoords); break;
                 case ProjectorCommand.GeometryEngine: packet.SetValue((int)_geometryEngine); break;
-                case ProjectorCommand.HorzKeystone: packet.SetValue(_horzKeystone); break;
-                case ProjectorCommand.VertKeystone: packet.SetValue(_vertKeystone); break;
+                case ProjectorCommand.HKeyStone: packet.SetValue(_horzKeystone); break;
+                case ProjectorCommand.VKeyStone: packet.SetValue(_vertKeystone); break;
                 case ProjectorCommand.PinBarrel: packet.SetValue(_pinBarrel); break;
-                case ProjectorCommand.GeoCorr4UL_X: packet.SetValue(_4cornerUL.X); break;
-                case ProjectorCommand.GeoCorr4UL_Y: packet.SetValue(_4cornerUL.Y); break;
-                case ProjectorCommand.GeoCorr4UR_X: packet.SetValue(_4cornerUR.X); break;
-                case ProjectorCommand.GeoCorr4UR_Y: packet.SetValue(_4cornerUR.Y); break;
-                case ProjectorCommand.GeoCorr4LL_X: packet.SetValue(_4cornerLL.X); break;
-                case ProjectorCommand.GeoCorr4LL_Y: packet.SetValue(_4cornerLL.Y); break;
-                case ProjectorCommand.GeoCorr4LR_X: packet.SetValue(_4cornerLR.X); break;
-                case ProjectorCommand.GeoCorr4LR_Y: packet.SetValue(_4cornerLR.Y); break;
+                case ProjectorCommand.Corner4ULX: packet.SetValue(_4cornerUL.X); break;
+                case ProjectorCommand.Corner4ULY: packet.SetValue(_4cornerUL.Y); break;
+                case ProjectorCommand.Corner4URX: packet.SetValue(_4cornerUR.X); break;
+                case ProjectorCommand.Corner4URY: packet.SetValue(_4cornerUR.Y); break;
+                case ProjectorCommand.Corner4LLX: packet.SetValue(_4cornerLL.X); break;
+                case ProjectorCommand.Corner4LLY: packet.SetValue(_4cornerLL.Y); break;
+                case ProjectorCommand.Corner4LRX: packet.SetValue(_4cornerLR.X); break;
+                case ProjectorCommand.Corner4LRY: packet.SetValue(_4cornerLR.Y); break;
                 case ProjectorCommand.Rotation: packet.SetValue(_rotation); break;
                 case ProjectorCommand.Enable3D: packet.SetValue(_3dEnable); break;
                 // The packet carries the projector's own token for the setting, looked up by the
@@ -685,42 +686,42 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 // with GetEnumValue over the same table, so the enum order and the table order
                 // must stay aligned.
                 case ProjectorCommand.Format3D: packet.SetValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Format3D)[(int)_3dFormat]); break;
-                case ProjectorCommand.FrameMult3D: packet.SetValue((int)_3dFrameMultiplier); break;
+                case ProjectorCommand.FrameMultiplier3D: packet.SetValue((int)_3dFrameMultiplier); break;
                 case ProjectorCommand.DarkTime3D: packet.SetValue(_3dDarkTime); break;
-                case ProjectorCommand.SyncOffset3D: packet.SetValue(_3dSynchOffset); break;
-                case ProjectorCommand.SyncOutEnable3D: packet.SetValue(_3dSyncOutEnable); break;
+                case ProjectorCommand.SynchOffset3D: packet.SetValue(_3dSynchOffset); break;
+                case ProjectorCommand.SyncOutEnabled3D: packet.SetValue(_3dSyncOutEnable); break;
                 // Polarity is sent as the table entry at the enum's ordinal, not as the raw
                 // number. Reordering SynchPolarity3D without reordering its table would send the
                 // wrong token.
                 case ProjectorCommand.SyncOutPolarity3D: packet.SetValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncOutPolarity3D)[(int)_3dSyncOutPolarity]); break;
-                case ProjectorCommand.SyncInEnable3D: packet.SetValue(_3dSyncInEnable); break;
+                case ProjectorCommand.SyncInEnabled3D: packet.SetValue(_3dSyncInEnable); break;
                 case ProjectorCommand.SyncInPolarity3D: packet.SetValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D)[(int)_3dSyncInPolarity]); break;
                 case ProjectorCommand.Dominance3D: packet.SetValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D)[(int)_3dDominance]); break;
                 // The three lamp-mode commands all report the single _lampMode value. Only
                 // LampMode writes it on the way in.
                 case ProjectorCommand.LampMode:
-                case ProjectorCommand.LampMode1:
-                case ProjectorCommand.LampMode2: packet.SetValue(_lampMode); break;
+                case ProjectorCommand.Lamp2Mode:
+                case ProjectorCommand.Lamp3Mode: packet.SetValue(_lampMode); break;
                 case ProjectorCommand.LampPower: packet.SetValue(_lampPower); break;
-                case ProjectorCommand.ImageOrientation: packet.SetValue((int)Orientation); break;
+                case ProjectorCommand.Orientation: packet.SetValue((int)Orientation); break;
                 case ProjectorCommand.DviBoostEq: packet.SetValue(_dviBoostEq); break;
                 case ProjectorCommand.DigitalColorSpace: packet.SetValue((int)_digitalColorSpace); break;
                 case ProjectorCommand.DigitalRange: packet.SetValue((int)_digitalRange); break;
                 case ProjectorCommand.DviPort: packet.SetValue((int)_dviPort); break;
                 case ProjectorCommand.ComponentColorSpace: packet.SetValue((int)_componentColorSpace); break;
-                case ProjectorCommand.ComponentMode: packet.SetValue((int)_componentMode); break;
+                case ProjectorCommand.ComponentSyncType: packet.SetValue((int)_componentMode); break;
                 case ProjectorCommand.Stream3GSDI: packet.SetValue((int)_3gsdiStream); break;
                 case ProjectorCommand.Shutter: packet.SetValue(Shutter); break;
                 case ProjectorCommand.Power: packet.SetValue(Power); break;
                 case ProjectorCommand.RedDmd: packet.SetValue(_redDMD); break;
                 case ProjectorCommand.GreenDmd: packet.SetValue(_greenDMD); break;
                 case ProjectorCommand.BlueDmd: packet.SetValue(_blueDMD); break;
-                case ProjectorCommand.TOD_ALL:
+                case ProjectorCommand.TODSetting:
                     // Five comma-separated integers in the order global, red, green, blue, IR, for
                     // example "3,1,1,1,0". SetCommandValue reads them back in the same order.
                     string tod_all = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todGlobal, _todRed, _todGreen, _todBlue, _todIR);
                     packet.SetValue(tod_all); break;
-                case ProjectorCommand.CscMatrix:
+                case ProjectorCommand.CSCMatrix:
                     // The first nine coefficients go out to four decimals and the last three as
                     // rounded integers. For example, 1.23456 becomes "1.2346" and 12.6 becomes
                     // "13". Convert.ToInt32 rounds half to even, so 12.5 becomes "12".
@@ -738,18 +739,18 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                         Convert.ToInt32(_cscMatrix[10]),
                         Convert.ToInt32(_cscMatrix[11]));
                     packet.SetValue(cscMatrix); break;
-                case ProjectorCommand.McgdData:
+                case ProjectorCommand.MCGDData:
                     // Eight values, each to three decimals, for example 0.6404 becomes "0.640".
                     // This uses the current culture's decimal separator.
                     string mcgdData = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                     packet.SetValue(mcgdData); break;
-                case ProjectorCommand.TcgdData1:
+                case ProjectorCommand.TCGD1Data:
                     string tcgdData1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                     packet.SetValue(tcgdData1); break;
-                case ProjectorCommand.TcgdData2:
+                case ProjectorCommand.TCGD2Data:
                     string tcgdData2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                     packet.SetValue(tcgdData2); break;
-                case ProjectorCommand.GamutTable: packet.SetValue((int)_gamutTable); break;
+                case ProjectorCommand.Gamut: packet.SetValue((int)_gamutTable); break;
                 case ProjectorCommand.FormatterPattern: packet.SetValue((int)_formatterPattern); break;
                 case ProjectorCommand.Freeze: packet.SetValue(_freeze); break;
 
@@ -757,27 +758,27 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 
                 #region Edge Blend
 
-                case ProjectorCommand.EdgeBlendLTR: packet.SetValue(_edgeBlendL); break;
-                case ProjectorCommand.EdgeBlendTTB: packet.SetValue(_edgeBlendT); break;
-                case ProjectorCommand.EdgeBlendRTL: packet.SetValue(_edgeBlendR); break;
-                case ProjectorCommand.EdgeBlendBBT: packet.SetValue(_edgeBlendB); break;
-                case ProjectorCommand.EdgeBlendBluTTB: packet.SetValue(_edgeBlendBluT); break;
-                case ProjectorCommand.EdgeBlendBluTLTR: packet.SetValue(_edgeBlendBluTL); break;
-                case ProjectorCommand.EdgeBlendBluTRTL: packet.SetValue(_edgeBlendBluTR); break;
-                case ProjectorCommand.EdgeBlendBluUnblended: packet.SetValue(_edgeBlendBluUnblended); break;
-                case ProjectorCommand.EdgeBlendBluMiddleLtoR: packet.SetValue(_edgeBlendBluML); break;
-                case ProjectorCommand.EdgeBlendBluMiddleRtoL: packet.SetValue(_edgeBlendBluMR); break;
-                case ProjectorCommand.EdgeBlendBluBBT: packet.SetValue(_edgeBlendBluB); break;
-                case ProjectorCommand.EdgeBlendBluBLTR: packet.SetValue(_edgeBlendBluBL); break;
-                case ProjectorCommand.EdgeBlendBluBRTL: packet.SetValue(_edgeBlendBluBR); break;
-                case ProjectorCommand.EdgeBlendBluReducedTLXY1_X: packet.SetValue(_edgeBlendBluReducedTLXY1.X); break;
-                case ProjectorCommand.EdgeBlendBluReducedTLXY1_Y: packet.SetValue(_edgeBlendBluReducedTLXY1.Y); break;
-                case ProjectorCommand.EdgeBlendBluReducedTRXY2_X: packet.SetValue(_edgeBlendBluReducedTRXY2.X); break;
-                case ProjectorCommand.EdgeBlendBluReducedTRXY2_Y: packet.SetValue(_edgeBlendBluReducedTRXY2.Y); break;
-                case ProjectorCommand.EdgeBlendBluReducedBLXY3_X: packet.SetValue(_edgeBlendBluReducedBLXY3.X); break;
-                case ProjectorCommand.EdgeBlendBluReducedBLXY3_Y: packet.SetValue(_edgeBlendBluReducedBLXY3.Y); break;
-                case ProjectorCommand.EdgeBlendBluReducedBRXY4_X: packet.SetValue(_edgeBlendBluReducedBRXY4.X); break;
-                case ProjectorCommand.EdgeBlendBluReducedBRXY4_Y: packet.SetValue(_edgeBlendBluReducedBRXY4.Y); break;
+                case ProjectorCommand.EdgeBlendLeft: packet.SetValue(_edgeBlendL); break;
+                case ProjectorCommand.EdgeBlendTop: packet.SetValue(_edgeBlendT); break;
+                case ProjectorCommand.EdgeBlendRight: packet.SetValue(_edgeBlendR); break;
+                case ProjectorCommand.EdgeBlendBottom: packet.SetValue(_edgeBlendB); break;
+                case ProjectorCommand.EdgeBlendBLUTop: packet.SetValue(_edgeBlendBluT); break;
+                case ProjectorCommand.EdgeBlendBLUTopLeft: packet.SetValue(_edgeBlendBluTL); break;
+                case ProjectorCommand.EdgeBlendBLUTopRight: packet.SetValue(_edgeBlendBluTR); break;
+                case ProjectorCommand.EdgeBlendBLUUnBlended: packet.SetValue(_edgeBlendBluUnblended); break;
+                case ProjectorCommand.EdgeBlendBLUMiddleLeft: packet.SetValue(_edgeBlendBluML); break;
+                case ProjectorCommand.EdgeBlendBLUMiddleRight: packet.SetValue(_edgeBlendBluMR); break;
+                case ProjectorCommand.EdgeBlendBLUBottom: packet.SetValue(_edgeBlendBluB); break;
+                case ProjectorCommand.EdgeBlendBLUBottomLeft: packet.SetValue(_edgeBlendBluBL); break;
+                case ProjectorCommand.EdgeBlendBLUBottomRight: packet.SetValue(_edgeBlendBluBR); break;
+                case ProjectorCommand.EdgeBlendBLUX1: packet.SetValue(_edgeBlendBluReducedTLXY1.X); break;
+                case ProjectorCommand.EdgeBlendBLUY1: packet.SetValue(_edgeBlendBluReducedTLXY1.Y); break;
+                case ProjectorCommand.EdgeBlendBLUX2: packet.SetValue(_edgeBlendBluReducedTRXY2.X); break;
+                case ProjectorCommand.EdgeBlendBLUY2: packet.SetValue(_edgeBlendBluReducedTRXY2.Y); break;
+                case ProjectorCommand.EdgeBlendBLUX3: packet.SetValue(_edgeBlendBluReducedBLXY3.X); break;
+                case ProjectorCommand.EdgeBlendBLUY3: packet.SetValue(_edgeBlendBluReducedBLXY3.Y); break;
+                case ProjectorCommand.EdgeBlendBLUX4: packet.SetValue(_edgeBlendBluReducedBRXY4.X); break;
+                case ProjectorCommand.EdgeBlendBLUY4: packet.SetValue(_edgeBlendBluReducedBRXY4.Y); break;
                 case ProjectorCommand.EdgeBlendBlending: packet.SetValue((int)_edgeBlendBlending); break;
 
                 #endregion
@@ -787,51 +788,51 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 case ProjectorCommand.Segmentation: packet.SetValue(_segmentation); break;
                 case ProjectorCommand.ArrayWidth: packet.SetValue(_arrayWidth); break;
                 case ProjectorCommand.ArrayHeight: packet.SetValue(_arrayHeight); break;
-                case ProjectorCommand.ArrayHset: packet.SetValue(_arrayHSet); break;
-                case ProjectorCommand.ArrayVset: packet.SetValue(_arrayVSet); break;
+                case ProjectorCommand.ArrayHSet: packet.SetValue(_arrayHSet); break;
+                case ProjectorCommand.ArrayVSet: packet.SetValue(_arrayVSet); break;
 
                 #endregion
 
                 #region Input Settings
 
-                case ProjectorCommand.VgaSamples: packet.SetValue(_vgaSamples); break;
-                case ProjectorCommand.VgaPhase: packet.SetValue(_vgaPhase); break;
+                case ProjectorCommand.VGASamples: packet.SetValue(_vgaSamples); break;
+                case ProjectorCommand.VGAPhase: packet.SetValue(_vgaPhase); break;
                 case ProjectorCommand.Overscan: packet.SetValue((int)_overScan); break;
                 case ProjectorCommand.PipInput: packet.SetValue((int)_pipInput); break;
                 case ProjectorCommand.PipMode: packet.SetValue((int)_pipMode); break;
                 case ProjectorCommand.PipSize: packet.SetValue((int)_pipSize); break;
                 case ProjectorCommand.PipPosition: packet.SetValue((int)_pipPosition); break;
-                case ProjectorCommand.PipHposition: packet.SetValue(_pipHposition); break;
-                case ProjectorCommand.PipVposition: packet.SetValue(_pipVposition); break;
+                case ProjectorCommand.PipHPosition: packet.SetValue(_pipHposition); break;
+                case ProjectorCommand.PipVPosition: packet.SetValue(_pipVposition); break;
                 case ProjectorCommand.SystemConfig: packet.SetValue((int)_systemConfig); break;
                 case ProjectorCommand.Detail: packet.SetValue(_detail); break;
-                case ProjectorCommand.LtiLevel: packet.SetValue((int)_ltiLevel); break;
-                case ProjectorCommand.CtiLevel: packet.SetValue((int)_ctiLevel); break;
-                case ProjectorCommand.TrnrLevel: packet.SetValue((int)_trnrLevel); break;
-                case ProjectorCommand.MnrLevel: packet.SetValue((int)_mnrLevel); break;
+                case ProjectorCommand.LumaSharpness: packet.SetValue((int)_ltiLevel); break;
+                case ProjectorCommand.ChromaSharpness: packet.SetValue((int)_ctiLevel); break;
+                case ProjectorCommand.RecursiveNR: packet.SetValue((int)_trnrLevel); break;
+                case ProjectorCommand.MosquitoNR: packet.SetValue((int)_mnrLevel); break;
                 // Sent as 1 or 0 rather than as a bool so that it matches the integer parse on the
                 // way in.
-                case ProjectorCommand.DoCcs: packet.SetValue(_ccsEnabled ? 1 : 0); break;
-                case ProjectorCommand.DisplayMode: packet.SetValue((int)_displayMode); break;
-                case ProjectorCommand.ScurvePower: packet.SetValue(_scurvePower); break;
+                case ProjectorCommand.CCSEnabled: packet.SetValue(_ccsEnabled ? 1 : 0); break;
+                case ProjectorCommand.Latency: packet.SetValue((int)_displayMode); break;
+                case ProjectorCommand.SCurvePower: packet.SetValue(_scurvePower); break;
 
                 #endregion
 
                 #region Global Display Adjustment Settings
 
-                case ProjectorCommand.SizePosistionEnable: packet.SetValue(_sizeposEnable); break;
+                case ProjectorCommand.SizePosEnable: packet.SetValue(_sizeposEnable); break;
                 // Sent as the table entry at the scope's ordinal, while the incoming case casts an
                 // integer. Keep the table order and the enum order in step.
-                case ProjectorCommand.SizePosistionScope: packet.SetValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosistionScope)[(int)_sizePosScope]); break;
-                case ProjectorCommand.SizePosistionAspectLock: packet.SetValue(_sizePosAspectLock); break;
-                case ProjectorCommand.HorzSize: packet.SetValue(_horzSize); break;
-                case ProjectorCommand.VertSize: packet.SetValue(_vertSize); break;
-                case ProjectorCommand.EnableBlanking: packet.SetValue(_enableBlanking); break;
-                case ProjectorCommand.BlankingT: packet.SetValue(_blankingT); break;
-                case ProjectorCommand.BlankingB: packet.SetValue(_blankingB); break;
-                case ProjectorCommand.BlankingL: packet.SetValue(_blankingL); break;
-                case ProjectorCommand.BlankingR: packet.SetValue(_blankingR); break;
-                case ProjectorCommand.IrAddress: packet.SetValue(_irAddress); break;
+                case ProjectorCommand.SizePosScope: packet.SetValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope)[(int)_sizePosScope]); break;
+                case ProjectorCommand.SizePosAspectLock: packet.SetValue(_sizePosAspectLock); break;
+                case ProjectorCommand.HSize: packet.SetValue(_horzSize); break;
+                case ProjectorCommand.VSize: packet.SetValue(_vertSize); break;
+                case ProjectorCommand.BlankingEnable: packet.SetValue(_enableBlanking); break;
+                case ProjectorCommand.BlankingTop: packet.SetValue(_blankingT); break;
+                case ProjectorCommand.BlankingBottom: packet.SetValue(_blankingB); break;
+                case ProjectorCommand.BlankingLeft: packet.SetValue(_blankingL); break;
+                case ProjectorCommand.BlankingRight: packet.SetValue(_blankingR); break;
+                case ProjectorCommand.IRAddress: packet.SetValue(_irAddress); break;
                 // Sent as a table token by ordinal. The receiving case in SetCommandValue casts a
                 // plain integer instead, so both sides only agree while the token and the ordinal
                 // read the same.
@@ -852,16 +853,16 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 
                 #region Video Scaler
 
-                case ProjectorCommand.VideoSoftVer: packet.SetValue(_videoSoftwareVersion); break;
-                case ProjectorCommand.VideoBoardID: packet.SetValue(_videoBoardId); break;
+                case ProjectorCommand.VideoSoftwareVersion: packet.SetValue(_videoSoftwareVersion); break;
+                case ProjectorCommand.VideoBoardId: packet.SetValue(_videoBoardId); break;
 
                 #endregion 
 
                 #region Status
 
-                case ProjectorCommand.Status: packet.SetValue((int)ErrorStatus); break;
+                case ProjectorCommand.ErrorStatus: packet.SetValue((int)ErrorStatus); break;
                 case ProjectorCommand.ErrorCode: packet.SetValue(ErrorCode); break;
-                case ProjectorCommand.Name: packet.SetValue(ProjectorName); break;
+                case ProjectorCommand.ProjectorName: packet.SetValue(ProjectorName); break;
                 case ProjectorCommand.Serial: packet.SetValue(Information.SerialNo); break;
 
                 #endregion
@@ -915,34 +916,34 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 case ProjectorCommand.GreenGain: _greenGain = dat.GetIntegerValue(); break;
                 case ProjectorCommand.BlueGain: _blueGain = dat.GetIntegerValue(); break;
                 case ProjectorCommand.AspectRatio: _aspectRatio = (AspectRatio)dat.GetIntegerValue(); break;
-                case ProjectorCommand.HorzPosn: _horzPosition = dat.GetIntegerValue(); break;
-                case ProjectorCommand.VertPosn: _vertPosition = dat.GetIntegerValue(); break;
-                case ProjectorCommand.ScalerEnable: _scalerEnabled = dat.GetBoolValue(); break;
-                case ProjectorCommand.ScalerCoords: _scalerCoords = dat.GetStringValue(); break;
-                case ProjectorCommand.BlankingCoords: _blankingCoords = dat.GetStringValue(); break;
+                case ProjectorCommand.HPosition: _horzPosition = dat.GetIntegerValue(); break;
+                case ProjectorCommand.VPosition: _vertPosition = dat.GetIntegerValue(); break;
+                case ProjectorCommand.ScalerEnabled: _scalerEnabled = dat.GetBoolValue(); break;
+                case ProjectorCommand.ScalerCoordinates: _scalerCoords = dat.GetStringValue(); break;
+                case ProjectorCommand.BlankingCoordinates: _blankingCoords = dat.GetStringValue(); break;
                 case ProjectorCommand.GeometryEngine: _geometryEngine = (GeometryEngine)dat.GetIntegerValue(); break;
-                case ProjectorCommand.HorzKeystone: _horzKeystone = dat.GetIntegerValue(); break;
-                case ProjectorCommand.VertKeystone: _vertKeystone = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HKeyStone: _horzKeystone = dat.GetIntegerValue(); break;
+                case ProjectorCommand.VKeyStone: _vertKeystone = dat.GetIntegerValue(); break;
                 case ProjectorCommand.PinBarrel: _pinBarrel = dat.GetIntegerValue(); break;
-                case ProjectorCommand.GeoCorr4UL_X: _4cornerUL.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.GeoCorr4UL_Y: _4cornerUL.Y = dat.GetIntegerValue(); break;
-                case ProjectorCommand.GeoCorr4UR_X: _4cornerUR.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.GeoCorr4UR_Y: _4cornerUR.Y = dat.GetIntegerValue(); break;
-                case ProjectorCommand.GeoCorr4LL_X: _4cornerLL.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.GeoCorr4LL_Y: _4cornerLL.Y = dat.GetIntegerValue(); break;
-                case ProjectorCommand.GeoCorr4LR_X: _4cornerLR.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.GeoCorr4LR_Y: _4cornerLR.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4ULX: _4cornerUL.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4ULY: _4cornerUL.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4URX: _4cornerUR.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4URY: _4cornerUR.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LLX: _4cornerLL.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LLY: _4cornerLL.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LRX: _4cornerLR.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LRY: _4cornerLR.Y = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Rotation: _rotation = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Enable3D: _3dEnable = dat.GetBoolValue(); break;
                 // The token is matched against the same value table used when sending, and its
                 // index becomes the enum value.
                 case ProjectorCommand.Format3D: _3dFormat = (Format3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Format3D)); break;
-                case ProjectorCommand.FrameMult3D: _3dFrameMultiplier = (FrameMultiplier3D)dat.GetIntegerValue(); break;
+                case ProjectorCommand.FrameMultiplier3D: _3dFrameMultiplier = (FrameMultiplier3D)dat.GetIntegerValue(); break;
                 case ProjectorCommand.DarkTime3D: _3dDarkTime = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SyncOffset3D: _3dSynchOffset = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SyncOutEnable3D: _3dSyncOutEnable = dat.GetBoolValue(); break;
+                case ProjectorCommand.SynchOffset3D: _3dSynchOffset = dat.GetIntegerValue(); break;
+                case ProjectorCommand.SyncOutEnabled3D: _3dSyncOutEnable = dat.GetBoolValue(); break;
                 case ProjectorCommand.SyncOutPolarity3D: _3dSyncOutPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncOutPolarity3D)); break;
-                case ProjectorCommand.SyncInEnable3D: _3dSyncInEnable = dat.GetBoolValue(); break;
+                case ProjectorCommand.SyncInEnabled3D: _3dSyncInEnable = dat.GetBoolValue(); break;
                 case ProjectorCommand.SyncInPolarity3D: _3dSyncInPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D)); break;
                 case ProjectorCommand.Dominance3D: _3dDominance = (Dominance3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D)); break;
                 case ProjectorCommand.LampMode: _lampMode = dat.GetIntegerValue(); break;
@@ -951,44 +952,44 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 case ProjectorCommand.Lamp2Hours: _lamp2Hours = dat.GetStringValue(); break;
                 case ProjectorCommand.Lamp3Hours: _lamp3Hours = dat.GetStringValue(); break;
                 case ProjectorCommand.Lamp4Hours: _lamp4Hours = dat.GetStringValue(); break;
-                case ProjectorCommand.Lamp1Strikes: _lamp1Strikes = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Lamp2Strikes: _lamp2Strikes = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Lamp3Strikes: _lamp3Strikes = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Lamp4Strikes: _lamp4Strikes = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Lamp1SerialNo: _lamp1SerialNo = dat.GetStringValue(); break;
-                case ProjectorCommand.Lamp2SerialNo: _lamp2SerialNo = dat.GetStringValue(); break;
-                case ProjectorCommand.Lamp3SerialNo: _lamp3SerialNo = dat.GetStringValue(); break;
-                case ProjectorCommand.Lamp4SerialNo: _lamp4SerialNo = dat.GetStringValue(); break;
+                case ProjectorCommand.Lamp1Starts: _lamp1Strikes = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Lamp2Starts: _lamp2Strikes = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Lamp3Starts: _lamp3Strikes = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Lamp4Starts: _lamp4Strikes = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Lamp1Serial: _lamp1SerialNo = dat.GetStringValue(); break;
+                case ProjectorCommand.Lamp2Serial: _lamp2SerialNo = dat.GetStringValue(); break;
+                case ProjectorCommand.Lamp3Serial: _lamp3SerialNo = dat.GetStringValue(); break;
+                case ProjectorCommand.Lamp4Serial: _lamp4SerialNo = dat.GetStringValue(); break;
                 // Orientation is read as a named enum value rather than an ordinal.
-                case ProjectorCommand.ImageOrientation: Orientation = (Orientation1)dat.GetEnum(typeof(Orientation1)); break;
+                case ProjectorCommand.Orientation: Orientation = (Orientation1)dat.GetEnum(typeof(Orientation1)); break;
                 case ProjectorCommand.DviBoostEq: _dviBoostEq = dat.GetBoolValue(); break;
                 case ProjectorCommand.DigitalColorSpace: _digitalColorSpace = (DigitalColorSpace)dat.GetIntegerValue(); break;
                 case ProjectorCommand.DigitalRange: _digitalRange = (DigitalRange)dat.GetIntegerValue(); break;
                 case ProjectorCommand.DviPort: _dviPort = (DviPort)dat.GetIntegerValue(); break;
                 case ProjectorCommand.ComponentColorSpace: _componentColorSpace = (ComponentColorSpace)dat.GetIntegerValue(); break;
-                case ProjectorCommand.ComponentMode: _componentMode = (ComponentSyncType)dat.GetIntegerValue(); break;
+                case ProjectorCommand.ComponentSyncType: _componentMode = (ComponentSyncType)dat.GetIntegerValue(); break;
                 case ProjectorCommand.Stream3GSDI: _3gsdiStream = (Stream3GSDI)dat.GetIntegerValue(); break;
                 case ProjectorCommand.Shutter: Shutter = dat.GetBoolValue(); break;
                 case ProjectorCommand.Power: Power = dat.GetBoolValue(); break;
-                case ProjectorCommand.SwVer: _swVersion = dat.GetStringValue(); break;
+                case ProjectorCommand.SoftwareVersion: _swVersion = dat.GetStringValue(); break;
                 case ProjectorCommand.BoardID: _boardID = dat.GetStringValue(); break;
-                case ProjectorCommand.FwVer: _fwVersion = dat.GetStringValue(); break;
-                case ProjectorCommand.RomVer: _romVersion = dat.GetStringValue(); break;
-                case ProjectorCommand.LensVer: _lensVersion = dat.GetStringValue(); break;
+                case ProjectorCommand.FirmwareVersion: _fwVersion = dat.GetStringValue(); break;
+                case ProjectorCommand.FactoryROMVersion: _romVersion = dat.GetStringValue(); break;
+                case ProjectorCommand.LensVersion: _lensVersion = dat.GetStringValue(); break;
                 case ProjectorCommand.BoardID3D: _boardID3d = dat.GetStringValue(); break;
-                case ProjectorCommand.FwVer3D: _fwVersion3d = dat.GetStringValue(); break;
-                case ProjectorCommand.SeqVer: _seqVersion = dat.GetStringValue(); break;
+                case ProjectorCommand.FirmwareVersion3D: _fwVersion3d = dat.GetStringValue(); break;
+                case ProjectorCommand.SequenceVersion: _seqVersion = dat.GetStringValue(); break;
                 case ProjectorCommand.RedDmd: _redDMD = dat.GetBoolValue(); break;
                 case ProjectorCommand.GreenDmd: _greenDMD = dat.GetBoolValue(); break;
                 case ProjectorCommand.BlueDmd: _blueDMD = dat.GetBoolValue(); break;
-                case ProjectorCommand.CscMatrix:
+                case ProjectorCommand.CSCMatrix:
                     float[] cscValues = dat.GetFloatValues(',');
                     // Copies at most CSC_TABLE_SIZE values. With 9 values, entries 9–11 keep their
                     // previous contents; with 15, the extra 3 are dropped. The array reference
                     // never changes, so anyone holding CSCMatrix sees the update.
                     Array.Copy(cscValues, _cscMatrix, Math.Min(cscValues.Length, CSC_TABLE_SIZE));
                     break;
-                case ProjectorCommand.TOD_ALL:
+                case ProjectorCommand.TODSetting:
                 case ProjectorCommand.TOD_GLOBAL:
                 case ProjectorCommand.TOD_RED:
                 case ProjectorCommand.TOD_GREEN:
@@ -1016,13 +1017,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     _todBlue = todValues[3];
                     _todIR = todValues[4];
                     break;
-                case ProjectorCommand.McgdData:
+                case ProjectorCommand.MCGDData:
                     float[] mcgdValues = dat.GetFloatValues(',');
                     // Same bounded copy for the 8-entry table. A short reply leaves the tail
                     // untouched, and the array is never replaced.
                     Array.Copy(mcgdValues, _mcgdData, Math.Min(mcgdValues.Length, MCGD_TABLE_SIZE));
                     break;
-                case ProjectorCommand.TcgdData1:
+                case ProjectorCommand.TCGD1Data:
                     float[] tcgdValues1 = dat.GetFloatValues(',');
                     // Reverse the Y & Z values of 6 color TGCD tables to match the way the TePs store the values
                     if (tcgdValues1.Length == TCGD_TABLE_SIZE)
@@ -1044,7 +1045,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     // length never changes.
                     Array.Copy(tcgdValues1, _tcgd1Data, Math.Min(tcgdValues1.Length, TCGD_TABLE_SIZE));
                     break;
-                case ProjectorCommand.TcgdData2:
+                case ProjectorCommand.TCGD2Data:
                     float[] tcgdValues2 = dat.GetFloatValues(',');
                     // Reverse the Y & Z values of 6 color TGCD tables to match the way the TePs store the values
                     if (tcgdValues2.Length == TCGD_TABLE_SIZE)
@@ -1062,9 +1063,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     // length and any entries the reply does not cover keep their old values.
                     Array.Copy(tcgdValues2, _tcgd2Data, Math.Min(tcgdValues2.Length, TCGD_TABLE_SIZE));
                     break;
-                case ProjectorCommand.GamutTable: _gamutTable = (Gamut)dat.GetIntegerValue(); break;
+                case ProjectorCommand.Gamut: _gamutTable = (Gamut)dat.GetIntegerValue(); break;
                 case ProjectorCommand.FormatterPattern: _formatterPattern = (FormatterPattern)dat.GetIntegerValue(); break;
-                case ProjectorCommand.Identify: _identify = dat.GetBoolValue(); break;
+                case ProjectorCommand.Indentify: _identify = dat.GetBoolValue(); break;
                 case ProjectorCommand.Freeze: _freeze = dat.GetBoolValue(); break;
 
                 #endregion
@@ -1072,7 +1073,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 #region Controls
 
                 // device inlet thermocouple
-                case ProjectorCommand.InletTemp:
+                case ProjectorCommand.InLetTemp:
                     string inlet = dat.GetStringValue();
                     // The reading may carry a '?' suffix, and only the text before it is parsed.
                     // For example, "41?" gives 41 and "41" gives 41. If the text will not parse,
@@ -1091,7 +1092,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     break;
 
                 // device DMD thermocouple
-                case ProjectorCommand.DmdTemp:
+                case ProjectorCommand.DMDTemp:
                     string dmd = dat.GetStringValue();
                     // Same rule as the inlet reading. Text after the first '?' is ignored, and a
                     // value that will not parse leaves _dmdTemp unchanged instead of zeroing it.
@@ -1112,27 +1113,27 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 
                 #region Edge Blend
 
-                case ProjectorCommand.EdgeBlendLTR: _edgeBlendL = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendTTB: _edgeBlendT = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendRTL: _edgeBlendR = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBBT: _edgeBlendB = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluBBT: _edgeBlendBluB = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluBLTR: _edgeBlendBluBL = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluBRTL: _edgeBlendBluBR = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluUnblended: _edgeBlendBluUnblended = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluMiddleLtoR: _edgeBlendBluML = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluMiddleRtoL: _edgeBlendBluMR = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluTTB: _edgeBlendBluT = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluTLTR: _edgeBlendBluTL = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluTRTL: _edgeBlendBluTR = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluReducedTLXY1_X: _edgeBlendBluReducedTLXY1.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluReducedTLXY1_Y: _edgeBlendBluReducedTLXY1.Y = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluReducedTRXY2_X: _edgeBlendBluReducedTRXY2.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluReducedTRXY2_Y: _edgeBlendBluReducedTRXY2.Y = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluReducedBLXY3_X: _edgeBlendBluReducedBLXY3.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluReducedBLXY3_Y: _edgeBlendBluReducedBLXY3.Y = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluReducedBRXY4_X: _edgeBlendBluReducedBRXY4.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluReducedBRXY4_Y: _edgeBlendBluReducedBRXY4.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendLeft: _edgeBlendL = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendTop: _edgeBlendT = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendRight: _edgeBlendR = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBottom: _edgeBlendB = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUBottom: _edgeBlendBluB = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUBottomLeft: _edgeBlendBluBL = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUBottomRight: _edgeBlendBluBR = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUUnBlended: _edgeBlendBluUnblended = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUMiddleLeft: _edgeBlendBluML = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUMiddleRight: _edgeBlendBluMR = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUTop: _edgeBlendBluT = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUTopLeft: _edgeBlendBluTL = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUTopRight: _edgeBlendBluTR = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUX1: _edgeBlendBluReducedTLXY1.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUY1: _edgeBlendBluReducedTLXY1.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUX2: _edgeBlendBluReducedTRXY2.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUY2: _edgeBlendBluReducedTRXY2.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUX3: _edgeBlendBluReducedBLXY3.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUY3: _edgeBlendBluReducedBLXY3.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUX4: _edgeBlendBluReducedBRXY4.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUY4: _edgeBlendBluReducedBRXY4.Y = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EdgeBlendBlending: _edgeBlendBlending = (EdgeBlendBlending)dat.GetIntegerValue(); break;
 
                 #endregion
@@ -1141,58 +1142,58 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 case ProjectorCommand.Segmentation: _segmentation = dat.GetBoolValue(); break;
                 case ProjectorCommand.ArrayHeight: _arrayHeight = dat.GetIntegerValue(); break;
                 case ProjectorCommand.ArrayWidth: _arrayWidth = dat.GetIntegerValue(); break;
-                case ProjectorCommand.ArrayHset: _arrayHSet = dat.GetIntegerValue(); break;
-                case ProjectorCommand.ArrayVset: _arrayVSet = dat.GetIntegerValue(); break;
+                case ProjectorCommand.ArrayHSet: _arrayHSet = dat.GetIntegerValue(); break;
+                case ProjectorCommand.ArrayVSet: _arrayVSet = dat.GetIntegerValue(); break;
 
                 #endregion
 
                 #region Input Settings
-                case ProjectorCommand.VgaSamples: _vgaSamples = dat.GetIntegerValue(); break;
-                case ProjectorCommand.VgaPhase: _vgaPhase = dat.GetIntegerValue(); break;
+                case ProjectorCommand.VGASamples: _vgaSamples = dat.GetIntegerValue(); break;
+                case ProjectorCommand.VGAPhase: _vgaPhase = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Overscan: _overScan = (Overscan)dat.GetIntegerValue(); break;
                 case ProjectorCommand.PipInput: _pipInput = (PipInput)dat.GetIntegerValue(); break;
                 case ProjectorCommand.PipMode: _pipMode = (PipMode)dat.GetIntegerValue(); break;
                 case ProjectorCommand.PipSize: _pipSize = (PipSize)dat.GetIntegerValue(); break;
                 case ProjectorCommand.PipPosition: _pipPosition = (PipPosition)dat.GetIntegerValue(); break;
-                case ProjectorCommand.PipHposition: _pipHposition = dat.GetIntegerValue(); break;
-                case ProjectorCommand.PipVposition: _pipVposition = dat.GetIntegerValue(); break;
+                case ProjectorCommand.PipHPosition: _pipHposition = dat.GetIntegerValue(); break;
+                case ProjectorCommand.PipVPosition: _pipVposition = dat.GetIntegerValue(); break;
                 case ProjectorCommand.SystemConfig: _systemConfig = (SystemConfig)dat.GetIntegerValue(); break;
                 case ProjectorCommand.Detail: _detail = dat.GetIntegerValue(); break;
-                case ProjectorCommand.LtiLevel: _ltiLevel = (LumaSharpness)dat.GetIntegerValue(); break;
-                case ProjectorCommand.CtiLevel: _ctiLevel = (ChromaSharpness)dat.GetIntegerValue(); break;
-                case ProjectorCommand.TrnrLevel: _trnrLevel = (RecursiveNR)dat.GetIntegerValue(); break;
-                case ProjectorCommand.MnrLevel: _mnrLevel = (MosquitoNR)dat.GetIntegerValue(); break;
+                case ProjectorCommand.LumaSharpness: _ltiLevel = (LumaSharpness)dat.GetIntegerValue(); break;
+                case ProjectorCommand.ChromaSharpness: _ctiLevel = (ChromaSharpness)dat.GetIntegerValue(); break;
+                case ProjectorCommand.RecursiveNR: _trnrLevel = (RecursiveNR)dat.GetIntegerValue(); break;
+                case ProjectorCommand.MosquitoNR: _mnrLevel = (MosquitoNR)dat.GetIntegerValue(); break;
                 // Only 1 turns the setting on. Any other number, including 2 or -1, is stored as
                 // off, matching the 1/0 that GetCommandValue sends.
-                case ProjectorCommand.DoCcs: _ccsEnabled = (dat.GetIntegerValue() == 1); break;
-                case ProjectorCommand.DisplayMode: _displayMode = (Latency)dat.GetIntegerValue(); break;
-                case ProjectorCommand.ScurvePower: _scurvePower = dat.GetIntegerValue(); break;
+                case ProjectorCommand.CCSEnabled: _ccsEnabled = (dat.GetIntegerValue() == 1); break;
+                case ProjectorCommand.Latency: _displayMode = (Latency)dat.GetIntegerValue(); break;
+                case ProjectorCommand.SCurvePower: _scurvePower = dat.GetIntegerValue(); break;
 
                 #endregion
 
 
                 #region Status
 
-                case ProjectorCommand.Lamp1Stage: _lamp1Stage = (LampStage)dat.GetIntegerValue(); break;
-                case ProjectorCommand.Lamp2Stage: _lamp2Stage = (LampStage)dat.GetIntegerValue(); break;
-                case ProjectorCommand.Lamp3Stage: _lamp3Stage = (LampStage)dat.GetIntegerValue(); break;
-                case ProjectorCommand.Lamp4Stage: _lamp4Stage = (LampStage)dat.GetIntegerValue(); break;
+                case ProjectorCommand.Lamp1Status: _lamp1Stage = (LampStage)dat.GetIntegerValue(); break;
+                case ProjectorCommand.Lamp2Status: _lamp2Stage = (LampStage)dat.GetIntegerValue(); break;
+                case ProjectorCommand.Lamp3Status: _lamp3Stage = (LampStage)dat.GetIntegerValue(); break;
+                case ProjectorCommand.Lamp4Status: _lamp4Stage = (LampStage)dat.GetIntegerValue(); break;
 
                 #endregion 
 
                 #region Global Display Adjustment Settings
 
-                case ProjectorCommand.SizePosistionEnable: _sizeposEnable = dat.GetBoolValue(); break;
-                case ProjectorCommand.SizePosistionScope: _sizePosScope = (SizePosScope)dat.GetIntegerValue(); break;
-                case ProjectorCommand.SizePosistionAspectLock: _sizePosAspectLock = dat.GetBoolValue(); break;
-                case ProjectorCommand.HorzSize: _horzSize = dat.GetIntegerValue(); break;
-                case ProjectorCommand.VertSize: _vertSize = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EnableBlanking: _enableBlanking = dat.GetBoolValue(); break;
-                case ProjectorCommand.BlankingT: _blankingT = dat.GetIntegerValue(); break;
-                case ProjectorCommand.BlankingB: _blankingB = dat.GetIntegerValue(); break;
-                case ProjectorCommand.BlankingL: _blankingL = dat.GetIntegerValue(); break;
-                case ProjectorCommand.BlankingR: _blankingR = dat.GetIntegerValue(); break;
-                case ProjectorCommand.IrAddress: _irAddress = dat.GetIntegerValue(); break;
+                case ProjectorCommand.SizePosEnable: _sizeposEnable = dat.GetBoolValue(); break;
+                case ProjectorCommand.SizePosScope: _sizePosScope = (SizePosScope)dat.GetIntegerValue(); break;
+                case ProjectorCommand.SizePosAspectLock: _sizePosAspectLock = dat.GetBoolValue(); break;
+                case ProjectorCommand.HSize: _horzSize = dat.GetIntegerValue(); break;
+                case ProjectorCommand.VSize: _vertSize = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlankingEnable: _enableBlanking = dat.GetBoolValue(); break;
+                case ProjectorCommand.BlankingTop: _blankingT = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlankingBottom: _blankingB = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlankingLeft: _blankingL = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlankingRight: _blankingR = dat.GetIntegerValue(); break;
+                case ProjectorCommand.IRAddress: _irAddress = dat.GetIntegerValue(); break;
                 case ProjectorCommand.CompensationMode: _compensationMode = (CompensationMode)dat.GetIntegerValue(); break;
                 case ProjectorCommand.Compensation: _compensation = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Conditioning: _conditioning = dat.GetBoolValue(); break;
@@ -1208,14 +1209,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 
                 #region Video Scaler
 
-                case ProjectorCommand.VideoSoftVer:
+                case ProjectorCommand.VideoSoftwareVersion:
                     _videoSoftwareVersion = dat.GetStringValue();
                     // The handler runs synchronously on whatever thread delivered the reply, after
                     // the field is already updated, so it can read VideoSoftwareVersion directly.
                     if (VideoSoftwareVersionChanged != null)
                         VideoSoftwareVersionChanged();
                     break;
-                case ProjectorCommand.VideoBoardID:
+                case ProjectorCommand.VideoBoardId:
                     _videoBoardId = dat.GetStringValue();
                     // Raised only after _videoBoardId holds the new text, on the reply thread.
                     if (VideoBoardIdChanged != null)
@@ -1227,7 +1228,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 
                 // The status text is parsed into the enum by name. The false argument is passed
                 // straight to GetEnumValue.
-                case ProjectorCommand.Status: ErrorStatus = (Tools.ErrorStatus)dat.GetEnumValue(typeof(Tools.ErrorStatus), false); break;
+                case ProjectorCommand.ErrorStatus: ErrorStatus = (ErrorStatus)dat.GetEnumValue(typeof(ErrorStatus), false); break;
                 case ProjectorCommand.ErrorCode: ErrorCode = dat.GetIntegerValue(); break;
 
                 #endregion
@@ -1255,8 +1256,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             // that the simulated unit reports; every other action is accepted unchanged.
             switch (packet.Command)
             {
-                case ProjectorCommand.AlarmOn: ErrorStatus = Tools.ErrorStatus.Info; Signal = "3840x2160@60Hz"; break;
-                case ProjectorCommand.AlarmOff: ErrorStatus = Tools.ErrorStatus.None; Signal = string.Empty; break;
+                case ProjectorCommand.AlarmOn: ErrorStatus = ErrorStatus.Info; Signal = "3840x2160@60Hz"; break;
+                case ProjectorCommand.AlarmOff: ErrorStatus = ErrorStatus.None; Signal = string.Empty; break;
             }
             // Every action, recognised or not, is answered with an empty value, and the method
             // always reports success.
@@ -1309,7 +1310,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             _3dDominance = Dominance3D.Left;
             _3dFormat = Format3D.Auto;
             _3dDarkTime = 0;
-            _geometryEngine = GeometryEngine.LegacyGeometry;
+            _geometryEngine = GeometryEngine.Off;
             _testPattern = TestPattern.GreyVBars;
             _colorTemp = ColorTemp.C5500K;
             _aspectRatio = AspectRatio.Source;
@@ -1448,14 +1449,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             List<ProjectorCommand> parameters = null;
             switch (category)
             {
-                case CommandCategory.VideoScaler: 
+                case CommandCategory.SystemInformation: 
                     // This model's scaler page lists only these three. SystemConfig is then
                     // removed again below, so the returned list holds only the two version
                     // readouts.
                     parameters = new List<ProjectorCommand>(new ProjectorCommand[] {                        
                         ProjectorCommand.SystemConfig, 
-                        ProjectorCommand.VideoSoftVer,  
-                        ProjectorCommand.VideoBoardID    }); 
+                        ProjectorCommand.VideoSoftwareVersion,  
+                        ProjectorCommand.VideoBoardId    }); 
                     break;
                 case CommandCategory.Source:
                     // The source page lists only the input and the formatter pattern for this
@@ -1475,8 +1476,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     parameters.Add(ProjectorCommand.GreenLift);
                     parameters.Add(ProjectorCommand.BlueLift);
                     break;
-                case CommandCategory.ImageIn:
-                case CommandCategory.DisplayMode:
+                case CommandCategory.Geometry:
+                case CommandCategory.EdgeBlend:
                 case CommandCategory.DisplayCorrection:  
                     parameters = ProjectorParameters.GetParameters(category);
                     // The display categories always get the array size and placement commands
@@ -1484,10 +1485,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     // this model.
                     parameters.Add(ProjectorCommand.ArrayWidth);
                     parameters.Add(ProjectorCommand.ArrayHeight);
-                    parameters.Add(ProjectorCommand.ArrayVset);
-                    parameters.Add(ProjectorCommand.ArrayHset); 
+                    parameters.Add(ProjectorCommand.ArrayVSet);
+                    parameters.Add(ProjectorCommand.ArrayHSet); 
                     break;
-                case CommandCategory.LampCondensed:
+                case CommandCategory.Lamps:
                     parameters = ProjectorParameters.GetParameters(category);
                     break;
                 default: parameters = ProjectorParameters.GetParameters(category); break;
@@ -1495,7 +1496,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 
             // Remove ones not used (so and obsoletes)
             parameters.Remove(ProjectorCommand.VerticalMode);
-            parameters.Remove(ProjectorCommand.EnableBlanking);
+            parameters.Remove(ProjectorCommand.BlankingEnable);
             parameters.Remove(ProjectorCommand.AspectRatio);
             parameters.Remove(ProjectorCommand.Overscan);
             parameters.Remove(ProjectorCommand.Saturation);
@@ -1503,13 +1504,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             parameters.Remove(ProjectorCommand.BlackLevelOffset);
             parameters.Remove(ProjectorCommand.Sharpness);
             parameters.Remove(ProjectorCommand.Detail);
-            parameters.Remove(ProjectorCommand.LtiLevel);
-            parameters.Remove(ProjectorCommand.CtiLevel);
+            parameters.Remove(ProjectorCommand.LumaSharpness);
+            parameters.Remove(ProjectorCommand.ChromaSharpness);
             parameters.Remove(ProjectorCommand.PinBarrel);
-            parameters.Remove(ProjectorCommand.TrnrLevel);
-            parameters.Remove(ProjectorCommand.MnrLevel);
-            parameters.Remove(ProjectorCommand.DoCcs);
-            parameters.Remove(ProjectorCommand.GamutTable);
+            parameters.Remove(ProjectorCommand.RecursiveNR);
+            parameters.Remove(ProjectorCommand.MosquitoNR);
+            parameters.Remove(ProjectorCommand.CCSEnabled);
+            parameters.Remove(ProjectorCommand.Gamut);
             parameters.Remove(ProjectorCommand.Segmentation);
             parameters.Remove(ProjectorCommand.CompensationMode);
             parameters.Remove(ProjectorCommand.Compensation);
@@ -1517,18 +1518,18 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             parameters.Remove(ProjectorCommand.ControlDHCP);
             parameters.Remove(ProjectorCommand.ControlIP);
             parameters.Remove(ProjectorCommand.ControlSubnet);
-            parameters.Remove(ProjectorCommand.DisplayMode);
+            parameters.Remove(ProjectorCommand.Latency);
             parameters.Remove(ProjectorCommand.DviBoostEq);
             parameters.Remove(ProjectorCommand.DigitalColorSpace);
             parameters.Remove(ProjectorCommand.DigitalRange);
             parameters.Remove(ProjectorCommand.DviPort);
             parameters.Remove(ProjectorCommand.ComponentColorSpace);
-            parameters.Remove(ProjectorCommand.ComponentMode);
+            parameters.Remove(ProjectorCommand.ComponentSyncType);
             parameters.Remove(ProjectorCommand.Stream3GSDI);
             parameters.Remove(ProjectorCommand.SystemConfig);
             parameters.Remove(ProjectorCommand.BoardID3D);
-            parameters.Remove(ProjectorCommand.FwVer3D);
-            parameters.Remove(ProjectorCommand.TcgdData2);
+            parameters.Remove(ProjectorCommand.FirmwareVersion3D);
+            parameters.Remove(ProjectorCommand.TCGD2Data);
             parameters.Remove(ProjectorCommand.RedDmd);
             parameters.Remove(ProjectorCommand.GreenDmd);
             parameters.Remove(ProjectorCommand.BlueDmd);

@@ -13,6 +13,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Xml.Serialization;
 using DRATEREX.Projector.Model.Insight4K3D240;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Insight4K3D240
 {

@@ -24,7 +24,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             paramPIPCustomHPosition.Location = new Point(2, 259);
             paramPIPCustomHPosition.Name = "paramPIPCustomHPosition";
             paramPIPCustomHPosition.NUDIncrement = new decimal(new[] {1, 0, 0, 0});
-            paramPIPCustomHPosition.Parameter = ProjectorCommand.PipHPositionX;
+            paramPIPCustomHPosition.Parameter = ProjectorCommand.PipHPosition;
             paramPIPCustomHPosition.Size = new Size(282, 44);
             paramPIPCustomHPosition.TabIndex = 4;
             headingPIPCustomPosition.BackColor = Color.Transparent;
@@ -49,7 +49,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             paramPIPPosition.Indent3 = 248;
             paramPIPPosition.Location = new Point(2, 177);
             paramPIPPosition.Name = "paramPIPPosition";
-            paramPIPPosition.Parameter = ProjectorCommand.PipWindowsSelect;
+            paramPIPPosition.Parameter = ProjectorCommand.PipPosition;
             paramPIPPosition.Size = new Size(282, 50);
             paramPIPPosition.TabIndex = 3;
             paramPIPSize.BackColor = Color.Transparent;
@@ -60,7 +60,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             paramPIPSize.Indent3 = 248;
             paramPIPSize.Location = new Point(2, 150);
             paramPIPSize.Name = "paramPIPSize";
-            paramPIPSize.Parameter = ProjectorCommand.PipWindowsSizeCommand;
+            paramPIPSize.Parameter = ProjectorCommand.PipSize;
             paramPIPSize.Size = new Size(282, 27);
             paramPIPSize.TabIndex = 2;
             headingPipSizePosition.BackColor = Color.Transparent;
@@ -85,7 +85,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             paramPIPInput.Indent3 = 248;
             paramPIPInput.Location = new Point(2, 68);
             paramPIPInput.Name = "paramPIPInput";
-            paramPIPInput.Parameter = ProjectorCommand.PipInputSourceSelectCommand;
+            paramPIPInput.Parameter = ProjectorCommand.PipInput;
             paramPIPInput.Size = new Size(282, 50);
             paramPIPInput.TabIndex = 1;
             paramPIPMode.BackColor = Color.Transparent;
@@ -96,7 +96,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             paramPIPMode.Indent3 = 248;
             paramPIPMode.Location = new Point(2, 41);
             paramPIPMode.Name = "paramPIPMode";
-            paramPIPMode.Parameter = ProjectorCommand.PipWindowsOnOffCommand;
+            paramPIPMode.Parameter = ProjectorCommand.PipMode;
             paramPIPMode.Size = new Size(282, 27);
             paramPIPMode.TabIndex = 0;
             headingPIPSettings.BackColor = Color.Transparent;
@@ -675,7 +675,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             param3GSDI.Indent3 = 248;
             param3GSDI.Location = new Point(2, 313);
             param3GSDI.Name = "param3GSDI";
-            param3GSDI.Parameter = ProjectorCommand.VideoCompLevel;
+            param3GSDI.Parameter = ProjectorCommand.Stream3GSDI;
             param3GSDI.Size = new Size(282, 40);
             param3GSDI.TabIndex = 6;
             heading3GSDI.BackColor = Color.Transparent;
@@ -700,7 +700,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             paramCompSyncType.Indent3 = 248;
             paramCompSyncType.Location = new Point(2, 233);
             paramCompSyncType.Name = "paramCompSyncType";
-            paramCompSyncType.Parameter = ProjectorCommand.VideoCompSyncType;
+            paramCompSyncType.Parameter = ProjectorCommand.ComponentSyncType;
             paramCompSyncType.Size = new Size(282, 48);
             paramCompSyncType.TabIndex = 5;
             paramCompColorSpace.BackColor = Color.Transparent;
@@ -711,7 +711,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             paramCompColorSpace.Indent3 = 248;
             paramCompColorSpace.Location = new Point(2, 206);
             paramCompColorSpace.Name = "paramCompColorSpace";
-            paramCompColorSpace.Parameter = ProjectorCommand.VideoCompColorSpace;
+            paramCompColorSpace.Parameter = ProjectorCommand.ComponentColorSpace;
             paramCompColorSpace.Size = new Size(282, 27);
             paramCompColorSpace.TabIndex = 4;
             headingComponent.BackColor = Color.Transparent;
@@ -735,7 +735,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             paramDVIBoostEQ.Indent2 = 0;
             paramDVIBoostEQ.Location = new Point(2, 130);
             paramDVIBoostEQ.Name = "paramDVIBoostEQ";
-            paramDVIBoostEQ.Parameter = ProjectorCommand.VideoDviBoostEq;
+            paramDVIBoostEQ.Parameter = ProjectorCommand.DviBoostEq;
             paramDVIBoostEQ.Size = new Size(282, 44);
             paramDVIBoostEQ.TabIndex = 3;
             paramDVIPort.BackColor = Color.Transparent;
@@ -746,7 +746,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             paramDVIPort.Indent3 = 248;
             paramDVIPort.Location = new Point(2, 95);
             paramDVIPort.Name = "paramDVIPort";
-            paramDVIPort.Parameter = ProjectorCommand.VideoDviPort;
+            paramDVIPort.Parameter = ProjectorCommand.DviPort;
             paramDVIPort.Size = new Size(282, 35);
             paramDVIPort.TabIndex = 2;
             paramDigitalRange.BackColor = Color.Transparent;
@@ -757,7 +757,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             paramDigitalRange.Indent3 = 248;
             paramDigitalRange.Location = new Point(2, 68);
             paramDigitalRange.Name = "paramDigitalRange";
-            paramDigitalRange.Parameter = ProjectorCommand.VideoDigitalRange;
+            paramDigitalRange.Parameter = ProjectorCommand.DigitalRange;
             paramDigitalRange.Size = new Size(282, 27);
             paramDigitalRange.TabIndex = 1;
             paramDigitalColorSpace.BackColor = Color.Transparent;
@@ -768,7 +768,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             paramDigitalColorSpace.Indent3 = 248;
             paramDigitalColorSpace.Location = new Point(2, 41);
             paramDigitalColorSpace.Name = "paramDigitalColorSpace";
-            paramDigitalColorSpace.Parameter = ProjectorCommand.VideoDviHdmiColorSpace;
+            paramDigitalColorSpace.Parameter = ProjectorCommand.DigitalColorSpace;
             paramDigitalColorSpace.Size = new Size(282, 27);
             paramDigitalColorSpace.TabIndex = 0;
             headingDVIHDMI.BackColor = Color.Transparent;
@@ -858,7 +858,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             paramBlackLevelOffset.Indent3 = 245;
             paramBlackLevelOffset.Location = new Point(2, 350);
             paramBlackLevelOffset.Name = "paramBlackLevelOffset";
-            paramBlackLevelOffset.Parameter = ProjectorCommand.ImageBlacklevelOffset;
+            paramBlackLevelOffset.Parameter = ProjectorCommand.BlackLevelOffset;
             paramBlackLevelOffset.Size = new Size(282, 50);
             paramBlackLevelOffset.TabIndex = 5;
             paramBlackLevelOffset.Visible = false;
@@ -871,7 +871,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             paramSaturation.Location = new Point(2, 308);
             paramSaturation.Name = "paramSaturation";
             paramSaturation.NUDIncrement = new decimal(new[] {1, 0, 0, 0});
-            paramSaturation.Parameter = ProjectorCommand.ImageSaturation;
+            paramSaturation.Parameter = ProjectorCommand.Saturation;
             paramSaturation.Size = new Size(282, 42);
             paramSaturation.TabIndex = 4;
             paramSaturation.Visible = false;
@@ -884,7 +884,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             paramHue.Location = new Point(2, 270);
             paramHue.Name = "paramHue";
             paramHue.NUDIncrement = new decimal(new[] {1, 0, 0, 0});
-            paramHue.Parameter = ProjectorCommand.ImageHue;
+            paramHue.Parameter = ProjectorCommand.Hue;
             paramHue.Size = new Size(282, 38);
             paramHue.TabIndex = 3;
             paramHue.Visible = false;
@@ -912,7 +912,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             paramGamma.Location = new Point(2, 177);
             paramGamma.Name = "paramGamma";
             paramGamma.NUDIncrement = new decimal(new[] {1, 0, 0, 0});
-            paramGamma.Parameter = ProjectorCommand.ImageGamma;
+            paramGamma.Parameter = ProjectorCommand.Gamma;
             paramGamma.Size = new Size(282, 56);
             paramGamma.TabIndex = 9;
         }

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DRATEREX.Projector;
-using DRATEREX.Projector.Char;
 
 namespace DRATEREX.Projector.Model.Insight4K3D240
 {

@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Projector.UserInterface.Controls;
-using DRATEREX.Projector.Model.Common;
-using DRATEREX.Projector.Model.Common.Controls;
 
 namespace DRATEREX.Projector.Model.Insight4K3D240
 {
@@ -228,7 +225,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.paramBlueDMD.Indent2 = 0;
 			this.paramBlueDMD.Location = new System.Drawing.Point(2, 709);
 			this.paramBlueDMD.Name = "paramBlueDMD";
-			this.paramBlueDMD.Parameter = ProjectorCommand.DmdBlueScale;
+			this.paramBlueDMD.Parameter = ProjectorCommand.BlueDmd;
 			this.paramBlueDMD.Size = new System.Drawing.Size(282, 33);
 			this.paramBlueDMD.TabIndex = 8;
 			this.paramBlueDMD.Visible = false;
@@ -242,7 +239,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.paramGreenDMD.Indent2 = 0;
 			this.paramGreenDMD.Location = new System.Drawing.Point(2, 688);
 			this.paramGreenDMD.Name = "paramGreenDMD";
-			this.paramGreenDMD.Parameter = ProjectorCommand.DmdGreenScale;
+			this.paramGreenDMD.Parameter = ProjectorCommand.GreenDmd;
 			this.paramGreenDMD.Size = new System.Drawing.Size(282, 21);
 			this.paramGreenDMD.TabIndex = 7;
 			this.paramGreenDMD.Visible = false;
@@ -256,7 +253,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.paramRedDMD.Indent2 = 0;
 			this.paramRedDMD.Location = new System.Drawing.Point(2, 667);
 			this.paramRedDMD.Name = "paramRedDMD";
-			this.paramRedDMD.Parameter = ProjectorCommand.DmdRedScale;
+			this.paramRedDMD.Parameter = ProjectorCommand.RedDmd;
 			this.paramRedDMD.Size = new System.Drawing.Size(282, 21);
 			this.paramRedDMD.TabIndex = 6;
 			this.paramRedDMD.Visible = false;
@@ -294,7 +291,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramBlueGain.Parameter = ProjectorCommand.ColorBlueGain;
+			this.paramBlueGain.Parameter = ProjectorCommand.BlueGain;
 			this.paramBlueGain.Size = new System.Drawing.Size(282, 47);
 			this.paramBlueGain.TabIndex = 5;
 			// 
@@ -313,7 +310,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramGreenGain.Parameter = ProjectorCommand.ColorGreenGain;
+			this.paramGreenGain.Parameter = ProjectorCommand.GreenGain;
 			this.paramGreenGain.Size = new System.Drawing.Size(282, 37);
 			this.paramGreenGain.TabIndex = 4;
 			// 
@@ -332,7 +329,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramRedGain.Parameter = ProjectorCommand.ColorRedGain;
+			this.paramRedGain.Parameter = ProjectorCommand.RedGain;
 			this.paramRedGain.Size = new System.Drawing.Size(282, 37);
 			this.paramRedGain.TabIndex = 3;
 			// 
@@ -368,7 +365,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramBlueLift.Parameter = ProjectorCommand.ColorBlueLift;
+			this.paramBlueLift.Parameter = ProjectorCommand.BlueLift;
 			this.paramBlueLift.Size = new System.Drawing.Size(282, 47);
 			this.paramBlueLift.TabIndex = 2;
 			// 
@@ -387,7 +384,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramGreenLift.Parameter = ProjectorCommand.ColorGreenLift;
+			this.paramGreenLift.Parameter = ProjectorCommand.GreenLift;
 			this.paramGreenLift.Size = new System.Drawing.Size(282, 37);
 			this.paramGreenLift.TabIndex = 1;
 			// 
@@ -406,7 +403,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramRedLift.Parameter = ProjectorCommand.ColorRedLift;
+			this.paramRedLift.Parameter = ProjectorCommand.RedLift;
 			this.paramRedLift.Size = new System.Drawing.Size(282, 37);
 			this.paramRedLift.TabIndex = 0;
 			// 
@@ -860,7 +857,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.paramGamutTable.Indent3 = 248;
 			this.paramGamutTable.Location = new System.Drawing.Point(2, 36);
 			this.paramGamutTable.Name = "paramGamutTable";
-			this.paramGamutTable.Parameter = ProjectorCommand.GamutTableSelect240;
+			this.paramGamutTable.Parameter = ProjectorCommand.Gamut;
 			this.paramGamutTable.Size = new System.Drawing.Size(282, 32);
 			this.paramGamutTable.TabIndex = 9;
 			// 
@@ -910,7 +907,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.paramBlankingCoords.Indent2 = 160;
 			this.paramBlankingCoords.Location = new System.Drawing.Point(2, 41);
 			this.paramBlankingCoords.Name = "paramBlankingCoords";
-			this.paramBlankingCoords.Parameter = ProjectorCommand.BlankSubWinCoordinates;
+			this.paramBlankingCoords.Parameter = ProjectorCommand.BlankingCoordinates;
 			this.paramBlankingCoords.RangeX = 4095;
 			this.paramBlankingCoords.RangeY = 2159;
 			this.paramBlankingCoords.ResetButtonIndent = 202;

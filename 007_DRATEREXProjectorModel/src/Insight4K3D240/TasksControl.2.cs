@@ -82,34 +82,34 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
         {
             // This uses the Begin form of the send, unlike the lens buttons below, which call
             // SendCommand.
-            _selectedProjector.BeginSendCommand(ProjectorCommand.VSIZEPOS_Autotune);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.AutoVGA);
         }
 
         private void buttonZoomIn_MouseDown(object sender, MouseEventArgs e)
         {
             // Lens motion lasts while the button is held: MouseDown starts it and the matching
             // MouseUp sends LENS_Stop.
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_ZoomIn);
+            _selectedProjector.SendCommand(ProjectorCommand.ZoomIn);
         }
 
         private void buttonZoomOut_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_ZoomOut);
+            _selectedProjector.SendCommand(ProjectorCommand.ZoomOut);
         }
 
         private void buttonZoom_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_Stop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_FocusNear);
+            _selectedProjector.SendCommand(ProjectorCommand.FocusNear);
         }
 
         private void buttonFocusFar_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_FocusFar);
+            _selectedProjector.SendCommand(ProjectorCommand.FocusFar);
         }
 
         /// <summary>
@@ -118,105 +118,105 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
         /// </summary>
         private void buttonFocusStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_Stop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonFocus_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_Stop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonZoomStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_Stop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonZoomCalibrate_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_ZoomCalibrate);
+            _selectedProjector.SendCommand(ProjectorCommand.CalibrateZoom);
         }
 
         private void buttonFocusCalibrate_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_FocusCalibrate);
+            _selectedProjector.SendCommand(ProjectorCommand.CalibrateFocus);
         }
 
         private void buttonNudgeUp_Click(object sender, EventArgs e)
         {
             // Nudges send the configured step size, read from settings at click time.
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_Up, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.LensUp, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeLeft_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_Left, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.LensLeft, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeRight_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_Right, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.LensRight, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeDown_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_Down, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.LensDown, _appSettings.LensNudgeSize);
         }
 
         private void buttonLensCentre_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_Centre);
+            _selectedProjector.SendCommand(ProjectorCommand.LensCentre);
         }
 
         private void buttonLensStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_Stop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
         {
             // Continuous moves send the configured speed instead of a step size. The MouseUp
             // handlers below end the move.
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MoveUp, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(ProjectorCommand.LensUp, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MoveLeft, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(ProjectorCommand.LensLeft, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MoveRight, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(ProjectorCommand.LensRight, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_MoveDown, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(ProjectorCommand.LensDown, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensMoveStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_Stop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensUp_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_Stop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensLeft_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_Stop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensRight_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_Stop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensDown_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_Stop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensSettings_Click(object sender, EventArgs e)
@@ -229,11 +229,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             // Each calibration is chosen by its own setting and sent in the order focus, zoom,
             // centre. With none enabled, nothing is sent.
             if (_appSettings.LensCalibrateFocus)
-                _selectedProjector.BeginSendCommand(ProjectorCommand.LENS_FocusCalibrate);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.CalibrateFocus);
             if (_appSettings.LensCalibrateZoom)
-                _selectedProjector.BeginSendCommand(ProjectorCommand.LENS_ZoomCalibrate);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.CalibrateZoom);
             if (_appSettings.LensCalibrateCentre)
-                _selectedProjector.BeginSendCommand(ProjectorCommand.LENS_CentreCalibrate);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.LensCentre);
         }
 
         private void buttonLensSave_Click(object sender, EventArgs e)
@@ -241,13 +241,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             // The memory number is the control's decimal value cast to int, which drops any
             // fraction.
             int v = (int)nudLensMemory.Value;
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_SaveMemory, v);
+            _selectedProjector.SendCommand(ProjectorCommand.LensSave, v);
         }
 
         private void buttonLensRecall_Click(object sender, EventArgs e)
         {
             int v = (int)nudLensMemory.Value;
-            _selectedProjector.SendCommand(ProjectorCommand.LENS_RecallMemory, v);
+            _selectedProjector.SendCommand(ProjectorCommand.LensRecall, v);
         }
 
         private void buttonEBApplyDimensions_Clicked(object sender, EventArgs e)
@@ -259,22 +259,22 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             if (_selectedProjector.ArrayHeight != paramEBArrayHeight.Value)
             {
                 _selectedProjector.ArrayHeight = paramEBArrayHeight.Value;
-                commandsChanged.Add(ProjectorCommand.ARRAY_HEIGHT);
+                commandsChanged.Add(ProjectorCommand.ArrayHeight);
             }
             if (_selectedProjector.ArrayWidth != paramEBArrayWidth.Value)
             {
                 _selectedProjector.ArrayWidth = paramEBArrayWidth.Value;
-                commandsChanged.Add(ProjectorCommand.ARRAY_WIDTH);
+                commandsChanged.Add(ProjectorCommand.ArrayWidth);
             }
             if (_selectedProjector.ArrayHSet != paramEBHPosition.Value)
             {
                 _selectedProjector.ArrayHSet = paramEBHPosition.Value;
-                commandsChanged.Add(ProjectorCommand.ARRAY_HSET);
+                commandsChanged.Add(ProjectorCommand.ArrayHSet);
             }
             if (_selectedProjector.ArrayVSet != paramEBVPosition.Value)
             {
                 _selectedProjector.ArrayVSet = paramEBVPosition.Value;
-                commandsChanged.Add(ProjectorCommand.ARRAY_VSET);
+                commandsChanged.Add(ProjectorCommand.ArrayVSet);
             }
             // If no field differs from the projector's cached values, nothing is sent, not even
             // the on/off bracket.
@@ -283,9 +283,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 // The array update is bracketed: "on" goes out first, then only the changed
                 // parameters, then "off". Keep the writes between the two calls so the group is
                 // sent as one update.
-                _selectedProjector.SendCommand(ProjectorCommand.ARRAY_UPDATE, "on");
+                _selectedProjector.SendCommand(ProjectorCommand.EdgeBlendCommand, "on");
                 _selectedProjector.BeginWriteParameter(commandsChanged.ToArray());
-                _selectedProjector.SendCommand(ProjectorCommand.ARRAY_UPDATE, "off");
+                _selectedProjector.SendCommand(ProjectorCommand.EdgeBlendCommand, "off");
             }
         }
 
@@ -308,7 +308,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 _selectedProjector.LanSubnet = paramLanSubnet.Value;
                 _selectedProjector.LanDHCP = paramLanDHCP.Value;
 
-                var commands = new ProjectorCommand[] { ProjectorCommand.LAN_IP_ADDRESS, ProjectorCommand.LAN_IP_SUBNET, ProjectorCommand.LAN_DHCP };
+                var commands = new ProjectorCommand[] { ProjectorCommand.LanIP, ProjectorCommand.LanSubnet, ProjectorCommand.LanDHCP };
 
 
                 _selectedProjector.BeginWriteParameter(commands);
@@ -331,7 +331,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 _selectedProjector.ControlSubnet = paramControlSubnet.Value;
                 _selectedProjector.ControlDHCP = paramControlDHCP.Value;
 
-                var commands = new ProjectorCommand[] { ProjectorCommand.CONTROL_IP_ADDRESS, ProjectorCommand.CONTROL_IP_SUBNET, ProjectorCommand.CONTROL_DHCP };
+                var commands = new ProjectorCommand[] { ProjectorCommand.ControlIP, ProjectorCommand.ControlSubnet, ProjectorCommand.ControlDHCP };
 
 
                 _selectedProjector.BeginWriteParameter(commands);
@@ -356,7 +356,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 
             // One command sends the whole twelve-slot matrix, so every slot is refreshed from the
             // controls first.
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.CSC_Settings);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.CSCMatrix);
         }
 
         private void btnSendTCGD1_Click(object sender, EventArgs e)
@@ -372,7 +372,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             _selectedProjector.Tcgd1Data[5] = (float)nudTCGDBY1.Value;
             _selectedProjector.Tcgd1Data[6] = (float)nudTCGDWX1.Value;
             _selectedProjector.Tcgd1Data[7] = (float)nudTCGDWY1.Value;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD1_Settings);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD1Data);
 
         }
 
@@ -393,7 +393,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             _selectedProjector.McgdData[5] = (float)nudMCGDBY.Value;
             _selectedProjector.McgdData[6] = (float)nudMCGDWX.Value;
             _selectedProjector.McgdData[7] = (float)nudMCGDWY.Value;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.MCGD_Settings);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.MCGDData);
         }
 
         private void buttonResetDefaults_Clicked(object sender, EventArgs e)
@@ -411,11 +411,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 
                 // The visible panel is disabled only when the reset-and-diagnostics category is
                 // selected. In any other category the selected panel stays enabled.
-                if (_selectedcategory == CommandCategory.ResetAndDiagnostics)
+                if (_selectedcategory == CommandCategory.Diagnostics)
                 {
                     panelGroupContainer.SelectedPanel.Enabled = false;
                 }
-                _selectedProjector.BeginSendCommand(ProjectorCommand.LADJ_ResetAll, true, true);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
             }
         }
 

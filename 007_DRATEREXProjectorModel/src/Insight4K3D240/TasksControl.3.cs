@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DRATEREX.Tools;
-using DRATEREX.Model.ModelTools;
 
 namespace DRATEREX.Projector.Model.Insight4K3D240
 {
@@ -32,200 +31,200 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					switch (control.Parameter)
 					{
 						// Input
-						case Tools.ProjectorCommand.param_AutomaticInput: 
+						case Tools.ProjectorCommand.Input3D: 
 						// All three input controls feed the single Input property, so whichever
 						// one changed, the projector receives the same value.
-						case Tools.ProjectorCommand.param_VideoInput:
-						case Tools.ProjectorCommand.param_DigitalType:
+						case Tools.ProjectorCommand.Input:
+						case Tools.ProjectorCommand.Input2D:
 							_selectedProjector.Input = (int)control.Value;
 							break;
 
-						case Tools.ProjectorCommand.param_LongTestPattern:
+						case Tools.ProjectorCommand.TestPattern:
 							_selectedProjector.TestPattern = (TestPattern)control.Value;
 							break;
 
 						// Image
-						case Tools.ProjectorCommand.param_Brightness:
+						case Tools.ProjectorCommand.Brightness:
 							_selectedProjector.Brightness = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_Contrast:
+						case Tools.ProjectorCommand.Contrast:
 							_selectedProjector.Contrast = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_Gamma:
+						case Tools.ProjectorCommand.Gamma:
 							_selectedProjector.Gamma = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_Hue:
+						case Tools.ProjectorCommand.Hue:
 							_selectedProjector.Hue = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_Saturation:
+						case Tools.ProjectorCommand.Saturation:
 							_selectedProjector.Saturation = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BlackLevelOffset:
+						case Tools.ProjectorCommand.BlackLevelOffset:
 							_selectedProjector.BlackLevelOffset = (BlackLevelOffset)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_Sharpness:
+						case Tools.ProjectorCommand.Sharpness:
 							_selectedProjector.Sharpness = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_ColorTemp:
+						case Tools.ProjectorCommand.ColorTemp:
 							_selectedProjector.ColorTemp = (ColorTemp)control.Value;
 							break;
 
 						//Color
-						case Tools.ProjectorCommand.param_RedLift:
+						case Tools.ProjectorCommand.RedLift:
 							_selectedProjector.RedLift = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_GreenLift:
+						case Tools.ProjectorCommand.GreenLift:
 							_selectedProjector.GreenLift = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BlueLift:
+						case Tools.ProjectorCommand.BlueLift:
 							_selectedProjector.BlueLift = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_RedGain:
+						case Tools.ProjectorCommand.RedGain:
 							_selectedProjector.RedGain = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_GreenGain:
+						case Tools.ProjectorCommand.GreenGain:
 							_selectedProjector.GreenGain = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BlueGain:
+						case Tools.ProjectorCommand.BlueGain:
 							_selectedProjector.BlueGain = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_RedPost:
+						case Tools.ProjectorCommand.RedDmd:
 							_selectedProjector.RedDMD = (bool)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_GreenPost:
+						case Tools.ProjectorCommand.GreenDmd:
 							_selectedProjector.GreenDMD = (bool)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BluePost:
+						case Tools.ProjectorCommand.BlueDmd:
 							_selectedProjector.BlueDMD = (bool)control.Value;
 							break;
 
 						//Geometry
-						case Tools.ProjectorCommand.param_AspectRatio:
+						case Tools.ProjectorCommand.AspectRatio:
 							_selectedProjector.AspectRatio = (AspectRatio)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_HorzImagePosition:
+						case Tools.ProjectorCommand.HPosition:
 							_selectedProjector.HorzPosition = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_VertImagePosition:
+						case Tools.ProjectorCommand.VPosition:
 							_selectedProjector.VertPosition = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_ScalerEnable:
+						case Tools.ProjectorCommand.ScalerEnabled:
 							_selectedProjector.ScalerEnabled = (bool)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_CustomScaling:
+						case Tools.ProjectorCommand.ScalerCoordinates:
 							_selectedProjector.ScalerCoordinates = (string)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BlankingCoordinates:
+						case Tools.ProjectorCommand.BlankingCoordinates:
 							_selectedProjector.BlankingCoordinates = (string)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_HorzKeystone:
+						case Tools.ProjectorCommand.HKeyStone:
 							_selectedProjector.HorzKeystone = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_VertKeystone:
+						case Tools.ProjectorCommand.VKeyStone:
 							_selectedProjector.VertKeystone = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_Pincushion:
+						case Tools.ProjectorCommand.PinBarrel:
 							_selectedProjector.PinBarrel = (int)control.Value;
 							break;
 						// Both the corner id and its X id rebuild the point from the X and Y
 						// controls together. A change to either axis therefore resends the whole
 						// corner.
-						case Tools.ProjectorCommand.param_4CornerUL:
-						case Tools.ProjectorCommand.param_4CornerULX:
+						case Tools.ProjectorCommand.Corner4ULY:
+						case Tools.ProjectorCommand.Corner4ULX:
 							_selectedProjector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
 							break;
-						case Tools.ProjectorCommand.param_4CornerUR:
-						case Tools.ProjectorCommand.param_4CornerURX:
+						case Tools.ProjectorCommand.Corner4URY:
+						case Tools.ProjectorCommand.Corner4URX:
 							_selectedProjector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
 							break;
-						case Tools.ProjectorCommand.param_4CornerLL:
-						case Tools.ProjectorCommand.param_4CornerLLX:
+						case Tools.ProjectorCommand.Corner4LLY:
+						case Tools.ProjectorCommand.Corner4LLX:
 							_selectedProjector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
 							break;
-						case Tools.ProjectorCommand.param_4CornerLR:
-						case Tools.ProjectorCommand.param_4CornerLRX:
+						case Tools.ProjectorCommand.Corner4LRY:
+						case Tools.ProjectorCommand.Corner4LRX:
 							_selectedProjector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
 							break;
-						case Tools.ProjectorCommand.param_ImageRotation:
+						case Tools.ProjectorCommand.Rotation:
 							_selectedProjector.Rotation = (int)control.Value;
 							break;
 
 						//3D
-						case Tools.ProjectorCommand.param_3DEnable:
+						case Tools.ProjectorCommand.Enable3D:
 							_selectedProjector.Enable3D = (bool)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_3DFormat:
+						case Tools.ProjectorCommand.Format3D:
 							_selectedProjector.Format3D = (Format3D)control.Value;
 							break;
 
-						case Tools.ProjectorCommand.param_3DFrameMultiplier:
+						case Tools.ProjectorCommand.FrameMultiplier3D:
 							_selectedProjector.FrameMultiplier3D = (FrameMultiplier3D)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_3DDarkTime:
+						case Tools.ProjectorCommand.DarkTime3D:
 							_selectedProjector.DarkTime3D = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_SynchOffset:
+						case Tools.ProjectorCommand.SynchOffset3D:
 							_selectedProjector.SynchOffset3D = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_3DSynchOutEnable:
+						case Tools.ProjectorCommand.SyncOutEnabled3D:
 							_selectedProjector.SyncOutEnable3D = (bool)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_3DSynchOutPolarity:
+						case Tools.ProjectorCommand.SyncOutPolarity3D:
 							_selectedProjector.SyncOutPolarity3D = (SynchPolarity3D)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_3DSynchInEnable:
+						case Tools.ProjectorCommand.SyncInEnabled3D:
 							_selectedProjector.SyncInEnable3D = (bool)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_3DSynchInPolarity:
+						case Tools.ProjectorCommand.SyncInPolarity3D:
 							_selectedProjector.SyncInPolarity3D = (SynchPolarity3D)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_3DDominance:
+						case Tools.ProjectorCommand.Dominance3D:
 							_selectedProjector.Dominance3D = (Dominance3D)control.Value;
 							break;
 
 						// Lamp
-						case Tools.ProjectorCommand.param_Lamp3Mode:
-						case Tools.ProjectorCommand.param_Lamp2Mode:
-						case Tools.ProjectorCommand.param_LampMode:
+						case Tools.ProjectorCommand.Lamp3Mode:
+						case Tools.ProjectorCommand.Lamp2Mode:
+						case Tools.ProjectorCommand.LampMode:
 							// The control's value is collapsed to two modes: 0 stays 0 and any
 							// other value becomes 3. For example, a control value of 1 or 2 is
 							// sent as 3.
 							_selectedProjector.LampMode = ((int)control.Value == 0 ? 0 : 3);
 							break;
-						case Tools.ProjectorCommand.param_LampPowerLimit:
+						case Tools.ProjectorCommand.LampPower:
 							_selectedProjector.LampPower = (int)control.Value;
 							break;
 
 						// Network setup
-						case Tools.ProjectorCommand.param_Orientation:
+						case Tools.ProjectorCommand.Orientation:
 							_selectedProjector.Orientation = (Orientation1)control.Value;
 							break;
 
 						// Input config
-						case Tools.ProjectorCommand.param_DviBoostEQ:
+						case Tools.ProjectorCommand.DviBoostEq:
 							_selectedProjector.DviBoostEq = (bool)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_DigitalColorSpace:
+						case Tools.ProjectorCommand.DigitalColorSpace:
 							_selectedProjector.DigitalColorSpace = (DigitalColorSpace)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_DigitalRange:
+						case Tools.ProjectorCommand.DigitalRange:
 							_selectedProjector.DigitalRange = (DigitalRange)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_DVIPort:
+						case Tools.ProjectorCommand.DviPort:
 							_selectedProjector.DviPort = (DviPort)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_ComponentColorSpace:
+						case Tools.ProjectorCommand.ComponentColorSpace:
 							_selectedProjector.ComponentColorSpace = (ComponentColorSpace)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_ComponentSyncType:
+						case Tools.ProjectorCommand.ComponentSyncType:
 							_selectedProjector.ComponentSyncType = (ComponentSyncType)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_3GSDIStream:
+						case Tools.ProjectorCommand.Stream3GSDI:
 							_selectedProjector.Stream3GSDI = (Stream3GSDI)control.Value;
 							break;
 
 						// Power
-						case Tools.ProjectorCommand.param_Shutter: 
+						case Tools.ProjectorCommand.Shutter: 
 						{
 							// The model is only assigned when the value differs from its current
 							// state, so an unchanged toggle does not flip the shutter again.
@@ -234,7 +233,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 								_selectedProjector.Shutter = val;
 							break;
 						}
-						case Tools.ProjectorCommand.param_Power:
+						case Tools.ProjectorCommand.Power:
 						{
 							// Same guard as the shutter: power is only assigned when it differs
 							// from the state the model already holds.
@@ -243,7 +242,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 								_selectedProjector.Power = val;
 							break;
 						}
-						case Tools.ProjectorCommand.param_GamutTable:
+						case Tools.ProjectorCommand.Gamut:
 							// Gamut.Empty means no table is chosen. Nothing is assigned, and
 							// writeProperty is cleared so no write is sent.
 							if ((Gamut)control.Value != Gamut.Empty)
@@ -253,134 +252,134 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 							break;
 
 							// Maximum Brightness
-						case Tools.ProjectorCommand.param_Maxbright_Freeze:
+						case Tools.ProjectorCommand.Freeze:
 							_selectedProjector.Freeze = (bool)control.Value;
 							break;
 
 						//Edge Blend
-						case Tools.ProjectorCommand.param_LeftBlendOverlap:
+						case Tools.ProjectorCommand.EdgeBlendLeft:
 							_selectedProjector.EdgeBlendL = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_TopBlendOverlap:
+						case Tools.ProjectorCommand.EdgeBlendTop:
 							_selectedProjector.EdgeBlendT = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_RightBlendOverlap:
+						case Tools.ProjectorCommand.EdgeBlendRight:
 							_selectedProjector.EdgeBlendR = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BottomBlendOverlap:
+						case Tools.ProjectorCommand.EdgeBlendBottom:
 							_selectedProjector.EdgeBlendB = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BlueEBMask:
+						case Tools.ProjectorCommand.EdgeBlendBLUBottom:
 							_selectedProjector.EdgeBlendBluB = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BlueEBMaskLeft:
+						case Tools.ProjectorCommand.EdgeBlendBLUBottomLeft:
 							_selectedProjector.EdgeBlendBluBL = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BlueEBMaskRight:
+						case Tools.ProjectorCommand.EdgeBlendBLUBottomRight:
 							_selectedProjector.EdgeBlendBluBR = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BlueEBMaskUnblended:
+						case Tools.ProjectorCommand.EdgeBlendBLUUnBlended:
 							_selectedProjector.EdgeBlendBluUnblended = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BlueEBMaskMiddleLeft:
+						case Tools.ProjectorCommand.EdgeBlendBLUMiddleLeft:
 							_selectedProjector.EdgeBlendBluMiddleL = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BlueEBMaskMiddleRight:
+						case Tools.ProjectorCommand.EdgeBlendBLUMiddleRight:
 							_selectedProjector.EdgeBlendBluMiddleR = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BlueEBMaskTop:
+						case Tools.ProjectorCommand.EdgeBlendBLUTop:
 							_selectedProjector.EdgeBlendBluT = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BlueEBMaskTopLeft:
+						case Tools.ProjectorCommand.EdgeBlendBLUTopLeft:
 							_selectedProjector.EdgeBlendBluTL = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BlueEBMaskTopRight:
+						case Tools.ProjectorCommand.EdgeBlendBLUTopRight:
 							_selectedProjector.EdgeBlendBluTR = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BlueEBMaskReducedTopLeft:
-						case Tools.ProjectorCommand.param_BlueEBMaskReducedTopLeftX1:
+						case Tools.ProjectorCommand.EdgeBlendBLUY1:
+						case Tools.ProjectorCommand.EdgeBlendBLUX1:
 							_selectedProjector.EdgeBlendBluReducedTLXY1 = new Point(paramEBBLURTLX1.Value, paramEBBLURTLY1.Value);
 							break;
-						case Tools.ProjectorCommand.param_BlueEBMaskReducedTopRight:
-						case Tools.ProjectorCommand.param_BlueEBMaskReducedTopRightX2:
+						case Tools.ProjectorCommand.EdgeBlendBLUY2:
+						case Tools.ProjectorCommand.EdgeBlendBLUX2:
 							_selectedProjector.EdgeBlendBluReducedTRXY2 = new Point(paramEBBLURTRX2.Value, paramEBBLURTRY2.Value);
 							break;
-						case Tools.ProjectorCommand.param_BlueEBMaskReducedBottomLeft:
-						case Tools.ProjectorCommand.param_BlueEBMaskReducedBottomLeftX3:
+						case Tools.ProjectorCommand.EdgeBlendBLUY3:
+						case Tools.ProjectorCommand.EdgeBlendBLUX3:
 							_selectedProjector.EdgeBlendBluReducedBLXY3 = new Point(paramEBBLURBLX3.Value, paramEBBLURBLY3.Value);
 							break;
-						case Tools.ProjectorCommand.param_BlueEBMaskReducedBottomRight:
-						case Tools.ProjectorCommand.param_BlueEBMaskReducedBottomRightX4:
+						case Tools.ProjectorCommand.EdgeBlendBLUY4:
+						case Tools.ProjectorCommand.EdgeBlendBLUX4:
 							_selectedProjector.EdgeBlendBluReducedBRXY4 = new Point(paramEBBLURBRX4.Value, paramEBBLURBRY4.Value);
 							break;
-						case Tools.ProjectorCommand.param_Blending:
+						case Tools.ProjectorCommand.EdgeBlendBlending:
 							_selectedProjector.EdgeBlendBlending = (Insight4K3D240.EdgeBlendBlending)control.Value;
 							break;
 
-						case Tools.ProjectorCommand.param_Segmentation:
+						case Tools.ProjectorCommand.Segmentation:
 							_selectedProjector.Segmentation = (bool)control.Value;
 							break;
 
-						case Tools.ProjectorCommand.param_VGASamples:
+						case Tools.ProjectorCommand.VGASamples:
 							_selectedProjector.VGASamples = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_VGAPhase:
+						case Tools.ProjectorCommand.VGAPhase:
 							_selectedProjector.VGAPhase = (int)control.Value;
 							break;
 
 						//Size/Position
-						case Tools.ProjectorCommand.param_Overscan:
+						case Tools.ProjectorCommand.Overscan:
 							_selectedProjector.OverScan = (Overscan)control.Value;
 							break;
 
 						// PIP
-						case Tools.ProjectorCommand.param_PIPInput:
+						case Tools.ProjectorCommand.PipInput:
 							_selectedProjector.PipInput = (PipInput)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_PIPMode:
+						case Tools.ProjectorCommand.PipMode:
 							_selectedProjector.PipMode = (PipMode)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_PIPSize:
+						case Tools.ProjectorCommand.PipSize:
 							_selectedProjector.PipSize = (PipSize)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_PIPPosition:
+						case Tools.ProjectorCommand.PipPosition:
 							_selectedProjector.PipPosition = (PipPosition)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_PIPHPosition:
+						case Tools.ProjectorCommand.PipHPosition:
 							_selectedProjector.PipHposition = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_PIPVPosition:
+						case Tools.ProjectorCommand.PipVPosition:
 							_selectedProjector.PipVposition = (int)control.Value;
 							break;
 
 						// Video Filters 
-						case Tools.ProjectorCommand.param_VideoDetail:
+						case Tools.ProjectorCommand.Detail:
 							_selectedProjector.Detail = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_LTILevel:
+						case Tools.ProjectorCommand.LumaSharpness:
 							_selectedProjector.LtiLevel = (LumaSharpness)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_CTILevel:
+						case Tools.ProjectorCommand.ChromaSharpness:
 							_selectedProjector.CtiLevel = (ChromaSharpness)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_TNRLevel:
+						case Tools.ProjectorCommand.RecursiveNR:
 							_selectedProjector.TrnrLevel = (RecursiveNR)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_MNRLevel:
+						case Tools.ProjectorCommand.MosquitoNR:
 							_selectedProjector.MnrLevel = (MosquitoNR)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_CCS:
+						case Tools.ProjectorCommand.CCSEnabled:
 							_selectedProjector.CcsEnabled = (bool)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_Latency:
+						case Tools.ProjectorCommand.Latency:
 							_selectedProjector.Latency = (Latency)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_SCurveFactor:
+						case Tools.ProjectorCommand.SCurvePower:
 							_selectedProjector.ScurvePower = (int)control.Value;
 							break;
 
 						// Setup
-						case Tools.ProjectorCommand.param_SystemConfig:
+						case Tools.ProjectorCommand.SystemConfig:
 							// Changing the system configuration reboots the projector. The view is
 							// locked for 40 with a start time stamp, and UpdateStatus skips status
 							// syncing while it is locked.
@@ -396,53 +395,53 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 								panelGroupContainer.SelectedPanel.Enabled = false;
 							break;
 						//Size/Postion
-						case Tools.ProjectorCommand.param_SizePosistionEnable:
+						case Tools.ProjectorCommand.SizePosEnable:
 							_selectedProjector.SizePosistionEnable =  (bool)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_SizePositionScope:
+						case Tools.ProjectorCommand.SizePosScope:
 							_selectedProjector.SizePositionScope = (SizePosScope)control.Value;
 					        break;
-						case Tools.ProjectorCommand.param_SizePositionAspectLock:
+						case Tools.ProjectorCommand.SizePosAspectLock:
 							_selectedProjector.SizePositionAspectLock = (bool)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_HorzImageSize:
+						case Tools.ProjectorCommand.HSize:
 							_selectedProjector.HorzSize =  (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_VertImageSize:
+						case Tools.ProjectorCommand.VSize:
 							_selectedProjector.VertSize = (int)control.Value;
 							break;
 
 						//Blanking
-						case Tools.ProjectorCommand.param_BlankingEnable:
+						case Tools.ProjectorCommand.BlankingEnable:
 							_selectedProjector.EnableBlanking = (bool)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BlankingT:
+						case Tools.ProjectorCommand.BlankingTop:
 							_selectedProjector.BlankingT =  (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BlankingB:
+						case Tools.ProjectorCommand.BlankingBottom:
 							_selectedProjector.BlankingB = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BlankingL:
+						case Tools.ProjectorCommand.BlankingLeft:
 							_selectedProjector.BlankingL =  (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_BlankingR:
+						case Tools.ProjectorCommand.BlankingRight:
 							_selectedProjector.BlankingR = (int)control.Value;
 							break;
 
 						//Diagnostics
-						case Tools.ProjectorCommand.param_IRAddress:
+						case Tools.ProjectorCommand.IRAddress:
 							_selectedProjector.IrAddress = (int)control.Value;
 							break;
 
 						//Lamp
-						case Tools.ProjectorCommand.param_LampCompensationMode:
+						case Tools.ProjectorCommand.CompensationMode:
 							_selectedProjector.CompensationMode = (CompensationMode)control.Value;
 							break;
 
-						case Tools.ProjectorCommand.param_Compensation:
+						case Tools.ProjectorCommand.Compensation:
 							_selectedProjector.Compensation = (int)control.Value;
 							break;
-						case Tools.ProjectorCommand.param_Conditoning:
+						case Tools.ProjectorCommand.Conditioning:
 							_selectedProjector.Conditioning = (bool)control.Value;
 							break;
 
@@ -459,11 +458,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 						// After the gamut table is written, the axis definition is read back with
 						// ColorMax state. That way the ColorMax pane shows what the projector now
 						// holds.
-						if (control.Parameter == Tools.ProjectorCommand.param_GamutTable)
+						if (control.Parameter == Tools.ProjectorCommand.Gamut)
 						{
 							// Write then read the gamut table again
 							AsyncStateData state = new AsyncStateData(CommandCategory.ColorMax, _selectedView, taskPaneColorMax);
-							_selectedProjector.BeginReadParameter(ProjectorCommand.param_AxisDefnType, Projector_ReadParameterAsyncCallback, state);
+							_selectedProjector.BeginReadParameter(ProjectorCommand.Gamut, Projector_ReadParameterAsyncCallback, state);
 						}
 					}
 				}
@@ -527,7 +526,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 				_selectedProjector.TodGlobal = (int)control.Value;
 				// The write uses the table id rather than the control's parameter because the five
 				// TOD values are sent as one table.
-				_selectedProjector.BeginWriteParameter(ProjectorCommand.param_LongModeTable);
+				_selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
 			}
 		}
 
@@ -537,7 +536,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			{
 				DRATEREX.Controls.ParameterControl control = sender as DRATEREX.Controls.ParameterControl;
 				_selectedProjector.TodBlue = (int)control.Value;
-				_selectedProjector.BeginWriteParameter(ProjectorCommand.param_LongModeTable);
+				_selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
 			}
 		}
 
@@ -547,7 +546,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			{
 				DRATEREX.Controls.ParameterControl control = sender as DRATEREX.Controls.ParameterControl;
 				_selectedProjector.TodGreen = (int)control.Value;
-				_selectedProjector.BeginWriteParameter(ProjectorCommand.param_LongModeTable);
+				_selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
 			}
 		}
 
@@ -557,7 +556,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			{
 				DRATEREX.Controls.ParameterControl control = sender as DRATEREX.Controls.ParameterControl;
 				_selectedProjector.TodRed = (int)control.Value;
-				_selectedProjector.BeginWriteParameter(ProjectorCommand.param_LongModeTable);
+				_selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
 			}
 		}
 
@@ -567,7 +566,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			{
 				DRATEREX.Controls.ParameterControl control = sender as DRATEREX.Controls.ParameterControl;
 				_selectedProjector.TodIR = (int)control.Value;
-				_selectedProjector.BeginWriteParameter(ProjectorCommand.param_LongModeTable);
+				_selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
 			}
 		}
 
@@ -587,22 +586,22 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
         }
         private void paramEBHPosition_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.EB);
+			UpdateTaskPaneUI(CommandCategory.EdgeBlend);
 		}
 
 		private void paramEBVPosition_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.EB);
+			UpdateTaskPaneUI(CommandCategory.EdgeBlend);
 		}
 
 		private void paramEBArrayHeight_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.EB);
+			UpdateTaskPaneUI(CommandCategory.EdgeBlend);
 		}
 
 		private void paramEBArrayWidth_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.EB);
+			UpdateTaskPaneUI(CommandCategory.EdgeBlend);
 		}
 
 		/// <summary>
@@ -649,7 +648,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 
 		internal void paramEBCurveType_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.EB);
+			UpdateTaskPaneUI(CommandCategory.EdgeBlend);
 		}
 
 		private void paramSizePosEnable_ValueChanged(object sender, EventArgs e)
@@ -752,7 +751,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			{
 				Control control = parent.Controls[i];
 				if (control is DRATEREX.Controls.ParameterControl)
-					((DRATEREX.Controls.ParameterControl)control).ParametersList = this.ProjectorParameters.Parameters;
+					((DRATEREX.Controls.ParameterControl)control).ParametersList = ProjectorParameters.Parameters;
 				if (control.Controls.Count > 0) BindParameterControls(control);
 			}
 		}
@@ -838,7 +837,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 				case CommandCategory.Blanking:
 					resultTaskPane = taskPaneBlanking;
 					break;
-				case CommandCategory.EB:
+				case CommandCategory.EdgeBlend:
 					resultTaskPane = taskPaneEB;
 					break;
 				case CommandCategory.Warp:

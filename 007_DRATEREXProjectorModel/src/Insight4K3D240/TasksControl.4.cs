@@ -5,7 +5,7 @@ using System.Drawing;
 using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Insight4K3D240
 {
-	public partial class TasksControl : System.Windows.Forms.UserControl, DRATEREX.Projector.Model.Insight4K3D240.ITasksControl
+	public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
 	{
 		/// <summary>
 		/// Selects the view whose projector is shown in the task panes.
@@ -212,7 +212,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			const string displayPort = "Display Port DualPipe EW";
 			const string hdmi = "HDMI DualPipe LR";
 
-			paramInput.Parameter = ProjectorCommand.Select;
+			paramInput.Parameter = ProjectorCommand.Input;
 
 			List<string> names = new List<string>(paramInput.DisplayNames);
 			// With five or fewer names the DisplayPort entry goes in as the next index; after that
@@ -278,19 +278,19 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 						if (!_selectedProjector.SupportsBlanking)
 							return false;
 						break;
-				case CommandCategory.Eb3DMask:
+				case CommandCategory.Settings3D:
 						if (!_selectedProjector.Is3DProjector)
 							return false;
 						break;
-				case CommandCategory.EbAdvanced:
-				case CommandCategory.EbBlending:
-				case CommandCategory.EbBluNone:
-				case CommandCategory.EbBluRegion:
-				case CommandCategory.EbKeystonePin:
+				case CommandCategory.EdgeBlendWidth:
+				case CommandCategory.EdgeBlend:
+				case CommandCategory.EdgeBlendBLU:
+				case CommandCategory.EdgeBlendBLUR:
+				case CommandCategory.Warp:
 				case CommandCategory.PIP:
 				case CommandCategory.Lamp:
 				case CommandCategory.Sharpness:
-				case CommandCategory.Termination:
+				case CommandCategory.InputConfig:
 				case CommandCategory.Temperature:
 				case CommandCategory.SizePosition:
 				case CommandCategory.Setup:
@@ -362,6 +362,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 						// Lens calibration is not available on some models.
 						switch (_selectedProjector.Information.ModelID)
 						{
+#if false
 							case ModelType.Trip3D:
 							case ModelType.TripL3D:
 							case ModelType.TripRemote:
@@ -371,6 +372,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 							case ModelType.RemoteDesk4K:
 								buttonLensCalibrate.Enabled = false;
 								break;
+#endif
 							default:
 								buttonLensCalibrate.Enabled = true;
 								break;
@@ -396,7 +398,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					paramBlackLevelOffset.Value = (int)_selectedProjector.BlackLevelOffset;
 					break;
 
-				case CommandCategory.Colorimetry:
+				case CommandCategory.ColorMax:
 					// Gamut table preset postions.
 					paramGamutTable.Value = (int)_selectedProjector.GamutTable;
 
@@ -428,7 +430,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					nudCSCr.Value = (decimal)Math.Max(Math.Min(_selectedProjector.CSCMatrix[11], 255.0f), 0.0f);
 					break;
 
-				case CommandCategory.TcgdData:
+				case CommandCategory.ColorMaxTCGD1:
 					// TCGD 1.
 					nudTCGDGX1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[0], 1.0f), 0.0f);
 					nudTCGDGY1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[1], 1.0f), 0.0f);
@@ -450,7 +452,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					nudMCGDWY.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[7], 1.0f), 0.0f);
 					break;
 
-				case CommandCategory.Todc:
+				case CommandCategory.TimeOffDay:
 					// Todc parameters.
 					paramTODGlobal.Value = _selectedProjector.TodGlobal;
 					paramTODRed.Value = _selectedProjector.TodRed;
@@ -483,7 +485,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					paramAspectLock.Value = _selectedProjector.SizePositionAspectLock;
 					break;
 
-				case CommandCategory.EbAdvanced:
+				case CommandCategory.EdgeBlendWidth:
 					// Edge blend blending mode and properties.
 					paramEBMode.Value = (int)_selectedProjector.EdgeBlendBlending;
 					paramEBSCurveLevel.Value = _selectedProjector.ScurvePower;
@@ -496,7 +498,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					paramEBVPosition.Value = _selectedProjector.ArrayVSet;
 					break;
 
-				case CommandCategory.EbBlending:
+				case CommandCategory.EdgeBlend:
 					// Horizontal/Vertical array size and position.
 					paramEBArrayWidth.Value = _selectedProjector.ArrayWidth;
 					paramEBArrayHeight.Value = _selectedProjector.ArrayHeight;
@@ -510,7 +512,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					paramEBWidthB.Value = _selectedProjector.EdgeBlendB;
 					break;
 
-				case CommandCategory.EbBluNone:
+				case CommandCategory.EdgeBlendBLU:
 					// Horizontal/Vertical array size and position.
 					paramEBArrayWidth.Value = _selectedProjector.ArrayWidth;
 					paramEBArrayHeight.Value = _selectedProjector.ArrayHeight;
@@ -528,7 +530,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					paramEBBLUBR.Value = _selectedProjector.EdgeBlendBluBR;
 					break;
 
-				case CommandCategory.EbBluRegion:
+				case CommandCategory.EdgeBlendBLUR:
 					// Horizontal/Vertical array size and position.
 					paramEBArrayWidth.Value = _selectedProjector.ArrayWidth;
 					paramEBArrayHeight.Value = _selectedProjector.ArrayHeight;
@@ -549,7 +551,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					paramEBBLURBRY4.Value = _selectedProjector.EdgeBlendBluReducedBRXY4.Y;
 					break;
 
-				case CommandCategory.EbKeystonePin:
+				case CommandCategory.Warp:
 					// Keystone and rotation adjustment values.
 					paramHKeyStone.Value = _selectedProjector.HorzKeystone;
 					paramVKeystone.Value = _selectedProjector.VertKeystone;
@@ -578,7 +580,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					paramPIPCustomVPosition.Value = _selectedProjector.PipVposition;
 					break;
 
-				case CommandCategory.Eb3DMask:
+				case CommandCategory.Settings3D:
 					// 3D parameters.
 					param3DEnable.Value = _selectedProjector.Enable3D;
 					param3DFormat.Value = (int)_selectedProjector.Format3D;
@@ -611,7 +613,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					paramCCS.Value = _selectedProjector.CcsEnabled;
 					break;
 
-				case CommandCategory.Termination:
+				case CommandCategory.InputConfig:
 					paramDigitalColorSpace.Value = (int)_selectedProjector.DigitalColorSpace;
 					paramDigitalRange.Value = (int)_selectedProjector.DigitalRange;
 					paramDVIPort.Value = (int)_selectedProjector.DviPort;
@@ -621,7 +623,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					param3GSDI.Value = (int)_selectedProjector.Stream3GSDI;
 					break;
 
-				case CommandCategory.Leds:
+				case CommandCategory.Lamps:
 					break;
 
 				case CommandCategory.Network:
@@ -664,7 +666,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					paramDMDTemp.Value = string.Format("{0} °C", _selectedProjector.DmdTemp);
 					break;
 
-				case CommandCategory.Configuration:
+				case CommandCategory.Setup:
 					paramSetupOrientation.Value = (int)_selectedProjector.Orientation;
 					paramSetupDisplayMode.Value = (int)_selectedProjector.Latency;
 					paramSystemConfig.Value = (int)_selectedProjector.SystemConfig;
@@ -695,7 +697,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 				case CommandCategory.Panel:
 					UpdateLampTaskPaneUI();
 					break;
-				case CommandCategory.EbKeystonePin:
+				case CommandCategory.Warp:
 					UpdateWarpTaskPaneUI();
 					break;
 				case CommandCategory.PIP:
@@ -704,10 +706,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 				case CommandCategory.SizePosition:
 					UpdateSizePositionTaskPaneUI();
 					break;
-				case CommandCategory.EbAdvanced:
-				case CommandCategory.EbBlending:
-				case CommandCategory.EbBluNone:
-				case CommandCategory.EbBluRegion:
+				case CommandCategory.EdgeBlendWidth:
+				case CommandCategory.EdgeBlend:
+				case CommandCategory.EdgeBlendBLU:
+				case CommandCategory.EdgeBlendBLUR:
 					UpdateEdgeBlendTaskPaneUI();
 					break;
 				case CommandCategory.SystemConfig:
@@ -717,15 +719,15 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					UpdateGeometryConfigTaskPaneUI();
 					break;
 
-				case CommandCategory.Colorimetry:
+				case CommandCategory.ColorMax:
 					break;
-				case CommandCategory.TcgdData:
+				case CommandCategory.ColorMaxTCGD1:
 					break;
-				case CommandCategory.Tcgd2Data:
+				case CommandCategory.ColorMaxTCGD2:
 					break;
-				case CommandCategory.Tcgd3Data:
+				case CommandCategory.ColorMaxMCGD:
 					break;
-				case CommandCategory.Eb3DMask:
+				case CommandCategory.Settings3D:
 					break;
 			}
 		}

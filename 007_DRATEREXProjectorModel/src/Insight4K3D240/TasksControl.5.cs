@@ -1,3 +1,4 @@
+using DRATEREX.Projector.Warp;
 namespace DRATEREX.Projector.Model.Insight4K3D240
 {
     using DRATEREX.Controls;
@@ -6,7 +7,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
     using System;
     using System.Windows.Forms;
 
-    public partial class TasksControl : System.Windows.Forms.UserControl, Insight4K3D240.ITasksControl
+    public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
         #region Warp Tasks
 
@@ -23,7 +24,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             {
                 // CornerstoneV uses rotation and pincushion, but not the rotation value's keystone
                 // or corner inputs.
-                case GeometryEngine.CornerstoneV:
+                case GeometryEngine.Rotation:
                     paramWarpMap.Enabled = false;
                     headingKeystone.Enabled = false;
                     paramHKeyStone.Enabled = false;
@@ -62,7 +63,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     param4CornerLRY.Enabled = false;
                     break;
                 // Cornerstone uses only the eight corner X and Y inputs.
-                case GeometryEngine.Cornerstone:
+                case GeometryEngine.Corner4:
                     paramWarpMap.Enabled = false;
                     headingKeystone.Enabled = false;
                     paramHKeyStone.Enabled = false;
@@ -81,7 +82,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     param4CornerLRY.Enabled = true;
                     break;
                 // WarpMap uses only the warp map selector.
-                case GeometryEngine.WarpMap:
+                case GeometryEngine.Warp:
                     paramWarpMap.Enabled = true;
                     headingKeystone.Enabled = false;
                     paramHKeyStone.Enabled = false;
@@ -99,8 +100,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     param4CornerLRX.Enabled = false;
                     param4CornerLRY.Enabled = false;
                     break;
-                // Bypass, and any unknown engine value, disables every geometry control.
-                case GeometryEngine.Bypass:
+                // Off, and any unknown engine value, disables every geometry control.
+                case GeometryEngine.Off:
                 default:
                     paramWarpMap.Enabled = false;
                     headingKeystone.Enabled = false;
@@ -160,9 +161,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
         /// </summary>
         internal void UpdateSystemConfigTaskPaneUI()
         {
-            // syscon starts as SystemConfig.None and is not reassigned in this method. The
+            // syscon starts as SystemConfig.PIP and is not reassigned in this method. The
             // comparisons below therefore enable the edge blend links and panes.
-            DRATEREX.Tools.SystemConfig syscon = SystemConfig.None;
+            SystemConfig syscon = SystemConfig.PIP;
 
             // disable PIP Mode controls
             linkPIPMode.Enabled = false;

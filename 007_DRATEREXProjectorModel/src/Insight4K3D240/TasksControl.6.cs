@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.Common;
 using DRATEREX.Controls;
 
 namespace DRATEREX.Projector.Model.Insight4K3D240
@@ -37,7 +36,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.taskPaneImage.Tag = CommandCategory.Image;
 
 			this.taskPaneInputConfig.Text = "Input Configuration";
-			this.taskPaneInputConfig.Tag = CommandCategory.InputConfiguration;
+			this.taskPaneInputConfig.Tag = CommandCategory.InputConfig;
 
 			this.taskPaneSetup.Text = "Setup";
 			this.taskPaneSetup.Tag = CommandCategory.Setup;
@@ -100,7 +99,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.taskPaneBlanking.Tag = CommandCategory.Blanking;
 
 			this.taskPaneTOD.Text = "LED - Time of Day";
-			this.taskPaneTOD.Tag = CommandCategory.LED_TOD;
+			this.taskPaneTOD.Tag = CommandCategory.TimeOffDay;
 
 			//
 			// CommandControl Custom Event Handlers

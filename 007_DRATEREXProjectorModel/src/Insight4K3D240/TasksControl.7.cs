@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 namespace DRATEREX.Projector.Model.Insight4K3D240
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>
@@ -663,7 +662,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.InputSource;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
             this.paramInput.Size = new System.Drawing.Size(282, 47);
             this.paramInput.TabIndex = 0;
             //
@@ -787,7 +786,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
-            this.param3DBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.Information3DBoardID;
+            this.param3DBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new System.Drawing.Size(278, 33);
             this.param3DBoardID.TabIndex = EBMASK_N;
             this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -801,7 +800,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
-            this.param3DFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.Information3DFirmwareVersion;
+            this.param3DFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion3D;
             this.param3DFirmwareVer.Size = new System.Drawing.Size(278, 27);
             this.param3DFirmwareVer.TabIndex = EBMASK_M;
             this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -831,7 +830,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new System.Drawing.Point(2, 376);
             this.paramSeqVer.Name = "paramSeqVer";
-            this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SystemInformationSequences;
+            this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SequenceVersion;
             this.paramSeqVer.Size = new System.Drawing.Size(282, 44);
             this.paramSeqVer.TabIndex = 7;
             this.paramSeqVer.TabStop = false;
@@ -846,7 +845,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramLensVer.Indent2 = 109;
             this.paramLensVer.Location = new System.Drawing.Point(2, 349);
             this.paramLensVer.Name = "paramLensVer";
-            this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.SystemInformationLens;
+            this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.LensVersion;
             this.paramLensVer.Size = new System.Drawing.Size(282, 27);
             this.paramLensVer.TabIndex = 6;
             this.paramLensVer.TabStop = false;
@@ -861,7 +860,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramBoardID.Indent2 = 109;
             this.paramBoardID.Location = new System.Drawing.Point(2, 322);
             this.paramBoardID.Name = "paramBoardID";
-            this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.SystemInformationBoardID;
+            this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID;
             this.paramBoardID.Size = new System.Drawing.Size(282, 27);
             this.paramBoardID.TabIndex = 5;
             this.paramBoardID.TabStop = false;
@@ -893,7 +892,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramVideoSoftwareVersion.Indent2 = 109;
             this.paramVideoSoftwareVersion.Location = new System.Drawing.Point(2, 246);
             this.paramVideoSoftwareVersion.Name = "paramVideoSoftwareVersion";
-            this.paramVideoSoftwareVersion.Parameter = DRATEREX.Tools.ProjectorCommand.SystemInformationVideoSoftwareVersion;
+            this.paramVideoSoftwareVersion.Parameter = DRATEREX.Tools.ProjectorCommand.VideoSoftwareVersion;
             this.paramVideoSoftwareVersion.Size = new System.Drawing.Size(282, 44);
             this.paramVideoSoftwareVersion.TabIndex = 28;
             this.paramVideoSoftwareVersion.TabStop = false;
@@ -908,7 +907,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramVideoBoardId.Indent2 = 109;
             this.paramVideoBoardId.Location = new System.Drawing.Point(2, 219);
             this.paramVideoBoardId.Name = "paramVideoBoardId";
-            this.paramVideoBoardId.Parameter = DRATEREX.Tools.ProjectorCommand.SystemInformationVideoBoardID;
+            this.paramVideoBoardId.Parameter = DRATEREX.Tools.ProjectorCommand.VideoBoardId;
             this.paramVideoBoardId.Size = new System.Drawing.Size(282, 27);
             this.paramVideoBoardId.TabIndex = 30;
             this.paramVideoBoardId.TabStop = false;
@@ -923,7 +922,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";
-            this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.SystemInformationFactoryROM;
+            this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryROMVersion;
             this.paramFactoryROM.Size = new System.Drawing.Size(282, 27);
             this.paramFactoryROM.TabIndex = 3;
             this.paramFactoryROM.TabStop = false;
@@ -938,7 +937,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramFirmwareVer.Indent2 = 109;
             this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
             this.paramFirmwareVer.Name = "paramFirmwareVer";
-            this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SystemInformationFirmware;
+            this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion;
             this.paramFirmwareVer.Size = new System.Drawing.Size(282, 27);
             this.paramFirmwareVer.TabIndex = 2;
             this.paramFirmwareVer.TabStop = false;
@@ -953,7 +952,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramSoftwareVer.Indent2 = 109;
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
             this.paramSoftwareVer.Name = "paramSoftwareVer";
-            this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SystemInformationSoftware;
+            this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftwareVer.Size = new System.Drawing.Size(282, 27);
             this.paramSoftwareVer.TabIndex = 1;
             this.paramSoftwareVer.TabStop = false;
@@ -985,7 +984,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorSerial;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(282, 38);
             this.paramProjectorSerial.TabIndex = EBMASK_N;
             this.paramProjectorSerial.TabStop = false;
@@ -1000,7 +999,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectionModel;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(282, 27);
             this.paramProjectorModel.TabIndex = EBMASK_M;
             this.paramProjectorModel.TabStop = false;

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 namespace DRATEREX.Projector.Model.Insight4K3D240
 {
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Private Methods
@@ -23,7 +22,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             paramLamp1Starts.Indent2          = 130;
             paramLamp1Starts.Location         = new System.Drawing.Point(2, 55);
             paramLamp1Starts.Name             = "paramLamp1Starts";
-            paramLamp1Starts.Parameter        = DRATEREX.Tools.ProjectorCommand.LampStarts;
+            paramLamp1Starts.Parameter        = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             paramLamp1Starts.Size             = new System.Drawing.Size(278, 27);
             paramLamp1Starts.TabIndex         = 9;
             paramLamp1Starts.TabStop          = false;
@@ -36,7 +35,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             paramLamp1Hours.Indent2           = 130;
             paramLamp1Hours.Location          = new System.Drawing.Point(2, 28);
             paramLamp1Hours.Name              = "paramLamp1Hours";
-            paramLamp1Hours.Parameter         = DRATEREX.Tools.ProjectorCommand.LampHours;
+            paramLamp1Hours.Parameter         = DRATEREX.Tools.ProjectorCommand.Lamp1Hours;
             paramLamp1Hours.Size              = new System.Drawing.Size(278, 27);
             paramLamp1Hours.TabIndex          = 8;
             paramLamp1Hours.TabStop           = false;
@@ -518,7 +517,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param3DSyncOffset.Location          = new System.Drawing.Point(2, 414);
             this.param3DSyncOffset.Name              = "param3DSyncOffset";
             this.param3DSyncOffset.NUDIncrement      = new decimal(new int[] { 1, 0, 0, 0});
-            this.param3DSyncOffset.Parameter         = DRATEREX.Tools.ProjectorCommand.Enable3DDJsync;
+            this.param3DSyncOffset.Parameter         = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size              = new System.Drawing.Size(282, 47);
             this.param3DSyncOffset.SmallChange       = 100;
             this.param3DSyncOffset.TabIndex          = 16;
@@ -534,7 +533,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param3DSyncOutPolarity.Indent3      = 248;
             this.param3DSyncOutPolarity.Location     = new System.Drawing.Point(2, 374);
             this.param3DSyncOutPolarity.Name         = "param3DSyncOutPolarity";
-            this.param3DSyncOutPolarity.Parameter    = DRATEREX.Tools.ProjectorCommand.Enable3DSyncOutPolarity;
+            this.param3DSyncOutPolarity.Parameter    = DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D;
             this.param3DSyncOutPolarity.Size         = new System.Drawing.Size(282, 40);
             this.param3DSyncOutPolarity.TabIndex     = 17;
 
@@ -549,7 +548,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param3DSyncInPolarity.Indent3       = 248;
             this.param3DSyncInPolarity.Location      = new System.Drawing.Point(2, 338);
             this.param3DSyncInPolarity.Name          = "param3DSyncInPolarity";
-            this.param3DSyncInPolarity.Parameter     = DRATEREX.Tools.ProjectorCommand.Enable3DSyncInPolarity;
+            this.param3DSyncInPolarity.Parameter     = DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D;
             this.param3DSyncInPolarity.Size          = new System.Drawing.Size(282, 36);
             this.param3DSyncInPolarity.TabIndex      = 19;
 
@@ -562,7 +561,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param3DSyncOutEnable.Indent2        = 0;
             this.param3DSyncOutEnable.Location       = new System.Drawing.Point(2, 310);
             this.param3DSyncOutEnable.Name           = "param3DSyncOutEnable";
-            this.param3DSyncOutEnable.Parameter      = DRATEREX.Tools.ProjectorCommand.Enable3DSyncOutEnable;
+            this.param3DSyncOutEnable.Parameter      = DRATEREX.Tools.ProjectorCommand.SyncOutEnabled3D;
             this.param3DSyncOutEnable.Size           = new System.Drawing.Size(282, 28);
             this.param3DSyncOutEnable.TabIndex       = 18;
 
@@ -575,7 +574,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param3DSyncInEnable.Indent2         = 0;
             this.param3DSyncInEnable.Location        = new System.Drawing.Point(2, 282);
             this.param3DSyncInEnable.Name            = "param3DSyncInEnable";
-            this.param3DSyncInEnable.Parameter       = DRATEREX.Tools.ProjectorCommand.Enable3DSyncInEnable;
+            this.param3DSyncInEnable.Parameter       = DRATEREX.Tools.ProjectorCommand.SyncInEnabled3D;
             this.param3DSyncInEnable.Size            = new System.Drawing.Size(282, 28);
             this.param3DSyncInEnable.TabIndex        = 20;
 
@@ -610,7 +609,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param3DDarktime.Location            = new System.Drawing.Point(2, 203);
             this.param3DDarktime.Name                = "param3DDarktime";
             this.param3DDarktime.NUDIncrement        = new decimal(new int[] { 1, 0, 0, 0});
-            this.param3DDarktime.Parameter           = DRATEREX.Tools.ProjectorCommand.Enable3DDarktime;
+            this.param3DDarktime.Parameter           = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size                = new System.Drawing.Size(282, 47);
             this.param3DDarktime.SmallChange         = 50;
             this.param3DDarktime.TabIndex            = 4;
@@ -626,7 +625,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param3DFrameRate.Indent3            = 248;
             this.param3DFrameRate.Location           = new System.Drawing.Point(2, 165);
             this.param3DFrameRate.Name               = "param3DFrameRate";
-            this.param3DFrameRate.Parameter          = DRATEREX.Tools.ProjectorCommand.Enable3DFramerate;
+            this.param3DFrameRate.Parameter          = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
             this.param3DFrameRate.Size               = new System.Drawing.Size(282, 38);
             this.param3DFrameRate.TabIndex           = 2;
 
@@ -641,7 +640,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param3DSourceDominance.Indent3      = 248;
             this.param3DSourceDominance.Location     = new System.Drawing.Point(2, 137);
             this.param3DSourceDominance.Name         = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter    = DRATEREX.Tools.ProjectorCommand.Enable3DSourceDominance;
+            this.param3DSourceDominance.Parameter    = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size         = new System.Drawing.Size(282, 28);
             this.param3DSourceDominance.TabIndex     = 1;
 
@@ -657,7 +656,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param3DFormat.Indent3               = 248;
             this.param3DFormat.Location              = new System.Drawing.Point(2, 109);
             this.param3DFormat.Name                  = "param3DFormat";
-            this.param3DFormat.Parameter             = DRATEREX.Tools.ProjectorCommand.Enable3DFormat;
+            this.param3DFormat.Parameter             = DRATEREX.Tools.ProjectorCommand.Format3D;
             this.param3DFormat.Size                  = new System.Drawing.Size(282, 28);
             this.param3DFormat.TabIndex              = 22;
 
@@ -818,7 +817,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramScalerCoords.Indent2        = 160;
             this.paramScalerCoords.Location       = new System.Drawing.Point(2, 187);
             this.paramScalerCoords.Name           = "paramScalerCoords";
-            this.paramScalerCoords.Parameter      = DRATEREX.Tools.ProjectorCommand.EnableScalingCoordinates;
+            this.paramScalerCoords.Parameter      = DRATEREX.Tools.ProjectorCommand.ScalerCoordinates;
             this.paramScalerCoords.RangeX         = 4095;
             this.paramScalerCoords.RangeY         = 2159;
             this.paramScalerCoords.ResetButtonIndent = 202;
@@ -836,7 +835,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramScalerEnabled.Indent2   = 0;
             this.paramScalerEnabled.Location  = new System.Drawing.Point(2, 159);
             this.paramScalerEnabled.Name      = "paramScalerEnabled";
-            this.paramScalerEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.EnableScaling;
+            this.paramScalerEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerEnabled;
             this.paramScalerEnabled.Size      = new System.Drawing.Size(282, 28);
             this.paramScalerEnabled.TabIndex  = EBMASK_ALL;
             this.paramScalerEnabled.ValueChanged += new System.EventHandler(this.paramScalerEnabled_ValueChanged);
@@ -871,7 +870,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramOverscan.Location       = new System.Drawing.Point(2, 77);
             this.paramOverscan.Name           = "paramOverscan";
             this.paramOverscan.NUDIncrement   = new decimal(new int[] { 1, 0, 0, 0});
-            this.paramOverscan.Parameter      = DRATEREX.Tools.ProjectorCommand.PictureShift;
+            this.paramOverscan.Parameter      = DRATEREX.Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Size           = new System.Drawing.Size(282, 56);
             this.paramOverscan.TabIndex       = 1;
             this.paramOverscan.Visible        = false;
@@ -887,7 +886,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramAspectRatio.Indent3     = 248;
             this.paramAspectRatio.Location    = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name        = "paramAspectRatio";
-            this.paramAspectRatio.Parameter   = DRATEREX.Tools.ProjectorCommand.LampStarts;
+            this.paramAspectRatio.Parameter   = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size        = new System.Drawing.Size(282, 36);
             this.paramAspectRatio.TabIndex    = 0;
             this.paramAspectRatio.Visible     = false;
@@ -966,7 +965,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param4CornerLRY.Location       = new System.Drawing.Point(2, 632);
             this.param4CornerLRY.Name           = "param4CornerLRY";
             this.param4CornerLRY.NUDIncrement   = new decimal(new int[] { 1, 0, 0, 0});
-            this.param4CornerLRY.Parameter      = DRATEREX.Tools.ProjectorCommand.FourCornerLRy;
+            this.param4CornerLRY.Parameter      = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size           = new System.Drawing.Size(282, 43);
             this.param4CornerLRY.TabIndex       = EBMASK_N;
 
@@ -982,7 +981,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param4CornerLRX.Location       = new System.Drawing.Point(2, 594);
             this.param4CornerLRX.Name           = "param4CornerLRX";
             this.param4CornerLRX.NUDIncrement   = new decimal(new int[] { 1, 0, 0, 0});
-            this.param4CornerLRX.Parameter      = DRATEREX.Tools.ProjectorCommand.FourCornerLRx;
+            this.param4CornerLRX.Parameter      = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size           = new System.Drawing.Size(282, 38);
             this.param4CornerLRX.TabIndex       = EBMASK_M;
 
@@ -998,7 +997,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param4CornerLLY.Location       = new System.Drawing.Point(2, 556);
             this.param4CornerLLY.Name           = "param4CornerLLY";
             this.param4CornerLLY.NUDIncrement   = new decimal(new int[] { 1, 0, 0, 0});
-            this.param4CornerLLY.Parameter      = DRATEREX.Tools.ProjectorCommand.FourCornerLLy;
+            this.param4CornerLLY.Parameter      = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size           = new System.Drawing.Size(282, 38);
             this.param4CornerLLY.TabIndex       = EBMASK_L;
 
@@ -1014,7 +1013,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param4CornerLLX.Location       = new System.Drawing.Point(2, 518);
             this.param4CornerLLX.Name           = "param4CornerLLX";
             this.param4CornerLLX.NUDIncrement   = new decimal(new int[] { 1, 0, 0, 0});
-            this.param4CornerLLX.Parameter      = DRATEREX.Tools.ProjectorCommand.FourCornerLLx;
+            this.param4CornerLLX.Parameter      = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size           = new System.Drawing.Size(282, 38);
             this.param4CornerLLX.TabIndex       = EBMASK_K;
 
@@ -1030,7 +1029,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param4CornerURY.Location       = new System.Drawing.Point(2, 480);
             this.param4CornerURY.Name           = "param4CornerURY";
             this.param4CornerURY.NUDIncrement   = new decimal(new int[] { 1, 0, 0, 0});
-            this.param4CornerURY.Parameter      = DRATEREX.Tools.ProjectorCommand.FourCornerURy;
+            this.param4CornerURY.Parameter      = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size           = new System.Drawing.Size(282, 38);
             this.param4CornerURY.TabIndex       = 9;
 
@@ -1046,7 +1045,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param4CornerURX.Location       = new System.Drawing.Point(2, 442);
             this.param4CornerURX.Name           = "param4CornerURX";
             this.param4CornerURX.NUDIncrement   = new decimal(new int[] { 1, 0, 0, 0});
-            this.param4CornerURX.Parameter      = DRATEREX.Tools.ProjectorCommand.FourCornerURx;
+            this.param4CornerURX.Parameter      = DRATEREX.Tools.ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size           = new System.Drawing.Size(282, 38);
             this.param4CornerURX.TabIndex       = 8;
 
@@ -1062,7 +1061,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param4CornerULY.Location       = new System.Drawing.Point(2, 404);
             this.param4CornerULY.Name           = "param4CornerULY";
             this.param4CornerULY.NUDIncrement   = new decimal(new int[] { 1, 0, 0, 0});
-            this.param4CornerULY.Parameter      = DRATEREX.Tools.ProjectorCommand.FourCornerULy;
+            this.param4CornerULY.Parameter      = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size           = new System.Drawing.Size(282, 38);
             this.param4CornerULY.TabIndex       = 7;
 
@@ -1078,7 +1077,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param4CornerULX.Location       = new System.Drawing.Point(2, 366);
             this.param4CornerULX.Name           = "param4CornerULX";
             this.param4CornerULX.NUDIncrement   = new decimal(new int[] { 1, 0, 0, 0});
-            this.param4CornerULX.Parameter      = DRATEREX.Tools.ProjectorCommand.FourCornerULx;
+            this.param4CornerULX.Parameter      = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size           = new System.Drawing.Size(282, 38);
             this.param4CornerULX.TabIndex       = 6;
 
@@ -1112,7 +1111,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramPincushion.Location       = new System.Drawing.Point(2, 284);
             this.paramPincushion.Name           = "paramPincushion";
             this.paramPincushion.NUDIncrement   = new decimal(new int[] { 1, 0, 0, 0});
-            this.paramPincushion.Parameter      = DRATEREX.Tools.ProjectorCommand.Pincushion;
+            this.paramPincushion.Parameter      = DRATEREX.Tools.ProjectorCommand.PinBarrel;
             this.paramPincushion.Size           = new System.Drawing.Size(282, 50);
             this.paramPincushion.TabIndex       = 5;
 
@@ -1162,7 +1161,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramVKeystone.Location        = new System.Drawing.Point(2, 169);
             this.paramVKeystone.Name            = "paramVKeystone";
             this.paramVKeystone.NUDIncrement    = new decimal(new int[] { 1, 0, 0, 0});
-            this.paramVKeystone.Parameter       = DRATEREX.Tools.ProjectorCommand.VKeystone;
+            this.paramVKeystone.Parameter       = DRATEREX.Tools.ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size            = new System.Drawing.Size(282, 38);
             this.paramVKeystone.TabIndex        = 3;
 
@@ -1178,7 +1177,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramHKeyStone.Location        = new System.Drawing.Point(2, 143);
             this.paramHKeyStone.Name            = "paramHKeyStone";
             this.paramHKeyStone.NUDIncrement    = new decimal(new int[] { 1, 0, 0, 0});
-            this.paramHKeyStone.Parameter       = DRATEREX.Tools.ProjectorCommand.HKeystone;
+            this.paramHKeyStone.Parameter       = DRATEREX.Tools.ProjectorCommand.HKeyStone;
             this.paramHKeyStone.Size            = new System.Drawing.Size(282, 26);
             this.paramHKeyStone.TabIndex        = 2;
   
@@ -1211,7 +1210,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramWarpMap.Indent3       = 248;
             this.paramWarpMap.Location      = new System.Drawing.Point(2, 68);
             this.paramWarpMap.Name          = "paramWarpMap";
-            this.paramWarpMap.Parameter     = DRATEREX.Tools.ProjectorCommand.WarpMap;
+            this.paramWarpMap.Parameter     = DRATEREX.Tools.ProjectorCommand.WarpSlot;
             this.paramWarpMap.Size          = new System.Drawing.Size(282, 43);
             this.paramWarpMap.TabIndex      = 1;
 
@@ -1226,7 +1225,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramWarpMode.Indent3      = 248;
             this.paramWarpMode.Location     = new System.Drawing.Point(2, 41);
             this.paramWarpMode.Name         = "paramWarpMode";
-            this.paramWarpMode.Parameter    = DRATEREX.Tools.ProjectorCommand.WarpEnable;
+            this.paramWarpMode.Parameter    = DRATEREX.Tools.ProjectorCommand.GeometryEngine;
             this.paramWarpMode.Size         = new System.Drawing.Size(282, 27);
             this.paramWarpMode.TabIndex     = 0;
 
@@ -1293,7 +1292,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramCCS.Indent2       = 0;
             this.paramCCS.Location      = new System.Drawing.Point(2, 369);
             this.paramCCS.Name          = "paramCCS";
-            this.paramCCS.Parameter     = DRATEREX.Tools.ProjectorCommand.ColorCorrectionSystem;
+            this.paramCCS.Parameter     = DRATEREX.Tools.ProjectorCommand.CCSEnabled;
             this.paramCCS.Size          = new System.Drawing.Size(282, 62);
 
             #endregion

@@ -32,7 +32,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramMpegNR.Indent3 = 248;
             this.paramMpegNR.Location = new System.Drawing.Point(2, 329);
             this.paramMpegNR.Name = "paramMpegNR";
-            this.paramMpegNR.Parameter = DRATEREX.Tools.ProjectorCommand.MpegNR;
+            this.paramMpegNR.Parameter = DRATEREX.Tools.ProjectorCommand.MosquitoNR;
             this.paramMpegNR.Size = new System.Drawing.Size(282, 40);
             this.paramMpegNR.TabIndex = 5;
             //
@@ -77,7 +77,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramChromaFilter.Indent3 = 248;
             this.paramChromaFilter.Location = new System.Drawing.Point(2, 212);
             this.paramChromaFilter.Name = "paramChromaFilter";
-            this.paramChromaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.ChromaFilter;
+            this.paramChromaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.ChromaSharpness;
             this.paramChromaFilter.Size = new System.Drawing.Size(282, 51);
             this.paramChromaFilter.TabIndex = 3;
             //
@@ -91,7 +91,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramLumaFilter.Indent3 = 248;
             this.paramLumaFilter.Location = new System.Drawing.Point(2, 185);
             this.paramLumaFilter.Name = "paramLumaFilter";
-            this.paramLumaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.LumaFilter;
+            this.paramLumaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.LumaSharpness;
             this.paramLumaFilter.Size = new System.Drawing.Size(282, 27);
             this.paramLumaFilter.TabIndex = 2;
             //
@@ -220,7 +220,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-            this.paramHSamples.Parameter = DRATEREX.Tools.ProjectorCommand.HSamples;
+            this.paramHSamples.Parameter = DRATEREX.Tools.ProjectorCommand.VGASamples;
             this.paramHSamples.Size = new System.Drawing.Size(282, 49);
             this.paramHSamples.TabIndex = 1;
             //
@@ -239,7 +239,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-            this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.Phase;
+            this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGAPhase;
             this.paramVGAPhase.Size = new System.Drawing.Size(282, 42);
             this.paramVGAPhase.TabIndex = 0;
             //
@@ -786,7 +786,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-            this.paramTODGlobal.Parameter = DRATEREX.Tools.ProjectorCommand.TODGlobal;
+            this.paramTODGlobal.Parameter = DRATEREX.Tools.ProjectorCommand.TODSetting;
             this.paramTODGlobal.Size = new System.Drawing.Size(282, 37);
             this.paramTODGlobal.SmallChange = 5;
             this.paramTODGlobal.TabIndex = 7;
@@ -882,7 +882,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramAspectLock.Indent2 = 0;
             this.paramAspectLock.Location = new System.Drawing.Point(2, 203);
             this.paramAspectLock.Name = "paramAspectLock";
-            this.paramAspectLock.Parameter = DRATEREX.Tools.ProjectorCommand.AspectLock;
+            this.paramAspectLock.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosAspectLock;
             this.paramAspectLock.Size = new System.Drawing.Size(282, 29);
             this.paramAspectLock.TabIndex = 20;
             //
@@ -1208,7 +1208,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramSetupDisplayMode.Indent3 = 248;
             this.paramSetupDisplayMode.Location = new System.Drawing.Point(2, 68);
             this.paramSetupDisplayMode.Name = "paramSetupDisplayMode";
-            this.paramSetupDisplayMode.Parameter = DRATEREX.Tools.ProjectorCommand.DisplayMode;
+            this.paramSetupDisplayMode.Parameter = DRATEREX.Tools.ProjectorCommand.Latency;
             this.paramSetupDisplayMode.Size = new System.Drawing.Size(282, 48);
             this.paramSetupDisplayMode.TabIndex = 1;
             this.paramSetupDisplayMode.Visible = false;
@@ -1287,7 +1287,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-            this.paramPIPCustomVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PIPCustomVPosition;
+            this.paramPIPCustomVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipVPosition;
         }
 #endregion Designer generated code
     }

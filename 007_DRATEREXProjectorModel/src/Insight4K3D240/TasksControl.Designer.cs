@@ -115,7 +115,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EBWidthR;
+			this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRight;
 			this.paramEBWidthR.Size = new System.Drawing.Size(282, 50);
 			this.paramEBWidthR.TabIndex = 3;
 			// 
@@ -134,7 +134,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EBWidthL;
+			this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft;
 			this.paramEBWidthL.Size = new System.Drawing.Size(282, 42);
 			this.paramEBWidthL.TabIndex = 2;
 			// 
@@ -153,7 +153,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EBWidthB;
+			this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom;
 			this.paramEBWidthB.Size = new System.Drawing.Size(282, 42);
 			this.paramEBWidthB.TabIndex = 1;
 			// 
@@ -172,7 +172,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EBWidthT;
+			this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTop;
 			this.paramEBWidthT.Size = new System.Drawing.Size(282, 42);
 			this.paramEBWidthT.TabIndex = 0;
 			// 
@@ -239,7 +239,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBBLURBRY4.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLURBRY4;
+			this.paramEBBLURBRY4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY4;
 			this.paramEBBLURBRY4.Size = new System.Drawing.Size(282, 50);
 			this.paramEBBLURBRY4.TabIndex = 7;
 			// 
@@ -258,7 +258,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBBLURBRX4.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLURBRX4;
+			this.paramEBBLURBRX4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX4;
 			this.paramEBBLURBRX4.Size = new System.Drawing.Size(282, 38);
 			this.paramEBBLURBRX4.TabIndex = 6;
 			// 
@@ -294,7 +294,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBBLURBLY3.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLURBLY3;
+			this.paramEBBLURBLY3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY3;
 			this.paramEBBLURBLY3.Size = new System.Drawing.Size(282, 50);
 			this.paramEBBLURBLY3.TabIndex = 5;
 			// 
@@ -313,7 +313,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBBLURBLX3.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLURBLX3;
+			this.paramEBBLURBLX3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX3;
 			this.paramEBBLURBLX3.Size = new System.Drawing.Size(282, 38);
 			this.paramEBBLURBLX3.TabIndex = 4;
 			// 
@@ -349,7 +349,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBBLURTRY2.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLURTRY2;
+			this.paramEBBLURTRY2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY2;
 			this.paramEBBLURTRY2.Size = new System.Drawing.Size(282, 50);
 			this.paramEBBLURTRY2.TabIndex = 3;
 			// 
@@ -368,7 +368,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBBLURTRX2.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLURTRX2;
+			this.paramEBBLURTRX2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX2;
 			this.paramEBBLURTRX2.Size = new System.Drawing.Size(282, 38);
 			this.paramEBBLURTRX2.TabIndex = 2;
 			// 
@@ -404,7 +404,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBBLURTLY1.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLURTLY1;
+			this.paramEBBLURTLY1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY1;
 			this.paramEBBLURTLY1.Size = new System.Drawing.Size(282, 50);
 			this.paramEBBLURTLY1.TabIndex = 1;
 			// 
@@ -423,7 +423,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBBLURTLX1.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLURTLX1;
+			this.paramEBBLURTLX1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX1;
 			this.paramEBBLURTLX1.Size = new System.Drawing.Size(282, 38);
 			this.paramEBBLURTLX1.TabIndex = 0;
 			// 
@@ -490,7 +490,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBBLUBR.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUBR;
+			this.paramEBBLUBR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomRight;
 			this.paramEBBLUBR.Size = new System.Drawing.Size(282, 49);
 			this.paramEBBLUBR.TabIndex = 8;
 			// 
@@ -509,7 +509,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBBLUBL.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUBL;
+			this.paramEBBLUBL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomLeft;
 			this.paramEBBLUBL.Size = new System.Drawing.Size(282, 38);
 			this.paramEBBLUBL.TabIndex = 7;
 			// 
@@ -528,7 +528,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUB;
+			this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom;
 			this.paramEBBLUB.Size = new System.Drawing.Size(282, 38);
 			this.paramEBBLUB.TabIndex = 6;
 			// 
@@ -564,7 +564,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBBLUMR.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUMR;
+			this.paramEBBLUMR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleRight;
 			this.paramEBBLUMR.Size = new System.Drawing.Size(282, 50);
 			this.paramEBBLUMR.TabIndex = 5;
 			// 
@@ -583,7 +583,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBBLUML.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUML;
+			this.paramEBBLUML.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleLeft;
 			this.paramEBBLUML.Size = new System.Drawing.Size(282, 38);
 			this.paramEBBLUML.TabIndex = 4;
 			// 
@@ -602,7 +602,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBBLUUnBlended.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUUnBlended;
+			this.paramEBBLUUnBlended.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUUnBlended;
 			this.paramEBBLUUnBlended.Size = new System.Drawing.Size(282, 38);
 			this.paramEBBLUUnBlended.TabIndex = 3;
 			// 
@@ -638,7 +638,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBBLUTR.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUTR;
+			this.paramEBBLUTR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopRight;
 			this.paramEBBLUTR.Size = new System.Drawing.Size(282, 50);
 			this.paramEBBLUTR.TabIndex = 2;
 			// 
@@ -657,7 +657,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBBLUTL.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUTL;
+			this.paramEBBLUTL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopLeft;
 			this.paramEBBLUTL.Size = new System.Drawing.Size(282, 38);
 			this.paramEBBLUTL.TabIndex = 1;
 			// 
@@ -676,7 +676,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUT;
+			this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop;
 			this.paramEBBLUT.Size = new System.Drawing.Size(282, 38);
 			this.paramEBBLUT.TabIndex = 0;
 			// 
@@ -819,7 +819,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.EBChartVertPos;
+			this.paramEBVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayVSet;
 			this.paramEBVPosition.Size = new System.Drawing.Size(282, 46);
 			this.paramEBVPosition.TabIndex = 6;
 			// 
@@ -838,7 +838,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.EBChartHorPos;
+			this.paramEBHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHSet;
 			this.paramEBHPosition.Size = new System.Drawing.Size(282, 38);
 			this.paramEBHPosition.TabIndex = 5;
 			// 
@@ -857,7 +857,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBArrayHeight.Parameter = DRATEREX.Tools.ProjectorCommand.EBManualHeight;
+			this.paramEBArrayHeight.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHeight;
 			this.paramEBArrayHeight.Size = new System.Drawing.Size(282, 38);
 			this.paramEBArrayHeight.TabIndex = 4;
 			// 
@@ -876,7 +876,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBArrayWidth.Parameter = DRATEREX.Tools.ProjectorCommand.EBManualWidth;
+			this.paramEBArrayWidth.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayWidth;
 			this.paramEBArrayWidth.Size = new System.Drawing.Size(282, 38);
 			this.paramEBArrayWidth.TabIndex = 3;
 			// 
@@ -906,7 +906,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.paramEBSegmentation.Indent2 = 0;
 			this.paramEBSegmentation.Location = new System.Drawing.Point(2, 127);
 			this.paramEBSegmentation.Name = "paramEBSegmentation";
-			this.paramEBSegmentation.Parameter = DRATEREX.Tools.ProjectorCommand.EBSegmentation;
+			this.paramEBSegmentation.Parameter = DRATEREX.Tools.ProjectorCommand.Segmentation;
 			this.paramEBSegmentation.Size = new System.Drawing.Size(282, 41);
 			this.paramEBSegmentation.TabIndex = 2;
 			this.paramEBSegmentation.Visible = false;
@@ -926,7 +926,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0,
             0,
             0});
-			this.paramEBSCurveLevel.Parameter = DRATEREX.Tools.ProjectorCommand.EBSCurveLevel;
+			this.paramEBSCurveLevel.Parameter = DRATEREX.Tools.ProjectorCommand.SCurvePower;
 			this.paramEBSCurveLevel.Size = new System.Drawing.Size(282, 43);
 			this.paramEBSCurveLevel.TabIndex = 1;
 			// 
@@ -940,7 +940,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.paramEBMode.Indent3 = 48;
 			this.paramEBMode.Location = new System.Drawing.Point(2, 46);
 			this.paramEBMode.Name = "paramEBMode";
-			this.paramEBMode.Parameter = DRATEREX.Tools.ProjectorCommand.EBMode;
+			this.paramEBMode.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBlending;
 			this.paramEBMode.Size = new System.Drawing.Size(282, 38);
 			this.paramEBMode.TabIndex = 0;
 			// 
@@ -992,7 +992,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.paramDMDTemp.Indent2 = 118;
 			this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
 			this.paramDMDTemp.Name = "paramDMDTemp";
-			this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DiagTempDMD;
+			this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
 			this.paramDMDTemp.Size = new System.Drawing.Size(282, 38);
 			this.paramDMDTemp.TabIndex = 10;
 			this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1006,7 +1006,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.paramInletTemp.Indent2 = 118;
 			this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
 			this.paramInletTemp.Name = "paramInletTemp";
-			this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DiagTempBlack;
+			this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
 			this.paramInletTemp.Size = new System.Drawing.Size(282, 26);
 			this.paramInletTemp.TabIndex = 11;
 			this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -508,7 +508,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240 {
 		/// </summary>
 		private void OnProjectorReadCategoryCompleted(IAsyncResult asyncResult) {
 			AsyncStateData asyncData = asyncResult.AsyncState as AsyncStateData;
-			Projector projector = asyncData.ViewElement.Projector;
+			Projector projector = (Projector)asyncData.ViewElement.Projector;
 			// The read is ended on the projector that started it, before anything is displayed.
 			// This way the pane is filled only after that projector has finished the read.
 			projector.EndReadCategorySettings(asyncResult);
@@ -553,7 +553,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240 {
 		/// </summary>
 		private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult) {
 			AsyncStateData asyncData = asyncResult.AsyncState as AsyncStateData;
-			Projector projector = asyncData.ViewElement.Projector;
+			Projector projector = (Projector)asyncData.ViewElement.Projector;
 			// The parameter read is ended on the projector of the element that started it. This
 			// happens before the pane for asyncData.Category is redrawn.
 			projector.EndReadParameter(asyncResult);

@@ -8,6 +8,7 @@ using DRATEREX.Tools.Comms;
 using DRATEREX.Tools.Warp;
 
 using DRATEREX.Projector.Groups;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.Insight4K3D360
 {
@@ -813,36 +814,36 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             switch (packet.Command)
             {
                 // All three input commands report the same stored input number.
-                case ProjectorCommand.ACTIVE_SOURCE:
-                case ProjectorCommand.INPUT_MANUAL:
-                case ProjectorCommand.INPUT_AUTO:
+                case ProjectorCommand.ActiveSource:
+                case ProjectorCommand.ActiveSource:
+                case ProjectorCommand.ActiveSource:
                     packet.SetValue(_input);
                     break;
-                case ProjectorCommand.TEST_PATTERN:
+                case ProjectorCommand.TestPattern:
                     packet.SetValue((int)_testPattern);
                     break;
-                case ProjectorCommand.BRIGHTNESS:
+                case ProjectorCommand.Brightness:
                     packet.SetValue(_brightness);
                     break;
                 case ProjectorCommand.CONSTRAST:
                     packet.SetValue(_contrast);
                     break;
-                case ProjectorCommand.GAMMA:
+                case ProjectorCommand.Gamma:
                     packet.SetValue(_gamma);
                     break;
-                case ProjectorCommand.HUE:
+                case ProjectorCommand.Hue:
                     packet.SetValue(_hue);
                     break;
-                case ProjectorCommand.SATURATION:
+                case ProjectorCommand.Saturation:
                     packet.SetValue(_saturation);
                     break;
-                case ProjectorCommand.BLACK_LEVEL_OFFSET:
+                case ProjectorCommand.BlackLevelOffset:
                     packet.SetValue((int)_blackLevelOffset);
                     break;
-                case ProjectorCommand.SHARPNESS:
+                case ProjectorCommand.Sharpness:
                     packet.SetValue(_sharpness);
                     break;
-                case ProjectorCommand.COLOR_TEMP:
+                case ProjectorCommand.ColorTemp:
                     packet.SetValue((int)_colorTemp);
                     break;
                 case ProjectorCommand.HORZ_PROJECTION_LENS_SHIFT:
@@ -869,7 +870,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.ENGINE_SCALE_VERT:
                     packet.SetValue(_vertKeystone);
                     break;
-                case ProjectorCommand.PINCUSHION:
+                case ProjectorCommand.PinBarrel:
                     packet.SetValue(_pinBarrel);
                     break;
                 case ProjectorCommand.LIFT_RED:
@@ -890,7 +891,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.GAIN_BLUE:
                     packet.SetValue(_blueGain);
                     break;
-                case ProjectorCommand.ASPECT_RATIO:
+                case ProjectorCommand.AspectRatio:
                     packet.SetValue((int)_aspectRatio);
                     break;
                 case ProjectorCommand.CORNER_UL_X:
@@ -917,15 +918,15 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.CORNER_LR_Y:
                     packet.SetValue(_4cornerLR.Y);
                     break;
-                case ProjectorCommand.ROTATION:
+                case ProjectorCommand.Rotation:
                     packet.SetValue(_rotation);
                     break;
-                case ProjectorCommand.ENABLE_3D:
+                case ProjectorCommand.Enable3D:
                     packet.SetValue(_3dEnable);
                     break;
-                case ProjectorCommand.FORMAT_3D:
+                case ProjectorCommand.Format3D:
                     {
-                        string[] parameters = ProjectorParameters.GetParameterValues(ProjectorCommand.FORMAT_3D);
+                        string[] parameters = ProjectorParameters.GetParameterValues(ProjectorCommand.Format3D);
                         // The enum value is used as an index into the parameter name table. The
                         // order of Format3D must match that table, or the wrong name is sent or
                         // the index goes out of range.
@@ -935,7 +936,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.INPUT_3DRATE:
                     packet.SetValue((int)_3dFrameMultiplier);
                     break;
-                case ProjectorCommand.DARK_TIME_3D:
+                case ProjectorCommand.DarkTime3D:
                     packet.SetValue(_3dDarkTime);
                     break;
                 case ProjectorCommand.SYNC_OFFSET_3D:
@@ -944,9 +945,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.SYNCOUT_ENABLE_3D:
                     packet.SetValue(_3dSyncOutEnable);
                     break;
-                case ProjectorCommand.SYNCOUT_POLARITY_3D:
+                case ProjectorCommand.SyncOutPolarity3D:
                     {
-                        string[] parameters = ProjectorParameters.GetParameterValues(ProjectorCommand.SYNCOUT_POLARITY_3D);
+                        string[] parameters = ProjectorParameters.GetParameterValues(ProjectorCommand.SyncOutPolarity3D);
                         // Sent as a name taken from the parameter table at the enum's index. The
                         // order of SynchPolarity3D must match that table.
                         packet.SetValue(parameters[(int)_3dSyncOutPolarity]);
@@ -955,66 +956,66 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.SYNCIN_ENABLE_3D:
                     packet.SetValue(_3dSyncInEnable);
                     break;
-                case ProjectorCommand.SYNCIN_POLARITY_3D:
+                case ProjectorCommand.SyncInPolarity3D:
                     {
-                        string[] parameters = ProjectorParameters.GetParameterValues(ProjectorCommand.SYNCIN_POLARITY_3D);
+                        string[] parameters = ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D);
                         packet.SetValue(parameters[(int)_3dSyncInPolarity]);
                     }
                     break;
-                case ProjectorCommand.DOMINANCE_3D:
+                case ProjectorCommand.Dominance3D:
                     {
-                        string[] parameters = ProjectorParameters.GetParameterValues(ProjectorCommand.DOMINANCE_3D);
+                        string[] parameters = ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D);
                         // Sent as a name taken from the parameter table at the enum's index. The
                         // order of Dominance3D must match that table.
                         packet.SetValue(parameters[(int)_3dDominance]);
                     }
                     break;
-                case ProjectorCommand.LAMP_MODE:
+                case ProjectorCommand.LampMode:
                 // Mode, select and status all report the same stored lamp mode.
                 case ProjectorCommand.LAMP_SELECT:
                 case ProjectorCommand.LAMP_STATUS:
                     packet.SetValue(_lampMode);
                     break;
-                case ProjectorCommand.LAMP_POWER:
+                case ProjectorCommand.LampPower:
                     packet.SetValue(_lampPower);
                     break;
                 case ProjectorCommand.EXCHANGE_ORIENTATION:
                     packet.SetValue((int)Orientation);
                     break;
-                case ProjectorCommand.DVI_BOOST_EQ:
+                case ProjectorCommand.DviBoostEq:
                     packet.SetValue(_dviBoostEq);
                     break;
-                case ProjectorCommand.DIGITAL_COLOR_SPACE:
+                case ProjectorCommand.DigitalColorSpace:
                     packet.SetValue((int)_digitalColorSpace);
                     break;
-                case ProjectorCommand.DIGITAL_RANGE:
+                case ProjectorCommand.DigitalRange:
                     packet.SetValue((int)_digitalRange);
                     break;
-                case ProjectorCommand.DVI_PORT:
+                case ProjectorCommand.DviPort:
                     packet.SetValue((int)_dviPort);
                     break;
-                case ProjectorCommand.COMPONENT_COLOR_SPACE:
+                case ProjectorCommand.ComponentColorSpace:
                     packet.SetValue((int)_componentColorSpace);
                     break;
-                case ProjectorCommand.COMPONENT_MODE:
+                case ProjectorCommand.ComponentSyncType:
                     packet.SetValue((int)_componentMode);
                     break;
-                case ProjectorCommand._3GSDI_STREAM:
+                case ProjectorCommand.Stream3GSDI:
                     packet.SetValue((int)_3gsdiStream);
                     break;
-                case ProjectorCommand.SHUTTER:
+                case ProjectorCommand.Shutter:
                     packet.SetValue(this.Shutter);
                     break;
-                case ProjectorCommand.POWER:
+                case ProjectorCommand.Power:
                     packet.SetValue(this.Power);
                     break;
-                case ProjectorCommand.ENABLE_RED_DMD:
+                case ProjectorCommand.RedDmd:
                     packet.SetValue(_redDMD);
                     break;
-                case ProjectorCommand.ENABLE_GREEN_DMD:
+                case ProjectorCommand.GreenDmd:
                     packet.SetValue(_greenDMD);
                     break;
-                case ProjectorCommand.ENABLE_BLUE_DMD:
+                case ProjectorCommand.BlueDmd:
                     packet.SetValue(_blueDMD);
                     break;
                 case ProjectorCommand.TOD:
@@ -1024,7 +1025,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         packet.SetValue(value);
                     }
                     break;
-                case ProjectorCommand.CSC_MATRIX:
+                case ProjectorCommand.CSCMatrix:
                     {
                         // The first nine matrix entries are sent with four decimals. The last
                         // three are sent as whole numbers: Convert.ToInt32 rounds half to even, so
@@ -1039,7 +1040,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         packet.SetValue(value);
                     }
                     break;
-                case ProjectorCommand.MCGD:
+                case ProjectorCommand.MCGDData:
                     {
                         // Each value is sent with three decimals. For example, 0.12345 is sent as
                         // "0.123".
@@ -1050,7 +1051,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         packet.SetValue(value);
                     }
                     break;
-                case ProjectorCommand.TCGD1:
+                case ProjectorCommand.TCGD1Data:
                     {
                         // Only entries 0 to 7 of the 14-entry table go into this packet.
                         String value = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
@@ -1060,7 +1061,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         packet.SetValue(value);
                     }
                     break;
-                case ProjectorCommand.TCGD2:
+                case ProjectorCommand.TCGD2Data:
                     {
                         String value = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                 _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2],
@@ -1072,22 +1073,22 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.GAMUT_SELECT:
                     packet.SetValue((int)_gamutTable);
                     break;
-                case ProjectorCommand.FORMATTER_PATTERN:
+                case ProjectorCommand.FormatterPattern:
                     packet.SetValue((int)_formatterPattern);
                     break;
                 case ProjectorCommand.FREEZE_FRAME:
                     packet.SetValue(_freeze);
                     break;
-                case ProjectorCommand.EDGE_BLEND_L:
+                case ProjectorCommand.EdgeBlendLeft:
                     packet.SetValue(_edgeBlendL);
                     break;
-                case ProjectorCommand.EDGE_BLEND_T:
+                case ProjectorCommand.EdgeBlendTop:
                     packet.SetValue(_edgeBlendT);
                     break;
-                case ProjectorCommand.EDGE_BLEND_R:
+                case ProjectorCommand.EdgeBlendRight:
                     packet.SetValue(_edgeBlendR);
                     break;
-                case ProjectorCommand.EDGE_BLEND_B:
+                case ProjectorCommand.EdgeBlendBottom:
                     packet.SetValue(_edgeBlendB);
                     break;
                 case ProjectorCommand.EDGE_BLEND_BLU_T:
@@ -1099,7 +1100,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.EDGE_BLEND_BLU_TR:
                     packet.SetValue(_edgeBlendBluTR);
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_UNBLENDED:
+                case ProjectorCommand.EdgeBlendBLUUnBlended:
                     packet.SetValue(_edgeBlendBluUnblended);
                     break;
                 case ProjectorCommand.EDGE_BLEND_BLU_ML:
@@ -1141,22 +1142,22 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.EDGE_BLEND_BLU_REDUCED_BRXY4_Y:
                     packet.SetValue(_edgeBlendBluReducedBRXY4.Y);
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLENDING:
+                case ProjectorCommand.EdgeBlendBlending:
                     packet.SetValue((int)_edgeBlendBlending);
                     break;
-                case ProjectorCommand.SEGMENTATION:
+                case ProjectorCommand.Segmentation:
                     packet.SetValue(_segmentation);
                     break;
-                case ProjectorCommand.ARRAY_WIDTH:
+                case ProjectorCommand.ArrayWidth:
                     packet.SetValue(_arrayWidth);
                     break;
-                case ProjectorCommand.ARRAY_HEIGHT:
+                case ProjectorCommand.ArrayHeight:
                     packet.SetValue(_arrayHeight);
                     break;
-                case ProjectorCommand.ARRAY_HSET:
+                case ProjectorCommand.ArrayHSet:
                     packet.SetValue(_arrayHSet);
                     break;
-                case ProjectorCommand.ARRAY_VSET:
+                case ProjectorCommand.ArrayVSet:
                     packet.SetValue(_arrayVSet);
                     break;
                 case ProjectorCommand.OVERSCAN_SAMPLES:
@@ -1165,31 +1166,31 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.OVERSCAN_PHASE:
                     packet.SetValue(_vgaPhase);
                     break;
-                case ProjectorCommand.OVERSCAN:
+                case ProjectorCommand.Overscan:
                     packet.SetValue((int)_overScan);
                     break;
-                case ProjectorCommand.PIP_INPUT:
+                case ProjectorCommand.PipInput:
                     packet.SetValue((int)_pipInput);
                     break;
-                case ProjectorCommand.PIP_MODE:
+                case ProjectorCommand.PipMode:
                     packet.SetValue((int)_pipMode);
                     break;
-                case ProjectorCommand.PIP_SIZE:
+                case ProjectorCommand.PipSize:
                     packet.SetValue((int)_pipSize);
                     break;
-                case ProjectorCommand.PIP_POSITION:
+                case ProjectorCommand.PipPosition:
                     packet.SetValue((int)_pipPosition);
                     break;
-                case ProjectorCommand.PIP_HPOSITION:
+                case ProjectorCommand.PipHPosition:
                     packet.SetValue(_pipHposition);
                     break;
-                case ProjectorCommand.PIP_VPOSITION:
+                case ProjectorCommand.PipVPosition:
                     packet.SetValue(_pipVposition);
                     break;
-                case ProjectorCommand.SYSTEM_CONFIG:
+                case ProjectorCommand.SystemConfig:
                     packet.SetValue((int)_systemConfig);
                     break;
-                case ProjectorCommand.DETAIL:
+                case ProjectorCommand.Detail:
                     packet.SetValue(_detail);
                     break;
                 case ProjectorCommand.LTI_LEVEL:
@@ -1211,21 +1212,21 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.DISPLAY_MODE:
                     packet.SetValue((int)_displayMode);
                     break;
-                case ProjectorCommand.SCURVE_POWER:
+                case ProjectorCommand.SCurvePower:
                     packet.SetValue(_scurvePower);
                     break;
-                case ProjectorCommand.SIZEPOS_ENABLE:
+                case ProjectorCommand.SizePosEnable:
                     packet.SetValue(_sizeposEnable);
                     break;
-                case ProjectorCommand.SIZEPOS_SCOPE:
+                case ProjectorCommand.SizePosScope:
                     {
-                        string[] parameters = ProjectorParameters.GetParameterValues(ProjectorCommand.SIZEPOS_SCOPE);
+                        string[] parameters = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
                         // Sent as a name looked up by enum index. SetCommandValue reads
                         // SIZEPOS_SCOPE back as an integer.
                         packet.SetValue(parameters[(int)_sizePosScope]);
                     }
                     break;
-                case ProjectorCommand.SIZEPOS_ASPECTLOCK:
+                case ProjectorCommand.SizePosAspectLock:
                     packet.SetValue(_sizePosAspectLock);
                     break;
                 case ProjectorCommand.HORZ_SIZE:
@@ -1249,12 +1250,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.BLANKING_R:
                     packet.SetValue(_blankingR);
                     break;
-                case ProjectorCommand.IR_ADDRESS:
+                case ProjectorCommand.IRAddress:
                     packet.SetValue(_irAddress);
                     break;
-                case ProjectorCommand.COMPENSATION_MODE:
+                case ProjectorCommand.CompensationMode:
                     {
-                        string[] parameters = ProjectorParameters.GetParameterValues(ProjectorCommand.COMPENSATION_MODE);
+                        string[] parameters = ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode);
                         // Sent as a name looked up by enum index. SetCommandValue reads
                         // COMPENSATION_MODE back as an integer.
                         packet.SetValue(parameters[(int)_compensationMode]);
@@ -1263,12 +1264,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.COMPENSATION_LEVEL:
                     packet.SetValue(_compensation);
                     break;
-                case ProjectorCommand.CONDITIONING:
+                case ProjectorCommand.Conditioning:
                     packet.SetValue(_conditioning);
                     break;
-                case ProjectorCommand.VERTICAL_MODE:
+                case ProjectorCommand.VerticalMode:
                     {
-                        string[] parameters = ProjectorParameters.GetParameterValues(ProjectorCommand.VERTICAL_MODE);
+                        string[] parameters = ProjectorParameters.GetParameterValues(ProjectorCommand.VerticalMode);
                         // Sent as a name looked up by enum index. SetCommandValue maps it back
                         // through the same table with GetEnumValue.
                         packet.SetValue(parameters[(int)_verticalMode]);
@@ -1298,13 +1299,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.VIDEO_PROCESSOR_BOARD_ID:
                     packet.SetValue(_videoBoardId);
                     break;
-                case ProjectorCommand.ERROR_STATUS:
+                case ProjectorCommand.ErrorStatus:
                     packet.SetValue((int)this.ErrorStatus);
                     break;
-                case ProjectorCommand.ERROR_CODE:
+                case ProjectorCommand.ErrorCode:
                     packet.SetValue(this.ErrorCode);
                     break;
-                case ProjectorCommand.PROJECTOR_NAME:
+                case ProjectorCommand.ProjectorName:
                     packet.SetValue(this.ProjectorName);
                     break;
                 case ProjectorCommand.PROJECTOR_SERIAL_NO:
@@ -1348,34 +1349,34 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             {
                 // Only ACTIVE_SOURCE stores the input. INPUT_MANUAL and INPUT_AUTO replies are not
                 // stored here.
-                case ProjectorCommand.ACTIVE_SOURCE:
+                case ProjectorCommand.ActiveSource:
                     _input = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.TEST_PATTERN:
+                case ProjectorCommand.TestPattern:
                     _testPattern = (TestPattern)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.BRIGHTNESS:
+                case ProjectorCommand.Brightness:
                     _brightness = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.CONSTRAST:
                     _contrast = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.GAMMA:
+                case ProjectorCommand.Gamma:
                     _gamma = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HUE:
+                case ProjectorCommand.Hue:
                     _hue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SATURATION:
+                case ProjectorCommand.Saturation:
                     _saturation = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.BLACK_LEVEL_OFFSET:
+                case ProjectorCommand.BlackLevelOffset:
                     _blackLevelOffset = (BlackLevelOffset)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SHARPNESS:
+                case ProjectorCommand.Sharpness:
                     _sharpness = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.COLOR_TEMP:
+                case ProjectorCommand.ColorTemp:
                     _colorTemp = (ColorTemp)dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.LIFT_RED:
@@ -1396,7 +1397,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.GAIN_BLUE:
                     _blueGain = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ASPECT_RATIO:
+                case ProjectorCommand.AspectRatio:
                     _aspectRatio = (AspectRatio)dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.HORZ_PROJECTION_LENS_SHIFT:
@@ -1423,7 +1424,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.ENGINE_SCALE_VERT:
                     _vertKeystone = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PINCUSHION:
+                case ProjectorCommand.PinBarrel:
                     _pinBarrel = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.CORNER_UL_X:
@@ -1450,21 +1451,21 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.CORNER_LR_Y:
                     _4cornerLR.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ROTATION:
+                case ProjectorCommand.Rotation:
                     _rotation = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ENABLE_3D:
+                case ProjectorCommand.Enable3D:
                     _3dEnable = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.FORMAT_3D:
+                case ProjectorCommand.Format3D:
                     // The name is mapped back to its index in the same table that GetCommandValue
                     // uses, which keeps the round trip consistent.
-                    _3dFormat = (Format3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.FORMAT_3D));
+                    _3dFormat = (Format3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Format3D));
                     break;
                 case ProjectorCommand.INPUT_3DRATE:
                     _3dFrameMultiplier = (FrameMultiplier3D)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DARK_TIME_3D:
+                case ProjectorCommand.DarkTime3D:
                     _3dDarkTime = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.SYNC_OFFSET_3D:
@@ -1473,34 +1474,34 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.SYNCOUT_ENABLE_3D:
                     _3dSyncOutEnable = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.SYNCOUT_POLARITY_3D:
-                    _3dSyncOutPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SYNCOUT_POLARITY_3D));
+                case ProjectorCommand.SyncOutPolarity3D:
+                    _3dSyncOutPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncOutPolarity3D));
                     break;
                 case ProjectorCommand.SYNCIN_ENABLE_3D:
                     _3dSyncInEnable = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.SYNCIN_POLARITY_3D:
-                    _3dSyncInPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SYNCIN_POLARITY_3D));
+                case ProjectorCommand.SyncInPolarity3D:
+                    _3dSyncInPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D));
                     break;
-                case ProjectorCommand.DOMINANCE_3D:
-                    _3dDominance = (Dominance3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.DOMINANCE_3D));
+                case ProjectorCommand.Dominance3D:
+                    _3dDominance = (Dominance3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
                     break;
-                case ProjectorCommand.LAMP_MODE:
+                case ProjectorCommand.LampMode:
                     _lampMode = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LAMP_POWER:
+                case ProjectorCommand.LampPower:
                     _lampPower = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LAMP1_HOURS:
+                case ProjectorCommand.Lamp1Hours:
                     _lamp1Hours = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LAMP2_HOURS:
+                case ProjectorCommand.Lamp2Hours:
                     _lamp2Hours = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LAMP3_HOURS:
+                case ProjectorCommand.Lamp3Hours:
                     _lamp3Hours = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LAMP4_HOURS:
+                case ProjectorCommand.Lamp4Hours:
                     _lamp4Hours = dat.GetStringValue();
                     break;
                 case ProjectorCommand.LAMP1_STRIKES:
@@ -1532,35 +1533,35 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     // integer.
                     Orientation = (Orientation1)dat.GetEnum(typeof(Orientation1));
                     break;
-                case ProjectorCommand.DVI_BOOST_EQ:
+                case ProjectorCommand.DviBoostEq:
                     _dviBoostEq = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.DIGITAL_COLOR_SPACE:
+                case ProjectorCommand.DigitalColorSpace:
                     _digitalColorSpace = (DigitalColorSpace)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DIGITAL_RANGE:
+                case ProjectorCommand.DigitalRange:
                     _digitalRange = (DigitalRange)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DVI_PORT:
+                case ProjectorCommand.DviPort:
                     _dviPort = (DviPort)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.COMPONENT_COLOR_SPACE:
+                case ProjectorCommand.ComponentColorSpace:
                     _componentColorSpace = (ComponentColorSpace)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.COMPONENT_MODE:
+                case ProjectorCommand.ComponentSyncType:
                     _componentMode = (ComponentSyncType)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand._3GSDI_STREAM:
+                case ProjectorCommand.Stream3GSDI:
                     _3gsdiStream = (Stream3GSDI)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SHUTTER:
+                case ProjectorCommand.Shutter:
                     this.Shutter = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.POWER:
+                case ProjectorCommand.Power:
                     this.Power = dat.GetBoolValue();
                     break;
                 // A BOARD_ID reply is stored in the software-version field.
-                case ProjectorCommand.BOARD_ID:
+                case ProjectorCommand.BoardID:
                     _swVersion = dat.GetStringValue();
                     break;
                 case ProjectorCommand.FPGA_BOARD_ID:
@@ -1572,7 +1573,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.ROM_VERSION:
                     _romVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LENS_VERSION:
+                case ProjectorCommand.LensVersion:
                     _lensVersion = dat.GetStringValue();
                     break;
                 case ProjectorCommand.FPGA_BOARD_ID_3D:
@@ -1581,19 +1582,19 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.FPGA_VERSION_3D:
                     _fwVersion3d = dat.GetStringValue();
                     break;
-                case ProjectorCommand.SEQUENCE_VERSION:
+                case ProjectorCommand.SequenceVersion:
                     _seqVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.ENABLE_RED_DMD:
+                case ProjectorCommand.RedDmd:
                     _redDMD = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.ENABLE_GREEN_DMD:
+                case ProjectorCommand.GreenDmd:
                     _greenDMD = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.ENABLE_BLUE_DMD:
+                case ProjectorCommand.BlueDmd:
                     _blueDMD = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.CSC_MATRIX:
+                case ProjectorCommand.CSCMatrix:
                     {
                         float[] floats = dat.GetFloatValues(',');
                         // Always copies exactly CSC_TABLE_SIZE (12) values. The packet must
@@ -1634,7 +1635,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         _todIR = integers[4];
                     }
                     break;
-                case ProjectorCommand.MCGD:
+                case ProjectorCommand.MCGDData:
                     {
                         float[] floats = dat.GetFloatValues(',');
                         // Copies at most MCGD_TABLE_SIZE (8) values and ignores any extra. If
@@ -1642,7 +1643,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         Array.Copy(floats, _mcgdData, Math.Min(floats.Length, MCGD_TABLE_SIZE));
                     }
                     break;
-                case ProjectorCommand.TCGD1:
+                case ProjectorCommand.TCGD1Data:
                     {
                         float[] floats = dat.GetFloatValues(',');
                         if (floats.Length == TCGD_TABLE_SIZE)
@@ -1663,7 +1664,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         Array.Copy(floats, _tcgd1Data, Math.Min(floats.Length, TCGD_TABLE_SIZE));
                     }
                     break;
-                case ProjectorCommand.TCGD2:
+                case ProjectorCommand.TCGD2Data:
                     {
                         float[] floats = dat.GetFloatValues(',');
                         if (floats.Length == TCGD_TABLE_SIZE)
@@ -1683,7 +1684,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.GAMUT_SELECT:
                     _gamutTable = (Gamut)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.FORMATTER_PATTERN:
+                case ProjectorCommand.FormatterPattern:
                     _formatterPattern = (FormatterPattern)dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.IDENTIFY:
@@ -1710,7 +1711,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         }
                     }
                     break;
-                case ProjectorCommand.DMD_TEMP:
+                case ProjectorCommand.DMDTemp:
                     {
                         string value = dat.GetStringValue();
                         // Same parsing as AD_TEMP: text before the first '?' is parsed, and a
@@ -1728,16 +1729,16 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         }
                     }
                     break;
-                case ProjectorCommand.EDGE_BLEND_L:
+                case ProjectorCommand.EdgeBlendLeft:
                     _edgeBlendL = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_T:
+                case ProjectorCommand.EdgeBlendTop:
                     _edgeBlendT = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_R:
+                case ProjectorCommand.EdgeBlendRight:
                     _edgeBlendR = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_B:
+                case ProjectorCommand.EdgeBlendBottom:
                     _edgeBlendB = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.EDGE_BLEND_BLU_B:
@@ -1749,7 +1750,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.EDGE_BLEND_BLU_BR:
                     _edgeBlendBluBR = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_UNBLENDED:
+                case ProjectorCommand.EdgeBlendBLUUnBlended:
                     _edgeBlendBluUnblended = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.EDGE_BLEND_BLU_ML:
@@ -1791,22 +1792,22 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.EDGE_BLEND_BLU_REDUCED_BRXY4_Y:
                     _edgeBlendBluReducedBRXY4.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLENDING:
+                case ProjectorCommand.EdgeBlendBlending:
                     _edgeBlendBlending = (EdgeBlendBlending)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SEGMENTATION:
+                case ProjectorCommand.Segmentation:
                     _segmentation = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.ARRAY_HEIGHT:
+                case ProjectorCommand.ArrayHeight:
                     _arrayHeight = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ARRAY_WIDTH:
+                case ProjectorCommand.ArrayWidth:
                     _arrayWidth = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ARRAY_HSET:
+                case ProjectorCommand.ArrayHSet:
                     _arrayHSet = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ARRAY_VSET:
+                case ProjectorCommand.ArrayVSet:
                     _arrayVSet = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.OVERSCAN_SAMPLES:
@@ -1815,31 +1816,31 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.OVERSCAN_PHASE:
                     _vgaPhase = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.OVERSCAN:
+                case ProjectorCommand.Overscan:
                     _overScan = (Overscan)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PIP_INPUT:
+                case ProjectorCommand.PipInput:
                     _pipInput = (PipInput)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PIP_MODE:
+                case ProjectorCommand.PipMode:
                     _pipMode = (PipMode)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PIP_SIZE:
+                case ProjectorCommand.PipSize:
                     _pipSize = (PipSize)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PIP_POSITION:
+                case ProjectorCommand.PipPosition:
                     _pipPosition = (PipPosition)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PIP_HPOSITION:
+                case ProjectorCommand.PipHPosition:
                     _pipHposition = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PIP_VPOSITION:
+                case ProjectorCommand.PipVPosition:
                     _pipVposition = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SYSTEM_CONFIG:
+                case ProjectorCommand.SystemConfig:
                     _systemConfig = (SystemConfig)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DETAIL:
+                case ProjectorCommand.Detail:
                     _detail = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.LTI_LEVEL:
@@ -1861,7 +1862,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.DISPLAY_MODE:
                     _displayMode = (Latency)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SCURVE_POWER:
+                case ProjectorCommand.SCurvePower:
                     _scurvePower = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.LAMP1:
@@ -1876,13 +1877,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.LAMP4:
                     _lamp4Stage = (LampStage)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SIZEPOS_ENABLE:
+                case ProjectorCommand.SizePosEnable:
                     _sizeposEnable = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.SIZEPOS_SCOPE:
+                case ProjectorCommand.SizePosScope:
                     _sizePosScope = (SizePosScope)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SIZEPOS_ASPECTLOCK:
+                case ProjectorCommand.SizePosAspectLock:
                     _sizePosAspectLock = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.HORZ_SIZE:
@@ -1906,20 +1907,20 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.BLANKING_R:
                     _blankingR = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.IR_ADDRESS:
+                case ProjectorCommand.IRAddress:
                     _irAddress = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.COMPENSATION_MODE:
+                case ProjectorCommand.CompensationMode:
                     _compensationMode = (CompensationMode)dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.COMPENSATION_LEVEL:
                     _compensation = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CONDITIONING:
+                case ProjectorCommand.Conditioning:
                     _conditioning = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.VERTICAL_MODE:
-                    _verticalMode = (VerticalMode)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.VERTICAL_MODE));
+                case ProjectorCommand.VerticalMode:
+                    _verticalMode = (VerticalMode)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.VerticalMode));
                     break;
                 case ProjectorCommand.NETWORK_CONTROL_IP:
                     _controlIP = dat.GetStringValue();
@@ -1949,10 +1950,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     // Raised after the field is set, so handlers read the new board ID.
                     this.VideoBoardIdChanged?.Invoke();
                     break;
-                case ProjectorCommand.ERROR_STATUS:
+                case ProjectorCommand.ErrorStatus:
                     this.ErrorStatus = (ErrorStatus)dat.GetEnumValue(typeof(ErrorStatus), false);
                     break;
-                case ProjectorCommand.ERROR_CODE:
+                case ProjectorCommand.ErrorCode:
                     this.ErrorCode = dat.GetIntegerValue();
                     break;
                 default:
@@ -1981,14 +1982,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
             switch (packet.Command)
             {
-                case ProjectorCommand.START_UP:
+                case ProjectorCommand.ErrorStatus:
                     // Only START_UP and SHUT_DOWN change state here: START_UP sets an error status
                     // and a signal, and SHUT_DOWN clears both. All other commands just get the
                     // empty reply.
                     this.ErrorStatus = ErrorStatus.Error;
                     this.Signal = "3840x2160@60Hz";
                     break;
-                case ProjectorCommand.SHUT_DOWN:
+                case ProjectorCommand.ErrorStatus:
                     this.ErrorStatus = ErrorStatus.None;
                     this.Signal = string.Empty;
                     break;
@@ -2185,7 +2186,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     parameterSet = new List<ProjectorCommand>(
                         new ProjectorCommand[]
                         {
-                            ProjectorCommand.SYSTEM_CONFIG, 
+                            ProjectorCommand.SystemConfig, 
                             ProjectorCommand.VIDEO_PROCESSOR_SOFTWARE_VERSION, 
                             ProjectorCommand.VIDEO_PROCESSOR_BOARD_ID
                         }
@@ -2200,8 +2201,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     parameterSet = new List<ProjectorCommand>(
                         new ProjectorCommand[] 
                         {
-                            ProjectorCommand.ACTIVE_SOURCE, 
-                            ProjectorCommand.FORMATTER_PATTERN 
+                            ProjectorCommand.ActiveSource, 
+                            ProjectorCommand.FormatterPattern 
                         }
                     );
 
@@ -2226,10 +2227,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     parameterSet = ProjectorParameters.GetParameters(category);
                     // The same four array-layout commands are appended for the advanced, geometry
                     // and edge-blend categories.
-                    parameterSet.Add(ProjectorCommand.ARRAY_WIDTH);
-                    parameterSet.Add(ProjectorCommand.ARRAY_HEIGHT);
-                    parameterSet.Add(ProjectorCommand.ARRAY_VSET);
-                    parameterSet.Add(ProjectorCommand.ARRAY_HSET);
+                    parameterSet.Add(ProjectorCommand.ArrayWidth);
+                    parameterSet.Add(ProjectorCommand.ArrayHeight);
+                    parameterSet.Add(ProjectorCommand.ArrayVSet);
+                    parameterSet.Add(ProjectorCommand.ArrayHSet);
 
                     break;
 
@@ -2245,45 +2246,45 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
             // These removals run after the switch, so they apply to every category, including the
             // lists built above. List.Remove does nothing when a command is not in the list.
-            parameterSet.Remove(ProjectorCommand.VERTICAL_MODE);
+            parameterSet.Remove(ProjectorCommand.VerticalMode);
             parameterSet.Remove(ProjectorCommand.ENABLE_BLANKING);
-            parameterSet.Remove(ProjectorCommand.ASPECT_RATIO);
+            parameterSet.Remove(ProjectorCommand.AspectRatio);
 
-            parameterSet.Remove(ProjectorCommand.OVERSCAN);
-            parameterSet.Remove(ProjectorCommand.SATURATION);
-            parameterSet.Remove(ProjectorCommand.HUE);
-            parameterSet.Remove(ProjectorCommand.BLACK_LEVEL_OFFSET);
-            parameterSet.Remove(ProjectorCommand.SHARPNESS);
-            parameterSet.Remove(ProjectorCommand.DETAIL);
+            parameterSet.Remove(ProjectorCommand.Overscan);
+            parameterSet.Remove(ProjectorCommand.Saturation);
+            parameterSet.Remove(ProjectorCommand.Hue);
+            parameterSet.Remove(ProjectorCommand.BlackLevelOffset);
+            parameterSet.Remove(ProjectorCommand.Sharpness);
+            parameterSet.Remove(ProjectorCommand.Detail);
             parameterSet.Remove(ProjectorCommand.LTI_LEVEL);
             parameterSet.Remove(ProjectorCommand.CTI_LEVEL);
-            parameterSet.Remove(ProjectorCommand.PINCUSHION);
+            parameterSet.Remove(ProjectorCommand.PinBarrel);
             parameterSet.Remove(ProjectorCommand.TRNR_LEVEL);
             parameterSet.Remove(ProjectorCommand.MNR_LEVEL);
             parameterSet.Remove(ProjectorCommand.CCS_ENABLE);
             parameterSet.Remove(ProjectorCommand.GAMUT_SELECT);
-            parameterSet.Remove(ProjectorCommand.SEGMENTATION);
-            parameterSet.Remove(ProjectorCommand.COMPENSATION_MODE);
+            parameterSet.Remove(ProjectorCommand.Segmentation);
+            parameterSet.Remove(ProjectorCommand.CompensationMode);
             parameterSet.Remove(ProjectorCommand.COMPENSATION_LEVEL);
-            parameterSet.Remove(ProjectorCommand.CONDITIONING);
+            parameterSet.Remove(ProjectorCommand.Conditioning);
             parameterSet.Remove(ProjectorCommand.NETWORK_CONTROL_DHCP);
             parameterSet.Remove(ProjectorCommand.NETWORK_CONTROL_IP);
             parameterSet.Remove(ProjectorCommand.NETWORK_CONTROL_SUBNET);
             parameterSet.Remove(ProjectorCommand.DISPLAY_MODE);
-            parameterSet.Remove(ProjectorCommand.DVI_BOOST_EQ);
-            parameterSet.Remove(ProjectorCommand.DIGITAL_COLOR_SPACE);
-            parameterSet.Remove(ProjectorCommand.DIGITAL_RANGE);
-            parameterSet.Remove(ProjectorCommand.DVI_PORT);
-            parameterSet.Remove(ProjectorCommand.COMPONENT_COLOR_SPACE);
-            parameterSet.Remove(ProjectorCommand.COMPONENT_MODE);
-            parameterSet.Remove(ProjectorCommand._3GSDI_STREAM);
-            parameterSet.Remove(ProjectorCommand.SYSTEM_CONFIG);
+            parameterSet.Remove(ProjectorCommand.DviBoostEq);
+            parameterSet.Remove(ProjectorCommand.DigitalColorSpace);
+            parameterSet.Remove(ProjectorCommand.DigitalRange);
+            parameterSet.Remove(ProjectorCommand.DviPort);
+            parameterSet.Remove(ProjectorCommand.ComponentColorSpace);
+            parameterSet.Remove(ProjectorCommand.ComponentSyncType);
+            parameterSet.Remove(ProjectorCommand.Stream3GSDI);
+            parameterSet.Remove(ProjectorCommand.SystemConfig);
             parameterSet.Remove(ProjectorCommand.FPGA_BOARD_ID_3D);
             parameterSet.Remove(ProjectorCommand.FPGA_VERSION_3D);
-            parameterSet.Remove(ProjectorCommand.TCGD2);
-            parameterSet.Remove(ProjectorCommand.ENABLE_RED_DMD);
-            parameterSet.Remove(ProjectorCommand.ENABLE_GREEN_DMD);
-            parameterSet.Remove(ProjectorCommand.ENABLE_BLUE_DMD);
+            parameterSet.Remove(ProjectorCommand.TCGD2Data);
+            parameterSet.Remove(ProjectorCommand.RedDmd);
+            parameterSet.Remove(ProjectorCommand.GreenDmd);
+            parameterSet.Remove(ProjectorCommand.BlueDmd);
 
 
             return parameterSet;

@@ -39,12 +39,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             else return;
 
             // general system settings
-            this.WriteParameter(writer, ProjectorCommand.SYSTEM_CONFIGURATION, projector.SystemConfig);
-            this.WriteParameter(writer, ProjectorCommand.INPUT_SOURCE, projector.Input);
+            this.WriteParameter(writer, ProjectorCommand.SystemConfig, projector.SystemConfig);
+            this.WriteParameter(writer, ProjectorCommand.ActiveSource, projector.Input);
             this.WriteParameter(writer, ProjectorCommand.GAMUT_MODE, projector.GamutTable);
-            this.WriteParameter(writer, ProjectorCommand.ORIENTATION, projector.Orientation);
-            this.WriteParameter(writer, ProjectorCommand.FORMATTER_PATTERN, projector.FormatterPattern);
-            this.WriteParameter(writer, ProjectorCommand.TEST_PATTERN, projector.TestPattern);
+            this.WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
+            this.WriteParameter(writer, ProjectorCommand.FormatterPattern, projector.FormatterPattern);
+            this.WriteParameter(writer, ProjectorCommand.TestPattern, projector.TestPattern);
 
             // lamp mode depends on number of lamps
             if (projector.LampCount == 4)
@@ -53,33 +53,33 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 this.WriteParameter(writer, ProjectorCommand.SINGLE_LAMP_MODE, projector.LampMode);
             // Lamp power is written whatever the lamp count is. Only the lamp mode command depends
             // on the count.
-            this.WriteParameter(writer, ProjectorCommand.LAMP_POWER, projector.LampPower);
+            this.WriteParameter(writer, ProjectorCommand.LampPower, projector.LampPower);
 
             // Each DMD channel is stored as its own flag, so they can be restored one at a time.
-            this.WriteParameter(writer, ProjectorCommand.RED_DMD, projector.RedDMD);
-            this.WriteParameter(writer, ProjectorCommand.GREEN_DMD, projector.GreenDMD);
-            this.WriteParameter(writer, ProjectorCommand.BLUE_DMD, projector.BlueDMD);
+            this.WriteParameter(writer, ProjectorCommand.RedDmd, projector.RedDMD);
+            this.WriteParameter(writer, ProjectorCommand.GreenDmd, projector.GreenDMD);
+            this.WriteParameter(writer, ProjectorCommand.BlueDmd, projector.BlueDMD);
 
             // 3D specific settings
             if (projector.Is3DProjector)
             {
                 // The six 3D sync parameters are written only when the projector reports 3D.
                 // ReadSettings applies the same condition, so a non-3D projector never reads them.
-                this.WriteParameter(writer, ProjectorCommand.DARK_TIME, projector.DarkTime3D);
+                this.WriteParameter(writer, ProjectorCommand.DarkTime, projector.DarkTime3D);
                 this.WriteParameter(writer, ProjectorCommand.SYNC_DELAY, projector.SynchOffset3D);
                 this.WriteParameter(writer, ProjectorCommand.SYNC_OUT_ENABLE, projector.SyncOutEnable3D);
-                this.WriteParameter(writer, ProjectorCommand.SYNC_OUT_POLARITY, projector.SyncOutPolarity3D);
+                this.WriteParameter(writer, ProjectorCommand.SyncOutPolarity3D, projector.SyncOutPolarity3D);
                 this.WriteParameter(writer, ProjectorCommand.SYNC_IN_ENABLE, projector.SyncInEnable3D);
-                this.WriteParameter(writer, ProjectorCommand.SYNC_IN_POLARITY, projector.SyncInPolarity3D);
+                this.WriteParameter(writer, ProjectorCommand.SyncInPolarity3D, projector.SyncInPolarity3D);
             }
 
             // general geometry settings
-            this.WriteParameter(writer, ProjectorCommand.GAMMA, projector.Gamma);
-            this.WriteParameter(writer, ProjectorCommand.SIZE_POS_SCOPE, projector.SizePositionScope);
+            this.WriteParameter(writer, ProjectorCommand.Gamma, projector.Gamma);
+            this.WriteParameter(writer, ProjectorCommand.SizePosScope, projector.SizePositionScope);
             this.WriteParameter(writer, ProjectorCommand.HORZ_KEYSTONE, projector.HorzKeystone);
             this.WriteParameter(writer, ProjectorCommand.VERT_KEYSTONE, projector.VertKeystone);
-            this.WriteParameter(writer, ProjectorCommand.PIN_BARREL, projector.PinBarrel);
-            this.WriteParameter(writer, ProjectorCommand.ROTATION, projector.Rotation);
+            this.WriteParameter(writer, ProjectorCommand.PinBarrel, projector.PinBarrel);
+            this.WriteParameter(writer, ProjectorCommand.Rotation, projector.Rotation);
             // Each corner Point is split into separate X and Y commands. ReadSettings joins them
             // back into a Point in the same UL, UR, LL, LR order.
             this.WriteParameter(writer, ProjectorCommand.FOURCORNER_UL_X, projector.Corner4UL.X);
@@ -93,21 +93,21 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
             // digital interface setup
 
-            this.WriteParameter(writer, ProjectorCommand.DVI_BOOST_EQ, projector.DviBoostEq);
-            this.WriteParameter(writer, ProjectorCommand.DIGITAL_COLORSPACE, projector.DigitalColorSpace);
-            this.WriteParameter(writer, ProjectorCommand.DIGITAL_RANGE, projector.DigitalRange);
-            this.WriteParameter(writer, ProjectorCommand.DVIportVerification, projector.DviPort);
-            this.WriteParameter(writer, ProjectorCommand.COMPONENT_COLORSPACE, projector.ComponentColorSpace);
-            this.WriteParameter(writer, ProjectorCommand.COMPONENT_SYNC_TYPE, projector.ComponentSyncType);
-            this.WriteParameter(writer, ProjectorCommand.STREAM3GSDI, projector.Stream3GSDI);
+            this.WriteParameter(writer, ProjectorCommand.DviBoostEq, projector.DviBoostEq);
+            this.WriteParameter(writer, ProjectorCommand.DigitalColorSpace, projector.DigitalColorSpace);
+            this.WriteParameter(writer, ProjectorCommand.DigitalRange, projector.DigitalRange);
+            this.WriteParameter(writer, ProjectorCommand.DviPort, projector.DviPort);
+            this.WriteParameter(writer, ProjectorCommand.ComponentColorSpace, projector.ComponentColorSpace);
+            this.WriteParameter(writer, ProjectorCommand.ComponentSyncType, projector.ComponentSyncType);
+            this.WriteParameter(writer, ProjectorCommand.Stream3GSDI, projector.Stream3GSDI);
 
 
             // edge blending
 
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Top, projector.EdgeBlendT);
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Bottom, projector.EdgeBlendB);
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Left, projector.EdgeBlendL);
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Right, projector.EdgeBlendR);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendTop, projector.EdgeBlendT);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBottom, projector.EdgeBlendB);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendLeft, projector.EdgeBlendL);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendRight, projector.EdgeBlendR);
 
             this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_T, projector.EdgeBlendBluT);
             this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_TL, projector.EdgeBlendBluTL);
@@ -115,7 +115,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_B, projector.EdgeBlendBluB);
             this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_BL, projector.EdgeBlendBluBL);
             this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_BR, projector.EdgeBlendBluBR);
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_Unblended, projector.EdgeBlendBluUnblended);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUUnBlended, projector.EdgeBlendBluUnblended);
             this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_Middle_L, projector.EdgeBlendBluMiddleL);
             this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_Middle_R, projector.EdgeBlendBluMiddleR);
 
@@ -131,33 +131,33 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_Reduced_BR_X, projector.EdgeBlendBluReducedBRXY4.X);
             this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_Reduced_BR_Y, projector.EdgeBlendBluReducedBRXY4.Y);
 
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Bending, projector.EdgeBlendBlending);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBlending, projector.EdgeBlendBlending);
 
             // blending
-            this.WriteParameter(writer, ProjectorCommand.BLEND_SCURVE_POWER, projector.ScurvePower);
-            this.WriteParameter(writer, ProjectorCommand.BLEND_SEG, projector.Segmentation);
-            this.WriteParameter(writer, ProjectorCommand.BLEND_ARRAY_HEIGHT, projector.ArrayHeight);
-            this.WriteParameter(writer, ProjectorCommand.BLEND_ARRAY_WIDTH, projector.ArrayWidth);
-            this.WriteParameter(writer, ProjectorCommand.BLEND_ARRAY_H, projector.ArrayHSet);
-            this.WriteParameter(writer, ProjectorCommand.BLEND_ARRAY_V, projector.ArrayVSet);
+            this.WriteParameter(writer, ProjectorCommand.SCurvePower, projector.ScurvePower);
+            this.WriteParameter(writer, ProjectorCommand.Segmentation, projector.Segmentation);
+            this.WriteParameter(writer, ProjectorCommand.ArrayHeight, projector.ArrayHeight);
+            this.WriteParameter(writer, ProjectorCommand.ArrayWidth, projector.ArrayWidth);
+            this.WriteParameter(writer, ProjectorCommand.ArrayHSet, projector.ArrayHSet);
+            this.WriteParameter(writer, ProjectorCommand.ArrayVSet, projector.ArrayVSet);
 
             // Picture in Picture
-            this.WriteParameter(writer, ProjectorCommand.PIP_CHANNEL, projector.PipInput);
-            this.WriteParameter(writer, ProjectorCommand.PIP_MODE, projector.PipMode);
-            this.WriteParameter(writer, ProjectorCommand.PIP_SIZE, projector.PipSize);
-            this.WriteParameter(writer, ProjectorCommand.PIP_POS, projector.PipPosition);
-            this.WriteParameter(writer, ProjectorCommand.PIP_H_POS, projector.PipHposition);
-            this.WriteParameter(writer, ProjectorCommand.PIP_V_POS, projector.PipVposition);
+            this.WriteParameter(writer, ProjectorCommand.PipInput, projector.PipInput);
+            this.WriteParameter(writer, ProjectorCommand.PipMode, projector.PipMode);
+            this.WriteParameter(writer, ProjectorCommand.PipSize, projector.PipSize);
+            this.WriteParameter(writer, ProjectorCommand.PipPosition, projector.PipPosition);
+            this.WriteParameter(writer, ProjectorCommand.PipHPosition, projector.PipHposition);
+            this.WriteParameter(writer, ProjectorCommand.PipVPosition, projector.PipVposition);
 
             // auto latency
             this.WriteParameter(writer, ProjectorCommand.Auto_Latency, projector.Latency);
-            this.WriteParameter(writer, ProjectorCommand.Vertical_Mode, projector.VerticalMode);
+            this.WriteParameter(writer, ProjectorCommand.VerticalMode, projector.VerticalMode);
 
             // color correction tables
 
-            this.WriteParameter(writer, ProjectorCommand.TCGD_1, projector.Tcgd1Data);
-            this.WriteParameter(writer, ProjectorCommand.TCGD_2, projector.Tcgd2Data);
-            this.WriteParameter(writer, ProjectorCommand.MCGD, projector.McgdData);
+            this.WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+            this.WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+            this.WriteParameter(writer, ProjectorCommand.MCGDData, projector.McgdData);
 
 
             // Closes the innermost element left open by the caller. This method opens no element,
@@ -182,14 +182,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
             // read machine commands
             
-            projector.SystemConfig = (SystemConfig)ReadEnumParameter(reader, ProjectorCommand.SYSTEM_CONFIGURATION, typeof(SystemConfig));
+            projector.SystemConfig = (SystemConfig)ReadEnumParameter(reader, ProjectorCommand.SystemConfig, typeof(SystemConfig));
             // Input is parsed through the Input3D enum but stored as an int. The enum decides
             // which names are accepted, and the property keeps only the number.
-            projector.Input = (int)ReadEnumParameter(reader, ProjectorCommand.INPUT_SOURCE, typeof(Input3D));
+            projector.Input = (int)ReadEnumParameter(reader, ProjectorCommand.ActiveSource, typeof(Input3D));
             projector.GamutTable = (Gamut)ReadEnumParameter(reader, ProjectorCommand.GAMUT_MODE, typeof(Gamut));
-            projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.ORIENTATION, typeof(Orientation1));
-            projector.FormatterPattern = (FormatterPattern)ReadEnumParameter(reader, ProjectorCommand.FORMATTER_PATTERN, typeof(FormatterPattern));
-            projector.TestPattern = (TestPattern)ReadEnumParameter(reader, ProjectorCommand.TEST_PATTERN, typeof(TestPattern));
+            projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation1));
+            projector.FormatterPattern = (FormatterPattern)ReadEnumParameter(reader, ProjectorCommand.FormatterPattern, typeof(FormatterPattern));
+            projector.TestPattern = (TestPattern)ReadEnumParameter(reader, ProjectorCommand.TestPattern, typeof(TestPattern));
 
             // The lamp count has to be known before this line, because it picks both the command
             // and the enum, Lamp4Mode or Lamp2Mode. The result is stored as an int, so both enums
@@ -200,32 +200,32 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 projector.LampMode = (int)ReadEnumParameter(reader, ProjectorCommand.SINGLE_LAMP_MODE, typeof(Lamp2Mode));
 
             // Lamp power is read in both lamp cases, matching the write.
-            projector.LampPower = ReadIntParameter(reader, ProjectorCommand.LAMP_POWER);
+            projector.LampPower = ReadIntParameter(reader, ProjectorCommand.LampPower);
 
-            projector.RedDMD = ReadBoolParameter(reader, ProjectorCommand.RED_DMD);
-            projector.GreenDMD = ReadBoolParameter(reader, ProjectorCommand.GREEN_DMD);
-            projector.BlueDMD = ReadBoolParameter(reader, ProjectorCommand.BLUE_DMD);
+            projector.RedDMD = ReadBoolParameter(reader, ProjectorCommand.RedDmd);
+            projector.GreenDMD = ReadBoolParameter(reader, ProjectorCommand.GreenDmd);
+            projector.BlueDMD = ReadBoolParameter(reader, ProjectorCommand.BlueDmd);
 
             // 3D specific settings
             if (projector.Is3DProjector)
             {
                 // Read only for a 3D projector. Otherwise the 3D values already on the projector
                 // stay as they are.
-                projector.DarkTime3D = ReadIntParameter(reader, ProjectorCommand.DARK_TIME);
+                projector.DarkTime3D = ReadIntParameter(reader, ProjectorCommand.DarkTime);
                 projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SYNC_DELAY);
                 projector.SyncOutEnable3D = ReadBoolParameter(reader, ProjectorCommand.SYNC_OUT_ENABLE);
-                projector.SyncOutPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SYNC_OUT_POLARITY, typeof(SynchPolarity3D));
+                projector.SyncOutPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SyncOutPolarity3D, typeof(SynchPolarity3D));
                 projector.SyncInEnable3D = ReadBoolParameter(reader, ProjectorCommand.SYNC_IN_ENABLE);
-                projector.SyncInPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SYNC_IN_POLARITY, typeof(SynchPolarity3D));
+                projector.SyncInPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SyncInPolarity3D, typeof(SynchPolarity3D));
             }
 
             // general geometry settings
-            projector.Gamma = ReadIntParameter(reader, ProjectorCommand.GAMMA);
-            projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SIZE_POS_SCOPE, typeof(SizePosScope));
+            projector.Gamma = ReadIntParameter(reader, ProjectorCommand.Gamma);
+            projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
             projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HORZ_KEYSTONE);
             projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VERT_KEYSTONE);
-            projector.PinBarrel = ReadIntParameter(reader, ProjectorCommand.PIN_BARREL);
-            projector.Rotation = ReadIntParameter(reader, ProjectorCommand.ROTATION);
+            projector.PinBarrel = ReadIntParameter(reader, ProjectorCommand.PinBarrel);
+            projector.Rotation = ReadIntParameter(reader, ProjectorCommand.Rotation);
             // Point is a struct, so each assignment to a corner property copies p. Reusing one
             // variable for all corners and reduced points cannot make them share values. Each X/Y
             // pair overwrites both fields before the copy is assigned.
@@ -245,20 +245,20 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
             // digital interface setup
 
-            projector.DviBoostEq = ReadBoolParameter(reader, ProjectorCommand.DVI_BOOST_EQ);
-            projector.DigitalColorSpace = (DigitalColorSpace)ReadEnumParameter(reader, ProjectorCommand.DIGITAL_COLORSPACE, typeof(DigitalColorSpace));
-            projector.DigitalRange = (DigitalRange)ReadEnumParameter(reader, ProjectorCommand.DIGITAL_RANGE, typeof(DigitalRange));
-            projector.DviPort = (DviPort)ReadEnumParameter(reader, ProjectorCommand.DVIportVerification, typeof(DviPort));
-            projector.ComponentColorSpace = (ComponentColorSpace)ReadEnumParameter(reader, ProjectorCommand.COMPONENT_COLORSPACE, typeof(ComponentColorSpace));
-            projector.ComponentSyncType = (ComponentSyncType)ReadEnumParameter(reader, ProjectorCommand.COMPONENT_SYNC_TYPE, typeof(ComponentSyncType));
-            projector.Stream3GSDI = (Stream3GSDI)ReadEnumParameter(reader, ProjectorCommand.STREAM3GSDI, typeof(Stream3GSDI));
+            projector.DviBoostEq = ReadBoolParameter(reader, ProjectorCommand.DviBoostEq);
+            projector.DigitalColorSpace = (DigitalColorSpace)ReadEnumParameter(reader, ProjectorCommand.DigitalColorSpace, typeof(DigitalColorSpace));
+            projector.DigitalRange = (DigitalRange)ReadEnumParameter(reader, ProjectorCommand.DigitalRange, typeof(DigitalRange));
+            projector.DviPort = (DviPort)ReadEnumParameter(reader, ProjectorCommand.DviPort, typeof(DviPort));
+            projector.ComponentColorSpace = (ComponentColorSpace)ReadEnumParameter(reader, ProjectorCommand.ComponentColorSpace, typeof(ComponentColorSpace));
+            projector.ComponentSyncType = (ComponentSyncType)ReadEnumParameter(reader, ProjectorCommand.ComponentSyncType, typeof(ComponentSyncType));
+            projector.Stream3GSDI = (Stream3GSDI)ReadEnumParameter(reader, ProjectorCommand.Stream3GSDI, typeof(Stream3GSDI));
 
             // edge blending 
 
-            projector.EdgeBlendT = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Top);
-            projector.EdgeBlendB = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Bottom);
-            projector.EdgeBlendL = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Left);
-            projector.EdgeBlendR = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Right);
+            projector.EdgeBlendT = ReadIntParameter(reader, ProjectorCommand.EdgeBlendTop);
+            projector.EdgeBlendB = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBottom);
+            projector.EdgeBlendL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendLeft);
+            projector.EdgeBlendR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendRight);
 
 
             // edge blending BLU
@@ -269,7 +269,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             projector.EdgeBlendBluBL = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_BL);
             projector.EdgeBlendBluBR = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_BR);
 
-            projector.EdgeBlendBluUnblended = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_Unblended);
+            projector.EdgeBlendBluUnblended = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUUnBlended);
             projector.EdgeBlendBluMiddleL = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_Middle_L);
             projector.EdgeBlendBluMiddleR = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_Middle_R);
 
@@ -291,37 +291,37 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
             // Enum-typed settings are parsed against their own enum type and then cast. The type
             // passed must match the property's type, or the cast fails.
-            projector.EdgeBlendBlending = (EdgeBlendBlending)ReadEnumParameter(reader, ProjectorCommand.Edge_Blend_Bending, typeof(EdgeBlendBlending));
+            projector.EdgeBlendBlending = (EdgeBlendBlending)ReadEnumParameter(reader, ProjectorCommand.EdgeBlendBlending, typeof(EdgeBlendBlending));
 
             // blending
 
-            projector.ScurvePower = ReadIntParameter(reader, ProjectorCommand.BLEND_SCURVE_POWER);
+            projector.ScurvePower = ReadIntParameter(reader, ProjectorCommand.SCurvePower);
             // Segmentation is a flag, read as a bool to match the value written.
-            projector.Segmentation = ReadBoolParameter(reader, ProjectorCommand.BLEND_SEG);
-            projector.ArrayHeight = ReadIntParameter(reader, ProjectorCommand.BLEND_ARRAY_HEIGHT);
-            projector.ArrayWidth = ReadIntParameter(reader, ProjectorCommand.BLEND_ARRAY_WIDTH);
-            projector.ArrayHSet = ReadIntParameter(reader, ProjectorCommand.BLEND_ARRAY_H);
-            projector.ArrayVSet = ReadIntParameter(reader, ProjectorCommand.BLEND_ARRAY_V);
+            projector.Segmentation = ReadBoolParameter(reader, ProjectorCommand.Segmentation);
+            projector.ArrayHeight = ReadIntParameter(reader, ProjectorCommand.ArrayHeight);
+            projector.ArrayWidth = ReadIntParameter(reader, ProjectorCommand.ArrayWidth);
+            projector.ArrayHSet = ReadIntParameter(reader, ProjectorCommand.ArrayHSet);
+            projector.ArrayVSet = ReadIntParameter(reader, ProjectorCommand.ArrayVSet);
 
             // Picture In Picture
-            projector.PipInput = (PipInput)ReadEnumParameter(reader, ProjectorCommand.PIP_CHANNEL, typeof(PipInput));
-            projector.PipMode = (PipMode)ReadEnumParameter(reader, ProjectorCommand.PIP_MODE, typeof(PipMode));
-            projector.PipSize = (PipSize)ReadEnumParameter(reader, ProjectorCommand.PIP_SIZE, typeof(PipSize));
-            projector.PipPosition = (PipPosition)ReadEnumParameter(reader, ProjectorCommand.PIP_POS, typeof(PipPosition));
-            projector.PipHposition = ReadIntParameter(reader, ProjectorCommand.PIP_H_POS);
-            projector.PipVposition = ReadIntParameter(reader, ProjectorCommand.PIP_V_POS);
+            projector.PipInput = (PipInput)ReadEnumParameter(reader, ProjectorCommand.PipInput, typeof(PipInput));
+            projector.PipMode = (PipMode)ReadEnumParameter(reader, ProjectorCommand.PipMode, typeof(PipMode));
+            projector.PipSize = (PipSize)ReadEnumParameter(reader, ProjectorCommand.PipSize, typeof(PipSize));
+            projector.PipPosition = (PipPosition)ReadEnumParameter(reader, ProjectorCommand.PipPosition, typeof(PipPosition));
+            projector.PipHposition = ReadIntParameter(reader, ProjectorCommand.PipHPosition);
+            projector.PipVposition = ReadIntParameter(reader, ProjectorCommand.PipVPosition);
 
 
             // auto latency
             projector.Latency = (Latency)ReadEnumParameter(reader, ProjectorCommand.Auto_Latency, typeof(Latency));
-            projector.VerticalMode = (VerticalMode)ReadEnumParameter(reader, ProjectorCommand.Vertical_Mode, typeof(VerticalMode));
+            projector.VerticalMode = (VerticalMode)ReadEnumParameter(reader, ProjectorCommand.VerticalMode, typeof(VerticalMode));
 
 
             // color correction dta
 
-            ReadArrayParameter(reader, ProjectorCommand.TCGD_1, projector.Tcgd1Data);
-            ReadArrayParameter(reader, ProjectorCommand.TCGD_2, projector.Tcgd2Data);
-            ReadArrayParameter(reader, ProjectorCommand.MCGD, projector.McgdData);
+            ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+            ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+            ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
 
 
 

@@ -34,32 +34,32 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
             // Entries with two trailing ints give a min and max. A third int, as in Brightness
             // -50..50 with 0, appears to be the default. Entries with no ints carry no range.
-            d[ProjectorCommand.Cts] = new ParameterInfo(CommandCategory.Misc, ProjectorCommand.Cts, typeof(ColorTemp), "Colour temperature", 0, 3, ParameterFlags.ReadWrite);
+            d[ProjectorCommand.ColorTemp] = new ParameterInfo(CommandCategory.Misc, ProjectorCommand.ColorTemp, typeof(ColorTemp), "Colour temperature", 0, 3, ParameterFlags.ReadWrite);
 
             /*Video board*/
             d[ProjectorCommand.VideoSwVersion] = new ParameterInfo(CommandCategory.VideoBoard, ProjectorCommand.VideoSwVersion, typeof(string), "Video Software Version", ParameterFlags.ReadOnly);
             d[ProjectorCommand.VideoBoardId] = new ParameterInfo(CommandCategory.VideoBoard, ProjectorCommand.VideoBoardId, typeof(string), "Video Board Id", ParameterFlags.ReadOnly);
 
             /*Input */
-            d[ProjectorCommand.Source] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.Source, typeof(Input), "Input source", 0, 6, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.Input] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.Input, typeof(Input), "Input source", 0, 6, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             // Source2D and Source3D are stored under their own keys, but their ParameterInfo still
-            // carries ProjectorCommand.Source as its command. Code that reads the command from the
+            // carries ProjectorCommand.Input as its command. Code that reads the command from the
             // info gets Source for all three entries, so all three map to the same projector
             // command while keeping separate value types (Input, Input2D, Input3D).
-            d[ProjectorCommand.Source2D] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.Source, typeof(Input2D), "Input source", 0, 6, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.Source3D] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.Source, typeof(Input3D), "Input source", 0, 6, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.Source2D] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.Input, typeof(Input2D), "Input source", 0, 6, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.Source3D] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.Input, typeof(Input3D), "Input source", 0, 6, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             d[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.TestPattern, typeof(TestPattern), "Test pattern", 0, 9, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.TestPatternFormatter] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.TestPatternFormatter, typeof(FormatterPattern), "Formatter pattern", 0, 21, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.FormatterPattern] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.FormatterPattern, typeof(FormatterPattern), "Formatter pattern", 0, 21, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
 
             /*Colour setup*/
             
             d[ProjectorCommand.ComponentColorSpace] = new ParameterInfo(CommandCategory.ComponentSetup, ProjectorCommand.ComponentColorSpace, typeof(ComponentColorSpace), "Comp Colour Space", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.ComponentSynchType] = new ParameterInfo(CommandCategory.ComponentSetup, ProjectorCommand.ComponentSynchType, typeof(ComponentSyncType), "Component Mode", 0, 2, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.ComponentSyncType] = new ParameterInfo(CommandCategory.ComponentSetup, ProjectorCommand.ComponentSyncType, typeof(ComponentSyncType), "Component Mode", 0, 2, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             d[ProjectorCommand.DviBoostEq] = new ParameterInfo(CommandCategory.ComponentSetup, ProjectorCommand.DviBoostEq, typeof(bool), "DVI Boost EQ", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.DviSelect] = new ParameterInfo(CommandCategory.ComponentSetup, ProjectorCommand.DviSelect, typeof(DviPort), "DVI port", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.DviPort] = new ParameterInfo(CommandCategory.ComponentSetup, ProjectorCommand.DviPort, typeof(DviPort), "DVI port", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             d[ProjectorCommand.DviColorSpace] = new ParameterInfo(CommandCategory.ComponentSetup, ProjectorCommand.DviColorSpace, typeof(DigitalColorSpace), "HDMI/DVI Colour space", 0, 2, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.DviRange] = new ParameterInfo(CommandCategory.ComponentSetup, ProjectorCommand.DviRange, typeof(DigitalRange), "HDMI/DVI Range", 0, 2, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.SdiSelect] = new ParameterInfo(CommandCategory.ComponentSetup, ProjectorCommand.SdiSelect, typeof(Stream3GSDI), "3G SDI Stream", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.DigitalRange] = new ParameterInfo(CommandCategory.ComponentSetup, ProjectorCommand.DigitalRange, typeof(DigitalRange), "HDMI/DVI Range", 0, 2, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.Stream3GSDI] = new ParameterInfo(CommandCategory.ComponentSetup, ProjectorCommand.Stream3GSDI, typeof(Stream3GSDI), "3G SDI Stream", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
 
 
             /*Image appearance*/
@@ -73,9 +73,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
             /*Color calibration*/
             d[ProjectorCommand.Cca] = new ParameterInfo(CommandCategory.ColourCalibration, ProjectorCommand.Cca, typeof(float[]), "Colorspace Matrix", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.RedDmdStatus] = new ParameterInfo(CommandCategory.ColourCalibration, ProjectorCommand.RedDmdStatus, typeof(bool), "Red DMD status", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.BlueDmdStatus] = new ParameterInfo(CommandCategory.ColourCalibration, ProjectorCommand.BlueDmdStatus, typeof(bool), "Blue DMD status", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.GreenDmdStatus] = new ParameterInfo(CommandCategory.ColourCalibration, ProjectorCommand.GreenDmdStatus, typeof(bool), "Green DMD status", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.RedDmd] = new ParameterInfo(CommandCategory.ColourCalibration, ProjectorCommand.RedDmd, typeof(bool), "Red DMD status", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.BlueDmd] = new ParameterInfo(CommandCategory.ColourCalibration, ProjectorCommand.BlueDmd, typeof(bool), "Blue DMD status", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.GreenDmd] = new ParameterInfo(CommandCategory.ColourCalibration, ProjectorCommand.GreenDmd, typeof(bool), "Green DMD status", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
 
             d[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.ColourCalibration, ProjectorCommand.RedGain, typeof(int), "Red gain", -50, 50, 0, ParameterFlags.ReadWrite);
             d[ProjectorCommand.RedLift] = new ParameterInfo(CommandCategory.ColourCalibration, ProjectorCommand.RedLift, typeof(int), "Red lift", -50, 50, 0, ParameterFlags.ReadWrite);
@@ -86,37 +86,37 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             d[ProjectorCommand.Gamut] = new ParameterInfo(CommandCategory.ColourCalibration, ProjectorCommand.Gamut, typeof(Gamut), "Gamut", 0, 8, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
 
             /*Image adjust/size and position*/
-            d[ProjectorCommand.VPos] = new ParameterInfo(CommandCategory.SizeAndPosition, ProjectorCommand.VPos, typeof(int), "V-Position", -50, 50, ParameterFlags.ReadWrite | ParameterFlags.HasDualDirectionalControls);
-            d[ProjectorCommand.HPos] = new ParameterInfo(CommandCategory.SizeAndPosition, ProjectorCommand.HPos, typeof(int), "H-Position", -50, 50, ParameterFlags.ReadWrite | ParameterFlags.HasDualDirectionalControls);
+            d[ProjectorCommand.VPosition] = new ParameterInfo(CommandCategory.SizeAndPosition, ProjectorCommand.VPosition, typeof(int), "V-Position", -50, 50, ParameterFlags.ReadWrite | ParameterFlags.HasDualDirectionalControls);
+            d[ProjectorCommand.HPosition] = new ParameterInfo(CommandCategory.SizeAndPosition, ProjectorCommand.HPosition, typeof(int), "H-Position", -50, 50, ParameterFlags.ReadWrite | ParameterFlags.HasDualDirectionalControls);
             d[ProjectorCommand.AspectRatio] = new ParameterInfo(CommandCategory.CinemascopeControls, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect ratio", 0, 4, ParameterFlags.ReadWrite);
             d[ProjectorCommand.Overscan] = new ParameterInfo(CommandCategory.CinemascopeControls, ProjectorCommand.Overscan, typeof(Overscan), "Overscan percentage", 0, 3, ParameterFlags.ReadWrite);
-            d[ProjectorCommand.PinCushionBarrel] = new ParameterInfo(CommandCategory.CinemascopeControls, ProjectorCommand.PinCushionBarrel, typeof(int), "Pin barrel", -20, 20, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.ScalerEnable] = new ParameterInfo(CommandCategory.CinemascopeControls, ProjectorCommand.ScalerEnable, typeof(bool), "Enable Scaler", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.ScalerCoords] = new ParameterInfo(CommandCategory.CinemascopeControls, ProjectorCommand.ScalerCoords, typeof(string), "Scaler Coords", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.PinBarrel] = new ParameterInfo(CommandCategory.CinemascopeControls, ProjectorCommand.PinBarrel, typeof(int), "Pin barrel", -20, 20, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.ScalerEnabled] = new ParameterInfo(CommandCategory.CinemascopeControls, ProjectorCommand.ScalerEnabled, typeof(bool), "Enable Scaler", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.ScalerCoordinates] = new ParameterInfo(CommandCategory.CinemascopeControls, ProjectorCommand.ScalerCoordinates, typeof(string), "Scaler Coords", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             /*Image adjust/image enhancement*/
-            d[ProjectorCommand.DetailEnhancement] = new ParameterInfo(CommandCategory.ImageEnhancement, ProjectorCommand.DetailEnhancement, typeof(int), "Detail Enhancement", 0, 100, ParameterFlags.ReadWrite);
+            d[ProjectorCommand.Detail] = new ParameterInfo(CommandCategory.ImageEnhancement, ProjectorCommand.Detail, typeof(int), "Detail Enhancement", 0, 100, ParameterFlags.ReadWrite);
             d[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.ImageEnhancement, ProjectorCommand.Sharpness, typeof(int), "Sharpness", -50, 50, ParameterFlags.ReadWrite);
             d[ProjectorCommand.LumaSharpness] = new ParameterInfo(CommandCategory.ImageEnhancement, ProjectorCommand.LumaSharpness, typeof(LumaSharpness), "Luma Filter level", 0, 2, ParameterFlags.ReadWrite);
             d[ProjectorCommand.ChromaSharpness] = new ParameterInfo(CommandCategory.ImageEnhancement, ProjectorCommand.ChromaSharpness, typeof(ChromaSharpness), "Chroma Filter Level", 0, 2, ParameterFlags.ReadWrite);
             d[ProjectorCommand.MpegNr] = new ParameterInfo(CommandCategory.ImageEnhancement, ProjectorCommand.MpegNr, typeof(MosquitoNR), "MPEG Filter Level", 0, 3, ParameterFlags.ReadWrite);
             // A bool entry is given an explicit 0..1 range here, while other bools such as
             // DviBoostEq give no range. Code that reads Min/Max must handle both forms.
-            d[ProjectorCommand.CrossColorSuppression] = new ParameterInfo(CommandCategory.ImageEnhancement, ProjectorCommand.CrossColorSuppression, typeof(bool), "Cross Colour Suppression", 0, 1, ParameterFlags.ReadWrite);
+            d[ProjectorCommand.CCSEnabled] = new ParameterInfo(CommandCategory.ImageEnhancement, ProjectorCommand.CCSEnabled, typeof(bool), "Cross Colour Suppression", 0, 1, ParameterFlags.ReadWrite);
             d[ProjectorCommand.RecursiveNR] = new ParameterInfo(CommandCategory.ImageEnhancement, ProjectorCommand.RecursiveNR, typeof(RecursiveNR), "TRNR Filter Level", 0, 3, ParameterFlags.ReadWrite);
 
             /*S3D*/
-            d[ProjectorCommand.Stereo3DMode] = new ParameterInfo(CommandCategory.Stereo3D, ProjectorCommand.Stereo3DMode, typeof(bool), "Enables 3D", ParameterFlags.ReadWrite);
-            d[ProjectorCommand.Stereo3DInputFormat] = new ParameterInfo(CommandCategory.Stereo3D, ProjectorCommand.Stereo3DInputFormat, typeof(Format3D), "3D Format", 0, 4, ParameterFlags.ReadWrite);
-            d[ProjectorCommand.Stereo3DRateMultiplier] = new ParameterInfo(CommandCategory.Stereo3D, ProjectorCommand.Stereo3DRateMultiplier, typeof(FrameMultiplier3D), "3D Frame rate multiplier", 0, 3, ParameterFlags.ReadWrite);
+            d[ProjectorCommand.Enable3D] = new ParameterInfo(CommandCategory.Stereo3D, ProjectorCommand.Enable3D, typeof(bool), "Enables 3D", ParameterFlags.ReadWrite);
+            d[ProjectorCommand.Format3D] = new ParameterInfo(CommandCategory.Stereo3D, ProjectorCommand.Format3D, typeof(Format3D), "3D Format", 0, 4, ParameterFlags.ReadWrite);
+            d[ProjectorCommand.FrameMultiplier3D] = new ParameterInfo(CommandCategory.Stereo3D, ProjectorCommand.FrameMultiplier3D, typeof(FrameMultiplier3D), "3D Frame rate multiplier", 0, 3, ParameterFlags.ReadWrite);
             // The dark time range is 0..8000, much wider than the other 3D values. Keep it in step
             // with the sync offset range of -5000..5000 if units change.
             d[ProjectorCommand.Stereo3DIrTime] = new ParameterInfo(CommandCategory.Stereo3D, ProjectorCommand.Stereo3DIrTime, typeof(int), "3D Dark time", 0, 8000, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.Stereo3DDominace] = new ParameterInfo(CommandCategory.Stereo3D, ProjectorCommand.Stereo3DDominace, typeof(Dominance3D), "3D Dominance", 0, 1, ParameterFlags.ReadWrite);
+            d[ProjectorCommand.Dominance3D] = new ParameterInfo(CommandCategory.Stereo3D, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", 0, 1, ParameterFlags.ReadWrite);
             d[ProjectorCommand.Stereo3DSyncDelay] = new ParameterInfo(CommandCategory.Stereo3D, ProjectorCommand.Stereo3DSyncDelay, typeof(int), "3D sync offset", -5000, 5000, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.Stereo3DSyncOutEnable] = new ParameterInfo(CommandCategory.Stereo3D, ProjectorCommand.Stereo3DSyncOutEnable, typeof(bool), "3D Sync Out Enable", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.Stereo3DSyncOutPol] = new ParameterInfo(CommandCategory.Stereo3D, ProjectorCommand.Stereo3DSyncOutPol, typeof(SynchPolarity3D), "3D Sync Out Polarity", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.Stereo3DSyncInEnable] = new ParameterInfo(CommandCategory.Stereo3D, ProjectorCommand.Stereo3DSyncInEnable, typeof(bool), "3D Sync In Enable", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.Stereo3DSyncInPol] = new ParameterInfo(CommandCategory.Stereo3D, ProjectorCommand.Stereo3DSyncInPol, typeof(SynchPolarity3D), "3D Sync In Polarity", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.SyncOutEnabled3D] = new ParameterInfo(CommandCategory.Stereo3D, ProjectorCommand.SyncOutEnabled3D, typeof(bool), "3D Sync Out Enable", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.SyncOutPolarity3D] = new ParameterInfo(CommandCategory.Stereo3D, ProjectorCommand.SyncOutPolarity3D, typeof(SynchPolarity3D), "3D Sync Out Polarity", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.SyncInEnabled3D] = new ParameterInfo(CommandCategory.Stereo3D, ProjectorCommand.SyncInEnabled3D, typeof(bool), "3D Sync In Enable", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.SyncInPolarity3D] = new ParameterInfo(CommandCategory.Stereo3D, ProjectorCommand.SyncInPolarity3D, typeof(SynchPolarity3D), "3D Sync In Polarity", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
 
             /*PIP*/
             d[ProjectorCommand.PipInput] = new ParameterInfo(CommandCategory.Pip, ProjectorCommand.PipInput, typeof(PipInput), "PIP Input", 0, 7, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
@@ -127,75 +127,75 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             d[ProjectorCommand.PipVPosition] = new ParameterInfo(CommandCategory.Pip, ProjectorCommand.PipVPosition, typeof(int), "PIP V-position", 0, 100, 50, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             d[ProjectorCommand.PipHPosition] = new ParameterInfo(CommandCategory.Pip, ProjectorCommand.PipHPosition, typeof(int), "PIP H-position", 0, 100, 50, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             /*Adv settings*/
-            d[ProjectorCommand.SamplesPerLine] = new ParameterInfo(CommandCategory.AdvSettings, ProjectorCommand.SamplesPerLine, typeof(int), "VGA Samples", 0, 1444, ParameterFlags.ReadWrite);
-            d[ProjectorCommand.VgaPhase] = new ParameterInfo(CommandCategory.AdvSettings, ProjectorCommand.VgaPhase, typeof(int), "VGA Phase", -15, 15, ParameterFlags.ReadWrite);
+            d[ProjectorCommand.VGASamples] = new ParameterInfo(CommandCategory.AdvSettings, ProjectorCommand.VGASamples, typeof(int), "VGA Samples", 0, 1444, ParameterFlags.ReadWrite);
+            d[ProjectorCommand.VGAPhase] = new ParameterInfo(CommandCategory.AdvSettings, ProjectorCommand.VGAPhase, typeof(int), "VGA Phase", -15, 15, ParameterFlags.ReadWrite);
 
             /*Access lamp 1*/
             d[ProjectorCommand.LampPower] = new ParameterInfo(CommandCategory.Lamp1, ProjectorCommand.LampPower, typeof(int), "Lamp power", 30, 100, 100, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.Lamp01Status] = new ParameterInfo(CommandCategory.Lamp1, ProjectorCommand.Lamp01Status, typeof(LampStage), "Lamp 1 Status", 0, 19, ParameterFlags.ReadOnly);
-            d[ProjectorCommand.LampUsageHoursLamp01] = new ParameterInfo(CommandCategory.Lamp1, ProjectorCommand.LampUsageHoursLamp01, typeof(int), "Lamp1 hours", ParameterFlags.ReadOnly);
-            d[ProjectorCommand.LampStrikesLamp01] = new ParameterInfo(CommandCategory.Lamp1, ProjectorCommand.LampStrikesLamp01, typeof(int), "Lamp1 strikes", ParameterFlags.ReadOnly);
+            d[ProjectorCommand.Lamp1Status] = new ParameterInfo(CommandCategory.Lamp1, ProjectorCommand.Lamp1Status, typeof(LampStage), "Lamp 1 Status", 0, 19, ParameterFlags.ReadOnly);
+            d[ProjectorCommand.Lamp1Hours] = new ParameterInfo(CommandCategory.Lamp1, ProjectorCommand.Lamp1Hours, typeof(int), "Lamp1 hours", ParameterFlags.ReadOnly);
+            d[ProjectorCommand.Lamp1Starts] = new ParameterInfo(CommandCategory.Lamp1, ProjectorCommand.Lamp1Starts, typeof(int), "Lamp1 strikes", ParameterFlags.ReadOnly);
 
             /*Lamp colour adjust*/
-            d[ProjectorCommand.Tcgd1Data] = new ParameterInfo(CommandCategory.LampColour, ProjectorCommand.Tcgd1Data, typeof(float[]), "TCGD1 Data", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.Tcgd2Data] = new ParameterInfo(CommandCategory.LampColour, ProjectorCommand.Tcgd2Data, typeof(float[]), "TCGD2 Data", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.QueryMcgd] = new ParameterInfo(CommandCategory.LampColour, ProjectorCommand.QueryMcgd, typeof(float[]), "MCGD data", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.TCGD1Data] = new ParameterInfo(CommandCategory.LampColour, ProjectorCommand.TCGD1Data, typeof(float[]), "TCGD1 Data", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.TCGD2Data] = new ParameterInfo(CommandCategory.LampColour, ProjectorCommand.TCGD2Data, typeof(float[]), "TCGD2 Data", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.MCGDData] = new ParameterInfo(CommandCategory.LampColour, ProjectorCommand.MCGDData, typeof(float[]), "MCGD data", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             
             d[ProjectorCommand.Tod] = new ParameterInfo(CommandCategory.Todd, ProjectorCommand.Tod, typeof(Int32[]), "TOD Data", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             
             /*Warp*/
-            d[ProjectorCommand.WarpType] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.WarpType, typeof(GeometryEngine), "Warp selection", 0, 4, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.GsaSelect] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.GsaSelect, typeof(int), "Rotation angle", -180, 180, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.GsaGraph] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.GsaGraph, typeof(WarpMapSlot), "Warp slot", 0, 8, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.GeometryEngine] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.GeometryEngine, typeof(GeometryEngine), "Warp selection", 0, 4, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Rotation, typeof(int), "Rotation angle", -180, 180, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.WarpSlot] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.WarpSlot, typeof(WarpMapSlot), "Warp slot", 0, 8, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             d[ProjectorCommand.Vk] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Vk, typeof(int), "V-Keystone", -50, 50, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             d[ProjectorCommand.Hk] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Hk, typeof(int), "H-Keystone", -50, 50, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.Slx] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Slx, typeof(int), "Lower-Left X", -500, 500, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.Sly] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Sly, typeof(int), "Lower-Left Y", -500, 500, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.Srx] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Srx, typeof(int), "Lower-Right X", -500, 500, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.Sry] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Sry, typeof(int), "Lower-Right Y", -500, 500, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.Tlx] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Tlx, typeof(int), "Up-Left X", -500, 500, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.Tly] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Tly, typeof(int), "Up-Left Y", -500, 500, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.Trx] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Trx, typeof(int), "Up-Right X", -500, 500, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.Try] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Try, typeof(int), "Up-Right Y", -500, 500, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.Corner4LLX] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Corner4LLX, typeof(int), "Lower-Left X", -500, 500, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.Corner4LLY] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Corner4LLY, typeof(int), "Lower-Left Y", -500, 500, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.Corner4LRX] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Corner4LRX, typeof(int), "Lower-Right X", -500, 500, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.Corner4LRY] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Corner4LRY, typeof(int), "Lower-Right Y", -500, 500, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.Corner4ULX] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Corner4ULX, typeof(int), "Up-Left X", -500, 500, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.Corner4ULY] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Corner4ULY, typeof(int), "Up-Left Y", -500, 500, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.Corner4URX] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Corner4URX, typeof(int), "Up-Right X", -500, 500, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.Corner4URY] = new ParameterInfo(CommandCategory.ManualGeometry, ProjectorCommand.Corner4URY, typeof(int), "Up-Right Y", -500, 500, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             /*Warp Map*/
-            d[ProjectorCommand.MapOverlay] = new ParameterInfo(CommandCategory.WarpMap, ProjectorCommand.MapOverlay, typeof(bool), "Warp-Map Overlay", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.MapActiveInput] = new ParameterInfo(CommandCategory.WarpMap, ProjectorCommand.MapActiveInput, typeof(WarpInput), "Warp-Map Input", 0, 1, 0, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.MapFreeze] = new ParameterInfo(CommandCategory.WarpMap, ProjectorCommand.MapFreeze, typeof(bool), "Warp-Map Freeze", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.WarpOverlay] = new ParameterInfo(CommandCategory.WarpSlot, ProjectorCommand.WarpOverlay, typeof(bool), "Warp-Map Overlay", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.WarpInput] = new ParameterInfo(CommandCategory.WarpSlot, ProjectorCommand.WarpInput, typeof(WarpInput), "Warp-Map Input", 0, 1, 0, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.WarpFreeze] = new ParameterInfo(CommandCategory.WarpSlot, ProjectorCommand.WarpFreeze, typeof(bool), "Warp-Map Freeze", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
 
             /*Edge blend*/
-            d[ProjectorCommand.Blending] = new ParameterInfo(CommandCategory.Blend, ProjectorCommand.Blending, typeof(EdgeBlendBlending), "EdgeBlendBlending", 0, 2, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.EdgeBlendBlending] = new ParameterInfo(CommandCategory.Blend, ProjectorCommand.EdgeBlendBlending, typeof(EdgeBlendBlending), "EdgeBlendBlending", 0, 2, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             // This entry is WriteOnly, so a ReadWrite or ReadOnly flag filter never returns it.
             // The value 1..7 is sent to trigger the reset.
-            d[ProjectorCommand.EdgeblendingDefault] = new ParameterInfo(CommandCategory.Blend, ProjectorCommand.EdgeblendingDefault, typeof(int), "Resets Edge Blend parameters", 1, 7, ParameterFlags.WriteOnly);
-            d[ProjectorCommand.Scurve] = new ParameterInfo(CommandCategory.Blend, ProjectorCommand.Scurve, typeof(int), "S-Curve Power", 10, 25, 10, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.EdgeblendingSegmentation] = new ParameterInfo(CommandCategory.Blend, ProjectorCommand.EdgeblendingSegmentation, typeof(bool), "Segmentation", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.EdgeBlendReset] = new ParameterInfo(CommandCategory.Blend, ProjectorCommand.EdgeBlendReset, typeof(int), "Resets Edge Blend parameters", 1, 7, ParameterFlags.WriteOnly);
+            d[ProjectorCommand.SCurvePower] = new ParameterInfo(CommandCategory.Blend, ProjectorCommand.SCurvePower, typeof(int), "S-Curve Power", 10, 25, 10, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.Segmentation] = new ParameterInfo(CommandCategory.Blend, ProjectorCommand.Segmentation, typeof(bool), "Segmentation", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             // The array dimensions run 1..4, while the positions run 0..3. A position is therefore
             // a zero-based index within a dimension of up to 4.
             d[ProjectorCommand.ArrayHeight] = new ParameterInfo(CommandCategory.Blend, ProjectorCommand.ArrayHeight, typeof(int), "Array height", 1, 4, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             d[ProjectorCommand.ArrayWidth] = new ParameterInfo(CommandCategory.Blend, ProjectorCommand.ArrayWidth, typeof(int), "Array width", 1, 4, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.ArrayXPosition] = new ParameterInfo(CommandCategory.Blend, ProjectorCommand.ArrayXPosition, typeof(int), "Array H-Position", 0, 3, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.ArrayYPosition] = new ParameterInfo(CommandCategory.Blend, ProjectorCommand.ArrayYPosition, typeof(int), "Array V-Position", 0, 3, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.ArrayHSet] = new ParameterInfo(CommandCategory.Blend, ProjectorCommand.ArrayHSet, typeof(int), "Array H-Position", 0, 3, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.ArrayVSet] = new ParameterInfo(CommandCategory.Blend, ProjectorCommand.ArrayVSet, typeof(int), "Array V-Position", 0, 3, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
 
             /*Blending Zones*/
             d[ProjectorCommand.BlendBlack1stTop] = new ParameterInfo(CommandCategory.BlandingZones, ProjectorCommand.BlendBlack1stTop, typeof(int), "BLU Top", 0, 63, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.BlendBlack1stTopLeft] = new ParameterInfo(CommandCategory.BlandingZones, ProjectorCommand.BlendBlack1stTopLeft, typeof(int), "BLU Top-Left", 0, 63, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.BlendBlack1stTopRight] = new ParameterInfo(CommandCategory.BlandingZones, ProjectorCommand.BlendBlack1stTopRight, typeof(int), "BLU Top-Right", 0, 63, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.EdgeBlendBLUTopLeft] = new ParameterInfo(CommandCategory.BlandingZones, ProjectorCommand.EdgeBlendBLUTopLeft, typeof(int), "BLU Top-Left", 0, 63, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.EdgeBlendBLUTopRight] = new ParameterInfo(CommandCategory.BlandingZones, ProjectorCommand.EdgeBlendBLUTopRight, typeof(int), "BLU Top-Right", 0, 63, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             d[ProjectorCommand.BlendBlack1stBottom] = new ParameterInfo(CommandCategory.BlandingZones, ProjectorCommand.BlendBlack1stBottom, typeof(int), "BLU Bottom", 0, 63, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.BlendBlack1stBottomLeft] = new ParameterInfo(CommandCategory.BlandingZones, ProjectorCommand.BlendBlack1stBottomLeft, typeof(int), "BLU Bottom-Left", 0, 63, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.BlendBlack1stBottomRight] = new ParameterInfo(CommandCategory.BlandingZones, ProjectorCommand.BlendBlack1stBottomRight, typeof(int), "BLU Bottom-Right", 0, 63, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.BlendBLack1stMiddle] = new ParameterInfo(CommandCategory.BlandingZones, ProjectorCommand.BlendBLack1stMiddle, typeof(int), "BLU Middle", 0, 63, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.BlendBlack1stMiddleLeft] = new ParameterInfo(CommandCategory.BlandingZones, ProjectorCommand.BlendBlack1stMiddleLeft, typeof(int), "BLU Middle-Left", 0, 63, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.BlendBlack1stMiddleRight] = new ParameterInfo(CommandCategory.BlandingZones, ProjectorCommand.BlendBlack1stMiddleRight, typeof(int), "BLU Middle-Right", 0, 63, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.BlendBlurTopLeftX] = new ParameterInfo(CommandCategory.BlurZones, ProjectorCommand.BlendBlurTopLeftX, typeof(int), "BLUR TopLeft-X", 0, 100, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.EdgeBlendBLUBottomLeft] = new ParameterInfo(CommandCategory.BlandingZones, ProjectorCommand.EdgeBlendBLUBottomLeft, typeof(int), "BLU Bottom-Left", 0, 63, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.EdgeBlendBLUBottomRight] = new ParameterInfo(CommandCategory.BlandingZones, ProjectorCommand.EdgeBlendBLUBottomRight, typeof(int), "BLU Bottom-Right", 0, 63, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.EdgeBlendBLUUnBlended] = new ParameterInfo(CommandCategory.BlandingZones, ProjectorCommand.EdgeBlendBLUUnBlended, typeof(int), "BLU Middle", 0, 63, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.EdgeBlendBLUMiddleLeft] = new ParameterInfo(CommandCategory.BlandingZones, ProjectorCommand.EdgeBlendBLUMiddleLeft, typeof(int), "BLU Middle-Left", 0, 63, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.EdgeBlendBLUMiddleRight] = new ParameterInfo(CommandCategory.BlandingZones, ProjectorCommand.EdgeBlendBLUMiddleRight, typeof(int), "BLU Middle-Right", 0, 63, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.EdgeBlendBLUX1] = new ParameterInfo(CommandCategory.BlurZones, ProjectorCommand.EdgeBlendBLUX1, typeof(int), "BLUR TopLeft-X", 0, 100, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             // The right-hand blur offsets run from -100 to 0, mirroring the left-hand 0..100
             // offsets.
-            d[ProjectorCommand.BlendBlurTopRightX] = new ParameterInfo(CommandCategory.BlurZones, ProjectorCommand.BlendBlurTopRightX, typeof(int), "BLUR TopRight-X", -100, 0, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.BlendBlurBottomLeftX] = new ParameterInfo(CommandCategory.BlurZones, ProjectorCommand.BlendBlurBottomLeftX, typeof(int), "BLUR BottomLeft-X", 0, 100, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.BlendBlurBottomRightX] = new ParameterInfo(CommandCategory.BlurZones, ProjectorCommand.BlendBlurBottomRightX, typeof(int), "BLUR BottomRight-X", -100, 0, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.BlendBlurTopLeftY] = new ParameterInfo(CommandCategory.BlurZones, ProjectorCommand.BlendBlurTopLeftY, typeof(int), "BLUR TopLeft-Y", 0, 100, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.BlendBlurTopRightY] = new ParameterInfo(CommandCategory.BlurZones, ProjectorCommand.BlendBlurTopRightY, typeof(int), "BLUR TopRight-Y", -100, 0, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.BlendBlurBottomLeftY] = new ParameterInfo(CommandCategory.BlurZones, ProjectorCommand.BlendBlurBottomLeftY, typeof(int), "BLUR BottomLeft-Y", 0, 100, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.BlendBlurBottomRightY] = new ParameterInfo(CommandCategory.BlurZones, ProjectorCommand.BlendBlurBottomRightY, typeof(int), "BLUR BottomRight-Y", -100, 0, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.EdgeBlendBLUX2] = new ParameterInfo(CommandCategory.BlurZones, ProjectorCommand.EdgeBlendBLUX2, typeof(int), "BLUR TopRight-X", -100, 0, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.EdgeBlendBLUX3] = new ParameterInfo(CommandCategory.BlurZones, ProjectorCommand.EdgeBlendBLUX3, typeof(int), "BLUR BottomLeft-X", 0, 100, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.EdgeBlendBLUX4] = new ParameterInfo(CommandCategory.BlurZones, ProjectorCommand.EdgeBlendBLUX4, typeof(int), "BLUR BottomRight-X", -100, 0, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.EdgeBlendBLUY1] = new ParameterInfo(CommandCategory.BlurZones, ProjectorCommand.EdgeBlendBLUY1, typeof(int), "BLUR TopLeft-Y", 0, 100, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.EdgeBlendBLUY2] = new ParameterInfo(CommandCategory.BlurZones, ProjectorCommand.EdgeBlendBLUY2, typeof(int), "BLUR TopRight-Y", -100, 0, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.EdgeBlendBLUY3] = new ParameterInfo(CommandCategory.BlurZones, ProjectorCommand.EdgeBlendBLUY3, typeof(int), "BLUR BottomLeft-Y", 0, 100, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.EdgeBlendBLUY4] = new ParameterInfo(CommandCategory.BlurZones, ProjectorCommand.EdgeBlendBLUY4, typeof(int), "BLUR BottomRight-Y", -100, 0, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             /*Blanking*/
             d[ProjectorCommand.BlankingPatch0x] = new ParameterInfo(CommandCategory.Blank, ProjectorCommand.BlankingPatch0x, typeof(int), "Top blanking", 0, 720, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             d[ProjectorCommand.BlankingPatch1x] = new ParameterInfo(CommandCategory.Blank, ProjectorCommand.BlankingPatch1x, typeof(int), "Bottom blanking", 0, 720, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
@@ -203,52 +203,52 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             d[ProjectorCommand.BlankingPatch1y] = new ParameterInfo(CommandCategory.Blank, ProjectorCommand.BlankingPatch1y, typeof(int), "Right blanking", 0, 1280, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
 
             /*State*/
-            d[ProjectorCommand.PowerStatus] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.PowerStatus, typeof(bool), "Power status", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.Power, typeof(bool), "Power status", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             d[ProjectorCommand.Shutter] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.Shutter, typeof(bool), "Shutter state", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             d[ProjectorCommand.Freeze] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.Freeze, typeof(bool), "Freeze state", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             
             /*Iris*/
-            d[ProjectorCommand.IrisEnable] = new ParameterInfo(CommandCategory.SizeAndPosition, ProjectorCommand.IrisEnable, typeof(bool), "Enable", ParameterFlags.ReadWrite);
-            d[ProjectorCommand.IrisMode] = new ParameterInfo(CommandCategory.SizeAndPosition, ProjectorCommand.IrisMode, typeof(SizePosScope), "Settings", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.IrisAspect] = new ParameterInfo(CommandCategory.SizeAndPosition, ProjectorCommand.IrisAspect, typeof(bool), "Aspect Lock", 0, 1, 1, ParameterFlags.ReadWrite | ParameterFlags.HasDualDirectionalControls);
-            d[ProjectorCommand.IrisHSize] = new ParameterInfo(CommandCategory.SizeAndPosition, ProjectorCommand.IrisHSize, typeof(int), "H Size", 50, 5000, 1000, ParameterFlags.ReadWrite | ParameterFlags.HasDualDirectionalControls);
-            d[ProjectorCommand.IrisVSize] = new ParameterInfo(CommandCategory.SizeAndPosition, ProjectorCommand.IrisVSize, typeof(int), "V Size", 50, 5000, 1000, ParameterFlags.ReadWrite | ParameterFlags.HasDualDirectionalControls);
+            d[ProjectorCommand.SizePosEnable] = new ParameterInfo(CommandCategory.SizeAndPosition, ProjectorCommand.SizePosEnable, typeof(bool), "Enable", ParameterFlags.ReadWrite);
+            d[ProjectorCommand.SizePosScope] = new ParameterInfo(CommandCategory.SizeAndPosition, ProjectorCommand.SizePosScope, typeof(SizePosScope), "Settings", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.SizePosAspectLock] = new ParameterInfo(CommandCategory.SizeAndPosition, ProjectorCommand.SizePosAspectLock, typeof(bool), "Aspect Lock", 0, 1, 1, ParameterFlags.ReadWrite | ParameterFlags.HasDualDirectionalControls);
+            d[ProjectorCommand.HSize] = new ParameterInfo(CommandCategory.SizeAndPosition, ProjectorCommand.HSize, typeof(int), "H Size", 50, 5000, 1000, ParameterFlags.ReadWrite | ParameterFlags.HasDualDirectionalControls);
+            d[ProjectorCommand.VSize] = new ParameterInfo(CommandCategory.SizeAndPosition, ProjectorCommand.VSize, typeof(int), "V Size", 50, 5000, 1000, ParameterFlags.ReadWrite | ParameterFlags.HasDualDirectionalControls);
 
             /*Shutter*/
             d[ProjectorCommand.BlankingCoordinates] = new ParameterInfo(CommandCategory.Shutter, ProjectorCommand.BlankingCoordinates, typeof(string), "Blanking Coords", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             
             /*Network configuration*/
-            d[ProjectorCommand.ControlIpAddress] = new ParameterInfo(CommandCategory.ControlNetwork, ProjectorCommand.ControlIpAddress, typeof(string), "Control IP", ParameterFlags.ReadWrite);
+            d[ProjectorCommand.ControlIP] = new ParameterInfo(CommandCategory.ControlNetwork, ProjectorCommand.ControlIP, typeof(string), "Control IP", ParameterFlags.ReadWrite);
             d[ProjectorCommand.ControlSubnet] = new ParameterInfo(CommandCategory.ControlNetwork, ProjectorCommand.ControlSubnet, typeof(string), "Control Subnet", ParameterFlags.ReadWrite);
-            d[ProjectorCommand.ControlDhcp] = new ParameterInfo(CommandCategory.ControlNetwork, ProjectorCommand.ControlDhcp, typeof(bool), "Control DHCP", ParameterFlags.ReadWrite);
-            d[ProjectorCommand.LanIpAddress] = new ParameterInfo(CommandCategory.ControlNetwork, ProjectorCommand.LanIpAddress, typeof(string), "Lan IP", ParameterFlags.ReadWrite);
+            d[ProjectorCommand.ControlDHCP] = new ParameterInfo(CommandCategory.ControlNetwork, ProjectorCommand.ControlDHCP, typeof(bool), "Control DHCP", ParameterFlags.ReadWrite);
+            d[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.ControlNetwork, ProjectorCommand.LanIP, typeof(string), "Lan IP", ParameterFlags.ReadWrite);
             d[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.ControlNetwork, ProjectorCommand.LanSubnet, typeof(string), "Lan Subnet", ParameterFlags.ReadWrite);
-            d[ProjectorCommand.LanDhcp] = new ParameterInfo(CommandCategory.ControlNetwork, ProjectorCommand.LanDhcp, typeof(bool), "Lan DHCP", ParameterFlags.ReadWrite);
+            d[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.ControlNetwork, ProjectorCommand.LanDHCP, typeof(bool), "Lan DHCP", ParameterFlags.ReadWrite);
 
             /*Environment*/
             d[ProjectorCommand.DmdTemperature] = new ParameterInfo(CommandCategory.Environment, ProjectorCommand.DmdTemperature, typeof(int), "DMD temperature", ParameterFlags.ReadOnly);
-            d[ProjectorCommand.InletTemperature] = new ParameterInfo(CommandCategory.Environment, ProjectorCommand.InletTemperature, typeof(int), "Inlet temperature", ParameterFlags.ReadOnly);
+            d[ProjectorCommand.InLetTemp] = new ParameterInfo(CommandCategory.Environment, ProjectorCommand.InLetTemp, typeof(int), "Inlet temperature", ParameterFlags.ReadOnly);
 
             /*Projector Setup*/
-            d[ProjectorCommand.SysConfig] = new ParameterInfo(CommandCategory.ProjectorSetup, ProjectorCommand.SysConfig, typeof(SystemConfig), "Configuration", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
+            d[ProjectorCommand.SystemConfig] = new ParameterInfo(CommandCategory.ProjectorSetup, ProjectorCommand.SystemConfig, typeof(SystemConfig), "Configuration", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             d[ProjectorCommand.Latency] = new ParameterInfo(CommandCategory.ProjectorSetup, ProjectorCommand.Latency, typeof(Latency), "Display processing", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
             // Orientation has an enum type but no range, unlike the other enum entries.
             d[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.ProjectorSetup, ProjectorCommand.Orientation, typeof(Orientation1), "Orientation", ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
-            d[ProjectorCommand.IrAddress] = new ParameterInfo(CommandCategory.ProjectorSetup, ProjectorCommand.IrAddress, typeof(int), "IR Address", 0, 255, ParameterFlags.ReadWrite);
+            d[ProjectorCommand.IRAddress] = new ParameterInfo(CommandCategory.ProjectorSetup, ProjectorCommand.IRAddress, typeof(int), "IR Address", 0, 255, ParameterFlags.ReadWrite);
             d[ProjectorCommand.VerticalMode] = new ParameterInfo(CommandCategory.ProjectorSetup, ProjectorCommand.VerticalMode, typeof(VerticalMode), "Vertical Mode", 0, 1, 0, ParameterFlags.ReadWrite | ParameterFlags.UserOrInstaller);
 
             /*Service & support*/
             d[ProjectorCommand.Model] = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.Model, typeof(string), "Model name", ParameterFlags.ReadOnly);
             d[ProjectorCommand.LensType] = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.LensType, typeof(string), "Lens version", ParameterFlags.ReadOnly);
-            d[ProjectorCommand.BoardId] = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.BoardId, typeof(int), "Board ID", ParameterFlags.ReadOnly);
-            d[ProjectorCommand.Stereo3DBoardId]  = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.Stereo3DBoardId, typeof(int), "3D board ID", ParameterFlags.ReadOnly);
-            d[ProjectorCommand.FormatterSeqVersion]  = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.FormatterSeqVersion, typeof(string), "Formatter seq version", ParameterFlags.ReadOnly);
-            d[ProjectorCommand.SerialNumber]  = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.SerialNumber, typeof(string), "Serial number", ParameterFlags.ReadOnly);
-            d[ProjectorCommand.SwVersion]  = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.SwVersion, typeof(string), "Software version", ParameterFlags.ReadOnly);
-            d[ProjectorCommand.FactoryRomSwVersion]  = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.FactoryRomSwVersion, typeof(string), "Factory ROM version", ParameterFlags.ReadOnly);
+            d[ProjectorCommand.BoardID] = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.BoardID, typeof(int), "Board ID", ParameterFlags.ReadOnly);
+            d[ProjectorCommand.BoardID3D]  = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.BoardID3D, typeof(int), "3D board ID", ParameterFlags.ReadOnly);
+            d[ProjectorCommand.SequenceVersion]  = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.SequenceVersion, typeof(string), "Formatter seq version", ParameterFlags.ReadOnly);
+            d[ProjectorCommand.Serial]  = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.Serial, typeof(string), "Serial number", ParameterFlags.ReadOnly);
+            d[ProjectorCommand.SoftwareVersion]  = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.SoftwareVersion, typeof(string), "Software version", ParameterFlags.ReadOnly);
+            d[ProjectorCommand.FactoryROMVersion]  = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.FactoryROMVersion, typeof(string), "Factory ROM version", ParameterFlags.ReadOnly);
             d[ProjectorCommand.FirmwareVersion]  = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.FirmwareVersion, typeof(string), "Firmware version", ParameterFlags.ReadOnly);
-            d[ProjectorCommand.Firmware3DVersion]  = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.Firmware3DVersion, typeof(string), "3D firmware version", ParameterFlags.ReadOnly);
-            d[ProjectorCommand.LampSerialNumberLamp01]  = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.LampSerialNumberLamp01, typeof(string), "Lamp1 serial no", ParameterFlags.ReadOnly);
+            d[ProjectorCommand.FirmwareVersion3D]  = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.FirmwareVersion3D, typeof(string), "3D firmware version", ParameterFlags.ReadOnly);
+            d[ProjectorCommand.Lamp1Serial]  = new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.Lamp1Serial, typeof(string), "Lamp1 serial no", ParameterFlags.ReadOnly);
 
             // The returned dictionary is the live shared table. Callers of Parameters can change
             // it for everyone.
@@ -287,7 +287,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             "convergence"
                         };
 
-                case ProjectorCommand.TestPatternFormatter:
+                case ProjectorCommand.FormatterPattern:
                     return new string[]
                         {  
                             "white",
@@ -314,7 +314,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             "off"
                         };
 
-                case ProjectorCommand.Stereo3DInputFormat:
+                case ProjectorCommand.Format3D:
                     return new string[]
                         {
                             "auto",
@@ -324,22 +324,22 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             "sbs"
                         };
 
-                case ProjectorCommand.Stereo3DDominace:
+                case ProjectorCommand.Dominance3D:
                     return new string[]
                         {
                             "left",
                             "right"
                         };
 
-                case ProjectorCommand.Stereo3DSyncOutPol:
-                case ProjectorCommand.Stereo3DSyncInPol:
+                case ProjectorCommand.SyncOutPolarity3D:
+                case ProjectorCommand.SyncInPolarity3D:
                     return new string[]
                         {
                             "pos",
                             "neg"
                         };
 
-                case ProjectorCommand.IrisMode:
+                case ProjectorCommand.SizePosScope:
                     return new string[]
                         {
                             "global",
@@ -361,7 +361,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             "vertical",
                             "normal"
                         };
-                case ProjectorCommand.MapActiveInput:
+                case ProjectorCommand.WarpInput:
                     return new string[]
                         {
                             "main",
@@ -517,7 +517,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             "convergence"
                         };
 
-                case ProjectorCommand.TestPatternFormatter:
+                case ProjectorCommand.FormatterPattern:
                     return new string[]
                         {  
                             "white",
@@ -544,7 +544,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             "off"
                         };
 
-                case ProjectorCommand.Stereo3DDominace:
+                case ProjectorCommand.Dominance3D:
                     return new string[]
                         {
                             "left",
@@ -554,14 +554,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 // Stereo3DSyncPolarity shares the pos/neg values with the separate in/out polarity
                 // commands.
                 case ProjectorCommand.Stereo3DSyncPolarity:
-                case ProjectorCommand.Stereo3DSyncInPol:
-                case ProjectorCommand.Stereo3DSyncOutPol:
+                case ProjectorCommand.SyncInPolarity3D:
+                case ProjectorCommand.SyncOutPolarity3D:
                     return new string[]
                         {
                             "pos",
                             "neg"
                         };
-                case ProjectorCommand.IrisMode:
+                case ProjectorCommand.SizePosScope:
                     return new string[]
                         {
                             "global",
@@ -581,7 +581,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             "vertical",
                             "normal"
                         };
-                case ProjectorCommand.MapActiveInput:
+                case ProjectorCommand.WarpInput:
                     return new string[]
                         {
                             "main",
@@ -603,18 +603,18 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             switch (parameter)
             {
                 case ProjectorCommand.Source3D:
-                case ProjectorCommand.Stereo3DMode:
-                case ProjectorCommand.Stereo3DRateMultiplier:
+                case ProjectorCommand.Enable3D:
+                case ProjectorCommand.FrameMultiplier3D:
                 case ProjectorCommand.Stereo3DIrTime:
                 case ProjectorCommand.Stereo3DSyncDelay:
                 case ProjectorCommand.Stereo3DSyncPolarity:
-                case ProjectorCommand.Stereo3DSyncOutEnable:
-                case ProjectorCommand.Stereo3DSyncOutPol:
-                case ProjectorCommand.Stereo3DSyncInEnable:
-                case ProjectorCommand.Stereo3DSyncInPol:
-                case ProjectorCommand.Stereo3DDominace:
-                case ProjectorCommand.Stereo3DBoardId:
-                case ProjectorCommand.Firmware3DVersion:
+                case ProjectorCommand.SyncOutEnabled3D:
+                case ProjectorCommand.SyncOutPolarity3D:
+                case ProjectorCommand.SyncInEnabled3D:
+                case ProjectorCommand.SyncInPolarity3D:
+                case ProjectorCommand.Dominance3D:
+                case ProjectorCommand.BoardID3D:
+                case ProjectorCommand.FirmwareVersion3D:
                     return true;
             }
             return false;
@@ -631,9 +631,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             switch ( parameter )
             {
                 case ProjectorCommand.LampPower:
-                case ProjectorCommand.LampStrikesLamp01:
-                case ProjectorCommand.LampUsageHoursLamp01:
-                case ProjectorCommand.LampSerialNumberLamp01:
+                case ProjectorCommand.Lamp1Starts:
+                case ProjectorCommand.Lamp1Hours:
+                case ProjectorCommand.Lamp1Serial:
                     return true;
             }
             return false;
@@ -650,11 +650,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             {
                 case ProjectorCommand.LampMode:
                 case ProjectorCommand.LampPower:
-                case ProjectorCommand.LampUsageHoursLamp01:
+                case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.LampUsageHoursLamp02:
-                case ProjectorCommand.LampStrikesLamp01:
+                case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.LampStrikesLamp02:
-                case ProjectorCommand.LampSerialNumberLamp01:
+                case ProjectorCommand.Lamp1Serial:
                 case ProjectorCommand.LampSerialNumberLamp02:
                     return true;
             }
@@ -670,15 +670,15 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             {
                 case ProjectorCommand.LampSelect:
                 case ProjectorCommand.LampPower:
-                case ProjectorCommand.LampUsageHoursLamp01:
+                case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.LampUsageHoursLamp02:
                 case ProjectorCommand.LampUsageHoursLamp03:
                 case ProjectorCommand.LampUsageHoursLamp04:
-                case ProjectorCommand.LampStrikesLamp01:
+                case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.LampStrikesLamp02:
                 case ProjectorCommand.LampStrikesLamp03:
                 case ProjectorCommand.LampStrikesLamp04:
-                case ProjectorCommand.LampSerialNumberLamp01:
+                case ProjectorCommand.Lamp1Serial:
                 case ProjectorCommand.LampSerialNumberLamp02:
                 case ProjectorCommand.LampSerialNumberLamp03:
                 case ProjectorCommand.LampSerialNumberLamp04:
@@ -697,34 +697,34 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             // table but are not listed here.
             switch ( parameter )
             {
-                case ProjectorCommand.LampUsageHoursLamp01:
+                case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.LampUsageHoursLamp02:
                 case ProjectorCommand.LampUsageHoursLamp03:
                 case ProjectorCommand.LampUsageHoursLamp04:
-                case ProjectorCommand.LampStrikesLamp01:
+                case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.LampStrikesLamp02:
                 case ProjectorCommand.LampStrikesLamp03:
                 case ProjectorCommand.LampStrikesLamp04:
-                case ProjectorCommand.LampSerialNumberLamp01:
+                case ProjectorCommand.Lamp1Serial:
                 case ProjectorCommand.LampSerialNumberLamp02:
                 case ProjectorCommand.LampSerialNumberLamp03:
                 case ProjectorCommand.LampSerialNumberLamp04:
                 case ProjectorCommand.Model:
-                case ProjectorCommand.SerialNumber:
-                case ProjectorCommand.FactoryRomSwVersion:
-                case ProjectorCommand.SwVersion:
+                case ProjectorCommand.Serial:
+                case ProjectorCommand.FactoryROMVersion:
+                case ProjectorCommand.SoftwareVersion:
                 case ProjectorCommand.LensType:
-                case ProjectorCommand.BoardId:
+                case ProjectorCommand.BoardID:
                 case ProjectorCommand.FirmwareVersion:
-                case ProjectorCommand.Stereo3DBoardId:
-                case ProjectorCommand.Firmware3DVersion:
-                case ProjectorCommand.FormatterSeqVersion:
-                case ProjectorCommand.Lamp01Status:
+                case ProjectorCommand.BoardID3D:
+                case ProjectorCommand.FirmwareVersion3D:
+                case ProjectorCommand.SequenceVersion:
+                case ProjectorCommand.Lamp1Status:
                 case ProjectorCommand.Lamp02Status:
                 case ProjectorCommand.Lamp03Status:
                 case ProjectorCommand.Lamp04Status:
                 case ProjectorCommand.Discovery:
-                case ProjectorCommand.InletTemperature:
+                case ProjectorCommand.InLetTemp:
                 case ProjectorCommand.DmdTemperature:
                     return true;
             }

@@ -1,4 +1,3 @@
-using DRATEREX.Projector.Hardware;
 using DRATEREX.Tools;
 using System;
 using System.ComponentModel;
@@ -7,7 +6,6 @@ using System.Windows.Forms;
 
 namespace DRATEREX.Projector.Model.Insight4K3D360
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         private void InitializeComponentPart5()

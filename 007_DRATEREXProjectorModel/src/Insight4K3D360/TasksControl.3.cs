@@ -102,15 +102,15 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             this._selectedProjector.BlueGain = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.RedDMD:
+                        case ProjectorCommand.RedDmd:
                             this._selectedProjector.RedDMD = (bool)control.Value;
                             break;
 
-                        case ProjectorCommand.GreenDMD:
+                        case ProjectorCommand.GreenDmd:
                             this._selectedProjector.GreenDMD = (bool)control.Value;
                             break;
 
-                        case ProjectorCommand.BlueDMD:
+                        case ProjectorCommand.BlueDmd:
                             this._selectedProjector.BlueDMD = (bool)control.Value;
                             break;
 
@@ -126,7 +126,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             this._selectedProjector.VertPosition = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.ScalerEnable:
+                        case ProjectorCommand.ScalerEnabled:
                             this._selectedProjector.ScalerEnabled = (bool)control.Value;
                             break;
 
@@ -317,7 +317,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             this._selectedProjector.EdgeBlendBluBR = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendBluUnblended:
+                        case ProjectorCommand.EdgeBlendBLUUnBlended:
                             this._selectedProjector.EdgeBlendBluUnblended = (int)control.Value;
                             break;
 
@@ -379,7 +379,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             this._selectedProjector.VGAPhase = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.OverScan:
+                        case ProjectorCommand.Overscan:
                             this._selectedProjector.OverScan = (Overscan)control.Value;
                             break;
 
@@ -399,11 +399,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             this._selectedProjector.PipPosition = (PipPosition)control.Value;
                             break;
 
-                        case ProjectorCommand.PipHposition:
+                        case ProjectorCommand.PipHPosition:
                             this._selectedProjector.PipHposition = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.PipVposition:
+                        case ProjectorCommand.PipVPosition:
                             this._selectedProjector.PipVposition = (int)control.Value;
                             break;
 
@@ -427,7 +427,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             this._selectedProjector.MnrLevel = (MosquitoNR)control.Value;
                             break;
 
-                        case ProjectorCommand.CcsEnabled:
+                        case ProjectorCommand.CCSEnabled:
                             this._selectedProjector.CcsEnabled = (bool)control.Value;
                             break;
 
@@ -435,7 +435,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             this._selectedProjector.Latency = (Latency)control.Value;
                             break;
 
-                        case ProjectorCommand.ScurvePower:
+                        case ProjectorCommand.SCurvePower:
                             this._selectedProjector.ScurvePower = (int)control.Value;
                             break;
 
@@ -494,7 +494,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             this._selectedProjector.BlankingR = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.IrAddress:
+                        case ProjectorCommand.IRAddress:
                             this._selectedProjector.IrAddress = (int)control.Value;
                             break;
                         case ProjectorCommand.CompensationMode:
@@ -899,7 +899,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
         {
             this._selectedView = null;
             this._selectedProjector = null;
-            this._selectedcategory = CommandCategory.Unknown;
+            this._selectedcategory = CommandCategory.None;
             this.panelGroupContainer.SelectedPanel = this.taskPaneHome;
             this.panelGroupContainer.SelectedPanel.Enabled = false;
         }
@@ -911,7 +911,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
         public override void Refresh()
         {
             this.ReadVideoSoftwareVersionAndBoardId();
-            if ((this.panelGroupContainer.SelectedPanel != null) && (this._selectedcategory != CommandCategory.Unknown))
+            if ((this.panelGroupContainer.SelectedPanel != null) && (this._selectedcategory != CommandCategory.None))
             {
                 this.RefreshTaskPane(this.panelGroupContainer.SelectedPanel);
             }

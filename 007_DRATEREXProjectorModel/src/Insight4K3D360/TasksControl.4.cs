@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Communications;
-using DRATEREX.Tools.Controls;
 using System.ComponentModel.Design;
 using System.Runtime.Remoting;
 using System.Media;
-using DRATEREX.Tools.Internal;
 
 namespace DRATEREX.Projector.Model.Insight4K3D360
 {
@@ -241,7 +238,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case CommandCategory.GeometryKeystone:
                 case CommandCategory.PictureInPicture:
                 case CommandCategory.EdgeBlendingDimensions:
-                case CommandCategory.Detail:
+                case CommandCategory.VideoFilters:
                 case CommandCategory.InputSignal:
                 case CommandCategory.Temperature:
                 case CommandCategory.GeometrySizePosition:
@@ -410,7 +407,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     nudCSCb.Value = (decimal)Math.Max(Math.Min(_selectedProjector.CSCMatrix[10], 255.0f), 0.0f);
                     nudCSCr.Value = (decimal)Math.Max(Math.Min(_selectedProjector.CSCMatrix[11], 255.0f), 0.0f);
                     break;
-                case CommandCategory.Screen:
+                case CommandCategory.Blanking:
                     // The chromaticity coordinates are clamped to 0 to 1 before display. For
                     // example, 1.2 becomes 1.0.
                     nudTCGDGX1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[0], 1.0f), 0.0f);
@@ -546,7 +543,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     // 30.
                     paramLampPower.Value = Math.Max(_selectedProjector.LampPower, 30);
                     break;
-                case CommandCategory.Detail:
+                case CommandCategory.VideoFilters:
                     paramSharpness.Value = _selectedProjector.Sharpness;
                     paramDetail.Value = _selectedProjector.Detail;
                     paramLumaFilter.Value = (int)_selectedProjector.LtiLevel;
@@ -656,7 +653,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     break;
                 case CommandCategory.AdvancedPicture:
                     break;
-                case CommandCategory.Screen:
+                case CommandCategory.Blanking:
                     break;
                 case CommandCategory.AutoKeystone: 
                     break;

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Core.Appearance;
-using DRATEREX.Projector.Controls;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4K3D360

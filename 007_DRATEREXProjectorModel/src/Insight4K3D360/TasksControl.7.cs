@@ -4,12 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Tools;
 
-using DRATEREX.Tools.Controls.Common;
-using DRATEREX.Tools.Controls.Documents;
-using DRATEREX.Tools.Controls.Expanders;
-using DRATEREX.Tools.Controls.Input;
-using DRATEREX.Tools.Controls.Layout;
-using DRATEREX.Tools.Controls.Screens;
 
 namespace DRATEREX.Projector.Model.Insight4K3D360 
 {
@@ -31,7 +25,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramLamp1Starts.Indent2 = 130;
             this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp1Starts.Name = "paramLamp1Starts";
-            this.paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.P_LAMP1_STARTS;
+            this.paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp1Starts.Size = new System.Drawing.Size(278, 27);
             this.paramLamp1Starts.TabIndex = 9;
             this.paramLamp1Starts.TabStop = false;
@@ -46,7 +40,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramLamp1Hours.Indent2 = 130;
             this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp1Hours.Name = "paramLamp1Hours";
-            this.paramLamp1Hours.Parameter = DRATEREX.Tools.ProjectorCommand.P_LAMP1_HOURS;
+            this.paramLamp1Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Hours;
             this.paramLamp1Hours.Size = new System.Drawing.Size(278, 27);
             this.paramLamp1Hours.TabIndex = 8;
             this.paramLamp1Hours.TabStop = false;
@@ -502,7 +496,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.P_3D_SYNCOUTOFFSET;
+            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size = new System.Drawing.Size(282, 47);
             this.param3DSyncOffset.SmallChange = 100;
             this.param3DSyncOffset.TabIndex = 16;
@@ -517,7 +511,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.param3DSyncOutPolarity.Indent3 = 248;
             this.param3DSyncOutPolarity.Location = new System.Drawing.Point(2, 374);
             this.param3DSyncOutPolarity.Name = "param3DSyncOutPolarity";
-            this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.P_3D_SYNCOUTPOL;
+            this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D;
             this.param3DSyncOutPolarity.Size = new System.Drawing.Size(282, 40);
             this.param3DSyncOutPolarity.TabIndex = 17;
             // 
@@ -531,7 +525,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.param3DSyncInPolarity.Indent3 = 248;
             this.param3DSyncInPolarity.Location = new System.Drawing.Point(2, 338);
             this.param3DSyncInPolarity.Name = "param3DSyncInPolarity";
-            this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.P_3D_SYNCINPOL;
+            this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D;
             this.param3DSyncInPolarity.Size = new System.Drawing.Size(282, 36);
             this.param3DSyncInPolarity.TabIndex = 19;
             // 
@@ -543,7 +537,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.param3DSyncOutEnable.Indent2 = 0;
             this.param3DSyncOutEnable.Location = new System.Drawing.Point(2, 310);
             this.param3DSyncOutEnable.Name = "param3DSyncOutEnable";
-            this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.P_3D_SYNCOUTENABLE;
+            this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutEnabled3D;
             this.param3DSyncOutEnable.Size = new System.Drawing.Size(282, 28);
             this.param3DSyncOutEnable.TabIndex = 18;
             // 
@@ -555,7 +549,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.param3DSyncInEnable.Indent2 = 0;
             this.param3DSyncInEnable.Location = new System.Drawing.Point(2, 282);
             this.param3DSyncInEnable.Name = "param3DSyncInEnable";
-            this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.P_3D_SYNCINENABLE;
+            this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInEnabled3D;
             this.param3DSyncInEnable.Size = new System.Drawing.Size(282, 28);
             this.param3DSyncInEnable.TabIndex = 20;
             // 
@@ -607,7 +601,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 165);
             this.param3DFrameRate.Name = "param3DFrameRate";
-            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.P_3D_INVERTOR;
+            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
             this.param3DFrameRate.Size = new System.Drawing.Size(282, 38);
             this.param3DFrameRate.TabIndex = 2;
             // 
@@ -621,7 +615,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 137);
             this.param3DSourceDominance.Name = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.P_3D_SRCDOMINANCE;
+            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size = new System.Drawing.Size(282, 28);
             this.param3DSourceDominance.TabIndex = 1;
             // 
@@ -641,7 +635,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 109);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.P_3D_FORMAT;
+            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(282, 28);
             this.param3DFormat.TabIndex = 22;
             // 
@@ -671,7 +665,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
-            this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.P_3D_ENABLE;
+            this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
             this.param3DEnable.Size = new System.Drawing.Size(282, 36);
             this.param3DEnable.TabIndex = 0;
             // 
@@ -788,7 +782,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramScalerCoords.Indent2 = 160;
             this.paramScalerCoords.Location = new System.Drawing.Point(2, 187);
             this.paramScalerCoords.Name = "paramScalerCoords";
-            this.paramScalerCoords.Parameter = DRATEREX.Tools.ProjectorCommand.P_SCALER_OUTPUT;
+            this.paramScalerCoords.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerCoordinates;
             this.paramScalerCoords.RangeX = 4095;
             this.paramScalerCoords.RangeY = 2159;
             this.paramScalerCoords.ResetButtonIndent = 202;
@@ -805,7 +799,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramScalerEnabled.Indent2 = 0;
             this.paramScalerEnabled.Location = new System.Drawing.Point(2, 159);
             this.paramScalerEnabled.Name = "paramScalerEnabled";
-            this.paramScalerEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.P_SCALER_ENABLE;
+            this.paramScalerEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerEnabled;
             this.paramScalerEnabled.Size = new System.Drawing.Size(282, 28);
             this.paramScalerEnabled.TabIndex = TasksControl.EBMASK_ALL;
             this.paramScalerEnabled.ValueChanged += new System.EventHandler(this.paramScalerEnabled_ValueChanged);
@@ -842,7 +836,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.P_OVERSCAN;
+            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(282, 56);
             this.paramOverscan.TabIndex = 1;
             this.paramOverscan.Visible = false;
@@ -857,7 +851,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.P_LAMP1_STARTS;
+            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(282, 36);
             this.paramAspectRatio.TabIndex = 0;
             this.paramAspectRatio.Visible = false;
@@ -932,7 +926,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.P_4CORNER_LRY;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(282, 43);
             this.param4CornerLRY.TabIndex = TasksControl.EBMASK_N;
             // 
@@ -951,7 +945,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.P_4CORNER_LRX;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerLRX.TabIndex = TasksControl.EBMASK_M;
             // 
@@ -970,7 +964,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.P_4CORNER_LLY;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(282, 38);
             this.param4CornerLLY.TabIndex = TasksControl.EBMASK_L;
             // 
@@ -989,7 +983,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.P_4CORNER_LLX;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerLLX.TabIndex = TasksControl.EBMASK_K;
             // 
@@ -1008,7 +1002,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.P_4CORNER_URY;
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(282, 38);
             this.param4CornerURY.TabIndex = 9;
             // 
@@ -1027,7 +1021,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.P_4CORNER_URX;
+            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerURX.TabIndex = 8;
             // 
@@ -1046,7 +1040,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.P_4CORNER_ULY;
+            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(282, 38);
             this.param4CornerULY.TabIndex = 7;
             // 
@@ -1065,7 +1059,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.P_4CORNER_ULX;
+            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerULX.TabIndex = 6;
             // 
@@ -1101,7 +1095,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.paramPincushion.Parameter = DRATEREX.Tools.ProjectorCommand.P_PINCUSHION;
+            this.paramPincushion.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrel;
             this.paramPincushion.Size = new System.Drawing.Size(282, 50);
             this.paramPincushion.TabIndex = 5;
             // 
@@ -1120,7 +1114,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.P_ROTATION;
+            this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
             this.paramRotation.Size = new System.Drawing.Size(282, 41);
             this.paramRotation.TabIndex = 4;
             // 
@@ -1156,7 +1150,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.P_KEYSTONE_V;
+            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new System.Drawing.Size(282, 38);
             this.paramVKeystone.TabIndex = 3;
             // 
@@ -1175,7 +1169,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.paramHKeyStone.Parameter = DRATEREX.Tools.ProjectorCommand.P_KEYSTONE_H;
+            this.paramHKeyStone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
             this.paramHKeyStone.Size = new System.Drawing.Size(282, 26);
             this.paramHKeyStone.TabIndex = 2;
             // 
@@ -1206,7 +1200,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramWarpMap.Indent3 = 248;
             this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
             this.paramWarpMap.Name = "paramWarpMap";
-            this.paramWarpMap.Parameter = DRATEREX.Tools.ProjectorCommand.P_WARP_MAP;
+            this.paramWarpMap.Parameter = DRATEREX.Tools.ProjectorCommand.WarpSlot;
             this.paramWarpMap.Size = new System.Drawing.Size(282, 43);
             this.paramWarpMap.TabIndex = 1;
             // 
@@ -1220,7 +1214,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramWarpMode.Indent3 = 248;
             this.paramWarpMode.Location = new System.Drawing.Point(2, 41);
             this.paramWarpMode.Name = "paramWarpMode";
-            this.paramWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.P_WARP_ENABLE;
+            this.paramWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.GeometryEngine;
             this.paramWarpMode.Size = new System.Drawing.Size(282, 27);
             this.paramWarpMode.TabIndex = 0;
             // 
@@ -1279,7 +1273,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramCCS.Indent2 = 0;
             this.paramCCS.Location = new System.Drawing.Point(2, 369);
             this.paramCCS.Name = "paramCCS";
-            this.paramCCS.Parameter = DRATEREX.Tools.ProjectorCommand.P_CCS_ENABLE;
+            this.paramCCS.Parameter = DRATEREX.Tools.ProjectorCommand.CCSEnabled;
             this.paramCCS.Size = new System.Drawing.Size(282, 62);
             this.paramCCS.TabIndex = 6;
         }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 namespace DRATEREX.Projector.Model.Insight4K3D360
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>
@@ -22,7 +21,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		paramMpegNR.Indent3 = 248;
 		paramMpegNR.Location = new Point(2, 329);
 		paramMpegNR.Name = "paramMpegNR";
-		paramMpegNR.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_MPEGNR;
+		paramMpegNR.Parameter = DRATEREX.Tools.ProjectorCommand.MosquitoNR;
 		paramMpegNR.Size = new Size(282, 40);
 		paramMpegNR.TabIndex = 5;
 		paramRecursiveNR.BackColor = Color.Transparent;
@@ -33,7 +32,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		paramRecursiveNR.Indent3 = 248;
 		paramRecursiveNR.Location = new Point(2, 302);
 		paramRecursiveNR.Name = "paramRecursiveNR";
-		paramRecursiveNR.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_RECNR;
+		paramRecursiveNR.Parameter = DRATEREX.Tools.ProjectorCommand.RecursiveNR;
 		paramRecursiveNR.Size = new Size(282, 27);
 		paramRecursiveNR.TabIndex = 4;
 		headingNoiseReduction.BackColor = Color.Transparent;
@@ -58,7 +57,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		paramChromaFilter.Indent3 = 248;
 		paramChromaFilter.Location = new Point(2, 212);
 		paramChromaFilter.Name = "paramChromaFilter";
-		paramChromaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_CHROMAFILTER;
+		paramChromaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.ChromaSharpness;
 		paramChromaFilter.Size = new Size(282, 51);
 		paramChromaFilter.TabIndex = 3;
 		paramLumaFilter.BackColor = Color.Transparent;
@@ -69,7 +68,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		paramLumaFilter.Indent3 = 248;
 		paramLumaFilter.Location = new Point(2, 185);
 		paramLumaFilter.Name = "paramLumaFilter";
-		paramLumaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_LUMAFILTER;
+		paramLumaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.LumaSharpness;
 		paramLumaFilter.Size = new Size(282, 27);
 		paramLumaFilter.TabIndex = 2;
 		paramSharpness.BackColor = Color.Transparent;
@@ -87,7 +86,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			0,
 			0
 		});
-		paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_SHARPNESS;
+		paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
 		paramSharpness.Size = new Size(282, 51);
 		paramSharpness.TabIndex = 1;
 		headingSharpness.BackColor = Color.Transparent;
@@ -119,7 +118,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			0,
 			0
 		});
-		paramDetail.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_DETAIL;
+		paramDetail.Parameter = DRATEREX.Tools.ProjectorCommand.Detail;
 		paramDetail.Size = new Size(282, 53);
 		paramDetail.TabIndex = 0;
 		headingDetail.BackColor = Color.Transparent;
@@ -180,7 +179,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			0,
 			0
 		});
-		paramHSamples.Parameter = DRATEREX.Tools.ProjectorCommand.SETUP_HORIZONTALTOTAL;
+		paramHSamples.Parameter = DRATEREX.Tools.ProjectorCommand.VGASamples;
 		paramHSamples.Size = new Size(282, 49);
 		paramHSamples.TabIndex = 1;
 		paramVGAPhase.BackColor = Color.Transparent;
@@ -198,7 +197,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			0,
 			0
 		});
-		paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.SETUP_HORIZONTALPHASE;
+		paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGAPhase;
 		paramVGAPhase.Size = new Size(282, 42);
 		paramVGAPhase.TabIndex = 0;
 		headingVGASetup.BackColor = Color.Transparent;
@@ -552,7 +551,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			0,
 			0
 		});
-		paramTODIR.Parameter = DRATEREX.Tools.ProjectorCommand.COLORTEMP_IR;
+		paramTODIR.Parameter = DRATEREX.Tools.ProjectorCommand.TODSetting;
 		paramTODIR.Size = new Size(282, 58);
 		paramTODIR.SmallChange = 10m;
 		paramTODIR.TabIndex = 12;
@@ -572,7 +571,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			0,
 			0
 		});
-		paramTODBlue.Parameter = DRATEREX.Tools.ProjectorCommand.COLORTEMP_BLUE;
+		paramTODBlue.Parameter = DRATEREX.Tools.ProjectorCommand.TODSetting;
 		paramTODBlue.Size = new Size(282, 37);
 		paramTODBlue.SmallChange = 10m;
 		paramTODBlue.TabIndex = 11;
@@ -592,7 +591,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			0,
 			0
 		});
-		paramTODGreen.Parameter = DRATEREX.Tools.ProjectorCommand.COLORTEMP_GREEN;
+		paramTODGreen.Parameter = DRATEREX.Tools.ProjectorCommand.TODSetting;
 		paramTODGreen.Size = new Size(282, 37);
 		paramTODGreen.SmallChange = 10m;
 		paramTODGreen.TabIndex = 9;
@@ -612,7 +611,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			0,
 			0
 		});
-		paramTODRed.Parameter = DRATEREX.Tools.ProjectorCommand.COLORTEMP_RED;
+		paramTODRed.Parameter = DRATEREX.Tools.ProjectorCommand.TODSetting;
 		paramTODRed.Size = new Size(282, 37);
 		paramTODRed.SmallChange = 10m;
 		paramTODRed.TabIndex = 8;
@@ -632,7 +631,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			0,
 			0
 		});
-		paramTODGlobal.Parameter = DRATEREX.Tools.ProjectorCommand.COLORTEMP_GLOBAL;
+		paramTODGlobal.Parameter = DRATEREX.Tools.ProjectorCommand.TODSetting;
 		paramTODGlobal.Size = new Size(282, 37);
 		paramTODGlobal.SmallChange = 10m;
 		paramTODGlobal.TabIndex = 7;
@@ -687,7 +686,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			0,
 			0
 		});
-		paramVSize.Parameter = DRATEREX.Tools.ProjectorCommand.SIZEPOS_VISIBLEHEIGHT;
+		paramVSize.Parameter = DRATEREX.Tools.ProjectorCommand.VSize;
 		paramVSize.Size = new Size(282, 51);
 		paramVSize.TabIndex = 19;
 		paramHSize.BackColor = Color.Transparent;
@@ -705,7 +704,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			0,
 			0
 		});
-		paramHSize.Parameter = DRATEREX.Tools.ProjectorCommand.SIZEPOS_VISIBLEWIDTH;
+		paramHSize.Parameter = DRATEREX.Tools.ProjectorCommand.HSize;
 		paramHSize.Size = new Size(282, 44);
 		paramHSize.TabIndex = 18;
 		paramAspectLock.BackColor = Color.Transparent;
@@ -714,7 +713,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		paramAspectLock.Indent2 = 0;
 		paramAspectLock.Location = new Point(2, 203);
 		paramAspectLock.Name = "paramAspectLock";
-		paramAspectLock.Parameter = DRATEREX.Tools.ProjectorCommand.SIZEPOS_ASPECTLOCK;
+		paramAspectLock.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosAspectLock;
 		paramAspectLock.Size = new Size(282, 29);
 		paramAspectLock.TabIndex = 20;
 		paramVPos.BackColor = Color.Transparent;
@@ -732,7 +731,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			0,
 			0
 		});
-		paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.SIZEPOS_VERTICALPOS;
+		paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPosition;
 		paramVPos.Size = new Size(282, 52);
 		paramVPos.TabIndex = 15;
 		paramHPos.BackColor = Color.Transparent;
@@ -750,7 +749,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			0,
 			0
 		});
-		paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.SIZEPOS_HORIZONTALPOS;
+		paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPosition;
 		paramHPos.Size = new Size(282, 42);
 		paramHPos.TabIndex = 13;
 		paramSizePosScope.BackColor = Color.Transparent;
@@ -767,7 +766,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		paramSizePosScope.Indent3 = 0;
 		paramSizePosScope.Location = new Point(2, 65);
 		paramSizePosScope.Name = "paramSizePosScope";
-		paramSizePosScope.Parameter = DRATEREX.Tools.ProjectorCommand.SIZEPOS_SCOPE;
+		paramSizePosScope.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosScope;
 		paramSizePosScope.Size = new Size(282, 44);
 		paramSizePosScope.TabIndex = 17;
 		paramSizePosEnable.BackColor = Color.Transparent;
@@ -777,7 +776,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		paramSizePosEnable.Indent2 = 0;
 		paramSizePosEnable.Location = new Point(2, 43);
 		paramSizePosEnable.Name = "paramSizePosEnable";
-		paramSizePosEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SIZEPOS_ENABLE;
+		paramSizePosEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosEnable;
 		paramSizePosEnable.Size = new Size(282, 22);
 		paramSizePosEnable.TabIndex = 16;
 		headingGeometryPos.BackColor = Color.Transparent;
@@ -913,7 +912,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			0,
 			0
 		});
-		paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.SYSTEM_REMOTECODE;
+		paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.IRAddress;
 		paramIRAddress.Size = new Size(282, 56);
 		paramIRAddress.TabIndex = 14;
 		headingRCUAddress.BackColor = Color.Transparent;
@@ -959,7 +958,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		paramSystemConfig.Indent3 = 0;
 		paramSystemConfig.Location = new Point(2, 148);
 		paramSystemConfig.Name = "paramSystemConfig";
-		paramSystemConfig.Parameter = DRATEREX.Tools.ProjectorCommand.SYSTEM_CONFIGURATION;
+		paramSystemConfig.Parameter = DRATEREX.Tools.ProjectorCommand.SystemConfig;
 		paramSystemConfig.Size = new Size(282, 45);
 		paramSystemConfig.TabIndex = 2;
 		paramSystemConfig.Visible = false;
@@ -990,7 +989,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		paramSetupDisplayMode.Indent3 = 248;
 		paramSetupDisplayMode.Location = new Point(2, 68);
 		paramSetupDisplayMode.Name = "paramSetupDisplayMode";
-		paramSetupDisplayMode.Parameter = DRATEREX.Tools.ProjectorCommand.SETUP_DISPLAYMODE;
+		paramSetupDisplayMode.Parameter = DRATEREX.Tools.ProjectorCommand.Latency;
 		paramSetupDisplayMode.Size = new Size(282, 48);
 		paramSetupDisplayMode.TabIndex = 1;
 		paramSetupDisplayMode.Visible = false;
@@ -1002,7 +1001,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		paramSetupOrientation.Indent3 = 248;
 		paramSetupOrientation.Location = new Point(2, 41);
 		paramSetupOrientation.Name = "paramSetupOrientation";
-		paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.SETUP_OSDORIENTATION;
+		paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
 		paramSetupOrientation.Size = new Size(282, 27);
 		paramSetupOrientation.TabIndex = 0;
 		headingSetupConfig.BackColor = Color.Transparent;
@@ -1056,7 +1055,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			0,
 			0
 		});
-		paramPIPCustomVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.CUSTOMWIN_VERTICALPOS;
+		paramPIPCustomVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipVPosition;
 		paramPIPCustomVPosition.Size = new Size(282, 60);
 	}
     }

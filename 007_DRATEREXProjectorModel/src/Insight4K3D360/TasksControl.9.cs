@@ -3,10 +3,6 @@ using System.Drawing;
 using System.ComponentModel; 
 using System.Windows.Forms; 
 using DRATEREX.Tools;
-using DRATEREX.Tools.PJLink;
-using DRATEREX.Tools.UINumericUpDown;
-using DRATEREX.Tools.UIButton;
-using DRATEREX.Tools.Enumerations;
 
 namespace DRATEREX.Projector.Model.Insight4K3D360
 {
@@ -38,7 +34,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.paramPIPCustomHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PIP_CUSTOM_HPOSITION;
+            this.paramPIPCustomHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipHPosition;
             this.paramPIPCustomHPosition.Size = new System.Drawing.Size(282, 44);
             this.paramPIPCustomHPosition.TabIndex = 4;
             // 
@@ -69,7 +65,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PIP_POSITION;
+            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(282, 50);
             this.paramPIPPosition.TabIndex = 3;
             // 
@@ -83,7 +79,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
             this.paramPIPSize.Name = "paramPIPSize";
-            this.paramPIPSize.Parameter = DRATEREX.Tools.ProjectorCommand.PIP_SIZE;
+            this.paramPIPSize.Parameter = DRATEREX.Tools.ProjectorCommand.PipSize;
             this.paramPIPSize.Size = new System.Drawing.Size(282, 27);
             this.paramPIPSize.TabIndex = 2;
             // 
@@ -114,7 +110,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PIP_INPUT;
+            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(282, 50);
             this.paramPIPInput.TabIndex = 1;
             // 
@@ -128,7 +124,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PIP_MODE;
+            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
             this.paramPIPMode.Size = new System.Drawing.Size(282, 27);
             this.paramPIPMode.TabIndex = 0;
             // 
@@ -861,7 +857,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.param3GSDI.Indent3 = 248;
             this.param3GSDI.Location = new System.Drawing.Point(2, 313);
             this.param3GSDI.Name = "param3GSDI";
-            this.param3GSDI.Parameter = DRATEREX.Tools.ProjectorCommand.INPUT_3G_SDI;
+            this.param3GSDI.Parameter = DRATEREX.Tools.ProjectorCommand.Stream3GSDI;
             this.param3GSDI.Size = new System.Drawing.Size(282, 40);
             this.param3GSDI.TabIndex = 6;
             // 
@@ -892,7 +888,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramCompSyncType.Indent3 = 248;
             this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
             this.paramCompSyncType.Name = "paramCompSyncType";
-            this.paramCompSyncType.Parameter = DRATEREX.Tools.ProjectorCommand.INPUT_COMP_SYNC_TYPE;
+            this.paramCompSyncType.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentSyncType;
             this.paramCompSyncType.Size = new System.Drawing.Size(282, 48);
             this.paramCompSyncType.TabIndex = 5;
             // 
@@ -906,7 +902,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramCompColorSpace.Indent3 = 248;
             this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
             this.paramCompColorSpace.Name = "paramCompColorSpace";
-            this.paramCompColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.INPUT_COMP_COLOR_SPACE;
+            this.paramCompColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentColorSpace;
             this.paramCompColorSpace.Size = new System.Drawing.Size(282, 27);
             this.paramCompColorSpace.TabIndex = 4;
             // 
@@ -936,7 +932,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramDVIBoostEQ.Indent2 = 0;
             this.paramDVIBoostEQ.Location = new System.Drawing.Point(2, 130);
             this.paramDVIBoostEQ.Name = "paramDVIBoostEQ";
-            this.paramDVIBoostEQ.Parameter = DRATEREX.Tools.ProjectorCommand.INPUT_DVI_BOOST_EQ;
+            this.paramDVIBoostEQ.Parameter = DRATEREX.Tools.ProjectorCommand.DviBoostEq;
             this.paramDVIBoostEQ.Size = new System.Drawing.Size(282, 44);
             this.paramDVIBoostEQ.TabIndex = 3;
             // 
@@ -950,7 +946,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramDVIPort.Indent3 = 248;
             this.paramDVIPort.Location = new System.Drawing.Point(2, 95);
             this.paramDVIPort.Name = "paramDVIPort";
-            this.paramDVIPort.Parameter = DRATEREX.Tools.ProjectorCommand.INPUT_DVI_PORT;
+            this.paramDVIPort.Parameter = DRATEREX.Tools.ProjectorCommand.DviPort;
             this.paramDVIPort.Size = new System.Drawing.Size(282, 35);
             this.paramDVIPort.TabIndex = 2;
             // 
@@ -964,7 +960,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramDigitalRange.Indent3 = 248;
             this.paramDigitalRange.Location = new System.Drawing.Point(2, 68);
             this.paramDigitalRange.Name = "paramDigitalRange";
-            this.paramDigitalRange.Parameter = DRATEREX.Tools.ProjectorCommand.INPUT_DIGITAL_RANGE;
+            this.paramDigitalRange.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalRange;
             this.paramDigitalRange.Size = new System.Drawing.Size(282, 27);
             this.paramDigitalRange.TabIndex = 1;
             // 
@@ -978,7 +974,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramDigitalColorSpace.Indent3 = 248;
             this.paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
             this.paramDigitalColorSpace.Name = "paramDigitalColorSpace";
-            this.paramDigitalColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.INPUT_DIGITAL_COLOR_SPACE;
+            this.paramDigitalColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalColorSpace;
             this.paramDigitalColorSpace.Size = new System.Drawing.Size(282, 27);
             this.paramDigitalColorSpace.TabIndex = 0;
             // 
@@ -1091,7 +1087,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramBlackLevelOffset.Indent3 = 245;
             this.paramBlackLevelOffset.Location = new System.Drawing.Point(2, 350);
             this.paramBlackLevelOffset.Name = "paramBlackLevelOffset";
-            this.paramBlackLevelOffset.Parameter = DRATEREX.Tools.ProjectorCommand.BLACK_LEVEL_OFFSET;
+            this.paramBlackLevelOffset.Parameter = DRATEREX.Tools.ProjectorCommand.BlackLevelOffset;
             this.paramBlackLevelOffset.Size = new System.Drawing.Size(282, 50);
             this.paramBlackLevelOffset.TabIndex = 5;
             this.paramBlackLevelOffset.Visible = false;
@@ -1111,7 +1107,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SATURATION;
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(282, 42);
             this.paramSaturation.TabIndex = 4;
             this.paramSaturation.Visible = false;
@@ -1131,7 +1127,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.HUE;
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(282, 38);
             this.paramHue.TabIndex = 3;
             this.paramHue.Visible = false;
@@ -1169,7 +1165,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.GAMMA;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(282, 56);
             this.paramGamma.TabIndex = 9;
             // 

@@ -6,9 +6,7 @@ using System.Windows.Forms;
 
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Tools.OnScreenDisplay;
 using DRATEREX.Projector;
-using DRATEREX.Tools.OS.Devices;
 using System.Security;
 
 namespace DRATEREX.Projector.Model.Insight4K3D360

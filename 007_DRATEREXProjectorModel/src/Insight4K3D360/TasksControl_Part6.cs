@@ -5,11 +5,9 @@ using System.Drawing;
 using System.ComponentModel;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.UI;
 
 namespace DRATEREX.Projector.Model.Insight4K3D360
 {
-	[ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
     {
 		/// <summary>

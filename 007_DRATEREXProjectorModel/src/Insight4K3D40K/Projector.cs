@@ -7,6 +7,7 @@ using DRATEREX.Projector.Groups;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
 using DRATEREX.Tools.Warp;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.Insight4K3D40K
 {

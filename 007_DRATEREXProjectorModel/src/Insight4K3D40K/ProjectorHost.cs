@@ -9,6 +9,8 @@
  * UpdateProjectorStatus whenever they change. The public properties expose the same fields to the
  * hosting user interface, so a property write and a client command change the same state.
  */
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.Insight4K3D40K
 {
   using System;

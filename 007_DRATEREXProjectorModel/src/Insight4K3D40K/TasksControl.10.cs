@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using NCiComms;
 using Tkn=DRATEREX.Projector.Tokens;
 using Dialogue=DRATEREX.Projector.DialogueData;
 

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Mvc;
 
 namespace DRATEREX.Projector.Model.Insight4K3D40K
 {

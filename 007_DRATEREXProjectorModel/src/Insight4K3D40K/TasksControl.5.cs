@@ -4,10 +4,7 @@ using System.Windows.Forms;
 
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Containers;
 using DRATEREX.Tools.Warp;
-using DRATEREX.Controls.Presets;
-using DRATEREX.Tools.Presets;
 
 namespace DRATEREX.Projector.Model.Insight4K3D40K
 {

@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Controls.SystemViewItems;
-using DRATEREX.Projector.Model.Insight4K3D40K.Properties;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4K3D40K

@@ -6,7 +6,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
     using System.ComponentModel;
     using System.Windows.Forms;
 
-    using DRATEREX.Projector.Ancestor.Framework;
     using DRATEREX.Controls;
     using DRATEREX.Tools;
     using ParameterID = DRATEREX.Tools.ProjectorParameterID;

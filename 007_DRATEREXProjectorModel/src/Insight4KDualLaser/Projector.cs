@@ -1,3 +1,4 @@
+using DRATEREX.Projector.Warp;
 namespace DRATEREX.Projector.Model.Insight4KDualLaser
 {
 	using System;

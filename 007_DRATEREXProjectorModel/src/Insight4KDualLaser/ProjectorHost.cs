@@ -10,6 +10,7 @@
  */
 using System;
 using System.Drawing;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KDualLaser
 {

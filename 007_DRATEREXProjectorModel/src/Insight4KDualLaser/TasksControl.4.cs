@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Windows.Forms;
-using DRATEREX.Projector.Designer;
 
 namespace DRATEREX.Projector.Model.Insight4KDualLaser
 {

@@ -2,13 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Tools.ProControls;
-using DRATEREX.Projector.Model.CommandSupport;
-using DRATEREX.CommandParser;
 using DRATEREX.Tools;
-using DRATEREX.Connect.Command;
-using DRATEREX.Projector.Model.CommonCommands;
-using DRATEREX.Connect.Controls;
 
 namespace DRATEREX.Projector.Model.Insight4KDualLaser
 {

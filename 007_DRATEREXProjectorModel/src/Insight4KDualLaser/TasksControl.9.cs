@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Tools.Common.PersistConfig;
 
 namespace DRATEREX.Projector.Model.Insight4KDualLaser
 {

@@ -357,4 +357,10 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         Vertical = 0,
         Normal = 1
     }
+
+    public enum ProjectorTod { Gain, Red, Green, Blue, IR }
+
+    public enum Orientation { DesktopFront, CeilingFront, DesktopRear, CeilingRear }
+
+    public enum ErrorStatus { OK, Warning }
 }

@@ -5,13 +5,8 @@ using System.Windows.Forms;
 
 using DRATEREX.Tools;
 using DRATEREX.Controls;
-using DRATEREX.Tools.TypeConverters;
 using System.Drawing;
-using DRATEREX.Tools.Controls;
-using DRATEREX.Tools.Strings;
-using DRATEREX.Tools.Xml;
 
-using TypeConvert = DRATEREX.Tools.TypeConverters.TypeConvert;
 
 namespace DRATEREX.Projector.Model.Insight4KHead
 {
@@ -605,7 +600,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.param3DSyncOffset.Parameter = ProjectorCommand.ActiveTiming_3D_Sync_Out_Offset;
+            this.param3DSyncOffset.Parameter = ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size = new System.Drawing.Size(282, 40);
             this.param3DSyncOffset.SmallChange = 100;
             this.param3DSyncOffset.TabIndex = 6;
@@ -620,7 +615,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DSyncOutPolarity.Indent3 = 248;
             this.param3DSyncOutPolarity.Location = new System.Drawing.Point(2, 377);
             this.param3DSyncOutPolarity.Name = "param3DSyncOutPolarity";
-            this.param3DSyncOutPolarity.Parameter = ProjectorCommand.ActiveTiming_3D_Sync_Out_Polarity;
+            this.param3DSyncOutPolarity.Parameter = ProjectorCommand.SyncOutPolarity3D;
             this.param3DSyncOutPolarity.Size = new System.Drawing.Size(282, 40);
             this.param3DSyncOutPolarity.TabIndex = 5;
             // 
@@ -634,7 +629,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DSyncInPolarity.Indent3 = 248;
             this.param3DSyncInPolarity.Location = new System.Drawing.Point(2, 341);
             this.param3DSyncInPolarity.Name = "param3DSyncInPolarity";
-            this.param3DSyncInPolarity.Parameter = ProjectorCommand.ActiveTiming_3D_Sync_In_Polarity;
+            this.param3DSyncInPolarity.Parameter = ProjectorCommand.SyncInPolarity3D;
             this.param3DSyncInPolarity.Size = new System.Drawing.Size(282, 36);
             this.param3DSyncInPolarity.TabIndex = 8;
             // 
@@ -646,7 +641,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DSyncOutEnable.Indent2 = 0;
             this.param3DSyncOutEnable.Location = new System.Drawing.Point(2, 313);
             this.param3DSyncOutEnable.Name = "param3DSyncOutEnable";
-            this.param3DSyncOutEnable.Parameter = ProjectorCommand.ActiveTiming_3D_Sync_Out_Enable;
+            this.param3DSyncOutEnable.Parameter = ProjectorCommand.SyncOutEnabled3D;
             this.param3DSyncOutEnable.Size = new System.Drawing.Size(282, 28);
             this.param3DSyncOutEnable.TabIndex = 7;
             // 
@@ -658,7 +653,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DSyncInEnable.Indent2 = 0;
             this.param3DSyncInEnable.Location = new System.Drawing.Point(2, 285);
             this.param3DSyncInEnable.Name = "param3DSyncInEnable";
-            this.param3DSyncInEnable.Parameter = ProjectorCommand.ActiveTiming_3D_Inverted_Sync_Input_Enable;
+            this.param3DSyncInEnable.Parameter = ProjectorCommand.SyncInEnabled3D;
             this.param3DSyncInEnable.Size = new System.Drawing.Size(282, 28);
             this.param3DSyncInEnable.TabIndex = 9;
             // 
@@ -695,7 +690,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.param3DDarktime.Parameter = ProjectorCommand.ActiveTiming_3D_Dark_Time;
+            this.param3DDarktime.Parameter = ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(282, 50);
             this.param3DDarktime.SmallChange = 50;
             this.param3DDarktime.TabIndex = 4;
@@ -710,7 +705,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 165);
             this.param3DFrameRate.Name = "param3DFrameRate";
-            this.param3DFrameRate.Parameter = ProjectorCommand.ActiveTiming_3D_Frame_Rate_Multiplier;
+            this.param3DFrameRate.Parameter = ProjectorCommand.FrameMultiplier3D;
             this.param3DFrameRate.Size = new System.Drawing.Size(282, 38);
             this.param3DFrameRate.TabIndex = 2;
             // 
@@ -724,7 +719,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 137);
             this.param3DSourceDominance.Name = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter = ProjectorCommand.ActiveTiming_3D_Source_Dominence;
+            this.param3DSourceDominance.Parameter = ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size = new System.Drawing.Size(282, 28);
             this.param3DSourceDominance.TabIndex = 1;
             // 
@@ -744,7 +739,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 109);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = ProjectorCommand.ActiveTiming_3D_Format;
+            this.param3DFormat.Parameter = ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(282, 28);
             this.param3DFormat.TabIndex = 23;
             // 
@@ -774,7 +769,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
-            this.param3DEnable.Parameter = ProjectorCommand.ActiveTiming_3D_Enable;
+            this.param3DEnable.Parameter = ProjectorCommand.Enable3D;
             this.param3DEnable.Size = new System.Drawing.Size(282, 36);
             this.param3DEnable.TabIndex = 0;
             // 
@@ -891,7 +886,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramScalerCoords.Indent2 = 160;
             this.paramScalerCoords.Location = new System.Drawing.Point(2, 187);
             this.paramScalerCoords.Name = "paramScalerCoords";
-            this.paramScalerCoords.Parameter = ProjectorCommand.OSD_Item_26_Value;
+            this.paramScalerCoords.Parameter = ProjectorCommand.ScalerCoordinates;
             this.paramScalerCoords.RangeX = 4095;
             this.paramScalerCoords.RangeY = 2159;
             this.paramScalerCoords.ResetButtonIndent = 202;
@@ -908,7 +903,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramScalerEnabled.Indent2 = 0;
             this.paramScalerEnabled.Location = new System.Drawing.Point(2, 159);
             this.paramScalerEnabled.Name = "paramScalerEnabled";
-            this.paramScalerEnabled.Parameter = ProjectorCommand.OSD_Item_26_Select;
+            this.paramScalerEnabled.Parameter = ProjectorCommand.ScalerEnabled;
             this.paramScalerEnabled.Size = new System.Drawing.Size(282, 28);
             this.paramScalerEnabled.TabIndex = EBMASK_ALL;
             this.paramScalerEnabled.ValueChanged += new System.EventHandler(this.paramScalerEnabled_ValueChanged);
@@ -945,7 +940,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramOverscan.Parameter = ProjectorCommand.Format_Overscan;
+            this.paramOverscan.Parameter = ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(282, 56);
             this.paramOverscan.TabIndex = 1;
             this.paramOverscan.Visible = false;
@@ -960,7 +955,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = ProjectorCommand.Format_Aspect_Ratio;
+            this.paramAspectRatio.Parameter = ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(282, 36);
             this.paramAspectRatio.TabIndex = 0;
             this.paramAspectRatio.Visible = false;

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using DRATEREX.Projector.Groups;
-using DRATEREX.Projector.Model.Insight4KHead.Serialization;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
 using DRATEREX.Tools.Warp;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.Insight4KHead
 {
@@ -237,7 +237,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 		{
 			get;
 			set;
-		} = Orientation1.DesktopFront;
+		} = Orientation1.FrontTableTop;
 
 
 		/// <summary>
@@ -377,16 +377,16 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			switch (parameter)
 			{
 				case GroupOrientation.CeilingFront:
-					Orientation = Orientation1.CeilingFront;
+					Orientation = Orientation1.FrontCeiling;
 					break;
 				case GroupOrientation.CeilingRear:
-					Orientation = Orientation1.CeilingRear;
+					Orientation = Orientation1.RearCeiling;
 					break;
 				case GroupOrientation.DesktopFront:
-					Orientation = Orientation1.DesktopFront;
+					Orientation = Orientation1.FrontTableTop;
 					break;
 				case GroupOrientation.DesktopRear:
-					Orientation = Orientation1.DeskTopRear;
+					Orientation = Orientation1.RearTableTop;
 					break;
 			}
 		}
@@ -1870,7 +1870,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			_3dDominance = Dominance3D.Left;
 			_3dFormat = Format3D.Auto;
 			_3dDarkTime = 0;
-			_geometryEngine = GeometryEngine.SoftEdge;
+			_geometryEngine = GeometryEngine.Off;
 			_testPattern = TestPattern.GreyVBars;
 			_colorTemp = ColorTemp.C5500K;
 			_aspectRatio = AspectRatio.Source;
@@ -1956,10 +1956,10 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			_blueDMD = true;
 			_segmentation = false;
 			_scalerEnabled = false;
-			_lamp1Stage = LampStage.Standby;
-			_lamp2Stage = LampStage.Standby;
-			_lamp3Stage = LampStage.Standby;
-			_lamp4Stage = LampStage.Standby;
+			_lamp1Stage = LampStage.Off;
+			_lamp2Stage = LampStage.Off;
+			_lamp3Stage = LampStage.Off;
+			_lamp4Stage = LampStage.Off;
 			_sizeposEnable = false;
 			_sizePosScope = SizePosScope.Global;
 			_sizePosAspectLock = true;
@@ -2150,7 +2150,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 						list.Add((ProjectorCommand)54);
 						break;
 					}
-				case CommandCategory.Position:
+				case CommandCategory.SizePosition:
 				case CommandCategory.Size:
 				case CommandCategory.Projection:
 					{
@@ -2189,7 +2189,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			// appears on any page of this head. Removing an item that is not in the list leaves
 			// the list unchanged.
 			list.Remove(ProjectorCommand.VerticalMode);
-			list.Remove(ProjectorCommand.BlankingEnabled);
+			list.Remove(ProjectorCommand.BlankingEnable);
 			list.Remove(ProjectorCommand.AspectRatio);
 			list.Remove(ProjectorCommand.Overscan);
 			list.Remove(ProjectorCommand.Saturation);
@@ -2197,12 +2197,12 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			list.Remove(ProjectorCommand.BlackLevelOffset);
 			list.Remove(ProjectorCommand.Sharpness);
 			list.Remove(ProjectorCommand.Detail);
-			list.Remove(ProjectorCommand.LtiLevel);
-			list.Remove(ProjectorCommand.CtiLevel);
+			list.Remove(ProjectorCommand.LumaSharpness);
+			list.Remove(ProjectorCommand.ChromaSharpness);
 			list.Remove(ProjectorCommand.PinBarrel);
-			list.Remove(ProjectorCommand.TrnrLevel);
-			list.Remove(ProjectorCommand.MnrLevel);
-			list.Remove(ProjectorCommand.CcsEnable);
+			list.Remove(ProjectorCommand.RecursiveNR);
+			list.Remove(ProjectorCommand.MosquitoNR);
+			list.Remove(ProjectorCommand.CCSEnabled);
 			// Gamut table (169) is removed from pages even though it is still read and written
 			// through packets and the group setters.
 			list.Remove((ProjectorCommand)169);
@@ -2213,7 +2213,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			list.Remove(ProjectorCommand.ControlDHCP);
 			list.Remove(ProjectorCommand.ControlIP);
 			list.Remove(ProjectorCommand.ControlSubnet);
-			list.Remove(ProjectorCommand.LowLatency);
+			list.Remove(ProjectorCommand.Latency);
 			list.Remove(ProjectorCommand.DviBoostEq);
 			list.Remove(ProjectorCommand.DigitalColorSpace);
 			list.Remove(ProjectorCommand.DigitalRange);

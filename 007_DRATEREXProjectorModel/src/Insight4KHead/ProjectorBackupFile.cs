@@ -37,7 +37,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 
          WriteParameter(writer, ProjectorCommand.SystemConfig, projector.SystemConfig);
          WriteParameter(writer, ProjectorCommand.Input, projector.Input);
-         WriteParameter(writer, ProjectorCommand.GamutTable, projector.GamutTable);
+         WriteParameter(writer, ProjectorCommand.Gamut, projector.GamutTable);
          WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
          WriteParameter(writer, ProjectorCommand.FormatterPattern, projector.FormatterPattern);
          WriteParameter(writer, ProjectorCommand.TestPattern, projector.TestPattern);
@@ -51,9 +51,9 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             WriteParameter(writer, ProjectorCommand.Lamp2Mode, projector.LampMode);
          WriteParameter(writer, ProjectorCommand.LampPower, projector.LampPower);
 
-         WriteParameter(writer, ProjectorCommand.RedChipOnOff, projector.RedDMD);
-         WriteParameter(writer, ProjectorCommand.GreenChipOnOff, projector.GreenDMD);
-         WriteParameter(writer, ProjectorCommand.BlueChipOnOff, projector.BlueDMD);
+         WriteParameter(writer, ProjectorCommand.RedDmd, projector.RedDMD);
+         WriteParameter(writer, ProjectorCommand.GreenDmd, projector.GreenDMD);
+         WriteParameter(writer, ProjectorCommand.BlueDmd, projector.BlueDMD);
 
          // The 3D sync parameters exist in the file only when the source head is a 3D projector.
          // ReadSettings tests Is3DProjector on the target projector, not on anything stored in the
@@ -62,82 +62,82 @@ namespace DRATEREX.Projector.Model.Insight4KHead
          if (projector.Is3DProjector)
          {
             WriteParameter(writer, ProjectorCommand.DarkTime3D, projector.DarkTime3D);
-            WriteParameter(writer, ProjectorCommand.SyncDelay3D, projector.SynchOffset3D);
-            WriteParameter(writer, ProjectorCommand.SyncOutputEnable3D, projector.SyncOutEnable3D);
-            WriteParameter(writer, ProjectorCommand.SyncOutputPolarity3D, projector.SyncOutPolarity3D);
-            WriteParameter(writer, ProjectorCommand.SyncInputEnable3D, projector.SyncInEnable3D);
-            WriteParameter(writer, ProjectorCommand.SyncInputPolarity3D, projector.SyncInPolarity3D);
+            WriteParameter(writer, ProjectorCommand.SynchOffset3D, projector.SynchOffset3D);
+            WriteParameter(writer, ProjectorCommand.SyncOutEnabled3D, projector.SyncOutEnable3D);
+            WriteParameter(writer, ProjectorCommand.SyncOutPolarity3D, projector.SyncOutPolarity3D);
+            WriteParameter(writer, ProjectorCommand.SyncInEnabled3D, projector.SyncInEnable3D);
+            WriteParameter(writer, ProjectorCommand.SyncInPolarity3D, projector.SyncInPolarity3D);
          }
 
          WriteParameter(writer, ProjectorCommand.Gamma, projector.Gamma);
 
-         WriteParameter(writer, ProjectorCommand.SizePositionScope, projector.SizePositionScope);
-         WriteParameter(writer, ProjectorCommand.HorzKeystone_X, projector.HorzKeystone);
-         WriteParameter(writer, ProjectorCommand.VKeystone_Y, projector.VertKeystone);
+         WriteParameter(writer, ProjectorCommand.SizePosScope, projector.SizePositionScope);
+         WriteParameter(writer, ProjectorCommand.HKeyStone, projector.HorzKeystone);
+         WriteParameter(writer, ProjectorCommand.VKeyStone, projector.VertKeystone);
          WriteParameter(writer, ProjectorCommand.PinBarrel, projector.PinBarrel);
-         WriteParameter(writer, ProjectorCommand.PicRotationAngle, projector.Rotation);
+         WriteParameter(writer, ProjectorCommand.Rotation, projector.Rotation);
          // Each corner point is split into separate X and Y parameters. ReadSettings rebuilds each
          // Point from these pairs in the same order.
-         WriteParameter(writer, ProjectorCommand.Corner4UpperLeftX, projector.Corner4UL.X);
-         WriteParameter(writer, ProjectorCommand.Corner4UpperLeftY, projector.Corner4UL.Y);
-         WriteParameter(writer, ProjectorCommand.Corner4UpperRightX, projector.Corner4UR.X);
-         WriteParameter(writer, ProjectorCommand.Corner4UpperRightY, projector.Corner4UR.Y);
-         WriteParameter(writer, ProjectorCommand.Corner4LowerLeftX, projector.Corner4LL.X);
-         WriteParameter(writer, ProjectorCommand.Corner4LowerLeftY, projector.Corner4LL.Y);
-         WriteParameter(writer, ProjectorCommand.Corner4LowerRightX, projector.Corner4LR.X);
-         WriteParameter(writer, ProjectorCommand.Corner4LowerRightY, projector.Corner4LR.Y);
+         WriteParameter(writer, ProjectorCommand.Corner4ULX, projector.Corner4UL.X);
+         WriteParameter(writer, ProjectorCommand.Corner4ULY, projector.Corner4UL.Y);
+         WriteParameter(writer, ProjectorCommand.Corner4URX, projector.Corner4UR.X);
+         WriteParameter(writer, ProjectorCommand.Corner4URY, projector.Corner4UR.Y);
+         WriteParameter(writer, ProjectorCommand.Corner4LLX, projector.Corner4LL.X);
+         WriteParameter(writer, ProjectorCommand.Corner4LLY, projector.Corner4LL.Y);
+         WriteParameter(writer, ProjectorCommand.Corner4LRX, projector.Corner4LR.X);
+         WriteParameter(writer, ProjectorCommand.Corner4LRY, projector.Corner4LR.Y);
 
          WriteParameter(writer, ProjectorCommand.DviBoostEq, projector.DviBoostEq);
          WriteParameter(writer, ProjectorCommand.DigitalColorSpace, projector.DigitalColorSpace);
          WriteParameter(writer, ProjectorCommand.DigitalRange, projector.DigitalRange);
          WriteParameter(writer, ProjectorCommand.DviPort, projector.DviPort);
          WriteParameter(writer, ProjectorCommand.ComponentColorSpace, projector.ComponentColorSpace);
-         WriteParameter(writer, ProjectorCommand.ComponentSync, projector.ComponentSyncType);
+         WriteParameter(writer, ProjectorCommand.ComponentSyncType, projector.ComponentSyncType);
 
          WriteParameter(writer, ProjectorCommand.Stream3GSDI, projector.Stream3GSDI);
 
-         WriteParameter(writer, ProjectorCommand.EdgeBlendT, projector.EdgeBlendT);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendB, projector.EdgeBlendB);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendL, projector.EdgeBlendL);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendR, projector.EdgeBlendR);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendTop, projector.EdgeBlendT);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBottom, projector.EdgeBlendB);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendLeft, projector.EdgeBlendL);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendRight, projector.EdgeBlendR);
 
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueT, projector.EdgeBlendBluT);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueTL, projector.EdgeBlendBluTL);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueTR, projector.EdgeBlendBluTR);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueB, projector.EdgeBlendBluB);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueBL, projector.EdgeBlendBluBL);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueBR, projector.EdgeBlendBluBR);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueUnblended, projector.EdgeBlendBluUnblended);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueMiddleL, projector.EdgeBlendBluMiddleL);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueMiddleR, projector.EdgeBlendBluMiddleR);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTop, projector.EdgeBlendBluT);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTopLeft, projector.EdgeBlendBluTL);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTopRight, projector.EdgeBlendBluTR);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottom, projector.EdgeBlendBluB);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottomLeft, projector.EdgeBlendBluBL);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottomRight, projector.EdgeBlendBluBR);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUUnBlended, projector.EdgeBlendBluUnblended);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUMiddleLeft, projector.EdgeBlendBluMiddleL);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUMiddleRight, projector.EdgeBlendBluMiddleR);
          // The reduced blue edge-blend points are stored as X/Y pairs, numbered 1 to 4 from
          // top-left to bottom-right.
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedTLX1, projector.EdgeBlendBluReducedTLXY1.X);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedTLY1, projector.EdgeBlendBluReducedTLXY1.Y);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedTRX2, projector.EdgeBlendBluReducedTRXY2.X);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedTRY2, projector.EdgeBlendBluReducedTRXY2.Y);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedBLX3, projector.EdgeBlendBluReducedBLXY3.X);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedBLY3, projector.EdgeBlendBluReducedBLXY3.Y);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedBRX4, projector.EdgeBlendBluReducedBRXY4.X);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueReducedBRY4, projector.EdgeBlendBluReducedBRXY4.Y);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX1, projector.EdgeBlendBluReducedTLXY1.X);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY1, projector.EdgeBlendBluReducedTLXY1.Y);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX2, projector.EdgeBlendBluReducedTRXY2.X);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY2, projector.EdgeBlendBluReducedTRXY2.Y);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX3, projector.EdgeBlendBluReducedBLXY3.X);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY3, projector.EdgeBlendBluReducedBLXY3.Y);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX4, projector.EdgeBlendBluReducedBRXY4.X);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY4, projector.EdgeBlendBluReducedBRXY4.Y);
 
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBlueBlending, projector.EdgeBlendBlending);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBlending, projector.EdgeBlendBlending);
 
-         WriteParameter(writer, ProjectorCommand.ScurvePower, projector.ScurvePower);
+         WriteParameter(writer, ProjectorCommand.SCurvePower, projector.ScurvePower);
          WriteParameter(writer, ProjectorCommand.Segmentation, projector.Segmentation);
          WriteParameter(writer, ProjectorCommand.ArrayHeight, projector.ArrayHeight);
          WriteParameter(writer, ProjectorCommand.ArrayWidth, projector.ArrayWidth);
-         WriteParameter(writer, ProjectorCommand.ArrayHSetting, projector.ArrayHSet);
-         WriteParameter(writer, ProjectorCommand.ArrayVSetting, projector.ArrayVSet);
+         WriteParameter(writer, ProjectorCommand.ArrayHSet, projector.ArrayHSet);
+         WriteParameter(writer, ProjectorCommand.ArrayVSet, projector.ArrayVSet);
 
          WriteParameter(writer, ProjectorCommand.PipInput, projector.PipInput);
          WriteParameter(writer, ProjectorCommand.PipMode, projector.PipMode);
          WriteParameter(writer, ProjectorCommand.PipSize, projector.PipSize);
          WriteParameter(writer, ProjectorCommand.PipPosition, projector.PipPosition);
-         WriteParameter(writer, ProjectorCommand.PipHposition, projector.PipHposition);
-         WriteParameter(writer, ProjectorCommand.PipVposition, projector.PipVposition);
+         WriteParameter(writer, ProjectorCommand.PipHPosition, projector.PipHposition);
+         WriteParameter(writer, ProjectorCommand.PipVPosition, projector.PipVposition);
 
-         WriteParameter(writer, ProjectorCommand.LatencyMode, projector.Latency);
+         WriteParameter(writer, ProjectorCommand.Latency, projector.Latency);
 
          WriteParameter(writer, ProjectorCommand.VerticalMode, projector.VerticalMode);
 
@@ -179,7 +179,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
          projector.Input = (int)ReadEnumParameter(reader,
                ProjectorCommand.Input, typeof(Input3D));
          projector.GamutTable = (Gamut)ReadEnumParameter(reader,
-               ProjectorCommand.GamutTable, typeof(Gamut));
+               ProjectorCommand.Gamut, typeof(Gamut));
          projector.Orientation = (Orientation1)ReadEnumParameter(reader,
                ProjectorCommand.Orientation, typeof(Orientation1));
          projector.FormatterPattern = (FormatterPattern)ReadEnumParameter(reader,
@@ -197,47 +197,47 @@ namespace DRATEREX.Projector.Model.Insight4KHead
          projector.LampPower = ReadIntParameter(reader,
                ProjectorCommand.LampPower);
 
-         projector.RedDMD = ReadBoolParameter(reader, ProjectorCommand.RedChipOnOff);
-         projector.GreenDMD = ReadBoolParameter(reader, ProjectorCommand.GreenChipOnOff);
-         projector.BlueDMD = ReadBoolParameter(reader, ProjectorCommand.BlueChipOnOff);
+         projector.RedDMD = ReadBoolParameter(reader, ProjectorCommand.RedDmd);
+         projector.GreenDMD = ReadBoolParameter(reader, ProjectorCommand.GreenDmd);
+         projector.BlueDMD = ReadBoolParameter(reader, ProjectorCommand.BlueDmd);
 
          // Evaluated on the projector being restored, not on the file. See the matching note in
          // WriteSettings.
          if (projector.Is3DProjector)
          {
             projector.DarkTime3D = ReadIntParameter(reader, ProjectorCommand.DarkTime3D);
-            projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SyncDelay3D);
-            projector.SyncOutEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncOutputEnable3D);
+            projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SynchOffset3D);
+            projector.SyncOutEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncOutEnabled3D);
             projector.SyncOutPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader,
-                  ProjectorCommand.SyncOutputPolarity3D, typeof(SynchPolarity3D));
-            projector.SyncInEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncInputEnable3D);
+                  ProjectorCommand.SyncOutPolarity3D, typeof(SynchPolarity3D));
+            projector.SyncInEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncInEnabled3D);
             projector.SyncInPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader,
-                  ProjectorCommand.SyncInputPolarity3D, typeof(SynchPolarity3D));
+                  ProjectorCommand.SyncInPolarity3D, typeof(SynchPolarity3D));
          }
 
          projector.Gamma = ReadIntParameter(reader, ProjectorCommand.Gamma);
 
-         projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePositionScope,
+         projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosScope,
                typeof(SizePosScope));
-         projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HorzKeystone_X);
-         projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeystone_Y);
+         projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
+         projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeyStone);
          projector.PinBarrel = ReadIntParameter(reader, ProjectorCommand.PinBarrel);
-         projector.Rotation = ReadIntParameter(reader, ProjectorCommand.PicRotationAngle);
+         projector.Rotation = ReadIntParameter(reader, ProjectorCommand.Rotation);
          // Point is a value type. Each assignment to a corner property below copies p, so reusing
          // the same local for all four corners, and later for the blend points, is correct. Both X
          // and Y are overwritten before every copy, so no stale coordinate carries over.
          Point p = Point.Empty;
-         p.X = ReadIntParameter(reader, ProjectorCommand.Corner4UpperLeftX);
-         p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4UpperLeftY);
+         p.X = ReadIntParameter(reader, ProjectorCommand.Corner4ULX);
+         p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4ULY);
          projector.Corner4UL = p;
-         p.X = ReadIntParameter(reader, ProjectorCommand.Corner4UpperRightX);
-         p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4UpperRightY);
+         p.X = ReadIntParameter(reader, ProjectorCommand.Corner4URX);
+         p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4URY);
          projector.Corner4UR = p;
-         p.X = ReadIntParameter(reader, ProjectorCommand.Corner4LowerLeftX);
-         p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LowerLeftY);
+         p.X = ReadIntParameter(reader, ProjectorCommand.Corner4LLX);
+         p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LLY);
          projector.Corner4LL = p;
-         p.X = ReadIntParameter(reader, ProjectorCommand.Corner4LowerRightX);
-         p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LowerRightY);
+         p.X = ReadIntParameter(reader, ProjectorCommand.Corner4LRX);
+         p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LRY);
          projector.Corner4LR = p;
 
          projector.DviBoostEq = ReadBoolParameter(reader, ProjectorCommand.DviBoostEq);
@@ -250,49 +250,49 @@ namespace DRATEREX.Projector.Model.Insight4KHead
          projector.ComponentColorSpace = (ComponentColorSpace)ReadEnumParameter(reader,
                ProjectorCommand.ComponentColorSpace, typeof(ComponentColorSpace));
          projector.ComponentSyncType = (ComponentSyncType)ReadEnumParameter(reader,
-               ProjectorCommand.ComponentSync, typeof(ComponentSyncType));
+               ProjectorCommand.ComponentSyncType, typeof(ComponentSyncType));
 
          projector.Stream3GSDI = (Stream3GSDI)ReadEnumParameter(reader,
                ProjectorCommand.Stream3GSDI, typeof(Stream3GSDI));
 
-         projector.EdgeBlendT = ReadIntParameter(reader, ProjectorCommand.EdgeBlendT);
-         projector.EdgeBlendB = ReadIntParameter(reader, ProjectorCommand.EdgeBlendB);
-         projector.EdgeBlendL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendL);
-         projector.EdgeBlendR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendR);
+         projector.EdgeBlendT = ReadIntParameter(reader, ProjectorCommand.EdgeBlendTop);
+         projector.EdgeBlendB = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBottom);
+         projector.EdgeBlendL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendLeft);
+         projector.EdgeBlendR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendRight);
 
-         projector.EdgeBlendBluT = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueT);
-         projector.EdgeBlendBluTL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueTL);
-         projector.EdgeBlendBluTR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueTR);
-         projector.EdgeBlendBluB = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueB);
-         projector.EdgeBlendBluBL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueBL);
-         projector.EdgeBlendBluBR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueBR);
-         projector.EdgeBlendBluUnblended = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueUnblended);
-         projector.EdgeBlendBluMiddleL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueMiddleL);
-         projector.EdgeBlendBluMiddleR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueMiddleR);
+         projector.EdgeBlendBluT = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTop);
+         projector.EdgeBlendBluTL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTopLeft);
+         projector.EdgeBlendBluTR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTopRight);
+         projector.EdgeBlendBluB = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottom);
+         projector.EdgeBlendBluBL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottomLeft);
+         projector.EdgeBlendBluBR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottomRight);
+         projector.EdgeBlendBluUnblended = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUUnBlended);
+         projector.EdgeBlendBluMiddleL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUMiddleLeft);
+         projector.EdgeBlendBluMiddleR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUMiddleRight);
          // Reuses p from the corner section. Both coordinates are set again before each
          // assignment.
-         p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedTLX1);
-         p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedTLY1);
+         p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX1);
+         p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY1);
          projector.EdgeBlendBluReducedTLXY1 = p;
-         p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedTRX2);
-         p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedTRY2);
+         p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX2);
+         p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY2);
          projector.EdgeBlendBluReducedTRXY2 = p;
-         p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedBLX3);
-         p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedBLY3);
+         p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX3);
+         p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY3);
          projector.EdgeBlendBluReducedBLXY3 = p;
-         p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedBRX4);
-         p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBlueReducedBRY4);
+         p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX4);
+         p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY4);
          projector.EdgeBlendBluReducedBRXY4 = p;
 
          projector.EdgeBlendBlending = (EdgeBlendBlending)ReadEnumParameter(reader,
-               ProjectorCommand.EdgeBlendBlueBlending, typeof(EdgeBlendBlending));
+               ProjectorCommand.EdgeBlendBlending, typeof(EdgeBlendBlending));
 
-         projector.ScurvePower = ReadIntParameter(reader, ProjectorCommand.ScurvePower);
+         projector.ScurvePower = ReadIntParameter(reader, ProjectorCommand.SCurvePower);
          projector.Segmentation = ReadBoolParameter(reader, ProjectorCommand.Segmentation);
          projector.ArrayHeight = ReadIntParameter(reader, ProjectorCommand.ArrayHeight);
          projector.ArrayWidth = ReadIntParameter(reader, ProjectorCommand.ArrayWidth);
-         projector.ArrayHSet = ReadIntParameter(reader, ProjectorCommand.ArrayHSetting);
-         projector.ArrayVSet = ReadIntParameter(reader, ProjectorCommand.ArrayVSetting);
+         projector.ArrayHSet = ReadIntParameter(reader, ProjectorCommand.ArrayHSet);
+         projector.ArrayVSet = ReadIntParameter(reader, ProjectorCommand.ArrayVSet);
 
          projector.PipInput = (PipInput)ReadEnumParameter(reader,
                ProjectorCommand.PipInput, typeof(PipInput));
@@ -302,10 +302,10 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                ProjectorCommand.PipSize, typeof(PipSize));
          projector.PipPosition = (PipPosition)ReadEnumParameter(reader,
                ProjectorCommand.PipPosition, typeof(PipPosition));
-         projector.PipHposition = ReadIntParameter(reader, ProjectorCommand.PipHposition);
-         projector.PipVposition = ReadIntParameter(reader, ProjectorCommand.PipVposition);
+         projector.PipHposition = ReadIntParameter(reader, ProjectorCommand.PipHPosition);
+         projector.PipVposition = ReadIntParameter(reader, ProjectorCommand.PipVPosition);
 
-         projector.Latency = (Latency)ReadEnumParameter(reader, ProjectorCommand.LatencyMode,
+         projector.Latency = (Latency)ReadEnumParameter(reader, ProjectorCommand.Latency,
                typeof(Latency));
 
          projector.VerticalMode = (VerticalMode)ReadEnumParameter(reader, ProjectorCommand.VerticalMode,

@@ -8,7 +8,6 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 	using DRATEREX.Tools;
 	using System.Xml.Serialization;
 
-	[ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 		/// <summary>
@@ -49,7 +48,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-			this.paramBlueGain.Parameter = ProjectorCommand.BasicGainCommandB;
+			this.paramBlueGain.Parameter = ProjectorCommand.BlueGain;
 			this.paramBlueGain.Size = new Size(282, 47);
 			this.paramBlueGain.TabIndex = 5;
 			// 
@@ -68,7 +67,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-			this.paramGreenGain.Parameter = ProjectorCommand.BasicGainCommandG;
+			this.paramGreenGain.Parameter = ProjectorCommand.GreenGain;
 			this.paramGreenGain.Size = new Size(282, 37);
 			this.paramGreenGain.TabIndex = 4;
 			// 
@@ -87,7 +86,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-			this.paramRedGain.Parameter = ProjectorCommand.BasicGainCommandR;
+			this.paramRedGain.Parameter = ProjectorCommand.RedGain;
 			this.paramRedGain.Size = new Size(282, 37);
 			this.paramRedGain.TabIndex = 3;
 			// 
@@ -123,7 +122,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-			this.paramBlueLift.Parameter = ProjectorCommand.BasicLiftCommandB;
+			this.paramBlueLift.Parameter = ProjectorCommand.BlueLift;
 			this.paramBlueLift.Size = new Size(282, 47);
 			this.paramBlueLift.TabIndex = 2;
 			// 
@@ -142,7 +141,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-			this.paramGreenLift.Parameter = ProjectorCommand.BasicLiftCommandG;
+			this.paramGreenLift.Parameter = ProjectorCommand.GreenLift;
 			this.paramGreenLift.Size = new Size(282, 37);
 			this.paramGreenLift.TabIndex = 1;
 			// 
@@ -161,7 +160,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-			this.paramRedLift.Parameter = ProjectorCommand.BasicLiftCommandR;
+			this.paramRedLift.Parameter = ProjectorCommand.RedLift;
 			this.paramRedLift.Size = new Size(282, 37);
 			this.paramRedLift.TabIndex = 0;
 			// 
@@ -615,7 +614,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			this.paramGamutTable.Indent3 = 248;
 			this.paramGamutTable.Location = new Point(2, 36);
 			this.paramGamutTable.Name = "paramGamutTable";
-			this.paramGamutTable.Parameter = ProjectorCommand.GamutTableC;
+			this.paramGamutTable.Parameter = ProjectorCommand.Gamut;
 			this.paramGamutTable.Size = new Size(282, 32);
 			this.paramGamutTable.TabIndex = 9;
 			// 
@@ -665,7 +664,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			this.paramBlankingCoords.Indent2 = 160;
 			this.paramBlankingCoords.Location = new Point(2, 41);
 			this.paramBlankingCoords.Name = "paramBlankingCoords";
-			this.paramBlankingCoords.Parameter = ProjectorCommand.Blanking16;
+			this.paramBlankingCoords.Parameter = ProjectorCommand.BlankingCoordinates;
 			this.paramBlankingCoords.RangeX = 4095;
 			this.paramBlankingCoords.RangeY = 2159;
 			this.paramBlankingCoords.ResetButtonIndent = 202;

@@ -75,7 +75,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 
         private void buttonAutoVGA_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.VGAAutoImageSetupExecute);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.AutoVGA);
         }
 
         /// <summary>
@@ -84,53 +84,53 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         /// </summary>
         private void buttonZoomIn_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensZoomIn);
+            _selectedProjector.SendCommand(ProjectorCommand.ZoomIn);
         }
 
         private void buttonZoomOut_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensZoomOut);
+            _selectedProjector.SendCommand(ProjectorCommand.ZoomOut);
         }
 
         private void buttonZoom_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensZoomFocusStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensFocusNear);
+            _selectedProjector.SendCommand(ProjectorCommand.FocusNear);
         }
 
         private void buttonFocusFar_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensFocusFar);
+            _selectedProjector.SendCommand(ProjectorCommand.FocusFar);
         }
 
         private void buttonFocusStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensZoomFocusStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonFocus_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensZoomFocusStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
 
         private void buttonZoomStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensZoomFocusStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonZoomCalibrate_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensZoomCalibration);
+            _selectedProjector.SendCommand(ProjectorCommand.CalibrateZoom);
         }
 
         private void buttonFocusCalibrate_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensFocusCalibration);
+            _selectedProjector.SendCommand(ProjectorCommand.CalibrateFocus);
         }
 
         /// <summary>
@@ -138,32 +138,32 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         /// </summary>
         private void buttonNudgeUp_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMoveUpNudge, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.NudgeUp, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeLeft_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMoveLeftNudge, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.NudgeLeft, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeRight_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMoveRightNudge, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.NudgeRight, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeDown_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMoveDownNudge, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.NudgeDown, _appSettings.LensNudgeSize);
         }
 
         private void buttonLensCentre_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensShiftCentre);
+            _selectedProjector.SendCommand(ProjectorCommand.LensCentre);
         }
 
         private void buttonLensStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensZoomFocusStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         /// <summary>
@@ -172,47 +172,47 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         /// </summary>
         private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMoveUp, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(ProjectorCommand.LensUp, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMoveLeft, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(ProjectorCommand.LensLeft, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMoveRight, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(ProjectorCommand.LensRight, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMoveDown, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(ProjectorCommand.LensDown, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensMoveStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensZoomFocusStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensUp_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensZoomFocusStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensLeft_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensZoomFocusStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensRight_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensZoomFocusStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensDown_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensZoomFocusStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensSettings_Click(object sender, EventArgs e)
@@ -227,13 +227,13 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         private void buttonLensCalibrate_Click(object sender, EventArgs e)
         {
             if (_appSettings.LensCalibrateFocus)
-                _selectedProjector.BeginSendCommand(ProjectorCommand.LensFocusCalibration);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.CalibrateFocus);
 
             if (_appSettings.LensCalibrateZoom)
-                _selectedProjector.BeginSendCommand(ProjectorCommand.LensZoomCalibration);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.CalibrateZoom);
 
             if (_appSettings.LensCalibrateCentre)
-                _selectedProjector.BeginSendCommand(ProjectorCommand.LensShiftCalibrate);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.LensCentre);
         }
 
         private void buttonLensSave_Click(object sender, EventArgs e)
@@ -241,13 +241,13 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             // The NumericUpDown decimal value is truncated to int to give the lens memory slot;
             // the control's own limits define the valid range.
             var i = (int)nudLensMemory.Value;
-            _selectedProjector.SendCommand(ProjectorCommand.LensMemorySave, i);
+            _selectedProjector.SendCommand(ProjectorCommand.LensSave, i);
         }
 
         private void buttonLensRecall_Click(object sender, EventArgs e)
         {
             var i = (int)nudLensMemory.Value;
-            _selectedProjector.SendCommand(ProjectorCommand.LensMemoryRecall, i);
+            _selectedProjector.SendCommand(ProjectorCommand.LensRecall, i);
         }
 
         /// <summary>
@@ -263,24 +263,24 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             if (_selectedProjector.ArrayHeight != paramEBArrayHeight.Value)
             {
                 _selectedProjector.ArrayHeight = paramEBArrayHeight.Value;
-                commands.Add(ProjectorCommand.EdgeBlendArrayHeightP);
+                commands.Add(ProjectorCommand.ArrayHeight);
             }
             if (_selectedProjector.ArrayWidth != paramEBArrayWidth.Value)
             {
                 _selectedProjector.ArrayWidth = paramEBArrayWidth.Value;
-                commands.Add(ProjectorCommand.EdgeBlendArrayWidthP);
+                commands.Add(ProjectorCommand.ArrayWidth);
             }
 
             if (_selectedProjector.ArrayHSet != paramEBHPosition.Value)
             {
                 _selectedProjector.ArrayHSet = paramEBHPosition.Value;
-                commands.Add(ProjectorCommand.EdgeBlendHorizPositionP);
+                commands.Add(ProjectorCommand.ArrayHSet);
             }
 
             if (_selectedProjector.ArrayVSet != paramEBVPosition.Value)
             {
                 _selectedProjector.ArrayVSet = paramEBVPosition.Value;
-                commands.Add(ProjectorCommand.EdgeBlendVertPositionP);
+                commands.Add(ProjectorCommand.ArrayVSet);
             }
 
             if (commands.Count > 0)
@@ -320,7 +320,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             _selectedProjector.LanIP = paramLanIP.Value;
             _selectedProjector.LanSubnet = paramLanSubnet.Value;
             _selectedProjector.LanDHCP = paramLanDHCP.Value;
-            ProjectorCommand[] commands = { ProjectorCommand.LanDhcpIPSetProhibit, ProjectorCommand.LanSubMaskIPSetProhibit, ProjectorCommand.LanDefaultGatewayIPSet };
+            ProjectorCommand[] commands = { ProjectorCommand.LanDHCP, ProjectorCommand.LanSubnet, ProjectorCommand.LanIP };
             _selectedProjector.BeginWriteParameter(commands);
         }
 
@@ -346,7 +346,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             _selectedProjector.ControlIP = paramControlIP.Value;
             _selectedProjector.ControlSubnet = paramControlSubnet.Value;
             _selectedProjector.ControlDHCP = paramControlDHCP.Value;
-            ProjectorCommand[] commands = { ProjectorCommand.CtlDHCPIP, ProjectorCommand.CtlIPAddr, ProjectorCommand.CtlSubnetMask };
+            ProjectorCommand[] commands = { ProjectorCommand.ControlDHCP, ProjectorCommand.ControlIP, ProjectorCommand.ControlSubnet };
             _selectedProjector.BeginWriteParameter(commands);
         }
 
@@ -386,7 +386,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             _selectedProjector.Tcgd1Data[5] = (float)nudTCGDBY1.Value;
             _selectedProjector.Tcgd1Data[6] = (float)nudTCGDWX1.Value;
             _selectedProjector.Tcgd1Data[7] = (float)nudTCGDWY1.Value;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.SetColorTemperatureMaximumValue4KM);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD1Data);
         }
 
         /// <summary>
@@ -408,7 +408,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             _selectedProjector.McgdData[5] = (float)nudMCGDBY.Value;
             _selectedProjector.McgdData[6] = (float)nudMCGDWX.Value;
             _selectedProjector.McgdData[7] = (float)nudMCGDWY.Value;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.OEM_FactoryDefaultTout);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.MCGDData);
         }
 
         /// <summary>
@@ -430,9 +430,9 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             _selectedView.TimeStamp = DateTime.Now;
             // The current settings panel is disabled only when the Factory Setting category is
             // showing, so the user cannot send further settings mid-reset.
-            if (_selectedcategory == CommandCategory.FactorySetting)
+            if (_selectedcategory == CommandCategory.Presets)
                 panelGroupContainer.SelectedPanel.Enabled = false;
-            _selectedProjector.BeginSendCommand(ProjectorCommand.OEM_FactoryDefault, true, true);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
 
         }
 

@@ -35,9 +35,9 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                     {
                         // All three input commands set the same Input property, so whichever input
                         // control changed, a single integer selects the source.
-                        case ProjectorCommand.InputHost:
-                        case ProjectorCommand.InputSelect:
-                        case ProjectorCommand.InputData:
+                        case ProjectorCommand.Input:
+                        case ProjectorCommand.Input2D:
+                        case ProjectorCommand.Input3D:
                             this._selectedProjector.Input = (int)pc.Value;
                             break;
                         case ProjectorCommand.TestPattern:
@@ -64,144 +64,144 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                         case ProjectorCommand.Sharpness:
                             this._selectedProjector.Sharpness = (int)pc.Value;
                             break;
-                        case ProjectorCommand.ColorTemperatureControl:
+                        case ProjectorCommand.ColorTemp:
                             this._selectedProjector.ColorTemp = (ColorTemp)pc.Value;
                             break;
                         // The names are crossed here: the gain commands set the Lift properties,
                         // and the offset commands further down set the Gain properties. Keep this
                         // pairing when editing, because these lines decide which projector
                         // property each control writes.
-                        case ProjectorCommand.RedGain:
+                        case ProjectorCommand.RedLift:
                             this._selectedProjector.RedLift = (int)pc.Value;
                             break;
-                        case ProjectorCommand.GreenGain:
+                        case ProjectorCommand.GreenLift:
                             this._selectedProjector.GreenLift = (int)pc.Value;
                             break;
-                        case ProjectorCommand.BlueGain:
+                        case ProjectorCommand.BlueLift:
                             this._selectedProjector.BlueLift = (int)pc.Value;
                             break;
-                        case ProjectorCommand.RedOffset:
+                        case ProjectorCommand.RedGain:
                             this._selectedProjector.RedGain = (int)pc.Value;
                             break;
-                        case ProjectorCommand.GreenOffset:
+                        case ProjectorCommand.GreenGain:
                             this._selectedProjector.GreenGain = (int)pc.Value;
                             break;
-                        case ProjectorCommand.BlueOffset:
+                        case ProjectorCommand.BlueGain:
                             this._selectedProjector.BlueGain = (int)pc.Value;
                             break;
-                        case ProjectorCommand.RedDMD:
+                        case ProjectorCommand.RedDmd:
                             this._selectedProjector.RedDMD = (bool)pc.Value;
                             break;
-                        case ProjectorCommand.GreenDMD:
+                        case ProjectorCommand.GreenDmd:
                             this._selectedProjector.GreenDMD = (bool)pc.Value;
                             break;
-                        case ProjectorCommand.BlueDMD:
+                        case ProjectorCommand.BlueDmd:
                             this._selectedProjector.BlueDMD = (bool)pc.Value;
                             break;
                         case ProjectorCommand.AspectRatio:
                             this._selectedProjector.AspectRatio = (AspectRatio)pc.Value;
                             break;
-                        case ProjectorCommand.AspectHorzPosition:
+                        case ProjectorCommand.HPosition:
                             this._selectedProjector.HorzPosition = (int)pc.Value;
                             break;
-                        case ProjectorCommand.AspectVertPosition:
+                        case ProjectorCommand.VPosition:
                             this._selectedProjector.VertPosition = (int)pc.Value;
                             break;
-                        case ProjectorCommand.ScaleEnable:
+                        case ProjectorCommand.ScalerEnabled:
                             this._selectedProjector.ScalerEnabled = (bool)pc.Value;
                             break;
-                        case ProjectorCommand.ScaleCoords:
+                        case ProjectorCommand.ScalerCoordinates:
                             this._selectedProjector.ScalerCoordinates = (string)pc.Value;
                             break;
-                        case ProjectorCommand.Blanking:
+                        case ProjectorCommand.BlankingCoordinates:
                             this._selectedProjector.BlankingCoordinates = (string)pc.Value;
                             break;
-                        case ProjectorCommand.KeystoneHorz:
+                        case ProjectorCommand.HKeyStone:
                             this._selectedProjector.HorzKeystone = (int)pc.Value;
                             break;
-                        case ProjectorCommand.KeystoneVert:
+                        case ProjectorCommand.VKeyStone:
                             this._selectedProjector.VertKeystone = (int)pc.Value;
                             break;
-                        case ProjectorCommand.KeystonePinbarrel:
+                        case ProjectorCommand.PinBarrel:
                             this._selectedProjector.PinBarrel = (int)pc.Value;
                             break;
                         // The corner point is rebuilt from both the X and Y controls and not from
                         // pc.Value, so a change to either axis sends the full point. The XY
                         // command maps to the same property.
-                        case ProjectorCommand.Warp4CornerUL:
-                        case ProjectorCommand.Warp4CornerULXY:
+                        case ProjectorCommand.Corner4ULX:
+                        case ProjectorCommand.Corner4ULY:
                             this._selectedProjector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
                             break;
-                        case ProjectorCommand.Warp4CornerUR:
-                        case ProjectorCommand.Warp4CornerURXY:
+                        case ProjectorCommand.Corner4URX:
+                        case ProjectorCommand.Corner4URY:
                             this._selectedProjector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
                             break;
-                        case ProjectorCommand.Warp4CornerLL:
-                        case ProjectorCommand.Warp4CornerLLXY:
+                        case ProjectorCommand.Corner4LLX:
+                        case ProjectorCommand.Corner4LLY:
                             this._selectedProjector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
                             break;
-                        case ProjectorCommand.Warp4CornerLR:
-                        case ProjectorCommand.Warp4CornerLRXY:
+                        case ProjectorCommand.Corner4LRX:
+                        case ProjectorCommand.Corner4LRY:
                             this._selectedProjector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
                             break;
-                        case ProjectorCommand.WarpRotation:
+                        case ProjectorCommand.Rotation:
                             this._selectedProjector.Rotation = (int)pc.Value;
                             break;
-                        case ProjectorCommand.S3DEnable:
+                        case ProjectorCommand.Enable3D:
                             this._selectedProjector.Enable3D = (bool)pc.Value;
                             break;
-                        case ProjectorCommand.S3DType:
+                        case ProjectorCommand.Format3D:
                             this._selectedProjector.Format3D = (Format3D)pc.Value;
                             break;
-                        case ProjectorCommand.S3DWideFormat:
+                        case ProjectorCommand.FrameMultiplier3D:
                             this._selectedProjector.FrameMultiplier3D = (FrameMultiplier3D)pc.Value;
                             break;
-                        case ProjectorCommand.S3DDarkTime:
+                        case ProjectorCommand.DarkTime3D:
                             this._selectedProjector.DarkTime3D = (int)pc.Value;
                             break;
-                        case ProjectorCommand.S3DSyncOffset:
+                        case ProjectorCommand.SynchOffset3D:
                             this._selectedProjector.SynchOffset3D = (int)pc.Value;
                             break;
-                        case ProjectorCommand.S3DSyncOutEnable:
+                        case ProjectorCommand.SyncOutEnabled3D:
                             this._selectedProjector.SyncOutEnable3D = (bool)pc.Value;
                             break;
-                        case ProjectorCommand.S3DSyncOutPolarity:
+                        case ProjectorCommand.SyncOutPolarity3D:
                             this._selectedProjector.SyncOutPolarity3D = (SynchPolarity3D)pc.Value;
                             break;
-                        case ProjectorCommand.S3DSyncInEnable:
+                        case ProjectorCommand.SyncInEnabled3D:
                             this._selectedProjector.SyncInEnable3D = (bool)pc.Value;
                             break;
-                        case ProjectorCommand.S3DSyncInPolarity:
+                        case ProjectorCommand.SyncInPolarity3D:
                             this._selectedProjector.SyncInPolarity3D = (SynchPolarity3D)pc.Value;
                             break;
-                        case ProjectorCommand.S3DDominance:
+                        case ProjectorCommand.Dominance3D:
                             this._selectedProjector.Dominance3D = (Dominance3D)pc.Value;
                             break;
                         case ProjectorCommand.Orientation:
                             this._selectedProjector.Orientation = (Orientation1)pc.Value;
                             break;
-                        case ProjectorCommand.DVIBoostEq:
+                        case ProjectorCommand.DviBoostEq:
                             this._selectedProjector.DviBoostEq = (bool)pc.Value;
                             break;
-                        case ProjectorCommand.InputDigitalColorSpace:
+                        case ProjectorCommand.DigitalColorSpace:
                             this._selectedProjector.DigitalColorSpace = (DigitalColorSpace)pc.Value;
                             break;
-                        case ProjectorCommand.InputDigitalRange:
+                        case ProjectorCommand.DigitalRange:
                             this._selectedProjector.DigitalRange = (DigitalRange)pc.Value;
                             break;
-                        case ProjectorCommand.InputDVIPort:
+                        case ProjectorCommand.DviPort:
                             this._selectedProjector.DviPort = (DviPort)pc.Value;
                             break;
-                        case ProjectorCommand.InputComponentColorSpace:
+                        case ProjectorCommand.ComponentColorSpace:
                             this._selectedProjector.ComponentColorSpace = (ComponentColorSpace)pc.Value;
                             break;
-                        case ProjectorCommand.Input3GSync:
+                        case ProjectorCommand.ComponentSyncType:
                             this._selectedProjector.ComponentSyncType = (ComponentSyncType)pc.Value;
                             break;
-                        case ProjectorCommand.Input3GSDIStream:
+                        case ProjectorCommand.Stream3GSDI:
                             this._selectedProjector.Stream3GSDI = (Stream3GSDI)pc.Value;
                             break;
-                        case ProjectorCommand.Shutter2:
+                        case ProjectorCommand.Shutter:
                             // Shutter and power are written only when they differ from the
                             // projector's current value. This avoids re-sending a state the
                             // projector already has, for example when a status update leaves the
@@ -236,55 +236,55 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                         case ProjectorCommand.EdgeBlendBottom:
                             this._selectedProjector.EdgeBlendB = (int)pc.Value;
                             break;
-                        case ProjectorCommand.EbBluWidth:
+                        case ProjectorCommand.EdgeBlendBLUBottom:
                             this._selectedProjector.EdgeBlendBluB = (int)pc.Value;
                             break;
-                        case ProjectorCommand.EbBluLeft:
+                        case ProjectorCommand.EdgeBlendBLUBottomLeft:
                             this._selectedProjector.EdgeBlendBluBL = (int)pc.Value;
                             break;
-                        case ProjectorCommand.EbBluRight:
+                        case ProjectorCommand.EdgeBlendBLUBottomRight:
                             this._selectedProjector.EdgeBlendBluBR = (int)pc.Value;
                             break;
-                        case ProjectorCommand.EbBluIgnore:
+                        case ProjectorCommand.EdgeBlendBLUUnBlended:
                             this._selectedProjector.EdgeBlendBluUnblended = (int)pc.Value;
                             break;
-                        case ProjectorCommand.EbBluMidLeft:
+                        case ProjectorCommand.EdgeBlendBLUMiddleLeft:
                             this._selectedProjector.EdgeBlendBluMiddleL = (int)pc.Value;
                             break;
-                        case ProjectorCommand.EbBluMidRight:
+                        case ProjectorCommand.EdgeBlendBLUMiddleRight:
                             this._selectedProjector.EdgeBlendBluMiddleR = (int)pc.Value;
                             break;
-                        case ProjectorCommand.EbBluTop:
+                        case ProjectorCommand.EdgeBlendBLUTop:
                             this._selectedProjector.EdgeBlendBluT = (int)pc.Value;
                             break;
-                        case ProjectorCommand.EbBluTopLeft:
+                        case ProjectorCommand.EdgeBlendBLUTopLeft:
                             this._selectedProjector.EdgeBlendBluTL = (int)pc.Value;
                             break;
-                        case ProjectorCommand.EbBluTopRight:
+                        case ProjectorCommand.EdgeBlendBLUTopRight:
                             this._selectedProjector.EdgeBlendBluTR = (int)pc.Value;
                             break;
                         // Both the Fill and the Reduced command for a corner send one point built
                         // from that corner's X and Y controls.
-                        case ProjectorCommand.EbBluFillTopLeftXY:
-                        case ProjectorCommand.EbBluReducedTLX:
+                        case ProjectorCommand.EdgeBlendBLUX1:
+                        case ProjectorCommand.EdgeBlendBLUY1:
                             this._selectedProjector.EdgeBlendBluReducedTLXY1 = new Point(paramEBBLURTLX1.Value, paramEBBLURTLY1.Value);
                             break;
-                        case ProjectorCommand.EbBluFillTopRightXY:
-                        case ProjectorCommand.EbBluReducedTRX:
+                        case ProjectorCommand.EdgeBlendBLUX2:
+                        case ProjectorCommand.EdgeBlendBLUY2:
                             this._selectedProjector.EdgeBlendBluReducedTRXY2 = new Point(paramEBBLURTRX2.Value, paramEBBLURTRY2.Value);
                             break;
-                        case ProjectorCommand.EbBluFillBottomLeftXY:
-                        case ProjectorCommand.EbBluReducedBLX:
+                        case ProjectorCommand.EdgeBlendBLUX3:
+                        case ProjectorCommand.EdgeBlendBLUY3:
                             this._selectedProjector.EdgeBlendBluReducedBLXY3 = new Point(paramEBBLURBLX3.Value, paramEBBLURBLY3.Value);
                             break;
-                        case ProjectorCommand.EbBluFillBottomRightXY:
-                        case ProjectorCommand.EbBluReducedBRX:
+                        case ProjectorCommand.EdgeBlendBLUX4:
+                        case ProjectorCommand.EdgeBlendBLUY4:
                             this._selectedProjector.EdgeBlendBluReducedBRXY4 = new Point(paramEBBLURBRX4.Value, paramEBBLURBRY4.Value);
                             break;
-                        case ProjectorCommand.EbBluBlending:
+                        case ProjectorCommand.EdgeBlendBlending:
                             this._selectedProjector.EdgeBlendBlending = (EdgeBlendBlending)pc.Value;
                             break;
-                        case ProjectorCommand.OSDSegmentationEnable:
+                        case ProjectorCommand.Segmentation:
                             this._selectedProjector.Segmentation = (bool)pc.Value;
                             break;
                         case ProjectorCommand.VGASamples:
@@ -296,52 +296,52 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                         case ProjectorCommand.Overscan:
                             this._selectedProjector.OverScan = (Overscan)pc.Value;
                             break;
-                        case ProjectorCommand.PIPInput:
+                        case ProjectorCommand.PipInput:
                             this._selectedProjector.PipInput = (PipInput)pc.Value;
                             break;
-                        case ProjectorCommand.PIPMode:
+                        case ProjectorCommand.PipMode:
                             this._selectedProjector.PipMode = (PipMode)pc.Value;
                             break;
-                        case ProjectorCommand.PIPSize:
+                        case ProjectorCommand.PipSize:
                             this._selectedProjector.PipSize = (PipSize)pc.Value;
                             break;
-                        case ProjectorCommand.PIPPosition:
+                        case ProjectorCommand.PipPosition:
                             this._selectedProjector.PipPosition = (PipPosition)pc.Value;
                             break;
-                        case ProjectorCommand.PIPCenterX:
+                        case ProjectorCommand.PipHPosition:
                             this._selectedProjector.PipHposition = (int)pc.Value;
                             break;
-                        case ProjectorCommand.PIPCenterY:
+                        case ProjectorCommand.PipVPosition:
                             this._selectedProjector.PipVposition = (int)pc.Value;
                             break;
-                        case ProjectorCommand.FilterDetail:
+                        case ProjectorCommand.Detail:
                             this._selectedProjector.Detail = (int)pc.Value;
                             break;
-                        case ProjectorCommand.FilterLTI:
+                        case ProjectorCommand.LumaSharpness:
                             this._selectedProjector.LtiLevel = (LumaSharpness)pc.Value;
                             break;
-                        case ProjectorCommand.FilterCTI:
+                        case ProjectorCommand.ChromaSharpness:
                             this._selectedProjector.CtiLevel = (ChromaSharpness)pc.Value;
                             break;
-                        case ProjectorCommand.FilterTNR:
+                        case ProjectorCommand.RecursiveNR:
                             this._selectedProjector.TrnrLevel = (RecursiveNR)pc.Value;
                             break;
-                        case ProjectorCommand.FilterMNR:
+                        case ProjectorCommand.MosquitoNR:
                             this._selectedProjector.MnrLevel = (MosquitoNR)pc.Value;
                             break;
-                        case ProjectorCommand.CCMEnable:
+                        case ProjectorCommand.CCSEnabled:
                             this._selectedProjector.CcsEnabled = (bool)pc.Value;
                             break;
-                        case ProjectorCommand.CCMLatency:
+                        case ProjectorCommand.Latency:
                             this._selectedProjector.Latency = (Latency)pc.Value;
                             break;
-                        case ProjectorCommand.S1080ScurvePwi:
+                        case ProjectorCommand.SCurvePower:
                             this._selectedProjector.ScurvePower = (int)pc.Value;
                             break;
                         // Changing the system configuration reboots the projector. The view is
                         // marked busy and locked for LockInterval from now, so that UpdateStatus
                         // and SelectTaskView skip loading values from it while it restarts.
-                        case ProjectorCommand.SystemConfigure:
+                        case ProjectorCommand.SystemConfig:
                             this._selectedProjector.SystemConfig = (SystemConfig)pc.Value;
                             this._selectedView.BusyText = "Rebooting...";
                             this._selectedView.Locked = true;
@@ -352,37 +352,37 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                             if (this._selectedcategory == CommandCategory.Setup)
                                 this.panelGroupContainer.SelectedPanel.Enabled = false;
                             break;
-                        case ProjectorCommand.LensSizePosEnable:
+                        case ProjectorCommand.SizePosEnable:
                             this._selectedProjector.SizePosistionEnable = (bool)pc.Value;
                             break;
-                        case ProjectorCommand.LensSizePosScope:
+                        case ProjectorCommand.SizePosScope:
                             this._selectedProjector.SizePositionScope = (SizePosScope)pc.Value;
                             break;
-                        case ProjectorCommand.LensSizePosAspectLock:
+                        case ProjectorCommand.SizePosAspectLock:
                             this._selectedProjector.SizePositionAspectLock = (bool)pc.Value;
                             break;
-                        case ProjectorCommand.LensSizePosWidth:
+                        case ProjectorCommand.HSize:
                             this._selectedProjector.HorzSize = (int)pc.Value;
                             break;
-                        case ProjectorCommand.LensSizePosHeight:
+                        case ProjectorCommand.VSize:
                             this._selectedProjector.VertSize = (int)pc.Value;
                             break;
-                        case ProjectorCommand.LensBlankingEnable:
+                        case ProjectorCommand.BlankingEnable:
                             this._selectedProjector.EnableBlanking = (bool)pc.Value;
                             break;
-                        case ProjectorCommand.LensBlankingTop:
+                        case ProjectorCommand.BlankingTop:
                             this._selectedProjector.BlankingT = (int)pc.Value;
                             break;
-                        case ProjectorCommand.LensBlankingBottom:
+                        case ProjectorCommand.BlankingBottom:
                             this._selectedProjector.BlankingB = (int)pc.Value;
                             break;
-                        case ProjectorCommand.LensBlankingLeft:
+                        case ProjectorCommand.BlankingLeft:
                             this._selectedProjector.BlankingL = (int)pc.Value;
                             break;
-                        case ProjectorCommand.LensBlankingRight:
+                        case ProjectorCommand.BlankingRight:
                             this._selectedProjector.BlankingR = (int)pc.Value;
                             break;
-                        case ProjectorCommand.IrAddress:
+                        case ProjectorCommand.IRAddress:
                             this._selectedProjector.IrAddress = (int)pc.Value;
                             break;
                         case ProjectorCommand.CompensationMode:
@@ -391,7 +391,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                         case ProjectorCommand.Compensation:
                             this._selectedProjector.Compensation = (int)pc.Value;
                             break;
-                        case ProjectorCommand.IBCEnable:
+                        case ProjectorCommand.Conditioning:
                             this._selectedProjector.Conditioning = (bool)pc.Value;
                             break;
                         // Parameters not listed here are not handled by this handler. write is
@@ -412,7 +412,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                         if (pc.Parameter == ProjectorCommand.Gamut)
                         {
                             AsyncStateData asd = new AsyncStateData(CommandCategory.ColorMax, this._selectedView, this.taskPaneColorMax);
-                            this._selectedProjector.BeginReadParameter(ProjectorCommand.CscMatrix, Projector_ReadParameterAsyncCallback, asd);
+                            this._selectedProjector.BeginReadParameter(ProjectorCommand.CSCMatrix, Projector_ReadParameterAsyncCallback, asd);
                         }
                     }
                 }
@@ -477,7 +477,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             {
                 ParameterControl pc = sender as ParameterControl;
                 this._selectedProjector.TodGlobal = (int)pc.Value;
-                this._selectedProjector.BeginWriteParameter(ProjectorCommand.ColorTempOffsets);
+                this._selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -487,7 +487,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             {
                 ParameterControl pc = sender as ParameterControl;
                 this._selectedProjector.TodBlue = (int)pc.Value;
-                this._selectedProjector.BeginWriteParameter(ProjectorCommand.ColorTempOffsets);
+                this._selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -497,7 +497,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             {
                 ParameterControl pc = sender as ParameterControl;
                 this._selectedProjector.TodGreen = (int)pc.Value;
-                this._selectedProjector.BeginWriteParameter(ProjectorCommand.ColorTempOffsets);
+                this._selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -507,7 +507,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             {
                 ParameterControl pc = sender as ParameterControl;
                 this._selectedProjector.TodRed = (int)pc.Value;
-                this._selectedProjector.BeginWriteParameter(ProjectorCommand.ColorTempOffsets);
+                this._selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -517,7 +517,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             {
                 ParameterControl pc = sender as ParameterControl;
                 this._selectedProjector.TodIR = (int)pc.Value;
-                this._selectedProjector.BeginWriteParameter(ProjectorCommand.ColorTempOffsets);
+                this._selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -573,7 +573,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 
         internal void paramSystemConfig_ValueChanged(object sender, EventArgs e)
         {
-            this.UpdateTaskPaneUI(CommandCategory.PowerOn);
+            this.UpdateTaskPaneUI(CommandCategory.Power);
         }
 
         internal void paramGamut_ValueChanged(object sender, EventArgs e)
@@ -588,12 +588,12 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 
         private void paramSizePosEnable_ValueChanged(object sender, EventArgs e)
         {
-            this.UpdateTaskPaneUI(CommandCategory.Lens2);
+            this.UpdateTaskPaneUI(CommandCategory.SizePosition);
         }
 
         private void paramAspectLock_ValueChanged(object sender, EventArgs e)
         {
-            this.UpdateTaskPaneUI(CommandCategory.Lens2);
+            this.UpdateTaskPaneUI(CommandCategory.SizePosition);
         }
 
         private void paramPIPMode_ValueChanged(object sender, EventArgs e)
@@ -633,19 +633,19 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                         break;
 
                     case 1:
-                        LoadCSPreset(this._cspreset1);
+                        LoadCSPreset(_cspreset1);
                         this.tableLayoutCSCMatrix.Enabled = false;
                         break;
                     case 2:
-                        LoadCSPreset(this._cspreset2);
+                        LoadCSPreset(_cspreset2);
                         this.tableLayoutCSCMatrix.Enabled = false;
                         break;
                     case 3:
-                        LoadCSPreset(this._cspreset3);
+                        LoadCSPreset(_cspreset3);
                         this.tableLayoutCSCMatrix.Enabled = false;
                         break;
                     case 4:
-                        LoadCSPreset(this._cspreset4);
+                        LoadCSPreset(_cspreset4);
                         this.tableLayoutCSCMatrix.Enabled = false;
                         break;
                 }
@@ -748,13 +748,13 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             Panel p = null;
             switch (category)
             {
-                case CommandCategory.Initialize:
+                case CommandCategory.None:
                     p = this.taskPaneHome;
                     break;
                 case CommandCategory.Input:
                     p = this.taskPaneInput;
                     break;
-                case CommandCategory.Lens1:
+                case CommandCategory.Lens:
                     p = this.taskPaneLens;
                     break;
                 case CommandCategory.Image:
@@ -769,10 +769,10 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 case CommandCategory.Geometry:
                     p = this.taskPaneGeometry;
                     break;
-                case CommandCategory.Lens2:
+                case CommandCategory.SizePosition:
                     p = this.taskPaneSizePos;
                     break;
-                case CommandCategory.LensBlanking:
+                case CommandCategory.Blanking:
                     p = this.taskPaneBlanking;
                     break;
                 case CommandCategory.EdgeBlend:
@@ -784,10 +784,10 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 case CommandCategory.PIP:
                     p = this.taskPanePIP;
                     break;
-                case CommandCategory._3D:
+                case CommandCategory.Settings3D:
                     p = this.taskPane3D;
                     break;
-                case CommandCategory.Lighting:
+                case CommandCategory.Lamps:
                     p = this.taskPaneLamps;
                     break;
                 case CommandCategory.VideoFilters:
@@ -796,7 +796,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 case CommandCategory.InputConfig:
                     p = this.taskPaneInputConfig;
                     break;
-                case CommandCategory.ProjectorInformation:
+                case CommandCategory.Information:
                     p = this.taskPaneInformation;
                     break;
                 case CommandCategory.VGASetup:
@@ -808,7 +808,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 case CommandCategory.Setup:
                     p = this.taskPaneSetup;
                     break;
-                case CommandCategory.NetworkSetup:
+                case CommandCategory.Network:
                     p = this.taskPaneNetworkSetup;
                     break;
                 default:
@@ -915,13 +915,13 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             if (this._selectedProjector == null)
                 return;
 
-            AsyncStateData asd = new AsyncStateData(CommandCategory.PowerOn, this._selectedView, null);
+            AsyncStateData asd = new AsyncStateData(CommandCategory.Power, this._selectedView, null);
             // The pane is filled and redrawn only when the read of the PowerOn category was
             // started. A false return leaves the controls unchanged.
-            if (this._selectedProjector.BeginReadCategorySettings(CommandCategory.PowerOn, this.Projector_ReadCategoryAsyncCallback, asd))
+            if (this._selectedProjector.BeginReadCategorySettings(CommandCategory.Power, this.Projector_ReadCategoryAsyncCallback, asd))
             {
-                this.DisplayTaskPaneParameters(CommandCategory.PowerOn);
-                this.UpdateTaskPaneUI(CommandCategory.PowerOn);
+                this.DisplayTaskPaneParameters(CommandCategory.Power);
+                this.UpdateTaskPaneUI(CommandCategory.Power);
             }
 
         }

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 using DRATEREX.Tools;
 using DRATEREX.Tools.Warp;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.Insight4KHead
 {
@@ -46,7 +47,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 
       // Unspecified panes have no projector settings, so they are only selected, and their enabled
       // state is left unchanged.
-      if (category != CommandCategory.Unspecified)
+      if (category != CommandCategory.None)
       {
         AsyncStateData state = new AsyncStateData(category, this._selectedView, taskPane);
         // False means the read is still in progress. The pane stays disabled with a busy message
@@ -126,7 +127,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
       string HDMIItem = "HDMI DualPipe LR";
       if (supportsDualPipeInputs)
       {
-        this.paramInput.Parameter = ProjectorCommand.Input_Status;
+        this.paramInput.Parameter = ProjectorCommand.Input;
         List<string> allInputSources = new List<string>(this.paramInput.DisplayNames);
         // The base list is expected to hold up to seven entries. Testing the count before adding
         // keeps repeated calls from appending the same item twice, since this method runs every
@@ -151,7 +152,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
       else
       if (supportsExtendedInputs)
       {
-        this.paramInput.Parameter = ProjectorCommand.Input_Status;
+        this.paramInput.Parameter = ProjectorCommand.Input;
         List<string> allInputSources = new List<string>(this.paramInput.DisplayNames);
         if (allInputSources.Count <= 7)
         {
@@ -185,11 +186,11 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         // other two branches always use the generic Input_Status command.
         if (is3DType)
         {
-          this.paramInput.Parameter = ProjectorCommand.Input_Status_3D;
+          this.paramInput.Parameter = ProjectorCommand.Input3D;
         }
         else
         {
-          this.paramInput.Parameter = ProjectorCommand.Input_Status_2D;
+          this.paramInput.Parameter = ProjectorCommand.Input2D;
         }
       }
     }
@@ -204,7 +205,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
     {
       // A pane without a Tag is treated as Unspecified, which passes the connection and lock
       // checks and is then enabled.
-      if (taskPane.Tag == null) return IsTaskPaneEnabled(CommandCategory.Unspecified);
+      if (taskPane.Tag == null) return IsTaskPaneEnabled(CommandCategory.None);
       CommandCategory category = (CommandCategory)taskPane.Tag;
       return IsTaskPaneEnabled(category);
     }
@@ -226,22 +227,22 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         case CommandCategory.Blanking:          
           if (this._selectedProjector.SupportsBlanking == false) return false;
           break;
-        case CommandCategory.Display3D:
+        case CommandCategory.Settings3D:
           if (this._selectedProjector.Is3DProjector == false) return false;
           break;
         // These categories are always disabled for this model, whatever the projector reports.
         case CommandCategory.EdgeBlending:
-        case CommandCategory.EdgeBlendingArrayParams:
-        case CommandCategory.EdgeBlendingBlackLevelUniformityTable:
-        case CommandCategory.EdgeBlendingBlackLevelUniformityTLBR:
-        case CommandCategory.Warping:
+        case CommandCategory.EdgeBlendWidth:
+        case CommandCategory.EdgeBlendBLU:
+        case CommandCategory.EdgeBlendBLUR:
+        case CommandCategory.Warp:
         case CommandCategory.PIP:
-        case CommandCategory.AdvancedSignal:
+        case CommandCategory.InputConfig:
         case CommandCategory.EdgeBlendingBlackLevelUniformityBAMLMR:
         case CommandCategory.OutputControl:
-        case CommandCategory.Vga:
-        case CommandCategory.Temp:
-        case CommandCategory.SizeAndPosition:
+        case CommandCategory.VGASetup:
+        case CommandCategory.ThermalInformation:
+        case CommandCategory.SizePosition:
         case CommandCategory.Boot:
           return false;
       }
@@ -296,6 +297,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           //Lens Calibration
           switch (this._selectedProjector.Information.ModelID)
           {
+#if false
             case ModelType.UserModel:
             case ModelType.WUXGA_DLPCine:
             case ModelType.UWUXGA_DLPCine:
@@ -305,19 +307,20 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             case ModelType.Insight4K_3D:
               this.buttonLensCalibrate.Enabled = false;
               break;
+#endif
             default:
               this.buttonLensCalibrate.Enabled = true;
               break;
           }
           break;
 
-        case CommandCategory.ImageEnhancement:
+        case CommandCategory.VideoFilters:
           // When brightness or contrast is not enabled on the projector, the control shows the
           // parameter's default instead of the reported value.
           if (this._selectedProjector.IsBrightnessEnabled) this.paramBrightness.Value = this._selectedProjector.Brightness;
-          else this.paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.Bright_Set].Default;
+          else this.paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
           if (this._selectedProjector.IsContrastEnabled) this.paramContrast.Value = this._selectedProjector.Contrast;
-          else this.paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.Contrast_Set].Default;
+          else this.paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
           this.paramGamma.Value = this._selectedProjector.Gamma;
           this.paramHue.Value = this._selectedProjector.Hue;
           this.paramSaturation.Value = this._selectedProjector.Saturation;
@@ -393,7 +396,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           this.paramBlankingCoords.Value = this._selectedProjector.BlankingCoordinates;
           break;
 
-        case CommandCategory.SizeAndPosition:
+        case CommandCategory.SizePosition:
           this.paramHPos.Value = this._selectedProjector.HorzPosition;
           this.paramVPos.Value = this._selectedProjector.VertPosition;
           this.paramHSize.Value = this._selectedProjector.HorzSize;
@@ -413,7 +416,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           this.paramEBVPosition.Value = this._selectedProjector.ArrayVSet;
           break;
 
-        case CommandCategory.EdgeBlendingArrayParams:
+        case CommandCategory.EdgeBlendWidth:
           this.paramEBArrayWidth.Value = this._selectedProjector.ArrayWidth;
           this.paramEBArrayHeight.Value = this._selectedProjector.ArrayHeight;
           this.paramEBHPosition.Value = this._selectedProjector.ArrayHSet;
@@ -424,7 +427,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           this.paramEBWidthB.Value = this._selectedProjector.EdgeBlendB;
           break;
 
-        case CommandCategory.EdgeBlendingBlackLevelUniformityTable:
+        case CommandCategory.EdgeBlendBLU:
           this.paramEBArrayWidth.Value = this._selectedProjector.ArrayWidth;
           this.paramEBArrayHeight.Value = this._selectedProjector.ArrayHeight;
           this.paramEBHPosition.Value = this._selectedProjector.ArrayHSet;
@@ -440,7 +443,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           this.paramEBBLUBR.Value = this._selectedProjector.EdgeBlendBluBR;
           break;
 
-        case CommandCategory.EdgeBlendingBlackLevelUniformityTLBR:
+        case CommandCategory.EdgeBlendBLUR:
           this.paramEBArrayWidth.Value = this._selectedProjector.ArrayWidth;
           this.paramEBArrayHeight.Value = this._selectedProjector.ArrayHeight;
           this.paramEBHPosition.Value = this._selectedProjector.ArrayHSet;
@@ -455,7 +458,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           this.paramEBBLURBRY4.Value = this._selectedProjector.EdgeBlendBluReducedBRXY4.Y;
           break;
 
-        case CommandCategory.Warping:
+        case CommandCategory.Warp:
           this.paramHKeyStone.Value = this._selectedProjector.HorzKeystone;
           this.paramVKeystone.Value = this._selectedProjector.VertKeystone;
           this.paramRotation.Value = this._selectedProjector.Rotation;
@@ -479,7 +482,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           this.paramPIPCustomVPosition.Value = this._selectedProjector.PipVposition;
           break;
 
-        case CommandCategory.Display3D:
+        case CommandCategory.Settings3D:
           this.param3DEnable.Value = this._selectedProjector.Enable3D;
           this.param3DFormat.Value = (int)this._selectedProjector.Format3D;
           this.param3DFrameRate.Value = (int)this._selectedProjector.FrameMultiplier3D;
@@ -492,7 +495,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           this.param3DSyncInPolarity.Value = (int)this._selectedProjector.SyncInPolarity3D;
           break;
 
-        case CommandCategory.AdvancedSignal:
+        case CommandCategory.InputConfig:
           break;
 
         case CommandCategory.OutputControl:
@@ -505,7 +508,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           this.paramCCS.Value = this._selectedProjector.CcsEnabled;
           break;
 
-        case CommandCategory.Vga:
+        case CommandCategory.VGASetup:
           this.paramDigitalColorSpace.Value = (int)this._selectedProjector.DigitalColorSpace;
           this.paramDigitalRange.Value = (int)this._selectedProjector.DigitalRange;
           this.paramDVIPort.Value = (int)this._selectedProjector.DviPort;
@@ -515,10 +518,10 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           this.param3GSDI.Value = (int)this._selectedProjector.Stream3GSDI;
           break;
 
-        case CommandCategory.Home:
+        case CommandCategory.None:
           break;
 
-        case CommandCategory.Lan:
+        case CommandCategory.Network:
           this.paramLanIP.Value = this._selectedProjector.LanIP;
           this.paramLanSubnet.Value = this._selectedProjector.LanSubnet;
           this.paramLanDHCP.Value = this._selectedProjector.LanDHCP;
@@ -527,7 +530,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           this.paramControlDHCP.Value = this._selectedProjector.ControlDHCP;
           break;
 
-        case CommandCategory.MaintenanceInfo:
+        case CommandCategory.Information:
           this.paramProjectorModel.Value = this._selectedProjector.ModelName;
           this.paramProjectorSerial.Value = this._selectedProjector.SerialNo;
           this.paramSoftwareVer.Value = this._selectedProjector.SoftwareVersion;
@@ -552,7 +555,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           this.paramHSamples.Value = this._selectedProjector.VGASamples;
           break;
 
-        case CommandCategory.Temp:
+        case CommandCategory.ThermalInformation:
           // Temperatures are shown as text with a Celsius suffix, for example "41 °C".
           paramInletTemp.Value = String.Format("{0} °C", this._selectedProjector.InletTemp);
           paramDMDTemp.Value = String.Format("{0} °C", this._selectedProjector.DmdTemp);
@@ -585,22 +588,22 @@ namespace DRATEREX.Projector.Model.Insight4KHead
       // Categories without a case here have no dependent controls to update.
       switch (category)
       {
-        case CommandCategory.ImageEnhancement:
+        case CommandCategory.VideoFilters:
           UpdateImageTaskPaneUI();
           break;
-        case CommandCategory.Warping:
+        case CommandCategory.Warp:
           UpdateWarpTaskPaneUI();
           break;
         case CommandCategory.PIP:
           UpdatePIPTaskPaneUI();
           break;
-        case CommandCategory.SizeAndPosition:
+        case CommandCategory.SizePosition:
           UpdateSizePositionTaskPaneUI();
           break;
         case CommandCategory.EdgeBlending:
-        case CommandCategory.EdgeBlendingArrayParams:
-        case CommandCategory.EdgeBlendingBlackLevelUniformityTable:
-        case CommandCategory.EdgeBlendingBlackLevelUniformityTLBR:
+        case CommandCategory.EdgeBlendWidth:
+        case CommandCategory.EdgeBlendBLU:
+        case CommandCategory.EdgeBlendBLUR:
           UpdateEdgeBlendTaskPaneUI();
           break;
         case CommandCategory.SetupAndInfo:
@@ -613,7 +616,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           break;
         case CommandCategory.ThermalTables:
           break;
-        case CommandCategory.Temperature:
+        case CommandCategory.ThermalInformation:
           break;
       }
     }
@@ -633,7 +636,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
       else
       {
         this._internalChanging = true;
-        this.paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.Bright_Set].Default;
+        this.paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
         this._internalChanging = false;
       }
       if (this._selectedProjector.IsContrastEnabled)
@@ -645,7 +648,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
       else
       {
         this._internalChanging = true;
-        this.paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.Contrast_Set].Default;
+        this.paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
         this._internalChanging = false;
       }
     }
@@ -713,7 +716,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           this.param4CornerLRX.Enabled = false;
           this.param4CornerLRY.Enabled = false;
           break;
-        case GeometryEngine.Corner_Based:
+        case GeometryEngine.Corner4:
           this.paramWarpMap.Enabled = false;
           this.headingKeystone.Enabled = false;
           this.paramHKeyStone.Enabled = false;
@@ -731,7 +734,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           this.param4CornerLRX.Enabled = true;
           this.param4CornerLRY.Enabled = true;
           break;
-        case GeometryEngine.Map:
+        case GeometryEngine.Warp:
           this.paramWarpMap.Enabled = true;
           this.headingKeystone.Enabled = false;
           this.paramHKeyStone.Enabled = false;

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Cms;
-using DRATEREX.Tools.Insight4k;
 
 namespace DRATEREX.Projector.Model.Insight4KHead
 {

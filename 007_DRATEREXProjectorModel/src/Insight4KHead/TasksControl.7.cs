@@ -293,7 +293,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param4CornerLRY.Location = new System.Drawing.Point(2, 632);
             this.param4CornerLRY.Name = "param4CornerLRY";
             this.param4CornerLRY.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.FourCornerLRY;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(282, 43);
             this.param4CornerLRY.TabIndex = 13;
             // 
@@ -308,7 +308,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param4CornerLRX.Location = new System.Drawing.Point(2, 594);
             this.param4CornerLRX.Name = "param4CornerLRX";
             this.param4CornerLRX.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.FourCornerLRX;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerLRX.TabIndex = 12;
             // 
@@ -323,7 +323,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param4CornerLLY.Location = new System.Drawing.Point(2, 556);
             this.param4CornerLLY.Name = "param4CornerLLY";
             this.param4CornerLLY.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.FourCornerLLY;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(282, 38);
             this.param4CornerLLY.TabIndex = 11;
             // 
@@ -338,7 +338,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param4CornerLLX.Location = new System.Drawing.Point(2, 518);
             this.param4CornerLLX.Name = "param4CornerLLX";
             this.param4CornerLLX.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.FourCornerLLX;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerLLX.TabIndex = 10;
             // 
@@ -353,7 +353,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param4CornerURY.Location = new System.Drawing.Point(2, 480);
             this.param4CornerURY.Name = "param4CornerURY";
             this.param4CornerURY.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.FourCornerURY;
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(282, 38);
             this.param4CornerURY.TabIndex = 9;
             // 
@@ -368,7 +368,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param4CornerURX.Location = new System.Drawing.Point(2, 442);
             this.param4CornerURX.Name = "param4CornerURX";
             this.param4CornerURX.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.FourCornerURX;
+            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerURX.TabIndex = 8;
             // 
@@ -383,7 +383,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param4CornerULY.Location = new System.Drawing.Point(2, 404);
             this.param4CornerULY.Name = "param4CornerULY";
             this.param4CornerULY.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.FourCornerULY;
+            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(282, 38);
             this.param4CornerULY.TabIndex = 7;
             // 
@@ -398,7 +398,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param4CornerULX.Location = new System.Drawing.Point(2, 366);
             this.param4CornerULX.Name = "param4CornerULX";
             this.param4CornerULX.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.FourCornerULX;
+            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerULX.TabIndex = 6;
             // 
@@ -430,7 +430,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramPincushion.Location = new System.Drawing.Point(2, 284);
             this.paramPincushion.Name = "paramPincushion";
             this.paramPincushion.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramPincushion.Parameter = DRATEREX.Tools.ProjectorCommand.Pincushion;
+            this.paramPincushion.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrel;
             this.paramPincushion.Size = new System.Drawing.Size(282, 50);
             this.paramPincushion.TabIndex = 5;
             // 
@@ -477,7 +477,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramVKeystone.Location = new System.Drawing.Point(2, 169);
             this.paramVKeystone.Name = "paramVKeystone";
             this.paramVKeystone.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeystone;
+            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new System.Drawing.Size(282, 38);
             this.paramVKeystone.TabIndex = 3;
             // 
@@ -492,7 +492,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramHKeyStone.Location = new System.Drawing.Point(2, 143);
             this.paramHKeyStone.Name = "paramHKeyStone";
             this.paramHKeyStone.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramHKeyStone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeystone;
+            this.paramHKeyStone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
             this.paramHKeyStone.Size = new System.Drawing.Size(282, 26);
             this.paramHKeyStone.TabIndex = 2;
             // 
@@ -523,7 +523,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramWarpMap.Indent3 = 248;
             this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
             this.paramWarpMap.Name = "paramWarpMap";
-            this.paramWarpMap.Parameter = DRATEREX.Tools.ProjectorCommand.WarpMap;
+            this.paramWarpMap.Parameter = DRATEREX.Tools.ProjectorCommand.WarpSlot;
             this.paramWarpMap.Size = new System.Drawing.Size(282, 43);
             this.paramWarpMap.TabIndex = 1;
             // 
@@ -537,7 +537,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramWarpMode.Indent3 = 248;
             this.paramWarpMode.Location = new System.Drawing.Point(2, 41);
             this.paramWarpMode.Name = "paramWarpMode";
-            this.paramWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.WarpMode;
+            this.paramWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.GeometryEngine;
             this.paramWarpMode.Size = new System.Drawing.Size(282, 27);
             this.paramWarpMode.TabIndex = 0;
             // 
@@ -610,7 +610,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramMpegNR.Indent3 = 248;
             this.paramMpegNR.Location = new System.Drawing.Point(2, 329);
             this.paramMpegNR.Name = "paramMpegNR";
-            this.paramMpegNR.Parameter = DRATEREX.Tools.ProjectorCommand.MpegNR;
+            this.paramMpegNR.Parameter = DRATEREX.Tools.ProjectorCommand.MosquitoNR;
             this.paramMpegNR.Size = new System.Drawing.Size(282, 40);
             this.paramMpegNR.TabIndex = 5;
             // 
@@ -655,7 +655,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramChromaFilter.Indent3 = 248;
             this.paramChromaFilter.Location = new System.Drawing.Point(2, 212);
             this.paramChromaFilter.Name = "paramChromaFilter";
-            this.paramChromaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.ChromaFilter;
+            this.paramChromaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.ChromaSharpness;
             this.paramChromaFilter.Size = new System.Drawing.Size(282, 51);
             this.paramChromaFilter.TabIndex = 3;
             // 
@@ -669,7 +669,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramLumaFilter.Indent3 = 248;
             this.paramLumaFilter.Location = new System.Drawing.Point(2, 185);
             this.paramLumaFilter.Name = "paramLumaFilter";
-            this.paramLumaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.LumaFilter;
+            this.paramLumaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.LumaSharpness;
             this.paramLumaFilter.Size = new System.Drawing.Size(282, 27);
             this.paramLumaFilter.TabIndex = 2;
             // 
@@ -716,7 +716,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramDetail.Location = new System.Drawing.Point(2, 41);
             this.paramDetail.Name = "paramDetail";
             this.paramDetail.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramDetail.Parameter = DRATEREX.Tools.ProjectorCommand.DetailLevel;
+            this.paramDetail.Parameter = DRATEREX.Tools.ProjectorCommand.Detail;
             this.paramDetail.Size = new System.Drawing.Size(282, 53);
             this.paramDetail.TabIndex = 0;
             // 
@@ -786,7 +786,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramHSamples.Location = new System.Drawing.Point(2, 83);
             this.paramHSamples.Name = "paramHSamples";
             this.paramHSamples.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramHSamples.Parameter = DRATEREX.Tools.ProjectorCommand.TotalHSamples;
+            this.paramHSamples.Parameter = DRATEREX.Tools.ProjectorCommand.VGASamples;
             this.paramHSamples.Size = new System.Drawing.Size(282, 49);
             this.paramHSamples.TabIndex = 1;
             // 

@@ -276,7 +276,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3GSDI.Indent3 = 248;
             this.param3GSDI.Location = new System.Drawing.Point(2, 313);
             this.param3GSDI.Name = "param3GSDI";
-            this.param3GSDI.Parameter = ProjectorCommand.ThreeGSDIParameter;
+            this.param3GSDI.Parameter = ProjectorCommand.Stream3GSDI;
             this.param3GSDI.Size = new System.Drawing.Size(282, 40);
             this.param3GSDI.TabIndex = 6;
             // 
@@ -307,7 +307,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramCompSyncType.Indent3 = 248;
             this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
             this.paramCompSyncType.Name = "paramCompSyncType";
-            this.paramCompSyncType.Parameter = ProjectorCommand.ComponentSyncTypeParameter;
+            this.paramCompSyncType.Parameter = ProjectorCommand.ComponentSyncType;
             this.paramCompSyncType.Size = new System.Drawing.Size(282, 48);
             this.paramCompSyncType.TabIndex = 5;
             // 
@@ -321,7 +321,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramCompColorSpace.Indent3 = 248;
             this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
             this.paramCompColorSpace.Name = "paramCompColorSpace";
-            this.paramCompColorSpace.Parameter = ProjectorCommand.ComponentColorSpaceParameter;
+            this.paramCompColorSpace.Parameter = ProjectorCommand.ComponentColorSpace;
             this.paramCompColorSpace.Size = new System.Drawing.Size(282, 27);
             this.paramCompColorSpace.TabIndex = 4;
             // 
@@ -351,7 +351,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramDVIBoostEQ.Indent2 = 0;
             this.paramDVIBoostEQ.Location = new System.Drawing.Point(2, 130);
             this.paramDVIBoostEQ.Name = "paramDVIBoostEQ";
-            this.paramDVIBoostEQ.Parameter = ProjectorCommand.DVIBoostEQParameter;
+            this.paramDVIBoostEQ.Parameter = ProjectorCommand.DviBoostEq;
             this.paramDVIBoostEQ.Size = new System.Drawing.Size(282, 44);
             this.paramDVIBoostEQ.TabIndex = 3;
             // 
@@ -365,7 +365,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramDVIPort.Indent3 = 248;
             this.paramDVIPort.Location = new System.Drawing.Point(2, 95);
             this.paramDVIPort.Name = "paramDVIPort";
-            this.paramDVIPort.Parameter = ProjectorCommand.DVIPortParameter;
+            this.paramDVIPort.Parameter = ProjectorCommand.DviPort;
             this.paramDVIPort.Size = new System.Drawing.Size(282, 35);
             this.paramDVIPort.TabIndex = 2;
             // 
@@ -379,7 +379,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramDigitalRange.Indent3 = 248;
             this.paramDigitalRange.Location = new System.Drawing.Point(2, 68);
             this.paramDigitalRange.Name = "paramDigitalRange";
-            this.paramDigitalRange.Parameter = ProjectorCommand.DigitalRangeParameter;
+            this.paramDigitalRange.Parameter = ProjectorCommand.DigitalRange;
             this.paramDigitalRange.Size = new System.Drawing.Size(282, 27);
             this.paramDigitalRange.TabIndex = 1;
             // 
@@ -393,7 +393,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramDigitalColorSpace.Indent3 = 248;
             this.paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
             this.paramDigitalColorSpace.Name = "paramDigitalColorSpace";
-            this.paramDigitalColorSpace.Parameter = ProjectorCommand.DigitalColorSpaceParameter;
+            this.paramDigitalColorSpace.Parameter = ProjectorCommand.DigitalColorSpace;
             this.paramDigitalColorSpace.Size = new System.Drawing.Size(282, 27);
             this.paramDigitalColorSpace.TabIndex = 0;
             // 
@@ -457,7 +457,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramFormatterPattern.Indent3 = 248;
             this.paramFormatterPattern.Location = new System.Drawing.Point(2, 152);
             this.paramFormatterPattern.Name = "paramFormatterPattern";
-            this.paramFormatterPattern.Parameter = ProjectorCommand.FormatterPatternParameter;
+            this.paramFormatterPattern.Parameter = ProjectorCommand.FormatterPattern;
             this.paramFormatterPattern.Size = new System.Drawing.Size(282, 32);
             this.paramFormatterPattern.TabIndex = 18;
             // 
@@ -471,7 +471,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 120);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = ProjectorCommand.TestPatternParameter;
+            this.paramTestPattern.Parameter = ProjectorCommand.TestPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(282, 32);
             this.paramTestPattern.TabIndex = 1;
             this.paramTestPattern.Visible = false;
@@ -510,7 +510,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = ProjectorCommand.InputParameter;
+            this.paramInput.Parameter = ProjectorCommand.Input;
             this.paramInput.Size = new System.Drawing.Size(282, 47);
             this.paramInput.TabIndex = 0;
             // 
@@ -589,7 +589,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
-            this.param3DBoardID.Parameter = ProjectorCommand._3DBoadID;
+            this.param3DBoardID.Parameter = ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new System.Drawing.Size(278, 33);
             this.param3DBoardID.TabIndex = EBMASK_N;
             this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -603,7 +603,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
-            this.param3DFirmwareVer.Parameter = ProjectorCommand._3DFirmwareVer;
+            this.param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion3D;
             this.param3DFirmwareVer.Size = new System.Drawing.Size(278, 27);
             this.param3DFirmwareVer.TabIndex = EBMASK_M;
             this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -633,7 +633,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new System.Drawing.Point(2, 376);
             this.paramSeqVer.Name = "paramSeqVer";
-            this.paramSeqVer.Parameter = ProjectorCommand.SeqVer;
+            this.paramSeqVer.Parameter = ProjectorCommand.SequenceVersion;
             this.paramSeqVer.Size = new System.Drawing.Size(282, 44);
             this.paramSeqVer.TabIndex = 7;
             this.paramSeqVer.TabStop = false;
@@ -648,7 +648,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramLensVer.Indent2 = 109;
             this.paramLensVer.Location = new System.Drawing.Point(2, 349);
             this.paramLensVer.Name = "paramLensVer";
-            this.paramLensVer.Parameter = ProjectorCommand.LensMountVer;
+            this.paramLensVer.Parameter = ProjectorCommand.LensVersion;
             this.paramLensVer.Size = new System.Drawing.Size(282, 27);
             this.paramLensVer.TabIndex = 6;
             this.paramLensVer.TabStop = false;
@@ -695,7 +695,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramVideoSoftwareVersion.Indent2 = 109;
             this.paramVideoSoftwareVersion.Location = new System.Drawing.Point(2, 246);
             this.paramVideoSoftwareVersion.Name = "paramVideoSoftwareVersion";
-            this.paramVideoSoftwareVersion.Parameter = ProjectorCommand.VideoSoftwareVersionParameter;
+            this.paramVideoSoftwareVersion.Parameter = ProjectorCommand.VideoSoftwareVersion;
             this.paramVideoSoftwareVersion.Size = new System.Drawing.Size(282, 44);
             this.paramVideoSoftwareVersion.TabIndex = 28;
             this.paramVideoSoftwareVersion.TabStop = false;
@@ -710,7 +710,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramVideoBoardId.Indent2 = 109;
             this.paramVideoBoardId.Location = new System.Drawing.Point(2, 219);
             this.paramVideoBoardId.Name = "paramVideoBoardId";
-            this.paramVideoBoardId.Parameter = ProjectorCommand.VideoBoardIDParameter;
+            this.paramVideoBoardId.Parameter = ProjectorCommand.VideoBoardId;
             this.paramVideoBoardId.Size = new System.Drawing.Size(282, 27);
             this.paramVideoBoardId.TabIndex = 29;
             this.paramVideoBoardId.TabStop = false;
@@ -725,7 +725,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";
-            this.paramFactoryROM.Parameter = ProjectorCommand.FactoryROM;
+            this.paramFactoryROM.Parameter = ProjectorCommand.FactoryROMVersion;
             this.paramFactoryROM.Size = new System.Drawing.Size(282, 27);
             this.paramFactoryROM.TabIndex = 3;
             this.paramFactoryROM.TabStop = false;
@@ -740,7 +740,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramFirmwareVer.Indent2 = 109;
             this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
             this.paramFirmwareVer.Name = "paramFirmwareVer";
-            this.paramFirmwareVer.Parameter = ProjectorCommand.FirmwareVer;
+            this.paramFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion;
             this.paramFirmwareVer.Size = new System.Drawing.Size(282, 27);
             this.paramFirmwareVer.TabIndex = 2;
             this.paramFirmwareVer.TabStop = false;
@@ -755,7 +755,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramSoftwareVer.Indent2 = 109;
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
             this.paramSoftwareVer.Name = "paramSoftwareVer";
-            this.paramSoftwareVer.Parameter = ProjectorCommand.InterfaceVer;
+            this.paramSoftwareVer.Parameter = ProjectorCommand.SoftwareVersion;
             this.paramSoftwareVer.Size = new System.Drawing.Size(282, 27);
             this.paramSoftwareVer.TabIndex = 1;
             this.paramSoftwareVer.TabStop = false;
@@ -787,7 +787,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = ProjectorCommand.SerialNumber;
+            this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(282, 38);
             this.paramProjectorSerial.TabIndex = EBMASK_N;
             this.paramProjectorSerial.TabStop = false;
@@ -937,7 +937,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramSaturation.Parameter = ProjectorCommand.SaturationParameter;
+            this.paramSaturation.Parameter = ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(282, 42);
             this.paramSaturation.TabIndex = 4;
             this.paramSaturation.Visible = false;
@@ -957,7 +957,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramHue.Parameter = ProjectorCommand.HueParameter;
+            this.paramHue.Parameter = ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(282, 38);
             this.paramHue.TabIndex = 3;
             this.paramHue.Visible = false;
@@ -995,7 +995,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramGamma.Parameter = ProjectorCommand.GammaParameter;
+            this.paramGamma.Parameter = ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(282, 56);
             this.paramGamma.TabIndex = 9;
             // 
@@ -1031,7 +1031,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramContrast.Parameter = ProjectorCommand.ContrastParameter;
+            this.paramContrast.Parameter = ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(282, 56);
             this.paramContrast.TabIndex = 1;
             // 
@@ -1050,7 +1050,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramBrightness.Parameter = ProjectorCommand.BrightnessParameter;
+            this.paramBrightness.Parameter = ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(282, 38);
             this.paramBrightness.TabIndex = 0;
             // 
@@ -1111,7 +1111,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramEBWidthR.Parameter = ProjectorCommand.EBWidthRParameter;
+            this.paramEBWidthR.Parameter = ProjectorCommand.EdgeBlendRight;
             this.paramEBWidthR.Size = new System.Drawing.Size(282, 50);
             this.paramEBWidthR.TabIndex = 3;
             // 
@@ -1130,7 +1130,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramEBWidthL.Parameter = ProjectorCommand.EBWidthLParameter;
+            this.paramEBWidthL.Parameter = ProjectorCommand.EdgeBlendLeft;
             this.paramEBWidthL.Size = new System.Drawing.Size(282, 42);
             this.paramEBWidthL.TabIndex = 2;
             // 
@@ -1149,7 +1149,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramEBWidthB.Parameter = ProjectorCommand.EBWidthBParameter;
+            this.paramEBWidthB.Parameter = ProjectorCommand.EdgeBlendBottom;
             this.paramEBWidthB.Size = new System.Drawing.Size(282, 42);
             this.paramEBWidthB.TabIndex = 1;
             // 
@@ -1168,7 +1168,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramEBWidthT.Parameter = ProjectorCommand.EBWidthTParameter;
+            this.paramEBWidthT.Parameter = ProjectorCommand.EdgeBlendTop;
             this.paramEBWidthT.Size = new System.Drawing.Size(282, 42);
             this.paramEBWidthT.TabIndex = 0;
             // 

@@ -7,7 +7,6 @@ using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KHead
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         private void InitializeComponentPart3()
@@ -37,7 +36,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramTODIR.Parameter = DRATEREX.Tools.ProjectorCommand.IR;
+            this.paramTODIR.Parameter = DRATEREX.Tools.ProjectorCommand.TODSetting;
             this.paramTODIR.Size = new System.Drawing.Size(282, 58);
             this.paramTODIR.SmallChange = 2;
             this.paramTODIR.TabIndex = 4;
@@ -58,7 +57,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramTODBlue.Parameter = DRATEREX.Tools.ProjectorCommand.TODBlueSetting;
+            this.paramTODBlue.Parameter = DRATEREX.Tools.ProjectorCommand.TODSetting;
             this.paramTODBlue.Size = new System.Drawing.Size(282, 37);
             this.paramTODBlue.SmallChange = 2;
             this.paramTODBlue.TabIndex = 3;
@@ -79,7 +78,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramTODGreen.Parameter = DRATEREX.Tools.ProjectorCommand.TODGreenSetting;
+            this.paramTODGreen.Parameter = DRATEREX.Tools.ProjectorCommand.TODSetting;
             this.paramTODGreen.Size = new System.Drawing.Size(282, 37);
             this.paramTODGreen.SmallChange = 2;
             this.paramTODGreen.TabIndex = 9;
@@ -100,7 +99,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramTODRed.Parameter = DRATEREX.Tools.ProjectorCommand.TODRedSetting;
+            this.paramTODRed.Parameter = DRATEREX.Tools.ProjectorCommand.TODSetting;
             this.paramTODRed.Size = new System.Drawing.Size(282, 37);
             this.paramTODRed.SmallChange = 2;
             this.paramTODRed.TabIndex = 8;
@@ -121,7 +120,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramTODGlobal.Parameter = DRATEREX.Tools.ProjectorCommand.TODGlobalSetting;
+            this.paramTODGlobal.Parameter = DRATEREX.Tools.ProjectorCommand.TODSetting;
             this.paramTODGlobal.Size = new System.Drawing.Size(282, 37);
             this.paramTODGlobal.SmallChange = 2;
             this.paramTODGlobal.TabIndex = 7;
@@ -187,7 +186,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramVSize.Parameter = DRATEREX.Tools.ProjectorCommand.VSIZE;
+            this.paramVSize.Parameter = DRATEREX.Tools.ProjectorCommand.VSize;
             this.paramVSize.Size = new System.Drawing.Size(282, 51);
             this.paramVSize.TabIndex = 19;
             // 
@@ -206,7 +205,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramHSize.Parameter = DRATEREX.Tools.ProjectorCommand.HSIZE;
+            this.paramHSize.Parameter = DRATEREX.Tools.ProjectorCommand.HSize;
             this.paramHSize.Size = new System.Drawing.Size(282, 44);
             this.paramHSize.TabIndex = 18;
             // 
@@ -218,7 +217,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramAspectLock.Indent2 = 0;
             this.paramAspectLock.Location = new System.Drawing.Point(2, 203);
             this.paramAspectLock.Name = "paramAspectLock";
-            this.paramAspectLock.Parameter = DRATEREX.Tools.ProjectorCommand.ASPECTLOCK;
+            this.paramAspectLock.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosAspectLock;
             this.paramAspectLock.Size = new System.Drawing.Size(282, 29);
             this.paramAspectLock.TabIndex = 20;
             // 
@@ -237,7 +236,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPOSITION;
+            this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPosition;
             this.paramVPos.Size = new System.Drawing.Size(282, 52);
             this.paramVPos.TabIndex = 16;
             // 
@@ -256,7 +255,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPOSITION;
+            this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(282, 42);
             this.paramHPos.TabIndex = 5;
             // 
@@ -274,7 +273,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramSizePosScope.Indent3 = 0;
             this.paramSizePosScope.Location = new System.Drawing.Point(2, 65);
             this.paramSizePosScope.Name = "paramSizePosScope";
-            this.paramSizePosScope.Parameter = DRATEREX.Tools.ProjectorCommand.SIZEPOSSCOPE;
+            this.paramSizePosScope.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosScope;
             this.paramSizePosScope.Size = new System.Drawing.Size(282, 44);
             this.paramSizePosScope.TabIndex = 17;
             // 
@@ -287,7 +286,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramSizePosEnable.Indent2 = 0;
             this.paramSizePosEnable.Location = new System.Drawing.Point(2, 43);
             this.paramSizePosEnable.Name = "paramSizePosEnable";
-            this.paramSizePosEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SIZEPOSENABLE;
+            this.paramSizePosEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosEnable;
             this.paramSizePosEnable.Size = new System.Drawing.Size(282, 22);
             this.paramSizePosEnable.TabIndex = 16;
             // 
@@ -451,7 +450,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.RCUAddress;
+            this.paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.IRAddress;
             this.paramIRAddress.Size = new System.Drawing.Size(282, 56);
             this.paramIRAddress.TabIndex = 5;
             // 
@@ -481,7 +480,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramPicMute.Indent2 = 0;
             this.paramPicMute.Location = new System.Drawing.Point(2, 212);
             this.paramPicMute.Name = "paramPicMute";
-            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.PICMUTE;
+            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.PicMute;
             this.paramPicMute.Size = new System.Drawing.Size(282, 42);
             this.paramPicMute.TabIndex = 4;
             // 
@@ -495,7 +494,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramPower.Indent2 = 0;
             this.paramPower.Location = new System.Drawing.Point(2, 193);
             this.paramPower.Name = "paramPower";
-            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.POWER;
+            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.Power;
             this.paramPower.Size = new System.Drawing.Size(282, 19);
             this.paramPower.TabIndex = 3;
             // 
@@ -509,7 +508,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramSystemConfig.Indent3 = 0;
             this.paramSystemConfig.Location = new System.Drawing.Point(2, 148);
             this.paramSystemConfig.Name = "paramSystemConfig";
-            this.paramSystemConfig.Parameter = DRATEREX.Tools.ProjectorCommand.SYSTEMCONFIG;
+            this.paramSystemConfig.Parameter = DRATEREX.Tools.ProjectorCommand.SystemConfig;
             this.paramSystemConfig.Size = new System.Drawing.Size(282, 45);
             this.paramSystemConfig.TabIndex = 2;
             this.paramSystemConfig.Visible = false;
@@ -544,7 +543,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramSetupDisplayMode.Indent3 = 248;
             this.paramSetupDisplayMode.Location = new System.Drawing.Point(2, 68);
             this.paramSetupDisplayMode.Name = "paramSetupDisplayMode";
-            this.paramSetupDisplayMode.Parameter = DRATEREX.Tools.ProjectorCommand.DISPLAYMODE;
+            this.paramSetupDisplayMode.Parameter = DRATEREX.Tools.ProjectorCommand.Latency;
             this.paramSetupDisplayMode.Size = new System.Drawing.Size(282, 48);
             this.paramSetupDisplayMode.TabIndex = 1;
             this.paramSetupDisplayMode.Visible = false;
@@ -559,7 +558,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.PROJECTION;
+            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new System.Drawing.Size(282, 27);
             this.paramSetupOrientation.TabIndex = 0;
             // 
@@ -623,7 +622,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramPIPCustomVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.CUSTOMVPOS;
+            this.paramPIPCustomVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipVPosition;
             this.paramPIPCustomVPosition.Size = new System.Drawing.Size(282, 60);
             this.paramPIPCustomVPosition.TabIndex = 5;
             // 
@@ -642,7 +641,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0,
             0,
             0});
-            this.paramPIPCustomHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.CUSTOMHPOS;
+            this.paramPIPCustomHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipHPosition;
             this.paramPIPCustomHPosition.Size = new System.Drawing.Size(282, 44);
             this.paramPIPCustomHPosition.TabIndex = 4;
             // 
@@ -673,7 +672,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PIPPOSITION;
+            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(282, 50);
             this.paramPIPPosition.TabIndex = 3;
             // 
@@ -687,7 +686,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
             this.paramPIPSize.Name = "paramPIPSize";
-            this.paramPIPSize.Parameter = DRATEREX.Tools.ProjectorCommand.PIPSIZE;
+            this.paramPIPSize.Parameter = DRATEREX.Tools.ProjectorCommand.PipSize;
             this.paramPIPSize.Size = new System.Drawing.Size(282, 27);
             this.paramPIPSize.TabIndex = 2;
             // 
@@ -718,7 +717,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PIPINPUT;
+            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(282, 50);
             this.paramPIPInput.TabIndex = 1;
             // 
@@ -732,7 +731,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PIPMODE;
+            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
             this.paramPIPMode.Size = new System.Drawing.Size(282, 27);
             this.paramPIPMode.TabIndex = 0;
             // 
@@ -809,7 +808,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
-            this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.CONTROLDHCPENABLE;
+            this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlDHCP;
             this.paramControlDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramControlDHCP.TabIndex = 6;
             this.paramControlDHCP.Visible = false;
@@ -823,7 +822,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramControlSubnet.Indent2 = 109;
             this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
             this.paramControlSubnet.Name = "paramControlSubnet";
-            this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.CONTROLIPSUBNET;
+            this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.ControlSubnet;
             this.paramControlSubnet.ReadOnly = false;
             this.paramControlSubnet.Size = new System.Drawing.Size(282, 32);
             this.paramControlSubnet.TabIndex = 5;
@@ -840,7 +839,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramControlIP.Indent2 = 109;
             this.paramControlIP.Location = new System.Drawing.Point(2, 196);
             this.paramControlIP.Name = "paramControlIP";
-            this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.CONTROLIP;
+            this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlIP;
             this.paramControlIP.ReadOnly = false;
             this.paramControlIP.Size = new System.Drawing.Size(282, 27);
             this.paramControlIP.TabIndex = 4;
@@ -890,7 +889,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 100);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LANDHCPENABLE;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramLanDHCP.TabIndex = 2;
             // 
@@ -903,7 +902,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 68);
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LANIPSUBNET;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(282, 32);
             this.paramLanSubnet.TabIndex = 1;
@@ -919,7 +918,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new System.Drawing.Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LANIP;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(282, 27);
             this.paramLanIP.TabIndex = 0;

@@ -543,7 +543,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             // Every category read must be started with an AsyncStateData as its state. The as-cast
             // gives null for any other object, and this line then throws a NullReferenceException
             // before EndReadCategorySettings is called.
-            Projector projector = stateData.ViewElement.Projector;
+            Projector projector = (Projector)stateData.ViewElement.Projector;
 
             // Finalise the request
             projector.EndReadCategorySettings(asyncResult);
@@ -619,7 +619,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             // this throws before EndReadParameter. Unlike a category read, a parameter read
             // refreshes the display whether or not its element is still the selected view. It also
             // leaves Busy and the panel's Enabled state untouched.
-            Projector projector = stateData.ViewElement.Projector;
+            Projector projector = (Projector)stateData.ViewElement.Projector;
 
 
             // Finalise the request

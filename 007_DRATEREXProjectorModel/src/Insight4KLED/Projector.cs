@@ -12,6 +12,8 @@ using System;
 using System.Collections.Generic;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Insight4KLED
 {

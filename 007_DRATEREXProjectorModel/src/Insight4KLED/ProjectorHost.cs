@@ -11,8 +11,9 @@
 using System;
 using System.Drawing;
 
-using DRATEREX.Projector.Configuration;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Insight4KLED
 {

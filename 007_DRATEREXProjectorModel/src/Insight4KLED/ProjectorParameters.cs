@@ -10,6 +10,7 @@
  */
 using DRATEREX.Projector.Warp;
 using System.Collections.Generic;
+using DRATEREX.Tools;
 
 // ################################################################################
 

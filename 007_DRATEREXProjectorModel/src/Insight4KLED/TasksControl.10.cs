@@ -4,11 +4,13 @@
  */
 using System.ComponentModel;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KLED
 {
 	public partial class TasksControl : UserControl, ITasksControl
 	{
+#if false
 		/// <summary>
 		/// Mutable holder: the constructor fills all three fields, and each property can replace
 		/// one afterwards.
@@ -64,6 +66,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 				_taskPane = taskPane;
 			}
 		}
+#endif
 
 		/// <summary>
 		/// Each preset holds exactly twelve floats; this one is 1 at indices 0, 4 and 8 and zero

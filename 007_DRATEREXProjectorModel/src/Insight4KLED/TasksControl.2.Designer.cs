@@ -1,3 +1,4 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Insight4KLED
 {
     partial class TasksControl

@@ -8,18 +8,16 @@
  * and every page change recomputes whether the page is enabled.
  */
 using DRATEREX.Controls;
-using DRATEREX.Models;
 using DRATEREX.Projector;
-using DRATEREX.Users;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KLED
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

@@ -8,14 +8,11 @@
  * InitializeInput shape the panes and the input list to the projector's lamp count, 3D support and
  * video version.
  */
-using DRATEREX.Tools.Common;
-using DRATEREX.Tools.FormExtensions;
-using DRATEREX.Tools.Logging;
-using DRATEREX.Tools.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 using static DRATEREX.Projector.ProjectorCommands;
 
 namespace DRATEREX.Projector.Model.Insight4KLED

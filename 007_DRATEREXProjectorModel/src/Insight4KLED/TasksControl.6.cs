@@ -10,7 +10,6 @@ namespace DRATEREX.Projector.Model.Insight4KLED
     using DRATEREX.Projector;
     using DRATEREX.Tools;
 
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
 

@@ -2,11 +2,11 @@
  * Lays out the task links and setting pages, binding each parameter control to a projector
  * command.
  */
-using DRATEREX.Projector.Common;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KLED
 {

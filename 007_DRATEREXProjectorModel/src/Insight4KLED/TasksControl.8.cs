@@ -12,7 +12,6 @@ using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KLED
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

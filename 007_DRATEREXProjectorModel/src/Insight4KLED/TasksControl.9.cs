@@ -6,13 +6,13 @@ using System;
 using System.Windows.Forms;
 using DRATEREX.Projector;
 using System.Drawing;
+using DRATEREX.Tools;
 
 
 namespace DRATEREX.Projector.Model.Insight4KLED
 {
     #region TasksControl
 
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
         #region Private

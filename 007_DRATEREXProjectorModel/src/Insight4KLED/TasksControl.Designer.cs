@@ -1,3 +1,4 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Insight4KLED
 {
 	public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl

@@ -3,7 +3,8 @@ using System.Collections.Generic;
 using DRATEREX.Controls;
 using System.Windows.Forms;
 using System.Drawing;
-using DRATEREX.Tools.WebCam;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Insight4KLED
 {

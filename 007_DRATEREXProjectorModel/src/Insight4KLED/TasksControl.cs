@@ -11,9 +11,7 @@ using System;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Windows.Forms;
-using DRATEREX.Tools.Frameworks;
-using DRATEREX.Projector.Vocabulary;
-using DRATEREX.Tools.Viz;
+using DRATEREX.Tools;
 
 
 namespace DRATEREX.Projector.Model.Insight4KLED

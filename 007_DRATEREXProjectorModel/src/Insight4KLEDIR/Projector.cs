@@ -12,12 +12,10 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
-using DRATEREX.Communication;
-using DRATEREX.Projector.Configuration;
-using DRATEREX.Projector.Files;
-using DRATEREX.Projector.Geometry;
 using DRATEREX.Projector.Groups;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Insight4KLEDIR
 {

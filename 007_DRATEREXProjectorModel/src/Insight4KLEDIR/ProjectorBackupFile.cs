@@ -13,6 +13,7 @@ using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Xml;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KLEDIR {
     /// <summary>

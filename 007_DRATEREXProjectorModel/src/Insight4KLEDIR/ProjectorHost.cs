@@ -11,6 +11,8 @@ using DRATEREX.Projector.Warp;
 using System;
 using System.Linq;
 using System.Drawing;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Insight4KLEDIR
 {
@@ -21,7 +23,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
     /// command switches and by its property wrapper, so either path sees the other's changes at
     /// once.
     /// </summary>
-    public sealed class ProjectorHost : Projector.ProjectorHost, IGamutData
+    public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
     {
         /// <summary>
         /// Enum settings from here down to _modelID are filled in one of two ways: by casting the

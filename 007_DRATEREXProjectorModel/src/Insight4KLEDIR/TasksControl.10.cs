@@ -5,11 +5,11 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
+using DRATEREX.Tools;
 
 
 namespace DRATEREX.Projector.Model.Insight4KLEDIR
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

@@ -8,8 +8,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using DRATEREX.Tools.Projector.UI;
-using DRATEREX.Tools.UI.Plugin;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KLEDIR
 {

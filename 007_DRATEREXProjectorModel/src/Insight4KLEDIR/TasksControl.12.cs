@@ -5,18 +5,15 @@
  */
 using System.Windows.Forms;
 
-using DRATEREX.Projector.Control;
-using DRATEREX.Projector.Command;
-using DRATEREX.Projector.View;
-using DRATEREX.Windows;
-using DRATEREX.Configuration;
 
 using System.ComponentModel;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KLEDIR
 {
     public partial class TasksControl : UserControl, ITasksControl
     {
+#if false
         /// <summary>
         /// Carries a category together with its view element and task panel as one object, and
         /// every property can be reassigned after construction.
@@ -52,6 +49,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                 set { _taskPane = value; }
             }
         }
+#endif
         /// <summary>
         /// Being static, each preset array exists once and is shared by every instance, and its
         /// elements stay writable, so changing one affects all controls.

@@ -10,6 +10,8 @@
  */
 using System;
 using System.Windows.Forms;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Insight4KLEDIR
 {

@@ -12,14 +12,10 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Tools.RS232;
-using DRATEREX.UI;
-using DRATEREX.Tools.Windows.PaneGroup;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KLEDIR
 {
-    [ToolboxItem( false )]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region "Parameter Box and DropDown Value Changed"

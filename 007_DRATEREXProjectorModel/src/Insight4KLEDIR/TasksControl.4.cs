@@ -8,6 +8,7 @@
  * video software version and board identifier. All methods share the selected view and projector
  * fields, and control writes are bracketed by the _internalChanging flag.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Insight4KLEDIR
 {
     using System;

@@ -12,7 +12,6 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR {
   using System.Diagnostics.CodeAnalysis;
   using System.Windows.Forms;
 
-  [ToolboxItem(false)]
   public partial class TasksControl : UserControl, ITasksControl {
 
     /// <summary>
@@ -305,6 +304,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR {
       return result;
     }
 
+#if false
     /// <summary>
     /// EnableEdgeBlendControl compares each slider's Name against these field names. A slider added
     /// here stays disabled in states 0–14 until its name is added to the matching case lists.
@@ -330,5 +330,6 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR {
     private ParameterSliderTop paramEBBLURTLX1;
     private ParameterSliderTop paramEBBLURBRY4;
     private ParameterSliderTop paramEBBLURBRX4;
+#endif
   }
 }

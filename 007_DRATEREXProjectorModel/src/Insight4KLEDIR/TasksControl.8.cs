@@ -4,7 +4,6 @@ using System.Configuration;
 using System.Drawing;
 using System.Timers;
 using System.Windows.Forms;
-using DPTools.TaskPane;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KLEDIR

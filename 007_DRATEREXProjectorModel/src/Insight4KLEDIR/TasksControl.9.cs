@@ -438,7 +438,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLampConditioning.Location = new System.Drawing.Point(2, 114);
       this.paramLampConditioning.Name = "paramLampConditioning";
       this.paramLampConditioning.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.Conditioning;
+          DRATEREX.Tools.ProjectorCommand.Conditioning;
       this.paramLampConditioning.Size = new System.Drawing.Size(279, 32);
       this.paramLampConditioning.TabIndex = EBMASK_N;
       //
@@ -460,7 +460,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
             0,
             0});
       this.paramLampCompLevel.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.Compensation;
+          DRATEREX.Tools.ProjectorCommand.Compensation;
       this.paramLampCompLevel.Size = new System.Drawing.Size(279, 48);
       this.paramLampCompLevel.TabIndex = EBMASK_M;
       //
@@ -475,7 +475,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLampCompMode.Location = new System.Drawing.Point(2, 31);
       this.paramLampCompMode.Name = "paramLampCompMode";
       this.paramLampCompMode.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.CompensationMode;
+          DRATEREX.Tools.ProjectorCommand.CompensationMode;
       this.paramLampCompMode.Size = new System.Drawing.Size(279, 35);
       this.paramLampCompMode.TabIndex = EBMASK_L;
       //
@@ -524,7 +524,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLamp4Starts.Location = new System.Drawing.Point(2, 55);
       this.paramLamp4Starts.Name = "paramLamp4Starts";
       this.paramLamp4Starts.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.AspectRatio;
+          DRATEREX.Tools.ProjectorCommand.AspectRatio;
       this.paramLamp4Starts.Size = new System.Drawing.Size(279, 27);
       this.paramLamp4Starts.TabIndex = 21;
       this.paramLamp4Starts.TabStop = false;
@@ -544,7 +544,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLamp4Hours.Location = new System.Drawing.Point(2, 28);
       this.paramLamp4Hours.Name = "paramLamp4Hours";
       this.paramLamp4Hours.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.Lamp4Hours;
+          DRATEREX.Tools.ProjectorCommand.Lamp4Hours;
       this.paramLamp4Hours.Size = new System.Drawing.Size(279, 27);
       this.paramLamp4Hours.TabIndex = 20;
       this.paramLamp4Hours.TabStop = false;
@@ -600,7 +600,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLamp3Starts.Location = new System.Drawing.Point(2, 55);
       this.paramLamp3Starts.Name = "paramLamp3Starts";
       this.paramLamp3Starts.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.AspectRatio;
+          DRATEREX.Tools.ProjectorCommand.AspectRatio;
       this.paramLamp3Starts.Size = new System.Drawing.Size(279, 27);
       this.paramLamp3Starts.TabIndex = 17;
       this.paramLamp3Starts.TabStop = false;
@@ -620,7 +620,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLamp3Hours.Location = new System.Drawing.Point(2, 28);
       this.paramLamp3Hours.Name = "paramLamp3Hours";
       this.paramLamp3Hours.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.Lamp3Hours;
+          DRATEREX.Tools.ProjectorCommand.Lamp3Hours;
       this.paramLamp3Hours.Size = new System.Drawing.Size(279, 27);
       this.paramLamp3Hours.TabIndex = 16;
       this.paramLamp3Hours.TabStop = false;
@@ -676,7 +676,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLamp2Starts.Location = new System.Drawing.Point(2, 55);
       this.paramLamp2Starts.Name = "paramLamp2Starts";
       this.paramLamp2Starts.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.AspectRatio;
+          DRATEREX.Tools.ProjectorCommand.AspectRatio;
       this.paramLamp2Starts.Size = new System.Drawing.Size(279, 27);
       this.paramLamp2Starts.TabIndex = EBMASK_N;
       this.paramLamp2Starts.TabStop = false;
@@ -696,7 +696,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLamp2Hours.Location = new System.Drawing.Point(2, 28);
       this.paramLamp2Hours.Name = "paramLamp2Hours";
       this.paramLamp2Hours.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.Lamp2Hours;
+          DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
       this.paramLamp2Hours.Size = new System.Drawing.Size(279, 27);
       this.paramLamp2Hours.TabIndex = EBMASK_M;
       this.paramLamp2Hours.TabStop = false;
@@ -752,7 +752,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
       this.paramLamp1Starts.Name = "paramLamp1Starts";
       this.paramLamp1Starts.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.AspectRatio;
+          DRATEREX.Tools.ProjectorCommand.AspectRatio;
       this.paramLamp1Starts.Size = new System.Drawing.Size(279, 27);
       this.paramLamp1Starts.TabIndex = 9;
       this.paramLamp1Starts.TabStop = false;
@@ -772,7 +772,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
       this.paramLamp1Hours.Name = "paramLamp1Hours";
       this.paramLamp1Hours.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.Lamp1Hours;
+          DRATEREX.Tools.ProjectorCommand.Lamp1Hours;
       this.paramLamp1Hours.Size = new System.Drawing.Size(279, 27);
       this.paramLamp1Hours.TabIndex = 8;
       this.paramLamp1Hours.TabStop = false;
@@ -823,7 +823,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
             0,
             0});
       this.paramLampPower.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.LampPower;
+          DRATEREX.Tools.ProjectorCommand.LampPower;
       this.paramLampPower.Size = new System.Drawing.Size(283, 35);
       this.paramLampPower.TabIndex = 1;
       //
@@ -838,7 +838,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLampMode.Location = new System.Drawing.Point(2, 41);
       this.paramLampMode.Name = "paramLampMode";
       this.paramLampMode.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.Lamp4Mode;
+          DRATEREX.Tools.ProjectorCommand.Lamp4Mode;
       this.paramLampMode.Size = new System.Drawing.Size(283, 32);
       this.paramLampMode.TabIndex = 0;
       //
@@ -904,7 +904,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.param3GSDI.Location = new System.Drawing.Point(2, 313);
       this.param3GSDI.Name = "param3GSDI";
       this.param3GSDI.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.Stream3GSDI;
+          DRATEREX.Tools.ProjectorCommand.Stream3GSDI;
       this.param3GSDI.Size = new System.Drawing.Size(283, 40);
       this.param3GSDI.TabIndex = 6;
       //
@@ -941,7 +941,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
       this.paramCompSyncType.Name = "paramCompSyncType";
       this.paramCompSyncType.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.ComponentSyncType;
+          DRATEREX.Tools.ProjectorCommand.ComponentSyncType;
       this.paramCompSyncType.Size = new System.Drawing.Size(283, 48);
       this.paramCompSyncType.TabIndex = 5;
       //
@@ -956,7 +956,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
       this.paramCompColorSpace.Name = "paramCompColorSpace";
       this.paramCompColorSpace.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.ComponentColorSpace;
+          DRATEREX.Tools.ProjectorCommand.ComponentColorSpace;
       this.paramCompColorSpace.Size = new System.Drawing.Size(283, 27);
       this.paramCompColorSpace.TabIndex = 4;
       //
@@ -992,7 +992,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramDVIBoostEQ.Location = new System.Drawing.Point(2, 130);
       this.paramDVIBoostEQ.Name = "paramDVIBoostEQ";
       this.paramDVIBoostEQ.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.DviBoostEq;
+          DRATEREX.Tools.ProjectorCommand.DviBoostEq;
       this.paramDVIBoostEQ.Size = new System.Drawing.Size(283, 44);
       this.paramDVIBoostEQ.TabIndex = 3;
       //
@@ -1007,7 +1007,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramDVIPort.Location = new System.Drawing.Point(2, 95);
       this.paramDVIPort.Name = "paramDVIPort";
       this.paramDVIPort.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.DviPort;
+          DRATEREX.Tools.ProjectorCommand.DviPort;
       this.paramDVIPort.Size = new System.Drawing.Size(283, 35);
       this.paramDVIPort.TabIndex = 2;
       //
@@ -1022,7 +1022,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramDigitalRange.Location = new System.Drawing.Point(2, 68);
       this.paramDigitalRange.Name = "paramDigitalRange";
       this.paramDigitalRange.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.DigitalRange;
+          DRATEREX.Tools.ProjectorCommand.DigitalRange;
       this.paramDigitalRange.Size = new System.Drawing.Size(283, 27);
       this.paramDigitalRange.TabIndex = 1;
       //
@@ -1037,7 +1037,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
       this.paramDigitalColorSpace.Name = "paramDigitalColorSpace";
       this.paramDigitalColorSpace.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.DigitalColorSpace;
+          DRATEREX.Tools.ProjectorCommand.DigitalColorSpace;
       this.paramDigitalColorSpace.Size = new System.Drawing.Size(283, 27);
       this.paramDigitalColorSpace.TabIndex = 0;
       //
@@ -1108,7 +1108,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramFormatterPattern.Location = new System.Drawing.Point(2, 152);
       this.paramFormatterPattern.Name = "paramFormatterPattern";
       this.paramFormatterPattern.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.FormatterPattern;
+          DRATEREX.Tools.ProjectorCommand.FormatterPattern;
       this.paramFormatterPattern.Size = new System.Drawing.Size(283, 32);
       this.paramFormatterPattern.TabIndex = 18;
       //
@@ -1123,7 +1123,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramTestPattern.Location = new System.Drawing.Point(2, 120);
       this.paramTestPattern.Name = "paramTestPattern";
       this.paramTestPattern.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.TestPattern;
+          DRATEREX.Tools.ProjectorCommand.TestPattern;
       this.paramTestPattern.Size = new System.Drawing.Size(283, 32);
       this.paramTestPattern.TabIndex = 1;
       this.paramTestPattern.Visible = false;
@@ -1169,7 +1169,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramInput.Location = new System.Drawing.Point(2, 41);
       this.paramInput.Name = "paramInput";
       this.paramInput.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.Input2D;
+          DRATEREX.Tools.ProjectorCommand.Input2D;
       this.paramInput.Size = new System.Drawing.Size(283, 47);
       this.paramInput.TabIndex = 0;
       //
@@ -1255,7 +1255,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLamp4Serial.Location = new System.Drawing.Point(2, 115);
       this.paramLamp4Serial.Name = "paramLamp4Serial";
       this.paramLamp4Serial.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.Lamp4Serial;
+          DRATEREX.Tools.ProjectorCommand.Lamp4Serial;
       this.paramLamp4Serial.Size = new System.Drawing.Size(279, 30);
       this.paramLamp4Serial.TabIndex = 30;
       this.paramLamp4Serial.TabStop = false;
@@ -1275,7 +1275,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLamp3Serial.Location = new System.Drawing.Point(2, 88);
       this.paramLamp3Serial.Name = "paramLamp3Serial";
       this.paramLamp3Serial.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.Lamp3Serial;
+          DRATEREX.Tools.ProjectorCommand.Lamp3Serial;
       this.paramLamp3Serial.Size = new System.Drawing.Size(279, 27);
       this.paramLamp3Serial.TabIndex = 29;
       this.paramLamp3Serial.TabStop = false;
@@ -1295,7 +1295,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
       this.paramLamp2Serial.Name = "paramLamp2Serial";
       this.paramLamp2Serial.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.Lamp2Serial;
+          DRATEREX.Tools.ProjectorCommand.Lamp2Serial;
       this.paramLamp2Serial.Size = new System.Drawing.Size(279, 27);
       this.paramLamp2Serial.TabIndex = 28;
       this.paramLamp2Serial.TabStop = false;
@@ -1315,7 +1315,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
       this.paramLamp1Serial.Name = "paramLamp1Serial";
       this.paramLamp1Serial.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.Lamp1Serial;
+          DRATEREX.Tools.ProjectorCommand.Lamp1Serial;
       this.paramLamp1Serial.Size = new System.Drawing.Size(279, 27);
       this.paramLamp1Serial.TabIndex = 27;
       this.paramLamp1Serial.TabStop = false;
@@ -1372,7 +1372,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
       this.param3DBoardID.Name = "param3DBoardID";
       this.param3DBoardID.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.BoardID3D;
+          DRATEREX.Tools.ProjectorCommand.BoardID3D;
       this.param3DBoardID.Size = new System.Drawing.Size(279, 33);
       this.param3DBoardID.TabIndex = EBMASK_N;
       this.param3DBoardID.TextFont =
@@ -1391,7 +1391,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
       this.param3DFirmwareVer.Name = "param3DFirmwareVer";
       this.param3DFirmwareVer.Parameter =
-          DRATEREX.Projector.Model.Insight4KLEDIR.ProjectorCommand.FirmwareVersion3D;
+          DRATEREX.Tools.ProjectorCommand.FirmwareVersion3D;
       this.param3DFirmwareVer.Size = new System.Drawing.Size(279, 27);
       this.param3DFirmwareVer.TabIndex = EBMASK_M;
       this.param3DFirmwareVer.TextFont =

@@ -1,10 +1,11 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Insight4KLEDIR
 {
   using System;
 
-  [System.ComponentModel.ToolboxItem(false)]
   public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
   {
+#if false
     /// <summary> 
     /// Required designer variable.
     /// </summary>
@@ -22,6 +23,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       }
       base.Dispose(disposing);
     }
+#endif
 
     #region Component Designer generated code
 

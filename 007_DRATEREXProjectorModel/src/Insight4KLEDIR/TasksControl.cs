@@ -11,7 +11,7 @@
  using System;
 
 using DRATEREX.Controls;
-using DRATEREX.Tools.GenTools;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KLEDIR
 {

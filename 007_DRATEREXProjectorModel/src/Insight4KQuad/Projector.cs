@@ -16,6 +16,8 @@ using System.Linq;
 using System.Drawing;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Insight4KQuad
 {

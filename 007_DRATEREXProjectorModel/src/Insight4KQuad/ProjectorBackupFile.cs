@@ -12,8 +12,8 @@ using System.Xml.Schema;
 using System.IO;
 using System.Text;
 using System.Drawing;
+using DRATEREX.Tools;
 
-using DRATEREX.Tools.Classes;
 
 namespace DRATEREX.Projector.Model.Insight4KQuad
 {

@@ -8,6 +8,8 @@
  * directly, and the other way round. Power, shutter and lamp mode are the only values passed on
  * through UpdateProjectorStatus.
  */
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.Insight4KQuad {
     /// <summary>
     /// Sealed and stateful. Every setting lives in a private field that can be reached three ways:

@@ -8,6 +8,7 @@
  * or preset. Factory reset locks the shared _selectedView, and a time-of-day recall ends by
  * refreshing its pane.
  */
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.Insight4KQuad
 {
 	using System;
@@ -17,9 +18,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	using System.Threading;
 	using System.Net;
 	using DRATEREX.Controls;
-	using DRATEREX.HID;
 	using DRATEREX.Tools;
-	using DRATEREX.Tools.ConsoleLite;
 
 	public partial class TasksControl : UserControl, ITasksControl
 	{

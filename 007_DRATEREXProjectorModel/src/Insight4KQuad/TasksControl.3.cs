@@ -17,26 +17,9 @@ using System.Data;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
-using DRATEREX.Tools.ExceptionHelper;
 using DRATEREX.Tools.Properties;
-using DRATEREX.Tools.WinAPI;
-using DRATEREX.Tools.Logging;
-using DRATEREX.Tools.ColorHelper;
 using DRATEREX.Controls;
-using Crownwood.Magic;
-using Crownwood.Magic.Common;
-using Crownwood.Magic.Runtime.Design;
-using Crownwood.Magic.DotNetCode;
-using Crownwood.Magic.Controls;
-using Crownwood.Magic.Collections;
-using Crownwood.Magic.Commands;
-using Crownwood.Magic.Delegates;
-using Crownwood.Magic.Events;
-using Crownwood.Magic.Forms;
-using Crownwood.Magic.Globalization;
-using Crownwood.Magic.Binding;
-using Crownwood.Magic.Win32;
-using Crownwood.Magic.Singletons;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KQuad
 {

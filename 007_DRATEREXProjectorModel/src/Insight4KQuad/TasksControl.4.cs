@@ -12,8 +12,8 @@
 #region Using
 using System;
 using System.Windows.Forms;
-using DRATEREX.Projector.Forms;
 using System.Collections.Generic;
+using DRATEREX.Tools;
 #endregion
 
 namespace DRATEREX.Projector.Model.Insight4KQuad {

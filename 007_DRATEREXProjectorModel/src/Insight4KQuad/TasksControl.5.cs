@@ -9,6 +9,7 @@
 using System;
 using System.Windows.Forms;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Insight4KQuad
 {
     public partial class TasksControl : UserControl, ITasksControl

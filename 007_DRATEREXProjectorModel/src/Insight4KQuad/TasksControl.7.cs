@@ -6,15 +6,7 @@
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
-using DRATEREX.Projector.Core;
-using DRATEREX.Tools.DataManagment;
-using DRATEREX.Tools.DataManagment.Annotations;
-using DRATEREX.Tools.Extensions;
-using DRATEREX.Tools.Helpers;
-using DRATEREX.Tools.Implementation;
-using DRATEREX.Tools.Interface;
-using DRATEREX.Tools.Logging;
-using DRATEREX.Tools.Utils;
+using DRATEREX.Tools;
 using Control = System.Windows.Forms.Control;
 
 namespace DRATEREX.Projector.Model.Insight4KQuad
@@ -23,6 +15,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
     {
         #region Nested type: AsyncStateData
 
+#if false
         /// <summary>
         /// Bundles the three values so they can be passed around as a single state object; all
         /// three properties stay settable after construction.
@@ -52,6 +45,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 
             #endregion Properties
         }
+#endif
 
         #endregion Nested type: AsyncStateData
 

@@ -12,6 +12,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KQuad
 {

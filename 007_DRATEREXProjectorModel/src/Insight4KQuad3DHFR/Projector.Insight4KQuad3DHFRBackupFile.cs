@@ -12,6 +12,7 @@ using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Xml;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 {

@@ -10,6 +10,8 @@
  */
 using System.Collections.Generic;
 using System.Drawing;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 {

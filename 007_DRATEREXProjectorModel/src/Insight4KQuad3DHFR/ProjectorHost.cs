@@ -10,6 +10,8 @@
  * Colour tables and tone presets live in fixed-size arrays sized by the constants at the end of
  * the class, and the reply formatters read fixed indexes from them.
  */
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 {
   using DRATEREX.Projector.Warp;

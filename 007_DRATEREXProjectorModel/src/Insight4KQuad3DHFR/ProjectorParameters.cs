@@ -12,6 +12,7 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using System.Threading;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 {

@@ -12,6 +12,8 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Windows.Forms;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 {

@@ -14,14 +14,12 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Parameters;
 
 namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 {
     /// <summary>
     /// This control displays the left sidebar: a treeview of task panes.
     /// </summary>
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

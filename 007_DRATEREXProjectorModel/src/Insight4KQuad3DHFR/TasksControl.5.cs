@@ -11,6 +11,7 @@
  */
 using System;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 {

@@ -59,6 +59,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             +16.0f, +128.0f, +128.0f };
 	
         #endregion
+#if false
         /// <summary>
         /// Represent the data object associated with an async state.
         /// </summary>
@@ -135,5 +136,6 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                 set { _taskPane = value; }
             }
         }
+#endif
     }
 }

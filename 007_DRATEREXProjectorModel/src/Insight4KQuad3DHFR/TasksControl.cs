@@ -11,7 +11,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Controls.Enums;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR

@@ -7,8 +7,6 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.UI;
-using DRATEREX.Tools.ProjectorTypeHelper;
 
 namespace DRATEREX.Projector.Model.InsightLaser8KG2
 {

@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 
 using DRATEREX.Tools;
 using DRATEREX.Controls;
-using DRATEREX.Tools.Interfaces;
 
 namespace DRATEREX.Projector.Model.InsightLaser8KG2
 {

@@ -2,10 +2,7 @@ using System;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using DRATEREX.Connections;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Controls;
-using DRATEREX.Windows.Forms.ControlsPlus;
 
 namespace DRATEREX.Projector.Model.InsightLaser8KG2
 {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector.Dialogs;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.InsightLaser8KG2

@@ -1,11 +1,8 @@
 using System;
 using DRATEREX.Tools;
 using System.Drawing;
-using DRATEREX.Tools.Core;
-using DRATEREX.Tools.Core.Loaders;
 using System.Windows.Forms;
 
-using DRATEREX.Projector.Entities;
 
 namespace DRATEREX.Projector.Model.InsightLaser8KG2
 {

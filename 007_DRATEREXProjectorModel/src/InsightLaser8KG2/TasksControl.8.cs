@@ -1,19 +1,8 @@
 using System.Windows.Forms;
-using TKG2WrapperLib;
-using TKG2MessageLib.GenericCommand;
 using ColorDepthFormats = TKG2MessageLib.GenericCommand.ColorDepthFormats;
-using DRATEREX.Projector.Plugin.InsightLaser8KG2;
-using TractionPowerSupplyProxyLib;
-using DRATEREX.Tools.Hardware.FTDIDevice;
-using DRATEREX.Projector.Model.InsightLaser8K;
-using TKG2MessageLib.GenericCommand.COByte;
 using ProjOperationModeAdvanced4K = TKG2MessageLib.GenericCommand.ProjOperationModeAdvanced4K;
-using DRATEREX.Tools.Management;
-using DRATEREX.Projector.Domain.Interface;
 using Newtonsoft.Json;
-using DRATEREX.Projector.Model.Arri.PL;
 using DRATEREX.Projector.Projector.Model.NEC.NC_1201ML;
-using TKG2MessageLib.GenericCommand.COInteger;
 
 namespace DRATEREX.Projector.Model.InsightLaser8KG2
 {

@@ -17,7 +17,8 @@ using System.Drawing;
 using DRATEREX.Projector.Groups;
 using System.Runtime.InteropServices;
 using DRATEREX.Projector.Warp;
-using DRATEREX.Projector.Alignment;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.InsightMLS4K3D360
 {
@@ -291,16 +292,16 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             switch (parameter)
             {
                 case GroupInput.HDMI1:
-                    this.Input = (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.HDMI1;
+                    this.Input = (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.HDMIA;
                     break;
                 case GroupInput.HDMI2:
-                    this.Input = (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.HDMI2;
+                    this.Input = (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.HDMIB;
                     break;
                 case GroupInput.DisplayPort1:
-                    this.Input = (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.DisplayPort1;
+                    this.Input = (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.DisplayPortA;
                     break;
                 case GroupInput.DisplayPort2:
-                    this.Input = (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.DisplayPort2;
+                    this.Input = (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.DisplayPortB;
                     break;
             }
         }
@@ -313,13 +314,13 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             switch (parameter)
             {
                 case GroupInput.HDMI1:
-                    return (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.HDMI1;
+                    return (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.HDMIA;
                 case GroupInput.HDMI2:
-                    return (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.HDMI2;
+                    return (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.HDMIB;
                 case GroupInput.DisplayPort1:
-                    return (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.DisplayPort1;
+                    return (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.DisplayPortA;
                 case GroupInput.DisplayPort2:
-                    return (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.DisplayPort2;
+                    return (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.DisplayPortB;
                 default:
                     return -1;
             }
@@ -464,15 +465,15 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             switch (parameter)
             {
                 case GroupColorTemp.C3200K:
-                    return (int)ColorTemp.k3200;
+                    return (int)Gamut.C3200K;
                 case GroupColorTemp.C5400K:
-                    return (int)ColorTemp.k5400;
+                    return (int)Gamut.C5400K;
                 case GroupColorTemp.C6500K:
-                    return (int)ColorTemp.k6500;
+                    return (int)Gamut.C6500K;
                 case GroupColorTemp.C8000K:
-                    return (int)ColorTemp.k8000;
+                    return (int)Gamut.C8000K;
                 case GroupColorTemp.C9000K:
-                    return (int)ColorTemp.k9300;
+                    return (int)Gamut.C9000K;
                 default:
                     return -1;
             }
@@ -2241,13 +2242,13 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
         /// </summary>
         public override void SaveSettings(string fileName)
         {
-            Model.ProjectorBackupFile file = new ProjectorBackupFile(fileName);
+            ProjectorBackupFile file = new ProjectorBackupFile(fileName);
             file.SaveSettings(this);
         }
 
         public override void RestoreSettings(string fileName)
         {
-            Model.ProjectorBackupFile file = new ProjectorBackupFile(fileName);
+            ProjectorBackupFile file = new ProjectorBackupFile(fileName);
             file.RestoreSettings(this);
         }
 
@@ -2261,6 +2262,11 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
         {
             this.Power = status.Power;
             Shutter = status.Shutter;
+        }
+
+        public char GetStatus()
+        {
+            return ProjectorStatusMLS.GetHeadStatus(this.Power);
         }
 
         /// <summary>

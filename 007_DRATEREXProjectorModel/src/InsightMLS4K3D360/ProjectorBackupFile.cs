@@ -12,6 +12,7 @@ using System.IO;
 using System.Text;
 using System.Xml;
 using System.Drawing;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.InsightMLS4K3D360
 {
@@ -251,9 +252,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
                     // numeric string against Input3D, and the result is cast back to int.
                     projector.Input = (int)ReadEnumParameter(reader, ProjectorCommand.Input3D, typeof(Input3D));
                     projector.GamutTable = (Gamut)ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(Gamut));
-                    // This Orientation type is taken from the Model.Insight4K3D360 namespace, not
-                    // from this one.
-                    projector.Orientation = (Model.Insight4K3D360.Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Model.Insight4K3D360.Orientation));
+                    projector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation));
                     projector.FormatterPattern = (FormatterPattern)ReadEnumParameter(reader, ProjectorCommand.FormatterPattern, typeof(FormatterPattern));
                     projector.TestPattern = (TestPattern)ReadEnumParameter(reader, ProjectorCommand.TestPattern, typeof(TestPattern));
                     if (projector.LampCount == 4)

@@ -8,6 +8,7 @@
  * table. The filter methods read the field directly, so Parameters must be read once before any of
  * them runs.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.InsightMLS4K3D360
 {
     using System;

@@ -13,12 +13,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Projector.Control;
-using DRATEREX.Projector.Enums;
-using DRATEREX.Projector.Manual;
 using DRATEREX.Projector.Properties;
-using DRATEREX.Projector.Schedules;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.InsightMLS4K3D360 {
 	public partial class TasksControl : UserControl, ITasksControl {
@@ -169,7 +166,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360 {
 
 			// This starting value stays until a Color read, which overwrites it from the
 			// projector's GamutTable.
-			paramGamutTable.Value = (int) GamutTable.Full;
+			paramGamutTable.Value = (int) Gamut.Empty;
 		}
 
 		/// <summary>
@@ -716,21 +713,21 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360 {
 		}
 
 		/// <summary>
-		/// Enables PIP controls only when the system config is Projector; in any other config,
+		/// Enables PIP controls only when the system config is PIP; in any other config,
 		/// their enabled states are left as they were.
 		/// </summary>
 		internal void UpdatePIPTaskPaneUI() {
-			if (_selectedProjector.SystemConfig == SystemConfig.Projector) {
+			if (_selectedProjector.SystemConfig == SystemConfig.PIP) {
 				// Reads the control values rather than the projector, so the states follow what
 				// the user has selected on screen.
-				bool pipEnabled = paramPIPMode.Value != (int)PipMode.None;
+				bool pipEnabled = paramPIPMode.Value != (int)PipMode.Off;
 				paramPIPInput.Enabled = pipEnabled;
 				paramPIPSize.Enabled = pipEnabled;
 				paramPIPPosition.Enabled = pipEnabled;
 				// The custom position fields need both PIP turned on and the position set to
-				// Custom.
-				paramPIPCustomHPosition.Enabled = pipEnabled && paramPIPPosition.Value == (int)PipPosition.Custom;
-				paramPIPCustomVPosition.Enabled = pipEnabled && paramPIPPosition.Value == (int)PipPosition.Custom;
+				// FreeHV.
+				paramPIPCustomHPosition.Enabled = pipEnabled && paramPIPPosition.Value == (int)PipPosition.FreeHV;
+				paramPIPCustomVPosition.Enabled = pipEnabled && paramPIPPosition.Value == (int)PipPosition.FreeHV;
 			}
 		}
 

@@ -75,12 +75,12 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360 {
         internal void UpdateEdgeBlendTaskPaneUI() {
             if(_selectedProjector.SystemConfig == SystemConfig.EdgeBlend) {
 
-                // Every mode except Manual uses a computed curve, so the array and position
-                // settings and the region links are usable only outside Manual mode.
-                bool curveParamEnabled = (paramEBMode.Value != (int)Mode.Manual);
+                // Every mode except Off uses a computed curve, so the array and position
+                // settings and the region links are usable only outside Off mode.
+                bool curveParamEnabled = (paramEBMode.Value != (int)EdgeBlendBlending.Off);
                 // The S-curve level does not follow curveParamEnabled: it is on only in SCurve
-                // mode and off in Manual and in every other mode.
-                paramEBSCurveLevel.Enabled = (paramEBMode.Value == (int)Mode.SCurve);
+                // mode and off in Off and in every other mode.
+                paramEBSCurveLevel.Enabled = (paramEBMode.Value == (int)EdgeBlendBlending.SCurve);
 
                 // These four values are the inputs to GetEdgeBlendMask below, so they are greyed
                 // out exactly when the mask is not computed.
@@ -98,7 +98,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360 {
                 // is passed on only inside the branch below, where it is always replaced first.
                 int mask = 16;
 
-                // In Manual mode the per-edge width and BLU controls are not touched here. They
+                // In Off mode the per-edge width and BLU controls are not touched here. They
                 // keep their previous Enabled state, while their region links are disabled above.
                 if(curveParamEnabled) {
                     // The mask is derived from the array width and height and this projector's

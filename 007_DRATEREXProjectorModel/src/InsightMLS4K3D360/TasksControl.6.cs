@@ -7,9 +7,8 @@
  * Because the arrays are static and their elements can be changed, every instance of the control
  * shares the same arrays.
  */
-using DRATEREX.Projector.Device.InsightMLS4K3D360;
-using DRATEREX.Projector.InsightMLS4K3D360;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.InsightMLS4K3D360
 {
@@ -21,6 +20,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
         #region | Classes | 
 
         #region | AsyncStateData |
+#if false
         /// <summary>
         /// Container for asynchronous data.
         /// </summary>
@@ -110,6 +110,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
 
             #endregion
         }
+#endif
         #endregion
 
         #endregion

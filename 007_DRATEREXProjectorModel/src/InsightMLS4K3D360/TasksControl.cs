@@ -12,7 +12,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml.XPath;
 using DRATEREX.Controls;
-using DRATEREX.Tools.Common;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.InsightMLS4K3D360
 {

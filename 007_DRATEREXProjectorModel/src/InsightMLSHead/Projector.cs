@@ -13,7 +13,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using DRATEREX.Projector.Groups;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Shared;
+using DRATEREX.Tools.Comms;
 using FrameRate3D = DRATEREX.Projector.Groups.GroupFrameRate3D;
 using SyncPolarity3DMLS = DRATEREX.Tools.SyncPolarity3D;
 
@@ -105,7 +105,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
         /// Gamut replies, the colour temperature group setter and the gamut group setter all write
         /// this one property, so the last of them wins.
         /// </summary>
-        public GamutMLS GamutTable { get; set; } = GamutMLS.Native;
+        public GamutMLS GamutTable { get; set; }
 
         /// <summary>
         /// SetCommandValue copies reply values into the existing array rather than replacing it, so
@@ -1692,6 +1692,11 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
         {
             Power = status.Power;
             Shutter = status.Shutter;
+        }
+
+        public char GetStatus()
+        {
+            return (ProjectorStatusMLS.GetHeadStatus(Power));
         }
 
         #endregion

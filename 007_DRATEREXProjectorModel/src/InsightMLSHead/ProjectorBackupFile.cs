@@ -8,6 +8,7 @@
 namespace DRATEREX.Projector.Model.InsightMLSHead
 {
 	using System.Xml;
+	using DRATEREX.Tools;
 
 	/// <summary>
 	/// Projector backup file

@@ -1,7 +1,4 @@
-using DRATEREX.Projector.Model.Activity.Tools;
-using DRATEREX.Projector.UI;
 using DRATEREX.Tools;
-using static DRATEREX.Projector.UI.ContentArranger;
 
 namespace DRATEREX.Projector.Model.InsightMLSHead
 {
@@ -309,7 +306,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
             this.paramColorMax.Indent3 = 248;
             this.paramColorMax.Location = new System.Drawing.Point(2, 9);
             this.paramColorMax.Name = "paramColorMax";
-            this.paramColorMax.Parameter = Projector.ProjectorCommand.ColorMax;
+            this.paramColorMax.Parameter = ProjectorCommand.ColorMax;
             this.paramColorMax.Size = new System.Drawing.Size(282, 29);
             this.paramColorMax.TabIndex = 35;
             this.paramColorMax.Visible = false;
@@ -345,7 +342,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
             this.paramBlueGain.Location = new System.Drawing.Point(2, 455);
             this.paramBlueGain.Name = "paramBlueGain";
             this.paramBlueGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlueGain.Parameter = Projector.ProjectorCommand.BlueGain;
+            this.paramBlueGain.Parameter = ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(282, 47);
             this.paramBlueGain.TabIndex = 5;
             this.paramGreenGain.BackColor = System.Drawing.Color.Transparent;
@@ -357,7 +354,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
             this.paramGreenGain.Location = new System.Drawing.Point(2, 418);
             this.paramGreenGain.Name = "paramGreenGain";
             this.paramGreenGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramGreenGain.Parameter = Projector.ProjectorCommand.GreenGain;
+            this.paramGreenGain.Parameter = ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(282, 37);
             this.paramGreenGain.TabIndex = 4;
             this.paramRedGain.BackColor = System.Drawing.Color.Transparent;
@@ -369,7 +366,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
             this.paramRedGain.Location = new System.Drawing.Point(2, 381);
             this.paramRedGain.Name = "paramRedGain";
             this.paramRedGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramRedGain.Parameter = Projector.ProjectorCommand.RedGain;
+            this.paramRedGain.Parameter = ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(282, 37);
             this.paramRedGain.TabIndex = 3;
             this.headingRGBGain.BackColor = System.Drawing.Color.Transparent;
@@ -631,7 +628,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new System.Drawing.Point(2, 36);
             this.paramGamutTable.Name = "paramGamutTable";
-            this.paramGamutTable.Parameter = Projector.ProjectorCommand.Gamut;
+            this.paramGamutTable.Parameter = ProjectorCommand.Gamut;
             this.paramGamutTable.Size = new System.Drawing.Size(282, 32);
             this.paramGamutTable.TabIndex = 29;
             this.parameterHeading4.BackColor = System.Drawing.Color.Transparent;
@@ -676,7 +673,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
             this.paramBlankingR.Location = new System.Drawing.Point(2, 329);
             this.paramBlankingR.Name = "paramBlankingR";
             this.paramBlankingR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingR.Parameter = Projector.ProjectorCommand.BlankingRight;
+            this.paramBlankingR.Parameter = ProjectorCommand.BlankingRight;
             this.paramBlankingR.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingR.TabIndex = 20;
             this.paramBlankingR.Visible = false;
@@ -688,7 +685,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
             this.paramBlankingL.Location = new System.Drawing.Point(2, 285);
             this.paramBlankingL.Name = "paramBlankingL";
             this.paramBlankingL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingL.Parameter = Projector.ProjectorCommand.BlankingLeft;
+            this.paramBlankingL.Parameter = ProjectorCommand.BlankingLeft;
             this.paramBlankingL.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingL.TabIndex = 19;
             this.paramBlankingL.Visible = false;
@@ -700,7 +697,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
             this.paramBlankingB.Location = new System.Drawing.Point(2, 241);
             this.paramBlankingB.Name = "paramBlankingB";
             this.paramBlankingB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingB.Parameter = Projector.ProjectorCommand.BlankingBottom;
+            this.paramBlankingB.Parameter = ProjectorCommand.BlankingBottom;
             this.paramBlankingB.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingB.TabIndex = 18;
             this.paramBlankingB.Visible = false;
@@ -712,7 +709,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
             this.paramBlankingT.Location = new System.Drawing.Point(2, 197);
             this.paramBlankingT.Name = "paramBlankingT";
             this.paramBlankingT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingT.Parameter = Projector.ProjectorCommand.BlankingTop;
+            this.paramBlankingT.Parameter = ProjectorCommand.BlankingTop;
             this.paramBlankingT.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingT.TabIndex = 17;
             this.paramBlankingT.Visible = false;
@@ -722,7 +719,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
             this.paramBlankingCoords.Indent2 = 160;
             this.paramBlankingCoords.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingCoords.Name = "paramBlankingCoords";
-            this.paramBlankingCoords.Parameter = Projector.ProjectorCommand.BlankingCoordinates;
+            this.paramBlankingCoords.Parameter = ProjectorCommand.BlankingCoordinates;
             this.paramBlankingCoords.RangeX = 4095;
             this.paramBlankingCoords.RangeY = 2159;
             this.paramBlankingCoords.ResetButtonIndent = 202;
@@ -772,7 +769,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 144);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = Projector.ProjectorCommand.TestPatternIF;
+            this.paramTestPattern.Parameter = ProjectorCommand.TestPatternIF;
             this.paramTestPattern.Size = new System.Drawing.Size(282, 32);
             this.paramTestPattern.TabIndex = 1;
             this.paramTestPattern.Visible = false;
@@ -807,7 +804,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = Projector.ProjectorCommand.Input;
+            this.paramInput.Parameter = ProjectorCommand.Input;
             this.paramInput.Size = new System.Drawing.Size(282, 29);
             this.paramInput.TabIndex = 0;
             this.paramInputCaption.BackColor = System.Drawing.Color.Transparent;
@@ -853,7 +850,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
             this.paramGamma.Location = new System.Drawing.Point(2, 221);
             this.paramGamma.Name = "paramGamma";
             this.paramGamma.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramGamma.Parameter = Projector.ProjectorCommand.Gamma;
+            this.paramGamma.Parameter = ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(282, 56);
             this.paramGamma.TabIndex = 14;
             this.parameterHeading3.BackColor = System.Drawing.Color.Transparent;
@@ -879,7 +876,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
             this.paramContrast.Location = new System.Drawing.Point(2, 134);
             this.paramContrast.Name = "paramContrast";
             this.paramContrast.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramContrast.Parameter = Projector.ProjectorCommand.Contrast;
+            this.paramContrast.Parameter = ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(282, 50);
             this.paramContrast.TabIndex = 1;
             this.paramBrightness.BackColor = System.Drawing.Color.Transparent;
@@ -891,7 +888,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
             this.paramBrightness.Location = new System.Drawing.Point(2, 96);
             this.paramBrightness.Name = "paramBrightness";
             this.paramBrightness.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBrightness.Parameter = Projector.ProjectorCommand.Brightness;
+            this.paramBrightness.Parameter = ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(282, 38);
             this.paramBrightness.TabIndex = 0;
             this.headingBrightness.BackColor = System.Drawing.Color.Transparent;
@@ -916,7 +913,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
             this.paramControlFreeze.Indent2 = 0;
             this.paramControlFreeze.Location = new System.Drawing.Point(2, 35);
             this.paramControlFreeze.Name = "paramControlFreeze";
-            this.paramControlFreeze.Parameter = Projector.ProjectorCommand.Freeze;
+            this.paramControlFreeze.Parameter = ProjectorCommand.Freeze;
             this.paramControlFreeze.Size = new System.Drawing.Size(282, 30);
             this.paramControlFreeze.TabIndex = 15;
             this.headingImagePicture.Caption = "Picture";

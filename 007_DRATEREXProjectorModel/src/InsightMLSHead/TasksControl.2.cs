@@ -13,6 +13,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.InsightMLSHead
 {
@@ -211,7 +212,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
             // Projector_ReadParameterAsyncCallback.
             if (param.Parameter == ProjectorCommand.Gamut)
             {
-              TasksControl.AsyncStateData args = new TasksControl.AsyncStateData(CommandCategory.ColorMax, _selectedView, this.taskPaneColorMax);
+              AsyncStateData args = new AsyncStateData(CommandCategory.ColorMax, _selectedView, this.taskPaneColorMax);
               _selectedProjector.BeginReadParameter(ProjectorCommand.TCGD1Data, new AsyncCallback(this.Projector_ReadParameterAsyncCallback), args);
             }
           }
@@ -810,11 +811,11 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
 
     DRATEREX.Tools.InputMLS GetSourceInputIndex(int idx)
     {
-      // Unlike the gamut case, an undefined key falls back to CVBS_SVideo1, so that input is then
+      // Unlike the gamut case, an undefined key falls back to HDMIA, so that input is then
       // set and written.
       int key = paramInput.GetKeyFromDataSourceIndex(idx);
       if (!typeof(DRATEREX.Tools.InputMLS).IsEnumDefined(key))
-        return DRATEREX.Tools.InputMLS.CVBS_SVideo1; //default index
+        return DRATEREX.Tools.InputMLS.HDMIA; //default index
       return (DRATEREX.Tools.InputMLS)key;
     }
 

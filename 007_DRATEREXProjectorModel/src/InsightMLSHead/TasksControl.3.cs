@@ -18,7 +18,6 @@ using System.Windows.Forms.Design.Behavior;
 using System.Threading;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.String;
 
 namespace DRATEREX.Projector.Model.InsightMLSHead
 {

@@ -5,9 +5,8 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 using System.Drawing;
-using DRATEREX.Projector.DataLayer;
-using DRATEREX.Projector.BusinessLogic;
 
 namespace DRATEREX.Projector.Model.InsightMLSHead
 {

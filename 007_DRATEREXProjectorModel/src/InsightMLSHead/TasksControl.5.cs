@@ -6,11 +6,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Projector.Forms;
-using DRATEREX.Projector.Model.Plugins;
-using DRATEREX.Tools.DPExceptions;
-using DRATEREX.Tools.Main;
-using DRATEREX.Tools.PathUtilities;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.InsightMLSHead
 {
@@ -63,6 +59,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
 
         #region Nested Types
 
+#if false
         /// <summary>
         /// Object to store data passed into the asynchonous task load thread
         /// </summary>
@@ -128,6 +125,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
             }
             #endregion Properties
         }
+#endif
 
         #endregion Nested Types
     }

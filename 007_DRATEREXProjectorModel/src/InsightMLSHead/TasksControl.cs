@@ -11,6 +11,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.InsightMLSHead {
     /// <summary>

@@ -11,7 +11,6 @@ using DRATEREX.Controls;
 
 namespace DRATEREX.Projector.Model.InsightMLSHead
 {
-  [ToolboxItem(false)]
   public partial class TasksControl : UserControl, ITasksControl
   {
     #region Private Methods

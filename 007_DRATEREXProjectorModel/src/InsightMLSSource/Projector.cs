@@ -10,6 +10,7 @@ using System;
 using System.Collections.Generic;
 using DRATEREX.Projector.Groups;
 using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.InsightMLSSource
 {

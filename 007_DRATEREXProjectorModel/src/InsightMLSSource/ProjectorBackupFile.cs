@@ -4,6 +4,7 @@
  * a projector of this model and otherwise return without touching the writer or reader.
  */
 using System.Xml;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.InsightMLSSource
 {

@@ -14,6 +14,7 @@ using System.Net;
 using System.Drawing;
 using DRATEREX.Projector.Model;
 using System.ComponentModel;
+using DRATEREX.Tools;
 
 
 namespace DRATEREX.Projector.Model.InsightMLSSource
@@ -45,6 +46,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
         private static float[] _cspreset3 = new float[] { 1.164f, -0.813f, -0.392f, 1.164f, 1.596f, 0f, 1.164f, 0f, 2.017f, 16f, 128f, 128f };
         private static float[] _cspreset4 = new float[] { 1.164f, -0.553f, -0.213f, 1.164f, 1.793f, 0f, 1.164f, 0f, 2.112f, 16f, 128f, 128f };
 
+#if false
         /// <summary>
         /// Carries the category, view and page of one asynchronous read to its completion, so the
         /// callback knows which projector to finish with and whether that projector is still the
@@ -81,6 +83,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             private CommandCategory _category;
             private Panel _taskPane;
         }
+#endif
 
         #region asynch
 
@@ -749,7 +752,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
         {
             if (this._selectedProjector != null)
             {
-                TasksControl.AsyncStateData state = new TasksControl.AsyncStateData(CommandCategory.SystemConfig, this._selectedView, null);
+                AsyncStateData state = new AsyncStateData(CommandCategory.SystemConfig, this._selectedView, null);
                 // When the Begin call returns true, the controls are filled at once from the
                 // projector object; the callback still runs later and fills them again.
                 if (this._selectedProjector.BeginReadCategorySettings(CommandCategory.SystemConfig, new AsyncCallback(Projector_ReadCategoryAsyncCallback), state))

@@ -10,8 +10,9 @@
  */
 using System;
 using System.Drawing;
-using DPTools.Instrumentation;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Lightning2D
 {

@@ -15,10 +15,9 @@ using System.Drawing;
 
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector.Groups;
-using DRATEREX.Projector.UI;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.Utilities;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Lightning2D
 {
@@ -566,31 +565,31 @@ namespace DRATEREX.Projector.Model.Lightning2D
             switch (parameter)
             {
                 case GroupInput.Component1:
-                    _input = (int)Lightning2D.Input.Component1;
+                    _input = (int)Input2D.Component;
                     break;
                 case GroupInput.CVBS1:
-                    _input = (int)Lightning2D.Input.Composite1;
+                    _input = (int)Input2D.CVBS1;
                     break;
                 case GroupInput.CVBS2:
-                    _input = (int)Lightning2D.Input.Composite2;
+                    _input = (int)Input2D.CVBS2;
                     break;
                 case GroupInput.DVI:
-                    _input = (int)Lightning2D.Input.DVI;
+                    _input = (int)Input2D.DVI;
                     break;
                 case GroupInput.HDMI1:
-                    _input = (int)Lightning2D.Input.HDMI1;
+                    _input = (int)Input2D.HDMI;
                     break;
                 case GroupInput.SDI3G:
-                    _input = (int)Lightning2D.Input.SDI3G;
+                    _input = (int)Input2D.SDI3G;
                     break;
                 case GroupInput.SVideo:
-                    _input = (int)Lightning2D.Input.SVideo;
+                    _input = (int)Input2D.SVideo;
                     break;
                 case GroupInput.TestPattern:
-                    _input = (int)Lightning2D.Input.TestPattern;
+                    _input = (int)Input2D.TestPattern;
                     break;
                 case GroupInput.VGA:
-                    _input = (int)Lightning2D.Input.VGA;
+                    _input = (int)Input2D.VGA;
                     break;
             }
         }
@@ -604,23 +603,23 @@ namespace DRATEREX.Projector.Model.Lightning2D
             switch (parameter)
             {
                 case GroupInput.Component1:
-                    return (int)Lightning2D.Input.Component1;
+                    return (int)Input2D.Component;
                 case GroupInput.CVBS1:
-                    return (int)Lightning2D.Input.Composite1;
+                    return (int)Input2D.CVBS1;
                 case GroupInput.CVBS2:
-                    return (int)Lightning2D.Input.Composite2;
+                    return (int)Input2D.CVBS2;
                 case GroupInput.DVI:
-                    return (int)Lightning2D.Input.DVI;
+                    return (int)Input2D.DVI;
                 case GroupInput.HDMI1:
-                    return (int)Lightning2D.Input.HDMI1;
+                    return (int)Input2D.HDMI;
                 case GroupInput.SDI3G:
-                    return (int)Lightning2D.Input.SDI3G;
+                    return (int)Input2D.SDI3G;
                 case GroupInput.SVideo:
-                    return (int)Lightning2D.Input.SVideo;
+                    return (int)Input2D.SVideo;
                 case GroupInput.TestPattern:
-                    return (int)Lightning2D.Input.TestPattern;
+                    return (int)Input2D.TestPattern;
                 case GroupInput.VGA:
-                    return (int)Lightning2D.Input.VGA;
+                    return (int)Input2D.VGA;
                 default:
                     return -1;
             }

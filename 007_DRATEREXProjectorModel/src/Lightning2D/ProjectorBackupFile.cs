@@ -15,6 +15,7 @@ using System.Text;
 using System.Xml;
 using System.IO;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Lightning2D
 {

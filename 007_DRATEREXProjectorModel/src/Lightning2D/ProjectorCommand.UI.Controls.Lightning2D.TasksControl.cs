@@ -7,10 +7,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Drawing = System.Drawing;
+using DRATEREX.Tools;
 
-using DRATEREX.Projector.Integration;
-using DRATEREX.Projector.UI;
-using DRATEREX.Projector.UI.Controls;
 
 namespace DRATEREX.Projector.Model.Lightning2D
 {

@@ -8,6 +8,7 @@
  * Is3DParameter and the three lamp-count predicates. Separate hand-written switches give the text
  * values of selection settings and the read-only set, and those switches never read the table.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Lightning2D
 {
     using System;

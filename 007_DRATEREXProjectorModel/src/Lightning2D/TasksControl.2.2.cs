@@ -6,14 +6,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Connections;
-using DRATEREX.Projector.Database;
-using DRATEREX.Lightning2D;
-using DRATEREX.Projector.Model.Common.Databases;
-using DRATEREX.Projector.Model.Common.Sources.Containers;
-using DRATEREX.Projector.Model.Common.Sources.Containers.Commands;
-using DRATEREX.Projector.Model.Common.Sources.Serial;
-using DRATEREX.Lightning2D.Properties;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Lightning2D
@@ -34,7 +26,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 			// 
 			// paramBlankingT
 			// 
-			paramBlankingT.Parameter = global::DRATEREX.Projector.Model.Lightning2D.ProjectorCommand.BlankingTop;
+			paramBlankingT.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlankingTop;
 			paramBlankingT.Size = new global::System.Drawing.Size(275, 44);
 			paramBlankingT.TabIndex = 1;
 			// 
@@ -46,7 +38,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 			paramBlankingEnable.Indent2 = 0;
 			paramBlankingEnable.Location = new global::System.Drawing.Point(2, 41);
 			paramBlankingEnable.Name = "paramBlankingEnable";
-			paramBlankingEnable.Parameter = global::DRATEREX.Projector.Model.Lightning2D.ProjectorCommand.BlankingEnable;
+			paramBlankingEnable.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlankingEnable;
 			paramBlankingEnable.Size = new global::System.Drawing.Size(275, 36);
 			paramBlankingEnable.TabIndex = 0;
 			// 
@@ -104,7 +96,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 			param3DSourceDominance.Indent3 = 248;
 			param3DSourceDominance.Location = new global::System.Drawing.Point(2, 275);
 			param3DSourceDominance.Name = "param3DSourceDominance";
-			param3DSourceDominance.Parameter = global::DRATEREX.Projector.Model.Lightning2D.ProjectorCommand.Dominance3D;
+			param3DSourceDominance.Parameter = global::DRATEREX.Tools.ProjectorCommand.Dominance3D;
 			param3DSourceDominance.Size = new global::System.Drawing.Size(275, 49);
 			param3DSourceDominance.TabIndex = 5;
 			// 
@@ -118,7 +110,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 			param3DSyncPolarity.Indent3 = 248;
 			param3DSyncPolarity.Location = new global::System.Drawing.Point(2, 247);
 			param3DSyncPolarity.Name = "param3DSyncPolarity";
-			param3DSyncPolarity.Parameter = global::DRATEREX.Projector.Model.Lightning2D.ProjectorCommand.SynchPolarity3D;
+			param3DSyncPolarity.Parameter = global::DRATEREX.Tools.ProjectorCommand.SynchPolarity3D;
 			param3DSyncPolarity.Size = new global::System.Drawing.Size(275, 28);
 			param3DSyncPolarity.TabIndex = 7;
 			// 
@@ -137,7 +129,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 			0,
 			0,
 			0});
-			param3DSyncOffset.Parameter = global::DRATEREX.Projector.Model.Lightning2D.ProjectorCommand.SynchOffset3D;
+			param3DSyncOffset.Parameter = global::DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
 			param3DSyncOffset.Size = new global::System.Drawing.Size(275, 47);
 			param3DSyncOffset.TabIndex = 6;
 			// 
@@ -156,7 +148,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 			param3DDarktime.Indent3 = 248;
 			param3DDarktime.Location = new global::System.Drawing.Point(2, 165);
 			param3DDarktime.Name = "param3DDarktime";
-			param3DDarktime.Parameter = global::DRATEREX.Projector.Model.Lightning2D.ProjectorCommand.DarkTime3D;
+			param3DDarktime.Parameter = global::DRATEREX.Tools.ProjectorCommand.DarkTime3D;
 			param3DDarktime.Size = new global::System.Drawing.Size(275, 35);
 			param3DDarktime.TabIndex = 4;
 			// 
@@ -170,7 +162,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 			param3DFormat.Indent3 = 248;
 			param3DFormat.Location = new global::System.Drawing.Point(2, 137);
 			param3DFormat.Name = "param3DFormat";
-			param3DFormat.Parameter = global::DRATEREX.Projector.Model.Lightning2D.ProjectorCommand.Format3D;
+			param3DFormat.Parameter = global::DRATEREX.Tools.ProjectorCommand.Format3D;
 			param3DFormat.Size = new global::System.Drawing.Size(275, 28);
 			param3DFormat.TabIndex = 2;
 			// 
@@ -184,7 +176,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 			param3DFrameRate.Indent3 = 248;
 			param3DFrameRate.Location = new global::System.Drawing.Point(2, 109);
 			param3DFrameRate.Name = "param3DFrameRate";
-			param3DFrameRate.Parameter = global::DRATEREX.Projector.Model.Lightning2D.ProjectorCommand.FrameMultiplier3D;
+			param3DFrameRate.Parameter = global::DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
 			param3DFrameRate.Size = new global::System.Drawing.Size(275, 28);
 			param3DFrameRate.TabIndex = 1;
 			// 
@@ -214,7 +206,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 			param3DEnable.Indent2 = 0;
 			param3DEnable.Location = new global::System.Drawing.Point(2, 41);
 			param3DEnable.Name = "param3DEnable";
-			param3DEnable.Parameter = global::DRATEREX.Projector.Model.Lightning2D.ProjectorCommand.Enable3D;
+			param3DEnable.Parameter = global::DRATEREX.Tools.ProjectorCommand.Enable3D;
 			param3DEnable.Size = new global::System.Drawing.Size(275, 36);
 			param3DEnable.TabIndex = 0;
 			// 

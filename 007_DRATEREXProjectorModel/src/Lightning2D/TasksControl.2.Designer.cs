@@ -1,11 +1,9 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Lightning2D
 {
 	using System;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using AlleFen.Communications.Lightning2d;
-	using AlleFen.Effects;
-	using AlleFen.Plugin;
 
     public partial class TasksControl : UserControl, ITasksControl
     {

@@ -16,8 +16,6 @@ using System.Collections.Generic;
 using System.Net;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Controls.Parameters;
-using DRATEREX.Projector.Common;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Tools;
 

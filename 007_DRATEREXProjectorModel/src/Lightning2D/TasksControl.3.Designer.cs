@@ -2,11 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using DRATEREX.Tools.CommandControl;
 using DRATEREX.Tools;
 using DRATEREX.Controls;
-using DRATEREX.Controls.Enumerations;
-using DRATEREX.Communications.SerialCommand;
 
 namespace DRATEREX.Projector.Model.Lightning2D
 {

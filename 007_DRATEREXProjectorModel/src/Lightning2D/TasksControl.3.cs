@@ -14,10 +14,7 @@ using System.Drawing;
 using System.ComponentModel;
 
 using DRATEREX.Controls;
-using DRATEREX.Tools.Common;
-using DRATEREX.Projector.Remote;
-using DRATEREX.Projector.Update;
-using DRATEREX.Projector.Model.Common;
+using DRATEREX.Tools;
 
 
 namespace DRATEREX.Projector.Model.Lightning2D
@@ -595,20 +592,10 @@ namespace DRATEREX.Projector.Model.Lightning2D
 
                 #region Display Available Lens Command Parameters
 
-                // Lens calibration is disabled for the SX20, SX30, SX40, SX50, DHD651 and DSHD651
-                // models and enabled for every other model.
+                // Lens calibration is enabled for this model.
                 case CommandCategory.Lens:
                     {
-                        ModelType model = _selectedProjector.Information.ModelID;
-                        if ((model == ModelType.SX20) || (model == ModelType.SX30) || (model == ModelType.SX40) || (model == ModelType.SX50)
-                        || (model == ModelType.DHD651) || (model == ModelType.DSHD651))
-                        {
-                            this.buttonLensCalibrate.Enabled = false;
-                        }
-                        else
-                        {
-                            this.buttonLensCalibrate.Enabled = true;
-                        }
+                        this.buttonLensCalibrate.Enabled = true;
 
                         break;
                     }
@@ -644,9 +631,9 @@ namespace DRATEREX.Projector.Model.Lightning2D
                         this.paramGreenGain.Value = (int)_selectedProjector.GreenGain;
                         this.paramBlueGain.Value = (int)_selectedProjector.BlueGain;
 
-                        this.paramRedDMD.Value = (int)_selectedProjector.RedDMD;
-                        this.paramGreenDMD.Value = (int)_selectedProjector.GreenDMD;
-                        this.paramBlueDMD.Value = (int)_selectedProjector.BlueDMD;
+                        this.paramRedDMD.Value = _selectedProjector.RedDMD;
+                        this.paramGreenDMD.Value = _selectedProjector.GreenDMD;
+                        this.paramBlueDMD.Value = _selectedProjector.BlueDMD;
 
                         break;
                     }
@@ -751,7 +738,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
                     {
                         this.paramEBMode.Value = (int)_selectedProjector.EdgeBlendBlending;
                         this.paramEBSCurveLevel.Value = _selectedProjector.ScurvePower;
-                        this.paramEBSegmentation.Value = (int)_selectedProjector.Segmentation;
+                        this.paramEBSegmentation.Value = _selectedProjector.Segmentation;
                         this.paramEBArrayWidth.Value = (int)_selectedProjector.ArrayWidth;
                         this.paramEBArrayHeight.Value = (int)_selectedProjector.ArrayHeight;
                         this.paramEBHPosition.Value = _selectedProjector.ArrayHSet;
@@ -961,7 +948,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
                         this.paramDigitalColorSpace.Value = (int)_selectedProjector.DigitalColorSpace;
                         this.paramDigitalRange.Value = (int)_selectedProjector.DigitalRange;
                         this.paramDVIPort.Value = (int)_selectedProjector.DviPort;
-                        this.paramDVIBoostEQ.Value = (int)_selectedProjector.DviBoostEq;
+                        this.paramDVIBoostEQ.Value = _selectedProjector.DviBoostEq;
 
                         this.paramCompColorSpace.Value = (int)_selectedProjector.ComponentColorSpace;
                         this.paramCompSyncType.Value = (int)_selectedProjector.ComponentSyncType;

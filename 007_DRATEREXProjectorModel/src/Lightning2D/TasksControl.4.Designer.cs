@@ -4,10 +4,9 @@ namespace DRATEREX.Projector.Model.Lightning2D
   using System.Drawing;
   using System.Windows.Forms;
 
-  using DRATEREX.Tools.Networking;
-  using DRATEREX.Tools.Common;
   using System;
   using System.Diagnostics.CodeAnalysis;
+  using DRATEREX.Tools;
 
   public partial class TasksControl : UserControl, ITasksControl
   {

@@ -10,6 +10,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 {
     public partial class TasksControl : UserControl, ITasksControl
     {
+#if false
         private sealed class AsyncStateData
         {
             private ProjectorViewElement _viewElement;
@@ -33,5 +34,6 @@ namespace DRATEREX.Projector.Model.Lightning2D
 
             public Panel TaskPane { get { return this._taskPane; } set { this._taskPane = value; } }
         }
+#endif
     }
 }

@@ -13,6 +13,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Properties;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Lightning2D
 {

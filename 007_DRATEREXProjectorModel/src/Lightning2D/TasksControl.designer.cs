@@ -4,6 +4,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 
     using DRATEREX.Controls;
     using DRATEREX.Projector.Warp;
+    using DRATEREX.Tools;
 
     public partial class TasksControl : UserControl, ITasksControl
     {
@@ -84,7 +85,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
         {
             switch (_selectedProjector.SystemConfig)
             {
-                case Model.SystemConfig.Normal:
+                case SystemConfig.PIP:
 
                     switch (paramPIPMode.Value)
                     {
@@ -285,7 +286,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 
         internal void UpdateEdgeBlendTaskPaneUI()
         {
-            if (_selectedProjector.SystemConfig == Model.SystemConfig.EdgeBlend)
+            if (_selectedProjector.SystemConfig == SystemConfig.EdgeBlend)
             {
                 var enabled = paramEBMode.Value != 0;
                 paramEBSCurveLevel.Enabled = paramEBMode.Value == 1;

@@ -4,12 +4,8 @@
  */
 using System;
 using System.Windows.Forms;
-using DRATEREX.Controls.Provision;
 using System.Drawing;
-using DRATEREX.Controls.TaskPanel;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Dependency;
-using DRATEREX.Tools.Traces;
 
 #pragma warning disable RECS0165 // Asynchronous methods should return a Task instead of void
 namespace DRATEREX.Projector.Model.Lightning2D

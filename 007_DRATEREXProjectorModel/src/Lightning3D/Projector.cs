@@ -8,6 +8,8 @@
  * into this model's own codes. Init runs from both constructors and ends with ResetDefaults, which
  * puts the settings back to a known starting state.
  */
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.Lightning3D
 {
     using System;

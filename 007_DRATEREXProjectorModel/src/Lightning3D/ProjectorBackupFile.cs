@@ -14,6 +14,7 @@ using System;
 using System.Text;
 using System.Xml;
 using System.Drawing;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Lightning3D
 {

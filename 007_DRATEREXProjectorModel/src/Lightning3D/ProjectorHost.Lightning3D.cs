@@ -15,6 +15,8 @@ using System.Xml.Serialization;
 
 using DRATEREX.Projector;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Lightning3D
 {

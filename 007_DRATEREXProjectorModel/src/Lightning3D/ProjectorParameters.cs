@@ -9,6 +9,7 @@
 using System;
 using System.Collections.Generic;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Lightning3D
 {

@@ -13,6 +13,7 @@
 using System;
 using System.Windows.Forms;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Lightning3D
 {
@@ -437,7 +438,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             // the reverse. This reads the control value, while IsTaskPaneEnabled reads
             // _selectedProjector.SystemConfig, so the two agree only after the SystemConfig read
             // has filled the control.
-            bool isPIP = paramSystemConfig.Value == (int)SystemConfig.Normal;
+            bool isPIP = paramSystemConfig.Value == (int)SystemConfig.PIP;
 
             linkPIPMode.Enabled = isPIP;
             taskPanePIP.Enabled = isPIP;
@@ -570,7 +571,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    if (_selectedProjector.SystemConfig == SystemConfig.Normal)
+                    if (_selectedProjector.SystemConfig == SystemConfig.PIP)
                     {
                         return false;
                     }
@@ -612,13 +613,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
                     // the listed models and enables it for every other model.
                     switch (_selectedProjector.Information.ModelID)
                     {
-                        case ModelType.VU:
                         case ModelType.SuperQuad:
-                        case ModelType.Lightning1DPlus:
-                        case ModelType.Lightning1CHDPlus:
-                        case ModelType.Lightning1H:
-                        case ModelType.ValeraH51:
-                        case ModelType.ValeraX51:
                             buttonLensCalibrate.Enabled = false;
                             break;
                         default:

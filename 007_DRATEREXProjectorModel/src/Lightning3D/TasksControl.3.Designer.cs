@@ -1,5 +1,6 @@
 using DRATEREX.Controls;
 using System.Drawing;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Lightning3D
 {

@@ -10,11 +10,9 @@
  */
 using System;
 using System.Windows.Forms;
-using DRATEREX.Projector.Base;
-using DRATEREX.Projector.Elp;
-using DRATEREX.Projector.Edi;
 using System.ComponentModel;
 using System.Drawing;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Lightning3D
 {

@@ -10,12 +10,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.StringLocalizer;
-using DRATEREX.Control.Power;
-using DRATEREX.Control.Tasks;
 
-using DRATEREX.Projector.Control;
-using DRATEREX.Projector.Control.Lightning3D;
 
 #endregion
 

@@ -16,7 +16,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramLamp2Serial.Indent2 = 109;
             this.paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
             this.paramLamp2Serial.Name = "paramLamp2Serial";
-            this.paramLamp2Serial.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.Lamp2Serial;
+            this.paramLamp2Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Serial;
             this.paramLamp2Serial.Size = new System.Drawing.Size(271, 27);
             this.paramLamp2Serial.TabIndex = 28;
             this.paramLamp2Serial.TabStop = false;
@@ -31,7 +31,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramLamp1Serial.Indent2 = 109;
             this.paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
             this.paramLamp1Serial.Name = "paramLamp1Serial";
-            this.paramLamp1Serial.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.Lamp1Serial;
+            this.paramLamp1Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Serial;
             this.paramLamp1Serial.Size = new System.Drawing.Size(271, 27);
             this.paramLamp1Serial.TabIndex = 27;
             this.paramLamp1Serial.TabStop = false;
@@ -77,7 +77,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
-            this.param3DBoardID.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.BoardID3D;
+            this.param3DBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new System.Drawing.Size(271, 33);
             this.param3DBoardID.TabIndex = EBMASK_N;
             this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -91,7 +91,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
-            this.param3DFirmwareVer.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.FirmwareVersion3D;
+            this.param3DFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion3D;
             this.param3DFirmwareVer.Size = new System.Drawing.Size(271, 27);
             this.param3DFirmwareVer.TabIndex = EBMASK_M;
             this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -121,7 +121,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new System.Drawing.Point(2, 322);
             this.paramSeqVer.Name = "paramSeqVer";
-            this.paramSeqVer.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.SequenceVersion;
+            this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SequenceVersion;
             this.paramSeqVer.Size = new System.Drawing.Size(275, 44);
             this.paramSeqVer.TabIndex = 7;
             this.paramSeqVer.TabStop = false;
@@ -136,7 +136,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramLensVer.Indent2 = 109;
             this.paramLensVer.Location = new System.Drawing.Point(2, 295);
             this.paramLensVer.Name = "paramLensVer";
-            this.paramLensVer.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.LensVersion;
+            this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.LensVersion;
             this.paramLensVer.Size = new System.Drawing.Size(275, 27);
             this.paramLensVer.TabIndex = 6;
             this.paramLensVer.TabStop = false;
@@ -151,7 +151,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramBoardID.Indent2 = 109;
             this.paramBoardID.Location = new System.Drawing.Point(2, 268);
             this.paramBoardID.Name = "paramBoardID";
-            this.paramBoardID.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.BoardID;
+            this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID;
             this.paramBoardID.Size = new System.Drawing.Size(275, 27);
             this.paramBoardID.TabIndex = 5;
             this.paramBoardID.TabStop = false;
@@ -183,7 +183,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";
-            this.paramFactoryROM.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.FactoryROMVersion;
+            this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryROMVersion;
             this.paramFactoryROM.Size = new System.Drawing.Size(275, 44);
             this.paramFactoryROM.TabIndex = 3;
             this.paramFactoryROM.TabStop = false;
@@ -198,7 +198,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramFirmwareVer.Indent2 = 109;
             this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
             this.paramFirmwareVer.Name = "paramFirmwareVer";
-            this.paramFirmwareVer.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.FirmwareVersion;
+            this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion;
             this.paramFirmwareVer.Size = new System.Drawing.Size(275, 27);
             this.paramFirmwareVer.TabIndex = 2;
             this.paramFirmwareVer.TabStop = false;
@@ -213,7 +213,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramSoftwareVer.Indent2 = 109;
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
             this.paramSoftwareVer.Name = "paramSoftwareVer";
-            this.paramSoftwareVer.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.SoftwareVersion;
+            this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftwareVer.Size = new System.Drawing.Size(275, 27);
             this.paramSoftwareVer.TabIndex = 1;
             this.paramSoftwareVer.TabStop = false;
@@ -245,7 +245,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.Serial;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 38);
             this.paramProjectorSerial.TabIndex = EBMASK_N;
             this.paramProjectorSerial.TabStop = false;
@@ -260,7 +260,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.ModelName;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorModel.TabIndex = EBMASK_M;
             this.paramProjectorModel.TabStop = false;
@@ -370,7 +370,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramBlackLevelOffset.Indent3 = 245;
             this.paramBlackLevelOffset.Location = new System.Drawing.Point(2, 293);
             this.paramBlackLevelOffset.Name = "paramBlackLevelOffset";
-            this.paramBlackLevelOffset.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.BlackLevelOffset;
+            this.paramBlackLevelOffset.Parameter = DRATEREX.Tools.ProjectorCommand.BlackLevelOffset;
             this.paramBlackLevelOffset.Size = new System.Drawing.Size(275, 50);
             this.paramBlackLevelOffset.TabIndex = 5;
             // 
@@ -388,7 +388,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramSaturation.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.Saturation;
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 42);
             this.paramSaturation.TabIndex = 4;
             // 
@@ -406,7 +406,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramHue.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.Hue;
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(275, 38);
             this.paramHue.TabIndex = 3;
             // 
@@ -445,7 +445,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 126);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.Gamma;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(275, 50);
             this.paramGamma.TabIndex = 2;
             // 
@@ -463,7 +463,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramContrast.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.Contrast;
+            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(275, 42);
             this.paramContrast.TabIndex = 1;
             // 
@@ -481,7 +481,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramBrightness.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.Brightness;
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             // 
@@ -603,7 +603,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramOverscan.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.Overscan;
+            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(275, 56);
             this.paramOverscan.TabIndex = 1;
             // 
@@ -616,7 +616,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.AspectRatio;
+            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(275, 36);
             this.paramAspectRatio.TabIndex = 0;
             // 
@@ -676,7 +676,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBWidthR.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendRight;
+            this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRight;
             this.paramEBWidthR.Size = new System.Drawing.Size(275, 50);
             this.paramEBWidthR.TabIndex = 3;
             // 
@@ -695,7 +695,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBWidthL.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendLeft;
+            this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft;
             this.paramEBWidthL.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthL.TabIndex = 2;
             // 
@@ -714,7 +714,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBWidthB.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendBottom;
+            this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom;
             this.paramEBWidthB.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthB.TabIndex = 1;
             // 
@@ -733,7 +733,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBWidthT.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendTop;
+            this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTop;
             this.paramEBWidthT.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthT.TabIndex = 0;
             // 
@@ -800,7 +800,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBBLURBRY4.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendBLUY4;
+            this.paramEBBLURBRY4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY4;
             this.paramEBBLURBRY4.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURBRY4.TabIndex = 7;
             // 
@@ -819,7 +819,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBBLURBRX4.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendBLUX4;
+            this.paramEBBLURBRX4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX4;
             this.paramEBBLURBRX4.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURBRX4.TabIndex = 6;
             // 
@@ -855,7 +855,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBBLURBLY3.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendBLUY3;
+            this.paramEBBLURBLY3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY3;
             this.paramEBBLURBLY3.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURBLY3.TabIndex = 5;
             // 
@@ -874,7 +874,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBBLURBLX3.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendBLUX3;
+            this.paramEBBLURBLX3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX3;
             this.paramEBBLURBLX3.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURBLX3.TabIndex = 4;
             // 
@@ -910,7 +910,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBBLURTRY2.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendBLUY2;
+            this.paramEBBLURTRY2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY2;
             this.paramEBBLURTRY2.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURTRY2.TabIndex = 3;
             // 
@@ -929,7 +929,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBBLURTRX2.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendBLUX2;
+            this.paramEBBLURTRX2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX2;
             this.paramEBBLURTRX2.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURTRX2.TabIndex = 2;
             // 
@@ -965,7 +965,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBBLURTLY1.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendBLUY1;
+            this.paramEBBLURTLY1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY1;
             this.paramEBBLURTLY1.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURTLY1.TabIndex = 1;
             // 
@@ -984,7 +984,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBBLURTLX1.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendBLUX1;
+            this.paramEBBLURTLX1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX1;
             this.paramEBBLURTLX1.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURTLX1.TabIndex = 0;
             // 
@@ -1051,7 +1051,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBBLUBR.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendBLUBottomRight;
+            this.paramEBBLUBR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomRight;
             this.paramEBBLUBR.Size = new System.Drawing.Size(275, 49);
             this.paramEBBLUBR.TabIndex = 8;
             // 
@@ -1070,7 +1070,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBBLUBL.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendBLUBottomLeft;
+            this.paramEBBLUBL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomLeft;
             this.paramEBBLUBL.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUBL.TabIndex = 7;
             // 
@@ -1089,7 +1089,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBBLUB.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendBLUBottom;
+            this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom;
             this.paramEBBLUB.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUB.TabIndex = 6;
             // 
@@ -1125,7 +1125,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBBLUMR.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendBLUMiddleRight;
+            this.paramEBBLUMR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleRight;
             this.paramEBBLUMR.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLUMR.TabIndex = 5;
             // 
@@ -1144,7 +1144,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBBLUML.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendBLUMiddleLeft;
+            this.paramEBBLUML.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleLeft;
             this.paramEBBLUML.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUML.TabIndex = 4;
             // 
@@ -1163,7 +1163,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBBLUUnBlended.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendBLUUnBlended;
+            this.paramEBBLUUnBlended.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUUnBlended;
             this.paramEBBLUUnBlended.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUUnBlended.TabIndex = 3;
             // 
@@ -1199,7 +1199,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBBLUTR.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendBLUTopRight;
+            this.paramEBBLUTR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopRight;
             this.paramEBBLUTR.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLUTR.TabIndex = 2;
             // 
@@ -1218,7 +1218,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBBLUTL.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendBLUTopLeft;
+            this.paramEBBLUTL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopLeft;
             this.paramEBBLUTL.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUTL.TabIndex = 1;
             // 
@@ -1237,7 +1237,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0,
             0,
             0});
-            this.paramEBBLUT.Parameter = DRATEREX.Projector.Model.Lightning3D.ProjectorCommand.EdgeBlendBLUTop;
+            this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop;
             this.paramEBBLUT.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUT.TabIndex = 0;
             // 

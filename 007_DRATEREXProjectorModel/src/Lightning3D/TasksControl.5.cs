@@ -4,9 +4,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
-using DRATEREX.Projector.FormsExtension;
-using DRATEREX.Tools.DirectDraw;
 
 namespace DRATEREX.Projector.Model.Lightning3D
 {

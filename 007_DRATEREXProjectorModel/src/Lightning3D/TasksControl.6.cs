@@ -5,6 +5,7 @@
  */
 using System.ComponentModel;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Lightning3D {
     /// <summary>
@@ -13,6 +14,7 @@ namespace DRATEREX.Projector.Model.Lightning3D {
     public partial class TasksControl : UserControl, ITasksControl {
 
         #region AsyncStateData Class
+#if false
         private sealed class AsyncStateData {
 
             private ProjectorViewElement _viewElement;
@@ -60,6 +62,7 @@ namespace DRATEREX.Projector.Model.Lightning3D {
                 }
             }
         }
+#endif
         #endregion
     }
 }

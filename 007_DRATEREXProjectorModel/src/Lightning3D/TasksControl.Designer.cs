@@ -91,7 +91,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
         /// </summary>
         internal void UpdatePIPTaskPaneUI()
         {
-            if (_selectedProjector.SystemConfig == SystemConfig.Normal)
+            if (_selectedProjector.SystemConfig == SystemConfig.PIP)
             {
                 bool isValueOn = paramPIPMode.Value != 0;
                 paramPIPInput.Enabled = isValueOn;

@@ -5,6 +5,7 @@ using DRATEREX.Tools.Warp;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.MVision18000WU
 {

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Tools;
 using DRATEREX.Controls;
-using DRATEREX.Projector.UI;
-using DRATEREX.Projector.Commands;
 using System.Drawing.Text;
 
 namespace DRATEREX.Projector.Model.MVision18000WU

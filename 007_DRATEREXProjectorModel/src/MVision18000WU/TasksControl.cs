@@ -1,5 +1,4 @@
 using DRATEREX.Tools;
-using DRATEREX.Projector.Base;
 using DRATEREX.Controls;
 using System;
 using System.ComponentModel;

@@ -7,10 +7,10 @@ using System.Xml.Serialization;
 
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
-using DRATEREX.Tools.Serialization;
 using DRATEREX.Tools.Warp;
 
 using DRATEREX.Projector.Groups;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.MVision21000WU
 {
@@ -62,7 +62,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 
           private void Init()
           {
-               this.InitModel( ModelType.MV21000WU );
+               this.InitModel( ModelType.MVision21000WU );
           }
 
           #region Virtual
@@ -128,7 +128,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                          TestPattern = TestPattern2.Black;
                          break;
                     case GroupTestPattern.CheckerBoard:
-                         TestPattern = TestPattern2.CheckerBoard;
+                         TestPattern = TestPattern2.ANSICheckBoard;
                          break;
                     case GroupTestPattern.ColourBar:
                          TestPattern = TestPattern2.ColorBar;
@@ -140,7 +140,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                          TestPattern = TestPattern2.Off;
                          break;
                     case GroupTestPattern.AlignmentGrid:
-                         TestPattern = TestPattern2.AlignmentGrid;
+                         TestPattern = TestPattern2.Crosshatch;
                          break;
                }
           }
@@ -156,7 +156,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case GroupTestPattern.Black:
                          return (int)TestPattern2.Black;
                     case GroupTestPattern.CheckerBoard:
-                         return (int)TestPattern2.CheckerBoard;
+                         return (int)TestPattern2.ANSICheckBoard;
                     case GroupTestPattern.ColourBar:
                          return (int)TestPattern2.ColorBar;
                     case GroupTestPattern.White:
@@ -164,7 +164,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case GroupTestPattern.Off:
                          return (int)TestPattern2.Off;
                     case GroupTestPattern.AlignmentGrid:
-                         return (int)TestPattern2.AlignmentGrid;
+                         return (int)TestPattern2.Crosshatch;
                }
                // -1 is returned for any group value this model does not map.
                return -1;
@@ -184,7 +184,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                          Input = InputMV.HDBaseT;
                          break;
                     case GroupInput.SDI3G:
-                         Input = InputMV.SDI3G;
+                         Input = InputMV.ThreeGSDI;
                          break;
                     case GroupInput.DisplayPort1:
                          Input = InputMV.DisplayPort1;
@@ -206,7 +206,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case GroupInput.HDBaseT:
                          return (int)InputMV.HDBaseT;
                     case GroupInput.SDI3G:
-                         return (int)InputMV.SDI3G;
+                         return (int)InputMV.ThreeGSDI;
                     case GroupInput.DisplayPort1:
                          return (int)InputMV.DisplayPort1;
                     case GroupInput.DisplayPort2:
@@ -224,10 +224,10 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                switch (parameter)
                {
                     case GroupOrientation.DesktopFront:
-                         Orientation = Orientation.RearRight;
+                         Orientation = Orientation.RearTableTop;
                          break;
                     case GroupOrientation.DesktopRear:
-                         Orientation = Orientation.Frontright;
+                         Orientation = Orientation.FrontTableTop;
                          break;
                     case GroupOrientation.CeilingFront:
                          Orientation = Orientation.RearCeiling;
@@ -243,9 +243,9 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                switch (parameter)
                {
                     case GroupOrientation.DesktopFront:
-                         return (int)Orientation.RearRight;
+                         return (int)Orientation.RearTableTop;
                     case GroupOrientation.DesktopRear:
-                         return (int)Orientation.Frontright;
+                         return (int)Orientation.FrontTableTop;
                     case GroupOrientation.CeilingFront:
                          return (int)Orientation.RearCeiling;
                     case GroupOrientation.CeilingRear:
@@ -512,13 +512,13 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                switch (parameter)
                {
                     case GroupDarkTime3D.t650µs:
-                         DarkTime3D = DarkTime3D.t650µs;
+                         DarkTime3D = DarkTime3D.t650us;
                          break;
                     case GroupDarkTime3D.t1300µs:
-                         DarkTime3D = DarkTime3D.t1300µs;
+                         DarkTime3D = DarkTime3D.t1300us;
                          break;
                     case GroupDarkTime3D.t1950µs:
-                         DarkTime3D = DarkTime3D.t1950µs;
+                         DarkTime3D = DarkTime3D.t1950us;
                          break;
                }
           }
@@ -528,11 +528,11 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                switch (parameter)
                {
                     case GroupDarkTime3D.t650µs:
-                         return (int)DarkTime3D.t650µs;
+                         return (int)DarkTime3D.t650us;
                     case GroupDarkTime3D.t1300µs:
-                         return (int)DarkTime3D.t1300µs;
+                         return (int)DarkTime3D.t1300us;
                     case GroupDarkTime3D.t1950µs:
-                         return (int)DarkTime3D.t1950µs;
+                         return (int)DarkTime3D.t1950us;
                }
                return -1;
           }
@@ -590,20 +590,20 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                                    case ProjectorCommand.EdgeBlendTop:
                                    case ProjectorCommand.EdgeBlendRight:
                                    case ProjectorCommand.EdgeBlendBottom:
-                                   case ProjectorCommand.EdgeBlendBluTop:
-                                   case ProjectorCommand.EdgeBlendBluBottom:
-                                   case ProjectorCommand.EdgeBlendBluLeft:
-                                   case ProjectorCommand.EdgeBlendBluRight:
-                                   case ProjectorCommand.EdgeBlendBluRed:
-                                   case ProjectorCommand.EdgeBlendBluGreen:
-                                   case ProjectorCommand.EdgeBlendBluBlue:
-                                   case ProjectorCommand.EdgeBlendBluAll:
+                                   case ProjectorCommand.EdgeBlendBLUTop:
+                                   case ProjectorCommand.EdgeBlendBLUBottom:
+                                   case ProjectorCommand.EdgeBlendBLULeft:
+                                   case ProjectorCommand.EdgeBlendBLURight:
+                                   case ProjectorCommand.EdgeBlendBLURed:
+                                   case ProjectorCommand.EdgeBlendBLUGreen:
+                                   case ProjectorCommand.EdgeBlendBLUBlue:
+                                   case ProjectorCommand.EdgeBlendBLUAll:
                                    case ProjectorCommand.EdgeBlendLeftStart:
                                    case ProjectorCommand.EdgeBlendRightStart:
                                    case ProjectorCommand.EdgeBlendTopStart:
                                    case ProjectorCommand.EdgeBlendBottomStart:
                                    case ProjectorCommand.EdgeBlendGammaAdjust:
-                                   case ProjectorCommand.EdgeBlendBluGammaAdjust:
+                                   case ProjectorCommand.EdgeBlendBLUGammaAdjust:
                                         add = true;
                                         command = info.Command;
                                         break;
@@ -634,7 +634,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 
           WarpConnectionType IWarpProjector.ConnectionType
           {
-               get { return WarpConnectionType.TcpIp; }
+               get { return WarpConnectionType.TcpIP; }
           }
 
           bool IWarpProjector.SupportsOverlay
@@ -746,7 +746,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.BlueGain:
                          packet.SetValue(BlueGain);
                          break;
-                    case ProjectorCommand.AutoPattern:
+                    case ProjectorCommand.AutoTestPattern:
                          packet.SetValue01(AutoTestPattern);
                         break;
                     case ProjectorCommand.RedChromaX:
@@ -923,7 +923,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.AspectRatio:
                         packet.SetValue( (int)AspectRatio );
                          break;
-                    case ProjectorCommand.OverScan:
+                    case ProjectorCommand.Overscan:
                         packet.SetValue( (int)OverScan );
                          break;
                     case ProjectorCommand.DigitalZoom:
@@ -953,28 +953,28 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.Rotation:
                         packet.SetValue( Rotation );
                         break;
-                    case ProjectorCommand.UpperLeftX:
+                    case ProjectorCommand.Corner4ULX:
                         packet.SetValue( _4cornerUL.X );
                         break;
-                    case ProjectorCommand.UpperLeftY:
+                    case ProjectorCommand.Corner4ULY:
                         packet.SetValue( _4cornerUL.Y );
                         break;
-                    case ProjectorCommand.UpperRightX:
+                    case ProjectorCommand.Corner4URX:
                         packet.SetValue( _4cornerUR.X );
                         break;
-                    case ProjectorCommand.UpperRightY:
+                    case ProjectorCommand.Corner4URY:
                         packet.SetValue( _4cornerUR.Y );
                         break;
-                    case ProjectorCommand.LowerLeftX:
+                    case ProjectorCommand.Corner4LLX:
                         packet.SetValue( _4cornerLL.X );
                         break;
-                    case ProjectorCommand.LowerLeftY:
+                    case ProjectorCommand.Corner4LLY:
                         packet.SetValue( _4cornerLL.Y );
                         break;
-                    case ProjectorCommand.LowerRightX:
+                    case ProjectorCommand.Corner4LRX:
                         packet.SetValue( _4cornerLR.X );
                         break;
-                    case ProjectorCommand.LowerRightY:
+                    case ProjectorCommand.Corner4LRY:
                         packet.SetValue( _4cornerLR.Y );
                         break;
                     case ProjectorCommand.ArcTop:
@@ -1052,28 +1052,28 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.EdgeBlendBottom:
                          packet.SetValue(EdgeBlendBottom);
                          break;
-                    case ProjectorCommand.EdgeBlendBluTop:
+                    case ProjectorCommand.EdgeBlendBLUTop:
                          packet.SetValue(EdgeBlendBluTop);
                          break;
-                    case ProjectorCommand.EdgeBlendBluBottom:
+                    case ProjectorCommand.EdgeBlendBLUBottom:
                          packet.SetValue(EdgeBlendBluBottom);
                          break;
-                    case ProjectorCommand.EdgeBlendBluLeft:
+                    case ProjectorCommand.EdgeBlendBLULeft:
                          packet.SetValue(EdgeBlendBluLeft);
                          break;
-                    case ProjectorCommand.EdgeBlendBluRight:
+                    case ProjectorCommand.EdgeBlendBLURight:
                          packet.SetValue(EdgeBlendBluRight);
                          break;
-                    case ProjectorCommand.EdgeBlendBluRed:
+                    case ProjectorCommand.EdgeBlendBLURed:
                          packet.SetValue(EdgeBlendBluRed);
                          break;
-                    case ProjectorCommand.EdgeBlendBluGreen:
+                    case ProjectorCommand.EdgeBlendBLUGreen:
                          packet.SetValue(EdgeBlendBluGreen);
                          break;
-                    case ProjectorCommand.EdgeBlendBluBlue:
+                    case ProjectorCommand.EdgeBlendBLUBlue:
                          packet.SetValue(EdgeBlendBluBlue);
                          break;
-                    case ProjectorCommand.EdgeBlendBluAll:
+                    case ProjectorCommand.EdgeBlendBLUAll:
                          packet.SetValue(EdgeBlendBluAll);
                          break;
                     case ProjectorCommand.EdgeBlendLeftStart:
@@ -1115,10 +1115,10 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.Signal:
                         packet.SetValue(Signal);
                         break;
-                    case ProjectorCommand.HorizontalRate:
+                    case ProjectorCommand.HRefreshRate:
                         packet.SetValue(HRefresh);
                         break;
-                    case ProjectorCommand.VerticalRate:
+                    case ProjectorCommand.VRefreshRate:
                         packet.SetValue(VRefresh);
                         break;
                     case ProjectorCommand.PixelClock:
@@ -1184,7 +1184,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.StandbyMode:
                          packet.SetValue((int)StandbyMode);
                         break;
-                    case ProjectorCommand.ImageLatency:
+                    case ProjectorCommand.Latency:
                          packet.SetValue((int)ImageLatency );
                          break;
                     case ProjectorCommand.PicMuteConfig:
@@ -1199,7 +1199,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.OSDLanguage:
                          packet.SetValue((int)OSDLanguage);
                          break;
-                    case ProjectorCommand.OSDMenuPosition:
+                    case ProjectorCommand.OsdMenuPosition:
                          packet.SetValue((int)OSDMenuPos);
                          break;
                     case ProjectorCommand.OSDTransparency:
@@ -1235,7 +1235,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.LanAmxControl:
                          packet.SetValue01(LanAmxControl);
                          break;
-                    case ProjectorCommand.LanMAC:
+                    case ProjectorCommand.LanMac:
                          packet.SetValue(MAC);
                          break;
                     case ProjectorCommand.IREnable:
@@ -1253,7 +1253,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.PipPosition:
                          packet.SetValue((int)PipPosition);
                          break;
-                    case ProjectorCommand.ACvoltage:
+                    case ProjectorCommand.ACVoltage:
                         packet.SetValue(ACVoltage);
                         break;
                     case ProjectorCommand.AtmosAltitude:
@@ -1277,19 +1277,19 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.LaserPowerInfo:
                         packet.SetValue(LaserPowerInfo);
                         break;
-                    case ProjectorCommand.PowerInTemp:
+                    case ProjectorCommand.PowerInTemperature:
                          packet.SetValue(PowerInTemp);
                          break;
-                    case ProjectorCommand.RadiatorInTemp:
+                    case ProjectorCommand.RadiatorInTemperature:
                          packet.SetValue(RadiatorInTemp);
                          break;
                     case ProjectorCommand.DMDTemp:
                          packet.SetValue(DMDTemp);
                          break;
-                    case ProjectorCommand.LaserBank1Temp:
+                    case ProjectorCommand.LaserBank1Temperature:
                          packet.SetValue(LaserBank1Temp);
                          break;
-                    case ProjectorCommand.LaserBank2Temp:
+                    case ProjectorCommand.LaserBank2Temperature:
                          packet.SetValue(LaserBank2Temp);
                          break;
                     case ProjectorCommand.WaterPumpSpeed:
@@ -1319,10 +1319,10 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.DMDTemp_Hot:
                          packet.SetValue(DMDTempHot);
                          break;
-                    case ProjectorCommand.PWNbr1Temp:
+                    case ProjectorCommand.PWNbr1Temperature:
                          packet.SetValue(PWNbr1Temp);
                          break;
-                    case ProjectorCommand.PWNbr2Temp:
+                    case ProjectorCommand.PWNbr2Temperature:
                          packet.SetValue(PWNbr2Temp);
                          break;
                     case ProjectorCommand.AutoPowerOn:
@@ -1469,7 +1469,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.BlueLift:
                          BlueLift = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.AutoPattern:
+                    case ProjectorCommand.AutoTestPattern:
                          AutoTestPattern = dat.GetBoolValue();
                          break;
                     case ProjectorCommand.RedChromaX:
@@ -1682,7 +1682,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.ConstantBrightness:
                          ConstantBrightness = dat.GetBoolValue();
                          break;
-                    case ProjectorCommand.OverScan:
+                    case ProjectorCommand.Overscan:
                         OverScan = (Overscan)dat.GetEnum( typeof(Overscan) );
                          break;
                     case ProjectorCommand.AspectRatio:
@@ -1696,14 +1696,14 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                          break;
                     // One bounds packet carries both limits, and the high and low values are taken
                     // from it separately.
-                    case ProjectorCommand.DigitalZoomPanBounds:
+                    case ProjectorCommand.DigitalPanBounds:
                          DigitalZoomPanBoundsHigh = dat.GetDigiHighValue();
                          DigitalZoomPanBoundsLow = dat.GetDigiLowValue();
                          break;
                     case ProjectorCommand.DigitalZoomScan:
                          DigitalZoomScan = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.DigitalZoomScanBounds:
+                    case ProjectorCommand.DigitalScanBounds:
                          DigitalZoomScanBoundsHigh = dat.GetDigiHighValue();
                          DigitalZoomScanBoundsLow = dat.GetDigiLowValue();
                          break;
@@ -1734,28 +1734,28 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.Rotation:
                         Rotation = dat.GetIntegerValue();
                         break;
-                    case ProjectorCommand.UpperLeftX:
+                    case ProjectorCommand.Corner4ULX:
                          _4cornerUL.X = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.UpperLeftY:
+                    case ProjectorCommand.Corner4ULY:
                          _4cornerUL.Y = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.UpperRightX:
+                    case ProjectorCommand.Corner4URX:
                          _4cornerUR.X = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.UpperRightY:
+                    case ProjectorCommand.Corner4URY:
                          _4cornerUR.Y = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.LowerLeftX:
+                    case ProjectorCommand.Corner4LLX:
                          _4cornerLL.X = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.LowerLeftY:
+                    case ProjectorCommand.Corner4LLY:
                          _4cornerLL.Y = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.LowerRightX:
+                    case ProjectorCommand.Corner4LRX:
                          _4cornerLR.X = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.LowerRightY:
+                    case ProjectorCommand.Corner4LRY:
                          _4cornerLR.Y = dat.GetIntegerValue();
                          break;
                     case ProjectorCommand.ArcTop:
@@ -1815,28 +1815,28 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.EdgeBlendBottom:
                          EdgeBlendBottom = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.EdgeBlendBluTop:
+                    case ProjectorCommand.EdgeBlendBLUTop:
                          EdgeBlendBluTop = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.EdgeBlendBluBottom:
+                    case ProjectorCommand.EdgeBlendBLUBottom:
                          EdgeBlendBluBottom = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.EdgeBlendBluLeft:
+                    case ProjectorCommand.EdgeBlendBLULeft:
                          EdgeBlendBluLeft = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.EdgeBlendBluRight:
+                    case ProjectorCommand.EdgeBlendBLURight:
                          EdgeBlendBluRight = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.EdgeBlendBluRed:
+                    case ProjectorCommand.EdgeBlendBLURed:
                          EdgeBlendBluRed = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.EdgeBlendBluGreen:
+                    case ProjectorCommand.EdgeBlendBLUGreen:
                          EdgeBlendBluGreen = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.EdgeBlendBluBlue:
+                    case ProjectorCommand.EdgeBlendBLUBlue:
                          EdgeBlendBluBlue = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.EdgeBlendBluAll:
+                    case ProjectorCommand.EdgeBlendBLUAll:
                          EdgeBlendBluAll = dat.GetIntegerValue();
                          break;
                     case ProjectorCommand.EdgeBlendLeftStart:
@@ -1875,7 +1875,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.OSDLanguage:
                          OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage));
                          break;
-                    case ProjectorCommand.OSDMenuPosition:
+                    case ProjectorCommand.OsdMenuPosition:
                          OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition));
                          break;
                     case ProjectorCommand.OSDTransparency:
@@ -1926,7 +1926,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.StandbyMode:
                          StandbyMode = (StandbyModeMV)dat.GetEnum(typeof(StandbyModeMV));
                          break;
-                    case ProjectorCommand.ImageLatency:
+                    case ProjectorCommand.Latency:
                          ImageLatency = (ImageLatency)dat.GetEnum(typeof(ImageLatency));
                          break;
                     case ProjectorCommand.PicMuteConfig:
@@ -1954,7 +1954,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                          LanAmxControl = dat.GetBoolValue();
                          break;
                     // The MAC value is not taken from replies, so MAC is left unchanged.
-                    case ProjectorCommand.LanMAC:
+                    case ProjectorCommand.LanMac:
                          break;
                     case ProjectorCommand.ShutterActive:
                          ShutterActive = dat.GetBoolValue();
@@ -1976,10 +1976,10 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.Signal:
                         Signal = dat.GetStringValue();
                         break;
-                    case ProjectorCommand.HorizontalRate:
+                    case ProjectorCommand.HRefreshRate:
                         HRefresh  = dat.GetStringValue();
                         break;
-                    case ProjectorCommand.VerticalRate:
+                    case ProjectorCommand.VRefreshRate:
                         VRefresh  = dat.GetStringValue();
                         break;
                     case ProjectorCommand.PixelClock:
@@ -1988,7 +1988,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.TotalHours:
                          TotalHours = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.ACvoltage:
+                    case ProjectorCommand.ACVoltage:
                         ACVoltage = dat.GetStringValue();
                         break;
                     case ProjectorCommand.AtmosAltitude:
@@ -2012,19 +2012,19 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.LaserPowerInfo:
                         LaserPowerInfo = dat.GetIntegerValue();
                         break;
-                    case ProjectorCommand.PowerInTemp:
+                    case ProjectorCommand.PowerInTemperature:
                          PowerInTemp = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.RadiatorInTemp:
+                    case ProjectorCommand.RadiatorInTemperature:
                          RadiatorInTemp = dat.GetIntegerValue();
                          break;
                     case ProjectorCommand.DMDTemp:
                          DMDTemp = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.LaserBank1Temp:
+                    case ProjectorCommand.LaserBank1Temperature:
                          LaserBank1Temp = dat.GetIntegerValue();
                          break;
-                    case ProjectorCommand.LaserBank2Temp:
+                    case ProjectorCommand.LaserBank2Temperature:
                          LaserBank2Temp = dat.GetIntegerValue();
                          break;
                     case ProjectorCommand.WaterPumpSpeed:
@@ -2054,10 +2054,10 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.DMDTemp_Hot:
                          DMDTempHot = dat.GetStringValue();
                          break;
-                    case ProjectorCommand.PWNbr1Temp:
+                    case ProjectorCommand.PWNbr1Temperature:
                          PWNbr1Temp = dat.GetStringValue();
                          break;
-                    case ProjectorCommand.PWNbr2Temp:
+                    case ProjectorCommand.PWNbr2Temperature:
                          PWNbr2Temp = dat.GetStringValue();
                          break;
                     case ProjectorCommand.ErrorStatus:

@@ -59,26 +59,26 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 
             // Each corner is stored as two separate integer parameters, H for X and V for Y,
             // rather than as one Point value. ReadSettings rebuilds the Point from these pairs.
-            WriteParameter(writer, ProjectorCommand.Corner4ULH, projector.Corner4UL.X);
-            WriteParameter(writer, ProjectorCommand.Corner4ULV, projector.Corner4UL.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4URH, projector.Corner4UR.X);
-            WriteParameter(writer, ProjectorCommand.Corner4URV, projector.Corner4UR.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4LLH, projector.Corner4LL.X);
-            WriteParameter(writer, ProjectorCommand.Corner4LLV, projector.Corner4LL.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4LRH, projector.Corner4LR.X);
-            WriteParameter(writer, ProjectorCommand.Corner4LRV, projector.Corner4LR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4ULX, projector.Corner4UL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4ULY, projector.Corner4UL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4URX, projector.Corner4UR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4URY, projector.Corner4UR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LLX, projector.Corner4LL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LLY, projector.Corner4LL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LRX, projector.Corner4LR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LRY, projector.Corner4LR.Y);
 
             WriteParameter(writer, ProjectorCommand.EdgeBlendTop, projector.EdgeBlendTop);
             WriteParameter(writer, ProjectorCommand.EdgeBlendBottom, projector.EdgeBlendBottom);
             WriteParameter(writer, ProjectorCommand.EdgeBlendLeft, projector.EdgeBlendLeft);
             WriteParameter(writer, ProjectorCommand.EdgeBlendRight, projector.EdgeBlendRight);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluTop, projector.EdgeBlendBluTop);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluBottom, projector.EdgeBlendBluBottom);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluLeft, projector.EdgeBlendBluLeft);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluRight, projector.EdgeBlendBluRight);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluRed, projector.EdgeBlendBluRed);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluGreen, projector.EdgeBlendBluGreen);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluBlue, projector.EdgeBlendBluBlue);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTop, projector.EdgeBlendBluTop);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottom, projector.EdgeBlendBluBottom);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLULeft, projector.EdgeBlendBluLeft);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLURight, projector.EdgeBlendBluRight);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLURed, projector.EdgeBlendBluRed);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUGreen, projector.EdgeBlendBluGreen);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBlue, projector.EdgeBlendBluBlue);
             WriteParameter(writer, ProjectorCommand.BlankingTop, projector.BlankingTop);
             WriteParameter(writer, ProjectorCommand.BlankingBottom, projector.BlankingBottom);
             WriteParameter(writer, ProjectorCommand.BlankingLeft, projector.BlankingLeft);
@@ -153,30 +153,30 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // its X and Y set before assignment, so no value carries over from the previous
             // corner.
             Point corner = Point.Empty;
-            corner.X = ReadIntParameter(reader, ProjectorCommand.Corner4ULH);
-            corner.Y = ReadIntParameter(reader, ProjectorCommand.Corner4ULV);
+            corner.X = ReadIntParameter(reader, ProjectorCommand.Corner4ULX);
+            corner.Y = ReadIntParameter(reader, ProjectorCommand.Corner4ULY);
             projector.Corner4UL = corner;
-            corner.X = ReadIntParameter(reader, ProjectorCommand.Corner4URH);
-            corner.Y = ReadIntParameter(reader, ProjectorCommand.Corner4URV);
+            corner.X = ReadIntParameter(reader, ProjectorCommand.Corner4URX);
+            corner.Y = ReadIntParameter(reader, ProjectorCommand.Corner4URY);
             projector.Corner4UR = corner;
-            corner.X = ReadIntParameter(reader, ProjectorCommand.Corner4LLH);
-            corner.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LLV);
+            corner.X = ReadIntParameter(reader, ProjectorCommand.Corner4LLX);
+            corner.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LLY);
             projector.Corner4LL = corner;
-            corner.X = ReadIntParameter(reader, ProjectorCommand.Corner4LRH);
-            corner.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LRV);
+            corner.X = ReadIntParameter(reader, ProjectorCommand.Corner4LRX);
+            corner.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LRY);
             projector.Corner4LR = corner;
 
             projector.EdgeBlendTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendTop);
             projector.EdgeBlendBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBottom);
             projector.EdgeBlendLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendLeft);
             projector.EdgeBlendRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendRight);
-            projector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluTop);
-            projector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluBottom);
-            projector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluLeft);
-            projector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRight);
-            projector.EdgeBlendBluRed = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRed);
-            projector.EdgeBlendBluGreen = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluGreen);
-            projector.EdgeBlendBluBlue = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluBlue);
+            projector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTop);
+            projector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottom);
+            projector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLULeft);
+            projector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLURight);
+            projector.EdgeBlendBluRed = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLURed);
+            projector.EdgeBlendBluGreen = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUGreen);
+            projector.EdgeBlendBluBlue = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBlue);
             projector.BlankingTop = ReadIntParameter(reader, ProjectorCommand.BlankingTop);
             projector.BlankingBottom = ReadIntParameter(reader, ProjectorCommand.BlankingBottom);
             projector.BlankingLeft = ReadIntParameter(reader, ProjectorCommand.BlankingLeft);

@@ -747,7 +747,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 145);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TEST_PATTERN;
+            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(275, 32);
             this.paramTestPattern.TabIndex = 2;
             this.paramTestPattern.ValueEnum = 0;
@@ -793,7 +793,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.INPUT;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
             this.paramInput.Size = new System.Drawing.Size(275, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -882,7 +882,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0});
             this.paramArcRight.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_ARC_RIGHT;
+            this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.ArcRight;
             this.paramArcRight.Size = new System.Drawing.Size(275, 51);
             this.paramArcRight.TabIndex = 11;
             this.paramArcRight.ValueEnum = 0;
@@ -903,7 +903,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0});
             this.paramArcLeft.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_ARC_LEFT;
+            this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.ArcLeft;
             this.paramArcLeft.Size = new System.Drawing.Size(275, 51);
             this.paramArcLeft.TabIndex = 10;
             this.paramArcLeft.ValueEnum = 0;
@@ -924,7 +924,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0});
             this.paramArcBottom.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_ARC_BOTTOM;
+            this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.ArcBottom;
             this.paramArcBottom.Size = new System.Drawing.Size(275, 51);
             this.paramArcBottom.TabIndex = 9;
             this.paramArcBottom.ValueEnum = 0;
@@ -945,7 +945,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0});
             this.paramArcTop.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_ARC_TOP;
+            this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.ArcTop;
             this.paramArcTop.Size = new System.Drawing.Size(275, 51);
             this.paramArcTop.TabIndex = 8;
             this.paramArcTop.ValueEnum = 0;
@@ -981,7 +981,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0});
-            this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_VERTICAL_PINCUSHION;
+            this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.VPinBarrel;
             this.paramVertPinBarrel.Size = new System.Drawing.Size(275, 44);
             this.paramVertPinBarrel.TabIndex = 55;
             this.paramVertPinBarrel.ValueEnum = 0;
@@ -1002,7 +1002,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0});
             this.paramHorzPinBarrel.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_HORIZONTAL_PINCUSHION;
+            this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.HPinBarrel;
             this.paramHorzPinBarrel.Size = new System.Drawing.Size(275, 51);
             this.paramHorzPinBarrel.TabIndex = 7;
             this.paramHorzPinBarrel.ValueEnum = 0;

@@ -13,7 +13,6 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 
     #region Private Members
 
-    private static readonly DPLogger log = new DPLogger("DRATEREX.Projector.Model.Views.MVision21000WU.TasksControl");
 
     #endregion
 
@@ -48,7 +47,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
       // AsyncState must be the AsyncStateData passed to the Begin call. Any other object gives
       // null here, and the next line then throws.
       AsyncStateData asyncData = asyncResult.AsyncState as AsyncStateData;
-      Projector projector = asyncData.ViewElement.Projector;
+      Projector projector = (Projector)asyncData.ViewElement.Projector;
 
       // End is called before any UI work, and once per Begin, so the read is completed before the
       // page shows its values.
@@ -92,7 +91,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
     private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
     {
       AsyncStateData asyncData = asyncResult.AsyncState as AsyncStateData;
-      Projector projector = asyncData.ViewElement.Projector;
+      Projector projector = (Projector)asyncData.ViewElement.Projector;
 
       projector.EndReadParameter(asyncResult);
 
@@ -393,22 +392,22 @@ namespace DRATEREX.Projector.Model.MVision21000WU
     {
       // Only the press is sent from MouseDown. The lens, zoom and focus buttons all use this
       // press-command pattern through ExecuteMouseCommand.
-      ExecuteMouseCommand(ProjectorCommand.ZoomInButtonPress);
+      ExecuteMouseCommand(ProjectorCommand.ZoomIn);
     }
 
     private void buttonZoomOut_MouseDown(object sender, MouseEventArgs e)
     {
-      ExecuteMouseCommand(ProjectorCommand.ZoomOutButtonPress);
+      ExecuteMouseCommand(ProjectorCommand.ZoomOut);
     }
 
     private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
     {
-      ExecuteMouseCommand(ProjectorCommand.FocusNearButtonPress);
+      ExecuteMouseCommand(ProjectorCommand.FocusNear);
     }
 
     private void buttonFocusFar_MouseDown(object sender, MouseEventArgs e)
     {
-      ExecuteMouseCommand(ProjectorCommand.FocusFarButtonPress);
+      ExecuteMouseCommand(ProjectorCommand.FocusFar);
     }
 
     private void buttonLensCentre_Click(object sender, EventArgs e)
@@ -420,22 +419,22 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 
     private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
     {
-      ExecuteMouseCommand(ProjectorCommand.LensUpButtonPress);
+      ExecuteMouseCommand(ProjectorCommand.LensUp);
     }
 
     private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
     {
-      ExecuteMouseCommand(ProjectorCommand.LensLeftButtonPress);
+      ExecuteMouseCommand(ProjectorCommand.LensLeft);
     }
 
     private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
     {
-      ExecuteMouseCommand(ProjectorCommand.LensRightButtonPress);
+      ExecuteMouseCommand(ProjectorCommand.LensRight);
     }
 
     private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
     {
-      ExecuteMouseCommand(ProjectorCommand.LensDownButtonPress);
+      ExecuteMouseCommand(ProjectorCommand.LensDown);
     }
 
     private void buttonApplyLan_Clicked(object sender, EventArgs e)
@@ -468,7 +467,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 
         List<ProjectorCommand> commands = new List<ProjectorCommand>();
 
-        commands.Add(ProjectorCommand.LanIPAddress);
+        commands.Add(ProjectorCommand.LanIpAddress);
         commands.Add(ProjectorCommand.LanSubnetMask);
         commands.Add(ProjectorCommand.LanGateway);
         // AMX control is written only in Active network mode. DNS and DHCP are stored on the model
@@ -526,7 +525,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
       {
         // The page is refreshed after the reset is sent so it reads back the device's values
         // rather than keeping the old entries.
-        ExecuteCommand(ProjectorCommand.McgdReset);
+        ExecuteCommand(ProjectorCommand.Mcgdreset);
         RefreshTaskPane(taskPaneColorMaxMCGD);
       }
     }
@@ -592,20 +591,20 @@ namespace DRATEREX.Projector.Model.MVision21000WU
       _selectedProjector.Tcgd2Data[13] = (float)nudTCGDCY2.Value;
 
       _selectedProjector.BeginWriteParameter(
-        ProjectorCommand.TcgdGX2,
-        ProjectorCommand.TcgdGY2,
-        ProjectorCommand.TcgdRX2,
-        ProjectorCommand.TcgdRY2,
-        ProjectorCommand.TcgdBX2,
-        ProjectorCommand.TcgdBY2,
-        ProjectorCommand.TcgdWX2,
-        ProjectorCommand.TcgdWY2,
-        ProjectorCommand.TcgdMX2,
-        ProjectorCommand.TcgdMY2,
-        ProjectorCommand.TcgdYX2,
-        ProjectorCommand.TcgdYY2,
-        ProjectorCommand.TcgdCX2,
-        ProjectorCommand.TcgdCY2);
+        ProjectorCommand.TcgdGx2,
+        ProjectorCommand.TcgdGy2,
+        ProjectorCommand.TcgdRx2,
+        ProjectorCommand.TcgdRy2,
+        ProjectorCommand.TcgdBx2,
+        ProjectorCommand.TcgdBy2,
+        ProjectorCommand.TcgdWx2,
+        ProjectorCommand.TcgdWy2,
+        ProjectorCommand.TcgdMx2,
+        ProjectorCommand.TcgdMy2,
+        ProjectorCommand.TcgdYx2,
+        ProjectorCommand.TcgdYy2,
+        ProjectorCommand.TcgdCx2,
+        ProjectorCommand.TcgdCy2);
     }
 
     private void btnResetTCGD2_Click(object sender, EventArgs e)
@@ -629,7 +628,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         _selectedView.LockInterval = 300; // HCGS6207 - Resetting Defaults on the 21K doesn't stay busy for long enough AFTER the projector becomes available again. 
         _selectedView.TimeStamp = DateTime.Now;
 
-        _selectedProjector.BeginSendCommand(ProjectorCommand.FactoryDefaults, true, true);
+        _selectedProjector.BeginSendCommand(ProjectorCommand.ResetFactoryDefaults, true, true);
 
         // Refreshing requests the Setup page values again after the reset command is issued.
         RefreshTaskPane(taskPaneSetup);
@@ -673,7 +672,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
     #region Task Paine Input Event Handlers
     private void buttonInputReSync_Clicked(object sender, EventArgs e)
     {
-      ExecuteCommand(ProjectorCommand.InputResync);
+      ExecuteCommand(ProjectorCommand.INPUT_RESYNC);
     }
     #endregion
     #region Task Paine EdgeBlend  Event Handlers
@@ -755,14 +754,14 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 
     private void buttonPIPSwap_Clicked(System.Object sender, System.EventArgs e)
     {
-      _selectedProjector.BeginSendCommand(ProjectorCommand.PIPSwap);
+      _selectedProjector.BeginSendCommand(ProjectorCommand.PipSwap);
     }
     #endregion    
     #region Manual Color Matching Event Handler
 
     private void buttonResetManualColorMatch_Clicked(object sender, System.EventArgs e)
     {
-      _selectedProjector.BeginSendCommand(ProjectorCommand.ManualColourMatchingReset);
+      _selectedProjector.BeginSendCommand(ProjectorCommand.ManualColourMatchReset);
       RefreshTaskPane(taskPaneManualColorMatching);
     }
 
@@ -774,13 +773,13 @@ namespace DRATEREX.Projector.Model.MVision21000WU
     {
       // Each step changes all edges at once, and the refresh re-reads the edge blend page to show
       // the new levels.
-      _selectedProjector.BeginSendCommand(ProjectorCommand.BlendBlackLevelAllEdgesUp);
+      _selectedProjector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllIncrement);
       RefreshTaskPane(taskPaneEB);
     }
 
     private void buttonEdgeBlendBluDecAll_Click(object sender, EventArgs e)
     {
-      _selectedProjector.BeginSendCommand(ProjectorCommand.BlendBlackLevelAllEdgesDown);
+      _selectedProjector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllDecrement);
       RefreshTaskPane(taskPaneEB);
     }
 
@@ -789,7 +788,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
     #region LiftAndGain Events
     private void buttonLiftsGainsReset_Clicked(System.Object sender, System.EventArgs e)
     {
-      _selectedProjector.BeginSendCommand(ProjectorCommand.LiftsAndGainsReset);
+      _selectedProjector.BeginSendCommand(ProjectorCommand.ColorLiftsGainsReset);
       RefreshTaskPane(taskPaneLiftsAndGains);
     }
     #endregion

@@ -23,7 +23,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramRotation.Name = "paramRotation";
             paramRotation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.RotationAngle;
+            paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
             paramRotation.Size = new System.Drawing.Size(275, 44);
             paramRotation.TabIndex = 6;
             paramRotation.ValueEnum = 0;
@@ -63,7 +63,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             param4CornerLRY.Name = "param4CornerLRY";
             param4CornerLRY.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             param4CornerLRY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Param4CornerLRY;
+            param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             param4CornerLRY.Size = new System.Drawing.Size(275, 44);
             param4CornerLRY.TabIndex = 29;
             param4CornerLRY.ValueEnum = 0;
@@ -80,7 +80,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             param4CornerLRX.Name = "param4CornerLRX";
             param4CornerLRX.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             param4CornerLRX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Param4CornerLRX;
+            param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             param4CornerLRX.Size = new System.Drawing.Size(275, 44);
             param4CornerLRX.TabIndex = 28;
             param4CornerLRX.ValueEnum = 0;
@@ -97,7 +97,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             param4CornerLLY.Name = "param4CornerLLY";
             param4CornerLLY.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             param4CornerLLY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Param4CornerLLY;
+            param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             param4CornerLLY.Size = new System.Drawing.Size(275, 44);
             param4CornerLLY.TabIndex = 27;
             param4CornerLLY.ValueEnum = 0;
@@ -114,7 +114,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             param4CornerLLX.Name = "param4CornerLLX";
             param4CornerLLX.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             param4CornerLLX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Param4CornerLLX;
+            param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             param4CornerLLX.Size = new System.Drawing.Size(275, 44);
             param4CornerLLX.TabIndex = 26;
             param4CornerLLX.ValueEnum = 0;
@@ -130,7 +130,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             param4CornerURY.Name = "param4CornerURY";
             param4CornerURY.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             param4CornerURY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Param4CornerURY;
+            param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             param4CornerURY.Size = new System.Drawing.Size(275, 44);
             param4CornerURY.TabIndex = 25;
             param4CornerURY.ValueEnum = 0;
@@ -146,7 +146,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             param4CornerURX.Name = "param4CornerURX";
             param4CornerURX.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             param4CornerURX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Param4CornerURX;
+            param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
             param4CornerURX.Size = new System.Drawing.Size(275, 44);
             param4CornerURX.TabIndex = 24;
             param4CornerURX.ValueEnum = 0;
@@ -162,7 +162,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             param4CornerULY.Name = "param4CornerULY";
             param4CornerULY.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             param4CornerULY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Param4CornerULY;
+            param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             param4CornerULY.Size = new System.Drawing.Size(275, 44);
             param4CornerULY.TabIndex = 23;
             param4CornerULY.ValueEnum = 0;
@@ -179,7 +179,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             param4CornerULX.Name = "param4CornerULX";
             param4CornerULX.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             param4CornerULX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Param4CornerULX;
+            param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             param4CornerULX.Size = new System.Drawing.Size(275, 44);
             param4CornerULX.TabIndex = 22;
             param4CornerULX.ValueEnum = 0;
@@ -213,7 +213,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramVKeystone.Name = "paramVKeystone";
             paramVKeystone.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeystone;
+            paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
             paramVKeystone.Size = new System.Drawing.Size(275, 44);
             paramVKeystone.TabIndex = 9;
             paramVKeystone.ValueEnum = 0;
@@ -229,7 +229,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramHKeystone.Name = "paramHKeystone";
             paramHKeystone.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeystone;
+            paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
             paramHKeystone.Size = new System.Drawing.Size(275, 44);
             paramHKeystone.TabIndex = 8;
             paramHKeystone.ValueEnum = 0;
@@ -244,7 +244,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramSliderWarpV.Location = new System.Drawing.Point(2, 246);
             paramSliderWarpV.Name = "paramSliderWarpV";
             paramSliderWarpV.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramSliderWarpV.Parameter = DRATEREX.Tools.ProjectorCommand.WarpVFast;
+            paramSliderWarpV.Parameter = DRATEREX.Tools.ProjectorCommand.WarpVFilter;
             paramSliderWarpV.Size = new System.Drawing.Size(275, 55);
             paramSliderWarpV.TabIndex = 65;
             paramSliderWarpV.ValueEnum = 0;
@@ -259,7 +259,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramSliderWarpH.Location = new System.Drawing.Point(2, 206);
             paramSliderWarpH.Name = "paramSliderWarpH";
             paramSliderWarpH.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramSliderWarpH.Parameter = DRATEREX.Tools.ProjectorCommand.WarpHFast;
+            paramSliderWarpH.Parameter = DRATEREX.Tools.ProjectorCommand.WarpHFilter;
             paramSliderWarpH.Size = new System.Drawing.Size(275, 40);
             paramSliderWarpH.TabIndex = 64;
             paramSliderWarpH.ValueEnum = 0;
@@ -306,7 +306,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramCustomWarp.Indent3 = 0;
             paramCustomWarp.Location = new System.Drawing.Point(2, 101);
             paramCustomWarp.Name = "paramCustomWarp";
-            paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.WarpEnable;
+            paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.WarpCustomMode;
             paramCustomWarp.Size = new System.Drawing.Size(275, 36);
             paramCustomWarp.TabIndex = 66;
             paramCustomWarp.ValueEnum = 0;
@@ -340,7 +340,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             cboWarpMode.Indent3 = 0;
             cboWarpMode.Location = new System.Drawing.Point(0, 0);
             cboWarpMode.Name = "cboWarpMode";
-            cboWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.CustomAdjust;
+            cboWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.ActiveWarp;
             cboWarpMode.Size = new System.Drawing.Size(275, 26);
             cboWarpMode.TabIndex = 67;
             cboWarpMode.ValueEnum = 0;
@@ -484,7 +484,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramDigitalScan.Location = new System.Drawing.Point(2, 215);
             paramDigitalScan.Name = "paramDigitalScan";
             paramDigitalScan.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalScanReal;
+            paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalScan;
             paramDigitalScan.Size = new System.Drawing.Size(275, 40);
             paramDigitalScan.TabIndex = 16;
             paramDigitalScan.ValueEnum = 0;
@@ -499,7 +499,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramDigitalPan.Location = new System.Drawing.Point(2, 175);
             paramDigitalPan.Name = "paramDigitalPan";
             paramDigitalPan.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalPanReal;
+            paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalPan;
             paramDigitalPan.Size = new System.Drawing.Size(275, 40);
             paramDigitalPan.TabIndex = 15;
             paramDigitalPan.ValueEnum = 0;
@@ -764,7 +764,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramSchedulePower.Indent2 = 0;
             paramSchedulePower.Location = new System.Drawing.Point(2, 135);
             paramSchedulePower.Name = "paramSchedulePower";
-            paramSchedulePower.Parameter = DRATEREX.Tools.ProjectorCommand.PowerSchedule;
+            paramSchedulePower.Parameter = DRATEREX.Tools.ProjectorCommand.SchedulePower;
             paramSchedulePower.Size = new System.Drawing.Size(275, 36);
             paramSchedulePower.TabIndex = 34;
             paramSchedulePower.ValueEnum = 0;
@@ -889,7 +889,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramEBBLUGammaAdjust.Name = "paramEBBLUGammaAdjust";
             paramEBBLUGammaAdjust.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBBLUGammaAdjust.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramEBBLUGammaAdjust.Parameter = DRATEREX.Tools.ProjectorCommand.BLUGammaAdjust;
+            paramEBBLUGammaAdjust.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUGammaAdjust;
             paramEBBLUGammaAdjust.Size = new System.Drawing.Size(275, 43);
             paramEBBLUGammaAdjust.TabIndex = 17;
             paramEBBLUGammaAdjust.ValueEnum = 0;
@@ -907,7 +907,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramEBGammaAdjust.Name = "paramEBGammaAdjust";
             paramEBGammaAdjust.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBGammaAdjust.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramEBGammaAdjust.Parameter = DRATEREX.Tools.ProjectorCommand.GammaAdjust;
+            paramEBGammaAdjust.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendGammaAdjust;
             paramEBGammaAdjust.Size = new System.Drawing.Size(275, 43);
             paramEBGammaAdjust.TabIndex = 16;
             paramEBGammaAdjust.ValueEnum = 0;
@@ -961,7 +961,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramEBStartL.Name = "paramEBStartL";
             paramEBStartL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBStartL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramEBStartL.Parameter = DRATEREX.Tools.ProjectorCommand.EBStartL;
+            paramEBStartL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeftStart;
             paramEBStartL.Size = new System.Drawing.Size(275, 43);
             paramEBStartL.TabIndex = 18;
             paramEBStartL.ValueEnum = 0;
@@ -979,7 +979,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramEBStartB.Name = "paramEBStartB";
             paramEBStartB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBStartB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramEBStartB.Parameter = DRATEREX.Tools.ProjectorCommand.EBStartB;
+            paramEBStartB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottomStart;
             paramEBStartB.Size = new System.Drawing.Size(275, 43);
             paramEBStartB.TabIndex = 17;
             paramEBStartB.ValueEnum = 0;
@@ -997,7 +997,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramEBStartT.Name = "paramEBStartT";
             paramEBStartT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBStartT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramEBStartT.Parameter = DRATEREX.Tools.ProjectorCommand.EBStartT;
+            paramEBStartT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTopStart;
             paramEBStartT.Size = new System.Drawing.Size(275, 43);
             paramEBStartT.TabIndex = 16;
             paramEBStartT.ValueEnum = 0;
@@ -1032,7 +1032,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramEBBLUAll.Name = "paramEBBLUAll";
             paramEBBLUAll.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBBLUAll.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramEBBLUAll.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUAll;
+            paramEBBLUAll.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUAll;
             paramEBBLUAll.Size = new System.Drawing.Size(275, 43);
             paramEBBLUAll.TabIndex = 18;
             paramEBBLUAll.ValueEnum = 0;
@@ -1050,7 +1050,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramEBBLUBlue.Name = "paramEBBLUBlue";
             paramEBBLUBlue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBBLUBlue.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramEBBLUBlue.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUBlue;
+            paramEBBLUBlue.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBlue;
             paramEBBLUBlue.Size = new System.Drawing.Size(275, 43);
             paramEBBLUBlue.TabIndex = 14;
             paramEBBLUBlue.ValueEnum = 0;
@@ -1067,7 +1067,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramEBBLUGreen.Name = "paramEBBLUGreen";
             paramEBBLUGreen.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBBLUGreen.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramEBBLUGreen.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUGreen;
+            paramEBBLUGreen.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUGreen;
             paramEBBLUGreen.Size = new System.Drawing.Size(275, 43);
             paramEBBLUGreen.TabIndex = 16;
             paramEBBLUGreen.ValueEnum = 0;
@@ -1084,7 +1084,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramEBBLURed.Name = "paramEBBLURed";
             paramEBBLURed.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBBLURed.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramEBBLURed.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLURed;
+            paramEBBLURed.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLURed;
             paramEBBLURed.Size = new System.Drawing.Size(275, 43);
             paramEBBLURed.TabIndex = 15;
             paramEBBLURed.ValueEnum = 0;
@@ -1120,7 +1120,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramEBBLUR.Name = "paramEBBLUR";
             paramEBBLUR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBBLUR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramEBBLUR.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUR;
+            paramEBBLUR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLURight;
             paramEBBLUR.Size = new System.Drawing.Size(275, 43);
             paramEBBLUR.TabIndex = 9;
             paramEBBLUR.ValueEnum = 0;
@@ -1138,7 +1138,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramEBBLUL.Name = "paramEBBLUL";
             paramEBBLUL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBBLUL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramEBBLUL.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUL;
+            paramEBBLUL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLULeft;
             paramEBBLUL.Size = new System.Drawing.Size(275, 43);
             paramEBBLUL.TabIndex = 8;
             paramEBBLUL.ValueEnum = 0;
@@ -1156,7 +1156,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramEBBLUB.Name = "paramEBBLUB";
             paramEBBLUB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBBLUB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUB;
+            paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom;
             paramEBBLUB.Size = new System.Drawing.Size(275, 43);
             paramEBBLUB.TabIndex = 7;
             paramEBBLUB.ValueEnum = 0;
@@ -1174,7 +1174,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramEBBLUT.Name = "paramEBBLUT";
             paramEBBLUT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBBLUT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUT;
+            paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop;
             paramEBBLUT.Size = new System.Drawing.Size(275, 43);
             paramEBBLUT.TabIndex = 6;
             paramEBBLUT.ValueEnum = 0;

@@ -5,10 +5,8 @@ using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.MVision21000WU
 {
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl  
     {
-        private static readonly DPLogger log;
 
         /// <summary>
         /// Maps a settings category to its task pane and shows it; LaserMode and LaserPower share

@@ -38,7 +38,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
             0,
             0});
         paramEBWidthR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-        paramEBWidthR.Parameter =  ProjectorCommand.EDGEBLEND_WIDTH_R;
+        paramEBWidthR.Parameter =  ProjectorCommand.EdgeBlendRight;
         paramEBWidthR.Size = new System.Drawing.Size(275, 43);
         paramEBWidthR.TabIndex = 19;
         paramEBWidthR.ValueEnum = 0;
@@ -60,7 +60,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
             0,
             0});
         paramEBWidthL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-        paramEBWidthL.Parameter =  ProjectorCommand.EDGEBLEND_WIDTH_L;
+        paramEBWidthL.Parameter =  ProjectorCommand.EdgeBlendLeft;
         paramEBWidthL.Size = new System.Drawing.Size(275, 43);
         paramEBWidthL.TabIndex = 18;
         paramEBWidthL.ValueEnum = 0;
@@ -82,7 +82,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
             0,
             0});
         paramEBWidthB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-        paramEBWidthB.Parameter =  ProjectorCommand.EDGEBLEND_WIDTH_B;
+        paramEBWidthB.Parameter =  ProjectorCommand.EdgeBlendBottom;
         paramEBWidthB.Size = new System.Drawing.Size(275, 43);
         paramEBWidthB.TabIndex = 17;
         paramEBWidthB.ValueEnum = 0;
@@ -104,7 +104,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
             0,
             0});
         paramEBWidthT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-        paramEBWidthT.Parameter =  ProjectorCommand.EDGEBLEND_WIDTH_T;
+        paramEBWidthT.Parameter =  ProjectorCommand.EdgeBlendTop;
         paramEBWidthT.Size = new System.Drawing.Size(275, 43);
         paramEBWidthT.TabIndex = 16;
         paramEBWidthT.ValueEnum = 0;
@@ -134,7 +134,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramEBAlignPattern.Indent2 = 0;
         paramEBAlignPattern.Location = new System.Drawing.Point(2, 69);
         paramEBAlignPattern.Name = "paramEBAlignPattern";
-        paramEBAlignPattern.Parameter =  ProjectorCommand.EDGEBLEND_ALIGNMENT;
+        paramEBAlignPattern.Parameter =  ProjectorCommand.EdgeBlendAlignPattern;
         paramEBAlignPattern.Size = new System.Drawing.Size(275, 23);
         paramEBAlignPattern.TabIndex = 2;
         paramEBAlignPattern.ValueEnum = 0;
@@ -148,7 +148,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramEBStatus.Indent2 = 0;
         paramEBStatus.Location = new System.Drawing.Point(2, 46);
         paramEBStatus.Name = "paramEBStatus";
-        paramEBStatus.Parameter =  ProjectorCommand.EDGEBLEND_STATUS;
+        paramEBStatus.Parameter =  ProjectorCommand.EdgeBlendStatus;
         paramEBStatus.Size = new System.Drawing.Size(275, 23);
         paramEBStatus.TabIndex = 56;
         paramEBStatus.ValueEnum = 0;
@@ -553,7 +553,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramPIPPosition.Indent3 = 245;
         paramPIPPosition.Location = new System.Drawing.Point(2, 96);
         paramPIPPosition.Name = "paramPIPPosition";
-        paramPIPPosition.Parameter =  ProjectorCommand.PIP_POSITION;
+        paramPIPPosition.Parameter =  ProjectorCommand.PipPosition;
         paramPIPPosition.Size = new System.Drawing.Size(275, 30);
         paramPIPPosition.TabIndex = 3;
         paramPIPPosition.ValueEnum = 0;
@@ -575,7 +575,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramPIPInput.Indent3 = 245;
         paramPIPInput.Location = new System.Drawing.Point(2, 66);
         paramPIPInput.Name = "paramPIPInput";
-        paramPIPInput.Parameter =  ProjectorCommand.PIP_INPUT;
+        paramPIPInput.Parameter =  ProjectorCommand.PipInput;
         paramPIPInput.Size = new System.Drawing.Size(275, 30);
         paramPIPInput.TabIndex = 2;
         paramPIPInput.ValueEnum = 0;
@@ -588,7 +588,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramPIPMode.Indent2 = 0;
         paramPIPMode.Location = new System.Drawing.Point(2, 40);
         paramPIPMode.Name = "paramPIPMode";
-        paramPIPMode.Parameter =  ProjectorCommand.PIP_CONTROL;
+        paramPIPMode.Parameter =  ProjectorCommand.PipMode;
         paramPIPMode.Size = new System.Drawing.Size(275, 26);
         paramPIPMode.TabIndex = 1;
         paramPIPMode.ValueEnum = 0;
@@ -691,7 +691,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramColorMax.Indent3 = 248;
         paramColorMax.Location = new System.Drawing.Point(2, 41);
         paramColorMax.Name = "paramColorMax";
-        paramColorMax.Parameter =  ProjectorCommand.COLORMAX;
+        paramColorMax.Parameter =  ProjectorCommand.ColorMax;
         paramColorMax.Size = new System.Drawing.Size(275, 35);
         paramColorMax.TabIndex = 1;
         paramColorMax.ValueEnum = 0;
@@ -982,7 +982,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramAutoSourceInput.Indent2 = 0;
         paramAutoSourceInput.Location = new System.Drawing.Point(2, 359);
         paramAutoSourceInput.Name = "paramAutoSourceInput";
-        paramAutoSourceInput.Parameter =  ProjectorCommand.AUTO_SOURCE_INPUT;
+        paramAutoSourceInput.Parameter =  ProjectorCommand.AutoSource;
         paramAutoSourceInput.Size = new System.Drawing.Size(275, 26);
         paramAutoSourceInput.TabIndex = 15;
         paramAutoSourceInput.ValueEnum = 0;
@@ -997,7 +997,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramNoSignalLightOff.Indent3 = 248;
         paramNoSignalLightOff.Location = new System.Drawing.Point(2, 323);
         paramNoSignalLightOff.Name = "paramNoSignalLightOff";
-        paramNoSignalLightOff.Parameter =  ProjectorCommand.NO_SIGNAL_LIGHTOUTPUT;
+        paramNoSignalLightOff.Parameter =  ProjectorCommand.NoSignalLightOff;
         paramNoSignalLightOff.Size = new System.Drawing.Size(275, 36);
         paramNoSignalLightOff.TabIndex = 46;
         paramNoSignalLightOff.ValueEnum = 0;
@@ -1011,7 +1011,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramStartupLogo.Indent3 = 248;
         paramStartupLogo.Location = new System.Drawing.Point(2, 295);
         paramStartupLogo.Name = "paramStartupLogo";
-        paramStartupLogo.Parameter =  ProjectorCommand.STARTUP_LOGO;
+        paramStartupLogo.Parameter =  ProjectorCommand.StartupLogo;
         paramStartupLogo.Size = new System.Drawing.Size(275, 28);
         paramStartupLogo.TabIndex = 47;
         paramStartupLogo.ValueEnum = 0;
@@ -1025,7 +1025,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramPicMuteConfig.Indent3 = 248;
         paramPicMuteConfig.Location = new System.Drawing.Point(2, 265);
         paramPicMuteConfig.Name = "paramPicMuteConfig";
-        paramPicMuteConfig.Parameter =  ProjectorCommand.PIC_MUTE;
+        paramPicMuteConfig.Parameter =  ProjectorCommand.PicMute;
         paramPicMuteConfig.Size = new System.Drawing.Size(275, 30);
         paramPicMuteConfig.TabIndex = 36;
         paramPicMuteConfig.ValueEnum = 0;
@@ -1039,7 +1039,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramImageLatency.Indent3 = 248;
         paramImageLatency.Location = new System.Drawing.Point(2, 237);
         paramImageLatency.Name = "paramImageLatency";
-        paramImageLatency.Parameter =  ProjectorCommand.IMAGE_LATENCY;
+        paramImageLatency.Parameter =  ProjectorCommand.Latency;
         paramImageLatency.Size = new System.Drawing.Size(275, 28);
         paramImageLatency.TabIndex = 36;
         paramImageLatency.ValueEnum = 0;
@@ -1053,7 +1053,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramStandbyModeSetup.Indent3 = 248;
         paramStandbyModeSetup.Location = new System.Drawing.Point(2, 209);
         paramStandbyModeSetup.Name = "paramStandbyModeSetup";
-        paramStandbyModeSetup.Parameter =  ProjectorCommand.STANDBY_MODE;
+        paramStandbyModeSetup.Parameter =  ProjectorCommand.StandbyMode;
         paramStandbyModeSetup.Size = new System.Drawing.Size(275, 28);
         paramStandbyModeSetup.TabIndex = 35;
         paramStandbyModeSetup.ValueEnum = 0;
@@ -1067,7 +1067,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramHighAltitude.Indent3 = 248;
         paramHighAltitude.Location = new System.Drawing.Point(2, 181);
         paramHighAltitude.Name = "paramHighAltitude";
-        paramHighAltitude.Parameter =  ProjectorCommand.HIGH_ALTITUDE;
+        paramHighAltitude.Parameter =  ProjectorCommand.HighAltitude;
         paramHighAltitude.Size = new System.Drawing.Size(275, 28);
         paramHighAltitude.TabIndex = 31;
         paramHighAltitude.ValueEnum = 0;
@@ -1087,7 +1087,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramScreenSetting.Indent3 = 248;
         paramScreenSetting.Location = new System.Drawing.Point(2, 153);
         paramScreenSetting.Name = "paramScreenSetting";
-        paramScreenSetting.Parameter =  ProjectorCommand.SETUP_SCREEN_SETTING;
+        paramScreenSetting.Parameter =  ProjectorCommand.ScreenSetting;
         paramScreenSetting.Size = new System.Drawing.Size(275, 28);
         paramScreenSetting.TabIndex = 27;
         paramScreenSetting.ValueEnum = 0;
@@ -1132,7 +1132,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramTrigger2.Indent3 = 248;
         paramTrigger2.Location = new System.Drawing.Point(2, 97);
         paramTrigger2.Name = "paramTrigger2";
-        paramTrigger2.Parameter =  ProjectorCommand.SYSTEM_TRIGGER_2SETTING;
+        paramTrigger2.Parameter =  ProjectorCommand.Trigger2;
         paramTrigger2.Size = new System.Drawing.Size(275, 28);
         paramTrigger2.TabIndex = 1;
         paramTrigger2.ValueEnum = 0;
@@ -1162,7 +1162,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramTrigger1.Indent3 = 248;
         paramTrigger1.Location = new System.Drawing.Point(2, 69);
         paramTrigger1.Name = "paramTrigger1";
-        paramTrigger1.Parameter =  ProjectorCommand.TRIGGER;
+        paramTrigger1.Parameter =  ProjectorCommand.Trigger1;
         paramTrigger1.Size = new System.Drawing.Size(275, 28);
         paramTrigger1.TabIndex = 10;
         paramTrigger1.ValueEnum = 0;
@@ -1184,7 +1184,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramSetupOrientation.Indent3 = 248;
         paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
         paramSetupOrientation.Name = "paramSetupOrientation";
-        paramSetupOrientation.Parameter =  ProjectorCommand.ORIENTATION;
+        paramSetupOrientation.Parameter =  ProjectorCommand.Orientation;
         paramSetupOrientation.Size = new System.Drawing.Size(275, 28);
         paramSetupOrientation.TabIndex = 0;
         paramSetupOrientation.ValueEnum = 0;
@@ -1242,7 +1242,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramOSDMessageBox.Indent2 = 0;
         paramOSDMessageBox.Location = new System.Drawing.Point(2, 210);
         paramOSDMessageBox.Name = "paramOSDMessageBox";
-        paramOSDMessageBox.Parameter =  ProjectorCommand.ON_SCREEN_MESSAGE_SETTING;
+        paramOSDMessageBox.Parameter =  ProjectorCommand.OSDMessageBox;
         paramOSDMessageBox.Size = new System.Drawing.Size(275, 32);
         paramOSDMessageBox.TabIndex = 3;
         paramOSDMessageBox.ValueEnum = 0;
@@ -1257,7 +1257,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramOSDRotation.Indent3 = 248;
         paramOSDRotation.Location = new System.Drawing.Point(2, 169);
         paramOSDRotation.Name = "paramOSDRotation";
-        paramOSDRotation.Parameter =  ProjectorCommand.ON_SCREEN_DISPLAY_ROTATION;
+        paramOSDRotation.Parameter =  ProjectorCommand.OSDRotation;
         paramOSDRotation.Size = new System.Drawing.Size(275, 41);
         paramOSDRotation.TabIndex = 5;
         paramOSDRotation.ValueEnum = 0;
@@ -1277,7 +1277,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramOSDTimer.Indent3 = 248;
         paramOSDTimer.Location = new System.Drawing.Point(2, 137);
         paramOSDTimer.Name = "paramOSDTimer";
-        paramOSDTimer.Parameter =  ProjectorCommand.ON_SCREEN_TIMER;
+        paramOSDTimer.Parameter =  ProjectorCommand.OSDTimer;
         paramOSDTimer.Size = new System.Drawing.Size(275, 32);
         paramOSDTimer.TabIndex = 2;
         paramOSDTimer.ValueEnum = 0;
@@ -1297,7 +1297,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramOSDTransparency.Indent3 = 248;
         paramOSDTransparency.Location = new System.Drawing.Point(2, 105);
         paramOSDTransparency.Name = "paramOSDTransparency";
-        paramOSDTransparency.Parameter =  ProjectorCommand.OSD_TRANSPARENCY;
+        paramOSDTransparency.Parameter =  ProjectorCommand.OSDTransparency;
         paramOSDTransparency.Size = new System.Drawing.Size(275, 32);
         paramOSDTransparency.TabIndex = 1;
         paramOSDTransparency.ValueEnum = 0;

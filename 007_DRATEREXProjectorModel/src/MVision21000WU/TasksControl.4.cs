@@ -356,7 +356,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 					paramErrorCode.Value = _selectedProjector.ErrorCode.ToString();
 					break;
 
-				case CommandCategory.Osd:
+				case CommandCategory.OSD:
 					paramOSDLanguage.Value = (int)_selectedProjector.OSDLanguage;
 					paramOSDMenuPos.Value = (int)_selectedProjector.OSDMenuPos;
 					paramOSDTransparency.Value = (int)_selectedProjector.OSDTransparency;
@@ -515,7 +515,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 
 			// Colour mode can only be changed when 3D is OFF or Dual. For any other format, every
 			// colour control is disabled in the else branch.
-			if (format == Format3D.OFF || format == Format3D.Dual)
+			if (format == Format3D.Off || format == Format3D.DualPipe)
 			{
 				paramColorMode.Enabled = true;
 

@@ -1,8 +1,5 @@
 using System;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Util;
-using DRATEREX.Tools.Procedures;
-using DRATEREX.Tools.User;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -21,9 +18,9 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         "Bottom Right",
         "Center"};
             this.paramOSDMenuPos.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramOSDMenuPos.Indent1 = ((System.Nullable<int>)(12));
-            this.paramOSDMenuPos.Indent2 = ((System.Nullable<int>)(130));
-            this.paramOSDMenuPos.Indent3 = ((System.Nullable<int>)(248));
+            this.paramOSDMenuPos.Indent1 = 12;
+            this.paramOSDMenuPos.Indent2 = 130;
+            this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
             this.paramOSDMenuPos.Parameter = ((DRATEREX.Tools.ProjectorCommand)(348));
@@ -45,9 +42,9 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         "Japanese",
         "Korean"};
             this.paramOSDLanguage.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramOSDLanguage.Indent1 = ((System.Nullable<int>)(12));
-            this.paramOSDLanguage.Indent2 = ((System.Nullable<int>)(130));
-            this.paramOSDLanguage.Indent3 = ((System.Nullable<int>)(248));
+            this.paramOSDLanguage.Indent1 = 12;
+            this.paramOSDLanguage.Indent2 = 130;
+            this.paramOSDLanguage.Indent3 = 248;
             this.paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
             this.paramOSDLanguage.Name = "paramOSDLanguage";
             this.paramOSDLanguage.Parameter = ((DRATEREX.Tools.ProjectorCommand)(347));
@@ -62,8 +59,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.headingOSDSetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.headingOSDSetup.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.headingOSDSetup.Image = ((System.Drawing.Image)(resources.GetObject("headingOSDSetup.Image")));
-            this.headingOSDSetup.Indent1 = ((System.Nullable<int>)(3));
-            this.headingOSDSetup.Indent2 = ((System.Nullable<int>)(0));
+            this.headingOSDSetup.Indent1 = 3;
+            this.headingOSDSetup.Indent2 = 0;
             this.headingOSDSetup.Location = new System.Drawing.Point(2, 9);
             this.headingOSDSetup.Name = "headingOSDSetup";
             this.headingOSDSetup.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -112,8 +109,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.buttonApplyLan.ButtonWidth = 98;
             this.buttonApplyLan.Caption = "Apply Settings";
             this.buttonApplyLan.Dock = System.Windows.Forms.DockStyle.Top;
-            this.buttonApplyLan.Indent1 = ((System.Nullable<int>)(8));
-            this.buttonApplyLan.Indent2 = ((System.Nullable<int>)(0));
+            this.buttonApplyLan.Indent1 = 8;
+            this.buttonApplyLan.Indent2 = 0;
             this.buttonApplyLan.Location = new System.Drawing.Point(2, 253);
             this.buttonApplyLan.Name = "buttonApplyLan";
             this.buttonApplyLan.Size = new System.Drawing.Size(275, 38);
@@ -125,8 +122,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramLanAmxControl.Caption = "AMX control";
             this.paramLanAmxControl.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanAmxControl.Indent1 = ((System.Nullable<int>)(16));
-            this.paramLanAmxControl.Indent2 = ((System.Nullable<int>)(0));
+            this.paramLanAmxControl.Indent1 = 16;
+            this.paramLanAmxControl.Indent2 = 0;
             this.paramLanAmxControl.Location = new System.Drawing.Point(2, 231);
             this.paramLanAmxControl.Name = "paramLanAmxControl";
             this.paramLanAmxControl.Parameter = ((DRATEREX.Tools.ProjectorCommand)(306));
@@ -139,8 +136,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLanDHCP.BackColor = System.Drawing.Color.Transparent;
             this.paramLanDHCP.Caption = "Enable DHCP";
             this.paramLanDHCP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanDHCP.Indent1 = ((System.Nullable<int>)(16));
-            this.paramLanDHCP.Indent2 = ((System.Nullable<int>)(0));
+            this.paramLanDHCP.Indent1 = 16;
+            this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 209);
             this.paramLanDHCP.Name = "paramLanDHCP";
             this.paramLanDHCP.Parameter = ((DRATEREX.Tools.ProjectorCommand)(299));
@@ -153,8 +150,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLanMac.BackColor = System.Drawing.Color.Transparent;
             this.paramLanMac.Caption = "Mac";
             this.paramLanMac.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanMac.Indent1 = ((System.Nullable<int>)(12));
-            this.paramLanMac.Indent2 = ((System.Nullable<int>)(109));
+            this.paramLanMac.Indent1 = 12;
+            this.paramLanMac.Indent2 = 109;
             this.paramLanMac.Location = new System.Drawing.Point(2, 181);
             this.paramLanMac.MultiLineHeight = 21;
             this.paramLanMac.Name = "paramLanMac";
@@ -171,8 +168,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLanDNS.BackColor = System.Drawing.Color.Transparent;
             this.paramLanDNS.Caption = "DNS";
             this.paramLanDNS.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanDNS.Indent1 = ((System.Nullable<int>)(12));
-            this.paramLanDNS.Indent2 = ((System.Nullable<int>)(109));
+            this.paramLanDNS.Indent1 = 12;
+            this.paramLanDNS.Indent2 = 109;
             this.paramLanDNS.Location = new System.Drawing.Point(2, 153);
             this.paramLanDNS.MultiLineHeight = 21;
             this.paramLanDNS.Name = "paramLanDNS";
@@ -189,8 +186,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLanGateway.BackColor = System.Drawing.Color.Transparent;
             this.paramLanGateway.Caption = "Gateway";
             this.paramLanGateway.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanGateway.Indent1 = ((System.Nullable<int>)(12));
-            this.paramLanGateway.Indent2 = ((System.Nullable<int>)(109));
+            this.paramLanGateway.Indent1 = 12;
+            this.paramLanGateway.Indent2 = 109;
             this.paramLanGateway.Location = new System.Drawing.Point(2, 125);
             this.paramLanGateway.MultiLineHeight = 21;
             this.paramLanGateway.Name = "paramLanGateway";
@@ -207,8 +204,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLanSubnet.BackColor = System.Drawing.Color.Transparent;
             this.paramLanSubnet.Caption = "Subnet";
             this.paramLanSubnet.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanSubnet.Indent1 = ((System.Nullable<int>)(12));
-            this.paramLanSubnet.Indent2 = ((System.Nullable<int>)(109));
+            this.paramLanSubnet.Indent1 = 12;
+            this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 97);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
@@ -225,8 +222,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLanIP.BackColor = System.Drawing.Color.Transparent;
             this.paramLanIP.Caption = "IP Address";
             this.paramLanIP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanIP.Indent1 = ((System.Nullable<int>)(12));
-            this.paramLanIP.Indent2 = ((System.Nullable<int>)(109));
+            this.paramLanIP.Indent1 = 12;
+            this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new System.Drawing.Point(2, 69);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
@@ -245,9 +242,9 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         "Control",
         "Service"};
             this.paramLanMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanMode.Indent1 = ((System.Nullable<int>)(12));
-            this.paramLanMode.Indent2 = ((System.Nullable<int>)(109));
-            this.paramLanMode.Indent3 = ((System.Nullable<int>)(0));
+            this.paramLanMode.Indent1 = 12;
+            this.paramLanMode.Indent2 = 109;
+            this.paramLanMode.Indent3 = 0;
             this.paramLanMode.Location = new System.Drawing.Point(2, 41);
             this.paramLanMode.Name = "paramLanMode";
             this.paramLanMode.Parameter = ((DRATEREX.Tools.ProjectorCommand)(526));
@@ -260,8 +257,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.headingLanProjectorControl.Caption = "Projector Control";
             this.headingLanProjectorControl.Dock = System.Windows.Forms.DockStyle.Top;
             this.headingLanProjectorControl.Image = ((System.Drawing.Image)(resources.GetObject("headingLanProjectorControl.Image")));
-            this.headingLanProjectorControl.Indent1 = ((System.Nullable<int>)(3));
-            this.headingLanProjectorControl.Indent2 = ((System.Nullable<int>)(0));
+            this.headingLanProjectorControl.Indent1 = 3;
+            this.headingLanProjectorControl.Indent2 = 0;
             this.headingLanProjectorControl.Location = new System.Drawing.Point(2, 9);
             this.headingLanProjectorControl.Name = "headingLanProjectorControl";
             this.headingLanProjectorControl.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -301,8 +298,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLaserStatus.BackColor = System.Drawing.Color.Transparent;
             this.paramLaserStatus.Caption = "Laser status";
             this.paramLaserStatus.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLaserStatus.Indent1 = ((System.Nullable<int>)(14));
-            this.paramLaserStatus.Indent2 = ((System.Nullable<int>)(130));
+            this.paramLaserStatus.Indent1 = 14;
+            this.paramLaserStatus.Indent2 = 130;
             this.paramLaserStatus.Location = new System.Drawing.Point(2, 204);
             this.paramLaserStatus.MultiLineHeight = 23;
             this.paramLaserStatus.Name = "paramLaserStatus";
@@ -319,8 +316,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLaserHours.BackColor = System.Drawing.Color.Transparent;
             this.paramLaserHours.Caption = "Laser hours";
             this.paramLaserHours.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLaserHours.Indent1 = ((System.Nullable<int>)(14));
-            this.paramLaserHours.Indent2 = ((System.Nullable<int>)(130));
+            this.paramLaserHours.Indent1 = 14;
+            this.paramLaserHours.Indent2 = 130;
             this.paramLaserHours.Location = new System.Drawing.Point(2, 172);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
@@ -338,8 +335,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.headingLamp1.Dock = System.Windows.Forms.DockStyle.Top;
             this.headingLamp1.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.headingLamp1.Image = ((System.Drawing.Image)(resources.GetObject("headingLamp1.Image")));
-            this.headingLamp1.Indent1 = ((System.Nullable<int>)(3));
-            this.headingLamp1.Indent2 = ((System.Nullable<int>)(0));
+            this.headingLamp1.Indent1 = 3;
+            this.headingLamp1.Indent2 = 0;
             this.headingLamp1.Location = new System.Drawing.Point(2, 146);
             this.headingLamp1.Name = "headingLamp1";
             this.headingLamp1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -353,8 +350,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramConstantBrightness.Caption = "Constant brightness";
             this.paramConstantBrightness.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramConstantBrightness.Indent1 = ((System.Nullable<int>)(16));
-            this.paramConstantBrightness.Indent2 = ((System.Nullable<int>)(0));
+            this.paramConstantBrightness.Indent1 = 16;
+            this.paramConstantBrightness.Indent2 = 0;
             this.paramConstantBrightness.Location = new System.Drawing.Point(2, 118);
             this.paramConstantBrightness.Name = "paramConstantBrightness";
             this.paramConstantBrightness.Parameter = ((DRATEREX.Tools.ProjectorCommand)(568));
@@ -368,9 +365,9 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLaserPower.Caption = "Laser Power";
             this.paramLaserPower.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramLaserPower.Enabled = false;
-            this.paramLaserPower.Indent1 = ((System.Nullable<int>)(12));
-            this.paramLaserPower.Indent2 = ((System.Nullable<int>)(17));
-            this.paramLaserPower.Indent3 = ((System.Nullable<int>)(225));
+            this.paramLaserPower.Indent1 = 12;
+            this.paramLaserPower.Indent2 = 17;
+            this.paramLaserPower.Indent3 = 225;
             this.paramLaserPower.Location = new System.Drawing.Point(2, 76);
             this.paramLaserPower.Name = "paramLaserPower";
             this.paramLaserPower.NUDIncrement = new decimal(new int[]{
@@ -388,9 +385,9 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLaserMode.BackColor = System.Drawing.Color.Transparent;
             this.paramLaserMode.Caption = "Power mode";
             this.paramLaserMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLaserMode.Indent1 = ((System.Nullable<int>)(12));
-            this.paramLaserMode.Indent2 = ((System.Nullable<int>)(109));
-            this.paramLaserMode.Indent3 = ((System.Nullable<int>)(248));
+            this.paramLaserMode.Indent1 = 12;
+            this.paramLaserMode.Indent2 = 109;
+            this.paramLaserMode.Indent3 = 248;
             this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
             this.paramLaserMode.Name = "paramLaserMode";
             this.paramLaserMode.Parameter = ((DRATEREX.Tools.ProjectorCommand)(108));
@@ -405,8 +402,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.headingLampMode.Dock = System.Windows.Forms.DockStyle.Top;
             this.headingLampMode.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.headingLampMode.Image = ((System.Drawing.Image)(resources.GetObject("headingLampMode.Image")));
-            this.headingLampMode.Indent1 = ((System.Nullable<int>)(3));
-            this.headingLampMode.Indent2 = ((System.Nullable<int>)(0));
+            this.headingLampMode.Indent1 = 3;
+            this.headingLampMode.Indent2 = 0;
             this.headingLampMode.Location = new System.Drawing.Point(2, 9);
             this.headingLampMode.Name = "headingLampMode";
             this.headingLampMode.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -443,9 +440,9 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramCustomMask.Caption = "Custom Mask Layout";
             this.paramCustomMask.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramCustomMask.Indent1 = ((System.Nullable<int>)(12));
-            this.paramCustomMask.Indent2 = ((System.Nullable<int>)(140));
-            this.paramCustomMask.Indent3 = ((System.Nullable<int>)(0));
+            this.paramCustomMask.Indent1 = 12;
+            this.paramCustomMask.Indent2 = 140;
+            this.paramCustomMask.Indent3 = 0;
             this.paramCustomMask.Location = new System.Drawing.Point(2, 71);
             this.paramCustomMask.Name = "paramCustomMask";
             this.paramCustomMask.Parameter = ((DRATEREX.Tools.ProjectorCommand)(559));
@@ -459,8 +456,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramMaskLayouts.Caption = "Edit";
             this.paramMaskLayouts.DelayTime = 2000;
             this.paramMaskLayouts.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramMaskLayouts.Indent1 = ((System.Nullable<int>)(12));
-            this.paramMaskLayouts.Indent2 = ((System.Nullable<int>)(8));
+            this.paramMaskLayouts.Indent1 = 12;
+            this.paramMaskLayouts.Indent2 = 8;
             this.paramMaskLayouts.Label = "Mask Layouts";
             this.paramMaskLayouts.Location = new System.Drawing.Point(2, 41);
             this.paramMaskLayouts.Name = "paramMaskLayouts";
@@ -475,8 +472,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.headingMaskSetup.Caption = "Mask Setup";
             this.headingMaskSetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.headingMaskSetup.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.headingMaskSetup.Indent1 = ((System.Nullable<int>)(3));
-            this.headingMaskSetup.Indent2 = ((System.Nullable<int>)(0));
+            this.headingMaskSetup.Indent1 = 3;
+            this.headingMaskSetup.Indent2 = 0;
             this.headingMaskSetup.Location = new System.Drawing.Point(2, 9);
             this.headingMaskSetup.Name = "headingMaskSetup";
             this.headingMaskSetup.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -527,8 +524,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramWaterPumpSpeed2.Caption = "Water pump spd 2";
             this.paramWaterPumpSpeed2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramWaterPumpSpeed2.Indent1 = ((System.Nullable<int>)(12));
-            this.paramWaterPumpSpeed2.Indent2 = ((System.Nullable<int>)(120));
+            this.paramWaterPumpSpeed2.Indent1 = 12;
+            this.paramWaterPumpSpeed2.Indent2 = 120;
             this.paramWaterPumpSpeed2.Location = new System.Drawing.Point(2, 446);
             this.paramWaterPumpSpeed2.MultiLineHeight = 23;
             this.paramWaterPumpSpeed2.Name = "paramWaterPumpSpeed2";
@@ -542,8 +539,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramWaterPumpSpeed.Caption = "Water pump speed";
             this.paramWaterPumpSpeed.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramWaterPumpSpeed.Indent1 = ((System.Nullable<int>)(12));
-            this.paramWaterPumpSpeed.Indent2 = ((System.Nullable<int>)(120));
+            this.paramWaterPumpSpeed.Indent1 = 12;
+            this.paramWaterPumpSpeed.Indent2 = 120;
             this.paramWaterPumpSpeed.Location = new System.Drawing.Point(2, 419);
             this.paramWaterPumpSpeed.MultiLineHeight = 23;
             this.paramWaterPumpSpeed.Name = "paramWaterPumpSpeed";
@@ -557,8 +554,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramFanSpeed21_24.Caption = "Fan 21 - 24";
             this.paramFanSpeed21_24.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFanSpeed21_24.Indent1 = ((System.Nullable<int>)(12));
-            this.paramFanSpeed21_24.Indent2 = ((System.Nullable<int>)(120));
+            this.paramFanSpeed21_24.Indent1 = 12;
+            this.paramFanSpeed21_24.Indent2 = 120;
             this.paramFanSpeed21_24.Location = new System.Drawing.Point(2, 392);
             this.paramFanSpeed21_24.MultiLineHeight = 23;
             this.paramFanSpeed21_24.Name = "paramFanSpeed21_24";
@@ -572,8 +569,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramFanSpeed17_20.Caption = "Fan 17 - 20";
             this.paramFanSpeed17_20.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFanSpeed17_20.Indent1 = ((System.Nullable<int>)(12));
-            this.paramFanSpeed17_20.Indent2 = ((System.Nullable<int>)(120));
+            this.paramFanSpeed17_20.Indent1 = 12;
+            this.paramFanSpeed17_20.Indent2 = 120;
             this.paramFanSpeed17_20.Location = new System.Drawing.Point(2, 365);
             this.paramFanSpeed17_20.MultiLineHeight = 23;
             this.paramFanSpeed17_20.Name = "paramFanSpeed17_20";
@@ -587,8 +584,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramFanSpeed13_16.Caption = "Fan 13 - 16";
             this.paramFanSpeed13_16.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFanSpeed13_16.Indent1 = ((System.Nullable<int>)(12));
-            this.paramFanSpeed13_16.Indent2 = ((System.Nullable<int>)(120));
+            this.paramFanSpeed13_16.Indent1 = 12;
+            this.paramFanSpeed13_16.Indent2 = 120;
             this.paramFanSpeed13_16.Location = new System.Drawing.Point(2, 338);
             this.paramFanSpeed13_16.MultiLineHeight = 23;
             this.paramFanSpeed13_16.Name = "paramFanSpeed13_16";
@@ -602,8 +599,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramFanSpeed9_12.Caption = "Fan 9 - 12";
             this.paramFanSpeed9_12.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFanSpeed9_12.Indent1 = ((System.Nullable<int>)(12));
-            this.paramFanSpeed9_12.Indent2 = ((System.Nullable<int>)(120));
+            this.paramFanSpeed9_12.Indent1 = 12;
+            this.paramFanSpeed9_12.Indent2 = 120;
             this.paramFanSpeed9_12.Location = new System.Drawing.Point(2, 311);
             this.paramFanSpeed9_12.MultiLineHeight = 23;
             this.paramFanSpeed9_12.Name = "paramFanSpeed9_12";
@@ -617,8 +614,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramFanSpeed5_8.Caption = "Fan 5 - 8";
             this.paramFanSpeed5_8.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFanSpeed5_8.Indent1 = ((System.Nullable<int>)(12));
-            this.paramFanSpeed5_8.Indent2 = ((System.Nullable<int>)(120));
+            this.paramFanSpeed5_8.Indent1 = 12;
+            this.paramFanSpeed5_8.Indent2 = 120;
             this.paramFanSpeed5_8.Location = new System.Drawing.Point(2, 284);
             this.paramFanSpeed5_8.MultiLineHeight = 23;
             this.paramFanSpeed5_8.Name = "paramFanSpeed5_8";
@@ -632,8 +629,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramFanSpeed1_4.Caption = "Fan 1 - 4";
             this.paramFanSpeed1_4.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFanSpeed1_4.Indent1 = ((System.Nullable<int>)(12));
-            this.paramFanSpeed1_4.Indent2 = ((System.Nullable<int>)(120));
+            this.paramFanSpeed1_4.Indent1 = 12;
+            this.paramFanSpeed1_4.Indent2 = 120;
             this.paramFanSpeed1_4.Location = new System.Drawing.Point(2, 257);
             this.paramFanSpeed1_4.MultiLineHeight = 23;
             this.paramFanSpeed1_4.Name = "paramFanSpeed1_4";
@@ -647,8 +644,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramPWNbr2Temp.Caption = "PW#2 Temp";
             this.paramPWNbr2Temp.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPWNbr2Temp.Indent1 = ((System.Nullable<int>)(12));
-            this.paramPWNbr2Temp.Indent2 = ((System.Nullable<int>)(120));
+            this.paramPWNbr2Temp.Indent1 = 12;
+            this.paramPWNbr2Temp.Indent2 = 120;
             this.paramPWNbr2Temp.Location = new System.Drawing.Point(2, 230);
             this.paramPWNbr2Temp.MultiLineHeight = 23;
             this.paramPWNbr2Temp.Name = "paramPWNbr2Temp";
@@ -662,8 +659,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramPWNbr1Temp.Caption = "PW#1 Temp";
             this.paramPWNbr1Temp.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPWNbr1Temp.Indent1 = ((System.Nullable<int>)(12));
-            this.paramPWNbr1Temp.Indent2 = ((System.Nullable<int>)(120));
+            this.paramPWNbr1Temp.Indent1 = 12;
+            this.paramPWNbr1Temp.Indent2 = 120;
             this.paramPWNbr1Temp.Location = new System.Drawing.Point(2, 203);
             this.paramPWNbr1Temp.MultiLineHeight = 23;
             this.paramPWNbr1Temp.Name = "paramPWNbr1Temp";
@@ -677,8 +674,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramLaserBank2Temp.Caption = "Laser bank 2";
             this.paramLaserBank2Temp.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLaserBank2Temp.Indent1 = ((System.Nullable<int>)(12));
-            this.paramLaserBank2Temp.Indent2 = ((System.Nullable<int>)(120));
+            this.paramLaserBank2Temp.Indent1 = 12;
+            this.paramLaserBank2Temp.Indent2 = 120;
             this.paramLaserBank2Temp.Location = new System.Drawing.Point(2, 176);
             this.paramLaserBank2Temp.MultiLineHeight = 23;
             this.paramLaserBank2Temp.Name = "paramLaserBank2Temp";
@@ -692,8 +689,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramLaserBank1Temp.Caption = "Laser bank 1";
             this.paramLaserBank1Temp.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLaserBank1Temp.Indent1 = ((System.Nullable<int>)(12));
-            this.paramLaserBank1Temp.Indent2 = ((System.Nullable<int>)(120));
+            this.paramLaserBank1Temp.Indent1 = 12;
+            this.paramLaserBank1Temp.Indent2 = 120;
             this.paramLaserBank1Temp.Location = new System.Drawing.Point(2, 149);
             this.paramLaserBank1Temp.MultiLineHeight = 23;
             this.paramLaserBank1Temp.Name = "paramLaserBank1Temp";
@@ -707,8 +704,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramDmdTempHot.Caption = "DMD Hot";
             this.paramDmdTempHot.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDmdTempHot.Indent1 = ((System.Nullable<int>)(12));
-            this.paramDmdTempHot.Indent2 = ((System.Nullable<int>)(120));
+            this.paramDmdTempHot.Indent1 = 12;
+            this.paramDmdTempHot.Indent2 = 120;
             this.paramDmdTempHot.Location = new System.Drawing.Point(2, 122);
             this.paramDmdTempHot.MultiLineHeight = 23;
             this.paramDmdTempHot.Name = "paramDmdTempHot";
@@ -722,8 +719,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramDmdTemp.Caption = "DMD";
             this.paramDmdTemp.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDmdTemp.Indent1 = ((System.Nullable<int>)(12));
-            this.paramDmdTemp.Indent2 = ((System.Nullable<int>)(120));
+            this.paramDmdTemp.Indent1 = 12;
+            this.paramDmdTemp.Indent2 = 120;
             this.paramDmdTemp.Location = new System.Drawing.Point(2, 95);
             this.paramDmdTemp.MultiLineHeight = 23;
             this.paramDmdTemp.Name = "paramDmdTemp";
@@ -737,8 +734,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramRadiatorInTemp.Caption = "Radiator in";
             this.paramRadiatorInTemp.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRadiatorInTemp.Indent1 = ((System.Nullable<int>)(12));
-            this.paramRadiatorInTemp.Indent2 = ((System.Nullable<int>)(120));
+            this.paramRadiatorInTemp.Indent1 = 12;
+            this.paramRadiatorInTemp.Indent2 = 120;
             this.paramRadiatorInTemp.Location = new System.Drawing.Point(2, 68);
             this.paramRadiatorInTemp.MultiLineHeight = 23;
             this.paramRadiatorInTemp.Name = "paramRadiatorInTemp";
@@ -752,8 +749,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramPowerInTemp.Caption = "Power in";
             this.paramPowerInTemp.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPowerInTemp.Indent1 = ((System.Nullable<int>)(12));
-            this.paramPowerInTemp.Indent2 = ((System.Nullable<int>)(120));
+            this.paramPowerInTemp.Indent1 = 12;
+            this.paramPowerInTemp.Indent2 = 120;
             this.paramPowerInTemp.Location = new System.Drawing.Point(2, 41);
             this.paramPowerInTemp.MultiLineHeight = 23;
             this.paramPowerInTemp.Name = "paramPowerInTemp";
@@ -768,8 +765,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.parameterHeading9.Caption = "Thermal Information";
             this.parameterHeading9.Dock = System.Windows.Forms.DockStyle.Top;
             this.parameterHeading9.Image = ((System.Drawing.Image)(resources.GetObject("parameterHeading9.Image")));
-            this.parameterHeading9.Indent1 = ((System.Nullable<int>)(3));
-            this.parameterHeading9.Indent2 = ((System.Nullable<int>)(0));
+            this.parameterHeading9.Indent1 = 3;
+            this.parameterHeading9.Indent2 = 0;
             this.parameterHeading9.Location = new System.Drawing.Point(2, 9);
             this.parameterHeading9.Name = "parameterHeading9";
             this.parameterHeading9.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -817,8 +814,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.linkErrorInformation.Caption = "Error Information";
             this.linkErrorInformation.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkErrorInformation.Image = ((System.Drawing.Image)(resources.GetObject("linkErrorInformation.Image")));
-            this.linkErrorInformation.Indent1 = ((System.Nullable<int>)(15));
-            this.linkErrorInformation.Indent2 = ((System.Nullable<int>)(0));
+            this.linkErrorInformation.Indent1 = 15;
+            this.linkErrorInformation.Indent2 = 0;
             this.linkErrorInformation.Location = new System.Drawing.Point(2, 414);
             this.linkErrorInformation.Name = "linkErrorInformation";
             this.linkErrorInformation.Size = new System.Drawing.Size(275, 25);
@@ -831,8 +828,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.linkThermalInformation.Caption = "Thermal Information";
             this.linkThermalInformation.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkThermalInformation.Image = ((System.Drawing.Image)(resources.GetObject("linkThermalInformation.Image")));
-            this.linkThermalInformation.Indent1 = ((System.Nullable<int>)(15));
-            this.linkThermalInformation.Indent2 = ((System.Nullable<int>)(0));
+            this.linkThermalInformation.Indent1 = 15;
+            this.linkThermalInformation.Indent2 = 0;
             this.linkThermalInformation.Location = new System.Drawing.Point(2, 389);
             this.linkThermalInformation.Name = "linkThermalInformation";
             this.linkThermalInformation.Size = new System.Drawing.Size(275, 25);
@@ -845,8 +842,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.linkSystemInformation.Caption = "System Information";
             this.linkSystemInformation.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkSystemInformation.Image = ((System.Drawing.Image)(resources.GetObject("linkSystemInformation.Image")));
-            this.linkSystemInformation.Indent1 = ((System.Nullable<int>)(15));
-            this.linkSystemInformation.Indent2 = ((System.Nullable<int>)(0));
+            this.linkSystemInformation.Indent1 = 15;
+            this.linkSystemInformation.Indent2 = 0;
             this.linkSystemInformation.Location = new System.Drawing.Point(2, 364);
             this.linkSystemInformation.Name = "linkSystemInformation";
             this.linkSystemInformation.Size = new System.Drawing.Size(275, 25);
@@ -859,8 +856,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.parameterHeading10.Caption = "Further Information";
             this.parameterHeading10.Dock = System.Windows.Forms.DockStyle.Top;
             this.parameterHeading10.Image = ((System.Drawing.Image)(resources.GetObject("parameterHeading10.Image")));
-            this.parameterHeading10.Indent1 = ((System.Nullable<int>)(3));
-            this.parameterHeading10.Indent2 = ((System.Nullable<int>)(0));
+            this.parameterHeading10.Indent1 = 3;
+            this.parameterHeading10.Indent2 = 0;
             this.parameterHeading10.Location = new System.Drawing.Point(2, 332);
             this.parameterHeading10.Name = "parameterHeading10";
             this.parameterHeading10.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -874,8 +871,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramPixelClock.BackColor = System.Drawing.Color.Transparent;
             this.paramPixelClock.Caption = "Pixel Clock";
             this.paramPixelClock.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPixelClock.Indent1 = ((System.Nullable<int>)(12));
-            this.paramPixelClock.Indent2 = ((System.Nullable<int>)(109));
+            this.paramPixelClock.Indent1 = 12;
+            this.paramPixelClock.Indent2 = 109;
             this.paramPixelClock.Location = new System.Drawing.Point(2, 297);
             this.paramPixelClock.MultiLineHeight = 23;
             this.paramPixelClock.Name = "paramPixelClock";
@@ -891,8 +888,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramVRefresh.BackColor = System.Drawing.Color.Transparent;
             this.paramVRefresh.Caption = "V-Refresh";
             this.paramVRefresh.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVRefresh.Indent1 = ((System.Nullable<int>)(12));
-            this.paramVRefresh.Indent2 = ((System.Nullable<int>)(109));
+            this.paramVRefresh.Indent1 = 12;
+            this.paramVRefresh.Indent2 = 109;
             this.paramVRefresh.Location = new System.Drawing.Point(2, 270);
             this.paramVRefresh.MultiLineHeight = 23;
             this.paramVRefresh.Name = "paramVRefresh";
@@ -908,8 +905,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramHRefresh.BackColor = System.Drawing.Color.Transparent;
             this.paramHRefresh.Caption = "H-Refresh";
             this.paramHRefresh.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHRefresh.Indent1 = ((System.Nullable<int>)(12));
-            this.paramHRefresh.Indent2 = ((System.Nullable<int>)(109));
+            this.paramHRefresh.Indent1 = 12;
+            this.paramHRefresh.Indent2 = 109;
             this.paramHRefresh.Location = new System.Drawing.Point(2, 243);
             this.paramHRefresh.MultiLineHeight = 23;
             this.paramHRefresh.Name = "paramHRefresh";
@@ -925,8 +922,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramSignalInfo.BackColor = System.Drawing.Color.Transparent;
             this.paramSignalInfo.Caption = "Signal";
             this.paramSignalInfo.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSignalInfo.Indent1 = ((System.Nullable<int>)(12));
-            this.paramSignalInfo.Indent2 = ((System.Nullable<int>)(109));
+            this.paramSignalInfo.Indent1 = 12;
+            this.paramSignalInfo.Indent2 = 109;
             this.paramSignalInfo.Location = new System.Drawing.Point(2, 216);
             this.paramSignalInfo.MultiLineHeight = 23;
             this.paramSignalInfo.Name = "paramSignalInfo";
@@ -944,8 +941,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.headingSignalFormat.Dock = System.Windows.Forms.DockStyle.Top;
             this.headingSignalFormat.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.headingSignalFormat.Image = ((System.Drawing.Image)(resources.GetObject("headingSignalFormat.Image")));
-            this.headingSignalFormat.Indent1 = ((System.Nullable<int>)(3));
-            this.headingSignalFormat.Indent2 = ((System.Nullable<int>)(0));
+            this.headingSignalFormat.Indent1 = 3;
+            this.headingSignalFormat.Indent2 = 0;
             this.headingSignalFormat.Location = new System.Drawing.Point(2, 184);
             this.headingSignalFormat.Name = "headingSignalFormat";
             this.headingSignalFormat.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -959,8 +956,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramSoftVersion.Caption = "Software Version";
             this.paramSoftVersion.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSoftVersion.Indent1 = ((System.Nullable<int>)(12));
-            this.paramSoftVersion.Indent2 = ((System.Nullable<int>)(109));
+            this.paramSoftVersion.Indent1 = 12;
+            this.paramSoftVersion.Indent2 = 109;
             this.paramSoftVersion.Location = new System.Drawing.Point(2, 149);
             this.paramSoftVersion.MultiLineHeight = 23;
             this.paramSoftVersion.Name = "paramSoftVersion";
@@ -973,8 +970,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramTotalHours.Caption = "Total Hours";
             this.paramTotalHours.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramTotalHours.Indent1 = ((System.Nullable<int>)(12));
-            this.paramTotalHours.Indent2 = ((System.Nullable<int>)(109));
+            this.paramTotalHours.Indent1 = 12;
+            this.paramTotalHours.Indent2 = 109;
             this.paramTotalHours.Location = new System.Drawing.Point(2, 122);
             this.paramTotalHours.MultiLineHeight = 23;
             this.paramTotalHours.Name = "paramTotalHours";
@@ -989,8 +986,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramActiveSource.BackColor = System.Drawing.Color.Transparent;
             this.paramActiveSource.Caption = "Active Source";
             this.paramActiveSource.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramActiveSource.Indent1 = ((System.Nullable<int>)(12));
-            this.paramActiveSource.Indent2 = ((System.Nullable<int>)(109));
+            this.paramActiveSource.Indent1 = 12;
+            this.paramActiveSource.Indent2 = 109;
             this.paramActiveSource.Location = new System.Drawing.Point(2, 95);
             this.paramActiveSource.MultiLineHeight = 23;
             this.paramActiveSource.Name = "paramActiveSource";
@@ -1006,8 +1003,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramProjectorSerial.BackColor = System.Drawing.Color.Transparent;
             this.paramProjectorSerial.Caption = "Serial no";
             this.paramProjectorSerial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramProjectorSerial.Indent1 = ((System.Nullable<int>)(12));
-            this.paramProjectorSerial.Indent2 = ((System.Nullable<int>)(109));
+            this.paramProjectorSerial.Indent1 = 12;
+            this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
@@ -1023,8 +1020,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramProjectorModel.BackColor = System.Drawing.Color.Transparent;
             this.paramProjectorModel.Caption = "Model";
             this.paramProjectorModel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramProjectorModel.Indent1 = ((System.Nullable<int>)(12));
-            this.paramProjectorModel.Indent2 = ((System.Nullable<int>)(109));
+            this.paramProjectorModel.Indent1 = 12;
+            this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.MultiLineHeight = 23;
             this.paramProjectorModel.Name = "paramProjectorModel";
@@ -1042,8 +1039,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.headingProjectorInfo.Dock = System.Windows.Forms.DockStyle.Top;
             this.headingProjectorInfo.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.headingProjectorInfo.Image = ((System.Drawing.Image)(resources.GetObject("headingProjectorInfo.Image")));
-            this.headingProjectorInfo.Indent1 = ((System.Nullable<int>)(3));
-            this.headingProjectorInfo.Indent2 = ((System.Nullable<int>)(0));
+            this.headingProjectorInfo.Indent1 = 3;
+            this.headingProjectorInfo.Indent2 = 0;
             this.headingProjectorInfo.Location = new System.Drawing.Point(2, 9);
             this.headingProjectorInfo.Name = "headingProjectorInfo";
             this.headingProjectorInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -1087,8 +1084,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramPortraitDegree.Caption = "Portrait Degree";
             this.paramPortraitDegree.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPortraitDegree.Indent1 = ((System.Nullable<int>)(12));
-            this.paramPortraitDegree.Indent2 = ((System.Nullable<int>)(109));
+            this.paramPortraitDegree.Indent1 = 12;
+            this.paramPortraitDegree.Indent2 = 109;
             this.paramPortraitDegree.Location = new System.Drawing.Point(2, 270);
             this.paramPortraitDegree.MultiLineHeight = 23;
             this.paramPortraitDegree.Name = "paramPortraitDegree";
@@ -1102,8 +1099,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramTiltDegree.Caption = "Tilt Degree";
             this.paramTiltDegree.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramTiltDegree.Indent1 = ((System.Nullable<int>)(12));
-            this.paramTiltDegree.Indent2 = ((System.Nullable<int>)(109));
+            this.paramTiltDegree.Indent1 = 12;
+            this.paramTiltDegree.Indent2 = 109;
             this.paramTiltDegree.Location = new System.Drawing.Point(2, 243);
             this.paramTiltDegree.MultiLineHeight = 23;
             this.paramTiltDegree.Name = "paramTiltDegree";
@@ -1117,8 +1114,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramTilt.Caption = "Tilt";
             this.paramTilt.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramTilt.Indent1 = ((System.Nullable<int>)(12));
-            this.paramTilt.Indent2 = ((System.Nullable<int>)(109));
+            this.paramTilt.Indent1 = 12;
+            this.paramTilt.Indent2 = 109;
             this.paramTilt.Location = new System.Drawing.Point(2, 216);
             this.paramTilt.MultiLineHeight = 23;
             this.paramTilt.Name = "paramTilt";
@@ -1133,8 +1130,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.headerTilt.Caption = "Tilt Information";
             this.headerTilt.Dock = System.Windows.Forms.DockStyle.Top;
             this.headerTilt.Image = ((System.Drawing.Image)(resources.GetObject("headerTilt.Image")));
-            this.headerTilt.Indent1 = ((System.Nullable<int>)(3));
-            this.headerTilt.Indent2 = ((System.Nullable<int>)(0));
+            this.headerTilt.Indent1 = 3;
+            this.headerTilt.Indent2 = 0;
             this.headerTilt.Location = new System.Drawing.Point(2, 184);
             this.headerTilt.Name = "headerTilt";
             this.headerTilt.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
@@ -1147,8 +1144,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramLaserPowerInfo.Caption = "Laser Power Info";
             this.paramLaserPowerInfo.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLaserPowerInfo.Indent1 = ((System.Nullable<int>)(12));
-            this.paramLaserPowerInfo.Indent2 = ((System.Nullable<int>)(109));
+            this.paramLaserPowerInfo.Indent1 = 12;
+            this.paramLaserPowerInfo.Indent2 = 109;
             this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 149);
             this.paramLaserPowerInfo.MultiLineHeight = 23;
             this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
@@ -1162,8 +1159,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramAltitudeInfo.Caption = "Altitude Info";
             this.paramAltitudeInfo.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramAltitudeInfo.Indent1 = ((System.Nullable<int>)(12));
-            this.paramAltitudeInfo.Indent2 = ((System.Nullable<int>)(109));
+            this.paramAltitudeInfo.Indent1 = 12;
+            this.paramAltitudeInfo.Indent2 = 109;
             this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 122);
             this.paramAltitudeInfo.MultiLineHeight = 23;
             this.paramAltitudeInfo.Name = "paramAltitudeInfo";
@@ -1177,8 +1174,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramACVoltage.Caption = "AC Voltage";
             this.paramACVoltage.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramACVoltage.Indent1 = ((System.Nullable<int>)(12));
-            this.paramACVoltage.Indent2 = ((System.Nullable<int>)(109));
+            this.paramACVoltage.Indent1 = 12;
+            this.paramACVoltage.Indent2 = 109;
             this.paramACVoltage.Location = new System.Drawing.Point(2, 95);
             this.paramACVoltage.MultiLineHeight = 23;
             this.paramACVoltage.Name = "paramACVoltage";
@@ -1192,8 +1189,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // 
             this.paramAtmosPressure.Caption = "Pressure";
             this.paramAtmosPressure.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramAtmosPressure.Indent1 = ((System.Nullable<int>)(12));
-            this.paramAtmosPressure.Indent2 = ((System.Nullable<int>)(109));
+            this.paramAtmosPressure.Indent1 = 12;
+            this.paramAtmosPressure.Indent2 = 109;
             this.paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
             this.paramAtmosPressure.MultiLineHeight = 23;
             this.paramAtmosPressure.Name = "paramAtmosPressure";

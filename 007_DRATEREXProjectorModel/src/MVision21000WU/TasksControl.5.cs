@@ -3,14 +3,10 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using System.ComponentModel;
 using DRATEREX.Tools;
-using DRATEREX.Tools.UI.Controls;
-using DRATEREX.Tools.UI.Year2010;
-using DRATEREX.Projector.Parameters;
 using System.Drawing;
 
 namespace DRATEREX.Projector.Model.MVision21000WU
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using DRATEREX.Tools;
-using DRATEREX.Projector.Devices;
-using DRATEREX.Projector.Views;
 
 namespace DRATEREX.Projector.Model.MVision21000WU
 {

@@ -3,16 +3,14 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector.Dialogs;
 using DRATEREX.Projector.Properties;
-using DRATEREX.Projector.Projector;
 using DRATEREX.Tools;
 
 #endregion
 
 namespace DRATEREX.Projector.Model.MVision21000WU
 {
-    public partial class TasksControl : System.Windows.Forms.UserControl, DRATEREX.Projector.Projector.ITasksControl
+    public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
         /// <summary> Required method for Designer support - do not modify the contents of this method with the code editor </summary>
         private void InitializeComponentPart6()

@@ -1,6 +1,5 @@
 namespace DRATEREX.Projector.Model.MVision21000WU
 {
-  using CodeBase.UI;
   using System.Windows.Forms;
 
   public partial class TasksControl : UserControl, ITasksControl
@@ -25,7 +24,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         0,
         0,
         0});
-        paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMatchingYellowHue;
+        paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
         paramColorYellowHue.Size = new System.Drawing.Size(275, 44);
         paramColorYellowHue.TabIndex = 55;
         paramColorYellowHue.ValueEnum = 0;
@@ -60,7 +59,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         0,
         0,
         0});
-        paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMatchingMagentaGain;
+        paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
         paramColorMagentaGain.Size = new System.Drawing.Size(275, 44);
         paramColorMagentaGain.TabIndex = 57;
         paramColorMagentaGain.ValueEnum = 0;
@@ -79,7 +78,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         0,
         0,
         0});
-        paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMatchingMagentaSaturation;
+        paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
         paramColorMagentaSaturation.Size = new System.Drawing.Size(275, 44);
         paramColorMagentaSaturation.TabIndex = 56;
         paramColorMagentaSaturation.ValueEnum = 0;
@@ -98,7 +97,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         0,
         0,
         0});
-        paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMatchingMagentaHue;
+        paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
         paramColorMagentaHue.Size = new System.Drawing.Size(275, 44);
         paramColorMagentaHue.TabIndex = 55;
         paramColorMagentaHue.ValueEnum = 0;
@@ -133,7 +132,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         0,
         0,
         0});
-        paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMatchingCyanGain;
+        paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
         paramColorCyanGain.Size = new System.Drawing.Size(275, 44);
         paramColorCyanGain.TabIndex = 57;
         paramColorCyanGain.ValueEnum = 0;
@@ -152,7 +151,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         0,
         0,
         0});
-        paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMatchingCyanSaturation;
+        paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
         paramColorCyanSaturation.Size = new System.Drawing.Size(275, 44);
         paramColorCyanSaturation.TabIndex = 56;
         paramColorCyanSaturation.ValueEnum = 0;
@@ -171,7 +170,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         0,
         0,
         0});
-        paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMatchingCyanHue;
+        paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
         paramColorCyanHue.Size = new System.Drawing.Size(275, 44);
         paramColorCyanHue.TabIndex = 55;
         paramColorCyanHue.ValueEnum = 0;
@@ -206,7 +205,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         0,
         0,
         0});
-        paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMatchingBlueGain;
+        paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
         paramColorBlueGain.Size = new System.Drawing.Size(275, 44);
         paramColorBlueGain.TabIndex = 57;
         paramColorBlueGain.ValueEnum = 0;
@@ -225,7 +224,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         0,
         0,
         0});
-        paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMatchingBlueSaturation;
+        paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
         paramColorBlueSaturation.Size = new System.Drawing.Size(275, 44);
         paramColorBlueSaturation.TabIndex = 56;
         paramColorBlueSaturation.ValueEnum = 0;
@@ -244,7 +243,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         0,
         0,
         0});
-        paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMatchingBlueHue;
+        paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
         paramColorBlueHue.Size = new System.Drawing.Size(275, 44);
         paramColorBlueHue.TabIndex = 55;
         paramColorBlueHue.ValueEnum = 0;
@@ -279,7 +278,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         0,
         0,
         0});
-        paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMatchingGreenGain;
+        paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
         paramColorGreenGain.Size = new System.Drawing.Size(275, 44);
         paramColorGreenGain.TabIndex = 57;
         paramColorGreenGain.ValueEnum = 0;
@@ -298,7 +297,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         0,
         0,
         0});
-        paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMatchingGreenSaturation;
+        paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
         paramColorGreenSaturation.Size = new System.Drawing.Size(275, 44);
         paramColorGreenSaturation.TabIndex = 56;
         paramColorGreenSaturation.ValueEnum = 0;
@@ -317,7 +316,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         0,
         0,
         0});
-        paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMatchingGreenHue;
+        paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
         paramColorGreenHue.Size = new System.Drawing.Size(275, 44);
         paramColorGreenHue.TabIndex = 55;
         paramColorGreenHue.ValueEnum = 0;
@@ -352,7 +351,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         0,
         0,
         0});
-        paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMatchingRedGain;
+        paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
         paramColorRedGain.Size = new System.Drawing.Size(275, 44);
         paramColorRedGain.TabIndex = 57;
         paramColorRedGain.ValueEnum = 0;
@@ -371,7 +370,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         0,
         0,
         0});
-        paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMatchingRedSaturation;
+        paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
         paramColorRedSaturation.Size = new System.Drawing.Size(275, 44);
         paramColorRedSaturation.TabIndex = 56;
         paramColorRedSaturation.ValueEnum = 0;
@@ -390,7 +389,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         0,
         0,
         0});
-        paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMatchingRedHue;
+        paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
         paramColorRedHue.Size = new System.Drawing.Size(275, 44);
         paramColorRedHue.TabIndex = 55;
         paramColorRedHue.ValueEnum = 0;
@@ -403,7 +402,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         paramAutoTestPattern.Indent2 = 0;
         paramAutoTestPattern.Location = new System.Drawing.Point(2, 41);
         paramAutoTestPattern.Name = "paramAutoTestPattern";
-        paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMatchingAutoTestPattern;
+        paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.AutoTestPattern;
         paramAutoTestPattern.Size = new System.Drawing.Size(275, 30);
         paramAutoTestPattern.TabIndex = 61;
         paramAutoTestPattern.ValueEnum = 0;

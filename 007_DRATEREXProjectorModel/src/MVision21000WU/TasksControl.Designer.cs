@@ -181,7 +181,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 						case ProjectorCommand.AspectRatio:
 							this._selectedProjector.AspectRatio = (AspectRatio)item.Value;
 							break;
-						case ProjectorCommand.OverScan:
+						case ProjectorCommand.Overscan:
 							this._selectedProjector.OverScan = (Overscan)item.Value;
 							break;
 						case ProjectorCommand.DigitalZoom:
@@ -229,19 +229,19 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 						case ProjectorCommand.VertPinBarrel:
 							this._selectedProjector.VertPinBarrel = (int)item.Value;
 							break;
-						case ProjectorCommand.Corner4UL:
+						case ProjectorCommand.Corner4ULX:
 						case ProjectorCommand.Corner4ULY:
 							this._selectedProjector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
 							break;
-						case ProjectorCommand.Corner4UR:
+						case ProjectorCommand.Corner4URX:
 						case ProjectorCommand.Corner4URY:
 							this._selectedProjector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
 							break;
-						case ProjectorCommand.Corner4LL:
+						case ProjectorCommand.Corner4LLX:
 						case ProjectorCommand.Corner4LLY:
 							this._selectedProjector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
 							break;
-						case ProjectorCommand.Corner4LR:
+						case ProjectorCommand.Corner4LRX:
 						case ProjectorCommand.Corner4LRY:
 							this._selectedProjector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
 							break;
@@ -302,28 +302,28 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 						case ProjectorCommand.EdgeBlendRight:
 							this._selectedProjector.EdgeBlendRight = ((int)item.Value == EB_WIDTH_OFF) ? 0 : (int)item.Value;
 							break;
-						case ProjectorCommand.EdgeBlendBluTop:
+						case ProjectorCommand.EdgeBlendBLUTop:
 							this._selectedProjector.EdgeBlendBluTop = (int)item.Value;
 							break;
-						case ProjectorCommand.EdgeBlendBluBottom:
+						case ProjectorCommand.EdgeBlendBLUBottom:
 							this._selectedProjector.EdgeBlendBluBottom = (int)item.Value;
 							break;
-						case ProjectorCommand.EdgeBlendBluLeft:
+						case ProjectorCommand.EdgeBlendBLULeft:
 							this._selectedProjector.EdgeBlendBluLeft = (int)item.Value;
 							break;
-						case ProjectorCommand.EdgeBlendBluRight:
+						case ProjectorCommand.EdgeBlendBLURight:
 							this._selectedProjector.EdgeBlendBluRight = (int)item.Value;
 							break;
-						case ProjectorCommand.EdgeBlendBluRed:
+						case ProjectorCommand.EdgeBlendBLURed:
 							this._selectedProjector.EdgeBlendBluRed = (int)item.Value;
 							break;
-						case ProjectorCommand.EdgeBlendBluGreen:
+						case ProjectorCommand.EdgeBlendBLUGreen:
 							this._selectedProjector.EdgeBlendBluGreen = (int)item.Value;
 							break;
-						case ProjectorCommand.EdgeBlendBluBlue:
+						case ProjectorCommand.EdgeBlendBLUBlue:
 							this._selectedProjector.EdgeBlendBluBlue = (int)item.Value;
 							break;
-						case ProjectorCommand.EdgeBlendBluAll:
+						case ProjectorCommand.EdgeBlendBLUAll:
 							this._selectedProjector.EdgeBlendBluAll = (int)item.Value;
 							break;
 						case ProjectorCommand.EdgeBlendLeftStart:
@@ -380,7 +380,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 						case ProjectorCommand.StandbyMode:
 							this._selectedProjector.StandbyMode = (StandbyModeMV)item.Value;
 							break;
-						case ProjectorCommand.ImageLatency:
+						case ProjectorCommand.Latency:
 							this._selectedProjector.ImageLatency = (ImageLatency)item.Value;
 							break;
 						case ProjectorCommand.PicMuteConfig:
@@ -434,7 +434,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 							bool s = (bool)item.Value;
 							if (s != this._selectedProjector.Shutter) this._selectedProjector.Shutter = s;
 							break;
-						case ProjectorCommand.PowerStatus:
+						case ProjectorCommand.POWER_STATUS:
 							bool p = (bool)item.Value;
 							if (p != this._selectedProjector.Power) this._selectedProjector.Power = p;
 							break;
@@ -558,7 +558,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 
 		private void param3DFormat_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.Three_D);
+			UpdateTaskPaneUI(CommandCategory.ThreeD);
 		}
 
 		private void paramEBStatus_ValueChanged(object sender, EventArgs e)
@@ -666,7 +666,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 						EnableWarpSettings(expandableContainerRotation, true, true);
 						ResetWarpSettings(false);
 						break;
-					case WarpMode.CornerStone:
+					case WarpMode.Cornerstone:
 						EnableWarpSettings(expandableContainerCornerstone, true, true);
 						ResetWarpSettings(false);
 						break;
@@ -676,7 +676,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 						EnableWarpSettings(expandableContainerRotation, false, false);
 						ResetWarpSettings(false);
 						break;
-					case WarpMode.CurvedArc:
+					case WarpMode.Arc:
 						EnableWarpSettings(expandableContainerArc, true, true);
 						ResetWarpSettings(false);
 						break;

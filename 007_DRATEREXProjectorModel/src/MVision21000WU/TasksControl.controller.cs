@@ -44,7 +44,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			Format3D value = (Format3D)param3DFormat.Value;
 			
 			// Every 3D option stays disabled while the format is OFF.
-			if(value == Format3D.OFF)
+			if(value == Format3D.Off)
 			{
 				param3DDarktime.Enabled = false;
 				param3DEyeSwap.Enabled = false;
@@ -91,10 +91,10 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 				case WarpMode.FourCornerAdjust:
 					EnableWarpSettings(expandableContainerRotation);
 					break;
-				case WarpMode.CornerStone:
+				case WarpMode.Cornerstone:
 					EnableWarpSettings(expandableContainerCornerstone);
 					break;
-				case WarpMode.PinCushion:
+				case WarpMode.Pincushion:
 					// Pincushion is expanded first. Keystone and Rotation are then enabled without
 					// closing Pincushion and without expanding themselves.
 					EnableWarpSettings(expandableContainerPincushion);
@@ -184,7 +184,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 		internal void UpdatePIPTaskPaneUI()
 		{
 			// PIP mode is unavailable while 3D is active or edge blending is on.
-			if (_selectedProjector.Format3D != Format3D.OFF || _selectedProjector.EdgeBlendStatus)
+			if (_selectedProjector.Format3D != Format3D.Off || _selectedProjector.EdgeBlendStatus)
 			{
 				// disable, because we can't do webcontrol and PIP and 3D and EdgeBlend together
 				paramPIPMode.Enabled = false;
@@ -272,12 +272,12 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			// The warp mode is reset only on a hard reset and only when it differs from its
 			// default. Without a hard reset the active mode is kept and only its values are
 			// zeroed.
-			if (cboWarpMode.Value != ((int)ProjectorParameters.Parameters[ProjectorCommand.WarpMode].Default) && hardReset)
+			if (cboWarpMode.Value != ((int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default) && hardReset)
 			{
 				over = true;
-				cboWarpMode.Value = (int)ProjectorParameters.Parameters[ProjectorCommand.WarpMode].Default;
+				cboWarpMode.Value = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default;
 				// automatically set default
-				_selectedProjector.ActiveWarp = WarpMode.OFF;
+				_selectedProjector.ActiveWarp = WarpMode.Off;
 			}
 
 			if (paramRotation.Value != paramRotation.ParameterInfo.Default)
@@ -375,28 +375,28 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			{
 				over = true;
 				paramArcTop.Value = 0;
-				_selectedProjector.ArcTop = (int)ProjectorParameters.Parameters[ProjectorCommand.WarpArcTopCurvature].Default;
+				_selectedProjector.ArcTop = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
 			}
 
 			if (paramArcBottom.Value != 0)
 			{
 				over = true;
 				paramArcBottom.Value = 0;
-				_selectedProjector.ArcBottom = (int)ProjectorParameters.Parameters[ProjectorCommand.WarpArcBottomCurvature].Default;
+				_selectedProjector.ArcBottom = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
 			}
 
 			if (paramArcLeft.Value != 0)
 			{
 				over = true;
 				paramArcLeft.Value = 0;
-				_selectedProjector.ArcLeft = (int)ProjectorParameters.Parameters[ProjectorCommand.WarpArcLeftCurvature].Default;
+				_selectedProjector.ArcLeft = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
 			}
 
 			if (paramArcRight.Value != 0)
 			{
 				over = true;
 				paramArcRight.Value = 0;
-				_selectedProjector.ArcRight = (int)ProjectorParameters.Parameters[ProjectorCommand.WarpArcRightCurvature].Default;
+				_selectedProjector.ArcRight = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
 			}
 
 			_internalChanging = false;

@@ -1,15 +1,10 @@
 using System.Windows.Forms;
 using DRATEREX.Tools;
 using DRATEREX.Controls;
-using DRATEREX.Projector.Model.MVision21000WU.MPlus;
-using DRATEREX.Projector.UI.MVision21000WU;
-using DRATEREX.Tools.Extensions;
-using DRATEREX.Controls.Tools;
 
 
 namespace DRATEREX.Projector.Model.MVision21000WU
 {
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
         #region Members

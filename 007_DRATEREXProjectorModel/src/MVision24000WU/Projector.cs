@@ -5,6 +5,7 @@ using DRATEREX.Tools;
 using DRATEREX.Tools.Warp;
 using DRATEREX.Tools.Comms;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.MVision24000WU
 {

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector.Helper;
 using System.Net;
 
 namespace DRATEREX.Projector.Model.MVision24000WU

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 
 using DRATEREX.Controls;
-using DRATEREX.Projector.Components;
 using DRATEREX.Tools;
 
 using System.Drawing.Design;

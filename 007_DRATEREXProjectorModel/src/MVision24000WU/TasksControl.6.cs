@@ -2,12 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Connections;
-using DRATEREX.Connections.ProJectorCommands;
-using DRATEREX.Connections.Tasks;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Windows.Forms;
 
 namespace DRATEREX.Projector.Model.MVision24000WU
 {

@@ -2,9 +2,7 @@ using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using DRATEREX.Projector.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Tools.XmlUI;
 
 namespace DRATEREX.Projector.Model.MVision24000WU {
     public partial class TasksControl : UserControl, ITasksControl {

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using DRATEREX.Controls;
-using DRATEREX.CSharpTools;
 using DRATEREX.Tools;
 
 using DRATEREX.Projector.Properties;

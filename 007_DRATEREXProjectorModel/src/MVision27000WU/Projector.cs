@@ -5,7 +5,7 @@ using DRATEREX.Tools.Comms;
 using DRATEREX.Tools.Warp;
 using DRATEREX.Projector.Groups;
 using System.Drawing;
-using DRATEREX.Projector.Files;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.MVision27000WU
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using DRATEREX.Tools;
 using System.Diagnostics;
 using DRATEREX.Controls;
-using DRATEREX.Projector.Core;
 
 namespace DRATEREX.Projector.Model.MVision27000WU
 {

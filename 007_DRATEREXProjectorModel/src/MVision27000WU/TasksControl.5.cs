@@ -2,10 +2,7 @@ using System;
 using System.Globalization;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.ExtensionMethods;
-using DRATEREX.IO.Ports;
 using DRATEREX.Tools;
-using DRATEREX.Tools.ExtensionMethods;
 
 namespace DRATEREX.Projector.Model.MVision27000WU
 {

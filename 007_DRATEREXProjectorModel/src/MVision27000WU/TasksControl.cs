@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Helpers;
 
 namespace DRATEREX.Projector.Model.MVision27000WU
 {

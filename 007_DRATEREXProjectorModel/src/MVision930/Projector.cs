@@ -12,6 +12,9 @@ using System.Collections.Generic;
 using System.Drawing;
 
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
+using ColorValues = DRATEREX.Projector.Model.MVision930;
 
 namespace DRATEREX.Projector.Model.MVision930
 {
@@ -238,9 +241,9 @@ namespace DRATEREX.Projector.Model.MVision930
 
 		void Groups.IGroupProjector.SetGroup3DEnable(bool enabled)
 		{
-			// True maps to Format3D.Auto and false to Format3D.TwoD, so enabling also makes
+			// True maps to Format3D.Auto and false to Format3D.Off, so enabling also makes
 			// Is3DWarp true. Only the cached format changes; nothing is sent here.
-			_3dFormat = enabled ? Format3D.Auto : Format3D.TwoD;
+			_3dFormat = enabled ? Format3D.Auto : Format3D.Off;
 		}
 
 		void Groups.IGroupProjector.SetGroupParameter(Groups.GroupTestPattern parameter)
@@ -411,7 +414,7 @@ namespace DRATEREX.Projector.Model.MVision930
 				case Groups.GroupGamma.G28:
 					break;
 				case Groups.GroupGamma.SCurve:
-					_gamma = (int)ColorValues.Gamma.SCURVE;
+					_gamma = (int)ColorValues.Gamma.SCurve;
 					break;
 				case Groups.GroupGamma.G10:
 					_gamma = (int)ColorValues.Gamma.G10;
@@ -441,7 +444,7 @@ namespace DRATEREX.Projector.Model.MVision930
 			switch (parameter)
 			{
 				case Groups.GroupGamma.SCurve:
-					return (int)ColorValues.Gamma.SCURVE;
+					return (int)ColorValues.Gamma.SCurve;
 				case Groups.GroupGamma.G10:
 					return (int)ColorValues.Gamma.G10;
 				case Groups.GroupGamma.G18:
@@ -756,10 +759,10 @@ namespace DRATEREX.Projector.Model.MVision930
 
 		public bool Is3DWarp
 		{
-			// Any 3D format other than TwoD counts as 3D, including Auto. After
+			// Any 3D format other than Off counts as 3D, including Auto. After
 			// SetGroup3DEnable(true) this is therefore true even before the projector reports a
 			// format.
-			get { return _3dFormat != Format3D.TwoD; }
+			get { return _3dFormat != Format3D.Off; }
 		}
 
 		public WarpChipSelect WarpChipSelect

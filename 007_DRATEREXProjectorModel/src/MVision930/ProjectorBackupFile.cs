@@ -6,6 +6,7 @@
  * helper consumes whichever Parameter element comes next instead of searching by name. Settings
  * are applied only when the file's Mac attribute equals the connected projector's MAC.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.MVision930 {
 	using System;
 	using System.Drawing;

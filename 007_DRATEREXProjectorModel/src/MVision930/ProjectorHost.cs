@@ -12,6 +12,8 @@ using System.Diagnostics;
 using DRATEREX.Projector;
 using DRATEREX.Projector.Warp;
 using System.Drawing;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.MVision930
 {

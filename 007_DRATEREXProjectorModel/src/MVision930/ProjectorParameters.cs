@@ -10,6 +10,7 @@
  */
 using System;
 using System.Collections.Generic;
+using DRATEREX.Tools;
 
 
 namespace DRATEREX.Projector.Model.MVision930

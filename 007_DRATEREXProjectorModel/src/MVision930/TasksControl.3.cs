@@ -16,7 +16,6 @@ namespace DRATEREX.Projector.Model.MVision930
     using System.Windows.Forms;
     using DRATEREX.Controls;
     using DRATEREX.Tools;
-    using DRATEREX.Tools.Framework;
 
     public partial class TasksControl : UserControl, ITasksControl
     {

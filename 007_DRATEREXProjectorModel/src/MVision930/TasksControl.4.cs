@@ -6,6 +6,7 @@ using DRATEREX.Controls;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 using System;
 
 namespace DRATEREX.Projector.Model.MVision930

@@ -6,12 +6,14 @@
 using DRATEREX.Projector.Properties;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.MVision930
 {
     public partial class TasksControl : UserControl, ITasksControl
     {
 
+#if false
         /// <summary>
         /// Private and sealed, so only TasksControl can create it and no type can derive from it.
         /// </summary>
@@ -61,5 +63,6 @@ namespace DRATEREX.Projector.Model.MVision930
             }
             #endregion Public Properties
         }
+#endif
     }
 }

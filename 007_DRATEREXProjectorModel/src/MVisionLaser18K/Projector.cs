@@ -5,11 +5,9 @@ using System.Drawing;
 
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
-using DRATEREX.Tools.Logging;
 using DRATEREX.Tools.Warp;
-using DRATEREX.Tools.Serialization;
-using DRATEREX.Projector.Groups.Elements;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.MVisionLaser18K
 {

@@ -12,6 +12,8 @@
 using System;
 using System.Drawing;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.MVisionLaser18K
 {

@@ -8,10 +8,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Common;
-using DRATEREX.Tools.Common.UIControls;
-using DRATEREX.Tools.Common.Enums;
-using DRATEREX.Projector.Common.Dialogs;
 using System.ComponentModel.Design;
 
 #endregion

@@ -1,4 +1,3 @@
-using DRATEREX.Projector.Fields;
 using DRATEREX.Tools;
 using System;
 

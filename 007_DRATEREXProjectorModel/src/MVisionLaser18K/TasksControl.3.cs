@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Projector.Plugin;
 using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.MVisionLaser18K
 {

@@ -1,6 +1,4 @@
 using DRATEREX.Tools;
-using DRATEREX.Tools.ManualColorMatching;
-using DRATEREX.Tools.PresetMemory.Cineo_Upstream;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -6,10 +6,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
     using System.ComponentModel;
 
     using DRATEREX.Tools;
-    using DRATEREX.Tools.Forms;
     using DRATEREX.Projector.Model.MVisionLaser18K;
     using DRATEREX.Projector.Properties;
-    using DRATEREX.Projector.Controls;
 
     public partial class TasksControl : UserControl ,ITasksControl
     {

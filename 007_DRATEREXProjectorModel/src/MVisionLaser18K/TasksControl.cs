@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Tools;
 using DRATEREX.Controls;
-using DRATEREX.Projector.Common;
 
 namespace DRATEREX.Projector.Model.MVisionLaser18K
 {

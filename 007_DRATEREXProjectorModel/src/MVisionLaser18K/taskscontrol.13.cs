@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using DRATEREX.Tools.ErrorMsgControl;
 
 namespace DRATEREX.Projector.Model.MVisionLaser18K
 {

@@ -9,6 +9,7 @@ using DRATEREX.Tools;
 using DRATEREX.Tools.Warp;
 using DRATEREX.Tools.Comms;
 using DRATEREX.Projector;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.MVisionLaser21K
 {

@@ -3,9 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Tools;
 using DRATEREX.Controls;
-using DRATEREX.Core;
-using DRATEREX.TaskpaneView;
-using DRATEREX.Projector.Bufferized;
 
 namespace DRATEREX.Projector.Model.MVisionLaser21K
 {

@@ -1,4 +1,3 @@
-using DRATEREX.Projector.Presentation;
 
 namespace DRATEREX.Projector.Model.MVisionLaser21K
 {

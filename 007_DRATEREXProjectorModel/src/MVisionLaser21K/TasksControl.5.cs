@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Tools.TextFormatting;
 #endregion
   public partial class TasksControl : UserControl, ITasksControl
   {

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.UserControls;
 
 #endregion
 

@@ -3,9 +3,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using DRATEREX.Projector.MVisionLaser21K.Properties;
     using DRATEREX.Tools;
-    using DRATEREX.Tools.Resources;
 
     public partial class TasksControl : UserControl, ITasksControl
     {

@@ -1,14 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Connections;
-using DRATEREX.Connections.ProjectorMicroVision;
-using DRATEREX.Connections.ProjectorNec;
-using DRATEREX.Connections.ProjectorPanasonic;
-using DRATEREX.Connections.ProjectorSanyo;
-using DRATEREX.Connections.ProjectorSanyoSpi;
-using DRATEREX.Connections.ProjectorEpsonUsb;
 using DRATEREX.Controls;
-using DRATEREX.Projector.prometheus.Species.MVisionLaser21K;
 using DRATEREX.Tools;
 using PCommand = DRATEREX.Projector.Model.Commands;
 

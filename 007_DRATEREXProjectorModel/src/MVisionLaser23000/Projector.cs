@@ -1,3 +1,4 @@
+using DRATEREX.Projector.Warp;
 namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL)
 {
     using System;

@@ -1,10 +1,7 @@
 using DRATEREX.Projector.Model;
-using DRATEREX.Projector.Model.Controls;
-using DRATEREX.Projector.Model.Controls.OneDimension;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Windows;
 
 namespace DRATEREX.Projector.Model.MVisionLaser23000
 {

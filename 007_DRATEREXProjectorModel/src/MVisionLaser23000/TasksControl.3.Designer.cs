@@ -6,7 +6,6 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
   using System.Windows.Forms;
 
   using DRATEREX.Tools;
-  using DRATEREX.Tools.ExtensionMethods;
 
   /// <summary>
   /// The laser model tasks control.

@@ -2,13 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using Common.Logging;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Model;
-using DRATEREX.Projector.Model.Interface;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Other;
-using DRATEREX.Tools.Projector;
 
 namespace DRATEREX.Projector.Model.MVisionLaser23000
 {

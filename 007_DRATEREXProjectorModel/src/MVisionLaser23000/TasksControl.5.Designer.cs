@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector.Model.ViewDesign;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Controls;
 namespace DRATEREX.Projector.Model.MVisionLaser23000
 {
 	public partial class TasksControl : UserControl, ITasksControl

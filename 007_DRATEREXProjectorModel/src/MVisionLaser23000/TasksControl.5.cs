@@ -2,13 +2,8 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DRATEREX.Connectivity;
 using DRATEREX.Controls;
-using DRATEREX.Controls.Resources;
-using DRATEREX.ProjectorControls;
 using DRATEREX.Tools;
-using DRATEREX.Tools.TCSP;
-using DRATEREX.Tools.Extensions;
 
 
 namespace DRATEREX.Projector.Model.MVisionLaser23000

@@ -3,7 +3,6 @@
 using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Messages;
 using System.ComponentModel;
 
 #endregion

@@ -397,4 +397,40 @@ namespace DRATEREX.Projector.Model.Mercury8002D
     Positive,
     Negative
   }
+
+  /// <summary>System config</summary>
+  public enum SystemConfig
+  {
+    PIP,
+    EdgeBlend
+  }
+
+  /// <summary>test patterns</summary>
+  public enum TestPattern
+  {
+    GreyVBars,
+    GreyHBars,
+    AspectTest,
+    AlignmentGrid,
+    WarpAdjust,
+    SMPTE,
+    CheckerBoard,
+    WhiteField,
+    BlackField,
+    /// <summary>
+    /// Custom1 to Custom4 are 9 to 12, and Convergence is 13.
+    /// </summary>
+    Custom1,
+    Custom2,
+    Custom3,
+    Custom4,
+    Convergence
+  }
+
+  /// <summary>Vertical Mode</summary>
+  public enum VerticalMode
+  {
+    Vertical,
+    Normal
+  }
 }

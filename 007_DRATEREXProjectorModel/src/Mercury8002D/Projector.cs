@@ -14,10 +14,11 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 
-using DRATEREX.Tools.WinFormUtilities;
 using DRATEREX.Projector;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 #endregion
 
@@ -530,32 +531,32 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             switch (parameter)
             {
                 case GroupInput.Component1:
-                    _input = (int)Mercury8002D.Input.Component;
+                    _input = (int)Input2D.Component;
                     break;
                 case GroupInput.CVBS1:
-                    _input = (int)Mercury8002D.Input.Composite1;
+                    _input = (int)Input2D.CVBS1;
                     break;
                 case GroupInput.CVBS2:
-                    _input = (int)Mercury8002D.Input.Composite2;
+                    _input = (int)Input2D.CVBS2;
                     break;
                 case GroupInput.DVI:
-                    _input = (int)Mercury8002D.Input.DVI;
+                    _input = (int)Input2D.DVI;
                     break;
                 case GroupInput.HDMI1:
-                    _input = (int)Mercury8002D.Input.HDMI1;
+                    _input = (int)Input2D.HDMI;
                     break;
                 case GroupInput.SDI3G:
-                    _input = (int)Mercury8002D.Input.SDI3G;
+                    _input = (int)Input2D.SDI3G;
                     break;
                 case GroupInput.SVideo:
-                    _input = (int)Mercury8002D.Input.SVideo;
+                    _input = (int)Input2D.SVideo;
                     break;
                 case GroupInput.TestPattern:
-                    _input = (int)Mercury8002D.Input.TestPattern;
+                    _input = (int)Input2D.TestPattern;
                     break;
                 // The group VGA input corresponds to this model's RGBHV input.
                 case GroupInput.VGA:
-                    _input = (int)Mercury8002D.Input.RGBHV;
+                    _input = (int)Input2D.VGA;
                     break;
             }
         }
@@ -566,15 +567,15 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // HDMI input falls through to -1.
             switch (parameter)
             {
-                case GroupInput.Component1:     return (int)Mercury8002D.Input.Component;
-                case GroupInput.CVBS1:          return (int)Mercury8002D.Input.Composite1;
-                case GroupInput.CVBS2:          return (int)Mercury8002D.Input.Composite2;
-                case GroupInput.DVI:            return (int)Mercury8002D.Input.DVI;
-                case GroupInput.HDMI1:          return (int)Mercury8002D.Input.HDMI1;
-                case GroupInput.SDI3G:          return (int)Mercury8002D.Input.SDI3G;
-                case GroupInput.SVideo:         return (int)Mercury8002D.Input.SVideo;
-                case GroupInput.TestPattern:    return (int)Mercury8002D.Input.TestPattern;
-                case GroupInput.VGA:            return (int)Mercury8002D.Input.RGBHV;
+                case GroupInput.Component1:     return (int)Input2D.Component;
+                case GroupInput.CVBS1:          return (int)Input2D.CVBS1;
+                case GroupInput.CVBS2:          return (int)Input2D.CVBS2;
+                case GroupInput.DVI:            return (int)Input2D.DVI;
+                case GroupInput.HDMI1:          return (int)Input2D.HDMI;
+                case GroupInput.SDI3G:          return (int)Input2D.SDI3G;
+                case GroupInput.SVideo:         return (int)Input2D.SVideo;
+                case GroupInput.TestPattern:    return (int)Input2D.TestPattern;
+                case GroupInput.VGA:            return (int)Input2D.VGA;
             }
 
             return -1;

@@ -11,6 +11,7 @@ using System;
 using System.Xml;
 using System.Text;
 using System.Drawing;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury8002D
 {

@@ -10,13 +10,15 @@
  */
 using System;
 using System.Globalization;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Mercury8002D
 {
   /// <summary>
   /// Provides emulation of the Mercury 8002D model
   /// </summary>
-  public sealed class ProjectorHost : Projector.ProjectorHost, IGamutData, Warp.IReonVXWarpProjector, Warp.IWarpProjector
+  public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData, Warp.IReonVXWarpProjector, Warp.IWarpProjector
   {
     /// <summary>
     /// Supports warp parameter

@@ -11,6 +11,7 @@
  */
 using System;
 using System.Collections.Generic;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury8002D
 {

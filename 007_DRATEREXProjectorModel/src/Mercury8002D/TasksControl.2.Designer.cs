@@ -1,3 +1,4 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Mercury8002D
 {
     using System.ComponentModel;
@@ -5,10 +6,8 @@ namespace DRATEREX.Projector.Model.Mercury8002D
     using System.Windows.Forms;
     
     using DRATEREX.Controls;
-    using DRATEREX.Controls.Aero;
 
 
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         private void InitializeComponentPart4()

@@ -1,12 +1,8 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
-using DRATEREX.Projector.Model.Mercury8002D.Properties;
 using DRATEREX.Projector.Properties;
-using DRATEREX.Tools.CommunicationsControl;
-using DRATEREX.Tools.ExceptionControl;
-using DRATEREX.Tools.FrameLessDialogs;
-using DRATEREX.Tools.Graphics;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury8002D
 {

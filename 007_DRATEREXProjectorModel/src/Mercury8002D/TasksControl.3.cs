@@ -17,10 +17,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury8002D
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>
@@ -466,7 +466,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // Single-display mode enables PIP and disables every edge-blend page. Any other
             // configuration does the opposite, so exactly one of the two groups is enabled. This
             // must run after the system configuration has been read.
-            Boolean flag = (paramSystemConfig.Value == (Int32)SystemConfig.SingleDisplay);
+            Boolean flag = (paramSystemConfig.Value == (Int32)SystemConfig.PIP);
             linkPIPMode.Enabled = flag;
             taskPanePIP.Enabled = flag;
             linkEdgeBlend.Enabled = !flag;
@@ -588,7 +588,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    if (_selectedProjector.SystemConfig == SystemConfig.SingleDisplay) return false;
+                    if (_selectedProjector.SystemConfig == SystemConfig.PIP) return false;
                     break;
 
                 case CommandCategory.Warp:
@@ -621,10 +621,6 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                     switch (_selectedProjector.Information.ModelID)
                     {
                         case ModelType.SuperQuad:
-                        case ModelType.SuperQuadJr:
-                        case ModelType.HOPS:
-                        case ModelType.Flash:
-                        case ModelType.Phoenix_Excel:
                         case ModelType.Lightning3D:
                         case ModelType.Lightning2D:
                             buttonLensCalibrate.Enabled = false;

@@ -10,9 +10,6 @@
 using System.Windows.Forms;
 using DRATEREX.Tools;
 using DRATEREX.Controls;
-using DRATEREX.Projector.Tools;
-using DRATEREX.Projector.Controls;
-using DRATEREX.Projector.Control;
 
 namespace DRATEREX.Projector.Model.Mercury8002D
 {
@@ -116,12 +113,12 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // paramSystemConfig control's current value. In any other configuration no
             // picture-in-picture control is touched, so each one keeps whatever Enabled state it
             // last had.
-            if (_selectedProjector.SystemConfig == SystemConfig.Normal)
+            if (_selectedProjector.SystemConfig == SystemConfig.PIP)
             {
                 // Any mode other than Off enables input, size and position. The custom offsets
                 // also need position value 4, so mode on with position 2 leaves both offset fields
                 // disabled.
-                bool paramPIPModeValue = paramPIPMode.Value != (int)PIPMode.Off;
+                bool paramPIPModeValue = paramPIPMode.Value != (int)PipMode.Off;
                 paramPIPInput.Enabled = paramPIPModeValue;
                 paramPIPSize.Enabled = paramPIPModeValue;
                 paramPIPPosition.Enabled = paramPIPModeValue;
@@ -334,7 +331,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // Normal configuration enables the picture-in-picture link and pane. Any other value
             // disables them and enables the edge blend side instead, so exactly one of the two
             // features is reachable at a time.
-            bool enabled = paramSystemConfig.Value == (int)SystemConfig.Normal;
+            bool enabled = paramSystemConfig.Value == (int)SystemConfig.PIP;
 
             linkPIPMode.Enabled = enabled;
             taskPanePIP.Enabled = enabled;
@@ -364,7 +361,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                 // settings but leaves the S-curve level disabled.
                 bool enabled = paramEBMode.Value != (int)EdgeBlendMode.Off;
                 // 'Mode' dependent controls
-                paramEBSCurveLevel.Enabled = paramEBMode.Value == (int)EdgeBlendMode.SCurve;
+                paramEBSCurveLevel.Enabled = paramEBMode.Value == (int)EdgeBlendBlending.SCurve;
                 // General controls
                 paramEBSegmentation.Enabled = enabled;
                 paramEBArrayWidth.Enabled = enabled;

@@ -12,12 +12,10 @@ using System;
 using System.ComponentModel;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using DRATEREX.Projector.Samsung;
 
-using DRATEREX.Tools.Messaging;
 using DRATEREX.Tools.Comms;
 using DRATEREX.Tools.GUI;
-using DRATEREX.Tools.Files;
+using DRATEREX.Tools;
 using KeyPressEventArgs = System.Windows.Forms.KeyPressEventArgs;
 
 namespace DRATEREX.Projector.Model.Mercury8002D

@@ -1,13 +1,11 @@
 using System;
 
 using System.Windows.Forms;
-using DRATEREX.Projector.Interface;
-using DRATEREX.Projector.Common;
-using DRATEREX.Projector.Communication;
 using System.Drawing;
 using System.ComponentModel;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Properties;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury8002D
 {

@@ -4,17 +4,16 @@
  */
 using System.ComponentModel;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
-using DRATEREX.Projector.Devices.Manager;
-using DRATEREX.Tools.Helper;
 
-using ViewElement = DRATEREX.Projector.Model.Mercury8002D.ProjectorViewElement;
 
 namespace DRATEREX.Projector.Model.Mercury8002D
 {
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region AsyncStateData class...
+#if false
         private sealed class AsyncStateData
         {
             private ViewElement _viewElement;
@@ -53,6 +52,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                 set { _taskPane = value; }
             }
         }
+#endif
         #endregion
     }
 }

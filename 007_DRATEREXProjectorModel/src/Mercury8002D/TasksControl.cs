@@ -14,10 +14,10 @@ using System.Resources;
 using System.Windows.Forms;
 
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury8002D
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Variables
@@ -519,7 +519,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
         /// </summary>
         private void Projector_ReadCategoryAsyncCallback(IAsyncResult asyncResult)
         {
-            ThreadSafeCallback(new AsyncCallback(OnProjectorReadCategoryCompleted), asyncResult);
+            ThreadSafeCallback(new AsyncCallback(OnProjectorReadCategoryCompleted), new object[] { asyncResult });
         }
 
         /// <summary>

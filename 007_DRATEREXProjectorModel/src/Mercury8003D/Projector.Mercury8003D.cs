@@ -13,9 +13,9 @@ using System;
 using System.Drawing;
 using System.Xml.Serialization;
 
-using DRATEREX.Tools.COMMS;
-using DRATEREX.Tools.General.UserObject;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 #endregion
 
@@ -26,7 +26,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
     /// A value set over the connection is therefore what the properties report, and a value set
     /// through a property is what the next query returns.
     /// </summary>
-    public sealed class ProjectorHost : Projector.ProjectorHost, IGamutData, IReonVXWarpProjector
+    public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData, IReonVXWarpProjector
     {
         #region Attributes
 

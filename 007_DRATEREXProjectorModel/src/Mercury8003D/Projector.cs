@@ -14,6 +14,8 @@ using System.Drawing;
 using System.Collections.Generic;
 using DRATEREX.Projector.Groups;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 
 namespace DRATEREX.Projector.Model.Mercury8003D
@@ -466,40 +468,40 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			switch (parameter)
 			{
 				case GroupInput.Component1:
-					_input = (int)Mercury8003D.Input.Component1;
+					_input = (int)Input2D.Component;
 					break;
 				case GroupInput.CVBS1:
-					_input = (int)Mercury8003D.Input.Composite1;
+					_input = (int)Input2D.CVBS1;
 					break;
 				case GroupInput.CVBS2:
-					_input = (int)Mercury8003D.Input.Composite2;
+					_input = (int)Input2D.CVBS2;
 					break;
 				case GroupInput.DVI:
-					_input = (int)Mercury8003D.Input.DVI;
+					_input = (int)Input2D.DVI;
 					break;
 				case GroupInput.HDMI1:
-					_input = (int)Mercury8003D.Input.HDMI;
+					_input = (int)Input2D.HDMI;
 					break;
 				case GroupInput.SDI3G:
-					_input = (int)Mercury8003D.Input.SDI1;
+					_input = (int)Input3D.SDI3G;
 					break;
 				case GroupInput.SVideo:
-					_input = (int)Mercury8003D.Input.SVideo;
+					_input = (int)Input2D.SVideo;
 					break;
 				case GroupInput.TestPattern:
-					_input = (int)Mercury8003D.Input.TestPattern;
+					_input = (int)Input2D.TestPattern;
 					break;
 				case GroupInput.VGA:
-					_input = (int)Mercury8003D.Input.VGA;
+					_input = (int)Input2D.VGA;
 					break;
 				case GroupInput.MainDVI:
-					_input = (int)Mercury8003D.Input.WUXGA;
+					_input = (int)Input3D.MainDVI;
 					break;
 				case GroupInput.SubHDMI:
-					_input = (int)Mercury8003D.Input.DualWUXGA;
+					_input = (int)Input3D.SubHDMI;
 					break;
 				case GroupInput.DualPipe:
-					_input = (int)Mercury8003D.Input.DualPipe;
+					_input = (int)Input3D.DualPipe;
 					break;
 			}
 		}
@@ -513,29 +515,29 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			switch (parameter)
 			{
 				case GroupInput.Component1:
-					return (int)Mercury8003D.Input.Component1;
+					return (int)Input2D.Component;
 				case GroupInput.CVBS1:
-					return (int)Mercury8003D.Input.Composite1;
+					return (int)Input2D.CVBS1;
 				case GroupInput.CVBS2:
-					return (int)Mercury8003D.Input.Composite2;
+					return (int)Input2D.CVBS2;
 				case GroupInput.DVI:
-					return (int)Mercury8003D.Input.DVI;
+					return (int)Input2D.DVI;
 				case GroupInput.HDMI1:
-					return (int)Mercury8003D.Input.HDMI;
+					return (int)Input2D.HDMI;
 				case GroupInput.SDI3G:
-					return (int)Mercury8003D.Input.SDI1;
+					return (int)Input3D.SDI3G;
 				case GroupInput.SVideo:
-					return (int)Mercury8003D.Input.SVideo;
+					return (int)Input2D.SVideo;
 				case GroupInput.TestPattern:
-					return (int)Mercury8003D.Input.TestPattern;
+					return (int)Input2D.TestPattern;
 				case GroupInput.VGA:
-					return (int)Mercury8003D.Input.VGA;
+					return (int)Input2D.VGA;
 				case GroupInput.MainDVI:
-					return (int)Mercury8003D.Input.WUXGA;
+					return (int)Input3D.MainDVI;
 				case GroupInput.SubHDMI:
-					return (int)Mercury8003D.Input.DualWUXGA;
+					return (int)Input3D.SubHDMI;
 				case GroupInput.DualPipe:
-					return (int)Mercury8003D.Input.DualPipe;
+					return (int)Input3D.DualPipe;
 				default:
 					return -1;
 			}

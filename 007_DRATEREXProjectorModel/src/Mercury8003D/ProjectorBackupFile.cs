@@ -13,8 +13,8 @@ using System;
 using System.Drawing;
 using System.Text;
 using System.Xml;
+using DRATEREX.Tools;
 
-using DRATEREX.Projector.Common.Configuration;
 
 namespace DRATEREX.Projector.Model.Mercury8003D
 {

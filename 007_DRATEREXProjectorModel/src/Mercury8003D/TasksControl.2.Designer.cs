@@ -30,7 +30,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLampConditioning.Indent2 = 0;
 			this.paramLampConditioning.Location = new System.Drawing.Point(2, 114);
 			this.paramLampConditioning.Name = "paramLampConditioning";
-			this.paramLampConditioning.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.Conditioning;
+			this.paramLampConditioning.Parameter = DRATEREX.Tools.ProjectorCommand.Conditioning;
 			this.paramLampConditioning.Size = new System.Drawing.Size(271, 32);
 			this.paramLampConditioning.TabIndex = EBMASK_N;
 			this.paramLampCompLevel.BackColor = System.Drawing.Color.Transparent;
@@ -46,7 +46,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.paramLampCompLevel.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.Compensation;
+			this.paramLampCompLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Compensation;
 			this.paramLampCompLevel.Size = new System.Drawing.Size(271, 48);
 			this.paramLampCompLevel.TabIndex = EBMASK_M;
 			this.paramLampCompMode.BackColor = System.Drawing.Color.Transparent;
@@ -57,7 +57,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLampCompMode.Indent3 = 0;
 			this.paramLampCompMode.Location = new System.Drawing.Point(2, 31);
 			this.paramLampCompMode.Name = "paramLampCompMode";
-			this.paramLampCompMode.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.CompensationMode;
+			this.paramLampCompMode.Parameter = DRATEREX.Tools.ProjectorCommand.CompensationMode;
 			this.paramLampCompMode.Size = new System.Drawing.Size(271, 35);
 			this.paramLampCompMode.TabIndex = EBMASK_L;
 			this.headingLampAdvanced.BackColor = System.Drawing.Color.Transparent;
@@ -91,7 +91,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLamp4Starts.Indent2 = 130;
 			this.paramLamp4Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp4Starts.Name = "paramLamp4Starts";
-			this.paramLamp4Starts.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.AspectRatio;
+			this.paramLamp4Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp4Starts.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp4Starts.TabIndex = 21;
 			this.paramLamp4Starts.TabStop = false;
@@ -103,7 +103,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLamp4Hours.Indent2 = 130;
 			this.paramLamp4Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp4Hours.Name = "paramLamp4Hours";
-			this.paramLamp4Hours.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.Lamp4Hours;
+			this.paramLamp4Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Hours;
 			this.paramLamp4Hours.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp4Hours.TabIndex = 20;
 			this.paramLamp4Hours.TabStop = false;
@@ -140,7 +140,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLamp3Starts.Indent2 = 130;
 			this.paramLamp3Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp3Starts.Name = "paramLamp3Starts";
-			this.paramLamp3Starts.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.AspectRatio;
+			this.paramLamp3Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp3Starts.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp3Starts.TabIndex = 17;
 			this.paramLamp3Starts.TabStop = false;
@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLamp3Hours.Indent2 = 130;
 			this.paramLamp3Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp3Hours.Name = "paramLamp3Hours";
-			this.paramLamp3Hours.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.Lamp3Hours;
+			this.paramLamp3Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp3Hours;
 			this.paramLamp3Hours.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp3Hours.TabIndex = 16;
 			this.paramLamp3Hours.TabStop = false;
@@ -189,7 +189,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLamp2Starts.Indent2 = 130;
 			this.paramLamp2Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp2Starts.Name = "paramLamp2Starts";
-			this.paramLamp2Starts.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.AspectRatio;
+			this.paramLamp2Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp2Starts.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp2Starts.TabIndex = EBMASK_N;
 			this.paramLamp2Starts.TabStop = false;
@@ -201,7 +201,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLamp2Hours.Indent2 = 130;
 			this.paramLamp2Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp2Hours.Name = "paramLamp2Hours";
-			this.paramLamp2Hours.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.Lamp2Hours;
+			this.paramLamp2Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
 			this.paramLamp2Hours.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp2Hours.TabIndex = EBMASK_M;
 			this.paramLamp2Hours.TabStop = false;
@@ -238,7 +238,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLamp1Starts.Indent2 = 130;
 			this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp1Starts.Name = "paramLamp1Starts";
-			this.paramLamp1Starts.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.AspectRatio;
+			this.paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp1Starts.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp1Starts.TabIndex = 9;
 			this.paramLamp1Starts.TabStop = false;
@@ -250,7 +250,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLamp1Hours.Indent2 = 130;
 			this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp1Hours.Name = "paramLamp1Hours";
-			this.paramLamp1Hours.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.Lamp1Hours;
+			this.paramLamp1Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Hours;
 			this.paramLamp1Hours.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp1Hours.TabIndex = 8;
 			this.paramLamp1Hours.TabStop = false;
@@ -282,7 +282,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.paramLampPower.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.LampPower;
+			this.paramLampPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
 			this.paramLampPower.Size = new System.Drawing.Size(275, 35);
 			this.paramLampPower.TabIndex = 1;
 			this.paramLampMode.BackColor = System.Drawing.Color.Transparent;
@@ -293,7 +293,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLampMode.Indent3 = 230;
 			this.paramLampMode.Location = new System.Drawing.Point(2, 41);
 			this.paramLampMode.Name = "paramLampMode";
-			this.paramLampMode.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.Lamp4Mode;
+			this.paramLampMode.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Mode;
 			this.paramLampMode.Size = new System.Drawing.Size(275, 32);
 			this.paramLampMode.TabIndex = 0;
 			this.headingLampMode.BackColor = System.Drawing.Color.Transparent;
@@ -409,7 +409,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.paramEBVPosition.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.ArrayVSet;
+			this.paramEBVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayVSet;
 			this.paramEBVPosition.Size = new System.Drawing.Size(275, 46);
 			this.paramEBVPosition.TabIndex = 6;
 			this.paramEBHPosition.BackColor = System.Drawing.Color.Transparent;
@@ -425,7 +425,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.paramEBHPosition.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.ArrayHSet;
+			this.paramEBHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHSet;
 			this.paramEBHPosition.Size = new System.Drawing.Size(275, 38);
 			this.paramEBHPosition.TabIndex = 5;
 			this.paramEBArrayHeight.BackColor = System.Drawing.Color.Transparent;
@@ -441,7 +441,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.paramEBArrayHeight.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.ArrayHeight;
+			this.paramEBArrayHeight.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHeight;
 			this.paramEBArrayHeight.Size = new System.Drawing.Size(275, 38);
 			this.paramEBArrayHeight.TabIndex = 4;
 			this.paramEBArrayWidth.BackColor = System.Drawing.Color.Transparent;
@@ -457,7 +457,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.paramEBArrayWidth.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.ArrayWidth;
+			this.paramEBArrayWidth.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayWidth;
 			this.paramEBArrayWidth.Size = new System.Drawing.Size(275, 38);
 			this.paramEBArrayWidth.TabIndex = 3;
 			this.headingEBArrayDim.BackColor = System.Drawing.Color.Transparent;
@@ -480,7 +480,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBSegmentation.Indent2 = 0;
 			this.paramEBSegmentation.Location = new System.Drawing.Point(2, 127);
 			this.paramEBSegmentation.Name = "paramEBSegmentation";
-			this.paramEBSegmentation.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.Segmentation;
+			this.paramEBSegmentation.Parameter = DRATEREX.Tools.ProjectorCommand.Segmentation;
 			this.paramEBSegmentation.Size = new System.Drawing.Size(275, 41);
 			this.paramEBSegmentation.TabIndex = 2;
 			this.paramEBSCurveLevel.BackColor = System.Drawing.Color.Transparent;
@@ -495,7 +495,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.paramEBSCurveLevel.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.SCurvePower;
+			this.paramEBSCurveLevel.Parameter = DRATEREX.Tools.ProjectorCommand.SCurvePower;
 			this.paramEBSCurveLevel.Size = new System.Drawing.Size(275, 43);
 			this.paramEBSCurveLevel.TabIndex = 1;
 			this.paramEBMode.BackColor = System.Drawing.Color.Transparent;
@@ -506,7 +506,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBMode.Indent3 = 48;
 			this.paramEBMode.Location = new System.Drawing.Point(2, 46);
 			this.paramEBMode.Name = "paramEBMode";
-			this.paramEBMode.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.EdgeBlendBlending;
+			this.paramEBMode.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBlending;
 			this.paramEBMode.Size = new System.Drawing.Size(275, 38);
 			this.paramEBMode.TabIndex = 0;
 			this.headingEBSettings.BackColor = System.Drawing.Color.Transparent;
@@ -567,7 +567,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.param4CornerLRY.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.Corner4LRY;
+			this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
 			this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
 			this.param4CornerLRY.TabIndex = EBMASK_N;
 			this.param4CornerLRX.BackColor = System.Drawing.Color.Transparent;
@@ -583,7 +583,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.param4CornerLRX.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.Corner4LRX;
+			this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
 			this.param4CornerLRX.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerLRX.TabIndex = EBMASK_M;
 			this.param4CornerLLY.BackColor = System.Drawing.Color.Transparent;
@@ -599,7 +599,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.param4CornerLLY.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.Corner4LLY;
+			this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
 			this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerLLY.TabIndex = EBMASK_L;
 			this.param4CornerLLX.BackColor = System.Drawing.Color.Transparent;
@@ -615,7 +615,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.param4CornerLLX.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.Corner4LLX;
+			this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
 			this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerLLX.TabIndex = EBMASK_K;
 			this.param4CornerURY.BackColor = System.Drawing.Color.Transparent;
@@ -630,7 +630,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.param4CornerURY.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.Corner4URY;
+			this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
 			this.param4CornerURY.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerURY.TabIndex = 9;
 			this.param4CornerURX.BackColor = System.Drawing.Color.Transparent;
@@ -645,7 +645,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.param4CornerURX.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.Corner4URX;
+			this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
 			this.param4CornerURX.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerURX.TabIndex = 8;
 			this.param4CornerULY.BackColor = System.Drawing.Color.Transparent;
@@ -660,7 +660,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.param4CornerULY.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.Corner4ULY;
+			this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
 			this.param4CornerULY.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerULY.TabIndex = 7;
 			this.param4CornerULX.BackColor = System.Drawing.Color.Transparent;
@@ -675,7 +675,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.param4CornerULX.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.Corner4ULX;
+			this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
 			this.param4CornerULX.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerULX.TabIndex = 6;
 			this.headingCornerstone.BackColor = System.Drawing.Color.Transparent;
@@ -705,7 +705,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.paramPincushion.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.PinBarrel;
+			this.paramPincushion.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrel;
 			this.paramPincushion.Size = new System.Drawing.Size(275, 50);
 			this.paramPincushion.TabIndex = 5;
 			this.paramRotation.BackColor = System.Drawing.Color.Transparent;
@@ -720,7 +720,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.paramRotation.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.Rotation;
+			this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
 			this.paramRotation.Size = new System.Drawing.Size(275, 41);
 			this.paramRotation.TabIndex = 4;
 			this.headingRotation.BackColor = System.Drawing.Color.Transparent;
@@ -749,7 +749,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.paramVKeystone.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.VKeyStone;
+			this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
 			this.paramVKeystone.Size = new System.Drawing.Size(275, 38);
 			this.paramVKeystone.TabIndex = 3;
 			this.paramHKeyStone.BackColor = System.Drawing.Color.Transparent;
@@ -764,7 +764,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0,
 			0,
 			0});
-			this.paramHKeyStone.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.HKeyStone;
+			this.paramHKeyStone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
 			this.paramHKeyStone.Size = new System.Drawing.Size(275, 26);
 			this.paramHKeyStone.TabIndex = 2;
 			this.headingKeystone.BackColor = System.Drawing.Color.Transparent;
@@ -789,7 +789,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramWarpMap.Indent3 = 248;
 			this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
 			this.paramWarpMap.Name = "paramWarpMap";
-			this.paramWarpMap.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.WarpSlot;
+			this.paramWarpMap.Parameter = DRATEREX.Tools.ProjectorCommand.WarpSlot;
 			this.paramWarpMap.Size = new System.Drawing.Size(275, 43);
 			this.paramWarpMap.TabIndex = 1;
 			this.paramWarpMode.BackColor = System.Drawing.Color.Transparent;
@@ -800,7 +800,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramWarpMode.Indent3 = 248;
 			this.paramWarpMode.Location = new System.Drawing.Point(2, 41);
 			this.paramWarpMode.Name = "paramWarpMode";
-			this.paramWarpMode.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.GeometryEngine;
+			this.paramWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.GeometryEngine;
 			this.paramWarpMode.Size = new System.Drawing.Size(275, 27);
 			this.paramWarpMode.TabIndex = 0;
 			this.headingWarpMode.BackColor = System.Drawing.Color.Transparent;
@@ -847,7 +847,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.param3GSDI.Indent3 = 248;
 			this.param3GSDI.Location = new System.Drawing.Point(2, 313);
 			this.param3GSDI.Name = "param3GSDI";
-			this.param3GSDI.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.Stream3GSDI;
+			this.param3GSDI.Parameter = DRATEREX.Tools.ProjectorCommand.Stream3GSDI;
 			this.param3GSDI.Size = new System.Drawing.Size(275, 40);
 			this.param3GSDI.TabIndex = 6;
 			this.heading3GSDI.BackColor = System.Drawing.Color.Transparent;
@@ -872,7 +872,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramCompSyncType.Indent3 = 248;
 			this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
 			this.paramCompSyncType.Name = "paramCompSyncType";
-			this.paramCompSyncType.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.ComponentSyncType;
+			this.paramCompSyncType.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentSyncType;
 			this.paramCompSyncType.Size = new System.Drawing.Size(275, 48);
 			this.paramCompSyncType.TabIndex = 5;
 			this.paramCompColorSpace.BackColor = System.Drawing.Color.Transparent;
@@ -883,7 +883,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramCompColorSpace.Indent3 = 248;
 			this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
 			this.paramCompColorSpace.Name = "paramCompColorSpace";
-			this.paramCompColorSpace.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.ComponentColorSpace;
+			this.paramCompColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentColorSpace;
 			this.paramCompColorSpace.Size = new System.Drawing.Size(275, 27);
 			this.paramCompColorSpace.TabIndex = 4;
 			this.headingComponent.BackColor = System.Drawing.Color.Transparent;
@@ -906,7 +906,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramDVIBoostEQ.Indent2 = 0;
 			this.paramDVIBoostEQ.Location = new System.Drawing.Point(2, 130);
 			this.paramDVIBoostEQ.Name = "paramDVIBoostEQ";
-			this.paramDVIBoostEQ.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.DviBoostEq;
+			this.paramDVIBoostEQ.Parameter = DRATEREX.Tools.ProjectorCommand.DviBoostEq;
 			this.paramDVIBoostEQ.Size = new System.Drawing.Size(275, 44);
 			this.paramDVIBoostEQ.TabIndex = 3;
 			this.paramDVIPort.BackColor = System.Drawing.Color.Transparent;
@@ -916,7 +916,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramDVIPort.Indent3 = 248;
 			this.paramDVIPort.Location = new System.Drawing.Point(2, 95);
 			this.paramDVIPort.Name = "paramDVIPort";
-			this.paramDVIPort.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.DviPort;
+			this.paramDVIPort.Parameter = DRATEREX.Tools.ProjectorCommand.DviPort;
 			this.paramDVIPort.Size = new System.Drawing.Size(275, 35);
 			this.paramDVIPort.TabIndex = 2;
 			this.paramDigitalRange.BackColor = System.Drawing.Color.Transparent;
@@ -927,7 +927,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramDigitalRange.Indent3 = 248;
 			this.paramDigitalRange.Location = new System.Drawing.Point(2, 68);
 			this.paramDigitalRange.Name = "paramDigitalRange";
-			this.paramDigitalRange.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.DigitalRange;
+			this.paramDigitalRange.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalRange;
 			this.paramDigitalRange.Size = new System.Drawing.Size(275, 27);
 			this.paramDigitalRange.TabIndex = 1;
 			this.paramDigitalColorSpace.BackColor = System.Drawing.Color.Transparent;
@@ -938,7 +938,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramDigitalColorSpace.Indent3 = 248;
 			this.paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
 			this.paramDigitalColorSpace.Name = "paramDigitalColorSpace";
-			this.paramDigitalColorSpace.Parameter = DRATEREX.Projector.Model.Mercury8003D.ProjectorCommand.DigitalColorSpace;
+			this.paramDigitalColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalColorSpace;
 			this.paramDigitalColorSpace.Size = new System.Drawing.Size(275, 27);
 			this.paramDigitalColorSpace.TabIndex = 0;
 			this.headingDVIHDMI.BackColor = System.Drawing.Color.Transparent;

@@ -15,12 +15,9 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Collections.Generic;
 
-using DRATEREX.Configuration;
-using DRATEREX.Context;
 using DRATEREX.Controls;
-using DRATEREX.Patterns;
 using DRATEREX.Projector.Warp;
-using DRATEREX.Tools.ExtendedCollections;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury8003D
 {

@@ -1,3 +1,4 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Mercury8003D
 {
 	partial class TasksControl

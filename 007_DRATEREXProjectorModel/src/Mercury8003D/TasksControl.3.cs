@@ -14,6 +14,7 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel.Design;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury8003D
 {
@@ -440,7 +441,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
             }
 
             //PIP don't support on Edge Blend mode.
-            bool pipModeOn = (paramSystemConfig.Value == (int)SystemConfig.Normal);
+            bool pipModeOn = (paramSystemConfig.Value == (int)SystemConfig.PIP);
             // PIP is allowed only when paramSystemConfig shows Normal, and every edge-blend pane
             // and link gets the opposite value, so exactly one of the two groups is enabled. This
             // reads the control rather than _selectedProjector.SystemConfig, so it relies on
@@ -583,7 +584,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    if (_selectedProjector.SystemConfig == SystemConfig.Normal)
+                    if (_selectedProjector.SystemConfig == SystemConfig.PIP)
                         return false;
                     break;
                 default:
@@ -617,9 +618,9 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                 case CommandCategory.Lens:
                     ModelType modelID = _selectedProjector.Information.ModelID;
                     // The Lens pane loads no values; it only decides whether calibration is
-                    // offered. The six listed models get the calibrate button disabled, and every
+                    // offered. The three listed models get the calibrate button disabled, and every
                     // other model gets it enabled.
-                    if (modelID == ModelType.SuperQuad || modelID == ModelType.Sextet || modelID == ModelType.Solaris2D || modelID == ModelType.Solaris3D ||
+                    if (modelID == ModelType.SuperQuad ||
                         modelID == ModelType.Lightning2D || modelID == ModelType.Lightning3D)
                         buttonLensCalibrate.Enabled = false;
                     else

@@ -8,6 +8,7 @@
  * the on-screen system config parameter.
  */
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury8003D
 {
@@ -25,12 +26,12 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			if (paramInput.Parameter == ProjectorCommand.Input2D)
 			{
 				int input2DValue = paramInput.Value;
-				if (input2DValue == (int)Projector.Input2D.Test)
+				if (input2DValue == (int)Input2D.TestPattern)
 					paramTestPattern.Enabled = true;	
 				else
 					paramTestPattern.Enabled = false;
 
-				if (input2DValue == (int)Projector.Input2D.VGA)
+				if (input2DValue == (int)Input2D.VGA)
 				{
 					linkVGASetup.Enabled = true;
 					linkInputVGASetup.Enabled = true;
@@ -47,12 +48,12 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			{
 				// Any parameter other than Input2D is treated as a 3D input.
 				int input3DValue = paramInput.Value;
-				if (input3DValue == (int)Projector.Input3D.Test)
+				if (input3DValue == (int)Input3D.TestPattern)
 					paramTestPattern.Enabled = true;	
 				else
 					paramTestPattern.Enabled = false;
 
-				if (input3DValue == (int)Projector.Input3D.VGA)
+				if (input3DValue == (int)Input3D.VGA)
 				{
 					linkVGASetup.Enabled = true;
 					linkInputVGASetup.Enabled = true;
@@ -72,7 +73,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 		{
 			// The colour-max link is enabled only when one of the two user gamut tables is chosen;
 			// any other table leaves it disabled.
-			if (paramGamutTable.Value == (int)Projector.GamutTable.User0 || paramGamutTable.Value == (int)Projector.GamutTable.User1)
+			if (paramGamutTable.Value == (int)Gamut.User1 || paramGamutTable.Value == (int)Gamut.User2)
 				linkColorColorMax.Enabled = true;
 			else 
 				linkColorColorMax.Enabled = false;
@@ -84,17 +85,17 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			// This reads the selected projector's SystemConfig, not paramSystemConfig. Outside
 			// Simplex nothing is changed, so the PIP controls keep whatever Enabled state they
 			// already had.
-			if (_selectedProjector.SystemConfig == SystemConfig.Simplex)
+			if (_selectedProjector.SystemConfig == SystemConfig.PIP)
 			{
-				bool isPIPEnabled = paramPIPMode.Value != (int)Projector.PIPMode.Off;
+				bool isPIPEnabled = paramPIPMode.Value != (int)PipMode.Off;
 				paramPIPInput.Enabled = isPIPEnabled;
 				paramPIPSize.Enabled = isPIPEnabled;
 				paramPIPPosition.Enabled = isPIPEnabled;
 				// The custom horizontal and vertical positions need both PIP on and the
 				// UserDefined position. For example, PIP on with any preset position leaves both
 				// disabled.
-				paramPIPCustomHPosition.Enabled = isPIPEnabled && (paramPIPPosition.Value == (int)Projector.PIPPosition.UserDefined);
-				paramPIPCustomVPosition.Enabled = isPIPEnabled && (paramPIPPosition.Value == (int)Projector.PIPPosition.UserDefined);
+				paramPIPCustomHPosition.Enabled = isPIPEnabled && (paramPIPPosition.Value == (int)PipPosition.FreeHV);
+				paramPIPCustomVPosition.Enabled = isPIPEnabled && (paramPIPPosition.Value == (int)PipPosition.FreeHV);
 			}
 		}
 
@@ -102,7 +103,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 		internal void UpdateLampTaskPaneUI()
 		{
 			// The compensation level is editable only in Manual compensation mode.
-			if (paramLampCompMode.Value == (int)Projector.LampCompensationMode.Manual)
+			if (paramLampCompMode.Value == (int)CompensationMode.Manual)
 				paramLampCompLevel.Enabled = true;
 			else 
 				paramLampCompLevel.Enabled = false;
@@ -251,7 +252,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 		internal void UpdateSystemConfigTaskPaneUI()
 		{
 			// Select the corrrect task pane depending on the System Config
-			bool pipMode = paramSystemConfig.Value == (int)SystemConfig.Simplex;
+			bool pipMode = paramSystemConfig.Value == (int)SystemConfig.PIP;
 			// Simplex enables the PIP link and pane, and every other config enables the edge-blend
 			// link and its four panes instead. Exactly one of the two groups is therefore enabled
 			// at a time.
@@ -277,10 +278,10 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			// other config, the edge-blend controls are left untouched.
 			if (_selectedProjector.SystemConfig == SystemConfig.EdgeBlend)
 			{
-				bool isEdgeBlend = paramEBMode.Value != (int) Projector.EBMode.Off;
+				bool isEdgeBlend = paramEBMode.Value != (int) EdgeBlendBlending.Off;
 				// The S-curve level applies only in SCurve mode. Every other mode except Off
 				// enables the remaining blend controls but not this one.
-				paramEBSCurveLevel.Enabled = (paramEBMode.Value == (int) Projector.EBMode.SCurve);
+				paramEBSCurveLevel.Enabled = (paramEBMode.Value == (int) EdgeBlendBlending.SCurve);
 				paramEBSegmentation.Enabled = isEdgeBlend;
 				paramEBArrayWidth.Enabled = isEdgeBlend;
 				paramEBArrayHeight.Enabled = isEdgeBlend;

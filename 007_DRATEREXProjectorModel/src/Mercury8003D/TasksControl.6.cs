@@ -16,12 +16,8 @@ namespace DRATEREX.Projector.Model.Mercury8003D
     using System.Windows.Forms;
     using System.Xml.XPath;
 
-    using XmlParameter = DRATEREX.Projector.Model.XmlParameterDescriptor;
-    using XmlParameters = DRATEREX.Projector.Model.XmlParameterDescriptorCollection;
-    using DRATEREX.Projector.Components;
     using DRATEREX.Tools;
 
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

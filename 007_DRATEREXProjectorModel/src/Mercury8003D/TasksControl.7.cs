@@ -7,10 +7,6 @@ using System.Windows.Forms.Design;
 
 using DRATEREX.Projector.Model;
 using DRATEREX.Tools;
-using DRATEREX.Tools.DeviceComm.Properties;
-using DRATEREX.Tools.IOControls;
-using DRATEREX.Tools.Metro;
-using DRATEREX.Tools.ObserverPattern;
 
 namespace DRATEREX.Projector.Model.Mercury8003D {
     public partial class TasksControl : UserControl, ITasksControl {

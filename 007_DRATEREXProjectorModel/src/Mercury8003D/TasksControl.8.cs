@@ -4,6 +4,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Projector;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury8003D
 {

@@ -21,6 +21,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 		/// Sealed and private, so only this control can create it; it does no validation and no
 		/// locking.
 		/// </summary>
+#if false
 		private sealed class AsyncStateData
 		{
 			/// <summary>   
@@ -96,6 +97,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 				}
 			}
 		}
+#endif
 
 		#endregion
 	}

@@ -5,9 +5,9 @@
 using System.Windows.Forms;
 using System;
 using System.ComponentModel;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury8003D {
-    [ToolboxItemAttribute(false)]
     public partial class TasksControl : UserControl, ITasksControl {
         private void InitializeComponentPart2() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));

@@ -5,15 +5,10 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.AppSettings;
-using DRATEREX.Tools.ThreadSafe;
 using DRATEREX.Controls;
-using DRATEREX.ExecDispatcher;
-using DRATEREX.ExecDispatcher.CommandQueue;
 
 namespace DRATEREX.Projector.Model.Mercury8003D
 {
-	[ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
     {
         #region EdgeBlenderMasks
@@ -38,6 +33,11 @@ namespace DRATEREX.Projector.Model.Mercury8003D
         private const int EBMASK_O = 0xE;
         private const int EBMASK_ALL = 0xF;
         private const int EBMASK_NONE = 0x10;
+        private const int EBMASK_LEFT = EBMASK_K;
+        private const int EBMASK_CENTRE = EBMASK_L;
+        private const int EBMASK_RIGHT = EBMASK_M;
+        private const int EBMASK_TOPCENTRENEW = EBMASK_N;
+        private const int EBMASK_BOTCENTRENEW = EBMASK_O;
         #endregion
 
         /// <summary>

@@ -7,6 +7,7 @@
  * gamut arrays before ResetDefaults runs, because ResetDefaults clears them. Backup and restore
  * hand the whole object to a backup file object.
  */
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.Mercury9302D
 {
     using System;
@@ -51,7 +52,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
         {
             // Marks this instance as the Mercury9302D model in the base class before any field
             // defaults are applied.
-            this.InitModel(DRATEREX.Projector.ModelType.Mercury9302D);
+            this.InitModel(ModelType.Mercury9302D);
 
             this._mcgdData = new float[MCGD_TABLE_SIZE];
             this._tcgd1Data = new float[TCGD_TABLE_SIZE];
@@ -231,31 +232,31 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             switch (parameter)
             {
                 case GroupInput.Component1:
-                    this._input = (int)DRATEREX.Projector.Model.Mercury9302D.Input.Component;
+                    this._input = (int)Input2D.Component;
                     break;
                 case GroupInput.CVBS1:
-                    this._input = (int)DRATEREX.Projector.Model.Mercury9302D.Input.Composite1;
+                    this._input = (int)Input2D.CVBS1;
                     break;
                 case GroupInput.CVBS2:
-                    this._input = (int)DRATEREX.Projector.Model.Mercury9302D.Input.Composite2;
+                    this._input = (int)Input2D.CVBS2;
                     break;
                 case GroupInput.DVI:
-                    this._input = (int)DRATEREX.Projector.Model.Mercury9302D.Input.DVI;
+                    this._input = (int)Input2D.DVI;
                     break;
                 case GroupInput.HDMI1:
-                    this._input = (int)DRATEREX.Projector.Model.Mercury9302D.Input.HDMI;
+                    this._input = (int)Input2D.HDMI;
                     break;
                 case GroupInput.SDI3G:
-                    this._input = (int)DRATEREX.Projector.Model.Mercury9302D.Input.SDI;
+                    this._input = (int)Input2D.SDI3G;
                     break;
                 case GroupInput.SVideo:
-                    this._input = (int)DRATEREX.Projector.Model.Mercury9302D.Input.SVideo;
+                    this._input = (int)Input2D.SVideo;
                     break;
                 case GroupInput.TestPattern:
-                    this._input = (int)DRATEREX.Projector.Model.Mercury9302D.Input.Pattern;
+                    this._input = (int)Input2D.TestPattern;
                     break;
                 case GroupInput.VGA:
-                    this._input = (int)DRATEREX.Projector.Model.Mercury9302D.Input.VGA;
+                    this._input = (int)Input2D.VGA;
                     break;
             }
 
@@ -270,23 +271,23 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             switch (parameter)
             {
                 case GroupInput.Component1:      
-                    return (int)DRATEREX.Projector.Model.Mercury9302D.Input.Component;
+                    return (int)Input2D.Component;
                 case GroupInput.CVBS1:
-                    return (int)DRATEREX.Projector.Model.Mercury9302D.Input.Composite1;
+                    return (int)Input2D.CVBS1;
                 case GroupInput.CVBS2:      
-                    return (int)DRATEREX.Projector.Model.Mercury9302D.Input.Composite2;
+                    return (int)Input2D.CVBS2;
                 case GroupInput.DVI:        
-                    return (int)DRATEREX.Projector.Model.Mercury9302D.Input.DVI;
+                    return (int)Input2D.DVI;
                 case GroupInput.HDMI1:      
-                    return (int)DRATEREX.Projector.Model.Mercury9302D.Input.HDMI;
+                    return (int)Input2D.HDMI;
                 case GroupInput.SDI3G:      
-                    return (int)DRATEREX.Projector.Model.Mercury9302D.Input.SDI;
+                    return (int)Input2D.SDI3G;
                 case GroupInput.SVideo:     
-                    return (int)DRATEREX.Projector.Model.Mercury9302D.Input.SVideo;
+                    return (int)Input2D.SVideo;
                 case GroupInput.TestPattern:
-                    return (int)DRATEREX.Projector.Model.Mercury9302D.Input.Pattern;
+                    return (int)Input2D.TestPattern;
                 case GroupInput.VGA:        
-                    return (int)DRATEREX.Projector.Model.Mercury9302D.Input.VGA;
+                    return (int)Input2D.VGA;
             }
             return -1;
        }
@@ -419,7 +420,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
         }
 
         /// <summary>
-        /// Returns the ColorTemp member for each group temperature, cast to int, or -1 when
+        /// Returns the Gamut member for each group temperature, cast to int, or -1 when
         /// unmatched.
         /// </summary>
         int IGroupProjector.GetGroupParameter(DRATEREX.Projector.Groups.GroupColorTemp parameter)
@@ -427,15 +428,15 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             switch (parameter)
             {
                 case DRATEREX.Projector.Groups.GroupColorTemp.C3200K:
-                    return (int)DRATEREX.Projector.Model.Mercury9302D.ColorTemp.C3200K;
+                    return (int)DRATEREX.Projector.Model.Mercury9302D.Gamut.C3200K;
                 case DRATEREX.Projector.Groups.GroupColorTemp.C5400K:
-                    return (int)DRATEREX.Projector.Model.Mercury9302D.ColorTemp.C5400K;
+                    return (int)DRATEREX.Projector.Model.Mercury9302D.Gamut.C5400K;
                 case DRATEREX.Projector.Groups.GroupColorTemp.C6500K:
-                    return (int)DRATEREX.Projector.Model.Mercury9302D.ColorTemp.C6500K;
+                    return (int)DRATEREX.Projector.Model.Mercury9302D.Gamut.C6500K;
                 case DRATEREX.Projector.Groups.GroupColorTemp.C8000K:
-                    return (int)DRATEREX.Projector.Model.Mercury9302D.ColorTemp.C8000K;
+                    return (int)DRATEREX.Projector.Model.Mercury9302D.Gamut.C8000K;
                 case DRATEREX.Projector.Groups.GroupColorTemp.C9000K:
-                    return (int)DRATEREX.Projector.Model.Mercury9302D.ColorTemp.C9000K;
+                    return (int)DRATEREX.Projector.Model.Mercury9302D.Gamut.C9000K;
             }
             return -1;
         }
@@ -1136,10 +1137,10 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             _greenDMD = true;
             _blueDMD = true;
             _segmentation = false;
-            _lamp1Stage = DRATEREX.Projector.Model.Mercury9302D.LampStage.Off;
-            _lamp2Stage = DRATEREX.Projector.Model.Mercury9302D.LampStage.Off;
-            _lamp3Stage = DRATEREX.Projector.Model.Mercury9302D.LampStage.Off;
-            _lamp4Stage = DRATEREX.Projector.Model.Mercury9302D.LampStage.Off;
+            _lamp1Stage = LampStage.Off;
+            _lamp2Stage = LampStage.Off;
+            _lamp3Stage = LampStage.Off;
+            _lamp4Stage = LampStage.Off;
             _sizeposEnable = false;
             _sizePosScope = DRATEREX.Projector.Model.Mercury9302D.SizePosScope.Global;
             // Aspect lock defaults to on and both sizes to 100, while size and position itself

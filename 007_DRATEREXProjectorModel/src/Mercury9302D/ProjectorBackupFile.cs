@@ -8,6 +8,7 @@
  * element and advances, so ReadSettings must request parameters in the order WriteSettings emitted
  * them and take the same conditional branches.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Mercury9302D
 {
     using DRATEREX.Projector.Warp;

@@ -5,13 +5,15 @@
 using DRATEREX.Projector.Warp;
 using System;
 using System.Drawing;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Mercury9302D
 {
     /// <summary>
     /// Reon VX Mercury 9302D projector host class.
     /// </summary>
-    public sealed class ProjectorHost : Projector.ProjectorHost, IGamutData, IReonVXWarpProjector, IWarpProjector
+    public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData, IReonVXWarpProjector, IWarpProjector
     {
         #region Constants
 

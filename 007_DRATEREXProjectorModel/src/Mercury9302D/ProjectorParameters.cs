@@ -12,6 +12,7 @@ using System;
 using System.Collections.Generic;
 
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury9302D
 {

@@ -1,4 +1,5 @@
 using System;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury9302D
 {

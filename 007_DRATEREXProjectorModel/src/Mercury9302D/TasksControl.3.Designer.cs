@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
     using System.Drawing;
-    using DRATEREX.Windows;
 
 namespace DRATEREX.Projector.Model.Mercury9302D
 {

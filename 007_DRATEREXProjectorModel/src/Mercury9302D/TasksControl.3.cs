@@ -10,6 +10,7 @@
  * per category. ReadProjectorConfiguration must run before InitializeTaskPanes, because the PIP
  * and edge-blend enabling reads the system configuration value that it fills in.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Mercury9302D
 {
     using DRATEREX.Controls;
@@ -527,7 +528,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    if (this._selectedProjector.SystemConfig == SystemConfig.Normal)
+                    if (this._selectedProjector.SystemConfig == SystemConfig.PIP)
                     {
                         return false;
                     }
@@ -561,11 +562,9 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                     // for all others.
                     switch (this._selectedProjector.Information.ModelID)
                     {
-                        case ModelType.ULTRA:
                         case ModelType.Lightning2D:
                         case ModelType.Lightning3D:
                         case ModelType.SuperQuad:
-                        case ModelType.SuperQuad3D:
                             this.buttonLensCalibrate.Enabled = false;
                             break;
 

@@ -14,7 +14,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             //
             // paramBlackLevelOffset
             //
-            this.paramBlackLevelOffset.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.BlackLevelOffset;
+            this.paramBlackLevelOffset.Parameter = DRATEREX.Tools.ProjectorCommand.BlackLevelOffset;
             this.paramBlackLevelOffset.Size = new System.Drawing.Size(275, 27 + 23);
             this.paramBlackLevelOffset.TabIndex = 5;
             //
@@ -32,7 +32,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramSaturation.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.Saturation;
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 27 + 15);
             this.paramSaturation.TabIndex = 4;
             //
@@ -50,7 +50,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramHue.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.Hue;
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(275, 27 + 11);
             this.paramHue.TabIndex = 3;
             //
@@ -89,7 +89,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 126);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.Gamma;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(275, 27 + 23);
             this.paramGamma.TabIndex = 2;
             //
@@ -107,7 +107,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramContrast.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.Contrast;
+            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(275, 27 + 15);
             this.paramContrast.TabIndex = 1;
             //
@@ -125,7 +125,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramBrightness.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.Brightness;
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(275, 27 + 11);
             this.paramBrightness.TabIndex = 0;
             //
@@ -190,7 +190,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramVSize.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.VSize;
+            this.paramVSize.Parameter = DRATEREX.Tools.ProjectorCommand.VSize;
             this.paramVSize.Size = new System.Drawing.Size(275, 27 + 24);
             this.paramVSize.TabIndex = 19;
             //
@@ -209,7 +209,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramHSize.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.HSize;
+            this.paramHSize.Parameter = DRATEREX.Tools.ProjectorCommand.HSize;
             this.paramHSize.Size = new System.Drawing.Size(275, 44);
             this.paramHSize.TabIndex = 18;
             //
@@ -221,7 +221,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramAspectLock.Indent2 = 0;
             this.paramAspectLock.Location = new System.Drawing.Point(2, 203);
             this.paramAspectLock.Name = "paramAspectLock";
-            this.paramAspectLock.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.SizePosAspectLock;
+            this.paramAspectLock.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosAspectLock;
             this.paramAspectLock.Size = new System.Drawing.Size(275, 19 + 10);
             this.paramAspectLock.TabIndex = 20;
             //
@@ -239,7 +239,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramVPos.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.VPosition;
+            this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPosition;
             this.paramVPos.Size = new System.Drawing.Size(275, 52);
             this.paramVPos.TabIndex = EBMASK_ALL;
             //
@@ -257,7 +257,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramHPos.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.HPosition;
+            this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(275, 27 + 15);
             this.paramHPos.TabIndex = EBMASK_N;
             //
@@ -275,7 +275,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramSizePosScope.Indent3 = 0;
             this.paramSizePosScope.Location = new System.Drawing.Point(2, 65);
             this.paramSizePosScope.Name = "paramSizePosScope";
-            this.paramSizePosScope.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.SizePosScope;
+            this.paramSizePosScope.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosScope;
             this.paramSizePosScope.Size = new System.Drawing.Size(275, 44);
             this.paramSizePosScope.TabIndex = 17;
             //
@@ -287,7 +287,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramSizePosEnable.Indent2 = 0;
             this.paramSizePosEnable.Location = new System.Drawing.Point(2, 43);
             this.paramSizePosEnable.Name = "paramSizePosEnable";
-            this.paramSizePosEnable.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.SizePosEnable;
+            this.paramSizePosEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosEnable;
             this.paramSizePosEnable.Size = new System.Drawing.Size(275, 22);
             this.paramSizePosEnable.TabIndex = 16;
             //
@@ -351,7 +351,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramPIPCustomVPosition.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.PipVPosition;
+            this.paramPIPCustomVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipVPosition;
             this.paramPIPCustomVPosition.Size = new System.Drawing.Size(275, 27 + 33);
             this.paramPIPCustomVPosition.TabIndex = 5;
             //
@@ -370,7 +370,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramPIPCustomHPosition.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.PipHPosition;
+            this.paramPIPCustomHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipHPosition;
             this.paramPIPCustomHPosition.Size = new System.Drawing.Size(275, 44);
             this.paramPIPCustomHPosition.TabIndex = 4;
             //
@@ -401,7 +401,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.PipPosition;
+            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(275, 27 + 23);
             this.paramPIPPosition.TabIndex = 3;
             //
@@ -415,7 +415,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
             this.paramPIPSize.Name = "paramPIPSize";
-            this.paramPIPSize.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.PipSize;
+            this.paramPIPSize.Parameter = DRATEREX.Tools.ProjectorCommand.PipSize;
             this.paramPIPSize.Size = new System.Drawing.Size(275, 27 + 0);
             this.paramPIPSize.TabIndex = 2;
             //
@@ -446,7 +446,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.PipInput;
+            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(275, 27 + 23);
             this.paramPIPInput.TabIndex = 1;
             //
@@ -460,7 +460,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.PipMode;
+            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
             this.paramPIPMode.Size = new System.Drawing.Size(275, 27 + 0);
             this.paramPIPMode.TabIndex = 0;
             //
@@ -520,7 +520,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBWidthR.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendRight;
+            this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRight;
             this.paramEBWidthR.Size = new System.Drawing.Size(275, 27 + 23);
             this.paramEBWidthR.TabIndex = 3;
             //
@@ -539,7 +539,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBWidthL.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendLeft;
+            this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft;
             this.paramEBWidthL.Size = new System.Drawing.Size(275, 27 + 15);
             this.paramEBWidthL.TabIndex = 2;
             //
@@ -558,7 +558,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBWidthB.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendBottom;
+            this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom;
             this.paramEBWidthB.Size = new System.Drawing.Size(275, 27 + 15);
             this.paramEBWidthB.TabIndex = 1;
             //
@@ -577,7 +577,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBWidthT.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendTop;
+            this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTop;
             this.paramEBWidthT.Size = new System.Drawing.Size(275, 27 + 15);
             this.paramEBWidthT.TabIndex = 0;
             //
@@ -644,7 +644,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBBLURBRY4.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendBLUY4;
+            this.paramEBBLURBRY4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY4;
             this.paramEBBLURBRY4.Size = new System.Drawing.Size(275, 27 + 23);
             this.paramEBBLURBRY4.TabIndex = 7;
             //
@@ -663,7 +663,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBBLURBRX4.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendBLUX4;
+            this.paramEBBLURBRX4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX4;
             this.paramEBBLURBRX4.Size = new System.Drawing.Size(275, 27 + 11);
             this.paramEBBLURBRX4.TabIndex = 6;
             //
@@ -699,7 +699,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBBLURBLY3.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendBLUY3;
+            this.paramEBBLURBLY3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY3;
             this.paramEBBLURBLY3.Size = new System.Drawing.Size(275, 27 + 23);
             this.paramEBBLURBLY3.TabIndex = 5;
             //
@@ -718,7 +718,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBBLURBLX3.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendBLUX3;
+            this.paramEBBLURBLX3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX3;
             this.paramEBBLURBLX3.Size = new System.Drawing.Size(275, 27 + 11);
             this.paramEBBLURBLX3.TabIndex = 4;
             //
@@ -754,7 +754,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBBLURTRY2.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendBLUY2;
+            this.paramEBBLURTRY2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY2;
             this.paramEBBLURTRY2.Size = new System.Drawing.Size(275, 27 + 23);
             this.paramEBBLURTRY2.TabIndex = 3;
             //
@@ -773,7 +773,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBBLURTRX2.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendBLUX2;
+            this.paramEBBLURTRX2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX2;
             this.paramEBBLURTRX2.Size = new System.Drawing.Size(275, 27 + 11);
             this.paramEBBLURTRX2.TabIndex = 2;
             //
@@ -809,7 +809,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBBLURTLY1.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendBLUY1;
+            this.paramEBBLURTLY1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY1;
             this.paramEBBLURTLY1.Size = new System.Drawing.Size(275, 27 + 23);
             this.paramEBBLURTLY1.TabIndex = 1;
             //
@@ -828,7 +828,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBBLURTLX1.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendBLUX1;
+            this.paramEBBLURTLX1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX1;
             this.paramEBBLURTLX1.Size = new System.Drawing.Size(275, 27 + 11);
             this.paramEBBLURTLX1.TabIndex = 0;
             //
@@ -895,7 +895,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBBLUBR.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendBLUBottomRight;
+            this.paramEBBLUBR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomRight;
             this.paramEBBLUBR.Size = new System.Drawing.Size(275, 27 + 22);
             this.paramEBBLUBR.TabIndex = 8;
             //
@@ -914,7 +914,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBBLUBL.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendBLUBottomLeft;
+            this.paramEBBLUBL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomLeft;
             this.paramEBBLUBL.Size = new System.Drawing.Size(275, 27 + 11);
             this.paramEBBLUBL.TabIndex = 7;
             //
@@ -933,7 +933,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBBLUB.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendBLUBottom;
+            this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom;
             this.paramEBBLUB.Size = new System.Drawing.Size(275, 27 + 11);
             this.paramEBBLUB.TabIndex = 6;
             //
@@ -969,7 +969,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBBLUMR.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendBLUMiddleRight;
+            this.paramEBBLUMR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleRight;
             this.paramEBBLUMR.Size = new System.Drawing.Size(275, 27 + 23);
             this.paramEBBLUMR.TabIndex = 5;
             //
@@ -988,7 +988,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBBLUML.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendBLUMiddleLeft;
+            this.paramEBBLUML.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleLeft;
             this.paramEBBLUML.Size = new System.Drawing.Size(275, 27 + 11);
             this.paramEBBLUML.TabIndex = 4;
             //
@@ -1007,7 +1007,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBBLUUnBlended.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendBLUUnBlended;
+            this.paramEBBLUUnBlended.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUUnBlended;
             this.paramEBBLUUnBlended.Size = new System.Drawing.Size(275, 27 + 11);
             this.paramEBBLUUnBlended.TabIndex = 3;
             //
@@ -1043,7 +1043,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBBLUTR.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendBLUTopRight;
+            this.paramEBBLUTR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopRight;
             this.paramEBBLUTR.Size = new System.Drawing.Size(275, 27 + 23);
             this.paramEBBLUTR.TabIndex = 2;
             //
@@ -1062,7 +1062,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBBLUTL.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendBLUTopLeft;
+            this.paramEBBLUTL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopLeft;
             this.paramEBBLUTL.Size = new System.Drawing.Size(275, 27 + 11);
             this.paramEBBLUTL.TabIndex = 1;
             //
@@ -1081,7 +1081,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramEBBLUT.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.EdgeBlendBLUTop;
+            this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop;
             this.paramEBBLUT.Size = new System.Drawing.Size(275, 27 + 11);
             this.paramEBBLUT.TabIndex = 0;
             //
@@ -1145,7 +1145,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramBlueDMD.Indent2 = 0;
             this.paramBlueDMD.Location = new System.Drawing.Point(2, 520);
             this.paramBlueDMD.Name = "paramBlueDMD";
-            this.paramBlueDMD.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.BlueDmd;
+            this.paramBlueDMD.Parameter = DRATEREX.Tools.ProjectorCommand.BlueDmd;
             this.paramBlueDMD.Size = new System.Drawing.Size(275, 27 + 6);
             this.paramBlueDMD.TabIndex = 9;
             //
@@ -1158,7 +1158,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramGreenDMD.Indent2 = 0;
             this.paramGreenDMD.Location = new System.Drawing.Point(2, 499);
             this.paramGreenDMD.Name = "paramGreenDMD";
-            this.paramGreenDMD.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.GreenDmd;
+            this.paramGreenDMD.Parameter = DRATEREX.Tools.ProjectorCommand.GreenDmd;
             this.paramGreenDMD.Size = new System.Drawing.Size(275, 21);
             this.paramGreenDMD.TabIndex = EBMASK_N;
             //
@@ -1171,7 +1171,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramRedDMD.Indent2 = 0;
             this.paramRedDMD.Location = new System.Drawing.Point(2, 478);
             this.paramRedDMD.Name = "paramRedDMD";
-            this.paramRedDMD.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.RedDmd;
+            this.paramRedDMD.Parameter = DRATEREX.Tools.ProjectorCommand.RedDmd;
             this.paramRedDMD.Size = new System.Drawing.Size(275, 21);
             this.paramRedDMD.TabIndex = 8;
             //
@@ -1206,7 +1206,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.BlueGain;
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(275, 57);
             this.paramBlueGain.TabIndex = 6;
             //
@@ -1224,7 +1224,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.GreenGain;
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(275, 37);
             this.paramGreenGain.TabIndex = 5;
             //
@@ -1242,7 +1242,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramRedGain.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.RedGain;
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(275, 37);
             this.paramRedGain.TabIndex = 4;
             //
@@ -1277,7 +1277,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.BlueLift;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(275, 57);
             this.paramBlueLift.TabIndex = 3;
             //
@@ -1295,7 +1295,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.GreenLift;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(275, 37);
             this.paramGreenLift.TabIndex = 2;
             //
@@ -1313,7 +1313,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-            this.paramRedLift.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.RedLift;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(275, 37);
             this.paramRedLift.TabIndex = 1;
             //
@@ -1358,7 +1358,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new System.Drawing.Point(2, 41);
             this.paramGamutTable.Name = "paramGamutTable";
-            this.paramGamutTable.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.Gamut;
+            this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.Gamut;
             this.paramGamutTable.Size = new System.Drawing.Size(275, 27 + 5);
             this.paramGamutTable.TabIndex = 0;
             //

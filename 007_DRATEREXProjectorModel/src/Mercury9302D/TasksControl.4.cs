@@ -10,9 +10,8 @@
 using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
-using P = DRATEREX.Projector.Model.Mercury9302D.Constant;
-using T = DRATEREX.Projector.Model.Mercury9302D.Translation;
 
 namespace DRATEREX.Projector.Model.Mercury9302D
 {

@@ -11,10 +11,10 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Projector.Model;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury9302D
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region edgeblend mask definitions (depicts which segments of the region were selected)

@@ -48,7 +48,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-			paramOverscan.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.Overscan;
+			paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
 			paramOverscan.Size = new System.Drawing.Size(275, 56);
 			paramOverscan.TabIndex = 1;
 			//
@@ -61,7 +61,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramAspectRatio.Indent3 = 248;
 			paramAspectRatio.Location = new System.Drawing.Point(2, 41);
 			paramAspectRatio.Name = "paramAspectRatio";
-			paramAspectRatio.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.AspectRatio;
+			paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			paramAspectRatio.Size = new System.Drawing.Size(275, 36);
 			paramAspectRatio.TabIndex = 0;
 			//
@@ -124,7 +124,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			param3DSourceDominance.Indent3 = 248;
 			param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
 			param3DSourceDominance.Name = "param3DSourceDominance";
-			param3DSourceDominance.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.Dominance3D;
+			param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
 			param3DSourceDominance.Size = new System.Drawing.Size(275, 49);
 			param3DSourceDominance.TabIndex = 5;
 			//
@@ -138,7 +138,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			param3DSyncPolarity.Indent3 = 248;
 			param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
 			param3DSyncPolarity.Name = "param3DSyncPolarity";
-			param3DSyncPolarity.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.SynchPolarity3D;
+			param3DSyncPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SynchPolarity3D;
 			param3DSyncPolarity.Size = new System.Drawing.Size(275, 28);
 			param3DSyncPolarity.TabIndex = 7;
 			//
@@ -157,7 +157,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-			param3DSyncOffset.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.SynchOffset3D;
+			param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
 			param3DSyncOffset.Size = new System.Drawing.Size(275, 47);
 			param3DSyncOffset.TabIndex = 6;
 			//
@@ -176,7 +176,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			param3DDarktime.Indent3 = 248;
 			param3DDarktime.Location = new System.Drawing.Point(2, 165);
 			param3DDarktime.Name = "param3DDarktime";
-			param3DDarktime.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.DarkTime3D;
+			param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
 			param3DDarktime.Size = new System.Drawing.Size(275, 35);
 			param3DDarktime.TabIndex = 4;
 			//
@@ -190,7 +190,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			param3DFormat.Indent3 = 248;
 			param3DFormat.Location = new System.Drawing.Point(2, 137);
 			param3DFormat.Name = "param3DFormat";
-			param3DFormat.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.Format3D;
+			param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
 			param3DFormat.Size = new System.Drawing.Size(275, 28);
 			param3DFormat.TabIndex = 2;
 			//
@@ -204,7 +204,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			param3DFrameRate.Indent3 = 248;
 			param3DFrameRate.Location = new System.Drawing.Point(2, 109);
 			param3DFrameRate.Name = "param3DFrameRate";
-			param3DFrameRate.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.FrameMultiplier3D;
+			param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
 			param3DFrameRate.Size = new System.Drawing.Size(275, 28);
 			param3DFrameRate.TabIndex = 1;
 			//
@@ -238,7 +238,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			param3DEnable.Indent2 = 0;
 			param3DEnable.Location = new System.Drawing.Point(2, 41);
 			param3DEnable.Name = "param3DEnable";
-			param3DEnable.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.Enable3D;
+			param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
 			param3DEnable.Size = new System.Drawing.Size(275, 36);
 			param3DEnable.TabIndex = 0;
 			//
@@ -317,7 +317,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramControlDHCP.Indent2 = 0;
 			paramControlDHCP.Location = new System.Drawing.Point(2, 255);
 			paramControlDHCP.Name = "paramControlDHCP";
-			paramControlDHCP.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.ControlDHCP;
+			paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlDHCP;
 			paramControlDHCP.Size = new System.Drawing.Size(275, 26);
 			paramControlDHCP.TabIndex = 6;
 			//
@@ -330,7 +330,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramControlSubnet.Indent2 = 109;
 			paramControlSubnet.Location = new System.Drawing.Point(2, 223);
 			paramControlSubnet.Name = "paramControlSubnet";
-			paramControlSubnet.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.ControlSubnet;
+			paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.ControlSubnet;
 			paramControlSubnet.ReadOnly = false;
 			paramControlSubnet.Size = new System.Drawing.Size(275, 32);
 			paramControlSubnet.TabIndex = 5;
@@ -350,7 +350,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramControlIP.Indent2 = 109;
 			paramControlIP.Location = new System.Drawing.Point(2, 196);
 			paramControlIP.Name = "paramControlIP";
-			paramControlIP.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.ControlIP;
+			paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlIP;
 			paramControlIP.ReadOnly = false;
 			paramControlIP.Size = new System.Drawing.Size(275, 27);
 			paramControlIP.TabIndex = 4;
@@ -406,7 +406,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramLanDHCP.Indent2 = 0;
 			paramLanDHCP.Location = new System.Drawing.Point(2, 100);
 			paramLanDHCP.Name = "paramLanDHCP";
-			paramLanDHCP.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.LanDHCP;
+			paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
 			paramLanDHCP.Size = new System.Drawing.Size(275, 26);
 			paramLanDHCP.TabIndex = 2;
 			//
@@ -419,7 +419,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramLanSubnet.Indent2 = 109;
 			paramLanSubnet.Location = new System.Drawing.Point(2, 68);
 			paramLanSubnet.Name = "paramLanSubnet";
-			paramLanSubnet.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.LanSubnet;
+			paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
 			paramLanSubnet.ReadOnly = false;
 			paramLanSubnet.Size = new System.Drawing.Size(275, 32);
 			paramLanSubnet.TabIndex = 1;
@@ -439,7 +439,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramLanIP.Indent2 = 109;
 			paramLanIP.Location = new System.Drawing.Point(2, 41);
 			paramLanIP.Name = "paramLanIP";
-			paramLanIP.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.LanIP;
+			paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
 			paramLanIP.ReadOnly = false;
 			paramLanIP.Size = new System.Drawing.Size(275, 27);
 			paramLanIP.TabIndex = 0;
@@ -508,7 +508,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramCCS.Indent2 = 0;
 			paramCCS.Location = new System.Drawing.Point(2, 369);
 			paramCCS.Name = "paramCCS";
-			paramCCS.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.CCSEnabled;
+			paramCCS.Parameter = DRATEREX.Tools.ProjectorCommand.CCSEnabled;
 			paramCCS.Size = new System.Drawing.Size(275, 62);
 			paramCCS.TabIndex = 6;
 			//
@@ -522,7 +522,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramMpegNR.Indent3 = 248;
 			paramMpegNR.Location = new System.Drawing.Point(2, 329);
 			paramMpegNR.Name = "paramMpegNR";
-			paramMpegNR.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.MosquitoNR;
+			paramMpegNR.Parameter = DRATEREX.Tools.ProjectorCommand.MosquitoNR;
 			paramMpegNR.Size = new System.Drawing.Size(275, 40);
 			paramMpegNR.TabIndex = 5;
 			//
@@ -536,7 +536,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramRecursiveNR.Indent3 = 248;
 			paramRecursiveNR.Location = new System.Drawing.Point(2, 302);
 			paramRecursiveNR.Name = "paramRecursiveNR";
-			paramRecursiveNR.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.RecursiveNR;
+			paramRecursiveNR.Parameter = DRATEREX.Tools.ProjectorCommand.RecursiveNR;
 			paramRecursiveNR.Size = new System.Drawing.Size(275, 27);
 			paramRecursiveNR.TabIndex = 4;
 			//
@@ -571,7 +571,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramChromaFilter.Indent3 = 248;
 			paramChromaFilter.Location = new System.Drawing.Point(2, 212);
 			paramChromaFilter.Name = "paramChromaFilter";
-			paramChromaFilter.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.ChromaSharpness;
+			paramChromaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.ChromaSharpness;
 			paramChromaFilter.Size = new System.Drawing.Size(275, 51);
 			paramChromaFilter.TabIndex = 3;
 			//
@@ -585,7 +585,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramLumaFilter.Indent3 = 248;
 			paramLumaFilter.Location = new System.Drawing.Point(2, 185);
 			paramLumaFilter.Name = "paramLumaFilter";
-			paramLumaFilter.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.LumaSharpness;
+			paramLumaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.LumaSharpness;
 			paramLumaFilter.Size = new System.Drawing.Size(275, 27);
 			paramLumaFilter.TabIndex = 2;
 			//
@@ -604,7 +604,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-			paramSharpness.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.Sharpness;
+			paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
 			paramSharpness.Size = new System.Drawing.Size(275, 51);
 			paramSharpness.TabIndex = 1;
 			//
@@ -644,7 +644,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-			paramDetail.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.Detail;
+			paramDetail.Parameter = DRATEREX.Tools.ProjectorCommand.Detail;
 			paramDetail.Size = new System.Drawing.Size(275, 53);
 			paramDetail.TabIndex = 0;
 			//
@@ -722,7 +722,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-			paramHSamples.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.VGASamples;
+			paramHSamples.Parameter = DRATEREX.Tools.ProjectorCommand.VGASamples;
 			paramHSamples.Size = new System.Drawing.Size(275, 49);
 			paramHSamples.TabIndex = 1;
 			//
@@ -741,7 +741,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0,
             0,
             0});
-			paramVGAPhase.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.VGAPhase;
+			paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGAPhase;
 			paramVGAPhase.Size = new System.Drawing.Size(275, 42);
 			paramVGAPhase.TabIndex = 0;
 			//
@@ -817,7 +817,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramTestPattern.Indent3 = 248;
 			paramTestPattern.Location = new System.Drawing.Point(2, 120);
 			paramTestPattern.Name = "paramTestPattern";
-			paramTestPattern.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.TestPattern;
+			paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
 			paramTestPattern.Size = new System.Drawing.Size(275, 32);
 			paramTestPattern.TabIndex = 1;
 			//
@@ -850,7 +850,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramInput.Indent3 = 248;
 			paramInput.Location = new System.Drawing.Point(2, 41);
 			paramInput.Name = "paramInput";
-			paramInput.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.Input2D;
+			paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input2D;
 			paramInput.Size = new System.Drawing.Size(275, 47);
 			paramInput.TabIndex = 0;
 			//
@@ -932,7 +932,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramLamp4Serial.Indent2 = 109;
 			paramLamp4Serial.Location = new System.Drawing.Point(2, 115);
 			paramLamp4Serial.Name = "paramLamp4Serial";
-			paramLamp4Serial.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.Lamp4Serial;
+			paramLamp4Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Serial;
 			paramLamp4Serial.Size = new System.Drawing.Size(271, 30);
 			paramLamp4Serial.TabIndex = 30;
 			paramLamp4Serial.TabStop = false;
@@ -951,7 +951,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramLamp3Serial.Indent2 = 109;
 			paramLamp3Serial.Location = new System.Drawing.Point(2, 88);
 			paramLamp3Serial.Name = "paramLamp3Serial";
-			paramLamp3Serial.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.Lamp3Serial;
+			paramLamp3Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp3Serial;
 			paramLamp3Serial.Size = new System.Drawing.Size(271, 27);
 			paramLamp3Serial.TabIndex = 29;
 			paramLamp3Serial.TabStop = false;
@@ -970,7 +970,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramLamp2Serial.Indent2 = 109;
 			paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
 			paramLamp2Serial.Name = "paramLamp2Serial";
-			paramLamp2Serial.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.Lamp2Serial;
+			paramLamp2Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Serial;
 			paramLamp2Serial.Size = new System.Drawing.Size(271, 27);
 			paramLamp2Serial.TabIndex = 28;
 			paramLamp2Serial.TabStop = false;
@@ -989,7 +989,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramLamp1Serial.Indent2 = 109;
 			paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
 			paramLamp1Serial.Name = "paramLamp1Serial";
-			paramLamp1Serial.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.Lamp1Serial;
+			paramLamp1Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Serial;
 			paramLamp1Serial.Size = new System.Drawing.Size(271, 27);
 			paramLamp1Serial.TabIndex = 27;
 			paramLamp1Serial.TabStop = false;
@@ -1043,7 +1043,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			param3DBoardID.Indent2 = 109;
 			param3DBoardID.Location = new System.Drawing.Point(2, 61);
 			param3DBoardID.Name = "param3DBoardID";
-			param3DBoardID.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.BoardID3D;
+			param3DBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID3D;
 			param3DBoardID.Size = new System.Drawing.Size(271, 33);
 			param3DBoardID.TabIndex = EBMASK_N;
 			param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI",
@@ -1061,7 +1061,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			param3DFirmwareVer.Indent2 = 109;
 			param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
 			param3DFirmwareVer.Name = "param3DFirmwareVer";
-			param3DFirmwareVer.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.FirmwareVersion3D;
+			param3DFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion3D;
 			param3DFirmwareVer.Size = new System.Drawing.Size(271, 27);
 			param3DFirmwareVer.TabIndex = EBMASK_M;
 			param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI",
@@ -1099,7 +1099,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramSeqVer.Indent2 = 109;
 			paramSeqVer.Location = new System.Drawing.Point(2, 322);
 			paramSeqVer.Name = "paramSeqVer";
-			paramSeqVer.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.SequenceVersion;
+			paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SequenceVersion;
 			paramSeqVer.Size = new System.Drawing.Size(275, 44);
 			paramSeqVer.TabIndex = 7;
 			paramSeqVer.TabStop = false;
@@ -1118,7 +1118,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramLensVer.Indent2 = 109;
 			paramLensVer.Location = new System.Drawing.Point(2, 295);
 			paramLensVer.Name = "paramLensVer";
-			paramLensVer.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.LensVersion;
+			paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.LensVersion;
 			paramLensVer.Size = new System.Drawing.Size(275, 27);
 			paramLensVer.TabIndex = 6;
 			paramLensVer.TabStop = false;
@@ -1137,7 +1137,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramBoardID.Indent2 = 109;
 			paramBoardID.Location = new System.Drawing.Point(2, 268);
 			paramBoardID.Name = "paramBoardID";
-			paramBoardID.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.BoardID;
+			paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID;
 			paramBoardID.Size = new System.Drawing.Size(275, 27);
 			paramBoardID.TabIndex = 5;
 			paramBoardID.TabStop = false;
@@ -1177,7 +1177,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramFactoryROM.Indent2 = 109;
 			paramFactoryROM.Location = new System.Drawing.Point(2, 192);
 			paramFactoryROM.Name = "paramFactoryROM";
-			paramFactoryROM.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.FactoryROMVersion;
+			paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryROMVersion;
 			paramFactoryROM.Size = new System.Drawing.Size(275, 44);
 			paramFactoryROM.TabIndex = 3;
 			paramFactoryROM.TabStop = false;
@@ -1196,7 +1196,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramFirmwareVer.Indent2 = 109;
 			paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
 			paramFirmwareVer.Name = "paramFirmwareVer";
-			paramFirmwareVer.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.FirmwareVersion;
+			paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion;
 			paramFirmwareVer.Size = new System.Drawing.Size(275, 27);
 			paramFirmwareVer.TabIndex = 2;
 			paramFirmwareVer.TabStop = false;
@@ -1215,7 +1215,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramSoftwareVer.Indent2 = 109;
 			paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
 			paramSoftwareVer.Name = "paramSoftwareVer";
-			paramSoftwareVer.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.SoftwareVersion;
+			paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
 			paramSoftwareVer.Size = new System.Drawing.Size(275, 27);
 			paramSoftwareVer.TabIndex = 1;
 			paramSoftwareVer.TabStop = false;
@@ -1255,7 +1255,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramProjectorSerial.Indent2 = 109;
 			paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
 			paramProjectorSerial.Name = "paramProjectorSerial";
-			paramProjectorSerial.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.Serial;
+			paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
 			paramProjectorSerial.Size = new System.Drawing.Size(275, 38);
 			paramProjectorSerial.TabIndex = EBMASK_N;
 			paramProjectorSerial.TabStop = false;
@@ -1274,7 +1274,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramProjectorModel.Indent2 = 109;
 			paramProjectorModel.Location = new System.Drawing.Point(2, 41);
 			paramProjectorModel.Name = "paramProjectorModel";
-			paramProjectorModel.Parameter = DRATEREX.Projector.Model.Mercury9302D.ProjectorCommand.ModelName;
+			paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
 			paramProjectorModel.Size = new System.Drawing.Size(275, 27);
 			paramProjectorModel.TabIndex = EBMASK_M;
 			paramProjectorModel.TabStop = false;

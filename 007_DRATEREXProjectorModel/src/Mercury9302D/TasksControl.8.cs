@@ -4,12 +4,13 @@
  */
 using System.ComponentModel;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury9302D
 {
-   [ToolboxItem(false)]
    public partial class TasksControl : UserControl, ITasksControl
    {
+#if false
       private sealed class AsyncStateData
       {
          /// <summary>
@@ -45,5 +46,6 @@ namespace DRATEREX.Projector.Model.Mercury9302D
          private CommandCategory _category;
          private Panel _taskPane;
       };
+#endif
    }
 }

@@ -8,6 +8,7 @@
  * commands to _selectedProjector, and the constructor binds parameter controls only after the
  * designer has created them.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Mercury9302D
 {
 	#region Imports
@@ -25,7 +26,6 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 	/// <summary>
 	/// Provides a Tasks Control for a Projector Instance.
 	/// </summary>
-	[ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 		/// <summary>
@@ -810,6 +810,11 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 		private const int EBMASK_O = 14;
 		private const int EBMASK_ALL = 15;
 		private const int EBMASK_NONE = 16;
+		private const int EBMASK_LT = EBMASK_K;
+		private const int EBMASK_LTB = EBMASK_L;
+		private const int EBMASK_LTLTB = EBMASK_M;
+		private const int EBMASK_TLTB = EBMASK_N;
+		private const int EBMASK_TLLTB = EBMASK_O;
 		
 		private const int WRITE_BUSY_DELAY = 1000; //milliseconds
 

@@ -15,6 +15,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using DRATEREX.Projector.Groups;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 #endregion
 

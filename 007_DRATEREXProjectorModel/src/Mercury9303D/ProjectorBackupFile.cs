@@ -13,13 +13,8 @@ using System.Text;
 using System.Xml;
 using System;
 using System.Drawing;
-using DRATEREX.Projector.Core;
-using DRATEREX.Projector.Calibration;
 using DRATEREX.Projector.Warp;
-using DRATEREX.Tools.Logging;
-using DRATEREX.Projector.Edge;
-using DRATEREX.Projector.PIP;
-using DRATEREX.Projector.Vertical;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury9303D
 {

@@ -11,6 +11,8 @@
 using System;
 using System.Drawing;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Mercury9303D
 {
@@ -20,7 +22,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
     /// of IReonVXWarpProjector. The command handler and the public properties read and write the
     /// same private fields, so a value set through one is what the other reports.
     /// </summary>
-    public sealed class ProjectorHost : Projector.ProjectorHost, IGamutData, IReonVXWarpProjector
+    public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData, IReonVXWarpProjector
     {
         // 3D
         private FrameMultiplier3D _3dFrameMultiplier;

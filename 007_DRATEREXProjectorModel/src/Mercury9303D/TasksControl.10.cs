@@ -4,8 +4,8 @@
  */
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Projector.Model.DataStructures;
 using System.Collections.Concurrent;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury9303D
 {
@@ -16,6 +16,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
         /// Only TasksControl can create this class. Each property has its own backing field and
         /// stays writable after construction.
         /// </summary>
+#if false
         private sealed class AsyncStateData
         {
             /// <summary>
@@ -48,6 +49,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                 set { _taskPane = value; }
             }
         }
+#endif
 
     }
 }

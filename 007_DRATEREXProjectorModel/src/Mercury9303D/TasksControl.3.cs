@@ -575,14 +575,10 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                     break;
 
                 case CommandCategory.Lens:
-                    // Lens calibration is disabled for the five listed models and enabled for all
+                    // Lens calibration is disabled for the listed model and enabled for all
                     // others; no values are read for this page.
                     ModelType mt = this._selectedProjector.Information.ModelID;
-                    if (mt == ModelType.Mercury2Quad ||
-                        mt == ModelType.Mercury3Quad ||
-                        mt == ModelType.MercurySuperQuad ||
-                        mt == ModelType.SuperQuad ||
-                        mt == ModelType.SuperQuad4K)
+                    if (mt == ModelType.SuperQuad)
                     {
                         this.buttonLensCalibrate.Enabled = false;
                     }

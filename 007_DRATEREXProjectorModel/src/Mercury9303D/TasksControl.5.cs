@@ -12,6 +12,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 #endregion // Using Directives
 

@@ -9,8 +9,7 @@ using System.Timers;
 using System.Windows.Forms;
 using DRATEREX.Projector;
 using DRATEREX.Projector.Properties;
-using DRATEREX.Tools.ExtendedControls;
-using DRATEREX.Tools.Utilities;
+using DRATEREX.Tools;
 using static System.Windows.Forms.AnchorStyles;
 
 namespace DRATEREX.Projector.Model.Mercury9303D

@@ -11,18 +11,9 @@ namespace DRATEREX.Projector.Model.Mercury9303D
     using System.Drawing;
     using System.Windows.Forms;
     using DRATEREX.Projector;
-    using DRATEREX.Projector.Graphics;
-    using DRATEREX.Projector.Serial;
-    using DRATEREX.Projector.ImageAdjustment;
     using DRATEREX.Tools;
-    using DRATEREX.Tools.Lib;    
-    using DRATEREX.Projector.Statics;
     using System.ComponentModel;
-    using DRATEREX.Tools.MessageBox;
     using MemStateReport = System.Collections.Generic.Dictionary<int, string>;
-    using WarpingReport = System.Collections.Generic.Dictionary<int, DRATEREX.Projector.WarpType>;
-    using DMM = DRATEREX.Projector.SerialCommandData.SerialCommandPack<DRATEREX.Projector.SerialCommandData.SerialCommand<string>>;
-    using DRATEREX.Tools.Log;
     using System.Xml.Serialization;
     using System.Diagnostics.CodeAnalysis;
 

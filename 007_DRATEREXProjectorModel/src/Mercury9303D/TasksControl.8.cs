@@ -5,8 +5,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
-using DRATEREX.Projector.Controls;
 
 namespace DRATEREX.Projector.Model.Mercury9303D
 {

@@ -10,7 +10,6 @@ namespace DRATEREX.Projector.Model.Mercury9303D
     using System.Security.Principal;
     using System.Windows.Forms;
     using DRATEREX.Tools;
-    using DRATEREX.Tools.Annotations;
 
     public partial class TasksControl : UserControl, ITasksControl
     {

@@ -890,7 +890,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
             0,
             0,
             0});
-            this.param4CornerLRY.Parameter = DRATEREX.Projector.Model.Mercury9303D.ProjectorCommand.Corner4LRY;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
             this.param4CornerLRY.TabIndex = EBMASK_N;
             // 
@@ -909,7 +909,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
             0,
             0,
             0});
-            this.param4CornerLRX.Parameter = DRATEREX.Projector.Model.Mercury9303D.ProjectorCommand.Corner4LRX;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLRX.TabIndex = EBMASK_M;
             // 
@@ -928,7 +928,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
             0,
             0,
             0});
-            this.param4CornerLLY.Parameter = DRATEREX.Projector.Model.Mercury9303D.ProjectorCommand.Corner4LLY;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLLY.TabIndex = EBMASK_L;
             // 
@@ -947,7 +947,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
             0,
             0,
             0});
-            this.param4CornerLLX.Parameter = DRATEREX.Projector.Model.Mercury9303D.ProjectorCommand.Corner4LLX;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLLX.TabIndex = EBMASK_K;
             // 
@@ -965,7 +965,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
             0,
             0,
             0});
-            this.param4CornerURY.Parameter = DRATEREX.Projector.Model.Mercury9303D.ProjectorCommand.Corner4URY;
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerURY.TabIndex = 9;
             // 
@@ -983,7 +983,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
             0,
             0,
             0});
-            this.param4CornerURX.Parameter = DRATEREX.Projector.Model.Mercury9303D.ProjectorCommand.Corner4URX;
+            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerURX.TabIndex = 8;
             // 
@@ -1001,7 +1001,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
             0,
             0,
             0});
-            this.param4CornerULY.Parameter = DRATEREX.Projector.Model.Mercury9303D.ProjectorCommand.Corner4ULY;
+            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerULY.TabIndex = 7;
             // 
@@ -1019,7 +1019,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
             0,
             0,
             0});
-            this.param4CornerULX.Parameter = DRATEREX.Projector.Model.Mercury9303D.ProjectorCommand.Corner4ULX;
+            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerULX.TabIndex = 6;
             // 
@@ -1055,7 +1055,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
             0,
             0,
             0});
-            this.paramPincushion.Parameter = DRATEREX.Projector.Model.Mercury9303D.ProjectorCommand.PinBarrel;
+            this.paramPincushion.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrel;
             this.paramPincushion.Size = new System.Drawing.Size(275, 50);
             this.paramPincushion.TabIndex = 5;
             // 
@@ -1073,7 +1073,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
             0,
             0,
             0});
-            this.paramRotation.Parameter = DRATEREX.Projector.Model.Mercury9303D.ProjectorCommand.Rotation;
+            this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
             this.paramRotation.Size = new System.Drawing.Size(275, 41);
             this.paramRotation.TabIndex = 4;
             // 
@@ -1108,7 +1108,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
             0,
             0,
             0});
-            this.paramVKeystone.Parameter = DRATEREX.Projector.Model.Mercury9303D.ProjectorCommand.VKeyStone;
+            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new System.Drawing.Size(275, 38);
             this.paramVKeystone.TabIndex = 3;
             // 
@@ -1126,7 +1126,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
             0,
             0,
             0});
-            this.paramHKeyStone.Parameter = DRATEREX.Projector.Model.Mercury9303D.ProjectorCommand.HKeyStone;
+            this.paramHKeyStone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
             this.paramHKeyStone.Size = new System.Drawing.Size(275, 26);
             this.paramHKeyStone.TabIndex = 2;
             // 

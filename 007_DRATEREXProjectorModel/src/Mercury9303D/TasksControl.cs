@@ -12,10 +12,8 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Tools.Remoting;
-using DRATEREX.Tools.Drawing;
 using DRATEREX.Controls;
-using DRATEREX.IO.Generic;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury9303D
 {
@@ -49,7 +47,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
         /// </summary>
         void OnProjectorReadCategoryCompleted(IAsyncResult asyncResult)
         {
-            TasksControl.AsyncStateData state = asyncResult.AsyncState as TasksControl.AsyncStateData;
+            AsyncStateData state = asyncResult.AsyncState as AsyncStateData;
             // EndReadCategorySettings pairs with the Begin call that produced asyncResult. It runs
             // before any value is displayed, so the display calls below only run once the read has
             // been ended.

@@ -22,19 +22,19 @@ namespace DRATEREX.Projector.Model.Mercury9303D
         /// </summary>
         internal void UpdateInputTaskPaneUI()
         {
-            // The raw input value is read two ways: as W2K enums when the parameter is Input2D,
-            // and as M9303D.Input otherwise.
+            // The raw input value is read two ways: as Input2D when the parameter is Input2D,
+            // and as Input3D otherwise.
             if (paramInput.Parameter == ProjectorCommand.Input2D)
             {
                 int value = paramInput.Value;
-                // With Input2D, the same integer is cast to W2K.Menu to test for a test pattern
-                // and then to W2K.Input to test for VGA.
-                if ((W2K.Menu)value == W2K.Menu.TestPattern) paramTestPattern.Enabled = true;
+                // With Input2D, the same integer is cast to Input2D to test for a test pattern
+                // and then for VGA.
+                if ((Input2D)value == Input2D.TestPattern) paramTestPattern.Enabled = true;
                 else paramTestPattern.Enabled = false;
 
                 // The three VGA setup links always share one state, so whichever link the user
                 // reaches, it is usable only for this input.
-                if ((W2K.Input)value == W2K.Input.VGA)
+                if ((Input2D)value == Input2D.VGA)
                 {
                     linkVGASetup.Enabled = true;
                     linkInputVGASetup.Enabled = true;
@@ -51,15 +51,15 @@ namespace DRATEREX.Projector.Model.Mercury9303D
             else
             {
                 int value = paramInput.Value;
-                // With any other input parameter, only the M9303D.Input TestPattern value enables
+                // With any other input parameter, only the Input3D TestPattern value enables
                 // the test pattern control.
-                if ((M9303D.Input)value == M9303D.Input.TestPattern) paramTestPattern.Enabled = true;
+                if ((Input3D)value == Input3D.TestPattern) paramTestPattern.Enabled = true;
                 else paramTestPattern.Enabled = false;
 
 
-                // Here DsubRGBHV takes the role that VGA has in the Input2D branch and unlocks the
+                // Here Input3D.VGA takes the role that VGA has in the Input2D branch and unlocks the
                 // same three links.
-                if ((M9303D.Input)value == M9303D.Input.DsubRGBHV)
+                if ((Input3D)value == Input3D.VGA)
                 {
                     linkVGASetup.Enabled = true;
                     linkInputVGASetup.Enabled = true;
@@ -101,17 +101,17 @@ namespace DRATEREX.Projector.Model.Mercury9303D
             // The PIP controls are updated only when the selected projector is in the Single
             // configuration. In any other configuration this method changes nothing, and the
             // controls keep their last state.
-            if (_selectedProjector.SystemConfig == SystemConfig.Single)
+            if (_selectedProjector.SystemConfig == SystemConfig.PIP)
             {
                 // Any PIP mode other than Off enables input, size and position.
-                bool enable = paramPIPMode.Value != (int)PIPMode.Off;
+                bool enable = paramPIPMode.Value != (int)PipMode.Off;
                 paramPIPInput.Enabled = enable;
                 paramPIPSize.Enabled = enable;
                 paramPIPPosition.Enabled = enable;
                 // The custom offsets need both an active PIP and the Custom position. For example,
                 // if the mode is Off, they stay disabled even with Custom selected.
-                paramPIPCustomHPosition.Enabled = enable && paramPIPPosition.Value == (int)PIPPosition.Custom;
-                paramPIPCustomVPosition.Enabled = enable && paramPIPPosition.Value == (int)PIPPosition.Custom;
+                paramPIPCustomHPosition.Enabled = enable && paramPIPPosition.Value == (int)PipPosition.FreeHV;
+                paramPIPCustomVPosition.Enabled = enable && paramPIPPosition.Value == (int)PipPosition.FreeHV;
 
             }
         }
@@ -122,7 +122,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
         internal void UpdateLampTaskPaneUI()
         {
             // Only LampCompOn enables the level, so every other mode value disables it.
-            if (paramLampCompMode.Value == (int)LampComp.LampCompOn)
+            if (paramLampCompMode.Value == (int)CompensationMode.Manual)
             {
                 paramLampCompLevel.Enabled = true;
             }
@@ -314,7 +314,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
         {
             // This reads the panel's selector rather than the projector's stored configuration, so
             // the panes switch as soon as the selection changes.
-            bool single = paramSystemConfig.Value == (int)SystemConfig.Single;
+            bool single = paramSystemConfig.Value == (int)SystemConfig.PIP;
             linkPIPMode.Enabled = single;
             taskPanePIP.Enabled = single;
 
@@ -341,9 +341,9 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                 // Any mode other than Off enables segmentation, array size, position and the three
                 // region links.
                 bool enable = paramEBMode.Value != (int)EdgeBlendMode.Off;
-                // The S-curve level depends only on the CurveLevel mode, not on the general enable
+                // The S-curve level depends only on the SCurve mode, not on the general enable
                 // flag.
-                paramEBSCurveLevel.Enabled = (paramEBMode.Value == (int)EdgeBlendMode.CurveLevel);
+                paramEBSCurveLevel.Enabled = (paramEBMode.Value == (int)EdgeBlendBlending.SCurve);
                 paramEBSegmentation.Enabled = enable; 
                 paramEBArrayWidth.Enabled = enable;
                 paramEBArrayHeight.Enabled = enable;

@@ -6,11 +6,10 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector.Model.Mercury9303D.Properties;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury9303D
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Windows Form Designer generated code

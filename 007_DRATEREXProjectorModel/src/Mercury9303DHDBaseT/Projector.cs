@@ -13,6 +13,8 @@ using System.Drawing;
 #pragma warning disable 1591
 using DRATEREX.Projector.Groups;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 {
@@ -481,40 +483,40 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			switch (parameter)
 			{
 				case GroupInput.Component1:
-					_input = (int)Mercury9303DHDBaseT.Input.Component1;
+					_input = (int)Input2D.Component;
 					break;
 				case GroupInput.CVBS1:
-					_input = (int)Mercury9303DHDBaseT.Input.CVBS1;
+					_input = (int)Input3D.CVBS1;
 					break;
 				case GroupInput.CVBS2:
-					_input = (int)Mercury9303DHDBaseT.Input.CVBS2;
+					_input = (int)Input3D.CVBS2;
 					break;
 				case GroupInput.DVI:
-					_input = (int)Mercury9303DHDBaseT.Input.DVI;
+					_input = (int)Input2D.DVI;
 					break;
 				case GroupInput.HDMI1:
-					_input = (int)Mercury9303DHDBaseT.Input.HDMI1;
+					_input = (int)Input2D.HDMI;
 					break;
 				case GroupInput.SDI3G:
-					_input = (int)Mercury9303DHDBaseT.Input.SDI3;
+					_input = (int)Input3D.SDI3G;
 					break;
 				case GroupInput.SVideo:
-					_input = (int)Mercury9303DHDBaseT.Input.SVideo;
+					_input = (int)Input2D.SVideo;
 					break;
 				case GroupInput.TestPattern:
-					_input = (int)Mercury9303DHDBaseT.Input.TestPattern;
+					_input = (int)Input2D.TestPattern;
 					break;
 				case GroupInput.VGA:
-					_input = (int)Mercury9303DHDBaseT.Input.VGA;
+					_input = (int)Input2D.VGA;
 					break;
 				case GroupInput.MainDVI:
-					_input = (int)Mercury9303DHDBaseT.Input.MainDVI;
+					_input = (int)Input3D.MainDVI;
 					break;
 				case GroupInput.SubHDMI:
-					_input = (int)Mercury9303DHDBaseT.Input.SubHDMI;
+					_input = (int)Input3D.SubHDMI;
 					break;
 				case GroupInput.DualPipe:
-					_input = (int)Mercury9303DHDBaseT.Input.DualPipe;
+					_input = (int)Input3D.DualPipe;
 					break;
 			}
 		}
@@ -526,18 +528,18 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 		{
 			switch (parameter)
 			{
-				case GroupInput.Component1: return (int)Mercury9303DHDBaseT.Input.Component1;
-				case GroupInput.CVBS1: return (int)Mercury9303DHDBaseT.Input.CVBS1;
-				case GroupInput.CVBS2: return (int)Mercury9303DHDBaseT.Input.CVBS2;
-				case GroupInput.DVI: return (int)Mercury9303DHDBaseT.Input.DVI;
-				case GroupInput.HDMI1: return (int)Mercury9303DHDBaseT.Input.HDMI1;
-				case GroupInput.SDI3G: return (int)Mercury9303DHDBaseT.Input.SDI3;
-				case GroupInput.SVideo: return (int)Mercury9303DHDBaseT.Input.SVideo;
-				case GroupInput.TestPattern: return (int)Mercury9303DHDBaseT.Input.TestPattern;
-				case GroupInput.VGA: return (int)Mercury9303DHDBaseT.Input.VGA;
-				case GroupInput.MainDVI: return (int)Mercury9303DHDBaseT.Input.MainDVI;
-				case GroupInput.SubHDMI: return (int)Mercury9303DHDBaseT.Input.SubHDMI;
-				case GroupInput.DualPipe: return (int)Mercury9303DHDBaseT.Input.DualPipe;
+				case GroupInput.Component1: return (int)Input2D.Component;
+				case GroupInput.CVBS1: return (int)Input3D.CVBS1;
+				case GroupInput.CVBS2: return (int)Input3D.CVBS2;
+				case GroupInput.DVI: return (int)Input2D.DVI;
+				case GroupInput.HDMI1: return (int)Input2D.HDMI;
+				case GroupInput.SDI3G: return (int)Input3D.SDI3G;
+				case GroupInput.SVideo: return (int)Input2D.SVideo;
+				case GroupInput.TestPattern: return (int)Input2D.TestPattern;
+				case GroupInput.VGA: return (int)Input2D.VGA;
+				case GroupInput.MainDVI: return (int)Input3D.MainDVI;
+				case GroupInput.SubHDMI: return (int)Input3D.SubHDMI;
+				case GroupInput.DualPipe: return (int)Input3D.DualPipe;
 				default: return -1;
 			}
 		}

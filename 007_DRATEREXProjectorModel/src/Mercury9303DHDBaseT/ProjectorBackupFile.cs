@@ -14,6 +14,7 @@ using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Xml;
+using DRATEREX.Tools;
 
 
 namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT

@@ -12,11 +12,12 @@ using System;
 using System.Drawing;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 {
     /// <summary> Projector Class </summary>
-    public sealed class ProjectorHost : Projector.ProjectorHost, IGamutData, IReonVXWarpProjector
+    public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData, IReonVXWarpProjector
     {
         #region Fields
         /// <summary>

@@ -5,8 +5,6 @@
  */
 using System.Windows.Forms;
 using System.ComponentModel;
-using DRATEREX.Projector.Controller;
-using DRATEREX.Tools.Contract;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
@@ -23,6 +21,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
         /// Being nested and private, only TasksControl can create it, and each field can still be
         /// replaced through its property after construction.
         /// </summary>
+#if false
         private sealed class AsyncStateData
         {
             private ProjectorViewElement _viewElement;
@@ -51,6 +50,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 
             public Panel TaskPane { get { return _taskPane; } set { _taskPane = value; } }
         }
+#endif
         #endregion
     }
 }

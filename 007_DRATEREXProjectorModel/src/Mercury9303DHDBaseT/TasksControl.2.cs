@@ -16,6 +16,7 @@ using System.Net;
 using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 {

@@ -11,9 +11,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
-using DRATEREX.Projector.Core;
-using DRATEREX.Tools.Common;
 
 namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 {
@@ -422,7 +421,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             }
 
             // PIP
-            bool isEnable = (paramSystemConfig.Value == (int)SystemConfig.Normal);
+            bool isEnable = (paramSystemConfig.Value == (int)SystemConfig.PIP);
             // PIP is offered only in Normal system configuration, and the edge blend link and
             // panes only outside it, so exactly one of the two is available at a time. This reads
             // the control's value, which ReadProjectorConfiguration set, while IsTaskPaneEnabled
@@ -564,7 +563,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    if (_selectedProjector.SystemConfig == SystemConfig.Normal)
+                    if (_selectedProjector.SystemConfig == SystemConfig.PIP)
                     {
                         return false;
                     }
@@ -601,9 +600,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                     // every other model, and this is decided again each time the lens pane is
                     // shown.
                     ModelType type = _selectedProjector.Information.ModelID;
-                    if (type == ModelType.APLX80 || type == ModelType.APLX100 || type == ModelType.PremierLD25K
-                        || type == ModelType.PremierLD30K30SC45 || type == ModelType.PremierLD30K30K35
-                        || type == ModelType.Lightning2D || type == ModelType.Lightning3D)
+                    if (type == ModelType.Lightning2D || type == ModelType.Lightning3D)
                     {
                         buttonLensCalibrate.Enabled = false;
                     }

@@ -15,6 +15,7 @@ using DRATEREX.Controls;
 using System.Windows.Forms;
 using DRATEREX.Projector.Warp;
 using System.Drawing.Drawing2D;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 {
@@ -136,18 +137,18 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
         /// </summary>
         internal void UpdatePIPTaskPaneUI()
         {
-            if (_selectedProjector.SystemConfig == SystemConfig.Normal)
+            if (_selectedProjector.SystemConfig == SystemConfig.PIP)
             {
                 // Any PIP mode other than Off counts as on and enables input, size and position.
-                var power = this.paramPIPMode.Value != (int)PIPMode.Off;
+                var power = this.paramPIPMode.Value != (int)PipMode.Off;
                 this.paramPIPInput.Enabled = power;
                 this.paramPIPSize.Enabled = power;
                 this.paramPIPPosition.Enabled = power;
                 // The custom horizontal and vertical positions need PIP to be on and the position
                 // set to Custom. With PIP on and any other position, both stay disabled until the
                 // user picks Custom.
-                this.paramPIPCustomHPosition.Enabled = (power && this.paramPIPPosition.Value == (int)PIPPosition.Custom);
-                this.paramPIPCustomVPosition.Enabled = (power && this.paramPIPPosition.Value == (int)PIPPosition.Custom);
+                this.paramPIPCustomHPosition.Enabled = (power && this.paramPIPPosition.Value == (int)PipPosition.FreeHV);
+                this.paramPIPCustomVPosition.Enabled = (power && this.paramPIPPosition.Value == (int)PipPosition.FreeHV);
             }
         }
 

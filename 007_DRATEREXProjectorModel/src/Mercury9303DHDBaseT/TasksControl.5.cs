@@ -16,9 +16,9 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
     /// ToolboxItem(false) keeps this control out of the Windows Forms designer toolbox; code can
     /// still create and host it.
     /// </summary>
-    [ToolboxItem(false)]
-    public class TasksControl : UserControl, ITasksControl
+    public partial class TasksControl : UserControl, ITasksControl
     {
+#if false
         /// <summary>
         /// The case labels below are these identifiers written as strings and compared with
         /// control.Name, not with the fields themselves, so a slider is matched only while its Name
@@ -49,6 +49,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
         private DRATEREX.Controls.ParameterSliderTop paramEBBLURTLX1;
         private DRATEREX.Controls.ParameterSliderTop paramEBBLURBRY4;
         private DRATEREX.Controls.ParameterSliderTop paramEBBLURBRX4;
+#endif
 
         /// <summary>
         /// Despite the parameter name, the code is matched as a whole value, not bit by bit: 0x03,

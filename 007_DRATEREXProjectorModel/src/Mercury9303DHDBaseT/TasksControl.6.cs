@@ -15,7 +15,6 @@ using System.Windows.Forms;
 
 namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
 

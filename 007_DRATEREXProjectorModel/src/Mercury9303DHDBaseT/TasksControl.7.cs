@@ -7,10 +7,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Connections;
-using DRATEREX.Communications.Targets.Ethernet;
-using DRATEREX.DPGlobal;
-using DRATEREX.DPGlobal.Reflection;
+using DRATEREX.Tools;
 
 #endregion
 

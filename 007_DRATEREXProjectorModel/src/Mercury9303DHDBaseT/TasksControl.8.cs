@@ -2,11 +2,7 @@
  * Lays out the gamut, lamp, lens and setup panes, wiring button clicks and mouse press and release
  * events to handlers.
  */
-using DRATEREX.Projector.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Controls;
-using DRATEREX.Tools.General;
-using DRATEREX.Tools.Input.JoystickModel;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -14,7 +10,6 @@ using System.Windows.Forms;
 
 namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
 		/// <summary>
@@ -242,7 +237,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLampConditioning.Indent2 = 0;
 			this.paramLampConditioning.Location = new System.Drawing.Point(2, 114);
 			this.paramLampConditioning.Name = "paramLampConditioning";
-			this.paramLampConditioning.Parameter = DRATEREX.Projector.Model.Mercury9303DHDBaseT.ProjectorCommand.Conditioning;
+			this.paramLampConditioning.Parameter = DRATEREX.Tools.ProjectorCommand.Conditioning;
 			this.paramLampConditioning.Size = new System.Drawing.Size(271, 32);
 			this.paramLampConditioning.TabIndex = EBMASK_N;
 			//
@@ -261,7 +256,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             0,
             0,
             0});
-			this.paramLampCompLevel.Parameter = DRATEREX.Projector.Model.Mercury9303DHDBaseT.ProjectorCommand.Compensation;
+			this.paramLampCompLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Compensation;
 			this.paramLampCompLevel.Size = new System.Drawing.Size(271, 48);
 			this.paramLampCompLevel.TabIndex = EBMASK_M;
 			//
@@ -275,7 +270,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLampCompMode.Indent3 = 0;
 			this.paramLampCompMode.Location = new System.Drawing.Point(2, 31);
 			this.paramLampCompMode.Name = "paramLampCompMode";
-			this.paramLampCompMode.Parameter = DRATEREX.Projector.Model.Mercury9303DHDBaseT.ProjectorCommand.CompensationMode;
+			this.paramLampCompMode.Parameter = DRATEREX.Tools.ProjectorCommand.CompensationMode;
 			this.paramLampCompMode.Size = new System.Drawing.Size(271, 35);
 			this.paramLampCompMode.TabIndex = EBMASK_L;
 			//
@@ -318,7 +313,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp4Starts.Indent2 = 130;
 			this.paramLamp4Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp4Starts.Name = "paramLamp4Starts";
-			this.paramLamp4Starts.Parameter = DRATEREX.Projector.Model.Mercury9303DHDBaseT.ProjectorCommand.AspectRatio;
+			this.paramLamp4Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp4Starts.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp4Starts.TabIndex = 21;
 			this.paramLamp4Starts.TabStop = false;
@@ -333,7 +328,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp4Hours.Indent2 = 130;
 			this.paramLamp4Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp4Hours.Name = "paramLamp4Hours";
-			this.paramLamp4Hours.Parameter = DRATEREX.Projector.Model.Mercury9303DHDBaseT.ProjectorCommand.Lamp4Hours;
+			this.paramLamp4Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Hours;
 			this.paramLamp4Hours.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp4Hours.TabIndex = 20;
 			this.paramLamp4Hours.TabStop = false;
@@ -379,7 +374,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp3Starts.Indent2 = 130;
 			this.paramLamp3Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp3Starts.Name = "paramLamp3Starts";
-			this.paramLamp3Starts.Parameter = DRATEREX.Projector.Model.Mercury9303DHDBaseT.ProjectorCommand.AspectRatio;
+			this.paramLamp3Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp3Starts.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp3Starts.TabIndex = 17;
 			this.paramLamp3Starts.TabStop = false;
@@ -394,7 +389,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp3Hours.Indent2 = 130;
 			this.paramLamp3Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp3Hours.Name = "paramLamp3Hours";
-			this.paramLamp3Hours.Parameter = DRATEREX.Projector.Model.Mercury9303DHDBaseT.ProjectorCommand.Lamp3Hours;
+			this.paramLamp3Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp3Hours;
 			this.paramLamp3Hours.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp3Hours.TabIndex = 16;
 			this.paramLamp3Hours.TabStop = false;
@@ -440,7 +435,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp2Starts.Indent2 = 130;
 			this.paramLamp2Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp2Starts.Name = "paramLamp2Starts";
-			this.paramLamp2Starts.Parameter = DRATEREX.Projector.Model.Mercury9303DHDBaseT.ProjectorCommand.AspectRatio;
+			this.paramLamp2Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp2Starts.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp2Starts.TabIndex = EBMASK_N;
 			this.paramLamp2Starts.TabStop = false;
@@ -455,7 +450,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp2Hours.Indent2 = 130;
 			this.paramLamp2Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp2Hours.Name = "paramLamp2Hours";
-			this.paramLamp2Hours.Parameter = DRATEREX.Projector.Model.Mercury9303DHDBaseT.ProjectorCommand.Lamp2Hours;
+			this.paramLamp2Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
 			this.paramLamp2Hours.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp2Hours.TabIndex = EBMASK_M;
 			this.paramLamp2Hours.TabStop = false;
@@ -501,7 +496,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp1Starts.Indent2 = 130;
 			this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp1Starts.Name = "paramLamp1Starts";
-			this.paramLamp1Starts.Parameter = DRATEREX.Projector.Model.Mercury9303DHDBaseT.ProjectorCommand.AspectRatio;
+			this.paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp1Starts.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp1Starts.TabIndex = 9;
 			this.paramLamp1Starts.TabStop = false;
@@ -516,7 +511,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp1Hours.Indent2 = 130;
 			this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp1Hours.Name = "paramLamp1Hours";
-			this.paramLamp1Hours.Parameter = DRATEREX.Projector.Model.Mercury9303DHDBaseT.ProjectorCommand.Lamp1Hours;
+			this.paramLamp1Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Hours;
 			this.paramLamp1Hours.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp1Hours.TabIndex = 8;
 			this.paramLamp1Hours.TabStop = false;
@@ -554,7 +549,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             0,
             0,
             0});
-			this.paramLampPower.Parameter = DRATEREX.Projector.Model.Mercury9303DHDBaseT.ProjectorCommand.LampPower;
+			this.paramLampPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
 			this.paramLampPower.Size = new System.Drawing.Size(275, 35);
 			this.paramLampPower.TabIndex = 1;
 			//
@@ -568,7 +563,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLampMode.Indent3 = 230;
 			this.paramLampMode.Location = new System.Drawing.Point(2, 41);
 			this.paramLampMode.Name = "paramLampMode";
-			this.paramLampMode.Parameter = DRATEREX.Projector.Model.Mercury9303DHDBaseT.ProjectorCommand.Lamp4Mode;
+			this.paramLampMode.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Mode;
 			this.paramLampMode.Size = new System.Drawing.Size(275, 32);
 			this.paramLampMode.TabIndex = 0;
 			//
@@ -1214,7 +1209,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             0,
             0,
             0});
-			this.paramIRAddress.Parameter = DRATEREX.Projector.Model.Mercury9303DHDBaseT.ProjectorCommand.IRAddress;
+			this.paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.IRAddress;
 			this.paramIRAddress.Size = new System.Drawing.Size(275, 56);
 			this.paramIRAddress.TabIndex = EBMASK_O;
 			//

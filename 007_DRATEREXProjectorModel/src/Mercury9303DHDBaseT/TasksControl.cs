@@ -12,12 +12,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Communication;
 using DRATEREX.Controls;
-using DRATEREX.Controls.TypeEditors;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.Messaging;
 using DRATEREX.Projector;
 
 namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT

@@ -2,7 +2,6 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 {
     using System.Windows.Forms;
 
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         private void InitializeComponentPart3()

@@ -16,10 +16,9 @@ using System.Drawing.Design;
 using System.Windows.Forms.Design;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.ProgressBar;
 using DRATEREX.Projector.Groups;
-using DRATEREX.Projector.EdgeBlend;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.MercuryQuad
 {
@@ -94,35 +93,35 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             switch (parameter)
             {
                 case GroupTestPattern.Black:
-                    this._testPattern = Projector.TestPattern.Black;
+                    this._testPattern = TestPattern.Black;
                     break;
 
                 case GroupTestPattern.CheckerBoard:
-                    this._testPattern = Projector.TestPattern.ANSICheckBoard;
+                    this._testPattern = TestPattern.ANSICheckBoard;
                     break;
 
                 case GroupTestPattern.ColourBar:
-                    this._testPattern = Projector.TestPattern.ColorBar;
+                    this._testPattern = TestPattern.ColorBar;
                     break;
 
                 case GroupTestPattern.GreyHorizontal:
-                    this._testPattern = Projector.TestPattern.HBurst;
+                    this._testPattern = TestPattern.HBurst;
                     break;
 
                 case GroupTestPattern.GreyVertical:
-                    this._testPattern = Projector.TestPattern.VBurst;
+                    this._testPattern = TestPattern.VBurst;
                     break;
 
                 case GroupTestPattern.White:
-                    this._testPattern = Projector.TestPattern.White;
+                    this._testPattern = TestPattern.White;
                     break;
 
                 case GroupTestPattern.Off:
-                    this._testPattern = Projector.TestPattern.Off;
+                    this._testPattern = TestPattern.Off;
                     break;
 
                 case GroupTestPattern.AlignmentGrid:
-                    this._testPattern = Projector.TestPattern.Crosshatch;
+                    this._testPattern = TestPattern.Crosshatch;
                     break;
             }
         }
@@ -137,28 +136,28 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             switch (parameter)
             {
                 case GroupTestPattern.Black:
-                    return (int)Projector.TestPattern.Black;
+                    return (int)TestPattern.Black;
 
                 case GroupTestPattern.CheckerBoard:
-                    return (int)Projector.TestPattern.ANSICheckBoard;
+                    return (int)TestPattern.ANSICheckBoard;
 
                 case GroupTestPattern.ColourBar:
-                    return (int)Projector.TestPattern.ColorBar;
+                    return (int)TestPattern.ColorBar;
 
                 case GroupTestPattern.GreyHorizontal:
-                    return (int)Projector.TestPattern.HBurst;
+                    return (int)TestPattern.HBurst;
 
                 case GroupTestPattern.GreyVertical:
-                    return (int)Projector.TestPattern.VBurst;
+                    return (int)TestPattern.VBurst;
 
                 case GroupTestPattern.White:
-                    return (int)Projector.TestPattern.White;
+                    return (int)TestPattern.White;
 
                 case GroupTestPattern.Off:
-                    return (int)Projector.TestPattern.Off;
+                    return (int)TestPattern.Off;
 
                 case GroupTestPattern.AlignmentGrid:
-                    return (int)Projector.TestPattern.Crosshatch;
+                    return (int)TestPattern.Crosshatch;
             }
             // Every GetGroupParameter overload in this region falls back to -1 for a group value
             // it has no mapping for.
@@ -175,23 +174,23 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             switch (parameter)
             {
                 case GroupInput.HDMI1:
-                    this._input = Projector.Input.HDMI1;
+                    this._input = Input.HDMI1;
                     break;
 
                 case GroupInput.HDMI2:
-                    this._input = Projector.Input.HDMI2;
+                    this._input = Input.HDMI2;
                     break;
 
                 case GroupInput.DisplayPort1:
-                    this._input = Projector.Input.DisplayPort;
+                    this._input = Input.DisplayPort;
                     break;
 
                 case GroupInput.HDBaseT:
-                    this._input = Projector.Input.HDBaseT;
+                    this._input = Input.HDBaseT;
                     break;
 
                 case GroupInput.SDI3G:
-                    this._input = Projector.Input.ThreeGSDI;
+                    this._input = Input.ThreeGSDI;
                     break;
             }
         }
@@ -205,19 +204,19 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             switch (parameter)
             {
                 case GroupInput.HDMI1:
-                    return (int)Projector.Input.HDMI1;
+                    return (int)Input.HDMI1;
 
                 case GroupInput.HDMI2:
-                    return (int)Projector.Input.HDMI2;
+                    return (int)Input.HDMI2;
 
                 case GroupInput.HDBaseT:
-                    return (int)Projector.Input.HDBaseT;
+                    return (int)Input.HDBaseT;
 
                 case GroupInput.SDI3G:
-                    return (int)Projector.Input.ThreeGSDI;
+                    return (int)Input.ThreeGSDI;
 
                 case GroupInput.DisplayPort1:
-                    return (int)Projector.Input.DisplayPort;
+                    return (int)Input.DisplayPort;
             }
 
             return -1;
@@ -3740,6 +3739,13 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             get { return _edgeBlendAlignPattern; }
             set { _edgeBlendAlignPattern = value; }
         }
+        public int EdgeBlendTopStart { get; set; }
+        public int EdgeBlendBottomStart { get; set; }
+        public int EdgeBlendLeftStart { get; set; }
+        public int EdgeBlendRightStart { get; set; }
+        public int EdgeBlendBluAll { get; set; }
+        public int EdgeBlendGammaAdjust { get; set; }
+        public int EdgeBlendBluGammaAdjust { get; set; }
         #endregion
 
         /// <summary>
@@ -5094,7 +5100,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
         [Editor(typeof(SetValueCommandUITypeEditor), typeof(UITypeEditor))]
         public ResFormat DPWarpType
         {
-            get { return ResFormat.Model; }
+            get { return ResFormat.ICHIPS; }
         }
 
         /// <summary>
@@ -5281,7 +5287,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
         private Dominance3D _3dDominance = Dominance3D.Normal;
         private Format3D _3dFormat = Format3D.Off;
         private DarkTime3D _3dDarkTime = DarkTime3D.t650us;
-        private EmitterOutControl3D _3dSyncRef = EmitterOutControl3D.Input;
+        private EmitterOutControl3D _3dSyncRef;
         private Point _4cornerUL = Point.Empty;
         private Point _4cornerUR = Point.Empty;
         private Point _4cornerLL = Point.Empty;
@@ -5290,27 +5296,27 @@ namespace DRATEREX.Projector.Model.MercuryQuad
         private ColorTemp _colorTemp = ColorTemp.Native;
         private ColorMode _colorMode = ColorMode.ColorTemperature;
         private ColorMax _colorMax = ColorMax.User1;
-        private AspectRatio _aspectRatio = AspectRatio.Window_16_10;
+        private AspectRatio _aspectRatio;
         private Orientation _orientation = Orientation.FrontTableTop;
-        private Overscan _overScan = Overscan.On;
-        private ColorSpace _colorSpace = ColorSpace.bit30;
+        private Overscan _overScan;
+        private ColorSpace _colorSpace;
         /// <summary>
         /// No initialiser and not reset, so these hold the enum's zero value until a reply or
         /// setter changes them.
         /// </summary>
         private Display24P3DMode _mode24p3D;
         private BlankScreen _blankScreen = BlankScreen.Blue;
-        private MemoryPreset _recallPreset = MemoryPreset.None;
+        private MemoryPreset _recallPreset;
         /// <summary>
         /// Set only through SavePreset and read only by the SaveMemory packet.
         /// </summary>
         private MemoryPreset _savePreset;
 
-        private Trigger _trigger1 = Trigger.None;
-        private Trigger _trigger2 = Trigger.None;
+        private Trigger _trigger1;
+        private Trigger _trigger2;
 
         private Input _input = Input.DisplayPort;
-        private LaserMode _laserMode = LaserMode.Auto;
+        private LaserMode _laserMode;
 
         #region Warp/Blend
         /// <summary>
@@ -5321,31 +5327,31 @@ namespace DRATEREX.Projector.Model.MercuryQuad
         private Warp.WarpDB9Mode _warpDB9Mode;
         private WarpChipSelect _warpChipSelect;
         private OSDLanguage _osdLanguage = OSDLanguage.English;
-        private OSDMenuPosition _osdMenuPos = OSDMenuPosition.LowerRight;
-        private OSDTransparency _osdTransparency = OSDTransparency.Off;
-        private OSDTimer _osdTimer = OSDTimer.Off;
+        private OSDMenuPosition _osdMenuPos;
+        private OSDTransparency _osdTransparency;
+        private OSDTimer _osdTimer;
         private WarpMode _activeWarp = WarpMode.Off;
-        private Altitude _highAltitude = DRATEREX.Projector.Model.MercuryQuad.Altitude.Level4;
+        private Altitude _highAltitude;
         private CoolingCondition _coolingCondition;
         private PictureMode _pictureMode;
-        private NoiseReduction _nrTemporal = NoiseReduction.Medium;
-        private NoiseReduction _nrBlock = NoiseReduction.Medium;
-        private NoiseReduction _nrMosquito = NoiseReduction.Medium;
-        private NoiseReduction _nrHorz = NoiseReduction.Off;
-        private NoiseReduction _nrVert = NoiseReduction.Off;
-        private ScreenSetting _screenSetting = DRATEREX.Projector.Model.MercuryQuad.ScreenSetting.Off;
+        private NoiseReduction _nrTemporal;
+        private NoiseReduction _nrBlock;
+        private NoiseReduction _nrMosquito;
+        private NoiseReduction _nrHorz;
+        private NoiseReduction _nrVert;
+        private ScreenSetting _screenSetting;
         private PipInput _pipInput = DRATEREX.Projector.Model.MercuryQuad.PipInput.HDMI1;
-        private PipPosition _pipPosition = DRATEREX.Projector.Model.MercuryQuad.PipPosition.Left;
-        private NetworkMode _networkMode = DRATEREX.Projector.Model.MercuryQuad.NetworkMode.User;
-        private ErrorStatus _errorStatus = ErrorStatus.NoError;
-        private AltitudeInfo _altitudeInfo = AltitudeInfo.Default;
+        private PipPosition _pipPosition;
+        private NetworkMode _networkMode;
+        private ErrorStatus _errorStatus;
+        private AltitudeInfo _altitudeInfo;
         private Tilt _tilt;
         #endregion
 
 
 
         private LampMode _lampMode = LampMode.Normal;
-        private LampCount _lampCount = LampCount.Single;
+        private LampCount _lampCount = DRATEREX.Projector.Model.MercuryQuad.LampCount.Single;
 
         #region Misc State Data
         /// <summary>

@@ -11,6 +11,7 @@
 using System;
 using System.Xml;
 using System.Drawing;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.MercuryQuad
 {

@@ -10,8 +10,9 @@
  */
 using System;
 using System.Drawing;
-using DRATEREX.Projector.Config;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.MercuryQuad
 {
@@ -2846,6 +2847,15 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             get { return _mode24p3D; }
             set { _mode24p3D = value; }
         }
+
+        public int EdgeBlendTopStart { get; set; }
+        public int EdgeBlendBottomStart { get; set; }
+        public int EdgeBlendLeftStart { get; set; }
+        public int EdgeBlendRightStart { get; set; }
+        public int EdgeBlendBluAll { get; set; }
+        public int EdgeBlendGammaAdjust { get; set; }
+        public int EdgeBlendBluGammaAdjust { get; set; }
+        public System.Collections.Generic.Dictionary<ProjectorCommand, ParameterInfo> EdgeBlendProjectorParameterInfoTable { get; }
 
         #endregion IEdgeBlendData Members
 

@@ -7,6 +7,7 @@
  * count. The projector-aware queries use Is3DParameter and the single, dual and quad lamp helpers
  * to decide which entries apply to that unit.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.MercuryQuad
 {
     using System.Collections.Generic;
@@ -820,8 +821,6 @@ namespace DRATEREX.Projector.Model.MercuryQuad
                 case ProjectorCommand.SynchPolarity3D:
                 case ProjectorCommand.Dominance3D:
                 case ProjectorCommand.EmitterOutControl3D:
-                case ProjectorCommand.LampSync3D:
-                case ProjectorCommand.LampSyncStatus:
                 case ProjectorCommand.SyncRef3D:
                 case ProjectorCommand.DLPlink3D:
                     // Reached by any of the stacked labels above; the stacked labels form one set,

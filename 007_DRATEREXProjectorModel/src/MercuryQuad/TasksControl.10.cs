@@ -2,11 +2,11 @@
  * Sets the layout, numeric ranges and click handlers for the gamut, ColorMax, colour, clock,
  * blanking and 3D task panes, and starts most panes hidden.
  */
-using DRATEREX.Tools.Forms;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.MercuryQuad
 {

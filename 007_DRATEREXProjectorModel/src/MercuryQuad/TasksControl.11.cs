@@ -4,11 +4,8 @@
  */
 using System.Windows.Forms;
 using DRATEREX.Projector.Model.MercuryQuad;
-using DRATEREX.Projector.Commands;
-using DRATEREX.Projector.Commands.Model;
-using DRATEREX.Tools.Core.Architecture;
 using System.ComponentModel;
-using DRATEREX.Projector.Commands.Design;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.MercuryQuad
 {
@@ -16,6 +13,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
     {
         #region Async Callback support
 
+#if false
         private sealed class AsyncStateData
         {
             private ProjectorViewElement _viewElement;
@@ -60,6 +58,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 
             #endregion
         }
+#endif
 
         #endregion
     }

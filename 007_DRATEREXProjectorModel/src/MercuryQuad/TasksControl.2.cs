@@ -11,7 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.ApplicationHelpers;
+using DRATEREX.Tools;
 using DRATEREX.Controls;
 using System.Net;
 

@@ -16,11 +16,11 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 #endregion
 
 namespace DRATEREX.Projector.Model.MercuryQuad
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Callback Event Handlers
@@ -60,7 +60,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
                     switch (pc.Parameter)
                     {
                         case ProjectorCommand.Input:
-                            _selectedProjector.Input = (DRATEREX.Projector.Input)pc.Value;
+                            _selectedProjector.Input = (Input)pc.Value;
                             break;
                         case ProjectorCommand.TestPattern:
                             _selectedProjector.TestPattern = (TestPattern)pc.Value;
@@ -402,19 +402,19 @@ namespace DRATEREX.Projector.Model.MercuryQuad
                             _selectedProjector.BlankingRight = (int)pc.Value;
                             break;
                         case ProjectorCommand.Orientation:
-                            _selectedProjector.Orientation = (DRATEREX.Projector.Orientation)pc.Value;
+                            _selectedProjector.Orientation = (Orientation)pc.Value;
                             break;
                         case ProjectorCommand.StartupLogo:
                             _selectedProjector.StartupLogo = (bool)pc.Value;
                             break;
                         case ProjectorCommand.BlankScreen:
-                            _selectedProjector.BlankScreen = (DRATEREX.Projector.BlankScreen)pc.Value;
+                            _selectedProjector.BlankScreen = (BlankScreen)pc.Value;
                             break;
                         case ProjectorCommand.Trigger1:
-                            _selectedProjector.Trigger1 = (DRATEREX.Projector.Trigger)pc.Value;
+                            _selectedProjector.Trigger1 = (Trigger)pc.Value;
                             break;
                         case ProjectorCommand.Trigger2:
-                            _selectedProjector.Trigger2 = (DRATEREX.Projector.Trigger)pc.Value;
+                            _selectedProjector.Trigger2 = (Trigger)pc.Value;
                             break;
                         case ProjectorCommand.AutoSource:
                             _selectedProjector.AutoSource = (bool)pc.Value;

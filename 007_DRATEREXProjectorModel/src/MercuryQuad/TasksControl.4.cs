@@ -9,6 +9,7 @@
  * _selectedcategory, and _internalChanging is held up while the controls are filled.
  */
 using System; using System.ComponentModel; using System.Drawing; using System.Windows.Forms;
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.MercuryQuad
 {
 	public partial class TasksControl : UserControl, ITasksControl
@@ -46,7 +47,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 			}
 			// Category, view and pane are bundled into the state object passed with the callback
 			// of the asynchronous read.
-			TasksControl.AsyncStateData data = new TasksControl.AsyncStateData(cmdCategory, this._selectedView, taskPane);
+			AsyncStateData data = new AsyncStateData(cmdCategory, this._selectedView, taskPane);
 			// A false return from BeginReadCategorySettings is treated as a read still in
 			// progress. A true return means the projector's values can be shown at once.
 			bool readPending = !this._selectedProjector.BeginReadCategorySettings(cmdCategory, new AsyncCallback(this.Projector_ReadCategoryAsyncCallback), data);
@@ -82,7 +83,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 			this.panelGroupContainer.SelectedPanel = taskPane;
 			this._selectedView.BusyText = "Reading " + cmdCategory.ToString() + "...";
 			taskPane.Enabled = false;
-			TasksControl.AsyncStateData data = new TasksControl.AsyncStateData(cmdCategory, this._selectedView, taskPane);
+			AsyncStateData data = new AsyncStateData(cmdCategory, this._selectedView, taskPane);
 			this._selectedProjector.RefreshCategorySettings(cmdCategory, new AsyncCallback(this.Projector_ReadCategoryAsyncCallback), data);
 		}
 		/// <summary>

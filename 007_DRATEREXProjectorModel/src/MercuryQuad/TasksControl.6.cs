@@ -3,6 +3,7 @@
  */
 using System;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 using DRATEREX.Controls;
 
 namespace DRATEREX.Projector.Model.MercuryQuad

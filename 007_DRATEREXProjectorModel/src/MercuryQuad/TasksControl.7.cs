@@ -6,7 +6,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Tools.Windows.LayoutTools;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.MercuryQuad
 {
@@ -31,7 +31,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramArcTop.Name = "paramArcTop";
             this.paramArcTop.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
             this.paramArcTop.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcTop.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.ArcTop;
+            this.paramArcTop.Parameter = ProjectorCommand.ArcTop;
             this.paramArcTop.Size = new System.Drawing.Size(275, 51);
             this.paramArcTop.TabIndex = 8;
             this.expandableContainerPincushion.Caption = "Pin Cushion / Barrel";
@@ -56,7 +56,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramVertPinBarrel.Location = new System.Drawing.Point(0, 77);
             this.paramVertPinBarrel.Name = "paramVertPinBarrel";
             this.paramVertPinBarrel.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramVertPinBarrel.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.VPinBarrel;
+            this.paramVertPinBarrel.Parameter = ProjectorCommand.VPinBarrel;
             this.paramVertPinBarrel.Size = new System.Drawing.Size(275, 44);
             this.paramVertPinBarrel.TabIndex = 55;
             this.paramHorzPinBarrel.BackColor = System.Drawing.Color.Transparent;
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramHorzPinBarrel.Name = "paramHorzPinBarrel";
             this.paramHorzPinBarrel.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
             this.paramHorzPinBarrel.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHorzPinBarrel.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.HPinBarrel;
+            this.paramHorzPinBarrel.Parameter = ProjectorCommand.HPinBarrel;
             this.paramHorzPinBarrel.Size = new System.Drawing.Size(275, 51);
             this.paramHorzPinBarrel.TabIndex = 7;
             this.expandableContainerRotation.Caption = "Rotation";
@@ -95,7 +95,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramRotation.Name = "paramRotation";
             this.paramRotation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
             this.paramRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramRotation.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Rotation;
+            this.paramRotation.Parameter = ProjectorCommand.Rotation;
             this.paramRotation.Size = new System.Drawing.Size(275, 44);
             this.paramRotation.TabIndex = 6;
             this.expandableContainerCornerstone.Caption = "Cornerstone";
@@ -128,7 +128,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.param4CornerLRY.Name = "param4CornerLRY";
             this.param4CornerLRY.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
             this.param4CornerLRY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRY.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Corner4LRY;
+            this.param4CornerLRY.Parameter = ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRY.TabIndex = 29;
             this.param4CornerLRX.BackColor = System.Drawing.Color.Transparent;
@@ -141,7 +141,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.param4CornerLRX.Name = "param4CornerLRX";
             this.param4CornerLRX.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
             this.param4CornerLRX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRX.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Corner4LRX;
+            this.param4CornerLRX.Parameter = ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRX.TabIndex = 28;
             this.param4CornerLLY.BackColor = System.Drawing.Color.Transparent;
@@ -154,7 +154,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.param4CornerLLY.Name = "param4CornerLLY";
             this.param4CornerLLY.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
             this.param4CornerLLY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLY.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Corner4LLY;
+            this.param4CornerLLY.Parameter = ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLY.TabIndex = 27;
             this.param4CornerLLX.BackColor = System.Drawing.Color.Transparent;
@@ -167,7 +167,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.param4CornerLLX.Name = "param4CornerLLX";
             this.param4CornerLLX.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
             this.param4CornerLLX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLX.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Corner4LLX;
+            this.param4CornerLLX.Parameter = ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLX.TabIndex = 26;
             this.param4CornerURY.BackColor = System.Drawing.Color.Transparent;
@@ -179,7 +179,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.param4CornerURY.Name = "param4CornerURY";
             this.param4CornerURY.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
             this.param4CornerURY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURY.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Corner4URY;
+            this.param4CornerURY.Parameter = ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURY.TabIndex = 25;
             this.param4CornerURX.BackColor = System.Drawing.Color.Transparent;
@@ -191,7 +191,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.param4CornerURX.Name = "param4CornerURX";
             this.param4CornerURX.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
             this.param4CornerURX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURX.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Corner4URX;
+            this.param4CornerURX.Parameter = ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURX.TabIndex = 24;
             this.param4CornerULY.BackColor = System.Drawing.Color.Transparent;
@@ -203,7 +203,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.param4CornerULY.Name = "param4CornerULY";
             this.param4CornerULY.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
             this.param4CornerULY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULY.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Corner4ULY;
+            this.param4CornerULY.Parameter = ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULY.TabIndex = 23;
             this.param4CornerULX.BackColor = System.Drawing.Color.Transparent;
@@ -216,7 +216,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.param4CornerULX.Name = "param4CornerULX";
             this.param4CornerULX.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
             this.param4CornerULX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULX.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Corner4ULX;
+            this.param4CornerULX.Parameter = ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULX.TabIndex = 22;
             this.expandableContainerKeystone.Caption = "Keystone";
@@ -243,7 +243,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramVKeystone.Name = "paramVKeystone";
             this.paramVKeystone.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
             this.paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramVKeystone.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.VKeyStone;
+            this.paramVKeystone.Parameter = ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramVKeystone.TabIndex = 9;
             this.paramHKeystone.BackColor = System.Drawing.Color.Transparent;
@@ -255,7 +255,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramHKeystone.Name = "paramHKeystone";
             this.paramHKeystone.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
             this.paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHKeystone.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.HKeyStone;
+            this.paramHKeystone.Parameter = ProjectorCommand.HKeyStone;
             this.paramHKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramHKeystone.TabIndex = 8;
             this.panelWarpSettings.Controls.Add(this.cboWarpMode);
@@ -300,7 +300,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramCustomWarp.Indent3 = 0;
             this.paramCustomWarp.Location = new System.Drawing.Point(2, 41);
             this.paramCustomWarp.Name = "paramCustomWarp";
-            this.paramCustomWarp.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.WarpCustomMode;
+            this.paramCustomWarp.Parameter = ProjectorCommand.WarpCustomMode;
             this.paramCustomWarp.Size = new System.Drawing.Size(275, 26);
             this.paramCustomWarp.TabIndex = 57;
             this.headingWarpMode.BackColor = System.Drawing.Color.Transparent;
@@ -362,7 +362,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramVertNoiseReduction.Indent3 = 245;
             this.paramVertNoiseReduction.Location = new System.Drawing.Point(2, 234);
             this.paramVertNoiseReduction.Name = "paramVertNoiseReduction";
-            this.paramVertNoiseReduction.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.VerticalNoiseReduction;
+            this.paramVertNoiseReduction.Parameter = ProjectorCommand.VerticalNoiseReduction;
             this.paramVertNoiseReduction.Size = new System.Drawing.Size(275, 31);
             this.paramVertNoiseReduction.TabIndex = 34;
             this.paramHorzNoiseReduction.Caption = "Horizontal";
@@ -377,7 +377,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramHorzNoiseReduction.Indent3 = 245;
             this.paramHorzNoiseReduction.Location = new System.Drawing.Point(2, 208);
             this.paramHorzNoiseReduction.Name = "paramHorzNoiseReduction";
-            this.paramHorzNoiseReduction.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.HorizontalNoiseReduction;
+            this.paramHorzNoiseReduction.Parameter = ProjectorCommand.HorizontalNoiseReduction;
             this.paramHorzNoiseReduction.Size = new System.Drawing.Size(275, 26);
             this.paramHorzNoiseReduction.TabIndex = 33;
             this.paramMosquitoNoiseReduction.Caption = "Mosquito";
@@ -392,7 +392,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramMosquitoNoiseReduction.Indent3 = 245;
             this.paramMosquitoNoiseReduction.Location = new System.Drawing.Point(2, 182);
             this.paramMosquitoNoiseReduction.Name = "paramMosquitoNoiseReduction";
-            this.paramMosquitoNoiseReduction.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.MosquitoNoiseReduction;
+            this.paramMosquitoNoiseReduction.Parameter = ProjectorCommand.MosquitoNoiseReduction;
             this.paramMosquitoNoiseReduction.Size = new System.Drawing.Size(275, 26);
             this.paramMosquitoNoiseReduction.TabIndex = 32;
             this.paramBlockNoiseReduction.Caption = "Block";
@@ -407,7 +407,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramBlockNoiseReduction.Indent3 = 245;
             this.paramBlockNoiseReduction.Location = new System.Drawing.Point(2, 156);
             this.paramBlockNoiseReduction.Name = "paramBlockNoiseReduction";
-            this.paramBlockNoiseReduction.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.BlockNoiseReduction;
+            this.paramBlockNoiseReduction.Parameter = ProjectorCommand.BlockNoiseReduction;
             this.paramBlockNoiseReduction.Size = new System.Drawing.Size(275, 26);
             this.paramBlockNoiseReduction.TabIndex = 31;
             this.paramTemporalNoiseReduction.Caption = "Temporal";
@@ -422,7 +422,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramTemporalNoiseReduction.Indent3 = 245;
             this.paramTemporalNoiseReduction.Location = new System.Drawing.Point(2, 130);
             this.paramTemporalNoiseReduction.Name = "paramTemporalNoiseReduction";
-            this.paramTemporalNoiseReduction.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.TemporalNoiseReduction;
+            this.paramTemporalNoiseReduction.Parameter = ProjectorCommand.TemporalNoiseReduction;
             this.paramTemporalNoiseReduction.Size = new System.Drawing.Size(275, 26);
             this.paramTemporalNoiseReduction.TabIndex = 30;
             this.headingNoiseReduction.BackColor = System.Drawing.Color.Transparent;
@@ -448,7 +448,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramSharpness.Location = new System.Drawing.Point(2, 44);
             this.paramSharpness.Name = "paramSharpness";
             this.paramSharpness.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramSharpness.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Sharpness;
+            this.paramSharpness.Parameter = ProjectorCommand.Sharpness;
             this.paramSharpness.Size = new System.Drawing.Size(275, 51);
             this.paramSharpness.TabIndex = 1;
             this.headingSharpness.BackColor = System.Drawing.Color.Transparent;
@@ -491,7 +491,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramVGASyncLevel.Location = new System.Drawing.Point(2, 129);
             this.paramVGASyncLevel.Name = "paramVGASyncLevel";
             this.paramVGASyncLevel.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramVGASyncLevel.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.VGASyncLevel;
+            this.paramVGASyncLevel.Parameter = ProjectorCommand.VGASyncLevel;
             this.paramVGASyncLevel.Size = new System.Drawing.Size(275, 44);
             this.paramVGASyncLevel.TabIndex = 21;
             this.paramVGATracking.BackColor = System.Drawing.Color.Transparent;
@@ -503,7 +503,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramVGATracking.Location = new System.Drawing.Point(2, 85);
             this.paramVGATracking.Name = "paramVGATracking";
             this.paramVGATracking.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramVGATracking.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.VGATracking;
+            this.paramVGATracking.Parameter = ProjectorCommand.VGATracking;
             this.paramVGATracking.Size = new System.Drawing.Size(275, 44);
             this.paramVGATracking.TabIndex = 1;
             this.paramVGAPhase.BackColor = System.Drawing.Color.Transparent;
@@ -515,7 +515,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramVGAPhase.Location = new System.Drawing.Point(2, 41);
             this.paramVGAPhase.Name = "paramVGAPhase";
             this.paramVGAPhase.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramVGAPhase.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.VGAPhase;
+            this.paramVGAPhase.Parameter = ProjectorCommand.VGAPhase;
             this.paramVGAPhase.Size = new System.Drawing.Size(275, 44);
             this.paramVGAPhase.TabIndex = 0;
             this.headingVGASetup.BackColor = System.Drawing.Color.Transparent;
@@ -555,7 +555,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramDmdTemp.Indent2 = 120;
             this.paramDmdTemp.Location = new System.Drawing.Point(2, 68);
             this.paramDmdTemp.Name = "paramDmdTemp";
-            this.paramDmdTemp.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.DmdTemperature;
+            this.paramDmdTemp.Parameter = ProjectorCommand.DmdTemperature;
             this.paramDmdTemp.Size = new System.Drawing.Size(275, 27);
             this.paramDmdTemp.TabIndex = 4;
             this.paramDmdTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -565,7 +565,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramPowerInTemp.Indent2 = 120;
             this.paramPowerInTemp.Location = new System.Drawing.Point(2, 41);
             this.paramPowerInTemp.Name = "paramPowerInTemp";
-            this.paramPowerInTemp.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.PowerInTemperature;
+            this.paramPowerInTemp.Parameter = ProjectorCommand.PowerInTemperature;
             this.paramPowerInTemp.Size = new System.Drawing.Size(275, 27);
             this.paramPowerInTemp.TabIndex = 2;
             this.paramPowerInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -605,7 +605,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramAltitudeInfo.Indent2 = 109;
             this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 122);
             this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-            this.paramAltitudeInfo.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.AltitudeInfo;
+            this.paramAltitudeInfo.Parameter = ProjectorCommand.AltitudeInfo;
             this.paramAltitudeInfo.Size = new System.Drawing.Size(275, 27);
             this.paramAltitudeInfo.TabIndex = 25;
             this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -615,7 +615,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramACVoltage.Indent2 = 109;
             this.paramACVoltage.Location = new System.Drawing.Point(2, 95);
             this.paramACVoltage.Name = "paramACVoltage";
-            this.paramACVoltage.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.ACVoltage;
+            this.paramACVoltage.Parameter = ProjectorCommand.ACVoltage;
             this.paramACVoltage.Size = new System.Drawing.Size(275, 27);
             this.paramACVoltage.TabIndex = 19;
             this.paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -625,7 +625,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramAtmosPressure.Indent2 = 109;
             this.paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
             this.paramAtmosPressure.Name = "paramAtmosPressure";
-            this.paramAtmosPressure.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.AtmospherePressure;
+            this.paramAtmosPressure.Parameter = ProjectorCommand.AtmospherePressure;
             this.paramAtmosPressure.Size = new System.Drawing.Size(275, 27);
             this.paramAtmosPressure.TabIndex = 24;
             this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -635,7 +635,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramAtmosAltitude.Indent2 = 109;
             this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
             this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-            this.paramAtmosAltitude.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.AtmosphereAltitude;
+            this.paramAtmosAltitude.Parameter = ProjectorCommand.AtmosphereAltitude;
             this.paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
             this.paramAtmosAltitude.TabIndex = 23;
             this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -675,7 +675,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramVPos.Location = new System.Drawing.Point(2, 85);
             this.paramVPos.Name = "paramVPos";
             this.paramVPos.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramVPos.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.VPosition;
+            this.paramVPos.Parameter = ProjectorCommand.VPosition;
             this.paramVPos.Size = new System.Drawing.Size(275, 52);
             this.paramVPos.TabIndex = 15;
             this.paramHPos.BackColor = System.Drawing.Color.Transparent;
@@ -686,7 +686,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramHPos.Location = new System.Drawing.Point(2, 43);
             this.paramHPos.Name = "paramHPos";
             this.paramHPos.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramHPos.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.HPosition;
+            this.paramHPos.Parameter = ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(275, 42);
             this.paramHPos.TabIndex = 13;
             this.headingGeometryPos.BackColor = System.Drawing.Color.Transparent;
@@ -856,7 +856,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramStartupLogo.Indent2 = 0;
             this.paramStartupLogo.Location = new System.Drawing.Point(2, 244);
             this.paramStartupLogo.Name = "paramStartupLogo";
-            this.paramStartupLogo.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.StartupLogo;
+            this.paramStartupLogo.Parameter = ProjectorCommand.StartupLogo;
             this.paramStartupLogo.Size = new System.Drawing.Size(275, 36);
             this.paramStartupLogo.TabIndex = 14;
             this.paramAutoSourceInput.BackColor = System.Drawing.Color.Transparent;
@@ -866,7 +866,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramAutoSourceInput.Indent2 = 0;
             this.paramAutoSourceInput.Location = new System.Drawing.Point(2, 218);
             this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-            this.paramAutoSourceInput.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.AutoSource;
+            this.paramAutoSourceInput.Parameter = ProjectorCommand.AutoSource;
             this.paramAutoSourceInput.Size = new System.Drawing.Size(275, 26);
             this.paramAutoSourceInput.TabIndex = 15;
             this.paramHighAltitude.Caption = "High altitude";
@@ -876,7 +876,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramHighAltitude.Indent3 = 248;
             this.paramHighAltitude.Location = new System.Drawing.Point(2, 183);
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.HighAltitude;
+            this.paramHighAltitude.Parameter = ProjectorCommand.HighAltitude;
             this.paramHighAltitude.Size = new System.Drawing.Size(275, 35);
             this.paramHighAltitude.TabIndex = 31;
             this.paramScreenSetting.Caption = "Screen Setting";
@@ -890,7 +890,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramScreenSetting.Indent3 = 248;
             this.paramScreenSetting.Location = new System.Drawing.Point(2, 153);
             this.paramScreenSetting.Name = "paramScreenSetting";
-            this.paramScreenSetting.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.ScreenSetting;
+            this.paramScreenSetting.Parameter = ProjectorCommand.ScreenSetting;
             this.paramScreenSetting.Size = new System.Drawing.Size(275, 30);
             this.paramScreenSetting.TabIndex = 27;
             this.paramBlankScreen.BackColor = System.Drawing.Color.Transparent;
@@ -901,7 +901,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramBlankScreen.Indent3 = 248;
             this.paramBlankScreen.Location = new System.Drawing.Point(2, 125);
             this.paramBlankScreen.Name = "paramBlankScreen";
-            this.paramBlankScreen.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.BlankScreen;
+            this.paramBlankScreen.Parameter = ProjectorCommand.BlankScreen;
             this.paramBlankScreen.Size = new System.Drawing.Size(275, 28);
             this.paramBlankScreen.TabIndex = 13;
             this.paramTrigger2.BackColor = System.Drawing.Color.Transparent;
@@ -927,7 +927,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramTrigger2.Indent3 = 248;
             this.paramTrigger2.Location = new System.Drawing.Point(2, 97);
             this.paramTrigger2.Name = "paramTrigger2";
-            this.paramTrigger2.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Trigger2;
+            this.paramTrigger2.Parameter = ProjectorCommand.Trigger2;
             this.paramTrigger2.Size = new System.Drawing.Size(275, 28);
             this.paramTrigger2.TabIndex = 1;
             this.paramTrigger1.BackColor = System.Drawing.Color.Transparent;
@@ -953,7 +953,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramTrigger1.Indent3 = 248;
             this.paramTrigger1.Location = new System.Drawing.Point(2, 69);
             this.paramTrigger1.Name = "paramTrigger1";
-            this.paramTrigger1.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Trigger1;
+            this.paramTrigger1.Parameter = ProjectorCommand.Trigger1;
             this.paramTrigger1.Size = new System.Drawing.Size(275, 28);
             this.paramTrigger1.TabIndex = 10;
             this.paramSetupOrientation.BackColor = System.Drawing.Color.Transparent;
@@ -971,7 +971,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Orientation;
+            this.paramSetupOrientation.Parameter = ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new System.Drawing.Size(275, 28);
             this.paramSetupOrientation.TabIndex = 0;
             this.headingSetupConfig.BackColor = System.Drawing.Color.Transparent;

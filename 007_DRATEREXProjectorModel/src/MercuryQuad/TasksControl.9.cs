@@ -3,12 +3,11 @@
  * each control to its projector command.
  */
 namespace DRATEREX.Projector.Model.MercuryQuad {
-    using DRATEREX.Presentation;
-    using DRATEREX.Tools.OSHelpers.Win32;
     using System;
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using DRATEREX.Tools;
 
     public partial class TasksControl : UserControl, ITasksControl {
         /// <summary>
@@ -38,7 +37,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             this.paramTotalHours.Indent2 = 109;
             this.paramTotalHours.Location = new System.Drawing.Point(2, 122);
             this.paramTotalHours.Name = "paramTotalHours";
-            this.paramTotalHours.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.TotalHours;
+            this.paramTotalHours.Parameter = ProjectorCommand.TotalHours;
             this.paramTotalHours.Size = new System.Drawing.Size(275, 27);
             this.paramTotalHours.TabIndex = 25;
             this.paramTotalHours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -52,7 +51,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             this.paramActiveSource.Indent2 = 109;
             this.paramActiveSource.Location = new System.Drawing.Point(2, 95);
             this.paramActiveSource.Name = "paramActiveSource";
-            this.paramActiveSource.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.ActiveSource;
+            this.paramActiveSource.Parameter = ProjectorCommand.ActiveSource;
             this.paramActiveSource.Size = new System.Drawing.Size(275, 27);
             this.paramActiveSource.TabIndex = 17;
             this.paramActiveSource.TabStop = false;
@@ -67,7 +66,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Serial;
+            this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -82,7 +81,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.ModelName;
+            this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -205,7 +204,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             this.paramFreeze.Indent2 = 0;
             this.paramFreeze.Location = new System.Drawing.Point(2, 329);
             this.paramFreeze.Name = "paramFreeze";
-            this.paramFreeze.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Freeze;
+            this.paramFreeze.Parameter = ProjectorCommand.Freeze;
             this.paramFreeze.Size = new System.Drawing.Size(275, 38);
             this.paramFreeze.TabIndex = 10;
             // 
@@ -237,7 +236,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             0,
             0,
             0});
-            this.paramSaturation.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Saturation;
+            this.paramSaturation.Parameter = ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 47);
             this.paramSaturation.TabIndex = 4;
             // 
@@ -255,7 +254,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             0,
             0,
             0});
-            this.paramHue.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Hue;
+            this.paramHue.Parameter = ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(275, 38);
             this.paramHue.TabIndex = 3;
             // 
@@ -293,7 +292,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 131);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Gamma;
+            this.paramGamma.Parameter = ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(275, 44);
             this.paramGamma.TabIndex = 2;
             // 
@@ -311,7 +310,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             0,
             0,
             0});
-            this.paramContrast.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Contrast;
+            this.paramContrast.Parameter = ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(275, 47);
             this.paramContrast.TabIndex = 1;
             // 
@@ -329,7 +328,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             0,
             0,
             0});
-            this.paramBrightness.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Brightness;
+            this.paramBrightness.Parameter = ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             // 
@@ -469,7 +468,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             0,
             0,
             0});
-            this.paramDigitalScan.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.DigitalScan;
+            this.paramDigitalScan.Parameter = ProjectorCommand.DigitalScan;
             this.paramDigitalScan.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalScan.TabIndex = 16;
             // 
@@ -487,7 +486,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             0,
             0,
             0});
-            this.paramDigitalPan.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.DigitalPan;
+            this.paramDigitalPan.Parameter = ProjectorCommand.DigitalPan;
             this.paramDigitalPan.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalPan.TabIndex = 15;
             // 
@@ -505,7 +504,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             0,
             0,
             0});
-            this.paramDigitalZoom.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.DigitalZoom;
+            this.paramDigitalZoom.Parameter = ProjectorCommand.DigitalZoom;
             this.paramDigitalZoom.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalZoom.TabIndex = 14;
             // 
@@ -533,7 +532,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             this.paramOverscan.Indent3 = 248;
             this.paramOverscan.Location = new System.Drawing.Point(2, 68);
             this.paramOverscan.Name = "paramOverscan";
-            this.paramOverscan.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.Overscan;
+            this.paramOverscan.Parameter = ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(275, 35);
             this.paramOverscan.TabIndex = 12;
             // 
@@ -556,7 +555,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.AspectRatio;
+            this.paramAspectRatio.Parameter = ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(275, 27);
             this.paramAspectRatio.TabIndex = 0;
             // 
@@ -608,7 +607,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             this.paramErrorCode.Indent2 = 109;
             this.paramErrorCode.Location = new System.Drawing.Point(2, 68);
             this.paramErrorCode.Name = "paramErrorCode";
-            this.paramErrorCode.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.ErrorCode;
+            this.paramErrorCode.Parameter = ProjectorCommand.ErrorCode;
             this.paramErrorCode.Size = new System.Drawing.Size(275, 35);
             this.paramErrorCode.TabIndex = 27;
             this.paramErrorCode.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -621,7 +620,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             this.paramErrorStatus.Indent2 = 109;
             this.paramErrorStatus.Location = new System.Drawing.Point(2, 41);
             this.paramErrorStatus.Name = "paramErrorStatus";
-            this.paramErrorStatus.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.ErrorStatus;
+            this.paramErrorStatus.Parameter = ProjectorCommand.ErrorStatus;
             this.paramErrorStatus.Size = new System.Drawing.Size(275, 27);
             this.paramErrorStatus.TabIndex = 26;
             this.paramErrorStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -702,7 +701,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             0,
             0});
             this.paramEBBLUBlue.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUBlue.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.EdgeBlendBLUBlue;
+            this.paramEBBLUBlue.Parameter = ProjectorCommand.EdgeBlendBLUBlue;
             this.paramEBBLUBlue.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUBlue.TabIndex = 14;
             // 
@@ -722,7 +721,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             0,
             0});
             this.paramEBBLUGreen.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUGreen.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.EdgeBlendBLUGreen;
+            this.paramEBBLUGreen.Parameter = ProjectorCommand.EdgeBlendBLUGreen;
             this.paramEBBLUGreen.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUGreen.TabIndex = 16;
             // 
@@ -742,7 +741,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             0,
             0});
             this.paramEBBLURed.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLURed.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.EdgeBlendBLURed;
+            this.paramEBBLURed.Parameter = ProjectorCommand.EdgeBlendBLURed;
             this.paramEBBLURed.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLURed.TabIndex = 15;
             // 
@@ -781,7 +780,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             0,
             0});
             this.paramEBBLUR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUR.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.EdgeBlendBLURight;
+            this.paramEBBLUR.Parameter = ProjectorCommand.EdgeBlendBLURight;
             this.paramEBBLUR.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUR.TabIndex = 9;
             // 
@@ -802,7 +801,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             0,
             0});
             this.paramEBBLUL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUL.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.EdgeBlendBLULeft;
+            this.paramEBBLUL.Parameter = ProjectorCommand.EdgeBlendBLULeft;
             this.paramEBBLUL.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUL.TabIndex = 8;
             // 
@@ -823,7 +822,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             0,
             0});
             this.paramEBBLUB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUB.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.EdgeBlendBLUBottom;
+            this.paramEBBLUB.Parameter = ProjectorCommand.EdgeBlendBLUBottom;
             this.paramEBBLUB.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUB.TabIndex = 7;
             // 
@@ -844,7 +843,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             0,
             0});
             this.paramEBBLUT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUT.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.EdgeBlendBLUTop;
+            this.paramEBBLUT.Parameter = ProjectorCommand.EdgeBlendBLUTop;
             this.paramEBBLUT.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUT.TabIndex = 6;
             // 
@@ -883,7 +882,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             0,
             0});
             this.paramEBWidthR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthR.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.EdgeBlendRight;
+            this.paramEBWidthR.Parameter = ProjectorCommand.EdgeBlendRight;
             this.paramEBWidthR.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthR.TabIndex = 19;
             // 
@@ -904,7 +903,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             0,
             0});
             this.paramEBWidthL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthL.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.EdgeBlendLeft;
+            this.paramEBWidthL.Parameter = ProjectorCommand.EdgeBlendLeft;
             this.paramEBWidthL.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthL.TabIndex = 18;
             // 
@@ -925,7 +924,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             0,
             0});
             this.paramEBWidthB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthB.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.EdgeBlendBottom;
+            this.paramEBWidthB.Parameter = ProjectorCommand.EdgeBlendBottom;
             this.paramEBWidthB.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthB.TabIndex = 17;
             // 
@@ -946,7 +945,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             0,
             0});
             this.paramEBWidthT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthT.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.EdgeBlendTop;
+            this.paramEBWidthT.Parameter = ProjectorCommand.EdgeBlendTop;
             this.paramEBWidthT.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthT.TabIndex = 16;
             // 
@@ -974,7 +973,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             this.paramEBAlignPattern.Indent2 = 0;
             this.paramEBAlignPattern.Location = new System.Drawing.Point(2, 82);
             this.paramEBAlignPattern.Name = "paramEBAlignPattern";
-            this.paramEBAlignPattern.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.EdgeBlendAlignPattern;
+            this.paramEBAlignPattern.Parameter = ProjectorCommand.EdgeBlendAlignPattern;
             this.paramEBAlignPattern.Size = new System.Drawing.Size(275, 23);
             this.paramEBAlignPattern.TabIndex = 2;
             // 
@@ -991,7 +990,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             this.paramEBStatus.Indent3 = 248;
             this.paramEBStatus.Location = new System.Drawing.Point(2, 46);
             this.paramEBStatus.Name = "paramEBStatus";
-            this.paramEBStatus.Parameter = DRATEREX.Projector.Model.MercuryQuad.ProjectorCommand.EdgeBlendStatus;
+            this.paramEBStatus.Parameter = ProjectorCommand.EdgeBlendStatus;
             this.paramEBStatus.Size = new System.Drawing.Size(275, 36);
             this.paramEBStatus.TabIndex = 11;
             // 

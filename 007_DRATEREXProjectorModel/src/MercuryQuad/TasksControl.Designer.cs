@@ -1,7 +1,6 @@
-using DRATEREX.Projector.Model.MercuryQuad.Logic;
-using DRATEREX.SharedHardware.Projector.Hardware.ThreeD;
 using System;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.MercuryQuad {
 
@@ -18,7 +17,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             this.param3DEmitterOutControl.Indent3 = 248;
             this.param3DEmitterOutControl.Location = new System.Drawing.Point(2, 190);
             this.param3DEmitterOutControl.Name = "param3DEmitterOutControl";
-            this.param3DEmitterOutControl.Parameter = DRATEREX.SharedHardware.Projector.Hardware.ProjectorCommand.SyncRef3D;
+            this.param3DEmitterOutControl.Parameter = ProjectorCommand.SyncRef3D;
             this.param3DEmitterOutControl.Size = new System.Drawing.Size(275, 36);
             this.param3DEmitterOutControl.TabIndex = 7;
             // 
@@ -32,7 +31,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             this.param3DEyeSwap.Indent3 = 248;
             this.param3DEyeSwap.Location = new System.Drawing.Point(2, 164);
             this.param3DEyeSwap.Name = "param3DEyeSwap";
-            this.param3DEyeSwap.Parameter = DRATEREX.SharedHardware.Projector.Hardware.ProjectorCommand.Dominance3D;
+            this.param3DEyeSwap.Parameter = ProjectorCommand.Dominance3D;
             this.param3DEyeSwap.Size = new System.Drawing.Size(275, 26);
             this.param3DEyeSwap.TabIndex = 5;
             // 
@@ -51,7 +50,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 138);
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = DRATEREX.SharedHardware.Projector.Hardware.ProjectorCommand.DarkTime3D;
+            this.param3DDarktime.Parameter = ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(275, 26);
             this.param3DDarktime.TabIndex = 4;
             // 
@@ -63,7 +62,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             this.param3DDLPLink.Indent2 = 0;
             this.param3DDLPLink.Location = new System.Drawing.Point(2, 116);
             this.param3DDLPLink.Name = "param3DDLPLink";
-            this.param3DDLPLink.Parameter = DRATEREX.SharedHardware.Projector.Hardware.ProjectorCommand.DLPlink3D;
+            this.param3DDLPLink.Parameter = ProjectorCommand.DLPlink3D;
             this.param3DDLPLink.Size = new System.Drawing.Size(275, 22);
             this.param3DDLPLink.TabIndex = 8;
             // 
@@ -101,7 +100,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 41);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = DRATEREX.SharedHardware.Projector.Hardware.ProjectorCommand.Format3D;
+            this.param3DFormat.Parameter = ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(275, 43);
             this.param3DFormat.TabIndex = 2;
             // 

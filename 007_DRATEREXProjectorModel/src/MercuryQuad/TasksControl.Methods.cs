@@ -14,6 +14,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.MercuryQuad
 {

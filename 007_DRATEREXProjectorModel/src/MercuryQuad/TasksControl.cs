@@ -11,8 +11,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.KeyboardHook;
-using DRATEREX.Tools.Meta;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.MercuryQuad
 {
@@ -50,7 +49,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
         /// VGA link stores taskPaneInput, although both open the same page.
         /// </summary>
         private Panel _previousTaskPane = null;
-        private WarpMode _selectedWarp = WarpMode.None;
+        private WarpMode _selectedWarp = WarpMode.Off;
         private bool _internalChanging = false;
 
         #region DESIGNER CONTROLS

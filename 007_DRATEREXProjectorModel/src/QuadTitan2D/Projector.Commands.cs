@@ -11,6 +11,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan2D
 {

@@ -7,6 +7,7 @@
  * support and slot IDs, decide which commands other code offers for this model.
  */
 using System.Drawing;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan2D
 {

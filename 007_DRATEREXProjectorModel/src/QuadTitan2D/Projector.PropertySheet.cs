@@ -10,6 +10,8 @@
 using System;
 using System.Linq;
 using System.Drawing;
+using DRATEREX.Tools.Comms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan2D
 {

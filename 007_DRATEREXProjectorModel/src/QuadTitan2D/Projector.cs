@@ -11,6 +11,7 @@ using System.Drawing;
 
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan2D
 {

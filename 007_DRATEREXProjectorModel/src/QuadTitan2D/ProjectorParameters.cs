@@ -11,6 +11,7 @@
 using System;
 using System.Collections.Generic;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan2D
 {
@@ -381,7 +382,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
         }
 
         // Get the parameters for the given projector type the matching parameter flags 
-        public static List<ProjectorCommand> GetParameters(Warp.Projector projector, ParameterFlags flags)
+        public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
         {
             // Applies the same flag test as the flags-only overload, then two hardware filters. 3D
             // rows are kept only for a projector whose Is3DProjector is true. Lamps-category rows
@@ -444,7 +445,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
         }
 
         // Get information about parameters for a given projector type with matching parameter flags 
-        public static List<ParameterInfo> GetParameterInfo(Warp.Projector projector, ParameterFlags flags)
+        public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
         {
             // Runs the same tests as GetParameters(projector, flags) but collects the
             // ParameterInfo values instead of the keys. While the two tests stay identical, both

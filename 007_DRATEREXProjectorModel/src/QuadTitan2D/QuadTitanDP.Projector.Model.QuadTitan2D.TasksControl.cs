@@ -9,12 +9,11 @@ using System.Resources;
 
 using System.Security.Cryptography;
 
-using DRATEREX.Tools.Common;
 
-using Support = DRATEREX.Tools.Common.Support;
 
 using DRATEREX.Projector.Model;
 using DRATEREX.Projector.Model.QuadTitan2D;
+using DRATEREX.Tools;
 
 ///<summary>Disable warnings for members that hide inherited members.</summary>
 #pragma warning disable 0108

@@ -1,3 +1,4 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.QuadTitan2D
 {
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl

@@ -16,8 +16,6 @@ using System.Net;
 using System.Threading;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Core;
-using DRATEREX.Core.Shell;
 using DRATEREX.Tools;
 using DRATEREX.Projector.Warp;
 

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
-using DRATEREX.Tools.UserInterface;
-using DRATEREX.Projector.Hardware;
 
 namespace DRATEREX.Projector.Model.QuadTitan2D
 {

@@ -17,7 +17,6 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
     using System.Windows.Forms;
     using DRATEREX.Controls;
     using DRATEREX.Tools;
-    using DRATEREX.Tools.Extensions;
 
     #endregion
 
@@ -609,7 +608,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    if (_selectedProjector.SystemConfig == SystemConfig.Standard)
+                    if (_selectedProjector.SystemConfig == SystemConfig.PIP)
                     {
                         return false;
                     }
@@ -658,8 +657,6 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                     {
                         case ModelType.QuadTitan2D:
                         case ModelType.QuadTitan3D:
-                        case ModelType.QuadPhoenix2D:
-                        case ModelType.QuadPhoenix3D:
                         case ModelType.SuperQuad:
                             buttonLensCalibrate.Enabled = false;
                             break;

@@ -11,6 +11,7 @@
 using DRATEREX.Controls;
 using DRATEREX.Projector.Warp;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan2D
 {

@@ -12,16 +12,13 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector.LexiconTools;
-using DRATEREX.Tools.Common;
-using DRATEREX.Tools.Common.Communications;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan2D
 {
     /// <summary>
     /// UserControl for presenting Task Panes in the main Quad Titan 2 user interface.
     /// </summary>
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
 

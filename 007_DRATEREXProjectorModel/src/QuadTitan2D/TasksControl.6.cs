@@ -2,7 +2,6 @@
  * Sets the layout, images and projector command bindings for the setup, PIP, network, lens and
  * lamp panes, and wires up their button handlers.
  */
-using DRATEREX.Projector.API;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -27,7 +26,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramPicMute.Indent2 = 0;
             this.paramPicMute.Location = new System.Drawing.Point(2, 212);
             this.paramPicMute.Name = "paramPicMute";
-            this.paramPicMute.Parameter = DRATEREX.Projector.API.ProjectorCommand.Shutter;
+            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.Shutter;
             this.paramPicMute.Size = new System.Drawing.Size(275, 42);
             this.paramPicMute.TabIndex = 4;
             // 
@@ -41,7 +40,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramPower.Indent2 = 0;
             this.paramPower.Location = new System.Drawing.Point(2, 193);
             this.paramPower.Name = "paramPower";
-            this.paramPower.Parameter = DRATEREX.Projector.API.ProjectorCommand.Power;
+            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.Power;
             this.paramPower.Size = new System.Drawing.Size(275, 19);
             this.paramPower.TabIndex = 3;
             // 
@@ -55,7 +54,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramSystemConfig.Indent3 = 0;
             this.paramSystemConfig.Location = new System.Drawing.Point(2, 148);
             this.paramSystemConfig.Name = "paramSystemConfig";
-            this.paramSystemConfig.Parameter = DRATEREX.Projector.API.ProjectorCommand.SystemConfig;
+            this.paramSystemConfig.Parameter = DRATEREX.Tools.ProjectorCommand.SystemConfig;
             this.paramSystemConfig.Size = new System.Drawing.Size(275, 45);
             this.paramSystemConfig.TabIndex = 2;
             // 
@@ -89,7 +88,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramSetupDisplayMode.Indent3 = 248;
             this.paramSetupDisplayMode.Location = new System.Drawing.Point(2, 68);
             this.paramSetupDisplayMode.Name = "paramSetupDisplayMode";
-            this.paramSetupDisplayMode.Parameter = DRATEREX.Projector.API.ProjectorCommand.Latency;
+            this.paramSetupDisplayMode.Parameter = DRATEREX.Tools.ProjectorCommand.Latency;
             this.paramSetupDisplayMode.Size = new System.Drawing.Size(275, 48);
             this.paramSetupDisplayMode.TabIndex = 1;
             // 
@@ -103,7 +102,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = DRATEREX.Projector.API.ProjectorCommand.Orientation;
+            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new System.Drawing.Size(275, 27);
             this.paramSetupOrientation.TabIndex = 0;
             // 
@@ -167,7 +166,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramPIPCustomVPosition.Parameter = DRATEREX.Projector.API.ProjectorCommand.PipVPosition;
+            this.paramPIPCustomVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipVPosition;
             this.paramPIPCustomVPosition.Size = new System.Drawing.Size(275, 60);
             this.paramPIPCustomVPosition.TabIndex = 5;
             // 
@@ -186,7 +185,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramPIPCustomHPosition.Parameter = DRATEREX.Projector.API.ProjectorCommand.PipHPosition;
+            this.paramPIPCustomHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipHPosition;
             this.paramPIPCustomHPosition.Size = new System.Drawing.Size(275, 44);
             this.paramPIPCustomHPosition.TabIndex = 4;
             // 
@@ -217,7 +216,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = DRATEREX.Projector.API.ProjectorCommand.PipPosition;
+            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(275, 50);
             this.paramPIPPosition.TabIndex = 3;
             // 
@@ -231,7 +230,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
             this.paramPIPSize.Name = "paramPIPSize";
-            this.paramPIPSize.Parameter = DRATEREX.Projector.API.ProjectorCommand.PipSize;
+            this.paramPIPSize.Parameter = DRATEREX.Tools.ProjectorCommand.PipSize;
             this.paramPIPSize.Size = new System.Drawing.Size(275, 27);
             this.paramPIPSize.TabIndex = 2;
             // 
@@ -262,7 +261,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = DRATEREX.Projector.API.ProjectorCommand.PipInput;
+            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(275, 50);
             this.paramPIPInput.TabIndex = 1;
             // 
@@ -276,7 +275,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = DRATEREX.Projector.API.ProjectorCommand.PipMode;
+            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
             this.paramPIPMode.Size = new System.Drawing.Size(275, 27);
             this.paramPIPMode.TabIndex = 0;
             // 
@@ -352,7 +351,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
-            this.paramControlDHCP.Parameter = DRATEREX.Projector.API.ProjectorCommand.ControlDHCP;
+            this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlDHCP;
             this.paramControlDHCP.Size = new System.Drawing.Size(275, 26);
             this.paramControlDHCP.TabIndex = 6;
             // 
@@ -365,7 +364,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramControlSubnet.Indent2 = 109;
             this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
             this.paramControlSubnet.Name = "paramControlSubnet";
-            this.paramControlSubnet.Parameter = DRATEREX.Projector.API.ProjectorCommand.ControlSubnet;
+            this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.ControlSubnet;
             this.paramControlSubnet.ReadOnly = false;
             this.paramControlSubnet.Size = new System.Drawing.Size(275, 32);
             this.paramControlSubnet.TabIndex = 5;
@@ -381,7 +380,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramControlIP.Indent2 = 109;
             this.paramControlIP.Location = new System.Drawing.Point(2, 196);
             this.paramControlIP.Name = "paramControlIP";
-            this.paramControlIP.Parameter = DRATEREX.Projector.API.ProjectorCommand.ControlIP;
+            this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlIP;
             this.paramControlIP.ReadOnly = false;
             this.paramControlIP.Size = new System.Drawing.Size(275, 27);
             this.paramControlIP.TabIndex = 4;
@@ -429,7 +428,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 100);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Projector.API.ProjectorCommand.LanDHCP;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(275, 26);
             this.paramLanDHCP.TabIndex = 2;
             // 
@@ -442,7 +441,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 68);
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Projector.API.ProjectorCommand.LanSubnet;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(275, 32);
             this.paramLanSubnet.TabIndex = 1;
@@ -458,7 +457,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new System.Drawing.Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Projector.API.ProjectorCommand.LanIP;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(275, 27);
             this.paramLanIP.TabIndex = 0;
@@ -1019,7 +1018,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramLampConditioning.Indent2 = 0;
             this.paramLampConditioning.Location = new System.Drawing.Point(2, 114);
             this.paramLampConditioning.Name = "paramLampConditioning";
-            this.paramLampConditioning.Parameter = DRATEREX.Projector.API.ProjectorCommand.Conditioning;
+            this.paramLampConditioning.Parameter = DRATEREX.Tools.ProjectorCommand.Conditioning;
             this.paramLampConditioning.Size = new System.Drawing.Size(271, 32);
             this.paramLampConditioning.TabIndex = 17;
             // 
@@ -1038,7 +1037,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramLampCompLevel.Parameter = DRATEREX.Projector.API.ProjectorCommand.Compensation;
+            this.paramLampCompLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Compensation;
             this.paramLampCompLevel.Size = new System.Drawing.Size(271, 48);
             this.paramLampCompLevel.TabIndex = 12;
             // 
@@ -1052,7 +1051,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramLampCompMode.Indent3 = 0;
             this.paramLampCompMode.Location = new System.Drawing.Point(2, 31);
             this.paramLampCompMode.Name = "paramLampCompMode";
-            this.paramLampCompMode.Parameter = DRATEREX.Projector.API.ProjectorCommand.CompensationMode;
+            this.paramLampCompMode.Parameter = DRATEREX.Tools.ProjectorCommand.CompensationMode;
             this.paramLampCompMode.Size = new System.Drawing.Size(271, 35);
             this.paramLampCompMode.TabIndex = 23;
             // 
@@ -1095,7 +1094,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramLamp4Starts.Indent2 = 130;
             this.paramLamp4Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp4Starts.Name = "paramLamp4Starts";
-            this.paramLamp4Starts.Parameter = DRATEREX.Projector.API.ProjectorCommand.AspectRatio;
+            this.paramLamp4Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp4Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp4Starts.TabIndex = 21;
             this.paramLamp4Starts.TabStop = false;
@@ -1110,7 +1109,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramLamp4Hours.Indent2 = 130;
             this.paramLamp4Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp4Hours.Name = "paramLamp4Hours";
-            this.paramLamp4Hours.Parameter = DRATEREX.Projector.API.ProjectorCommand.Lamp4Hours;
+            this.paramLamp4Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Hours;
             this.paramLamp4Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp4Hours.TabIndex = 20;
             this.paramLamp4Hours.TabStop = false;
@@ -1156,7 +1155,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramLamp3Starts.Indent2 = 130;
             this.paramLamp3Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp3Starts.Name = "paramLamp3Starts";
-            this.paramLamp3Starts.Parameter = DRATEREX.Projector.API.ProjectorCommand.AspectRatio;
+            this.paramLamp3Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp3Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp3Starts.TabIndex = 17;
             this.paramLamp3Starts.TabStop = false;

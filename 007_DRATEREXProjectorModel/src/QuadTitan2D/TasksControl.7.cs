@@ -2,8 +2,6 @@
  * Lays out the color, blanking, 3D and warp task panes as docked parameter rows, and wires the
  * gamut send buttons and a settings link to their click handlers.
  */
-using DRATEREX.Projector.Model.Common;
-using DRATEREX.Tools.UI;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -13,7 +11,6 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
     /// <summary>
     /// implementation of the task pane control
     /// </summary>
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>
@@ -848,7 +845,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramBlueDMD.Indent2 = 0;
             this.paramBlueDMD.Location = new System.Drawing.Point(2, 520);
             this.paramBlueDMD.Name = "paramBlueDMD";
-            this.paramBlueDMD.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.BlueDmd;
+            this.paramBlueDMD.Parameter = DRATEREX.Tools.ProjectorCommand.BlueDmd;
             this.paramBlueDMD.Size = new System.Drawing.Size(275, 33);
             this.paramBlueDMD.TabIndex = 9;
             // 
@@ -861,7 +858,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramGreenDMD.Indent2 = 0;
             this.paramGreenDMD.Location = new System.Drawing.Point(2, 499);
             this.paramGreenDMD.Name = "paramGreenDMD";
-            this.paramGreenDMD.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.GreenDmd;
+            this.paramGreenDMD.Parameter = DRATEREX.Tools.ProjectorCommand.GreenDmd;
             this.paramGreenDMD.Size = new System.Drawing.Size(275, 21);
             this.paramGreenDMD.TabIndex = EBMASK_N;
             // 
@@ -874,7 +871,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramRedDMD.Indent2 = 0;
             this.paramRedDMD.Location = new System.Drawing.Point(2, 478);
             this.paramRedDMD.Name = "paramRedDMD";
-            this.paramRedDMD.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.RedDmd;
+            this.paramRedDMD.Parameter = DRATEREX.Tools.ProjectorCommand.RedDmd;
             this.paramRedDMD.Size = new System.Drawing.Size(275, 21);
             this.paramRedDMD.TabIndex = 8;
             // 
@@ -909,7 +906,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.BlueGain;
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(275, 57);
             this.paramBlueGain.TabIndex = 6;
             // 
@@ -927,7 +924,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.GreenGain;
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(275, 37);
             this.paramGreenGain.TabIndex = 5;
             // 
@@ -945,7 +942,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramRedGain.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.RedGain;
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(275, 37);
             this.paramRedGain.TabIndex = 4;
             // 
@@ -980,7 +977,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.BlueLift;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(275, 57);
             this.paramBlueLift.TabIndex = 3;
             // 
@@ -998,7 +995,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.GreenLift;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(275, 37);
             this.paramGreenLift.TabIndex = 2;
             // 
@@ -1016,7 +1013,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramRedLift.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.RedLift;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(275, 37);
             this.paramRedLift.TabIndex = 1;
             // 
@@ -1061,7 +1058,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new System.Drawing.Point(2, 41);
             this.paramGamutTable.Name = "paramGamutTable";
-            this.paramGamutTable.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.Gamut;
+            this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.Gamut;
             this.paramGamutTable.Size = new System.Drawing.Size(275, 32);
             this.paramGamutTable.TabIndex = 0;
             // 
@@ -1122,7 +1119,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramBlankingR.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.BlankingRight;
+            this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRight;
             this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingR.TabIndex = 4;
             // 
@@ -1140,7 +1137,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramBlankingL.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.BlankingLeft;
+            this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingLeft;
             this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingL.TabIndex = 3;
             // 
@@ -1158,7 +1155,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramBlankingB.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.BlankingBottom;
+            this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingBottom;
             this.paramBlankingB.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingB.TabIndex = 2;
             // 
@@ -1176,7 +1173,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.paramBlankingT.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.BlankingTop;
+            this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTop;
             this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingT.TabIndex = 1;
             // 
@@ -1188,7 +1185,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramBlankingEnable.Indent2 = 0;
             this.paramBlankingEnable.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingEnable.Name = "paramBlankingEnable";
-            this.paramBlankingEnable.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.BlankingEnable;
+            this.paramBlankingEnable.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingEnable;
             this.paramBlankingEnable.Size = new System.Drawing.Size(275, 36);
             this.paramBlankingEnable.TabIndex = 0;
             // 
@@ -1246,7 +1243,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
             this.param3DSourceDominance.Name = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.Dominance3D;
+            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size = new System.Drawing.Size(275, 49);
             this.param3DSourceDominance.TabIndex = 5;
             // 
@@ -1260,7 +1257,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.param3DSyncPolarity.Indent3 = 248;
             this.param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
             this.param3DSyncPolarity.Name = "param3DSyncPolarity";
-            this.param3DSyncPolarity.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.SynchPolarity3D;
+            this.param3DSyncPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SynchPolarity3D;
             this.param3DSyncPolarity.Size = new System.Drawing.Size(275, 28);
             this.param3DSyncPolarity.TabIndex = 7;
             // 
@@ -1279,7 +1276,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.param3DSyncOffset.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.SynchOffset3D;
+            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size = new System.Drawing.Size(275, 47);
             this.param3DSyncOffset.TabIndex = 6;
             // 
@@ -1298,7 +1295,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 165);
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.DarkTime3D;
+            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(275, 35);
             this.param3DDarktime.TabIndex = 4;
             // 
@@ -1312,7 +1309,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 137);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.Format3D;
+            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(275, 28);
             this.param3DFormat.TabIndex = 2;
             // 
@@ -1326,7 +1323,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 109);
             this.param3DFrameRate.Name = "param3DFrameRate";
-            this.param3DFrameRate.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.FrameMultiplier3D;
+            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
             this.param3DFrameRate.Size = new System.Drawing.Size(275, 28);
             this.param3DFrameRate.TabIndex = 1;
             // 
@@ -1356,7 +1353,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
-            this.param3DEnable.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.Enable3D;
+            this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
             this.param3DEnable.Size = new System.Drawing.Size(275, 36);
             this.param3DEnable.TabIndex = 0;
             // 
@@ -1428,7 +1425,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.param4CornerLRY.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.Corner4LRY;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
             this.param4CornerLRY.TabIndex = EBMASK_N;
             // 
@@ -1447,7 +1444,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.param4CornerLRX.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.Corner4LRX;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLRX.TabIndex = EBMASK_M;
             // 
@@ -1466,7 +1463,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.param4CornerLLY.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.Corner4LLY;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLLY.TabIndex = EBMASK_L;
             // 
@@ -1485,7 +1482,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.param4CornerLLX.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.Corner4LLX;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLLX.TabIndex = EBMASK_K;
             // 
@@ -1503,7 +1500,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0,
             0,
             0});
-            this.param4CornerURY.Parameter = DRATEREX.Projector.Model.Common.ProjectorCommand.Corner4URY;
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerURY.TabIndex = 9;
         }

@@ -8,6 +8,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan2D
 {
@@ -21,6 +22,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
         /// <summary>
         ///     Object to store data for async button bind.
         /// </summary>
+#if false
         private sealed class AsyncStateData
         {
             #region fields
@@ -90,6 +92,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 
             #endregion
         }
+#endif
 
         #endregion
     }

@@ -6,10 +6,8 @@
 
 using System.Drawing;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
-using DRATEREX.Tools.ACL;
-using DRATEREX.Tools.ConfigFile;
-using DRATEREX.Tools.User;
 
 #endregion
 

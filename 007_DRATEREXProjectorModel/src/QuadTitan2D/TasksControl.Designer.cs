@@ -3,10 +3,11 @@ namespace DRATEREX.Projector.Model.QuadTitan2D {
   using System.Windows.Forms;
 
   [ System.ComponentModel.ToolboxItem( false ) ]
-  public class TasksControl : UserControl, ITasksControl {
+  public partial class TasksControl : UserControl, ITasksControl {
 
     #region Windows Form Designer generated code
 
+#if false
     private ParameterSliderTop paramEBWidthT;
     private ParameterSliderTop paramEBWidthB;
     private ParameterSliderTop paramEBWidthL;
@@ -28,6 +29,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D {
     private ParameterSliderTop paramEBBLURTLX1;
     private ParameterSliderTop paramEBBLURBRY4;
     private ParameterSliderTop paramEBBLURBRX4;
+#endif
 
     #endregion
 

@@ -16,7 +16,6 @@ using DRATEREX.Controls;
 
 namespace DRATEREX.Projector.Model.QuadTitan2D
 {
-	[ToolboxItem(false)]
 	public partial class TasksControl : System.Windows.Forms.UserControl ,  ITasksControl
 	{
 		#region Constants

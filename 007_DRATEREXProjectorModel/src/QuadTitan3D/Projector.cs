@@ -12,6 +12,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.QuadTitan3D
 {
@@ -520,40 +522,40 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
             switch (parameter)
             {
                 case GroupInput.Component1:
-                    _input = (int)QuadTitan3D.Input.Component1;
+                    _input = (int)Input2D.Component;
                     break;
                 case GroupInput.CVBS1:
-                    _input = (int)QuadTitan3D.Input.CVBS1;
+                    _input = (int)Input3D.CVBS1;
                     break;
                 case GroupInput.CVBS2:
-                    _input = (int)QuadTitan3D.Input.CVBS2;
+                    _input = (int)Input3D.CVBS2;
                     break;
                 case GroupInput.DVI:
-                    _input = (int)QuadTitan3D.Input.DVI;
+                    _input = (int)Input2D.DVI;
                     break;
                 case GroupInput.HDMI1:
-                    _input = (int)QuadTitan3D.Input.HDMI;
+                    _input = (int)Input2D.HDMI;
                     break;
                 case GroupInput.SDI3G:
-                    _input = (int)QuadTitan3D.Input.SDI3G;
+                    _input = (int)Input2D.SDI3G;
                     break;
                 case GroupInput.SVideo:
-                    _input = (int)QuadTitan3D.Input.SVideo;
+                    _input = (int)Input2D.SVideo;
                     break;
                 case GroupInput.TestPattern:
-                    _input = (int)QuadTitan3D.Input.Testpattern;
+                    _input = (int)Input3D.TestPattern;
                     break;
                 case GroupInput.VGA:
-                    _input = (int)QuadTitan3D.Input.VGA;
+                    _input = (int)Input2D.VGA;
                     break;
                 case GroupInput.MainDVI:
-                    _input = (int)QuadTitan3D.Input.MainDVI;
+                    _input = (int)Input3D.MainDVI;
                     break;
                 case GroupInput.SubHDMI:
-                    _input = (int)QuadTitan3D.Input.SubHDMI;
+                    _input = (int)Input3D.SubHDMI;
                     break;
                 case GroupInput.DualPipe:
-                    _input = (int)QuadTitan3D.Input.DualPipe;
+                    _input = (int)Input3D.DualPipe;
                     break;
             }
         }
@@ -567,29 +569,29 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
             switch (parameter)
             {
                 case GroupInput.Component1:
-                    return (int)QuadTitan3D.Input.Component1;
+                    return (int)Input2D.Component;
                 case GroupInput.CVBS1:
-                    return (int)QuadTitan3D.Input.CVBS1;
+                    return (int)Input3D.CVBS1;
                 case GroupInput.CVBS2:
-                    return (int)QuadTitan3D.Input.CVBS2;
+                    return (int)Input3D.CVBS2;
                 case GroupInput.DVI:
-                    return (int)QuadTitan3D.Input.DVI;
+                    return (int)Input2D.DVI;
                 case GroupInput.HDMI1:
-                    return (int)QuadTitan3D.Input.HDMI;
+                    return (int)Input2D.HDMI;
                 case GroupInput.SDI3G:
-                    return (int)QuadTitan3D.Input.SDI3G;
+                    return (int)Input2D.SDI3G;
                 case GroupInput.SVideo:
-                    return (int)QuadTitan3D.Input.SVideo;
+                    return (int)Input2D.SVideo;
                 case GroupInput.TestPattern:
-                    return (int)QuadTitan3D.Input.Testpattern;
+                    return (int)Input3D.TestPattern;
                 case GroupInput.VGA:
-                    return (int)QuadTitan3D.Input.VGA;
+                    return (int)Input2D.VGA;
                 case GroupInput.MainDVI:
-                    return (int)QuadTitan3D.Input.MainDVI;
+                    return (int)Input3D.MainDVI;
                 case GroupInput.SubHDMI:
-                    return (int)QuadTitan3D.Input.SubHDMI;
+                    return (int)Input3D.SubHDMI;
                 case GroupInput.DualPipe:
-                    return (int)QuadTitan3D.Input.DualPipe;
+                    return (int)Input3D.DualPipe;
             }
             return -1;
         }

@@ -12,13 +12,15 @@ using System;
 using System.Drawing;
 using DRATEREX.Projector;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.QuadTitan3D
 {
     /// <summary>
     /// Simulated projector host for the QuadTitan3D model.
     /// </summary>
-    public sealed class ProjectorHost : Projector.ProjectorHost, IGamutData, IReonVXWarpProjector
+    public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData, IReonVXWarpProjector
     {
         /// <summary>
         /// Enum-valued picture, input, 3D and geometry settings. Each is written by the first
@@ -402,7 +404,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
         /// </summary>
         public DRATEREX.Projector.Warp.WarpConnectionType ConnectionType {
             get {
-                return  Projector.Warp.WarpConnectionType.TcpIP;
+                return  DRATEREX.Projector.Warp.WarpConnectionType.TcpIP;
 			}
 		}
 

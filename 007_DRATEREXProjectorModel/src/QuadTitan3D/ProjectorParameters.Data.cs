@@ -10,6 +10,7 @@
  */
 using System.Collections.Generic;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan3D
 {

@@ -1,11 +1,10 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.QuadTitan3D
 {
 	using System;
 	using System.Drawing;
 	using System.Windows.Forms;
 	using System.ComponentModel;
-	using DRATEREX.Tools.Controls;
-	using DRATEREX.Tools.Theme;
 	
 	public partial class TasksControl : UserControl, ITasksControl
 	{

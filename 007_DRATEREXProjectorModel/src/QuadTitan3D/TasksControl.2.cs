@@ -15,9 +15,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.Common;
 using DRATEREX.Controls;
-using DRATEREX.Controls.Design;
 
 namespace DRATEREX.Projector.Model.QuadTitan3D
 {
@@ -475,7 +473,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
             // Uses the value currently in paramSystemConfig, not the projector's SystemConfig
             // property. PIP is allowed only in the stacked configuration and all edge-blend panes
             // only outside it.
-            bool bIsStacked = paramSystemConfig.Value == (int)SystemConfig.Stacked;
+            bool bIsStacked = paramSystemConfig.Value == (int)SystemConfig.PIP;
 
             linkPIPMode.Enabled = bIsStacked;
             taskPanePIP.Enabled = bIsStacked;
@@ -621,7 +619,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    if (_selectedProjector.SystemConfig == SystemConfig.Stacked)
+                    if (_selectedProjector.SystemConfig == SystemConfig.PIP)
                     {
                         return false;
                     }
@@ -659,13 +657,11 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
 
                 case CommandCategory.Lens:
                     // This case reads no settings; it only enables lens calibration for models
-                    // other than the five listed.
+                    // other than the three listed.
                     ModelType modelId = _selectedProjector.Information.ModelID;
                     if (modelId == ModelType.SuperQuad ||
                         modelId == ModelType.Lightning2D ||
-                        modelId == ModelType.Lightning3D ||
-                        modelId == ModelType.SuperQuad2D ||
-                        modelId == ModelType.SuperQuad3D)
+                        modelId == ModelType.Lightning3D)
                     {
                         buttonLensCalibrate.Enabled = false;
                     }

@@ -8,9 +8,9 @@
  * instead decides from the panel's own paramSystemConfig selector.
  */
 using DRATEREX.Controls;
-using DRATEREX.Projector.EdgeBlading;
 using DRATEREX.Projector.Warp;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan3D
 {

@@ -6,7 +6,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Communication;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan3D

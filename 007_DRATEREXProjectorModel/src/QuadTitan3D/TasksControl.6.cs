@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan3D
 {

@@ -3,6 +3,7 @@
  * so only TasksControl can create or read it.
  */
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan3D
 {
@@ -15,6 +16,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
 		/// <summary>
 		/// State object used for asynchronous loading of resources
 		/// </summary>
+#if false
 		private sealed class AsyncStateData
 		{
 			/// <summary>
@@ -91,5 +93,6 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
 				}
 			}
 		}
+#endif
 	}
 }

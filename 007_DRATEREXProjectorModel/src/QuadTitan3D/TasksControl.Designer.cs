@@ -1,4 +1,3 @@
-using DRATEREX.Projector.Model.QuadTitan3D.Controls.TaskPane;
 namespace DRATEREX.Projector.Model.QuadTitan3D
 {
    partial class TasksControl
@@ -616,7 +615,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
             0,
             0,
             0} );
-           this.paramIRAddress.Parameter = DRATEREX.Projector.Serial.Commands.ProjectorCommand.IRAddress;
+           this.paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.IRAddress;
            this.paramIRAddress.Size = new System.Drawing.Size( 275, 56 );
            this.paramIRAddress.TabIndex = 11;
            //
@@ -646,7 +645,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
            this.paramPicMute.Indent2 = 0;
            this.paramPicMute.Location = new System.Drawing.Point( 2, 212 );
            this.paramPicMute.Name = "paramPicMute";
-           this.paramPicMute.Parameter = DRATEREX.Projector.Serial.Commands.ProjectorCommand.Shutter;
+           this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.Shutter;
            this.paramPicMute.Size = new System.Drawing.Size( 275, 42 );
            this.paramPicMute.TabIndex = 4;
            //
@@ -660,7 +659,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
            this.paramPower.Indent2 = 0;
            this.paramPower.Location = new System.Drawing.Point( 2, 193 );
            this.paramPower.Name = "paramPower";
-           this.paramPower.Parameter = DRATEREX.Projector.Serial.Commands.ProjectorCommand.Power;
+           this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.Power;
            this.paramPower.Size = new System.Drawing.Size( 275, 19 );
            this.paramPower.TabIndex = 3;
            //
@@ -674,7 +673,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
            this.paramSystemConfig.Indent3 = 0;
            this.paramSystemConfig.Location = new System.Drawing.Point( 2, 148 );
            this.paramSystemConfig.Name = "paramSystemConfig";
-           this.paramSystemConfig.Parameter = DRATEREX.Projector.Serial.Commands.ProjectorCommand.SystemConfig;
+           this.paramSystemConfig.Parameter = DRATEREX.Tools.ProjectorCommand.SystemConfig;
            this.paramSystemConfig.Size = new System.Drawing.Size( 275, 45 );
            this.paramSystemConfig.TabIndex = 2;
            //
@@ -708,7 +707,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
            this.paramSetupDisplayMode.Indent3 = 248;
            this.paramSetupDisplayMode.Location = new System.Drawing.Point( 2, 68 );
            this.paramSetupDisplayMode.Name = "paramSetupDisplayMode";
-           this.paramSetupDisplayMode.Parameter = DRATEREX.Projector.Serial.Commands.ProjectorCommand.Latency;
+           this.paramSetupDisplayMode.Parameter = DRATEREX.Tools.ProjectorCommand.Latency;
            this.paramSetupDisplayMode.Size = new System.Drawing.Size( 275, 48 );
            this.paramSetupDisplayMode.TabIndex = 1;
            //
@@ -722,7 +721,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
            this.paramSetupOrientation.Indent3 = 248;
            this.paramSetupOrientation.Location = new System.Drawing.Point( 2, 41 );
            this.paramSetupOrientation.Name = "paramSetupOrientation";
-           this.paramSetupOrientation.Parameter = DRATEREX.Projector.Serial.Commands.ProjectorCommand.Orientation;
+           this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
            this.paramSetupOrientation.Size = new System.Drawing.Size( 275, 27 );
            this.paramSetupOrientation.TabIndex = 0;
            //

@@ -11,7 +11,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Projector.Projector;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan3D

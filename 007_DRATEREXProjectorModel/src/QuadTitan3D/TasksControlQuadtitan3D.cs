@@ -10,12 +10,12 @@
  */
 using System;
 using System.Collections.Generic;
-using DRATEREX.Communications;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Warp;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Net;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan3D
 {

@@ -15,6 +15,8 @@ using System.Drawing;
 using DRATEREX.Projector;
 using DRATEREX.Projector.Groups;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT {
 

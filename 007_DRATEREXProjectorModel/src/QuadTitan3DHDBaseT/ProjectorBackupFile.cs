@@ -14,6 +14,7 @@ using System.Linq;
 using System.Text;
 using System.Xml;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 {

@@ -11,13 +11,15 @@
 using System;
 using System.Drawing;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 {
     /// <summary>
     /// Emulator for the QuadTitan 3D HD Base-T projector
     /// </summary>
-    public sealed class ProjectorHost : Projector.ProjectorHost, IGamutData, IReonVXWarpProjector
+    public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData, IReonVXWarpProjector
     {
         //parameter fields
         private FrameMultiplier3D _3dFrameMultiplier;

@@ -1,9 +1,9 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 {
     using System;
     using System.Windows.Forms;
 
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         private void InitializeComponentPart4()

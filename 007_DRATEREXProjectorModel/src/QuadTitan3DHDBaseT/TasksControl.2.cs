@@ -16,6 +16,7 @@ using System.ComponentModel;
 using System.Net;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 {

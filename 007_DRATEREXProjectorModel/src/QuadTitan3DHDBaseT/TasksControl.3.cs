@@ -408,7 +408,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             // and disables all four edge-blend panes; any other config does the reverse.
             // IsTaskPaneEnabled judges PIP separately from the projector object, blocking it only
             // for EdgeBlend.
-            bool isFullFrame = paramSystemConfig.Value == (int)SystemConfig.FullFrame;
+            bool isFullFrame = paramSystemConfig.Value == (int)SystemConfig.PIP;
 
             linkPIPMode.Enabled = isFullFrame;
             taskPanePIP.Enabled = isFullFrame;
@@ -528,7 +528,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    if (_selectedProjector.SystemConfig == SystemConfig.FullFrame)
+                    if (_selectedProjector.SystemConfig == SystemConfig.PIP)
                     {
                         return false;
                     }
@@ -554,10 +554,10 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
                     break;
                 case CommandCategory.Lens:
                     // The lens pane shows no values. Only its calibrate button changes: it is
-                    // disabled for the five listed models and enabled for all others.
+                    // disabled for the three listed models and enabled for all others.
                     var model = _selectedProjector.Information.ModelID;
-                    if (model == ModelType.Lightning2D || model == ModelType.UltraPix2D ||
-                        model == ModelType.SuperQuad || model == ModelType.Lightning3D || model == ModelType.UltraPix3D)
+                    if (model == ModelType.Lightning2D ||
+                        model == ModelType.SuperQuad || model == ModelType.Lightning3D)
                     {
                         buttonLensCalibrate.Enabled = false;
                     } else

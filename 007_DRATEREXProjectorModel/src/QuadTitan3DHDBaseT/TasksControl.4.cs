@@ -7,6 +7,7 @@
  * do nothing unless it matches their mode. The system-config refresh, driven by paramSystemConfig,
  * turns the whole PIP and edge-blend panes on or off.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 {
 	public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl

@@ -12,6 +12,7 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.ComponentModel.Design;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 {

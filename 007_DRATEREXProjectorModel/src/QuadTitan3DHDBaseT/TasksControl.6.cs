@@ -5,19 +5,11 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
-using DRATEREX.Tools.Node;
-using DRATEREX.Tools.Misc;
-using DRATEREX.Tools.Debug;
-using DRATEREX.Tools.Definition;
-using DRATEREX.Tools.Interface;
-using DRATEREX.Tools.Controls;
-using DRATEREX.Tools.Settings;
-using DRATEREX.Tools.Exceptions;
 
 namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

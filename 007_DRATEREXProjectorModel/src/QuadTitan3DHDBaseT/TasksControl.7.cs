@@ -3,8 +3,8 @@
  */
 using System.Drawing;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
-using DRATEREX.Projector.Views;
 
 namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 {

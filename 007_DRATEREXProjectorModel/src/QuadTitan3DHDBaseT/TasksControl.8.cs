@@ -6,11 +6,7 @@
  */
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
-using DRATEREX.Projector.Acp;
-using DRATEREX.Projector.UX;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Projector;
-using DRATEREX.Tools.StandardShared;
 
 namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 {
@@ -20,6 +16,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
         /// Defines a class that describes the state data used to set up the task bars
         /// and task bar buttons for a command category.
         /// </summary>
+#if false
         private sealed class AsyncStateData
         {
             private ProjectorViewElement _viewElement;     // The display projector.
@@ -95,5 +92,6 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
                 }
             }
         }
+#endif
     }
 }

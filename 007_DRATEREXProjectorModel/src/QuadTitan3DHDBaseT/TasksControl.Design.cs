@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 {

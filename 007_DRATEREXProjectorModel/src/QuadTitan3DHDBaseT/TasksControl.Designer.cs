@@ -1,4 +1,5 @@
 using DRATEREX.Projector.Model.QuadTitan3DHDBaseT;
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 {
     [global::System.ComponentModel.ToolboxItem(false)]

@@ -15,12 +15,8 @@ using System.Windows.Forms;
 using System.IO.Ports;
 
 using DRATEREX.Controls;
-using DRATEREX.DDP.Serial;
-using DRATEREX.DDP.Protocol;
+using DRATEREX.Tools;
 
-using DRATEREX.Tools.ColourModels;
-using DRATEREX.Tools.TextProcessing;
-using DRATEREX.Tools.Utilities;
 
 
 namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
@@ -28,7 +24,6 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 	/// <summary>
 	/// Tasks control for Quad 3DTitan HD
 	/// </summary>
-	[ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 		#region Private Fields

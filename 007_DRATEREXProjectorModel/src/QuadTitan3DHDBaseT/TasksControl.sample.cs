@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

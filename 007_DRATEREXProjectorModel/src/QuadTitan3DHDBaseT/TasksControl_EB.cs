@@ -7,11 +7,7 @@
  */
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Core.Calc;
-using DRATEREX.Interop.IEEEinterop.IDataCENTER;
 using DRATEREX.Tools;
-using DRATEREX.Controls.NumericUpDown;
-using DRATEREX.Interop.IEEEinterop;
 
 namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 {

@@ -7,6 +7,8 @@
  * run first, so the colour tables exist before ResetDefaults clears them. The warp members expose
  * the LAN address and a fixed port, and settings files go through ProjectorBackupFile.
  */
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.QuadVL
 {
     using DRATEREX.Projector;
@@ -385,7 +387,7 @@ namespace DRATEREX.Projector.Model.QuadVL
         /// </summary>
         private void Init()
         {
-            this.InitModel(DRATEREX.Projector.ModelType.QuadVL);
+            this.InitModel(ModelType.QuadVL);
             this._mcgdData = new float[8];
             this._tcgd1Data = new float[14];
             this._tcgd2Data = new float[14];

@@ -7,6 +7,7 @@
  * through the Read*Parameter helpers. Restoring is purely positional: each helper consumes exactly
  * one element, so the write sequence and the read sequence must stay in lockstep.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.QuadVL
 {
     using System;

@@ -8,6 +8,8 @@
  * ResetDefaults and then loads the MAC, model, serial and lamp data from the supplied
  * ProjectorInformation.
  */
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.QuadVL
 {
     using System;

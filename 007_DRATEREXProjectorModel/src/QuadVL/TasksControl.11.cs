@@ -9,17 +9,13 @@ namespace DRATEREX.Projector.Model.QuadVL
    using System.ComponentModel;
 
    using DRATEREX.Tools;
-   using DRATEREX.Tools.Common;
-   using DRATEREX.Tools.TasksControl;
-   using DRATEREX.Tools.ExceptionsHandling;
-   using DRATEREX.Windows;
-   using DRATEREX.Windows.ProjectorView.ViewElements.SearchResults;
    
    public partial class TasksControl : UserControl, ITasksControl
    {
       /// <summary>
       /// https://msdn.microsoft.com/en-us/library/aa645731(v=vs.71).aspx
       /// </summary>
+#if false
       private sealed class AsyncStateData
       {
          ProjectorViewElement _viewElement;
@@ -59,5 +55,6 @@ namespace DRATEREX.Projector.Model.QuadVL
             set { _taskPane = value; }
          }
       }
+#endif
    }
 }

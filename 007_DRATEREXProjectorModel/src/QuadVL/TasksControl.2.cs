@@ -9,13 +9,13 @@
  */
 using DRATEREX.Controls;
 using DRATEREX.Projector.Warp;
-using DRATEREX.Tools.Windows.Keyboard;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Net;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadVL
 {

@@ -15,6 +15,7 @@ using System.Windows.Forms;
 
 using DRATEREX.Controls;
 using DRATEREX.Projector;
+using DRATEREX.Tools;
 
 
 namespace DRATEREX.Projector.Model.QuadVL
@@ -497,7 +498,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 
 			// Disable PIP when in edge blend mode
 			// Disable Edge blend when in PIP mode
-			bool enableEdgeBlend = (paramSystemConfig.Value == (int)SystemConfig.NormalWithPIP);
+			bool enableEdgeBlend = (paramSystemConfig.Value == (int)SystemConfig.PIP);
 			// enableEdgeBlend is true only when the system configuration is NormalWithPIP, and in
 			// that case it enables the PIP link and page and disables every edge blend page. For
 			// example, a value of EdgeBlend makes it false, so PIP is disabled and the four edge
@@ -627,7 +628,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 				case CommandCategory.EdgeBlendWidth:
 				case CommandCategory.EdgeBlendBLU:
 				case CommandCategory.EdgeBlendBLUR:
-					if (_selectedProjector.SystemConfig == SystemConfig.NormalWithPIP)
+					if (_selectedProjector.SystemConfig == SystemConfig.PIP)
 						return false;
 					break;
 				case CommandCategory.Blanking:
@@ -668,10 +669,6 @@ namespace DRATEREX.Projector.Model.QuadVL
 					{
 						// The lens calibration button is disabled for the listed model IDs and
 						// enabled for every other model.
-						case ModelType.MiniQuad:
-						case ModelType.MiniQuadE:
-						case ModelType.Quad:
-						case ModelType.QuadE:
 						case ModelType.Lightning2D:
 						case ModelType.Lightning3D:
 							buttonLensCalibrate.Enabled = false;

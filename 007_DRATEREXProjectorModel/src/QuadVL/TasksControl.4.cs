@@ -10,6 +10,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadVL
 {
@@ -240,7 +241,7 @@ namespace DRATEREX.Projector.Model.QuadVL
         {
             switch (_selectedProjector.SystemConfig)
             {
-                case SystemConfig.DualRearPIP:
+                case SystemConfig.PIP:
                     // PIP mode 0 disables input, size and position together; any nonzero mode
                     // enables them.
                     var enabled = paramPIPMode.Value != 0;

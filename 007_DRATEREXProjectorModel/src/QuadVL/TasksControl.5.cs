@@ -9,12 +9,7 @@
 namespace DRATEREX.Projector.Model.QuadVL
 {
   using DRATEREX.Controls;
-  using DRATEREX.Edge_Blend;
-  using DRATEREX.Projector.Common;
-  using DRATEREX.Projector.Common.Utilities;
-  using DRATEREX.Projector.Model.QuadVL.Configuration;
   using DRATEREX.Tools;
-  using DRATEREX.Tools.Common;
   using Model;
   using System.ComponentModel;
   using System.Windows.Forms;
@@ -22,7 +17,6 @@ namespace DRATEREX.Projector.Model.QuadVL
   /// <summary>
   /// Task settings tab.
   /// </summary>
-  [ToolboxItem(false)]
   public partial class TasksControl : UserControl, ITasksControl
   {
     /// <summary>

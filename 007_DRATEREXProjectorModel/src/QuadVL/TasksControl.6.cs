@@ -2,12 +2,9 @@
  * Configures the edge-blend, temperature, gamut and colour panes, binding each field to a
  * projector command and wiring its click handler.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.QuadVL
 {
-    using DRATEREX.Projector.Model.Desktop;
-    using DRATEREX.Tools.Logging;
-    using DRATEREX.Tools.Support;
-    using DRATEREX.Tools.Support.Extensions;
     using System;
     using System.ComponentModel;
     using System.Drawing;

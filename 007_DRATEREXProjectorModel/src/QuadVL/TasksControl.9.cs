@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.UserInterface;
 
 
 namespace DRATEREX.Projector.Model.QuadVL

@@ -7,6 +7,7 @@
  * handlers send commands straight to _selectedProjector, so a projector must be selected before
  * those buttons are used.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.QuadVL
 {
     using System;
@@ -14,7 +15,6 @@ namespace DRATEREX.Projector.Model.QuadVL
     using System.Windows.Forms;
     using DRATEREX.Controls;
 
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Data Members
@@ -494,7 +494,7 @@ namespace DRATEREX.Projector.Model.QuadVL
         /// </summary>
         void Projector_ReadCategoryAsyncCallback(IAsyncResult asyncResult)
         {
-            ThreadSafeCallback(new AsyncCallback(OnProjectorReadCategoryCompleted), asyncResult);
+            ThreadSafeCallback(new AsyncCallback(OnProjectorReadCategoryCompleted), new object[] { asyncResult });
         }
 
         // cross-thread: encapsulate access to UI thread

@@ -1029,7 +1029,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             {
                 // Input
                 case ProjectorCommand.SET_INPUT_HDMI1: this.Input = (InputMLS4K)dat.GetEnumValue(typeof(InputMLS4K), false); break;
-                case ProjectorCommand.TEST_PATTERN: this.TestPattern = (TestPatternMLS4K)dat.GetEnumValue(typeof(TestPatternMLS4K), false); break;
+                case ProjectorCommand.TestPattern: this.TestPattern = (TestPatternMLS4K)dat.GetEnumValue(typeof(TestPatternMLS4K), false); break;
                 case ProjectorCommand.SET_AUTO_INPUT_SEARCH_DETECTID: this.AutoSource = dat.GetBoolValue(); break;
                 case ProjectorCommand.SET_HDR_HDMI: this.EdidModeHdmi = (EdidModeHdmi)dat.GetEnumValue(typeof(EdidModeHdmi), false); break;
                 case ProjectorCommand.SET_HDR_DP: this.EdidModeDp = (EdidModeHdmi)dat.GetEnumValue(typeof(EdidModeHdmi), false); break;
@@ -1038,24 +1038,24 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
                 // Image
                 case ProjectorCommand.GAMMA: this.Gamma = (Gamma2)dat.GetEnumValue(typeof(Gamma2), false); break;
-                case ProjectorCommand.HDR: this.Hdr = (Hdr)dat.GetEnumValue(typeof(Hdr), false); break;
+                case ProjectorCommand.Hdr: this.Hdr = (Hdr)dat.GetEnumValue(typeof(Hdr), false); break;
                 // Integer settings are stored exactly as parsed. The ranges given in the property
                 // comments are not applied here.
-                case ProjectorCommand.BRIGHTNESS: this.Brightness = dat.GetIntegerValue(); break;
-                case ProjectorCommand.CONTRAST: this.Contrast = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SATURATION: this.Saturation = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HUE: this.Hue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SHARPNESS: this.Sharpness = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Brightness: this.Brightness = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Contrast: this.Contrast = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Saturation: this.Saturation = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Hue: this.Hue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Sharpness: this.Sharpness = dat.GetIntegerValue(); break;
                 case ProjectorCommand.SET_NOISE_REDUCTION: this.NoiseReductionLevel = (NoiseReduction)dat.GetEnumValue(typeof(NoiseReduction), false); break;
-                case ProjectorCommand.FREEZE: this.Freeze = dat.GetBoolValue(); break;
+                case ProjectorCommand.Freeze: this.Freeze = dat.GetBoolValue(); break;
                 case ProjectorCommand.SET_DYNAMIC_BLACK: this.DynamicBlack = dat.GetBoolValue(); break;
                 case ProjectorCommand.LIGHT_OUTPUT_SENSOR: this.SmoothPicture = (SmoothPicture)dat.GetEnumValue(typeof(SmoothPicture), false); break;
-                case ProjectorCommand.BRIGHTNESS_CORRECTION: this.BrightCorrection = (BrightnessCorrection)dat.GetEnumValue(typeof(BrightnessCorrection), false); break;
+                case ProjectorCommand.BrightnessCorrection: this.BrightCorrection = (BrightnessCorrection)dat.GetEnumValue(typeof(BrightnessCorrection), false); break;
                 case ProjectorCommand.LIGHT_OFF_TIMER_VALUE: this.LightOffTimer = (LightOffTimer)dat.GetEnumValue(typeof(LightOffTimer), false); break;
-                case ProjectorCommand.COLOR_SPACE: this.ColorSpace = (ColorSpace)dat.GetEnumValue(typeof(ColorSpace), false); break;
-                case ProjectorCommand.COLOR_MODE: this.ColorMode = (ColorMode)dat.GetEnumValue(typeof(ColorMode), false); break;
-                case ProjectorCommand.COLOR_MAX: this.ColorMax = (ColorMax2)dat.GetEnumValue(typeof(ColorMax2), false); break;
-                case ProjectorCommand.COLOR_TEMP: this.ColorTemp = (ColorTemp)dat.GetEnumValue(typeof(ColorTemp), false); break;
+                case ProjectorCommand.ColorSpace: this.ColorSpace = (ColorSpace)dat.GetEnumValue(typeof(ColorSpace), false); break;
+                case ProjectorCommand.ColorMode: this.ColorMode = (ColorMode)dat.GetEnumValue(typeof(ColorMode), false); break;
+                case ProjectorCommand.ColorMax: this.ColorMax = (ColorMax2)dat.GetEnumValue(typeof(ColorMax2), false); break;
+                case ProjectorCommand.ColorTemp: this.ColorTemp = (ColorTemp)dat.GetEnumValue(typeof(ColorTemp), false); break;
                 case ProjectorCommand.SET_HSG_HUE_RED: this.HSGHueRed = dat.GetIntegerValue(); break;
                 case ProjectorCommand.SET_HSG_HUE_GREEN: this.HSGHueGreen = dat.GetIntegerValue(); break;
                 case ProjectorCommand.SET_HSG_HUE_BLUE: this.HSGHueBlue = dat.GetIntegerValue(); break;
@@ -1134,8 +1134,8 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.TCG_TABLE2_RGB_COMPONENT_WY: this.Tcgd2Data[CSC_TABLE_SIZE + 1] = dat.GetValueP7(); break;
 
                 // Config
-                case ProjectorCommand.ASPECT_RATIO: this.AspectRatio = (AspectRatio)dat.GetEnumValue(typeof(AspectRatio), false); break;
-                case ProjectorCommand.OVER_SCAN: this.Overscan = (Overscan)dat.GetEnumValue(typeof(Overscan), false); break;
+                case ProjectorCommand.AspectRatio: this.AspectRatio = (AspectRatio)dat.GetEnumValue(typeof(AspectRatio), false); break;
+                case ProjectorCommand.Overscan: this.Overscan = (Overscan)dat.GetEnumValue(typeof(Overscan), false); break;
                 case ProjectorCommand.SET_DIGITAL_ZOOM: this.DigitalZoom = dat.GetIntegerValue(); break;
                 case ProjectorCommand.SET_DIGITAL_ZOOM_PAN: this.DigitalZoomPan = dat.GetIntegerValue(); break;
                 case ProjectorCommand.SET_DIGITAL_ZOOM_SCAN: this.DigitalZoomScan = dat.GetIntegerValue(); break;
@@ -1144,15 +1144,15 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.SET_BLANK_L: this.BlankingL = dat.GetIntegerValue(); break;
                 case ProjectorCommand.SET_BLANK_R: this.BlankingR = dat.GetIntegerValue(); break;
                 case ProjectorCommand.SET_PROJECTION_METHOD: this.Orientation = (Orientation)dat.GetEnumValue(typeof(Orientation), false); break;
-                case ProjectorCommand.ALTITUDE_SETTING: this.Altitude = (Altitude3)dat.GetEnumValue(typeof(Altitude3), false); break;
+                case ProjectorCommand.AltitudeSetting: this.Altitude = (Altitude3)dat.GetEnumValue(typeof(Altitude3), false); break;
                 case ProjectorCommand.DISPLAY_BOOTLOGO: this.StartupLogo = (StartupLogo)dat.GetEnumValue(typeof(StartupLogo), false); break;
-                case ProjectorCommand.BLANK_SCREEN: this.BlankScreen = (BlankScreen1)dat.GetEnumValue(typeof(BlankScreen1), false); break;
+                case ProjectorCommand.BlankScreen: this.BlankScreen = (BlankScreen1)dat.GetEnumValue(typeof(BlankScreen1), false); break;
                 case ProjectorCommand.SET_MOTION_FLUENCY_PICTURE: this.SmearReduction = (SmearReduction)dat.GetEnumValue(typeof(SmearReduction), false); break;
                 case ProjectorCommand.SET_OUTPUT_FRAMERATE_H: this.OutputFramerate = (OutputFramerate)dat.GetEnumValue(typeof(OutputFramerate), false); break;
                 case ProjectorCommand.HDMI_EQ: this.HdmiEQ = (HdmiEQ)dat.GetEnumValue(typeof(HdmiEQ), false); break;
                 case ProjectorCommand.SET_SCREEN_SETTING: this.ScreenSetting = (ScreenSetting)dat.GetEnumValue(typeof(ScreenSetting), false); break;
                 case ProjectorCommand.SET_STANDBY_PERIODS: this.StandbyPeriod = (StandbyPeriod)dat.GetEnumValue(typeof(StandbyPeriod), false); break;
-                case ProjectorCommand.INSTANT_START_UP: this.InstantStartup = dat.GetBoolValue(); break;
+                case ProjectorCommand.InstantStartup: this.InstantStartup = dat.GetBoolValue(); break;
                 case ProjectorCommand.SET_KEYPAD_BACKLIGHT: this.KeyBacklight = dat.GetBoolValue(); break;
                 case ProjectorCommand.SET_BACKGROUND_COLOR: this.ProjectorColor = (ProjectorColor)dat.GetEnumValue(typeof(ProjectorColor), false); break;
 
@@ -1160,7 +1160,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.POWER: this.Power = dat.GetBoolValue(); break;
                 // This assigns Shutter through PictureMute.
                 case ProjectorCommand.AVMUTE: this.PictureMute = dat.GetBoolValue(); break;
-                case ProjectorCommand.PIC_MUTE_CONFIG: this.PicMuteConfig = (PicMuteConfig)dat.GetEnumValue(typeof(PicMuteConfig), false); break;
+                case ProjectorCommand.PicMuteConfig: this.PicMuteConfig = (PicMuteConfig)dat.GetEnumValue(typeof(PicMuteConfig), false); break;
                 case ProjectorCommand.SET_AUTO_POWER_ON: this.AutoPowerOn = dat.GetBoolValue(); break;
                 case ProjectorCommand.SET_NO_SIGNAL_AUTO_POWER_OFF: this.AutoPowerOff = (AutoPowerOff)dat.GetEnumValue(typeof(AutoPowerOff), false); break;
                 case ProjectorCommand.SET_SCHEDULE_POWER: this.SchedulePower = dat.GetBoolValue(); break;
@@ -1188,9 +1188,9 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.SET_REMOCON_DEVICE_CODE_VALUE: this.IRCode = dat.GetIntegerValue(); break;
 
                 // Operation
-                case ProjectorCommand.SET_HOTKEY1: this.HotKey1 = (HotKey)dat.GetEnumValue(typeof(HotKey), false); break;
-                case ProjectorCommand.SET_HOTKEY2: this.HotKey2 = (HotKey)dat.GetEnumValue(typeof(HotKey), false); break;
-                case ProjectorCommand.SET_HOTKEY3: this.HotKey3 = (HotKey)dat.GetEnumValue(typeof(HotKey), false); break;
+                case ProjectorCommand.SET_HOTKEY_1: this.HotKey1 = (HotKey)dat.GetEnumValue(typeof(HotKey), false); break;
+                case ProjectorCommand.SET_HOTKEY_2: this.HotKey2 = (HotKey)dat.GetEnumValue(typeof(HotKey), false); break;
+                case ProjectorCommand.SET_HOTKEY_3: this.HotKey3 = (HotKey)dat.GetEnumValue(typeof(HotKey), false); break;
                 case ProjectorCommand.SET_PJ_OSD_LANGUAGE: this.OSDLanguageUFT = (OSDLanguageUFT)dat.GetEnumValue(typeof(OSDLanguageUFT), false); break;
                 case ProjectorCommand.SET_PJ_OSD_POSITION: this.OSDMenuPosition = (OSDMenuPosition)dat.GetEnumValue(typeof(OSDMenuPosition), false); break;
                 case ProjectorCommand.SET_PJ_OSD_DISPLAY: this.OSDTimer = (OSDTimer)dat.GetEnumValue(typeof(OSDTimer), false); break;
@@ -1199,22 +1199,22 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 // change any other property here.
                 case ProjectorCommand.SET_PRESET_DATA: this.RecallPreset = (MemoryPreset)dat.GetEnumValue(typeof(MemoryPreset), false); break;
                 // This stores only the number of the chosen save slot.
-                case ProjectorCommand.SAVE_PRESET: this.SavePreset = (MemoryPreset)dat.GetEnumValue(typeof(MemoryPreset), false); break;
+                case ProjectorCommand.SavePreset: this.SavePreset = (MemoryPreset)dat.GetEnumValue(typeof(MemoryPreset), false); break;
 
                 // LAN
-                case ProjectorCommand.LAN_DHCP: this.LanDHCP = dat.GetBoolValue(); break;
-                case ProjectorCommand.LAN_IP: this.LanIP = dat.GetStringValue(); break;
-                case ProjectorCommand.LAN_SUBNETMASK: this.LanSubnet = dat.GetStringValue(); break;
+                case ProjectorCommand.LanDHCP: this.LanDHCP = dat.GetBoolValue(); break;
+                case ProjectorCommand.LanIP: this.LanIP = dat.GetStringValue(); break;
+                case ProjectorCommand.LanSubnetMask: this.LanSubnet = dat.GetStringValue(); break;
                 case ProjectorCommand.LAN_DEFAULTGATEWAY: this.LanGateway = dat.GetStringValue(); break;
-                case ProjectorCommand.LAN_DNSSERVER: this.LanDNS = dat.GetStringValue(); break;
+                case ProjectorCommand.LanDnsServer: this.LanDNS = dat.GetStringValue(); break;
 
                 // Information
-                case ProjectorCommand.SOFTWARE_VERSION: this.SoftwareVer = dat.GetStringValue(); break;
-                case ProjectorCommand.SOFTWARE_VERSION1: this.SoftwareVer1 = dat.GetStringValue(); break;
-                case ProjectorCommand.SOFTWARE_VERSION2: this.SoftwareVer2 = dat.GetStringValue(); break;
-                case ProjectorCommand.SOFTWARE_VERSION3: this.SoftwareVer3 = dat.GetStringValue(); break;
+                case ProjectorCommand.SoftwareVersion: this.SoftwareVer = dat.GetStringValue(); break;
+                case ProjectorCommand.SoftwareVersion1: this.SoftwareVer1 = dat.GetStringValue(); break;
+                case ProjectorCommand.SoftwareVersion2: this.SoftwareVer2 = dat.GetStringValue(); break;
+                case ProjectorCommand.SoftwareVersion3: this.SoftwareVer3 = dat.GetStringValue(); break;
                 case ProjectorCommand.INPUT_SOURCE: this.ActiveSource = dat.GetStringValue(); break;
-                case ProjectorCommand.INPUT_RESOLUTION: this.Signal = dat.GetStringValue(); break;
+                case ProjectorCommand.InputResolution: this.Signal = dat.GetStringValue(); break;
                 case ProjectorCommand.INPUT_HREFRESH: this.HRefresh = dat.GetStringValue(); break;
                 case ProjectorCommand.INPUT_VREFRESH: this.VRefresh = dat.GetStringValue(); break;
                 case ProjectorCommand.INPUT_CLOCKFREQ: this.PixelClock = dat.GetStringValue(); break;
@@ -1227,12 +1227,12 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.PANEL_RESOLUTION_X: this.ResolutionX = dat.GetStringValue(); break;
                 case ProjectorCommand.PANEL_RESOLUTION_Y: this.ResolutionY = dat.GetStringValue(); break;
                 case ProjectorCommand.POWERIN_TEMP: this.PowerInTemp = dat.GetStringValue(); break;
-                case ProjectorCommand.DMD_TEMP: this.DmdTemp = dat.GetStringValue(); break;
+                case ProjectorCommand.DMDTemp: this.DmdTemp = dat.GetStringValue(); break;
                 case ProjectorCommand.SPEED_PUMP1: this.Pump1Speed = dat.GetStringValue(); break;
                 case ProjectorCommand.SPEED_PUMP2: this.Pump2Speed = dat.GetStringValue(); break;
                 case ProjectorCommand.SPEED_PUMP3: this.Pump3Speed = dat.GetStringValue(); break;
-                case ProjectorCommand.ERROR_STATUS: this.ErrorStatus = (ErrorStatus)dat.GetEnumValue(typeof(ErrorStatus), false); break;
-                case ProjectorCommand.ERROR_CODE: this.ErrorCode = dat.GetIntegerValue(); break;
+                case ProjectorCommand.ErrorStatus: this.ErrorStatus = (ErrorStatus)dat.GetEnumValue(typeof(ErrorStatus), false); break;
+                case ProjectorCommand.ErrorCode: this.ErrorCode = dat.GetIntegerValue(); break;
 
                 // MLS Colour and Lens
                 case ProjectorCommand.GAMUT_TABLE_NUMBER: this.GamutTable = (GamutMLS)dat.GetEnum(typeof(GamutMLS)); break;
@@ -1278,7 +1278,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             {
                 // Input
                 case ProjectorCommand.SET_INPUT_HDMI1: packet.SetValue((int)this.Input); break;
-                case ProjectorCommand.TEST_PATTERN: packet.SetValue((int)this.TestPattern); break;
+                case ProjectorCommand.TestPattern: packet.SetValue((int)this.TestPattern); break;
                 // Booleans for these commands go out as 0 or 1.
                 case ProjectorCommand.SET_AUTO_INPUT_SEARCH_DETECTID: packet.SetValue01(this.AutoSource); break;
                 case ProjectorCommand.SET_HDR_HDMI: packet.SetValue((int)this.EdidModeHdmi); break;
@@ -1288,22 +1288,22 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
                 // Image
                 case ProjectorCommand.GAMMA: packet.SetValue((int)this.Gamma); break;
-                case ProjectorCommand.HDR: packet.SetValue((int)this.Hdr); break;
-                case ProjectorCommand.BRIGHTNESS: packet.SetValue(this.Brightness); break;
-                case ProjectorCommand.CONTRAST: packet.SetValue(this.Contrast); break;
-                case ProjectorCommand.SATURATION: packet.SetValue(this.Saturation); break;
-                case ProjectorCommand.HUE: packet.SetValue(this.Hue); break;
-                case ProjectorCommand.SHARPNESS: packet.SetValue(this.Sharpness); break;
+                case ProjectorCommand.Hdr: packet.SetValue((int)this.Hdr); break;
+                case ProjectorCommand.Brightness: packet.SetValue(this.Brightness); break;
+                case ProjectorCommand.Contrast: packet.SetValue(this.Contrast); break;
+                case ProjectorCommand.Saturation: packet.SetValue(this.Saturation); break;
+                case ProjectorCommand.Hue: packet.SetValue(this.Hue); break;
+                case ProjectorCommand.Sharpness: packet.SetValue(this.Sharpness); break;
                 case ProjectorCommand.SET_NOISE_REDUCTION: packet.SetValue((int)this.NoiseReductionLevel); break;
-                case ProjectorCommand.FREEZE: packet.SetValue(this.Freeze); break;
+                case ProjectorCommand.Freeze: packet.SetValue(this.Freeze); break;
                 case ProjectorCommand.LIGHT_OUTPUT_SENSOR: packet.SetValue((int)this.SmoothPicture); break;
-                case ProjectorCommand.BRIGHTNESS_CORRECTION: packet.SetValue((int)this.BrightCorrection); break;
+                case ProjectorCommand.BrightnessCorrection: packet.SetValue((int)this.BrightCorrection); break;
                 case ProjectorCommand.SET_DYNAMIC_BLACK: packet.SetValue(this.DynamicBlack); break;
                 case ProjectorCommand.LIGHT_OFF_TIMER_VALUE: packet.SetValue((int)this.LightOffTimer); break;
-                case ProjectorCommand.COLOR_SPACE: packet.SetValue((int)this.ColorSpace); break;
-                case ProjectorCommand.COLOR_MODE: packet.SetValue((int)this.ColorMode); break;
-                case ProjectorCommand.COLOR_MAX: packet.SetValue((int)this.ColorMax); break;
-                case ProjectorCommand.COLOR_TEMP: packet.SetValue((int)this.ColorTemp); break;
+                case ProjectorCommand.ColorSpace: packet.SetValue((int)this.ColorSpace); break;
+                case ProjectorCommand.ColorMode: packet.SetValue((int)this.ColorMode); break;
+                case ProjectorCommand.ColorMax: packet.SetValue((int)this.ColorMax); break;
+                case ProjectorCommand.ColorTemp: packet.SetValue((int)this.ColorTemp); break;
                 case ProjectorCommand.SET_HSG_HUE_RED: packet.SetValue(this.HSGHueRed); break;
                 case ProjectorCommand.SET_HSG_HUE_GREEN: packet.SetValue(this.HSGHueGreen); break;
                 case ProjectorCommand.SET_HSG_HUE_BLUE: packet.SetValue(this.HSGHueBlue); break;
@@ -1378,8 +1378,8 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.TCG_TABLE2_RGB_COMPONENT_WY: packet.SetValueP7(this.Tcgd2Data[CSC_TABLE_SIZE + 1]); break;
 
                 // Config
-                case ProjectorCommand.ASPECT_RATIO: packet.SetValue((int)this.AspectRatio); break;
-                case ProjectorCommand.OVER_SCAN: packet.SetValue((int)this.Overscan); break;
+                case ProjectorCommand.AspectRatio: packet.SetValue((int)this.AspectRatio); break;
+                case ProjectorCommand.Overscan: packet.SetValue((int)this.Overscan); break;
                 case ProjectorCommand.SET_DIGITAL_ZOOM: packet.SetValue(this.DigitalZoom); break;
                 case ProjectorCommand.SET_DIGITAL_ZOOM_PAN: packet.SetValue(this.DigitalZoomPan); break;
                 case ProjectorCommand.SET_DIGITAL_ZOOM_SCAN: packet.SetValue(this.DigitalZoomScan); break;
@@ -1388,15 +1388,15 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.SET_BLANK_L: packet.SetValue(this.BlankingL); break;
                 case ProjectorCommand.SET_BLANK_R: packet.SetValue(this.BlankingR); break;
                 case ProjectorCommand.SET_PROJECTION_METHOD: packet.SetValue((int)this.Orientation); break;
-                case ProjectorCommand.ALTITUDE_SETTING: packet.SetValue((int)this.Altitude); break;
+                case ProjectorCommand.AltitudeSetting: packet.SetValue((int)this.Altitude); break;
                 case ProjectorCommand.DISPLAY_BOOTLOGO: packet.SetValue((int)this.StartupLogo); break;
-                case ProjectorCommand.BLANK_SCREEN: packet.SetValue((int)this.BlankScreen); break;
+                case ProjectorCommand.BlankScreen: packet.SetValue((int)this.BlankScreen); break;
                 case ProjectorCommand.SET_MOTION_FLUENCY_PICTURE: packet.SetValue((int)this.SmearReduction); break;
                 case ProjectorCommand.SET_OUTPUT_FRAMERATE_H: packet.SetValue((int)this.OutputFramerate); break;
                 case ProjectorCommand.HDMI_EQ: packet.SetValue((int)this.HdmiEQ); break;
                 case ProjectorCommand.SET_SCREEN_SETTING: packet.SetValue((int)this.ScreenSetting); break;
                 case ProjectorCommand.SET_STANDBY_PERIODS: packet.SetValue((int)this.StandbyPeriod); break;
-                case ProjectorCommand.INSTANT_START_UP: packet.SetValue01(this.InstantStartup); break;
+                case ProjectorCommand.InstantStartup: packet.SetValue01(this.InstantStartup); break;
                 case ProjectorCommand.SET_KEYPAD_BACKLIGHT: packet.SetValue01(this.KeyBacklight); break;
                 case ProjectorCommand.SET_BACKGROUND_COLOR: packet.SetValue((int)this.ProjectorColor); break;
                 case ProjectorCommand.SET_AUTO_POWER_ON: packet.SetValue01(this.AutoPowerOn); break;
@@ -1418,28 +1418,28 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.SET_REMOCON_DEVICE_CODE_SELECTION: packet.SetValue(this.IREnable); break;
                 case ProjectorCommand.SET_REMOCON_DEVICE_CODE_VALUE: packet.SetValue(this.IRCode); break;
 
-                case ProjectorCommand.SET_HOTKEY1: packet.SetValue((int)this.HotKey1); break;
-                case ProjectorCommand.SET_HOTKEY2: packet.SetValue((int)this.HotKey2); break;
-                case ProjectorCommand.SET_HOTKEY3: packet.SetValue((int)this.HotKey3); break;
+                case ProjectorCommand.SET_HOTKEY_1: packet.SetValue((int)this.HotKey1); break;
+                case ProjectorCommand.SET_HOTKEY_2: packet.SetValue((int)this.HotKey2); break;
+                case ProjectorCommand.SET_HOTKEY_3: packet.SetValue((int)this.HotKey3); break;
                 case ProjectorCommand.SET_PJ_OSD_LANGUAGE: packet.SetValue((int)this.OSDLanguageUFT); break;
                 case ProjectorCommand.SET_PJ_OSD_POSITION: packet.SetValue((int)this.OSDMenuPosition); break;
                 case ProjectorCommand.SET_PJ_OSD_DISPLAY: packet.SetValue((int)this.OSDTimer); break;
                 case ProjectorCommand.SET_SCREEN_ROTATED: packet.SetValue((int)this.OSDRotation); break;
                 case ProjectorCommand.SET_PRESET_DATA: packet.SetValue((int)this.RecallPreset); break;
-                case ProjectorCommand.SAVE_PRESET: packet.SetValue((int)this.SavePreset); break;
-                case ProjectorCommand.LAN_DHCP: packet.SetValue(this.LanDHCP); break;
-                case ProjectorCommand.LAN_IP: packet.SetValue(this.LanIP); break;
-                case ProjectorCommand.LAN_SUBNETMASK: packet.SetValue(this.LanSubnet); break;
+                case ProjectorCommand.SavePreset: packet.SetValue((int)this.SavePreset); break;
+                case ProjectorCommand.LanDHCP: packet.SetValue(this.LanDHCP); break;
+                case ProjectorCommand.LanIP: packet.SetValue(this.LanIP); break;
+                case ProjectorCommand.LanSubnetMask: packet.SetValue(this.LanSubnet); break;
                 case ProjectorCommand.LAN_DEFAULTGATEWAY: packet.SetValue(this.LanGateway); break;
-                case ProjectorCommand.LAN_DNSSERVER: packet.SetValue(this.LanDNS); break;
-                case ProjectorCommand.MAC_ADDRESS: packet.SetValue(this.MAC); break;
-                case ProjectorCommand.MODEL_TYPE:         packet.SetValue(this.ModelName); break;
-                case ProjectorCommand.SERIAL_NO:            packet.SetValue(this.SerialNo); break;
-                case ProjectorCommand.SOFTWARE_VERSION:       packet.SetValue(this.SoftwareVer); break;
-                case ProjectorCommand.SOFTWARE_VERSION1:      packet.SetValue(this.SoftwareVer1); break;
-                case ProjectorCommand.SOFTWARE_VERSION2:      packet.SetValue(this.SoftwareVer2); break;
-                case ProjectorCommand.SOFTWARE_VERSION3:      packet.SetValue(this.SoftwareVer3); break;
-                case ProjectorCommand.INPUT_RESOLUTION:         packet.SetValue(this.Signal); break;
+                case ProjectorCommand.LanDnsServer: packet.SetValue(this.LanDNS); break;
+                case ProjectorCommand.MacAddress: packet.SetValue(this.MAC); break;
+                case ProjectorCommand.ModelType:         packet.SetValue(this.ModelName); break;
+                case ProjectorCommand.SerialNo:            packet.SetValue(this.SerialNo); break;
+                case ProjectorCommand.SoftwareVersion:       packet.SetValue(this.SoftwareVer); break;
+                case ProjectorCommand.SoftwareVersion1:      packet.SetValue(this.SoftwareVer1); break;
+                case ProjectorCommand.SoftwareVersion2:      packet.SetValue(this.SoftwareVer2); break;
+                case ProjectorCommand.SoftwareVersion3:      packet.SetValue(this.SoftwareVer3); break;
+                case ProjectorCommand.InputResolution:         packet.SetValue(this.Signal); break;
                 case ProjectorCommand.INPUT_SOURCE:             packet.SetValue(this.ActiveSource); break;
                 case ProjectorCommand.INPUT_HREFRESH:           packet.SetValue(this.HRefresh); break;
                 case ProjectorCommand.INPUT_VREFRESH:           packet.SetValue(this.VRefresh); break;
@@ -1454,7 +1454,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.PANEL_RESOLUTION_Y:         packet.SetValue(this.ResolutionY); break;
                 case ProjectorCommand.POWER: packet.SetValue01(this.Power); break;
                 case ProjectorCommand.AVMUTE: packet.SetValue01(this.PictureMute); break;
-                case ProjectorCommand.PIC_MUTE_CONFIG: packet.SetValue((int)this.PicMuteConfig); break;
+                case ProjectorCommand.PicMuteConfig: packet.SetValue((int)this.PicMuteConfig); break;
                 case ProjectorCommand.WARMING_UP: packet.SetValueTF(this.FactoryProtect); break;
                 case ProjectorCommand.GAMUT_TABLE_NUMBER: packet.SetValue((int)this.GamutTable); break;
                 // The CSC preset is sent as its enum name, not as its number.
@@ -1470,15 +1470,15 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                     packet.SetValue(str);
                     break;
                 case ProjectorCommand.POWERIN_TEMP:    packet.SetValue(this.PowerInTemp); break;
-                case ProjectorCommand.DMD_TEMP:        packet.SetValue(this.DmdTemp); break;
+                case ProjectorCommand.DMDTemp:        packet.SetValue(this.DmdTemp); break;
                 case ProjectorCommand.SPEED_PUMP1:      packet.SetValue(this.Pump1Speed); break;
                 case ProjectorCommand.SPEED_PUMP2:      packet.SetValue(this.Pump2Speed); break;
                 case ProjectorCommand.SPEED_PUMP3:      packet.SetValue(this.Pump3Speed); break;
-                case ProjectorCommand.ERROR_STATUS:     packet.SetValue((int)this.ErrorStatus); break;
-                case ProjectorCommand.ERROR_CODE:       packet.SetValue(this.ErrorCode); break;
+                case ProjectorCommand.ErrorStatus:     packet.SetValue((int)this.ErrorStatus); break;
+                case ProjectorCommand.ErrorCode:       packet.SetValue(this.ErrorCode); break;
 
                 case ProjectorCommand.COLOR_TEMPERATURE_GAIN_RESET: ResetGainsLifts(); break;
-                case ProjectorCommand.HSG_RESET:                    ResetHSG(); break;
+                case ProjectorCommand.HSGReset:                    ResetHSG(); break;
                 case ProjectorCommand.SET_DIGITAL_ZOOM_SET_RESET:   ResetDigiZoom(); break;
                 case ProjectorCommand.SET_BLANKING_RESET:           ResetBlanking(); break;
                 case ProjectorCommand.SET_REMOCON_DEVICE_CODE_RESET:  ResetIR(); break;

@@ -39,7 +39,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
             // Entries typed by an enum pass no minimum, maximum or default. The allowed values
             // come from the enum type itself.
-            parameters[ProjectorCommand.InputSource] = new ParameterInfo(CommandCategory.VideoInput, ProjectorCommand.InputSource, typeof(InputMLS4K), "Input source", ParameterFlags.VisibleInGui);
+            parameters[ProjectorCommand.INPUT_SOURCE] = new ParameterInfo(CommandCategory.VideoInput, ProjectorCommand.INPUT_SOURCE, typeof(InputMLS4K), "Input source", ParameterFlags.VisibleInGui);
             parameters[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.VideoInput, ProjectorCommand.TestPattern, typeof(TestPatternMLS4K), "Test Pattern", ParameterFlags.VisibleInGui);
             parameters[ProjectorCommand.AutoSource] = new ParameterInfo(CommandCategory.VideoInput, ProjectorCommand.AutoSource, typeof(bool), "Auto Source", ParameterFlags.VisibleInGui);
             // EDID HDMI
@@ -129,24 +129,24 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
             // The colour-effect entries all use 0 to 1000 with default 500, the exact midpoint of
             // 1001 values.
-            parameters[ProjectorCommand.RedHue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.RedHue, typeof(int), "Red Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.GreenHue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.GreenHue, typeof(int), "Green Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.BlueHue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.BlueHue, typeof(int), "Blue Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.CyanHue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.CyanHue, typeof(int), "Cyan Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.MagentaHue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.MagentaHue, typeof(int), "Magenta Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.YellowHue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.YellowHue, typeof(int), "Yellow Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.RedSaturation] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.RedSaturation, typeof(int), "Red Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.GreenSaturation] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.GreenSaturation, typeof(int), "Green Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.BlueSaturation] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.BlueSaturation, typeof(int), "Blue Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.CyanSaturation] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.CyanSaturation, typeof(int), "Cyan Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.MagentaSaturation] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.MagentaSaturation, typeof(int), "Magenta Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.YellowSaturation] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.YellowSaturation, typeof(int), "Yellow Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Red_Hue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Red_Hue, typeof(int), "Red Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Green_Hue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Green_Hue, typeof(int), "Green Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Blue_Hue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Blue_Hue, typeof(int), "Blue Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Cyan_Hue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Cyan_Hue, typeof(int), "Cyan Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Magenta_Hue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Magenta_Hue, typeof(int), "Magenta Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Yellow_Hue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Yellow_Hue, typeof(int), "Yellow Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Red_Saturation] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Red_Saturation, typeof(int), "Red Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Green_Saturation] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Green_Saturation, typeof(int), "Green Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Blue_Saturation] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Blue_Saturation, typeof(int), "Blue Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Cyan_Saturation] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Cyan_Saturation, typeof(int), "Cyan Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Magenta_Saturation] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Magenta_Saturation, typeof(int), "Magenta Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Yellow_Saturation] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Yellow_Saturation, typeof(int), "Yellow Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
             parameters[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.RedGain, typeof(int), "Red Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
             parameters[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.GreenGain, typeof(int), "Green Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
             parameters[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.BlueGain, typeof(int), "Blue Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.CyanGain] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.CyanGain, typeof(int), "Cyan Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.MagentaGain] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.MagentaGain, typeof(int), "Magenta Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.YellowGain] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.YellowGain, typeof(int), "Yellow Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Cyan_Gain] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Cyan_Gain, typeof(int), "Cyan Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Magenta_Gain] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Magenta_Gain, typeof(int), "Magenta Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Yellow_Gain] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Yellow_Gain, typeof(int), "Yellow Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
             parameters[ProjectorCommand.WhiteBalanceRed] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.WhiteBalanceRed, typeof(int), "White Balance Red", 0, 1000, 500, ParameterFlags.DecimalInGui);
             parameters[ProjectorCommand.WhiteBalanceGreen] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.WhiteBalanceGreen, typeof(int), "White Balance Green", 0, 1000, 500, ParameterFlags.DecimalInGui);
             parameters[ProjectorCommand.WhiteBalanceBlue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.WhiteBalanceBlue, typeof(int), "White Balance Blue", 0, 1000, 500, ParameterFlags.DecimalInGui);
@@ -168,15 +168,15 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             // The range -1280 to 1280 gives 2561 values, with default 0 in the centre.
             parameters[ProjectorCommand.DigitalPan] = new ParameterInfo(CommandCategory.ImageCorrect, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -1280, 1280, 0, ParameterFlags.DecimalInGui);
             // The range -720 to 720 gives 1441 values, with default 0 in the centre.
-            parameters[ProjectorCommand.DigitalShift] = new ParameterInfo(CommandCategory.ImageCorrect, ProjectorCommand.DigitalShift, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Digital_shift] = new ParameterInfo(CommandCategory.ImageCorrect, ProjectorCommand.Digital_shift, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.DecimalInGui);
 
             // The blanking entries are integers that carry VisibleInGui rather than DecimalInGui.
             // They are returned by VisibleInGui queries, not DecimalInGui queries. Top and bottom
             // allow 0 to 360, while left and right allow 0 to 534.
-            parameters[ProjectorCommand.TopBlanking] = new ParameterInfo(CommandCategory.ImageCorrect2, ProjectorCommand.TopBlanking, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.VisibleInGui);
-            parameters[ProjectorCommand.BottomBlanking] = new ParameterInfo(CommandCategory.ImageCorrect2, ProjectorCommand.BottomBlanking, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.VisibleInGui);
-            parameters[ProjectorCommand.LeftBlanking] = new ParameterInfo(CommandCategory.ImageCorrect2, ProjectorCommand.LeftBlanking, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.VisibleInGui);
-            parameters[ProjectorCommand.RightBlanking] = new ParameterInfo(CommandCategory.ImageCorrect2, ProjectorCommand.RightBlanking, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.VisibleInGui);
+            parameters[ProjectorCommand.Top_Blanking] = new ParameterInfo(CommandCategory.ImageCorrect2, ProjectorCommand.Top_Blanking, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.VisibleInGui);
+            parameters[ProjectorCommand.Bottom_Blanking] = new ParameterInfo(CommandCategory.ImageCorrect2, ProjectorCommand.Bottom_Blanking, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.VisibleInGui);
+            parameters[ProjectorCommand.Left_Blanking] = new ParameterInfo(CommandCategory.ImageCorrect2, ProjectorCommand.Left_Blanking, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.VisibleInGui);
+            parameters[ProjectorCommand.Right_Blanking] = new ParameterInfo(CommandCategory.ImageCorrect2, ProjectorCommand.Right_Blanking, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.VisibleInGui);
 
             parameters[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.System, ProjectorCommand.Orientation, typeof(Orientation), "Orientation", ParameterFlags.VisibleInGui);
             // High Altitude is an enum setting in System. It is separate from the read-only
@@ -220,20 +220,20 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             parameters[ProjectorCommand.Time] = new ParameterInfo(CommandCategory.Timer, ProjectorCommand.Time, typeof(string), "Time", ParameterFlags.VisibleInGui);
             // Timezone allows -11 to 12, which is 24 whole values with default 0. Only whole
             // numbers fit this int range.
-            parameters[ProjectorCommand.Timezone] = new ParameterInfo(CommandCategory.Timer, ProjectorCommand.Timezone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.VisibleInGui);
+            parameters[ProjectorCommand.TimeZone] = new ParameterInfo(CommandCategory.Timer, ProjectorCommand.TimeZone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.VisibleInGui);
 
-            parameters[ProjectorCommand.IrEnable] = new ParameterInfo(CommandCategory.IR, ProjectorCommand.IrEnable, typeof(bool), "IR Enable", ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.IREnable] = new ParameterInfo(CommandCategory.IR, ProjectorCommand.IREnable, typeof(bool), "IR Enable", ParameterFlags.DecimalInGui);
             // IR Code allows 0 to 99, which is 100 values with default 0.
-            parameters[ProjectorCommand.IrCode] = new ParameterInfo(CommandCategory.IR, ProjectorCommand.IrCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.IRCode] = new ParameterInfo(CommandCategory.IR, ProjectorCommand.IRCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.DecimalInGui);
 
             parameters[ProjectorCommand.Hotkey1] = new ParameterInfo(CommandCategory.Hotkey, ProjectorCommand.Hotkey1, typeof(HotKey), "Hotkey 1", ParameterFlags.VisibleInGui);
             parameters[ProjectorCommand.Hotkey2] = new ParameterInfo(CommandCategory.Hotkey, ProjectorCommand.Hotkey2, typeof(HotKey), "Hotkey 2", ParameterFlags.VisibleInGui);
             parameters[ProjectorCommand.Hotkey3] = new ParameterInfo(CommandCategory.Hotkey, ProjectorCommand.Hotkey3, typeof(HotKey), "Hotkey 3", ParameterFlags.VisibleInGui);
 
-            parameters[ProjectorCommand.OsdLanguage] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OsdLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.OsdPosition] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OsdPosition, typeof(OSDMenuPosition), "Position", ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.OsdTimer] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OsdTimer, typeof(OSDTimer), "Timer", ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.OsdRotation] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OsdRotation, typeof(OSDRotation), "Rotation", ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.OSD_Position] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSD_Position, typeof(OSDMenuPosition), "Position", ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTimer, typeof(OSDTimer), "Timer", ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.OSDRotation] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDRotation, typeof(OSDRotation), "Rotation", ParameterFlags.DecimalInGui);
 
             // Recall and Save share the MemoryPreset type but differ in flags. Recall is
             // DecimalInGui and Save is DecimalOutGui, so a flag query returns at most one of the
@@ -241,13 +241,13 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             parameters[ProjectorCommand.RecallPreset] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.RecallPreset, typeof(MemoryPreset), "Recall Preset", ParameterFlags.DecimalInGui);
             parameters[ProjectorCommand.SavePreset] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.SavePreset, typeof(MemoryPreset), "Save Preset", ParameterFlags.DecimalOutGui);
 
-            parameters[ProjectorCommand.LanDhcp] = new ParameterInfo(CommandCategory.Network1, ProjectorCommand.LanDhcp, typeof(bool), "Lan DHCP", ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.Network1, ProjectorCommand.LanDHCP, typeof(bool), "Lan DHCP", ParameterFlags.DecimalInGui);
             // Network addresses are held as strings with no range, so the table itself does no
             // validation.
-            parameters[ProjectorCommand.LanIp] = new ParameterInfo(CommandCategory.Network1, ProjectorCommand.LanIp, typeof(string), "Lan IP", ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network1, ProjectorCommand.LanIP, typeof(string), "Lan IP", ParameterFlags.DecimalInGui);
             parameters[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Network1, ProjectorCommand.LanSubnet, typeof(string), "Lan Subnet", ParameterFlags.DecimalInGui);
             parameters[ProjectorCommand.NetGateway] = new ParameterInfo(CommandCategory.Network1, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.NetDns] = new ParameterInfo(CommandCategory.Network1, ProjectorCommand.NetDns, typeof(string), "Net DNS", ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.NetDNS] = new ParameterInfo(CommandCategory.Network1, ProjectorCommand.NetDNS, typeof(string), "Net DNS", ParameterFlags.DecimalInGui);
 
             // The Device entries are all ReadOnly status strings and take no range.
             parameters[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.Device, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.ReadOnly);
@@ -281,7 +281,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
             // The Status3 readings are ints with no range and are all ReadOnly.
             parameters[ProjectorCommand.PowerInTemp] = new ParameterInfo(CommandCategory.Status3, ProjectorCommand.PowerInTemp, typeof(int), "Power In Temp", ParameterFlags.ReadOnly);
-            parameters[ProjectorCommand.DmdTemp] = new ParameterInfo(CommandCategory.Status3, ProjectorCommand.DmdTemp, typeof(int), "DMD Temp", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.DMDTemp] = new ParameterInfo(CommandCategory.Status3, ProjectorCommand.DMDTemp, typeof(int), "DMD Temp", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.WaterPumpSpeed1] = new ParameterInfo(CommandCategory.Status3, ProjectorCommand.WaterPumpSpeed1, typeof(int), "Water Pump Speed1", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.WaterPumpSpeed2] = new ParameterInfo(CommandCategory.Status3, ProjectorCommand.WaterPumpSpeed2, typeof(int), "Water Pump Speed2", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.WaterPumpSpeed3] = new ParameterInfo(CommandCategory.Status3, ProjectorCommand.WaterPumpSpeed3, typeof(int), "Water Pump Speed3", ParameterFlags.ReadOnly);

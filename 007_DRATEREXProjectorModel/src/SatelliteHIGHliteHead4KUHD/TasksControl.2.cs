@@ -439,7 +439,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
         private void buttonResetTCGD2_Click(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.Tcgd2Reset);
+            ExecuteCommand(ProjectorCommand.TCGD2Reset);
             RefreshTaskPane(taskPaneColorMaxTCGD2);
         }
         private void buttonSendMCGD_Click(object sender, EventArgs e)
@@ -461,8 +461,8 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
             ProjectorCommand[] commands =
             {
-                ProjectorCommand.McgdGx, ProjectorCommand.McgdGy, ProjectorCommand.McgdRx, ProjectorCommand.McgdRy, 
-                ProjectorCommand.McgdBx, ProjectorCommand.McgdBy, ProjectorCommand.McgdWx, ProjectorCommand.McgdWy
+                ProjectorCommand.MCGD_GX, ProjectorCommand.MCGD_GY, ProjectorCommand.MCGD_RX, ProjectorCommand.MCGD_RY, 
+                ProjectorCommand.MCGD_BX, ProjectorCommand.MCGD_BY, ProjectorCommand.MCGD_WX, ProjectorCommand.MCGD_WY
             };
             _projector.BeginWriteParameter(commands);
         }
@@ -471,7 +471,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         {
             // Reset uses the same confirmation as a send, since it also changes the MCGD.
             if (MessageBox.Show("Are you sure you want to modify the MCGD for this projector?", "Modify MCGD", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes) return;
-            ExecuteCommand(ProjectorCommand.McgdReset);
+            ExecuteCommand(ProjectorCommand.Mcgdreset);
             RefreshTaskPane(taskPaneColorMaxMCGD);
         }
 

@@ -1,6 +1,5 @@
 namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 {
-	using CustomControls;
 	using System;
 
 	public partial class TasksControl : global::System.Windows.Forms.UserControl, ITasksControl

@@ -81,7 +81,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                     case ProjectorCommand.Gamma:
                         _projector.Gamma = (Gamma2)param.ValueEnum;
                         break;
-                    case ProjectorCommand.HDR:
+                    case ProjectorCommand.Hdr:
                         _projector.Hdr = (Hdr)param.ValueEnum;
                         break;
                     case ProjectorCommand.Brightness:
@@ -380,13 +380,13 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                         break;
 
                     // Hotkey specific
-                    case ProjectorCommand.HotKey1:
+                    case ProjectorCommand.Hotkey1:
                         _projector.HotKey1 = (HotKey)param.Value;
                         break;
-                    case ProjectorCommand.HotKey2:
+                    case ProjectorCommand.Hotkey2:
                         _projector.HotKey2 = (HotKey)param.Value;
                         break;
-                    case ProjectorCommand.HotKey3:
+                    case ProjectorCommand.Hotkey3:
                         _projector.HotKey3 = (HotKey)param.Value;
                         break;
 
@@ -394,7 +394,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                     case ProjectorCommand.OSDLanguageUFT:
                         _projector.OSDLanguageUFT = (OSDLanguageUFT)param.ValueEnum;
                         break;
-                    case ProjectorCommand.OSDMenuPosition:
+                    case ProjectorCommand.OsdMenuPosition:
                         _projector.OSDMenuPosition = (OSDMenuPosition)param.Value;
                         break;
                     case ProjectorCommand.OSDTimer:

@@ -5,7 +5,6 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
     using System.Drawing;
     using System.Windows.Forms;
 
-    using DRATEREX.Projector.Model.Parameters;
     using DRATEREX.Tools;
 
     /// <summary>

@@ -88,7 +88,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramVRefresh.Location = new System.Drawing.Point(2, 348);
             this.paramVRefresh.MultiLineHeight = 23;
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.V_Refresh;
+            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.VRefresh;
             this.paramVRefresh.Size = new System.Drawing.Size(282, 25);
             this.paramVRefresh.TabIndex = 71;
             this.paramVRefresh.TabStop = false;
@@ -106,7 +106,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramHRefresh.Location = new System.Drawing.Point(2, 323);
             this.paramHRefresh.MultiLineHeight = 23;
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.H_Refresh;
+            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.HRefresh;
             this.paramHRefresh.Size = new System.Drawing.Size(282, 25);
             this.paramHRefresh.TabIndex = 70;
             this.paramHRefresh.TabStop = false;
@@ -605,7 +605,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramDmdTemp.Location = new System.Drawing.Point(2, 68);
             this.paramDmdTemp.MultiLineHeight = 23;
             this.paramDmdTemp.Name = "paramDmdTemp";
-            this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemperature;
+            this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DmdTemperature;
             this.paramDmdTemp.Size = new System.Drawing.Size(282, 27);
             this.paramDmdTemp.TabIndex = 12;
             this.paramDmdTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Tools.CommunicationProtocol;
 using System.Drawing;
-using DRATEREX.Tools.CommunicationProtocol.SerialPort;
 
 
 namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD

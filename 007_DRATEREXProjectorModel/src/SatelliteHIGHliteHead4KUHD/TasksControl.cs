@@ -7,11 +7,8 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
    using DRATEREX.Controls;
    using DRATEREX.Tools;
-   using DRATEREX.Tools.Behaviours;
 
-   using Resources;
 
-   [ToolboxItem(false)]
    public partial class TasksControl : UserControl, ITasksControl
 
    {

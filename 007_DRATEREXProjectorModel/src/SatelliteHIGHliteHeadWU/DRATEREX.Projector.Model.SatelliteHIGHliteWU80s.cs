@@ -8,7 +8,7 @@ using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 {
-    public partial class TasksControl : System.Windows.Forms.UserControl, DRATEREX.Tools.ITasksControl
+    public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
         /// <summary>
         /// Top-docked controls stack in reverse add order, so headings are added last.
@@ -217,7 +217,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramOSDRotation.Indent3 = 248;
             this.paramOSDRotation.Location = new System.Drawing.Point(2, 125);
             this.paramOSDRotation.Name = "paramOSDRotation";
-            this.paramOSDRotation.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_ROTATION;
+            this.paramOSDRotation.Parameter = DRATEREX.Tools.ProjectorCommand.OSDRotation;
             this.paramOSDRotation.Size = new System.Drawing.Size(282, 42);
             this.paramOSDRotation.TabIndex = 10;
             this.paramOSDRotation.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
@@ -232,7 +232,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramOSDTimer.Indent3 = 248;
             this.paramOSDTimer.Location = new System.Drawing.Point(2, 97);
             this.paramOSDTimer.Name = "paramOSDTimer";
-            this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_TIMER;
+            this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTimer;
             this.paramOSDTimer.Size = new System.Drawing.Size(282, 28);
             this.paramOSDTimer.TabIndex = 8;
             this.paramOSDTimer.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
@@ -247,7 +247,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 69);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_MENUPOS;
+            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuPos;
             this.paramOSDMenuPos.Size = new System.Drawing.Size(282, 28);
             this.paramOSDMenuPos.TabIndex = 5;
             this.paramOSDMenuPos.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
@@ -261,7 +261,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramOSDLanguage.Indent3 = 248;
             this.paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
             this.paramOSDLanguage.Name = "paramOSDLanguage";
-            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_LANGUAGE;
+            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
             this.paramOSDLanguage.Size = new System.Drawing.Size(282, 28);
             this.paramOSDLanguage.TabIndex = 9;
             this.paramOSDLanguage.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
@@ -424,7 +424,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 41);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_DHCP;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramLanDHCP.TabIndex = 2;
             this.paramLanDHCP.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;

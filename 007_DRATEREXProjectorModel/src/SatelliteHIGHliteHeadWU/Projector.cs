@@ -639,31 +639,31 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
 
       switch (dat.Command)
         {
-        case ProjectorCommand.INPUT:
+        case ProjectorCommand.Input:
           Input = (InputMLS4K)dat.GetEnumValue(typeof(InputMLS4K), false);
           break;
 
-        case ProjectorCommand.TESTPATTERN:
+        case ProjectorCommand.TestPattern:
           TestPattern = (TestPatternMLS4K)dat.GetEnumValue(typeof(TestPatternMLS4K), false);
           break;
 
-        case ProjectorCommand.AUTOSOURCE:
+        case ProjectorCommand.AutoSource:
           AutoSource = dat.GetBoolValue();
           break;
 
-        case ProjectorCommand.EDIDMODE_HDMI:
+        case ProjectorCommand.EdidModeHdmi:
           EdidModeHdmi = (EdidModeHdmi)dat.GetEnumValue(typeof(EdidModeHdmi), false);
           break;
 
-        case ProjectorCommand.EDIDMODE_DP:
+        case ProjectorCommand.EdidModeDp:
           EdidModeDp = (EdidModeHdmi)dat.GetEnumValue(typeof(EdidModeHdmi), false);
           break;
 
-        case ProjectorCommand.EDIDMODE_HDBT:
+        case ProjectorCommand.EdidModeHdbt:
           EdidModeHdbt = (EdidModeHdbt)dat.GetEnumValue(typeof(EdidModeHdbt), false);
           break;
 
-        case ProjectorCommand.LENSLOCK:
+        case ProjectorCommand.LensLock:
           LensLock = dat.GetBoolValue();
           break;
 
@@ -671,87 +671,87 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           Gamma = (Gamma2)dat.GetEnumValue(typeof(Gamma2), false);
           break;
 
-        case ProjectorCommand.HDR:
+        case ProjectorCommand.Hdr:
           Hdr = (Hdr)dat.GetEnumValue(typeof(Hdr), false);
           break;
 
-        case ProjectorCommand.BRIGHTNESS:
+        case ProjectorCommand.Brightness:
           Brightness = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.CONTRAST:
+        case ProjectorCommand.Contrast:
           Contrast = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.SATURATION:
+        case ProjectorCommand.Saturation:
           Saturation = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HUE:
+        case ProjectorCommand.Hue:
           Hue = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.SHARPNESS:
+        case ProjectorCommand.Sharpness:
           Sharpness = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.NOISE_REDUCTION_LEVEL:
+        case ProjectorCommand.NoiseReductionLevel:
           NoiseReductionLevel = (NoiseReduction)dat.GetEnumValue(typeof(NoiseReduction), false);
           break;
 
-        case ProjectorCommand.FREEZE:
+        case ProjectorCommand.Freeze:
           Freeze = dat.GetBoolValue();
           break;
 
-        case ProjectorCommand.DYNAMIC_BLACK:
+        case ProjectorCommand.DynamicBlack:
           DynamicBlack = dat.GetBoolValue();
           break;
 
-        case ProjectorCommand.BRIGHTNESSCORRECTION:
+        case ProjectorCommand.BrightnessCorrection:
           BrightCorrection = (BrightnessCorrection)dat.GetEnumValue(typeof(BrightnessCorrection), false);
           break;
 
-        case ProjectorCommand.LIGHTOFFTIMER:
+        case ProjectorCommand.LightOffTimer:
           LightOffTimer = (LightOffTimer)dat.GetEnumValue(typeof(LightOffTimer), false);
           break;
 
-        case ProjectorCommand.COLORSPACE:
+        case ProjectorCommand.ColorSpace:
           ColorSpace = (ColorSpace)dat.GetEnumValue(typeof(ColorSpace), false);
           break;
 
-        case ProjectorCommand.COLORMODE:
+        case ProjectorCommand.ColorMode:
           ColorMode = (ColorMode)dat.GetEnumValue(typeof(ColorMode), false);
           break;
 
-        case ProjectorCommand.COLORMAX:
+        case ProjectorCommand.ColorMax:
           ColorMax = (ColorMax2)dat.GetEnumValue(typeof(ColorMax2), false);
           break;
 
-        case ProjectorCommand.COLORTEMP:
+        case ProjectorCommand.ColorTemp:
           ColorTemp = (ColorTemp)dat.GetEnumValue(typeof(ColorTemp), false);
           break;
 
-        case ProjectorCommand.HSG_HUE_RED:
+        case ProjectorCommand.HSGHueRed:
           HSGHueRed = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_HUE_GREEN:
+        case ProjectorCommand.HSGHueGreen:
           HSGHueGreen = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_HUE_BLUE:
+        case ProjectorCommand.HSGHueBlue:
           HSGHueBlue = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_HUE_CYAN:
+        case ProjectorCommand.HSGHueCyan:
           HSGHueCyan = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_HUE_MAGENTA:
+        case ProjectorCommand.HSGHueMagenta:
           HSGHueMagenta = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_HUE_YELLOW:
+        case ProjectorCommand.HSGHueYellow:
           HSGHueYellow = dat.GetIntegerValue();
           break;
 
@@ -779,27 +779,27 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           HSGSaturationYellow = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_GAIN_RED:
+        case ProjectorCommand.HSGGainRed:
           HSGGainRed = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_GAIN_GREEN:
+        case ProjectorCommand.HSGGainGreen:
           HSGGainGreen = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_GAIN_BLUE:
+        case ProjectorCommand.HSGGainBlue:
           HSGGainBlue = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_GAIN_CYAN:
+        case ProjectorCommand.HSGGainCyan:
           HSGGainCyan = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_GAIN_MAGENTA:
+        case ProjectorCommand.HSGGainMagenta:
           HSGGainMagenta = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_GAIN_YELLOW:
+        case ProjectorCommand.HSGGainYellow:
           HSGGainYellow = dat.GetIntegerValue();
           break;
 
@@ -815,27 +815,27 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           HSGWhiteBalanceBlue = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.LIFT_RED:
+        case ProjectorCommand.LiftRed:
           RedLift = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.LIFT_GREEN:
+        case ProjectorCommand.LiftGreen:
           GreenLift = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.LIFT_BLUE:
+        case ProjectorCommand.LiftBlue:
           BlueLift = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.GAIN_RED:
+        case ProjectorCommand.GainRed:
           RedGain = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.GAIN_GREEN:
+        case ProjectorCommand.GainGreen:
           GreenGain = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.GAIN_BLUE:
+        case ProjectorCommand.GainBlue:
           BlueGain = dat.GetIntegerValue();
           break;
 
@@ -879,11 +879,11 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           Tcgd1Data[1] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD1_RED_X:
+        case ProjectorCommand.TCGD1RedX:
           Tcgd1Data[2] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD1_RED_Y:
+        case ProjectorCommand.TCGD1RedY:
           Tcgd1Data[3] = dat.GetValueP7();
           break;
 
@@ -935,11 +935,11 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           Tcgd2Data[1] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD2_RED_X:
+        case ProjectorCommand.TCGD2RedX:
           Tcgd2Data[2] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD2_RED_Y:
+        case ProjectorCommand.TCGD2RedY:
           Tcgd2Data[3] = dat.GetValueP7();
           break;
 
@@ -983,11 +983,11 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           Tcgd2Data[13] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.ASPECT_RATIO:
+        case ProjectorCommand.AspectRatio:
           AspectRatio = (AspectRatio)dat.GetEnumValue(typeof(AspectRatio), false);
           break;
 
-        case ProjectorCommand.OVERSCAN:
+        case ProjectorCommand.Overscan:
           Overscan = (Overscan)dat.GetEnumValue(typeof(Overscan), false);
           break;
 
@@ -995,27 +995,27 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           DigitalZoom = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.DIG_ZOOM_PAN:
+        case ProjectorCommand.DigZoomPan:
           DigitalZoomPan = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.DIG_ZOOM_SCAN:
+        case ProjectorCommand.DigZoomScan:
           DigitalZoomScan = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.BLANKING_TOP:
+        case ProjectorCommand.BlankingTop:
           BlankingT = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.BLANKING_BOTTOM:
+        case ProjectorCommand.BlankingBottom:
           BlankingB = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.BLANKING_LEFT:
+        case ProjectorCommand.BlankingLeft:
           BlankingL = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.BLANKING_RIGHT:
+        case ProjectorCommand.BlankingRight:
           BlankingR = dat.GetIntegerValue();
           break;
 
@@ -1027,19 +1027,19 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           Altitude = (Altitude3)dat.GetEnumValue(typeof(Altitude3), false);
           break;
 
-        case ProjectorCommand.STARTUP_LOGO:
+        case ProjectorCommand.StartupLogo:
           StartupLogo = (StartupLogo)dat.GetEnumValue(typeof(StartupLogo), false);
           break;
 
-        case ProjectorCommand.BLANK_SCREEN:
+        case ProjectorCommand.BlankScreen:
           BlankScreen = (BlankScreen1)dat.GetEnumValue(typeof(BlankScreen1), false);
           break;
 
-        case ProjectorCommand.SMEARREDUCTION:
+        case ProjectorCommand.SmearReduction:
           SmearReduction = (SmearReduction)dat.GetEnumValue(typeof(SmearReduction), false);
           break;
 
-        case ProjectorCommand.FRAMERATE:
+        case ProjectorCommand.Framerate:
           OutputFramerate = (OutputFramerate)dat.GetEnumValue(typeof(OutputFramerate), false);
           break;
 
@@ -1047,19 +1047,19 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           HdmiEQ = (HdmiEQ)dat.GetEnumValue(typeof(HdmiEQ), false);
           break;
 
-        case ProjectorCommand.SCREENSETTING:
+        case ProjectorCommand.ScreenSetting:
           ScreenSetting = (ScreenSetting)dat.GetEnumValue(typeof(ScreenSetting), false);
           break;
 
-        case ProjectorCommand.STANDBYPERIOD:
+        case ProjectorCommand.StandbyPeriod:
           StandbyPeriod = (StandbyPeriod)dat.GetEnumValue(typeof(StandbyPeriod), false);
           break;
 
-        case ProjectorCommand.INSTANTSTARTUP:
+        case ProjectorCommand.InstantStartup:
           InstantStartup = dat.GetBoolValue();
           break;
 
-        case ProjectorCommand.KEYBACKLIGHT:
+        case ProjectorCommand.KeyBacklight:
           KeyBacklight = dat.GetBoolValue();
           break;
 
@@ -1073,7 +1073,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           Power = dat.GetBoolValue();
           break;
 
-        case ProjectorCommand.PICTURE_MUTE:
+        case ProjectorCommand.PictureMute:
           // PictureMute forwards to Shutter, so the head's picture mute state is stored as the
           // shutter state.
           PictureMute = dat.GetBoolValue();
@@ -1091,75 +1091,75 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           AutoPowerOff = (AutoPowerOff)dat.GetEnumValue(typeof(AutoPowerOff), false);
           break;
 
-        case ProjectorCommand.SCHEDULE_POWER:
+        case ProjectorCommand.SchedulePower:
           SchedulePower = dat.GetBoolValue();
           break;
 
-        case ProjectorCommand.SCHEDULE1ONDAY:
+        case ProjectorCommand.Schedule1OnDay:
           // A schedule day value that fails to parse comes back null, and the ?? keeps the
           // previous value instead of storing null. The same pattern holds for the time and date
           // cases below.
           Schedule1OnDay = dat.GetDaysValue() ?? Schedule1OnDay;
           break;
 
-        case ProjectorCommand.SCHEDULE1ONTIME:
+        case ProjectorCommand.Schedule1OnTime:
           Schedule1OnTime = dat.GetTimeValue() ?? Schedule1OnTime;
           break;
 
-        case ProjectorCommand.SCHEDULE1OFFDAY:
+        case ProjectorCommand.Schedule1OffDay:
           Schedule1OffDay = dat.GetDaysValue() ?? Schedule1OffDay;
           break;
 
-        case ProjectorCommand.SCHEDULE1OFFTIME:
+        case ProjectorCommand.Schedule1OffTime:
           Schedule1OffTime = dat.GetTimeValue() ?? Schedule1OffTime;
           break;
 
-        case ProjectorCommand.SCHEDULE2ONDAY:
+        case ProjectorCommand.Schedule2OnDay:
           Schedule2OnDay = dat.GetDaysValue() ?? Schedule2OnDay;
           break;
 
-        case ProjectorCommand.SCHEDULE2ONTIME:
+        case ProjectorCommand.Schedule2OnTime:
           Schedule2OnTime = dat.GetTimeValue() ?? Schedule2OnTime;
           break;
 
-        case ProjectorCommand.SCHEDULE2OFFDAY:
+        case ProjectorCommand.Schedule2OffDay:
           Schedule2OffDay = dat.GetDaysValue() ?? Schedule2OffDay;
           break;
 
-        case ProjectorCommand.SCHEDULE2OFFTIME:
+        case ProjectorCommand.Schedule2OffTime:
           Schedule2OffTime = dat.GetTimeValue() ?? Schedule2OffTime;
           break;
 
-        case ProjectorCommand.DATE:
+        case ProjectorCommand.Date:
           // A date that fails to parse leaves the stored date unchanged.
           Date = dat.GetDateValue() ?? Date;
           break;
 
-        case ProjectorCommand.TIME:
+        case ProjectorCommand.Time:
           Time = dat.GetTimeValue() ?? Time;
           break;
 
-        case ProjectorCommand.TIMEZONE:
+        case ProjectorCommand.TimeZone:
           TimeZone = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.IR_ENABLE:
+        case ProjectorCommand.IREnable:
           IREnable = dat.GetBoolValue();
           break;
 
-        case ProjectorCommand.IR_CODE:
+        case ProjectorCommand.IRCode:
           IRCode = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HOTKEY1:
+        case ProjectorCommand.Hotkey1:
           HotKey1 = (HotKey)dat.GetEnumValue(typeof(HotKey), false);
           break;
 
-        case ProjectorCommand.HOTKEY2:
+        case ProjectorCommand.Hotkey2:
           HotKey2 = (HotKey)dat.GetEnumValue(typeof(HotKey), false);
           break;
 
-        case ProjectorCommand.HOTKEY3:
+        case ProjectorCommand.Hotkey3:
           HotKey3 = (HotKey)dat.GetEnumValue(typeof(HotKey), false);
           break;
 
@@ -1167,27 +1167,27 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           OSDLanguageUFT = (OSDLanguageUFT)dat.GetEnumValue(typeof(OSDLanguageUFT), false);
           break;
 
-        case ProjectorCommand.MENU_POSITION:
+        case ProjectorCommand.MenuPosition:
           OSDMenuPosition = (OSDMenuPosition)dat.GetEnumValue(typeof(OSDMenuPosition), false);
           break;
 
-        case ProjectorCommand.OSD_TIMER:
+        case ProjectorCommand.OSDTimer:
           OSDTimer = (OSDTimer)dat.GetEnumValue(typeof(OSDTimer), false);
           break;
 
-        case ProjectorCommand.OSD_ROTATION:
+        case ProjectorCommand.OSDRotation:
           OSDRotation = (OSDRotation)dat.GetEnumValue(typeof(OSDRotation), false);
           break;
 
-        case ProjectorCommand.RECALL_PRESET:
+        case ProjectorCommand.RecallPreset:
           RecallPreset = (MemoryPreset)dat.GetEnumValue(typeof(MemoryPreset), false);
           break;
 
-        case ProjectorCommand.SAVE_PRESET:
+        case ProjectorCommand.SavePreset:
           SavePreset = (MemoryPreset)dat.GetEnumValue(typeof(MemoryPreset), false);
           break;
 
-        case ProjectorCommand.LAN_DHCP:
+        case ProjectorCommand.LanDHCP:
           LanDHCP = dat.GetBoolValue();
           break;
 
@@ -1195,7 +1195,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           LanIP = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.SUBNET_MASK:
+        case ProjectorCommand.SubnetMask:
           LanSubnet = dat.GetStringValue();
           break;
 
@@ -1223,23 +1223,23 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           SoftwareVer3 = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.ACTIVESOURCE:
+        case ProjectorCommand.ActiveSource:
           ActiveSource = dat.GetStringValue();
           break;
           
-        case ProjectorCommand.SIGNAL:
+        case ProjectorCommand.Signal:
           Signal = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.HREFRESH:
+        case ProjectorCommand.HRefresh:
           HRefresh = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.VREFRESH:
+        case ProjectorCommand.VRefresh:
           VRefresh = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.PIXELCLOCK:
+        case ProjectorCommand.PixelClock:
           PixelClock = dat.GetStringValue();
           break;
 
@@ -1251,19 +1251,19 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           HdrFormat = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.ATMOS_ALTITUDE:
+        case ProjectorCommand.AtmosAltitude:
           AtmosAltitude = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.ATMOS_PRESSURE:
+        case ProjectorCommand.AtmosPressure:
           AtmosPressure = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.ALTITUDE_INFO:
+        case ProjectorCommand.AltitudeInfo:
           AltitudeInfo = (AltitudeInfo)dat.GetEnumValue(typeof(AltitudeInfo), false);
           break;
 
-        case ProjectorCommand.LASER_POWER_INFO:
+        case ProjectorCommand.LaserPowerInfo:
           LaserPowerInfo = dat.GetStringValue();
           break;
 
@@ -1279,7 +1279,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           PowerInTemp = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.DMD_TEMP:
+        case ProjectorCommand.DMDTemp:
           DmdTemp = dat.GetStringValue();
           break;
 
@@ -1295,11 +1295,11 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           Pump3Speed = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.ERROR_STATUS:
+        case ProjectorCommand.ErrorStatus:
           ErrorStatus = (ErrorStatus)dat.GetEnumValue(typeof(ErrorStatus), false);
           break;
         
-        case ProjectorCommand.ERROR_CODE:
+        case ProjectorCommand.ErrorCode:
           ErrorCode = dat.GetIntegerValue();
           break;
 
@@ -1313,7 +1313,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           CSCPreset = (CSCPresetMLS)dat.GetEnumValue(typeof(CSCPresetMLS), false);
           break;
 
-        case ProjectorCommand.CSC_MATRIX:
+        case ProjectorCommand.CSCMatrix:
           {
           var cscDatum = dat.GetFloatValues(',');
           // Array.Copy needs at least CSC_TABLE_SIZE (12) parsed values in cscDatum. With fewer it
@@ -1352,33 +1352,33 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
 
       switch (packet.Command)
         {
-        case ProjectorCommand.INPUT:
+        case ProjectorCommand.Input:
           packet.SetValue((int)Input);
           break;
 
-        case ProjectorCommand.TESTPATTERN:
+        case ProjectorCommand.TestPattern:
           packet.SetValue((int)TestPattern);
           break;
 
-        case ProjectorCommand.AUTOSOURCE:
+        case ProjectorCommand.AutoSource:
           // SetValue01 encodes the boolean as 0/1. Freeze, DynamicBlack, IREnable and LanDHCP
           // below use the plain SetValue overload instead.
           packet.SetValue01(AutoSource);
           break;
 
-        case ProjectorCommand.EDIDMODE_HDMI:
+        case ProjectorCommand.EdidModeHdmi:
           packet.SetValue((int)EdidModeHdmi);
           break;
 
-        case ProjectorCommand.EDIDMODE_DP:
+        case ProjectorCommand.EdidModeDp:
           packet.SetValue((int)EdidModeDp);
           break;
 
-        case ProjectorCommand.EDIDMODE_HDBT:
+        case ProjectorCommand.EdidModeHdbt:
           packet.SetValue((int)EdidModeHdbt);
           break;
 
-        case ProjectorCommand.LENSLOCK:
+        case ProjectorCommand.LensLock:
           packet.SetValue01(LensLock);
           break;
 
@@ -1386,87 +1386,87 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue((int)Gamma);
           break;
 
-        case ProjectorCommand.HDR:
+        case ProjectorCommand.Hdr:
           packet.SetValue((int)Hdr);
           break;
 
-        case ProjectorCommand.BRIGHTNESS:
+        case ProjectorCommand.Brightness:
           packet.SetValue(Brightness);
           break;
 
-        case ProjectorCommand.CONTRAST:
+        case ProjectorCommand.Contrast:
           packet.SetValue(Contrast);
           break;
 
-        case ProjectorCommand.SATURATION:
+        case ProjectorCommand.Saturation:
           packet.SetValue(Saturation);
           break;
 
-        case ProjectorCommand.HUE:
+        case ProjectorCommand.Hue:
           packet.SetValue(Hue);
           break;
 
-        case ProjectorCommand.SHARPNESS:
+        case ProjectorCommand.Sharpness:
           packet.SetValue(Sharpness);
           break;
 
-        case ProjectorCommand.NOISE_REDUCTION_LEVEL:
+        case ProjectorCommand.NoiseReductionLevel:
           packet.SetValue((int)NoiseReductionLevel);
           break;
 
-        case ProjectorCommand.FREEZE:
+        case ProjectorCommand.Freeze:
           packet.SetValue(Freeze);
           break;
 
-        case ProjectorCommand.BRIGHTNESSCORRECTION:
+        case ProjectorCommand.BrightnessCorrection:
           packet.SetValue((int)BrightCorrection);
           break;
 
-        case ProjectorCommand.DYNAMIC_BLACK:
+        case ProjectorCommand.DynamicBlack:
           packet.SetValue(DynamicBlack);
           break;
 
-        case ProjectorCommand.LIGHTOFFTIMER:
+        case ProjectorCommand.LightOffTimer:
           packet.SetValue((int)LightOffTimer);
           break;
 
-        case ProjectorCommand.COLORSPACE:
+        case ProjectorCommand.ColorSpace:
           packet.SetValue((int)ColorSpace);
           break;
 
-        case ProjectorCommand.COLORMODE:
+        case ProjectorCommand.ColorMode:
           packet.SetValue((int)ColorMode);
           break;
 
-        case ProjectorCommand.COLORMAX:
+        case ProjectorCommand.ColorMax:
           packet.SetValue((int)ColorMax);
           break;
 
-        case ProjectorCommand.COLORTEMP:
+        case ProjectorCommand.ColorTemp:
           packet.SetValue((int)ColorTemp);
           break;
 
-        case ProjectorCommand.HSG_HUE_RED:
+        case ProjectorCommand.HSGHueRed:
           packet.SetValue(HSGHueRed);
           break;
 
-        case ProjectorCommand.HSG_HUE_GREEN:
+        case ProjectorCommand.HSGHueGreen:
           packet.SetValue(HSGHueGreen);
           break;
 
-        case ProjectorCommand.HSG_HUE_BLUE:
+        case ProjectorCommand.HSGHueBlue:
           packet.SetValue(HSGHueBlue);
           break;
 
-        case ProjectorCommand.HSG_HUE_CYAN:
+        case ProjectorCommand.HSGHueCyan:
           packet.SetValue(HSGHueCyan);
           break;
 
-        case ProjectorCommand.HSG_HUE_MAGENTA:
+        case ProjectorCommand.HSGHueMagenta:
           packet.SetValue(HSGHueMagenta);
           break;
 
-        case ProjectorCommand.HSG_HUE_YELLOW:
+        case ProjectorCommand.HSGHueYellow:
           packet.SetValue(HSGHueYellow);
           break;
 
@@ -1494,27 +1494,27 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(HSGSaturationYellow);
           break;
 
-        case ProjectorCommand.HSG_GAIN_RED:
+        case ProjectorCommand.HSGGainRed:
           packet.SetValue(HSGGainRed);
           break;
 
-        case ProjectorCommand.HSG_GAIN_GREEN:
+        case ProjectorCommand.HSGGainGreen:
           packet.SetValue(HSGGainGreen);
           break;
 
-        case ProjectorCommand.HSG_GAIN_BLUE:
+        case ProjectorCommand.HSGGainBlue:
           packet.SetValue(HSGGainBlue);
           break;
 
-        case ProjectorCommand.HSG_GAIN_CYAN:
+        case ProjectorCommand.HSGGainCyan:
           packet.SetValue(HSGGainCyan);
           break;
 
-        case ProjectorCommand.HSG_GAIN_MAGENTA:
+        case ProjectorCommand.HSGGainMagenta:
           packet.SetValue(HSGGainMagenta);
           break;
 
-        case ProjectorCommand.HSG_GAIN_YELLOW:
+        case ProjectorCommand.HSGGainYellow:
           packet.SetValue(HSGGainYellow);
           break;
 
@@ -1530,27 +1530,27 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(HSGWhiteBalanceBlue);
           break;
 
-        case ProjectorCommand.LIFT_RED:
+        case ProjectorCommand.LiftRed:
           packet.SetValue(RedLift);
           break;
 
-        case ProjectorCommand.LIFT_GREEN:
+        case ProjectorCommand.LiftGreen:
           packet.SetValue(GreenLift);
           break;
 
-        case ProjectorCommand.LIFT_BLUE:
+        case ProjectorCommand.LiftBlue:
           packet.SetValue(BlueLift);
           break;
 
-        case ProjectorCommand.GAIN_RED:
+        case ProjectorCommand.GainRed:
           packet.SetValue(RedGain);
           break;
 
-        case ProjectorCommand.GAIN_GREEN:
+        case ProjectorCommand.GainGreen:
           packet.SetValue(GreenGain);
           break;
 
-        case ProjectorCommand.GAIN_BLUE:
+        case ProjectorCommand.GainBlue:
           packet.SetValue(BlueGain);
           break;
 
@@ -1594,11 +1594,11 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValueP7(Tcgd1Data[1]);
           break;
 
-        case ProjectorCommand.TCGD1_RED_X:
+        case ProjectorCommand.TCGD1RedX:
           packet.SetValueP7(Tcgd1Data[2]);
           break;
 
-        case ProjectorCommand.TCGD1_RED_Y:
+        case ProjectorCommand.TCGD1RedY:
           packet.SetValueP7(Tcgd1Data[3]);
           break;
 
@@ -1650,11 +1650,11 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValueP7(Tcgd2Data[1]);
           break;
 
-        case ProjectorCommand.TCGD2_RED_X:
+        case ProjectorCommand.TCGD2RedX:
           packet.SetValueP7(Tcgd2Data[2]);
           break;
 
-        case ProjectorCommand.TCGD2_RED_Y:
+        case ProjectorCommand.TCGD2RedY:
           packet.SetValueP7(Tcgd2Data[3]);
           break;
 
@@ -1698,11 +1698,11 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValueP7(Tcgd2Data[13]);
           break;
 
-        case ProjectorCommand.ASPECT_RATIO:
+        case ProjectorCommand.AspectRatio:
           packet.SetValue((int)AspectRatio);
           break;
 
-        case ProjectorCommand.OVERSCAN:
+        case ProjectorCommand.Overscan:
           packet.SetValue((int)Overscan);
           break;
 
@@ -1710,27 +1710,27 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(DigitalZoom);
           break;
 
-        case ProjectorCommand.DIG_ZOOM_PAN:
+        case ProjectorCommand.DigZoomPan:
           packet.SetValue(DigitalZoomPan);
           break;
 
-        case ProjectorCommand.DIG_ZOOM_SCAN:
+        case ProjectorCommand.DigZoomScan:
           packet.SetValue(DigitalZoomScan);
           break;
 
-        case ProjectorCommand.BLANKING_TOP:
+        case ProjectorCommand.BlankingTop:
           packet.SetValue(BlankingT);
           break;
 
-        case ProjectorCommand.BLANKING_BOTTOM:
+        case ProjectorCommand.BlankingBottom:
           packet.SetValue(BlankingB);
           break;
 
-        case ProjectorCommand.BLANKING_LEFT:
+        case ProjectorCommand.BlankingLeft:
           packet.SetValue(BlankingL);
           break;
 
-        case ProjectorCommand.BLANKING_RIGHT:
+        case ProjectorCommand.BlankingRight:
           packet.SetValue(BlankingR);
           break;
 
@@ -1742,19 +1742,19 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue((int)Altitude);
           break;
 
-        case ProjectorCommand.STARTUP_LOGO:
+        case ProjectorCommand.StartupLogo:
           packet.SetValue((int)StartupLogo);
           break;
 
-        case ProjectorCommand.BLANK_SCREEN:
+        case ProjectorCommand.BlankScreen:
           packet.SetValue((int)BlankScreen);
           break;
 
-        case ProjectorCommand.SMEARREDUCTION:
+        case ProjectorCommand.SmearReduction:
           packet.SetValue((int)SmearReduction);
           break;
 
-        case ProjectorCommand.FRAMERATE:
+        case ProjectorCommand.Framerate:
           packet.SetValue((int)OutputFramerate);
           break;
 
@@ -1762,19 +1762,19 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue((int)HdmiEQ);
           break;
 
-        case ProjectorCommand.SCREENSETTING:
+        case ProjectorCommand.ScreenSetting:
           packet.SetValue((int)ScreenSetting);
           break;
 
-        case ProjectorCommand.STANDBYPERIOD:
+        case ProjectorCommand.StandbyPeriod:
           packet.SetValue((int)StandbyPeriod);
           break;
 
-        case ProjectorCommand.INSTANTSTARTUP:
+        case ProjectorCommand.InstantStartup:
           packet.SetValue01(InstantStartup);
           break;
 
-        case ProjectorCommand.KEYBACKLIGHT:
+        case ProjectorCommand.KeyBacklight:
           packet.SetValue01(KeyBacklight);
           break;
 
@@ -1790,73 +1790,73 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue((int)AutoPowerOff);
           break;
 
-        case ProjectorCommand.SCHEDULE_POWER:
+        case ProjectorCommand.SchedulePower:
           packet.SetValue01(SchedulePower);
           break;
 
-        case ProjectorCommand.SCHEDULE1ONDAY:
+        case ProjectorCommand.Schedule1OnDay:
           packet.SetDaysValue(Schedule1OnDay);
           break;
 
-        case ProjectorCommand.SCHEDULE1ONTIME:
+        case ProjectorCommand.Schedule1OnTime:
           packet.SetTimeValue(Schedule1OnTime);
           break;
 
-        case ProjectorCommand.SCHEDULE1OFFDAY:
+        case ProjectorCommand.Schedule1OffDay:
           packet.SetDaysValue(Schedule1OffDay);
           break;
 
-        case ProjectorCommand.SCHEDULE1OFFTIME:
+        case ProjectorCommand.Schedule1OffTime:
           packet.SetTimeValue(Schedule1OffTime);
           break;
 
-        case ProjectorCommand.SCHEDULE2ONDAY:
+        case ProjectorCommand.Schedule2OnDay:
           packet.SetDaysValue(Schedule2OnDay);
           break;
 
-        case ProjectorCommand.SCHEDULE2ONTIME:
+        case ProjectorCommand.Schedule2OnTime:
           packet.SetTimeValue(Schedule2OnTime);
           break;
 
-        case ProjectorCommand.SCHEDULE2OFFDAY:
+        case ProjectorCommand.Schedule2OffDay:
           packet.SetDaysValue(Schedule2OffDay);
           break;
 
-        case ProjectorCommand.SCHEDULE2OFFTIME:
+        case ProjectorCommand.Schedule2OffTime:
           packet.SetTimeValue(Schedule2OffTime);
           break;
 
-        case ProjectorCommand.DATE:
+        case ProjectorCommand.Date:
           packet.SetDateValue(Date);
           break;
 
-        case ProjectorCommand.TIME:
+        case ProjectorCommand.Time:
           // TIME is written with the plain string SetValue, while the schedule times use
           // SetTimeValue. The two formats can therefore differ on the wire.
           packet.SetValue(Time);
           break;
 
-        case ProjectorCommand.TIMEZONE:
+        case ProjectorCommand.TimeZone:
           packet.SetValue(TimeZone);
           break;
 
-        case ProjectorCommand.IR_ENABLE:
+        case ProjectorCommand.IREnable:
           packet.SetValue(IREnable);
           break;
 
-        case ProjectorCommand.IR_CODE:
+        case ProjectorCommand.IRCode:
           packet.SetValue(IRCode);
           break;
 
-        case ProjectorCommand.HOTKEY1:
+        case ProjectorCommand.Hotkey1:
           packet.SetValue((int)HotKey1);
           break;
 
-        case ProjectorCommand.HOTKEY2:
+        case ProjectorCommand.Hotkey2:
           packet.SetValue((int)HotKey2);
           break;
 
-        case ProjectorCommand.HOTKEY3:
+        case ProjectorCommand.Hotkey3:
           packet.SetValue((int)HotKey3);
           break;
 
@@ -1864,27 +1864,27 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue((int)OSDLanguageUFT);
           break;
 
-        case ProjectorCommand.MENU_POSITION:
+        case ProjectorCommand.MenuPosition:
           packet.SetValue((int)OSDMenuPosition);
           break;
 
-        case ProjectorCommand.OSD_TIMER:
+        case ProjectorCommand.OSDTimer:
           packet.SetValue((int)OSDTimer);
           break;
 
-        case ProjectorCommand.OSD_ROTATION:
+        case ProjectorCommand.OSDRotation:
           packet.SetValue((int)OSDRotation);
           break;
 
-        case ProjectorCommand.RECALL_PRESET:
+        case ProjectorCommand.RecallPreset:
           packet.SetValue((int)RecallPreset);
           break;
 
-        case ProjectorCommand.SAVE_PRESET:
+        case ProjectorCommand.SavePreset:
           packet.SetValue((int)SavePreset);
           break;
 
-        case ProjectorCommand.LAN_DHCP:
+        case ProjectorCommand.LanDHCP:
           packet.SetValue(LanDHCP);
           break;
 
@@ -1892,7 +1892,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(LanIP);
           break;
 
-        case ProjectorCommand.SUBNET_MASK:
+        case ProjectorCommand.SubnetMask:
           packet.SetValue(LanSubnet);
           break;
 
@@ -1908,11 +1908,11 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(MAC);
           break;
 
-        case ProjectorCommand.MODEL_NAME:
+        case ProjectorCommand.ModelName:
           packet.SetValue(ModelName);
           break;
 
-        case ProjectorCommand.SERIAL_NO:
+        case ProjectorCommand.SerialNo:
           packet.SetValue(SerialNo);
           break;
 
@@ -1932,23 +1932,23 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(SoftwareVer3);
           break;
 
-        case ProjectorCommand.SIGNAL:
+        case ProjectorCommand.Signal:
           packet.SetValue(Signal);
           break;
 
-        case ProjectorCommand.ACTIVESOURCE:
+        case ProjectorCommand.ActiveSource:
           packet.SetValue(ActiveSource);
           break;
 
-        case ProjectorCommand.HREFRESH:
+        case ProjectorCommand.HRefresh:
           packet.SetValue(HRefresh);
           break;
 
-        case ProjectorCommand.VREFRESH:
+        case ProjectorCommand.VRefresh:
           packet.SetValue(VRefresh);
           break;
 
-        case ProjectorCommand.PIXELCLOCK:
+        case ProjectorCommand.PixelClock:
           packet.SetValue(PixelClock);
           break;
 
@@ -1960,19 +1960,19 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(HdrFormat);
           break;
 
-        case ProjectorCommand.ATMOS_ALTITUDE:
+        case ProjectorCommand.AtmosAltitude:
           packet.SetValue(AtmosAltitude);
           break;
 
-        case ProjectorCommand.ATMOS_PRESSURE:
+        case ProjectorCommand.AtmosPressure:
           packet.SetValue(AtmosPressure);
           break;
 
-        case ProjectorCommand.ALTITUDE_INFO:
+        case ProjectorCommand.AltitudeInfo:
           packet.SetValue((int)AltitudeInfo);
           break;
 
-        case ProjectorCommand.LASER_POWER_INFO:
+        case ProjectorCommand.LaserPowerInfo:
           packet.SetValue(LaserPowerInfo);
           break;
 
@@ -1988,7 +1988,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue01(Power);
           break;
 
-        case ProjectorCommand.PICTURE_MUTE:
+        case ProjectorCommand.PictureMute:
           packet.SetValue01(PictureMute);
           break;
 
@@ -1996,7 +1996,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue((int)PicMuteConfig);
           break;
 
-        case ProjectorCommand.FACTORY_PROTECT:
+        case ProjectorCommand.FactoryProtect:
           // Factory protect is encoded in true/false form rather than as the 0/1 form used by the
           // other boolean commands.
           packet.SetValueTF(FactoryProtect);
@@ -2012,7 +2012,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(CSCPreset.ToString());
           break;
 
-        case ProjectorCommand.CSC_MATRIX:
+        case ProjectorCommand.CSCMatrix:
           {
           // The first nine matrix entries go out as fixed-point with four decimals, and the last
           // three are rounded to whole numbers by Convert.ToInt32. For example, 0.5 is sent as
@@ -2040,7 +2040,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(PowerInTemp);
           break;
 
-        case ProjectorCommand.DMD_TEMP:
+        case ProjectorCommand.DMDTemp:
           packet.SetValue(DmdTemp);
           break;
 
@@ -2056,11 +2056,11 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(Pump3Speed);
           break;
 
-        case ProjectorCommand.ERROR_STATUS:
+        case ProjectorCommand.ErrorStatus:
           packet.SetValue((int)ErrorStatus);
           break;
 
-        case ProjectorCommand.ERROR_CODE:
+        case ProjectorCommand.ErrorCode:
           packet.SetValue(ErrorCode);
           break;
 

@@ -43,7 +43,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             WriteParameter(writer, ProjectorCommand.Orientation, mls4KProjector.Orientation);
             WriteParameter(writer, ProjectorCommand.Altitude, mls4KProjector.Altitude);
             WriteParameter(writer, ProjectorCommand.IREnable, mls4KProjector.IREnable);
-            WriteParameter(writer, ProjectorCommand.OSDMenuPosition, mls4KProjector.OSDMenuPosition);
+            WriteParameter(writer, ProjectorCommand.OsdMenuPosition, mls4KProjector.OSDMenuPosition);
 
             WriteParameter(writer, ProjectorCommand.Gamma, mls4KProjector.Gamma);
             WriteParameter(writer, ProjectorCommand.Hdr, mls4KProjector.Hdr);
@@ -88,7 +88,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             mls4KProjector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation));
             mls4KProjector.Altitude = (Altitude3)ReadEnumParameter(reader, ProjectorCommand.Altitude, typeof(Altitude3));
             mls4KProjector.IREnable = ReadBoolParameter(reader, ProjectorCommand.IREnable);
-            mls4KProjector.OSDMenuPosition = (OSDMenuPosition)ReadEnumParameter(reader, ProjectorCommand.OSDMenuPosition, typeof(OSDMenuPosition));
+            mls4KProjector.OSDMenuPosition = (OSDMenuPosition)ReadEnumParameter(reader, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition));
 
             mls4KProjector.Gamma = (Gamma2)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma2));
             mls4KProjector.Hdr = (Tools.Hdr)ReadEnumParameter(reader, ProjectorCommand.Hdr, typeof(Tools.Hdr));

@@ -37,7 +37,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             // Discovery carries only the Current flag, so a query for SyncParameter leaves it out.
             result.Add(ProjectorCommand.Discovery, new ParameterInfo(CommandCategory.None, ProjectorCommand.Discovery, typeof(string), "Discovery", ParameterFlags.Current));
 
-            result.Add(ProjectorCommand.InputSource, new ParameterInfo(CommandCategory.Input, ProjectorCommand.InputSource, typeof(InputMLS4K), "Input source", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
+            result.Add(ProjectorCommand.INPUT_SOURCE, new ParameterInfo(CommandCategory.Input, ProjectorCommand.INPUT_SOURCE, typeof(InputMLS4K), "Input source", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
             result.Add(ProjectorCommand.PermanentTestPattern, new ParameterInfo(CommandCategory.Input, ProjectorCommand.PermanentTestPattern, typeof(TestPatternMLS4K), "Test Pattern", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
             result.Add(ProjectorCommand.AutoSource, new ParameterInfo(CommandCategory.Input, ProjectorCommand.AutoSource, typeof(bool), "Auto Source", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
 
@@ -46,7 +46,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             // same value type, EdidModeHdmi. Any value conversion driven by that type treats the
             // two entries alike.
             result.Add(ProjectorCommand.EdidDisplayPort, new ParameterInfo(CommandCategory.EDID, ProjectorCommand.EdidDisplayPort, typeof(EdidModeHdmi), "Edid Mode DRATEREX", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
-            result.Add(ProjectorCommand.EdidHdbt, new ParameterInfo(CommandCategory.EDID, ProjectorCommand.EdidHdbt, typeof(EdidModeHdbt), "Edid Mode HDBT", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
+            result.Add(ProjectorCommand.EDID_HDBT, new ParameterInfo(CommandCategory.EDID, ProjectorCommand.EDID_HDBT, typeof(EdidModeHdbt), "Edid Mode HDBT", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
 
             result.Add(ProjectorCommand.LensLock, new ParameterInfo(CommandCategory.Lens, ProjectorCommand.LensLock, typeof(bool), "Lens lock", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
 
@@ -76,14 +76,14 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 
             // All eight MCGD coordinates share the range 0 to 999 with a default of 0. Each one
             // differs from the others only in its command and label.
-            result.Add(ProjectorCommand.McgdRX, new ParameterInfo(CommandCategory.McgdLens, ProjectorCommand.McgdRX, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.McgdRY, new ParameterInfo(CommandCategory.McgdLens, ProjectorCommand.McgdRY, typeof(int), "MCGD RY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.McgdGX, new ParameterInfo(CommandCategory.McgdLens, ProjectorCommand.McgdGX, typeof(int), "MCGD GX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.McgdGY, new ParameterInfo(CommandCategory.McgdLens, ProjectorCommand.McgdGY, typeof(int), "MCGD GY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.McgdBX, new ParameterInfo(CommandCategory.McgdLens, ProjectorCommand.McgdBX, typeof(int), "MCGD BX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.McgdBY, new ParameterInfo(CommandCategory.McgdLens, ProjectorCommand.McgdBY, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.McgdWX, new ParameterInfo(CommandCategory.McgdLens, ProjectorCommand.McgdWX, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.McgdWY, new ParameterInfo(CommandCategory.McgdLens, ProjectorCommand.McgdWY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.MCGD_RX, new ParameterInfo(CommandCategory.McgdLens, ProjectorCommand.MCGD_RX, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.MCGD_RY, new ParameterInfo(CommandCategory.McgdLens, ProjectorCommand.MCGD_RY, typeof(int), "MCGD RY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.MCGD_GX, new ParameterInfo(CommandCategory.McgdLens, ProjectorCommand.MCGD_GX, typeof(int), "MCGD GX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.MCGD_GY, new ParameterInfo(CommandCategory.McgdLens, ProjectorCommand.MCGD_GY, typeof(int), "MCGD GY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.MCGD_BX, new ParameterInfo(CommandCategory.McgdLens, ProjectorCommand.MCGD_BX, typeof(int), "MCGD BX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.MCGD_BY, new ParameterInfo(CommandCategory.McgdLens, ProjectorCommand.MCGD_BY, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.MCGD_WX, new ParameterInfo(CommandCategory.McgdLens, ProjectorCommand.MCGD_WX, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.MCGD_WY, new ParameterInfo(CommandCategory.McgdLens, ProjectorCommand.MCGD_WY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
 
             // The Tcgd_Off and Tcgd_Def blocks reuse the same "TCGD .." labels. Labels are
             // therefore not unique across the table, and an entry can only be told apart from its
@@ -120,24 +120,24 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 
             // Each easy colour adjustment runs from 0 to 1000 with a default of 500, the centre of
             // the range, so a value of 500 sits at the middle of the slider.
-            result.Add(ProjectorCommand.RedHue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.RedHue, typeof(int), "Red Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.GreenHue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.GreenHue, typeof(int), "Green Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.BlueHue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.BlueHue, typeof(int), "Blue Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.CyanHue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.CyanHue, typeof(int), "Cyan Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.MagentaHue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.MagentaHue, typeof(int), "Magenta Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.YellowHue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.YellowHue, typeof(int), "Yellow Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.RedSaturation, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.RedSaturation, typeof(int), "Red Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.GreenSaturation, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.GreenSaturation, typeof(int), "Green Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.BlueSaturation, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.BlueSaturation, typeof(int), "Blue Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.CyanSaturation, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.CyanSaturation, typeof(int), "Cyan Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.MagentaSaturation, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.MagentaSaturation, typeof(int), "Magenta Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.YellowSaturation, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.YellowSaturation, typeof(int), "Yellow Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.Red_Hue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Red_Hue, typeof(int), "Red Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.Green_Hue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Green_Hue, typeof(int), "Green Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.Blue_Hue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Blue_Hue, typeof(int), "Blue Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.Cyan_Hue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Cyan_Hue, typeof(int), "Cyan Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.Magenta_Hue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Magenta_Hue, typeof(int), "Magenta Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.Yellow_Hue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Yellow_Hue, typeof(int), "Yellow Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.Red_Saturation, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Red_Saturation, typeof(int), "Red Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.Green_Saturation, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Green_Saturation, typeof(int), "Green Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.Blue_Saturation, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Blue_Saturation, typeof(int), "Blue Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.Cyan_Saturation, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Cyan_Saturation, typeof(int), "Cyan Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.Magenta_Saturation, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Magenta_Saturation, typeof(int), "Magenta Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.Yellow_Saturation, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Yellow_Saturation, typeof(int), "Yellow Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.RedGain, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.RedGain, typeof(int), "Red Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.GreenGain, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.GreenGain, typeof(int), "Green Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.BlueGain, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.BlueGain, typeof(int), "Blue Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.CyanGain, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.CyanGain, typeof(int), "Cyan Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.MagentaGain, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.MagentaGain, typeof(int), "Magenta Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.YellowGain, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.YellowGain, typeof(int), "Yellow Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.Cyan_Gain, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Cyan_Gain, typeof(int), "Cyan Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.Magenta_Gain, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Magenta_Gain, typeof(int), "Magenta Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.Yellow_Gain, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Yellow_Gain, typeof(int), "Yellow Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.WhiteRed, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.WhiteRed, typeof(int), "White Balance Red", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.WhiteGreen, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.WhiteGreen, typeof(int), "White Balance Green", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.WhiteBlue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.WhiteBlue, typeof(int), "White Balance Blue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
@@ -158,7 +158,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             // the middle of its range. Negative values are valid here, unlike most other integer
             // entries.
             result.Add(ProjectorCommand.DigitalPan, new ParameterInfo(CommandCategory.Scaler, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -1280, 1280, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.DigitalShift, new ParameterInfo(CommandCategory.Scaler, ProjectorCommand.DigitalShift, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.Digital_shift, new ParameterInfo(CommandCategory.Scaler, ProjectorCommand.Digital_shift, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
 
             // Top and bottom blanking share the range 0 to 360, and left and right share 0 to 534.
             // All four start at 0.
@@ -206,30 +206,30 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             result.Add(ProjectorCommand.Time, new ParameterInfo(CommandCategory.Time, ProjectorCommand.Time, typeof(string), "Time", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
             // Timezone is the only integer with an asymmetric signed range, from -11 to 12, and
             // its default is 0. The bounds are kept exactly as written here.
-            result.Add(ProjectorCommand.Timezone, new ParameterInfo(CommandCategory.Time, ProjectorCommand.Timezone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
+            result.Add(ProjectorCommand.TimeZone, new ParameterInfo(CommandCategory.Time, ProjectorCommand.TimeZone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
 
-            result.Add(ProjectorCommand.IrEnable, new ParameterInfo(CommandCategory.Infrared, ProjectorCommand.IrEnable, typeof(bool), "IR Enable", ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.IrCode, new ParameterInfo(CommandCategory.Infrared, ProjectorCommand.IrCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.IREnable, new ParameterInfo(CommandCategory.Infrared, ProjectorCommand.IREnable, typeof(bool), "IR Enable", ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.IRCode, new ParameterInfo(CommandCategory.Infrared, ProjectorCommand.IRCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
 
             result.Add(ProjectorCommand.Hotkey1, new ParameterInfo(CommandCategory.Customize, ProjectorCommand.Hotkey1, typeof(HotKey), "Hotkey 1", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
             result.Add(ProjectorCommand.Hotkey2, new ParameterInfo(CommandCategory.Customize, ProjectorCommand.Hotkey2, typeof(HotKey), "Hotkey 2", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
             result.Add(ProjectorCommand.Hotkey3, new ParameterInfo(CommandCategory.Customize, ProjectorCommand.Hotkey3, typeof(HotKey), "Hotkey 3", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
 
-            result.Add(ProjectorCommand.OsdLanguage, new ParameterInfo(CommandCategory.MenuPosition, ProjectorCommand.OsdLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.OsdPosition, new ParameterInfo(CommandCategory.MenuPosition, ProjectorCommand.OsdPosition, typeof(OSDMenuPosition), "Position", ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.OsdTimer, new ParameterInfo(CommandCategory.MenuPosition, ProjectorCommand.OsdTimer, typeof(OSDTimer), "Timer", ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.OsdRotation, new ParameterInfo(CommandCategory.MenuPosition, ProjectorCommand.OsdRotation, typeof(OSDRotation), "Rotation", ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.OSDLanguage, new ParameterInfo(CommandCategory.MenuPosition, ProjectorCommand.OSDLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.OSD_Position, new ParameterInfo(CommandCategory.MenuPosition, ProjectorCommand.OSD_Position, typeof(OSDMenuPosition), "Position", ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.OSDTimer, new ParameterInfo(CommandCategory.MenuPosition, ProjectorCommand.OSDTimer, typeof(OSDTimer), "Timer", ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.OSDRotation, new ParameterInfo(CommandCategory.MenuPosition, ProjectorCommand.OSDRotation, typeof(OSDRotation), "Rotation", ParameterFlags.Current | ParameterFlags.SyncParameter));
 
             result.Add(ProjectorCommand.MemoryPreset, new ParameterInfo(CommandCategory.Preset, ProjectorCommand.MemoryPreset, typeof(MemoryPreset), "Recall Preset", ParameterFlags.Current | ParameterFlags.SyncParameter));
             // Save Preset has SyncParameter but not Current. Any flag query that includes Current
             // leaves it out, even though Recall Preset above is returned.
             result.Add(ProjectorCommand.MemoryPresetSave, new ParameterInfo(CommandCategory.Preset, ProjectorCommand.MemoryPresetSave, typeof(MemoryPreset), "Save Preset", ParameterFlags.SyncParameter));
 
-            result.Add(ProjectorCommand.LanDhcp, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDhcp, typeof(bool), "Lan DHCP", ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.LanIp, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIp, typeof(string), "Lan IP", ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.LanDHCP, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDHCP, typeof(bool), "Lan DHCP", ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.LanIP, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Lan IP", ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.LanSubnet, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Lan Subnet", ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.LanGateway, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.LanDns, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDns, typeof(string), "Net DNS", ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.LanDNS, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.Current | ParameterFlags.SyncParameter));
 
             // The status entries carry only the Current flag. Neither a SyncParameter query nor a
             // Read query returns them.
@@ -261,7 +261,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 
             // This entry belongs to the Temperature category, like the pump speeds below it.
             result.Add(ProjectorCommand.PowerIn, new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.PowerIn, typeof(int), "Power In Temp", ParameterFlags.Current));
-            result.Add(ProjectorCommand.DmdTemp, new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.DmdTemp, typeof(int), "DMD Temp", ParameterFlags.Current));
+            result.Add(ProjectorCommand.DMDTemp, new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.DMDTemp, typeof(int), "DMD Temp", ParameterFlags.Current));
 
             result.Add(ProjectorCommand.WaterPumpSpeed1, new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.WaterPumpSpeed1, typeof(int), "Water Pump Speed1", ParameterFlags.Current));
             result.Add(ProjectorCommand.WaterPumpSpeed2, new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.WaterPumpSpeed2, typeof(int), "Water Pump Speed2", ParameterFlags.Current));

@@ -423,7 +423,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             {
                 return;
             }
-            ExecuteCommand(ProjectorCommand.McgdReset);
+            ExecuteCommand(ProjectorCommand.Mcgdreset);
             RefreshTaskPane(taskPaneColorMaxMCGD);
         }
 

@@ -401,15 +401,15 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                         _projector.IRCode = (int)pc.Value;
                         break;
 
-                    case ProjectorCommand.HotKey1:
+                    case ProjectorCommand.Hotkey1:
                         _projector.HotKey1 = (HotKey)pc.Value;
                         break;
 
-                    case ProjectorCommand.HotKey2:
+                    case ProjectorCommand.Hotkey2:
                         _projector.HotKey2 = (HotKey)pc.Value;
                         break;
 
-                    case ProjectorCommand.HotKey3:
+                    case ProjectorCommand.Hotkey3:
                         _projector.HotKey3 = (HotKey)pc.Value;
                         break;
 
@@ -417,7 +417,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                         _projector.OSDLanguageUFT = (OSDLanguageUFT)pc.ValueEnum;
                         break;
 
-                    case ProjectorCommand.OSDMenuPosition:
+                    case ProjectorCommand.OsdMenuPosition:
                         _projector.OSDMenuPosition = (OSDMenuPosition)pc.Value;
                         break;
 

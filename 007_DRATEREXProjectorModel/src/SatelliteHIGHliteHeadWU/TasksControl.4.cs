@@ -2,10 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using DRATEREX.Controls;
-using DRATEREX.Controls.Tree;
-using DRATEREX.Controls.Property;
-using DRATEREX.Controls.Flicker;
-using DRATEREX.Parameters;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU

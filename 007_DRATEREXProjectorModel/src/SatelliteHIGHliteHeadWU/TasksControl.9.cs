@@ -629,7 +629,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 			this.paramPicMuteConfig.Indent3 = 248;
 			this.paramPicMuteConfig.Location = new System.Drawing.Point(2, 291);
 			this.paramPicMuteConfig.Name = "paramPicMuteConfig";
-			this.paramPicMuteConfig.Parameter = DRATEREX.Tools.ProjectorCommand.PIC_MUTE_CONFIG;
+			this.paramPicMuteConfig.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteConfig;
 			this.paramPicMuteConfig.Size = new System.Drawing.Size(282, 29);
 			this.paramPicMuteConfig.TabIndex = 65;
 			this.paramPicMuteConfig.ValueEnum = 0;

@@ -1,6 +1,4 @@
-using DRATEREX.Connector.SerialPort;
 using DRATEREX.Controls;
-using DRATEREX.Projector.SatelliteHIGHliteHeadWU;
 using DRATEREX.Tools;
 using System;
 using System.ComponentModel;

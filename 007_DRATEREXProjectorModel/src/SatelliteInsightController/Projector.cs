@@ -46,7 +46,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             if (!Power || !IsActive)
             {
                 statusHelper.ResetStatus();
-                OnMLSProjectorRemove(ProjectorCommand.PROJ_INVENTORY_STATUS, ComponentMacList);
+                OnMLSProjectorRemove(ProjectorCommand.CommandComponentDataUpdate, ComponentMacList);
             }
         }
         //
@@ -79,12 +79,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
         public Projector()
         {
             Init();
-            this.InitModel(ModelType.Titan);
+            this.InitModel(ModelType.SatelliteInsightController);
         }
         public Projector(ProjectorInformation information) : base(information)
         {
             Init();
-            this.InitModel(ModelType.Titan);
+            this.InitModel(ModelType.SatelliteInsightController);
         }
         private void Init()
         {
@@ -150,12 +150,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             // the status string changed.
             if(statusHelper.UpdateStatus(istatus))
             {
-                PropertyUpdateEventHandler?.Invoke(ProjectorCommand.PROJ_INVENTORY_STATUS);
+                PropertyUpdateEventHandler?.Invoke(ProjectorCommand.CommandComponentDataUpdate);
                 // Old component entries are removed before the re-read, so components that
                 // disappeared do not linger.
-                OnMLSProjectorRemove(ProjectorCommand.PROJ_INVENTORY_STATUS, ComponentMacList);
+                OnMLSProjectorRemove(ProjectorCommand.CommandComponentDataUpdate, ComponentMacList);
                 // The re-read sends one probe packet per component position.
-                ReadVariableParameter(ProjectorCommand.PROJ_INVENTORY_COMPONENT);
+                ReadVariableParameter(ProjectorCommand.CommandComponentList);
             }
         }
         //
@@ -165,8 +165,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
         {
            switch (cmd)
            {
-                case ProjectorCommand.PROJ_INVENTORY_COMPONENT:
-                case ProjectorCommand.PROJ_INVENTORY_NAME:
+                case ProjectorCommand.CommandComponentList:
+                case ProjectorCommand.InventoryName:
                     // Both the component and name reads go out as one packet per status position,
                     // not as a single packet.
                     return CreateStatusDataPacket(cmd);
@@ -234,9 +234,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             {              
                 c = statusHelper.GetProbeStatusChar(idx);
                 info = ProjectorInformation.FromComponentMessage(InventoryProbe);
-                // Discovery1 replies are rejected here, before the MAC is recorded or the
+                // Unparsed (ERROR) replies are rejected here, before the MAC is recorded or the
                 // controller flag is set.
-                if (info.ProtocolType == ProjectorInformation.DiscoveryProtocolType.Discovery1)
+                if (info.ProtocolType == ProjectorInformation.DiscoveryProtocolType.ERROR)
                 {
                     log.Error($"Probe -> : {InventoryProbe}");
                     return;
@@ -252,7 +252,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
                 // The same index and status character are written onto the component so it knows
                 // its position in the controller.
                 info.SetMLSStatusPos(idx, c);
-                OnMLSProjectorDataUpdate(ProjectorCommand.PROJ_INVENTORY_COMPONENT, info);
+                OnMLSProjectorDataUpdate(ProjectorCommand.CommandComponentList, info);
             }
         }
         // Group Parameters 
@@ -348,61 +348,61 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 
             switch (dat.Command)
             {
-                case ProjectorCommand.PROJ_PICTURE_MUTE:
-                case ProjectorCommand.PROJ_SHUTTER:
+                case ProjectorCommand.PicMute:
+                case ProjectorCommand.Shutter:
                     Shutter = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.PROJ_POWER:
+                case ProjectorCommand.Power:
                     SetPower(dat.GetBoolValue());
                     break;
-                case ProjectorCommand.PROJ_SOFTWARE_VER:
+                case ProjectorCommand.SoftwareVersion:
                     SoftwareVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.PROJ_INVENTORY_COUNT:
+                case ProjectorCommand.InventoryCount:
                     InventoryCount = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PROJ_INVENTORY_STATUS:
+                case ProjectorCommand.CommandComponentDataUpdate:
                     UpdateProjectorStatus(dat.GetStringValue());
                     break;
-                case ProjectorCommand.PROJ_INVENTORY_ACTIVE:
+                case ProjectorCommand.InventoryActive:
                     InventoryActive = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PROJ_INVENTORY_COMPONENT:
+                case ProjectorCommand.CommandComponentList:
                     CreateProjectorFromProbe(dat);
                     break;
-                case ProjectorCommand.PROJ_INVENTORY_NAME:
+                case ProjectorCommand.InventoryName:
                     InventoryName = dat.GetStringValue();
                     break;
-                case ProjectorCommand.PROJ_LASER_WATTAGE:
+                case ProjectorCommand.LaserPower:
                     LaserPower = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PROJ_LASER_HOURS:
+                case ProjectorCommand.LaserHours:
                     LaserHours = dat.GetStringValue();
                     break;
-                case ProjectorCommand.PROJ_LASER_PRESET:
+                case ProjectorCommand.LaserPreset:
                     // The enum value is cast straight from the packet, so LaserPreset takes
                     // whatever value the packet holds.
                     LaserPreset = (LaserPreset)dat.GetEnum(typeof(LaserPreset));
                     break;
-                case ProjectorCommand.PROJ_LASER_CALIB_RED:
+                case ProjectorCommand.LaserCalibRed:
                     LaserCalibRed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PROJ_LASER_CALIB_GREEN:
+                case ProjectorCommand.LaserCalibGreen:
                     LaserCalibGreen = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PROJ_LASER_CALIB_BLUE:
+                case ProjectorCommand.LaserCalibBlue:
                     LaserCalibBlue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PROJ_LAN_DHCP:
+                case ProjectorCommand.LanDHCP:
                     LanDHCP = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.PROJ_LAN_STATIC_IP:
+                case ProjectorCommand.LanIP:
                     LanIP = dat.GetStringValue();
                     break;
-                case ProjectorCommand.PROJ_LAN_SUBNET:
+                case ProjectorCommand.LanSubnet:
                     LanSubnet = dat.GetStringValue();
                     break;
-                case ProjectorCommand.PROJ_ROUTER_VERSION:
+                case ProjectorCommand.RouterVersion:
                     RouterVersion = dat.GetStringValue();
                     break;
                 default:
@@ -430,72 +430,72 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 
             switch (packet.Command)
             {
-                case ProjectorCommand.PROJ_PICTURE_MUTE:
-                case ProjectorCommand.PROJ_SHUTTER:
+                case ProjectorCommand.PicMute:
+                case ProjectorCommand.Shutter:
                     packet.SetValue(Shutter);
                     break;
-                case ProjectorCommand.PROJ_POWER:
+                case ProjectorCommand.Power:
                     packet.SetValue(Power);
                     break;
-                case ProjectorCommand.PROJ_INVENTORY_COUNT:
+                case ProjectorCommand.InventoryCount:
                     packet.SetValue(InventoryCount);
                     break;
-                case ProjectorCommand.PROJ_INVENTORY_STATUS:
+                case ProjectorCommand.CommandComponentDataUpdate:
                     packet.SetValue(InventoryStatus);
                     break;
-                case ProjectorCommand.PROJ_INVENTORY_ACTIVE:
+                case ProjectorCommand.InventoryActive:
                     packet.SetValue(InventoryActive);
                     break;
-                case ProjectorCommand.PROJ_INVENTORY_COMPONENT:
+                case ProjectorCommand.CommandComponentList:
                     // The probe is built for the requested index before the reply value is set, so
                     // the reply carries this index's data.
                     GetInventoryProbe(packet);
                     packet.SetValue(InventoryProbe);
                     break;
-                case ProjectorCommand.PROJ_INVENTORY_NAME:
+                case ProjectorCommand.InventoryName:
                     packet.SetValue(InventoryName);
                     break;
                 case ProjectorCommand.PROJ_LASER_TRIGGER:
                     // Laser trigger and LAN MAC are matched but get no value, so they count as
                     // handled without filling the packet.
                     break;
-                case ProjectorCommand.PROJ_LASER_WATTAGE:
+                case ProjectorCommand.LaserPower:
                     packet.SetValue(LaserPower);
                     break;
-                case ProjectorCommand.PROJ_LASER_PRESET:
+                case ProjectorCommand.LaserPreset:
                     packet.SetValue((int)LaserPreset);
                     break;
-                case ProjectorCommand.PROJ_LASER_CALIB_RED:
+                case ProjectorCommand.LaserCalibRed:
                     packet.SetValue(LaserCalibRed);
                     break;
-                case ProjectorCommand.PROJ_LASER_CALIB_GREEN:
+                case ProjectorCommand.LaserCalibGreen:
                     packet.SetValue(LaserCalibGreen);
                     break;
-                case ProjectorCommand.PROJ_LASER_CALIB_BLUE:
+                case ProjectorCommand.LaserCalibBlue:
                     packet.SetValue(LaserCalibBlue);
                     break;
-                case ProjectorCommand.PROJ_MODEL_NAME:
+                case ProjectorCommand.ModelName:
                     packet.SetValue(ModelName);
                     break;
-                case ProjectorCommand.PROJ_SERIAL_NUMBER:
+                case ProjectorCommand.Serial:
                     packet.SetValue(SerialNo);
                     break;
-                case ProjectorCommand.PROJ_SOFTWARE_VER:
+                case ProjectorCommand.SoftwareVersion:
                     packet.SetValue(SoftwareVersion);
                     break;
-                case ProjectorCommand.PROJ_LASER_HOURS:
+                case ProjectorCommand.LaserHours:
                     packet.SetValue(LaserHours);
                     break;
-                case ProjectorCommand.PROJ_LAN_DHCP:
+                case ProjectorCommand.LanDHCP:
                     packet.SetValue(LanDHCP);
                     break;
-                case ProjectorCommand.PROJ_LAN_STATIC_IP:
+                case ProjectorCommand.LanIP:
                     packet.SetValue(LanIP);
                     break;
-                case ProjectorCommand.PROJ_LAN_SUBNET:
+                case ProjectorCommand.LanSubnet:
                     packet.SetValue(LanSubnet);
                     break;
-                case ProjectorCommand.PROJ_LAN_MAC_ADDRESS:
+                case ProjectorCommand.LanMac:
                     break;
                 default:
                     if (ProjectorCommands.IsAction(packet.Command))
@@ -523,7 +523,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             {
                 // Component replies are passed on even when they are errors, with the request's
                 // CmdExt copied over so the index is known and an empty slot can be reported.
-                if(e.Command.Command == ProjectorCommand.PROJ_INVENTORY_COMPONENT)
+                if(e.Command.Command == ProjectorCommand.CommandComponentList)
                 {
                     e.Response.CmdExt = e.Command.CmdExt;
                     SetCommandValue(e.Response);
@@ -549,10 +549,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
            List<ProjectorCommand> list = null;
             switch (category)
             {
-                case CommandCategory.MLController:
+                case CommandCategory.Inventory:
                     // This category uses a fixed, ordered set of four commands instead of the
                     // parameter table, so the component and name entries are left out.
-                    list = new List<ProjectorCommand> { ProjectorCommand.PROJ_POWER, ProjectorCommand.PROJ_INVENTORY_COUNT, ProjectorCommand.PROJ_INVENTORY_STATUS, ProjectorCommand.PROJ_INVENTORY_ACTIVE };
+                    list = new List<ProjectorCommand> { ProjectorCommand.Power, ProjectorCommand.InventoryCount, ProjectorCommand.CommandComponentDataUpdate, ProjectorCommand.InventoryActive };
                     break;
                 default:
                     list = ProjectorParameters.GetParameters(category);

@@ -32,58 +32,58 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 
             //Add command parameter dictionary
             dictionary[ProjectorCommand.None] = new ParameterInfo(ProjectorCommand.None);
-            dictionary[ProjectorCommand.GEN_GENERIC_IDENT] = new ParameterInfo(CommandCategory.None, ProjectorCommand.GEN_GENERIC_IDENT,
-                typeof(string), "Discovery", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.DiscoveryStatus] = new ParameterInfo(CommandCategory.None, ProjectorCommand.DiscoveryStatus,
+                typeof(string), "Discovery", ParameterFlags.Read);
 
-            dictionary[ProjectorCommand.PROJ_INVENTORY_COUNT] = new ParameterInfo(CommandCategory.MLController, ProjectorCommand.PROJ_INVENTORY_COUNT,
-                typeof(int), "Inventory Count", ParameterFlags.ReadOnly);
-            dictionary[ProjectorCommand.PROJ_INVENTORY_STATUS] = new ParameterInfo(CommandCategory.MLController, ProjectorCommand.PROJ_INVENTORY_STATUS,
-                typeof(string), "Inventory Status", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.InventoryCount] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.InventoryCount,
+                typeof(int), "Inventory Count", ParameterFlags.Read);
+            dictionary[ProjectorCommand.CommandComponentDataUpdate] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.CommandComponentDataUpdate,
+                typeof(string), "Inventory Status", ParameterFlags.Read);
             // Its label repeats "Inventory Count", so these two entries cannot be told apart by
             // label.
-            dictionary[ProjectorCommand.PROJ_INVENTORY_ACTIVE] = new ParameterInfo(CommandCategory.MLController, ProjectorCommand.PROJ_INVENTORY_ACTIVE,
-                 typeof(int), "Inventory Count", ParameterFlags.ReadOnly);
-            dictionary[ProjectorCommand.PROJ_INVENTORY_COMPONENT] = new ParameterInfo(CommandCategory.MLController, ProjectorCommand.PROJ_INVENTORY_COMPONENT,
-                typeof(string), "Inventory Probe", ParameterFlags.ReadOnly);
-            dictionary[ProjectorCommand.PROJ_INVENTORY_NAME] = new ParameterInfo(CommandCategory.MLController, ProjectorCommand.PROJ_INVENTORY_NAME,
-                typeof(string), "Inventory Name", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.InventoryActive] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.InventoryActive,
+                 typeof(int), "Inventory Count", ParameterFlags.Read);
+            dictionary[ProjectorCommand.CommandComponentList] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.CommandComponentList,
+                typeof(string), "Inventory Probe", ParameterFlags.Read);
+            dictionary[ProjectorCommand.InventoryName] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.InventoryName,
+                typeof(string), "Inventory Name", ParameterFlags.Read);
 
             // The numbers are taken as minimum, maximum and default, here a range from 30 to 100
             // with 100 as default.
-            dictionary[ProjectorCommand.PROJ_LASER_WATTAGE] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.PROJ_LASER_WATTAGE,
-                typeof(int), "Laser power", 30, 100, 100, ParameterFlags.DisplayAll);
+            dictionary[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.LaserPower,
+                typeof(int), "Laser power", 30, 100, 100, ParameterFlags.ReadWrite);
             
-            dictionary[ProjectorCommand.PROJ_LASER_PRESET] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.PROJ_LASER_PRESET,
-                typeof(LaserPreset), "Laser Preset", ParameterFlags.DisplayAll);
-            dictionary[ProjectorCommand.PROJ_POWER] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.PROJ_POWER,
-                typeof(bool), "Power status", ParameterFlags.DisplayAll);
+            dictionary[ProjectorCommand.LaserPreset] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.LaserPreset,
+                typeof(LaserPreset), "Laser Preset", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.Power,
+                typeof(bool), "Power status", ParameterFlags.ReadWrite);
             // Each colour has its own upper limit: 14500 for red, 16000 for green and 10000 for
             // blue, all with 0 as default.
-            dictionary[ProjectorCommand.PROJ_LASER_CALIB_RED] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.PROJ_LASER_CALIB_RED,
-                typeof(int), "Laser Calibrate Red", 0, 14500, 0, ParameterFlags.DisplayAll);
-            dictionary[ProjectorCommand.PROJ_LASER_CALIB_GREEN] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.PROJ_LASER_CALIB_GREEN,
-                typeof(int), "Laser Calibrate Green", 0, 16000, 0, ParameterFlags.DisplayAll);
-            dictionary[ProjectorCommand.PROJ_LASER_CALIB_BLUE] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.PROJ_LASER_CALIB_BLUE,
-                typeof(int), "Laser Calibrate Blue", 0, 10000, 0, ParameterFlags.DisplayAll);
-            dictionary[ProjectorCommand.PROJ_SOFTWARE_VER] = new ParameterInfo(CommandCategory.Firmware, ProjectorCommand.PROJ_SOFTWARE_VER,
-                typeof(string), "Control version", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.LaserCalibRed] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.LaserCalibRed,
+                typeof(int), "Laser Calibrate Red", 0, 14500, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.LaserCalibGreen] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.LaserCalibGreen,
+                typeof(int), "Laser Calibrate Green", 0, 16000, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.LaserCalibBlue] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.LaserCalibBlue,
+                typeof(int), "Laser Calibrate Blue", 0, 10000, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.SoftwareVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion,
+                typeof(string), "Control version", ParameterFlags.Read);
             // Declared as int here, while the model keeps laser hours as a string.
-            dictionary[ProjectorCommand.PROJ_LASER_HOURS] = new ParameterInfo(CommandCategory.Firmware, ProjectorCommand.PROJ_LASER_HOURS,
-                typeof(int), "Laser Hours", ParameterFlags.ReadOnly);
-            dictionary[ProjectorCommand.PROJ_LAN_DHCP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.PROJ_LAN_DHCP,
-                 typeof(bool), "Lan DHCP", ParameterFlags.DisplayAll);
-            dictionary[ProjectorCommand.PROJ_LAN_STATIC_IP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.PROJ_LAN_STATIC_IP,
-                 typeof(string), "Lan IP", ParameterFlags.DisplayAll);
-            dictionary[ProjectorCommand.PROJ_LAN_SUBNET] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.PROJ_LAN_SUBNET,
-                typeof(string), "Lan Subnet", ParameterFlags.DisplayAll);
-            dictionary[ProjectorCommand.PROJ_LAN_MAC_ADDRESS] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.PROJ_LAN_MAC_ADDRESS,
-                typeof(string), "Net MAC", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.LaserHours] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.LaserHours,
+                typeof(int), "Laser Hours", ParameterFlags.Read);
+            dictionary[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDHCP,
+                 typeof(bool), "Lan DHCP", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP,
+                 typeof(string), "Lan IP", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet,
+                typeof(string), "Lan Subnet", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.LanMac] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanMac,
+                typeof(string), "Net MAC", ParameterFlags.Read);
             // Picture mute is a bool given an explicit range of 0 to 1, while shutter has no
             // range.
-            dictionary[ProjectorCommand.PROJ_PICTURE_MUTE] = new ParameterInfo(CommandCategory.Screen, ProjectorCommand.PROJ_PICTURE_MUTE,
-               typeof(bool), "Picture Mute", 0, 1, 0, ParameterFlags.DisplayAll);
-            dictionary[ProjectorCommand.PROJ_SHUTTER] = new ParameterInfo(CommandCategory.Screen, ProjectorCommand.PROJ_SHUTTER,
-               typeof(bool), "Shutter state", ParameterFlags.DisplayAll);
+            dictionary[ProjectorCommand.PicMute] = new ParameterInfo(CommandCategory.Shutter, ProjectorCommand.PicMute,
+               typeof(bool), "Picture Mute", 0, 1, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.Shutter] = new ParameterInfo(CommandCategory.Shutter, ProjectorCommand.Shutter,
+               typeof(bool), "Shutter state", ParameterFlags.ReadWrite);
             return dictionary;
         }
 

@@ -384,7 +384,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramSliderBlue.Parameter = DRATEREX.Tools.ProjectorCommand.CALIB_BLUE;
+			this.paramSliderBlue.Parameter = DRATEREX.Tools.ProjectorCommand.LaserCalibBlue;
 			this.paramSliderBlue.Size = new System.Drawing.Size(282, 35);
 			this.paramSliderBlue.TabIndex = 18;
 			this.paramSliderBlue.ValueEnum = 0;
@@ -404,7 +404,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramSliderGreen.Parameter = DRATEREX.Tools.ProjectorCommand.CALIB_GREEN;
+			this.paramSliderGreen.Parameter = DRATEREX.Tools.ProjectorCommand.LaserCalibGreen;
 			this.paramSliderGreen.Size = new System.Drawing.Size(282, 35);
 			this.paramSliderGreen.TabIndex = 17;
 			this.paramSliderGreen.ValueEnum = 0;
@@ -424,7 +424,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramSliderRed.Parameter = DRATEREX.Tools.ProjectorCommand.CALIB_RED;
+			this.paramSliderRed.Parameter = DRATEREX.Tools.ProjectorCommand.LaserCalibRed;
 			this.paramSliderRed.Size = new System.Drawing.Size(282, 35);
 			this.paramSliderRed.TabIndex = 16;
 			this.paramSliderRed.ValueEnum = 0;
@@ -439,7 +439,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			this.paramLaserPreset.Indent3 = 248;
 			this.paramLaserPreset.Location = new System.Drawing.Point(2, 108);
 			this.paramLaserPreset.Name = "paramLaserPreset";
-			this.paramLaserPreset.Parameter = DRATEREX.Tools.ProjectorCommand.LAMPMODE;
+			this.paramLaserPreset.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPreset;
 			this.paramLaserPreset.Size = new System.Drawing.Size(282, 35);
 			this.paramLaserPreset.TabIndex = 5;
 			this.paramLaserPreset.ValueEnum = 0;
@@ -477,7 +477,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LAMPPWR;
+			this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;
 			this.paramLaserPower.Size = new System.Drawing.Size(282, 35);
 			this.paramLaserPower.TabIndex = 1;
 			this.paramLaserPower.ValueEnum = 0;
@@ -555,7 +555,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			this.paramLanAmxControl.Indent2 = 0;
 			this.paramLanAmxControl.Location = new System.Drawing.Point(2, 238);
 			this.paramLanAmxControl.Name = "paramLanAmxControl";
-			this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_AMX_CONTROL;
+			this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.LanAmxControl;
 			this.paramLanAmxControl.Size = new System.Drawing.Size(282, 22);
 			this.paramLanAmxControl.TabIndex = 8;
 			this.paramLanAmxControl.ValueEnum = 0;
@@ -570,7 +570,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			this.paramLanMac.Indent2 = 109;
 			this.paramLanMac.Location = new System.Drawing.Point(2, 210);
 			this.paramLanMac.Name = "paramLanMac";
-			this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_MAC;
+			this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;
 			this.paramLanMac.Size = new System.Drawing.Size(282, 28);
 			this.paramLanMac.TabIndex = 14;
 			this.paramLanMac.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -585,7 +585,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			this.paramLanDNS.Indent2 = 109;
 			this.paramLanDNS.Location = new System.Drawing.Point(2, 182);
 			this.paramLanDNS.Name = "paramLanDNS";
-			this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_DNS1;
+			this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LanDNS;
 			this.paramLanDNS.Size = new System.Drawing.Size(282, 28);
 			this.paramLanDNS.TabIndex = 13;
 			this.paramLanDNS.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -601,7 +601,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			this.paramLanGateway.Indent2 = 109;
 			this.paramLanGateway.Location = new System.Drawing.Point(2, 154);
 			this.paramLanGateway.Name = "paramLanGateway";
-			this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_GATEWAY;
+			this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LanGateway;
 			this.paramLanGateway.Size = new System.Drawing.Size(282, 28);
 			this.paramLanGateway.TabIndex = 12;
 			this.paramLanGateway.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -617,7 +617,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			this.paramRouterVersion.Indent2 = 109;
 			this.paramRouterVersion.Location = new System.Drawing.Point(2, 126);
 			this.paramRouterVersion.Name = "paramRouterVersion";
-			this.paramRouterVersion.Parameter = DRATEREX.Tools.ProjectorCommand.ROUTERVER;
+			this.paramRouterVersion.Parameter = DRATEREX.Tools.ProjectorCommand.RouterVersion;
 			this.paramRouterVersion.Size = new System.Drawing.Size(282, 28);
 			this.paramRouterVersion.TabIndex = 15;
 			this.paramRouterVersion.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -633,7 +633,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			this.paramLanSubnet.Indent2 = 109;
 			this.paramLanSubnet.Location = new System.Drawing.Point(2, 94);
 			this.paramLanSubnet.Name = "paramLanSubnet";
-			this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_SUBNET;
+			this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
 			this.paramLanSubnet.ReadOnly = false;
 			this.paramLanSubnet.Size = new System.Drawing.Size(282, 32);
 			this.paramLanSubnet.TabIndex = 1;
@@ -649,7 +649,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			this.paramLanIP.Indent2 = 109;
 			this.paramLanIP.Location = new System.Drawing.Point(2, 67);
 			this.paramLanIP.Name = "paramLanIP";
-			this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_IP;
+			this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
 			this.paramLanIP.ReadOnly = false;
 			this.paramLanIP.Size = new System.Drawing.Size(282, 27);
 			this.paramLanIP.TabIndex = 0;
@@ -665,7 +665,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			this.paramLanDHCP.Indent2 = 0;
 			this.paramLanDHCP.Location = new System.Drawing.Point(2, 41);
 			this.paramLanDHCP.Name = "paramLanDHCP";
-			this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_DHCP;
+			this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
 			this.paramLanDHCP.Size = new System.Drawing.Size(282, 26);
 			this.paramLanDHCP.TabIndex = 2;
 			this.paramLanDHCP.ValueEnum = 0;
@@ -900,7 +900,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.WBBLUE;
+			this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
 			this.paramColorWBBlue.Size = new System.Drawing.Size(282, 44);
 			this.paramColorWBBlue.TabIndex = 57;
 			this.paramColorWBBlue.ValueEnum = 0;
@@ -919,7 +919,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.WBGREEN;
+			this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
 			this.paramColorWBGreen.Size = new System.Drawing.Size(282, 44);
 			this.paramColorWBGreen.TabIndex = 56;
 			this.paramColorWBGreen.ValueEnum = 0;
@@ -938,7 +938,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.WBRED;
+			this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
 			this.paramColorWBRed.Size = new System.Drawing.Size(282, 44);
 			this.paramColorWBRed.TabIndex = 55;
 			this.paramColorWBRed.ValueEnum = 0;
@@ -973,7 +973,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.YELLOW_GAIN;
+			this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
 			this.paramColorYellowGain.Size = new System.Drawing.Size(282, 44);
 			this.paramColorYellowGain.TabIndex = 57;
 			this.paramColorYellowGain.ValueEnum = 0;
@@ -992,7 +992,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.YELLOW_SAT;
+			this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
 			this.paramColorYellowSaturation.Size = new System.Drawing.Size(282, 44);
 			this.paramColorYellowSaturation.TabIndex = 56;
 			this.paramColorYellowSaturation.ValueEnum = 0;
@@ -1011,7 +1011,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.YELLOW_HUE;
+			this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
 			this.paramColorYellowHue.Size = new System.Drawing.Size(282, 44);
 			this.paramColorYellowHue.TabIndex = 55;
 			this.paramColorYellowHue.ValueEnum = 0;
@@ -1046,7 +1046,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.MAGENTA_GAIN;
+			this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
 			this.paramColorMagentaGain.Size = new System.Drawing.Size(282, 44);
 			this.paramColorMagentaGain.TabIndex = 57;
 			this.paramColorMagentaGain.ValueEnum = 0;
@@ -1065,7 +1065,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.MAGENTA_SAT;
+			this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
 			this.paramColorMagentaSaturation.Size = new System.Drawing.Size(282, 44);
 			this.paramColorMagentaSaturation.TabIndex = 56;
 			this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -1084,7 +1084,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.MAGENTA_HUE;
+			this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
 			this.paramColorMagentaHue.Size = new System.Drawing.Size(282, 44);
 			this.paramColorMagentaHue.TabIndex = 55;
 			this.paramColorMagentaHue.ValueEnum = 0;
@@ -1119,7 +1119,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.CYAN_GAIN;
+			this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
 			this.paramColorCyanGain.Size = new System.Drawing.Size(282, 44);
 			this.paramColorCyanGain.TabIndex = 57;
 			this.paramColorCyanGain.ValueEnum = 0;
@@ -1138,7 +1138,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.CYAN_SAT;
+			this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
 			this.paramColorCyanSaturation.Size = new System.Drawing.Size(282, 44);
 			this.paramColorCyanSaturation.TabIndex = 56;
 			this.paramColorCyanSaturation.ValueEnum = 0;
@@ -1157,7 +1157,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.CYAN_HUE;
+			this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
 			this.paramColorCyanHue.Size = new System.Drawing.Size(282, 44);
 			this.paramColorCyanHue.TabIndex = 55;
 			this.paramColorCyanHue.ValueEnum = 0;
@@ -1192,7 +1192,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.MCM_BLUE_GAIN;
+			this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
 			this.paramColorBlueGain.Size = new System.Drawing.Size(282, 44);
 			this.paramColorBlueGain.TabIndex = 57;
 			this.paramColorBlueGain.ValueEnum = 0;
@@ -1211,7 +1211,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.BLUE_SAT;
+			this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
 			this.paramColorBlueSaturation.Size = new System.Drawing.Size(282, 44);
 			this.paramColorBlueSaturation.TabIndex = 56;
 			this.paramColorBlueSaturation.ValueEnum = 0;
@@ -1230,7 +1230,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.BLUE_HUE;
+			this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
 			this.paramColorBlueHue.Size = new System.Drawing.Size(282, 44);
 			this.paramColorBlueHue.TabIndex = 55;
 			this.paramColorBlueHue.ValueEnum = 0;
@@ -1265,7 +1265,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.MCM_GREEN_GAIN;
+			this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
 			this.paramColorGreenGain.Size = new System.Drawing.Size(282, 44);
 			this.paramColorGreenGain.TabIndex = 57;
 			this.paramColorGreenGain.ValueEnum = 0;
@@ -1284,7 +1284,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.GREEN_SAT;
+			this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
 			this.paramColorGreenSaturation.Size = new System.Drawing.Size(282, 44);
 			this.paramColorGreenSaturation.TabIndex = 56;
 			this.paramColorGreenSaturation.ValueEnum = 0;
@@ -1303,7 +1303,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.GREEN_HUE;
+			this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
 			this.paramColorGreenHue.Size = new System.Drawing.Size(282, 44);
 			this.paramColorGreenHue.TabIndex = 55;
 			this.paramColorGreenHue.ValueEnum = 0;
@@ -1338,7 +1338,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.MCM_RED_GAIN;
+			this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
 			this.paramColorRedGain.Size = new System.Drawing.Size(282, 44);
 			this.paramColorRedGain.TabIndex = 57;
 			this.paramColorRedGain.ValueEnum = 0;
@@ -1357,7 +1357,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.RED_SAT;
+			this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
 			this.paramColorRedSaturation.Size = new System.Drawing.Size(282, 44);
 			this.paramColorRedSaturation.TabIndex = 56;
 			this.paramColorRedSaturation.ValueEnum = 0;
@@ -1376,7 +1376,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.RED_HUE;
+			this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
 			this.paramColorRedHue.Size = new System.Drawing.Size(282, 44);
 			this.paramColorRedHue.TabIndex = 55;
 			this.paramColorRedHue.ValueEnum = 0;
@@ -1433,7 +1433,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			this.paramLaserHours.Indent2 = 130;
 			this.paramLaserHours.Location = new System.Drawing.Point(2, 172);
 			this.paramLaserHours.Name = "paramLaserHours";
-			this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LAMPHOURS;
+			this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
 			this.paramLaserHours.Size = new System.Drawing.Size(282, 32);
 			this.paramLaserHours.TabIndex = 33;
 			this.paramLaserHours.TabStop = false;
@@ -1466,7 +1466,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			this.paramSoftVersion.Indent2 = 109;
 			this.paramSoftVersion.Location = new System.Drawing.Point(2, 107);
 			this.paramSoftVersion.Name = "paramSoftVersion";
-			this.paramSoftVersion.Parameter = DRATEREX.Tools.ProjectorCommand.SW_APP_VERSION;
+			this.paramSoftVersion.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
 			this.paramSoftVersion.Size = new System.Drawing.Size(282, 39);
 			this.paramSoftVersion.TabIndex = 31;
 			this.paramSoftVersion.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1481,7 +1481,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			this.paramProjectorSerial.Indent2 = 109;
 			this.paramProjectorSerial.Location = new System.Drawing.Point(2, 69);
 			this.paramProjectorSerial.Name = "paramProjectorSerial";
-			this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.SERIALNO;
+			this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
 			this.paramProjectorSerial.Size = new System.Drawing.Size(282, 38);
 			this.paramProjectorSerial.TabIndex = 13;
 			this.paramProjectorSerial.TabStop = false;
@@ -1497,7 +1497,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			this.paramProjectorModel.Indent2 = 109;
 			this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
 			this.paramProjectorModel.Name = "paramProjectorModel";
-			this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.PRODUCTNAME;
+			this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
 			this.paramProjectorModel.Size = new System.Drawing.Size(282, 28);
 			this.paramProjectorModel.TabIndex = 12;
 			this.paramProjectorModel.TabStop = false;
@@ -2699,7 +2699,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			this.paramColorMax.Indent3 = 248;
 			this.paramColorMax.Location = new System.Drawing.Point(2, 9);
 			this.paramColorMax.Name = "paramColorMax";
-			this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.COLORMAX;
+			this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMax;
 			this.paramColorMax.Size = new System.Drawing.Size(282, 29);
 			this.paramColorMax.TabIndex = 35;
 			this.paramColorMax.ValueEnum = 0;
@@ -2752,7 +2752,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BLUE_GAIN;
+			this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
 			this.paramBlueGain.Size = new System.Drawing.Size(282, 47);
 			this.paramBlueGain.TabIndex = 5;
 			this.paramBlueGain.ValueEnum = 0;
@@ -2772,7 +2772,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GREEN_GAIN;
+			this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
 			this.paramGreenGain.Size = new System.Drawing.Size(282, 37);
 			this.paramGreenGain.TabIndex = 4;
 			this.paramGreenGain.ValueEnum = 0;
@@ -2792,7 +2792,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RED_GAIN;
+			this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
 			this.paramRedGain.Size = new System.Drawing.Size(282, 37);
 			this.paramRedGain.TabIndex = 3;
 			this.paramRedGain.ValueEnum = 0;
@@ -2830,7 +2830,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BLUE_LIFT;
+			this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
 			this.paramBlueLift.Size = new System.Drawing.Size(282, 47);
 			this.paramBlueLift.TabIndex = 2;
 			this.paramBlueLift.ValueEnum = 0;
@@ -2850,7 +2850,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GREEN_LIFT;
+			this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
 			this.paramGreenLift.Size = new System.Drawing.Size(282, 37);
 			this.paramGreenLift.TabIndex = 1;
 			this.paramGreenLift.ValueEnum = 0;
@@ -2870,7 +2870,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
             0,
             0,
             0});
-			this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RED_LIFT;
+			this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
 			this.paramRedLift.Size = new System.Drawing.Size(282, 37);
 			this.paramRedLift.TabIndex = 0;
 			this.paramRedLift.ValueEnum = 0;
@@ -2936,7 +2936,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			this.paramColorMode.Indent3 = 248;
 			this.paramColorMode.Location = new System.Drawing.Point(2, 92);
 			this.paramColorMode.Name = "paramColorMode";
-			this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.COLORMODE;
+			this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMode;
 			this.paramColorMode.Size = new System.Drawing.Size(282, 38);
 			this.paramColorMode.TabIndex = 20;
 			this.paramColorMode.ValueEnum = 0;
@@ -2958,7 +2958,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			this.paramColorTemp.Indent3 = 248;
 			this.paramColorTemp.Location = new System.Drawing.Point(2, 63);
 			this.paramColorTemp.Name = "paramColorTemp";
-			this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.COLORTEMP;
+			this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
 			this.paramColorTemp.Size = new System.Drawing.Size(282, 29);
 			this.paramColorTemp.TabIndex = 19;
 			this.paramColorTemp.ValueEnum = 0;
@@ -2977,7 +2977,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			this.paramColorSpace.Indent3 = 248;
 			this.paramColorSpace.Location = new System.Drawing.Point(2, 36);
 			this.paramColorSpace.Name = "paramColorSpace";
-			this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_SPACE;
+			this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
 			this.paramColorSpace.Size = new System.Drawing.Size(282, 27);
 			this.paramColorSpace.TabIndex = 18;
 			this.paramColorSpace.ValueEnum = 0;

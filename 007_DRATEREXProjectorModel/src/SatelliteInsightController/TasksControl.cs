@@ -42,7 +42,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 		}
 
 		/// <summary>
-		/// Runs on each poller tick. It reads STATUS and SYSTEM_STATUS only while an MLS controller
+		/// Runs on each poller tick. It reads Power and LaserPower only while an MLS controller
 		/// is connected; otherwise it just logs.
 		/// </summary>
 		private void StatusPolling()
@@ -52,7 +52,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 
 			if (_projector.IsConnected && _projector.IsMLSController)
 			{
-				ProjectorCommand[] commands = new ProjectorCommand[] { ProjectorCommand.STATUS, ProjectorCommand.SYSTEM_STATUS };
+				ProjectorCommand[] commands = new ProjectorCommand[] { ProjectorCommand.Power, ProjectorCommand.LaserPower };
 				_projector.ReadParameter(commands, TIMEOUT, true);
 			}
 			else
@@ -66,7 +66,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			if (_projector == null)
 				return;
 
-			if (cmd == ProjectorCommand.SYSTEM_STATUS)
+			if (cmd == ProjectorCommand.LaserPower)
 				return;
 		}
 
@@ -198,7 +198,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 				_projector.LanIP = paramLanIP.Value;
 				_projector.LanSubnet = paramLanSubnet.Value;
 				_projector.LanDHCP = paramLanDHCP.Value;
-				ProjectorCommand[] commands = new ProjectorCommand[] { ProjectorCommand.LAN_IP, ProjectorCommand.LAN_SUBNET, ProjectorCommand.LAN_DHCP };
+				ProjectorCommand[] commands = new ProjectorCommand[] { ProjectorCommand.LanIP, ProjectorCommand.LanSubnet, ProjectorCommand.LanDHCP };
 				_projector.BeginWriteParameter(commands);
 			}
 		}
@@ -229,10 +229,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 		/// </summary>
 		internal void SavePreset(string cmdext)
 		{
-			if (_projector.LaserPreset == LaserPreset.Default)
+			if (_projector.LaserPreset == LaserPreset.AutoColor)
 				return;
 
-			_projector.SendCommandExt(ProjectorCommand.LAMPMODE_SAVE, cmdext);
+			_projector.SendCommandExt(ProjectorCommand.LRPwrTCGDSave, cmdext);
 		}
 
 		private void btnSendTCGD1_Click(object sender, EventArgs e)
@@ -270,7 +270,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 
 		private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
 		{
-			_projector.BeginSendCommand(ProjectorCommand.MCM_RESET);
+			_projector.BeginSendCommand(ProjectorCommand.HSGReset);
 			RefreshTaskPane(taskPaneManualColorMatching);
 		}
 
@@ -298,20 +298,20 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 						// Changing the preset decides whether calibration sliders and save buttons
 						// are usable. UpdateCalibRGB runs before the write so the UI follows at
 						// once.
-						case ProjectorCommand.LAMPMODE:
+						case ProjectorCommand.LaserPreset:
 							_projector.LaserPreset = (LaserPreset)control.ValueEnum;
 							UpdateCalibRGB();
 							break;
-						case ProjectorCommand.LAMPPWR:
+						case ProjectorCommand.LaserPower:
 							_projector.LaserPower = (int)control.Value;
 							break;
-						case ProjectorCommand.CALIB_RED:
+						case ProjectorCommand.LaserCalibRed:
 							_projector.LaserCalibRed = (int)control.Value;
 							break;
-						case ProjectorCommand.CALIB_GREEN:
+						case ProjectorCommand.LaserCalibGreen:
 							_projector.LaserCalibGreen = (int)control.Value;
 							break;
-						case ProjectorCommand.CALIB_BLUE:
+						case ProjectorCommand.LaserCalibBlue:
 							_projector.LaserCalibBlue = (int)control.Value;
 							break;
 						// Assigned only when the value differs, so echoing the current state does
@@ -326,17 +326,17 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 							if (power != _projector.Power)
 								_projector.Power = power;
 							break;
-						case ProjectorCommand.LAN_DHCP:
+						case ProjectorCommand.LanDHCP:
 							_projector.LanDHCP = (bool)control.Value;
 							UpdateLanDHCP();
 							break;
-						case ProjectorCommand.LAN_IP:
+						case ProjectorCommand.LanIP:
 							_projector.LanIP = (string)control.Value;
 							break;
-						case ProjectorCommand.LAN_SUBNET:
+						case ProjectorCommand.LanSubnet:
 							_projector.LanSubnet = (string)control.Value;
 							break;
-						case ProjectorCommand.LAN_MAC:
+						case ProjectorCommand.LanMac:
 							break;
 						default:
 							write = false;
@@ -348,7 +348,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 						_projector.BeginWriteParameter(control.Parameter);
 						// After a preset change, the calibration values are read back and the
 						// sliders refreshed from the projector model.
-						if (control.Parameter == ProjectorCommand.LAMPMODE)
+						if (control.Parameter == ProjectorCommand.LaserPreset)
 						{
 							ReadCalibRGB();
 							RefreshCalibRGB();
@@ -370,7 +370,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 
 		internal void UpdateCalibRGB()
 		{
-			bool enabled = _projector.LaserPreset != LaserPreset.Default;
+			bool enabled = _projector.LaserPreset != LaserPreset.AutoColor;
 			paramSliderRed.Enabled = enabled;
 			paramSliderGreen.Enabled = enabled;
 			paramSliderBlue.Enabled = enabled;
@@ -382,7 +382,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 
 		internal void ReadCalibRGB()
 		{
-			ProjectorCommand[] commands = new ProjectorCommand[] { ProjectorCommand.CALIB_RED, ProjectorCommand.CALIB_GREEN, ProjectorCommand.CALIB_BLUE };
+			ProjectorCommand[] commands = new ProjectorCommand[] { ProjectorCommand.LaserCalibRed, ProjectorCommand.LaserCalibGreen, ProjectorCommand.LaserCalibBlue };
 			_projector.ReadParameter(commands);
 		}
 
@@ -629,10 +629,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 					case CommandCategory.Image:
 					case CommandCategory.Geometry:
 					case CommandCategory.Lens:
-					case CommandCategory.Edgeblend:
-					case CommandCategory.ThreeD:
-					case CommandCategory.Schedule:
-					case CommandCategory.Test:
+					case CommandCategory.EdgeBlend:
+					case CommandCategory.Settings3D:
+					case CommandCategory.TimeOffDay:
+					case CommandCategory.TestPattern:
 						return false;
 					case CommandCategory.Input:
 						break;

@@ -45,9 +45,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
             // Each value is written under its command key, and the reader looks it up by the same
             // key. Changing a key on one side without the other breaks the round trip.
             WriteParameter(writer, ProjectorCommand.INPUT_SRC, projector.InputSrc);
-            WriteParameter(writer, ProjectorCommand.ORIENTATION, projector.Orientation);
-            WriteParameter(writer, ProjectorCommand.BRIGHTNESS, projector.Brightness);
-            WriteParameter(writer, ProjectorCommand.CONTRAST, projector.Contrast);
+            WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
+            WriteParameter(writer, ProjectorCommand.Brightness, projector.Brightness);
+            WriteParameter(writer, ProjectorCommand.Contrast, projector.Contrast);
             WriteParameter(writer, ProjectorCommand.ADV_COLOR_TARGET_1, projector.ColorTarget0);
             WriteParameter(writer, ProjectorCommand.ADV_COLOR_TARGET_1, projector.ColorTarget1);
             WriteParameter(writer, ProjectorCommand.ADV_COLOR_TARGET_1, projector.ColorTarget2);
@@ -71,7 +71,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                 WriteParameter(writer, ProjectorCommand.ADV_3D_20, projector.SyncInPolarity3D);
             }
             WriteParameter(writer, ProjectorCommand.ENGINEERING_2, projector.LaserPower);
-            WriteParameter(writer, ProjectorCommand.ORIENTATION, projector.Orientation);
+            WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
             WriteParameter(writer, ProjectorCommand.FORMATTER_IR_ENABLE, projector.IREnable);
             WriteParameter(writer, ProjectorCommand.OSD_6, projector.OSDMenuPosition);
             WriteParameter(writer, ProjectorCommand.ADV_COLOR_TARGET_12, projector.Tcgd1Data);
@@ -98,10 +98,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
             // Enum entries are converted through the given Type and then cast. The Type passed
             // must match the cast target.
             projector.InputSrc = (InputMLS)ReadEnumParameter(reader, ProjectorCommand.INPUT_SRC, typeof(InputMLS));
-            projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.ORIENTATION, typeof(Orientation1));
+            projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation1));
             projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.ENGINEERING_2);
-            projector.Brightness = ReadIntParameter(reader, ProjectorCommand.BRIGHTNESS);
-            projector.Contrast = ReadIntParameter(reader, ProjectorCommand.CONTRAST);
+            projector.Brightness = ReadIntParameter(reader, ProjectorCommand.Brightness);
+            projector.Contrast = ReadIntParameter(reader, ProjectorCommand.Contrast);
             // Array and compound values are handed over as the existing objects to be filled in
             // place rather than assigned. The projector's objects must already exist before
             // reading.

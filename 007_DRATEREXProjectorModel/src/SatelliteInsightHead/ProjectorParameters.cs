@@ -26,18 +26,18 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
             parameters[ProjectorCommand.DUMMY_PARAMETER] = new ParameterInfo(ProjectorCommand.DUMMY_PARAMETER);
 
             // General Control
-            parameters[ProjectorCommand.DISCOVERY] = new ParameterInfo(CommandCategory.GENERAL_CONTROL, ProjectorCommand.DISCOVERY, typeof(string), "Discovery", ParameterFlags.READ_ONLY);
+            parameters[ProjectorCommand.Discovery] = new ParameterInfo(CommandCategory.GENERAL_CONTROL, ProjectorCommand.Discovery, typeof(string), "Discovery", ParameterFlags.READ_ONLY);
 
             // Input Control
             parameters[ProjectorCommand.INPUT_SRC] = new ParameterInfo(CommandCategory.INPUT_CONTROL, ProjectorCommand.INPUT_SRC, typeof(InputMLS), "Input source", ParameterFlags.WRITEABLE | ParameterFlags.SAVE | ParameterFlags.DEFAULT);
-            parameters[ProjectorCommand.FORMATTER_PATTERN] = new ParameterInfo(CommandCategory.INPUT_CONTROL, ProjectorCommand.FORMATTER_PATTERN, typeof(FormatterPatternMLS), "Test Pattern", ParameterFlags.WRITEABLE | ParameterFlags.SAVE | ParameterFlags.DEFAULT);
+            parameters[ProjectorCommand.FormatterPattern] = new ParameterInfo(CommandCategory.INPUT_CONTROL, ProjectorCommand.FormatterPattern, typeof(FormatterPatternMLS), "Test Pattern", ParameterFlags.WRITEABLE | ParameterFlags.SAVE | ParameterFlags.DEFAULT);
             // The range is 1 to 4, with no default value argument, unlike the entries that pass a
             // third number.
             parameters[ProjectorCommand.ADV_INPUTSOURCE_3] = new ParameterInfo(CommandCategory.INPUT_CONTROL, ProjectorCommand.ADV_INPUTSOURCE_3, typeof(int), "Number of MLS", 1, 4, ParameterFlags.WRITEABLE | ParameterFlags.SAVE | ParameterFlags.DEFAULT);
 
             // Image Control
-            parameters[ProjectorCommand.BRIGHTNESS] = new ParameterInfo(CommandCategory.IMAGE_CONTROL, ProjectorCommand.BRIGHTNESS, typeof(int), "Brightness", -50, 50, 0, ParameterFlags.READ_ONLY | ParameterFlags.SAVE);
-            parameters[ProjectorCommand.CONTRAST] = new ParameterInfo(CommandCategory.IMAGE_CONTROL, ProjectorCommand.CONTRAST, typeof(int), "Contrast", -50, 50, 0, ParameterFlags.READ_ONLY | ParameterFlags.SAVE);
+            parameters[ProjectorCommand.Brightness] = new ParameterInfo(CommandCategory.IMAGE_CONTROL, ProjectorCommand.Brightness, typeof(int), "Brightness", -50, 50, 0, ParameterFlags.READ_ONLY | ParameterFlags.SAVE);
+            parameters[ProjectorCommand.Contrast] = new ParameterInfo(CommandCategory.IMAGE_CONTROL, ProjectorCommand.Contrast, typeof(int), "Contrast", -50, 50, 0, ParameterFlags.READ_ONLY | ParameterFlags.SAVE);
             // Gamma is an integer from 10 to 30 with a default of 24.
             parameters[ProjectorCommand.ADVANCED_CONTROL_8] = new ParameterInfo(CommandCategory.IMAGE_CONTROL, ProjectorCommand.ADVANCED_CONTROL_8, typeof(int), "Gamma", 10, 30, 24, ParameterFlags.WRITEABLE | ParameterFlags.SAVE | ParameterFlags.DEFAULT);
             parameters[ProjectorCommand.ADV_IMAGE_FREEZE] = new ParameterInfo(CommandCategory.IMAGE_CONTROL, ProjectorCommand.ADV_IMAGE_FREEZE, typeof(bool), "Freeze", ParameterFlags.READ_ONLY | ParameterFlags.SAVE);
@@ -71,7 +71,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
             parameters[ProjectorCommand.ENGINEERING_2] = new ParameterInfo(CommandCategory.DIAGNOSTICS, ProjectorCommand.ENGINEERING_2, typeof(int), "Laser power", 0, 100, 50, ParameterFlags.WRITEABLE | ParameterFlags.SAVE | ParameterFlags.DEFAULT);
 
             // Miscellaneous
-            parameters[ProjectorCommand.ORIENTATION] = new ParameterInfo(CommandCategory.MISCELLANEOUS, ProjectorCommand.ORIENTATION, typeof(Orientation1), "Orientation", ParameterFlags.WRITEABLE | ParameterFlags.SAVE | ParameterFlags.DEFAULT);
+            parameters[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.MISCELLANEOUS, ProjectorCommand.Orientation, typeof(Orientation1), "Orientation", ParameterFlags.WRITEABLE | ParameterFlags.SAVE | ParameterFlags.DEFAULT);
             parameters[ProjectorCommand.HIGH_ALTITUDE_1] = new ParameterInfo(CommandCategory.MISCELLANEOUS, ProjectorCommand.HIGH_ALTITUDE_1, typeof(bool), "High Altitude", ParameterFlags.READ_ONLY | ParameterFlags.SAVE);
             parameters[ProjectorCommand.FORMATTER_IR_ENABLE] = new ParameterInfo(CommandCategory.MISCELLANEOUS, ProjectorCommand.FORMATTER_IR_ENABLE, typeof(bool), "IR Enable", ParameterFlags.READ_ONLY | ParameterFlags.SAVE);
             // The IR address range is 0 to 99, with no default value argument.
@@ -110,7 +110,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
             parameters[ProjectorCommand.SYS_ROUTER_VERSION] = new ParameterInfo(CommandCategory.PROJECTOR_INFORMATION, ProjectorCommand.SYS_ROUTER_VERSION, typeof(string), "Router Version", ParameterFlags.INFORMATION);
             // These two use the SYS_HW_VERSION category. A PROJECTOR_INFORMATION query skips them
             // even though they sit in this block.
-            parameters[ProjectorCommand.VIDEO_BOARD_ID] = new ParameterInfo(CommandCategory.SYS_HW_VERSION, ProjectorCommand.VIDEO_BOARD_ID, typeof(string), "Video Board Id", ParameterFlags.INFORMATION);
+            parameters[ProjectorCommand.VideoBoardId] = new ParameterInfo(CommandCategory.SYS_HW_VERSION, ProjectorCommand.VideoBoardId, typeof(string), "Video Board Id", ParameterFlags.INFORMATION);
             parameters[ProjectorCommand.VIDEO_SW_VERSION] = new ParameterInfo(CommandCategory.SYS_HW_VERSION, ProjectorCommand.VIDEO_SW_VERSION, typeof(string), "Video Software Version", ParameterFlags.INFORMATION);
             parameters[ProjectorCommand.SYS_HARDWARE_VERSION] = new ParameterInfo(CommandCategory.PROJECTOR_INFORMATION, ProjectorCommand.SYS_HARDWARE_VERSION, typeof(string), "Hardware", ParameterFlags.INFORMATION);
             parameters[ProjectorCommand.SYS_LMF_VERSION] = new ParameterInfo(CommandCategory.PROJECTOR_INFORMATION, ProjectorCommand.SYS_LMF_VERSION, typeof(string), "Lens Mount Version", ParameterFlags.INFORMATION);
@@ -270,7 +270,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                 case ProjectorCommand.PROJECTOR_SERIAL_NUMBER:
                 case ProjectorCommand.SERVICE_VERSION:
                 case ProjectorCommand.ADV_DMD_TEMPERATURE:
-                case ProjectorCommand.DISCOVERY:
+                case ProjectorCommand.Discovery:
                     return true;
             }
             return false;

@@ -92,7 +92,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
             this.paramLanDNS.Location = new System.Drawing.Point(2, 154);
             this.paramLanDNS.MultiLineHeight = 21;
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = ProjectorCommand.NETDNS;
+            this.paramLanDNS.Parameter = ProjectorCommand.NetDNS;
             this.paramLanDNS.ReadOnly = false;
             this.paramLanDNS.Size = new System.Drawing.Size(282, 28);
             this.paramLanDNS.TabIndex = 13;
@@ -111,7 +111,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
             this.paramLanGateway.Location = new System.Drawing.Point(2, 126);
             this.paramLanGateway.MultiLineHeight = 21;
             this.paramLanGateway.Name = "paramLanGateway";
-            this.paramLanGateway.Parameter = ProjectorCommand.NETGateway;
+            this.paramLanGateway.Parameter = ProjectorCommand.NetGateway;
             this.paramLanGateway.ReadOnly = false;
             this.paramLanGateway.Size = new System.Drawing.Size(282, 28);
             this.paramLanGateway.TabIndex = 12;
@@ -130,7 +130,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 94);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = ProjectorCommand.NETSubnet;
+            this.paramLanSubnet.Parameter = ProjectorCommand.NetSubnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(282, 32);
             this.paramLanSubnet.TabIndex = 1;
@@ -165,7 +165,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 41);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = ProjectorCommand.NETDHCP;
+            this.paramLanDHCP.Parameter = ProjectorCommand.NetDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramLanDHCP.TabIndex = 2;
             this.paramLanDHCP.ValueEnum = 0;

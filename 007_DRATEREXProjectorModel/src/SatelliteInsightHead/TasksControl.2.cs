@@ -39,7 +39,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                         // DisplayTaskPaneParameters fills them through ValueEnum too. The two
                         // sides must use the same member for each parameter.
                         case ProjectorCommand.INPUT_SRC: _projector.InputSrc = (InputMLS)paramControl.ValueEnum; break;
-                        case ProjectorCommand.TEST_PATTERN: _projector.TestPattern = (FormatterPatternMLS)paramControl.ValueEnum; break;
+                        case ProjectorCommand.TestPattern: _projector.TestPattern = (FormatterPatternMLS)paramControl.ValueEnum; break;
                         case ProjectorCommand.TOP_MLS_COUNT:_projector.NumberOfMLS = (int)paramControl.Value;break;
 
                         case ProjectorCommand.IMAGE_BRIGHTNESS: _projector.Brightness = (int)paramControl.Value; break;
@@ -53,13 +53,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                         // Choosing Auto stores the value but sends no write. It also skips the CMS
                         // triangle read-back below.
                         case ProjectorCommand.GAMUT_TABLE: _projector.GamutTable = (GamutMLS)paramControl.Value; modified = _projector.GamutTable != GamutMLS.Auto; break;
-                        case ProjectorCommand.COLOR_RED_GAIN: _projector.RedGain = (int)paramControl.Value; break;
-                        case ProjectorCommand.COLOR_GREEN_GAIN: _projector.GreenGain = (int)paramControl.Value; break;
-                        case ProjectorCommand.COLOR_BLUE_GAIN: _projector.BlueGain = (int)paramControl.Value; break;
+                        case ProjectorCommand.ColorRedGain: _projector.RedGain = (int)paramControl.Value; break;
+                        case ProjectorCommand.ColorGreenGain: _projector.GreenGain = (int)paramControl.Value; break;
+                        case ProjectorCommand.ColorBlueGain: _projector.BlueGain = (int)paramControl.Value; break;
 
                         //----- Geometry ------
                         case ProjectorCommand.BLANKING_COORD: _projector.BlankingCoord = (string)paramControl.Value; break;
-                        case ProjectorCommand.SCALER_ENABLED:
+                        case ProjectorCommand.ScalerEnabled:
                             _projector.ScalarEnable = (bool)paramControl.Value;
                             break;
                         case ProjectorCommand.SCALER_COORDS:
@@ -69,25 +69,25 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                         //------- 3D ------
                         case ProjectorCommand.ENABLE_3D_OP: _projector.Enable3D = (bool)paramControl.Value; break;
                         case ProjectorCommand.FORMAT_3D: _projector.Format3D = (Format3DMLS)paramControl.Value; break;
-                        case ProjectorCommand.FRAME_MULTIPLIER_3D: _projector.FrameMultiplier3D = (FrameMultiplier3D)paramControl.Value; break;
+                        case ProjectorCommand.FrameMultiplier3D: _projector.FrameMultiplier3D = (FrameMultiplier3D)paramControl.Value; break;
                         case ProjectorCommand.DOMINANCE_3D: _projector.Dominance3D = (Dominance3DMLS)paramControl.Value; break;
                         case ProjectorCommand.DARK_TIME_3D: _projector.DarkTime3D = (DarkTime3DMLS)paramControl.Value; break;
-                        case ProjectorCommand.SYNC_OFFSET_3D: _projector.SynchOffset3D = (int)paramControl.Value; break;
-                        case ProjectorCommand.SYNC_IN_POLARITY_3D: _projector.SyncInPolarity3D = (SyncPolarity3D)paramControl.Value; break;
-                        case ProjectorCommand.SYNC_OUT_POLARITY_3D: _projector.SyncOutPolarity3D = (SyncPolarity3D)paramControl.Value; break;
+                        case ProjectorCommand.SyncOffset3D: _projector.SynchOffset3D = (int)paramControl.Value; break;
+                        case ProjectorCommand.SyncInPolarity3D: _projector.SyncInPolarity3D = (SyncPolarity3D)paramControl.Value; break;
+                        case ProjectorCommand.SyncOutPolarity3D: _projector.SyncOutPolarity3D = (SyncPolarity3D)paramControl.Value; break;
                         case ProjectorCommand.SYNC_IN_ENABLE_3D: _projector.SyncInEnable3D = (bool)paramControl.Value; break;
                         case ProjectorCommand.SYNC_OUT_ENABLE_3D: _projector.SyncOutEnable3D = (bool)paramControl.Value; break;
 
-                        case ProjectorCommand.LASER_POWER: _projector.LaserPower = (int)paramControl.Value; break;
+                        case ProjectorCommand.LaserPower: _projector.LaserPower = (int)paramControl.Value; break;
 
-                        case ProjectorCommand.OSD_MENU_POS: _projector.OSDMenuPosition = (OSDMenuPositionMLS)paramControl.Value; break;
+                        case ProjectorCommand.OSDMenuPos: _projector.OSDMenuPosition = (OSDMenuPositionMLS)paramControl.Value; break;
 
-                        case ProjectorCommand.ORIENTATION: _projector.Orientation = (Orientation1)paramControl.ValueEnum; break;
-                        case ProjectorCommand.HIGH_ALTITUDE: _projector.HighAltitude = (bool)paramControl.Value; break;
+                        case ProjectorCommand.Orientation: _projector.Orientation = (Orientation1)paramControl.ValueEnum; break;
+                        case ProjectorCommand.HighAltitude: _projector.HighAltitude = (bool)paramControl.Value; break;
                         // The Setup pane's UI is refreshed at once, before the write below is
                         // started.
                         case ProjectorCommand.IR_ENABLED: _projector.IREnable = (bool)paramControl.Value; UpdateSetupTaskPaneUI(); break;
-                        case ProjectorCommand.IR_ADDRESS: _projector.IRAddress = (int)paramControl.Value; break;
+                        case ProjectorCommand.IRAddress: _projector.IRAddress = (int)paramControl.Value; break;
 
                         case ProjectorCommand.SHUTTER:
 
@@ -108,7 +108,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                         case ProjectorCommand.LAN_DHCP_ENABLE: _projector.LanDHCP = (bool)paramControl.Value; break;
 
                         //----- information ------
-                        case ProjectorCommand.SYSTEM_CONFIG: _projector.ProjectorName = (string)paramControl.Value; break;
+                        case ProjectorCommand.SystemConfig: _projector.ProjectorName = (string)paramControl.Value; break;
 
 
                         default:
@@ -850,6 +850,53 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
             paramColorWBBlue.ValueChanged += Parameter_ValueChanged;
             paramColorWBGreen.ValueChanged += Parameter_ValueChanged;
             paramColorWBRed.ValueChanged += Parameter_ValueChanged;
+        }
+
+        #endregion
+            #region ITasksControl Members
+
+        [Browsable(false)]
+        public IAppSettings ApplicationSettings
+        {
+            set { _appSettings = value; }
+        }
+
+        [Browsable(false)]
+        public Control HostControl
+        {
+            get { return this; }
+        }
+
+        [Browsable(false)]
+        public CommandCategory SelectedCategory
+        {
+            get { return _selectedcategory; }
+            set
+            {
+                if (value != _selectedcategory)
+                {
+                    _selectedcategory = value;
+                    SelectTaskPane(_selectedcategory);
+                }
+            }
+        }
+
+        [Browsable(false)]
+        public Panel SelectedTaskPane
+        {
+            get { return panelGroupContainer.SelectedPanel; }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public ProjectorViewElement SelectedView
+        {
+            get { return _selectedView; }
+            set
+            {
+                if (value != _selectedView)
+                    SelectTaskView(value);
+            }
         }
 
         #endregion

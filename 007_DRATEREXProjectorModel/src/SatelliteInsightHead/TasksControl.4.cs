@@ -4,14 +4,6 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 
-using DRATEREX.Controls.Expandable;
-using DRATEREX.Controls.TaskPane;
-using DRATEREX.Guru;
-using DRATEREX.Projector.Common;
-using DRATEREX.Projector.Dialogs;
-using DRATEREX.Projector.Forms;
-using DRATEREX.Projector.Parameters;
-using DRATEREX.Projector.Utils;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.SatelliteInsightHead

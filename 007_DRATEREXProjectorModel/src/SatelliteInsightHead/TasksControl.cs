@@ -16,7 +16,6 @@ using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.SatelliteInsightHead
 {
-	[ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 

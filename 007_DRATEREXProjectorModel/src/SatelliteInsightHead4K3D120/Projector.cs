@@ -444,7 +444,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 // Parsed from the name text written in GetCommandValue, not from an integer.
                 case ProjectorCommand.ThreeDFormat: Format3D = (Format3DMLS)dat.GetEnumValue(typeof(Format3DMLS), false); break;
                 case ProjectorCommand.ThreeDFrameMultiplier: FrameMultiplier3D = (FrameMultiplier3D_1)dat.GetEnum(typeof(FrameMultiplier3D_1)); break;
-                case ProjectorCommand.ThreeDDominance: Dominance3D = (Dominance3DMLS)dat.GetEnumValue(typeof(Dominance3DMLS), false); break;
+                case ProjectorCommand.ThreeD_Dominance: Dominance3D = (Dominance3DMLS)dat.GetEnumValue(typeof(Dominance3DMLS), false); break;
                 case ProjectorCommand.ThreeDDarkTime: DarkTime3D = (DarkTime3DMLS)dat.GetEnum(typeof(DarkTime3DMLS)); break;
                 case ProjectorCommand.ThreeDSynchOffset: SynchOffset3D = dat.GetIntegerValue(); break; // Corresponds to the LDT command SynchOffset
                 case ProjectorCommand.ThreeDSynchInPolarity: SyncInPolarity3D = (SyncPolarity3D)dat.GetEnumValue(typeof(SyncPolarity3D), false); break;
@@ -453,7 +453,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 case ProjectorCommand.ThreeDSynchOutEnable: SyncOutEnable3D = dat.GetBoolValue(); break;
                 // OSD projector Command
                 case ProjectorCommand.OSDEnable: OSDEnable = dat.GetBoolValue(); break;
-                case ProjectorCommand.OSDMenuPosition: OSDPosition = (OSDMenuPositionMLS)dat.GetEnum(typeof(OSDMenuPositionMLS)); break;
+                case ProjectorCommand.OsdMenuPosition: OSDPosition = (OSDMenuPositionMLS)dat.GetEnum(typeof(OSDMenuPositionMLS)); break;
                 case ProjectorCommand.OSDTimeout: OSDTimeout = dat.GetIntegerValue(); break;
                 case ProjectorCommand.OSDNotifications: OSDNotifications = dat.GetBoolValue(); break;
                 case ProjectorCommand.OSDInputSource: OSDInputSource = dat.GetBoolValue(); break;
@@ -476,15 +476,15 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 case ProjectorCommand.FirmwareVer: FirmwareVer = dat.GetStringValue(); break;
                 case ProjectorCommand.FactoryROM: FactoryROM = dat.GetStringValue(); break;
                 case ProjectorCommand.RouterVer: RouterVer = dat.GetStringValue(); break;
-                case ProjectorCommand.BoardId: BoardId = dat.GetStringValue(); break;
+                case ProjectorCommand.BoardID: BoardId = dat.GetStringValue(); break;
                 case ProjectorCommand.LensVer: LensVer = dat.GetStringValue(); break;
                 case ProjectorCommand.SeqsVer: SeqsVer = dat.GetStringValue(); break;
                 case ProjectorCommand.StandbyHours: StandbyHours = dat.GetStringValue(); break;
                 case ProjectorCommand.InterlockStatus: InterlockStatus = dat.GetStringValue(); break;
                 case ProjectorCommand.PowerCycles: PowerCycles = dat.GetStringValue(); break;
-                case ProjectorCommand.InletTemp: InletTemp = dat.GetStringValue(); break;
+                case ProjectorCommand.InLetTemp: InletTemp = dat.GetStringValue(); break;
                 case ProjectorCommand.ExhaustTemp: ExhaustTemp = dat.GetStringValue(); break;
-                case ProjectorCommand.DmdTemp: DmdTemp = dat.GetStringValue(); break;
+                case ProjectorCommand.DMDTemp: DmdTemp = dat.GetStringValue(); break;
                 case ProjectorCommand.ICPTemp: ICPTemp = dat.GetStringValue(); break;
                 // Picture Basic
                 case ProjectorCommand.PicMute: PicMute = dat.GetBoolValue(); break;
@@ -576,7 +576,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 // GetEnumValue, so these two sides must change together.
                 case ProjectorCommand.ThreeDFormat: packet.SetValue(Format3D.ToString()); break;
                 case ProjectorCommand.ThreeDFrameMultiplier: packet.SetValue((int)FrameMultiplier3D); break;
-                case ProjectorCommand.ThreeDDominance: packet.SetValue(Dominance3D.ToString()); break;
+                case ProjectorCommand.ThreeD_Dominance: packet.SetValue(Dominance3D.ToString()); break;
                 case ProjectorCommand.ThreeDDarkTime: packet.SetValue((int)DarkTime3D); break;
                 case ProjectorCommand.ThreeDSynchOffset: packet.SetValue(SynchOffset3D); break; // Corresponds to the LDT command SynchOffset
                 case ProjectorCommand.ThreeDSynchInPolarity: packet.SetValue(SyncInPolarity3D.ToString()); break;
@@ -593,7 +593,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 case ProjectorCommand.IRAddress: packet.SetValue(IRAddress); break;
                 // OSD projector Command
                 case ProjectorCommand.OSDEnable: packet.SetValue(OSDEnable); break;
-                case ProjectorCommand.OSDMenuPosition: packet.SetValue((int)OSDPosition); break;
+                case ProjectorCommand.OsdMenuPosition: packet.SetValue((int)OSDPosition); break;
                 case ProjectorCommand.OSDTimeout: packet.SetValue(OSDTimeout); break;
                 case ProjectorCommand.OSDNotifications: packet.SetValue(OSDNotifications); break;
                 case ProjectorCommand.OSDInputSource: packet.SetValue(OSDInputSource); break;
@@ -621,15 +621,15 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 case ProjectorCommand.RouterVer: packet.SetValue(RouterVer); break;   // Corresponds to ROUTERVER parameter
                 case ProjectorCommand.OSDVideoSoftwareVersion: packet.SetValue(VideoSoftwareVersion); break;   // Corresponds to OSD_VIDEO_SOFTWAREVER parameter
                 case ProjectorCommand.OSDVideoBoardId: packet.SetValue(VideoBoardId); break;   // Corresponds to OSD_VIDEO_BOARDID parameter
-                case ProjectorCommand.BoardId: packet.SetValue(BoardId); break;   // Corresponds to BOARDID parameter
+                case ProjectorCommand.BoardID: packet.SetValue(BoardId); break;   // Corresponds to BOARDID parameter
                 case ProjectorCommand.LensVer: packet.SetValue(LensVer); break;   // Corresponds to LENSVER parameter
                 case ProjectorCommand.SeqsVer: packet.SetValue(SeqsVer); break;   // Corresponds to SEQSVER parameter
                 case ProjectorCommand.StandbyHours: packet.SetValue(StandbyHours); break;   // Corresponds to STANDBYHOURS parameter
                 case ProjectorCommand.InterlockStatus: packet.SetValue(InterlockStatus); break;   // Corresponds to INTERLOCKSTATUS parameter
                 case ProjectorCommand.PowerCycles: packet.SetValue(PowerCycles); break;   // Corresponds to POWERCYCLES parameter
-                case ProjectorCommand.InletTemp: packet.SetValue(InletTemp); break;   // Corresponds to INLETTEMP parameter
+                case ProjectorCommand.InLetTemp: packet.SetValue(InletTemp); break;   // Corresponds to INLETTEMP parameter
                 case ProjectorCommand.ExhaustTemp: packet.SetValue(ExhaustTemp); break;   // Corresponds to EXHAUSTTEMP parameter
-                case ProjectorCommand.DmdTemp: packet.SetValue(DmdTemp); break;   // Corresponds to DMDTEMP parameter
+                case ProjectorCommand.DMDTemp: packet.SetValue(DmdTemp); break;   // Corresponds to DMDTEMP parameter
                 case ProjectorCommand.ICPTemp: packet.SetValue(ICPTemp); break;   // Corresponds to ICPTEMP parameter
                 // Architectural Correction
                 case ProjectorCommand.McgdTable: // Corresponds to GAMUT in writing

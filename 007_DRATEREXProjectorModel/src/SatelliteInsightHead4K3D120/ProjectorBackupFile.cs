@@ -72,7 +72,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             WriteParameter(writer, ProjectorCommand.LampPower, projector.LaserPower);
             WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
             WriteParameter(writer, ProjectorCommand.IREnable, projector.IREnable);
-            WriteParameter(writer, ProjectorCommand.OSDPosition, projector.OSDPosition);
+            WriteParameter(writer, ProjectorCommand.OSD_Position, projector.OSDPosition);
             // The calibration data is written as whole arrays, one entry per command.
             WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
             WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
@@ -136,7 +136,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 
             // The OSD position is read as an OSDMenuPositionMLS value. This is not the String
             // parameter registered under OSDMenuPositionMLS.
-            projector.OSDPosition = (OSDMenuPositionMLS)ReadEnumParameter(reader, ProjectorCommand.OSDPosition, typeof(OSDMenuPositionMLS));
+            projector.OSDPosition = (OSDMenuPositionMLS)ReadEnumParameter(reader, ProjectorCommand.OSD_Position, typeof(OSDMenuPositionMLS));
 
             // The projector's own arrays are passed in as targets rather than replaced from a
             // return value, so the array references the projector holds stay the same.

@@ -170,8 +170,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 ProjectorCommand.BacklightMLS, typeof(bool), "Picture Mute", ParameterFlags.ForRead | ParameterFlags.ForSave | ParameterFlags.ForWrite );
             // Power status is listed as ForSave, so a ForSave query includes it alongside the
             // picture settings.
-            parameters[ProjectorCommand.Powerstate] = new ParameterInfo(CommandCategory.PowerControls,
-                ProjectorCommand.Powerstate, typeof(bool), "Power status", ParameterFlags.ForRead | ParameterFlags.ForSave | ParameterFlags.ForWrite);
+            parameters[ProjectorCommand.PowerState] = new ParameterInfo(CommandCategory.PowerControls,
+                ProjectorCommand.PowerState, typeof(bool), "Power status", ParameterFlags.ForRead | ParameterFlags.ForSave | ParameterFlags.ForWrite);
 
             // Extended commands: timings and 3D
 
@@ -207,8 +207,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             parameters[ProjectorCommand.OSDEnable] = new ParameterInfo(CommandCategory.OSD,
                 ProjectorCommand.OSDEnable, typeof(bool), "OSD Enable" ,  ParameterFlags.ForRead | ParameterFlags.ForSave );
             // The OSD position lacks ForWrite, unlike most entries with an enum type here.
-            parameters[ProjectorCommand.OSDPosition] = new ParameterInfo(CommandCategory.OSD,
-                ProjectorCommand.OSDPosition, typeof(OSDMenuPositionMLS), "OSD Menu Position", ParameterFlags.ForRead | ParameterFlags.ForSave);
+            parameters[ProjectorCommand.OSD_Position] = new ParameterInfo(CommandCategory.OSD,
+                ProjectorCommand.OSD_Position, typeof(OSDMenuPositionMLS), "OSD Menu Position", ParameterFlags.ForRead | ParameterFlags.ForSave);
             // The OSD timeout is limited to 0..120 with no default argument.
             parameters[ProjectorCommand.OSDTimeout] = new ParameterInfo(CommandCategory.OSD,
                 ProjectorCommand.OSDTimeout, typeof(int), "OSD Timeout", 0, 120, ParameterFlags.ForRead | ParameterFlags.ForSave);

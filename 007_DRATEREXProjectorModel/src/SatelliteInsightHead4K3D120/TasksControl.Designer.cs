@@ -7,7 +7,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
     using System.Windows.Forms;
     using DRATEREX.Tools;
 
-    public partial class TasksControl:System.Windows.Forms.UserControl, DRATEREX.Projector.Model.ITasksControl
+    public partial class TasksControl:System.Windows.Forms.UserControl, ITasksControl
     {
         private void InitializeComponent()
         {

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using DRATEREX.Tools.Logger;
 using DRATEREX.Controls;
 
 namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120 {

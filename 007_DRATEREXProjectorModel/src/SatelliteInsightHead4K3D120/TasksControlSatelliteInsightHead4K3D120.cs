@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using DRATEREX.Tools;
-using DRATEREX.Projector.Model.Common;
 using DRATEREX.Projector.Model.SatelliteInsightHead4K3D120;
 
 namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120

@@ -20,8 +20,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
         public event VideoSoftwareVersionChangedEventHandler VideoSoftwareVersionChanged;
         public event VideoBoardIdChangedEventHandler VideoBoardIdChanged;
 
-        public InputMLS360 Input { get; set; } = InputMLS360.HDMI; //1
-        public FormatterPatternMLS TestPattern { get; set; } = FormatterPatternMLS.EXTERNAL_TPG; //170
+        public InputMLS360 Input { get; set; } = InputMLS360.HDMIA; //1
+        public FormatterPatternMLS TestPattern { get; set; } = FormatterPatternMLS.Off; //170
         /// <summary>
         /// Always 1, while two TCGD tables (Tcgd1Data, Tcgd2Data) are kept and parsed.
         /// </summary>
@@ -72,12 +72,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
         public bool Enable3D { get; set; } = false; //81
         public FrameMultiplier3D FrameMultiplier3D { get; set; } = FrameMultiplier3D.X1; //82
         public Format3DMLS Format3D { get; set; } = Format3DMLS.Auto; //83
-        public DarkTime3DMLS DarkTime3D { get; set; } = DarkTime3DMLS.NoDarkTime; //84
+        public DarkTime3DMLS DarkTime3D { get; set; } = DarkTime3DMLS.t0ms; //84
         public int SynchOffset3D { get; set; } = 0; //85
         public bool SyncOutEnable3D { get; set; } = false; //87
         public bool SyncInEnable3D { get; set; } = false; //89
-        public SyncPolarity3D SyncOutPolarity3D { get; set; } = SyncPolarity3D.On; //88
-        public SyncPolarity3D SyncInPolarity3D { get; set; } = SyncPolarity3D.On; //90
+        public SyncPolarity3D SyncOutPolarity3D { get; set; } = SyncPolarity3D.pos; //88
+        public SyncPolarity3D SyncInPolarity3D { get; set; } = SyncPolarity3D.pos; //90
         public Dominance3DMLS Dominance3D { get; set; } = Dominance3DMLS.Left; //91
         public bool FactoryProtect { get; set; } = true; //290
 
@@ -107,9 +107,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
         // 14 代表該結構資料的長度
         public float[] Tcgd2Data { get; protected set; } = new float[14]; //168
 
-        public GamutMLS4k GamutTable { get; set; } = GamutMLS4k.TCGD; //169
+        public GamutMLS4k GamutTable { get; set; } = GamutMLS4k.User; //169
 
-        public ColorSamplingFormat SamplingFormat { get; set; } = ColorSamplingFormat.RGB444; //39
+        public ColorSamplingFormat SamplingFormat { get; set; } = ColorSamplingFormat._rgb; //39
         public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.Disabled; //38
         /// <summary>
         /// Twelve values: nine coefficients sent with decimals and three sent as whole numbers.
@@ -141,7 +141,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
         public bool HighAltitude { get; set; } = false; //325
         public bool IREnable { get; set; } = false; //280
         public int IRAddress { get; set; } = 0; //279
-        public OSDMenuPositionMLS OSDMenuPosition { get; set; } = OSDMenuPositionMLS.Center; //348
+        public OSDMenuPositionMLS OSDMenuPosition { get; set; } = OSDMenuPositionMLS.MiddleMiddle; //348
 
         public int Compensation { get; set; } = 0; //285
         public bool Conditioning { get; set; } = false; //286
@@ -313,19 +313,19 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             switch (parameter)
             {
                 case GroupColorTemp.C3200K:
-                    this.GamutTable = GamutMLS4k.Cooler;
+                    this.GamutTable = GamutMLS4k.C3200K;
                     break;
                 case GroupColorTemp.C5400K:
-                    this.GamutTable = GamutMLS4k.Medium;
+                    this.GamutTable = GamutMLS4k.C5400K;
                     break;
                 case GroupColorTemp.C6500K:
-                    this.GamutTable = GamutMLS4k.Warmer;
+                    this.GamutTable = GamutMLS4k.C6500K;
                     break;
                 case GroupColorTemp.C8000K:
-                    this.GamutTable = GamutMLS4k._8000;
+                    this.GamutTable = GamutMLS4k.C8000K;
                     break;
                 case GroupColorTemp.C9000K:
-                    this.GamutTable = GamutMLS4k._9000;
+                    this.GamutTable = GamutMLS4k.C9000K;
                     break;
             }
         }
@@ -361,28 +361,28 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             switch (parameter)
             {
                 case GroupGamut.Peak:
-                    this.GamutTable = GamutMLS4k.Native;
+                    this.GamutTable = GamutMLS4k.Peak;
                     break;
                 case GroupGamut.C3200K:
-                    this.GamutTable = GamutMLS4k.Cooler;
+                    this.GamutTable = GamutMLS4k.C3200K;
                     break;
                 case GroupGamut.C5400K:
-                    this.GamutTable = GamutMLS4k.Medium;
+                    this.GamutTable = GamutMLS4k.C5400K;
                     break;
                 case GroupGamut.C6500K:
-                    this.GamutTable = GamutMLS4k.Warmer;
+                    this.GamutTable = GamutMLS4k.C6500K;
                     break;
                 case GroupGamut.C8000K:
-                    this.GamutTable = GamutMLS4k._8000;
+                    this.GamutTable = GamutMLS4k.C8000K;
                     break;
                 case GroupGamut.C9000K:
-                    this.GamutTable = GamutMLS4k._9000;
+                    this.GamutTable = GamutMLS4k.C9000K;
                     break;
                 case GroupGamut.REC601:
-                    this.GamutTable = GamutMLS4k.REC601;
+                    this.GamutTable = GamutMLS4k.Rec601;
                     break;
                 case GroupGamut.REC709:
-                    this.GamutTable = GamutMLS4k.REC709;
+                    this.GamutTable = GamutMLS4k.Rec709;
                     break;
                 case GroupGamut.SMPTE_C:
                     break;
@@ -442,16 +442,16 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                     this.Format3D = Format3DMLS.Auto;
                     break;
                 case GroupFormat3D.FramePack:
-                    this.Format3D = Format3DMLS.FramePack;
+                    this.Format3D = Format3DMLS.fpack;
                     break;
                 case GroupFormat3D.Sequential:
                     this.Format3D = Format3DMLS.Sequential;
                     break;
                 case GroupFormat3D.SideBySide:
-                    this.Format3D = Format3DMLS.SideBySide;
+                    this.Format3D = Format3DMLS.sbs;
                     break;
                 case GroupFormat3D.TopAndBottom:
-                    this.Format3D = Format3DMLS.TopAndBottom;
+                    this.Format3D = Format3DMLS.tab;
                     break;
             }
         }
@@ -513,13 +513,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             switch (parameter)
             {
                 case GroupDarkTime3D.t0µs:
-                    this.DarkTime3D = DarkTime3DMLS.NoDarkTime;
+                    this.DarkTime3D = DarkTime3DMLS.t0ms;
                     break;
                 case GroupDarkTime3D.t1000µs:
-                    this.DarkTime3D = DarkTime3DMLS.AlwaysApply;
+                    this.DarkTime3D = DarkTime3DMLS.t1000ms;
                     break;
                 case GroupDarkTime3D.t1500µs:
-                    this.DarkTime3D = DarkTime3DMLS.AlwaysBlank;
+                    this.DarkTime3D = DarkTime3DMLS.t1500ms;
                     break;
             }
         }
@@ -580,76 +580,76 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 case ProjectorCommand.INPUT_SOURCE:
                     this.Input = (InputMLS360)dat.GetEnum(typeof(InputMLS360));
                     break;
-                case ProjectorCommand.TEST:
+                case ProjectorCommand.FormatterPattern:
                     this.TestPattern = (FormatterPatternMLS)dat.GetEnum(typeof(FormatterPatternMLS));
                     break;
-                case ProjectorCommand.NO_OF_MLS:
+                case ProjectorCommand.NumberOfMLS:
                     this.NumberOfMLS = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.BRIGHTNESS:
+                case ProjectorCommand.Brightness:
                     this.Brightness = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CONTRAST:
+                case ProjectorCommand.Contrast:
                     this.Contrast = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.COLOR_TARGET0:
+                case ProjectorCommand.ColorTarget0:
                     dat.GetIntegerValues(this.ColorTarget0, 6);
                     break;
-                case ProjectorCommand.COLOR_TARGET1:
+                case ProjectorCommand.ColorTarget1:
                     dat.GetIntegerValues(this.ColorTarget1, 6);
                     break;
-                case ProjectorCommand.COLOR_TARGET2:
+                case ProjectorCommand.ColorTarget2:
                     dat.GetIntegerValues(this.ColorTarget2, 6);
                     break;
-                case ProjectorCommand.COLOR_TARGET3:
+                case ProjectorCommand.ColorTarget3:
                     dat.GetIntegerValues(this.ColorTarget3, 6);
                     break;
-                case ProjectorCommand.COLOR_TARGET4:
+                case ProjectorCommand.ColorTarget4:
                     dat.GetIntegerValues(this.ColorTarget4, 6);
                     break;
-                case ProjectorCommand.COLOR_SENSOR:
+                case ProjectorCommand.ColorSensor:
                     dat.GetIntegerValues(this.ColorSensor, 3);
                     break;
-                case ProjectorCommand.COLOR_SENSOR_TYPE:
+                case ProjectorCommand.ColorSensorType:
                     this.ColorSensorType = dat.GetStringValue();
                     break;
                 case ProjectorCommand.GAMMA:
                     this.Gamma = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HUE:
+                case ProjectorCommand.Hue:
                     this.Hue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SATURATION:
+                case ProjectorCommand.Saturation:
                     this.Saturation = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RED_LIFT:
+                case ProjectorCommand.RedLift:
                     this.RedLift = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.GREEN_LIFT:
+                case ProjectorCommand.GreenLift:
                     this.GreenLift = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.BLUE_LIFT:
+                case ProjectorCommand.BlueLift:
                     this.BlueLift = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RED_GAIN:
+                case ProjectorCommand.RedGain:
                     this.RedGain = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.GREEN_GAIN:
+                case ProjectorCommand.GreenGain:
                     this.GreenGain = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.BLUE_GAIN:
+                case ProjectorCommand.BlueGain:
                     this.BlueGain = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SCALER_ENABLE:
+                case ProjectorCommand.ScalerEnabled:
                     this.ScalerEnabled = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.SCALER_COORD:
+                case ProjectorCommand.ScalerCoordinates:
                     this.ScalerCoord = dat.GetStringValue();
                     break;
-                case ProjectorCommand.BLANKING_COORD:
+                case ProjectorCommand.BlankingCoordinates:
                     this.BlankingCoord = dat.GetStringValue();
                     break;
-                case ProjectorCommand.MODE_3D:
+                case ProjectorCommand.Enable3D:
                     this.Enable3D = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.FORMAT_3D:
@@ -657,90 +657,90 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                     // Format3D.ToString().
                     this.Format3D = (Format3DMLS)dat.GetEnumValue(typeof(Format3DMLS), false);
                     break;
-                case ProjectorCommand.WAHOO:
+                case ProjectorCommand.FrameMultiplier3D:
                     this.FrameMultiplier3D = (FrameMultiplier3D)dat.GetEnum(typeof(FrameMultiplier3D));
                     break;
-                case ProjectorCommand.DARKTIME:
+                case ProjectorCommand.DarkTime3D:
                     this.DarkTime3D = (DarkTime3DMLS)dat.GetEnum(typeof(DarkTime3DMLS));
                     break;
-                case ProjectorCommand.SYNC_OFFSET:
+                case ProjectorCommand.SynchOffset3D:
                     this.SynchOffset3D = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SYNC_OUT_ENABLE:
+                case ProjectorCommand.SyncOutEnabled3D:
                     this.SyncOutEnable3D = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.SYNC_IN_ENABLE:
+                case ProjectorCommand.SyncInEnabled3D:
                     this.SyncInEnable3D = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.SYNC_OUT_POLARITY:
+                case ProjectorCommand.SyncOutPolarity3D:
                     this.SyncOutPolarity3D = (SyncPolarity3D)dat.GetEnumValue(typeof(SyncPolarity3D), false);
                     break;
-                case ProjectorCommand.SYNC_IN_POLARITY:
+                case ProjectorCommand.SyncInPolarity3D:
                     this.SyncInPolarity3D = (SyncPolarity3D)dat.GetEnumValue(typeof(SyncPolarity3D), false);
                     break;
-                case ProjectorCommand.DOMINANCE:
+                case ProjectorCommand.Dominance3D:
                     this.Dominance3D = (Dominance3DMLS)dat.GetEnumValue(typeof(Dominance3DMLS), false);
                     break;
-                case ProjectorCommand.ORIENTATION:
+                case ProjectorCommand.Orientation:
                     this.Orientation = (Orientation1)dat.GetEnum(typeof(Orientation1));
                     break;
-                case ProjectorCommand.LASER_POWER:
+                case ProjectorCommand.LaserPower:
                     this.LaserPower = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HIGH_ALTITUDE:
+                case ProjectorCommand.HighAltitude:
                     this.HighAltitude = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.IR_ENABLE:
+                case ProjectorCommand.IREnable:
                     this.IREnable = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.IR_ADDRESS:
+                case ProjectorCommand.IRAddress:
                     this.IRAddress = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PIC_MUTE:
+                case ProjectorCommand.PicMute:
                     this.PicMute = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.POWER:
                     this.Power = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.FACT_PTCT:
+                case ProjectorCommand.FactoryProtect:
                     this.FactoryProtect = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.MAIN_VERSION:
+                case ProjectorCommand.SoftwareVersion:
                     this.SoftwareVer = dat.GetStringValue(); break;
-                case ProjectorCommand.BOARD_ID:
+                case ProjectorCommand.BoardID:
                     this.BoardID = dat.GetStringValue(); break;
-                case ProjectorCommand.SUB_VERSION:
+                case ProjectorCommand.FirmwareVersion:
                     this.FirmwareVer = dat.GetStringValue(); break;
-                case ProjectorCommand.FACT_VERSION:
+                case ProjectorCommand.FactoryROMVersion:
                     this.FactoryROM = dat.GetStringValue(); break;
-                case ProjectorCommand.ROUTER_VERSION:
+                case ProjectorCommand.RouterVersion:
                     this.RouterVer = dat.GetStringValue(); break;
-                case ProjectorCommand.LENS_VERSION:
+                case ProjectorCommand.LensVersion:
                     this.LensVer = dat.GetStringValue(); break;
-                case ProjectorCommand.SEQS_VERSION:
+                case ProjectorCommand.SequenceVersion:
                     this.SeqsVer = dat.GetStringValue(); break;
-                case ProjectorCommand.STANDBY_HOURS:
+                case ProjectorCommand.StandbyHours:
                     this.StandbyHours = dat.GetStringValue(); break;
-                case ProjectorCommand.INTLK_STATUS:
+                case ProjectorCommand.InterlockStatus:
                     this.InterlockStatus = dat.GetStringValue(); break;
-                case ProjectorCommand.PWR_COUNT:
+                case ProjectorCommand.PowerCycles:
                     this.PowerCycles = dat.GetStringValue(); break;
-                case ProjectorCommand.INLET_TEMP:
+                case ProjectorCommand.InLetTemp:
                     this.InletTemp = dat.GetStringValue(); break;
-                case ProjectorCommand.EXHUAST_TEMP:
+                case ProjectorCommand.ExhaustTemp:
                     this.ExhaustTemp = dat.GetStringValue(); break;
-                case ProjectorCommand.DMD_TEMP:
+                case ProjectorCommand.DMDTemp:
                     this.DmdTemp = dat.GetStringValue(); break;
-                case ProjectorCommand.PRODUCT_NAME:
+                case ProjectorCommand.ProjectorName:
                     this.ProjectorName = dat.GetStringValue();
                     break;
-                case ProjectorCommand.MCGD:
+                case ProjectorCommand.MCGDData:
                     float[] mcgdArray = dat.GetFloatValues(',');
                     // Capped at 8 so a longer reply cannot overrun McgdData; a shorter one updates
                     // only its leading entries.
                     Array.Copy(mcgdArray, this.McgdData, Math.Min(mcgdArray.Length, 8));
                     break;
-                case ProjectorCommand.TCGD1:
+                case ProjectorCommand.TCGD1Data:
                     float[] tcgdArray1 = dat.GetFloatValues(',');
                     // A full 14-value TCGD reply has pairs 6-7 and 12-13 swapped before storing,
                     // so the stored order differs from the wire order; replies of any other length
@@ -758,7 +758,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                     // entries and leaves the rest of Tcgd1Data at their earlier values.
                     Array.Copy(tcgdArray1, this.Tcgd1Data, Math.Min(tcgdArray1.Length, 14));
                     break;
-                case ProjectorCommand.TCGD2:
+                case ProjectorCommand.TCGD2Data:
                     float[] tcgdArray2 = dat.GetFloatValues(',');
                     // Same swap as TCGD1: only a reply of exactly 14 values has entries 6-7 and
                     // 12-13 exchanged.
@@ -775,92 +775,92 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                     // their previous contents.
                     Array.Copy(tcgdArray2, this.Tcgd2Data, Math.Min(tcgdArray2.Length, 14));
                     break;
-                case ProjectorCommand.GAMUT_TABLE:
+                case ProjectorCommand.Gamut:
                     this.GamutTable = (GamutMLS4k)dat.GetEnum(typeof(GamutMLS4k));
                     break;
-                case ProjectorCommand.COLORSPACE:
+                case ProjectorCommand.ColorSamplingFormat:
                     // COLORSPACE is the one enum parsed with the flag set to true; the other
                     // name-based enums pass false.
                     this.SamplingFormat = (ColorSamplingFormat)dat.GetEnumValue(typeof(ColorSamplingFormat), true);
                     break;
-                case ProjectorCommand.CSC_PRESET:
+                case ProjectorCommand.ColorspacePresets:
                     this.CSCPreset = (CSCPresetMLS)dat.GetEnumValue(typeof(CSCPresetMLS), false);
                     break;
-                case ProjectorCommand.CSC_MATRIX:
+                case ProjectorCommand.CSCMatrix:
                     float[] cscArray;
                     cscArray = dat.GetFloatValues(',');
                     // Copies exactly 12 values with no length check, so a CSC reply with fewer
                     // than 12 values makes Array.Copy throw.
                     Array.Copy(cscArray, this.CSCMatrix, 12);
                     break;
-                case ProjectorCommand.LAMP_BLANKING:
+                case ProjectorCommand.Indentify:
                     // LAMP_BLANKING feeds the Identify flag on this head, and GetCommandValue has
                     // no LAMP_BLANKING case, so Identify is only ever read in, never written out.
                     this.Identify = dat.GetBoolValue();
                     break;
                 // AUTO_CAL carries the Freeze flag on this head.
-                case ProjectorCommand.AUTO_CAL:
+                case ProjectorCommand.Freeze:
                     this.Freeze = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.SEGMENTATION_ENABLE:
+                case ProjectorCommand.Segmentation:
                     this.Segmentation = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.ARRAY_HEIGHT:
+                case ProjectorCommand.ArrayHeight:
                     this.ArrayHeight = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ARRAY_WIDTH:
+                case ProjectorCommand.ArrayWidth:
                     this.ArrayWidth = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ARRAY_HSET:
+                case ProjectorCommand.ArrayHSet:
                     this.ArrayHSet = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ARRAY_VSET:
+                case ProjectorCommand.ArrayVSet:
                     this.ArrayVSet = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SCURVE_POWER:
+                case ProjectorCommand.SCurvePower:
                     this.ScurvePower = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.BLANKING_ENABLE:
+                case ProjectorCommand.BlankingEnable:
                     this.EnableBlanking = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.BLANKING_T:
+                case ProjectorCommand.BlankingT:
                     this.BlankingT = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.BLANKING_B:
+                case ProjectorCommand.BlankingB:
                     this.BlankingB = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.BLANKING_L:
+                case ProjectorCommand.BlankingL:
                     this.BlankingL = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.BLANKING_R:
+                case ProjectorCommand.BlankingR:
                     this.BlankingR = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.OSD_POSITION:
+                case ProjectorCommand.OSDMenuPos:
                     this.OSDMenuPosition = (OSDMenuPositionMLS)dat.GetEnum(typeof(OSDMenuPositionMLS));
                     break;
-                case ProjectorCommand.LENS_COMPENSATION:
+                case ProjectorCommand.Compensation:
                     this.Compensation = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LENS_CONDITIONING:
+                case ProjectorCommand.Conditioning:
                     this.Conditioning = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.LAN_DHCP:
+                case ProjectorCommand.LanDHCP:
                     this.LanDHCP = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.LAN_IP:
+                case ProjectorCommand.LanIP:
                     this.LanIP = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LAN_SUBNET:
+                case ProjectorCommand.LanSubnet:
                     this.LanSubnet = dat.GetStringValue();
                     break;
-                case ProjectorCommand.VIDEO_SOFTWARE_VERSION:
+                case ProjectorCommand.VideoSoftwareVersion:
                     this.VideoSoftwareVersion = dat.GetStringValue();
                     // Listeners are told after the new value is stored, so a handler reading
                     // VideoSoftwareVersion sees the new string.
                     if (this.VideoSoftwareVersionChanged != null)
                         this.VideoSoftwareVersionChanged();
                     break;
-                case ProjectorCommand.VIDEO_BOARD_ID:
+                case ProjectorCommand.VideoBoardId:
                     this.VideoBoardId = dat.GetStringValue();
                     if (this.VideoBoardIdChanged != null)
                         this.VideoBoardIdChanged();
@@ -892,141 +892,141 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 case ProjectorCommand.INPUT_SOURCE:
                     packet.SetValue((int)this.Input);
                     break;
-                case ProjectorCommand.TEST:
+                case ProjectorCommand.FormatterPattern:
                     packet.SetValue((int)this.TestPattern);
                     break;
-                case ProjectorCommand.NO_OF_MLS:
+                case ProjectorCommand.NumberOfMLS:
                     packet.SetValue(this.NumberOfMLS);
                     break;
-                case ProjectorCommand.BRIGHTNESS:
+                case ProjectorCommand.Brightness:
                     packet.SetValue(this.Brightness);
                     break;
-                case ProjectorCommand.CONTRAST:
+                case ProjectorCommand.Contrast:
                     packet.SetValue(this.Contrast);
                     break;
                 case ProjectorCommand.GAMMA:
                     packet.SetValue(this.Gamma);
                     break;
-                case ProjectorCommand.HUE:
+                case ProjectorCommand.Hue:
                     packet.SetValue(this.Hue);
                     break;
-                case ProjectorCommand.SATURATION:
+                case ProjectorCommand.Saturation:
                     packet.SetValue(this.Saturation);
                     break;
-                case ProjectorCommand.RED_LIFT:
+                case ProjectorCommand.RedLift:
                     packet.SetValue(this.RedLift);
                     break;
-                case ProjectorCommand.GREEN_LIFT:
+                case ProjectorCommand.GreenLift:
                     packet.SetValue(this.GreenLift);
                     break;
-                case ProjectorCommand.BLUE_LIFT:
+                case ProjectorCommand.BlueLift:
                     packet.SetValue(this.BlueLift);
                     break;
-                case ProjectorCommand.RED_GAIN:
+                case ProjectorCommand.RedGain:
                     packet.SetValue(this.RedGain);
                     break;
-                case ProjectorCommand.GREEN_GAIN:
+                case ProjectorCommand.GreenGain:
                     packet.SetValue(this.GreenGain);
                     break;
-                case ProjectorCommand.BLUE_GAIN:
+                case ProjectorCommand.BlueGain:
                     packet.SetValue(this.BlueGain);
                     break;
-                case ProjectorCommand.COLOR_TARGET0:
+                case ProjectorCommand.ColorTarget0:
                     packet.SetValue(this.ColorTarget0);
                     break;
-                case ProjectorCommand.COLOR_TARGET1:
+                case ProjectorCommand.ColorTarget1:
                     packet.SetValue(this.ColorTarget1);
                     break;
-                case ProjectorCommand.COLOR_TARGET2:
+                case ProjectorCommand.ColorTarget2:
                     packet.SetValue(this.ColorTarget2);
                     break;
-                case ProjectorCommand.COLOR_TARGET3:
+                case ProjectorCommand.ColorTarget3:
                     packet.SetValue(this.ColorTarget3);
                     break;
-                case ProjectorCommand.COLOR_TARGET4:
+                case ProjectorCommand.ColorTarget4:
                     packet.SetValue(this.ColorTarget4);
                     break;
-                case ProjectorCommand.COLOR_SENSOR:
+                case ProjectorCommand.ColorSensor:
                     packet.SetValue(this.ColorSensor);
                     break;
-                case ProjectorCommand.COLOR_SENSOR_TYPE:
+                case ProjectorCommand.ColorSensorType:
                     packet.SetValue(this.ColorSensorType);
                     break;
-                case ProjectorCommand.SCALER_ENABLE:
+                case ProjectorCommand.ScalerEnabled:
                     packet.SetValue(this.ScalerEnabled);
                     break;
-                case ProjectorCommand.SCALER_COORD:
+                case ProjectorCommand.ScalerCoordinates:
                     packet.SetValue(this.ScalerCoord);
                     break;
-                case ProjectorCommand.BLANKING_COORD:
+                case ProjectorCommand.BlankingCoordinates:
                     packet.SetValue(this.BlankingCoord);
                     break;
-                case ProjectorCommand.MODE_3D:
+                case ProjectorCommand.Enable3D:
                     packet.SetValue(this.Enable3D);
                     break;
                 case ProjectorCommand.FORMAT_3D:
                     packet.SetValue(this.Format3D.ToString());
                     break;
-                case ProjectorCommand.WAHOO:
+                case ProjectorCommand.FrameMultiplier3D:
                     packet.SetValue((int)this.FrameMultiplier3D);
                     break;
-                case ProjectorCommand.DARKTIME:
+                case ProjectorCommand.DarkTime3D:
                     packet.SetValue((int)this.DarkTime3D);
                     break;
-                case ProjectorCommand.SYNC_OFFSET:
+                case ProjectorCommand.SynchOffset3D:
                     packet.SetValue(this.SynchOffset3D);
                     break;
-                case ProjectorCommand.SYNC_OUT_ENABLE:
+                case ProjectorCommand.SyncOutEnabled3D:
                     packet.SetValue(this.SyncOutEnable3D);
                     break;
-                case ProjectorCommand.SYNC_IN_ENABLE:
+                case ProjectorCommand.SyncInEnabled3D:
                     packet.SetValue(this.SyncInEnable3D);
                     break;
-                case ProjectorCommand.SYNC_OUT_POLARITY:
+                case ProjectorCommand.SyncOutPolarity3D:
                     packet.SetValue(this.SyncOutPolarity3D.ToString());
                     break;
-                case ProjectorCommand.SYNC_IN_POLARITY:
+                case ProjectorCommand.SyncInPolarity3D:
                     packet.SetValue(this.SyncInPolarity3D.ToString());
                     break;
-                case ProjectorCommand.DOMINANCE:
+                case ProjectorCommand.Dominance3D:
                     packet.SetValue(this.Dominance3D.ToString());
                     break;
-                case ProjectorCommand.ORIENTATION:
+                case ProjectorCommand.Orientation:
                     packet.SetValue((int)this.Orientation);
                     break;
-                case ProjectorCommand.LASER_POWER:
+                case ProjectorCommand.LaserPower:
                     packet.SetValue(this.LaserPower);
                     break;
-                case ProjectorCommand.HIGH_ALTITUDE:
+                case ProjectorCommand.HighAltitude:
                     packet.SetValue(this.HighAltitude);
                     break;
-                case ProjectorCommand.IR_ENABLE:
+                case ProjectorCommand.IREnable:
                     packet.SetValue(this.IREnable);
                     break;
-                case ProjectorCommand.IR_ADDRESS:
+                case ProjectorCommand.IRAddress:
                     packet.SetValue(this.IRAddress);
                     break;
-                case ProjectorCommand.PIC_MUTE:
+                case ProjectorCommand.PicMute:
                     packet.SetValue(this.PicMute);
                     break;
                 case ProjectorCommand.POWER:
                     packet.SetValue(this.Power);
                     break;
-                case ProjectorCommand.FACT_PTCT:
+                case ProjectorCommand.FactoryProtect:
                     // Factory protect is written with SetValueTF, unlike the other flags, which
                     // use SetValue.
                     packet.SetValueTF(this.FactoryProtect);
                     break;
-                case ProjectorCommand.GAMUT_TABLE:
+                case ProjectorCommand.Gamut:
                     packet.SetValue((int)this.GamutTable);
                     break;
-                case ProjectorCommand.COLORSPACE:
-                    packet.SetValue((Enum)this.SamplingFormat);
+                case ProjectorCommand.ColorSamplingFormat:
+                    packet.SetValue(this.SamplingFormat.ToString());
                     break;
-                case ProjectorCommand.CSC_PRESET:
+                case ProjectorCommand.ColorspacePresets:
                     packet.SetValue(this.CSCPreset.ToString());
                     break;
-                case ProjectorCommand.CSC_MATRIX:
+                case ProjectorCommand.CSCMatrix:
                     string cscvalue;
                     // Nine matrix coefficients go out with four decimals and the last three
                     // entries as whole numbers, rounded by Convert.ToInt32; for example 1.5 is
@@ -1037,7 +1037,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                         Convert.ToInt32(this.CSCMatrix[9]), Convert.ToInt32(this.CSCMatrix[10]), Convert.ToInt32(this.CSCMatrix[11]));
                     packet.SetValue(cscvalue);
                     break;
-                case ProjectorCommand.MCGD:
+                case ProjectorCommand.MCGDData:
                     string mcgdvalue;
                     // Sends all 8 MCGD values with three decimals, comma separated, the same
                     // separator the reply parser splits on.
@@ -1045,111 +1045,111 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                         this.McgdData[0], this.McgdData[1], this.McgdData[2], this.McgdData[3], this.McgdData[4], this.McgdData[5], this.McgdData[6], this.McgdData[7]);
                     packet.SetValue(mcgdvalue);
                     break;
-                case ProjectorCommand.TCGD1:
+                case ProjectorCommand.TCGD1Data:
                     // Only the first 8 of the 14 stored TCGD1 values are sent; entries 8 to 13 are
                     // never written back from here.
                     string tcgd1Value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         this.Tcgd1Data[0], this.Tcgd1Data[1], this.Tcgd1Data[2], this.Tcgd1Data[3], this.Tcgd1Data[4], this.Tcgd1Data[5], this.Tcgd1Data[6], this.Tcgd1Data[7]);
                     packet.SetValue(tcgd1Value);
                     break;
-                case ProjectorCommand.TCGD2:
+                case ProjectorCommand.TCGD2Data:
                     // As with TCGD1, only entries 0 to 7 of Tcgd2Data are sent.
                     string tcgd2Value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         this.Tcgd2Data[0], this.Tcgd2Data[1], this.Tcgd2Data[2], this.Tcgd2Data[3], this.Tcgd2Data[4], this.Tcgd2Data[5], this.Tcgd2Data[6], this.Tcgd2Data[7]);
                     packet.SetValue(tcgd2Value);
                     break;
-                case ProjectorCommand.AUTO_CAL:
+                case ProjectorCommand.Freeze:
                     packet.SetValue(this.Freeze);
                     break;
-                case ProjectorCommand.SEGMENTATION_ENABLE:
+                case ProjectorCommand.Segmentation:
                     packet.SetValue(this.Segmentation);
                     break;
-                case ProjectorCommand.ARRAY_WIDTH:
+                case ProjectorCommand.ArrayWidth:
                     packet.SetValue(this.ArrayWidth);
                     break;
-                case ProjectorCommand.ARRAY_HEIGHT:
+                case ProjectorCommand.ArrayHeight:
                     packet.SetValue(this.ArrayHeight);
                     break;
-                case ProjectorCommand.ARRAY_HSET:
+                case ProjectorCommand.ArrayHSet:
                     packet.SetValue(this.ArrayHSet);
                     break;
-                case ProjectorCommand.ARRAY_VSET:
+                case ProjectorCommand.ArrayVSet:
                     packet.SetValue(this.ArrayVSet);
                     break;
-                case ProjectorCommand.SCURVE_POWER:
+                case ProjectorCommand.SCurvePower:
                     packet.SetValue(this.ScurvePower);
                     break;
-                case ProjectorCommand.BLANKING_ENABLE:
+                case ProjectorCommand.BlankingEnable:
                     packet.SetValue(this.EnableBlanking);
                     break;
-                case ProjectorCommand.BLANKING_T:
+                case ProjectorCommand.BlankingT:
                     packet.SetValue(this.BlankingT);
                     break;
-                case ProjectorCommand.BLANKING_B:
+                case ProjectorCommand.BlankingB:
                     packet.SetValue(this.BlankingB);
                     break;
-                case ProjectorCommand.BLANKING_L:
+                case ProjectorCommand.BlankingL:
                     packet.SetValue(this.BlankingL);
                     break;
-                case ProjectorCommand.BLANKING_R:
+                case ProjectorCommand.BlankingR:
                     packet.SetValue(this.BlankingR);
                     break;
-                case ProjectorCommand.OSD_POSITION:
+                case ProjectorCommand.OSDMenuPos:
                     packet.SetValue((int)this.OSDMenuPosition);
                     break;
-                case ProjectorCommand.LENS_COMPENSATION:
+                case ProjectorCommand.Compensation:
                     packet.SetValue(this.Compensation);
                     break;
-                case ProjectorCommand.LENS_CONDITIONING:
+                case ProjectorCommand.Conditioning:
                     packet.SetValue(this.Conditioning);
                     break;
-                case ProjectorCommand.LAN_DHCP:
+                case ProjectorCommand.LanDHCP:
                     packet.SetValue(this.LanDHCP);
                     break;
-                case ProjectorCommand.LAN_IP:
+                case ProjectorCommand.LanIP:
                     packet.SetValue(this.LanIP);
                     break;
-                case ProjectorCommand.LAN_SUBNET:
+                case ProjectorCommand.LanSubnet:
                     packet.SetValue(this.LanSubnet);
                     break;
-                case ProjectorCommand.PRODUCT_NAME:
+                case ProjectorCommand.ProjectorName:
                     packet.SetValue(this.ProjectorName);
                     break;
-                case ProjectorCommand.MODEL_NAME:
+                case ProjectorCommand.ModelName:
                     packet.SetValue(this.ModelName);
                     break;
-                case ProjectorCommand.SERIAL_NO:
+                case ProjectorCommand.SerialNumber:
                     packet.SetValue(this.SerialNo);
                     break;
-                case ProjectorCommand.MAIN_VERSION:
+                case ProjectorCommand.SoftwareVersion:
                     packet.SetValue(this.SoftwareVer); break;
-                case ProjectorCommand.SUB_VERSION:
+                case ProjectorCommand.FirmwareVersion:
                     packet.SetValue(this.FirmwareVer); break;
-                case ProjectorCommand.FACT_VERSION:
+                case ProjectorCommand.FactoryROMVersion:
                     packet.SetValue(this.FactoryROM); break;
-                case ProjectorCommand.ROUTER_VERSION:
+                case ProjectorCommand.RouterVersion:
                     packet.SetValue(this.RouterVer); break;
-                case ProjectorCommand.VIDEO_SOFTWARE_VERSION:
+                case ProjectorCommand.VideoSoftwareVersion:
                     packet.SetValue(this.VideoSoftwareVersion); break;
-                case ProjectorCommand.VIDEO_BOARD_ID:
+                case ProjectorCommand.VideoBoardId:
                     packet.SetValue(this.VideoBoardId); break;
-                case ProjectorCommand.BOARD_ID:
+                case ProjectorCommand.BoardID:
                     packet.SetValue(this.BoardID); break;
-                case ProjectorCommand.LENS_VERSION:
+                case ProjectorCommand.LensVersion:
                     packet.SetValue(this.LensVer); break;
-                case ProjectorCommand.SEQS_VERSION:
+                case ProjectorCommand.SequenceVersion:
                     packet.SetValue(this.SeqsVer); break;
-                case ProjectorCommand.STANDBY_HOURS:
+                case ProjectorCommand.StandbyHours:
                     packet.SetValue(this.StandbyHours); break;
-                case ProjectorCommand.INTLK_STATUS:
+                case ProjectorCommand.InterlockStatus:
                     packet.SetValue(this.InterlockStatus); break;
-                case ProjectorCommand.PWR_COUNT:
+                case ProjectorCommand.PowerCycles:
                     packet.SetValue(this.PowerCycles); break;
-                case ProjectorCommand.INLET_TEMP:
+                case ProjectorCommand.InLetTemp:
                     packet.SetValue(this.InletTemp); break;
-                case ProjectorCommand.EXHUAST_TEMP:
+                case ProjectorCommand.ExhaustTemp:
                     packet.SetValue(this.ExhaustTemp); break;
-                case ProjectorCommand.DMD_TEMP:
+                case ProjectorCommand.DMDTemp:
                     packet.SetValue(this.DmdTemp); break;
                 default:
                     if (ProjectorCommands.IsAction(packet.Command))
@@ -1163,7 +1163,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                         Debug.Assert(false, "Assert: No match parameter command for : " + packet.Command.ToString());
                         // Marking the packet UNKNOWN is what makes CreateWritePackets drop it
                         // instead of sending an empty value.
-                        packet.Command = ProjectorCommand.UNKNOWN;
+                        packet.Command = ProjectorCommand.Unknown;
                     }
                     b = false;
                     break;
@@ -1200,8 +1200,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             {
                 case DRATEREX.Tools.CommandCategory.Version:
                     parameters = new List<ProjectorCommand>(new ProjectorCommand[] {
-                        ProjectorCommand.VIDEO_SOFTWARE_VERSION,
-                        ProjectorCommand.VIDEO_BOARD_ID
+                        ProjectorCommand.VideoSoftwareVersion,
+                        ProjectorCommand.VideoBoardId
                     });
                     break;
 
@@ -1259,7 +1259,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 
                 // Packets GetCommandValue could not fill come back as UNKNOWN and are left out of
                 // the write batch.
-                if (dataPacket.Command != ProjectorCommand.UNKNOWN)
+                if (dataPacket.Command != ProjectorCommand.Unknown)
                     list.Add(dataPacket);
             }
 

@@ -39,11 +39,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             {
                 Projector projector = (Projector)baseprojector;
 
-                WriteParameter(writer, ProjectorCommand.InputSource, projector.Input);
-                WriteParameter(writer, ProjectorCommand.GamutSelect, projector.GamutTable);
+                WriteParameter(writer, ProjectorCommand.Input, projector.Input);
+                WriteParameter(writer, ProjectorCommand.Gamut, projector.GamutTable);
                 WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
                 WriteParameter(writer, ProjectorCommand.LaserPower, projector.LaserPower);
-                WriteParameter(writer, ProjectorCommand.IbitEnableRead, projector.IREnable);
+                WriteParameter(writer, ProjectorCommand.IREnable, projector.IREnable);
                 WriteParameter(writer, ProjectorCommand.OsdMenuPosition, projector.OSDMenuPosition);
 
                 // The 3D values are written only for 3D-capable projectors. ReadSettings checks
@@ -51,25 +51,25 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 // file.
                 if (projector.Is3DProjector)
                 {
-                    WriteParameter(writer, ProjectorCommand.Param3DDarkTime, projector.DarkTime3D);
-                    WriteParameter(writer, ProjectorCommand.Param3DSyncOffset, projector.SynchOffset3D);
-                    WriteParameter(writer, ProjectorCommand.Param3DSyncOut, projector.SyncOutEnable3D);
-                    WriteParameter(writer, ProjectorCommand.Param3DSyncOutPolarity, projector.SyncOutPolarity3D);
-                    WriteParameter(writer, ProjectorCommand.Param3DSyncIn, projector.SyncInEnable3D);
-                    WriteParameter(writer, ProjectorCommand.Param3DPolarity, projector.SyncInPolarity3D);
+                    WriteParameter(writer, ProjectorCommand.DarkTime3D, projector.DarkTime3D);
+                    WriteParameter(writer, ProjectorCommand.SynchOffset3D, projector.SynchOffset3D);
+                    WriteParameter(writer, ProjectorCommand.SyncOutEnabled3D, projector.SyncOutEnable3D);
+                    WriteParameter(writer, ProjectorCommand.SyncOutPolarity3D, projector.SyncOutPolarity3D);
+                    WriteParameter(writer, ProjectorCommand.SyncInEnabled3D, projector.SyncInEnable3D);
+                    WriteParameter(writer, ProjectorCommand.SyncInPolarity3D, projector.SyncInPolarity3D);
                 }
 
-                WriteParameter(writer, ProjectorCommand.GammaTable, projector.Gamma);
-                WriteParameter(writer, ProjectorCommand.ScurvePower, projector.ScurvePower);
+                WriteParameter(writer, ProjectorCommand.Gamma, projector.Gamma);
+                WriteParameter(writer, ProjectorCommand.SCurvePower, projector.ScurvePower);
                 WriteParameter(writer, ProjectorCommand.Segmentation, projector.Segmentation);
                 WriteParameter(writer, ProjectorCommand.ArrayHeight, projector.ArrayHeight);
                 WriteParameter(writer, ProjectorCommand.ArrayWidth, projector.ArrayWidth);
                 WriteParameter(writer, ProjectorCommand.ArrayHSet, projector.ArrayHSet);
                 WriteParameter(writer, ProjectorCommand.ArrayVSet, projector.ArrayVSet);
                 // The TCGD and MCGD tables are arrays, unlike the single values above.
-                WriteParameter(writer, ProjectorCommand.TcgdData0, projector.Tcgd1Data);
-                WriteParameter(writer, ProjectorCommand.TcgdData1, projector.Tcgd2Data);
-                WriteParameter(writer, ProjectorCommand.McgdData0, projector.McgdData);
+                WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+                WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+                WriteParameter(writer, ProjectorCommand.MCGDData, projector.McgdData);
             }
         }
 
@@ -85,27 +85,27 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             {
                 Projector projector = (Projector)baseprojector;
 
-                projector.Input = (InputMLS360)ReadEnumParameter(reader, ProjectorCommand.InputSource, typeof(InputMLS360));
-                projector.GamutTable = (GamutMLS4k)ReadEnumParameter(reader, ProjectorCommand.GamutSelect, typeof(GamutMLS4k));
+                projector.Input = (InputMLS360)ReadEnumParameter(reader, ProjectorCommand.Input, typeof(InputMLS360));
+                projector.GamutTable = (GamutMLS4k)ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(GamutMLS4k));
                 projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation1));
                 projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.LaserPower);
-                projector.IREnable = ReadBoolParameter(reader, ProjectorCommand.IbitEnableRead);
+                projector.IREnable = ReadBoolParameter(reader, ProjectorCommand.IREnable);
                 projector.OSDMenuPosition = (OSDMenuPositionMLS)ReadEnumParameter(reader, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPositionMLS));
 
                 // Keep this condition identical to the one in WriteSettings so both sides handle
                 // the same set of 3D parameters.
                 if (projector.Is3DProjector)
                 {
-                    projector.DarkTime3D = (DarkTime3DMLS)ReadEnumParameter(reader, ProjectorCommand.Param3DDarkTime, typeof(DarkTime3DMLS));
-                    projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.Param3DSyncOffset);
-                    projector.SyncOutEnable3D = ReadBoolParameter(reader, ProjectorCommand.Param3DSyncOut);
-                    projector.SyncOutPolarity3D = (SyncPolarity3D)ReadEnumParameter(reader, ProjectorCommand.Param3DSyncOutPolarity, typeof(SyncPolarity3D));
-                    projector.SyncInEnable3D = ReadBoolParameter(reader, ProjectorCommand.Param3DSyncIn);
-                    projector.SyncInPolarity3D = (SyncPolarity3D)ReadEnumParameter(reader, ProjectorCommand.Param3DPolarity, typeof(SyncPolarity3D));
+                    projector.DarkTime3D = (DarkTime3DMLS)ReadEnumParameter(reader, ProjectorCommand.DarkTime3D, typeof(DarkTime3DMLS));
+                    projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SynchOffset3D);
+                    projector.SyncOutEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncOutEnabled3D);
+                    projector.SyncOutPolarity3D = (SyncPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SyncOutPolarity3D, typeof(SyncPolarity3D));
+                    projector.SyncInEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncInEnabled3D);
+                    projector.SyncInPolarity3D = (SyncPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SyncInPolarity3D, typeof(SyncPolarity3D));
                 }
 
-                projector.Gamma = ReadIntParameter(reader, ProjectorCommand.GammaTable);
-                projector.ScurvePower = ReadIntParameter(reader, ProjectorCommand.ScurvePower);
+                projector.Gamma = ReadIntParameter(reader, ProjectorCommand.Gamma);
+                projector.ScurvePower = ReadIntParameter(reader, ProjectorCommand.SCurvePower);
                 projector.Segmentation = ReadBoolParameter(reader, ProjectorCommand.Segmentation);
                 projector.ArrayHeight = ReadIntParameter(reader, ProjectorCommand.ArrayHeight);
                 projector.ArrayWidth = ReadIntParameter(reader, ProjectorCommand.ArrayWidth);
@@ -114,9 +114,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 // These calls receive the projector's existing arrays and assign nothing back. Any
                 // loaded data has to land in those array instances, so the projector properties
                 // must not be null when this runs.
-                ReadArrayParameter(reader, ProjectorCommand.TcgdData0, projector.Tcgd1Data);
-                ReadArrayParameter(reader, ProjectorCommand.TcgdData1, projector.Tcgd2Data);
-                ReadArrayParameter(reader, ProjectorCommand.McgdData0, projector.McgdData);
+                ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+                ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+                ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
             }
         }
 

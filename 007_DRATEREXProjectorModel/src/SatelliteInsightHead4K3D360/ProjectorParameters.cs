@@ -34,103 +34,103 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 
             // Identity, version and engine status values are BroadcastPolling only. They have no
             // Write flag, so a search for Write leaves them out.
-            parameters[ProjectorCommand.FamadaDiscoveryTarget] = new ParameterInfo(CommandCategory.None, ProjectorCommand.FamadaDiscoveryTarget, typeof(string), "Discovery", ParameterFlags.BroadcastPolling);
+            parameters[ProjectorCommand.Discovery] = new ParameterInfo(CommandCategory.None, ProjectorCommand.Discovery, typeof(string), "Discovery", ParameterFlags.BroadcastPolling);
 
-            parameters[ProjectorCommand.ParamVideoSoftwareVersion] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ParamVideoSoftwareVersion, typeof(string), "Video Software Version", ParameterFlags.BroadcastPolling);
+            parameters[ProjectorCommand.VideoSoftwareVersion] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.VideoSoftwareVersion, typeof(string), "Video Software Version", ParameterFlags.BroadcastPolling);
 
-            parameters[ProjectorCommand.ParamVideoBoardCheckmode] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ParamVideoBoardCheckmode, typeof(string), "Video Board Id", ParameterFlags.BroadcastPolling);
+            parameters[ProjectorCommand.VideoBoardId] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.VideoBoardId, typeof(string), "Video Board Id", ParameterFlags.BroadcastPolling);
 
-            parameters[ProjectorCommand.InputSource] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.InputSource, typeof(InputMLS360), "Input source", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.Input] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.Input, typeof(InputMLS360), "Input source", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
             parameters[ProjectorCommand.FormatterPattern] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.FormatterPattern, typeof(FormatterPatternMLS), "Test Pattern", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
             // The Number of MLS range of 1 to 4 matches the 1 to 4 range of Array height and Array
             // width further down.
-            parameters[ProjectorCommand.MergeWindowNumberOfMls] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.MergeWindowNumberOfMls, typeof(int), "Number of MLS", 1, 4, ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.NumberOfMLS] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.NumberOfMLS, typeof(int), "Number of MLS", 1, 4, ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.FreezeState] = new ParameterInfo(CommandCategory.Readable, ProjectorCommand.FreezeState, typeof(bool), "Freeze state", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.Freeze] = new ParameterInfo(CommandCategory.Readable, ProjectorCommand.Freeze, typeof(bool), "Freeze state", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
             // The picture and colour adjustments are FastPoll without Write, so a search for Write
             // does not return them, even though they have ranges.
-            parameters[ProjectorCommand.ParamVideoPictBrightness] = new ParameterInfo(CommandCategory.Readable, ProjectorCommand.ParamVideoPictBrightness, typeof(int), "Brightness", -50, 50, 0, ParameterFlags.FastPoll);
+            parameters[ProjectorCommand.Brightness] = new ParameterInfo(CommandCategory.Readable, ProjectorCommand.Brightness, typeof(int), "Brightness", -50, 50, 0, ParameterFlags.FastPoll);
 
-            parameters[ProjectorCommand.ParamVideoPictContrast] = new ParameterInfo(CommandCategory.Readable, ProjectorCommand.ParamVideoPictContrast, typeof(int), "Contrast", -50, 50, 0, ParameterFlags.FastPoll);
+            parameters[ProjectorCommand.Contrast] = new ParameterInfo(CommandCategory.Readable, ProjectorCommand.Contrast, typeof(int), "Contrast", -50, 50, 0, ParameterFlags.FastPoll);
 
-            parameters[ProjectorCommand.GammaTable] = new ParameterInfo(CommandCategory.Readable, ProjectorCommand.GammaTable, typeof(int), "Gamma", 10, 30, ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.Gamma] = new ParameterInfo(CommandCategory.Readable, ProjectorCommand.Gamma, typeof(int), "Gamma", 10, 30, ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.ParamVideoSaturation] = new ParameterInfo(CommandCategory.Readable, ProjectorCommand.ParamVideoSaturation, typeof(int), "Saturation", -50, 50, ParameterFlags.FastPoll);
+            parameters[ProjectorCommand.Saturation] = new ParameterInfo(CommandCategory.Readable, ProjectorCommand.Saturation, typeof(int), "Saturation", -50, 50, ParameterFlags.FastPoll);
 
-            parameters[ProjectorCommand.ParamVideoHue] = new ParameterInfo(CommandCategory.Readable, ProjectorCommand.ParamVideoHue, typeof(int), "Hue", -50, 50, ParameterFlags.FastPoll);
+            parameters[ProjectorCommand.Hue] = new ParameterInfo(CommandCategory.Readable, ProjectorCommand.Hue, typeof(int), "Hue", -50, 50, ParameterFlags.FastPoll);
 
             // The colour targets and sensor are int arrays, while the colorspace matrix and module
             // data are float arrays. The type given here has to match what the values hold.
-            parameters[ProjectorCommand.ParamColTarget0] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ParamColTarget0, typeof(int[]), "Color Target.0", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.ColorTarget0] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ColorTarget0, typeof(int[]), "Color Target.0", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.ParamColTarget1] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ParamColTarget1, typeof(int[]), "Color Target.1", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.ColorTarget1] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ColorTarget1, typeof(int[]), "Color Target.1", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.ParamColTarget2] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ParamColTarget2, typeof(int[]), "Color Target.2", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.ColorTarget2] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ColorTarget2, typeof(int[]), "Color Target.2", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.ParamColTarget3] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ParamColTarget3, typeof(int[]), "Color Target.3", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.ColorTarget3] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ColorTarget3, typeof(int[]), "Color Target.3", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.ParamColTarget4] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ParamColTarget4, typeof(int[]), "Color Target.4", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.ColorTarget4] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ColorTarget4, typeof(int[]), "Color Target.4", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.ParamColSensor] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ParamColSensor, typeof(int[]), "Colour Sensor", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.ColorSensor] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ColorSensor, typeof(int[]), "Colour Sensor", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.ParamColSensorType] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ParamColSensorType, typeof(string), "Colour Sensor Type", ParameterFlags.FastPoll);
+            parameters[ProjectorCommand.ColorSensorType] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ColorSensorType, typeof(string), "Colour Sensor Type", ParameterFlags.FastPoll);
 
-            parameters[ProjectorCommand.GamutSelect] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.GamutSelect, typeof(GamutMLS4k), "Gamut", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.Gamut] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.Gamut, typeof(GamutMLS4k), "Gamut", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.ParamColFormat] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ParamColFormat, typeof(ColorSamplingFormat), "Color Sampling Format", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.ColorSamplingFormat] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ColorSamplingFormat, typeof(ColorSamplingFormat), "Color Sampling Format", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.ParamCmatData] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ParamCmatData, typeof(float[]), "Colorspace Matrix", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.CSCMatrix] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.CSCMatrix, typeof(float[]), "Colorspace Matrix", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.ParamCmatPreset] = new ParameterInfo(CommandCategory.AdvancedReadableWritable, ProjectorCommand.ParamCmatPreset, typeof(CSCPresetMLS), "Colorspace Presets", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.ColorspacePresets] = new ParameterInfo(CommandCategory.AdvancedReadableWritable, ProjectorCommand.ColorspacePresets, typeof(CSCPresetMLS), "Colorspace Presets", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.ParamColGain_R] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ParamColGain_R, typeof(int), "Red gain", -50, 50, 0, ParameterFlags.FastPoll);
+            parameters[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.RedGain, typeof(int), "Red gain", -50, 50, 0, ParameterFlags.FastPoll);
 
-            parameters[ProjectorCommand.ParamColLift_R] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ParamColLift_R, typeof(int), "Red lift", -50, 50, 0, ParameterFlags.FastPoll);
+            parameters[ProjectorCommand.RedLift] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.RedLift, typeof(int), "Red lift", -50, 50, 0, ParameterFlags.FastPoll);
 
-            parameters[ProjectorCommand.ParamColGain_B] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ParamColGain_B, typeof(int), "Blue gain", -50, 50, 0, ParameterFlags.FastPoll);
+            parameters[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.BlueGain, typeof(int), "Blue gain", -50, 50, 0, ParameterFlags.FastPoll);
 
-            parameters[ProjectorCommand.ParamColLift_B] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ParamColLift_B, typeof(int), "Blue lift", -50, 50, 0, ParameterFlags.FastPoll);
+            parameters[ProjectorCommand.BlueLift] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.BlueLift, typeof(int), "Blue lift", -50, 50, 0, ParameterFlags.FastPoll);
 
-            parameters[ProjectorCommand.ParamColGain_G] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ParamColGain_G, typeof(int), "Green gain", -50, 50, 0, ParameterFlags.FastPoll);
+            parameters[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.GreenGain, typeof(int), "Green gain", -50, 50, 0, ParameterFlags.FastPoll);
 
-            parameters[ProjectorCommand.ParamColLift_G] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.ParamColLift_G, typeof(int), "Green lift", -50, 50, 0, ParameterFlags.FastPoll);
+            parameters[ProjectorCommand.GreenLift] = new ParameterInfo(CommandCategory.AdvancedReadable, ProjectorCommand.GreenLift, typeof(int), "Green lift", -50, 50, 0, ParameterFlags.FastPoll);
 
-            parameters[ProjectorCommand.FamadaParamScalerEna] = new ParameterInfo(CommandCategory.ReadableWritable, ProjectorCommand.FamadaParamScalerEna, typeof(bool), "Enable Scaler", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.ScalerEnabled] = new ParameterInfo(CommandCategory.ReadableWritable, ProjectorCommand.ScalerEnabled, typeof(bool), "Enable Scaler", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.FamadaParamScalerCoord] = new ParameterInfo(CommandCategory.ReadableWritable, ProjectorCommand.FamadaParamScalerCoord, typeof(string), "Scaler Coords", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.ScalerCoordinates] = new ParameterInfo(CommandCategory.ReadableWritable, ProjectorCommand.ScalerCoordinates, typeof(string), "Scaler Coords", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.Param3DEnable] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.Param3DEnable, typeof(bool), "Enables 3D", ParameterFlags.FastPoll);
+            parameters[ProjectorCommand.Enable3D] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.Enable3D, typeof(bool), "Enables 3D", ParameterFlags.FastPoll);
 
-            parameters[ProjectorCommand.Param3DFormat] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.Param3DFormat, typeof(Format3DMLS), "3D Format", ParameterFlags.FastPoll);
+            parameters[ProjectorCommand.Format3D] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.Format3D, typeof(Format3DMLS), "3D Format", ParameterFlags.FastPoll);
 
-            parameters[ProjectorCommand.Param3DMultiplier] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.Param3DMultiplier, typeof(FrameMultiplier3D), "3D Frame rate multiplier", ParameterFlags.FastPoll);
+            parameters[ProjectorCommand.FrameMultiplier3D] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.FrameMultiplier3D, typeof(FrameMultiplier3D), "3D Frame rate multiplier", ParameterFlags.FastPoll);
 
-            parameters[ProjectorCommand.Param3DDarkTime] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.Param3DDarkTime, typeof(DarkTime3DMLS), "3D Dark time", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.DarkTime3D] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.DarkTime3D, typeof(DarkTime3DMLS), "3D Dark time", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.Param3DDominance] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.Param3DDominance, typeof(Dominance3DMLS), "3D Dominance", ParameterFlags.FastPoll);
+            parameters[ProjectorCommand.Dominance3D] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.Dominance3D, typeof(Dominance3DMLS), "3D Dominance", ParameterFlags.FastPoll);
 
-            parameters[ProjectorCommand.Param3DSyncOffset] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.Param3DSyncOffset, typeof(int), "3D sync offset", -5000, 5000, ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.SynchOffset3D] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.SynchOffset3D, typeof(int), "3D sync offset", -5000, 5000, ParameterFlags.AnyPoll | ParameterFlags.Write);
 
             // Sync out and sync in are bool values but still carry a 0 to 1 range.
-            parameters[ProjectorCommand.Param3DSyncOut] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.Param3DSyncOut, typeof(bool), "3D Sync Out Enable", 0, 1, ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.SyncOutEnabled3D] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.SyncOutEnabled3D, typeof(bool), "3D Sync Out Enable", 0, 1, ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.Param3DSyncOutPolarity] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.Param3DSyncOutPolarity, typeof(SyncPolarity3D), "3D Sync Out Polarity", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.SyncOutPolarity3D] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.SyncOutPolarity3D, typeof(SyncPolarity3D), "3D Sync Out Polarity", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.Param3DSyncIn] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.Param3DSyncIn, typeof(bool), "3D Sync In Enable", 0, 1, ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.SyncInEnabled3D] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.SyncInEnabled3D, typeof(bool), "3D Sync In Enable", 0, 1, ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.Param3DPolarity] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.Param3DPolarity, typeof(SyncPolarity3D), "3D Sync In Polarity", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.SyncInPolarity3D] = new ParameterInfo(CommandCategory.Test, ProjectorCommand.SyncInPolarity3D, typeof(SyncPolarity3D), "3D Sync In Polarity", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.TcgdData0] = new ParameterInfo(CommandCategory.ModuleData, ProjectorCommand.TcgdData0, typeof(float[]), "TCGD1 Data", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.TCGD1Data] = new ParameterInfo(CommandCategory.ModuleData, ProjectorCommand.TCGD1Data, typeof(float[]), "TCGD1 Data", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.TcgdData1] = new ParameterInfo(CommandCategory.ModuleData, ProjectorCommand.TcgdData1, typeof(float[]), "TCGD2 Data", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.TCGD2Data] = new ParameterInfo(CommandCategory.ModuleData, ProjectorCommand.TCGD2Data, typeof(float[]), "TCGD2 Data", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.McgdData0] = new ParameterInfo(CommandCategory.ModuleData, ProjectorCommand.McgdData0, typeof(float[]), "MCGD data", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.MCGDData] = new ParameterInfo(CommandCategory.ModuleData, ProjectorCommand.MCGDData, typeof(float[]), "MCGD data", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
             // S-Curve Power defaults to 10, which is also its minimum.
-            parameters[ProjectorCommand.ScurvePower] = new ParameterInfo(CommandCategory.MergeWindow, ProjectorCommand.ScurvePower, typeof(int), "S-Curve Power", 10, 25, 10, ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.SCurvePower] = new ParameterInfo(CommandCategory.MergeWindow, ProjectorCommand.SCurvePower, typeof(int), "S-Curve Power", 10, 25, 10, ParameterFlags.AnyPoll | ParameterFlags.Write);
 
             parameters[ProjectorCommand.Segmentation] = new ParameterInfo(CommandCategory.MergeWindow, ProjectorCommand.Segmentation, typeof(bool), "Segmentation", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
@@ -146,9 +146,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 
             // The display name differs from the command name. The command is what identifies the
             // entry.
-            parameters[ProjectorCommand.FocusState] = new ParameterInfo(CommandCategory.Factory, ProjectorCommand.FocusState, typeof(bool), "Factory Protect", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.FactoryProtect] = new ParameterInfo(CommandCategory.Factory, ProjectorCommand.FactoryProtect, typeof(bool), "Factory Protect", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.FamadaParamBlankCoord] = new ParameterInfo(CommandCategory.Lens, ProjectorCommand.FamadaParamBlankCoord, typeof(string), "Blanking Coords", ParameterFlags.AnyPoll | ParameterFlags.Write);
+            parameters[ProjectorCommand.BlankingCoordinates] = new ParameterInfo(CommandCategory.Lens, ProjectorCommand.BlankingCoordinates, typeof(string), "Blanking Coords", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
             // OSD Menu Position is FastPoll without Write, yet the backup file saves it and loads
             // it back.
@@ -162,43 +162,43 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 
             // IR Enable is also saved and loaded by the backup file, although it has no Write
             // flag.
-            parameters[ProjectorCommand.IbitEnableRead] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.IbitEnableRead, typeof(bool), "IR Enable", ParameterFlags.FastPoll);
+            parameters[ProjectorCommand.IREnable] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.IREnable, typeof(bool), "IR Enable", ParameterFlags.FastPoll);
 
-            parameters[ProjectorCommand.IbitAddressRead] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.IbitAddressRead, typeof(int), "IR Address", 0, 255, ParameterFlags.FastPoll);
+            parameters[ProjectorCommand.IRAddress] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.IRAddress, typeof(int), "IR Address", 0, 255, ParameterFlags.FastPoll);
 
             parameters[ProjectorCommand.PictureMute] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.PictureMute, typeof(bool), "Picture Mute", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
             parameters[ProjectorCommand.PowerState] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.PowerState, typeof(bool), "Power status", ParameterFlags.AnyPoll | ParameterFlags.Write);
 
-            parameters[ProjectorCommand.FamadaParamModelName] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.FamadaParamModelName, typeof(string), "Model name", ParameterFlags.BroadcastPolling);
+            parameters[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.BroadcastPolling);
 
-            parameters[ProjectorCommand.FamadaParamVersionLens] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.FamadaParamVersionLens, typeof(string), "Lens version", ParameterFlags.BroadcastPolling);
+            parameters[ProjectorCommand.LensVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.LensVersion, typeof(string), "Lens version", ParameterFlags.BroadcastPolling);
 
-            parameters[ProjectorCommand.FamadaParamVersionRouter] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.FamadaParamVersionRouter, typeof(string), "Router version", ParameterFlags.BroadcastPolling);
+            parameters[ProjectorCommand.RouterVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.RouterVersion, typeof(string), "Router version", ParameterFlags.BroadcastPolling);
 
-            parameters[ProjectorCommand.FamadaParamBoardId] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.FamadaParamBoardId, typeof(int), "Board ID", ParameterFlags.BroadcastPolling);
+            parameters[ProjectorCommand.BoardID] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.BoardID, typeof(int), "Board ID", ParameterFlags.BroadcastPolling);
 
-            parameters[ProjectorCommand.ParamVersionFormatterSeq] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ParamVersionFormatterSeq, typeof(string), "Formatter seq version", ParameterFlags.BroadcastPolling);
+            parameters[ProjectorCommand.SequenceVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SequenceVersion, typeof(string), "Formatter seq version", ParameterFlags.BroadcastPolling);
 
-            parameters[ProjectorCommand.ParameterSerialNumber] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ParameterSerialNumber, typeof(string), "Serial number", ParameterFlags.BroadcastPolling);
+            parameters[ProjectorCommand.SerialNumber] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SerialNumber, typeof(string), "Serial number", ParameterFlags.BroadcastPolling);
 
-            parameters[ProjectorCommand.FamadaParamVersionSoftware] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.FamadaParamVersionSoftware, typeof(string), "Software Version", ParameterFlags.BroadcastPolling);
+            parameters[ProjectorCommand.SoftwareVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion, typeof(string), "Software Version", ParameterFlags.BroadcastPolling);
 
-            parameters[ProjectorCommand.ParameterVersionFactoryRom] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ParameterVersionFactoryRom, typeof(string), "Factory ROM version", ParameterFlags.BroadcastPolling);
+            parameters[ProjectorCommand.FactoryROMVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.FactoryROMVersion, typeof(string), "Factory ROM version", ParameterFlags.BroadcastPolling);
 
-            parameters[ProjectorCommand.FamadaParamVersionFirmware] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.FamadaParamVersionFirmware, typeof(string), "Firmware Version", ParameterFlags.BroadcastPolling);
+            parameters[ProjectorCommand.FirmwareVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.FirmwareVersion, typeof(string), "Firmware Version", ParameterFlags.BroadcastPolling);
 
-            parameters[ProjectorCommand.FamadaParamEngSleepHours] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.FamadaParamEngSleepHours, typeof(string), "Standby Hours", ParameterFlags.BroadcastPolling);
+            parameters[ProjectorCommand.StandbyHours] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.StandbyHours, typeof(string), "Standby Hours", ParameterFlags.BroadcastPolling);
 
-            parameters[ProjectorCommand.FamadaParamEngInterlockStatus] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.FamadaParamEngInterlockStatus, typeof(string), "Interlock Status", ParameterFlags.BroadcastPolling);
+            parameters[ProjectorCommand.InterlockStatus] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.InterlockStatus, typeof(string), "Interlock Status", ParameterFlags.BroadcastPolling);
 
-            parameters[ProjectorCommand.FamadaParamEngPowerCycles] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.FamadaParamEngPowerCycles, typeof(string), "Power Cycles", ParameterFlags.BroadcastPolling);
+            parameters[ProjectorCommand.PowerCycles] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.PowerCycles, typeof(string), "Power Cycles", ParameterFlags.BroadcastPolling);
 
-            parameters[ProjectorCommand.FamadaParamEngTempDmdRead] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.FamadaParamEngTempDmdRead, typeof(string), "DMD temperature", ParameterFlags.BroadcastPolling);
+            parameters[ProjectorCommand.DMDTemp] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.DMDTemp, typeof(string), "DMD temperature", ParameterFlags.BroadcastPolling);
 
-            parameters[ProjectorCommand.FamadaParamEngTempInletRead] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.FamadaParamEngTempInletRead, typeof(string), "Inlet temperature", ParameterFlags.BroadcastPolling);
+            parameters[ProjectorCommand.InLetTemp] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.InLetTemp, typeof(string), "Inlet temperature", ParameterFlags.BroadcastPolling);
 
-            parameters[ProjectorCommand.FamadaParamEngTempExhaustRead] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.FamadaParamEngTempExhaustRead, typeof(string), "Exhaust temperature", ParameterFlags.BroadcastPolling);
+            parameters[ProjectorCommand.ExhaustTemp] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ExhaustTemp, typeof(string), "Exhaust temperature", ParameterFlags.BroadcastPolling);
 
             return parameters;
         }

@@ -28,7 +28,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 // GetDisplayBrightness instead of the projector's value, and is still guarded
                 // against echoing.
                 _internalChanging = true;
-                paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.GetDisplayBrightness].Default;
+                paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
                 _internalChanging = false;
             }
 
@@ -43,7 +43,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 // Same fallback as brightness: a disabled contrast shows the table default for
                 // GetDisplayContrast.
                 _internalChanging = true;
-                paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.GetDisplayContrast].Default;
+                paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
                 _internalChanging = false;
             }
         }
@@ -283,14 +283,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 if (_selectedcategory == CommandCategory.ColorMaxConfig)                                 //disable the color max tab to avoid multiple factory reset
                     panelGroupContainer.SelectedPanel.Enabled = false;
 
-                _projector.BeginSendCommand(ProjectorCommand.SetFactoryDefaults, true, true);
+                _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
 
             }
         }
 
         private void buttonInputReSync_Clicked(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.ResyncInput);
+            ExecuteCommand(ProjectorCommand.INPUT_RESYNC);
         }
 
     }

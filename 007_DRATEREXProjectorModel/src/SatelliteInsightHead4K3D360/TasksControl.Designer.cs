@@ -8,7 +8,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.paramCSPresets.Indent3 = 248;
             this.paramCSPresets.Location = new System.Drawing.Point(2, 211);
             this.paramCSPresets.Name = "paramCSPresets";
-            this.paramCSPresets.Parameter = DRATEREX.Tools.ProjectorCommand.BT709;
+            this.paramCSPresets.Parameter = DRATEREX.Tools.ProjectorCommand.ColorspacePresets;
             this.paramCSPresets.Size = new System.Drawing.Size(282, 45);
             this.paramCSPresets.TabIndex = 36;
             this.paramCSPresets.ValueEnum = 0;
@@ -650,7 +650,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.paramColorSamplingFormat.Indent3 = 248;
             this.paramColorSamplingFormat.Location = new System.Drawing.Point(2, 68);
             this.paramColorSamplingFormat.Name = "paramColorSamplingFormat";
-            this.paramColorSamplingFormat.Parameter = DRATEREX.Tools.ProjectorCommand.SdrColorSampling;
+            this.paramColorSamplingFormat.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSamplingFormat;
             this.paramColorSamplingFormat.Size = new System.Drawing.Size(282, 32);
             this.paramColorSamplingFormat.TabIndex = 32;
             this.paramColorSamplingFormat.ValueEnum = 0;
@@ -665,7 +665,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new System.Drawing.Point(2, 36);
             this.paramGamutTable.Name = "paramGamutTable";
-            this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.ColorPreset;
+            this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.Gamut;
             this.paramGamutTable.Size = new System.Drawing.Size(282, 32);
             this.paramGamutTable.TabIndex = 9;
             this.paramGamutTable.ValueEnum = 0;
@@ -806,7 +806,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.paramBlankingCoords.Indent2 = 160;
             this.paramBlankingCoords.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingCoords.Name = "paramBlankingCoords";
-            this.paramBlankingCoords.Parameter = DRATEREX.Tools.ProjectorCommand.ImageTopLeftCoordinate;
+            this.paramBlankingCoords.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingCoordinates;
             this.paramBlankingCoords.RangeX = 4095;
             this.paramBlankingCoords.RangeY = 2159;
             this.paramBlankingCoords.ResetButtonIndent = 202;

@@ -454,7 +454,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             this.paramInfraredEnable.Indent2 = 0;
             this.paramInfraredEnable.Location = new System.Drawing.Point(2, 280);
             this.paramInfraredEnable.Name = "paramInfraredEnable";
-            this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.InfraredEnable;
+            this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
             this.paramInfraredEnable.Size = new System.Drawing.Size(282, 30);
             this.paramInfraredEnable.TabIndex = 37;
             this.paramInfraredEnable.ValueEnum = 0;
@@ -501,7 +501,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             this.paramPower.Indent2 = 0;
             this.paramPower.Location = new System.Drawing.Point(2, 187);
             this.paramPower.Name = "paramPower";
-            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.Standby;
+            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.Power;
             this.paramPower.Size = new System.Drawing.Size(282, 19);
             this.paramPower.TabIndex = 3;
             this.paramPower.ValueEnum = 0;
@@ -516,7 +516,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             this.paramSystemConfig.Indent3 = 0;
             this.paramSystemConfig.Location = new System.Drawing.Point(2, 142);
             this.paramSystemConfig.Name = "paramSystemConfig";
-            this.paramSystemConfig.Parameter = DRATEREX.Tools.ProjectorCommand.ConfigSystem;
+            this.paramSystemConfig.Parameter = DRATEREX.Tools.ProjectorCommand.SystemConfig;
             this.paramSystemConfig.Size = new System.Drawing.Size(282, 45);
             this.paramSystemConfig.TabIndex = 2;
             this.paramSystemConfig.ValueEnum = 0;
@@ -563,7 +563,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.LayoutMode;
+            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new System.Drawing.Size(282, 39);
             this.paramSetupOrientation.TabIndex = 16;
             this.paramSetupOrientation.ValueEnum = 0;
@@ -651,7 +651,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             this.paramDMDTemp.Location = new System.Drawing.Point(2, 673);
             this.paramDMDTemp.MultiLineHeight = 23;
             this.paramDMDTemp.Name = "paramDMDTemp";
-            this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DmdTemp;
+            this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new System.Drawing.Size(282, 35);
             this.paramDMDTemp.TabIndex = 60;
             this.paramDMDTemp.TabStop = false;
@@ -667,7 +667,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             this.paramExhaustTemp.Location = new System.Drawing.Point(2, 646);
             this.paramExhaustTemp.MultiLineHeight = 23;
             this.paramExhaustTemp.Name = "paramExhaustTemp";
-            this.paramExhaustTemp.Parameter = DRATEREX.Tools.ProjectorCommand.TempExhaustSensor;
+            this.paramExhaustTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ExhaustTemp;
             this.paramExhaustTemp.Size = new System.Drawing.Size(282, 27);
             this.paramExhaustTemp.TabIndex = 61;
             this.paramExhaustTemp.TabStop = false;
@@ -683,7 +683,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             this.paramInletTemp.Location = new System.Drawing.Point(2, 619);
             this.paramInletTemp.MultiLineHeight = 23;
             this.paramInletTemp.Name = "paramInletTemp";
-            this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.TempInletSensor;
+            this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new System.Drawing.Size(282, 27);
             this.paramInletTemp.TabIndex = 62;
             this.paramInletTemp.TabStop = false;
@@ -730,7 +730,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             this.paramInterlockStatus.Location = new System.Drawing.Point(2, 521);
             this.paramInterlockStatus.MultiLineHeight = 23;
             this.paramInterlockStatus.Name = "paramInterlockStatus";
-            this.paramInterlockStatus.Parameter = DRATEREX.Tools.ProjectorCommand.TempInletSensor;
+            this.paramInterlockStatus.Parameter = DRATEREX.Tools.ProjectorCommand.InterlockStatus;
             this.paramInterlockStatus.Size = new System.Drawing.Size(282, 27);
             this.paramInterlockStatus.TabIndex = 58;
             this.paramInterlockStatus.TabStop = false;
@@ -746,7 +746,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             this.paramStandbyHours.Location = new System.Drawing.Point(2, 494);
             this.paramStandbyHours.MultiLineHeight = 23;
             this.paramStandbyHours.Name = "paramStandbyHours";
-            this.paramStandbyHours.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyHourHigh;
+            this.paramStandbyHours.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyHours;
             this.paramStandbyHours.Size = new System.Drawing.Size(282, 27);
             this.paramStandbyHours.TabIndex = 55;
             this.paramStandbyHours.TabStop = false;
@@ -778,7 +778,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             this.paramSeqVer.Location = new System.Drawing.Point(2, 424);
             this.paramSeqVer.MultiLineHeight = 23;
             this.paramSeqVer.Name = "paramSeqVer";
-            this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.VersionSeq;
+            this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SequenceVersion;
             this.paramSeqVer.Size = new System.Drawing.Size(282, 38);
             this.paramSeqVer.TabIndex = 7;
             this.paramSeqVer.TabStop = false;
@@ -795,7 +795,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             this.paramLensVer.Location = new System.Drawing.Point(2, 397);
             this.paramLensVer.MultiLineHeight = 23;
             this.paramLensVer.Name = "paramLensVer";
-            this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.VersionLensControl;
+            this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.LensVersion;
             this.paramLensVer.Size = new System.Drawing.Size(282, 27);
             this.paramLensVer.TabIndex = 6;
             this.paramLensVer.TabStop = false;
@@ -812,7 +812,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             this.paramBoardID.Location = new System.Drawing.Point(2, 370);
             this.paramBoardID.MultiLineHeight = 23;
             this.paramBoardID.Name = "paramBoardID";
-            this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.VersionHardware;
+            this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID;
             this.paramBoardID.Size = new System.Drawing.Size(282, 27);
             this.paramBoardID.TabIndex = 5;
             this.paramBoardID.TabStop = false;
@@ -847,7 +847,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             this.paramVideoSoftwareVersion.Location = new System.Drawing.Point(2, 300);
             this.paramVideoSoftwareVersion.MultiLineHeight = 23;
             this.paramVideoSoftwareVersion.Name = "paramVideoSoftwareVersion";
-            this.paramVideoSoftwareVersion.Parameter = DRATEREX.Tools.ProjectorCommand.VersionVideoSoftware;
+            this.paramVideoSoftwareVersion.Parameter = DRATEREX.Tools.ProjectorCommand.VideoSoftwareVersion;
             this.paramVideoSoftwareVersion.Size = new System.Drawing.Size(282, 38);
             this.paramVideoSoftwareVersion.TabIndex = 28;
             this.paramVideoSoftwareVersion.TabStop = false;
@@ -864,7 +864,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             this.paramVideoBoardId.Location = new System.Drawing.Point(2, 273);
             this.paramVideoBoardId.MultiLineHeight = 23;
             this.paramVideoBoardId.Name = "paramVideoBoardId";
-            this.paramVideoBoardId.Parameter = DRATEREX.Tools.ProjectorCommand.VersionVideoHardware;
+            this.paramVideoBoardId.Parameter = DRATEREX.Tools.ProjectorCommand.VideoBoardId;
             this.paramVideoBoardId.Size = new System.Drawing.Size(282, 27);
             this.paramVideoBoardId.TabIndex = 30;
             this.paramVideoBoardId.TabStop = false;
@@ -881,7 +881,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             this.paramRouterVer.Location = new System.Drawing.Point(2, 246);
             this.paramRouterVer.MultiLineHeight = 23;
             this.paramRouterVer.Name = "paramRouterVer";
-            this.paramRouterVer.Parameter = DRATEREX.Tools.ProjectorCommand.VersionRouter;
+            this.paramRouterVer.Parameter = DRATEREX.Tools.ProjectorCommand.RouterVersion;
             this.paramRouterVer.Size = new System.Drawing.Size(282, 27);
             this.paramRouterVer.TabIndex = 63;
             this.paramRouterVer.TabStop = false;
@@ -898,7 +898,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             this.paramFactoryROM.Location = new System.Drawing.Point(2, 219);
             this.paramFactoryROM.MultiLineHeight = 23;
             this.paramFactoryROM.Name = "paramFactoryROM";
-            this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.VersionFactoryRom;
+            this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryROMVersion;
             this.paramFactoryROM.Size = new System.Drawing.Size(282, 27);
             this.paramFactoryROM.TabIndex = 3;
             this.paramFactoryROM.TabStop = false;
@@ -915,7 +915,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             this.paramFirmwareVer.Location = new System.Drawing.Point(2, 192);
             this.paramFirmwareVer.MultiLineHeight = 23;
             this.paramFirmwareVer.Name = "paramFirmwareVer";
-            this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.VersionFirmware;
+            this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion;
             this.paramFirmwareVer.Size = new System.Drawing.Size(282, 27);
             this.paramFirmwareVer.TabIndex = 2;
             this.paramFirmwareVer.TabStop = false;
@@ -932,7 +932,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 165);
             this.paramSoftwareVer.MultiLineHeight = 23;
             this.paramSoftwareVer.Name = "paramSoftwareVer";
-            this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.VersionSoftware;
+            this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftwareVer.Size = new System.Drawing.Size(282, 27);
             this.paramSoftwareVer.TabIndex = 1;
             this.paramSoftwareVer.TabStop = false;

@@ -402,7 +402,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             0,
             0,
             0});
-            this.paramSliderTopMLSCount.Parameter = DRATEREX.Tools.ProjectorCommand.MLSCNT;
+            this.paramSliderTopMLSCount.Parameter = DRATEREX.Tools.ProjectorCommand.NumberOfMLS;
             this.paramSliderTopMLSCount.Size = new System.Drawing.Size(282, 57);
             this.paramSliderTopMLSCount.TabIndex = 42;
             this.paramSliderTopMLSCount.ValueEnum = 0;
@@ -429,7 +429,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.paramFormatterPattern.Indent3 = 248;
             this.paramFormatterPattern.Location = new System.Drawing.Point(2, 177);
             this.paramFormatterPattern.Name = "paramFormatterPattern";
-            this.paramFormatterPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TPFPATTERN;
+            this.paramFormatterPattern.Parameter = DRATEREX.Tools.ProjectorCommand.FormatterPattern;
             this.paramFormatterPattern.Size = new System.Drawing.Size(282, 52);
             this.paramFormatterPattern.TabIndex = 18;
             this.paramFormatterPattern.ValueEnum = 0;
@@ -441,7 +441,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 145);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TPATTERN;
+            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.FormatterPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(282, 32);
             this.paramTestPattern.TabIndex = 1;
             this.paramTestPattern.ValueEnum = 0;
@@ -481,7 +481,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.INPUT;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
             this.paramInput.Size = new System.Drawing.Size(282, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -552,7 +552,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.paramBlackLevelOffset.Indent3 = 245;
             this.paramBlackLevelOffset.Location = new System.Drawing.Point(2, 406);
             this.paramBlackLevelOffset.Name = "paramBlackLevelOffset";
-            this.paramBlackLevelOffset.Parameter = DRATEREX.Tools.ProjectorCommand.BLKLEVEL;
+            this.paramBlackLevelOffset.Parameter = DRATEREX.Tools.ProjectorCommand.BlackLevelOffset;
             this.paramBlackLevelOffset.Size = new System.Drawing.Size(282, 50);
             this.paramBlackLevelOffset.TabIndex = 5;
             this.paramBlackLevelOffset.ValueEnum = 0;
@@ -570,7 +570,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             0,
             0,
             0});
-            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.BRTINESS;
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(282, 42);
             this.paramSaturation.TabIndex = 4;
             this.paramSaturation.ValueEnum = 0;
@@ -588,7 +588,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             0,
             0,
             0});
-            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.BRTINHUE;
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(282, 38);
             this.paramHue.TabIndex = 3;
             this.paramHue.ValueEnum = 0;
@@ -622,7 +622,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             0,
             0,
             65536});
-            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.GAMMAVALUE;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(282, 56);
             this.paramGamma.TabIndex = 9;
             this.paramGamma.ValueEnum = 0;
@@ -654,7 +654,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             0,
             0,
             0});
-            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.YCONT;
+            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(282, 56);
             this.paramContrast.TabIndex = 1;
             this.paramContrast.ValueEnum = 0;
@@ -671,7 +671,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             0,
             0,
             0});
-            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.YBRIGHT;
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(282, 38);
             this.paramBrightness.TabIndex = 0;
             this.paramBrightness.ValueEnum = 0;
@@ -698,7 +698,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.paramControlFreeze.Indent2 = 0;
             this.paramControlFreeze.Location = new System.Drawing.Point(2, 35);
             this.paramControlFreeze.Name = "paramControlFreeze";
-            this.paramControlFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.FREEZE;
+            this.paramControlFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.Freeze;
             this.paramControlFreeze.Size = new System.Drawing.Size(282, 30);
             this.paramControlFreeze.TabIndex = 17;
             this.paramControlFreeze.ValueEnum = 0;
@@ -737,7 +737,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.paramScalerCoords.Indent2 = 160;
             this.paramScalerCoords.Location = new System.Drawing.Point(2, 139);
             this.paramScalerCoords.Name = "paramScalerCoords";
-            this.paramScalerCoords.Parameter = DRATEREX.Tools.ProjectorCommand.SCPIERESOLUTION;
+            this.paramScalerCoords.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerCoordinates;
             this.paramScalerCoords.RangeX = 4095;
             this.paramScalerCoords.RangeY = 2159;
             this.paramScalerCoords.ResetButtonIndent = 202;
@@ -752,7 +752,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.paramScalerEnabled.Indent2 = 0;
             this.paramScalerEnabled.Location = new System.Drawing.Point(2, 111);
             this.paramScalerEnabled.Name = "paramScalerEnabled";
-            this.paramScalerEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.SCPIFLAG;
+            this.paramScalerEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerEnabled;
             this.paramScalerEnabled.Size = new System.Drawing.Size(282, 28);
             this.paramScalerEnabled.TabIndex = 15;
             this.paramScalerEnabled.ValueEnum = 0;
@@ -841,7 +841,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             0,
             0,
             0});
-            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.E3DSYNCO;
+            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size = new System.Drawing.Size(282, 47);
             this.param3DSyncOffset.SmallChange = 100;
             this.param3DSyncOffset.TabIndex = 16;
@@ -854,7 +854,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.param3DSyncOutPolarity.Indent3 = 248;
             this.param3DSyncOutPolarity.Location = new System.Drawing.Point(2, 359);
             this.param3DSyncOutPolarity.Name = "param3DSyncOutPolarity";
-            this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.E3DSYNCOPO;
+            this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D;
             this.param3DSyncOutPolarity.Size = new System.Drawing.Size(282, 40);
             this.param3DSyncOutPolarity.TabIndex = 17;
             this.param3DSyncOutPolarity.ValueEnum = 0;
@@ -866,7 +866,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.param3DSyncInPolarity.Indent3 = 248;
             this.param3DSyncInPolarity.Location = new System.Drawing.Point(2, 323);
             this.param3DSyncInPolarity.Name = "param3DSyncInPolarity";
-            this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.E3DSYNCIPO;
+            this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D;
             this.param3DSyncInPolarity.Size = new System.Drawing.Size(282, 36);
             this.param3DSyncInPolarity.TabIndex = 19;
             this.param3DSyncInPolarity.ValueEnum = 0;
@@ -876,7 +876,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.param3DSyncOutEnable.Indent2 = 0;
             this.param3DSyncOutEnable.Location = new System.Drawing.Point(2, 295);
             this.param3DSyncOutEnable.Name = "param3DSyncOutEnable";
-            this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.E3DSYNCOEN;
+            this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutEnabled3D;
             this.param3DSyncOutEnable.Size = new System.Drawing.Size(282, 28);
             this.param3DSyncOutEnable.TabIndex = 18;
             this.param3DSyncOutEnable.ValueEnum = 0;
@@ -886,7 +886,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.param3DSyncInEnable.Indent2 = 0;
             this.param3DSyncInEnable.Location = new System.Drawing.Point(2, 267);
             this.param3DSyncInEnable.Name = "param3DSyncInEnable";
-            this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.E3DSYNCIEN;
+            this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInEnabled3D;
             this.param3DSyncInEnable.Size = new System.Drawing.Size(282, 28);
             this.param3DSyncInEnable.TabIndex = 20;
             this.param3DSyncInEnable.ValueEnum = 0;
@@ -913,7 +913,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 197);
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.E3DDKTIME;
+            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(282, 38);
             this.param3DDarktime.TabIndex = 23;
             this.param3DDarktime.ValueEnum = 0;
@@ -925,7 +925,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 165);
             this.param3DFrameRate.Name = "param3DFrameRate";
-            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.E3DFRMRTM;
+            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
             this.param3DFrameRate.Size = new System.Drawing.Size(282, 32);
             this.param3DFrameRate.TabIndex = 2;
             this.param3DFrameRate.ValueEnum = 0;
@@ -937,7 +937,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 137);
             this.param3DSourceDominance.Name = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.E3DSRCDOM;
+            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size = new System.Drawing.Size(282, 28);
             this.param3DSourceDominance.TabIndex = 1;
             this.param3DSourceDominance.ValueEnum = 0;
@@ -949,7 +949,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 109);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.E3DFORMAT;
+            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(282, 28);
             this.param3DFormat.TabIndex = 22;
             this.param3DFormat.ValueEnum = 0;
@@ -975,7 +975,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
-            this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.E3DFLAG;
+            this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
             this.param3DEnable.Size = new System.Drawing.Size(282, 36);
             this.param3DEnable.TabIndex = 0;
             this.param3DEnable.ValueEnum = 0;

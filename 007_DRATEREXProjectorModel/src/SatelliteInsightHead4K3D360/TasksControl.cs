@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Net;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.Serial232;
 using DRATEREX.Controls;
 
 namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
@@ -334,7 +333,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 		private void OnProjectorReadCategoryCompleted(IAsyncResult asyncResult)
 		{
 			AsyncStateData data = asyncResult.AsyncState as AsyncStateData;
-			Projector projector = data.ViewElement.Projector;
+			Projector projector = (Projector)data.ViewElement.Projector;
 			// The read is ended before anything is shown, whether or not its view is still
 			// selected, so every begun read is completed.
 			projector.EndReadCategorySettings(asyncResult);
@@ -373,7 +372,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 		private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
 		{
 			AsyncStateData data = asyncResult.AsyncState as AsyncStateData;
-			Projector projector = data.ViewElement.Projector;
+			Projector projector = (Projector)data.ViewElement.Projector;
 			// The parameter read is ended before the pane is redrawn, so the display shows the
 			// value just read.
 			projector.EndReadParameter(asyncResult);
@@ -498,7 +497,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 		/// </summary>
 		private void buttonZoom_MouseUp(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensMoveStop);
+			_projector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
@@ -513,7 +512,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 
 		private void buttonFocus_MouseUp(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensMoveStop);
+			_projector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 
@@ -525,25 +524,25 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 		{
 			// Each click moves by one fixed step, taken from the application settings at the
 			// moment of the click, so a changed step size applies to the next nudge.
-			_projector.SendCommand(ProjectorCommand.LensNudgeLeft, _appSettings.LensNudgeSize);
+			_projector.SendCommand(ProjectorCommand.NudgeLeft, _appSettings.LensNudgeSize);
 		}
 
 
 		private void buttonNudgeRight_Click(object sender, EventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensNudgeRight, _appSettings.LensNudgeSize);
+			_projector.SendCommand(ProjectorCommand.NudgeRight, _appSettings.LensNudgeSize);
 		}
 
 
 		private void buttonNudgeUp_Click(object sender, EventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensNudgeUp, _appSettings.LensNudgeSize);
+			_projector.SendCommand(ProjectorCommand.NudgeUp, _appSettings.LensNudgeSize);
 		}
 
 
 		private void buttonNudgeDown_Click(object sender, EventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensNudgeDown, _appSettings.LensNudgeSize);
+			_projector.SendCommand(ProjectorCommand.NudgeDown, _appSettings.LensNudgeSize);
 		}
 
 
@@ -558,27 +557,27 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 		/// </summary>
 		private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensMoveLeft, _appSettings.LensMoveSpeed);
+			_projector.SendCommand(ProjectorCommand.LensLeft, _appSettings.LensMoveSpeed);
 		}
 
 		private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensMoveRight, _appSettings.LensMoveSpeed);
+			_projector.SendCommand(ProjectorCommand.LensRight, _appSettings.LensMoveSpeed);
 		}
 
 		private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensMoveUp, _appSettings.LensMoveSpeed);
+			_projector.SendCommand(ProjectorCommand.LensUp, _appSettings.LensMoveSpeed);
 		}
 
 		private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensMoveDown, _appSettings.LensMoveSpeed);
+			_projector.SendCommand(ProjectorCommand.LensDown, _appSettings.LensMoveSpeed);
 		}
 
 		private void buttonLens_MouseUp(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensMoveStop);
+			_projector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		/// <summary>
@@ -586,7 +585,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 		/// </summary>
 		private void buttonLensStop_Click(object sender, EventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensMoveStop);
+			_projector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		private void buttonLensSettings_Click(object sender, EventArgs e)
@@ -601,10 +600,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 		private void buttonLensCalibrate_Click(object sender, EventArgs e)
 		{
 			if (_appSettings.LensCalibrateFocus)
-				_projector.BeginSendCommand(ProjectorCommand.LensCalFocus);
+				_projector.BeginSendCommand(ProjectorCommand.CalibrateFocus);
 
 			if (_appSettings.LensCalibrateZoom)
-				_projector.BeginSendCommand(ProjectorCommand.LensCalZoom);
+				_projector.BeginSendCommand(ProjectorCommand.CalibrateZoom);
 			if (_appSettings.LensCalibrateCentre)
 				_projector.BeginSendCommand(ProjectorCommand.LensCentre);
 		}
@@ -661,9 +660,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 			// one batch, in the order IP, subnet, DHCP.
 			ProjectorCommand[] commandArray = new ProjectorCommand[]
 			{
-				ProjectorCommand.NetworkSetupLanIP,
-				ProjectorCommand.NetworkSetupLanSubnet,
-				ProjectorCommand.NetworkSetupLanDHCP
+				ProjectorCommand.LanIP,
+				ProjectorCommand.LanSubnet,
+				ProjectorCommand.LanDHCP
 			};
 			_projector.BeginWriteParameter(commandArray);
 		}
@@ -689,9 +688,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 
 			ProjectorCommand[] commandArray = new ProjectorCommand[]
 			{
-                ProjectorCommand.NetworkControlIP,
-                ProjectorCommand.NetworkControlSubnet,
-                ProjectorCommand.NetworkControlDHCP,
+                ProjectorCommand.LanIP,
+                ProjectorCommand.LanSubnet,
+                ProjectorCommand.LanDHCP,
 			};
 			_projector.BeginWriteParameter(commandArray);
 		}
@@ -733,7 +732,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 			_projector.Tcgd1Data[5] = (float)nudTCGDBY1.Value;
 			_projector.Tcgd1Data[6] = (float)nudTCGDWX1.Value;
 			_projector.Tcgd1Data[7] = (float)nudTCGDWY1.Value;
-			_projector.BeginWriteParameter(ProjectorCommand.Tcgd1);
+			_projector.BeginWriteParameter(ProjectorCommand.TCGD1Data);
 		}
 
 
@@ -752,7 +751,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 			_projector.McgdData[5] = (float)nudMCGDBY.Value;
 			_projector.McgdData[6] = (float)nudMCGDWX.Value;
 			_projector.McgdData[7] = (float)nudMCGDWY.Value;
-			_projector.BeginWriteParameter(ProjectorCommand.Mcgd);
+			_projector.BeginWriteParameter(ProjectorCommand.MCGDData);
 		}
 
         private void buttonResetDefaults_Clicked(object sender, EventArgs e)
@@ -770,7 +769,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 // edited while the reset runs.
                 if (_selectedcategory == CommandCategory.Setup)
                     panelGroupContainer.SelectedPanel.Enabled = false;
-                _projector.BeginSendCommand(ProjectorCommand.FactoryDefault, true, true);
+                _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
             }
         }
     }

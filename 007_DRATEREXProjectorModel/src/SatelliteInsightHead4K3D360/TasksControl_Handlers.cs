@@ -29,138 +29,138 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 				switch (paramCtrl.Parameter)
 				{
 						// Inputs
-					case ProjectorCommand.INPUT://;
+					case ProjectorCommand.Input://;
 						// List-type controls give their selection through ValueEnum, and the
 						// others through Value. Each case must use the accessor that matches how
 						// its control is set up in DisplayTaskPaneParameters.
 						_projector.Input = (InputMLS360)paramCtrl.ValueEnum;
 						break;
-					case ProjectorCommand.FORMATTER_PATTERN://;
+					case ProjectorCommand.FormatterPattern://;
 						_projector.TestPattern = (FormatterPatternMLS)paramCtrl.ValueEnum;
 						break;
-					case ProjectorCommand.NUMBER_OF_MLS://;
+					case ProjectorCommand.NumberOfMLS://;
 						_projector.NumberOfMLS = (int)paramCtrl.Value;
 						break;
 
 						// Image
-					case ProjectorCommand.CONTRAST://;
+					case ProjectorCommand.Contrast://;
 						_projector.Contrast = (int)paramCtrl.Value;
 						break;
-					case ProjectorCommand.BRIGHTNESS://;
+					case ProjectorCommand.Brightness://;
 						_projector.Brightness = (int)paramCtrl.Value;
 						break;
 					case ProjectorCommand.GAMMA://;
 						_projector.Gamma = (int)paramCtrl.Value;
 						break;
-					case ProjectorCommand.HUE://;
+					case ProjectorCommand.Hue://;
 						_projector.Hue = (int)paramCtrl.Value;
 						break;
-					case ProjectorCommand.SATURATION://;
+					case ProjectorCommand.Saturation://;
 						_projector.Saturation= (int)paramCtrl.Value;
 						break;
-					case ProjectorCommand.FREEZE://;
+					case ProjectorCommand.Freeze://;
 						_projector.Freeze = (bool)paramCtrl.Value;
 						break;
 
 						// Color
-					case ProjectorCommand.CSC_PRESET://;
+					case ProjectorCommand.ColorspacePresets://;
 						_projector.CSCPreset = (CSCPresetMLS)paramCtrl.Value;
 						// The new preset is applied first, so UpdateCSPreset loads the matching
 						// matrix and enables or disables manual editing for it.
 						UpdateCSPreset();
 						break;
-					case ProjectorCommand.GAMUT_TABLE://;
+					case ProjectorCommand.Gamut://;
 						_projector.GamutTable = (GamutMLS4k)paramCtrl.ValueEnum;
 
 						// A Customer gamut table is only stored locally and no write is started
 						// for it. Any other table is written and then read back below.
-						executeCommand = (_projector.GamutTable != GamutMLS4k.Customer);
+						executeCommand = (_projector.GamutTable != GamutMLS4k.User);
 						break;
-					case ProjectorCommand.COLOR_SAMPLING_FORMAT://;
+					case ProjectorCommand.ColorSamplingFormat://;
 						_projector.SamplingFormat = (ColorSamplingFormat)paramCtrl.ValueEnum;
 						break;
-					case ProjectorCommand.RED_LIFT://;
+					case ProjectorCommand.RedLift://;
 						_projector.RedLift = (int)paramCtrl.Value;
 						break;
-					case ProjectorCommand.GREEN_LIFT://;
+					case ProjectorCommand.GreenLift://;
 						_projector.GreenLift = (int)paramCtrl.Value;
 						break;
-					case ProjectorCommand.BLUE_LIFT://;
+					case ProjectorCommand.BlueLift://;
 						_projector.BlueLift = (int)paramCtrl.Value;
 						break;
-					case ProjectorCommand.RED_GAIN://;
+					case ProjectorCommand.RedGain://;
 						_projector.RedGain = (int)paramCtrl.Value;
 						break;
-					case ProjectorCommand.GREEN_GAIN://;
+					case ProjectorCommand.GreenGain://;
 						_projector.GreenGain = (int)paramCtrl.Value;
 						break;
-					case ProjectorCommand.BLUE_GAIN://;
+					case ProjectorCommand.BlueGain://;
 						_projector.BlueGain = (int)paramCtrl.Value;
 						break;
 
 						// Geometry
-					case ProjectorCommand.SCALER_ENABLED://;
+					case ProjectorCommand.ScalerEnabled://;
 						_projector.ScalerEnabled = (bool)paramCtrl.Value;
 						break;
-					case ProjectorCommand.SCALER_COORD://;
+					case ProjectorCommand.ScalerCoordinates://;
 						_projector.ScalerCoord = (string)paramCtrl.Value;
 						break;
-					case ProjectorCommand.ENABLE_BLANKING://;
+					case ProjectorCommand.BlankingEnable://;
 						_projector.EnableBlanking = (bool)paramCtrl.Value;
 						break;
-					case ProjectorCommand.BLANKING_T://;
+					case ProjectorCommand.BlankingT://;
 						_projector.BlankingT = (int)paramCtrl.Value;
 						break;
-					case ProjectorCommand.BLANKING_B://;
+					case ProjectorCommand.BlankingB://;
 						_projector.BlankingB = (int)paramCtrl.Value;
 						break;
-					case ProjectorCommand.BLANKING_L://;
+					case ProjectorCommand.BlankingL://;
 						_projector.BlankingL = (int)paramCtrl.Value;
 						break;
-					case ProjectorCommand.BLANKING_R://;
+					case ProjectorCommand.BlankingR://;
 						_projector.BlankingR = (int)paramCtrl.Value;
 						break;
-					case ProjectorCommand.BLANKING_COORD://;
+					case ProjectorCommand.BlankingCoordinates://;
 						_projector.BlankingCoord = (string)paramCtrl.Value;
 						break;
 
 						// 3-D
-					case ProjectorCommand.ENABLE_3D://;
+					case ProjectorCommand.Enable3D://;
 						_projector.Enable3D = (bool)paramCtrl.Value;
 						break;
 					case ProjectorCommand.FORMAT_3D://;
 						_projector.Format3D = (Format3DMLS)paramCtrl.ValueEnum;
 						break;
-					case ProjectorCommand.DARKTIME_3D://;
+					case ProjectorCommand.DarkTime3D://;
 						_projector.DarkTime3D = (DarkTime3DMLS)paramCtrl.ValueEnum;
 						break;
-					case ProjectorCommand.SYNCH_OFFSET_3D://;
+					case ProjectorCommand.SynchOffset3D://;
 						_projector.SynchOffset3D = (int)paramCtrl.Value;
 						break;
-					case ProjectorCommand.SYNC_OUT_ENABLE_3D://;
+					case ProjectorCommand.SyncOutEnabled3D://;
 						_projector.SyncOutEnable3D = (bool)paramCtrl.Value;
 						break;
-					case ProjectorCommand.SYNC_OUT_POLARITY_3D://;
+					case ProjectorCommand.SyncOutPolarity3D://;
 						_projector.SyncOutPolarity3D = (SyncPolarity3D)paramCtrl.Value;
 						break;
-					case ProjectorCommand.SYNC_IN_ENABLE_3D://;
+					case ProjectorCommand.SyncInEnabled3D://;
 						_projector.SyncInEnable3D = (bool)paramCtrl.Value;
 						break;
-					case ProjectorCommand.SYNC_IN_POLARITY_3D://;
+					case ProjectorCommand.SyncInPolarity3D://;
 						_projector.SyncInPolarity3D = (SyncPolarity3D)paramCtrl.Value;
 						break;
 					case ProjectorCommand.DOMINANCE_3D://;
 						_projector.Dominance3D = (Dominance3DMLS)paramCtrl.Value;
 						break;
-					case ProjectorCommand.FRAME_MULTIPLIER_3D://;
+					case ProjectorCommand.FrameMultiplier3D://;
 						_projector.FrameMultiplier3D = (FrameMultiplier3D)paramCtrl.Value;
 						break;
 
 						// Setup
-					case ProjectorCommand.ORIENTATION://;
+					case ProjectorCommand.Orientation://;
 						_projector.Orientation = (Orientation1)paramCtrl.ValueEnum;
 						break;
-					case ProjectorCommand.PICTURE_MUTE://;
+					case ProjectorCommand.PicMute://;
 						_projector.PicMute = (bool)paramCtrl.Value;
 						break;
 					case ProjectorCommand.POWER://;
@@ -171,10 +171,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 						if (val != _projector.Power)
 							_projector.Power = val;
 						break;
-					case ProjectorCommand.SEGMENTATION://;
+					case ProjectorCommand.Segmentation://;
 						_projector.Segmentation = (bool)paramCtrl.Value;
 						break;
-					case ProjectorCommand.SCURVE_POWER://;
+					case ProjectorCommand.SCurvePower://;
 						_projector.ScurvePower = (int)paramCtrl.Value;
 						break;
 
@@ -182,7 +182,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 					// BeginWriteParameter is still called with REBOOT_PROJECTOR. The view is
 					// locked for the interval, counted from TimeStamp, and IsTaskPaneEnabled
 					// reports false while it is locked.
-					case ProjectorCommand.REBOOT_PROJECTOR://;
+					case ProjectorCommand.Reboot://;
 						_selectedView.BusyText = "Rebooting...";
 						_selectedView.Locked = true;
 						_selectedView.LockInterval = 40;
@@ -192,28 +192,28 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 						if (_selectedcategory == CommandCategory.SETUP)
 							panelGroupContainer.SelectedPanel.Enabled = false;
 						break;
-					case ProjectorCommand.HIGH_ALTITUDE://;
+					case ProjectorCommand.HighAltitude://;
 						_projector.HighAltitude = (bool)paramCtrl.Value;
 						break;
-					case ProjectorCommand.INFRARED_ADDRESS://;
+					case ProjectorCommand.IRAddress://;
 						_projector.IRAddress = (int)paramCtrl.Value;
 						break;
 					case ProjectorCommand.INFRARED_ENABLE://;
 						_projector.IREnable = (bool)paramCtrl.Value;
 						break;
-					case ProjectorCommand.COMPENSATION://;
+					case ProjectorCommand.Compensation://;
 						_projector.Compensation = (int)paramCtrl.Value;
 						break;
-					case ProjectorCommand.CONDITIONING://;
+					case ProjectorCommand.Conditioning://;
 						_projector.Conditioning = (bool)paramCtrl.Value;
 						break;
 
-					case ProjectorCommand.LASER_POWER://;
+					case ProjectorCommand.LaserPower://;
 						_projector.LaserPower = (int)paramCtrl.Value;
 						break;
 
 						// OSD
-					case ProjectorCommand.OSD_MENU_POSITION://;
+					case ProjectorCommand.OSDMenuPos://;
 						_projector.OSDMenuPosition = (OSDMenuPositionMLS)paramCtrl.Value;
 						break;
 
@@ -229,13 +229,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 					_projector.BeginWriteParameter(paramCtrl.Parameter);
 
 					// Get the target GT
-					if (paramCtrl.Parameter == ProjectorCommand.GAMUT_TABLE)
+					if (paramCtrl.Parameter == ProjectorCommand.Gamut)
 					{
 						// The read-back targets the colour-max pane with the COLOR_MAX category,
 						// so the callback refreshes the gamut coordinates that the new table
 						// selects.
 						AsyncStateData asyncState = new AsyncStateData(CommandCategory.COLOR_MAX, _selectedView, taskPaneColorMax);
-						_projector.BeginReadParameter(ProjectorCommand.CURRENT_GAMUT_TABLE, new AsyncCallback(Projector_ReadParameterAsyncCallback), asyncState);
+						_projector.BeginReadParameter(ProjectorCommand.Gamut, new AsyncCallback(Projector_ReadParameterAsyncCallback), asyncState);
 					}
 				}
 			}
@@ -300,7 +300,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 					tableLayoutCSCMatrix.Enabled = false;
 					buttonApplyCSC.Enabled = false;
 					break;
-				case CSCPresetMLS.Custom://;
+				case CSCPresetMLS.user://;
 					tableLayoutCSCMatrix.Enabled = true;
 					buttonApplyCSC.Enabled = true;
 					break;
@@ -405,7 +405,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 
 		internal void ResetBlankingSettings()
 		{
-			ExecuteCommand(ProjectorCommand.BLANKING_RESET);
+			ExecuteCommand(ProjectorCommand.BlankingReset);
 		}
 
 		/// <summary>
@@ -756,11 +756,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 					if (_projector.IsBrightnessEnabled)
 						paramBrightness.Value = _projector.Brightness;
 					else
-						paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.BRIGHTNESS].Default;
+						paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
 					if (_projector.IsContrastEnabled)
 						paramContrast.Value = _projector.Contrast;
 					else
-						paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.CONTRAST].Default;
+						paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
 
 					paramGamma.Value = _projector.Gamma;
 					paramHue.Value = _projector.Hue;

@@ -121,13 +121,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         {
             // Both constructors set the same model type, so the model does not depend on the
             // ProjectorInformation passed in.
-            InitModel(ModelType.X120HD_Pro_x200);
+            InitModel(ModelType.SatelliteInsightHead4K3D360v2);
 
         }
 
         public Projector(ProjectorInformation information) : base(information)
         {
-            InitModel(ModelType.X120HD_Pro_x200);
+            InitModel(ModelType.SatelliteInsightHead4K3D360v2);
         }
         //--------------------------------------------------------------
         /// <summary>
@@ -218,10 +218,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             {
 
                 case GroupOrientation.DesktopFront:
-                    Orientation = Orientation1.Front;
+                    Orientation = Orientation1.FrontTableTop;
                     break;
                 case GroupOrientation.DesktopRear:
-                    Orientation = Orientation1.Rear;
+                    Orientation = Orientation1.RearTableTop;
                     break;
                 case GroupOrientation.CeilingFront:
                     Orientation = Orientation1.FrontCeiling;
@@ -237,9 +237,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             {
 
                 case GroupOrientation.DesktopFront:
-                    return (int)(Orientation1.Front);
+                    return (int)(Orientation1.FrontTableTop);
                 case GroupOrientation.DesktopRear:
-                    return (int)(Orientation1.Rear);
+                    return (int)(Orientation1.RearTableTop);
                 case GroupOrientation.CeilingFront:
                     return (int)(Orientation1.FrontCeiling);
                 case GroupOrientation.CeilingRear:
@@ -372,10 +372,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     GamutTable = GamutMLS4k.C9000K;
                     break;
                 case GroupGamut.REC709:
-                    GamutTable = GamutMLS4k.REC709;
+                    GamutTable = GamutMLS4k.Rec709;
                     break;
                 case GroupGamut.REC601:
-                    GamutTable = GamutMLS4k.REC601;
+                    GamutTable = GamutMLS4k.Rec601;
                     break;
                 // These options are accepted without changing GamutTable, so the previous table
                 // stays in effect.
@@ -411,9 +411,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 case GroupGamut.C9000K:
                     return (int)(GamutMLS4k.C9000K);
                 case GroupGamut.REC709:
-                    return (int)(GamutMLS4k.REC709);
+                    return (int)(GamutMLS4k.Rec709);
                 case GroupGamut.REC601:
-                    return (int)(GamutMLS4k.REC601);
+                    return (int)(GamutMLS4k.Rec601);
 
 
 
@@ -439,16 +439,16 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     Format3D = Format3DMLS.Auto;
                     break;
                 case GroupFormat3D.FramePack:
-                    Format3D = Format3DMLS.FramePack;
+                    Format3D = Format3DMLS.fpack;
                     break;
                 case GroupFormat3D.Sequential:
                     Format3D = Format3DMLS.Sequential;
                     break;
                 case GroupFormat3D.SideBySide:
-                    Format3D = Format3DMLS.SideBySide;
+                    Format3D = Format3DMLS.sbs;
                     break;
                 case GroupFormat3D.TopAndBottom:
-                    Format3D = Format3DMLS.TopBottom;
+                    Format3D = Format3DMLS.tab;
                     break;
 
 
@@ -463,13 +463,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 case GroupFormat3D.Auto:
                     return (int)(Format3DMLS.Auto);
                 case GroupFormat3D.FramePack:
-                    return (int)(Format3DMLS.FramePack);
+                    return (int)(Format3DMLS.fpack);
                 case GroupFormat3D.Sequential:
                     return (int)(Format3DMLS.Sequential);
                 case GroupFormat3D.SideBySide:
-                    return (int)(Format3DMLS.SideBySide);
+                    return (int)(Format3DMLS.sbs);
                 case GroupFormat3D.TopAndBottom:
-                    return (int)(Format3DMLS.TopBottom);
+                    return (int)(Format3DMLS.tab);
             }
             return -1;
         }
@@ -579,7 +579,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         // Source
 
 
-        public InputMLS360 Input { get; set; } = InputMLS360.HDMI_Video;
+        public InputMLS360 Input { get; set; } = InputMLS360.HDMIA;
 
         //---------------------------------------------------------------
         // Image tab: Image
@@ -588,13 +588,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
 
         //---------------------------------------------------------------------------------
         // Service tab: Test Pattern
-        public FormatterPatternMLS TestPattern { get; set; } = FormatterPatternMLS.Disabled;
+        public FormatterPatternMLS TestPattern { get; set; } = FormatterPatternMLS.Off;
 
         public int NumberOfMLS { get; set; } = 1;
 
 		//--------------------------------------------
 		// Image tab: Install
-		public Orientation1 Orientation { get; set; } = Orientation1.Front;
+		public Orientation1 Orientation { get; set; } = Orientation1.FrontTableTop;
 
         //----------------------------
         // Image tab: brightness
@@ -621,10 +621,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         public float[] McgdData { get; protected set; } = new float[MCGD_TABLE_SIZE];
         public float[] Tcgd1Data { get; protected set; } = new float[TCGD_TABLE_SIZE];
         public float[] Tcgd2Data { get; protected set; } = new float[TCGD_TABLE_SIZE];
-        public GamutMLS4k GamutTable { get; set; } = GamutMLS4k.Native;
+        public GamutMLS4k GamutTable { get; set; } = GamutMLS4k.Peak;
 
 
-        public ColorSamplingFormat SamplingFormat { get; set; } = ColorSamplingFormat.Undefined;
+        public ColorSamplingFormat SamplingFormat { get; set; } = ColorSamplingFormat._auto;
         public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.Off;
         public float[] CSCMatrix { get; set; } = new float[CSC_TABLE_SIZE];
 
@@ -658,8 +658,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         public bool SyncInEnable3D { get; set; } = false;
 
         //--------------------------------
-        public SyncPolarity3D SyncOutPolarity3D { get; set; } = SyncPolarity3D.T45degDown;
-        public SyncPolarity3D SyncInPolarity3D { get; set; } = SyncPolarity3D.T45degDown;
+        public SyncPolarity3D SyncOutPolarity3D { get; set; } = SyncPolarity3D.pos;
+        public SyncPolarity3D SyncInPolarity3D { get; set; } = SyncPolarity3D.pos;
 
         //--------------------------------
         public Dominance3DMLS Dominance3D { get; set; } = Dominance3DMLS.Left;
@@ -739,7 +739,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         public bool ScalerEnabled { get; set; } = false;
         public string ScalerCoord { get; set; } = string.Empty;
 
-        public OSDMenuPositionMLS OSDMenuPosition { get; set; } = OSDMenuPositionMLS.Left;
+        public OSDMenuPositionMLS OSDMenuPosition { get; set; } = OSDMenuPositionMLS.MiddleLeft;
 
 		public string VideoSoftwareVersion { get; set; } = string.Empty;
         public string VideoBoardId { get; set; } = string.Empty;
@@ -772,7 +772,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             {
                 //##########################################################
                 // Source
-                case ProjectorCommand.InputSwitch:
+                case ProjectorCommand.Input:
                     Input = (InputMLS360)dat.GetEnum(typeof(InputMLS360));
                     break;
                 //----------------------------
@@ -780,7 +780,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     TestPattern = (FormatterPatternMLS)dat.GetEnum(typeof(FormatterPatternMLS));
                     break;
                 //----------------------------
-                case ProjectorCommand.NumberOfMLSs:
+                case ProjectorCommand.NumberOfMLS:
                     // The value is stored as received. No range check is made against the array
                     // size.
                     NumberOfMLS = dat.GetIntegerValue();
@@ -793,29 +793,29 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                    
                     break;
                 //----------------------------
-                case ProjectorCommand.Constrast:
+                case ProjectorCommand.Contrast:
                     Contrast = dat.GetIntegerValue();
                    
                     break;
 
                 //-----------------------------------
-                case ProjectorCommand.ColorTargetRGBCMYW_0:
+                case ProjectorCommand.ColorTarget0:
                     dat.GetIntegerValues(ColorTarget0, COLTGT_TABLE_SIZE);
                     break;
 
-                case ProjectorCommand.ColorTargetRGBCMYW_1:
+                case ProjectorCommand.ColorTarget1:
                     dat.GetIntegerValues(ColorTarget1, COLTGT_TABLE_SIZE);
                     break;
 
-                case ProjectorCommand.ColorTargetRGBCMYW_2:
+                case ProjectorCommand.ColorTarget2:
                     dat.GetIntegerValues(ColorTarget2, COLTGT_TABLE_SIZE);
                     break;
 
-                case ProjectorCommand.ColorTargetRGBCMYW_3:
+                case ProjectorCommand.ColorTarget3:
                     dat.GetIntegerValues(ColorTarget3, COLTGT_TABLE_SIZE);
                     break;
 
-                case ProjectorCommand.ColorTargetRGBCMYW_4:
+                case ProjectorCommand.ColorTarget4:
                     dat.GetIntegerValues(ColorTarget4, COLTGT_TABLE_SIZE);
                     break;
 
@@ -886,12 +886,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     ScalerEnabled = dat.GetBoolValue();
 					break;
 				//-----------------------------------
-				case ProjectorCommand.ScalerCoord:
+				case ProjectorCommand.ScalerCoordinates:
                     ScalerCoord = dat.GetStringValue();
                     break;
 
                 //-----------------------------------
-                case ProjectorCommand.BlankingCoord:
+                case ProjectorCommand.BlankingCoordinates:
                     BlankingCoord = dat.GetStringValue();
                     break;
            
@@ -916,23 +916,23 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     DarkTime3D = (DarkTime3DMLS)dat.GetEnum(typeof(DarkTime3DMLS));
                     break;
                 //---------------------
-                case ProjectorCommand.Synch360Offset:
+                case ProjectorCommand.SynchOffset3D:
                     SynchOffset3D = dat.GetIntegerValue();
                     break;
                 //---------------------
-                case ProjectorCommand.SyncOutEnable:
+                case ProjectorCommand.SyncOutEnabled3D:
                     SyncOutEnable3D = dat.GetBoolValue();
                     break;
                 //---------------------
-                case ProjectorCommand.SyncInEnable:
+                case ProjectorCommand.SyncInEnabled3D:
                     SyncInEnable3D = dat.GetBoolValue();
                     break;
                 //--------------------- 
-                case ProjectorCommand.SyncOutputPolarity3D:
+                case ProjectorCommand.SyncOutPolarity3D:
                     SyncOutPolarity3D = (SyncPolarity3D)dat.GetEnumValue(typeof(SyncPolarity3D), false);
                     break;
                 //--------------------
-                case ProjectorCommand.SyncInputPolarity3D:
+                case ProjectorCommand.SyncInPolarity3D:
                     SyncInPolarity3D = (SyncPolarity3D)dat.GetEnumValue(typeof(SyncPolarity3D), false);
                     break;
                 //-------------------- 
@@ -955,7 +955,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
 
 
                 //----------------------
-                case ProjectorCommand.LaserAPCPower:
+                case ProjectorCommand.LaserPower:
                     LaserPower = dat.GetIntegerValue();
                     break;
                 //----------------------
@@ -994,7 +994,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 //######################################
                 // About Screen
                 //----------------------------
-                case ProjectorCommand.VersionSoftware:
+                case ProjectorCommand.SoftwareVersion:
                     SoftwareVer = dat.GetStringValue();
                     break;
                     //----------------------------  
@@ -1004,29 +1004,29 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     BoardID = dat.GetStringValue();
                     break;
                 //----------------------------
-                case ProjectorCommand.VersionFirmware:
+                case ProjectorCommand.FirmwareVersion:
                     FirmwareVer = dat.GetStringValue();
                     break;
                 //----------------------------
-                case ProjectorCommand.VersionFactoryROM:
+                case ProjectorCommand.FactoryROMVersion:
                     FactoryROM = dat.GetStringValue();
                     break;
                 //----------------------------
-                case ProjectorCommand.VersionRouter:
+                case ProjectorCommand.RouterVersion:
                     RouterVer = dat.GetStringValue();
                     break;
                 //----------------------------
-                case ProjectorCommand.VersionLensFirmware:
+                case ProjectorCommand.LensVersion:
                     LensVer = dat.GetStringValue();
                     break;
                 //----------------------------
 
-                case ProjectorCommand.VersionSeqsIndex1:
+                case ProjectorCommand.SequenceVersion:
                     SeqsVer = dat.GetStringValue();
                     break;
                 //-----------------------------
 
-                case ProjectorCommand.StandbyHourMeter:
+                case ProjectorCommand.StandbyHours:
                     StandbyHours = dat.GetStringValue();
                     break;
                 //-----------------------------
@@ -1041,15 +1041,15 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     break;
                 //-----------------------------
 
-                case ProjectorCommand.TemperatureInput:
+                case ProjectorCommand.InLetTemp:
                     InletTemp = dat.GetStringValue();
                     break;
                 //-----------------------------
-                case ProjectorCommand.TemperatureExhaust:
+                case ProjectorCommand.ExhaustTemp:
                     ExhaustTemp = dat.GetStringValue();
                     break;
                 //-----------------------------
-                case ProjectorCommand.TemperatureDmd:
+                case ProjectorCommand.DMDTemp:
                     DmdTemp = dat.GetStringValue();
                     break;
 
@@ -1058,14 +1058,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
 					 ProjectorName = dat.GetStringValue();
 					break;
                 //----------------------------
-                case ProjectorCommand.MCGD:
+                case ProjectorCommand.MCGDData:
                     float[] fl = dat.GetFloatValues(',');
                     // Copies at most MCGD_TABLE_SIZE values. A short reply leaves the remaining
                     // entries unchanged.
                     Array.Copy(fl, McgdData, Math.Min(fl.Length, MCGD_TABLE_SIZE));
                     break;
                 //----------------------------
-                case ProjectorCommand.TCGD_index1:
+                case ProjectorCommand.TCGD1Data:
                     //{R,G,B,C,M,Y,U,V,W,P,Q,Rw, Gw, Bw}
                     float[] td = dat.GetFloatValues(',');
                     // The exchange is done only when exactly TCGD_TABLE_SIZE values arrive. The
@@ -1086,7 +1086,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     Array.Copy(td, Tcgd1Data, Math.Min(td.Length, TCGD_TABLE_SIZE));
                     break;
                 //----------------------------
-                case ProjectorCommand.TCGD_index2:
+                case ProjectorCommand.TCGD2Data:
                     //{R,G,B,C,M,Y,U,V,W,P,Q,Rw, Gw, Bw}
                     float[] te = dat.GetFloatValues(',');
                     // This is the same exchange as for TCGD_index1. It is done only for a full
@@ -1107,7 +1107,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     break;
 
                 //----------------------------
-                case ProjectorCommand.GamutTable:
+                case ProjectorCommand.Gamut:
                     GamutTable = (GamutMLS4k)dat.GetEnum(typeof(GamutMLS4k));
                     break;
 
@@ -1117,7 +1117,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     break;
            
                 //-----------
-                case ProjectorCommand.CSCPreset:
+                case ProjectorCommand.ColorspacePresets:
                     CSCPreset = (CSCPresetMLS)dat.GetEnumValue(typeof(CSCPresetMLS), false);
                     break;
                 //-----------
@@ -1127,7 +1127,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     // previous values, so the matrix can mix old and new numbers.
                     Array.Copy(fx, CSCMatrix, Math.Min(fx.Length, CSC_TABLE_SIZE));
                     break;
-                case ProjectorCommand.Identify:
+                case ProjectorCommand.Indentify:
                     Identify = dat.GetBoolValue();
                     break;
 
@@ -1149,19 +1149,19 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     ArrayWidth = dat.GetIntegerValue();
 
                     break;
-                case ProjectorCommand.HAlign:
+                case ProjectorCommand.ArrayHSet:
                     ArrayHSet = dat.GetIntegerValue();
 
                     break;
-                case ProjectorCommand.VAlign:
+                case ProjectorCommand.ArrayVSet:
                     ArrayVSet = dat.GetIntegerValue();
 
                     break;
-                case ProjectorCommand.ScurvePower:
+                case ProjectorCommand.SCurvePower:
                     ScurvePower = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.BlankingE:
+                case ProjectorCommand.BlankingEnable:
                     EnableBlanking = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.BlankingT:
@@ -1172,16 +1172,16 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     BlankingB = dat.GetIntegerValue();
 
                     break;
-                case ProjectorCommand.BlankingLt:
+                case ProjectorCommand.BlankingL:
                     BlankingL = dat.GetIntegerValue();
 
                     break;
-                case ProjectorCommand.BlankingRt:
+                case ProjectorCommand.BlankingR:
                     BlankingR = dat.GetIntegerValue();
 
                     break;
 
-                case ProjectorCommand.OSDMenuPosition:
+                case ProjectorCommand.OSDMenuPos:
                     OSDMenuPosition = (OSDMenuPositionMLS)dat.GetEnum(typeof(OSDMenuPositionMLS));
 
                     break;
@@ -1332,10 +1332,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 case ProjectorCommand.ImageQuality: // F265
                 case ProjectorCommand.IntermediateGrayLevel: // F20
 
-                case ProjectorCommand.ShiftRight: // F0
-                case ProjectorCommand.ShiftLeft: // F1
-                case ProjectorCommand.ShiftUp: // F2
-                case ProjectorCommand.ShiftDown: // F3
+                case ProjectorCommand.LensRight: // F0
+                case ProjectorCommand.LensLeft: // F1
+                case ProjectorCommand.LensUp: // F2
+                case ProjectorCommand.LensDown: // F3
 
                 case ProjectorCommand.ProjectorGammaSelect: // F6   
                 case ProjectorCommand.ProjectorGamma: // F7
@@ -1382,7 +1382,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             {
                 //##########################################################
                 // Source
-                case ProjectorCommand.InputSwitch:
+                case ProjectorCommand.Input:
                     packet.SetValue((int)Input);
                     break;
                 //----------------------------
@@ -1390,7 +1390,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     packet.SetValue((int)TestPattern);
                     break;
                 //----------------------------
-                case ProjectorCommand.NumberOfMLSs:
+                case ProjectorCommand.NumberOfMLS:
                     packet.SetValue(NumberOfMLS);
                     break;
                 //##########################################################
@@ -1400,7 +1400,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     packet.SetValue(Brightness);
                     break;
                 //----------------------------
-                case ProjectorCommand.Constrast:
+                case ProjectorCommand.Contrast:
                     packet.SetValue(Contrast);
                     break;
                 //----------------------------
@@ -1456,23 +1456,23 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                    
 
                    
-                case ProjectorCommand.ColorTargetRGBCMYW_0:
+                case ProjectorCommand.ColorTarget0:
                     packet.SetValue(ColorTarget0);
                     break;
 
-                case ProjectorCommand.ColorTargetRGBCMYW_1:
+                case ProjectorCommand.ColorTarget1:
                     packet.SetValue(ColorTarget1);
                     break;
 
-                case ProjectorCommand.ColorTargetRGBCMYW_2:
+                case ProjectorCommand.ColorTarget2:
                     packet.SetValue(ColorTarget2);
                     break;
 
-                case ProjectorCommand.ColorTargetRGBCMYW_3:
+                case ProjectorCommand.ColorTarget3:
                     packet.SetValue(ColorTarget3);
                     break;
 
-                case ProjectorCommand.ColorTargetRGBCMYW_4:
+                case ProjectorCommand.ColorTarget4:
                     packet.SetValue(ColorTarget4);
                     break;
 
@@ -1489,12 +1489,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     packet.SetValue(ScalerEnabled);
                     break;
                 //-----------------------------------
-                case ProjectorCommand.ScalerCoord:
+                case ProjectorCommand.ScalerCoordinates:
                     packet.SetValue(ScalerCoord);
                     break;
                 //-----------------------------------
                 //-----------------------------------
-                case ProjectorCommand.BlankingCoord:
+                case ProjectorCommand.BlankingCoordinates:
                     packet.SetValue(BlankingCoord);
                     break;
                 //-----------------------------------
@@ -1519,24 +1519,24 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     packet.SetValue((int)DarkTime3D);
                     break;
                 //---------------------
-                case ProjectorCommand.Synch360Offset:
+                case ProjectorCommand.SynchOffset3D:
                     packet.SetValue(SynchOffset3D);
                     break;
                 //---------------------
-                case ProjectorCommand.SyncOutEnable:
+                case ProjectorCommand.SyncOutEnabled3D:
                     packet.SetValue(SyncOutEnable3D);
                     break;
                 //---------------------
-                case ProjectorCommand.SyncInEnable:
+                case ProjectorCommand.SyncInEnabled3D:
                     packet.SetValue(SyncInEnable3D);
                     break;
                 //--------------------- 
-                case ProjectorCommand.SyncOutputPolarity3D:
+                case ProjectorCommand.SyncOutPolarity3D:
                     // Sent by member name. SetCommandValue reads it back with GetEnumValue.
                     packet.SetValue(SyncOutPolarity3D.ToString());
                     break;
                 //--------------------
-                case ProjectorCommand.SyncInputPolarity3D:
+                case ProjectorCommand.SyncInPolarity3D:
                     packet.SetValue(SyncInPolarity3D.ToString());
                     break;
                 //-------------------- 
@@ -1551,7 +1551,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     break;
 				//----------------------------
 				//#############################################################
-				case ProjectorCommand.LaserAPCPower:
+				case ProjectorCommand.LaserPower:
                     packet.SetValue(LaserPower);
                     break;
                
@@ -1592,7 +1592,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 // About  
                 //----------------------------
                 //F54
-                case ProjectorCommand.GamutTable:
+                case ProjectorCommand.Gamut:
                     packet.SetValue((int)GamutTable);
                     break;
 
@@ -1600,10 +1600,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 //----------------------------
 
                 case ProjectorCommand.ColorSamplingFormat:
-                    packet.SetValue(SamplingFormat);
+                    packet.SetValue(SamplingFormat.ToString());
                     break;
                 //----------------------------
-                case ProjectorCommand.CSCPreset:
+                case ProjectorCommand.ColorspacePresets:
                     // Sent by name, matching the GetEnumValue read of CSCPreset.
                     packet.SetValue(CSCPreset.ToString());
                     break;
@@ -1619,19 +1619,19 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     packet.SetValue(cscmtx);
                     break;
                 //----------------------------          
-                case ProjectorCommand.VersionSoftware:
+                case ProjectorCommand.SoftwareVersion:
                     packet.SetValue(SoftwareVer);
                     break;
-                case ProjectorCommand.VersionFirmware:
+                case ProjectorCommand.FirmwareVersion:
                     packet.SetValue(FirmwareVer);
                     break;
                 //----------------------------
-                case ProjectorCommand.VersionFactoryROM:
+                case ProjectorCommand.FactoryROMVersion:
                     packet.SetValue(FactoryROM);
                     break;
                 //----------------------------
 
-                case ProjectorCommand.VersionRouter:
+                case ProjectorCommand.RouterVersion:
                     packet.SetValue(RouterVer);
                     break;
                 //----------------------------
@@ -1648,16 +1648,16 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     packet.SetValue(BoardID);
                     break;
                 //----------------------------
-                case ProjectorCommand.VersionLensFirmware:
+                case ProjectorCommand.LensVersion:
                     packet.SetValue(LensVer);
                     break;
                 //----------------------------
 
-                case ProjectorCommand.VersionSeqsIndex1:
+                case ProjectorCommand.SequenceVersion:
                     packet.SetValue(SeqsVer);
                     break;
 				//----------------------------		
-				case ProjectorCommand.StandbyHourMeter:
+				case ProjectorCommand.StandbyHours:
                     packet.SetValue(StandbyHours);
                     break;
                 //-----------------------------
@@ -1672,15 +1672,15 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     break;
                 //-----------------------------
 
-                case ProjectorCommand.TemperatureInput:
+                case ProjectorCommand.InLetTemp:
                     packet.SetValue(InletTemp);
                     break;
                 //-----------------------------
-                case ProjectorCommand.TemperatureExhaust:
+                case ProjectorCommand.ExhaustTemp:
                     packet.SetValue(ExhaustTemp);
                     break;
                 //-----------------------------
-                case ProjectorCommand.TemperatureDmd:
+                case ProjectorCommand.DMDTemp:
                     packet.SetValue(DmdTemp);
                     break;
 
@@ -1699,7 +1699,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     packet.SetValue(SerialNo);
                     break;
                 //----------------------------
-                case ProjectorCommand.MCGD:
+                case ProjectorCommand.MCGDData:
                     // Writes all eight entries with three decimals, for example 0.5 becomes
                     // "0.500". McgdData must keep MCGD_TABLE_SIZE entries or indexing throws.
                     string mcgd = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
@@ -1708,14 +1708,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     break;
                 //----------------------------
 
-                case ProjectorCommand.TCGD_index1:
+                case ProjectorCommand.TCGD1Data:
                     //  {R,G,B,C,M,Y,U,V,W,P,Q,Rw, Gw, Bw}
                     string tcgd1 = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                        Tcgd1Data[0], Tcgd1Data[1], Tcgd1Data[2], Tcgd1Data[3], Tcgd1Data[4], Tcgd1Data[5], Tcgd1Data[6], Tcgd1Data[7]);
                     packet.SetValue(tcgd1);
                     break;
                 //----------------------------
-                case ProjectorCommand.TCGD_index2:
+                case ProjectorCommand.TCGD2Data:
                     // {R,G,B,C,M,Y,U,V,W,P,Q,Rw, Gw, Bw}
                     string tcgd2 = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         Tcgd2Data[0], Tcgd2Data[1], Tcgd2Data[2], Tcgd2Data[3], Tcgd2Data[4], Tcgd2Data[5], Tcgd2Data[6], Tcgd2Data[7]);
@@ -1742,19 +1742,19 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     packet.SetValue(ArrayHeight);
 
                     break;
-                case ProjectorCommand.HAlign:
+                case ProjectorCommand.ArrayHSet:
                     packet.SetValue(ArrayHSet);
 
                     break;
-                case ProjectorCommand.VAlign:
+                case ProjectorCommand.ArrayVSet:
                     packet.SetValue(ArrayVSet);
 
                     break;
-                case ProjectorCommand.ScurvePower:
+                case ProjectorCommand.SCurvePower:
                    packet.SetValue(ScurvePower);
                     break;
 
-                case ProjectorCommand.BlankingE:
+                case ProjectorCommand.BlankingEnable:
                     packet.SetValue(EnableBlanking);
                     break;
                 case ProjectorCommand.BlankingT:
@@ -1765,16 +1765,16 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     packet.SetValue(BlankingB);
 
                     break;
-                case ProjectorCommand.BlankingLt:
+                case ProjectorCommand.BlankingL:
                     packet.SetValue(BlankingL);
 
                     break;
-                case ProjectorCommand.BlankingRt:
+                case ProjectorCommand.BlankingR:
                     packet.SetValue(BlankingR);
 
                     break;
 
-                case ProjectorCommand.OSDMenuPosition:
+                case ProjectorCommand.OSDMenuPos:
                     packet.SetValue((int)OSDMenuPosition);
 
                     break;
@@ -1903,10 +1903,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 case ProjectorCommand.Dynamic: // F24
                 case ProjectorCommand.ImageQuality: // F265
                 case ProjectorCommand.IntermediateGrayLevel: // F20
-                case ProjectorCommand.ShiftRight: // F0
-                case ProjectorCommand.ShiftLeft: // F1
-                case ProjectorCommand.ShiftUp: // F2
-                case ProjectorCommand.ShiftDown: // F3
+                case ProjectorCommand.LensRight: // F0
+                case ProjectorCommand.LensLeft: // F1
+                case ProjectorCommand.LensUp: // F2
+                case ProjectorCommand.LensDown: // F3
                 case ProjectorCommand.ProjectorGammaSelect: // F6   
                 case ProjectorCommand.ProjectorGamma: // F7
                 case ProjectorCommand.PowerStatus: 
@@ -1926,7 +1926,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                         Debug.Assert(false, "Assert: No match parameter command for : " + packet.Command.ToString() + "");
                         // CreateWritePackets uses this marker to leave the packet out of the write
                         // batch.
-                        packet.Command = ProjectorCommand.NotSupported;
+                        packet.Command = ProjectorCommand.Invalid;
                     }
 
                     success = false;
@@ -2031,7 +2031,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
 
                 // Drops packets whose command GetCommandValue could not map. Packets for commands
                 // it listed as ignored keep their command, so they are still sent.
-                if (packet.Command!= ProjectorCommand.NotSupported)
+                if (packet.Command!= ProjectorCommand.Invalid)
 
                     packets.Add(packet);
             }

@@ -192,7 +192,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
-            this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.SetControlDhcp;
+            this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramControlDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramControlDHCP.TabIndex = 6;
             this.paramControlDHCP.ValueEnum = 0;
@@ -208,7 +208,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
             this.paramControlSubnet.MultiLineHeight = 21;
             this.paramControlSubnet.Name = "paramControlSubnet";
-            this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.SetControlSubnet;
+            this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramControlSubnet.ReadOnly = false;
             this.paramControlSubnet.Size = new System.Drawing.Size(282, 32);
             this.paramControlSubnet.TabIndex = 5;
@@ -227,7 +227,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramControlIP.Location = new System.Drawing.Point(2, 196);
             this.paramControlIP.MultiLineHeight = 21;
             this.paramControlIP.Name = "paramControlIP";
-            this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.SetControlIp;
+            this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramControlIP.ReadOnly = false;
             this.paramControlIP.Size = new System.Drawing.Size(282, 27);
             this.paramControlIP.TabIndex = 4;
@@ -282,7 +282,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 94);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.SetLanSubnet;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(282, 32);
             this.paramLanSubnet.TabIndex = 1;
@@ -300,7 +300,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramLanIP.Location = new System.Drawing.Point(2, 67);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.SetLanIp;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(282, 27);
             this.paramLanIP.TabIndex = 0;
@@ -317,7 +317,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 41);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.SetLanDhcp;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramLanDHCP.TabIndex = 2;
             this.paramLanDHCP.ValueEnum = 0;
@@ -379,7 +379,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramOSDTimer.Indent3 = 248;
             this.paramOSDTimer.Location = new System.Drawing.Point(2, 137);
             this.paramOSDTimer.Name = "paramOSDTimer";
-            this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.SetOSDTimer;
+            this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTimer;
             this.paramOSDTimer.Size = new System.Drawing.Size(282, 41);
             this.paramOSDTimer.TabIndex = 8;
             this.paramOSDTimer.ValueEnum = 0;
@@ -400,7 +400,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramOSDTransparency.Indent3 = 248;
             this.paramOSDTransparency.Location = new System.Drawing.Point(2, 105);
             this.paramOSDTransparency.Name = "paramOSDTransparency";
-            this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.SetOSDTransparency;
+            this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTransparency;
             this.paramOSDTransparency.Size = new System.Drawing.Size(282, 32);
             this.paramOSDTransparency.TabIndex = 7;
             this.paramOSDTransparency.ValueEnum = 0;
@@ -416,7 +416,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.SetMenuPosition;
+            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuPos;
             this.paramOSDMenuPos.Size = new System.Drawing.Size(282, 32);
             this.paramOSDMenuPos.TabIndex = 5;
             this.paramOSDMenuPos.ValueEnum = 0;
@@ -440,7 +440,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramOSDLanguage.Indent3 = 248;
             this.paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
             this.paramOSDLanguage.Name = "paramOSDLanguage";
-            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.SetOSDLanguage;
+            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
             this.paramOSDLanguage.Size = new System.Drawing.Size(282, 32);
             this.paramOSDLanguage.TabIndex = 9;
             this.paramOSDLanguage.ValueEnum = 0;
@@ -500,7 +500,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramLaserSerial1.Location = new System.Drawing.Point(2, 201);
             this.paramLaserSerial1.MultiLineHeight = 23;
             this.paramLaserSerial1.Name = "paramLaserSerial1";
-            this.paramLaserSerial1.Parameter = DRATEREX.Tools.ProjectorCommand.GetLaserHours;
+            this.paramLaserSerial1.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserSerial1.Size = new System.Drawing.Size(282, 32);
             this.paramLaserSerial1.TabIndex = 29;
             this.paramLaserSerial1.TabStop = false;
@@ -517,7 +517,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramLaserStrike1.Location = new System.Drawing.Point(2, 169);
             this.paramLaserStrike1.MultiLineHeight = 23;
             this.paramLaserStrike1.Name = "paramLaserStrike1";
-            this.paramLaserStrike1.Parameter = DRATEREX.Tools.ProjectorCommand.GetLaserStrike;
+            this.paramLaserStrike1.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Starts;
             this.paramLaserStrike1.Size = new System.Drawing.Size(282, 32);
             this.paramLaserStrike1.TabIndex = 28;
             this.paramLaserStrike1.TabStop = false;
@@ -534,7 +534,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramLaserHours.Location = new System.Drawing.Point(2, 137);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.GetLaserHours;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserHours.Size = new System.Drawing.Size(282, 32);
             this.paramLaserHours.TabIndex = 26;
             this.paramLaserHours.TabStop = false;
@@ -574,7 +574,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             0,
             0,
             0});
-            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.SetLaserPower;
+            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;
             this.paramLaserPower.Size = new System.Drawing.Size(282, 35);
             this.paramLaserPower.TabIndex = 24;
             this.paramLaserPower.ValueEnum = 0;
@@ -593,7 +593,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramLaserMode.Indent3 = 248;
             this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
             this.paramLaserMode.Name = "paramLaserMode";
-            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.SetLaserMode;
+            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserMode;
             this.paramLaserMode.Size = new System.Drawing.Size(282, 35);
             this.paramLaserMode.TabIndex = 25;
             this.paramLaserMode.ValueEnum = 0;
@@ -649,7 +649,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramDMDTempDiag.Location = new System.Drawing.Point(2, 73);
             this.paramDMDTempDiag.MultiLineHeight = 23;
             this.paramDMDTempDiag.Name = "paramDMDTempDiag";
-            this.paramDMDTempDiag.Parameter = DRATEREX.Tools.ProjectorCommand.GetDiagDmd;
+            this.paramDMDTempDiag.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
             this.paramDMDTempDiag.Size = new System.Drawing.Size(282, 38);
             this.paramDMDTempDiag.TabIndex = 14;
             this.paramDMDTempDiag.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -665,7 +665,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramInletTempDiag.Location = new System.Drawing.Point(2, 47);
             this.paramInletTempDiag.MultiLineHeight = 23;
             this.paramInletTempDiag.Name = "paramInletTempDiag";
-            this.paramInletTempDiag.Parameter = DRATEREX.Tools.ProjectorCommand.GetDiagInlet;
+            this.paramInletTempDiag.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
             this.paramInletTempDiag.Size = new System.Drawing.Size(282, 26);
             this.paramInletTempDiag.TabIndex = 13;
             this.paramInletTempDiag.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

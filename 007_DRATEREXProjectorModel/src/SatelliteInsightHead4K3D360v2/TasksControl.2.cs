@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Controls.UI;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
@@ -35,7 +34,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     case ProjectorCommand.TestPattern:
                         _projector.TestPattern = (FormatterPatternMLS)paramControl.ValueEnum;
                         break;
-                    case ProjectorCommand.MLSCount:
+                    case ProjectorCommand.NumberOfMLS:
                         _projector.NumberOfMLS = (int)paramControl.Value;
                         break;
                     case ProjectorCommand.Brightness:
@@ -53,20 +52,20 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     case ProjectorCommand.Saturation:
                         _projector.Saturation = (int)paramControl.Value;
                         break;
-                    case ProjectorCommand.ControlFreeze:
+                    case ProjectorCommand.Freeze:
                         _projector.Freeze = (bool)paramControl.Value;
                         break;
-                    case ProjectorCommand.CSCPreset:
+                    case ProjectorCommand.ColorspacePresets:
                         _projector.CSCPreset = (CSCPresetMLS)paramControl.Value;
                         UpdateCSPreset();
                         break;
-                    case ProjectorCommand.GamutTable:
+                    case ProjectorCommand.Gamut:
                         _projector.GamutTable = (GamutMLS4k)paramControl.ValueEnum;
                         // The property is still assigned locally, but with LBCPrimariesAndWhite
                         // selected no write is queued and no colour gamut read-back follows.
                         cmdSent = !(_projector.GamutTable == GamutMLS4k.LBCPrimariesAndWhite); // If LBC Primaries and White then don't send gamut table!
                         break;
-                    case ProjectorCommand.SamplingFormat:
+                    case ProjectorCommand.ColorSamplingFormat:
                         _projector.SamplingFormat = (ColorSamplingFormat)paramControl.ValueEnum;
                         break;
                     case ProjectorCommand.RedLift:
@@ -87,10 +86,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     case ProjectorCommand.BlueGain:
                         _projector.BlueGain = (int)paramControl.Value;
                         break;
-                    case ProjectorCommand.ScalerEnable:
+                    case ProjectorCommand.ScalerEnabled:
                         _projector.ScalerEnabled = (bool)paramControl.Value;
                         break;
-                    case ProjectorCommand.ScalerCoord:
+                    case ProjectorCommand.ScalerCoordinates:
                         _projector.ScalerCoord = (string)paramControl.Value;
                         break;
                     case ProjectorCommand.BlankingEnable:
@@ -108,7 +107,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     case ProjectorCommand.BlankingR:
                         _projector.BlankingR = (int)paramControl.Value;
                         break;
-                    case ProjectorCommand.BlankingCoord:
+                    case ProjectorCommand.BlankingCoordinates:
                         _projector.BlankingCoord = (string)paramControl.Value;
                         break;
                     case ProjectorCommand.Enable3D:
@@ -123,22 +122,22 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     case ProjectorCommand.SyncOffset3D:
                         _projector.SynchOffset3D = (int)paramControl.Value;
                         break;
-                    case ProjectorCommand.SyncOutEnable3D:
+                    case ProjectorCommand.SyncOutEnabled3D:
                         _projector.SyncOutEnable3D = (bool)paramControl.Value;
                         break;
                     case ProjectorCommand.SyncOutPolarity3D:
                         _projector.SyncOutPolarity3D = (SyncPolarity3D)paramControl.Value;
                         break;
-                    case ProjectorCommand.SyncInEnable3D:
+                    case ProjectorCommand.SyncInEnabled3D:
                         _projector.SyncInEnable3D = (bool)paramControl.Value;
                         break;
                     case ProjectorCommand.SyncInPolarity3D:
                         _projector.SyncInPolarity3D = (SyncPolarity3D)paramControl.Value;
                         break;
-                    case ProjectorCommand.SourceDominance3D:
+                    case ProjectorCommand.Dominance3D:
                         _projector.Dominance3D = (Dominance3DMLS)paramControl.Value;
                         break;
-                    case ProjectorCommand.FrameRate3D:
+                    case ProjectorCommand.FrameMultiplier3D:
                         _projector.FrameMultiplier3D = (FrameMultiplier3D)paramControl.Value;
                         break;
                     case ProjectorCommand.Orientation:
@@ -153,13 +152,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                         if (newPowerState != _projector.Power)
                             _projector.Power = newPowerState;
                         break;
-                    case ProjectorCommand.EnableSegmentation:
+                    case ProjectorCommand.Segmentation:
                         _projector.Segmentation = (bool)paramControl.Value;
                         break;
-                    case ProjectorCommand.ScurvePower:
+                    case ProjectorCommand.SCurvePower:
                         _projector.ScurvePower = (int)paramControl.Value;
                         break;
-                    case ProjectorCommand.SystemReboot:
+                    case ProjectorCommand.Reboot:
                         // Reboot only locks the view for 40 and stamps the time. No property is
                         // set here, and the write below still sends the SystemReboot parameter.
                         _selectedView.BusyText = "Rebooting...";
@@ -171,7 +170,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                         if (_selectedcategory == CommandCategory.Setup)
                             panelGroupContainer.SelectedPanel.Enabled = false;
                         break;
-                    case ProjectorCommand.HighAltitudeMode:
+                    case ProjectorCommand.HighAltitude:
                         _projector.HighAltitude = (bool)paramControl.Value;
                         break;
                     case ProjectorCommand.IRAddress:
@@ -189,7 +188,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     case ProjectorCommand.LaserPower:
                         _projector.LaserPower = (int)paramControl.Value;
                         break;
-                    case ProjectorCommand.OSDMenuPosition:
+                    case ProjectorCommand.OSDMenuPos:
                         _projector.OSDMenuPosition = (OSDMenuPositionMLS)paramControl.Value;
                         break;
 
@@ -203,13 +202,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     // update the projector object's cached values.
                     _projector.BeginWriteParameter(paramControl.Parameter);
                     //If Gamut Tables is changed, we need to read back the LUT matrix values.
-                    if (paramControl.Parameter == ProjectorCommand.GamutTable)
+                    if (paramControl.Parameter == ProjectorCommand.Gamut)
                     {
                         // Changing the gamut alters the colour maximizer values on the device, so
                         // they are read back into taskPaneColorMax through the category read
                         // callback.
                         AsyncStateData state = new AsyncStateData(CommandCategory.ColorMaximizer, _selectedView, taskPaneColorMax);
-                        _projector.BeginReadParameter(ProjectorCommand.ColorGamutExtensions,
+                        _projector.BeginReadParameter(ProjectorCommand.MCGDData,
                             new AsyncCallback(Projector_ReadParameterAsyncCallback), state);
                     }
                 }
@@ -260,7 +259,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     tableLayoutCSCMatrix.Enabled = false;
                     buttonApplyCSC.Enabled = false;
                     break;
-                case CSCPresetMLS.Custom:
+                case CSCPresetMLS.user:
                     tableLayoutCSCMatrix.Enabled = true;
                     buttonApplyCSC.Enabled = true;
                     break;

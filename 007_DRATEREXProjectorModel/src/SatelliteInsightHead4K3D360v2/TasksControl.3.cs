@@ -28,7 +28,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 // When the projector reports brightness as not enabled, the slider shows the
                 // parameter's default rather than the last custom value, so a pane that went from
                 // custom to disabled doesn't keep showing a stale number.
-                paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.Set_Image_Brightness].Default;
+                paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
                 _internalChanging = false;
             }
             if (_projector.IsContrastEnabled)
@@ -40,7 +40,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             else // we need to reset in case we went from custom enabled to disabled
             {
                 _internalChanging = true;
-                paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.Set_Image_Contrast].Default;
+                paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
                 _internalChanging = false;
             }
 
@@ -68,7 +68,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         /// handle is gone or disposal has begun, because Invoke would throw then; Invoke blocks the
         /// calling thread until the delegate finishes.
         /// </summary>
-        internal void ThreadSafeCallback(Delegate callBack, object[] args)
+        internal void ThreadSafeCallback(Delegate callBack, params object[] args)
         {
             if (IsHandleCreated && !IsDisposed && !Disposing) Invoke(callBack, args);
         }
@@ -302,13 +302,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     panelGroupContainer.SelectedPanel.Enabled = false;
                 // Sent as a global command with apply, so the reset is not limited to the selected
                 // view.
-                _projector.BeginSendCommand(ProjectorCommand.MCDG_Factory_reset, isGlobal: true, apply: true); // MCDG factory reset
+                _projector.BeginSendCommand(ProjectorCommand.MCGDFactory, true, true); // MCDG factory reset
             }
         }
 
         private void buttonInputReSync_Clicked(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.Resync_Projector); // Resync
+            ExecuteCommand(ProjectorCommand.INPUT_RESYNC); // Resync
         }
 
         #endregion

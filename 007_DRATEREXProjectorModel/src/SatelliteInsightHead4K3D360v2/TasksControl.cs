@@ -6,7 +6,6 @@ using System.Net;
 
 namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Members
@@ -498,7 +497,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         /// </summary>
         private void buttonZoom_MouseUp(object sender, MouseEventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensMotorStop);
+            _projector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
@@ -513,7 +512,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
 
         private void buttonFocus_MouseUp(object sender, MouseEventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensMotorStop);
+            _projector.SendCommand(ProjectorCommand.LensStop);
         }
 
         /// <summary>
@@ -522,22 +521,22 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         /// </summary>
         private void buttonNudgeLeft_Click(object sender, EventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensNudgeLeft, _appSettings.LensNudgeSize);
+            _projector.SendCommand(ProjectorCommand.NudgeLeft, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeRight_Click(object sender, EventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensNudgeRight, _appSettings.LensNudgeSize);
+            _projector.SendCommand(ProjectorCommand.NudgeRight, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeUp_Click(object sender, EventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensNudgeUp, _appSettings.LensNudgeSize);
+            _projector.SendCommand(ProjectorCommand.NudgeUp, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeDown_Click(object sender, EventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensNudgeDown, _appSettings.LensNudgeSize);
+            _projector.SendCommand(ProjectorCommand.NudgeDown, _appSettings.LensNudgeSize);
         }
 
         private void buttonLensCentre_Click(object sender, EventArgs e)
@@ -551,27 +550,27 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         /// </summary>
         private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensMoveLeft, _appSettings.LensMoveSpeed);
+            _projector.SendCommand(ProjectorCommand.LensLeft, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensMoveRight, _appSettings.LensMoveSpeed);
+            _projector.SendCommand(ProjectorCommand.LensRight, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensMoveUp, _appSettings.LensMoveSpeed);
+            _projector.SendCommand(ProjectorCommand.LensUp, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensMoveDown, _appSettings.LensMoveSpeed);
+            _projector.SendCommand(ProjectorCommand.LensDown, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLens_MouseUp(object sender, MouseEventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensMotorStop);
+            _projector.SendCommand(ProjectorCommand.LensStop);
         }
 
         /// <summary>
@@ -580,7 +579,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         /// </summary>
         private void buttonLensStop_Click(object sender, EventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensMotorStop);
+            _projector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensSettings_Click(object sender, EventArgs e)
@@ -595,9 +594,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         /// </summary>
         private void buttonLensCalibrate_Click(object sender, EventArgs e)
         {
-            if (_appSettings.LensCalibrateFocus) _projector.BeginSendCommand(ProjectorCommand.LensFocusCalibrate);
+            if (_appSettings.LensCalibrateFocus) _projector.BeginSendCommand(ProjectorCommand.CalibrateFocus);
 
-            if (_appSettings.LensCalibrateZoom) _projector.BeginSendCommand(ProjectorCommand.LensZoomCalibrate);
+            if (_appSettings.LensCalibrateZoom) _projector.BeginSendCommand(ProjectorCommand.CalibrateZoom);
 
             if (_appSettings.LensCalibrateCentre) _projector.BeginSendCommand(ProjectorCommand.LensCentre);
         }
@@ -642,9 +641,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 _projector.LanDHCP = paramLanDHCP.Value;
                 // The three settings are written in one batch, in the order IP, subnet, DHCP.
                 _projector.BeginWriteParameter(new ProjectorCommand[] {
-                    ProjectorCommand.SetupLanIP,
-                    ProjectorCommand.SetupLanSubnet,
-                    ProjectorCommand.SetupLanDHCP });
+                    ProjectorCommand.LanIP,
+                    ProjectorCommand.LanSubnet,
+                    ProjectorCommand.LanDHCP });
             }
         }
 
@@ -664,9 +663,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             {
                 // The batch is written in the order IP, subnet, DHCP.
                 _projector.BeginWriteParameter(new ProjectorCommand[] {
-                    ProjectorCommand.SetupControlIP,
-                    ProjectorCommand.SetupControlSubnet,
-                    ProjectorCommand.SetupControlDHCP });
+                    ProjectorCommand.LanIP,
+                    ProjectorCommand.LanSubnet,
+                    ProjectorCommand.LanDHCP });
             }
         }
 
@@ -687,7 +686,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             _projector.CSCMatrix[9] = (Single)nudCSy.Value;
             _projector.CSCMatrix[10] = (Single)nudCSCb.Value;
             _projector.CSCMatrix[11] = (Single)nudCSCr.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.ColorSpaceMatrix);
+            _projector.BeginWriteParameter(ProjectorCommand.CSCMatrix);
         }
 
         private void btnSendTCGD1_Click(object sender, System.EventArgs e)
@@ -704,7 +703,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             _projector.Tcgd1Data[7] = (Single)nudTCGDWY1.Value;
             // All eight values are written together in one ColorTempControl1 write after the array
             // is filled.
-            _projector.BeginWriteParameter(ProjectorCommand.ColorTempControl1);
+            _projector.BeginWriteParameter(ProjectorCommand.TCGD1Data);
         }
 
         private void btnSendMCGD_Click(object sender, System.EventArgs e)
@@ -724,7 +723,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 _projector.McgdData[5] = (Single)nudMCGDBY.Value;
                 _projector.McgdData[6] = (Single)nudMCGDWX.Value;
                 _projector.McgdData[7] = (Single)nudMCGDWY.Value;
-                _projector.BeginWriteParameter(ProjectorCommand.ColorMaxControl);
+                _projector.BeginWriteParameter(ProjectorCommand.MCGDData);
             }
         }
 
@@ -744,7 +743,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 // The pane is disabled only when the System category is showing. Other panes keep
                 // their current Enabled state.
                 if (_selectedcategory == CommandCategory.System) this.panelGroupContainer.SelectedPanel.Enabled = false;
-                _projector.BeginSendCommand(ProjectorCommand.SetupFactoryDefaults, true, true);
+                _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
             }
         }
 

@@ -3,14 +3,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Common;
-using DRATEREX.Tools.Common.Conversion;
-using DRATEREX.Tools.Tools.Conversion;
 using DRATEREX.Controls;
-using DRATEREX.Tools.Tools.Graphics;
-using DRATEREX.Tools.Common.Graphics;
-using DRATEREX.Tools.Tools.CALC;
-using DRATEREX.Projector.Model.Server;
 namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
 {
     public partial class TasksControl : UserControl, ITasksControl
@@ -417,7 +410,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             0,
             0,
             0});
-            this.paramSliderTopMLSCount.Parameter = DRATEREX.Tools.ProjectorCommand.MLSCount;
+            this.paramSliderTopMLSCount.Parameter = DRATEREX.Tools.ProjectorCommand.NumberOfMLS;
             this.paramSliderTopMLSCount.Size = new Size(282, 57);
             this.paramSliderTopMLSCount.TabIndex = 42;
             this.paramSliderTopMLSCount.ValueEnum = 0;
@@ -514,7 +507,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Resolution;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
             this.paramInput.Size = new Size(282, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -568,7 +561,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramScalerCoords.Indent2 = 160;
             this.paramScalerCoords.Location = new Point(2, 139);
             this.paramScalerCoords.Name = "paramScalerCoords";
-            this.paramScalerCoords.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerCoords;
+            this.paramScalerCoords.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerCoordinates;
             this.paramScalerCoords.RangeX = 4095;
             this.paramScalerCoords.RangeY = 2159;
             this.paramScalerCoords.ResetButtonIndent = 202;
@@ -586,7 +579,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramScalerEnabled.Indent2 = 0;
             this.paramScalerEnabled.Location = new Point(2, 111);
             this.paramScalerEnabled.Name = "paramScalerEnabled";
-            this.paramScalerEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerFunction;
+            this.paramScalerEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerEnabled;
             this.paramScalerEnabled.Size = new Size(282, 28);
             this.paramScalerEnabled.TabIndex = 15;
             this.paramScalerEnabled.ValueEnum = 0;
@@ -693,7 +686,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             0,
             0,
             0});
-            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutOffset;
+            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size = new Size(282, 47);
             this.param3DSyncOffset.SmallChange = 100;
             this.param3DSyncOffset.TabIndex = 16;
@@ -709,7 +702,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.param3DSyncOutPolarity.Indent3 = 248;
             this.param3DSyncOutPolarity.Location = new Point(2, 359);
             this.param3DSyncOutPolarity.Name = "param3DSyncOutPolarity";
-            this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutPolarity;
+            this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D;
             this.param3DSyncOutPolarity.Size = new Size(282, 40);
             this.param3DSyncOutPolarity.TabIndex = 17;
             this.param3DSyncOutPolarity.ValueEnum = 0;
@@ -724,7 +717,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.param3DSyncInPolarity.Indent3 = 248;
             this.param3DSyncInPolarity.Location = new Point(2, 323);
             this.param3DSyncInPolarity.Name = "param3DSyncInPolarity";
-            this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInPolarity;
+            this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D;
             this.param3DSyncInPolarity.Size = new Size(282, 36);
             this.param3DSyncInPolarity.TabIndex = 19;
             this.param3DSyncInPolarity.ValueEnum = 0;
@@ -737,7 +730,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.param3DSyncOutEnable.Indent2 = 0;
             this.param3DSyncOutEnable.Location = new Point(2, 295);
             this.param3DSyncOutEnable.Name = "param3DSyncOutEnable";
-            this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutEnable;
+            this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutEnabled3D;
             this.param3DSyncOutEnable.Size = new Size(282, 28);
             this.param3DSyncOutEnable.TabIndex = 18;
             this.param3DSyncOutEnable.ValueEnum = 0;
@@ -750,7 +743,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.param3DSyncInEnable.Indent2 = 0;
             this.param3DSyncInEnable.Location = new Point(2, 267);
             this.param3DSyncInEnable.Name = "param3DSyncInEnable";
-            this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInEnable;
+            this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInEnabled3D;
             this.param3DSyncInEnable.Size = new Size(282, 28);
             this.param3DSyncInEnable.TabIndex = 20;
             this.param3DSyncInEnable.ValueEnum = 0;
@@ -783,7 +776,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new Point(2, 197);
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.ThreeDDarkTime;
+            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new Size(282, 38);
             this.param3DDarktime.TabIndex = 23;
             this.param3DDarktime.ValueEnum = 0;
@@ -798,7 +791,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new Point(2, 165);
             this.param3DFrameRate.Name = "param3DFrameRate";
-            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.ThreeDgoFrameRate;
+            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
             this.param3DFrameRate.Size = new Size(282, 32);
             this.param3DFrameRate.TabIndex = 2;
             this.param3DFrameRate.ValueEnum = 0;
@@ -813,7 +806,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new Point(2, 137);
             this.param3DSourceDominance.Name = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.DmdLoadSwap;
+            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size = new Size(282, 28);
             this.param3DSourceDominance.TabIndex = 1;
             this.param3DSourceDominance.ValueEnum = 0;
@@ -860,7 +853,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
-            this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.ThreeDMode;
+            this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
             this.param3DEnable.Size = new Size(282, 36);
             this.param3DEnable.TabIndex = 0;
             this.param3DEnable.ValueEnum = 0;

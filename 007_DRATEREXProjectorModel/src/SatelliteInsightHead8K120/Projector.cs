@@ -4,7 +4,6 @@ using System.IO.Ports;
 using DRATEREX.Projector.Groups;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.CommonDialogs;
 using DRATEREX.Tools.Comms;
 using System;
 using System.Collections.Generic;
@@ -34,12 +33,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
         /// <summary>
         /// Get or set the source input.
         /// </summary>
-        public InputInsight8K InputSrc { get; set; } = InputInsight8K.Network;
+        public InputInsight8K InputSrc { get; set; } = InputInsight8K.HDMIA;
 
         /// <summary>
         /// Get or set the test pattern.
         /// </summary>
-        public FormatterPatternMLS TestPattern { get; set; } = FormatterPatternMLS.Module1;
+        public FormatterPatternMLS TestPattern { get; set; } = FormatterPatternMLS.Off;
 
         /// <summary>
         /// Get or set the number of mls.
@@ -49,7 +48,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
         /// <summary>
         /// Gets or sets the orientation.
         /// </summary>
-        public Orientation1 Orientation { get; set; } = Orientation1.FrontData;
+        public Orientation1 Orientation { get; set; } = Orientation1.FrontTableTop;
 
         /// <summary>
         /// Get or set the brightness.
@@ -92,7 +91,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
         /// </summary>
         public GamutMLS GamutTable { get; set; } = GamutMLS.User;
 
-        public ColorSamplingFormat SamplingFormat { get; set; } = ColorSamplingFormat.ColTgt;
+        public ColorSamplingFormat SamplingFormat { get; set; } = ColorSamplingFormat._auto;
 
 
 		/// <summary>
@@ -167,12 +166,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
         /// <summary>
         /// Gets or sets the external synch input polarity.
         /// </summary>
-        public SyncPolarity3D SyncInPolarity3D { get; set; } = SyncPolarity3D.Positive;
+        public SyncPolarity3D SyncInPolarity3D { get; set; } = SyncPolarity3D.pos;
 
         /// <summary>
         /// Gets or sets the external synch output polarity.
         /// </summary>
-        public SyncPolarity3D SyncOutPolarity3D { get; set; } = SyncPolarity3D.Positive;
+        public SyncPolarity3D SyncOutPolarity3D { get; set; } = SyncPolarity3D.pos;
 
         /// <summary>
         /// Gets or sets the external synch output enable.
@@ -225,7 +224,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 
         public bool OSDEnable { get; set; } = false;
 
-        public OSDMenuPositionMLS OSDPosition { get; set; } = OSDMenuPositionMLS.Center;
+        public OSDMenuPositionMLS OSDPosition { get; set; } = OSDMenuPositionMLS.MiddleMiddle;
 
         public int OSDTimeout { get; set; } = 0;
 
@@ -279,14 +278,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 		{
             // Both constructors set the same model type, so the model is the same whichever
             // constructor is used.
-            InitModel( ModelType.SATELLITE_INSIGHT_HEAD );
+            InitModel( ModelType.SatelliteInsightHead8K120 );
 		}
 
         public Projector(ProjectorInformation information)
             : base(information)
         {
             // Same model initialisation as the default constructor.
-            InitModel(ModelType.SATELLITE_INSIGHT_HEAD);
+            InitModel(ModelType.SatelliteInsightHead8K120);
         }
 
 		#endregion
@@ -458,8 +457,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                 case GroupGamut.C6500K: GamutTable = GamutMLS.C6500K; break;
                 case GroupGamut.C8000K: GamutTable = GamutMLS.C8000K; break;
                 case GroupGamut.C9000K: GamutTable = GamutMLS.C9000K; break;
-                case GroupGamut.REC601: GamutTable = GamutMLS.REC601; break;
-                case GroupGamut.REC709: GamutTable = GamutMLS.REC709; break;
+                case GroupGamut.REC601: GamutTable = GamutMLS.Rec601; break;
+                case GroupGamut.REC709: GamutTable = GamutMLS.Rec709; break;
                 // These group gamuts have no GamutMLS equivalent, so GamutTable is left as it was.
                 case GroupGamut.C5500K: { break; }
                 case GroupGamut.C7500K: { break; }
@@ -481,8 +480,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                 case GroupGamut.C6500K: return (int)GamutMLS.C6500K;
                 case GroupGamut.C8000K: return (int)GamutMLS.C8000K;
                 case GroupGamut.C9000K: return (int)GamutMLS.C9000K;
-                case GroupGamut.REC601: return (int)GamutMLS.REC601;
-                case GroupGamut.REC709: return (int)GamutMLS.REC709;
+                case GroupGamut.REC601: return (int)GamutMLS.Rec601;
+                case GroupGamut.REC709: return (int)GamutMLS.Rec709;
                 case GroupGamut.C5500K: break;
                 case GroupGamut.C7500K: break;
                 case GroupGamut.C9300K: { break; }
@@ -503,7 +502,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                     break;
 
                 case GroupFormat3D.FramePack:
-                    Format3D = Format3DMLS.FramePack;
+                    Format3D = Format3DMLS.fpack;
                     break;
 
                 case GroupFormat3D.Sequential:
@@ -511,11 +510,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                     break;
 
                 case GroupFormat3D.SideBySide:
-                    Format3D = Format3DMLS.SideBySide;
+                    Format3D = Format3DMLS.sbs;
                     break;
 
                 case GroupFormat3D.TopAndBottom:
-                    Format3D = Format3DMLS.TopAbdBottom;
+                    Format3D = Format3DMLS.tab;
                     break;
 
                 default: break;
@@ -527,10 +526,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             switch (parameter)
             {
                 case GroupFormat3D.Auto:          return (int)Format3DMLS.Auto;
-                case GroupFormat3D.FramePack:     return (int)Format3DMLS.FramePack;
+                case GroupFormat3D.FramePack:     return (int)Format3DMLS.fpack;
                 case GroupFormat3D.Sequential:    return (int)Format3DMLS.Sequential;
-                case GroupFormat3D.SideBySide:    return (int)Format3DMLS.SideBySide;
-                case GroupFormat3D.TopAndBottom:  return (int)Format3DMLS.TopAbdBottom;
+                case GroupFormat3D.SideBySide:    return (int)Format3DMLS.sbs;
+                case GroupFormat3D.TopAndBottom:  return (int)Format3DMLS.tab;
                 default: break;
             }
             return -1;
@@ -637,8 +636,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             {
 				#region -- Network --
 
-				case ProjectorCommand.LanDhcpEnable       : LanDHCP   = dat.GetBoolValue();   break;
-				case ProjectorCommand.LanIp               : LanIP     = dat.GetStringValue(); break;
+				case ProjectorCommand.LanDHCP       : LanDHCP   = dat.GetBoolValue();   break;
+				case ProjectorCommand.LanIP               : LanIP     = dat.GetStringValue(); break;
 				case ProjectorCommand.LanSubnetMask       : LanSubnet = dat.GetStringValue(); break;
 
 				#endregion -- Network --
@@ -646,87 +645,87 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 
 				#region -- AutoSetup / Signal --
 
-                case ProjectorCommand.InputSignalSource               : InputSrc   = (InputInsight8K)dat.GetEnum( typeof( InputInsight8K ) );   break;
-                case ProjectorCommand.FormatterTestPattern            : TestPattern= ( FormatterPatternMLS)dat.GetEnum( typeof( FormatterPatternMLS ) );break;
+                case ProjectorCommand.Input               : InputSrc   = (InputInsight8K)dat.GetEnum( typeof( InputInsight8K ) );   break;
+                case ProjectorCommand.FormatterPattern            : TestPattern= ( FormatterPatternMLS)dat.GetEnum( typeof( FormatterPatternMLS ) );break;
                 case ProjectorCommand.NumberOfMLS                     : NumberOfMLS= dat.GetIntegerValue();            break;
 
-                case ProjectorCommand.BrightnessUniformityCorrection  : Brightness = dat.GetIntegerValue();            break;
-                case ProjectorCommand.ContrastUniformityCorrection    : Contrast   = dat.GetIntegerValue();            break;
-                case ProjectorCommand.GammaUniformityCorrection       : Gamma      = dat.GetIntegerValue();            break;
-                case ProjectorCommand.FreezeVideoDisplay              : Freeze     = dat.GetBoolValue();               break;
-                case ProjectorCommand.GamutTablesSelection            : GamutTable = (GamutMLS)dat.GetEnum( typeof( GamutMLS ) ); break;
+                case ProjectorCommand.Brightness  : Brightness = dat.GetIntegerValue();            break;
+                case ProjectorCommand.Contrast    : Contrast   = dat.GetIntegerValue();            break;
+                case ProjectorCommand.Gamma       : Gamma      = dat.GetIntegerValue();            break;
+                case ProjectorCommand.Freeze              : Freeze     = dat.GetBoolValue();               break;
+                case ProjectorCommand.Gamut            : GamutTable = (GamutMLS)dat.GetEnum( typeof( GamutMLS ) ); break;
 
 				case ProjectorCommand.ColorSamplingFormat             : SamplingFormat = (ColorSamplingFormat)dat.GetEnumValue( typeof( ColorSamplingFormat ), true ); break;
 
-				case ProjectorCommand.ProjectorRedColorBalanceGain    : RedGain    = dat.GetIntegerValue();      break;
-                case ProjectorCommand.ProjectorGreenColorBalanceGain  : GreenGain  = dat.GetIntegerValue();      break;
-                case ProjectorCommand.ProjectorBlueColorBalanceGain   : BlueGain   = dat.GetIntegerValue();      break;
+				case ProjectorCommand.RedGain    : RedGain    = dat.GetIntegerValue();      break;
+                case ProjectorCommand.GreenGain  : GreenGain  = dat.GetIntegerValue();      break;
+                case ProjectorCommand.BlueGain   : BlueGain   = dat.GetIntegerValue();      break;
 
                 #endregion -- AutoSetup / Signal --
 
 
-                case ProjectorCommand.BlankingTopBorder        : BlankingT = dat.GetIntegerValue(); break;
-                case ProjectorCommand.BlankingBottomBorder     : BlankingB = dat.GetIntegerValue(); break;
-                case ProjectorCommand.BlankingLeftBorder       : BlankingL = dat.GetIntegerValue(); break;
-                case ProjectorCommand.BlankingRightBoder       : BlankingR = dat.GetIntegerValue(); break;
-                case ProjectorCommand.BlankingBorderCoordinates: BlankingCoord = dat.GetStringValue(); break;
+                case ProjectorCommand.BlankingT        : BlankingT = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlankingB     : BlankingB = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlankingL       : BlankingL = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlankingR       : BlankingR = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlankingCoordinates: BlankingCoord = dat.GetStringValue(); break;
 
-                case ProjectorCommand.ScalarModeEnable         : ScalarEnable = dat.GetBoolValue();  break;
-                case ProjectorCommand.ScalarAreaCoordinates    : ScalarCoord = dat.GetStringValue(); break;
+                case ProjectorCommand.ScalerEnabled         : ScalarEnable = dat.GetBoolValue();  break;
+                case ProjectorCommand.ScalerCoordinates    : ScalarCoord = dat.GetStringValue(); break;
 
 				#region -- 3D --
 
-                case ProjectorCommand.Control3DModeEnableDisable    : Enable3D          = dat.GetBoolValue();                                          break;
-                case ProjectorCommand._3DFormat                     : Format3D          = (Format3DMLS)dat.GetEnumValue( typeof( Format3DMLS ), false ); break;
-                case ProjectorCommand._3DFrameRateMultiplier        : FrameMultiplier3D = (FrameMultiplier3D)dat.GetEnum( typeof( FrameMultiplier3D ) ); break;
-                case ProjectorCommand._3DDominance                  : Dominance3D       = (Dominance3DMLS)dat.GetEnumValue( typeof( Dominance3DMLS ), false ); break;
-                case ProjectorCommand._3DDarkTime                   : DarkTime3D        = (DarkTime3DMLS)dat.GetEnum( typeof( DarkTime3DMLS ) );       break;
-                case ProjectorCommand._3DSyncOffset                 : SynchOffset3D     = dat.GetIntegerValue();                                       break;
-                case ProjectorCommand._3DSyncInPolarity             : SyncInPolarity3D  = (SyncPolarity3D)dat.GetEnumValue( typeof( SyncPolarity3D ), false ); break;
-                case ProjectorCommand._3DSyncOutPolarity            : SyncOutPolarity3D = (SyncPolarity3D)dat.GetEnumValue( typeof( SyncPolarity3D ), false ); break;
-                case ProjectorCommand._3DSyncInEnableDisable        : SyncInEnable3D    = dat.GetBoolValue(); break;
-                case ProjectorCommand._3DSyncOutEnableDisable       : SyncOutEnable3D   = dat.GetBoolValue(); break;
+                case ProjectorCommand.Enable3D    : Enable3D          = dat.GetBoolValue();                                          break;
+                case ProjectorCommand.Format3D                     : Format3D          = (Format3DMLS)dat.GetEnumValue( typeof( Format3DMLS ), false ); break;
+                case ProjectorCommand.FrameMultiplier3D        : FrameMultiplier3D = (FrameMultiplier3D)dat.GetEnum( typeof( FrameMultiplier3D ) ); break;
+                case ProjectorCommand.Dominance3D                  : Dominance3D       = (Dominance3DMLS)dat.GetEnumValue( typeof( Dominance3DMLS ), false ); break;
+                case ProjectorCommand.DarkTime3D                   : DarkTime3D        = (DarkTime3DMLS)dat.GetEnum( typeof( DarkTime3DMLS ) );       break;
+                case ProjectorCommand.SynchOffset3D                 : SynchOffset3D     = dat.GetIntegerValue();                                       break;
+                case ProjectorCommand.SyncInPolarity3D             : SyncInPolarity3D  = (SyncPolarity3D)dat.GetEnumValue( typeof( SyncPolarity3D ), false ); break;
+                case ProjectorCommand.SyncOutPolarity3D            : SyncOutPolarity3D = (SyncPolarity3D)dat.GetEnumValue( typeof( SyncPolarity3D ), false ); break;
+                case ProjectorCommand.SyncInEnabled3D        : SyncInEnable3D    = dat.GetBoolValue(); break;
+                case ProjectorCommand.SyncOutEnabled3D       : SyncOutEnable3D   = dat.GetBoolValue(); break;
 
 				#endregion -- 3D --
 
-                case ProjectorCommand.OSDMenuDisable                  : OSDEnable = dat.GetBoolValue(); break;
-                case ProjectorCommand.OSDMenuPosition                 : OSDPosition = (OSDMenuPositionMLS)dat.GetEnum( typeof( OSDMenuPositionMLS ) ); break;
-                case ProjectorCommand.OSDMenuTimeout                  : OSDTimeout = dat.GetIntegerValue(); break;
-                case ProjectorCommand.OSDNotifications                : OSDNotifications = dat.GetBoolValue(); break;
-                case ProjectorCommand.OSDInputSourceEnableDisable     : OSDInputSource = dat.GetBoolValue(); break;
-                case ProjectorCommand.OSDVersion                      : OSDVersion = dat.GetStringValue(); break;
-                case ProjectorCommand.OSDZoomMode                     : OSDZoom = dat.GetBoolValue(); break;
-                case ProjectorCommand.OSDPinCode                      : OSDPin = dat.GetIntegerValue(); break;
-                case ProjectorCommand.OSDPinCodeEnable                : OSDPinEnable = dat.GetBoolValue(); break;
+                case ProjectorCommand.OSDMenuDisplay                  : OSDEnable = dat.GetBoolValue(); break;
+                case ProjectorCommand.OSDMenuPos                 : OSDPosition = (OSDMenuPositionMLS)dat.GetEnum( typeof( OSDMenuPositionMLS ) ); break;
+                case ProjectorCommand.OSDTimer                  : OSDTimeout = dat.GetIntegerValue(); break;
+                case ProjectorCommand.OSDMessageBox                : OSDNotifications = dat.GetBoolValue(); break;
+                case ProjectorCommand.EsaystartSettings     : OSDInputSource = dat.GetBoolValue(); break;
+                case ProjectorCommand.Easystart                      : OSDVersion = dat.GetStringValue(); break;
+                case ProjectorCommand.DigtialZoomer                     : OSDZoom = dat.GetBoolValue(); break;
+                case ProjectorCommand.OSD_PIN                      : OSDPin = dat.GetIntegerValue(); break;
+                case ProjectorCommand.OSD_PIN_ENABLE                : OSDPinEnable = dat.GetBoolValue(); break;
 
                 case ProjectorCommand.Orientation                     : Orientation = ( Orientation1)dat.GetEnum( typeof( Orientation1) ); break;
-                case ProjectorCommand.AltitudeMode                    : HighAltitude = dat.GetBoolValue(); break;
-                case ProjectorCommand.RemoteControlEnableDisable      : IREnable = dat.GetBoolValue(); break;
-                case ProjectorCommand.RemoteControlAddress            : IRAddress = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HighAltitude                    : HighAltitude = dat.GetBoolValue(); break;
+                case ProjectorCommand.IREnable      : IREnable = dat.GetBoolValue(); break;
+                case ProjectorCommand.IRAddress            : IRAddress = dat.GetIntegerValue(); break;
 
                 case ProjectorCommand.ProjectorName                   : ProjectorName = dat.GetStringValue(); break;
                 case ProjectorCommand.SoftwareVersion                 : SoftwareVer = dat.GetStringValue(); break;
                 case ProjectorCommand.FirmwareVersion                 : FirmwareVer= dat.GetStringValue(); break;
-                case ProjectorCommand.FactoryROM                      : FactoryROM = dat.GetStringValue(); break;
+                case ProjectorCommand.FactoryROMVersion                      : FactoryROM = dat.GetStringValue(); break;
                 case ProjectorCommand.RouterVersion                   : RouterVer = dat.GetStringValue(); break;
                 case ProjectorCommand.BoardID                         : BoardId = dat.GetStringValue(); break;
                 case ProjectorCommand.LensVersion                     : LensVer = dat.GetStringValue(); break;
-                case ProjectorCommand.SequenceLoadVersion             : SeqsVer = dat.GetStringValue(); break;
+                case ProjectorCommand.SequenceVersion             : SeqsVer = dat.GetStringValue(); break;
                 case ProjectorCommand.StandbyHours                    : StandbyHours = dat.GetStringValue(); break;
                 case ProjectorCommand.InterlockStatus                 : InterlockStatus = dat.GetStringValue(); break;
                 case ProjectorCommand.PowerCycles                     : PowerCycles = dat.GetStringValue(); break;
 
-                case ProjectorCommand.InletTemprature                 : InletTemp = dat.GetStringValue(); break;
-                case ProjectorCommand.ExhaustTemperature              : ExhaustTemp = dat.GetStringValue(); break;
-                case ProjectorCommand.DMDTemperature                  : DmdTemp = dat.GetStringValue(); break;
-                case ProjectorCommand.ICPTemperaure                   : ICPTemp = dat.GetStringValue(); break;
+                case ProjectorCommand.InLetTemp                 : InletTemp = dat.GetStringValue(); break;
+                case ProjectorCommand.ExhaustTemp              : ExhaustTemp = dat.GetStringValue(); break;
+                case ProjectorCommand.DMDTemp                  : DmdTemp = dat.GetStringValue(); break;
+                case ProjectorCommand.ICPTemp                   : ICPTemp = dat.GetStringValue(); break;
 
-                case ProjectorCommand.ShutterControl                  : Shutter = dat.GetBoolValue(); break;
+                case ProjectorCommand.Shutter                  : Shutter = dat.GetBoolValue(); break;
                 // Assigning Power goes through this class's setter, so every lamp reply also calls
                 // UpdateStatus.
-                case ProjectorCommand.LampControl                     : Power = dat.GetBoolValue();   break;
-                case ProjectorCommand.FactoryOnlyMenuEnableDisable    : FactoryProtect = dat.GetBoolValue(); break;
-                case ProjectorCommand.McGDColorTempTable:
+                case ProjectorCommand.Power                     : Power = dat.GetBoolValue();   break;
+                case ProjectorCommand.FactoryProtect    : FactoryProtect = dat.GetBoolValue(); break;
+                case ProjectorCommand.MCGDData:
                 {
                     float[] mcgdValues = dat.GetFloatValues(',');
                     // Only as many values are copied as both arrays can hold. A reply with 5
@@ -735,7 +734,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                     Array.Copy(mcgdValues, McgdData, Math.Min(mcgdValues.Length, McgdData.Length));
                     break;
                 }
-                case ProjectorCommand.RainbowMitigation:
+                case ProjectorCommand.TCGD1Data:
                 {
                     float[] tcgd1Values = dat.GetFloatValues(',');
                     // Same partial-copy rule as the McGD table. Only Tcgd1Data is filled here,
@@ -743,8 +742,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                     Array.Copy(tcgd1Values, Tcgd1Data, Math.Min(tcgd1Values.Length, Tcgd1Data.Length));
                     break;
                 }
-                case ProjectorCommand.CSCPreset                       : CSCPreset = (CSCPresetMLS)dat.GetEnumValue(typeof(CSCPresetMLS), false); break;
-                case ProjectorCommand.InpSrcOverrideCSCMatrix:
+                case ProjectorCommand.ColorspacePresets                       : CSCPreset = (CSCPresetMLS)dat.GetEnumValue(typeof(CSCPresetMLS), false); break;
+                case ProjectorCommand.CSCMatrix:
                 {
                     float[] cscValues = dat.GetFloatValues(',');
                     // Same partial-copy rule. A reply shorter than 12 values leaves the tail of
@@ -797,93 +796,93 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 
             switch (packet.Command)
 			{
-                case ProjectorCommand.InputSignalSource                   : packet.SetValue((int)InputSrc); break;
-                case ProjectorCommand.FormatterTestPattern                : packet.SetValue((int)TestPattern); break;
+                case ProjectorCommand.Input                   : packet.SetValue((int)InputSrc); break;
+                case ProjectorCommand.FormatterPattern                : packet.SetValue((int)TestPattern); break;
                 case ProjectorCommand.NumberOfMLS                         : packet.SetValue(NumberOfMLS); break;
-                case ProjectorCommand.BrightnessUniformityCorrection      : packet.SetValue(Brightness); break;
-                case ProjectorCommand.ContrastUniformityCorrection        : packet.SetValue(Contrast); break;
-                case ProjectorCommand.GammaUniformityCorrection           : packet.SetValue(Gamma); break;
-                case ProjectorCommand.FreezeVideoDisplay                  : packet.SetValue(Freeze); break;
-                case ProjectorCommand.GamutTablesSelection                : packet.SetValue((int)GamutTable); break;
-                case ProjectorCommand.ColorSamplingFormat                 : packet.SetValue(SamplingFormat); break;
-                case ProjectorCommand.ProjectorRedColorBalanceGain        : packet.SetValue(RedGain); break;
-                case ProjectorCommand.ProjectorGreenColorBalanceGain      : packet.SetValue(GreenGain); break;
-                case ProjectorCommand.ProjectorBlueColorBalanceGain       : packet.SetValue(BlueGain); break;
+                case ProjectorCommand.Brightness      : packet.SetValue(Brightness); break;
+                case ProjectorCommand.Contrast        : packet.SetValue(Contrast); break;
+                case ProjectorCommand.Gamma           : packet.SetValue(Gamma); break;
+                case ProjectorCommand.Freeze                  : packet.SetValue(Freeze); break;
+                case ProjectorCommand.Gamut                : packet.SetValue((int)GamutTable); break;
+                case ProjectorCommand.ColorSamplingFormat                 : packet.SetValue(SamplingFormat.ToString()); break;
+                case ProjectorCommand.RedGain        : packet.SetValue(RedGain); break;
+                case ProjectorCommand.GreenGain      : packet.SetValue(GreenGain); break;
+                case ProjectorCommand.BlueGain       : packet.SetValue(BlueGain); break;
 
-                case ProjectorCommand.BlankingTopBorder                   : packet.SetValue( BlankingT ); break;
-                case ProjectorCommand.BlankingBottomBorder                : packet.SetValue( BlankingB ); break;
-                case ProjectorCommand.BlankingLeftBorder                  : packet.SetValue( BlankingL ); break;
-                case ProjectorCommand.BlankingRightBoder                  : packet.SetValue( BlankingR ); break;
-                case ProjectorCommand.BlankingBorderCoordinates           : packet.SetValue( BlankingCoord ); break;
+                case ProjectorCommand.BlankingT                   : packet.SetValue( BlankingT ); break;
+                case ProjectorCommand.BlankingB                : packet.SetValue( BlankingB ); break;
+                case ProjectorCommand.BlankingL                  : packet.SetValue( BlankingL ); break;
+                case ProjectorCommand.BlankingR                  : packet.SetValue( BlankingR ); break;
+                case ProjectorCommand.BlankingCoordinates           : packet.SetValue( BlankingCoord ); break;
 
-                case ProjectorCommand.ScalarModeEnable                    : packet.SetValue( ScalarEnable ); break;
-                case ProjectorCommand.ScalarAreaCoordinates               : packet.SetValue( ScalarCoord ); break;
+                case ProjectorCommand.ScalerEnabled                    : packet.SetValue( ScalarEnable ); break;
+                case ProjectorCommand.ScalerCoordinates               : packet.SetValue( ScalarCoord ); break;
 
-                case ProjectorCommand.Control3DModeEnableDisable          : packet.SetValue(Enable3D); break;
+                case ProjectorCommand.Enable3D          : packet.SetValue(Enable3D); break;
                 // 3D format goes out as the enum name, and SetCommandValue reads it back through
                 // GetEnumValue. The frame multiplier on the next line goes out as a number
                 // instead. Each command has to keep the form its parser expects.
-                case ProjectorCommand._3DFormat                           : packet.SetValue(Format3D.ToString()); break;
-                case ProjectorCommand._3DFrameRateMultiplier              : packet.SetValue((int)FrameMultiplier3D); break;
+                case ProjectorCommand.Format3D                           : packet.SetValue(Format3D.ToString()); break;
+                case ProjectorCommand.FrameMultiplier3D              : packet.SetValue((int)FrameMultiplier3D); break;
                 // Dominance and both sync polarities are sent as names, in line with the
                 // GetEnumValue parsing in SetCommandValue.
-                case ProjectorCommand._3DDominance                        : packet.SetValue(Dominance3D.ToString()); break;
-                case ProjectorCommand._3DDarkTime                         : packet.SetValue( (int)DarkTime3D ); break;
-                case ProjectorCommand._3DSyncOffset                       : packet.SetValue(SynchOffset3D); break;
-                case ProjectorCommand._3DSyncInPolarity                   : packet.SetValue(SyncInPolarity3D.ToString()); break;
-                case ProjectorCommand._3DSyncOutPolarity                  : packet.SetValue(SyncOutPolarity3D.ToString()); break;
-                case ProjectorCommand._3DSyncInEnableDisable              : packet.SetValue(SyncInEnable3D); break;
-                case ProjectorCommand._3DSyncOutEnableDisable             : packet.SetValue(SyncOutEnable3D); break;
+                case ProjectorCommand.Dominance3D                        : packet.SetValue(Dominance3D.ToString()); break;
+                case ProjectorCommand.DarkTime3D                         : packet.SetValue( (int)DarkTime3D ); break;
+                case ProjectorCommand.SynchOffset3D                       : packet.SetValue(SynchOffset3D); break;
+                case ProjectorCommand.SyncInPolarity3D                   : packet.SetValue(SyncInPolarity3D.ToString()); break;
+                case ProjectorCommand.SyncOutPolarity3D                  : packet.SetValue(SyncOutPolarity3D.ToString()); break;
+                case ProjectorCommand.SyncInEnabled3D              : packet.SetValue(SyncInEnable3D); break;
+                case ProjectorCommand.SyncOutEnabled3D             : packet.SetValue(SyncOutEnable3D); break;
                 // This command is answered from LaserPower. SetCommandValue has no case for it, so
                 // LaserPower only changes through the property.
-                case ProjectorCommand.BrightnessHours                     : packet.SetValue(LaserPower); break;
+                case ProjectorCommand.LaserPower                     : packet.SetValue(LaserPower); break;
                 case ProjectorCommand.Orientation                         : packet.SetValue((int)Orientation); break;
-                case ProjectorCommand.AltitudeMode                        : packet.SetValue(HighAltitude); break;
-                case ProjectorCommand.RemoteControlEnableDisable          : packet.SetValue(IREnable); break;
-                case ProjectorCommand.RemoteControlAddress                : packet.SetValue(IRAddress); break;
+                case ProjectorCommand.HighAltitude                        : packet.SetValue(HighAltitude); break;
+                case ProjectorCommand.IREnable          : packet.SetValue(IREnable); break;
+                case ProjectorCommand.IRAddress                : packet.SetValue(IRAddress); break;
 
-                case ProjectorCommand.OSDMenuDisable                      : packet.SetValue( OSDEnable ); break;
-                case ProjectorCommand.OSDMenuPosition                     : packet.SetValue( (int)OSDPosition ); break;
-                case ProjectorCommand.OSDMenuTimeout                      : packet.SetValue( OSDTimeout ); break;
-                case ProjectorCommand.OSDNotifications                    : packet.SetValue( OSDNotifications ); break;
-                case ProjectorCommand.OSDInputSourceEnableDisable         : packet.SetValue( OSDInputSource ); break;
-                case ProjectorCommand.OSDVersion                          : packet.SetValue( OSDVersion ); break;
-                case ProjectorCommand.OSDZoomMode                         : packet.SetValue( OSDZoom ); break;
-                case ProjectorCommand.OSDPinCode                          : packet.SetValue( OSDPin ); break;
-                case ProjectorCommand.OSDPinCodeEnable                    : packet.SetValue( OSDPinEnable ); break;
+                case ProjectorCommand.OSDMenuDisplay                      : packet.SetValue( OSDEnable ); break;
+                case ProjectorCommand.OSDMenuPos                     : packet.SetValue( (int)OSDPosition ); break;
+                case ProjectorCommand.OSDTimer                      : packet.SetValue( OSDTimeout ); break;
+                case ProjectorCommand.OSDMessageBox                    : packet.SetValue( OSDNotifications ); break;
+                case ProjectorCommand.EsaystartSettings         : packet.SetValue( OSDInputSource ); break;
+                case ProjectorCommand.Easystart                          : packet.SetValue( OSDVersion ); break;
+                case ProjectorCommand.DigtialZoomer                         : packet.SetValue( OSDZoom ); break;
+                case ProjectorCommand.OSD_PIN                          : packet.SetValue( OSDPin ); break;
+                case ProjectorCommand.OSD_PIN_ENABLE                    : packet.SetValue( OSDPinEnable ); break;
 
-                case ProjectorCommand.LanDhcpEnable                       : packet.SetValue( LanDHCP ); break;
-                case ProjectorCommand.LanIp                               : packet.SetValue( LanIP ); break;
+                case ProjectorCommand.LanDHCP                       : packet.SetValue( LanDHCP ); break;
+                case ProjectorCommand.LanIP                               : packet.SetValue( LanIP ); break;
                 case ProjectorCommand.LanSubnetMask                       : packet.SetValue( LanSubnet ); break;
 
-                case ProjectorCommand.ShutterControl                      : packet.SetValue(Shutter); break;
-                case ProjectorCommand.LampControl                         : packet.SetValue(Power); break;
+                case ProjectorCommand.Shutter                      : packet.SetValue(Shutter); break;
+                case ProjectorCommand.Power                         : packet.SetValue(Power); break;
                 // FactoryProtect is the only value written through SetValueTF. Every other boolean
                 // uses SetValue.
-                case ProjectorCommand.FactoryOnlyMenuEnableDisable        : packet.SetValueTF(FactoryProtect); break;
+                case ProjectorCommand.FactoryProtect        : packet.SetValueTF(FactoryProtect); break;
 
                 case ProjectorCommand.ProjectorName                       : packet.SetValue(ProjectorName); break;
-                case ProjectorCommand.Model                               : packet.SetValue(ModelName); break;
+                case ProjectorCommand.ModelName                               : packet.SetValue(ModelName); break;
                 case ProjectorCommand.SerialNumber                        : packet.SetValue(SerialNo); break;
                 case ProjectorCommand.SoftwareVersion                     : packet.SetValue(SoftwareVer); break;
                 case ProjectorCommand.FirmwareVersion                     : packet.SetValue(FirmwareVer); break;
-                case ProjectorCommand.FactoryROM                          : packet.SetValue(FactoryROM); break;
+                case ProjectorCommand.FactoryROMVersion                          : packet.SetValue(FactoryROM); break;
                 case ProjectorCommand.RouterVersion                       : packet.SetValue(RouterVer); break;
 
                 case ProjectorCommand.VideoSoftwareVersion                : packet.SetValue(VideoSoftwareVersion); break;
                 case ProjectorCommand.VideoBoardId                        : packet.SetValue(VideoBoardId); break;
                 case ProjectorCommand.BoardID                             : packet.SetValue( BoardId ); break;
                 case ProjectorCommand.LensVersion                         : packet.SetValue( LensVer ); break;
-                case ProjectorCommand.SequenceLoadVersion                 : packet.SetValue( SeqsVer ); break;
+                case ProjectorCommand.SequenceVersion                 : packet.SetValue( SeqsVer ); break;
                 case ProjectorCommand.StandbyHours                        : packet.SetValue(StandbyHours); break;
                 case ProjectorCommand.InterlockStatus                     : packet.SetValue(InterlockStatus); break;
                 case ProjectorCommand.PowerCycles                         : packet.SetValue(PowerCycles); break;
-                case ProjectorCommand.InletTemprature                     : packet.SetValue(InletTemp); break;
-                case ProjectorCommand.ExhaustTemperature                  : packet.SetValue(ExhaustTemp); break;
-                case ProjectorCommand.DMDTemperature                      : packet.SetValue(DmdTemp); break;
-                case ProjectorCommand.ICPTemperaure                       : packet.SetValue(ICPTemp); break;
+                case ProjectorCommand.InLetTemp                     : packet.SetValue(InletTemp); break;
+                case ProjectorCommand.ExhaustTemp                  : packet.SetValue(ExhaustTemp); break;
+                case ProjectorCommand.DMDTemp                      : packet.SetValue(DmdTemp); break;
+                case ProjectorCommand.ICPTemp                       : packet.SetValue(ICPTemp); break;
 
-                case ProjectorCommand.McGDColorTempTable:
+                case ProjectorCommand.MCGDData:
                     // The format string reads indexes 0 to 7, so McgdData must hold at least
                     // MCGD_TABLE_SIZE (8) elements. Each value is written with three decimals, so
                     // 1.23456 becomes "1.235".
@@ -894,7 +893,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                     packet.SetValue( mcgdColTempTable );
 			        break;
 
-                case ProjectorCommand.RainbowMitigation:
+                case ProjectorCommand.TCGD1Data:
                     // The same eight-entry, three-decimal layout as the McGD table. Tcgd1Data must
                     // hold at least TCGD_TABLE_SIZE elements.
                     tcgd1ColTempTable = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", Tcgd1Data[0], Tcgd1Data[1], Tcgd1Data[2], Tcgd1Data[3], Tcgd1Data[4], Tcgd1Data[5], Tcgd1Data[6], Tcgd1Data[7]);
@@ -903,9 +902,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 
                 // The CSC preset is sent as its name, which matches the GetEnumValue parsing on
                 // the read side.
-                case ProjectorCommand.CSCPreset                           : packet.SetValue(CSCPreset.ToString()); break;
+                case ProjectorCommand.ColorspacePresets                           : packet.SetValue(CSCPreset.ToString()); break;
 
-                case ProjectorCommand.InpSrcOverrideCSCMatrix:
+                case ProjectorCommand.CSCMatrix:
              	    // The first nine entries are written with four decimals. Entries 9 to 11 are
              	    // rounded to integers with Convert.ToInt32, which rounds halves to even. For
              	    // example, 0.123456 becomes "0.1235", 2.5 becomes "2" and 3.5 becomes "4".
@@ -941,7 +940,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                         // Setting Command to NULL marks the packet as unusable, and
                         // CreateWritePackets drops it for that reason. Virtual projectors skip
                         // this block, so their Command keeps its value.
-                        packet.Command = ProjectorCommand.NULL;
+                        packet.Command = ProjectorCommand.Invalid;
                     }
                     rc = false;
                     break;
@@ -1001,8 +1000,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                     // stay in the list.
                     if (videoSoftwareVersion < (decimal)30.0 && CommonHelper.GetVideoBoardId(this.VideoBoardId).CompareTo("D") < 0)
                     {
-                        parameters.Remove(ProjectorCommand.ScalarModeEnable);
-                        parameters.Remove(ProjectorCommand.ScalarAreaCoordinates);
+                        parameters.Remove(ProjectorCommand.ScalerEnabled);
+                        parameters.Remove(ProjectorCommand.ScalerCoordinates);
                     }
                     break;
                 }
@@ -1066,7 +1065,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                 // NULL for any command it has no case for. The next line uses that NULL as the
                 // signal to drop the packet.
                 GetCommandValue(dat);
-                if ( dat.Command != ProjectorCommand.NULL ) { writePackets.Add( dat ); }
+                if ( dat.Command != ProjectorCommand.Invalid ) { writePackets.Add( dat ); }
             }
             return writePackets.ToArray();
         }

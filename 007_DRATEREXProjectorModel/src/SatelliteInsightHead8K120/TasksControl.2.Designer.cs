@@ -479,7 +479,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             0,
             0,
             0});
-            this.paramSliderTopMLSCount.Parameter = DRATEREX.Tools.ProjectorCommand.ControlMultiEntrySignalCount;
+            this.paramSliderTopMLSCount.Parameter = DRATEREX.Tools.ProjectorCommand.NumberOfMLS;
             this.paramSliderTopMLSCount.Size = new System.Drawing.Size(282, 57);
             this.paramSliderTopMLSCount.TabIndex = 42;
             this.paramSliderTopMLSCount.ValueEnum = 0;
@@ -534,7 +534,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 172);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.DisplayTestPattern;
+            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.FormatterPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(282, 58);
             this.paramTestPattern.TabIndex = 1;
             this.paramTestPattern.ValueEnum = 0;
@@ -583,7 +583,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.SelectInputSource;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
             this.paramInput.Size = new System.Drawing.Size(282, 60);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -658,7 +658,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramDMDTemp.Location = new System.Drawing.Point(2, 720);
             this.paramDMDTemp.MultiLineHeight = 23;
             this.paramDMDTemp.Name = "paramDMDTemp";
-            this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.QueryDMDTemperature;
+            this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new System.Drawing.Size(282, 27);
             this.paramDMDTemp.TabIndex = 38;
             this.paramDMDTemp.TabStop = false;
@@ -674,7 +674,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramExhaustTemp.Location = new System.Drawing.Point(2, 693);
             this.paramExhaustTemp.MultiLineHeight = 23;
             this.paramExhaustTemp.Name = "paramExhaustTemp";
-            this.paramExhaustTemp.Parameter = DRATEREX.Tools.ProjectorCommand.QueryBlowerExhaustTemp;
+            this.paramExhaustTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ExhaustTemp;
             this.paramExhaustTemp.Size = new System.Drawing.Size(282, 27);
             this.paramExhaustTemp.TabIndex = 49;
             this.paramExhaustTemp.TabStop = false;
@@ -690,7 +690,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramInletTemp.Location = new System.Drawing.Point(2, 666);
             this.paramInletTemp.MultiLineHeight = 23;
             this.paramInletTemp.Name = "paramInletTemp";
-            this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.QueryBlowerInletTemp;
+            this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new System.Drawing.Size(282, 27);
             this.paramInletTemp.TabIndex = 50;
             this.paramInletTemp.TabStop = false;
@@ -706,7 +706,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramICPTemp.Location = new System.Drawing.Point(2, 639);
             this.paramICPTemp.MultiLineHeight = 23;
             this.paramICPTemp.Name = "paramICPTemp";
-            this.paramICPTemp.Parameter = DRATEREX.Tools.ProjectorCommand.QueryPsuTemp;
+            this.paramICPTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ICPTemp;
             this.paramICPTemp.Size = new System.Drawing.Size(282, 27);
             this.paramICPTemp.TabIndex = 54;
             this.paramICPTemp.TabStop = false;
@@ -737,7 +737,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramPowerCycles.Location = new System.Drawing.Point(2, 562);
             this.paramPowerCycles.MultiLineHeight = 23;
             this.paramPowerCycles.Name = "paramPowerCycles";
-            this.paramPowerCycles.Parameter = DRATEREX.Tools.ProjectorCommand.QueryLampStrikes;
+            this.paramPowerCycles.Parameter = DRATEREX.Tools.ProjectorCommand.PowerCycles;
             this.paramPowerCycles.Size = new System.Drawing.Size(282, 45);
             this.paramPowerCycles.TabIndex = 37;
             this.paramPowerCycles.TabStop = false;
@@ -753,7 +753,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramInterlockStatus.Location = new System.Drawing.Point(2, 535);
             this.paramInterlockStatus.MultiLineHeight = 23;
             this.paramInterlockStatus.Name = "paramInterlockStatus";
-            this.paramInterlockStatus.Parameter = DRATEREX.Tools.ProjectorCommand.QueryBlowerInletTemp;
+            this.paramInterlockStatus.Parameter = DRATEREX.Tools.ProjectorCommand.InterlockStatus;
             this.paramInterlockStatus.Size = new System.Drawing.Size(282, 27);
             this.paramInterlockStatus.TabIndex = 52;
             this.paramInterlockStatus.TabStop = false;
@@ -769,7 +769,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramStandbyHours.Location = new System.Drawing.Point(2, 508);
             this.paramStandbyHours.MultiLineHeight = 23;
             this.paramStandbyHours.Name = "paramStandbyHours";
-            this.paramStandbyHours.Parameter = DRATEREX.Tools.ProjectorCommand.QueryStandbyTime;
+            this.paramStandbyHours.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyHours;
             this.paramStandbyHours.Size = new System.Drawing.Size(282, 27);
             this.paramStandbyHours.TabIndex = 32;
             this.paramStandbyHours.TabStop = false;
@@ -801,7 +801,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramSeqVer.Location = new System.Drawing.Point(2, 431);
             this.paramSeqVer.MultiLineHeight = 23;
             this.paramSeqVer.Name = "paramSeqVer";
-            this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.QueryFlashVer;
+            this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SequenceVersion;
             this.paramSeqVer.Size = new System.Drawing.Size(282, 45);
             this.paramSeqVer.TabIndex = 44;
             this.paramSeqVer.TabStop = false;
@@ -818,7 +818,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramLensVer.Location = new System.Drawing.Point(2, 404);
             this.paramLensVer.MultiLineHeight = 23;
             this.paramLensVer.Name = "paramLensVer";
-            this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.QueryMCUVer;
+            this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.LensVersion;
             this.paramLensVer.Size = new System.Drawing.Size(282, 27);
             this.paramLensVer.TabIndex = 45;
             this.paramLensVer.TabStop = false;
@@ -835,7 +835,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramBoardID.Location = new System.Drawing.Point(2, 377);
             this.paramBoardID.MultiLineHeight = 23;
             this.paramBoardID.Name = "paramBoardID";
-            this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.QueryBoardID;
+            this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID;
             this.paramBoardID.Size = new System.Drawing.Size(282, 27);
             this.paramBoardID.TabIndex = 43;
             this.paramBoardID.TabStop = false;
@@ -870,7 +870,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramVideoSoftwareVersion.Location = new System.Drawing.Point(2, 300);
             this.paramVideoSoftwareVersion.MultiLineHeight = 23;
             this.paramVideoSoftwareVersion.Name = "paramVideoSoftwareVersion";
-            this.paramVideoSoftwareVersion.Parameter = DRATEREX.Tools.ProjectorCommand.QueryVideoWrapperVersion;
+            this.paramVideoSoftwareVersion.Parameter = DRATEREX.Tools.ProjectorCommand.VideoSoftwareVersion;
             this.paramVideoSoftwareVersion.Size = new System.Drawing.Size(282, 45);
             this.paramVideoSoftwareVersion.TabIndex = 40;
             this.paramVideoSoftwareVersion.TabStop = false;
@@ -887,7 +887,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramVideoBoardId.Location = new System.Drawing.Point(2, 273);
             this.paramVideoBoardId.MultiLineHeight = 23;
             this.paramVideoBoardId.Name = "paramVideoBoardId";
-            this.paramVideoBoardId.Parameter = DRATEREX.Tools.ProjectorCommand.QueryVideoWrapperBoardID;
+            this.paramVideoBoardId.Parameter = DRATEREX.Tools.ProjectorCommand.VideoBoardId;
             this.paramVideoBoardId.Size = new System.Drawing.Size(282, 27);
             this.paramVideoBoardId.TabIndex = 41;
             this.paramVideoBoardId.TabStop = false;
@@ -904,7 +904,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramRouterVer.Location = new System.Drawing.Point(2, 246);
             this.paramRouterVer.MultiLineHeight = 23;
             this.paramRouterVer.Name = "paramRouterVer";
-            this.paramRouterVer.Parameter = DRATEREX.Tools.ProjectorCommand.QueryRouterVer;
+            this.paramRouterVer.Parameter = DRATEREX.Tools.ProjectorCommand.RouterVersion;
             this.paramRouterVer.Size = new System.Drawing.Size(282, 27);
             this.paramRouterVer.TabIndex = 51;
             this.paramRouterVer.TabStop = false;
@@ -921,7 +921,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramFactoryROM.Location = new System.Drawing.Point(2, 219);
             this.paramFactoryROM.MultiLineHeight = 23;
             this.paramFactoryROM.Name = "paramFactoryROM";
-            this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.QueryFlashFactoryVer;
+            this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryROMVersion;
             this.paramFactoryROM.Size = new System.Drawing.Size(282, 27);
             this.paramFactoryROM.TabIndex = 46;
             this.paramFactoryROM.TabStop = false;
@@ -938,7 +938,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramFirmwareVer.Location = new System.Drawing.Point(2, 192);
             this.paramFirmwareVer.MultiLineHeight = 23;
             this.paramFirmwareVer.Name = "paramFirmwareVer";
-            this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.QueryFlashSWVer;
+            this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion;
             this.paramFirmwareVer.Size = new System.Drawing.Size(282, 27);
             this.paramFirmwareVer.TabIndex = 48;
             this.paramFirmwareVer.TabStop = false;
@@ -954,7 +954,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramSoftVersion.Location = new System.Drawing.Point(2, 165);
             this.paramSoftVersion.MultiLineHeight = 23;
             this.paramSoftVersion.Name = "paramSoftVersion";
-            this.paramSoftVersion.Parameter = DRATEREX.Tools.ProjectorCommand.QuerySwVer;
+            this.paramSoftVersion.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftVersion.Size = new System.Drawing.Size(282, 27);
             this.paramSoftVersion.TabIndex = 31;
             this.paramSoftVersion.TabStop = false;
@@ -989,7 +989,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 95);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.QuerySerialNo;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.SerialNumber;
             this.paramProjectorSerial.Size = new System.Drawing.Size(282, 38);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -1006,7 +1006,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorModel.MultiLineHeight = 23;
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.QueryProjectorModel;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(282, 27);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -1023,7 +1023,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramProjectorName.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorName.MultiLineHeight = 23;
             this.paramProjectorName.Name = "paramProjectorName";
-            this.paramProjectorName.Parameter = DRATEREX.Tools.ProjectorCommand.APGetModelID;
+            this.paramProjectorName.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorName;
             this.paramProjectorName.Size = new System.Drawing.Size(282, 27);
             this.paramProjectorName.TabIndex = 53;
             this.paramProjectorName.TabStop = false;

@@ -32,71 +32,71 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                 {
                     switch (paramControl.Parameter)
                     {
-                        case ProjectorCommand.IMAGE_SRSS: _projector.InputSrc = (InputInsight8K)paramControl.ValueEnum; break;
-                        case ProjectorCommand.MLS_TPM: _projector.TestPattern = (FormatterPatternMLS)paramControl.ValueEnum; break;
-                        case ProjectorCommand.CHECK_VIDEO_CONFIG: _projector.NumberOfMLS = (int)paramControl.Value; break;
-                        case ProjectorCommand.IMAGE_BRT_R: _projector.Brightness = (int)paramControl.Value; break;
-                        case ProjectorCommand.IMAGE_CST_R: _projector.Contrast = (int)paramControl.Value; break;
-                        case ProjectorCommand.IMAGE_GAM: _projector.Gamma = (int)paramControl.Value; break;
-                        case ProjectorCommand.MLS_FRZ: _projector.Freeze = (bool)paramControl.Value; break;
+                        case ProjectorCommand.Input: _projector.InputSrc = (InputInsight8K)paramControl.ValueEnum; break;
+                        case ProjectorCommand.FormatterPattern: _projector.TestPattern = (FormatterPatternMLS)paramControl.ValueEnum; break;
+                        case ProjectorCommand.NumberOfMLS: _projector.NumberOfMLS = (int)paramControl.Value; break;
+                        case ProjectorCommand.Brightness: _projector.Brightness = (int)paramControl.Value; break;
+                        case ProjectorCommand.Contrast: _projector.Contrast = (int)paramControl.Value; break;
+                        case ProjectorCommand.Gamma: _projector.Gamma = (int)paramControl.Value; break;
+                        case ProjectorCommand.Freeze: _projector.Freeze = (bool)paramControl.Value; break;
                         // The preset is stored and the preset UI is updated before the parameter
                         // is written.
-                        case ProjectorCommand.IMAGE_PRESET_I: _projector.CSCPreset = (CSCPresetMLS)paramControl.Value; UpdateCSPreset(); break;
+                        case ProjectorCommand.ColorspacePresets: _projector.CSCPreset = (CSCPresetMLS)paramControl.Value; UpdateCSPreset(); break;
                         // Selecting Custom only updates the cached value and sends nothing,
                         // because writeCommand is false. Any other table is written, and then the
                         // ColorMax values are read again below.
-                        case ProjectorCommand.MLS_GT: _projector.GamutTable = (GamutMLS)paramControl.ValueEnum; writeCommand = (_projector.GamutTable != GamutMLS.Custom); break;
-                        case ProjectorCommand.MLS_CSSF: _projector.SamplingFormat = (ColorSamplingFormat)paramControl.Value; break;
-                        case ProjectorCommand.IMAGE_RG_WBR: _projector.RedGain = (int)paramControl.Value; break;
-                        case ProjectorCommand.IMAGE_GG_WBR: _projector.GreenGain = (int)paramControl.Value; break;
-                        case ProjectorCommand.IMAGE_BG_WBR: _projector.BlueGain = (int)paramControl.Value; break;
-                        case ProjectorCommand.DESP_BT: _projector.BlankingT = (int)paramControl.Value; break;
-                        case ProjectorCommand.DESP_BB: _projector.BlankingB = (int)paramControl.Value; break;
-                        case ProjectorCommand.DESP_BL: _projector.BlankingL = (int)paramControl.Value; break;
-                        case ProjectorCommand.DESP_BR: _projector.BlankingR = (int)paramControl.Value; break;
-                        case ProjectorCommand.BLANKING_COOR: _projector.BlankingCoord = (string)paramControl.Value; break;
-                        case ProjectorCommand.DESP_SC: _projector.ScalarEnable = (bool)paramControl.Value; break;
-                        case ProjectorCommand.SCALER_COOR: _projector.ScalarCoord = (string)paramControl.Value; break;
-                        case ProjectorCommand.Control3D_3DVI: _projector.Enable3D = (bool)paramControl.Value; break;
-                        case ProjectorCommand.Control3D_3DFT: _projector.Format3D = (Format3DMLS)paramControl.ValueEnum; break;
-                        case ProjectorCommand.Control3D_3DR: _projector.FrameMultiplier3D = (FrameMultiplier3D_1)paramControl.Value; break;
-                        case ProjectorCommand.Control3D_3DDC: _projector.Dominance3D = (Dominance3DMLS)paramControl.Value; break;
-                        case ProjectorCommand.Control3D_3DIS: _projector.DarkTime3D = (DarkTime3DMLS)paramControl.ValueEnum; break;
-                        case ProjectorCommand.Control3D_3DSO: _projector.SynchOffset3D = (int)paramControl.Value; break;
-                        case ProjectorCommand.Control3D_IPSP: _projector.SyncInPolarity3D = (SyncPolarity3D)paramControl.Value; break;
-                        case ProjectorCommand.Control3D_OPSP: _projector.SyncOutPolarity3D = (SyncPolarity3D)paramControl.Value; break;
-                        case ProjectorCommand.Control3D_IPSE: _projector.SyncInEnable3D = (bool)paramControl.Value; break;
-                        case ProjectorCommand.Control3D_OPSE: _projector.SyncOutEnable3D = (bool)paramControl.Value; break;
-                        case ProjectorCommand.IR_LD_PM: _projector.LaserPower = (int)paramControl.Value; break;
-                        case ProjectorCommand.OSD_OSDON: _projector.OSDEnable = (bool)paramControl.Value; break;
-                        case ProjectorCommand.OSD_OSD_POSN: _projector.OSDPosition = (OSDMenuPositionMLS)paramControl.Value; break;
-                        case ProjectorCommand.OSD_OSD_TIMEOUT: _projector.OSDTimeout = (int)paramControl.Value; break;
-                        case ProjectorCommand.OSD_OSD_NOTIFY: _projector.OSDNotifications = (bool)paramControl.Value; break;
-                        case ProjectorCommand.OSD_NOTIFY_SOURCE: _projector.OSDInputSource = (bool)paramControl.Value; break;
-                        case ProjectorCommand.OSD_OSD_ZOOM: _projector.OSDZoom = (bool)paramControl.Value; break;
-                        case ProjectorCommand.IMAGE_FLIP_HV: _projector.Orientation = (Orientation1)paramControl.ValueEnum; break;
-                        case ProjectorCommand.IMAGE_HIGH_ALTI: _projector.HighAltitude = (bool)paramControl.Value; break;
-                        case ProjectorCommand.IR_CD_ACTION:
+                        case ProjectorCommand.Gamut: _projector.GamutTable = (GamutMLS)paramControl.ValueEnum; writeCommand = (_projector.GamutTable != GamutMLS.Custom); break;
+                        case ProjectorCommand.ColorSamplingFormat: _projector.SamplingFormat = (ColorSamplingFormat)paramControl.Value; break;
+                        case ProjectorCommand.RedGain: _projector.RedGain = (int)paramControl.Value; break;
+                        case ProjectorCommand.GreenGain: _projector.GreenGain = (int)paramControl.Value; break;
+                        case ProjectorCommand.BlueGain: _projector.BlueGain = (int)paramControl.Value; break;
+                        case ProjectorCommand.BlankingT: _projector.BlankingT = (int)paramControl.Value; break;
+                        case ProjectorCommand.BlankingB: _projector.BlankingB = (int)paramControl.Value; break;
+                        case ProjectorCommand.BlankingL: _projector.BlankingL = (int)paramControl.Value; break;
+                        case ProjectorCommand.BlankingR: _projector.BlankingR = (int)paramControl.Value; break;
+                        case ProjectorCommand.BlankingCoordinates: _projector.BlankingCoord = (string)paramControl.Value; break;
+                        case ProjectorCommand.ScalerEnabled: _projector.ScalarEnable = (bool)paramControl.Value; break;
+                        case ProjectorCommand.ScalerCoordinates: _projector.ScalarCoord = (string)paramControl.Value; break;
+                        case ProjectorCommand.Enable3D: _projector.Enable3D = (bool)paramControl.Value; break;
+                        case ProjectorCommand.Format3D: _projector.Format3D = (Format3DMLS)paramControl.ValueEnum; break;
+                        case ProjectorCommand.FrameMultiplier3D: _projector.FrameMultiplier3D = (FrameMultiplier3D)paramControl.Value; break;
+                        case ProjectorCommand.Dominance3D: _projector.Dominance3D = (Dominance3DMLS)paramControl.Value; break;
+                        case ProjectorCommand.DarkTime3D: _projector.DarkTime3D = (DarkTime3DMLS)paramControl.ValueEnum; break;
+                        case ProjectorCommand.SynchOffset3D: _projector.SynchOffset3D = (int)paramControl.Value; break;
+                        case ProjectorCommand.SyncInPolarity3D: _projector.SyncInPolarity3D = (SyncPolarity3D)paramControl.Value; break;
+                        case ProjectorCommand.SyncOutPolarity3D: _projector.SyncOutPolarity3D = (SyncPolarity3D)paramControl.Value; break;
+                        case ProjectorCommand.SyncInEnabled3D: _projector.SyncInEnable3D = (bool)paramControl.Value; break;
+                        case ProjectorCommand.SyncOutEnabled3D: _projector.SyncOutEnable3D = (bool)paramControl.Value; break;
+                        case ProjectorCommand.LaserPower: _projector.LaserPower = (int)paramControl.Value; break;
+                        case ProjectorCommand.OSDMenuDisplay: _projector.OSDEnable = (bool)paramControl.Value; break;
+                        case ProjectorCommand.OSDMenuPos: _projector.OSDPosition = (OSDMenuPositionMLS)paramControl.Value; break;
+                        case ProjectorCommand.OSDTimer: _projector.OSDTimeout = (int)paramControl.Value; break;
+                        case ProjectorCommand.OSDMessageBox: _projector.OSDNotifications = (bool)paramControl.Value; break;
+                        case ProjectorCommand.EsaystartSettings: _projector.OSDInputSource = (bool)paramControl.Value; break;
+                        case ProjectorCommand.DigtialZoomer: _projector.OSDZoom = (bool)paramControl.Value; break;
+                        case ProjectorCommand.Orientation: _projector.Orientation = (Orientation1)paramControl.ValueEnum; break;
+                        case ProjectorCommand.HighAltitude: _projector.HighAltitude = (bool)paramControl.Value; break;
+                        case ProjectorCommand.IREnable:
                             _projector.IREnable = (bool)paramControl.Value;
                             // The setup page UI is re-evaluated as soon as infrared is toggled,
                             // before the write is issued.
                             UpdateSetupTaskPaneUI();
                             break;
-                        case ProjectorCommand.IR_CD_ADDR: _projector.IRAddress = (int)paramControl.Value; break;
-                        case ProjectorCommand.SHUTTER_CLOSE:
+                        case ProjectorCommand.IRAddress: _projector.IRAddress = (int)paramControl.Value; break;
+                        case ProjectorCommand.Shutter:
                             bool shutter = (bool)paramControl.Value;
                             // The property is assigned only when the requested state differs from
                             // the cached one. writeCommand stays true either way, so the parameter
                             // is still written.
                             if (shutter != _projector.Shutter) _projector.Shutter = shutter;
                             break;
-                        case ProjectorCommand.PWR:
+                        case ProjectorCommand.Power:
                             bool power = (bool)paramControl.Value;
                             // As with the shutter, the cached power state changes only on a real
                             // difference, but the write below is still issued.
                             if (power != _projector.Power) _projector.Power = power;
                             break;
-                        case ProjectorCommand.PSTN_NAME: _projector.ProjectorName = (string)paramControl.Value; break;
+                        case ProjectorCommand.ProjectorName: _projector.ProjectorName = (string)paramControl.Value; break;
                         // Parameters not listed here are never written from this handler.
                         default: writeCommand = false; break;
                     }
@@ -108,10 +108,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                         // This runs only after a non-Custom gamut table has been written. It
                         // starts a read of RW_MLS_COLORMAX whose state names the ColorMax page, so
                         // that page shows what the projector holds after the change.
-                        if (paramControl.Parameter == ProjectorCommand.MLS_GT)
+                        if (paramControl.Parameter == ProjectorCommand.Gamut)
                         {
                             AsyncStateData asyncData = new AsyncStateData(CommandCategory.COLOR_MAX, _selectedView, taskPaneColorMax);
-                            _projector.BeginReadParameter(ProjectorCommand.RW_MLS_COLORMAX, Projector_ReadParameterAsyncCallback, asyncData);
+                            _projector.BeginReadParameter(ProjectorCommand.MCGDData, Projector_ReadParameterAsyncCallback, asyncData);
                         }
                     }
                 }

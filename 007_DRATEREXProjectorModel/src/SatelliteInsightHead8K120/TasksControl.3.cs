@@ -406,7 +406,7 @@ this.paramGamutTable.Indent2 = 109;
 this.paramGamutTable.Indent3 = 248;
 this.paramGamutTable.Location = new System.Drawing.Point(2, 36);
 this.paramGamutTable.Name = "paramGamutTable";
-this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.GamutTable;
+this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.Gamut;
 this.paramGamutTable.Size = new System.Drawing.Size(282, 32);
 this.paramGamutTable.TabIndex = 29;
 this.paramGamutTable.ValueEnum = 0;
@@ -469,7 +469,7 @@ this.paramBlankingR.NUDIncrement = new decimal(new int[] {
             0,
             0,
             0});
-this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingColumns2;
+this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingR;
 this.paramBlankingR.Size = new System.Drawing.Size(282, 44);
 this.paramBlankingR.TabIndex = 20;
 this.paramBlankingR.ValueEnum = 0;
@@ -488,7 +488,7 @@ this.paramBlankingL.NUDIncrement = new decimal(new int[] {
             0,
             0,
             0});
-this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingColumns1;
+this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingL;
 this.paramBlankingL.Size = new System.Drawing.Size(282, 44);
 this.paramBlankingL.TabIndex = 19;
 this.paramBlankingL.ValueEnum = 0;
@@ -507,7 +507,7 @@ this.paramBlankingB.NUDIncrement = new decimal(new int[] {
             0,
             0,
             0});
-this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRows2;
+this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingB;
 this.paramBlankingB.Size = new System.Drawing.Size(282, 44);
 this.paramBlankingB.TabIndex = 18;
 this.paramBlankingB.ValueEnum = 0;
@@ -526,7 +526,7 @@ this.paramBlankingT.NUDIncrement = new decimal(new int[] {
             0,
             0,
             0});
-this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRows1;
+this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingT;
 this.paramBlankingT.Size = new System.Drawing.Size(282, 44);
 this.paramBlankingT.TabIndex = 17;
 this.paramBlankingT.ValueEnum = 0;
@@ -588,7 +588,7 @@ this.paramCSPresets.Indent2 = 109;
 this.paramCSPresets.Indent3 = 248;
 this.paramCSPresets.Location = new System.Drawing.Point(2, 211);
 this.paramCSPresets.Name = "paramCSPresets";
-this.paramCSPresets.Parameter = DRATEREX.Tools.ProjectorCommand.CPresets;
+this.paramCSPresets.Parameter = DRATEREX.Tools.ProjectorCommand.ColorspacePresets;
 this.paramCSPresets.Size = new System.Drawing.Size(282, 45);
 this.paramCSPresets.TabIndex = 36;
 this.paramCSPresets.ValueEnum = 0;
@@ -1005,7 +1005,7 @@ this.parameterOSDVersion.Indent2 = 109;
 this.parameterOSDVersion.Location = new System.Drawing.Point(2, 276);
 this.parameterOSDVersion.MultiLineHeight = 23;
 this.parameterOSDVersion.Name = "parameterOSDVersion";
-this.parameterOSDVersion.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_Version;
+this.parameterOSDVersion.Parameter = DRATEREX.Tools.ProjectorCommand.Easystart;
 this.parameterOSDVersion.Size = new System.Drawing.Size(282, 27);
 this.parameterOSDVersion.TabIndex = 54;
 this.parameterOSDVersion.TabStop = false;
@@ -1020,7 +1020,7 @@ this.parameterOSDZoom.Indent1 = 16;
 this.parameterOSDZoom.Indent2 = 0;
 this.parameterOSDZoom.Location = new System.Drawing.Point(2, 246);
 this.parameterOSDZoom.Name = "parameterOSDZoom";
-this.parameterOSDZoom.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_Zoom;
+this.parameterOSDZoom.Parameter = DRATEREX.Tools.ProjectorCommand.DigtialZoomer;
 this.parameterOSDZoom.Size = new System.Drawing.Size(282, 30);
 this.parameterOSDZoom.TabIndex = 43;
 this.parameterOSDZoom.ValueEnum = 0;
@@ -1033,7 +1033,7 @@ this.parameterOSDInputSource.Indent1 = 16;
 this.parameterOSDInputSource.Indent2 = 0;
 this.parameterOSDInputSource.Location = new System.Drawing.Point(2, 216);
 this.parameterOSDInputSource.Name = "parameterOSDInputSource";
-this.parameterOSDInputSource.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_InputSource;
+this.parameterOSDInputSource.Parameter = DRATEREX.Tools.ProjectorCommand.EsaystartSettings;
 this.parameterOSDInputSource.Size = new System.Drawing.Size(282, 30);
 this.parameterOSDInputSource.TabIndex = 41;
 this.parameterOSDInputSource.ValueEnum = 0;
@@ -1046,7 +1046,7 @@ this.parameterOSDNotification.Indent1 = 16;
 this.parameterOSDNotification.Indent2 = 0;
 this.parameterOSDNotification.Location = new System.Drawing.Point(2, 186);
 this.parameterOSDNotification.Name = "parameterOSDNotification";
-this.parameterOSDNotification.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_Notification;
+this.parameterOSDNotification.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMessageBox;
 this.parameterOSDNotification.Size = new System.Drawing.Size(282, 30);
 this.parameterOSDNotification.TabIndex = 38;
 this.parameterOSDNotification.ValueEnum = 0;
@@ -1066,7 +1066,7 @@ this.parameterOSDTimeout.NUDIncrement = new decimal(new int[] {
             0,
             0,
             0});
-this.parameterOSDTimeout.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_Timeout;
+this.parameterOSDTimeout.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTimer;
 this.parameterOSDTimeout.Size = new System.Drawing.Size(282, 51);
 this.parameterOSDTimeout.TabIndex = 40;
 this.parameterOSDTimeout.ValueEnum = 0;
@@ -1081,7 +1081,7 @@ this.parameterOSDPos.Indent2 = 130;
 this.parameterOSDPos.Indent3 = 248;
 this.parameterOSDPos.Location = new System.Drawing.Point(2, 103);
 this.parameterOSDPos.Name = "parameterOSDPos";
-this.parameterOSDPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_MenuPos;
+this.parameterOSDPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuPos;
 this.parameterOSDPos.Size = new System.Drawing.Size(282, 32);
 this.parameterOSDPos.TabIndex = 5;
 this.parameterOSDPos.ValueEnum = 0;
@@ -1105,7 +1105,7 @@ this.paramOSDLanguage.Indent2 = 130;
 this.paramOSDLanguage.Indent3 = 248;
 this.paramOSDLanguage.Location = new System.Drawing.Point(2, 71);
 this.paramOSDLanguage.Name = "paramOSDLanguage";
-this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_Language;
+this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
 this.paramOSDLanguage.Size = new System.Drawing.Size(282, 32);
 this.paramOSDLanguage.TabIndex = 9;
 this.paramOSDLanguage.ValueEnum = 0;
@@ -1119,7 +1119,7 @@ this.parameterOSDEnable.Indent1 = 16;
 this.parameterOSDEnable.Indent2 = 0;
 this.parameterOSDEnable.Location = new System.Drawing.Point(2, 41);
 this.parameterOSDEnable.Name = "parameterOSDEnable";
-this.parameterOSDEnable.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_Enable;
+this.parameterOSDEnable.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuDisplay;
 this.parameterOSDEnable.Size = new System.Drawing.Size(282, 30);
 this.parameterOSDEnable.TabIndex = 37;
 this.parameterOSDEnable.ValueEnum = 0;
@@ -1274,7 +1274,7 @@ this.paramIRAddress.NUDIncrement = new decimal(new int[] {
         0,
         0,
         0});
-this.paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.RCU_Address;
+this.paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.IRAddress;
 this.paramIRAddress.Size = new System.Drawing.Size(282, 57);
 this.paramIRAddress.TabIndex = 39;
 this.paramIRAddress.ValueEnum = 0;
@@ -1287,7 +1287,7 @@ this.paramInfraredEnable.Indent1 = 16;
 this.paramInfraredEnable.Indent2 = 0;
 this.paramInfraredEnable.Location = new System.Drawing.Point(2, 266);
 this.paramInfraredEnable.Name = "paramInfraredEnable";
-this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.RCU_Enable;
+this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
 this.paramInfraredEnable.Size = new System.Drawing.Size(282, 30);
 this.paramInfraredEnable.TabIndex = 36;
 this.paramInfraredEnable.ValueEnum = 0;
@@ -1334,7 +1334,7 @@ this.paramShutter.Indent1 = 17;
 this.paramShutter.Indent2 = 0;
 this.paramShutter.Location = new System.Drawing.Point(2, 165);
 this.paramShutter.Name = "paramShutter";
-this.paramShutter.Parameter = DRATEREX.Tools.ProjectorCommand.PowerManagement;
+this.paramShutter.Parameter = DRATEREX.Tools.ProjectorCommand.Shutter;
 this.paramShutter.Size = new System.Drawing.Size(282, 30);
 this.paramShutter.TabIndex = 38;
 this.paramShutter.ValueEnum = 0;
@@ -1348,7 +1348,7 @@ this.paramPower.Indent1 = 17;
 this.paramPower.Indent2 = 0;
 this.paramPower.Location = new System.Drawing.Point(2, 142);
 this.paramPower.Name = "paramPower";
-this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.PowerManual;
+this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.Power;
 this.paramPower.Size = new System.Drawing.Size(282, 23);
 this.paramPower.TabIndex = 3;
 this.paramPower.ValueEnum = 0;
@@ -1379,7 +1379,7 @@ this.paramHighAltitude.Indent1 = 16;
 this.paramHighAltitude.Indent2 = 0;
 this.paramHighAltitude.Location = new System.Drawing.Point(2, 80);
 this.paramHighAltitude.Name = "paramHighAltitude";
-this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.FanModeSelect;
+this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HighAltitude;
 this.paramHighAltitude.Size = new System.Drawing.Size(282, 30);
 this.paramHighAltitude.TabIndex = 40;
 this.paramHighAltitude.ValueEnum = 0;

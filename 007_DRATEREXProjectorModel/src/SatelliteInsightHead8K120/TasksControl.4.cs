@@ -1,8 +1,6 @@
 namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 {
     using DRATEREX.Tools;
-    using DRATEREX.Tools.Render;
-    using DRATEREX.Tools.WinForms;
     using System;
     using System.ComponentModel;
     using System.Drawing;
@@ -11,10 +9,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
     using System.Windows.Forms;
     using System.Xml.Serialization;
 
-    using ProjectorControl = DRATEREX.Projector.Model.NoBaseNumerics.ProjectorControl;
     using static DRATEREX.Tools.ProjectorCommand;
 
-    public partial class TasksControl : UserControl, SatelliteInsightHead8K120.ITasksControl
+    public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>
         /// Top-docked controls stack in reverse of their Add order, so the last one added sits
@@ -76,7 +73,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             0,
             0,
             0});
-            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOut3DSyncOffset;
+            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size = new System.Drawing.Size(282, 47);
             this.param3DSyncOffset.SmallChange = 100;
             this.param3DSyncOffset.TabIndex = 16;
@@ -89,7 +86,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.param3DSyncOutPolarity.Indent3 = 248;
             this.param3DSyncOutPolarity.Location = new System.Drawing.Point(2, 359);
             this.param3DSyncOutPolarity.Name = "param3DSyncOutPolarity";
-            this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOut3DPolarity;
+            this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D;
             this.param3DSyncOutPolarity.Size = new System.Drawing.Size(282, 40);
             this.param3DSyncOutPolarity.TabIndex = 32;
             this.param3DSyncOutPolarity.ValueEnum = 0;
@@ -101,7 +98,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.param3DSyncInPolarity.Indent3 = 248;
             this.param3DSyncInPolarity.Location = new System.Drawing.Point(2, 323);
             this.param3DSyncInPolarity.Name = "param3DSyncInPolarity";
-            this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.WirelessSyncIn3DPolarity;
+            this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D;
             this.param3DSyncInPolarity.Size = new System.Drawing.Size(282, 36);
             this.param3DSyncInPolarity.TabIndex = 33;
             this.param3DSyncInPolarity.ValueEnum = 0;
@@ -111,7 +108,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.param3DSyncOutEnable.Indent2 = 0;
             this.param3DSyncOutEnable.Location = new System.Drawing.Point(2, 295);
             this.param3DSyncOutEnable.Name = "param3DSyncOutEnable";
-            this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOut3DEnable;
+            this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutEnabled3D;
             this.param3DSyncOutEnable.Size = new System.Drawing.Size(282, 28);
             this.param3DSyncOutEnable.TabIndex = 31;
             this.param3DSyncOutEnable.ValueEnum = 0;
@@ -121,7 +118,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.param3DSyncInEnable.Indent2 = 0;
             this.param3DSyncInEnable.Location = new System.Drawing.Point(2, 267);
             this.param3DSyncInEnable.Name = "param3DSyncInEnable";
-            this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.WirelessSyncIn3DEnable;
+            this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInEnabled3D;
             this.param3DSyncInEnable.Size = new System.Drawing.Size(282, 28);
             this.param3DSyncInEnable.TabIndex = 30;
             this.param3DSyncInEnable.ValueEnum = 0;
@@ -148,7 +145,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 197);
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.Darktime3D;
+            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(282, 38);
             this.param3DDarktime.TabIndex = 34;
             this.param3DDarktime.ValueEnum = 0;
@@ -160,7 +157,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 165);
             this.param3DFrameRate.Name = "param3DFrameRate";
-            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.Rate3DMode;
+            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
             this.param3DFrameRate.Size = new System.Drawing.Size(282, 32);
             this.param3DFrameRate.TabIndex = 27;
             this.param3DFrameRate.ValueEnum = 0;
@@ -172,7 +169,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 137);
             this.param3DSourceDominance.Name = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.SourceDominance3D;
+            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size = new System.Drawing.Size(282, 28);
             this.param3DSourceDominance.TabIndex = 1;
             this.param3DSourceDominance.ValueEnum = 0;
@@ -184,7 +181,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 109);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Sequence3DFormat;
+            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(282, 28);
             this.param3DFormat.TabIndex = 26;
             this.param3DFormat.ValueEnum = 0;
@@ -260,7 +257,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramScalerCoords.Indent2 = 160;
             this.paramScalerCoords.Location = new System.Drawing.Point(2, 139);
             this.paramScalerCoords.Name = "paramScalerCoords";
-            this.paramScalerCoords.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerAreaOfInterest;
+            this.paramScalerCoords.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerCoordinates;
             this.paramScalerCoords.Size = new System.Drawing.Size(282, 156);
             this.paramScalerCoords.TabIndex = 17;
             this.paramScalerCoords.ValueEnum = 0;
@@ -270,7 +267,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramScalerEnabled.Indent2 = 0;
             this.paramScalerEnabled.Location = new System.Drawing.Point(2, 111);
             this.paramScalerEnabled.Name = "paramScalerEnabled";
-            this.paramScalerEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerMode;
+            this.paramScalerEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerEnabled;
             this.paramScalerEnabled.Size = new System.Drawing.Size(282, 28);
             this.paramScalerEnabled.TabIndex = 18;
             this.paramScalerEnabled.ValueEnum = 0;
@@ -352,7 +349,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             0,
             0,
             0});
-            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.ImageGamma;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(282, 56);
             this.paramGamma.TabIndex = 14;
             this.paramGamma.ValueEnum = 0;
@@ -384,7 +381,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             0,
             0,
             0});
-            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.ImageContrast;
+            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(282, 50);
             this.paramContrast.TabIndex = 1;
             this.paramContrast.ValueEnum = 0;
@@ -401,7 +398,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             0,
             0,
             0});
-            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.ImageBrightness;
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(282, 38);
             this.paramBrightness.TabIndex = 0;
             this.paramBrightness.ValueEnum = 0;
@@ -428,7 +425,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramControlFreeze.Indent2 = 0;
             this.paramControlFreeze.Location = new System.Drawing.Point(2, 35);
             this.paramControlFreeze.Name = "paramControlFreeze";
-            this.paramControlFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.ControlFreeze;
+            this.paramControlFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.Freeze;
             this.paramControlFreeze.Size = new System.Drawing.Size(282, 30);
             this.paramControlFreeze.TabIndex = 15;
             this.paramControlFreeze.ValueEnum = 0;
@@ -874,7 +871,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             this.paramLaserStrike1.Location = new System.Drawing.Point(2, 169);
             this.paramLaserStrike1.MultiLineHeight = 23;
             this.paramLaserStrike1.Name = "paramLaserStrike1";
-            this.paramLaserStrike1.Parameter = DRATEREX.Tools.ProjectorCommand.LaserStrikes;
+            this.paramLaserStrike1.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Starts;
             this.paramLaserStrike1.Size = new System.Drawing.Size(282, 32);
             this.paramLaserStrike1.TabIndex = 16;
             this.paramLaserStrike1.TabStop = false;

@@ -2,7 +2,6 @@ using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 {
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
         /// <summary>

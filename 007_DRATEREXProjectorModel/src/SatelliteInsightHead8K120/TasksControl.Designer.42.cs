@@ -1,11 +1,10 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Tools.Projector;
 
 namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 {
-    public partial class TasksControl : System.Windows.Forms.UserControl, DRATEREX.Tools.Projector.ITasksControl
+    public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {        
 		/// <summary>
 		/// Coordinate boxes step 0.01 (131072 = scale 2 &lt;&lt; 16), range 0 to 1.
@@ -999,7 +998,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 				0,
 				0,
 				0});
-				this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.MCFColorTempWBBlue;
+				this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
 				this.paramColorWBBlue.Size = new System.Drawing.Size(282, 44);
 				this.paramColorWBBlue.TabIndex = 57;
 				this.paramColorWBBlue.ValueEnum = 0;
@@ -1018,7 +1017,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 				0,
 				0,
 				0});
-				this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.MCFColorTempWBGreen;
+				this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
 				this.paramColorWBGreen.Size = new System.Drawing.Size(282, 44);
 				this.paramColorWBGreen.TabIndex = 56;
 				this.paramColorWBGreen.ValueEnum = 0;
@@ -1037,7 +1036,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 				0,
 				0,
 				0});
-				this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.MCFColorTempWBRed;
+				this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
 				this.paramColorWBRed.Size = new System.Drawing.Size(282, 44);
 				this.paramColorWBRed.TabIndex = 55;
 				this.paramColorWBRed.ValueEnum = 0;
@@ -1072,7 +1071,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 				0,
 				0,
 				0});
-				this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.MCFColorYellowGain;
+				this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorYellowGain;
 				this.paramColorYellowGain.Size = new System.Drawing.Size(282, 44);
 				this.paramColorYellowGain.TabIndex = 57;
 				this.paramColorYellowGain.ValueEnum = 0;
@@ -1091,7 +1090,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 				0,
 				0,
 				0});
-				this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.MCFColorYellowSaturation;
+				this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorYellowSaturation;
 				this.paramColorYellowSaturation.Size = new System.Drawing.Size(282, 44);
 				this.paramColorYellowSaturation.TabIndex = 56;
 				this.paramColorYellowSaturation.ValueEnum = 0;
@@ -1110,7 +1109,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 				0,
 				0,
 				0});
-				this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.MCFColorYellowHue;
+				this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorYellowHue;
 				this.paramColorYellowHue.Size = new System.Drawing.Size(282, 44);
 				this.paramColorYellowHue.TabIndex = 55;
 				this.paramColorYellowHue.ValueEnum = 0;
@@ -1145,7 +1144,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 				0,
 				0,
 				0});
-				this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.MCFColorMagentaGain;
+				this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMagentaGain;
 				this.paramColorMagentaGain.Size = new System.Drawing.Size(282, 44);
 				this.paramColorMagentaGain.TabIndex = 57;
 				this.paramColorMagentaGain.ValueEnum = 0;
@@ -1164,7 +1163,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 				0,
 				0,
 				0});
-				this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.MCFColorMagentaSaturation;
+				this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMagentaSaturation;
 				this.paramColorMagentaSaturation.Size = new System.Drawing.Size(282, 44);
 				this.paramColorMagentaSaturation.TabIndex = 56;
 				this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -1183,7 +1182,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 				0,
 				0,
 				0});
-				this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.MCFColorMagentaHue;
+				this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMagentaHue;
 				this.paramColorMagentaHue.Size = new System.Drawing.Size(282, 44);
 				this.paramColorMagentaHue.TabIndex = 55;
 				this.paramColorMagentaHue.ValueEnum = 0;
@@ -1218,7 +1217,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 				0,
 				0,
 				0});
-				this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.MCFColorCyanGain;
+				this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorCyanGain;
 				this.paramColorCyanGain.Size = new System.Drawing.Size(282, 44);
 				this.paramColorCyanGain.TabIndex = 57;
 				this.paramColorCyanGain.ValueEnum = 0;
@@ -1237,7 +1236,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 				0,
 				0,
 				0});
-				this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.MCFColorCyanSaturation;
+				this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorCyanSaturation;
 				this.paramColorCyanSaturation.Size = new System.Drawing.Size(282, 44);
 				this.paramColorCyanSaturation.TabIndex = 56;
 				this.paramColorCyanSaturation.ValueEnum = 0;
@@ -1256,7 +1255,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 				0,
 				0,
 				0});
-				this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.MCFColorCyanHue;
+				this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorCyanHue;
 				this.paramColorCyanHue.Size = new System.Drawing.Size(282, 44);
 				this.paramColorCyanHue.TabIndex = 55;
 				this.paramColorCyanHue.ValueEnum = 0;
@@ -1291,7 +1290,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 				0,
 				0,
 				0});
-				this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.MCFColorBlueGain;
+				this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBlueGain;
 		}
 	}
 }

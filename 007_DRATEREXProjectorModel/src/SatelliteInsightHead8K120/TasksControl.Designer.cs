@@ -233,7 +233,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 		/// <param name="e">An EventArgs that contains the event data.</param>
 		private void buttonZoom_MouseUp(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensMoveStop);
+			_projector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		/// <summary>
@@ -261,7 +261,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 		/// <param name="e">An EventArgs that contains the event data.</param>
 		private void buttonFocus_MouseUp(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensMoveStop);
+			_projector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		/// <summary>
@@ -280,7 +280,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 		/// <param name="e">An EventArgs that contains the event data.</param>
 		private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensMoveLeft, _appSettings.LensMoveSpeed);
+			_projector.SendCommand(ProjectorCommand.LensLeft, _appSettings.LensMoveSpeed);
 		}
 		/// <summary>
 		/// Handles the MouseDown event on the buttonLensRight control.
@@ -289,7 +289,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 		/// <param name="e">An EventArgs that contains the event data.</param>
 		private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensMoveRight, _appSettings.LensMoveSpeed);
+			_projector.SendCommand(ProjectorCommand.LensRight, _appSettings.LensMoveSpeed);
 		}
 		/// <summary>
 		/// Handles the MouseDown event on the buttonLensUp control.
@@ -298,7 +298,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 		/// <param name="e">An EventArgs that contains the event data.</param>
 		private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensMoveUp, _appSettings.LensMoveSpeed);
+			_projector.SendCommand(ProjectorCommand.LensUp, _appSettings.LensMoveSpeed);
 		}
 		/// <summary>
 		/// Handles the MouseDown event on the buttonLensDown control.
@@ -307,7 +307,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 		/// <param name="e">An EventArgs that contains the event data.</param>
 		private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensMoveDown, _appSettings.LensMoveSpeed);
+			_projector.SendCommand(ProjectorCommand.LensDown, _appSettings.LensMoveSpeed);
 		}
 		/// <summary>
 		/// Handles the MouseUp event on the buttonLens control.
@@ -316,7 +316,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 		/// <param name="e">An EventArgs that contains the event data.</param>
 		private void buttonLens_MouseUp(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensMoveStop);
+			_projector.SendCommand(ProjectorCommand.LensStop);
 		}
 		/// <summary>
 		/// Handles the Click event on the buttonLensSave control.
@@ -354,7 +354,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 		/// <param name="e">An EventArgs that contains the event data.</param>
 		private void buttonLensMoveStop_Click(object sender, System.EventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensMoveStop);
+			_projector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		/// <summary>
@@ -364,7 +364,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 		/// <param name="e">An EventArgs that contains the event data.</param>
 		private void buttonNudgeLeft_Click(object sender, System.EventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensNudgeLeft, this._appSettings.LensNudgeSize);
+			_projector.SendCommand(ProjectorCommand.NudgeLeft, this._appSettings.LensNudgeSize);
 		}
 		/// <summary>
 		/// Handles the Click event on the buttonNudgeRight control.
@@ -373,7 +373,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 		/// <param name="e">An EventArgs that contains the event data.</param>
 		private void buttonNudgeRight_Click(object sender, System.EventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensNudgeRight, this._appSettings.LensNudgeSize);
+			_projector.SendCommand(ProjectorCommand.NudgeRight, this._appSettings.LensNudgeSize);
 		}
 		/// <summary>
 		/// Handles the Click event on the buttonNudgeUp control.
@@ -382,7 +382,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 		/// <param name="e">An EventArgs that contains the event data.</param>
 		private void buttonNudgeUp_Click(object sender, System.EventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensNudgeUp, this._appSettings.LensNudgeSize);
+			_projector.SendCommand(ProjectorCommand.NudgeUp, this._appSettings.LensNudgeSize);
 		}
 		/// <summary>
 		/// Handles the Click event on the buttonNudgeDown control.
@@ -391,7 +391,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 		/// <param name="e">An EventArgs that contains the event data.</param>
 		private void buttonNudgeDown_Click(object sender, System.EventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensNudgeDown, this._appSettings.LensNudgeSize);
+			_projector.SendCommand(ProjectorCommand.NudgeDown, this._appSettings.LensNudgeSize);
 		}
 		/// <summary>
 		/// Handles the ButtonClicked event on the buttonInputReSync control.
@@ -400,7 +400,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 		/// <param name="e">An EventArgs that contains the event data.</param>
 		private void buttonInputReSync_Clicked(object sender, EventArgs e)
 		{
-			this.ExecuteCommand(ProjectorCommand.InputReSync);
+			this.ExecuteCommand(ProjectorCommand.INPUT_RESYNC);
 		}
 		/// <summary>
 		/// Handles the Click event on the buttonInputPrev control.
@@ -427,7 +427,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 		/// <param name="e">An EventArgs that contains the event data.</param>
 		private void buttonLensCalibrateFocus_Click(object sender, System.EventArgs e)
 		{
-			this.ExecuteCommand(ProjectorCommand.LensCalFocus);
+			this.ExecuteCommand(ProjectorCommand.CalibrateFocus);
 		}
 		/// <summary>
 		/// Handles the Click event on the buttonLensCalibrateZoom control.
@@ -436,7 +436,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 		/// <param name="e">An EventArgs that contains the event data.</param>
 		private void buttonLensCalibrateZoom_Click(object sender, System.EventArgs e)
 		{
-			this.ExecuteCommand(ProjectorCommand.LensCalZoom);
+			this.ExecuteCommand(ProjectorCommand.CalibrateZoom);
 		}
 
 		/// <summary>
@@ -457,7 +457,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 				if (_selectedcategory == CommandCategory.Service)
 					panelGroupContainer.SelectedPanel.Enabled = false;
 
-				_projector.BeginSendCommand(ProjectorCommand.MCGDFactoryReset, true, true);
+				_projector.BeginSendCommand(ProjectorCommand.MCGDFactory, true, true);
 			}
 		}
 
@@ -468,7 +468,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
         {
             switch (_projector.CSCPreset)
             {
-                case CSCPresetMLS.CSCUserDefined:
+                case CSCPresetMLS.user:
                     {
                         tableLayoutCSCMatrix.Enabled = false;
                         buttonApplyCSC.Enabled = false;
@@ -480,7 +480,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                         buttonApplyCSC.Enabled = true;
                         break;
                     }
-                case CSCPresetMLS.CSC709:
+                case CSCPresetMLS.yuvhd:
                     {
                         LoadCSPreset(CSCPresetHelper.CSPreset1);
                         tableLayoutCSCMatrix.Enabled = false;
@@ -555,7 +555,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             _projector.CSCMatrix[10] = (float)nudCSCb.Value;
             _projector.CSCMatrix[11] = (float)nudCSCr.Value;
 
-            _projector.BeginWriteParameter(ProjectorCommand.CSFloatSixteen);
+            _projector.BeginWriteParameter(ProjectorCommand.CSCMatrix);
 
         }
 		/// <summary>

@@ -10,7 +10,6 @@ using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl , ITasksControl
     {
         /// <summary>
@@ -329,7 +328,6 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
         private ParameterSliderTop paramSliderTopMLSCount;
         private ParameterHeading parameterHeading1;
 
-        private static readonly DPLogger log;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -376,7 +374,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             // leaves asyncState null and the next line throws.
             AsyncStateData asyncState = asyncResult.AsyncState as AsyncStateData;
             ProjectorViewElement viewElement = asyncState.ViewElement;
-            Projector projector = viewElement.Projector;
+            Projector projector = (Projector)viewElement.Projector;
             
             // The read is completed before the selected-view check, so it is ended and its
             // settings taken in even when the user has since moved to another projector.
@@ -425,7 +423,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 
             AsyncStateData asyncState = asyncResult.AsyncState as AsyncStateData;
             ProjectorViewElement viewElement = asyncState.ViewElement;
-            Projector projector = viewElement.Projector;
+            Projector projector = (Projector)viewElement.Projector;
 
             projector.EndReadParameter(asyncResult);
 
@@ -563,7 +561,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             _projector.LanDHCP = this.paramLanDHCP.Value;
 
             // The three values are written in one call, in the order IP, subnet, DHCP.
-            ProjectorCommand[] commands = { ProjectorCommand.SetLanIp, ProjectorCommand.SetLanSubnet, ProjectorCommand.SetLanDHCP };
+            ProjectorCommand[] commands = { ProjectorCommand.LanIP, ProjectorCommand.LanSubnet, ProjectorCommand.LanDHCP };
             _projector.BeginWriteParameter(commands);
         }
 
@@ -586,7 +584,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 
             // All eight slots are filled before the write starts, so the command sends one
             // complete set rather than a mix of old and new values.
-            _projector.BeginWriteParameter(ProjectorCommand.SetTCGDData1);
+            _projector.BeginWriteParameter(ProjectorCommand.TCGD1Data);
         }
 
         private void btnSendTCGD2_Click(object sender, EventArgs e)
@@ -611,7 +609,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             _projector.McgdData[6] = (float)this.nudMCGDWX.Value;
             _projector.McgdData[7] = (float)this.nudMCGDWY.Value;
 
-            _projector.BeginWriteParameter(ProjectorCommand.SetMcgdData);
+            _projector.BeginWriteParameter(ProjectorCommand.MCGDData);
         }
 
         private void buttonResetDefaults_Clicked(object sender, EventArgs e)
@@ -633,20 +631,20 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                 if (_selectedcategory == CommandCategory.Setup)
                     panelGroupContainer.SelectedPanel.Enabled = false;
 
-                _projector.BeginSendCommand(ProjectorCommand.FacReset, true, true);
+                _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
             }
         }
 
         private void buttonIdentify_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.Identify, true, false);
+            _projector.BeginSendCommand(ProjectorCommand.Indentify, true, false);
         }
 
         private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
         {
             // RefreshTaskPane runs as soon as BeginSendCommand returns, not from a completion
             // callback.
-            _projector.BeginSendCommand(ProjectorCommand.FacResetColor);
+            _projector.BeginSendCommand(ProjectorCommand.MCGDFactory);
 
             this.RefreshTaskPane(this.taskPaneManualColorMatching);
         }

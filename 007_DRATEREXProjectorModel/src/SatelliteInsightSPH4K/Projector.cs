@@ -1,7 +1,6 @@
 using DRATEREX.Projector.Groups;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
-using DRATEREX.Tools.StringConstants;
 using System;
 using System.Collections.Generic;
 
@@ -30,9 +29,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		public int TcgdCount => 1;
 
 		public InputMLS InputSrc { get; set; } = InputMLS.LED;
-		public FormatterPatternMLS TestPattern { get; set; } = FormatterPatternMLS.None;
+		public FormatterPatternMLS TestPattern { get; set; } = FormatterPatternMLS.Off;
 		public int NumberOfMLS { get; set; } = 1;
-		public Orientation1 Orientation { get; set; } = Orientation1.FrontTable;
+		public Orientation1 Orientation { get; set; } = Orientation1.FrontTableTop;
 		public int Brightness { get; set; } = 0;
 		public int Contrast { get; set; } = 0;
 		public int Gamma { get; set; } = 24;
@@ -40,12 +39,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		public int RedGain { get; set; } = 0;
 		public int GreenGain { get; set; } = 0;
 		public int BlueGain { get; set; } = 0;
-		public GamutMLS GamutTable { get; set; } = GamutMLS.P709;
-		public ColorSamplingFormat SamplingFormat { get; set; } = ColorSamplingFormat.RGB;
+		public GamutMLS GamutTable { get; set; } = GamutMLS.Rec709;
+		public ColorSamplingFormat SamplingFormat { get; set; } = ColorSamplingFormat._rgb;
 		public float[] McgdData { get; protected set; } = new float[MCGD_TABLE_SIZE];
 		public float[] Tcgd1Data { get; protected set; } = new float[TCGD_TABLE_SIZE];
 		public float[] Tcgd2Data { get; protected set; } = new float[TCGD_TABLE_SIZE];
-		public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.Custom;
+		public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.user;
 		public float[] CSCMatrix { get; set; } = new float[CSC_TABLE_SIZE];
 		public int BlankingT { get; set; } = 0;
 		public int BlankingB { get; set; } = 0;
@@ -58,12 +57,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		// 3D Parameters
 		public bool Enable3D { get; set; } = false;
 		public Format3DMLS Format3D { get; set; } = Format3DMLS.Auto;
-		public FrameMultiplier3D_1 FrameMultiplier3D { get; set; } = FrameMultiplier3D_1.x1;
+		public FrameMultiplier3D_1 FrameMultiplier3D { get; set; } = FrameMultiplier3D_1.X1;
 		public Dominance3DMLS Dominance3D { get; set; } = Dominance3DMLS.Left;
-		public DarkTime3DMLS DarkTime3D { get; set; } = DarkTime3DMLS.t0us;
+		public DarkTime3DMLS DarkTime3D { get; set; } = DarkTime3DMLS.t0µs;
 		public int SynchOffset3D { get; set; }
-		public SyncPolarity3D SyncInPolarity3D { get; set; } = SyncPolarity3D.Normal;
-		public SyncPolarity3D SyncOutPolarity3D { get; set; } = SyncPolarity3D.Normal;
+		public SyncPolarity3D SyncInPolarity3D { get; set; } = SyncPolarity3D.pos;
+		public SyncPolarity3D SyncOutPolarity3D { get; set; } = SyncPolarity3D.pos;
 		public bool SyncOutEnable3D { get; set; } = false;
 		public bool SyncInEnable3D { get; set; } = false;
 		public int LaserPower { get; set; }
@@ -73,7 +72,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		public bool IREnable { get; set; } = false;
 		public int IRAddress { get; set; } = 0;
 		public bool OSDEnable { get; set; } = false;
-		public OSDMenuPositionMLS OSDPosition { get; set; } = OSDMenuPositionMLS.CentreBottom;
+		public OSDMenuPositionMLS OSDPosition { get; set; } = OSDMenuPositionMLS.LowerMiddle;
 		public int OSDTimeout { get; set; } = 0;
 		public bool OSDNotifications { get; set; } = false;
 		public bool OSDInputSource { get; set; } = false;
@@ -126,12 +125,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 
 		public Projector()
 		{
-			InitModel(ModelType.SPH4KMLS);
+			InitModel(ModelType.SatelliteInsightSPH4K);
 		}
 		public Projector(ProjectorInformation information)
 			: base(information)
 		{
-			InitModel(ModelType.SPH4KMLS);
+			InitModel(ModelType.SatelliteInsightSPH4K);
 		}
 		public override void InitVirtualProjector()
 		{
@@ -257,8 +256,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 				case GroupGamut.C6500K: GamutTable = GamutMLS.C6500K; break;
 				case GroupGamut.C8000K: GamutTable = GamutMLS.C8000K; break;
 				case GroupGamut.C9000K: GamutTable = GamutMLS.C9000K; break;
-				case GroupGamut.REC601: GamutTable = GamutMLS.REC601; break;
-				case GroupGamut.REC709: GamutTable = GamutMLS.REC709; break;
+				case GroupGamut.REC601: GamutTable = GamutMLS.Rec601; break;
+				case GroupGamut.REC709: GamutTable = GamutMLS.Rec709; break;
 			}
 		}
 		/// <summary>
@@ -284,10 +283,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 			switch (parameter)
 			{
 				case GroupFormat3D.Auto: Format3D = Format3DMLS.Auto; break;
-				case GroupFormat3D.FramePack: Format3D = Format3DMLS.FramePack; break;
-				case GroupFormat3D.Sequential: Format3D = Format3DMLS.Seq2DAuto; break;
-				case GroupFormat3D.SideBySide: Format3D = Format3DMLS.SBS; break;
-				case GroupFormat3D.TopAndBottom: Format3D = Format3DMLS.TnB; break;
+				case GroupFormat3D.FramePack: Format3D = Format3DMLS.fpack; break;
+				case GroupFormat3D.Sequential: Format3D = Format3DMLS.Sequential; break;
+				case GroupFormat3D.SideBySide: Format3D = Format3DMLS.sbs; break;
+				case GroupFormat3D.TopAndBottom: Format3D = Format3DMLS.tab; break;
 			}
 		}
 
@@ -309,9 +308,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		{
 			switch (parameter)
 			{
-				case GroupFrameRate3D.X1: FrameMultiplier3D = FrameMultiplier3D_1.x1; break;
-				case GroupFrameRate3D.X2: FrameMultiplier3D = FrameMultiplier3D_1.x2; break;
-				case GroupFrameRate3D.X3: FrameMultiplier3D = FrameMultiplier3D_1.x3; break;
+				case GroupFrameRate3D.X1: FrameMultiplier3D = FrameMultiplier3D_1.X1; break;
+				case GroupFrameRate3D.X2: FrameMultiplier3D = FrameMultiplier3D_1.X2; break;
+				case GroupFrameRate3D.X3: FrameMultiplier3D = FrameMultiplier3D_1.X3; break;
 			}
 		}
 
@@ -330,9 +329,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		{
 			switch (parameter)
 			{
-				case GroupDarkTime3D.t0µs: DarkTime3D = DarkTime3DMLS.t0us; break;
-				case GroupDarkTime3D.t1000µs: DarkTime3D = DarkTime3DMLS.t1000us; break;
-				case GroupDarkTime3D.t1500µs: DarkTime3D = DarkTime3DMLS.t1500us; break;
+				case GroupDarkTime3D.t0µs: DarkTime3D = DarkTime3DMLS.t0µs; break;
+				case GroupDarkTime3D.t1000µs: DarkTime3D = DarkTime3DMLS.t1000µs; break;
+				case GroupDarkTime3D.t1500µs: DarkTime3D = DarkTime3DMLS.t1500µs; break;
 			}
 		}
 
@@ -386,22 +385,22 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 			switch (dat.Command)
 			{
 				// Command Status
-				case ProjectorCommand.INPUT_SRC:
+				case ProjectorCommand.Input:
 					InputSrc = (InputMLS)dat.GetEnum(typeof(InputMLS));
 					break;
 
-				case ProjectorCommand.TEST_PATTERN:
+				case ProjectorCommand.TestPattern:
 					TestPattern = (FormatterPatternMLS)dat.GetEnum(typeof(FormatterPatternMLS));
 					break;
 
-				case ProjectorCommand.NUM_OF_MLS:
+				case ProjectorCommand.MLSNumber:
 					NumberOfMLS = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.BRIGHTNESS:
+				case ProjectorCommand.Brightness:
 					Brightness = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.CONTRAST:
+				case ProjectorCommand.Contrast:
 					Contrast = dat.GetIntegerValue();
 					break;
 
@@ -409,60 +408,60 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 					Gamma = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.FREEZE:
+				case ProjectorCommand.Freeze:
 					Freeze = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.GAMUT_TABLE:
+				case ProjectorCommand.Gamut:
 					GamutTable = (GamutMLS)dat.GetEnum(typeof(GamutMLS));
 					break;
 
-				case ProjectorCommand.COLOR_SAMPLING_FORMAT:
+				case ProjectorCommand.ColorSamplingFormat:
 					// SamplingFormat passes true to GetEnumValue, unlike the 3D and CSC enums,
 					// which pass false. The reply for COLOR_SAMPLING_FORMAT hands the enum value
 					// itself to SetValue.
 					SamplingFormat = (ColorSamplingFormat)dat.GetEnumValue(typeof(ColorSamplingFormat), true);
 					break;
 
-				case ProjectorCommand.RED_GAIN:
+				case ProjectorCommand.RedGain:
 					RedGain = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.GREEN_GAIN:
+				case ProjectorCommand.GreenGain:
 					GreenGain = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.BLUE_GAIN:
+				case ProjectorCommand.BlueGain:
 					BlueGain = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BLANKING_TOP:
+				case ProjectorCommand.BlankingTop:
 					BlankingT = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.BLANKING_BOTTOM:
+				case ProjectorCommand.BlankingBottom:
 					BlankingB = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.BLANKING_LEFT:
+				case ProjectorCommand.BlankingLeft:
 					BlankingL = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.BLANKING_RIGHT:
+				case ProjectorCommand.BlankingRight:
 					BlankingR = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BLANKING_COORDINATES:
+				case ProjectorCommand.BlankingCoordinates:
 					BlankingCoord = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.SCALAR_ENABLE:
+				case ProjectorCommand.ScalerEnabled:
 					ScalarEnable = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.SCALAR_COORDINATES:
+				case ProjectorCommand.ScalerCoordinates:
 					ScalarCoord = dat.GetStringValue();
 					break;
 
 				// End Command Status
 
 				// 3D Command Status
-				case ProjectorCommand.ENABLE_3D:
+				case ProjectorCommand.Enable3D:
 					Enable3D = dat.GetBoolValue();
 					break;
 				case ProjectorCommand.FORMAT_3D:
@@ -477,19 +476,19 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 				case ProjectorCommand.DARK_TIME_3D:
 					DarkTime3D = (DarkTime3DMLS)dat.GetEnum(typeof(DarkTime3DMLS));
 					break;
-				case ProjectorCommand.SYNCH_OFFSET_3D:
+				case ProjectorCommand.SynchOffset3D:
 					SynchOffset3D = dat.GetIntegerValue();
 					break;
-				case ProjectorCommand.SYNCH_IN_POLARITY_3D:
+				case ProjectorCommand.SyncInPolarity3D:
 					SyncInPolarity3D = (SyncPolarity3D)dat.GetEnumValue(typeof(SyncPolarity3D), false);
 					break;
-				case ProjectorCommand.SYNCH_OUT_POLARITY_3D:
+				case ProjectorCommand.SyncOutPolarity3D:
 					SyncOutPolarity3D = (SyncPolarity3D)dat.GetEnumValue(typeof(SyncPolarity3D), false);
 					break;
-				case ProjectorCommand.SYNCH_IN_ENABLE_3D:
+				case ProjectorCommand.SyncInEnabled3D:
 					SyncInEnable3D = dat.GetBoolValue();
 					break;
-				case ProjectorCommand.SYNCH_OUT_ENABLE_3D:
+				case ProjectorCommand.SyncOutEnabled3D:
 					SyncOutEnable3D = dat.GetBoolValue();
 					break;
 
@@ -497,31 +496,31 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 
 				// Settings
 
-				case ProjectorCommand.OSD_ENABLE:
+				case ProjectorCommand.OSDMenuDisplay:
 					OSDEnable = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.OSD_POSITION:
+				case ProjectorCommand.OSDMenuPos:
 					OSDPosition = (OSDMenuPositionMLS)dat.GetEnum(typeof(OSDMenuPositionMLS));
 					break;
 
-				case ProjectorCommand.OSD_TIMEOUT:
+				case ProjectorCommand.OSDTimer:
 					OSDTimeout = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.OSD_NOTIFICATIONS:
+				case ProjectorCommand.OSDMessageBox:
 					OSDNotifications = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.OSD_INPUT_SOURCE:
+				case ProjectorCommand.EsaystartSettings:
 					OSDInputSource = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.OSD_VERSION:
+				case ProjectorCommand.Easystart:
 					OSDVersion = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.OSD_ZOOM:
+				case ProjectorCommand.DigtialZoomer:
 					OSDZoom = dat.GetBoolValue();
 					break;
 
@@ -533,95 +532,95 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 					OSDPinEnable = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.LAN_DHCP_ENABLE:
+				case ProjectorCommand.LanDHCP:
 					LanDHCP = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.LAN_IP:
+				case ProjectorCommand.LanIP:
 					LanIP = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.LAN_SUBNET:
+				case ProjectorCommand.LanSubnet:
 					LanSubnet = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.ORIENTATION:
+				case ProjectorCommand.Orientation:
 					Orientation = (Orientation1)dat.GetEnum(typeof(Orientation1));
 					break;
 
-				case ProjectorCommand.HIGH_ALTITUDE:
+				case ProjectorCommand.HighAltitude:
 					HighAltitude = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.IR_ENABLE:
+				case ProjectorCommand.IREnable:
 					IREnable = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.IR_ADDRESS:
+				case ProjectorCommand.IRAddress:
 					IRAddress = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.PROJECTOR_NAME:
+				case ProjectorCommand.ProjectorName:
 					ProjectorName = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.SOFTWARE_VER:
+				case ProjectorCommand.SoftwareVersion:
 					SoftwareVer = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.FIRMWARE_VER:
+				case ProjectorCommand.FirmwareVersion:
 					FirmwareVer = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.FACTORY_ROM:
+				case ProjectorCommand.FactoryROMVersion:
 					FactoryROM = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.ROUTER_VER:
+				case ProjectorCommand.RouterVersion:
 					RouterVer = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.VIDEO_BOARD_ID:
+				case ProjectorCommand.BoardID:
 					BoardId = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.LENS_VER:
+				case ProjectorCommand.LensVersion:
 					LensVer = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.SEQS_VER:
+				case ProjectorCommand.SequenceVersion:
 					SeqsVer = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.STANDBY_HOURS:
+				case ProjectorCommand.StandbyHours:
 					StandbyHours = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.INTERLOCK_STATUS:
+				case ProjectorCommand.InterlockStatus:
 					InterlockStatus = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.POWER_CYCLES:
+				case ProjectorCommand.PowerCycles:
 					PowerCycles = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.INLET_TEMP:
+				case ProjectorCommand.InLetTemp:
 					InletTemp = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.EXHAUST_TEMP:
+				case ProjectorCommand.ExhaustTemp:
 					ExhaustTemp = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.DMD_TEMP:
+				case ProjectorCommand.DMDTemp:
 					DmdTemp = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.ICP_TEMP:
+				case ProjectorCommand.ICPTemp:
 					ICPTemp = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.PIC_MUTE:
+				case ProjectorCommand.PicMute:
 					PicMute = dat.GetBoolValue();
 					break;
 
@@ -631,23 +630,23 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 					Power = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.FACTORY_PROTECT:
+				case ProjectorCommand.FactoryProtect:
 					FactoryProtect = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.VIDEO_SOFTWARE_VERSION:
+				case ProjectorCommand.VideoSoftwareVersion:
 					VideoSoftwareVersion = dat.GetStringValue();
 					// The event is raised after the property is stored, so handlers read the new
 					// value. It fires on every reply, even when the value hasn't changed.
 					VideoSoftwareVersionChanged?.Invoke();
 					break;
 
-				case ProjectorCommand.VIDEO_ID:
+				case ProjectorCommand.VideoBoardId:
 					VideoBoardId = dat.GetStringValue();
 					VideoBoardIdChanged?.Invoke();
 					break;
 
-				case ProjectorCommand.MCGD:
+				case ProjectorCommand.MCGDData:
 					float[] mgValues = dat.GetFloatValues(',');
 					// Only as many values as both arrays hold are copied, so a short reply updates
 					// the leading entries and keeps the rest, and a long reply is cut at the table
@@ -655,15 +654,15 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 					// rather than replacing it.
 					Array.Copy(mgValues, McgdData, Math.Min(mgValues.Length, McgdData.Length));
 					break;
-				case ProjectorCommand.TCGD1:
+				case ProjectorCommand.TCGD1Data:
 					float[] tcgdValues = dat.GetFloatValues(',');
 					Array.Copy(tcgdValues, Tcgd1Data, Math.Min(tcgdValues.Length, Tcgd1Data.Length));
 					break;
-				case ProjectorCommand.CSC_PRESET:
+				case ProjectorCommand.ColorspacePresets:
 					CSCPreset = (CSCPresetMLS)dat.GetEnumValue(typeof(CSCPresetMLS), false);
 					break;
 
-				case ProjectorCommand.CSC_CUSTOM:
+				case ProjectorCommand.CSCMatrix:
 					{
 						float[] values = dat.GetFloatValues(',');
 						// A short list of values fills only the first entries of the matrix and
@@ -700,22 +699,22 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 
 			switch (packet.Command)
 			{
-				case ProjectorCommand.INPUT_SRC:
+				case ProjectorCommand.Input:
 					packet.SetValue((int)InputSrc);
 					break;
 
-				case ProjectorCommand.TEST_PATTERN:
+				case ProjectorCommand.TestPattern:
 					packet.SetValue((int)TestPattern);
 					break;
 
-				case ProjectorCommand.NUM_OF_MLS:
+				case ProjectorCommand.MLSNumber:
 					packet.SetValue(NumberOfMLS);
 					break;
-				case ProjectorCommand.BRIGHTNESS:
+				case ProjectorCommand.Brightness:
 					packet.SetValue(Brightness);
 					break;
 
-				case ProjectorCommand.CONTRAST:
+				case ProjectorCommand.Contrast:
 					packet.SetValue(Contrast);
 					break;
 
@@ -723,55 +722,55 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 					packet.SetValue(Gamma);
 					break;
 
-				case ProjectorCommand.FREEZE:
+				case ProjectorCommand.Freeze:
 					packet.SetValue(Freeze);
 					break;
 
-				case ProjectorCommand.GAMUT_TABLE:
+				case ProjectorCommand.Gamut:
 					packet.SetValue((int)GamutTable);
 					break;
 
-				case ProjectorCommand.COLOR_SAMPLING_FORMAT:
-					packet.SetValue(SamplingFormat);
+				case ProjectorCommand.ColorSamplingFormat:
+					packet.SetValue(SamplingFormat.ToString());
 					break;
 
-				case ProjectorCommand.RED_GAIN:
+				case ProjectorCommand.RedGain:
 					packet.SetValue(RedGain);
 					break;
-				case ProjectorCommand.GREEN_GAIN:
+				case ProjectorCommand.GreenGain:
 					packet.SetValue(GreenGain);
 					break;
-				case ProjectorCommand.BLUE_GAIN:
+				case ProjectorCommand.BlueGain:
 					packet.SetValue(BlueGain);
 					break;
 
-				case ProjectorCommand.BLANKING_TOP:
+				case ProjectorCommand.BlankingTop:
 					packet.SetValue(BlankingT);
 					break;
-				case ProjectorCommand.BLANKING_BOTTOM:
+				case ProjectorCommand.BlankingBottom:
 					packet.SetValue(BlankingB);
 					break;
-				case ProjectorCommand.BLANKING_LEFT:
+				case ProjectorCommand.BlankingLeft:
 					packet.SetValue(BlankingL);
 					break;
-				case ProjectorCommand.BLANKING_RIGHT:
+				case ProjectorCommand.BlankingRight:
 					packet.SetValue(BlankingR);
 					break;
 
-				case ProjectorCommand.BLANKING_COORDINATES:
+				case ProjectorCommand.BlankingCoordinates:
 					packet.SetValue(BlankingCoord);
 					break;
 
-				case ProjectorCommand.SCALAR_ENABLE:
+				case ProjectorCommand.ScalerEnabled:
 					packet.SetValue(ScalarEnable);
 					break;
 
-				case ProjectorCommand.SCALAR_COORDINATES:
+				case ProjectorCommand.ScalerCoordinates:
 					packet.SetValue(ScalarCoord);
 					break;
 
 				// 3D Command Status
-				case ProjectorCommand.ENABLE_3D:
+				case ProjectorCommand.Enable3D:
 					packet.SetValue(Enable3D);
 					break;
 				case ProjectorCommand.FORMAT_3D:
@@ -789,70 +788,70 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 				case ProjectorCommand.DARK_TIME_3D:
 					packet.SetValue((int)DarkTime3D);
 					break;
-				case ProjectorCommand.SYNCH_OFFSET_3D:
+				case ProjectorCommand.SynchOffset3D:
 					packet.SetValue(SynchOffset3D);
 					break;
-				case ProjectorCommand.SYNCH_IN_POLARITY_3D:
+				case ProjectorCommand.SyncInPolarity3D:
 					packet.SetValue(SyncInPolarity3D.ToString());
 					break;
-				case ProjectorCommand.SYNCH_OUT_POLARITY_3D:
+				case ProjectorCommand.SyncOutPolarity3D:
 					packet.SetValue(SyncOutPolarity3D.ToString());
 					break;
-				case ProjectorCommand.SYNCH_IN_ENABLE_3D:
+				case ProjectorCommand.SyncInEnabled3D:
 					packet.SetValue(SyncInEnable3D);
 					break;
-				case ProjectorCommand.SYNCH_OUT_ENABLE_3D:
+				case ProjectorCommand.SyncOutEnabled3D:
 					packet.SetValue(SyncOutEnable3D);
 					break;
 
 				// End 3D Command Status
 
 				// Hardware Settings.
-				case ProjectorCommand.LASER_POWER:
+				case ProjectorCommand.LaserPower:
 					packet.SetValue(LaserPower);
 					break;
 
-				case ProjectorCommand.ORIENTATION:
+				case ProjectorCommand.Orientation:
 					packet.SetValue((int)Orientation);
 					break;
 
-				case ProjectorCommand.HIGH_ALTITUDE:
+				case ProjectorCommand.HighAltitude:
 					packet.SetValue(HighAltitude);
 					break;
 
-				case ProjectorCommand.IR_ENABLE:
+				case ProjectorCommand.IREnable:
 					packet.SetValue(IREnable);
 					break;
 
-				case ProjectorCommand.IR_ADDRESS:
+				case ProjectorCommand.IRAddress:
 					packet.SetValue(IRAddress);
 					break;
 
-				case ProjectorCommand.OSD_ENABLE:
+				case ProjectorCommand.OSDMenuDisplay:
 					packet.SetValue(OSDEnable);
 					break;
 
-				case ProjectorCommand.OSD_POSITION:
+				case ProjectorCommand.OSDMenuPos:
 					packet.SetValue((int)OSDPosition);
 					break;
 
-				case ProjectorCommand.OSD_TIMEOUT:
+				case ProjectorCommand.OSDTimer:
 					packet.SetValue(OSDTimeout);
 					break;
 
-				case ProjectorCommand.OSD_NOTIFICATIONS:
+				case ProjectorCommand.OSDMessageBox:
 					packet.SetValue(OSDNotifications);
 					break;
 
-				case ProjectorCommand.OSD_INPUT_SOURCE:
+				case ProjectorCommand.EsaystartSettings:
 					packet.SetValue(OSDInputSource);
 					break;
 
-				case ProjectorCommand.OSD_VERSION:
+				case ProjectorCommand.Easystart:
 					packet.SetValue(OSDVersion);
 					break;
 
-				case ProjectorCommand.OSD_ZOOM:
+				case ProjectorCommand.DigtialZoomer:
 					packet.SetValue(OSDZoom);
 					break;
 
@@ -864,19 +863,19 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 					packet.SetValue(OSDPinEnable);
 					break;
 
-				case ProjectorCommand.LAN_DHCP_ENABLE:
+				case ProjectorCommand.LanDHCP:
 					packet.SetValue(LanDHCP);
 					break;
 
-				case ProjectorCommand.LAN_IP:
+				case ProjectorCommand.LanIP:
 					packet.SetValue(LanIP);
 					break;
 
-				case ProjectorCommand.LAN_SUBNET:
+				case ProjectorCommand.LanSubnet:
 					packet.SetValue(LanSubnet);
 					break;
 
-				case ProjectorCommand.PIC_MUTE:
+				case ProjectorCommand.PicMute:
 					packet.SetValue(PicMute);
 					break;
 
@@ -884,89 +883,89 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 					packet.SetValue(Power);
 					break;
 
-				case ProjectorCommand.FACTORY_PROTECT:
+				case ProjectorCommand.FactoryProtect:
 					// FACTORY_PROTECT is written with SetValueTF rather than SetValue, unlike the
 					// other boolean settings.
 					packet.SetValueTF(FactoryProtect);
 					break;
 
-				case ProjectorCommand.PROJECTOR_NAME:
+				case ProjectorCommand.ProjectorName:
 					packet.SetValue(ProjectorName);
 					break;
 
-				case ProjectorCommand.MODEL_NAME:
+				case ProjectorCommand.ModelName:
 					packet.SetValue(ModelName);
 					break;
 
-				case ProjectorCommand.SERIAL_NO:
+				case ProjectorCommand.SerialNumber:
 					packet.SetValue(SerialNo);
 					break;
 
-				case ProjectorCommand.SOFTWARE_VER:
+				case ProjectorCommand.SoftwareVersion:
 					packet.SetValue(SoftwareVer);
 					break;
 
-				case ProjectorCommand.FIRMWARE_VER:
+				case ProjectorCommand.FirmwareVersion:
 					packet.SetValue(FirmwareVer);
 					break;
 
-				case ProjectorCommand.FACTORY_ROM:
+				case ProjectorCommand.FactoryROMVersion:
 					packet.SetValue(FactoryROM);
 					break;
 
-				case ProjectorCommand.ROUTER_VER:
+				case ProjectorCommand.RouterVersion:
 					packet.SetValue(RouterVer);
 					break;
 
-				case ProjectorCommand.VIDEO_SOFTWARE_VERSION:
+				case ProjectorCommand.VideoSoftwareVersion:
 					packet.SetValue(VideoSoftwareVersion);
 					break;
 
-				case ProjectorCommand.VIDEO_ID:
+				case ProjectorCommand.VideoBoardId:
 					packet.SetValue(VideoBoardId);
 					break;
 
-				case ProjectorCommand.VIDEO_BOARD_ID:
+				case ProjectorCommand.BoardID:
 					packet.SetValue(BoardId);
 					break;
 
-				case ProjectorCommand.LENS_VER:
+				case ProjectorCommand.LensVersion:
 					packet.SetValue(LensVer);
 					break;
 
-				case ProjectorCommand.SEQS_VER:
+				case ProjectorCommand.SequenceVersion:
 					packet.SetValue(SeqsVer);
 					break;
 
-				case ProjectorCommand.STANDBY_HOURS:
+				case ProjectorCommand.StandbyHours:
 					packet.SetValue(StandbyHours);
 					break;
 
-				case ProjectorCommand.INTERLOCK_STATUS:
+				case ProjectorCommand.InterlockStatus:
 					packet.SetValue(InterlockStatus);
 					break;
 
-				case ProjectorCommand.POWER_CYCLES:
+				case ProjectorCommand.PowerCycles:
 					packet.SetValue(PowerCycles);
 					break;
 
-				case ProjectorCommand.INLET_TEMP:
+				case ProjectorCommand.InLetTemp:
 					packet.SetValue(InletTemp);
 					break;
 
-				case ProjectorCommand.EXHAUST_TEMP:
+				case ProjectorCommand.ExhaustTemp:
 					packet.SetValue(ExhaustTemp);
 					break;
 
-				case ProjectorCommand.DMD_TEMP:
+				case ProjectorCommand.DMDTemp:
 					packet.SetValue(DmdTemp);
 					break;
 
-				case ProjectorCommand.ICP_TEMP:
+				case ProjectorCommand.ICPTemp:
 					packet.SetValue(ICPTemp);
 					break;
 
-				case ProjectorCommand.MCGD:
+				case ProjectorCommand.MCGDData:
 					{
 						// The MCGD reply is eight comma-separated values with three decimals, for
 						// example 0.5 goes out as "0.500". The indexes 0 to 7 assume McgdData
@@ -978,7 +977,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 					}
 					break;
 
-				case ProjectorCommand.TCGD1:
+				case ProjectorCommand.TCGD1Data:
 					{
 						// TCGD1 uses the same eight-value, three-decimal layout as MCGD and reads
 						// only Tcgd1Data. Tcgd2Data is never read or written by the shown
@@ -989,11 +988,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 					}
 					break;
 
-				case ProjectorCommand.CSC_PRESET:
+				case ProjectorCommand.ColorspacePresets:
 					packet.SetValue(CSCPreset.ToString());
 					break;
 
-				case ProjectorCommand.CSC_CUSTOM:
+				case ProjectorCommand.CSCMatrix:
 					{
 						// CSC_CUSTOM is sent as nine coefficients with four decimals, then the
 						// last three entries rounded to whole numbers by Convert.ToInt32, so a
@@ -1018,7 +1017,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 							// CreateWritePackets can drop the packet. Demo units skip both steps
 							// and only return false.
 							System.Diagnostics.Debug.Assert(false, "Assert: No match parameter command for : " + packet.Command.ToString());
-							packet.Command = ProjectorCommand.NOT_SET;
+							packet.Command = ProjectorCommand.Invalid;
 						}
 						bRes = false;
 					}
@@ -1053,7 +1052,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 				case CommandCategory.Versions:
 					// The Versions category asks only for the video software version and the video
 					// board id. Every other category comes from the parameter table.
-					parameters = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.VIDEO_SOFTWARE_VERSION, ProjectorCommand.VIDEO_ID });
+					parameters = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.VideoSoftwareVersion, ProjectorCommand.VideoBoardId });
 					break;
 
 				case CommandCategory.InputSource:
@@ -1110,7 +1109,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 					// the list rather than sent empty. On a demo unit the command stays as it was,
 					// so an unmatched packet is still added with no value.
 					GetCommandValue(packet);
-					if (packet.Command != ProjectorCommand.NOT_SET)
+					if (packet.Command != ProjectorCommand.Invalid)
 						list.Add(packet);
 				}
 				index++;
@@ -1126,13 +1125,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 
 		public override void SaveSettings(string fileName)
 		{
-			DRATEREX.Projector.ProjectorBackupFile backup = new DRATEREX.Projector.ProjectorBackupFile(fileName);
+			DRATEREX.Projector.ProjectorBackupFile backup = new ProjectorBackupFile(fileName);
 			backup.SaveSettings(this);
 		}
 
 		public override void RestoreSettings(string fileName)
 		{
-			DRATEREX.Projector.ProjectorBackupFile backup = new DRATEREX.Projector.ProjectorBackupFile(fileName);
+			DRATEREX.Projector.ProjectorBackupFile backup = new ProjectorBackupFile(fileName);
 			backup.RestoreSettings(this);
 		}
 

@@ -37,13 +37,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
                 return;
 
             // Get settings from the projector object
-            WriteParameter(writer, ProjectorCommand.InputSource, projector.InputSrc);
+            WriteParameter(writer, ProjectorCommand.Input, projector.InputSrc);
             // Orientation is written here and written again after laser power below; the two
             // entries carry the same value.
-            WriteParameter(writer, ProjectorCommand.ProjectorOrientation, projector.Orientation);
+            WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
             WriteParameter(writer, ProjectorCommand.Brightness, projector.Brightness);
             WriteParameter(writer, ProjectorCommand.Contrast, projector.Contrast);
-            WriteParameter(writer, ProjectorCommand.GamutTable, projector.GamutTable);
+            WriteParameter(writer, ProjectorCommand.Gamut, projector.GamutTable);
             WriteParameter(writer, ProjectorCommand.RedGain, projector.RedGain);
             WriteParameter(writer, ProjectorCommand.GreenGain, projector.GreenGain);
             WriteParameter(writer, ProjectorCommand.BlueGain, projector.BlueGain);
@@ -53,27 +53,27 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             // them.
             if (projector.Is3DProjector)
             {
-                WriteParameter(writer, ProjectorCommand.Dtime3d, projector.DarkTime3D);
-                WriteParameter(writer, ProjectorCommand.SyncOffset3d, projector.SynchOffset3D);
+                WriteParameter(writer, ProjectorCommand.DarkTime3D, projector.DarkTime3D);
+                WriteParameter(writer, ProjectorCommand.SynchOffset3D, projector.SynchOffset3D);
                 // Sync out enable and polarity are stored under the SyncOutput and Rflag commands.
                 // ReadSettings assigns Rflag back to SyncOutPolarity3D, so the pairing must stay
                 // the same on both sides.
-                WriteParameter(writer, ProjectorCommand.SyncOutput, projector.SyncOutEnable3D);
-                WriteParameter(writer, ProjectorCommand.Rflag, projector.SyncOutPolarity3D);
+                WriteParameter(writer, ProjectorCommand.SyncOutEnabled3D, projector.SyncOutEnable3D);
+                WriteParameter(writer, ProjectorCommand.SyncOutPolarity3D, projector.SyncOutPolarity3D);
                 // Sync in enable and polarity are stored under SyncInput and Lflag, the input-side
                 // counterparts of the pair above.
-                WriteParameter(writer, ProjectorCommand.SyncInput, projector.SyncInEnable3D);
-                WriteParameter(writer, ProjectorCommand.Lflag, projector.SyncInPolarity3D);
+                WriteParameter(writer, ProjectorCommand.SyncInEnabled3D, projector.SyncInEnable3D);
+                WriteParameter(writer, ProjectorCommand.SyncInPolarity3D, projector.SyncInPolarity3D);
             }
             WriteParameter(writer, ProjectorCommand.Power, projector.LaserPower);
-            WriteParameter(writer, ProjectorCommand.ProjectorOrientation, projector.Orientation);
-            WriteParameter(writer, ProjectorCommand.InfraRedControl, projector.IREnable);
-            WriteParameter(writer, ProjectorCommand.OSDMenuDisplayPosition, projector.OSDPosition);
+            WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
+            WriteParameter(writer, ProjectorCommand.IREnable, projector.IREnable);
+            WriteParameter(writer, ProjectorCommand.OSDMenuPos, projector.OSDPosition);
             // The three network entries pass array-valued properties. ReadArrayParameter later
             // fills these same property instances rather than assigning new ones.
-            WriteParameter(writer, ProjectorCommand.DeviceIPAddress, projector.Tcgd1Data);
-            WriteParameter(writer, ProjectorCommand.SubnetMaskAddress, projector.Tcgd2Data);
-            WriteParameter(writer, ProjectorCommand.DefaultGatewat, projector.McgdData);
+            WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+            WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+            WriteParameter(writer, ProjectorCommand.MCGDData, projector.McgdData);
             
         }
 
@@ -95,14 +95,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             
             // Enum values are cast from the object ReadEnumParameter returns. The enum type passed
             // must be the same one the property declares, or the cast fails at run time.
-            projector.InputSrc = (InputMLS)ReadEnumParameter(reader, ProjectorCommand.InputSource, typeof(InputMLS));
-            projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.ProjectorOrientation, typeof(Orientation1));
+            projector.InputSrc = (InputMLS)ReadEnumParameter(reader, ProjectorCommand.Input, typeof(InputMLS));
+            projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation1));
             // Laser power is read right after orientation, while WriteSettings writes it after the
             // 3D block. Any lookup here must be by command, not by position.
             projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.Power);
             projector.Brightness = ReadIntParameter(reader, ProjectorCommand.Brightness);
             projector.Contrast = ReadIntParameter(reader, ProjectorCommand.Contrast);
-            projector.GamutTable = (GamutMLS)ReadEnumParameter(reader, ProjectorCommand.GamutTable, typeof(GamutMLS));
+            projector.GamutTable = (GamutMLS)ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(GamutMLS));
             projector.RedGain = ReadIntParameter(reader, ProjectorCommand.RedGain);
             projector.GreenGain = ReadIntParameter(reader, ProjectorCommand.GreenGain);
             projector.BlueGain = ReadIntParameter(reader, ProjectorCommand.BlueGain);
@@ -111,21 +111,21 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             // restoring a 3D backup onto a 2D unit skips them.
             if (projector.Is3DProjector)
             {
-                projector.DarkTime3D = (DarkTime3DMLS)ReadEnumParameter(reader, ProjectorCommand.Dtime3d, typeof(DarkTime3DMLS));
-                projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SyncOffset3d);
-                projector.SyncOutEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncOutput);
-                projector.SyncOutPolarity3D = (SyncPolarity3D)ReadEnumParameter(reader, ProjectorCommand.Rflag, typeof(SyncPolarity3D));
-                projector.SyncInEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncInput);
-                projector.SyncInPolarity3D = (SyncPolarity3D)ReadEnumParameter(reader, ProjectorCommand.Lflag, typeof(SyncPolarity3D));
+                projector.DarkTime3D = (DarkTime3DMLS)ReadEnumParameter(reader, ProjectorCommand.DarkTime3D, typeof(DarkTime3DMLS));
+                projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SynchOffset3D);
+                projector.SyncOutEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncOutEnabled3D);
+                projector.SyncOutPolarity3D = (SyncPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SyncOutPolarity3D, typeof(SyncPolarity3D));
+                projector.SyncInEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncInEnabled3D);
+                projector.SyncInPolarity3D = (SyncPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SyncInPolarity3D, typeof(SyncPolarity3D));
             }
-            projector.IREnable = ReadBoolParameter(reader, ProjectorCommand.InfraRedControl);
-            projector.OSDPosition = (OSDMenuPositionMLS) ReadEnumParameter(reader, ProjectorCommand.OSDMenuDisplayPosition,
+            projector.IREnable = ReadBoolParameter(reader, ProjectorCommand.IREnable);
+            projector.OSDPosition = (OSDMenuPositionMLS) ReadEnumParameter(reader, ProjectorCommand.OSDMenuPos,
                                                        typeof(OSDMenuPositionMLS));
             // The addresses are read into the existing arrays the projector exposes, not assigned.
             // The arrays must already exist with the expected length before ReadSettings runs.
-            ReadArrayParameter(reader, ProjectorCommand.DeviceIPAddress, projector.Tcgd1Data);
-            ReadArrayParameter(reader, ProjectorCommand.SubnetMaskAddress, projector.Tcgd2Data);
-            ReadArrayParameter(reader, ProjectorCommand.DefaultGatewat, projector.McgdData);
+            ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+            ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+            ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
 
         }
         #endregion

@@ -31,14 +31,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 
             // Protocol uses the single-argument constructor, so it has no category, name or flags
             // from this table.
-            parameters[ProjectorCommand.Protocol] = new ParameterInfo(ProjectorCommand.Protocol);
+            parameters[ProjectorCommand.None] = new ParameterInfo(ProjectorCommand.None);
 
             // Device Discovery
             //                    Command                         Category                        Type		        Name                    Flags
-            parameters[ProjectorCommand.VersionMSG]           = new ParameterInfo(CommandCategory.DeviceDiscovery,ProjectorCommand.VersionMSG,typeof(string),"Discovery",ParameterFlags.Get);
+            parameters[ProjectorCommand.Discovery]           = new ParameterInfo(CommandCategory.DeviceDiscovery,ProjectorCommand.Discovery,typeof(string),"Discovery",ParameterFlags.Get);
 
             // Source parameters
-            parameters[ProjectorCommand.InputSource]          = new ParameterInfo(CommandCategory.Sources,    ProjectorCommand.InputSource,   typeof(InputMLS),"Input source",ParameterFlags.SetGet | ParameterFlags.Validate);
+            parameters[ProjectorCommand.Input]          = new ParameterInfo(CommandCategory.Sources,    ProjectorCommand.Input,   typeof(InputMLS),"Input source",ParameterFlags.SetGet | ParameterFlags.Validate);
             // Entries flagged Validate are the ones whose values are checked before sending.
             // Entries without it are passed through as given.
             parameters[ProjectorCommand.TestPattern]          = new ParameterInfo(CommandCategory.Sources,    ProjectorCommand.TestPattern,   typeof(FormatterPatternMLS),"Test Pattern",ParameterFlags.SetGet | ParameterFlags.Validate);
@@ -56,10 +56,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             parameters[ProjectorCommand.Freeze]               = new ParameterInfo(CommandCategory.Image,      ProjectorCommand.Freeze,        typeof(Boolean), "Freeze",                                        ParameterFlags.Get | ParameterFlags.Set);
 
             // Color
-            parameters[ProjectorCommand.GamutTable]           = new ParameterInfo(CommandCategory.Color,ProjectorCommand.GamutTable,typeof(GamutMLS),"Gamut",ParameterFlags.SetGet|ParameterFlags.Validate);
+            parameters[ProjectorCommand.Gamut]           = new ParameterInfo(CommandCategory.Color,ProjectorCommand.Gamut,typeof(GamutMLS),"Gamut",ParameterFlags.SetGet|ParameterFlags.Validate);
             parameters[ProjectorCommand.ColorSamplingFormat]  = new ParameterInfo(CommandCategory.Color,ProjectorCommand.ColorSamplingFormat,typeof(ColorSamplingFormat),"Color Sampling Format",ParameterFlags.SetGet|ParameterFlags.Validate);
             // The matrix is typed as a float array, so it is not limited by a min or max range.
-            parameters[ProjectorCommand.ColorMatrix]          = new ParameterInfo(CommandCategory.Color,ProjectorCommand.ColorMatrix,typeof(float[]),"Colorspace Matrix",ParameterFlags.SetGet|ParameterFlags.Validate);
+            parameters[ProjectorCommand.CSCMatrix]          = new ParameterInfo(CommandCategory.Color,ProjectorCommand.CSCMatrix,typeof(float[]),"Colorspace Matrix",ParameterFlags.SetGet|ParameterFlags.Validate);
             // Presets are filed under ColorSpace, not Color, so
             // GetParameters(CommandCategory.Color) does not return them.
             parameters[ProjectorCommand.ColorspacePresets]    = new ParameterInfo(CommandCategory.ColorSpace,ProjectorCommand.ColorspacePresets,typeof(CSCPresetMLS),"Colorspace Presets",ParameterFlags.SetGet|ParameterFlags.Validate);
@@ -71,10 +71,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             parameters[ProjectorCommand.BlueGain]             = new ParameterInfo(CommandCategory.Color,      ProjectorCommand.BlueGain,      typeof(Int32),  "Blue gain",    -50,    50,     0,          ParameterFlags.SetGet);
 
             // TCGD
-            parameters[ProjectorCommand.DeviceIPAddress]     = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.DeviceIPAddress, typeof (float[]), "TCGD1 Data", ParameterFlags.SetGet | ParameterFlags.Validate);
+            parameters[ProjectorCommand.TCGD1Data]     = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.TCGD1Data, typeof (float[]), "TCGD1 Data", ParameterFlags.SetGet | ParameterFlags.Validate);
             // DeviceIPAddress and DefaultGatewat are in the table, and both are float arrays in
             // the TCGD category.
-            parameters[ProjectorCommand.DefaultGatewat]      = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.DefaultGatewat,typeof(float[]),"MCGD data",ParameterFlags.SetGet|ParameterFlags.Validate);
+            parameters[ProjectorCommand.MCGDData]      = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.MCGDData,typeof(float[]),"MCGD data",ParameterFlags.SetGet|ParameterFlags.Validate);
 
             // Format
             parameters[ProjectorCommand.BlankingTop]          = new ParameterInfo(CommandCategory.Misc,ProjectorCommand.BlankingTop,typeof(Int32),"Top Blanking",0,500,0,ParameterFlags.SetGet|ParameterFlags.Validate);
@@ -83,50 +83,50 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             parameters[ProjectorCommand.BlankingLeft]         = new ParameterInfo(CommandCategory.Misc,ProjectorCommand.BlankingLeft,typeof(Int32),"Left Blanking",0,500,0,ParameterFlags.SetGet|ParameterFlags.Validate);
             parameters[ProjectorCommand.BlankingRight]        = new ParameterInfo(CommandCategory.Misc,ProjectorCommand.BlankingRight,typeof(Int32),"Right Blanking",0,500,0,ParameterFlags.SetGet|ParameterFlags.Validate);
             // Although the name starts with Get, this entry is flagged SetGet.
-            parameters[ProjectorCommand.GetBlankingCoords]    = new ParameterInfo(CommandCategory.Misc,ProjectorCommand.GetBlankingCoords,typeof(string),"Blanking Coords",ParameterFlags.SetGet|ParameterFlags.Validate);
+            parameters[ProjectorCommand.BlankingCoordinates]    = new ParameterInfo(CommandCategory.Misc,ProjectorCommand.BlankingCoordinates,typeof(string),"Blanking Coords",ParameterFlags.SetGet|ParameterFlags.Validate);
 
             // The scaler switch and its coordinate string share the Scaler category and are listed
             // together.
-            parameters[ProjectorCommand.EnableScaler]         = new ParameterInfo(CommandCategory.Scaler,ProjectorCommand.EnableScaler,typeof(bool),"Enable Scaler",ParameterFlags.SetGet|ParameterFlags.Validate);
-            parameters[ProjectorCommand.ScalerCoords]         = new ParameterInfo(CommandCategory.Scaler,ProjectorCommand.ScalerCoords,typeof(string),"Scaler Coords",ParameterFlags.SetGet|ParameterFlags.Validate);
+            parameters[ProjectorCommand.ScalerEnabled]         = new ParameterInfo(CommandCategory.Scaler,ProjectorCommand.ScalerEnabled,typeof(bool),"Enable Scaler",ParameterFlags.SetGet|ParameterFlags.Validate);
+            parameters[ProjectorCommand.ScalerCoordinates]         = new ParameterInfo(CommandCategory.Scaler,ProjectorCommand.ScalerCoordinates,typeof(string),"Scaler Coords",ParameterFlags.SetGet|ParameterFlags.Validate);
 
             // Laser power ranges from 0 to 100 with a default of 50.
-            parameters[ProjectorCommand.Power]                = new ParameterInfo(CommandCategory.Power,      ProjectorCommand.Power,         typeof(Int32),  "Laser power",  0,      100,    50,         ParameterFlags.SetGet | ParameterFlags.Validate);
+            parameters[ProjectorCommand.LaserPower]                = new ParameterInfo(CommandCategory.Power,      ProjectorCommand.LaserPower,         typeof(Int32),  "Laser power",  0,      100,    50,         ParameterFlags.SetGet | ParameterFlags.Validate);
 
 
             // Setup
-            parameters[ProjectorCommand.ProjectorOrientation] = new ParameterInfo(CommandCategory.Setup,ProjectorCommand.ProjectorOrientation,typeof(Orientation1),"Orientation",ParameterFlags.SetGet|ParameterFlags.Validate);
+            parameters[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.Setup,ProjectorCommand.Orientation,typeof(Orientation1),"Orientation",ParameterFlags.SetGet|ParameterFlags.Validate);
             // High altitude is the only Setup entry without the Validate flag.
             parameters[ProjectorCommand.HighAltitude]         = new ParameterInfo(CommandCategory.Setup,ProjectorCommand.HighAltitude,typeof(Boolean),"High Altitude",ParameterFlags.SetGet);
             parameters[ProjectorCommand.PictureMute]          = new ParameterInfo(CommandCategory.Setup,ProjectorCommand.PictureMute,typeof(Boolean),"Picture Mute",ParameterFlags.SetGet|ParameterFlags.Validate);
             // PowerStatus is a Boolean that can be both set and read.
-            parameters[ProjectorCommand.PowerStatus]          = new ParameterInfo(CommandCategory.Setup,ProjectorCommand.PowerStatus,typeof(Boolean),"Power status",ParameterFlags.SetGet|ParameterFlags.Validate);
+            parameters[ProjectorCommand.Power]          = new ParameterInfo(CommandCategory.Setup,ProjectorCommand.Power,typeof(Boolean),"Power status",ParameterFlags.SetGet|ParameterFlags.Validate);
 
             //3D
             parameters[ProjectorCommand.Enable3D]             = new ParameterInfo(CommandCategory.Enable3D,ProjectorCommand.Enable3D,typeof(Boolean),"Enables 3D",ParameterFlags.SetGet);
             // The 3D format, multiplier and dominance entries have no Validate flag, unlike the
             // sync entries below.
-            parameters[ProjectorCommand.__3DFormat]           = new ParameterInfo(CommandCategory.Enable3D,ProjectorCommand.__3DFormat,typeof(Format3DMLS),"3D Format",ParameterFlags.SetGet);
-            parameters[ProjectorCommand.FrameRateMultiplier]  = new ParameterInfo(CommandCategory.Enable3D,ProjectorCommand.FrameRateMultiplier,typeof(FrameMultiplier3D_1),"3D Frame rate multiplier",ParameterFlags.SetGet);
+            parameters[ProjectorCommand.Format3D]           = new ParameterInfo(CommandCategory.Enable3D,ProjectorCommand.Format3D,typeof(Format3DMLS),"3D Format",ParameterFlags.SetGet);
+            parameters[ProjectorCommand.FrameMultiplier3D]  = new ParameterInfo(CommandCategory.Enable3D,ProjectorCommand.FrameMultiplier3D,typeof(FrameMultiplier3D_1),"3D Frame rate multiplier",ParameterFlags.SetGet);
             parameters[ProjectorCommand.Dominance]            = new ParameterInfo(CommandCategory.Enable3D,ProjectorCommand.Dominance,typeof(Dominance3DMLS),"3D Dominance",ParameterFlags.SetGet);
-            parameters[ProjectorCommand.Dtime3d]              = new ParameterInfo(CommandCategory.Enable3D,ProjectorCommand.Dtime3d,typeof(DarkTime3DMLS),"3D Dark time",ParameterFlags.SetGet|ParameterFlags.Validate);
+            parameters[ProjectorCommand.DarkTime3D]              = new ParameterInfo(CommandCategory.Enable3D,ProjectorCommand.DarkTime3D,typeof(DarkTime3DMLS),"3D Dark time",ParameterFlags.SetGet|ParameterFlags.Validate);
             // Sync offset uses the range overload without a default: -1500 to 1500.
-            parameters[ProjectorCommand.SyncOffset3d]         = new ParameterInfo(CommandCategory.Enable3D,ProjectorCommand.SyncOffset3d,typeof(Int32),"3D sync offset",-1500,1500,ParameterFlags.SetGet|ParameterFlags.Validate);
+            parameters[ProjectorCommand.SynchOffset3D]         = new ParameterInfo(CommandCategory.Enable3D,ProjectorCommand.SynchOffset3D,typeof(Int32),"3D sync offset",-1500,1500,ParameterFlags.SetGet|ParameterFlags.Validate);
             // Lflag is labelled as sync in polarity and Rflag as sync out polarity, matching how
             // ProjectorBackupFile pairs them.
-            parameters[ProjectorCommand.Lflag]                = new ParameterInfo(CommandCategory.Enable3D,ProjectorCommand.Lflag,typeof(SyncPolarity3D),"3D Sync In Polarity",ParameterFlags.SetGet|ParameterFlags.Validate);
-            parameters[ProjectorCommand.Rflag]                = new ParameterInfo(CommandCategory.Enable3D,ProjectorCommand.Rflag,typeof(SyncPolarity3D),"3D Sync Out Polarity",ParameterFlags.SetGet|ParameterFlags.Validate);
+            parameters[ProjectorCommand.SyncInPolarity3D]                = new ParameterInfo(CommandCategory.Enable3D,ProjectorCommand.SyncInPolarity3D,typeof(SyncPolarity3D),"3D Sync In Polarity",ParameterFlags.SetGet|ParameterFlags.Validate);
+            parameters[ProjectorCommand.SyncOutPolarity3D]                = new ParameterInfo(CommandCategory.Enable3D,ProjectorCommand.SyncOutPolarity3D,typeof(SyncPolarity3D),"3D Sync Out Polarity",ParameterFlags.SetGet|ParameterFlags.Validate);
             // Both sync enables are Booleans flagged for validation.
-            parameters[ProjectorCommand.SyncInput]            = new ParameterInfo(CommandCategory.Enable3D,ProjectorCommand.SyncInput,typeof(Boolean),"3D Sync In Enable",ParameterFlags.SetGet|ParameterFlags.Validate);
-            parameters[ProjectorCommand.SyncOutput]           = new ParameterInfo(CommandCategory.Enable3D,ProjectorCommand.SyncOutput,typeof(Boolean),"3D Sync Out Enable",ParameterFlags.SetGet|ParameterFlags.Validate);
+            parameters[ProjectorCommand.SyncInEnabled3D]            = new ParameterInfo(CommandCategory.Enable3D,ProjectorCommand.SyncInEnabled3D,typeof(Boolean),"3D Sync In Enable",ParameterFlags.SetGet|ParameterFlags.Validate);
+            parameters[ProjectorCommand.SyncOutEnabled3D]           = new ParameterInfo(CommandCategory.Enable3D,ProjectorCommand.SyncOutEnabled3D,typeof(Boolean),"3D Sync Out Enable",ParameterFlags.SetGet|ParameterFlags.Validate);
 
             // On Screen Display
             parameters[ProjectorCommand.OSDMenuDisplay]          = new ParameterInfo(CommandCategory.OSD,ProjectorCommand.OSDMenuDisplay,typeof(Boolean),"OSD Enable",ParameterFlags.SetGet);
             // Menu position is read and written as an enum with no Validate flag.
-            parameters[ProjectorCommand.OSDMenuDisplayPosition]  = new ParameterInfo(CommandCategory.OSD,ProjectorCommand.OSDMenuDisplayPosition,typeof(OSDMenuPositionMLS),"OSD Menu Position",ParameterFlags.SetGet);
+            parameters[ProjectorCommand.OSDMenuPos]  = new ParameterInfo(CommandCategory.OSD,ProjectorCommand.OSDMenuPos,typeof(OSDMenuPositionMLS),"OSD Menu Position",ParameterFlags.SetGet);
             // The OSD timeout ranges from 0 to 120 and has no default argument.
-            parameters[ProjectorCommand.Timeout]                 = new ParameterInfo(CommandCategory.OSD,ProjectorCommand.Timeout,typeof(Int32),"OSD Timeout",0,120,ParameterFlags.SetGet);
-            parameters[ProjectorCommand.OSDMessageNotification]  = new ParameterInfo(CommandCategory.OSD,ProjectorCommand.OSDMessageNotification,typeof(Boolean),"OSD Notification",ParameterFlags.SetGet);
+            parameters[ProjectorCommand.OSDTimer]                 = new ParameterInfo(CommandCategory.OSD,ProjectorCommand.OSDTimer,typeof(Int32),"OSD Timeout",0,120,ParameterFlags.SetGet);
+            parameters[ProjectorCommand.OSDMessageBox]  = new ParameterInfo(CommandCategory.OSD,ProjectorCommand.OSDMessageBox,typeof(Boolean),"OSD Notification",ParameterFlags.SetGet);
             // The entry is typed Boolean but labelled as input source; the label comes from the
             // string, not the command.
             parameters[ProjectorCommand.EsaystartSettings]       = new ParameterInfo(CommandCategory.OSD,ProjectorCommand.EsaystartSettings,typeof(Boolean),"OSD Input Source",ParameterFlags.SetGet);
@@ -144,28 +144,28 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 
             // The labels shown to the user are the strings here and can differ from the command
             // names.
-            parameters[ProjectorCommand.VersionNumber]        = new ParameterInfo(CommandCategory.Version,ProjectorCommand.VersionNumber,typeof(string),"Firmware version",ParameterFlags.Get);
-            parameters[ProjectorCommand.CommandTable]         = new ParameterInfo(CommandCategory.Version,ProjectorCommand.CommandTable,typeof(string),"Factory ROM",ParameterFlags.Get);
+            parameters[ProjectorCommand.FirmwareVersion]        = new ParameterInfo(CommandCategory.Version,ProjectorCommand.FirmwareVersion,typeof(string),"Firmware version",ParameterFlags.Get);
+            parameters[ProjectorCommand.FactoryROMVersion]         = new ParameterInfo(CommandCategory.Version,ProjectorCommand.FactoryROMVersion,typeof(string),"Factory ROM",ParameterFlags.Get);
             // The router version is read-only text.
-            parameters[ProjectorCommand.RouterNum]         = new ParameterInfo(CommandCategory.Version,ProjectorCommand.RouterNum,typeof(string), "Router Version", ParameterFlags.Get);
+            parameters[ProjectorCommand.RouterVersion]         = new ParameterInfo(CommandCategory.Version,ProjectorCommand.RouterVersion,typeof(string), "Router Version", ParameterFlags.Get);
 
             // The video board entries have their own category and do not appear under Version.
-            parameters[ProjectorCommand.BoardId]              = new ParameterInfo(CommandCategory.VideoBoard,ProjectorCommand.BoardId,typeof(string),"Video Board Id",ParameterFlags.Get);
-            parameters[ProjectorCommand.MCUVersion]           = new ParameterInfo(CommandCategory.VideoBoard,ProjectorCommand.MCUVersion,typeof(string),"Video Software Version",ParameterFlags.Get);
+            parameters[ProjectorCommand.VideoBoardId]              = new ParameterInfo(CommandCategory.VideoBoard,ProjectorCommand.VideoBoardId,typeof(string),"Video Board Id",ParameterFlags.Get);
+            parameters[ProjectorCommand.VideoSoftwareVersion]           = new ParameterInfo(CommandCategory.VideoBoard,ProjectorCommand.VideoSoftwareVersion,typeof(string),"Video Software Version",ParameterFlags.Get);
 
             // All of these are read-only strings, including the temperatures, so no numeric range
             // applies.
-            parameters[ProjectorCommand.HardwareRev]          = new ParameterInfo(CommandCategory.Version,ProjectorCommand.HardwareRev,typeof(string),"Hardware",ParameterFlags.Get);
+            parameters[ProjectorCommand.BoardID]          = new ParameterInfo(CommandCategory.Version,ProjectorCommand.BoardID,typeof(string),"Hardware",ParameterFlags.Get);
             parameters[ProjectorCommand.LensType]             = new ParameterInfo(CommandCategory.Version,ProjectorCommand.LensType,typeof(string),"Lens Mount Version",ParameterFlags.Get);
-            parameters[ProjectorCommand.DMDTableVersion]      = new ParameterInfo(CommandCategory.Version,ProjectorCommand.DMDTableVersion,typeof(string),"Sequence Version",ParameterFlags.Get);
+            parameters[ProjectorCommand.SequenceVersion]      = new ParameterInfo(CommandCategory.Version,ProjectorCommand.SequenceVersion,typeof(string),"Sequence Version",ParameterFlags.Get);
             // Standby hours are reported as a string.
-            parameters[ProjectorCommand.StandbyTime]           = new ParameterInfo(CommandCategory.Version,ProjectorCommand.StandbyTime,typeof(string),"Standby Hours",ParameterFlags.Get);
+            parameters[ProjectorCommand.StandbyHours]           = new ParameterInfo(CommandCategory.Version,ProjectorCommand.StandbyHours,typeof(string),"Standby Hours",ParameterFlags.Get);
             // Interlock status is reported as a string.
-            parameters[ProjectorCommand.ESSState]              = new ParameterInfo(CommandCategory.Version,ProjectorCommand.ESSState,typeof(string),"Interlock Status",ParameterFlags.Get);
+            parameters[ProjectorCommand.InterlockStatus]              = new ParameterInfo(CommandCategory.Version,ProjectorCommand.InterlockStatus,typeof(string),"Interlock Status",ParameterFlags.Get);
             // The label given is power cycles, whatever the command name says.
-            parameters[ProjectorCommand.Menulanguage]         = new ParameterInfo(CommandCategory.Version,ProjectorCommand.Menulanguage,typeof(string),"Power Cycles",ParameterFlags.Get);
+            parameters[ProjectorCommand.PowerCycles]         = new ParameterInfo(CommandCategory.Version,ProjectorCommand.PowerCycles,typeof(string),"Power Cycles",ParameterFlags.Get);
             // Temperatures come back as text, not numbers.
-            parameters[ProjectorCommand.InletTemp]            = new ParameterInfo(CommandCategory.Version,ProjectorCommand.InletTemp,typeof(string),"InLet Temperature",ParameterFlags.Get);
+            parameters[ProjectorCommand.InLetTemp]            = new ParameterInfo(CommandCategory.Version,ProjectorCommand.InLetTemp,typeof(string),"InLet Temperature",ParameterFlags.Get);
             // The exhaust temperature is read-only.
             parameters[ProjectorCommand.ExhaustTemp]          = new ParameterInfo(CommandCategory.Version,ProjectorCommand.ExhaustTemp,typeof(string),"Exhaust Temperature",ParameterFlags.Get);
             // The DMD temperature is read-only.
@@ -174,7 +174,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             parameters[ProjectorCommand.ICPTemp]              = new ParameterInfo(CommandCategory.Version,ProjectorCommand.ICPTemp,typeof(string),"ICP Temp",ParameterFlags.Get);
 
             // InfraRed
-            parameters[ProjectorCommand.Security]             = new ParameterInfo(CommandCategory.InfraRed,ProjectorCommand.Security,typeof(Boolean),"Factory Protect",ParameterFlags.SetGet | ParameterFlags.Validate);
+            parameters[ProjectorCommand.FactoryProtect]             = new ParameterInfo(CommandCategory.InfraRed,ProjectorCommand.FactoryProtect,typeof(Boolean),"Factory Protect",ParameterFlags.SetGet | ParameterFlags.Validate);
 
             // The same dictionary instance is returned and cached, so any change a caller makes to
             // it is seen by every later caller.

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Dialogs;
 using System.Net.NetworkInformation;
 
 
@@ -36,78 +35,78 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
                 {
                     switch (param.Parameter)
                     {
-                        case ProjectorCommand.INPUT_SRC:
+                        case ProjectorCommand.Input:
                             _projector.InputSrc = (InputMLS)param.ValueEnum;
                             break;
-                        case ProjectorCommand.TEST_PATTERN:
+                        case ProjectorCommand.TestPattern:
                             _projector.TestPattern = (FormatterPatternMLS)param.ValueEnum;
                             break;
-                        case ProjectorCommand.MLS_COUNT:
+                        case ProjectorCommand.MLSNumber:
                             _projector.NumberOfMLS = (int)param.Value;
                             break;
-                        case ProjectorCommand.IMAGE_BRIGHTNESS:
+                        case ProjectorCommand.Brightness:
                             _projector.Brightness = (int)param.Value;
                             break;
-                        case ProjectorCommand.IMAGE_CONTRAST:
+                        case ProjectorCommand.Contrast:
                             _projector.Contrast = (int)param.Value;
                             break;
-                        case ProjectorCommand.IMAGE_GAMMA:
+                        case ProjectorCommand.Gamma:
                             _projector.Gamma = (int)param.Value;
                             break;
-                        case ProjectorCommand.IMAGE_FREEZE:
+                        case ProjectorCommand.Freeze:
                             _projector.Freeze = (bool)param.Value;
                             break;
-                        case ProjectorCommand.CSC_PRESETS:
+                        case ProjectorCommand.ColorspacePresets:
                             _projector.CSCPreset = (CSCPresetMLS)param.Value;
                             // Changing the preset updates the coefficient page to match.
                             UpdateCSPreset();
                             break;
-                        case ProjectorCommand.GAMUT_TABLE:
+                        case ProjectorCommand.Gamut:
                             _projector.GamutTable = (GamutMLS)param.ValueEnum;
                             // Selecting the prime gamut table stores the value locally, but it is
                             // not written to the projector and the clip mode is not re-read.
-                            changed = (_projector.GamutTable != GamutMLS.GAMUT_TABLE_PRIME);
+                            changed = (_projector.GamutTable != GamutMLS.Peak);
                             break;
-                        case ProjectorCommand.COLOR_SAMPLE_FORMAT:
+                        case ProjectorCommand.ColorSamplingFormat:
                             _projector.SamplingFormat = (ColorSamplingFormat)param.Value;
                             break;
-                        case ProjectorCommand.RED_GAIN:
+                        case ProjectorCommand.RedGain:
                             _projector.RedGain = (int)param.Value;
                             break;
-                        case ProjectorCommand.GREEN_GAIN:
+                        case ProjectorCommand.GreenGain:
                             _projector.GreenGain = (int)param.Value;
                             break;
-                        case ProjectorCommand.BLUE_GAIN:
+                        case ProjectorCommand.BlueGain:
                             _projector.BlueGain = (int)param.Value;
                             break;
-                        case ProjectorCommand.BLANKING_T:
+                        case ProjectorCommand.BlankingTop:
                             _projector.BlankingT = (int)param.Value;
                             break;
-                        case ProjectorCommand.BLANKING_B:
+                        case ProjectorCommand.BlankingBottom:
                             _projector.BlankingB = (int)param.Value;
                             break;
-                        case ProjectorCommand.BLANKING_L:
+                        case ProjectorCommand.BlankingLeft:
                             _projector.BlankingL = (int)param.Value;
                             break;
-                        case ProjectorCommand.BLANKING_R:
+                        case ProjectorCommand.BlankingRight:
                             _projector.BlankingR = (int)param.Value;
                             break;
-                        case ProjectorCommand.BLANKING_COORDS:
+                        case ProjectorCommand.BlankingCoordinates:
                             _projector.BlankingCoord = (String)param.Value;
                             break;
-                        case ProjectorCommand.SCALER_ENABLE:
+                        case ProjectorCommand.ScalerEnabled:
                             _projector.ScalarEnable = (bool)param.Value;
                             break;
-                        case ProjectorCommand.SCALER_COORDS:
+                        case ProjectorCommand.ScalerCoordinates:
                             _projector.ScalarCoord = (String)param.Value;
                             break;
-                        case ProjectorCommand.ENABLE_3D:
+                        case ProjectorCommand.Enable3D:
                             _projector.Enable3D = (bool)param.Value;
                             break;
                         case ProjectorCommand.FORMAT_3D:
                             _projector.Format3D = (Format3DMLS)param.ValueEnum;
                             break;
-                        case ProjectorCommand.FRAME_MULTIPLIER_3D:
+                        case ProjectorCommand.FrameMultiplier3D:
                             _projector.FrameMultiplier3D = (FrameMultiplier3D_1)param.Value;
                             break;
                         case ProjectorCommand.DOMINANCE_3D:
@@ -116,58 +115,58 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
                         case ProjectorCommand.DARK_TIME_3D:
                             _projector.DarkTime3D = (DarkTime3DMLS)param.ValueEnum;
                             break;
-                        case ProjectorCommand.SYNC_OFFSET_3D:
+                        case ProjectorCommand.SynchOffset3D:
                             _projector.SynchOffset3D = (int)param.Value;
                             break;
-                        case ProjectorCommand.SYNC_IN_POLARITY_3D:
+                        case ProjectorCommand.SyncInPolarity3D:
                             _projector.SyncInPolarity3D = (SyncPolarity3D)param.Value;
                             break;
-                        case ProjectorCommand.SYNC_OUT_POLARITY_3D:
+                        case ProjectorCommand.SyncOutPolarity3D:
                             _projector.SyncOutPolarity3D = (SyncPolarity3D)param.Value;
                             break;
-                        case ProjectorCommand.ENABLE_SYNC_IN_3D:
+                        case ProjectorCommand.SyncInEnabled3D:
                             _projector.SyncInEnable3D = (bool)param.Value;
                             break;
-                        case ProjectorCommand.ENABLE_SYNC_OUT_3D:
+                        case ProjectorCommand.SyncOutEnabled3D:
                             _projector.SyncOutEnable3D = (bool)param.Value;
                             break;
-                        case ProjectorCommand.LASER_POWER:
+                        case ProjectorCommand.LaserPower:
                             _projector.LaserPower = (int)param.Value;
                             break;
-                        case ProjectorCommand.OSD_ENABLE:
+                        case ProjectorCommand.OSDMenuDisplay:
                             _projector.OSDEnable = (bool)param.Value;
                             break;
-                        case ProjectorCommand.OSD_POSITION:
+                        case ProjectorCommand.OSDMenuPos:
                             _projector.OSDPosition = (OSDMenuPositionMLS)param.Value;
                             break;
-                        case ProjectorCommand.OSD_TIMEOUT:
+                        case ProjectorCommand.OSDTimer:
                             _projector.OSDTimeout =(int)param.Value;
                             break;
-                        case ProjectorCommand.OSD_NOTIFICATIONS:
+                        case ProjectorCommand.OSDMessageBox:
                             _projector.OSDNotifications = (bool)param.Value;
                             break;
-                        case ProjectorCommand.OSD_INPUT_SOURCE:
+                        case ProjectorCommand.EsaystartSettings:
                             _projector.OSDInputSource = (bool)param.Value;
                             break;
-                        case ProjectorCommand.OSD_ZOOM:
+                        case ProjectorCommand.DigtialZoomer:
                             _projector.OSDZoom = (bool)param.Value;
                             break;
-                        case ProjectorCommand.PROJECTOR_ORIENTATION:
+                        case ProjectorCommand.Orientation:
                             _projector.Orientation= (Orientation1)param.ValueEnum;
                             break;
-                        case ProjectorCommand.HIGH_ALTITUDE_MODE:
+                        case ProjectorCommand.HighAltitude:
                             _projector.HighAltitude= (bool)param.Value;
                             break;
-                        case ProjectorCommand.IR_ENABLE:
+                        case ProjectorCommand.IREnable:
                             _projector.IREnable = (bool)param.Value;
                             // The setup page layout depends on the IR enable state, so it is
                             // updated right after the change.
                             UpdateSetupTaskPaneUI();
                             break;
-                        case ProjectorCommand.IR_CODE:
+                        case ProjectorCommand.IRCode:
                             _projector.IRAddress = (int)param.Value;
                             break;
-                        case ProjectorCommand.BLANK:
+                        case ProjectorCommand.PicMute:
                             _projector.PicMute = (bool)param.Value;
                             break;
                         case ProjectorCommand.POWER:
@@ -178,7 +177,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
                             if (value != _projector.Power)
                                 _projector.Power = value;
                             break;
-                        case ProjectorCommand.PROJECTOR_NAME:
+                        case ProjectorCommand.ProjectorName:
                             _projector.ProjectorName= (String)param.Value;
                             break;
                         // A parameter with no case here is ignored: changed becomes false and no
@@ -195,7 +194,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 
                         // A gamut table change affects the clip mode, so it is read back after the
                         // write.
-                        if(param.Parameter == ProjectorCommand.GAMUT_TABLE)
+                        if(param.Parameter == ProjectorCommand.Gamut)
                         {
                             // re read the gamut clip mode
                             AsyncStateData asyncData = new AsyncStateData(CommandCategory.COLOR_MAX_CONFIGURATION, _selectedView, taskPaneColorMax);

@@ -454,7 +454,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramLanAmxControl.Indent2 = 0;
 		this.paramLanAmxControl.Location = new global::System.Drawing.Point(2, 210);
 		this.paramLanAmxControl.Name = "paramLanAmxControl";
-		this.paramLanAmxControl.Parameter = global::DRATEREX.Tools.ProjectorCommand.LAN_AMX;
+		this.paramLanAmxControl.Parameter = global::DRATEREX.Tools.ProjectorCommand.LanAmxControl;
 		this.paramLanAmxControl.Size = new global::System.Drawing.Size(282, 22);
 		this.paramLanAmxControl.TabIndex = 8;
 		this.paramLanAmxControl.ValueEnum = 0;
@@ -467,7 +467,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramLanMac.Location = new global::System.Drawing.Point(2, 182);
 		this.paramLanMac.MultiLineHeight = 21;
 		this.paramLanMac.Name = "paramLanMac";
-		this.paramLanMac.Parameter = global::DRATEREX.Tools.ProjectorCommand.LAN_MAC;
+		this.paramLanMac.Parameter = global::DRATEREX.Tools.ProjectorCommand.LanMac;
 		this.paramLanMac.ReadOnly = false;
 		this.paramLanMac.Size = new global::System.Drawing.Size(282, 28);
 		this.paramLanMac.TabIndex = 14;
@@ -483,7 +483,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramLanDNS.Location = new global::System.Drawing.Point(2, 154);
 		this.paramLanDNS.MultiLineHeight = 21;
 		this.paramLanDNS.Name = "paramLanDNS";
-		this.paramLanDNS.Parameter = global::DRATEREX.Tools.ProjectorCommand.LAN_DNS;
+		this.paramLanDNS.Parameter = global::DRATEREX.Tools.ProjectorCommand.LanDNS;
 		this.paramLanDNS.ReadOnly = false;
 		this.paramLanDNS.Size = new global::System.Drawing.Size(282, 28);
 		this.paramLanDNS.TabIndex = 13;
@@ -499,7 +499,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramLanGateway.Location = new global::System.Drawing.Point(2, 126);
 		this.paramLanGateway.MultiLineHeight = 21;
 		this.paramLanGateway.Name = "paramLanGateway";
-		this.paramLanGateway.Parameter = global::DRATEREX.Tools.ProjectorCommand.LAN_GATEWAY;
+		this.paramLanGateway.Parameter = global::DRATEREX.Tools.ProjectorCommand.LanGateway;
 		this.paramLanGateway.ReadOnly = false;
 		this.paramLanGateway.Size = new global::System.Drawing.Size(282, 28);
 		this.paramLanGateway.TabIndex = 12;
@@ -515,7 +515,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramLanSubnet.Location = new global::System.Drawing.Point(2, 94);
 		this.paramLanSubnet.MultiLineHeight = 21;
 		this.paramLanSubnet.Name = "paramLanSubnet";
-		this.paramLanSubnet.Parameter = global::DRATEREX.Tools.ProjectorCommand.LAN_SUBNET;
+		this.paramLanSubnet.Parameter = global::DRATEREX.Tools.ProjectorCommand.LanSubnet;
 		this.paramLanSubnet.ReadOnly = false;
 		this.paramLanSubnet.Size = new global::System.Drawing.Size(282, 32);
 		this.paramLanSubnet.TabIndex = 1;
@@ -530,7 +530,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramLanIP.Location = new global::System.Drawing.Point(2, 67);
 		this.paramLanIP.MultiLineHeight = 21;
 		this.paramLanIP.Name = "paramLanIP";
-		this.paramLanIP.Parameter = global::DRATEREX.Tools.ProjectorCommand.LAN_IP;
+		this.paramLanIP.Parameter = global::DRATEREX.Tools.ProjectorCommand.LanIP;
 		this.paramLanIP.ReadOnly = false;
 		this.paramLanIP.Size = new global::System.Drawing.Size(282, 27);
 		this.paramLanIP.TabIndex = 0;
@@ -544,7 +544,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramLanDHCP.Indent2 = 0;
 		this.paramLanDHCP.Location = new global::System.Drawing.Point(2, 41);
 		this.paramLanDHCP.Name = "paramLanDHCP";
-		this.paramLanDHCP.Parameter = global::DRATEREX.Tools.ProjectorCommand.LAN_DHCP;
+		this.paramLanDHCP.Parameter = global::DRATEREX.Tools.ProjectorCommand.LanDHCP;
 		this.paramLanDHCP.Size = new global::System.Drawing.Size(282, 26);
 		this.paramLanDHCP.TabIndex = 2;
 		this.paramLanDHCP.ValueEnum = 0;
@@ -591,7 +591,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramLaserSerial1.Location = new global::System.Drawing.Point(2, 201);
 		this.paramLaserSerial1.MultiLineHeight = 23;
 		this.paramLaserSerial1.Name = "paramLaserSerial1";
-		this.paramLaserSerial1.Parameter = global::DRATEREX.Tools.ProjectorCommand.LAMP_HOURS;
+		this.paramLaserSerial1.Parameter = global::DRATEREX.Tools.ProjectorCommand.LaserHours;
 		this.paramLaserSerial1.Size = new global::System.Drawing.Size(282, 32);
 		this.paramLaserSerial1.TabIndex = 17;
 		this.paramLaserSerial1.TabStop = false;
@@ -605,7 +605,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramLaserStrike1.Location = new global::System.Drawing.Point(2, 169);
 		this.paramLaserStrike1.MultiLineHeight = 23;
 		this.paramLaserStrike1.Name = "paramLaserStrike1";
-		this.paramLaserStrike1.Parameter = global::DRATEREX.Tools.ProjectorCommand.LAMP_STRIKE_COUNT1;
+		this.paramLaserStrike1.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp1Starts;
 		this.paramLaserStrike1.Size = new global::System.Drawing.Size(282, 32);
 		this.paramLaserStrike1.TabIndex = 16;
 		this.paramLaserStrike1.TabStop = false;
@@ -619,7 +619,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramLaserHours.Location = new global::System.Drawing.Point(2, 137);
 		this.paramLaserHours.MultiLineHeight = 23;
 		this.paramLaserHours.Name = "paramLaserHours";
-		this.paramLaserHours.Parameter = global::DRATEREX.Tools.ProjectorCommand.LAMP_HOURS;
+		this.paramLaserHours.Parameter = global::DRATEREX.Tools.ProjectorCommand.LaserHours;
 		this.paramLaserHours.Size = new global::System.Drawing.Size(282, 32);
 		this.paramLaserHours.TabIndex = 12;
 		this.paramLaserHours.TabStop = false;
@@ -649,7 +649,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramLaserPower.Location = new global::System.Drawing.Point(2, 76);
 		this.paramLaserPower.Name = "paramLaserPower";
 		this.paramLaserPower.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-		this.paramLaserPower.Parameter = global::DRATEREX.Tools.ProjectorCommand.LAMP_POWER;
+		this.paramLaserPower.Parameter = global::DRATEREX.Tools.ProjectorCommand.LampPower;
 		this.paramLaserPower.Size = new global::System.Drawing.Size(282, 35);
 		this.paramLaserPower.TabIndex = 1;
 		this.paramLaserPower.ValueEnum = 0;
@@ -662,7 +662,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramLaserMode.Indent3 = 248;
 		this.paramLaserMode.Location = new global::System.Drawing.Point(2, 41);
 		this.paramLaserMode.Name = "paramLaserMode";
-		this.paramLaserMode.Parameter = global::DRATEREX.Tools.ProjectorCommand.LAMP_MODE;
+		this.paramLaserMode.Parameter = global::DRATEREX.Tools.ProjectorCommand.LampMode;
 		this.paramLaserMode.Size = new global::System.Drawing.Size(282, 35);
 		this.paramLaserMode.TabIndex = 5;
 		this.paramLaserMode.ValueEnum = 0;
@@ -738,7 +738,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramColorWBBlue.Location = new global::System.Drawing.Point(0, 114);
 		this.paramColorWBBlue.Name = "paramColorWBBlue";
 		this.paramColorWBBlue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-		this.paramColorWBBlue.Parameter = global::DRATEREX.Tools.ProjectorCommand.COLOR_WB_BLUE;
+		this.paramColorWBBlue.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
 		this.paramColorWBBlue.Size = new global::System.Drawing.Size(282, 44);
 		this.paramColorWBBlue.TabIndex = 57;
 		this.paramColorWBBlue.ValueEnum = 0;
@@ -750,7 +750,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramColorWBGreen.Location = new global::System.Drawing.Point(0, 70);
 		this.paramColorWBGreen.Name = "paramColorWBGreen";
 		this.paramColorWBGreen.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-		this.paramColorWBGreen.Parameter = global::DRATEREX.Tools.ProjectorCommand.COLOR_WB_GREEN;
+		this.paramColorWBGreen.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
 		this.paramColorWBGreen.Size = new global::System.Drawing.Size(282, 44);
 		this.paramColorWBGreen.TabIndex = 56;
 		this.paramColorWBGreen.ValueEnum = 0;
@@ -762,7 +762,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramColorWBRed.Location = new global::System.Drawing.Point(0, 26);
 		this.paramColorWBRed.Name = "paramColorWBRed";
 		this.paramColorWBRed.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-		this.paramColorWBRed.Parameter = global::DRATEREX.Tools.ProjectorCommand.COLOR_WB_RED;
+		this.paramColorWBRed.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
 		this.paramColorWBRed.Size = new global::System.Drawing.Size(282, 44);
 		this.paramColorWBRed.TabIndex = 55;
 		this.paramColorWBRed.ValueEnum = 0;
@@ -787,7 +787,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramColorYellowGain.Location = new global::System.Drawing.Point(0, 114);
 		this.paramColorYellowGain.Name = "paramColorYellowGain";
 		this.paramColorYellowGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-		this.paramColorYellowGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.COLOR_YELLOW_GAIN;
+		this.paramColorYellowGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorYellowGain;
 		this.paramColorYellowGain.Size = new global::System.Drawing.Size(282, 44);
 		this.paramColorYellowGain.TabIndex = 57;
 		this.paramColorYellowGain.ValueEnum = 0;
@@ -799,7 +799,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramColorYellowSaturation.Location = new global::System.Drawing.Point(0, 70);
 		this.paramColorYellowSaturation.Name = "paramColorYellowSaturation";
 		this.paramColorYellowSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-		this.paramColorYellowSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.COLOR_YELLOW_SATURATION;
+		this.paramColorYellowSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorYellowSaturation;
 		this.paramColorYellowSaturation.Size = new global::System.Drawing.Size(282, 44);
 		this.paramColorYellowSaturation.TabIndex = 56;
 		this.paramColorYellowSaturation.ValueEnum = 0;
@@ -811,7 +811,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramColorYellowHue.Location = new global::System.Drawing.Point(0, 26);
 		this.paramColorYellowHue.Name = "paramColorYellowHue";
 		this.paramColorYellowHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-		this.paramColorYellowHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.COLOR_YELLOW_HUE;
+		this.paramColorYellowHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorYellowHue;
 		this.paramColorYellowHue.Size = new global::System.Drawing.Size(282, 44);
 		this.paramColorYellowHue.TabIndex = 55;
 		this.paramColorYellowHue.ValueEnum = 0;
@@ -836,7 +836,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramColorMagentaGain.Location = new global::System.Drawing.Point(0, 114);
 		this.paramColorMagentaGain.Name = "paramColorMagentaGain";
 		this.paramColorMagentaGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-		this.paramColorMagentaGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.CMS_MAG_GAIN;
+		this.paramColorMagentaGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorMagentaGain;
 		this.paramColorMagentaGain.Size = new global::System.Drawing.Size(282, 44);
 		this.paramColorMagentaGain.TabIndex = 57;
 		this.paramColorMagentaGain.ValueEnum = 0;
@@ -848,7 +848,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramColorMagentaSaturation.Location = new global::System.Drawing.Point(0, 70);
 		this.paramColorMagentaSaturation.Name = "paramColorMagentaSaturation";
 		this.paramColorMagentaSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-		this.paramColorMagentaSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.CMS_MAG_SATURATION;
+		this.paramColorMagentaSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorMagentaSaturation;
 		this.paramColorMagentaSaturation.Size = new global::System.Drawing.Size(282, 44);
 		this.paramColorMagentaSaturation.TabIndex = 56;
 		this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -860,7 +860,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramColorMagentaHue.Location = new global::System.Drawing.Point(0, 26);
 		this.paramColorMagentaHue.Name = "paramColorMagentaHue";
 		this.paramColorMagentaHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-		this.paramColorMagentaHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.CMS_MAG_HUE;
+		this.paramColorMagentaHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorMagentaHue;
 		this.paramColorMagentaHue.Size = new global::System.Drawing.Size(282, 44);
 		this.paramColorMagentaHue.TabIndex = 55;
 		this.paramColorMagentaHue.ValueEnum = 0;
@@ -885,7 +885,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramColorCyanGain.Location = new global::System.Drawing.Point(0, 114);
 		this.paramColorCyanGain.Name = "paramColorCyanGain";
 		this.paramColorCyanGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-		this.paramColorCyanGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.COLOR_CYAN_GAIN;
+		this.paramColorCyanGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorCyanGain;
 		this.paramColorCyanGain.Size = new global::System.Drawing.Size(282, 44);
 		this.paramColorCyanGain.TabIndex = 57;
 		this.paramColorCyanGain.ValueEnum = 0;
@@ -897,7 +897,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramColorCyanSaturation.Location = new global::System.Drawing.Point(0, 70);
 		this.paramColorCyanSaturation.Name = "paramColorCyanSaturation";
 		this.paramColorCyanSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-		this.paramColorCyanSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.COLOR_CYAN_SATURATION;
+		this.paramColorCyanSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorCyanSaturation;
 		this.paramColorCyanSaturation.Size = new global::System.Drawing.Size(282, 44);
 		this.paramColorCyanSaturation.TabIndex = 56;
 		this.paramColorCyanSaturation.ValueEnum = 0;
@@ -909,7 +909,7 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramColorCyanHue.Location = new global::System.Drawing.Point(0, 26);
 		this.paramColorCyanHue.Name = "paramColorCyanHue";
 		this.paramColorCyanHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-		this.paramColorCyanHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.COLOR_CYAN_HUE;
+		this.paramColorCyanHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorCyanHue;
 		this.paramColorCyanHue.Size = new global::System.Drawing.Size(282, 44);
 		this.paramColorCyanHue.TabIndex = 55;
 		this.paramColorCyanHue.ValueEnum = 0;
@@ -934,6 +934,6 @@ public partial class TasksControl : global::System.Windows.Forms.UserControl, IT
 		this.paramColorBlueGain.Location = new global::System.Drawing.Point(0, 114);
 		this.paramColorBlueGain.Name = "paramColorBlueGain";
 		this.paramColorBlueGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-		this.paramColorBlueGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.CMS_BLUE_GAIN;
+		this.paramColorBlueGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorBlueGain;
 	}
 }

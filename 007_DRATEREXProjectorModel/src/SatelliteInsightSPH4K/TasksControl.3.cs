@@ -257,7 +257,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		}
 		private void buttonZoom_MouseUp(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.OpticsStop);
+			_projector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		/// <summary>
@@ -275,7 +275,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		}
 		private void buttonFocus_MouseUp(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.OpticsStop);
+			_projector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		#endregion
@@ -291,38 +291,38 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		/// </summary>
 		private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.GotoPXMem, _appSettings.LensMoveSpeed);
+			_projector.SendCommand(ProjectorCommand.LensRight, _appSettings.LensMoveSpeed);
 		}
 		private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.GotoNXMem, _appSettings.LensMoveSpeed);
+			_projector.SendCommand(ProjectorCommand.LensLeft, _appSettings.LensMoveSpeed);
 		}
 		private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.GotoPYMem, _appSettings.LensMoveSpeed);
+			_projector.SendCommand(ProjectorCommand.LensUp, _appSettings.LensMoveSpeed);
 		}
 		private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.GotoNYMem, _appSettings.LensMoveSpeed);
+			_projector.SendCommand(ProjectorCommand.LensDown, _appSettings.LensMoveSpeed);
 		}
 		/// <summary>
 		/// One shared MouseUp stops every lens direction.
 		/// </summary>
 		private void buttonLens_MouseUp(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.OpticsStop);
+			_projector.SendCommand(ProjectorCommand.LensStop);
 		}
 		private void buttonLensSave_Click(object sender, EventArgs e)
 		{
 			// The cast drops any fractional part of the numeric box, so a value of 3.7 gives slot
 			// 3.
 			int slotnumber = (int)nudLensMemory.Value;
-			_projector.SendCommand(ProjectorCommand.SaveLensMem, slotnumber);
+			_projector.SendCommand(ProjectorCommand.LensSave, slotnumber);
 		}
 		private void buttonLensRecall_Click(object sender, EventArgs e)
 		{
 			int slotnumber = (int)nudLensMemory.Value;
-			_projector.SendCommand(ProjectorCommand.GotoLensMem, slotnumber);
+			_projector.SendCommand(ProjectorCommand.LensRecall, slotnumber);
 		}
 
 		/// <summary>
@@ -335,7 +335,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		}
 		private void buttonLensMoveStop_Click(object sender, EventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.OpticsStop);
+			_projector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		/// <summary>
@@ -343,29 +343,29 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		/// </summary>
 		private void buttonNudgeLeft_Click(object sender, EventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensNudgeLeft, _appSettings.LensNudgeSize);
+			_projector.SendCommand(ProjectorCommand.NudgeLeft, _appSettings.LensNudgeSize);
 		}
 
 		private void buttonNudgeRight_Click(object sender, EventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensNudgeRight, _appSettings.LensNudgeSize);
+			_projector.SendCommand(ProjectorCommand.NudgeRight, _appSettings.LensNudgeSize);
 		}
 
 		private void buttonNudgeUp_Click(object sender, EventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensNudgeUp, _appSettings.LensNudgeSize);
+			_projector.SendCommand(ProjectorCommand.NudgeUp, _appSettings.LensNudgeSize);
 		}
 
 		private void buttonNudgeDown_Click(object sender, EventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.LensNudgeDown, _appSettings.LensNudgeSize);
+			_projector.SendCommand(ProjectorCommand.NudgeDown, _appSettings.LensNudgeSize);
 		}
 
 		#endregion
 
 		private void buttonInputReSync_Clicked(object sender, EventArgs e)
 		{
-			this.ExecuteCommand(ProjectorCommand.InputResync);
+			this.ExecuteCommand(ProjectorCommand.INPUT_RESYNC);
 		}
 
 		private void buttonInputPrev_Click(object sender, EventArgs e)
@@ -413,7 +413,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 				// panes stay usable.
 				if (_selectedcategory == CommandCategory.Color)
 					this.panelGroupContainer.SelectedPanel.Enabled = false;
-				_projector.BeginSendCommand(ProjectorCommand.MCGDFactoryReset,
+				_projector.BeginSendCommand(ProjectorCommand.MCGDFactory,
 					true,
 					false);
 			}
@@ -429,20 +429,20 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		{
 			switch (_projector.CSCPreset)
 			{
-				case CSCPresetMLS.UserDefined:
+				case CSCPresetMLS.user:
 					tableLayoutCSCMatrix.Enabled = false;
 					buttonApplyCSC.Enabled = false;
 					break;
-				case CSCPresetMLS.Auto:
+				case CSCPresetMLS.auto:
 					tableLayoutCSCMatrix.Enabled = true;
 					buttonApplyCSC.Enabled = true;
 					break;
-				case CSCPresetMLS.Std709_240:
+				case CSCPresetMLS.yuvhd:
 					this.LoadCSPreset(CSCPresetHelper.CSPreset1);
 					tableLayoutCSCMatrix.Enabled = false;
 					buttonApplyCSC.Enabled = false;
 					break;
-				case CSCPresetMLS.Std170m_240:
+				case CSCPresetMLS.yuvsd:
 					this.LoadCSPreset(CSCPresetHelper.CSPreset3);
 					tableLayoutCSCMatrix.Enabled = false;
 					buttonApplyCSC.Enabled = false;
@@ -494,7 +494,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 			_projector.CSCMatrix[10] = (float)nudCSCb.Value;
 			_projector.CSCMatrix[11] = (float)nudCSCr.Value;
 
-			_projector.BeginWriteParameter(ProjectorCommand.CSCCustomMatrix);
+			_projector.BeginWriteParameter(ProjectorCommand.CSCMatrix);
 		}
 
 		#endregion

@@ -1314,7 +1314,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             this.paramControlFreeze.Indent2 = 0;
             this.paramControlFreeze.Location = new System.Drawing.Point(2, 35);
             this.paramControlFreeze.Name = "paramControlFreeze";
-            this.paramControlFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.ImageFreeze;
+            this.paramControlFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.Freeze;
             this.paramControlFreeze.Size = new System.Drawing.Size(282, 30);
             this.paramControlFreeze.TabIndex = 15;
             this.paramControlFreeze.ValueEnum = 0;

@@ -2,13 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.Forms.Taskpanes;
-using DRATEREX.Tools.Projector;
-using DRATEREX.Tools.ProjectorC3;
-using DRATEREX.Tools.ProjectorC5;
-using DRATEREX.Tools.ProjectorC5.Binary;
-using DRATEREX.Tools.ProjectorC5.Events;
-using DRATEREX.Tools.WinForms;
 
 namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 {
@@ -38,7 +31,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             0,
             0,
             0});
-            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SeaturationBlue;
+            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBlueSaturation;
             this.paramColorBlueSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueSaturation.TabIndex = 56;
             this.paramColorBlueSaturation.ValueEnum = 0;
@@ -99,7 +92,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             0,
             0,
             0});
-            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SeaturationGreen;
+            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorGreenSaturation;
             this.paramColorGreenSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenSaturation.TabIndex = 56;
             this.paramColorGreenSaturation.ValueEnum = 0;
@@ -160,7 +153,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             0,
             0,
             0});
-            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SeaturationRed;
+            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorRedSaturation;
             this.paramColorRedSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedSaturation.TabIndex = 56;
             this.paramColorRedSaturation.ValueEnum = 0;

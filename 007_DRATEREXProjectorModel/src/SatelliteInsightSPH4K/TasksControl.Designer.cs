@@ -587,7 +587,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             this.paramInfraredEnable.Indent2 = 0;
             this.paramInfraredEnable.Location = new System.Drawing.Point(2, 266);
             this.paramInfraredEnable.Name = "paramInfraredEnable";
-            this.paramInfraredEnable.Parameter = Tools.ProjectorCommand.InfraredEnable;
+            this.paramInfraredEnable.Parameter = Tools.ProjectorCommand.IREnable;
             this.paramInfraredEnable.Size = new System.Drawing.Size(282, 30);
             this.paramInfraredEnable.TabIndex = 36;
             this.paramInfraredEnable.ValueEnum = ((short)(0));
@@ -897,7 +897,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new System.Drawing.Point(2, 36);
             this.paramGamutTable.Name = "paramGamutTable";
-            this.paramGamutTable.Parameter = Tools.ProjectorCommand.GamutTable;
+            this.paramGamutTable.Parameter = Tools.ProjectorCommand.Gamut;
             this.paramGamutTable.Size = new System.Drawing.Size(282, 32);
             this.paramGamutTable.TabIndex = 29;
             this.paramGamutTable.ValueEnum = ((short)(0));
@@ -989,7 +989,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             0,
             0,
             0});
-            this.paramSliderTopMLSCount.Parameter = Tools.ProjectorCommand.AmionMlsCount;
+            this.paramSliderTopMLSCount.Parameter = Tools.ProjectorCommand.MLSNumber;
             this.paramSliderTopMLSCount.Size = new System.Drawing.Size(282, 57);
             this.paramSliderTopMLSCount.TabIndex = 42;
             this.paramSliderTopMLSCount.ValueEnum = ((short)(0));
@@ -1020,7 +1020,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 178);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = Tools.ProjectorCommand.GeneratedPattern;
+            this.paramTestPattern.Parameter = Tools.ProjectorCommand.TestPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(282, 52);
             this.paramTestPattern.TabIndex = 1;
             this.paramTestPattern.ValueEnum = ((short)(0));

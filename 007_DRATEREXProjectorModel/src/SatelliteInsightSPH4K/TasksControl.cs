@@ -10,7 +10,6 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 	/// <summary>
 	/// TaskControl to display projector parameters for the SatelliteInsight SPH4K4 projector.
 	/// </summary>
-	[ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 		/// <summary>
@@ -675,9 +674,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 			// Update projector with new lan settings
 			var commands = new ProjectorCommand[]
 			{
-				ProjectorCommand.LanSettingsValue,
-				ProjectorCommand.LanSettings,
-				ProjectorCommand.NetworkSetup
+				ProjectorCommand.LanIP,
+				ProjectorCommand.LanSubnet,
+				ProjectorCommand.LanDHCP
 			};
 			// All three commands go out in a single call and in this order. This happens only
 			// after the properties above have been assigned.
@@ -698,7 +697,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 			_projector.Tcgd1Data[5] = (float)nudTCGDBY1.Value;
 			_projector.Tcgd1Data[6] = (float)nudTCGDWX1.Value;
 			_projector.Tcgd1Data[7] = (float)nudTCGDWY1.Value;
-			_projector.BeginWriteParameter(ProjectorCommand.TCGD_1);
+			_projector.BeginWriteParameter(ProjectorCommand.TCGD1Data);
 		}
 
 		private void btnSendTCGD2_Click(object sender, EventArgs e)
@@ -722,7 +721,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 			_projector.McgdData[5] = (float)nudMCGDBY.Value;
 			_projector.McgdData[6] = (float)nudMCGDWX.Value;
 			_projector.McgdData[7] = (float)nudMCGDWY.Value;
-			_projector.BeginWriteParameter(ProjectorCommand.MCGD_11Bit);
+			_projector.BeginWriteParameter(ProjectorCommand.MCGDData);
 		}
 
 		private void buttonResetDefaults_Clicked(object sender, EventArgs e)
@@ -748,7 +747,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 
 		private void buttonIdentify_Clicked(object sender, EventArgs e)
 		{
-			_projector.BeginSendCommand(ProjectorCommand.Identify, true, false);
+			_projector.BeginSendCommand(ProjectorCommand.Indentify, true, false);
 		}
 
 		private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)

@@ -34,7 +34,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
         public InputMLS360 Input { get; set; }
         public FormatterPatternMLS TestPattern { get; set; } = FormatterPatternMLS.Off;
         public int NumberOfMLS { get; set; } = 1;
-        public Orientation1 Orientation { get; set; } = Orientation1.FrontDesk;
+        public Orientation1 Orientation { get; set; } = Orientation1.FrontDesktop;
         public int Brightness { get; set; }
         public int Contrast { get; set; }
         public int Gamma { get; set; } = 10;
@@ -43,7 +43,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
         public float[] McgdData { get; protected set; } = new float[MCGD_TABLE_SIZE];
         public float[] Tcgd1Data { get; protected set; } = new float[TCGD_TABLE_SIZE];
         public float[] Tcgd2Data { get; protected set; } = new float[TCGD_TABLE_SIZE];
-        public GamutMLS4k GamutTable { get; set; } = GamutMLS4k.GamutNATIVE;
+        public GamutMLS4k GamutTable { get; set; } = GamutMLS4k.Peak;
         public ColorSamplingFormat SamplingFormat { get; set; }
         public CSCPresetMLS CSCPreset { get; set; }
         public float[] CSCMatrix { get; set; } = new float[CSC_TABLE_SIZE];
@@ -64,7 +64,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
         public SyncPolarity3D SyncInPolarity3D { get; set; }
         public Dominance3DMLS Dominance3D { get; set; } = Dominance3DMLS.Left;
         public Format3DMLS Format3D { get; set; } = Format3DMLS.Auto;
-        public DarkTime3DMLS DarkTime3D { get; set; } = DarkTime3DMLS.t0;
+        public DarkTime3DMLS DarkTime3D { get; set; } = DarkTime3DMLS.t0ms;
         /// <summary>
         /// Hides the base Power so that every set, including one coming from a device reply or from
         /// GetStatusSettings, also calls UpdateStatus.
@@ -150,14 +150,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
         public Projector() : base()
         {
             // Perform common initialization...
-            InitModel(ModelType.MLS);
+            InitModel(ModelType.SatelliteInsightSPH4KMV);
         }
 
         public Projector(ProjectorInformation information)
             : base(information)
         {
             // Perform common initialization...
-            InitModel(ModelType.MLS);
+            InitModel(ModelType.SatelliteInsightSPH4KMV);
         }
 
         /// <summary>
@@ -225,10 +225,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             switch (parameter)
             {
                 case GroupOrientation.DesktopFront:
-                    Orientation = Orientation1.FrontDesk;
+                    Orientation = Orientation1.FrontDesktop;
                     break;
                 case GroupOrientation.DesktopRear:
-                    Orientation = Orientation1.RearDesk;
+                    Orientation = Orientation1.RearDesktop;
                     break;
                 case GroupOrientation.CeilingFront:
                     Orientation = Orientation1.FrontCeiling;
@@ -248,9 +248,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             switch (parameter)
             {
                 case GroupOrientation.DesktopFront:
-                    return (int)Orientation1.FrontDesk;
+                    return (int)Orientation1.FrontDesktop;
                 case GroupOrientation.DesktopRear:
-                    return (int)Orientation1.RearDesk;
+                    return (int)Orientation1.RearDesktop;
                 case GroupOrientation.CeilingFront:
                     return (int)Orientation1.FrontCeiling;
                 case GroupOrientation.CeilingRear:
@@ -326,19 +326,19 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             switch (parameter)
             {
                 case GroupColorTemp.C3200K:
-                    GamutTable = GamutMLS4k.Gamut3200K;
+                    GamutTable = GamutMLS4k.C3200K;
                     break;
                 case GroupColorTemp.C5400K:
-                    GamutTable = GamutMLS4k.Gamut5400K;
+                    GamutTable = GamutMLS4k.C5400K;
                     break;
                 case GroupColorTemp.C6500K:
-                    GamutTable = GamutMLS4k.Gamut6500K;
+                    GamutTable = GamutMLS4k.C6500K;
                     break;
                 case GroupColorTemp.C8000K:
-                    GamutTable = GamutMLS4k.Gamut8000K;
+                    GamutTable = GamutMLS4k.C8000K;
                     break;
                 case GroupColorTemp.C9000K:
-                    GamutTable = GamutMLS4k.Gamut9000K;
+                    GamutTable = GamutMLS4k.C9000K;
                     break;
             }
 
@@ -349,15 +349,15 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             switch (parameter)
             {
                 case GroupColorTemp.C3200K:
-                    return (int)GamutMLS4k.Gamut3200K;
+                    return (int)GamutMLS4k.C3200K;
                 case GroupColorTemp.C5400K:
-                    return (int)GamutMLS4k.Gamut5400K;
+                    return (int)GamutMLS4k.C5400K;
                 case GroupColorTemp.C6500K:
-                    return (int)GamutMLS4k.Gamut6500K;
+                    return (int)GamutMLS4k.C6500K;
                 case GroupColorTemp.C8000K:
-                    return (int)GamutMLS4k.Gamut8000K;
+                    return (int)GamutMLS4k.C8000K;
                 case GroupColorTemp.C9000K:
-                    return (int)GamutMLS4k.Gamut9000K;
+                    return (int)GamutMLS4k.C9000K;
             }
             return -1;
         }
@@ -370,28 +370,28 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             switch (parameter)
             {
                 case GroupGamut.Peak:
-                    GamutTable = GamutMLS4k.GamutPEAK;
+                    GamutTable = GamutMLS4k.Peak;
                     break;
                 case GroupGamut.C3200K:
-                    GamutTable = GamutMLS4k.Gamut3200K;
+                    GamutTable = GamutMLS4k.C3200K;
                     break;
                 case GroupGamut.C5400K:
-                    GamutTable = GamutMLS4k.Gamut5400K;
+                    GamutTable = GamutMLS4k.C5400K;
                     break;
                 case GroupGamut.C6500K:
-                    GamutTable = GamutMLS4k.Gamut6500K;
+                    GamutTable = GamutMLS4k.C6500K;
                     break;
                 case GroupGamut.C8000K:
-                    GamutTable = GamutMLS4k.Gamut8000K;
+                    GamutTable = GamutMLS4k.C8000K;
                     break;
                 case GroupGamut.C9000K:
-                    GamutTable = GamutMLS4k.Gamut9000K;
+                    GamutTable = GamutMLS4k.C9000K;
                     break;
                 case GroupGamut.REC601:
-                    GamutTable = GamutMLS4k.GamutREC601;
+                    GamutTable = GamutMLS4k.Rec601;
                     break;
                 case GroupGamut.REC709:
-                    GamutTable = GamutMLS4k.GamutREC709;
+                    GamutTable = GamutMLS4k.Rec709;
                     break;
 
                 // Values not found:
@@ -419,19 +419,19 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             switch (parameter)
             {
                 case GroupGamut.C3200K:
-                    return (int)GamutMLS4k.Gamut3200K;
+                    return (int)GamutMLS4k.C3200K;
                 case GroupGamut.C5400K:
-                    return (int)GamutMLS4k.Gamut5400K;
+                    return (int)GamutMLS4k.C5400K;
                 case GroupGamut.C6500K:
-                    return (int)GamutMLS4k.Gamut6500K;
+                    return (int)GamutMLS4k.C6500K;
                 case GroupGamut.C8000K:
-                    return (int)GamutMLS4k.Gamut8000K;
+                    return (int)GamutMLS4k.C8000K;
                 case GroupGamut.C9000K:
-                    return (int)GamutMLS4k.Gamut9000K;
+                    return (int)GamutMLS4k.C9000K;
                 case GroupGamut.REC601:
-                    return (int)GamutMLS4k.GamutREC601;
+                    return (int)GamutMLS4k.Rec601;
                 case GroupGamut.REC709:
-                    return (int)GamutMLS4k.GamutREC709;
+                    return (int)GamutMLS4k.Rec709;
                 case GroupGamut.C5500K:
                     break;
                 case GroupGamut.C7500K:
@@ -454,16 +454,16 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                     Format3D = Format3DMLS.Auto;
                     break;
                 case GroupFormat3D.FramePack:
-                    Format3D = Format3DMLS.FramePack;
+                    Format3D = Format3DMLS.fpack;
                     break;
                 case GroupFormat3D.Sequential:
                     Format3D = Format3DMLS.Sequential;
                     break;
                 case GroupFormat3D.SideBySide:
-                    Format3D = Format3DMLS.SideBySide;
+                    Format3D = Format3DMLS.sbs;
                     break;
                 case GroupFormat3D.TopAndBottom:
-                    Format3D = Format3DMLS.TopAndBottom;
+                    Format3D = Format3DMLS.tab;
                     break;
             }
         }
@@ -475,13 +475,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case GroupFormat3D.Auto: 
                     return (int)Format3DMLS.Auto;
                 case GroupFormat3D.FramePack: 
-                    return (int)Format3DMLS.FramePack;
+                    return (int)Format3DMLS.fpack;
                 case GroupFormat3D.Sequential: 
                     return (int)Format3DMLS.Sequential;
                 case GroupFormat3D.SideBySide: 
-                    return (int)Format3DMLS.SideBySide;
+                    return (int)Format3DMLS.sbs;
                 case GroupFormat3D.TopAndBottom: 
-                    return (int)Format3DMLS.TopAndBottom;
+                    return (int)Format3DMLS.tab;
             }
             return -1;
         }
@@ -521,13 +521,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             switch (parameter)
             {
                 case GroupDarkTime3D.t0µs: 
-                    DarkTime3D = DarkTime3DMLS.t0;
+                    DarkTime3D = DarkTime3DMLS.t0ms;
                     break;
                 case GroupDarkTime3D.t1000µs:
-                    DarkTime3D = DarkTime3DMLS.t1000;
+                    DarkTime3D = DarkTime3DMLS.t1000ms;
                     break;
                 case GroupDarkTime3D.t1500µs:
-                    DarkTime3D = DarkTime3DMLS.t1500;
+                    DarkTime3D = DarkTime3DMLS.t1500ms;
                     break;
             }
         }
@@ -537,11 +537,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             switch (parameter)
             {
                 case GroupDarkTime3D.t0µs:
-                    return (int)DarkTime3DMLS.t0;
+                    return (int)DarkTime3DMLS.t0ms;
                 case GroupDarkTime3D.t1000µs:
-                    return (int)DarkTime3DMLS.t1000;
+                    return (int)DarkTime3DMLS.t1000ms;
                 case GroupDarkTime3D.t1500µs:
-                    return (int)DarkTime3DMLS.t1500;
+                    return (int)DarkTime3DMLS.t1500ms;
             }
             return -1;
         }
@@ -588,13 +588,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.Source:
                     this.Input = (InputMLS360)dat.GetEnum(typeof(InputMLS360));
                     break;
-                case ProjectorCommand.NumSplit:
+                case ProjectorCommand.NumberOfMLS:
                     this.NumberOfMLS = (int)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Length:
+                case ProjectorCommand.Brightness:
                     this.Brightness = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Width:
+                case ProjectorCommand.Contrast:
                     this.Contrast = dat.GetIntegerValue();
                     break;
                 // Fills the existing array in place with up to COLTGT_TABLE_SIZE (6) values, so
@@ -614,7 +614,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.ColorTarget4:
                     dat.GetIntegerValues(ColorTarget4, COLTGT_TABLE_SIZE);
                     break;
-                case ProjectorCommand.GammaIndex:
+                case ProjectorCommand.Gamma:
                     Gamma = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.Hue:
@@ -641,13 +641,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.BlueGain:
                     this.BlueGain = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ScaleEnable:
+                case ProjectorCommand.ScalerEnabled:
                     this.ScalerEnabled = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.ScaleAspect:
+                case ProjectorCommand.ScalerCoordinates:
                     this.ScalerCoord = dat.GetStringValue();
                     break;
-                case ProjectorCommand.Blanking:
+                case ProjectorCommand.BlankingCoordinates:
                     this.BlankingCoord = dat.GetStringValue();
                     break;
                 case ProjectorCommand.Enable3D:
@@ -669,10 +669,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.SyncOffset3D:
                     SynchOffset3D = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SyncOutEnable3D:
+                case ProjectorCommand.SyncOutEnabled3D:
                     SyncOutEnable3D = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.SyncInEnable3D:
+                case ProjectorCommand.SyncInEnabled3D:
                     SyncInEnable3D = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.SyncOutPolarity3D:
@@ -708,25 +708,25 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.FactoryProtect:
                     this.FactoryProtect = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.FileVersion:
+                case ProjectorCommand.SoftwareVersion:
                     this.SoftwareVer = dat.GetStringValue();
                     break;
                 case ProjectorCommand.BoardID:
                     this.BoardID = dat.GetStringValue();
                     break;
-                case ProjectorCommand.FirmwareVer:
+                case ProjectorCommand.FirmwareVersion:
                     this.FirmwareVer = dat.GetStringValue();
                     break;
-                case ProjectorCommand.FactoryROM:
+                case ProjectorCommand.FactoryROMVersion:
                     this.FactoryROM = dat.GetStringValue();
                     break;
-                case ProjectorCommand.RouterVer:
+                case ProjectorCommand.RouterVersion:
                     this.RouterVer = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LensVer:
+                case ProjectorCommand.LensVersion:
                     this.LensVer = dat.GetStringValue();
                     break;
-                case ProjectorCommand.SeqsVer:
+                case ProjectorCommand.SequenceVersion:
                     this.SeqsVer = dat.GetStringValue();
                     break;
                 case ProjectorCommand.StandbyHours:
@@ -738,13 +738,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.PowerCycles:
                     this.PowerCycles = dat.GetStringValue();
                     break;
-                case ProjectorCommand.InletTemp:
+                case ProjectorCommand.InLetTemp:
                     this.InletTemp = dat.GetStringValue();
                     break;
                 case ProjectorCommand.ExhaustTemp:
                     this.ExhaustTemp = dat.GetStringValue();
                     break;
-                case ProjectorCommand.DmdTemp:
+                case ProjectorCommand.DMDTemp:
                     this.DmdTemp = dat.GetStringValue();
                     break;
                 case ProjectorCommand.ProjectorName:
@@ -753,15 +753,15 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.FormatterPattern:
                     this.TestPattern = (FormatterPatternMLS)dat.GetEnum(typeof(FormatterPatternMLS));
                     break;
-                case ProjectorCommand.MainAPeakSdr:
+                case ProjectorCommand.Gamut:
                     this.GamutTable = (GamutMLS4k)dat.GetEnum(typeof(GamutMLS4k));
                     break;
                 // SamplingFormat is the only enum parsed with true as the second argument of
-                // GetEnumValue, and it is passed to SetValue as the enum itself.
-                case ProjectorCommand.SamplingFormat:
+                // GetEnumValue, and it is sent back as its name via ToString.
+                case ProjectorCommand.ColorSamplingFormat:
                     SamplingFormat = (ColorSamplingFormat)dat.GetEnumValue(typeof(ColorSamplingFormat), true);
                     break;
-                case ProjectorCommand.CSCPreset:
+                case ProjectorCommand.ColorspacePresets:
                     CSCPreset = (CSCPresetMLS) dat.GetEnumValue(typeof(CSCPresetMLS), false);
                     break;
                 // Copies at most CSC_TABLE_SIZE (12) values, so extra values are dropped and a
@@ -772,7 +772,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                     break;
                 // At most MCGD_TABLE_SIZE (8) values are kept; a shorter list overwrites only the
                 // leading entries.
-                case ProjectorCommand.GammaSdr:
+                case ProjectorCommand.MCGDData:
                     Single[] mcgd = dat.GetFloatValues(',');
                     Array.Copy(mcgd, this.McgdData, Math.Min(mcgd.Length, MCGD_TABLE_SIZE));
                     break;
@@ -781,7 +781,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 // device's. Example: received [..., a6, a7, ..., a12, a13] is stored as [..., a12,
                 // a13, ..., a6, a7]. A shorter reply is copied unswapped, filling only the leading
                 // slots and leaving the rest as they were.
-                case ProjectorCommand.TableWriteEnable:  // 0,0.937,0,0.157,0,0,0,0,1,0.031,1.031,0
+                case ProjectorCommand.TCGD1Data:  // 0,0.937,0,0.157,0,0,0,0,1,0.031,1.031,0
                     Single[] tcgd1 = dat.GetFloatValues(',');  // Need to reorder values.
                     if (tcgd1.Length == TCGD_TABLE_SIZE)
                     {
@@ -796,7 +796,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 // Same 6,7 to 12,13 swap as the write-enable table, applied only to a full
                 // 14-value reply; shorter replies are copied unswapped into the start of
                 // Tcgd2Data.
-                case ProjectorCommand.TableReadEnable:  // 0,0.937,0,0.157,0,0,0,0,1,0.031,1.031,0
+                case ProjectorCommand.TCGD2Data:  // 0,0.937,0,0.157,0,0,0,0,1,0.031,1.031,0
                     Single[] tcgd2 = dat.GetFloatValues(',');  // Need to reorder values.
                     if (tcgd2.Length == TCGD_TABLE_SIZE)
                     {
@@ -808,7 +808,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                     }
                     Array.Copy(tcgd2, this.Tcgd2Data, Math.Min(tcgd2.Length, TCGD_TABLE_SIZE));
                     break;
-                case ProjectorCommand.Identification:
+                case ProjectorCommand.Indentify:
                     Identify = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.Freeze:
@@ -836,10 +836,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.ArrayVSet:
                     this.ArrayVSet = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ScurvePower:
+                case ProjectorCommand.SCurvePower:
                     this.ScurvePower = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EnableBlanking:
+                case ProjectorCommand.BlankingEnable:
                     this.EnableBlanking = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.BlankingT:
@@ -854,7 +854,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.BlankingR:
                     this.BlankingR = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.OSDMenuMLS:
+                case ProjectorCommand.OSDMenuPos:
                     this.OSDMenuPosition = (OSDMenuPositionMLS)dat.GetEnum(typeof(OSDMenuPositionMLS));
                     break;
                 case ProjectorCommand.Compensation:
@@ -863,23 +863,23 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.Conditioning:
                     this.Conditioning = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.NetworkDHCP: 
+                case ProjectorCommand.LanDHCP: 
                     this.LanDHCP = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.NetworkAddr:
+                case ProjectorCommand.LanIP:
                     this.LanIP = dat.GetStringValue();
                     break;
-                case ProjectorCommand.NetworkMask:
+                case ProjectorCommand.LanSubnet:
                     this.LanSubnet = dat.GetStringValue();
                     break;
                 // The reply to this command is stored as the video software version and raises its
                 // event. Subscribers are notified after the value has changed.
-                case ProjectorCommand.OperatingTimeFilteredVideo:
+                case ProjectorCommand.VideoSoftwareVersion:
                     this.VideoSoftwareVersion = dat.GetStringValue();
                     VideoSoftwareVersionChanged?.Invoke();
                     break;
                 // Stored as the video board id; subscribers are notified after the assignment.
-                case ProjectorCommand.OperatingTimeRouter:  // ICP60 Rev D (2B)
+                case ProjectorCommand.VideoBoardId:  // ICP60 Rev D (2B)
                     this.VideoBoardId = dat.GetStringValue();
                     VideoBoardIdChanged?.Invoke();
                     break;
@@ -916,16 +916,16 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.FormatterPattern:
                     packet.SetValue((int)TestPattern);
                     break;
-                case ProjectorCommand.NumSplit:
+                case ProjectorCommand.NumberOfMLS:
                     packet.SetValue(NumberOfMLS);
                     break;
-                case ProjectorCommand.Length:
+                case ProjectorCommand.Brightness:
                     packet.SetValue(Brightness);
                     break;
-                case ProjectorCommand.Width:
+                case ProjectorCommand.Contrast:
                     packet.SetValue(Contrast);
                     break;
-                case ProjectorCommand.GammaIndex:
+                case ProjectorCommand.Gamma:
                     packet.SetValue(Gamma);
                     break;
                 case ProjectorCommand.Hue:
@@ -973,13 +973,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.ColorSensorType:
                     packet.SetValue(ColorSensorType);
                     break;
-                case ProjectorCommand.ScaleEnable:
+                case ProjectorCommand.ScalerEnabled:
                     packet.SetValue(ScalerEnabled);
                     break;
-                case ProjectorCommand.ScaleAspect:
+                case ProjectorCommand.ScalerCoordinates:
                     packet.SetValue(ScalerCoord);
                     break;
-                case ProjectorCommand.Blanking:
+                case ProjectorCommand.BlankingCoordinates:
                     packet.SetValue(BlankingCoord);
                     break;
                 case ProjectorCommand.Enable3D:
@@ -997,10 +997,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.SyncOffset3D:
                     packet.SetValue(SynchOffset3D);
                     break;
-                case ProjectorCommand.SyncOutEnable3D:
+                case ProjectorCommand.SyncOutEnabled3D:
                     packet.SetValue(SyncOutEnable3D);
                     break;
-                case ProjectorCommand.SyncInEnable3D:
+                case ProjectorCommand.SyncInEnabled3D:
                     packet.SetValue(SyncInEnable3D);
                     break;
                 case ProjectorCommand.SyncOutPolarity3D:
@@ -1037,13 +1037,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.FactoryProtect:
                     packet.SetValueTF(FactoryProtect);
                     break;
-                case ProjectorCommand.MainAPeakSdr:
+                case ProjectorCommand.Gamut:
                     packet.SetValue((int)GamutTable);
                     break;
-                case ProjectorCommand.SamplingFormat:
-                    packet.SetValue(SamplingFormat);
+                case ProjectorCommand.ColorSamplingFormat:
+                    packet.SetValue(SamplingFormat.ToString());
                     break;
-                case ProjectorCommand.CSCPreset:
+                case ProjectorCommand.ColorspacePresets:
                     packet.SetValue(CSCPreset.ToString());
                     break;
                 // The first nine coefficients go out with four decimals and the last three are
@@ -1057,7 +1057,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                     break;
                 // Reads indexes 0 to 7, which relies on McgdData keeping exactly MCGD_TABLE_SIZE
                 // entries.
-                case ProjectorCommand.GammaSdr:
+                case ProjectorCommand.MCGDData:
                     formatStr = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         McgdData[0], McgdData[1], McgdData[2], McgdData[3], McgdData[4], McgdData[5], McgdData[6], McgdData[7]);
                     packet.SetValue(formatStr);
@@ -1065,14 +1065,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 // Only the first 8 of the 14 stored values are sent back, and they are the
                 // reordered ones, so slots 6 and 7 hold what arrived at 12 and 13. Changing the
                 // swap changes what is written back to the device.
-                case ProjectorCommand.TableWriteEnable:
+                case ProjectorCommand.TCGD1Data:
                     formatStr = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         Tcgd1Data[0], Tcgd1Data[1], Tcgd1Data[2], Tcgd1Data[3], Tcgd1Data[4], Tcgd1Data[5], Tcgd1Data[6], Tcgd1Data[7]);
                     packet.SetValue(formatStr);
                     break;
                 // Sends the first 8 of 14 stored values, in the reordered layout produced when the
                 // reply was parsed.
-                case ProjectorCommand.TableReadEnable:
+                case ProjectorCommand.TCGD2Data:
                     formatStr = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         Tcgd2Data[0], Tcgd2Data[1], Tcgd2Data[2], Tcgd2Data[3], Tcgd2Data[4], Tcgd2Data[5], Tcgd2Data[6], Tcgd2Data[7]);
                     packet.SetValue(formatStr);
@@ -1095,10 +1095,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.ArrayVSet:
                     packet.SetValue(ArrayVSet);
                     break;
-                case ProjectorCommand.ScurvePower:
+                case ProjectorCommand.SCurvePower:
                     packet.SetValue(ScurvePower);
                     break;
-                case ProjectorCommand.EnableBlanking:
+                case ProjectorCommand.BlankingEnable:
                     packet.SetValue(EnableBlanking);
                     break;
                 case ProjectorCommand.BlankingT:
@@ -1113,7 +1113,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.BlankingR:
                     packet.SetValue(BlankingR);
                     break;
-                case ProjectorCommand.OSDMenuMLS: 
+                case ProjectorCommand.OSDMenuPos: 
                     packet.SetValue((int)OSDMenuPosition);
                     break;
                 case ProjectorCommand.Compensation:
@@ -1122,52 +1122,52 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.Conditioning:
                     packet.SetValue(Conditioning);
                     break;
-                case ProjectorCommand.NetworkDHCP: 
+                case ProjectorCommand.LanDHCP: 
                     packet.SetValue(LanDHCP);
                     break;
-                case ProjectorCommand.NetworkAddr: 
+                case ProjectorCommand.LanIP: 
                     packet.SetValue(LanIP);
                     break;
-                case ProjectorCommand.NetworkMask: 
+                case ProjectorCommand.LanSubnet: 
                     packet.SetValue(LanSubnet);
                     break;
                 case ProjectorCommand.ProjectorName:
                     packet.SetValue(ProjectorName); ;
                     break;
-                case ProjectorCommand.ProjectorModelName:
+                case ProjectorCommand.ModelName:
                     packet.SetValue(ModelName);
                     break;
                 case ProjectorCommand.SerialNumber:
                     packet.SetValue(SerialNo);
                     break;
-                case ProjectorCommand.FileVersion:
+                case ProjectorCommand.SoftwareVersion:
                     packet.SetValue(SoftwareVer);
                     break;
-                case ProjectorCommand.FirmwareVer:
+                case ProjectorCommand.FirmwareVersion:
                     packet.SetValue(FirmwareVer);
                     break;
-                case ProjectorCommand.FactoryROM:
+                case ProjectorCommand.FactoryROMVersion:
                     packet.SetValue(FactoryROM);
                     break;
-                case ProjectorCommand.RouterVer:
+                case ProjectorCommand.RouterVersion:
                     packet.SetValue(RouterVer);
                     break;
                 // Returns the video board id, not an operating time, matching what SetCommandValue
                 // stores for this command.
-                case ProjectorCommand.OperatingTimeRouter:  // ICP60 Rev D (2B)
+                case ProjectorCommand.VideoBoardId:  // ICP60 Rev D (2B)
                     packet.SetValue(VideoBoardId);
                     break;
                 // Returns the video software version, matching the mapping in SetCommandValue.
-                case ProjectorCommand.OperatingTimeFilteredVideo:  // DEV30.00(1)+
+                case ProjectorCommand.VideoSoftwareVersion:  // DEV30.00(1)+
                     packet.SetValue(VideoSoftwareVersion);
                     break;
                 case ProjectorCommand.BoardID:
                     packet.SetValue(BoardID);
                     break;
-                case ProjectorCommand.LensVer:
+                case ProjectorCommand.LensVersion:
                     packet.SetValue(LensVer);
                     break;
-                case ProjectorCommand.SeqsVer:
+                case ProjectorCommand.SequenceVersion:
                     packet.SetValue(SeqsVer);
                     break;
                 case ProjectorCommand.StandbyHours:
@@ -1179,13 +1179,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.PowerCycles:
                     packet.SetValue(PowerCycles);
                     break;
-                case ProjectorCommand.InletTemp:
+                case ProjectorCommand.InLetTemp:
                     packet.SetValue(InletTemp);
                     break;
                 case ProjectorCommand.ExhaustTemp:
                     packet.SetValue(ExhaustTemp);
                     break;
-                case ProjectorCommand.DmdTemp:
+                case ProjectorCommand.DMDTemp:
                     packet.SetValue(DmdTemp);
                     break;
                 // A command with no mapping fails here. Outside virtual mode it asserts in debug
@@ -1243,8 +1243,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case CommandCategory.VideoBoard:
                     list = new List<ProjectorCommand>(
                         new ProjectorCommand[] { 
-                            ProjectorCommand.OperatingTimeFilteredVideo,
-                            ProjectorCommand.OperatingTimeRouter
+                            ProjectorCommand.VideoSoftwareVersion,
+                            ProjectorCommand.VideoBoardId
                         });
                     break;
                 default:

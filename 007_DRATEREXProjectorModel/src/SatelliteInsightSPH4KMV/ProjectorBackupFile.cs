@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Xml;
 
 using DRATEREX.Tools;
-using DRATEREX.Projector.Control;
 using DRATEREX.Projector;
 
 namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
@@ -46,22 +45,22 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			// The LampPower command holds this model's laser power.
 			WriteParameter(writer, ProjectorCommand.LampPower, projector.LaserPower);
 			WriteParameter(writer, ProjectorCommand.IREnable, projector.IREnable);
-			WriteParameter(writer, ProjectorCommand.OSDMenuPosition, projector.OSDMenuPosition);
+			WriteParameter(writer, ProjectorCommand.OSDMenuPos, projector.OSDMenuPosition);
 
             // 3D settings are written only for 3D projectors. ReadSettings uses the same test, so
             // a 3D projector's file carries six more entries.
             if (projector.Is3DProjector)
 			{
 				WriteParameter(writer, ProjectorCommand.DarkTime, projector.DarkTime3D);
-				WriteParameter(writer, ProjectorCommand.SynchronizationOffset, projector.SynchOffset3D);
-				WriteParameter(writer, ProjectorCommand.SyncOutputEnable, projector.SyncOutEnable3D);
-				WriteParameter(writer, ProjectorCommand.SyncOutputPolarity, projector.SyncOutPolarity3D);
-				WriteParameter(writer, ProjectorCommand.SyncInputEnable, projector.SyncInEnable3D);
-				WriteParameter(writer, ProjectorCommand.SyncInputPolarity, projector.SyncInPolarity3D);
+				WriteParameter(writer, ProjectorCommand.SyncOffset3D, projector.SynchOffset3D);
+				WriteParameter(writer, ProjectorCommand.SyncOutEnabled3D, projector.SyncOutEnable3D);
+				WriteParameter(writer, ProjectorCommand.SyncOutPolarity3D, projector.SyncOutPolarity3D);
+				WriteParameter(writer, ProjectorCommand.SyncInEnabled3D, projector.SyncInEnable3D);
+				WriteParameter(writer, ProjectorCommand.SyncInPolarity3D, projector.SyncInPolarity3D);
 			}
 
 			WriteParameter(writer, ProjectorCommand.Gamma, projector.Gamma);
-			WriteParameter(writer, ProjectorCommand.ScurvePower, projector.ScurvePower);
+			WriteParameter(writer, ProjectorCommand.SCurvePower, projector.ScurvePower);
 			WriteParameter(writer, ProjectorCommand.Segmentation, projector.Segmentation);
 			WriteParameter(writer, ProjectorCommand.ArrayHeight, projector.ArrayHeight);
 			WriteParameter(writer, ProjectorCommand.ArrayWidth, projector.ArrayWidth);
@@ -98,22 +97,22 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 
 			projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.LampPower);
             projector.IREnable = ReadBoolParameter(reader, ProjectorCommand.IREnable);
-			projector.OSDMenuPosition = (OSDMenuPositionMLS) ReadEnumParameter(reader, ProjectorCommand.OSDMenuPosition, typeof(OSDMenuPositionMLS));
+			projector.OSDMenuPosition = (OSDMenuPositionMLS) ReadEnumParameter(reader, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPositionMLS));
 
             // This must be the same test WriteSettings uses. Otherwise the 3D entries and the
             // entries after them would not line up.
             if (projector.Is3DProjector)
 			{
 				projector.DarkTime3D = (DarkTime3DMLS) ReadEnumParameter(reader, ProjectorCommand.DarkTime, typeof(DarkTime3DMLS));
-				projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SynchronizationOffset);
-				projector.SyncOutEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncOutputEnable);
-				projector.SyncOutPolarity3D = (SyncPolarity3D) ReadEnumParameter(reader, ProjectorCommand.SyncOutputPolarity, typeof(SyncPolarity3D));
-				projector.SyncInEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncInputEnable);
-				projector.SyncInPolarity3D = (SyncPolarity3D) ReadEnumParameter(reader, ProjectorCommand.SyncInputPolarity, typeof(SyncPolarity3D));
+				projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SyncOffset3D);
+				projector.SyncOutEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncOutEnabled3D);
+				projector.SyncOutPolarity3D = (SyncPolarity3D) ReadEnumParameter(reader, ProjectorCommand.SyncOutPolarity3D, typeof(SyncPolarity3D));
+				projector.SyncInEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncInEnabled3D);
+				projector.SyncInPolarity3D = (SyncPolarity3D) ReadEnumParameter(reader, ProjectorCommand.SyncInPolarity3D, typeof(SyncPolarity3D));
 			}
 
 			projector.Gamma = ReadIntParameter(reader, ProjectorCommand.Gamma);
-			projector.ScurvePower = ReadIntParameter(reader, ProjectorCommand.ScurvePower);
+			projector.ScurvePower = ReadIntParameter(reader, ProjectorCommand.SCurvePower);
 			projector.Segmentation = ReadBoolParameter(reader, ProjectorCommand.Segmentation);
 			projector.ArrayHeight = ReadIntParameter(reader, ProjectorCommand.ArrayHeight);
 			projector.ArrayWidth = ReadIntParameter(reader, ProjectorCommand.ArrayWidth);

@@ -31,7 +31,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 
 			// Source(s)
 			parameters[ProjectorCommand.Source] = new ParameterInfo(CommandCategory.Source, ProjectorCommand.Source, typeof(InputMLS360), "Input source", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
-			parameters[ProjectorCommand.InternalPattern] = new ParameterInfo(CommandCategory.Source, ProjectorCommand.InternalPattern, typeof(FormatterPatternMLS), "Test Pattern", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
+			parameters[ProjectorCommand.FormatterPattern] = new ParameterInfo(CommandCategory.Source, ProjectorCommand.FormatterPattern, typeof(FormatterPatternMLS), "Test Pattern", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
 			// For int entries the two numbers after the label are the lower and upper limits. Here
 			// the count runs from 1 to 4.
 			parameters[ProjectorCommand.NumberOfMLS] = new ParameterInfo(CommandCategory.Source, ProjectorCommand.NumberOfMLS, typeof(int), "Number of MLS", 1, 4, ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
@@ -60,38 +60,38 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 
 			parameters[ProjectorCommand.Gamut] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.Gamut, typeof(GamutMLS4k), "Gamut", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
 			parameters[ProjectorCommand.ColorSamplingFormat] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorSamplingFormat, typeof(ColorSamplingFormat), "Color Sampling Format", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
-			parameters[ProjectorCommand.ColorspaceMatrix] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorspaceMatrix, typeof(float[]), "Colorspace Matrix", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
+			parameters[ProjectorCommand.CSCMatrix] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.CSCMatrix, typeof(float[]), "Colorspace Matrix", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
 			parameters[ProjectorCommand.ColorspacePresets] = new ParameterInfo(CommandCategory.ColorPreset, ProjectorCommand.ColorspacePresets, typeof(CSCPresetMLS), "Colorspace Presets", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
 
 			// Balance
-			parameters[ProjectorCommand.RGain] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.RGain, typeof(int), "Red gain", -50, 50, 0, ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
-			parameters[ProjectorCommand.RLift] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.RLift, typeof(int), "Red lift", -50, 50, 0, ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
-			parameters[ProjectorCommand.BGain] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.BGain, typeof(int), "Blue gain", -50, 50, 0, ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
-			parameters[ProjectorCommand.BLift] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.BLift, typeof(int), "Blue lift", -50, 50, 0, ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
-			parameters[ProjectorCommand.GGain] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.GGain, typeof(int), "Green gain", -50, 50, 0, ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
-			parameters[ProjectorCommand.GLift] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.GLift, typeof(int), "Green lift", -50, 50, 0, ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
+			parameters[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.RedGain, typeof(int), "Red gain", -50, 50, 0, ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
+			parameters[ProjectorCommand.RedLift] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.RedLift, typeof(int), "Red lift", -50, 50, 0, ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
+			parameters[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.BlueGain, typeof(int), "Blue gain", -50, 50, 0, ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
+			parameters[ProjectorCommand.BlueLift] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.BlueLift, typeof(int), "Blue lift", -50, 50, 0, ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
+			parameters[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.GreenGain, typeof(int), "Green gain", -50, 50, 0, ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
+			parameters[ProjectorCommand.GreenLift] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.GreenLift, typeof(int), "Green lift", -50, 50, 0, ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
 
 			// Projection screen aspectratio
-			parameters[ProjectorCommand.EnableScaler] = new ParameterInfo(CommandCategory.Screen, ProjectorCommand.EnableScaler, typeof(bool), "Enable Scaler", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
+			parameters[ProjectorCommand.ScalerEnabled] = new ParameterInfo(CommandCategory.Screen, ProjectorCommand.ScalerEnabled, typeof(bool), "Enable Scaler", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
 			// The scaler coordinates are held as a single string, so no limits apply.
-			parameters[ProjectorCommand.ScalerCoords] = new ParameterInfo(CommandCategory.Screen, ProjectorCommand.ScalerCoords, typeof(string), "Scaler Coords", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
+			parameters[ProjectorCommand.ScalerCoordinates] = new ParameterInfo(CommandCategory.Screen, ProjectorCommand.ScalerCoordinates, typeof(string), "Scaler Coords", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
 
 			// 3D
 			parameters[ProjectorCommand.Enable3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.Enable3D, typeof(bool), "Enables 3D", ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
 			parameters[ProjectorCommand.Format3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.Format3D, typeof(Format3DMLS), "3D Format", ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
-			parameters[ProjectorCommand.FrameRateMultiplier] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.FrameRateMultiplier, typeof(FrameMultiplier3D), "3D Frame rate multiplier", ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
+			parameters[ProjectorCommand.FrameMultiplier3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.FrameMultiplier3D, typeof(FrameMultiplier3D), "3D Frame rate multiplier", ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
 			// DarkTime and the sync entries below use ReadWrite, not ReadWriteOnline. These are
 			// the 3D settings the backup file saves.
 			parameters[ProjectorCommand.DarkTime] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.DarkTime, typeof(DarkTime3DMLS), "3D Dark time", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
 			parameters[ProjectorCommand.Dominance] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.Dominance, typeof(Dominance3DMLS), "3D Dominance", ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
 			// The sync offset may run from -5000 to 5000.
-			parameters[ProjectorCommand.SynchronizationOffset] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SynchronizationOffset, typeof(int), "3D sync offset", -5000, 5000, ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
+			parameters[ProjectorCommand.SyncOffset3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncOffset3D, typeof(int), "3D sync offset", -5000, 5000, ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
 			// This bool entry is given the limits 0 and 1, the same as the sync input enable
 			// below.
-			parameters[ProjectorCommand.SyncOutputEnable] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncOutputEnable, typeof(bool), "3D Sync Out Enable", 0, 1, ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
-			parameters[ProjectorCommand.SyncOutputPolarity] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncOutputPolarity, typeof(SyncPolarity3D), "3D Sync Out Polarity", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
-			parameters[ProjectorCommand.SyncInputEnable] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncInputEnable, typeof(bool), "3D Sync In Enable", 0, 1, ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
-			parameters[ProjectorCommand.SyncInputPolarity] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncInputPolarity, typeof(SyncPolarity3D), "3D Sync In Polarity", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
+			parameters[ProjectorCommand.SyncOutEnabled3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncOutEnabled3D, typeof(bool), "3D Sync Out Enable", 0, 1, ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
+			parameters[ProjectorCommand.SyncOutPolarity3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncOutPolarity3D, typeof(SyncPolarity3D), "3D Sync Out Polarity", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
+			parameters[ProjectorCommand.SyncInEnabled3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncInEnabled3D, typeof(bool), "3D Sync In Enable", 0, 1, ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
+			parameters[ProjectorCommand.SyncInPolarity3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncInPolarity3D, typeof(SyncPolarity3D), "3D Sync In Polarity", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
 
 			// These float arrays have no limits or length in the table. The backup file saves and
 			// restores all three.
@@ -100,7 +100,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			parameters[ProjectorCommand.MCGDData] = new ParameterInfo(CommandCategory.Wobulator, ProjectorCommand.MCGDData, typeof(float[]), "MCGD data", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
 
 			// Dithering
-			parameters[ProjectorCommand.ScurvePower] = new ParameterInfo(CommandCategory.Dithering, ProjectorCommand.ScurvePower, typeof(int), "S-Curve Power", 10, 25, 10, ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
+			parameters[ProjectorCommand.SCurvePower] = new ParameterInfo(CommandCategory.Dithering, ProjectorCommand.SCurvePower, typeof(int), "S-Curve Power", 10, 25, 10, ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
 			parameters[ProjectorCommand.Segmentation] = new ParameterInfo(CommandCategory.Dithering, ProjectorCommand.Segmentation, typeof(bool), "Segmentation", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
 			// Array height and width run from 1 to 4. The H and V positions below run from 0 to 3,
 			// so each position is one below the largest size; for example, 4 gives a highest
@@ -114,10 +114,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			parameters[ProjectorCommand.FactoryProtect] = new ParameterInfo(CommandCategory.Factory, ProjectorCommand.FactoryProtect, typeof(bool), "Factory Protect", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
 
 			// Blanking
-			parameters[ProjectorCommand.BlankingCoords] = new ParameterInfo(CommandCategory.Blank, ProjectorCommand.BlankingCoords, typeof(string), "Blanking Coords", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
+			parameters[ProjectorCommand.BlankingCoordinates] = new ParameterInfo(CommandCategory.Blank, ProjectorCommand.BlankingCoordinates, typeof(string), "Blanking Coords", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
 
 			// Menu 
-			parameters[ProjectorCommand.OSDMenuPosition] = new ParameterInfo(CommandCategory.Menu, ProjectorCommand.OSDMenuPosition, typeof(OSDMenuPositionMLS), "OSD Menu Position", ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
+			parameters[ProjectorCommand.OSDMenuPos] = new ParameterInfo(CommandCategory.Menu, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPositionMLS), "OSD Menu Position", ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
 
 			// Installation parameters
             parameters[ProjectorCommand.LampPower] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.LampPower, typeof(int), "Laser power", 0, 100, 50, ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
@@ -129,7 +129,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			parameters[ProjectorCommand.ShutterState] = new ParameterInfo(CommandCategory.Advanced, ProjectorCommand.ShutterState, typeof(bool), "Shutter state", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
 			// Power status is flagged WriteToFile, so any caller filtering on that flag will get
 			// it.
-			parameters[ProjectorCommand.PowerStatus] = new ParameterInfo(CommandCategory.Advanced, ProjectorCommand.PowerStatus, typeof(bool), "Power status", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
+			parameters[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.Advanced, ProjectorCommand.Power, typeof(bool), "Power status", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
 
 			// Status information
 			parameters[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.ReadOnly);
@@ -137,19 +137,19 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			parameters[ProjectorCommand.RouterVersion] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.RouterVersion, typeof(string), "Router version", ParameterFlags.ReadOnly);
 			// Board ID is the only status entry typed int. The others are strings, so their values
 			// are shown as received.
-			parameters[ProjectorCommand.BoardId] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.BoardId, typeof(int), "Board ID", ParameterFlags.ReadOnly);
-			parameters[ProjectorCommand.FormatterSeqVersion] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.FormatterSeqVersion, typeof(string), "Formatter seq version", ParameterFlags.ReadOnly);
+			parameters[ProjectorCommand.BoardID] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.BoardID, typeof(int), "Board ID", ParameterFlags.ReadOnly);
+			parameters[ProjectorCommand.SequenceVersion] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.SequenceVersion, typeof(string), "Formatter seq version", ParameterFlags.ReadOnly);
 			parameters[ProjectorCommand.SerialNumber] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.SerialNumber, typeof(string), "Serial number", ParameterFlags.ReadOnly);
 			parameters[ProjectorCommand.SoftwareVersion] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.SoftwareVersion, typeof(string), "Software Version", ParameterFlags.ReadOnly);
-			parameters[ProjectorCommand.FactoryRomVersion] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.FactoryRomVersion, typeof(string), "Factory ROM version", ParameterFlags.ReadOnly);
+			parameters[ProjectorCommand.FactoryROMVersion] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.FactoryROMVersion, typeof(string), "Factory ROM version", ParameterFlags.ReadOnly);
 			parameters[ProjectorCommand.FirmwareVersion] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.FirmwareVersion, typeof(string), "Firmware Version", ParameterFlags.ReadOnly);
-			parameters[ProjectorCommand.StandByHours] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.StandByHours, typeof(string), "Standby Hours", ParameterFlags.ReadOnly);
+			parameters[ProjectorCommand.StandbyHours] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.StandbyHours, typeof(string), "Standby Hours", ParameterFlags.ReadOnly);
 			parameters[ProjectorCommand.InterlockStatus] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.InterlockStatus, typeof(string), "Interlock Status", ParameterFlags.ReadOnly);
 			parameters[ProjectorCommand.PowerCycles] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.PowerCycles, typeof(string), "Power Cycles", ParameterFlags.ReadOnly);
 			parameters[ProjectorCommand.DmdTemperature] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.DmdTemperature, typeof(string), "DMD temperature", ParameterFlags.ReadOnly);
             // The command is named IntakeTemperature but is labelled "Inlet temperature".
-            parameters[ProjectorCommand.IntakeTemperature] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.IntakeTemperature, typeof(string), "Inlet temperature", ParameterFlags.ReadOnly);
-			parameters[ProjectorCommand.ExhaustTemperature] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.ExhaustTemperature, typeof(string), "Exhaust temperature", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.InLetTemp] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.InLetTemp, typeof(string), "Inlet temperature", ParameterFlags.ReadOnly);
+			parameters[ProjectorCommand.ExhaustTemp] = new ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.ExhaustTemp, typeof(string), "Exhaust temperature", ParameterFlags.ReadOnly);
 
 			return parameters;
 		}

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using DRATEREX.Tools;
+using DRATEREX.Controls;
 
 namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 {
@@ -145,7 +146,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.headingColor.Size = new Size(282, 29);
 			this.headingColor.TabIndex = 35;
 			this.headingColor.TabStop = false;
-			this.headingColor.ValueEnum = (ParameterHeading.HeadingEnum)(0);
+			this.headingColor.ValueEnum = 0;
 			this.taskPaneColor.Controls.Add(this.groupColor);
 			this.taskPaneColor.Dock = DockStyle.Fill;
 			this.taskPaneColor.Location = new Point(0, 0);
@@ -186,7 +187,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramBlueDMD.Parameter = (DRATEREX.Tools.ProjectorCommand)(164);
 			this.paramBlueDMD.Size = new Size(282, 33);
 			this.paramBlueDMD.TabIndex = 8;
-			this.paramBlueDMD.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.paramBlueDMD.ValueEnum = 0;
 			this.paramBlueDMD.Visible = false;
 			this.paramGreenDMD.BackColor = Color.Transparent;
 			this.paramGreenDMD.Caption = "Green DMD";
@@ -198,7 +199,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramGreenDMD.Parameter = (DRATEREX.Tools.ProjectorCommand)(163);
 			this.paramGreenDMD.Size = new Size(282, 21);
 			this.paramGreenDMD.TabIndex = 7;
-			this.paramGreenDMD.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.paramGreenDMD.ValueEnum = 0;
 			this.paramGreenDMD.Visible = false;
 			this.paramRedDMD.BackColor = Color.Transparent;
 			this.paramRedDMD.Caption = "Red DMD";
@@ -210,7 +211,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramRedDMD.Parameter = (DRATEREX.Tools.ProjectorCommand)(162);
 			this.paramRedDMD.Size = new Size(282, 21);
 			this.paramRedDMD.TabIndex = 6;
-			this.paramRedDMD.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.paramRedDMD.ValueEnum = 0;
 			this.paramRedDMD.Visible = false;
 			this.headingRGBDMD.BackColor = Color.Transparent;
 			this.headingRGBDMD.Caption = "RGB DMD";
@@ -226,7 +227,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.headingRGBDMD.Size = new Size(282, 32);
 			this.headingRGBDMD.TabIndex = 11;
 			this.headingRGBDMD.TabStop = false;
-			this.headingRGBDMD.ValueEnum = (ParameterHeading.HeadingEnum)(0);
+			this.headingRGBDMD.ValueEnum = 0;
 			this.headingRGBDMD.Visible = false;
 			this.paramBlueGain.BackColor = Color.Transparent;
 			this.paramBlueGain.Caption = "Blue";
@@ -240,7 +241,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramBlueGain.Parameter = (DRATEREX.Tools.ProjectorCommand)(57);
 			this.paramBlueGain.Size = new Size(282, 47);
 			this.paramBlueGain.TabIndex = 5;
-			this.paramBlueGain.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.paramBlueGain.ValueEnum = 0;
 			this.paramGreenGain.BackColor = Color.Transparent;
 			this.paramGreenGain.Caption = "Green";
 			this.paramGreenGain.Dock = DockStyle.Top;
@@ -253,7 +254,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramGreenGain.Parameter = (DRATEREX.Tools.ProjectorCommand)(56);
 			this.paramGreenGain.Size = new Size(282, 37);
 			this.paramGreenGain.TabIndex = 4;
-			this.paramGreenGain.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.paramGreenGain.ValueEnum = 0;
 			this.paramRedGain.BackColor = Color.Transparent;
 			this.paramRedGain.Caption = "Red";
 			this.paramRedGain.Dock = DockStyle.Top;
@@ -266,7 +267,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramRedGain.Parameter = (DRATEREX.Tools.ProjectorCommand)(55);
 			this.paramRedGain.Size = new Size(282, 37);
 			this.paramRedGain.TabIndex = 3;
-			this.paramRedGain.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.paramRedGain.ValueEnum = 0;
 			this.headingRGBGain.BackColor = Color.Transparent;
 			this.headingRGBGain.Caption = "RGB Gain";
 			this.headingRGBGain.Dock = DockStyle.Top;
@@ -281,7 +282,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.headingRGBGain.Size = new Size(282, 32);
 			this.headingRGBGain.TabIndex = 6;
 			this.headingRGBGain.TabStop = false;
-			this.headingRGBGain.ValueEnum = (ParameterHeading.HeadingEnum)(0);
+			this.headingRGBGain.ValueEnum = 0;
 			this.paramBlueLift.BackColor = Color.Transparent;
 			this.paramBlueLift.Caption = "Blue";
 			this.paramBlueLift.Dock = DockStyle.Top;
@@ -294,7 +295,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramBlueLift.Parameter = (DRATEREX.Tools.ProjectorCommand)(54);
 			this.paramBlueLift.Size = new Size(282, 47);
 			this.paramBlueLift.TabIndex = 2;
-			this.paramBlueLift.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.paramBlueLift.ValueEnum = 0;
 			this.paramGreenLift.BackColor = Color.Transparent;
 			this.paramGreenLift.Caption = "Green";
 			this.paramGreenLift.Dock = DockStyle.Top;
@@ -307,7 +308,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramGreenLift.Parameter = (DRATEREX.Tools.ProjectorCommand)(53);
 			this.paramGreenLift.Size = new Size(282, 37);
 			this.paramGreenLift.TabIndex = 1;
-			this.paramGreenLift.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.paramGreenLift.ValueEnum = 0;
 			this.paramRedLift.BackColor = Color.Transparent;
 			this.paramRedLift.Caption = "Red";
 			this.paramRedLift.Dock = DockStyle.Top;
@@ -320,7 +321,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramRedLift.Parameter = (DRATEREX.Tools.ProjectorCommand)(52);
 			this.paramRedLift.Size = new Size(282, 37);
 			this.paramRedLift.TabIndex = 0;
-			this.paramRedLift.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.paramRedLift.ValueEnum = 0;
 			this.headingRGBLifts.BackColor = Color.Transparent;
 			this.headingRGBLifts.Caption = "RGB Lifts";
 			this.headingRGBLifts.Dock = DockStyle.Top;
@@ -335,7 +336,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.headingRGBLifts.Size = new Size(282, 32);
 			this.headingRGBLifts.TabIndex = 2;
 			this.headingRGBLifts.TabStop = false;
-			this.headingRGBLifts.ValueEnum = (ParameterHeading.HeadingEnum)(0);
+			this.headingRGBLifts.ValueEnum = 0;
 			this.linkColorCoeff.BackColor = Color.Transparent;
 			this.linkColorCoeff.Caption = "Color Space Coefficients";
 			this.linkColorCoeff.Dock = DockStyle.Top;
@@ -346,7 +347,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.linkColorCoeff.Name = "linkColorCoeff";
 			this.linkColorCoeff.Size = new Size(282, 37);
 			this.linkColorCoeff.TabIndex = 18;
-			this.linkColorCoeff.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.linkColorCoeff.ValueEnum = 0;
 			this.linkColorCoeff.Clicked += new EventHandler(this.linkColorCoeff_Clicked);
 			this.linkColorColorMax.BackColor = Color.Transparent;
 			this.linkColorColorMax.Caption = "ColorMax Settings";
@@ -358,7 +359,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.linkColorColorMax.Name = "linkColorColorMax";
 			this.linkColorColorMax.Size = new Size(282, 24);
 			this.linkColorColorMax.TabIndex = 10;
-			this.linkColorColorMax.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.linkColorColorMax.ValueEnum = 0;
 			this.linkColorColorMax.Clicked += new EventHandler(this.linkColorColorMax_Clicked);
 			this.paramColorSamplingFormat.BackColor = Color.Transparent;
 			this.paramColorSamplingFormat.Caption = "Color Sampling";
@@ -371,7 +372,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramColorSamplingFormat.Parameter = (DRATEREX.Tools.ProjectorCommand)(39);
 			this.paramColorSamplingFormat.Size = new Size(282, 32);
 			this.paramColorSamplingFormat.TabIndex = 32;
-			this.paramColorSamplingFormat.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.paramColorSamplingFormat.ValueEnum = 0;
 			this.paramGamutTable.BackColor = Color.Transparent;
 			this.paramGamutTable.Caption = "Color Preset";
 			this.paramGamutTable.Dock = DockStyle.Top;
@@ -383,7 +384,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramGamutTable.Parameter = (DRATEREX.Tools.ProjectorCommand)(169);
 			this.paramGamutTable.Size = new Size(282, 32);
 			this.paramGamutTable.TabIndex = 9;
-			this.paramGamutTable.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.paramGamutTable.ValueEnum = 0;
 			this.parameterHeading4.BackColor = Color.Transparent;
 			this.parameterHeading4.Caption = "Color Settings";
 			this.parameterHeading4.Dock = DockStyle.Top;
@@ -398,7 +399,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.parameterHeading4.Size = new Size(282, 27);
 			this.parameterHeading4.TabIndex = 17;
 			this.parameterHeading4.TabStop = false;
-			this.parameterHeading4.ValueEnum = (ParameterHeading.HeadingEnum)(0);
+			this.parameterHeading4.ValueEnum = 0;
 			this.panel1.Dock = DockStyle.Fill;
 			this.panel1.Location = new Point(0, 0);
 			this.panel1.Name = "panel1";
@@ -436,7 +437,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramBlankingR.Parameter = (DRATEREX.Tools.ProjectorCommand)(277);
 			this.paramBlankingR.Size = new Size(282, 44);
 			this.paramBlankingR.TabIndex = 24;
-			this.paramBlankingR.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.paramBlankingR.ValueEnum = 0;
 			this.paramBlankingL.BackColor = Color.Transparent;
 			this.paramBlankingL.Dock = DockStyle.Top;
 			this.paramBlankingL.Indent1 = 12;
@@ -448,7 +449,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramBlankingL.Parameter = (DRATEREX.Tools.ProjectorCommand)(276);
 			this.paramBlankingL.Size = new Size(282, 44);
 			this.paramBlankingL.TabIndex = 23;
-			this.paramBlankingL.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.paramBlankingL.ValueEnum = 0;
 			this.paramBlankingB.BackColor = Color.Transparent;
 			this.paramBlankingB.Dock = DockStyle.Top;
 			this.paramBlankingB.Indent1 = 12;
@@ -460,7 +461,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramBlankingB.Parameter = (DRATEREX.Tools.ProjectorCommand)(275);
 			this.paramBlankingB.Size = new Size(282, 44);
 			this.paramBlankingB.TabIndex = 22;
-			this.paramBlankingB.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.paramBlankingB.ValueEnum = 0;
 			this.paramBlankingT.BackColor = Color.Transparent;
 			this.paramBlankingT.Dock = DockStyle.Top;
 			this.paramBlankingT.Indent1 = 12;
@@ -472,7 +473,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramBlankingT.Parameter = (DRATEREX.Tools.ProjectorCommand)(274);
 			this.paramBlankingT.Size = new Size(282, 44);
 			this.paramBlankingT.TabIndex = 21;
-			this.paramBlankingT.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.paramBlankingT.ValueEnum = 0;
 			this.paramBlankingCoords.Dock = DockStyle.Top;
 			this.paramBlankingCoords.Indent1 = 12;
 			this.paramBlankingCoords.Indent2 = 160;
@@ -485,7 +486,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramBlankingCoords.SelectButtonIndent = 96;
 			this.paramBlankingCoords.Size = new Size(282, 156);
 			this.paramBlankingCoords.TabIndex = 16;
-			this.paramBlankingCoords.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.paramBlankingCoords.ValueEnum = 0;
 			this.paramBlankingCoords.VerticalIndent = 30;
 			this.headingBlanking.BackColor = Color.Transparent;
 			this.headingBlanking.Caption = "Blanking";
@@ -500,7 +501,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.headingBlanking.SeperatorColor = SystemColors.ControlDark;
 			this.headingBlanking.Size = new Size(282, 32);
 			this.headingBlanking.TabIndex = 0;
-			this.headingBlanking.ValueEnum = (ParameterHeading.HeadingEnum)(0);
+			this.headingBlanking.ValueEnum = 0;
 			this.taskPaneColorMax.Controls.Add(this.groupColorMax);
 			this.taskPaneColorMax.Dock = DockStyle.Fill;
 			this.taskPaneColorMax.Location = new Point(0, 0);
@@ -729,7 +730,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.headingTCGD1.Size = new Size(282, 39);
 			this.headingTCGD1.TabIndex = 2;
 			this.headingTCGD1.TabStop = false;
-			this.headingTCGD1.ValueEnum = (ParameterHeading.HeadingEnum)(0);
+			this.headingTCGD1.ValueEnum = 0;
 			this.paramButtonMCGDFactoryReset.BackColor = Color.Transparent;
 			this.paramButtonMCGDFactoryReset.ButtonAlignment = HorizontalAlignment.Left;
 			this.paramButtonMCGDFactoryReset.ButtonWidth = 130;
@@ -741,7 +742,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramButtonMCGDFactoryReset.Name = "paramButtonMCGDFactoryReset";
 			this.paramButtonMCGDFactoryReset.Size = new Size(282, 32);
 			this.paramButtonMCGDFactoryReset.TabIndex = 6;
-			this.paramButtonMCGDFactoryReset.ValueEnum = (ComponentBase.EnumValueType)(0);
+			this.paramButtonMCGDFactoryReset.ValueEnum = 0;
 			this.paramButtonMCGDFactoryReset.Clicked += new EventHandler(this.paramButtonMCGDFactoryReset_Clicked);
 			this.panelMCGD.BackColor = Color.Transparent;
 			this.panelMCGD.Controls.Add(this.tableLayoutMCGD);
@@ -952,7 +953,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.headingMCGD.Size = new Size(282, 28);
 			this.headingMCGD.TabIndex = 1;
 			this.headingMCGD.TabStop = false;
-			this.headingMCGD.ValueEnum = (ParameterHeading.HeadingEnum)(0);
+			this.headingMCGD.ValueEnum = 0;
 			this.taskPaneLens.Controls.Add(this.groupLens);
 			this.taskPaneLens.Dock = DockStyle.Fill;
 			this.taskPaneLens.Location = new Point(0, 0);
@@ -1056,7 +1057,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.headingLensSaveRecall.Size = new Size(282, 26);
 			this.headingLensSaveRecall.TabIndex = 8;
 			this.headingLensSaveRecall.TabStop = false;
-			this.headingLensSaveRecall.ValueEnum = (ParameterHeading.HeadingEnum)(0);
+			this.headingLensSaveRecall.ValueEnum = 0;
 			this.panelLensMove.BackColor = Color.Transparent;
 			this.panelLensMove.Controls.Add(this.buttonLensCentre2);
 			this.panelLensMove.Controls.Add(this.buttonLensMoveStop);
@@ -1146,7 +1147,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.headingLensMove.Size = new Size(282, 26);
 			this.headingLensMove.TabIndex = 6;
 			this.headingLensMove.TabStop = false;
-			this.headingLensMove.ValueEnum = (ParameterHeading.HeadingEnum)(0);
+			this.headingLensMove.ValueEnum = 0;
 			this.panelLensNudge.BackColor = Color.Transparent;
 			this.panelLensNudge.Controls.Add(this.buttonLensCentre);
 			this.panelLensNudge.Controls.Add(this.buttonNudgeDown);

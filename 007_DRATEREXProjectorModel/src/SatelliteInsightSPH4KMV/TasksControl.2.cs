@@ -5,11 +5,7 @@ using System.Drawing;
 
 using DRATEREX.Tools;
 using DRATEREX.Controls;
-using DRATEREX.Server;
-using DRATEREX.Projector.Client;
 using DRATEREX.Projector.Model;
-using DRATEREX.Projector.View;
-using DRATEREX.Projector.UI;
 
 
 
@@ -36,35 +32,35 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			{
 				switch( param.Parameter )
 				{
-					case ProjectorCommand.Input:                	_projector.Input = (InputMLS360)param.ValueEnum;        break;
-					case ProjectorCommand.FormatterTestPattern:       _projector.TestPattern = (FormatterPatternMLS)param.ValueEnum;    break;              
-					case ProjectorCommand.NumberOfStackedMLS:          _projector.NumberOfMLS = (int)param.Value;                break;              
+					case ProjectorCommand.Source:                	_projector.Input = (InputMLS360)param.ValueEnum;        break;
+					case ProjectorCommand.FormatterPattern:       _projector.TestPattern = (FormatterPatternMLS)param.ValueEnum;    break;              
+					case ProjectorCommand.NumberOfMLS:          _projector.NumberOfMLS = (int)param.Value;                break;              
 
-					case ProjectorCommand.ImageBrightness:          _projector.Brightness = (int)param.Value;       break;
-					case ProjectorCommand.ImageContrast:            _projector.Contrast = (int)param.Value;         break;
-					case ProjectorCommand.ImageGamma:               _projector.Gamma = (int)param.Value;            break;
-					case ProjectorCommand.ImageHue:                 _projector.Hue = (int)param.Value;              break;
-					case ProjectorCommand.ImageSaturation:          _projector.Saturation = (int)param.Value;       break;
+					case ProjectorCommand.Brightness:          _projector.Brightness = (int)param.Value;       break;
+					case ProjectorCommand.Contrast:            _projector.Contrast = (int)param.Value;         break;
+					case ProjectorCommand.Gamma:               _projector.Gamma = (int)param.Value;            break;
+					case ProjectorCommand.Hue:                 _projector.Hue = (int)param.Value;              break;
+					case ProjectorCommand.Saturation:          _projector.Saturation = (int)param.Value;       break;
 					case ProjectorCommand.Freeze:                   _projector.Freeze = (bool)param.Value;          break;
 
 					// The preset is stored before UpdateCSPreset runs because that method switches
 					// on _projector.CSCPreset, not on the control value.
-					case ProjectorCommand.CSCPreset:				_projector.CSCPreset = (CSCPresetMLS)param.Value; UpdateCSPreset();   break;   
-					case ProjectorCommand.ColorSpace:            	_projector.GamutTable = (GamutMLS4k)param.ValueEnum;
+					case ProjectorCommand.ColorspacePresets:				_projector.CSCPreset = (CSCPresetMLS)param.Value; UpdateCSPreset();   break;   
+					case ProjectorCommand.Gamut:            	_projector.GamutTable = (GamutMLS4k)param.ValueEnum;
 																	// Choosing Custom gamut only stores the value
 																	// locally; nothing is written until updateOk is
 																	// true, so a Custom gamut is never written from
 																	// here.
-																	updateOk = ( _projector.GamutTable != GamutMLS4k.Custom );
+																	updateOk = ( _projector.GamutTable != GamutMLS4k.User );
 																	break;
 					case ProjectorCommand.ColorSamplingFormat: 		_projector.SamplingFormat = (ColorSamplingFormat)param.ValueEnum;      break;
 
-					case ProjectorCommand.ColorCoefficientRedLift:      _projector.RedLift = (int)param.Value;          break;
-					case ProjectorCommand.ColorCoefficientGreenLift:    _projector.GreenLift = (int)param.Value;        break;
-					case ProjectorCommand.ColorCoefficientBlueLift:     _projector.BlueLift = (int)param.Value;         break;
-					case ProjectorCommand.ColorCoefficientRedGain:      _projector.RedGain = (int)param.Value;          break;
-					case ProjectorCommand.ColorCoefficientGreenGain:    _projector.GreenGain = (int)param.Value;        break;
-					case ProjectorCommand.ColorCoefficientBlueGain:     _projector.BlueGain = (int)param.Value;         break;
+					case ProjectorCommand.RedLift:      _projector.RedLift = (int)param.Value;          break;
+					case ProjectorCommand.GreenLift:    _projector.GreenLift = (int)param.Value;        break;
+					case ProjectorCommand.BlueLift:     _projector.BlueLift = (int)param.Value;         break;
+					case ProjectorCommand.RedGain:      _projector.RedGain = (int)param.Value;          break;
+					case ProjectorCommand.GreenGain:    _projector.GreenGain = (int)param.Value;        break;
+					case ProjectorCommand.BlueGain:     _projector.BlueGain = (int)param.Value;         break;
 
 					   
 					case ProjectorCommand.ScalerEnabled:			_projector.ScalerEnabled = (bool)param.Value; 		break;   
@@ -73,23 +69,23 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 
 					
 					case ProjectorCommand.BlankingEnable: 			_projector.EnableBlanking = (bool)param.Value; 	    break;
-					case ProjectorCommand.BlankingValueT:  			_projector.BlankingT = (int)param.Value; 			break;
-					case ProjectorCommand.BlankingValueB:  			_projector.BlankingB = (int)param.Value; 			break;
-					case ProjectorCommand.BlankingValueL:  			_projector.BlankingL = (int)param.Value; 			break;
-					case ProjectorCommand.BlankingValueR:  			_projector.BlankingR = (int)param.Value; 			break;
+					case ProjectorCommand.BlankingT:  			_projector.BlankingT = (int)param.Value; 			break;
+					case ProjectorCommand.BlankingB:  			_projector.BlankingB = (int)param.Value; 			break;
+					case ProjectorCommand.BlankingL:  			_projector.BlankingL = (int)param.Value; 			break;
+					case ProjectorCommand.BlankingR:  			_projector.BlankingR = (int)param.Value; 			break;
 					case ProjectorCommand.BlankingCoordinates:		_projector.BlankingCoord = (string)param.Value;		break;
 
 
-					case ProjectorCommand.Format3DEnable:			_projector.Enable3D = (bool)param.Value;			break;
-					case ProjectorCommand.Format3DType:				_projector.Format3D = (Format3DMLS)param.ValueEnum;	break;
-					case ProjectorCommand.Format3DDarkTime:			_projector.DarkTime3D = (DarkTime3DMLS)param.ValueEnum;		break;
-					case ProjectorCommand.Format3DSynchOffset:		_projector.SynchOffset3D = (int)param.Value;		break;
-					case ProjectorCommand.Format3DSyncOutEnable:	_projector.SyncOutEnable3D = (bool)param.Value;		break;
-					case ProjectorCommand.Format3DSyncOutPolarity:	_projector.SyncOutPolarity3D = (SyncPolarity3D)param.Value;break;
-					case ProjectorCommand.Format3DSyncInEnable:		_projector.SyncInEnable3D = (bool)param.Value;		break;
-					case ProjectorCommand.Format3DSyncInPolarity:	_projector.SyncInPolarity3D = (SyncPolarity3D)param.Value;	break;
-					case ProjectorCommand.Format3DSrcDominance:		_projector.Dominance3D = (Dominance3DMLS)param.Value;break;
-					case ProjectorCommand.Format3DFrameRate:        _projector.FrameMultiplier3D = (FrameMultiplier3D)param.Value;	break;
+					case ProjectorCommand.Enable3D:			_projector.Enable3D = (bool)param.Value;			break;
+					case ProjectorCommand.Format3D:				_projector.Format3D = (Format3DMLS)param.ValueEnum;	break;
+					case ProjectorCommand.DarkTime3D:			_projector.DarkTime3D = (DarkTime3DMLS)param.ValueEnum;		break;
+					case ProjectorCommand.SyncOffset3D:		_projector.SynchOffset3D = (int)param.Value;		break;
+					case ProjectorCommand.SyncOutEnabled3D:	_projector.SyncOutEnable3D = (bool)param.Value;		break;
+					case ProjectorCommand.SyncOutPolarity3D:	_projector.SyncOutPolarity3D = (SyncPolarity3D)param.Value;break;
+					case ProjectorCommand.SyncInEnabled3D:		_projector.SyncInEnable3D = (bool)param.Value;		break;
+					case ProjectorCommand.SyncInPolarity3D:	_projector.SyncInPolarity3D = (SyncPolarity3D)param.Value;	break;
+					case ProjectorCommand.Dominance3D:		_projector.Dominance3D = (Dominance3DMLS)param.Value;break;
+					case ProjectorCommand.FrameMultiplier3D:        _projector.FrameMultiplier3D = (FrameMultiplier3D)param.Value;	break;
 
 					case ProjectorCommand.Orientation:				_projector.Orientation = (Orientation1)param.ValueEnum;	break;    
 
@@ -103,8 +99,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 																	if( power != _projector.Power )
 																		_projector.Power = power;}			break;
 
-					case ProjectorCommand.SegmentationEnable:       _projector.Segmentation = (bool)param.Value;        break;
-				    case ProjectorCommand.ScurveValue:              _projector.ScurvePower = (int)param.Value;          break;
+					case ProjectorCommand.Segmentation:       _projector.Segmentation = (bool)param.Value;        break;
+				    case ProjectorCommand.SCurvePower:              _projector.ScurvePower = (int)param.Value;          break;
 
 					// Reboot sends nothing here, so updateOk stays true and BeginWriteParameter
 					// issues the command; the view is locked for 40 so polling does not treat the
@@ -129,11 +125,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 					case ProjectorCommand.IREnable:				    _projector.IREnable = (bool)param.Value; break;
 
 					case ProjectorCommand.Compensation:             _projector.Compensation = (int)param.Value; break;
-                    case ProjectorCommand.ConditioningEnable:       _projector.Conditioning = (bool)param.Value; break;
+                    case ProjectorCommand.Conditioning:       _projector.Conditioning = (bool)param.Value; break;
 
                     case ProjectorCommand.LaserPower:               _projector.LaserPower = (int)param.Value;break;
 
-                    case ProjectorCommand.OSDMenuPosition:          _projector.OSDMenuPosition = (OSDMenuPositionMLS)param.Value; break;
+                    case ProjectorCommand.OSDMenuPos:          _projector.OSDMenuPosition = (OSDMenuPositionMLS)param.Value; break;
 
 							
 					default: updateOk = false; break;
@@ -148,14 +144,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 					_projector.BeginWriteParameter(param.Parameter);
 
 					//  Update max white
-					if( param.Parameter == ProjectorCommand.ColorSpace )
+					if( param.Parameter == ProjectorCommand.Gamut )
 					{
 						// A gamut change alters the maximum white point, so the colour max page's
 						// coordinates are read back once the new table has been written.
 						AsyncStateData state = new AsyncStateData
 								( CommandCategory.ColorTemperature,
 									_selectedView, taskPaneColorMax );
-						_projector.BeginReadParameter( ProjectorCommand.ColorMaxWhiteCoordinates, new AsyncCallback(Projector_ReadParameterAsyncCallback), state );
+						_projector.BeginReadParameter( ProjectorCommand.MCGDData, new AsyncCallback(Projector_ReadParameterAsyncCallback), state );
 					}
 				}
 			}
@@ -441,12 +437,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 					if( _projector.IsBrightnessEnabled ) 
 						paramBrightness.Value = _projector.Brightness;
 					else
-						paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.ImageBrightness].Default;
+						paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
 
 					if( _projector.IsContrastEnabled) 
 						paramContrast.Value = _projector.Contrast;
 					else
-						paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.ImageContrast].Default;
+						paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
 
 					paramGamma.Value = _projector.Gamma;
 					paramHue.Value = _projector.Hue;

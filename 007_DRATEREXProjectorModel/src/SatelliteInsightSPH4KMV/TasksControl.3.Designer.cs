@@ -231,7 +231,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			0,
 			0,
 			0});
-			this.paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.IR_ADDRESS;
+			this.paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.IRAddress;
 			this.paramIRAddress.Size = new System.Drawing.Size(282, 56);
 			this.paramIRAddress.TabIndex = 14;
 			this.paramIRAddress.ValueEnum = 0;
@@ -241,7 +241,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramInfraredEnable.Indent2 = 0;
 			this.paramInfraredEnable.Location = new System.Drawing.Point(2, 280);
 			this.paramInfraredEnable.Name = "paramInfraredEnable";
-			this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IR_ENABLE;
+			this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
 			this.paramInfraredEnable.Size = new System.Drawing.Size(282, 30);
 			this.paramInfraredEnable.TabIndex = 37;
 			this.paramInfraredEnable.ValueEnum = 0;
@@ -279,7 +279,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramPower.Indent2 = 0;
 			this.paramPower.Location = new System.Drawing.Point(2, 187);
 			this.paramPower.Name = "paramPower";
-			this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.OperatingHours;
+			this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.Power;
 			this.paramPower.Size = new System.Drawing.Size(282, 19);
 			this.paramPower.TabIndex = 3;
 			this.paramPower.ValueEnum = 0;
@@ -291,7 +291,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramSystemConfig.Indent3 = 0;
 			this.paramSystemConfig.Location = new System.Drawing.Point(2, 142);
 			this.paramSystemConfig.Name = "paramSystemConfig";
-			this.paramSystemConfig.Parameter = DRATEREX.Tools.ProjectorCommand.SysConfig;
+			this.paramSystemConfig.Parameter = DRATEREX.Tools.ProjectorCommand.SystemConfig;
 			this.paramSystemConfig.Size = new System.Drawing.Size(282, 45);
 			this.paramSystemConfig.TabIndex = 2;
 			this.paramSystemConfig.ValueEnum = 0;
@@ -317,7 +317,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramHighAltitude.Indent2 = 0;
 			this.paramHighAltitude.Location = new System.Drawing.Point(2, 80);
 			this.paramHighAltitude.Name = "paramHighAltitude";
-			this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HIGH_ALT;
+			this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HighAltitude;
 			this.paramHighAltitude.Size = new System.Drawing.Size(282, 30);
 			this.paramHighAltitude.TabIndex = 41;
 			this.paramHighAltitude.ValueEnum = 0;
@@ -402,7 +402,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramDMDTemp.Location = new System.Drawing.Point(2, 673);
 			this.paramDMDTemp.MultiLineHeight = 23;
 			this.paramDMDTemp.Name = "paramDMDTemp";
-			this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMD_TEMP;
+			this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
 			this.paramDMDTemp.Size = new System.Drawing.Size(282, 35);
 			this.paramDMDTemp.TabIndex = 60;
 			this.paramDMDTemp.TabStop = false;
@@ -415,7 +415,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramExhaustTemp.Location = new System.Drawing.Point(2, 646);
 			this.paramExhaustTemp.MultiLineHeight = 23;
 			this.paramExhaustTemp.Name = "paramExhaustTemp";
-			this.paramExhaustTemp.Parameter = DRATEREX.Tools.ProjectorCommand.TEMP_DEFAULT;
+			this.paramExhaustTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ExhaustTemp;
 			this.paramExhaustTemp.Size = new System.Drawing.Size(282, 27);
 			this.paramExhaustTemp.TabIndex = 61;
 			this.paramExhaustTemp.TabStop = false;
@@ -428,7 +428,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramInletTemp.Location = new System.Drawing.Point(2, 619);
 			this.paramInletTemp.MultiLineHeight = 23;
 			this.paramInletTemp.Name = "paramInletTemp";
-			this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.TEMP_OPERATING;
+			this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
 			this.paramInletTemp.Size = new System.Drawing.Size(282, 27);
 			this.paramInletTemp.TabIndex = 62;
 			this.paramInletTemp.TabStop = false;
@@ -453,7 +453,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramPowerCycles.Location = new System.Drawing.Point(2, 548);
 			this.paramPowerCycles.MultiLineHeight = 23;
 			this.paramPowerCycles.Name = "paramPowerCycles";
-			this.paramPowerCycles.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_CYCLE_NUMBER;
+			this.paramPowerCycles.Parameter = DRATEREX.Tools.ProjectorCommand.PowerCycles;
 			this.paramPowerCycles.Size = new System.Drawing.Size(282, 39);
 			this.paramPowerCycles.TabIndex = 57;
 			this.paramPowerCycles.TabStop = false;
@@ -466,7 +466,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramInterlockStatus.Location = new System.Drawing.Point(2, 521);
 			this.paramInterlockStatus.MultiLineHeight = 23;
 			this.paramInterlockStatus.Name = "paramInterlockStatus";
-			this.paramInterlockStatus.Parameter = DRATEREX.Tools.ProjectorCommand.TEMP_OPERATING;
+			this.paramInterlockStatus.Parameter = DRATEREX.Tools.ProjectorCommand.InterlockStatus;
 			this.paramInterlockStatus.Size = new System.Drawing.Size(282, 27);
 			this.paramInterlockStatus.TabIndex = 58;
 			this.paramInterlockStatus.TabStop = false;
@@ -479,7 +479,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramStandbyHours.Location = new System.Drawing.Point(2, 494);
 			this.paramStandbyHours.MultiLineHeight = 23;
 			this.paramStandbyHours.Name = "paramStandbyHours";
-			this.paramStandbyHours.Parameter = DRATEREX.Tools.ProjectorCommand.STANDBY_HOURS;
+			this.paramStandbyHours.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyHours;
 			this.paramStandbyHours.Size = new System.Drawing.Size(282, 27);
 			this.paramStandbyHours.TabIndex = 55;
 			this.paramStandbyHours.TabStop = false;
@@ -505,7 +505,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramSeqVer.Location = new System.Drawing.Point(2, 424);
 			this.paramSeqVer.MultiLineHeight = 23;
 			this.paramSeqVer.Name = "paramSeqVer";
-			this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SEQ_VER;
+			this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SequenceVersion;
 			this.paramSeqVer.Size = new System.Drawing.Size(282, 38);
 			this.paramSeqVer.TabIndex = 7;
 			this.paramSeqVer.TabStop = false;
@@ -519,7 +519,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramLensVer.Location = new System.Drawing.Point(2, 397);
 			this.paramLensVer.MultiLineHeight = 23;
 			this.paramLensVer.Name = "paramLensVer";
-			this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.LENS_VERSION;
+			this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.LensVersion;
 			this.paramLensVer.Size = new System.Drawing.Size(282, 27);
 			this.paramLensVer.TabIndex = 6;
 			this.paramLensVer.TabStop = false;
@@ -533,7 +533,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramBoardID.Location = new System.Drawing.Point(2, 370);
 			this.paramBoardID.MultiLineHeight = 23;
 			this.paramBoardID.Name = "paramBoardID";
-			this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BOARD_ID;
+			this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID;
 			this.paramBoardID.Size = new System.Drawing.Size(282, 27);
 			this.paramBoardID.TabIndex = 5;
 			this.paramBoardID.TabStop = false;
@@ -562,7 +562,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramVideoSoftwareVersion.Location = new System.Drawing.Point(2, 300);
 			this.paramVideoSoftwareVersion.MultiLineHeight = 23;
 			this.paramVideoSoftwareVersion.Name = "paramVideoSoftwareVersion";
-			this.paramVideoSoftwareVersion.Parameter = DRATEREX.Tools.ProjectorCommand.VIDEO_SOFTWARE_VERSION;
+			this.paramVideoSoftwareVersion.Parameter = DRATEREX.Tools.ProjectorCommand.VideoSoftwareVersion;
 			this.paramVideoSoftwareVersion.Size = new System.Drawing.Size(282, 38);
 			this.paramVideoSoftwareVersion.TabIndex = 28;
 			this.paramVideoSoftwareVersion.TabStop = false;
@@ -576,7 +576,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramVideoBoardId.Location = new System.Drawing.Point(2, 273);
 			this.paramVideoBoardId.MultiLineHeight = 23;
 			this.paramVideoBoardId.Name = "paramVideoBoardId";
-			this.paramVideoBoardId.Parameter = DRATEREX.Tools.ProjectorCommand.VIDEO_BOARD_ID;
+			this.paramVideoBoardId.Parameter = DRATEREX.Tools.ProjectorCommand.VideoBoardId;
 			this.paramVideoBoardId.Size = new System.Drawing.Size(282, 27);
 			this.paramVideoBoardId.TabIndex = 30;
 			this.paramVideoBoardId.TabStop = false;
@@ -590,7 +590,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramRouterVer.Location = new System.Drawing.Point(2, 246);
 			this.paramRouterVer.MultiLineHeight = 23;
 			this.paramRouterVer.Name = "paramRouterVer";
-			this.paramRouterVer.Parameter = DRATEREX.Tools.ProjectorCommand.ROUTER_SOFTWARE_VERSION;
+			this.paramRouterVer.Parameter = DRATEREX.Tools.ProjectorCommand.RouterVersion;
 			this.paramRouterVer.Size = new System.Drawing.Size(282, 27);
 			this.paramRouterVer.TabIndex = 63;
 			this.paramRouterVer.TabStop = false;
@@ -604,7 +604,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramFactoryROM.Location = new System.Drawing.Point(2, 219);
 			this.paramFactoryROM.MultiLineHeight = 23;
 			this.paramFactoryROM.Name = "paramFactoryROM";
-			this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FACTORY_CONFIG_VERSION;
+			this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryROMVersion;
 			this.paramFactoryROM.Size = new System.Drawing.Size(282, 27);
 			this.paramFactoryROM.TabIndex = 3;
 			this.paramFactoryROM.TabStop = false;
@@ -618,7 +618,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramFirmwareVer.Location = new System.Drawing.Point(2, 192);
 			this.paramFirmwareVer.MultiLineHeight = 23;
 			this.paramFirmwareVer.Name = "paramFirmwareVer";
-			this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FIRMWARE_VERSION;
+			this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion;
 			this.paramFirmwareVer.Size = new System.Drawing.Size(282, 27);
 			this.paramFirmwareVer.TabIndex = 2;
 			this.paramFirmwareVer.TabStop = false;
@@ -632,7 +632,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramSoftwareVer.Location = new System.Drawing.Point(2, 165);
 			this.paramSoftwareVer.MultiLineHeight = 23;
 			this.paramSoftwareVer.Name = "paramSoftwareVer";
-			this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.APPLICATION_SERVICE_VERSION;
+			this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
 			this.paramSoftwareVer.Size = new System.Drawing.Size(282, 27);
 			this.paramSoftwareVer.TabIndex = 1;
 			this.paramSoftwareVer.TabStop = false;
@@ -661,7 +661,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramProjectorSerial.Location = new System.Drawing.Point(2, 95);
 			this.paramProjectorSerial.MultiLineHeight = 23;
 			this.paramProjectorSerial.Name = "paramProjectorSerial";
-			this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.PRODUCT_SERIAL_NO;
+			this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.SerialNumber;
 			this.paramProjectorSerial.Size = new System.Drawing.Size(282, 38);
 			this.paramProjectorSerial.TabIndex = 13;
 			this.paramProjectorSerial.TabStop = false;
@@ -675,7 +675,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramProjectorModel.Location = new System.Drawing.Point(2, 68);
 			this.paramProjectorModel.MultiLineHeight = 23;
 			this.paramProjectorModel.Name = "paramProjectorModel";
-			this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.PRODUCT_MODEL;
+			this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
 			this.paramProjectorModel.Size = new System.Drawing.Size(282, 27);
 			this.paramProjectorModel.TabIndex = 12;
 			this.paramProjectorModel.TabStop = false;
@@ -689,7 +689,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramProjectorName.Location = new System.Drawing.Point(2, 41);
 			this.paramProjectorName.MultiLineHeight = 23;
 			this.paramProjectorName.Name = "paramProjectorName";
-			this.paramProjectorName.Parameter = DRATEREX.Tools.ProjectorCommand.PRODUCT_MODEL_NAME;
+			this.paramProjectorName.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
 			this.paramProjectorName.Size = new System.Drawing.Size(282, 27);
 			this.paramProjectorName.TabIndex = 54;
 			this.paramProjectorName.TabStop = false;
@@ -944,7 +944,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramFormatterPattern.Indent3 = 248;
 			this.paramFormatterPattern.Location = new System.Drawing.Point(2, 177);
 			this.paramFormatterPattern.Name = "paramFormatterPattern";
-			this.paramFormatterPattern.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryFormatterTestPattern;
+			this.paramFormatterPattern.Parameter = DRATEREX.Tools.ProjectorCommand.FormatterPattern;
 			this.paramFormatterPattern.Size = new System.Drawing.Size(282, 52);
 			this.paramFormatterPattern.TabIndex = 18;
 			this.paramFormatterPattern.ValueEnum = 0;
@@ -956,7 +956,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramTestPattern.Indent3 = 248;
 			this.paramTestPattern.Location = new System.Drawing.Point(2, 145);
 			this.paramTestPattern.Name = "paramTestPattern";
-			this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.LntTestPatt;
+			this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.FormatterPattern;
 			this.paramTestPattern.Size = new System.Drawing.Size(282, 32);
 		}
 	}

@@ -27,7 +27,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 _internalChanging = true;
                 // When the device reports brightness as disabled, the slider shows the parameter's
                 // default value instead of a stale device value.
-                this.paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.SetBrightness].Default;
+                this.paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
                 _internalChanging = false;
             }
             if (_projector.IsContrastEnabled)
@@ -40,7 +40,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             {
                 _internalChanging = true;
                 // Same rule as brightness: a disabled contrast shows its default value.
-                this.paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.SetContrast].Default;
+                this.paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
                 _internalChanging = false;
             }
         }
@@ -287,14 +287,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 // The ColorMax page is disabled only when it is the one being shown, so its values
                 // cannot be edited while the reset runs.
                 if (_selectedcategory == CommandCategory.ColorMax) this.panelGroupContainer.SelectedPanel.Enabled = false;
-                _projector.BeginSendCommand(ProjectorCommand.SetMcgdFactoryReset, true, true);
+                _projector.BeginSendCommand(ProjectorCommand.MCGDFactory, true, true);
             }
         }
 
         private void buttonInputReSync_Clicked(object sender, EventArgs e)
         {
             // send a resync command from the input task pane
-            ExecuteCommand(ProjectorCommand.InputResync);
+            ExecuteCommand(ProjectorCommand.INPUT_RESYNC);
         }
     }
 }

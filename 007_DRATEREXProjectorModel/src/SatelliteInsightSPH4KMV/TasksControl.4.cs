@@ -64,7 +64,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.CTLINPSRC;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Source;
             this.paramInput.Size = new System.Drawing.Size(282, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -144,7 +144,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
-            this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.CTLDHCP;
+            this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramControlDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramControlDHCP.TabIndex = 6;
             this.paramControlDHCP.ValueEnum = 0;
@@ -160,7 +160,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
             this.paramControlSubnet.MultiLineHeight = 21;
             this.paramControlSubnet.Name = "paramControlSubnet";
-            this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.CTLSUBNET;
+            this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramControlSubnet.ReadOnly = false;
             this.paramControlSubnet.Size = new System.Drawing.Size(282, 32);
             this.paramControlSubnet.TabIndex = 5;
@@ -179,7 +179,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramControlIP.Location = new System.Drawing.Point(2, 196);
             this.paramControlIP.MultiLineHeight = 21;
             this.paramControlIP.Name = "paramControlIP";
-            this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.CTLIP;
+            this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramControlIP.ReadOnly = false;
             this.paramControlIP.Size = new System.Drawing.Size(282, 27);
             this.paramControlIP.TabIndex = 4;
@@ -234,7 +234,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 94);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LANSUBNET;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(282, 32);
             this.paramLanSubnet.TabIndex = 1;
@@ -252,7 +252,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramLanIP.Location = new System.Drawing.Point(2, 67);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LANIP;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(282, 27);
             this.paramLanIP.TabIndex = 0;
@@ -269,7 +269,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 41);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LANDHCP;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramLanDHCP.TabIndex = 2;
             this.paramLanDHCP.ValueEnum = 0;
@@ -331,7 +331,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramOSDTimer.Indent3 = 248;
             this.paramOSDTimer.Location = new System.Drawing.Point(2, 137);
             this.paramOSDTimer.Name = "paramOSDTimer";
-            this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTIMER;
+            this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTimer;
             this.paramOSDTimer.Size = new System.Drawing.Size(282, 41);
             this.paramOSDTimer.TabIndex = 8;
             this.paramOSDTimer.ValueEnum = 0;
@@ -352,7 +352,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramOSDTransparency.Indent3 = 248;
             this.paramOSDTransparency.Location = new System.Drawing.Point(2, 105);
             this.paramOSDTransparency.Name = "paramOSDTransparency";
-            this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTRANS;
+            this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTransparency;
             this.paramOSDTransparency.Size = new System.Drawing.Size(282, 32);
             this.paramOSDTransparency.TabIndex = 7;
             this.paramOSDTransparency.ValueEnum = 0;
@@ -368,7 +368,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.MENUPOS;
+            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuPos;
             this.paramOSDMenuPos.Size = new System.Drawing.Size(282, 32);
             this.paramOSDMenuPos.TabIndex = 5;
             this.paramOSDMenuPos.ValueEnum = 0;
@@ -392,7 +392,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramOSDLanguage.Indent3 = 248;
             this.paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
             this.paramOSDLanguage.Name = "paramOSDLanguage";
-            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.LANG;
+            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
             this.paramOSDLanguage.Size = new System.Drawing.Size(282, 32);
             this.paramOSDLanguage.TabIndex = 9;
             this.paramOSDLanguage.ValueEnum = 0;
@@ -452,7 +452,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramLaserSerial1.Location = new System.Drawing.Point(2, 201);
             this.paramLaserSerial1.MultiLineHeight = 23;
             this.paramLaserSerial1.Name = "paramLaserSerial1";
-            this.paramLaserSerial1.Parameter = DRATEREX.Tools.ProjectorCommand.LASERHOURS;
+            this.paramLaserSerial1.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserSerial1.Size = new System.Drawing.Size(282, 32);
             this.paramLaserSerial1.TabIndex = 29;
             this.paramLaserSerial1.TabStop = false;
@@ -469,7 +469,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramLaserStrike1.Location = new System.Drawing.Point(2, 169);
             this.paramLaserStrike1.MultiLineHeight = 23;
             this.paramLaserStrike1.Name = "paramLaserStrike1";
-            this.paramLaserStrike1.Parameter = DRATEREX.Tools.ProjectorCommand.LASERSTRIKES;
+            this.paramLaserStrike1.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Starts;
             this.paramLaserStrike1.Size = new System.Drawing.Size(282, 32);
             this.paramLaserStrike1.TabIndex = 28;
             this.paramLaserStrike1.TabStop = false;
@@ -486,7 +486,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramLaserHours.Location = new System.Drawing.Point(2, 137);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LASERHOURS;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserHours.Size = new System.Drawing.Size(282, 32);
             this.paramLaserHours.TabIndex = 26;
             this.paramLaserHours.TabStop = false;
@@ -526,7 +526,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             0,
             0,
             0});
-            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LASERPOWER;
+            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;
             this.paramLaserPower.Size = new System.Drawing.Size(282, 35);
             this.paramLaserPower.TabIndex = 24;
             this.paramLaserPower.ValueEnum = 0;
@@ -545,7 +545,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramLaserMode.Indent3 = 248;
             this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
             this.paramLaserMode.Name = "paramLaserMode";
-            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LASERMODE;
+            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserMode;
             this.paramLaserMode.Size = new System.Drawing.Size(282, 35);
             this.paramLaserMode.TabIndex = 25;
             this.paramLaserMode.ValueEnum = 0;
@@ -601,7 +601,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramDMDTempDiag.Location = new System.Drawing.Point(2, 73);
             this.paramDMDTempDiag.MultiLineHeight = 23;
             this.paramDMDTempDiag.Name = "paramDMDTempDiag";
-            this.paramDMDTempDiag.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTEMP;
+            this.paramDMDTempDiag.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
             this.paramDMDTempDiag.Size = new System.Drawing.Size(282, 38);
             this.paramDMDTempDiag.TabIndex = 14;
             this.paramDMDTempDiag.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -617,7 +617,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramInletTempDiag.Location = new System.Drawing.Point(2, 47);
             this.paramInletTempDiag.MultiLineHeight = 23;
             this.paramInletTempDiag.Name = "paramInletTempDiag";
-            this.paramInletTempDiag.Parameter = DRATEREX.Tools.ProjectorCommand.INLETTEMP;
+            this.paramInletTempDiag.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
             this.paramInletTempDiag.Size = new System.Drawing.Size(282, 26);
             this.paramInletTempDiag.TabIndex = 13;
             this.paramInletTempDiag.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -655,7 +655,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             0,
             0,
             0});
-            this.paramSliderTopMLSCount.Parameter = DRATEREX.Tools.ProjectorCommand.MLSCOUNT;
+            this.paramSliderTopMLSCount.Parameter = DRATEREX.Tools.ProjectorCommand.NumberOfMLS;
             this.paramSliderTopMLSCount.Size = new System.Drawing.Size(282, 57);
             this.paramSliderTopMLSCount.TabIndex = 42;
             this.paramSliderTopMLSCount.ValueEnum = 0;

@@ -602,7 +602,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramControlFreeze.Indent2 = 0;
             this.paramControlFreeze.Location = new System.Drawing.Point(2, 35);
             this.paramControlFreeze.Name = "paramControlFreeze";
-            this.paramControlFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.FreezeImage;
+            this.paramControlFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.Freeze;
             this.paramControlFreeze.Size = new System.Drawing.Size(282, 30);
             this.paramControlFreeze.TabIndex = 17;
             this.paramControlFreeze.ValueEnum = 0;
@@ -653,7 +653,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramScalerCoords.Indent2 = 160;
             this.paramScalerCoords.Location = new System.Drawing.Point(2, 139);
             this.paramScalerCoords.Name = "paramScalerCoords";
-            this.paramScalerCoords.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerSize;
+            this.paramScalerCoords.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerCoordinates;
             this.paramScalerCoords.RangeX = 4095;
             this.paramScalerCoords.RangeY = 2159;
             this.paramScalerCoords.ResetButtonIndent = 202;
@@ -671,7 +671,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramScalerEnabled.Indent2 = 0;
             this.paramScalerEnabled.Location = new System.Drawing.Point(2, 111);
             this.paramScalerEnabled.Name = "paramScalerEnabled";
-            this.paramScalerEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerEnable;
+            this.paramScalerEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerEnabled;
             this.paramScalerEnabled.Size = new System.Drawing.Size(282, 28);
             this.paramScalerEnabled.TabIndex = 15;
             this.paramScalerEnabled.ValueEnum = 0;
@@ -794,7 +794,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.param3DSyncOutPolarity.Indent3 = 248;
             this.param3DSyncOutPolarity.Location = new System.Drawing.Point(2, 359);
             this.param3DSyncOutPolarity.Name = "param3DSyncOutPolarity";
-            this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutPolarity;
+            this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D;
             this.param3DSyncOutPolarity.Size = new System.Drawing.Size(282, 40);
             this.param3DSyncOutPolarity.TabIndex = 17;
             this.param3DSyncOutPolarity.ValueEnum = 0;
@@ -809,7 +809,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.param3DSyncInPolarity.Indent3 = 248;
             this.param3DSyncInPolarity.Location = new System.Drawing.Point(2, 323);
             this.param3DSyncInPolarity.Name = "param3DSyncInPolarity";
-            this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInPolarity;
+            this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D;
             this.param3DSyncInPolarity.Size = new System.Drawing.Size(282, 36);
             this.param3DSyncInPolarity.TabIndex = 19;
             this.param3DSyncInPolarity.ValueEnum = 0;
@@ -822,7 +822,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.param3DSyncOutEnable.Indent2 = 0;
             this.param3DSyncOutEnable.Location = new System.Drawing.Point(2, 295);
             this.param3DSyncOutEnable.Name = "param3DSyncOutEnable";
-            this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutEnable;
+            this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutEnabled3D;
             this.param3DSyncOutEnable.Size = new System.Drawing.Size(282, 28);
             this.param3DSyncOutEnable.TabIndex = 18;
             this.param3DSyncOutEnable.ValueEnum = 0;
@@ -835,7 +835,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.param3DSyncInEnable.Indent2 = 0;
             this.param3DSyncInEnable.Location = new System.Drawing.Point(2, 267);
             this.param3DSyncInEnable.Name = "param3DSyncInEnable";
-            this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInEnable;
+            this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInEnabled3D;
             this.param3DSyncInEnable.Size = new System.Drawing.Size(282, 28);
             this.param3DSyncInEnable.TabIndex = 20;
             this.param3DSyncInEnable.ValueEnum = 0;
@@ -868,7 +868,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 197);
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.FixDarktime;
+            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(282, 38);
             this.param3DDarktime.TabIndex = 23;
             this.param3DDarktime.ValueEnum = 0;
@@ -883,7 +883,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 165);
             this.param3DFrameRate.Name = "param3DFrameRate";
-            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameRate;
+            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
             this.param3DFrameRate.Size = new System.Drawing.Size(282, 32);
             this.param3DFrameRate.TabIndex = 2;
             this.param3DFrameRate.ValueEnum = 0;
@@ -898,7 +898,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 137);
             this.param3DSourceDominance.Name = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.SourceDominance;
+            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size = new System.Drawing.Size(282, 28);
             this.param3DSourceDominance.TabIndex = 1;
             this.param3DSourceDominance.ValueEnum = 0;
@@ -913,7 +913,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 109);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.IRFormat;
+            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(282, 28);
             this.param3DFormat.TabIndex = 22;
             this.param3DFormat.ValueEnum = 0;
@@ -945,7 +945,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
-            this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IR3DEnable;
+            this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
             this.param3DEnable.Size = new System.Drawing.Size(282, 36);
             this.param3DEnable.TabIndex = 0;
             this.param3DEnable.ValueEnum = 0;
@@ -990,7 +990,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.paramCSPresets.Indent3 = 248;
             this.paramCSPresets.Location = new System.Drawing.Point(2, 211);
             this.paramCSPresets.Name = "paramCSPresets";
-            this.paramCSPresets.Parameter = DRATEREX.Tools.ProjectorCommand.CSC_CoeffsPresets;
+            this.paramCSPresets.Parameter = DRATEREX.Tools.ProjectorCommand.ColorspacePresets;
             this.paramCSPresets.Size = new System.Drawing.Size(282, 45);
             this.paramCSPresets.TabIndex = 36;
             this.paramCSPresets.ValueEnum = 0;

@@ -506,7 +506,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
         /// </summary>
         private void buttonZoom_MouseUp(object sender, MouseEventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.Stop);
+            _projector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
@@ -521,7 +521,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 
         private void buttonFocus_MouseUp(object sender, MouseEventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.Stop);
+            _projector.SendCommand(ProjectorCommand.LensStop);
         }
 
         /// <summary>
@@ -529,27 +529,27 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
         /// </summary>
         private void buttonNudgeLeft_Click(object sender, EventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensNudgeLeft,_appSettings.LensNudgeSize);
+            _projector.SendCommand(ProjectorCommand.NudgeLeft,_appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeRight_Click(object sender, EventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensNudgeRight, _appSettings.LensNudgeSize);
+            _projector.SendCommand(ProjectorCommand.NudgeRight, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeUp_Click(object sender, EventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensNudgeUp, _appSettings.LensNudgeSize);
+            _projector.SendCommand(ProjectorCommand.NudgeUp, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeDown_Click(object sender, EventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensNudgeDown, _appSettings.LensNudgeSize);
+            _projector.SendCommand(ProjectorCommand.NudgeDown, _appSettings.LensNudgeSize);
         }
 
         private void buttonLensCentre_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.LensCentreSet, true, true);
+            _projector.BeginSendCommand(ProjectorCommand.LensCentre, true, true);
         }
         /// <summary>
         /// Lens shift runs at LensMoveSpeed from the application settings until buttonLens_MouseUp
@@ -557,27 +557,27 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
         /// </summary>
         private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensMoveLeft, _appSettings.LensMoveSpeed);
+            _projector.SendCommand(ProjectorCommand.LensLeft, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensMoveRight, _appSettings.LensMoveSpeed);
+            _projector.SendCommand(ProjectorCommand.LensRight, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensMoveUp, _appSettings.LensMoveSpeed);
+            _projector.SendCommand(ProjectorCommand.LensUp, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LensMoveDown, _appSettings.LensMoveSpeed);
+            _projector.SendCommand(ProjectorCommand.LensDown, _appSettings.LensMoveSpeed);
         }
 
         private void buttonLens_MouseUp(object sender, MouseEventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.Stop);
+            _projector.SendCommand(ProjectorCommand.LensStop);
         }
 
         /// <summary>
@@ -585,7 +585,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
         /// </summary>
         private void buttonLensStop_Click(object sender, EventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.Stop);
+            _projector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensSettings_Click(object sender, EventArgs e)
@@ -600,11 +600,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
         private void buttonLensCalibrate_Click(object sender, EventArgs e)
         {
             if (_appSettings.LensCalibrateFocus)
-                _projector.BeginSendCommand(ProjectorCommand.LensFCalibrate);
+                _projector.BeginSendCommand(ProjectorCommand.CalibrateFocus);
             if (_appSettings.LensCalibrateZoom)
-                _projector.BeginSendCommand(ProjectorCommand.LensZCalibrate);
+                _projector.BeginSendCommand(ProjectorCommand.CalibrateZoom);
             if (_appSettings.LensCalibrateCentre)
-                _projector.BeginSendCommand(ProjectorCommand.LensCentreSet);
+                _projector.BeginSendCommand(ProjectorCommand.LensCentre);
         }
 
         private void buttonLensSave_Click(object sender, EventArgs e)
@@ -612,13 +612,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             // The decimal value is truncated to int. The slot range comes from the NumericUpDown's
             // Minimum and Maximum.
             int i = (int)nudLensMemory.Value;
-            _projector.SendCommand(ProjectorCommand.LensMemSet, i);
+            _projector.SendCommand(ProjectorCommand.LensSave, i);
         }
 
         private void buttonLensRecall_Click(object sender, EventArgs e)
         {
             int i = (int)nudLensMemory.Value;
-            _projector.SendCommand(ProjectorCommand.LensMemRecall, i);
+            _projector.SendCommand(ProjectorCommand.LensRecall, i);
         }
         #endregion
 
@@ -720,7 +720,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             _projector.Tcgd1Data[5] = (float)nudTCGDBY1.Value;
             _projector.Tcgd1Data[6] = (float)nudTCGDWX1.Value;
             _projector.Tcgd1Data[7] = (float)nudTCGDWY1.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.TCGD1);
+            _projector.BeginWriteParameter(ProjectorCommand.TCGD1Data);
         }
 
         /// <summary>
@@ -740,7 +740,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             _projector.McgdData[5] = (float)nudMCGDBY.Value;
             _projector.McgdData[6] = (float)nudMCGDWX.Value;
             _projector.McgdData[7] = (float)nudMCGDWY.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.MCGD);
+            _projector.BeginWriteParameter(ProjectorCommand.MCGDData);
         }
         #endregion
 
@@ -764,7 +764,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 // enabled during the reset.
                 if(_selectedcategory == CommandCategory.Diagnostics) panelGroupContainer.SelectedPanel.Enabled = false;
 
-                _projector.BeginSendCommand(ProjectorCommand.ResetFactory, true, true);
+                _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
             }
         }
         #endregion

@@ -38,7 +38,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
         public int[] ColorSensor { get; set; } = new int[COLSEN_TABLE_SIZE];
         public string ColorSensorType { get; set; } = string.Empty;
 
-        public LaserPreset LaserPreset { get; set; } = LaserPreset.MAXIMUM;
+        public LaserPreset LaserPreset { get; set; } = LaserPreset.AutoColor;
         public int LaserPower { get; set; } = 0;
         public string LaserHours { get; set; } = string.Empty;
         public string RouterVersion { get; set; } = string.Empty;
@@ -59,12 +59,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
         {
             // Both constructors set the same model type, so a default-built instance and one built
             // from ProjectorInformation behave alike.
-            InitModel(ModelType.HANA);
+            InitModel(ModelType.SatelliteInsightSource);
         }
 
         public Projector(ProjectorInformation information) : base(information)
         {
-            InitModel(ModelType.HANA);
+            InitModel(ModelType.SatelliteInsightSource);
         }
 
         #region Power and Shutter
@@ -203,69 +203,69 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
 
             switch (dat.Command)
             {
-                case ProjectorCommand.COLORTARGET:
+                case ProjectorCommand.ColorTarget:
                     // Values are copied into the existing array rather than a new one, so any
                     // references already held to ColorTarget see the update.
                     dat.GetIntegerValues(ColorTarget, COLTGT_TABLE_SIZE);
                     break;
-                case ProjectorCommand.COLORSENSOR:
+                case ProjectorCommand.ColorSensor:
                     dat.GetIntegerValues(ColorSensor, COLSEN_TABLE_SIZE);
                     break;
-                case ProjectorCommand.COLSENSORTYPE:
+                case ProjectorCommand.ColorSensorType:
                     ColorSensorType = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LASERPRESET:
+                case ProjectorCommand.LaserPreset:
                     // The enum value is cast straight to LaserPreset, with no check that it falls
                     // in range.
                     LaserPreset = (LaserPreset)dat.GetEnum(typeof(LaserPreset));
                     break;
-                case ProjectorCommand.LASERPOWER:
+                case ProjectorCommand.LaserPower:
                     LaserPower = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LASERLIGHTHOUR:
+                case ProjectorCommand.LaserHours:
                     LaserHours = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LANIPASSIGNMENT:
+                case ProjectorCommand.LanDHCP:
                     LanDHCP = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.LANIPADDRESS:
+                case ProjectorCommand.LanIP:
                     LanIP = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LANSUBNETMASK:
+                case ProjectorCommand.LanSubnet:
                     LanSubnet = dat.GetStringValue();
                     break;
-                case ProjectorCommand.ROUTERVERSION:
+                case ProjectorCommand.RouterVersion:
                     RouterVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.CONTROLVERSION:
+                case ProjectorCommand.SoftwareVersion:
                     SoftwareVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.PICTUREMUTE:
+                case ProjectorCommand.Shutter:
                 // Both mute commands drive the one Shutter flag, so the hidden and visible
                 // variants always agree.
-                case ProjectorCommand.PICTUREMUTE_HIDDEN:
+                case ProjectorCommand.PicMute:
                     Shutter = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.POWERSTATUS:
+                case ProjectorCommand.Power:
                     // This goes through the new Power property, so UpdateStatus runs as well.
                     Power = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.LASERCALIBRATIONENABLE:
+                case ProjectorCommand.LaserCalibEnable:
                     LaserCalibEnable = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.LASERCALIBRATIONRED:
+                case ProjectorCommand.LaserCalibRed:
                     LaserCalibRed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LASERCALIBRATIONGREEN:
+                case ProjectorCommand.LaserCalibGreen:
                     LaserCalibGreen = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LASERCALIBRATIONBLUE:
+                case ProjectorCommand.LaserCalibBlue:
                     LaserCalibBlue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LASERDACBITSIZE:
+                case ProjectorCommand.LaserDacBitSize:
                     LaserDACBitSize = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LASERSTRINGSIZE:
+                case ProjectorCommand.LaserStringSize:
                     dat.GetIntegerValues(LaserStringSize, COLSEN_TABLE_SIZE);
                     break;
                 default: // not handled, ignore it
@@ -293,68 +293,68 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
 
             switch (packet.Command)
             {
-                case ProjectorCommand.COLORTARGET:
+                case ProjectorCommand.ColorTarget:
                     packet.SetValue(ColorTarget);
                     break;
-                case ProjectorCommand.COLORSENSOR:
+                case ProjectorCommand.ColorSensor:
                     packet.SetValue(ColorSensor);
                     break;
-                case ProjectorCommand.COLSENSORTYPE:
+                case ProjectorCommand.ColorSensorType:
                     packet.SetValue(ColorSensorType);
                     break;
-                case ProjectorCommand.PICTUREMUTE:
-                case ProjectorCommand.PICTUREMUTE_HIDDEN:
+                case ProjectorCommand.Shutter:
+                case ProjectorCommand.PicMute:
                     packet.SetValue(Shutter);
                     break;
-                case ProjectorCommand.POWERSTATUS:
+                case ProjectorCommand.Power:
                     packet.SetValue(Power);
                     break;
-                case ProjectorCommand.LASERCALIBRATIONENABLE:
+                case ProjectorCommand.LaserCalibEnable:
                     packet.SetValue(LaserCalibEnable);
                     break;
-                case ProjectorCommand.LASERCALIBRATIONRED:
+                case ProjectorCommand.LaserCalibRed:
                     packet.SetValue(LaserCalibRed);
                     break;
-                case ProjectorCommand.LASERCALIBRATIONGREEN:
+                case ProjectorCommand.LaserCalibGreen:
                     packet.SetValue(LaserCalibGreen);
                     break;
-                case ProjectorCommand.LASERCALIBRATIONBLUE:
+                case ProjectorCommand.LaserCalibBlue:
                     packet.SetValue(LaserCalibBlue);
                     break;
-                case ProjectorCommand.LASERDACBITSIZE:
+                case ProjectorCommand.LaserDacBitSize:
                     packet.SetValue(LaserDACBitSize);
                     break;
-                case ProjectorCommand.LASERSTRINGSIZE:
+                case ProjectorCommand.LaserStringSize:
                     packet.SetValue(LaserStringSize);
                     break;
-                case ProjectorCommand.LASERPOWER:
+                case ProjectorCommand.LaserPower:
                     packet.SetValue(LaserPower);
                     break;
-                case ProjectorCommand.LASERPRESET:
+                case ProjectorCommand.LaserPreset:
                     packet.SetValue((int)LaserPreset);
                     break;
-                case ProjectorCommand.MODELNAME:
+                case ProjectorCommand.ModelName:
                     packet.SetValue(ModelName);
                     break;
-                case ProjectorCommand.SERIALNUMBER:
+                case ProjectorCommand.Serial:
                     packet.SetValue(SerialNo);
                     break;
-                case ProjectorCommand.CONTROLVERSION:
+                case ProjectorCommand.SoftwareVersion:
                     packet.SetValue(SoftwareVersion);
                     break;
-                case ProjectorCommand.LASERLIGHTHOUR:
+                case ProjectorCommand.LaserHours:
                     packet.SetValue(LaserHours);
                     break;
-                case ProjectorCommand.LANIPASSIGNMENT:
+                case ProjectorCommand.LanDHCP:
                     packet.SetValue(LanDHCP);
                     break;
-                case ProjectorCommand.LANIPADDRESS:
+                case ProjectorCommand.LanIP:
                     packet.SetValue(LanIP);
                     break;
-                case ProjectorCommand.LANSUBNETMASK:
+                case ProjectorCommand.LanSubnet:
                     packet.SetValue(LanSubnet);
                     break;
-                case ProjectorCommand.ROUTERVERSION:
+                case ProjectorCommand.RouterVersion:
                     packet.SetValue(RouterVersion);
                     break;
                 // On a real device, an unmatched non-action command asserts and is cleared to

@@ -34,15 +34,15 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
                 return; // abort, wrong projector
 
             // guard against a bridge and other projectors that will throw an assert for a missing parameter
-            WriteParameter(writer, ProjectorCommand.COLORTARGET, projector.ColorTarget);
-            WriteParameter(writer, ProjectorCommand.COLORSENSOR, projector.ColorSensor);
-            WriteParameter(writer, ProjectorCommand.COLSENSORTYPE, projector.ColorSensorType);
-            WriteParameter(writer, ProjectorCommand.LASERCALIBRATIONENABLE, projector.LaserCalibEnable);
-            WriteParameter(writer, ProjectorCommand.LASERCALIBRATIONRED, projector.LaserCalibRed);
-            WriteParameter(writer, ProjectorCommand.LASERCALIBRATIONGREEN, projector.LaserCalibGreen);
-            WriteParameter(writer, ProjectorCommand.LASERCALIBRATIONBLUE, projector.LaserCalibBlue);
-            WriteParameter(writer, ProjectorCommand.LASERDACBITSIZE, projector.LaserDACBitSize);
-            WriteParameter(writer, ProjectorCommand.LASERSTRINGSIZE, projector.LaserStringSize);
+            WriteParameter(writer, ProjectorCommand.ColorTarget, projector.ColorTarget);
+            WriteParameter(writer, ProjectorCommand.ColorSensor, projector.ColorSensor);
+            WriteParameter(writer, ProjectorCommand.ColorSensorType, projector.ColorSensorType);
+            WriteParameter(writer, ProjectorCommand.LaserCalibEnable, projector.LaserCalibEnable);
+            WriteParameter(writer, ProjectorCommand.LaserCalibRed, projector.LaserCalibRed);
+            WriteParameter(writer, ProjectorCommand.LaserCalibGreen, projector.LaserCalibGreen);
+            WriteParameter(writer, ProjectorCommand.LaserCalibBlue, projector.LaserCalibBlue);
+            WriteParameter(writer, ProjectorCommand.LaserDacBitSize, projector.LaserDACBitSize);
+            WriteParameter(writer, ProjectorCommand.LaserStringSize, projector.LaserStringSize);
         }
 
         /// <summary>
@@ -60,17 +60,17 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
                 return; // abort, wrong projector
 
                 // guard against a bridge and other projectors that will throw an assert for a missing parameter
-            projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.LASERPOWER);
+            projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.LaserPower);
             // Arrays are filled in place, so the projector keeps its existing array instances.
-            ReadParameter(reader, ProjectorCommand.COLORTARGET, projector.ColorTarget);
-            ReadParameter(reader, ProjectorCommand.COLORSENSOR, projector.ColorSensor);
-            projector.ColorSensorType = ReadStringParameter(reader, ProjectorCommand.COLSENSORTYPE);
-            projector.LaserCalibEnable = ReadBoolParameter(reader, ProjectorCommand.LASERCALIBRATIONENABLE);
-            projector.LaserCalibRed = ReadIntParameter(reader, ProjectorCommand.LASERCALIBRATIONRED);
-            projector.LaserCalibGreen = ReadIntParameter(reader, ProjectorCommand.LASERCALIBRATIONGREEN);
-            projector.LaserCalibBlue = ReadIntParameter(reader, ProjectorCommand.LASERCALIBRATIONBLUE);
-            projector.LaserDACBitSize = ReadIntParameter(reader, ProjectorCommand.LASERDACBITSIZE);
-            ReadParameter(reader, ProjectorCommand.LASERSTRINGSIZE, projector.LaserStringSize);
+            ReadParameter(reader, ProjectorCommand.ColorTarget, projector.ColorTarget);
+            ReadParameter(reader, ProjectorCommand.ColorSensor, projector.ColorSensor);
+            projector.ColorSensorType = ReadStringParameter(reader, ProjectorCommand.ColorSensorType);
+            projector.LaserCalibEnable = ReadBoolParameter(reader, ProjectorCommand.LaserCalibEnable);
+            projector.LaserCalibRed = ReadIntParameter(reader, ProjectorCommand.LaserCalibRed);
+            projector.LaserCalibGreen = ReadIntParameter(reader, ProjectorCommand.LaserCalibGreen);
+            projector.LaserCalibBlue = ReadIntParameter(reader, ProjectorCommand.LaserCalibBlue);
+            projector.LaserDACBitSize = ReadIntParameter(reader, ProjectorCommand.LaserDacBitSize);
+            ReadParameter(reader, ProjectorCommand.LaserStringSize, projector.LaserStringSize);
         }
         #endregion
     }

@@ -44,42 +44,42 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
 
             // NONE is kept in the table so that lookups for a cleared command still find an entry.
             parlist[ProjectorCommand.NONE] = new ParameterInfo(ProjectorCommand.NONE);
-            parlist[ProjectorCommand.DISCOVERED_NODE] = new ParameterInfo(CommandCategory.Service, ProjectorCommand.DISCOVERED_NODE, typeof(string), "Discovery", ParameterFlags.ChipPackageSupport);
+            parlist[ProjectorCommand.DiscoveryStatus] = new ParameterInfo(CommandCategory.Service, ProjectorCommand.DiscoveryStatus, typeof(string), "Discovery", ParameterFlags.Read);
 
 
             // Color and Image Calibration
-            parlist[ProjectorCommand.COLORTARGET] = new ParameterInfo(CommandCategory.GammaSettings, ProjectorCommand.COLORTARGET, typeof(int[]), "Color Target", ParameterFlags.All);
-            parlist[ProjectorCommand.COLORSENSOR] = new ParameterInfo(CommandCategory.GammaSettings, ProjectorCommand.COLORSENSOR, typeof(int[]), "Colour Sensor", ParameterFlags.All);
+            parlist[ProjectorCommand.ColorTarget] = new ParameterInfo(CommandCategory.GammaSettings, ProjectorCommand.ColorTarget, typeof(int[]), "Color Target", ParameterFlags.All);
+            parlist[ProjectorCommand.ColorSensor] = new ParameterInfo(CommandCategory.GammaSettings, ProjectorCommand.ColorSensor, typeof(int[]), "Colour Sensor", ParameterFlags.All);
 
             // Laser
-            parlist[ProjectorCommand.LASERCALIBRATIONENABLE] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LASERCALIBRATIONENABLE, typeof(bool), "Laser Calibrate Enable", ParameterFlags.All);
+            parlist[ProjectorCommand.LaserCalibEnable] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserCalibEnable, typeof(bool), "Laser Calibrate Enable", ParameterFlags.All);
             // The range arguments read as minimum, maximum and default. For example, the
             // calibration values run from 0 to 999999 with a default of 0.
-            parlist[ProjectorCommand.LASERCALIBRATIONRED] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LASERCALIBRATIONRED, typeof(int), "Laser Calibrate Red", 0, 999999, 0, ParameterFlags.All);
-            parlist[ProjectorCommand.LASERCALIBRATIONGREEN] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LASERCALIBRATIONGREEN, typeof(int), "Laser Calibrate Green", 0, 999999, 0, ParameterFlags.All);
-            parlist[ProjectorCommand.LASERCALIBRATIONBLUE] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LASERCALIBRATIONBLUE, typeof(int), "Laser Calibrate Blue", 0, 999999, 0, ParameterFlags.All);
-            parlist[ProjectorCommand.LASERDACBITSIZE] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LASERDACBITSIZE, typeof(int), "Laser DAC Bitsize", 0, 999999, 0, ParameterFlags.All);
-            parlist[ProjectorCommand.LASERSTRINGSIZE] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LASERSTRINGSIZE, typeof(int[]), "Laser String Size", 0, 999, 0, ParameterFlags.All);
+            parlist[ProjectorCommand.LaserCalibRed] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserCalibRed, typeof(int), "Laser Calibrate Red", 0, 999999, 0, ParameterFlags.All);
+            parlist[ProjectorCommand.LaserCalibGreen] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserCalibGreen, typeof(int), "Laser Calibrate Green", 0, 999999, 0, ParameterFlags.All);
+            parlist[ProjectorCommand.LaserCalibBlue] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserCalibBlue, typeof(int), "Laser Calibrate Blue", 0, 999999, 0, ParameterFlags.All);
+            parlist[ProjectorCommand.LaserDacBitSize] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserDacBitSize, typeof(int), "Laser DAC Bitsize", 0, 999999, 0, ParameterFlags.All);
+            parlist[ProjectorCommand.LaserStringSize] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserStringSize, typeof(int[]), "Laser String Size", 0, 999, 0, ParameterFlags.All);
             // Laser power runs from 30 to 100 with a default of 100. The property's own initial
             // value of 0 falls outside this range until it is set.
-            parlist[ProjectorCommand.LASERPOWER] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LASERPOWER, typeof(int), "Laser power", 30, 100, 100, ParameterFlags.All);
-            parlist[ProjectorCommand.LASERPRESET] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LASERPRESET, typeof(LaserPreset), "Laser Preset", ParameterFlags.All);
+            parlist[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserPower, typeof(int), "Laser power", 30, 100, 100, ParameterFlags.All);
+            parlist[ProjectorCommand.LaserPreset] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserPreset, typeof(LaserPreset), "Laser Preset", ParameterFlags.All);
 
-            parlist[ProjectorCommand.POWERSTATUS] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.POWERSTATUS, typeof(bool), "Power status", ParameterFlags.All);
+            parlist[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.Power, typeof(bool), "Power status", ParameterFlags.All);
 
             // Info
-            parlist[ProjectorCommand.CONTROLVERSION] = new ParameterInfo(CommandCategory.DataInfo, ProjectorCommand.CONTROLVERSION, typeof(string), "Control version", ParameterFlags.ReadOnly);
+            parlist[ProjectorCommand.SoftwareVersion] = new ParameterInfo(CommandCategory.DataInfo, ProjectorCommand.SoftwareVersion, typeof(string), "Control version", ParameterFlags.ReadOnly);
             // This is registered as an int, but Projector stores the laser hours as a string.
-            parlist[ProjectorCommand.LASERLIGHTHOUR] = new ParameterInfo(CommandCategory.DataInfo, ProjectorCommand.LASERLIGHTHOUR, typeof(int), "Laser Hours", ParameterFlags.ReadOnly);
-            parlist[ProjectorCommand.LANIPASSIGNMENT] = new ParameterInfo(CommandCategory.DataInfo, ProjectorCommand.LANIPASSIGNMENT, typeof(bool), "Lan DHCP", ParameterFlags.ReadOnly);
-            parlist[ProjectorCommand.LANIPADDRESS] = new ParameterInfo(CommandCategory.DataInfo, ProjectorCommand.LANIPADDRESS, typeof(string), "Lan IP", ParameterFlags.ReadOnly);
-            parlist[ProjectorCommand.LANSUBNETMASK] = new ParameterInfo(CommandCategory.DataInfo, ProjectorCommand.LANSUBNETMASK, typeof(string), "Lan Subnet", ParameterFlags.ReadOnly);
+            parlist[ProjectorCommand.LaserHours] = new ParameterInfo(CommandCategory.DataInfo, ProjectorCommand.LaserHours, typeof(int), "Laser Hours", ParameterFlags.ReadOnly);
+            parlist[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.DataInfo, ProjectorCommand.LanDHCP, typeof(bool), "Lan DHCP", ParameterFlags.ReadOnly);
+            parlist[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.DataInfo, ProjectorCommand.LanIP, typeof(string), "Lan IP", ParameterFlags.ReadOnly);
+            parlist[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.DataInfo, ProjectorCommand.LanSubnet, typeof(string), "Lan Subnet", ParameterFlags.ReadOnly);
             // The info entries are ReadOnly, so CreateWritePackets never sends them.
-            parlist[ProjectorCommand.ROUTERVERSION] = new ParameterInfo(CommandCategory.DataInfo, ProjectorCommand.ROUTERVERSION, typeof(string), "Router Version", ParameterFlags.ReadOnly);
+            parlist[ProjectorCommand.RouterVersion] = new ParameterInfo(CommandCategory.DataInfo, ProjectorCommand.RouterVersion, typeof(string), "Router Version", ParameterFlags.ReadOnly);
 
             // Lamp - Shutter
-            parlist[ProjectorCommand.PICTUREMUTE_HIDDEN] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.PICTUREMUTE_HIDDEN, typeof(bool), "Picture Mute", 0, 1, 0, ParameterFlags.All);
-            parlist[ProjectorCommand.PICTUREMUTE] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.PICTUREMUTE, typeof(bool), "Shutter state", ParameterFlags.All);
+            parlist[ProjectorCommand.PicMute] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.PicMute, typeof(bool), "Picture Mute", 0, 1, 0, ParameterFlags.All);
+            parlist[ProjectorCommand.Shutter] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.Shutter, typeof(bool), "Shutter state", ParameterFlags.All);
 
             return parlist;
         }

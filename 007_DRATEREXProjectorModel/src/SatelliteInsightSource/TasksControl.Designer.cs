@@ -324,7 +324,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             this.paramPower2.Indent2 = 0;
             this.paramPower2.Location = new System.Drawing.Point(2, 76);
             this.paramPower2.Name = "paramPower2";
-            this.paramPower2.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPowerEnable;
+            this.paramPower2.Parameter = DRATEREX.Tools.ProjectorCommand.Power;
             this.paramPower2.Size = new System.Drawing.Size(282, 35);
             this.paramPower2.TabIndex = 14;
             this.paramPower2.ValueEnum = 0;
@@ -339,7 +339,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             this.paramLaserMode.Indent3 = 248;
             this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
             this.paramLaserMode.Name = "paramLaserMode";
-            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserOperationMode;
+            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPreset;
             this.paramLaserMode.Size = new System.Drawing.Size(282, 35);
             this.paramLaserMode.TabIndex = 5;
             this.paramLaserMode.ValueEnum = 0;
@@ -436,7 +436,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             0,
             0,
             0});
-            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBlueWhiteBalanceAdjustment;
+            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
             this.paramColorWBBlue.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBBlue.TabIndex = 57;
             this.paramColorWBBlue.ValueEnum = 0;
@@ -455,7 +455,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             0,
             0,
             0});
-            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.ColorGreenWhiteBalanceAdjustment;
+            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
             this.paramColorWBGreen.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBGreen.TabIndex = 56;
             this.paramColorWBGreen.ValueEnum = 0;
@@ -474,7 +474,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             0,
             0,
             0});
-            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.ColorRedWhiteBalanceAdjustment;
+            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
             this.paramColorWBRed.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBRed.TabIndex = 55;
             this.paramColorWBRed.ValueEnum = 0;
@@ -728,7 +728,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             0,
             0,
             0});
-            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorManualBlueGain;
+            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
             this.paramColorBlueGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueGain.TabIndex = 57;
             this.paramColorBlueGain.ValueEnum = 0;
@@ -801,7 +801,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             0,
             0,
             0});
-            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorManualGreenGain;
+            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
             this.paramColorGreenGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenGain.TabIndex = 57;
             this.paramColorGreenGain.ValueEnum = 0;
@@ -874,7 +874,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             0,
             0,
             0});
-            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorManualRedGain;
+            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
             this.paramColorRedGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedGain.TabIndex = 57;
             this.paramColorRedGain.ValueEnum = 0;
@@ -991,7 +991,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             this.paramLanAmxControl.Indent2 = 0;
             this.paramLanAmxControl.Location = new System.Drawing.Point(2, 238);
             this.paramLanAmxControl.Name = "paramLanAmxControl";
-            this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.NetworkAmxControl;
+            this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.LanAmxControl;
             this.paramLanAmxControl.Size = new System.Drawing.Size(282, 22);
             this.paramLanAmxControl.TabIndex = 8;
             this.paramLanAmxControl.ValueEnum = 0;
@@ -1007,7 +1007,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             this.paramLanMac.Location = new System.Drawing.Point(2, 210);
             this.paramLanMac.MultiLineHeight = 21;
             this.paramLanMac.Name = "paramLanMac";
-            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.NetworkMac;
+            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;
             this.paramLanMac.Size = new System.Drawing.Size(282, 28);
             this.paramLanMac.TabIndex = 14;
             this.paramLanMac.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1058,7 +1058,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             this.paramRouterVersion.Location = new System.Drawing.Point(2, 126);
             this.paramRouterVersion.MultiLineHeight = 21;
             this.paramRouterVersion.Name = "paramRouterVersion";
-            this.paramRouterVersion.Parameter = DRATEREX.Tools.ProjectorCommand.NetworkRouterVersionDigits;
+            this.paramRouterVersion.Parameter = DRATEREX.Tools.ProjectorCommand.RouterVersion;
             this.paramRouterVersion.Size = new System.Drawing.Size(282, 28);
             this.paramRouterVersion.TabIndex = 15;
             this.paramRouterVersion.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1090,7 +1090,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             this.paramLanIP.Location = new System.Drawing.Point(2, 67);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.NetworkIp;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.Size = new System.Drawing.Size(282, 27);
             this.paramLanIP.TabIndex = 0;
             this.paramLanIP.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1362,7 +1362,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             this.paramRouterVersion2.Location = new System.Drawing.Point(2, 328);
             this.paramRouterVersion2.MultiLineHeight = 21;
             this.paramRouterVersion2.Name = "paramRouterVersion2";
-            this.paramRouterVersion2.Parameter = DRATEREX.Tools.ProjectorCommand.NetworkRouterVersionDigits;
+            this.paramRouterVersion2.Parameter = DRATEREX.Tools.ProjectorCommand.RouterVersion;
             this.paramRouterVersion2.Size = new System.Drawing.Size(282, 28);
             this.paramRouterVersion2.TabIndex = 39;
             this.paramRouterVersion2.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1394,7 +1394,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             this.paramLanIP2.Location = new System.Drawing.Point(2, 262);
             this.paramLanIP2.MultiLineHeight = 21;
             this.paramLanIP2.Name = "paramLanIP2";
-            this.paramLanIP2.Parameter = DRATEREX.Tools.ProjectorCommand.NetworkIp;
+            this.paramLanIP2.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP2.Size = new System.Drawing.Size(282, 28);
             this.paramLanIP2.TabIndex = 36;
             this.paramLanIP2.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1443,7 +1443,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             this.paramLaserHours.Location = new System.Drawing.Point(2, 172);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPowerOnTimeCount;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserHours.Size = new System.Drawing.Size(282, 32);
             this.paramLaserHours.TabIndex = 33;
             this.paramLaserHours.TabStop = false;
@@ -1477,7 +1477,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             this.paramSoftVersion.Location = new System.Drawing.Point(2, 107);
             this.paramSoftVersion.MultiLineHeight = 23;
             this.paramSoftVersion.Name = "paramSoftVersion";
-            this.paramSoftVersion.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectoGeneralMainSoftwareVersion;
+            this.paramSoftVersion.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftVersion.Size = new System.Drawing.Size(282, 39);
             this.paramSoftVersion.TabIndex = 31;
             this.paramSoftVersion.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1493,7 +1493,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 69);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorGeneralSerialNumber;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(282, 38);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -1510,7 +1510,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.MultiLineHeight = 23;
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorGeneralModel;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(282, 28);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -2658,7 +2658,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             this.paramColorMax.Indent3 = 248;
             this.paramColorMax.Location = new System.Drawing.Point(2, 9);
             this.paramColorMax.Name = "paramColorMax";
-            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMaxUserSelected;
+            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMax;
             this.paramColorMax.Size = new System.Drawing.Size(282, 29);
             this.paramColorMax.TabIndex = 35;
             this.paramColorMax.ValueEnum = 0;
@@ -2789,7 +2789,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBlueLift;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(282, 47);
             this.paramBlueLift.TabIndex = 2;
             this.paramBlueLift.ValueEnum = 0;
@@ -2809,7 +2809,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.ColorGreenLift;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(282, 37);
             this.paramGreenLift.TabIndex = 1;
             this.paramGreenLift.ValueEnum = 0;
@@ -2829,7 +2829,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             0,
             0,
             0});
-            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.ColorRedLift;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(282, 37);
             this.paramRedLift.TabIndex = 0;
             this.paramRedLift.ValueEnum = 0;
@@ -2917,7 +2917,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             this.paramColorTemp.Indent3 = 248;
             this.paramColorTemp.Location = new System.Drawing.Point(2, 63);
             this.paramColorTemp.Name = "paramColorTemp";
-            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorColorTemperature;
+            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
             this.paramColorTemp.Size = new System.Drawing.Size(282, 29);
             this.paramColorTemp.TabIndex = 19;
             this.paramColorTemp.ValueEnum = 0;
@@ -2936,7 +2936,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             this.paramColorSpace.Indent3 = 248;
             this.paramColorSpace.Location = new System.Drawing.Point(2, 36);
             this.paramColorSpace.Name = "paramColorSpace";
-            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorColorSpace;
+            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
             this.paramColorSpace.Size = new System.Drawing.Size(282, 27);
             this.paramColorSpace.TabIndex = 18;
             this.paramColorSpace.ValueEnum = 0;

@@ -11,7 +11,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
     public partial class TasksControl : UserControl, ITasksControl
     {
         // UI Elements
+#if false
         private System.ComponentModel.IContainer components = null;
+#endif
 
         // Properties
         private ProjectorViewElement _selectedView = null;
@@ -23,6 +25,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
 
         private bool _internalChanging = false;
 
+#if false
         private PanelGroupContainer panelGroupContainer;
         private Panel taskPaneHome;
         private Panel taskPaneColor;
@@ -185,6 +188,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
         private ParameterTextBox paramLanSubnet2;
         private ParameterTextBox paramLanIP2;
         private ParameterCheckBox paramLanDHCP2;
+#endif
 
         public TasksControl()
         {
@@ -218,7 +222,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
         private void OnProjectorReadCategoryCompleted(IAsyncResult asyncResult)
         {
             AsyncStateData asyncData = asyncResult.AsyncState as AsyncStateData;
-            Projector projector = asyncData.ViewElement.Projector;
+            Projector projector = (Projector)asyncData.ViewElement.Projector;
 
             // EndReadCategorySettings is called before the selection check, so every begun read is
             // ended even when the user has already switched to another projector.
@@ -261,7 +265,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
         private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
         {
             AsyncStateData asyncData = asyncResult.AsyncState as AsyncStateData;
-            Projector projector = asyncData.ViewElement.Projector;
+            Projector projector = (Projector)asyncData.ViewElement.Projector;
 
             projector.EndReadParameter(asyncResult);
 
@@ -352,7 +356,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
 
         private void buttonApplyControl_Clicked(object sender, EventArgs e)
         {
-            ProjectorCommand[] commands = new ProjectorCommand[] { ProjectorCommand.LanAMXControl, ProjectorCommand.LanPJLinkControl, ProjectorCommand.LanCrestronControl };
+            ProjectorCommand[] commands = new ProjectorCommand[] { ProjectorCommand.LanAmxControl, ProjectorCommand.LanPJLinkControl, ProjectorCommand.LanCrestronControl };
             _selectedProjector.BeginWriteParameter(commands);
         }
 
@@ -378,9 +382,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
 
             // BeginWriteParameter gets only command ids, so the values must be stored in Tcgd1Data
             // before this call.
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD1GX, ProjectorCommand.TCGD1GY, ProjectorCommand.TCGD1RX, ProjectorCommand.TCGD1RY, ProjectorCommand.TCGD1BX,
-                ProjectorCommand.TCGD1BY, ProjectorCommand.TCGD1WX, ProjectorCommand.TCGD1WY, ProjectorCommand.TCGD1MX, ProjectorCommand.TCGD1MY, ProjectorCommand.TCGD1YX, ProjectorCommand.TCGD1YY,
-                ProjectorCommand.TCGD1CX, ProjectorCommand.TCGD1CY);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.UserTCGDGX, ProjectorCommand.UserTCGDGY, ProjectorCommand.UserTCGDRX, ProjectorCommand.UserTCGDRY, ProjectorCommand.UserTCGDBX,
+                ProjectorCommand.UserTCGDBY, ProjectorCommand.UserTCGDWX, ProjectorCommand.UserTCGDWY, ProjectorCommand.UserTCGDMX, ProjectorCommand.UserTCGDMY, ProjectorCommand.UserTCGDYX, ProjectorCommand.UserTCGDYY,
+                ProjectorCommand.UserTCGDCX, ProjectorCommand.UserTCGDCY);
         }
 
         private void btnSendTCGD2_Click(object sender, EventArgs e)
@@ -400,9 +404,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             _selectedProjector.Tcgd2Data[12] = (float)nudTCGDCX2.Value;
             _selectedProjector.Tcgd2Data[13] = (float)nudTCGDCY2.Value;
 
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD2GX, ProjectorCommand.TCGD2GY, ProjectorCommand.TCGD2RX, ProjectorCommand.TCGD2RY, ProjectorCommand.TCGD2BX,
-                ProjectorCommand.TCGD2BY, ProjectorCommand.TCGD2WX, ProjectorCommand.TCGD2WY, ProjectorCommand.TCGD2MX, ProjectorCommand.TCGD2MY, ProjectorCommand.TCGD2YX, ProjectorCommand.TCGD2YY,
-                ProjectorCommand.TCGD2CX, ProjectorCommand.TCGD2CY);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.UserTCGDGX2, ProjectorCommand.UserTCGDGY2, ProjectorCommand.UserTCGDRX2, ProjectorCommand.UserTCGDRY2, ProjectorCommand.UserTCGDBX2,
+                ProjectorCommand.UserTCGDBY2, ProjectorCommand.UserTCGDWX2, ProjectorCommand.UserTCGDWY2, ProjectorCommand.UserTCGDMX2, ProjectorCommand.UserTCGDMY2, ProjectorCommand.UserTCGDYX2, ProjectorCommand.UserTCGDYY2,
+                ProjectorCommand.UserTCGDCX2, ProjectorCommand.UserTCGDCY2);
         }
 
         private void btnSendMCGD_Click(object sender, EventArgs e)
@@ -422,7 +426,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             _selectedProjector.McgdData[6] = (float)nudMCGDWX.Value;
             _selectedProjector.McgdData[7] = (float)nudMCGDWY.Value;
 
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.MCGDGX, ProjectorCommand.MCGDGY, ProjectorCommand.MCGDRX, ProjectorCommand.MCGDRY, ProjectorCommand.MCGDBX, ProjectorCommand.MCGDBY, ProjectorCommand.MCGDWX, ProjectorCommand.MCGDWY);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.UserMCGDGX, ProjectorCommand.UserMCGDGY, ProjectorCommand.UserMCGDRX, ProjectorCommand.UserMCGDRY, ProjectorCommand.UserMCGDBX, ProjectorCommand.UserMCGDBY, ProjectorCommand.UserMCGDWX, ProjectorCommand.UserMCGDWY);
         }
 
         private void buttonResetDefaults_Clicked(object sender, EventArgs e)
@@ -441,14 +445,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
                 // follow on the next UpdateStatus call through IsTaskPaneEnabled.
                 if (_selectedcategory == CommandCategory.Setup) panelGroupContainer.SelectedPanel.Enabled = false;
 
-                _selectedProjector.BeginSendCommand(ProjectorCommand.ResetDefaults, true, true);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
             }
         }
 
         private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
         {
 
-            _selectedProjector.BeginSendCommand(ProjectorCommand.ResetManualColorMatching);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.HSGReset);
             // The refresh is started right after the reset command is queued, so the pane shows
             // whatever the projector reports at that point.
             RefreshTaskPane(taskPaneManualColorMatching);
@@ -502,10 +506,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
                             break;
 
                         // Setup
-                        case ProjectorCommand.VersionRouter:
+                        case ProjectorCommand.RouterVersion:
                             _selectedProjector.RouterVersion = (string)pControl.Value;
                             break;
-                        case ProjectorCommand.VersionSoftware:
+                        case ProjectorCommand.SoftwareVersion:
                             _selectedProjector.SoftwareVersion = (string)pControl.Value;
                             break;
                         // Controls for other parameters change no projector state and send nothing

@@ -31,12 +31,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
         /// </summary>
         public Projector() : base()
         {
-            InitModel(ModelType.SatelliteInsightDRA);
+            InitModel(ModelType.SatelliteInsightSourceV2);
         }
 
         public Projector(ProjectorInformation information) : base(information)
         {
-            InitModel(ModelType.SatelliteInsightDRA);
+            InitModel(ModelType.SatelliteInsightSourceV2);
         }
         #endregion
 
@@ -207,7 +207,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
 
         public string ColorSensorType { get; set; } = string.Empty;
 
-        public LaserPreset LaserPreset { get; set; } = LaserPreset.Unknown;
+        public LaserPreset LaserPreset { get; set; } = LaserPreset.AutoColor;
 
         public int LaserPower { get; set; } = 0;
 
@@ -272,28 +272,28 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
                 case ProjectorCommand.LaserHours:
                     LaserHours = dat.GetStringValue();
                     break;
-                case ProjectorCommand.InfoSSDSHCPOnOff:
+                case ProjectorCommand.LanDHCP:
                     LanDHCP = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.InfoSSDSStaticIP:
+                case ProjectorCommand.LanIP:
                     LanIP = dat.GetStringValue();
                     break;
-                case ProjectorCommand.InfoSSDSSubnetMask:
+                case ProjectorCommand.LanSubnet:
                     LanSubnet = dat.GetStringValue();
                     break;
-                case ProjectorCommand.InfoRouterVersion:
+                case ProjectorCommand.RouterVersion:
                     RouterVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.InfoControlVersion:
+                case ProjectorCommand.SoftwareVersion:
                     SoftwareVersion = dat.GetStringValue();
                     break;
                 // Both blanking commands map to the single Shutter flag, so either reply updates
                 // it.
-                case ProjectorCommand.BlankingAVMute:
-                case ProjectorCommand.VidBlankAVOnOff:
+                case ProjectorCommand.PicMute:
+                case ProjectorCommand.Shutter:
                     Shutter = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.StatusPowerOnStandby:
+                case ProjectorCommand.Power:
                     // Goes through the Power setter, which also calls UpdateStatus.
                     Power = dat.GetBoolValue();
                     break;
@@ -309,10 +309,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
                 case ProjectorCommand.LaserCalibBlue:
                     LaserCalibBlue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LaserCalibDACBItsize:
+                case ProjectorCommand.LaserDacBitSize:
                     LaserDACBitSize = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LaserCalibStringSzie:
+                case ProjectorCommand.LaserStringSize:
                     dat.GetIntegerValues(LaserStringSize, COLSEN_TABLE_SIZE);
                     break;
                 default:
@@ -329,7 +329,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
 
         /// <summary>
         /// Writes the model's current value into the packet for sending. For an unknown command on
-        /// a real projector it asserts and sets the command to Null, which makes CreateWritePackets
+        /// a real projector it asserts and sets the command to None, which makes CreateWritePackets
         /// drop the packet.
         /// </summary>
         public override bool GetCommandValue(DataPacket packet)
@@ -350,11 +350,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
                 case ProjectorCommand.ColorSensorType:
                     packet.SetValue(ColorSensorType);
                     break;
-                case ProjectorCommand.BlankingAVMute:
-                case ProjectorCommand.VidBlankAVOnOff:
+                case ProjectorCommand.PicMute:
+                case ProjectorCommand.Shutter:
                     packet.SetValue(Shutter);
                     break;
-                case ProjectorCommand.StatusPowerOnStandby:
+                case ProjectorCommand.Power:
                     packet.SetValue(Power);
                     break;
                 case ProjectorCommand.LaserCalibEnable:
@@ -369,10 +369,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
                 case ProjectorCommand.LaserCalibBlue:
                     packet.SetValue(LaserCalibBlue);
                     break;
-                case ProjectorCommand.LaserCalibDACBItsize:
+                case ProjectorCommand.LaserDacBitSize:
                     packet.SetValue(LaserDACBitSize);
                     break;
-                case ProjectorCommand.LaserCalibStringSzie:
+                case ProjectorCommand.LaserStringSize:
                     packet.SetValue(LaserStringSize);
                     break;
                 case ProjectorCommand.LaserPower:
@@ -383,28 +383,28 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
                     // back into the enum with GetEnum.
                     packet.SetValue((int)LaserPreset);
                     break;
-                case ProjectorCommand.InfoModelName:
+                case ProjectorCommand.ModelName:
                     packet.SetValue(ModelName);
                     break;
-                case ProjectorCommand.InfoSerialNo:
+                case ProjectorCommand.Serial:
                     packet.SetValue(SerialNo);
                     break;
-                case ProjectorCommand.InfoControlVersion:
+                case ProjectorCommand.SoftwareVersion:
                     packet.SetValue(SoftwareVersion);
                     break;
                 case ProjectorCommand.LaserHours:
                     packet.SetValue(LaserHours);
                     break;
-                case ProjectorCommand.InfoSSDSHCPOnOff:
+                case ProjectorCommand.LanDHCP:
                     packet.SetValue(LanDHCP);
                     break;
-                case ProjectorCommand.InfoSSDSStaticIP:
+                case ProjectorCommand.LanIP:
                     packet.SetValue(LanIP);
                     break;
-                case ProjectorCommand.InfoSSDSSubnetMask:
+                case ProjectorCommand.LanSubnet:
                     packet.SetValue(LanSubnet);
                     break;
-                case ProjectorCommand.InfoRouterVersion:
+                case ProjectorCommand.RouterVersion:
                     packet.SetValue(RouterVersion);
                     break;
                 default:
@@ -415,7 +415,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
                         if (IsVirtualProjector == false)
                         {
                             Debug.Assert(false, "Assert: No match parameter command for : " + packet.Command.ToString());
-                            packet.Command  = ProjectorCommand.Null;
+                            packet.Command  = ProjectorCommand.None;
                         }
                         found           = false;
                     }
@@ -489,7 +489,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
 
         /// <summary>
         /// Read-only parameters assert and are skipped. A packet is kept only if GetCommandValue
-        /// left its command as something other than Null.
+        /// left its command as something other than None.
         /// </summary>
         protected override DataPacket[] CreateWritePackets(ProjectorCommand[] parameters)
         {
@@ -505,10 +505,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
                 else
                 {
                     DataPacket packet = new DataPacket(param.Command, MAC);
-                    // An unknown command is rewritten to Null here and then filtered out by the
+                    // An unknown command is rewritten to None here and then filtered out by the
                     // check below.
                     GetCommandValue(packet);  // Get value from projector model
-                    if (packet.Command != ProjectorCommand.Null)
+                    if (packet.Command != ProjectorCommand.None)
                         packets.Add(packet);
                 }
             }

@@ -37,8 +37,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             WriteParameter(writer, ProjectorCommand.LaserCalibRed, projector.LaserCalibRed);
             WriteParameter(writer, ProjectorCommand.LaserCalibGreen, projector.LaserCalibGreen);
             WriteParameter(writer, ProjectorCommand.LaserCalibBlue, projector.LaserCalibBlue);
-            WriteParameter(writer, ProjectorCommand.LaserCalibDACBItsize, projector.LaserDACBitSize);
-            WriteParameter(writer, ProjectorCommand.LaserCalibStringSzie, projector.LaserStringSize);
+            WriteParameter(writer, ProjectorCommand.LaserDacBitSize, projector.LaserDACBitSize);
+            WriteParameter(writer, ProjectorCommand.LaserStringSize, projector.LaserStringSize);
         }
 
         #endregion
@@ -70,8 +70,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             projector.LaserCalibRed             = ReadIntParameter(reader, ProjectorCommand.LaserCalibRed);
             projector.LaserCalibGreen           = ReadIntParameter(reader, ProjectorCommand.LaserCalibGreen);
             projector.LaserCalibBlue            = ReadIntParameter(reader, ProjectorCommand.LaserCalibBlue);
-            projector.LaserDACBitSize           = ReadIntParameter(reader, ProjectorCommand.LaserCalibDACBItsize);
-            ReadParameter(reader, ProjectorCommand.LaserCalibStringSzie, projector.LaserStringSize);
+            projector.LaserDACBitSize           = ReadIntParameter(reader, ProjectorCommand.LaserDacBitSize);
+            ReadParameter(reader, ProjectorCommand.LaserStringSize, projector.LaserStringSize);
         }
 
         #endregion

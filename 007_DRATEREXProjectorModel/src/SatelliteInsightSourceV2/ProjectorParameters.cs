@@ -38,65 +38,65 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
 
             #region NullCommand
             //**********************************************************
-            parameters[ProjectorCommand.Null] = new ParameterInfo(ProjectorCommand.Null);
+            parameters[ProjectorCommand.None] = new ParameterInfo(ProjectorCommand.None);
             #endregion
 
             #region Discovery
             //**********************************************************
-            parameters[ProjectorCommand.Discovery] = new ParameterInfo(CommandCategory.Communication, ProjectorCommand.Discovery,
+            parameters[ProjectorCommand.DiscoveryStatus] = new ParameterInfo(CommandCategory.None, ProjectorCommand.DiscoveryStatus,
                                                                        typeof(string), "Discovery", ParameterFlags.Read);
             #endregion
 
             #region Color Target
             //**********************************************************
-            parameters[ProjectorCommand.ColorTarget] = new ParameterInfo(CommandCategory.BenchLevel, ProjectorCommand.ColorTarget,
+            parameters[ProjectorCommand.ColorTarget] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorTarget,
                                                                typeof(int[]), "Color Target");
             #endregion
 
             #region Color Sensor
             //**********************************************************
-            parameters[ProjectorCommand.ColorSensor] = new ParameterInfo(CommandCategory.BenchLevel, ProjectorCommand.ColorSensor,
+            parameters[ProjectorCommand.ColorSensor] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorSensor,
                                                                typeof(int[]), "Colour Sensor");
             #endregion
 
             #region Laser Calibrate
             //**********************************************************
-            parameters[ProjectorCommand.LaserCalibEnable] = new ParameterInfo(CommandCategory.EngineerMode, ProjectorCommand.LaserCalibEnable,
+            parameters[ProjectorCommand.LaserCalibEnable] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserCalibEnable,
                                                                             typeof(bool), "Laser Calibrate Enable");
 
             // The arguments after the name appear to be minimum, maximum and default; here that is
             // 0 to 999999, default 0.
-            parameters[ProjectorCommand.LaserCalibRed] = new ParameterInfo(CommandCategory.EngineerMode, ProjectorCommand.LaserCalibRed,
+            parameters[ProjectorCommand.LaserCalibRed] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserCalibRed,
                                                                            typeof(int), "Laser Calibrate Red", 0, 999999, 0);
 
-            parameters[ProjectorCommand.LaserCalibGreen] = new ParameterInfo(CommandCategory.EngineerMode, ProjectorCommand.LaserCalibGreen,
+            parameters[ProjectorCommand.LaserCalibGreen] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserCalibGreen,
                                                                             typeof(int), "Laser Calibrate Green", 0, 999999, 0);
 
-            parameters[ProjectorCommand.LaserCalibBlue] = new ParameterInfo(CommandCategory.EngineerMode, ProjectorCommand.LaserCalibBlue,
+            parameters[ProjectorCommand.LaserCalibBlue] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserCalibBlue,
                                                                             typeof(int), "Laser Calibrate Blue", 0, 999999, 0);
 
-            parameters[ProjectorCommand.LaserCalibDACBItsize] = new ParameterInfo(CommandCategory.EngineerMode, ProjectorCommand.LaserCalibDACBItsize,
+            parameters[ProjectorCommand.LaserDacBitSize] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserDacBitSize,
                                                                             typeof(int), "Laser DAC Bitsize", 0, 999999, 0);
 
             // Each element of the string size array is limited to 0 to 999.
-            parameters[ProjectorCommand.LaserCalibStringSzie] = new ParameterInfo(CommandCategory.EngineerMode, ProjectorCommand.LaserCalibStringSzie,
+            parameters[ProjectorCommand.LaserStringSize] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserStringSize,
                                                                             typeof(int[]), "Laser String Size", 0, 999, 0);
             #endregion
 
             #region Laser Category
             //**********************************************************
-            parameters[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.EngineerMode, ProjectorCommand.LaserPower,
+            parameters[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserPower,
                                                                          typeof(int), "Laser power", 30, 100, 100);
 
             // LaserPower allows 30 to 100 and defaults to 100.
-            parameters[ProjectorCommand.LaserPreset] = new ParameterInfo(CommandCategory.EngineerMode,
+            parameters[ProjectorCommand.LaserPreset] = new ParameterInfo(CommandCategory.Laser,
                                                                         ProjectorCommand.LaserPreset, typeof(LaserPreset), "Laser Preset");
            
             #endregion
 
             #region Control Version
             //**********************************************************
-            parameters[ProjectorCommand.InfoControlVersion] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.InfoControlVersion,
+            parameters[ProjectorCommand.SoftwareVersion] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.SoftwareVersion,
                                                                 typeof(string), "Control version", ParameterFlags.Read);
 
             // The type is listed as int, but the model stores and sends LaserHours as a string.
@@ -107,8 +107,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
 
             #region Power
             //**********************************************************
-            parameters[ProjectorCommand.StatusPowerOnStandby] = new ParameterInfo(CommandCategory.Parameter,
-                                                               ProjectorCommand.StatusPowerOnStandby,
+            parameters[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.Status,
+                                                               ProjectorCommand.Power,
                                                                 typeof(bool), "Power status");
             #endregion
 
@@ -148,7 +148,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             foreach (System.Collections.Generic.KeyValuePair<ProjectorCommand, ParameterInfo> kvp in map)
             {
                 // Only parameters that have every requested flag are returned; asking for no flags
-                // at all matches every entry, including Null.
+                // at all matches every entry, including None.
                 if ((kvp.Value.Flags & flags) == flags)
                 {
                     parameters.Add(kvp.Key);

@@ -227,12 +227,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             // The state object, not the current selection, identifies which view started the read.
             // The reply may arrive after the user has switched to another projector.
             AsyncStateData state = asyncResult.AsyncState as AsyncStateData;
-            Projector projector = state.ViewElement.Projector;
+            Projector projector = (Projector)state.ViewElement.Projector;
             projector.EndReadCategorySettings(asyncResult);
 
             // Status information reads leave Busy and the pane's Enabled state untouched. Only the
             // other categories clear Busy and re-evaluate whether the pane is usable.
-            if (state.Category == CommandCategory.StatusInformation)
+            if (state.Category == CommandCategory.SystemInformation)
             { 
                 if (state.ViewElement == _selectedView)
                 {
@@ -265,7 +265,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
         private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
         {
             AsyncStateData state = asyncResult.AsyncState as AsyncStateData;
-            Projector projector = state.ViewElement.Projector;
+            Projector projector = (Projector)state.ViewElement.Projector;
             projector.EndReadParameter(asyncResult);
 
 
@@ -347,7 +347,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             _projector.LanSubnet = paramLanSubnet.Value;
             _projector.LanDHCP = paramLanDHCP.Value;
 
-            ProjectorCommand[] parameters = new ProjectorCommand[3] {ProjectorCommand.PJ_IPADDR, ProjectorCommand.PJ_SUBNET, ProjectorCommand.PJ_DHCP };
+            ProjectorCommand[] parameters = new ProjectorCommand[3] {ProjectorCommand.LanIP, ProjectorCommand.LanSubnet, ProjectorCommand.LanDHCP };
             _projector.BeginWriteParameter(parameters);
         }
         private void buttonApplyControl_Clicked(object sender, EventArgs e)
@@ -381,20 +381,20 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             // Fourteen commands, one per Tcgd1Data index 0..13, in the same order as the
             // assignments above.
             ProjectorCommand[] param = new ProjectorCommand[14] {
-                ProjectorCommand.PJ_TCGD1_CUSTOM1_GX,
-                ProjectorCommand.PJ_TCGD1_CUSTOM1_GY,
-                ProjectorCommand.PJ_TCGD1_CUSTOM1_RX,
-                ProjectorCommand.PJ_TCGD1_CUSTOM1_RY,
-                ProjectorCommand.PJ_TCGD1_CUSTOM1_BX,
-                ProjectorCommand.PJ_TCGD1_CUSTOM1_BY,
-                ProjectorCommand.PJ_TCGD1_CUSTOM1_WX,
-                ProjectorCommand.PJ_TCGD1_CUSTOM1_WY,
-                ProjectorCommand.PJ_TCGD1_CUSTOM1_MX,
-                ProjectorCommand.PJ_TCGD1_CUSTOM1_MY,
-                ProjectorCommand.PJ_TCGD1_CUSTOM1_YX,
-                ProjectorCommand.PJ_TCGD1_CUSTOM1_YY,
-                ProjectorCommand.PJ_TCGD1_CUSTOM1_CX,
-                ProjectorCommand.PJ_TCGD1_CUSTOM1_CY
+                ProjectorCommand.UserTCGDGX,
+                ProjectorCommand.UserTCGDGY,
+                ProjectorCommand.UserTCGDRX,
+                ProjectorCommand.UserTCGDRY,
+                ProjectorCommand.UserTCGDBX,
+                ProjectorCommand.UserTCGDBY,
+                ProjectorCommand.UserTCGDWX,
+                ProjectorCommand.UserTCGDWY,
+                ProjectorCommand.UserTCGDMX,
+                ProjectorCommand.UserTCGDMY,
+                ProjectorCommand.UserTCGDYX,
+                ProjectorCommand.UserTCGDYY,
+                ProjectorCommand.UserTCGDCX,
+                ProjectorCommand.UserTCGDCY
             };
             _projector.BeginWriteParameter(param);
         }
@@ -419,20 +419,20 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
 
             // The CUSTOM2 commands, paired by position with Tcgd2Data indices 0..13.
             ProjectorCommand[] param = new ProjectorCommand[14] {
-                ProjectorCommand.PJ_TCGD1_CUSTOM2_GX,
-                ProjectorCommand.PJ_TCGD1_CUSTOM2_GY,
-                ProjectorCommand.PJ_TCGD1_CUSTOM2_RX,
-                ProjectorCommand.PJ_TCGD1_CUSTOM2_RY,
-                ProjectorCommand.PJ_TCGD1_CUSTOM2_BX,
-                ProjectorCommand.PJ_TCGD1_CUSTOM2_BY,
-                ProjectorCommand.PJ_TCGD1_CUSTOM2_WX,
-                ProjectorCommand.PJ_TCGD1_CUSTOM2_WY,
-                ProjectorCommand.PJ_TCGD1_CUSTOM2_MX,
-                ProjectorCommand.PJ_TCGD1_CUSTOM2_MY,
-                ProjectorCommand.PJ_TCGD1_CUSTOM2_YX,
-                ProjectorCommand.PJ_TCGD1_CUSTOM2_YY,
-                ProjectorCommand.PJ_TCGD1_CUSTOM2_CX,
-                ProjectorCommand.PJ_TCGD1_CUSTOM2_CY
+                ProjectorCommand.UserTCGDGX2,
+                ProjectorCommand.UserTCGDGY2,
+                ProjectorCommand.UserTCGDRX2,
+                ProjectorCommand.UserTCGDRY2,
+                ProjectorCommand.UserTCGDBX2,
+                ProjectorCommand.UserTCGDBY2,
+                ProjectorCommand.UserTCGDWX2,
+                ProjectorCommand.UserTCGDWY2,
+                ProjectorCommand.UserTCGDMX2,
+                ProjectorCommand.UserTCGDMY2,
+                ProjectorCommand.UserTCGDYX2,
+                ProjectorCommand.UserTCGDYY2,
+                ProjectorCommand.UserTCGDCX2,
+                ProjectorCommand.UserTCGDCY2
             };
             _projector.BeginWriteParameter(param);
         }
@@ -456,14 +456,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             _projector.McgdData[7] = (float)nudMCGDWY.Value;
 
             ProjectorCommand[] param = new ProjectorCommand[8] {
-                ProjectorCommand.PJ_GAMU_GRX,
-                ProjectorCommand.PJ_GAMU_GRY,
-                ProjectorCommand.PJ_GAMU_RRX,
-                ProjectorCommand.PJ_GAMU_RRY,
-                ProjectorCommand.PJ_GAMU_BRX,
-                ProjectorCommand.PJ_GAMU_BRY,
-                ProjectorCommand.PJ_GAMU_WRX,
-                ProjectorCommand.PJ_GAMU_WRY,
+                ProjectorCommand.UserMCGDGX,
+                ProjectorCommand.UserMCGDGY,
+                ProjectorCommand.UserMCGDRX,
+                ProjectorCommand.UserMCGDRY,
+                ProjectorCommand.UserMCGDBX,
+                ProjectorCommand.UserMCGDBY,
+                ProjectorCommand.UserMCGDWX,
+                ProjectorCommand.UserMCGDWY,
             };
             _projector.BeginWriteParameter(param);
 
@@ -489,7 +489,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
                 if (_selectedcategory == CommandCategory.Status)
                     panelGroupContainer.SelectedPanel.Enabled = false;
 
-                _projector.BeginSendCommand(ProjectorCommand.PJ_RESET, true, true);
+                _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
                 
             }
         }
@@ -497,7 +497,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
         private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
         {
 
-            _projector.BeginSendCommand(ProjectorCommand.PJ_MANCOLORRESET);
+            _projector.BeginSendCommand(ProjectorCommand.HSGReset);
 
             // Re-reads the manual colour values so the sliders show what the reset left on the
             // projector.
@@ -522,23 +522,23 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
                 {
                     switch (control.Parameter)
                     {
-                        case ProjectorCommand.PJ_CUE_PRSE:
+                        case ProjectorCommand.LaserPreset:
                             _projector.LaserPreset = (LaserPreset)control.Value;
                             break;
-                        case ProjectorCommand.PJ_CUE_PRSL:  // cue power
+                        case ProjectorCommand.LaserPower:  // cue power
                             _projector.LaserPower = (int)control.Value;
                             break;
-                        case ProjectorCommand.PJ_SHUTTER:
+                        case ProjectorCommand.Shutter:
                             bool shut = (bool)control.Value;
                             // Assigning only on change avoids writing the current state back to
                             // the projector. The write below still runs for this parameter.
                             if (shut != _projector.Shutter) _projector.Shutter = shut;
                             break;
-                        case ProjectorCommand.PJ_SYSPW:
+                        case ProjectorCommand.Power:
                             bool pow = (bool)control.Value;
                             if (pow != _projector.Power) _projector.Power = pow;
                             break;
-                        case ProjectorCommand.PJ_FVER2:
+                        case ProjectorCommand.SoftwareVersion:
                             _projector.SoftwareVersion = (String)control.Value;
                             break;
                         default:
@@ -584,7 +584,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
         {
             _selectedView = null;
             _projector = null;
-            _selectedcategory = CommandCategory.NA;
+            _selectedcategory = CommandCategory.None;
             panelGroupContainer.SelectedPanel = taskPaneHome;
             panelGroupContainer.SelectedPanel.Enabled = false;
         }
@@ -620,7 +620,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             Panel taskPane = null;
             switch (category)
             {
-                case CommandCategory.NA: taskPane = taskPaneHome; break;
+                case CommandCategory.None: taskPane = taskPaneHome; break;
                 case CommandCategory.Information: taskPane = taskPaneInformation; break;
                 case CommandCategory.Status: taskPane = taskPaneSetup; break;
             }
@@ -696,7 +696,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
 
             panelGroupContainer.SelectedPanel = taskPane;
             // The home pane is tagged NA, so selecting it never starts a read.
-            if (category != CommandCategory.NA)
+            if (category != CommandCategory.None)
             {
                 AsyncStateData stateData = new AsyncStateData(category, _selectedView, taskPane);
                 // A false return means nothing was cached and the read was queued. The pane stays
@@ -742,7 +742,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
 
             if (taskPane.Tag == null)
             {
-                return IsTaskPaneEnabled(CommandCategory.NA);
+                return IsTaskPaneEnabled(CommandCategory.None);
             }
             else
             {
@@ -764,11 +764,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             {
                 // These categories are always disabled, even on a connected and unlocked
                 // projector.
-                case CommandCategory.LampUsage:
+                case CommandCategory.LampInformation:
                 case CommandCategory.IRISReset:
-                case CommandCategory.LensReset:
+                case CommandCategory.Lens:
                 case CommandCategory.Network:
-                case CommandCategory.AdminSetup:
+                case CommandCategory.Setup:
                     return false;
             }
 
@@ -784,7 +784,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             _internalChanging = true;
             switch (category)
             {
-                case CommandCategory.Cue:
+                case CommandCategory.Laser:
                     // The list is redrawn after the value is set so the display follows the new
                     // selection.
                     paramLaserMode.Value = (int)_projector.LaserPreset;
@@ -820,7 +820,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
         {
             taskPaneHome.Text = "Select Task";
             // NA marks the home pane; DisplayTaskPane skips reading settings for it.
-            taskPaneHome.Tag = CommandCategory.NA;
+            taskPaneHome.Tag = CommandCategory.None;
 
             // The handler is attached before the first SelectedPanel assignment. That way the home
             // pane's category and Enabled state are set through the same path as later selections.
@@ -1262,7 +1262,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramPower.Indent2 = 0;
             paramPower.Location = new Point(2, 41);
             paramPower.Name = "paramPower";
-            paramPower.Parameter = ProjectorCommand.PJ_SYSPW;
+            paramPower.Parameter = ProjectorCommand.Power;
             paramPower.Size = new Size(282, 33);
             paramPower.TabIndex = 9;
             paramPower.ValueEnum = 0;
@@ -1318,7 +1318,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramLaserPower.Location = new Point(2, 88);
             paramLaserPower.Name = "paramLaserPower";
             paramLaserPower.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramLaserPower.Parameter = ProjectorCommand.PJ_CUE_PRSL;
+            paramLaserPower.Parameter = ProjectorCommand.LaserPower;
             paramLaserPower.Size = new Size(282, 35);
             paramLaserPower.TabIndex = 1;
             paramLaserPower.ValueEnum = 0;
@@ -1333,7 +1333,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramLaserMode.Indent3 = 248;
             paramLaserMode.Location = new Point(2, 41);
             paramLaserMode.Name = "paramLaserMode";
-            paramLaserMode.Parameter = ProjectorCommand.PJ_CUE_PRSE;
+            paramLaserMode.Parameter = ProjectorCommand.LaserPreset;
             paramLaserMode.Size = new Size(282, 47);
             paramLaserMode.TabIndex = 5;
             paramLaserMode.ValueEnum = 0;
@@ -1566,7 +1566,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorWBBlue.Location = new Point(0, 114);
             paramColorWBBlue.Name = "paramColorWBBlue";
             paramColorWBBlue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorWBBlue.Parameter = ProjectorCommand.PJ_MANCOLOR_WB_BLUE;
+            paramColorWBBlue.Parameter = ProjectorCommand.HSGWhiteBalanceBlue;
             paramColorWBBlue.Size = new Size(282, 44);
             paramColorWBBlue.TabIndex = 57;
             paramColorWBBlue.ValueEnum = 0;
@@ -1581,7 +1581,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorWBGreen.Location = new Point(0, 70);
             paramColorWBGreen.Name = "paramColorWBGreen";
             paramColorWBGreen.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorWBGreen.Parameter = ProjectorCommand.PJ_MANCOLOR_WB_GREEN;
+            paramColorWBGreen.Parameter = ProjectorCommand.HSGWhiteBalanceGreen;
             paramColorWBGreen.Size = new Size(282, 44);
             paramColorWBGreen.TabIndex = 56;
             paramColorWBGreen.ValueEnum = 0;
@@ -1596,7 +1596,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorWBRed.Location = new Point(0, 26);
             paramColorWBRed.Name = "paramColorWBRed";
             paramColorWBRed.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorWBRed.Parameter = ProjectorCommand.PJ_MANCOLOR_WB_RED;
+            paramColorWBRed.Parameter = ProjectorCommand.HSGWhiteBalanceRed;
             paramColorWBRed.Size = new Size(282, 44);
             paramColorWBRed.TabIndex = 55;
             paramColorWBRed.ValueEnum = 0;
@@ -1627,7 +1627,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorYellowGain.Location = new Point(0, 114);
             paramColorYellowGain.Name = "paramColorYellowGain";
             paramColorYellowGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorYellowGain.Parameter = ProjectorCommand.PJ_MANCOLOR_YELLOW_GAIN;
+            paramColorYellowGain.Parameter = ProjectorCommand.HSGGainYellow;
             paramColorYellowGain.Size = new Size(282, 44);
             paramColorYellowGain.TabIndex = 57;
             paramColorYellowGain.ValueEnum = 0;
@@ -1642,7 +1642,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorYellowSaturation.Location = new Point(0, 70);
             paramColorYellowSaturation.Name = "paramColorYellowSaturation";
             paramColorYellowSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorYellowSaturation.Parameter = ProjectorCommand.PJ_MANCOLOR_YELLOW_SAT;
+            paramColorYellowSaturation.Parameter = ProjectorCommand.HSGSaturationYellow;
             paramColorYellowSaturation.Size = new Size(282, 44);
             paramColorYellowSaturation.TabIndex = 56;
             paramColorYellowSaturation.ValueEnum = 0;
@@ -1657,7 +1657,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorYellowHue.Location = new Point(0, 26);
             paramColorYellowHue.Name = "paramColorYellowHue";
             paramColorYellowHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorYellowHue.Parameter = ProjectorCommand.PJ_MANCOLOR_YELLOW_HUE;
+            paramColorYellowHue.Parameter = ProjectorCommand.HSGHueYellow;
             paramColorYellowHue.Size = new Size(282, 44);
             paramColorYellowHue.TabIndex = 55;
             paramColorYellowHue.ValueEnum = 0;
@@ -1688,7 +1688,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorMagentaGain.Location = new Point(0, 114);
             paramColorMagentaGain.Name = "paramColorMagentaGain";
             paramColorMagentaGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorMagentaGain.Parameter = ProjectorCommand.PJ_MANCOLOR_MAGENTA_GAIN;
+            paramColorMagentaGain.Parameter = ProjectorCommand.HSGGainMagenta;
             paramColorMagentaGain.Size = new Size(282, 44);
             paramColorMagentaGain.TabIndex = 57;
             paramColorMagentaGain.ValueEnum = 0;
@@ -1703,7 +1703,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorMagentaSaturation.Location = new Point(0, 70);
             paramColorMagentaSaturation.Name = "paramColorMagentaSaturation";
             paramColorMagentaSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorMagentaSaturation.Parameter = ProjectorCommand.PJ_MANCOLOR_MAGENTA_SAT;
+            paramColorMagentaSaturation.Parameter = ProjectorCommand.HSGSaturationMagenta;
             paramColorMagentaSaturation.Size = new Size(282, 44);
             paramColorMagentaSaturation.TabIndex = 56;
             paramColorMagentaSaturation.ValueEnum = 0;
@@ -1718,7 +1718,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorMagentaHue.Location = new Point(0, 26);
             paramColorMagentaHue.Name = "paramColorMagentaHue";
             paramColorMagentaHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorMagentaHue.Parameter = ProjectorCommand.PJ_MANCOLOR_MAGENTA_HUE;
+            paramColorMagentaHue.Parameter = ProjectorCommand.HSGHueMagenta;
             paramColorMagentaHue.Size = new Size(282, 44);
             paramColorMagentaHue.TabIndex = 55;
             paramColorMagentaHue.ValueEnum = 0;
@@ -1749,7 +1749,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorCyanGain.Location = new Point(0, 114);
             paramColorCyanGain.Name = "paramColorCyanGain";
             paramColorCyanGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorCyanGain.Parameter = ProjectorCommand.PJ_MANCOLOR_CYAN_GAIN;
+            paramColorCyanGain.Parameter = ProjectorCommand.HSGGainCyan;
             paramColorCyanGain.Size = new Size(282, 44);
             paramColorCyanGain.TabIndex = 57;
             paramColorCyanGain.ValueEnum = 0;
@@ -1764,7 +1764,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorCyanSaturation.Location = new Point(0, 70);
             paramColorCyanSaturation.Name = "paramColorCyanSaturation";
             paramColorCyanSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorCyanSaturation.Parameter = ProjectorCommand.PJ_MANCOLOR_CYAN_SAT;
+            paramColorCyanSaturation.Parameter = ProjectorCommand.HSGSaturationCyan;
             paramColorCyanSaturation.Size = new Size(282, 44);
             paramColorCyanSaturation.TabIndex = 56;
             paramColorCyanSaturation.ValueEnum = 0;
@@ -1779,7 +1779,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorCyanHue.Location = new Point(0, 26);
             paramColorCyanHue.Name = "paramColorCyanHue";
             paramColorCyanHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorCyanHue.Parameter = ProjectorCommand.PJ_MANCOLOR_CYAN_HUE;
+            paramColorCyanHue.Parameter = ProjectorCommand.HSGHueCyan;
             paramColorCyanHue.Size = new Size(282, 44);
             paramColorCyanHue.TabIndex = 55;
             paramColorCyanHue.ValueEnum = 0;
@@ -1810,7 +1810,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorBlueGain.Location = new Point(0, 114);
             paramColorBlueGain.Name = "paramColorBlueGain";
             paramColorBlueGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorBlueGain.Parameter = ProjectorCommand.PJ_MANCOLOR_BLUE_GAIN;
+            paramColorBlueGain.Parameter = ProjectorCommand.HSGGainBlue;
             paramColorBlueGain.Size = new Size(282, 44);
             paramColorBlueGain.TabIndex = 57;
             paramColorBlueGain.ValueEnum = 0;
@@ -1825,7 +1825,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorBlueSaturation.Location = new Point(0, 70);
             paramColorBlueSaturation.Name = "paramColorBlueSaturation";
             paramColorBlueSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorBlueSaturation.Parameter = ProjectorCommand.PJ_MANCOLOR_BLUE_SAT;
+            paramColorBlueSaturation.Parameter = ProjectorCommand.HSGSaturationBlue;
             paramColorBlueSaturation.Size = new Size(282, 44);
             paramColorBlueSaturation.TabIndex = 56;
             paramColorBlueSaturation.ValueEnum = 0;
@@ -1840,7 +1840,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorBlueHue.Location = new Point(0, 26);
             paramColorBlueHue.Name = "paramColorBlueHue";
             paramColorBlueHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorBlueHue.Parameter = ProjectorCommand.PJ_MANCOLOR_BLUE_HUE;
+            paramColorBlueHue.Parameter = ProjectorCommand.HSGHueBlue;
             paramColorBlueHue.Size = new Size(282, 44);
             paramColorBlueHue.TabIndex = 55;
             paramColorBlueHue.ValueEnum = 0;
@@ -1871,7 +1871,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorGreenGain.Location = new Point(0, 114);
             paramColorGreenGain.Name = "paramColorGreenGain";
             paramColorGreenGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorGreenGain.Parameter = ProjectorCommand.PJ_MANCOLOR_GREEN_GAIN;
+            paramColorGreenGain.Parameter = ProjectorCommand.HSGGainGreen;
             paramColorGreenGain.Size = new Size(282, 44);
             paramColorGreenGain.TabIndex = 57;
             paramColorGreenGain.ValueEnum = 0;
@@ -1886,7 +1886,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorGreenSaturation.Location = new Point(0, 70);
             paramColorGreenSaturation.Name = "paramColorGreenSaturation";
             paramColorGreenSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorGreenSaturation.Parameter = ProjectorCommand.PJ_MANCOLOR_GREEN_SAT;
+            paramColorGreenSaturation.Parameter = ProjectorCommand.HSGSaturationGreen;
             paramColorGreenSaturation.Size = new Size(282, 44);
             paramColorGreenSaturation.TabIndex = 56;
             paramColorGreenSaturation.ValueEnum = 0;
@@ -1901,7 +1901,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorGreenHue.Location = new Point(0, 26);
             paramColorGreenHue.Name = "paramColorGreenHue";
             paramColorGreenHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorGreenHue.Parameter = ProjectorCommand.PJ_MANCOLOR_GREEN_HUE;
+            paramColorGreenHue.Parameter = ProjectorCommand.HSGHueGreen;
             paramColorGreenHue.Size = new Size(282, 44);
             paramColorGreenHue.TabIndex = 55;
             paramColorGreenHue.ValueEnum = 0;
@@ -1932,7 +1932,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorRedGain.Location = new Point(0, 114);
             paramColorRedGain.Name = "paramColorRedGain";
             paramColorRedGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorRedGain.Parameter = ProjectorCommand.PJ_MANCOLOR_RED_GAIN;
+            paramColorRedGain.Parameter = ProjectorCommand.HSGGainRed;
             paramColorRedGain.Size = new Size(282, 44);
             paramColorRedGain.TabIndex = 57;
             paramColorRedGain.ValueEnum = 0;
@@ -1947,7 +1947,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorRedSaturation.Location = new Point(0, 70);
             paramColorRedSaturation.Name = "paramColorRedSaturation";
             paramColorRedSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorRedSaturation.Parameter = ProjectorCommand.PJ_MANCOLOR_RED_SAT;
+            paramColorRedSaturation.Parameter = ProjectorCommand.HSGSaturationRed;
             paramColorRedSaturation.Size = new Size(282, 44);
             paramColorRedSaturation.TabIndex = 56;
             paramColorRedSaturation.ValueEnum = 0;
@@ -1962,7 +1962,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorRedHue.Location = new Point(0, 26);
             paramColorRedHue.Name = "paramColorRedHue";
             paramColorRedHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorRedHue.Parameter = ProjectorCommand.PJ_MANCOLOR_RED_HUE;
+            paramColorRedHue.Parameter = ProjectorCommand.HSGHueRed;
             paramColorRedHue.Size = new Size(282, 44);
             paramColorRedHue.TabIndex = 55;
             paramColorRedHue.ValueEnum = 0;
@@ -2024,7 +2024,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramRouterVersion2.Indent2 = 109;
             paramRouterVersion2.Location = new Point(2, 328);
             paramRouterVersion2.Name = "paramRouterVersion2";
-            paramRouterVersion2.Parameter = ProjectorCommand.PJ_ROUTER_VER;
+            paramRouterVersion2.Parameter = ProjectorCommand.RouterVersion;
             paramRouterVersion2.Size = new Size(282, 28);
             paramRouterVersion2.TabIndex = 39;
             paramRouterVersion2.TextFont = new Font("Courier New", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -2040,7 +2040,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramLanSubnet2.Indent2 = 109;
             paramLanSubnet2.Location = new Point(2, 290);
             paramLanSubnet2.Name = "paramLanSubnet2";
-            paramLanSubnet2.Parameter = ProjectorCommand.PJ_SUBNET;
+            paramLanSubnet2.Parameter = ProjectorCommand.LanSubnet;
             paramLanSubnet2.Size = new Size(282, 38);
             paramLanSubnet2.TabIndex = 37;
             paramLanSubnet2.TextFont = new Font("Courier New", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -2056,7 +2056,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramLanIP2.Indent2 = 109;
             paramLanIP2.Location = new Point(2, 262);
             paramLanIP2.Name = "paramLanIP2";
-            paramLanIP2.Parameter = ProjectorCommand.PJ_IPADDR;
+            paramLanIP2.Parameter = ProjectorCommand.LanIP;
             paramLanIP2.Size = new Size(282, 28);
             paramLanIP2.TabIndex = 36;
             paramLanIP2.TextFont = new Font("Courier New", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -2073,7 +2073,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramLanDHCP2.Indent2 = 0;
             paramLanDHCP2.Location = new Point(2, 236);
             paramLanDHCP2.Name = "paramLanDHCP2";
-            paramLanDHCP2.Parameter = ProjectorCommand.PJ_DHCP;
+            paramLanDHCP2.Parameter = ProjectorCommand.LanDHCP;
             paramLanDHCP2.Size = new Size(282, 26);
             paramLanDHCP2.TabIndex = 38;
             paramLanDHCP2.ValueEnum = 0;
@@ -2107,7 +2107,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramLaserHours.Indent2 = 130;
             paramLaserHours.Location = new Point(2, 172);
             paramLaserHours.Name = "paramLaserHours";
-            paramLaserHours.Parameter = ProjectorCommand.PJ_LASER_HOURS;
+            paramLaserHours.Parameter = ProjectorCommand.LaserHours;
             paramLaserHours.Size = new Size(282, 32);
             paramLaserHours.TabIndex = 33;
             paramLaserHours.TabStop = false;
@@ -2140,7 +2140,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramSoftVersion.Indent2 = 109;
             paramSoftVersion.Location = new Point(2, 107);
             paramSoftVersion.Name = "paramSoftVersion";
-            paramSoftVersion.Parameter = ProjectorCommand.PJ_FVER2;
+            paramSoftVersion.Parameter = ProjectorCommand.SoftwareVersion;
             paramSoftVersion.Size = new Size(282, 39);
             paramSoftVersion.TabIndex = 31;
             paramSoftVersion.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -2155,7 +2155,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramProjectorSerial.Indent2 = 109;
             paramProjectorSerial.Location = new Point(2, 69);
             paramProjectorSerial.Name = "paramProjectorSerial";
-            paramProjectorSerial.Parameter = ProjectorCommand.PJ_SERIAL;
+            paramProjectorSerial.Parameter = ProjectorCommand.Serial;
             paramProjectorSerial.Size = new Size(282, 38);
             paramProjectorSerial.TabIndex = 13;
             paramProjectorSerial.TabStop = false;
@@ -2171,7 +2171,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramProjectorModel.Indent2 = 109;
             paramProjectorModel.Location = new Point(2, 41);
             paramProjectorModel.Name = "paramProjectorModel";
-            paramProjectorModel.Parameter = ProjectorCommand.PJ_MODEL;
+            paramProjectorModel.Parameter = ProjectorCommand.ModelName;
             paramProjectorModel.Size = new Size(282, 28);
             paramProjectorModel.TabIndex = 12;
             paramProjectorModel.TabStop = false;
@@ -2252,7 +2252,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramLanAmxControl.Indent2 = 0;
             paramLanAmxControl.Location = new Point(2, 238);
             paramLanAmxControl.Name = "paramLanAmxControl";
-            paramLanAmxControl.Parameter = ProjectorCommand.PJ_AMX_CTRL;
+            paramLanAmxControl.Parameter = ProjectorCommand.LanAmxControl;
             paramLanAmxControl.Size = new Size(282, 22);
             paramLanAmxControl.TabIndex = 8;
             paramLanAmxControl.ValueEnum = 0;
@@ -2267,7 +2267,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramLanMac.Indent2 = 109;
             paramLanMac.Location = new Point(2, 210);
             paramLanMac.Name = "paramLanMac";
-            paramLanMac.Parameter = ProjectorCommand.PJ_MACADDR;
+            paramLanMac.Parameter = ProjectorCommand.LanMac;
             paramLanMac.Size = new Size(282, 28);
             paramLanMac.TabIndex = 14;
             paramLanMac.TextFont = new Font("Courier New", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -2283,7 +2283,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramLanDNS.Indent2 = 109;
             paramLanDNS.Location = new Point(2, 182);
             paramLanDNS.Name = "paramLanDNS";
-            paramLanDNS.Parameter = ProjectorCommand.PJ_DNS;
+            paramLanDNS.Parameter = ProjectorCommand.LanDNS;
             paramLanDNS.Size = new Size(282, 28);
             paramLanDNS.TabIndex = 13;
             paramLanDNS.TextFont = new Font("Courier New", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -2299,7 +2299,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramLanGateway.Indent2 = 109;
             paramLanGateway.Location = new Point(2, 154);
             paramLanGateway.Name = "paramLanGateway";
-            paramLanGateway.Parameter = ProjectorCommand.PJ_GATEWAY;
+            paramLanGateway.Parameter = ProjectorCommand.LanGateway;
             paramLanGateway.Size = new Size(282, 28);
             paramLanGateway.TabIndex = 12;
             paramLanGateway.TextFont = new Font("Courier New", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -2315,7 +2315,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramRouterVersion.Indent2 = 109;
             paramRouterVersion.Location = new Point(2, 126);
             paramRouterVersion.Name = "paramRouterVersion";
-            paramRouterVersion.Parameter = ProjectorCommand.PJ_ROUTER_VER;
+            paramRouterVersion.Parameter = ProjectorCommand.RouterVersion;
             paramRouterVersion.Size = new Size(282, 28);
             paramRouterVersion.TabIndex = 15;
             paramRouterVersion.TextFont = new Font("Courier New", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -2330,7 +2330,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramLanSubnet.Indent2 = 109;
             paramLanSubnet.Location = new Point(2, 94);
             paramLanSubnet.Name = "paramLanSubnet";
-            paramLanSubnet.Parameter = ProjectorCommand.PJ_SUBNET;
+            paramLanSubnet.Parameter = ProjectorCommand.LanSubnet;
             paramLanSubnet.Size = new Size(282, 32);
             paramLanSubnet.TabIndex = 1;
             paramLanSubnet.TextFont = new Font("Courier New", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -2345,7 +2345,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramLanIP.Indent2 = 109;
             paramLanIP.Location = new Point(2, 67);
             paramLanIP.Name = "paramLanIP";
-            paramLanIP.Parameter = ProjectorCommand.PJ_IPADDR;
+            paramLanIP.Parameter = ProjectorCommand.LanIP;
             paramLanIP.Size = new Size(282, 27);
             paramLanIP.TabIndex = 0;
             paramLanIP.TextFont = new Font("Courier New", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -2361,7 +2361,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramLanDHCP.Indent2 = 0;
             paramLanDHCP.Location = new Point(2, 41);
             paramLanDHCP.Name = "paramLanDHCP";
-            paramLanDHCP.Parameter = ProjectorCommand.PJ_DHCP;
+            paramLanDHCP.Parameter = ProjectorCommand.LanDHCP;
             paramLanDHCP.Size = new Size(282, 26);
             paramLanDHCP.TabIndex = 2;
             paramLanDHCP.ValueEnum = 0;
@@ -3213,7 +3213,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorMax.Indent3 = 248;
             paramColorMax.Location = new Point(2, 9);
             paramColorMax.Name = "paramColorMax";
-            paramColorMax.Parameter = ProjectorCommand.PJ_COLORMAX;
+            paramColorMax.Parameter = ProjectorCommand.ColorMax;
             paramColorMax.Size = new Size(282, 29);
             paramColorMax.TabIndex = 35;
             paramColorMax.ValueEnum = 0;
@@ -3262,7 +3262,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramBlueGain.Location = new Point(2, 446);
             paramBlueGain.Name = "paramBlueGain";
             paramBlueGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramBlueGain.Parameter = ProjectorCommand.PJ_BLUE_GAIN;
+            paramBlueGain.Parameter = ProjectorCommand.BlueGain;
             paramBlueGain.Size = new Size(282, 47);
             paramBlueGain.TabIndex = 5;
             paramBlueGain.ValueEnum = 0;
@@ -3278,7 +3278,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramGreenGain.Location = new Point(2, 409);
             paramGreenGain.Name = "paramGreenGain";
             paramGreenGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramGreenGain.Parameter = ProjectorCommand.PJ_GREEN_GAIN;
+            paramGreenGain.Parameter = ProjectorCommand.GreenGain;
             paramGreenGain.Size = new Size(282, 37);
             paramGreenGain.TabIndex = 4;
             paramGreenGain.ValueEnum = 0;
@@ -3294,7 +3294,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramRedGain.Location = new Point(2, 372);
             paramRedGain.Name = "paramRedGain";
             paramRedGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramRedGain.Parameter = ProjectorCommand.PJ_RED_GAIN;
+            paramRedGain.Parameter = ProjectorCommand.RedGain;
             paramRedGain.Size = new Size(282, 37);
             paramRedGain.TabIndex = 3;
             paramRedGain.ValueEnum = 0;
@@ -3328,7 +3328,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramBlueLift.Location = new Point(2, 293);
             paramBlueLift.Name = "paramBlueLift";
             paramBlueLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramBlueLift.Parameter = ProjectorCommand.PJ_BLUE_LIFT;
+            paramBlueLift.Parameter = ProjectorCommand.BlueLift;
             paramBlueLift.Size = new Size(282, 47);
             paramBlueLift.TabIndex = 2;
             paramBlueLift.ValueEnum = 0;
@@ -3344,7 +3344,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramGreenLift.Location = new Point(2, 256);
             paramGreenLift.Name = "paramGreenLift";
             paramGreenLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramGreenLift.Parameter = ProjectorCommand.PJ_GREEN_LIFT;
+            paramGreenLift.Parameter = ProjectorCommand.GreenLift;
             paramGreenLift.Size = new Size(282, 37);
             paramGreenLift.TabIndex = 1;
             paramGreenLift.ValueEnum = 0;
@@ -3360,7 +3360,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramRedLift.Location = new Point(2, 219);
             paramRedLift.Name = "paramRedLift";
             paramRedLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramRedLift.Parameter = ProjectorCommand.PJ_RED_LIFT;
+            paramRedLift.Parameter = ProjectorCommand.RedLift;
             paramRedLift.Size = new Size(282, 37);
             paramRedLift.TabIndex = 0;
             paramRedLift.ValueEnum = 0;
@@ -3424,7 +3424,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorMode.Indent3 = 248;
             paramColorMode.Location = new Point(2, 92);
             paramColorMode.Name = "paramColorMode";
-            paramColorMode.Parameter = ProjectorCommand.PJ_COLORMODE;
+            paramColorMode.Parameter = ProjectorCommand.ColorMode;
             paramColorMode.Size = new Size(282, 38);
             paramColorMode.TabIndex = 20;
             paramColorMode.ValueEnum = 0;
@@ -3440,7 +3440,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorTemp.Indent3 = 248;
             paramColorTemp.Location = new Point(2, 63);
             paramColorTemp.Name = "paramColorTemp";
-            paramColorTemp.Parameter = ProjectorCommand.PJ_COLORTEMP;
+            paramColorTemp.Parameter = ProjectorCommand.ColorTemp;
             paramColorTemp.Size = new Size(282, 29);
             paramColorTemp.TabIndex = 19;
             paramColorTemp.ValueEnum = 0;
@@ -3456,7 +3456,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             paramColorSpace.Indent3 = 248;
             paramColorSpace.Location = new Point(2, 36);
             paramColorSpace.Name = "paramColorSpace";
-            paramColorSpace.Parameter = ProjectorCommand.PJ_COLORSPACE;
+            paramColorSpace.Parameter = ProjectorCommand.ColorSpace;
             paramColorSpace.Size = new Size(282, 27);
             paramColorSpace.TabIndex = 18;
             paramColorSpace.ValueEnum = 0;

@@ -268,13 +268,13 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
 
         public Projector()
         {
-            InitModel(ModelType.MLS10000);
+            InitModel(ModelType.SatelliteMLS10000);
         }
 
         public Projector(ProjectorInformation information)
             : base(information)
         {
-            InitModel(ModelType.MLS10000);
+            InitModel(ModelType.SatelliteMLS10000);
         }
 
         #endregion
@@ -559,94 +559,94 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
 
             switch (dat.Command)
             {
-                case ProjectorCommand.COLORTARGET:
+                case ProjectorCommand.ColorTarget:
                     // The packet fills the existing array in place, up to COLTGT_TABLE_SIZE
                     // values, and the array reference stays the same.
                     dat.GetIntegerValues(ColorTarget, COLTGT_TABLE_SIZE);
                     break;
-                case ProjectorCommand.COLORSENSOR:
+                case ProjectorCommand.ColorSensor:
                     dat.GetIntegerValues(ColorSensor, COLSEN_TABLE_SIZE);
                     break;
-                case ProjectorCommand.COLORSENSORTYPE:
+                case ProjectorCommand.ColorSensorType:
                     ColorSensorType = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LASERMODE:
+                case ProjectorCommand.LaserMode:
                     // The false argument is passed through unchanged to GetEnumValue; the cast
                     // only converts whatever number it returns.
                     LaserMode = (LaserMode)dat.GetEnumValue(typeof(LaserMode), false);
                     break;
-                case ProjectorCommand.LASERPOWER:
+                case ProjectorCommand.LaserPower:
                     LaserPower = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CONSTANTBRIGHTNESS:
+                case ProjectorCommand.ConstantBrightness:
                     ConstantBrightness = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.CONSTANTBRIGHTNESSTARGET:
+                case ProjectorCommand.ConstantBrightnessTarget:
                     ConstantBrightnessTarget = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CONSTANTBRIGHTNESSSTATE:
+                case ProjectorCommand.ConstantBrightnessState:
                     ConstantBrightnessState = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.OSDLANG_UFT:
+                case ProjectorCommand.OSDLanguage:
                     OSDLanguageUFT = (OSDLanguageUFT)dat.GetEnumValue(typeof(OSDLanguageUFT), false);
                     break;
 
                 //------------------------
                 // LAN
                 //------------------------
-                case ProjectorCommand.LANDHCP:
+                case ProjectorCommand.LanDHCP:
                     LanDHCP = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.LANIP:
+                case ProjectorCommand.LanIP:
                     LanIP= dat.GetStringValue();
                     break;
-                case ProjectorCommand.LANSUBNET:
+                case ProjectorCommand.LanSubnet:
                     LanSubnet = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LANGATEWAY:
+                case ProjectorCommand.LanGateway:
                     LanGateway = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LANDNS:
+                case ProjectorCommand.LanDNS:
                     LanDNS = dat.GetStringValue();
                     break;
                           
                 //------------------------
                 // Read only
                 //------------------------
-                case ProjectorCommand.SOFTWAREVERSION:
+                case ProjectorCommand.SoftwareVersion:
                     SoftwareVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.SOFTWAREVER1:
+                case ProjectorCommand.SoftwareVersion1:
                     SoftwareVer1 = dat.GetStringValue();
                     break;
-                case ProjectorCommand.SOFTWAREVER2:
+                case ProjectorCommand.SoftwareVersion2:
                     SoftwareVer2 = dat.GetStringValue();
                     break;
-                case ProjectorCommand.ACVOLTAGE:
+                case ProjectorCommand.ACVoltage:
                     ACVoltage = (ACVoltage)dat.GetEnumValue(typeof(ACVoltage), false);
                     break;
-                case ProjectorCommand.ALTITUDE:
+                case ProjectorCommand.AltitudeInfo:
                     AltitudeInfo = (AltitudeInfo)dat.GetEnumValue(typeof(AltitudeInfo), false);
                     break;
-                case ProjectorCommand.PROJHRSTOTAL:
+                case ProjectorCommand.TotalHours:
                     TotalHours = dat.GetStringValue();
                     break;
-                case ProjectorCommand.PROJHRS:
+                case ProjectorCommand.LaserHours:
                     LaserHours = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LASERPOWERINFO:
+                case ProjectorCommand.LaserPowerInfo:
                     LaserPowerInfo = dat.GetStringValue();
                     break;
-                case ProjectorCommand.POWERINTEMP:
+                case ProjectorCommand.PowerInTemperature:
                     PowerInTemp = dat.GetStringValue();
                     break;
-                case ProjectorCommand.PUMP1SPEED:
+                case ProjectorCommand.WaterPumpSpeed:
                     Pump1Speed = dat.GetStringValue();
                     break;
-                case ProjectorCommand.PUMP2SPEED:
+                case ProjectorCommand.WaterPumpSpeed2:
                     Pump2Speed = dat.GetStringValue();
                     break;
-                case ProjectorCommand.MUTE:
+                case ProjectorCommand.PicMute:
                     // Assigning PictureMute writes the base Shutter.
                     PictureMute = dat.GetBoolValue();
                     break;
@@ -655,10 +655,10 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                     // call UpdateStatus.
                     Power = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.ERRORSTATUS:
+                case ProjectorCommand.ErrorStatus:
                     ErrorStatus = (ErrorStatus)dat.GetEnumValue(typeof(ErrorStatus), false);
                     break;
-                case ProjectorCommand.ERRORCODE:
+                case ProjectorCommand.ErrorCode:
                     ErrorCode = dat.GetIntegerValue();
                     break;
 
@@ -689,16 +689,16 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
 
             switch (packet.Command)
             {
-                case ProjectorCommand.COLORTARGET:
+                case ProjectorCommand.ColorTarget:
                     packet.SetValue(ColorTarget);
                     break;
-                case ProjectorCommand.COLORSENSOR:
+                case ProjectorCommand.ColorSensor:
                     packet.SetValue(ColorSensor);
                     break;
-                case ProjectorCommand.COLORSENSORTYPE:
+                case ProjectorCommand.ColorSensorType:
                     packet.SetValue(ColorSensorType);
                     break;
-                case ProjectorCommand.MUTE:
+                case ProjectorCommand.PicMute:
                     // Booleans sent as 0/1 use SetValue01, while LanDHCP uses plain SetValue, so
                     // the two may encode differently.
                     packet.SetValue01(PictureMute);
@@ -706,90 +706,90 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case ProjectorCommand.POWER:
                     packet.SetValue01(Power);
                     break;
-                case ProjectorCommand.LASERMODE:
+                case ProjectorCommand.LaserMode:
                     packet.SetValue((int)LaserMode);
                     break;
-                case ProjectorCommand.LASERPOWER:
+                case ProjectorCommand.LaserPower:
                     packet.SetValue(LaserPower);
                     break;
-                case ProjectorCommand.CONSTANTBRIGHTNESS:
+                case ProjectorCommand.ConstantBrightness:
                     packet.SetValue01(ConstantBrightness);
                     break;
-                case ProjectorCommand.CONSTANTBRIGHTNESSSTATE:
+                case ProjectorCommand.ConstantBrightnessState:
                     packet.SetValue01(ConstantBrightnessState);
                     break;
-                case ProjectorCommand.CONSTANTBRIGHTNESSTARGET:
+                case ProjectorCommand.ConstantBrightnessTarget:
                     packet.SetValue(ConstantBrightnessTarget);
                     break;
-                case ProjectorCommand.OSDLANG_UFT:
+                case ProjectorCommand.OSDLanguage:
                     packet.SetValue((int)OSDLanguageUFT);
                     break;
                 //------------
                 // LAN
                 //-----------
-                case ProjectorCommand.LANDHCP:
+                case ProjectorCommand.LanDHCP:
                     packet.SetValue(LanDHCP);
                     break;
-                case ProjectorCommand.LANIP:
+                case ProjectorCommand.LanIP:
                     packet.SetValue(LanIP);
                     break;
-                case ProjectorCommand.LANSUBNET:
+                case ProjectorCommand.LanSubnet:
                     packet.SetValue(LanSubnet);
                     break;
-                case ProjectorCommand.LANGATEWAY:
+                case ProjectorCommand.LanGateway:
                     packet.SetValue(LanGateway);
                     break;
-                case ProjectorCommand.LANDNS:
+                case ProjectorCommand.LanDNS:
                     packet.SetValue(LanDNS);
                     break;
-                case ProjectorCommand.MACADDRESS:
+                case ProjectorCommand.MacAddress:
                     packet.SetValue(MAC);
                     break;
 
-                case ProjectorCommand.MODELNAME:
+                case ProjectorCommand.ModelName:
                     packet.SetValue(ModelName);
                     break;
-                case ProjectorCommand.SERIALNO:
+                case ProjectorCommand.SerialNo:
                     packet.SetValue(SerialNo);
                     break;
 
-                case ProjectorCommand.SOFTWAREVERSION:
+                case ProjectorCommand.SoftwareVersion:
                     packet.SetValue(SoftwareVersion);
                     break;
-                case ProjectorCommand.SOFTWAREVER1:
+                case ProjectorCommand.SoftwareVersion1:
                     packet.SetValue(SoftwareVer1);
                     break;
-                case ProjectorCommand.SOFTWAREVER2:
+                case ProjectorCommand.SoftwareVersion2:
                     packet.SetValue(SoftwareVer2);
                     break;
-                case ProjectorCommand.ACVOLTAGE:
+                case ProjectorCommand.ACVoltage:
                     packet.SetValue((int)ACVoltage);
                     break;
-                case ProjectorCommand.ALTITUDE:
+                case ProjectorCommand.AltitudeInfo:
                     packet.SetValue((int)AltitudeInfo);
                     break;
-                case ProjectorCommand.PROJHRS:
+                case ProjectorCommand.LaserHours:
                     packet.SetValue(LaserHours);
                     break;
-                case ProjectorCommand.PROJHRSTOTAL:
+                case ProjectorCommand.TotalHours:
                     packet.SetValue(TotalHours);
                     break;
-                case ProjectorCommand.LASERPOWERINFO:
+                case ProjectorCommand.LaserPowerInfo:
                     packet.SetValue(LaserPowerInfo);
                     break;
-                case ProjectorCommand.POWERINTEMP:
+                case ProjectorCommand.PowerInTemperature:
                     packet.SetValue(PowerInTemp);
                     break;
-                case ProjectorCommand.PUMP1SPEED:
+                case ProjectorCommand.WaterPumpSpeed:
                     packet.SetValue(Pump1Speed);
                     break;
-                case ProjectorCommand.PUMP2SPEED:
+                case ProjectorCommand.WaterPumpSpeed2:
                     packet.SetValue(Pump2Speed);
                     break;
-                case ProjectorCommand.ERRORSTATUS:
+                case ProjectorCommand.ErrorStatus:
                     packet.SetValue((int)ErrorStatus);
                     break;
-                case ProjectorCommand.ERRORCODE:
+                case ProjectorCommand.ErrorCode:
                     packet.SetValue(ErrorCode);
                     break;
 
@@ -991,15 +991,15 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
 
             // Only colour and laser calibration values are written; power, mute, LAN and read-only
             // status values stay out of the backup.
-            WriteParameter(writer, ProjectorCommand.COLORTARGET, projector.ColorTarget);
-            WriteParameter(writer, ProjectorCommand.COLORSENSOR, projector.ColorSensor);
-            WriteParameter(writer, ProjectorCommand.COLORSENSORTYPE, projector.ColorSensorType);
-            WriteParameter(writer, ProjectorCommand.LASERCALIBENABLE, projector.LaserCalibEnable);
-            WriteParameter(writer, ProjectorCommand.LASERCALIB_RED, projector.LaserCalibRed);
-            WriteParameter(writer, ProjectorCommand.LASERCALIB_GREEN, projector.LaserCalibGreen);
-            WriteParameter(writer, ProjectorCommand.LASERCALIB_BLUE, projector.LaserCalibBlue);
-            WriteParameter(writer, ProjectorCommand.LASERDACBITSIZE, projector.LaserDACBitSize);
-            WriteParameter(writer, ProjectorCommand.LASERSTRINGSIZES, projector.LaserStringSize);
+            WriteParameter(writer, ProjectorCommand.ColorTarget, projector.ColorTarget);
+            WriteParameter(writer, ProjectorCommand.ColorSensor, projector.ColorSensor);
+            WriteParameter(writer, ProjectorCommand.ColorSensorType, projector.ColorSensorType);
+            WriteParameter(writer, ProjectorCommand.LaserCalibEnable, projector.LaserCalibEnable);
+            WriteParameter(writer, ProjectorCommand.LaserCalibRed, projector.LaserCalibRed);
+            WriteParameter(writer, ProjectorCommand.LaserCalibGreen, projector.LaserCalibGreen);
+            WriteParameter(writer, ProjectorCommand.LaserCalibBlue, projector.LaserCalibBlue);
+            WriteParameter(writer, ProjectorCommand.LaserDacBitSize, projector.LaserDACBitSize);
+            WriteParameter(writer, ProjectorCommand.LaserStringSize, projector.LaserStringSize);
         }
         public override void ReadSettings(XmlTextReader reader, DRATEREX.Projector.Projector baseprojector)
         {
@@ -1014,18 +1014,18 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             // LaserPower is read back here although WriteSettings never writes it, so a file
             // produced by WriteSettings gives it whatever ReadIntParameter returns for an absent
             // entry.
-            projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.LASERPOWER);
+            projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.LaserPower);
             // ColorTarget and ColorSensor are filled in place, so the arrays keep their sizes of 6
             // and 3 and other holders of the same array see the restored values.
-            ReadParameter(reader, ProjectorCommand.COLORTARGET, projector.ColorTarget);
-            ReadParameter(reader, ProjectorCommand.COLORSENSOR, projector.ColorSensor);
-            projector.ColorSensorType = ReadStringParameter(reader, ProjectorCommand.COLORSENSORTYPE);
-            projector.LaserCalibEnable = ReadBoolParameter(reader, ProjectorCommand.LASERCALIBENABLE);
-            projector.LaserCalibRed = ReadIntParameter(reader, ProjectorCommand.LASERCALIB_RED);
-            projector.LaserCalibGreen = ReadIntParameter(reader, ProjectorCommand.LASERCALIB_GREEN);
-            projector.LaserCalibBlue = ReadIntParameter(reader, ProjectorCommand.LASERCALIB_BLUE);
-            projector.LaserDACBitSize = ReadIntParameter(reader, ProjectorCommand.LASERDACBITSIZE);
-            ReadParameter(reader, ProjectorCommand.LASERSTRINGSIZES, projector.LaserStringSize);
+            ReadParameter(reader, ProjectorCommand.ColorTarget, projector.ColorTarget);
+            ReadParameter(reader, ProjectorCommand.ColorSensor, projector.ColorSensor);
+            projector.ColorSensorType = ReadStringParameter(reader, ProjectorCommand.ColorSensorType);
+            projector.LaserCalibEnable = ReadBoolParameter(reader, ProjectorCommand.LaserCalibEnable);
+            projector.LaserCalibRed = ReadIntParameter(reader, ProjectorCommand.LaserCalibRed);
+            projector.LaserCalibGreen = ReadIntParameter(reader, ProjectorCommand.LaserCalibGreen);
+            projector.LaserCalibBlue = ReadIntParameter(reader, ProjectorCommand.LaserCalibBlue);
+            projector.LaserDACBitSize = ReadIntParameter(reader, ProjectorCommand.LaserDacBitSize);
+            ReadParameter(reader, ProjectorCommand.LaserStringSize, projector.LaserStringSize);
         }
     }
 

@@ -31,30 +31,30 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
 
 			// PROP_NONE gets an entry built with the single-argument constructor, so looking up
 			// the empty command still finds a value.
-			result[ProjectorCommand.PROP_NONE] = new ParameterInfo(ProjectorCommand.PROP_NONE);
+			result[ProjectorCommand.None] = new ParameterInfo(ProjectorCommand.None);
 
 			#region General
 
-			result[ProjectorCommand.CMD_DISCOVERY] = new ParameterInfo(CommandCategory.General, ProjectorCommand.CMD_DISCOVERY, typeof(string), "Discovery", ParameterFlags.ReadOnly);
+			result[ProjectorCommand.DiscoveryStatus] = new ParameterInfo(CommandCategory.General, ProjectorCommand.DiscoveryStatus, typeof(string), "Discovery", ParameterFlags.ReadOnly);
 
 			#endregion
 
 			#region Laser
 
-			result[ProjectorCommand.ATTR_LASER_MODE] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.ATTR_LASER_MODE, typeof(LaserMode), "Laser mode", ParameterFlags.ReadWrite);
+			result[ProjectorCommand.LaserMode] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserMode, typeof(LaserMode), "Laser mode", ParameterFlags.ReadWrite);
 			// Laser power carries numeric range data of 30, 100 and 30 in the order the
 			// ParameterInfo constructor takes them, unlike the enum-typed laser mode above.
-			result[ProjectorCommand.ATTR_LASER_POWER] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.ATTR_LASER_POWER, typeof(int), "Laser power", 30, 100, 30, ParameterFlags.ReadWrite);
-			result[ProjectorCommand.ATTR_LASER_CONSTANT_BRIGHTNESS_SETTING] = new ParameterInfo(CommandCategory.Laser,
-																							   ProjectorCommand.ATTR_LASER_CONSTANT_BRIGHTNESS_SETTING,
+			result[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserPower, typeof(int), "Laser power", 30, 100, 30, ParameterFlags.ReadWrite);
+			result[ProjectorCommand.ConstantBrightness] = new ParameterInfo(CommandCategory.Laser,
+																							   ProjectorCommand.ConstantBrightness,
 																							   typeof(bool),
 																							   "Constant brightness",
 																							   ParameterFlags.ReadWrite);
 
 			// The 0 to 65535 span is the full range of an unsigned 16-bit value, although the
 			// value type is int.
-			result[ProjectorCommand.ATTR_LASER_CONSTANT_BRIGHTNESS_TARGET] = new ParameterInfo(CommandCategory.Laser,
-																							   ProjectorCommand.ATTR_LASER_CONSTANT_BRIGHTNESS_TARGET,
+			result[ProjectorCommand.ConstantBrightnessTarget] = new ParameterInfo(CommandCategory.Laser,
+																							   ProjectorCommand.ConstantBrightnessTarget,
 																							   typeof(int),
 																							   "Constant brightness target",
 																							   0,
@@ -65,8 +65,8 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
 			// This takes ReadWrite, clears any bits it shares with WriteOnly, then adds ReadOnly.
 			// The result never has a WriteOnly bit set, so a flag query that requires WriteOnly
 			// will not return this entry.
-			result[ProjectorCommand.ATTR_LASER_CONSTANT_BRIGHTNESS_SUCCESS] = new ParameterInfo(CommandCategory.Laser,
-																							   ProjectorCommand.ATTR_LASER_CONSTANT_BRIGHTNESS_SUCCESS,
+			result[ProjectorCommand.ConstantBrightnessState] = new ParameterInfo(CommandCategory.Laser,
+																							   ProjectorCommand.ConstantBrightnessState,
 																							   typeof(bool),
 																							   "Constant brightness state",
 																							   (ParameterFlags.ReadWrite & ~ParameterFlags.WriteOnly) | ParameterFlags.ReadOnly);
@@ -75,7 +75,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
 
 			#region Display
 
-			result[ProjectorCommand.ATTR_DISPLAY_POWER] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.ATTR_DISPLAY_POWER, typeof(bool), "Power status", ParameterFlags.ReadWrite);
+			result[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.Power, typeof(bool), "Power status", ParameterFlags.ReadWrite);
 
 			result[ProjectorCommand.ATTR_DISPLAY_FROZEN_PICTURE] = new ParameterInfo(CommandCategory.Display,
 																					 ProjectorCommand.ATTR_DISPLAY_FROZEN_PICTURE,
@@ -85,8 +85,8 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
 
 			// Language can be set but is not read back, so it is absent from any query that
 			// requires ReadOnly.
-			result[ProjectorCommand.ATTR_OSD_LANG] = new ParameterInfo(CommandCategory.Display,
-																		  ProjectorCommand.ATTR_OSD_LANG,
+			result[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.Display,
+																		  ProjectorCommand.OSDLanguage,
 																		  typeof(OSDLanguageUFT),
 																		  "Language",
 																		   ParameterFlags.WriteOnly);
@@ -95,26 +95,26 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
 
 			#region Network
 
-			result[ProjectorCommand.ATTR_NET_DHCP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.ATTR_NET_DHCP, typeof(bool), "Lan DHCP", ParameterFlags.ReadOnly);
-			result[ProjectorCommand.ATTR_NET_IP_ADDRESS] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.ATTR_NET_IP_ADDRESS, typeof(string), "Lan IP", ParameterFlags.ReadOnly);
-			result[ProjectorCommand.ATTR_NET_SUBNET1_ADDR] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.ATTR_NET_SUBNET1_ADDR, typeof(string), "Lan Subnet", ParameterFlags.ReadOnly);
+			result[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDHCP, typeof(bool), "Lan DHCP", ParameterFlags.ReadOnly);
+			result[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Lan IP", ParameterFlags.ReadOnly);
+			result[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Lan Subnet", ParameterFlags.ReadOnly);
 			// Gateway and DNS are write-only, while DHCP, IP and subnet above are read-only.
-			result[ProjectorCommand.ATTR_NET_GATEWAY1_ADDR] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.ATTR_NET_GATEWAY1_ADDR, typeof(string), "Net Gateway", ParameterFlags.WriteOnly);
-			result[ProjectorCommand.ATTR_NET_DNS1_ADDR] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.ATTR_NET_DNS1_ADDR, typeof(string), "Net DNS", ParameterFlags.WriteOnly);
+			result[ProjectorCommand.LanGateway] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.WriteOnly);
+			result[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.WriteOnly);
 
 			#endregion
 
 			#region Information
 
-			result[ProjectorCommand.ATTR_INFO_MODEL] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ATTR_INFO_MODEL, typeof(string), "Model name", ParameterFlags.ReadOnly);
-			result[ProjectorCommand.ATTR_INFO_SERIALNO] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ATTR_INFO_SERIALNO, typeof(string), "Serial number", ParameterFlags.ReadOnly);
+			result[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.ReadOnly);
+			result[ProjectorCommand.Serial] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Serial, typeof(string), "Serial number", ParameterFlags.ReadOnly);
 			// The key name is spelled ATTER here and must match the ProjectorCommand member
 			// exactly.
-			result[ProjectorCommand.ATTER_INFO_CONTROL_VERSION] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ATTER_INFO_CONTROL_VERSION, typeof(string), "Control version", ParameterFlags.ReadOnly);
-			result[ProjectorCommand.ATTR_INFO_VERSION_MAIN] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ATTR_INFO_VERSION_MAIN, typeof(string), "Software Version1", ParameterFlags.ReadOnly);
-			result[ProjectorCommand.ATTR_INFO_VERSION_INTRANSIT] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ATTR_INFO_VERSION_INTRANSIT, typeof(string), "Software Version2", ParameterFlags.ReadOnly);
-			result[ProjectorCommand.ATTR_INFO_AC_VOLTAGE] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ATTR_INFO_AC_VOLTAGE, typeof(ACVoltage), "AC Voltage", ParameterFlags.ReadOnly);
-			result[ProjectorCommand.ATTR_INSTALLATION_ALTITUDE] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ATTR_INSTALLATION_ALTITUDE, typeof(AltitudeInfo), "Altitude", ParameterFlags.ReadOnly);
+			result[ProjectorCommand.SoftwareVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion, typeof(string), "Control version", ParameterFlags.ReadOnly);
+			result[ProjectorCommand.SoftwareVersion1] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion1, typeof(string), "Software Version1", ParameterFlags.ReadOnly);
+			result[ProjectorCommand.SoftwareVersion2] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion2, typeof(string), "Software Version2", ParameterFlags.ReadOnly);
+			result[ProjectorCommand.ACVoltage] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ACVoltage, typeof(ACVoltage), "AC Voltage", ParameterFlags.ReadOnly);
+			result[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.ReadOnly);
 
 			// Laser hours are held as a string, while total hours below are an int.
 			result[ProjectorCommand.ATTR_FOURIER_LASER_HOUR] = new ParameterInfo(CommandCategory.Information,
@@ -127,23 +127,23 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
 																				 typeof(int),
 																				 "Laser Power",
 																				 ParameterFlags.ReadOnly);
-			result[ProjectorCommand.ATTR_INFO_TOTALTIME] = new ParameterInfo(CommandCategory.Information,
-																												ProjectorCommand.ATTR_INFO_TOTALTIME,
+			result[ProjectorCommand.TotalHours] = new ParameterInfo(CommandCategory.Information,
+																												ProjectorCommand.TotalHours,
 																												typeof(int),
 																												"Total Hours",
 																												ParameterFlags.ReadOnly);
-			result[ProjectorCommand.ATTR_INFO_PWINTEMP] = new ParameterInfo(CommandCategory.Information,
-																												ProjectorCommand.ATTR_INFO_PWINTEMP,
+			result[ProjectorCommand.PowerInTemperature] = new ParameterInfo(CommandCategory.Information,
+																												ProjectorCommand.PowerInTemperature,
 																												typeof(int),
 																												"Power In Temp",
 																												ParameterFlags.ReadOnly);
-			result[ProjectorCommand.ATTR_INFO_WP_SPEED1] = new ParameterInfo(CommandCategory.Information,
-																								  ProjectorCommand.ATTR_INFO_WP_SPEED1,
+			result[ProjectorCommand.WaterPumpSpeed] = new ParameterInfo(CommandCategory.Information,
+																								  ProjectorCommand.WaterPumpSpeed,
 																								  typeof(int),
 																								  "Water Pump Speed1",
 																								  ParameterFlags.ReadOnly);
-			result[ProjectorCommand.ATTR_INFO_WP_SPEED2] = new ParameterInfo(CommandCategory.Information,
-																							   ProjectorCommand.ATTR_INFO_WP_SPEED2,
+			result[ProjectorCommand.WaterPumpSpeed2] = new ParameterInfo(CommandCategory.Information,
+																							   ProjectorCommand.WaterPumpSpeed2,
 																							   typeof(int),
 																							   "Water Pump Speed2",
 																							   ParameterFlags.ReadOnly);
@@ -151,8 +151,8 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
 
 			#region Error
 
-			result[ProjectorCommand.ATTR_ERROR_STATUS] = new ParameterInfo(CommandCategory.Error, ProjectorCommand.ATTR_ERROR_STATUS, typeof(ErrorStatus), "Error Status", ParameterFlags.ReadOnly);
-			result[ProjectorCommand.ATTR_ERROR_CODE] = new ParameterInfo(CommandCategory.Error, ProjectorCommand.ATTR_ERROR_CODE, typeof(string), "Error Code", ParameterFlags.ReadOnly);
+			result[ProjectorCommand.ErrorStatus] = new ParameterInfo(CommandCategory.Error, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.ReadOnly);
+			result[ProjectorCommand.ErrorCode] = new ParameterInfo(CommandCategory.Error, ProjectorCommand.ErrorCode, typeof(string), "Error Code", ParameterFlags.ReadOnly);
 			#endregion
 
 			return result;

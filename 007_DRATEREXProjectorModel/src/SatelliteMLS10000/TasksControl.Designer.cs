@@ -365,7 +365,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramFansSpeedInfo.MultiLine = true;
             this.paramFansSpeedInfo.MultiLineHeight = 80;
             this.paramFansSpeedInfo.Name = "paramFansSpeedInfo";
-            this.paramFansSpeedInfo.Parameter = DRATEREX.Tools.ProjectorCommand.GetFanSpeedInformation;
+            this.paramFansSpeedInfo.Parameter = DRATEREX.Tools.ProjectorCommand.FanSpeedInfo;
             this.paramFansSpeedInfo.Size = new System.Drawing.Size(282, 92);
             this.paramFansSpeedInfo.TabIndex = 76;
             this.paramFansSpeedInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -381,7 +381,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramPumpSpeed2.Location = new System.Drawing.Point(2, 461);
             this.paramPumpSpeed2.MultiLineHeight = 23;
             this.paramPumpSpeed2.Name = "paramPumpSpeed2";
-            this.paramPumpSpeed2.Parameter = DRATEREX.Tools.ProjectorCommand.GetLaserPumpSpeed2;
+            this.paramPumpSpeed2.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed2;
             this.paramPumpSpeed2.Size = new System.Drawing.Size(282, 41);
             this.paramPumpSpeed2.TabIndex = 75;
             this.paramPumpSpeed2.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -396,7 +396,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramPumpSpeed1.Location = new System.Drawing.Point(2, 436);
             this.paramPumpSpeed1.MultiLineHeight = 23;
             this.paramPumpSpeed1.Name = "paramPumpSpeed1";
-            this.paramPumpSpeed1.Parameter = DRATEREX.Tools.ProjectorCommand.GetLaserPumpSpeed1;
+            this.paramPumpSpeed1.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed;
             this.paramPumpSpeed1.Size = new System.Drawing.Size(282, 25);
             this.paramPumpSpeed1.TabIndex = 74;
             this.paramPumpSpeed1.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -411,7 +411,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramLaserTemp.Location = new System.Drawing.Point(2, 411);
             this.paramLaserTemp.MultiLineHeight = 23;
             this.paramLaserTemp.Name = "paramLaserTemp";
-            this.paramLaserTemp.Parameter = DRATEREX.Tools.ProjectorCommand.GetLaserTemp;
+            this.paramLaserTemp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserTemp;
             this.paramLaserTemp.Size = new System.Drawing.Size(282, 25);
             this.paramLaserTemp.TabIndex = 73;
             this.paramLaserTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -427,7 +427,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramPowerInTemp.Location = new System.Drawing.Point(2, 386);
             this.paramPowerInTemp.MultiLineHeight = 23;
             this.paramPowerInTemp.Name = "paramPowerInTemp";
-            this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.GetPowerInTemp;
+            this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.PowerInTemperature;
             this.paramPowerInTemp.Size = new System.Drawing.Size(282, 25);
             this.paramPowerInTemp.TabIndex = 72;
             this.paramPowerInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -458,7 +458,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 319);
             this.paramLaserPowerInfo.MultiLineHeight = 23;
             this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-            this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.GetHoursSinceFan;
+            this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPowerInfo;
             this.paramLaserPowerInfo.Size = new System.Drawing.Size(282, 35);
             this.paramLaserPowerInfo.TabIndex = 33;
             this.paramLaserPowerInfo.TabStop = false;
@@ -475,7 +475,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramLaserHours.Location = new System.Drawing.Point(2, 287);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.GetLaserHours;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserHours.Size = new System.Drawing.Size(282, 32);
             this.paramLaserHours.TabIndex = 85;
             this.paramLaserHours.TabStop = false;
@@ -510,7 +510,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramTotalHours.Location = new System.Drawing.Point(2, 226);
             this.paramTotalHours.MultiLineHeight = 23;
             this.paramTotalHours.Name = "paramTotalHours";
-            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.GetTotalHours;
+            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.TotalHours;
             this.paramTotalHours.Size = new System.Drawing.Size(282, 35);
             this.paramTotalHours.TabIndex = 82;
             this.paramTotalHours.TabStop = false;
@@ -526,7 +526,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 191);
             this.paramAltitudeInfo.MultiLineHeight = 23;
             this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-            this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.GetAltitudeInformation;
+            this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.AltitudeInfo;
             this.paramAltitudeInfo.Size = new System.Drawing.Size(282, 35);
             this.paramAltitudeInfo.TabIndex = 70;
             this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -541,7 +541,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramACVoltage.Location = new System.Drawing.Point(2, 166);
             this.paramACVoltage.MultiLineHeight = 23;
             this.paramACVoltage.Name = "paramACVoltage";
-            this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.GetPowerVoltage;
+            this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.ACVoltage;
             this.paramACVoltage.Size = new System.Drawing.Size(282, 25);
             this.paramACVoltage.TabIndex = 77;
             this.paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -557,7 +557,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramSoftwareVer2.Location = new System.Drawing.Point(2, 141);
             this.paramSoftwareVer2.MultiLineHeight = 23;
             this.paramSoftwareVer2.Name = "paramSoftwareVer2";
-            this.paramSoftwareVer2.Parameter = DRATEREX.Tools.ProjectorCommand.GetSoftwareVersion2;
+            this.paramSoftwareVer2.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion2;
             this.paramSoftwareVer2.Size = new System.Drawing.Size(282, 25);
             this.paramSoftwareVer2.TabIndex = 68;
             this.paramSoftwareVer2.TabStop = false;
@@ -574,7 +574,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramSoftwareVer1.Location = new System.Drawing.Point(2, 116);
             this.paramSoftwareVer1.MultiLineHeight = 23;
             this.paramSoftwareVer1.Name = "paramSoftwareVer1";
-            this.paramSoftwareVer1.Parameter = DRATEREX.Tools.ProjectorCommand.GetSoftwareVersion1;
+            this.paramSoftwareVer1.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion1;
             this.paramSoftwareVer1.Size = new System.Drawing.Size(282, 25);
             this.paramSoftwareVer1.TabIndex = 69;
             this.paramSoftwareVer1.TabStop = false;
@@ -590,7 +590,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramSoftVersion.Location = new System.Drawing.Point(2, 91);
             this.paramSoftVersion.MultiLineHeight = 23;
             this.paramSoftVersion.Name = "paramSoftVersion";
-            this.paramSoftVersion.Parameter = DRATEREX.Tools.ProjectorCommand.GetSoftwareVersion;
+            this.paramSoftVersion.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftVersion.Size = new System.Drawing.Size(282, 25);
             this.paramSoftVersion.TabIndex = 31;
             this.paramSoftVersion.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -606,7 +606,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 66);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.GetDeviceSerial;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(282, 25);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -623,7 +623,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.MultiLineHeight = 23;
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.GetDeviceModel;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(282, 25);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -719,7 +719,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramOSDLanguage.Indent3 = 248;
             this.paramOSDLanguage.Location = new System.Drawing.Point(2, 226);
             this.paramOSDLanguage.Name = "paramOSDLanguage";
-            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.GetOSDLanguage;
+            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
             this.paramOSDLanguage.Size = new System.Drawing.Size(282, 35);
             this.paramOSDLanguage.TabIndex = 18;
             this.paramOSDLanguage.ValueEnum = 0;
@@ -750,7 +750,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramPicMuteFadeOut.Indent3 = 248;
             this.paramPicMuteFadeOut.Location = new System.Drawing.Point(2, 159);
             this.paramPicMuteFadeOut.Name = "paramPicMuteFadeOut";
-            this.paramPicMuteFadeOut.Parameter = DRATEREX.Tools.ProjectorCommand.GetPicMuteFadeOut;
+            this.paramPicMuteFadeOut.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteFadeOut;
             this.paramPicMuteFadeOut.Size = new System.Drawing.Size(282, 35);
             this.paramPicMuteFadeOut.TabIndex = 13;
             this.paramPicMuteFadeOut.ValueEnum = 0;
@@ -765,7 +765,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramPicMuteFadeIn.Indent3 = 248;
             this.paramPicMuteFadeIn.Location = new System.Drawing.Point(2, 133);
             this.paramPicMuteFadeIn.Name = "paramPicMuteFadeIn";
-            this.paramPicMuteFadeIn.Parameter = DRATEREX.Tools.ProjectorCommand.GetPicMuteFadeIn;
+            this.paramPicMuteFadeIn.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteFadeIn;
             this.paramPicMuteFadeIn.Size = new System.Drawing.Size(282, 26);
             this.paramPicMuteFadeIn.TabIndex = 14;
             this.paramPicMuteFadeIn.ValueEnum = 0;
@@ -780,7 +780,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramPicMute.Indent2 = 0;
             this.paramPicMute.Location = new System.Drawing.Point(2, 108);
             this.paramPicMute.Name = "paramPicMute";
-            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.GetPicMute;
+            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.PicMute;
             this.paramPicMute.Size = new System.Drawing.Size(282, 25);
             this.paramPicMute.TabIndex = 15;
             this.paramPicMute.ValueEnum = 0;
@@ -876,7 +876,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramErrorCode.Location = new System.Drawing.Point(2, 68);
             this.paramErrorCode.MultiLineHeight = 23;
             this.paramErrorCode.Name = "paramErrorCode";
-            this.paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.GetErrorCode;
+            this.paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.GETErrorCode;
             this.paramErrorCode.Size = new System.Drawing.Size(282, 35);
             this.paramErrorCode.TabIndex = 34;
             this.paramErrorCode.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -891,7 +891,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramErrorStatus.Location = new System.Drawing.Point(2, 41);
             this.paramErrorStatus.MultiLineHeight = 23;
             this.paramErrorStatus.Name = "paramErrorStatus";
-            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.GetProjectorStatus;
+            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorStatus;
             this.paramErrorStatus.Size = new System.Drawing.Size(282, 27);
             this.paramErrorStatus.TabIndex = 33;
             this.paramErrorStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -950,7 +950,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramConstantBrightnessState.Location = new System.Drawing.Point(2, 204);
             this.paramConstantBrightnessState.MultiLineHeight = 23;
             this.paramConstantBrightnessState.Name = "paramConstantBrightnessState";
-            this.paramConstantBrightnessState.Parameter = DRATEREX.Tools.ProjectorCommand.GetCbcstate;
+            this.paramConstantBrightnessState.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightnessState;
             this.paramConstantBrightnessState.Size = new System.Drawing.Size(282, 28);
             this.paramConstantBrightnessState.TabIndex = 15;
             this.paramConstantBrightnessState.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -971,7 +971,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramConstantBrightnessTarget.Parameter = DRATEREX.Tools.ProjectorCommand.GetCbctarget;
+            this.paramConstantBrightnessTarget.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightnessTarget;
             this.paramConstantBrightnessTarget.Size = new System.Drawing.Size(282, 50);
             this.paramConstantBrightnessTarget.TabIndex = 14;
             this.paramConstantBrightnessTarget.ValueEnum = 0;
@@ -984,7 +984,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramConstantBrightness.Indent2 = 0;
             this.paramConstantBrightness.Location = new System.Drawing.Point(2, 126);
             this.paramConstantBrightness.Name = "paramConstantBrightness";
-            this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.SetCbcon_off;
+            this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightness;
             this.paramConstantBrightness.Size = new System.Drawing.Size(282, 28);
             this.paramConstantBrightness.TabIndex = 16;
             this.paramConstantBrightness.ValueEnum = 0;
@@ -1005,7 +1005,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.GetLampPower;
+            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;
             this.paramLaserPower.Size = new System.Drawing.Size(282, 50);
             this.paramLaserPower.TabIndex = 17;
             this.paramLaserPower.ValueEnum = 0;
@@ -1020,7 +1020,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramLaserMode.Indent3 = 248;
             this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
             this.paramLaserMode.Name = "paramLaserMode";
-            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.GetLampMode;
+            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserMode;
             this.paramLaserMode.Size = new System.Drawing.Size(282, 35);
             this.paramLaserMode.TabIndex = 7;
             this.paramLaserMode.ValueEnum = 0;
@@ -1218,7 +1218,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramLanMac.Location = new System.Drawing.Point(2, 166);
             this.paramLanMac.MultiLineHeight = 21;
             this.paramLanMac.Name = "paramLanMac";
-            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.GetNetworkMac;
+            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;
             this.paramLanMac.Size = new System.Drawing.Size(282, 35);
             this.paramLanMac.TabIndex = 14;
             this.paramLanMac.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1234,7 +1234,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramLanDNS.Location = new System.Drawing.Point(2, 141);
             this.paramLanDNS.MultiLineHeight = 21;
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.GetNetworkDNS;
+            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LanDNS;
             this.paramLanDNS.Size = new System.Drawing.Size(282, 25);
             this.paramLanDNS.TabIndex = 13;
             this.paramLanDNS.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1250,7 +1250,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramLanGateway.Location = new System.Drawing.Point(2, 116);
             this.paramLanGateway.MultiLineHeight = 21;
             this.paramLanGateway.Name = "paramLanGateway";
-            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.GetNetworkGateway;
+            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LanGateway;
             this.paramLanGateway.Size = new System.Drawing.Size(282, 25);
             this.paramLanGateway.TabIndex = 12;
             this.paramLanGateway.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1266,7 +1266,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 91);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.GetNetworkSubnet;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.Size = new System.Drawing.Size(282, 25);
             this.paramLanSubnet.TabIndex = 1;
             this.paramLanSubnet.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1282,7 +1282,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramLanIP.Location = new System.Drawing.Point(2, 66);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.GetNetworkIP;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.Size = new System.Drawing.Size(282, 25);
             this.paramLanIP.TabIndex = 0;
             this.paramLanIP.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1298,7 +1298,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 41);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.GetNetworkDhcp;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(282, 25);
             this.paramLanDHCP.TabIndex = 2;
             this.paramLanDHCP.ValueEnum = 0;
@@ -1395,7 +1395,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorWbblue;
+            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
             this.paramColorWBBlue.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBBlue.TabIndex = 57;
             this.paramColorWBBlue.ValueEnum = 0;
@@ -1414,7 +1414,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorWbgreen;
+            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
             this.paramColorWBGreen.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBGreen.TabIndex = 56;
             this.paramColorWBGreen.ValueEnum = 0;
@@ -1433,7 +1433,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorWbred;
+            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
             this.paramColorWBRed.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBRed.TabIndex = 55;
             this.paramColorWBRed.ValueEnum = 0;
@@ -1468,7 +1468,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorYellowgain;
+            this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
             this.paramColorYellowGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowGain.TabIndex = 57;
             this.paramColorYellowGain.ValueEnum = 0;
@@ -1487,7 +1487,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorYellowsaturation;
+            this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
             this.paramColorYellowSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowSaturation.TabIndex = 56;
             this.paramColorYellowSaturation.ValueEnum = 0;
@@ -1506,7 +1506,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorYellowhue;
+            this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
             this.paramColorYellowHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowHue.TabIndex = 55;
             this.paramColorYellowHue.ValueEnum = 0;
@@ -1541,7 +1541,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorMagentagain;
+            this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
             this.paramColorMagentaGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaGain.TabIndex = 57;
             this.paramColorMagentaGain.ValueEnum = 0;
@@ -1560,7 +1560,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorMagentasaturation;
+            this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
             this.paramColorMagentaSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaSaturation.TabIndex = 56;
             this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -1579,7 +1579,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorMagentahue;
+            this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
             this.paramColorMagentaHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaHue.TabIndex = 55;
             this.paramColorMagentaHue.ValueEnum = 0;
@@ -1614,7 +1614,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorCyangain;
+            this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
             this.paramColorCyanGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanGain.TabIndex = 57;
             this.paramColorCyanGain.ValueEnum = 0;
@@ -1633,7 +1633,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorCyansaturation;
+            this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
             this.paramColorCyanSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanSaturation.TabIndex = 56;
             this.paramColorCyanSaturation.ValueEnum = 0;
@@ -1652,7 +1652,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorCyanhue;
+            this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
             this.paramColorCyanHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanHue.TabIndex = 55;
             this.paramColorCyanHue.ValueEnum = 0;
@@ -1687,7 +1687,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorBluegain;
+            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
             this.paramColorBlueGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueGain.TabIndex = 57;
             this.paramColorBlueGain.ValueEnum = 0;
@@ -1706,7 +1706,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorBluesaturation;
+            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
             this.paramColorBlueSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueSaturation.TabIndex = 56;
             this.paramColorBlueSaturation.ValueEnum = 0;
@@ -1725,7 +1725,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorBluehue;
+            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
             this.paramColorBlueHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueHue.TabIndex = 55;
             this.paramColorBlueHue.ValueEnum = 0;
@@ -1760,7 +1760,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorGreengain;
+            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
             this.paramColorGreenGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenGain.TabIndex = 57;
             this.paramColorGreenGain.ValueEnum = 0;
@@ -1779,7 +1779,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorGreensaturation;
+            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
             this.paramColorGreenSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenSaturation.TabIndex = 56;
             this.paramColorGreenSaturation.ValueEnum = 0;
@@ -1798,7 +1798,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorGreenhue;
+            this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
             this.paramColorGreenHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenHue.TabIndex = 55;
             this.paramColorGreenHue.ValueEnum = 0;
@@ -1833,7 +1833,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorRedgain;
+            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
             this.paramColorRedGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedGain.TabIndex = 57;
             this.paramColorRedGain.ValueEnum = 0;
@@ -1852,7 +1852,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorRedsaturation;
+            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
             this.paramColorRedSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedSaturation.TabIndex = 56;
             this.paramColorRedSaturation.ValueEnum = 0;
@@ -1871,7 +1871,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.SetManualcolorRedhue;
+            this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
             this.paramColorRedHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedHue.TabIndex = 55;
             this.paramColorRedHue.ValueEnum = 0;
@@ -3017,7 +3017,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramColorMax.Indent3 = 248;
             this.paramColorMax.Location = new System.Drawing.Point(2, 9);
             this.paramColorMax.Name = "paramColorMax";
-            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.GetColorMax;
+            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMax;
             this.paramColorMax.Size = new System.Drawing.Size(282, 29);
             this.paramColorMax.TabIndex = 35;
             this.paramColorMax.ValueEnum = 0;
@@ -3070,7 +3070,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.GetGainblue;
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(282, 47);
             this.paramBlueGain.TabIndex = 5;
             this.paramBlueGain.ValueEnum = 0;
@@ -3090,7 +3090,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GetGaingree;
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(282, 37);
             this.paramGreenGain.TabIndex = 4;
             this.paramGreenGain.ValueEnum = 0;
@@ -3110,7 +3110,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.GetGainred;
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(282, 37);
             this.paramRedGain.TabIndex = 3;
             this.paramRedGain.ValueEnum = 0;
@@ -3148,7 +3148,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.GetLiftblue;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(282, 47);
             this.paramBlueLift.TabIndex = 2;
             this.paramBlueLift.ValueEnum = 0;
@@ -3168,7 +3168,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GetLiftgree;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(282, 37);
             this.paramGreenLift.TabIndex = 1;
             this.paramGreenLift.ValueEnum = 0;
@@ -3188,7 +3188,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             0,
             0,
             0});
-            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.GetLiftred;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(282, 37);
             this.paramRedLift.TabIndex = 0;
             this.paramRedLift.ValueEnum = 0;
@@ -3254,7 +3254,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramColorMode.Indent3 = 248;
             this.paramColorMode.Location = new System.Drawing.Point(2, 92);
             this.paramColorMode.Name = "paramColorMode";
-            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.GetColormode;
+            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMode;
             this.paramColorMode.Size = new System.Drawing.Size(282, 38);
             this.paramColorMode.TabIndex = 20;
             this.paramColorMode.ValueEnum = 0;
@@ -3276,7 +3276,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramColorTemp.Indent3 = 248;
             this.paramColorTemp.Location = new System.Drawing.Point(2, 63);
             this.paramColorTemp.Name = "paramColorTemp";
-            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.GetColortemp;
+            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
             this.paramColorTemp.Size = new System.Drawing.Size(282, 29);
             this.paramColorTemp.TabIndex = 19;
             this.paramColorTemp.ValueEnum = 0;
@@ -3295,7 +3295,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             this.paramColorSpace.Indent3 = 248;
             this.paramColorSpace.Location = new System.Drawing.Point(2, 36);
             this.paramColorSpace.Name = "paramColorSpace";
-            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.GetColorspace;
+            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
             this.paramColorSpace.Size = new System.Drawing.Size(282, 27);
             this.paramColorSpace.TabIndex = 18;
             this.paramColorSpace.ValueEnum = 0;
@@ -3413,6 +3413,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
 
 		#endregion
 
+#if false
 		private PanelGroupContainer panelGroupContainer;
         private System.Windows.Forms.Panel taskPaneHome;
         private ParameterGroup groupTasks;
@@ -3596,6 +3597,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
         private ParameterSliderTop paramColorRedSaturation;
         private ParameterSliderTop paramColorRedHue;
         private ParameterHeading headingManualColorMatching;
+#endif
 
 
     }

@@ -417,7 +417,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             {
                 ProjectorCommand.ControlIP,
                 ProjectorCommand.ControlSubnet,
-                ProjectorCommand.ControlGateway
+                ProjectorCommand.LanGateway
             };
 
             _projector.BeginWriteParameter(commands);
@@ -450,20 +450,20 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             // send it
             ProjectorCommand[] commands = new ProjectorCommand[]
             {
-                ProjectorCommand.TcgdParameterGreenX1,
-                ProjectorCommand.TcgdParameterGreenY1,
-                ProjectorCommand.TcgdParameterRedX1,
-                ProjectorCommand.TcgdParameterRedY1,
-                ProjectorCommand.TcgdParameterBlueX1,
-                ProjectorCommand.TcgdParameterBlueY1,
-                ProjectorCommand.TcgdParameterWhiteX1,
-                ProjectorCommand.TcgdParameterWhiteY1,
-                ProjectorCommand.TcgdParameterMagentaX1,
-                ProjectorCommand.TcgdParameterMagentaY1,
-                ProjectorCommand.TcgdParameterYellowX1,
-                ProjectorCommand.TcgdParameterYellowY1,
-                ProjectorCommand.TcgdParameterCyanX1,
-                ProjectorCommand.TcgdParameterCyanY1
+                ProjectorCommand.UserTCGDGX,
+                ProjectorCommand.UserTCGDGY,
+                ProjectorCommand.UserTCGDRX,
+                ProjectorCommand.UserTCGDRY,
+                ProjectorCommand.UserTCGDBX,
+                ProjectorCommand.UserTCGDBY,
+                ProjectorCommand.UserTCGDWX,
+                ProjectorCommand.UserTCGDWY,
+                ProjectorCommand.UserTCGDMX,
+                ProjectorCommand.UserTCGDMY,
+                ProjectorCommand.UserTCGDYX,
+                ProjectorCommand.UserTCGDYY,
+                ProjectorCommand.UserTCGDCX,
+                ProjectorCommand.UserTCGDCY
             };
 
             _projector.BeginWriteParameter(commands);
@@ -493,20 +493,20 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             // send it
             ProjectorCommand[] commands = new ProjectorCommand[]
             {
-                ProjectorCommand.TcgdParameterGreenX2,
-                ProjectorCommand.TcgdParameterGreenY2,
-                ProjectorCommand.TcgdParameterRedX2,
-                ProjectorCommand.TcgdParameterRedY2,
-                ProjectorCommand.TcgdParameterBlueX2,
-                ProjectorCommand.TcgdParameterBlueY2,
-                ProjectorCommand.TcgdParameterWhiteX2,
-                ProjectorCommand.TcgdParameterWhiteY2,
-                ProjectorCommand.TcgdParameterMagentaX2,
-                ProjectorCommand.TcgdParameterMagentaY2,
-                ProjectorCommand.TcgdParameterYellowX2,
-                ProjectorCommand.TcgdParameterYellowY2,
-                ProjectorCommand.TcgdParameterCyanX2,
-                ProjectorCommand.TcgdParameterCyanY2
+                ProjectorCommand.UserTCGDGX2,
+                ProjectorCommand.UserTCGDGY2,
+                ProjectorCommand.UserTCGDRX2,
+                ProjectorCommand.UserTCGDRY2,
+                ProjectorCommand.UserTCGDBX2,
+                ProjectorCommand.UserTCGDBY2,
+                ProjectorCommand.UserTCGDWX2,
+                ProjectorCommand.UserTCGDWY2,
+                ProjectorCommand.UserTCGDMX2,
+                ProjectorCommand.UserTCGDMY2,
+                ProjectorCommand.UserTCGDYX2,
+                ProjectorCommand.UserTCGDYY2,
+                ProjectorCommand.UserTCGDCX2,
+                ProjectorCommand.UserTCGDCY2
             };
 
             _projector.BeginWriteParameter(commands);
@@ -534,14 +534,14 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             // send it
             ProjectorCommand[] commands = new ProjectorCommand[]
             {
-                ProjectorCommand.McgdParameterGreenX,
-                ProjectorCommand.McgdParameterGreenY,
-                ProjectorCommand.McgdParameterRedX,
-                ProjectorCommand.McgdParameterRedY,
-                ProjectorCommand.McgdParameterBlueX,
-                ProjectorCommand.McgdParameterBlueY,
-                ProjectorCommand.McgdParameterWhiteX,
-                ProjectorCommand.McgdParameterWhiteY
+                ProjectorCommand.UserMCGDGX,
+                ProjectorCommand.UserMCGDGY,
+                ProjectorCommand.UserMCGDRX,
+                ProjectorCommand.UserMCGDRY,
+                ProjectorCommand.UserMCGDBX,
+                ProjectorCommand.UserMCGDBY,
+                ProjectorCommand.UserMCGDWX,
+                ProjectorCommand.UserMCGDWY
             };
 
             _projector.BeginWriteParameter(commands);
@@ -563,7 +563,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 if (_selectedcategory == CommandCategory.Setup)
                     panelGroupContainer.SelectedPanel.Enabled = false;
 
-                _projector.BeginSendCommand(ProjectorCommand.ResetDefault, true, true);
+                _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
                 
             }
         }
@@ -572,7 +572,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
         {
             // The pane is re-read right after the send call returns, so the displayed values come
             // from whatever the projector reports at that point.
-            _projector.BeginSendCommand(ProjectorCommand.ResetManualColorMatchingHLab);
+            _projector.BeginSendCommand(ProjectorCommand.HSGReset);
             RefreshTaskPane(taskPaneManualColorMatching);
         }
 
@@ -617,7 +617,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                         case ProjectorCommand.ConstantBrightnessTarget: _projector.ConstantBrightnessTarget = (int)ctrl.Value; break;
                         // The OSD language is read from ValueEnum rather than Value, unlike the
                         // other cases.
-                        case ProjectorCommand.OSDLanguageUFT: _projector.OSDLanguageUFT = (DRATEREX.Tools.OSDLanguageUFT) ctrl.ValueEnum; break;
+                        case ProjectorCommand.OSDLanguage: _projector.OSDLanguageUFT = (DRATEREX.Tools.OSDLanguageUFT) ctrl.ValueEnum; break;
                         case ProjectorCommand.LanDHCP: _projector.LanDHCP = (bool)ctrl.Value; break;
                         case ProjectorCommand.LanIP: _projector.LanIP = (string)ctrl.Value; break;
                         case ProjectorCommand.LanSubnet: _projector.LanSubnet = (string)ctrl.Value; break;

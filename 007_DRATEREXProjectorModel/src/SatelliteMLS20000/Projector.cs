@@ -348,10 +348,10 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000 {
                 case ProjectorCommand.SoftwareVersion:
                     SoftwareVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.SoftwareVer1:
+                case ProjectorCommand.SoftwareVersion1:
                     SoftwareVer1 = dat.GetStringValue();
                     break;
-                case ProjectorCommand.SoftwareVer2:
+                case ProjectorCommand.SoftwareVersion2:
                     SoftwareVer2= dat.GetStringValue();
                     break;
                 case ProjectorCommand.ACVoltage:
@@ -372,13 +372,13 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000 {
                 case ProjectorCommand.LaserPowerInfo:
                     LaserPowerInfo= dat.GetStringValue();
                     break;
-                case ProjectorCommand.PowerInTemp:
+                case ProjectorCommand.PowerInTemperature:
                     PowerInTemp= dat.GetStringValue();
                     break;
-                case ProjectorCommand.Pump1Speed:
+                case ProjectorCommand.WaterPumpSpeed:
                     Pump1Speed= dat.GetStringValue();
                     break;
-                case ProjectorCommand.Pump2Speed:
+                case ProjectorCommand.WaterPumpSpeed2:
                     Pump2Speed= dat.GetStringValue();
                     break;
 
@@ -478,7 +478,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000 {
 
                 // MAC, model name and serial number can be sent but are never stored by
                 // SetCommandValue. They only come from the base class.
-                case ProjectorCommand.MACAddress:
+                case ProjectorCommand.MacAddress:
                     packet.SetValue(MAC);
                     break;
                 case ProjectorCommand.ModelName:
@@ -490,10 +490,10 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000 {
                 case ProjectorCommand.SoftwareVersion:
                     packet.SetValue(SoftwareVersion);
                     break;
-                case ProjectorCommand.SoftwareVer1:
+                case ProjectorCommand.SoftwareVersion1:
                     packet.SetValue(SoftwareVer1);
                     break;
-                case ProjectorCommand.SoftwareVer2:
+                case ProjectorCommand.SoftwareVersion2:
                     packet.SetValue(SoftwareVer2);
                     break;
                 case ProjectorCommand.ACVoltage:
@@ -513,13 +513,13 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000 {
                 case ProjectorCommand.LaserPowerInfo:
                     packet.SetValue(LaserPowerInfo);
                     break;
-                case ProjectorCommand.PowerInTemp:
+                case ProjectorCommand.PowerInTemperature:
                     packet.SetValue(PowerInTemp);
                     break;
-                case ProjectorCommand.Pump1Speed:
+                case ProjectorCommand.WaterPumpSpeed:
                     packet.SetValue(Pump1Speed);
                     break;
-                case ProjectorCommand.Pump2Speed:
+                case ProjectorCommand.WaterPumpSpeed2:
                     packet.SetValue(Pump2Speed);
                     break;
 

@@ -35,7 +35,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             WriteParameter(writer, ProjectorCommand.LaserCalibRed, projector.LaserCalibRed);
             WriteParameter(writer, ProjectorCommand.LaserCalibGreen, projector.LaserCalibGreen);
             WriteParameter(writer, ProjectorCommand.LaserCalibBlue, projector.LaserCalibBlue);
-            WriteParameter(writer, ProjectorCommand.LaserDACBitSize, projector.LaserDACBitSize);
+            WriteParameter(writer, ProjectorCommand.LaserDacBitSize, projector.LaserDACBitSize);
             WriteParameter(writer, ProjectorCommand.LaserStringSize, projector.LaserStringSize);
         }
 
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             projector.LaserCalibRed = ReadIntParameter(reader, ProjectorCommand.LaserCalibRed);
             projector.LaserCalibGreen = ReadIntParameter(reader, ProjectorCommand.LaserCalibGreen);
             projector.LaserCalibBlue = ReadIntParameter(reader, ProjectorCommand.LaserCalibBlue);
-            projector.LaserDACBitSize = ReadIntParameter(reader, ProjectorCommand.LaserDACBitSize);
+            projector.LaserDACBitSize = ReadIntParameter(reader, ProjectorCommand.LaserDacBitSize);
             ReadParameter(reader, ProjectorCommand.LaserStringSize, projector.LaserStringSize);
         }
         #endregion

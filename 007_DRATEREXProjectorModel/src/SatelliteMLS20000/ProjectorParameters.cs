@@ -44,54 +44,54 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
 
 			// Discovery
 
-			table[ProjectorCommand.CmdGetModel] = new ParameterInfo(CommandCategory.NONE, ProjectorCommand.CmdGetModel, typeof(string), "Discovery", ParameterFlags.R);
+			table[ProjectorCommand.DiscoveryStatus] = new ParameterInfo(CommandCategory.NONE, ProjectorCommand.DiscoveryStatus, typeof(string), "Discovery", ParameterFlags.R);
 
 			// Lamps
 
 			table[ProjectorCommand.LaserMode] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.LaserMode, typeof(LaserMode), "Laser mode", ParameterFlags.Main);
-			table[ProjectorCommand.CmdLamp1Setting] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.CmdLamp1Setting, typeof(int), "Laser power", 30, 100, 30, ParameterFlags.Main);
-			table[ProjectorCommand.Param_ConstBrightOnOff] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.Param_ConstBrightOnOff, typeof(bool), "Constant brightness", ParameterFlags.Main);
-			table[ProjectorCommand.Param_ConstBrightTarget] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.Param_ConstBrightTarget, typeof(int), "Constant brightness target", 0, 65535, 0, ParameterFlags.Main);
-			table[ProjectorCommand.Param_ConstBrightState] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.Param_ConstBrightState, typeof(bool), "Constant brightness state", ParameterFlags.V);
+			table[ProjectorCommand.LampPower] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.LampPower, typeof(int), "Laser power", 30, 100, 30, ParameterFlags.Main);
+			table[ProjectorCommand.ConstantBrightness] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.ConstantBrightness, typeof(bool), "Constant brightness", ParameterFlags.Main);
+			table[ProjectorCommand.ConstantBrightnessTarget] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.ConstantBrightnessTarget, typeof(int), "Constant brightness target", 0, 65535, 0, ParameterFlags.Main);
+			table[ProjectorCommand.ConstantBrightnessState] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.ConstantBrightnessState, typeof(bool), "Constant brightness state", ParameterFlags.V);
 
 			// State
 
-			table[ProjectorCommand.Param_GetPower] = new ParameterInfo(CommandCategory.State, ProjectorCommand.Param_GetPower, typeof(bool), "Power status", ParameterFlags.Main);
-			table[ProjectorCommand.Param_BlankingOnOff] = new ParameterInfo(CommandCategory.State, ProjectorCommand.Param_BlankingOnOff, typeof(bool), "Picture Mute", ParameterFlags.Main);
-			table[ProjectorCommand.Param_Language] = new ParameterInfo(CommandCategory.State, ProjectorCommand.Param_Language, typeof(OSDLanguageUFT), "Language", ParameterFlags.Config);
+			table[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.State, ProjectorCommand.Power, typeof(bool), "Power status", ParameterFlags.Main);
+			table[ProjectorCommand.PicMute] = new ParameterInfo(CommandCategory.State, ProjectorCommand.PicMute, typeof(bool), "Picture Mute", ParameterFlags.Main);
+			table[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.State, ProjectorCommand.OSDLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.Config);
 
 			// Network
 
-			table[ProjectorCommand.CmdNetDhcpStatic] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.CmdNetDhcpStatic, typeof(bool), "Lan DHCP", ParameterFlags.R);
-			table[ProjectorCommand.CmdNetIpAddress] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.CmdNetIpAddress, typeof(string), "Lan IP", ParameterFlags.R);
-			table[ProjectorCommand.CmdNetMask] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.CmdNetMask, typeof(string), "Lan Subnet", ParameterFlags.R);
-			table[ProjectorCommand.CmdNetDefaultGateway] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.CmdNetDefaultGateway, typeof(string), "Net Gateway", ParameterFlags.Config);
-			table[ProjectorCommand.CmdNetPrimaryDNSAddress] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.CmdNetPrimaryDNSAddress, typeof(string), "Net DNS", ParameterFlags.Config);
+			table[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.LanDHCP, typeof(bool), "Lan DHCP", ParameterFlags.R);
+			table[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.LanIP, typeof(string), "Lan IP", ParameterFlags.R);
+			table[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.LanSubnet, typeof(string), "Lan Subnet", ParameterFlags.R);
+			table[ProjectorCommand.LanGateway] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.Config);
+			table[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.Config);
 
 			// Information
 
-			table[ProjectorCommand.Param_ModelName] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Param_ModelName, typeof(string), "Model name", ParameterFlags.R);
-			table[ProjectorCommand.Param_SerialNumber] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Param_SerialNumber, typeof(string), "Serial number", ParameterFlags.R);
-			table[ProjectorCommand.Param_ControlVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Param_ControlVersion, typeof(string), "Control version", ParameterFlags.R);
-			table[ProjectorCommand.Param_SoftwareVersion1] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Param_SoftwareVersion1, typeof(string), "Software Version1", ParameterFlags.R);
-			table[ProjectorCommand.Param_SoftwareVersion2] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Param_SoftwareVersion2, typeof(string), "Software Version2", ParameterFlags.R);
+			table[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.R);
+			table[ProjectorCommand.Serial] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Serial, typeof(string), "Serial number", ParameterFlags.R);
+			table[ProjectorCommand.SoftwareVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion, typeof(string), "Control version", ParameterFlags.R);
+			table[ProjectorCommand.SoftwareVersion1] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion1, typeof(string), "Software Version1", ParameterFlags.R);
+			table[ProjectorCommand.SoftwareVersion2] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion2, typeof(string), "Software Version2", ParameterFlags.R);
 
-			table[ProjectorCommand.Param_ACVoltage] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Param_ACVoltage, typeof(ACVoltage), typeACVoltage, ParameterFlags.R);
-			table[ProjectorCommand.Param_Altitude] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Param_Altitude, typeof(AltitudeInfo), typeAltitude, ParameterFlags.R);
-			table[ProjectorCommand.CmdGetLampCumulativeHours] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.CmdGetLampCumulativeHours, typeof(string), typeLaserHours, ParameterFlags.R);
+			table[ProjectorCommand.ACVoltage] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ACVoltage, typeof(ACVoltage), typeACVoltage, ParameterFlags.R);
+			table[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), typeAltitude, ParameterFlags.R);
+			table[ProjectorCommand.LaserHours] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.LaserHours, typeof(string), typeLaserHours, ParameterFlags.R);
 			// This read-only reading is keyed by LaserPower. It is separate from the adjustable
-			// "Laser power" setting keyed by CmdLamp1Setting, and the two labels differ only in
+			// "Laser power" setting keyed by LampPower, and the two labels differ only in
 			// capitalisation.
 			table[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.LaserPower, typeof(int), "Laser Power", ParameterFlags.R);
-			table[ProjectorCommand.CmdTotalPowerOnHours] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.CmdTotalPowerOnHours, typeof(int), "Total Hours", ParameterFlags.R);
-			table[ProjectorCommand.CmdInletTemperatureAtPresent] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.CmdInletTemperatureAtPresent, typeof(int), "Power In Temp", ParameterFlags.R);
-			table[ProjectorCommand.CmdGetWaterPumpSpeed1] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.CmdGetWaterPumpSpeed1, typeof(int), "Water Pump Speed1", ParameterFlags.R);
-			table[ProjectorCommand.CmdGetWaterPumpSpeed2] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.CmdGetWaterPumpSpeed2, typeof(int), "Water Pump Speed2", ParameterFlags.R);
+			table[ProjectorCommand.TotalHours] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.TotalHours, typeof(int), "Total Hours", ParameterFlags.R);
+			table[ProjectorCommand.PowerInTemperature] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.R);
+			table[ProjectorCommand.WaterPumpSpeed] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.WaterPumpSpeed, typeof(int), "Water Pump Speed1", ParameterFlags.R);
+			table[ProjectorCommand.WaterPumpSpeed2] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.WaterPumpSpeed2, typeof(int), "Water Pump Speed2", ParameterFlags.R);
 
 			// Status
 
-			table[ProjectorCommand.Param_ErrorStatus] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.Param_ErrorStatus, typeof(ErrorStatus), typeErrorStatus, ParameterFlags.R);
-			table[ProjectorCommand.Param_ErrorCode] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.Param_ErrorCode, typeof(string), typeErrorCode, ParameterFlags.R);
+			table[ProjectorCommand.ErrorStatus] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), typeErrorStatus, ParameterFlags.R);
+			table[ProjectorCommand.ErrorCode] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ErrorCode, typeof(string), typeErrorCode, ParameterFlags.R);
 
 			return table;
 		}

@@ -373,7 +373,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramFansSpeedInfo.MultiLine = true;
             this.paramFansSpeedInfo.MultiLineHeight = 80;
             this.paramFansSpeedInfo.Name = "paramFansSpeedInfo";
-            this.paramFansSpeedInfo.Parameter = DRATEREX.Tools.ProjectorCommand.FANS_SPEED_INFO;
+            this.paramFansSpeedInfo.Parameter = DRATEREX.Tools.ProjectorCommand.FanSpeedInfo;
             this.paramFansSpeedInfo.Size = new System.Drawing.Size(282, 92);
             this.paramFansSpeedInfo.TabIndex = 76;
             this.paramFansSpeedInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -389,7 +389,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramPumpSpeed2.Location = new System.Drawing.Point(2, 461);
             this.paramPumpSpeed2.MultiLineHeight = 23;
             this.paramPumpSpeed2.Name = "paramPumpSpeed2";
-            this.paramPumpSpeed2.Parameter = DRATEREX.Tools.ProjectorCommand.PUMP_SPEED_2;
+            this.paramPumpSpeed2.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed2;
             this.paramPumpSpeed2.Size = new System.Drawing.Size(282, 41);
             this.paramPumpSpeed2.TabIndex = 75;
             this.paramPumpSpeed2.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -404,7 +404,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramPumpSpeed1.Location = new System.Drawing.Point(2, 436);
             this.paramPumpSpeed1.MultiLineHeight = 23;
             this.paramPumpSpeed1.Name = "paramPumpSpeed1";
-            this.paramPumpSpeed1.Parameter = DRATEREX.Tools.ProjectorCommand.PUMP_SPEED_1;
+            this.paramPumpSpeed1.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed;
             this.paramPumpSpeed1.Size = new System.Drawing.Size(282, 25);
             this.paramPumpSpeed1.TabIndex = 74;
             this.paramPumpSpeed1.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -419,7 +419,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramLaserTemp.Location = new System.Drawing.Point(2, 411);
             this.paramLaserTemp.MultiLineHeight = 23;
             this.paramLaserTemp.Name = "paramLaserTemp";
-            this.paramLaserTemp.Parameter = DRATEREX.Tools.ProjectorCommand.LAMP_TEMP;
+            this.paramLaserTemp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserTemp;
             this.paramLaserTemp.Size = new System.Drawing.Size(282, 25);
             this.paramLaserTemp.TabIndex = 73;
             this.paramLaserTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -435,7 +435,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramPowerInTemp.Location = new System.Drawing.Point(2, 386);
             this.paramPowerInTemp.MultiLineHeight = 23;
             this.paramPowerInTemp.Name = "paramPowerInTemp";
-            this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_IN;
+            this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.PowerInTemperature;
             this.paramPowerInTemp.Size = new System.Drawing.Size(282, 25);
             this.paramPowerInTemp.TabIndex = 72;
             this.paramPowerInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -466,7 +466,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 319);
             this.paramLaserPowerInfo.MultiLineHeight = 23;
             this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-            this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LASER_POWER_INFO;
+            this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPowerInfo;
             this.paramLaserPowerInfo.Size = new System.Drawing.Size(282, 35);
             this.paramLaserPowerInfo.TabIndex = 33;
             this.paramLaserPowerInfo.TabStop = false;
@@ -483,7 +483,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramLaserHours.Location = new System.Drawing.Point(2, 287);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LAMP_LIFE;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserHours.Size = new System.Drawing.Size(282, 32);
             this.paramLaserHours.TabIndex = 85;
             this.paramLaserHours.TabStop = false;
@@ -518,7 +518,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramTotalHours.Location = new System.Drawing.Point(2, 226);
             this.paramTotalHours.MultiLineHeight = 23;
             this.paramTotalHours.Name = "paramTotalHours";
-            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.TOTAL_TIMING;
+            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.TotalHours;
             this.paramTotalHours.Size = new System.Drawing.Size(282, 35);
             this.paramTotalHours.TabIndex = 82;
             this.paramTotalHours.TabStop = false;
@@ -534,7 +534,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 191);
             this.paramAltitudeInfo.MultiLineHeight = 23;
             this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-            this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.ALTITUDE_INFO;
+            this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.AltitudeInfo;
             this.paramAltitudeInfo.Size = new System.Drawing.Size(282, 35);
             this.paramAltitudeInfo.TabIndex = 70;
             this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -549,7 +549,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramACVoltage.Location = new System.Drawing.Point(2, 166);
             this.paramACVoltage.MultiLineHeight = 23;
             this.paramACVoltage.Name = "paramACVoltage";
-            this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.AC_VOLTAGE;
+            this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.ACVoltage;
             this.paramACVoltage.Size = new System.Drawing.Size(282, 25);
             this.paramACVoltage.TabIndex = 77;
             this.paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -565,7 +565,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramSoftwareVer2.Location = new System.Drawing.Point(2, 141);
             this.paramSoftwareVer2.MultiLineHeight = 23;
             this.paramSoftwareVer2.Name = "paramSoftwareVer2";
-            this.paramSoftwareVer2.Parameter = DRATEREX.Tools.ProjectorCommand.SOFTWARE_VERSION_2;
+            this.paramSoftwareVer2.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion2;
             this.paramSoftwareVer2.Size = new System.Drawing.Size(282, 25);
             this.paramSoftwareVer2.TabIndex = 68;
             this.paramSoftwareVer2.TabStop = false;
@@ -582,7 +582,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramSoftwareVer1.Location = new System.Drawing.Point(2, 116);
             this.paramSoftwareVer1.MultiLineHeight = 23;
             this.paramSoftwareVer1.Name = "paramSoftwareVer1";
-            this.paramSoftwareVer1.Parameter = DRATEREX.Tools.ProjectorCommand.SOFTWARE_VERSION_1;
+            this.paramSoftwareVer1.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion1;
             this.paramSoftwareVer1.Size = new System.Drawing.Size(282, 25);
             this.paramSoftwareVer1.TabIndex = 69;
             this.paramSoftwareVer1.TabStop = false;
@@ -598,7 +598,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramSoftVersion.Location = new System.Drawing.Point(2, 91);
             this.paramSoftVersion.MultiLineHeight = 23;
             this.paramSoftVersion.Name = "paramSoftVersion";
-            this.paramSoftVersion.Parameter = DRATEREX.Tools.ProjectorCommand.SOFT_VERSION;
+            this.paramSoftVersion.Parameter = DRATEREX.Tools.ProjectorCommand.SoftVersion;
             this.paramSoftVersion.Size = new System.Drawing.Size(282, 25);
             this.paramSoftVersion.TabIndex = 31;
             this.paramSoftVersion.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -614,7 +614,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 66);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.SERIAL_NUMBER;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.SerialNumber;
             this.paramProjectorSerial.Size = new System.Drawing.Size(282, 25);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -631,7 +631,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.MultiLineHeight = 23;
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.MODEL_NAME;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(282, 25);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -727,7 +727,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramOSDLanguage.Indent3 = 248;
             this.paramOSDLanguage.Location = new System.Drawing.Point(2, 226);
             this.paramOSDLanguage.Name = "paramOSDLanguage";
-            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_LANGUAGE;
+            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
             this.paramOSDLanguage.Size = new System.Drawing.Size(282, 35);
             this.paramOSDLanguage.TabIndex = 18;
             this.paramOSDLanguage.ValueEnum = 0;
@@ -758,7 +758,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramPicMuteFadeOut.Indent3 = 248;
             this.paramPicMuteFadeOut.Location = new System.Drawing.Point(2, 159);
             this.paramPicMuteFadeOut.Name = "paramPicMuteFadeOut";
-            this.paramPicMuteFadeOut.Parameter = DRATEREX.Tools.ProjectorCommand.PIC_MUTE_FADE_OUT;
+            this.paramPicMuteFadeOut.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteFadeOut;
             this.paramPicMuteFadeOut.Size = new System.Drawing.Size(282, 35);
             this.paramPicMuteFadeOut.TabIndex = 13;
             this.paramPicMuteFadeOut.ValueEnum = 0;
@@ -773,7 +773,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramPicMuteFadeIn.Indent3 = 248;
             this.paramPicMuteFadeIn.Location = new System.Drawing.Point(2, 133);
             this.paramPicMuteFadeIn.Name = "paramPicMuteFadeIn";
-            this.paramPicMuteFadeIn.Parameter = DRATEREX.Tools.ProjectorCommand.PIC_MUTE_FADE_IN;
+            this.paramPicMuteFadeIn.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteFadeIn;
             this.paramPicMuteFadeIn.Size = new System.Drawing.Size(282, 26);
             this.paramPicMuteFadeIn.TabIndex = 14;
             this.paramPicMuteFadeIn.ValueEnum = 0;
@@ -788,7 +788,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramPicMute.Indent2 = 0;
             this.paramPicMute.Location = new System.Drawing.Point(2, 108);
             this.paramPicMute.Name = "paramPicMute";
-            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.PIC_MUTE;
+            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.PicMute;
             this.paramPicMute.Size = new System.Drawing.Size(282, 25);
             this.paramPicMute.TabIndex = 15;
             this.paramPicMute.ValueEnum = 0;
@@ -821,7 +821,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramPower.Indent2 = 0;
             this.paramPower.Location = new System.Drawing.Point(2, 41);
             this.paramPower.Name = "paramPower";
-            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_ON_OFF;
+            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.PowerOnOff;
             this.paramPower.Size = new System.Drawing.Size(282, 35);
             this.paramPower.TabIndex = 9;
             this.paramPower.ValueEnum = 0;
@@ -884,7 +884,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramErrorCode.Location = new System.Drawing.Point(2, 68);
             this.paramErrorCode.MultiLineHeight = 23;
             this.paramErrorCode.Name = "paramErrorCode";
-            this.paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.ERROR_CODE;
+            this.paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorCode;
             this.paramErrorCode.Size = new System.Drawing.Size(282, 35);
             this.paramErrorCode.TabIndex = 34;
             this.paramErrorCode.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -899,7 +899,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramErrorStatus.Location = new System.Drawing.Point(2, 41);
             this.paramErrorStatus.MultiLineHeight = 23;
             this.paramErrorStatus.Name = "paramErrorStatus";
-            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.ERROR_STATUS;
+            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorStatus;
             this.paramErrorStatus.Size = new System.Drawing.Size(282, 27);
             this.paramErrorStatus.TabIndex = 33;
             this.paramErrorStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -958,7 +958,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramConstantBrightnessState.Location = new System.Drawing.Point(2, 204);
             this.paramConstantBrightnessState.MultiLineHeight = 23;
             this.paramConstantBrightnessState.Name = "paramConstantBrightnessState";
-            this.paramConstantBrightnessState.Parameter = DRATEREX.Tools.ProjectorCommand.CBC_STATE;
+            this.paramConstantBrightnessState.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightnessState;
             this.paramConstantBrightnessState.Size = new System.Drawing.Size(282, 28);
             this.paramConstantBrightnessState.TabIndex = 15;
             this.paramConstantBrightnessState.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -979,7 +979,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramConstantBrightnessTarget.Parameter = DRATEREX.Tools.ProjectorCommand.CBC_TARGET;
+            this.paramConstantBrightnessTarget.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightnessTarget;
             this.paramConstantBrightnessTarget.Size = new System.Drawing.Size(282, 50);
             this.paramConstantBrightnessTarget.TabIndex = 14;
             this.paramConstantBrightnessTarget.ValueEnum = 0;
@@ -992,7 +992,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramConstantBrightness.Indent2 = 0;
             this.paramConstantBrightness.Location = new System.Drawing.Point(2, 126);
             this.paramConstantBrightness.Name = "paramConstantBrightness";
-            this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.CBC_ON_OFF;
+            this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightness;
             this.paramConstantBrightness.Size = new System.Drawing.Size(282, 28);
             this.paramConstantBrightness.TabIndex = 16;
             this.paramConstantBrightness.ValueEnum = 0;
@@ -1013,7 +1013,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LAMP_POWER;
+            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
             this.paramLaserPower.Size = new System.Drawing.Size(282, 50);
             this.paramLaserPower.TabIndex = 17;
             this.paramLaserPower.ValueEnum = 0;
@@ -1028,7 +1028,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramLaserMode.Indent3 = 248;
             this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
             this.paramLaserMode.Name = "paramLaserMode";
-            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LASER_MODE;
+            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserMode;
             this.paramLaserMode.Size = new System.Drawing.Size(282, 35);
             this.paramLaserMode.TabIndex = 7;
             this.paramLaserMode.ValueEnum = 0;
@@ -1226,7 +1226,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramLanMac.Location = new System.Drawing.Point(2, 166);
             this.paramLanMac.MultiLineHeight = 21;
             this.paramLanMac.Name = "paramLanMac";
-            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_MAC;
+            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;
             this.paramLanMac.Size = new System.Drawing.Size(282, 35);
             this.paramLanMac.TabIndex = 14;
             this.paramLanMac.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1242,7 +1242,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramLanDNS.Location = new System.Drawing.Point(2, 141);
             this.paramLanDNS.MultiLineHeight = 21;
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_DNS;
+            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LanDNS;
             this.paramLanDNS.Size = new System.Drawing.Size(282, 25);
             this.paramLanDNS.TabIndex = 13;
             this.paramLanDNS.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1258,7 +1258,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramLanGateway.Location = new System.Drawing.Point(2, 116);
             this.paramLanGateway.MultiLineHeight = 21;
             this.paramLanGateway.Name = "paramLanGateway";
-            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_GATEWAY;
+            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LanGateway;
             this.paramLanGateway.Size = new System.Drawing.Size(282, 25);
             this.paramLanGateway.TabIndex = 12;
             this.paramLanGateway.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1274,7 +1274,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 91);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_SUBNET;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.Size = new System.Drawing.Size(282, 25);
             this.paramLanSubnet.TabIndex = 1;
             this.paramLanSubnet.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1290,7 +1290,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramLanIP.Location = new System.Drawing.Point(2, 66);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_IP_ADDRESS;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIpAddress;
             this.paramLanIP.Size = new System.Drawing.Size(282, 25);
             this.paramLanIP.TabIndex = 0;
             this.paramLanIP.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1306,7 +1306,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 41);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_DHCP;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(282, 25);
             this.paramLanDHCP.TabIndex = 2;
             this.paramLanDHCP.ValueEnum = 0;
@@ -1403,7 +1403,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.WB_GAIN_BLUE;
+            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
             this.paramColorWBBlue.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBBlue.TabIndex = 57;
             this.paramColorWBBlue.ValueEnum = 0;
@@ -1422,7 +1422,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.WB_GAIN_GREEN;
+            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
             this.paramColorWBGreen.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBGreen.TabIndex = 56;
             this.paramColorWBGreen.ValueEnum = 0;
@@ -1441,7 +1441,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.WB_GAIN_RED;
+            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
             this.paramColorWBRed.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBRed.TabIndex = 55;
             this.paramColorWBRed.ValueEnum = 0;
@@ -1476,7 +1476,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.CM_YELLOW_GAIN;
+            this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
             this.paramColorYellowGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowGain.TabIndex = 57;
             this.paramColorYellowGain.ValueEnum = 0;
@@ -1495,7 +1495,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.CM_YELLOW_SATURATION;
+            this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
             this.paramColorYellowSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowSaturation.TabIndex = 56;
             this.paramColorYellowSaturation.ValueEnum = 0;
@@ -1514,7 +1514,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.CM_YELLOW_HUE;
+            this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
             this.paramColorYellowHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowHue.TabIndex = 55;
             this.paramColorYellowHue.ValueEnum = 0;
@@ -1549,7 +1549,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.CM_MAGENTA_GAIN;
+            this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
             this.paramColorMagentaGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaGain.TabIndex = 57;
             this.paramColorMagentaGain.ValueEnum = 0;
@@ -1568,7 +1568,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.CM_MAGENTA_SATURATION;
+            this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
             this.paramColorMagentaSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaSaturation.TabIndex = 56;
             this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -1587,7 +1587,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.CM_MAGENTA_HUE;
+            this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
             this.paramColorMagentaHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaHue.TabIndex = 55;
             this.paramColorMagentaHue.ValueEnum = 0;
@@ -1622,7 +1622,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.CM_CYAN_GAIN;
+            this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
             this.paramColorCyanGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanGain.TabIndex = 57;
             this.paramColorCyanGain.ValueEnum = 0;
@@ -1641,7 +1641,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.CM_CYAN_SATURATION;
+            this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
             this.paramColorCyanSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanSaturation.TabIndex = 56;
             this.paramColorCyanSaturation.ValueEnum = 0;
@@ -1660,7 +1660,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.CM_CYAN_HUE;
+            this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
             this.paramColorCyanHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanHue.TabIndex = 55;
             this.paramColorCyanHue.ValueEnum = 0;
@@ -1695,7 +1695,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.CM_BLUE_GAIN;
+            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
             this.paramColorBlueGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueGain.TabIndex = 57;
             this.paramColorBlueGain.ValueEnum = 0;
@@ -1714,7 +1714,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.CM_BLUE_SATURATION;
+            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
             this.paramColorBlueSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueSaturation.TabIndex = 56;
             this.paramColorBlueSaturation.ValueEnum = 0;
@@ -1733,7 +1733,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.CM_BLUE_HUE;
+            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
             this.paramColorBlueHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueHue.TabIndex = 55;
             this.paramColorBlueHue.ValueEnum = 0;
@@ -1768,7 +1768,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.CM_GREEN_GAIN;
+            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
             this.paramColorGreenGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenGain.TabIndex = 57;
             this.paramColorGreenGain.ValueEnum = 0;
@@ -1787,7 +1787,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.CM_GREEN_SATURATION;
+            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
             this.paramColorGreenSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenSaturation.TabIndex = 56;
             this.paramColorGreenSaturation.ValueEnum = 0;
@@ -1806,7 +1806,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.CM_GREEN_HUE;
+            this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
             this.paramColorGreenHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenHue.TabIndex = 55;
             this.paramColorGreenHue.ValueEnum = 0;
@@ -1841,7 +1841,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.CM_RED_GAIN;
+            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
             this.paramColorRedGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedGain.TabIndex = 57;
             this.paramColorRedGain.ValueEnum = 0;
@@ -1860,7 +1860,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.CM_RED_SATURATION;
+            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
             this.paramColorRedSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedSaturation.TabIndex = 56;
             this.paramColorRedSaturation.ValueEnum = 0;
@@ -1879,7 +1879,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.CM_RED_HUE;
+            this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
             this.paramColorRedHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedHue.TabIndex = 55;
             this.paramColorRedHue.ValueEnum = 0;
@@ -3025,7 +3025,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramColorMax.Indent3 = 248;
             this.paramColorMax.Location = new System.Drawing.Point(2, 9);
             this.paramColorMax.Name = "paramColorMax";
-            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.CMX_TYPE;
+            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMax;
             this.paramColorMax.Size = new System.Drawing.Size(282, 29);
             this.paramColorMax.TabIndex = 35;
             this.paramColorMax.ValueEnum = 0;
@@ -3078,7 +3078,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.GAIN_B;
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(282, 47);
             this.paramBlueGain.TabIndex = 5;
             this.paramBlueGain.ValueEnum = 0;
@@ -3098,7 +3098,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GAIN_G;
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(282, 37);
             this.paramGreenGain.TabIndex = 4;
             this.paramGreenGain.ValueEnum = 0;
@@ -3118,7 +3118,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.GAIN_R;
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(282, 37);
             this.paramRedGain.TabIndex = 3;
             this.paramRedGain.ValueEnum = 0;
@@ -3156,7 +3156,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.LIFT_B;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(282, 47);
             this.paramBlueLift.TabIndex = 2;
             this.paramBlueLift.ValueEnum = 0;
@@ -3176,7 +3176,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.LIFT_G;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(282, 37);
             this.paramGreenLift.TabIndex = 1;
             this.paramGreenLift.ValueEnum = 0;
@@ -3196,7 +3196,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.LIFT_R;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(282, 37);
             this.paramRedLift.TabIndex = 0;
             this.paramRedLift.ValueEnum = 0;
@@ -3262,7 +3262,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramColorMode.Indent3 = 248;
             this.paramColorMode.Location = new System.Drawing.Point(2, 92);
             this.paramColorMode.Name = "paramColorMode";
-            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_MODE;
+            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMode;
             this.paramColorMode.Size = new System.Drawing.Size(282, 38);
             this.paramColorMode.TabIndex = 20;
             this.paramColorMode.ValueEnum = 0;
@@ -3284,7 +3284,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramColorTemp.Indent3 = 248;
             this.paramColorTemp.Location = new System.Drawing.Point(2, 63);
             this.paramColorTemp.Name = "paramColorTemp";
-            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_TEMP;
+            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
             this.paramColorTemp.Size = new System.Drawing.Size(282, 29);
             this.paramColorTemp.TabIndex = 19;
             this.paramColorTemp.ValueEnum = 0;
@@ -3303,7 +3303,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramColorSpace.Indent3 = 248;
             this.paramColorSpace.Location = new System.Drawing.Point(2, 36);
             this.paramColorSpace.Name = "paramColorSpace";
-            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_SPACE;
+            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
             this.paramColorSpace.Size = new System.Drawing.Size(282, 27);
             this.paramColorSpace.TabIndex = 18;
             this.paramColorSpace.ValueEnum = 0;

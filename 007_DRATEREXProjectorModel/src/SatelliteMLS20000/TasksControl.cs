@@ -2,7 +2,6 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
 {
     using DRATEREX.Controls;
     using DRATEREX.Projector;
-    using DRATEREX.Settings;
     using DRATEREX.Tools;
     using System;
     using System.ComponentModel;
@@ -532,14 +531,14 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             ProjectorCommand[] _commands =
                   new ProjectorCommand[]
                   { 
-                      ProjectorCommand.MCGDData3,
-                      ProjectorCommand.MCGDData4,
+                      ProjectorCommand.McgdData3,
+                      ProjectorCommand.McgdData4,
                       ProjectorCommand.MCGDData1,
-                      ProjectorCommand.MCGDData2,
-                      ProjectorCommand.MCGDData5,
-                      ProjectorCommand.MCGDData6,
-                      ProjectorCommand.MCGDData7,
-                      ProjectorCommand.MCGDData8,
+                      ProjectorCommand.McgdData2,
+                      ProjectorCommand.McgdData5,
+                      ProjectorCommand.McgdData6,
+                      ProjectorCommand.McgdData7,
+                      ProjectorCommand.McgdData8,
                   };
 
             // MCGD carries only green, red, blue and white. White goes out as Data7/Data8 here,
@@ -568,7 +567,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
                     panelGroupContainer.SelectedPanel.Enabled = false;
 
                 // Attempt communication with the projector and restore defaults
-                _projector.BeginSendCommand(ProjectorCommand.DefaultReset, true, true);
+                _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
             }
         }
 
@@ -577,7 +576,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             // The refresh is requested after the reset command. It forces a read instead of
             // showing the values already held, and keeps the pane disabled until that read
             // completes.
-            _projector.BeginSendCommand(ProjectorCommand.CMAResetManual);
+            _projector.BeginSendCommand(ProjectorCommand.HSGReset);
             RefreshTaskPane(this.taskPaneManualColorMatching);
         }
 
@@ -633,7 +632,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
                         case ProjectorCommand.ConstantBrightnessTarget:
                             _projector.ConstantBrightnessTarget = (int)m_parameterControl.Value;
                             break;
-                        case ProjectorCommand.OSDLanguageUFT:
+                        case ProjectorCommand.OSDLanguage:
                             // The language is read through ValueEnum, not Value like the other
                             // cases.
                             _projector.OSDLanguageUFT = (OSDLanguageUFT)m_parameterControl.ValueEnum;

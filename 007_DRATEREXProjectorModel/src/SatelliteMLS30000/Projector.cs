@@ -34,12 +34,12 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
         /// </summary>
         public Projector() : base()
         {
-            InitModel(ModelType.MLS30000);
+            InitModel(ModelType.SatelliteMLS30000);
         }
 
         public Projector(ProjectorInformation information) : base(information)
         {
-            InitModel(ModelType.MLS30000);
+            InitModel(ModelType.SatelliteMLS30000);
         }
 
         #endregion
@@ -291,107 +291,107 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             switch (dat.Command)
             {
 
-                case ProjectorCommand.CmdColorTarget:
+                case ProjectorCommand.ColorTarget:
                     // Copies at most the table size into the existing array, keeping its length at
                     // six.
                     dat.GetIntegerValues(ColorTarget, COLTGT_TABLE_SIZE);
                     break;
-                case ProjectorCommand.CmdColorSensor:
+                case ProjectorCommand.ColorSensor:
                     dat.GetIntegerValues(ColorSensor, COLSEN_TABLE_SIZE);
                     break;
-                case ProjectorCommand.CmdColorSensorType:
+                case ProjectorCommand.ColorSensorType:
                     ColorSensorType = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.CmdLaserMode:
+                case ProjectorCommand.LaserMode:
                     // Enum values are cast straight from the received number. The cast does not
                     // check that the number names a defined member.
                     LaserMode = (LaserMode)dat.GetEnumValue(typeof(LaserMode), false);
                     break;
-                case ProjectorCommand.CmdLaserPower:
+                case ProjectorCommand.LaserPower:
                     LaserPower = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.CmdConstantBrightness:
+                case ProjectorCommand.ConstantBrightness:
                     ConstantBrightness = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.CmdConstantBrightnessTarget:
+                case ProjectorCommand.ConstantBrightnessTarget:
                     ConstantBrightnessTarget = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CmdConstantBrightnessState:
+                case ProjectorCommand.ConstantBrightnessState:
                     ConstantBrightnessState = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.CmdOSDLanguageUFT:
+                case ProjectorCommand.OSDLanguage:
                     OSDLanguageUFT = (OSDLanguageUFT)dat.GetEnumValue(typeof(OSDLanguageUFT), false);
                     break;
 				
-				case ProjectorCommand.CmdLanDHCP:
+				case ProjectorCommand.LanDHCP:
                     LanDHCP = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.CmdLanIP:
+                case ProjectorCommand.LanIP:
                     LanIP = dat.GetStringValue();
                     break;
-                case ProjectorCommand.CmdLanSubnet:
+                case ProjectorCommand.LanSubnet:
                     LanSubnet = dat.GetStringValue();
                     break;
-                case ProjectorCommand.CmdLanGateway:
+                case ProjectorCommand.LanGateway:
                     LanGateway = dat.GetStringValue();
                     break;
-                case ProjectorCommand.CmdLanDNS:
+                case ProjectorCommand.LanDNS:
                     LanDNS = dat.GetStringValue();
                     break;
                     
-                case ProjectorCommand.CmdVersionInformation:
+                case ProjectorCommand.SoftwareVersion:
                     SoftwareVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.CmdSoftwareVer1:
+                case ProjectorCommand.SoftwareVersion1:
                     SoftwareVer1 = dat.GetStringValue();
                     break;
-                case ProjectorCommand.CmdSoftwareVer2:
+                case ProjectorCommand.SoftwareVersion2:
                     SoftwareVer2 = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.CmdACVoltage:
+                case ProjectorCommand.ACVoltage:
                     ACVoltage = (ACVoltage)dat.GetEnumValue(typeof(ACVoltage), false);
                     break;
 
-                case ProjectorCommand.CmdAltitudeInfo:
+                case ProjectorCommand.AltitudeInfo:
                     AltitudeInfo = (AltitudeInfo)dat.GetEnumValue(typeof(AltitudeInfo), false);
                     break;
-                case ProjectorCommand.CmdTotalHoursInfo:
+                case ProjectorCommand.TotalHours:
                     TotalHours = dat.GetStringValue();
                     break;
-                case ProjectorCommand.CmdLaserHoursInfo:
+                case ProjectorCommand.LaserHours:
                     LaserHours = dat.GetStringValue();
                     break;
-                case ProjectorCommand.CmdLaserPowerInfo:
+                case ProjectorCommand.LaserPowerInfo:
                     LaserPowerInfo = dat.GetStringValue();
                     break;
-                case ProjectorCommand.CmdPowerInTemp:
+                case ProjectorCommand.PowerInTemperature:
                     PowerInTemp = dat.GetStringValue();
                     break;
-                case ProjectorCommand.CmdPump1Speed:
+                case ProjectorCommand.WaterPumpSpeed:
                     Pump1Speed = dat.GetStringValue();
                     break;
-                case ProjectorCommand.CmdPump2Speed:
+                case ProjectorCommand.WaterPumpSpeed2:
                     Pump2Speed = dat.GetStringValue();
                     break;
                    
-                case ProjectorCommand.CmdPictureMute:
+                case ProjectorCommand.PicMute:
                     // Goes through the mute property, so the base shutter flag is what actually
                     // changes.
                     PictureMute = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.CmdPower:
+                case ProjectorCommand.Power:
                     // Goes through the power property, which also triggers a status update.
                     Power = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.CmdErrorStatus:
+                case ProjectorCommand.ErrorStatus:
                     ErrorStatus = (ErrorStatus)dat.GetEnumValue(typeof(ErrorStatus), false);
                     break;
-                case ProjectorCommand.CmdErrorCode:
+                case ProjectorCommand.ErrorCode:
                     ErrorCode = dat.GetIntegerValue();
                     break;
 
@@ -423,121 +423,121 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             bool handled = true;
             switch (packet.Command)
             {
-                case ProjectorCommand.CmdColorTarget:
+                case ProjectorCommand.ColorTarget:
                     packet.SetValue(ColorTarget);
                     break;
-                case ProjectorCommand.CmdColorSensor:
+                case ProjectorCommand.ColorSensor:
                     packet.SetValue(ColorSensor);
                     break;
-                case ProjectorCommand.CmdColorSensorType:
+                case ProjectorCommand.ColorSensorType:
                     packet.SetValue(ColorSensorType);
                     break;
 
-                case ProjectorCommand.CmdPictureMute:
+                case ProjectorCommand.PicMute:
                     // On/off values go out as 0 or 1 through the dedicated setter.
                     packet.SetValue01(PictureMute);
                     break;
-                case ProjectorCommand.CmdPower:
+                case ProjectorCommand.Power:
                     packet.SetValue01(Power);
                     break;
 
-                case ProjectorCommand.CmdLaserMode:
+                case ProjectorCommand.LaserMode:
                     // Enums are sent as their underlying integer, matching the integer cast used
                     // when they are parsed.
                     packet.SetValue((int)LaserMode);
                     break;
-                case ProjectorCommand.CmdLaserPower:
+                case ProjectorCommand.LaserPower:
                     packet.SetValue(LaserPower);
                     break;
 
-                case ProjectorCommand.CmdConstantBrightness:
+                case ProjectorCommand.ConstantBrightness:
                     packet.SetValue01(ConstantBrightness);
                     break;
-                case ProjectorCommand.CmdConstantBrightnessState:
+                case ProjectorCommand.ConstantBrightnessState:
                     packet.SetValue01(ConstantBrightnessState);
                     break;
-                case ProjectorCommand.CmdConstantBrightnessTarget:
+                case ProjectorCommand.ConstantBrightnessTarget:
                     packet.SetValue(ConstantBrightnessTarget);
                     break;
 
-                case ProjectorCommand.CmdOSDLanguageUFT:
+                case ProjectorCommand.OSDLanguage:
                     packet.SetValue((int)OSDLanguageUFT);
                     break;
 
 
 				
-                case ProjectorCommand.CmdLanDHCP:
+                case ProjectorCommand.LanDHCP:
                     // Unlike the other on/off values, DHCP is passed as a plain bool rather than
                     // through the 0/1 setter.
                     packet.SetValue(LanDHCP);
                     break;
-                case ProjectorCommand.CmdLanIP:
+                case ProjectorCommand.LanIP:
                     packet.SetValue(LanIP);
                     break;
-                case ProjectorCommand.CmdLanSubnet:
+                case ProjectorCommand.LanSubnet:
                     packet.SetValue(LanSubnet);
                     break;
-                case ProjectorCommand.CmdLanGateway:
+                case ProjectorCommand.LanGateway:
                     packet.SetValue(LanGateway);
                     break;
-                case ProjectorCommand.CmdLanDNS:
+                case ProjectorCommand.LanDNS:
                     packet.SetValue(LanDNS);
                     break;
-                case ProjectorCommand.CmdLanMAC:
+                case ProjectorCommand.LanMac:
                     // MAC, model name and serial number can be read but are never set from a
                     // response here.
                     packet.SetValue(MAC);
                     break;
                     
-                case ProjectorCommand.CmdModelName:
+                case ProjectorCommand.ModelName:
                     packet.SetValue(ModelName);
                     break;
-                case ProjectorCommand.CmdSerialNumber:
+                case ProjectorCommand.Serial:
                     packet.SetValue(SerialNo);
                     break;
-                case ProjectorCommand.CmdVersionInformation:
+                case ProjectorCommand.SoftwareVersion:
                     packet.SetValue(SoftwareVersion);
                     break;
-                case ProjectorCommand.CmdSoftwareVer1:
+                case ProjectorCommand.SoftwareVersion1:
                     packet.SetValue(SoftwareVer1);
                     break;
-                case ProjectorCommand.CmdSoftwareVer2:
+                case ProjectorCommand.SoftwareVersion2:
                     packet.SetValue(SoftwareVer2);
                     break;
 
-                case ProjectorCommand.CmdACVoltage:
+                case ProjectorCommand.ACVoltage:
                     packet.SetValue((int)ACVoltage);
                     break;
 
 
-                case ProjectorCommand.CmdAltitudeInfo:
+                case ProjectorCommand.AltitudeInfo:
                     packet.SetValue((int)AltitudeInfo);
                     break;
-                case ProjectorCommand.CmdLaserHoursInfo:
+                case ProjectorCommand.LaserHours:
                     packet.SetValue(LaserHours);
                     break;
-                case ProjectorCommand.CmdTotalHoursInfo:
+                case ProjectorCommand.TotalHours:
                     packet.SetValue(TotalHours);
                     break;
-                case ProjectorCommand.CmdLaserPowerInfo:
+                case ProjectorCommand.LaserPowerInfo:
                     packet.SetValue(LaserPowerInfo);
                     break;
-                case ProjectorCommand.CmdPowerInTemp:
+                case ProjectorCommand.PowerInTemperature:
                     packet.SetValue(PowerInTemp);
                     break;
-                case ProjectorCommand.CmdPump1Speed:
+                case ProjectorCommand.WaterPumpSpeed:
                     packet.SetValue(Pump1Speed);
                     break;
-                case ProjectorCommand.CmdPump2Speed:
+                case ProjectorCommand.WaterPumpSpeed2:
                     packet.SetValue(Pump2Speed);
                     break;
                     
 
 
-                case ProjectorCommand.CmdErrorStatus:
+                case ProjectorCommand.ErrorStatus:
                     packet.SetValue((int)ErrorStatus);
                     break;
-                case ProjectorCommand.CmdErrorCode:
+                case ProjectorCommand.ErrorCode:
                     packet.SetValue(ErrorCode);
                     break;
                    
@@ -555,7 +555,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
                         {
                             System.Diagnostics.Debug.Assert(false, "Assert: No match parameter command for : " + packet.Command.ToString());
 
-                            packet.Command = ProjectorCommand.NotDefined;
+                            packet.Command = ProjectorCommand.Invalid;
                         }
                         handled = false;
                     }
@@ -666,7 +666,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 
                     // Drops packets marked NotDefined, so the result can be shorter than the
                     // request.
-                    if(!packet.Command.Equals(ProjectorCommand.NotDefined))
+                    if(!packet.Command.Equals(ProjectorCommand.Invalid))
                         packets.Add(packet);
                 }
                 else

@@ -33,18 +33,18 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 
             Projector projector = ((Projector)baseprojector);
 
-            WriteParameter(writer, ProjectorCommand.CmdColorTarget, projector.ColorTarget);
-            WriteParameter(writer, ProjectorCommand.CmdColorSensor, projector.ColorSensor);
-            WriteParameter(writer, ProjectorCommand.CmdColorSensorType, projector.ColorSensorType);
+            WriteParameter(writer, ProjectorCommand.ColorTarget, projector.ColorTarget);
+            WriteParameter(writer, ProjectorCommand.ColorSensor, projector.ColorSensor);
+            WriteParameter(writer, ProjectorCommand.ColorSensorType, projector.ColorSensorType);
 
             // The command names are used as written, since they identify the entries in the backup
             // file.
-            WriteParameter(writer, ProjectorCommand.CmdLaserPuwerCalibrationEnable, projector.LaserCalibEnable);
-            WriteParameter(writer, ProjectorCommand.CmdLaserCalibrationRed, projector.LaserCalibRed);
-            WriteParameter(writer, ProjectorCommand.CmdLaserCalibrationGreen, projector.LaserCalibGreen);
-            WriteParameter(writer, ProjectorCommand.CmdLaserCalibrationBlue, projector.LaserCalibBlue);
-            WriteParameter(writer, ProjectorCommand.CmdLaserPowerCalibrationDACBitSize, projector.LaserDACBitSize);
-            WriteParameter(writer, ProjectorCommand.CmdLaserPowerCalibrationStringSize, projector.LaserStringSize);
+            WriteParameter(writer, ProjectorCommand.LaserCalibEnable, projector.LaserCalibEnable);
+            WriteParameter(writer, ProjectorCommand.LaserCalibRed, projector.LaserCalibRed);
+            WriteParameter(writer, ProjectorCommand.LaserCalibGreen, projector.LaserCalibGreen);
+            WriteParameter(writer, ProjectorCommand.LaserCalibBlue, projector.LaserCalibBlue);
+            WriteParameter(writer, ProjectorCommand.LaserDacBitSize, projector.LaserDACBitSize);
+            WriteParameter(writer, ProjectorCommand.LaserStringSize, projector.LaserStringSize);
 
         }
         /// <summary>
@@ -61,19 +61,19 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             Projector projector = ((Projector)baseprojector);
 
             // Laser power is read back here, although the write method does not store it.
-            projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.CmdLaserPower);
+            projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.LaserPower);
 
             // Arrays are filled in place, so each table keeps its fixed length.
-            ReadParameter(reader, ProjectorCommand.CmdColorTarget, projector.ColorTarget);
-            ReadParameter(reader, ProjectorCommand.CmdColorSensor, projector.ColorSensor);
-            projector.ColorSensorType = ReadStringParameter(reader, ProjectorCommand.CmdColorSensorType);
+            ReadParameter(reader, ProjectorCommand.ColorTarget, projector.ColorTarget);
+            ReadParameter(reader, ProjectorCommand.ColorSensor, projector.ColorSensor);
+            projector.ColorSensorType = ReadStringParameter(reader, ProjectorCommand.ColorSensorType);
 
-            projector.LaserCalibEnable = ReadBoolParameter(reader, ProjectorCommand.CmdLaserPuwerCalibrationEnable);
-            projector.LaserCalibRed = ReadIntParameter(reader, ProjectorCommand.CmdLaserCalibrationRed);
-            projector.LaserCalibGreen = ReadIntParameter(reader, ProjectorCommand.CmdLaserCalibrationGreen);
-            projector.LaserCalibBlue = ReadIntParameter(reader, ProjectorCommand.CmdLaserCalibrationBlue);
-            projector.LaserDACBitSize = ReadIntParameter(reader, ProjectorCommand.CmdLaserPowerCalibrationDACBitSize);
-            ReadParameter(reader, ProjectorCommand.CmdLaserPowerCalibrationStringSize, projector.LaserStringSize);
+            projector.LaserCalibEnable = ReadBoolParameter(reader, ProjectorCommand.LaserCalibEnable);
+            projector.LaserCalibRed = ReadIntParameter(reader, ProjectorCommand.LaserCalibRed);
+            projector.LaserCalibGreen = ReadIntParameter(reader, ProjectorCommand.LaserCalibGreen);
+            projector.LaserCalibBlue = ReadIntParameter(reader, ProjectorCommand.LaserCalibBlue);
+            projector.LaserDACBitSize = ReadIntParameter(reader, ProjectorCommand.LaserDacBitSize);
+            ReadParameter(reader, ProjectorCommand.LaserStringSize, projector.LaserStringSize);
         }
         #endregion
     }

@@ -44,18 +44,18 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 			// numbers are minimum, maximum and initial value in that order.
 			Dictionary<ProjectorCommand, ParameterInfo> table = new Dictionary<ProjectorCommand, ParameterInfo>
 			{
-				{ ProjectorCommand.Null, new ParameterInfo(ProjectorCommand.Null) },
-				{ ProjectorCommand.DiscoverySerial, new ParameterInfo(CommandCategory.Device, ProjectorCommand.DiscoverySerial, typeof(String), "Discovery", ParameterFlags.Retrieve) },
+				{ ProjectorCommand.None, new ParameterInfo(ProjectorCommand.None) },
+				{ ProjectorCommand.DiscoveryStatus, new ParameterInfo(CommandCategory.Device, ProjectorCommand.DiscoveryStatus, typeof(String), "Discovery", ParameterFlags.Retrieve) },
 
 				// Projector commands
 				{ ProjectorCommand.LaserMode, new ParameterInfo(CommandCategory.Projector, ProjectorCommand.LaserMode, typeof(LaserMode), "Laser mode", ParameterFlags.GetSetRetrieve) },
 				{ ProjectorCommand.LaserPower, new ParameterInfo(CommandCategory.Projector, ProjectorCommand.LaserPower, typeof(Int32), "Laser power", 30, 100, 30, ParameterFlags.GetSetRetrieve) },
 				{ ProjectorCommand.ConstantBrightness, new ParameterInfo(CommandCategory.Projector, ProjectorCommand.ConstantBrightness, typeof(Boolean), "Constant brightness", ParameterFlags.GetSetRetrieve) },
 				{ ProjectorCommand.ConstantBrightnessTarget, new ParameterInfo(CommandCategory.Projector, ProjectorCommand.ConstantBrightnessTarget, typeof(Int32), "Constant brightness target", 0, UInt16.MaxValue, 0, ParameterFlags.GetSetRetrieve) },
-				{ ProjectorCommand.ConstantBrightnessStatus, new ParameterInfo(CommandCategory.Projector, ProjectorCommand.ConstantBrightnessStatus, typeof(Boolean), "Constant brightness state", ParameterFlags.Retrieve | (ParameterFlags.GetSetRetrieve & ~ParameterFlags.GetSet)) },
+				{ ProjectorCommand.ConstantBrightnessState, new ParameterInfo(CommandCategory.Projector, ProjectorCommand.ConstantBrightnessState, typeof(Boolean), "Constant brightness state", ParameterFlags.Retrieve | (ParameterFlags.GetSetRetrieve & ~ParameterFlags.GetSet)) },
 
 				// ACTION command
-				{ ProjectorCommand.PowerStatus, new ParameterInfo(CommandCategory.Action, ProjectorCommand.PowerStatus, typeof(Boolean), "Power status", ParameterFlags.GetSetRetrieve) },
+				{ ProjectorCommand.POWER_STATUS, new ParameterInfo(CommandCategory.Action, ProjectorCommand.POWER_STATUS, typeof(Boolean), "Power status", ParameterFlags.GetSetRetrieve) },
 				{ ProjectorCommand.PictureMute, new ParameterInfo(CommandCategory.Action, ProjectorCommand.PictureMute, typeof(Boolean), "Picture Mute", ParameterFlags.GetSetRetrieve) },
 
 				// action + setting commands
@@ -67,32 +67,32 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 				{ ProjectorCommand.LanIP, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(String), "Lan IP", ParameterFlags.Retrieve) },
 				{ ProjectorCommand.LanSubnet, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(String), "Lan Subnet", ParameterFlags.Retrieve) },
 				{ ProjectorCommand.Gateway, new ParameterInfo(CommandCategory.Network, ProjectorCommand.Gateway, typeof(String), "Net Gateway", ParameterFlags.GetSet) },
-				{ ProjectorCommand.DNSadd, new ParameterInfo(CommandCategory.Network, ProjectorCommand.DNSadd, typeof(String), "Net DNS", ParameterFlags.GetSet) },
+				{ ProjectorCommand.LanDNS, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDNS, typeof(String), "Net DNS", ParameterFlags.GetSet) },
 
 				// information commands
 				// version information
-				{ ProjectorCommand.ModelNameQ, new ParameterInfo(CommandCategory.Information, ProjectorCommand.ModelNameQ, typeof(String), "Model name", ParameterFlags.Retrieve) },  	// modelname
-				{ ProjectorCommand.SerialNoQ, new ParameterInfo(CommandCategory.Information, ProjectorCommand.SerialNoQ, typeof(String), "Serial number", ParameterFlags.Retrieve) },		// sn
-				{ ProjectorCommand.ControlVersioQ, new ParameterInfo(CommandCategory.Information, ProjectorCommand.ControlVersioQ, typeof(String), "Control version", ParameterFlags.Retrieve) },	// control version
-				{ ProjectorCommand.UPD1VERSIONQ, new ParameterInfo(CommandCategory.Information, ProjectorCommand.UPD1VERSIONQ, typeof(String), "Software Version1", ParameterFlags.Retrieve) },	// firmware version
-				{ ProjectorCommand.UPD2VERSIONQ, new ParameterInfo(CommandCategory.Information, ProjectorCommand.UPD2VERSIONQ, typeof(String), "Software Version2", ParameterFlags.Retrieve) },	// firmware version
+				{ ProjectorCommand.ModelName, new ParameterInfo(CommandCategory.Information, ProjectorCommand.ModelName, typeof(String), "Model name", ParameterFlags.Retrieve) },  	// modelname
+				{ ProjectorCommand.Serial, new ParameterInfo(CommandCategory.Information, ProjectorCommand.Serial, typeof(String), "Serial number", ParameterFlags.Retrieve) },		// sn
+				{ ProjectorCommand.SoftwareVersion, new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion, typeof(String), "Control version", ParameterFlags.Retrieve) },	// control version
+				{ ProjectorCommand.SoftwareVersion1, new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion1, typeof(String), "Software Version1", ParameterFlags.Retrieve) },	// firmware version
+				{ ProjectorCommand.SoftwareVersion2, new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion2, typeof(String), "Software Version2", ParameterFlags.Retrieve) },	// firmware version
 
 				// INFORMATION commands
-				{ ProjectorCommand.AcVoltQ, new ParameterInfo(CommandCategory.Information, ProjectorCommand.AcVoltQ, typeof(ACVoltage), "AC Voltage", ParameterFlags.Retrieve) },						// AC Voltage
-				{ ProjectorCommand.AltitudeModeQ, new ParameterInfo(CommandCategory.Information, ProjectorCommand.AltitudeModeQ, typeof(AltitudeInfo), "Altitude", ParameterFlags.Retrieve) },			// AltitudeMode
+				{ ProjectorCommand.ACVoltage, new ParameterInfo(CommandCategory.Information, ProjectorCommand.ACVoltage, typeof(ACVoltage), "AC Voltage", ParameterFlags.Retrieve) },						// AC Voltage
+				{ ProjectorCommand.AltitudeInfo, new ParameterInfo(CommandCategory.Information, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.Retrieve) },			// AltitudeMode
 
-				{ ProjectorCommand.LaserRsyQ, new ParameterInfo(CommandCategory.Information, ProjectorCommand.LaserRsyQ, typeof(String), "Laser Hours", ParameterFlags.Retrieve) },							// LD on time
-				{ ProjectorCommand.LDModeQ, new ParameterInfo(CommandCategory.Information, ProjectorCommand.LDModeQ, typeof(Int32), "Laser Power", ParameterFlags.Retrieve) },							// Light mode
+				{ ProjectorCommand.LaserHours, new ParameterInfo(CommandCategory.Information, ProjectorCommand.LaserHours, typeof(String), "Laser Hours", ParameterFlags.Retrieve) },							// LD on time
+				{ ProjectorCommand.LaserPowerInfo, new ParameterInfo(CommandCategory.Information, ProjectorCommand.LaserPowerInfo, typeof(Int32), "Laser Power", ParameterFlags.Retrieve) },							// Light mode
 
-				{ ProjectorCommand.TotalTimeQ, new ParameterInfo(CommandCategory.Information, ProjectorCommand.TotalTimeQ, typeof(Int32), "Total Hours", ParameterFlags.Retrieve) },
-				{ ProjectorCommand.TemperatureQ, new ParameterInfo(CommandCategory.Information, ProjectorCommand.TemperatureQ, typeof(Int32), "Power In Temp", ParameterFlags.Retrieve) },
+				{ ProjectorCommand.TotalHours, new ParameterInfo(CommandCategory.Information, ProjectorCommand.TotalHours, typeof(Int32), "Total Hours", ParameterFlags.Retrieve) },
+				{ ProjectorCommand.PowerInTemperature, new ParameterInfo(CommandCategory.Information, ProjectorCommand.PowerInTemperature, typeof(Int32), "Power In Temp", ParameterFlags.Retrieve) },
 
-				{ ProjectorCommand.Water_Pump_Speed_1Q, new ParameterInfo(CommandCategory.Information, ProjectorCommand.Water_Pump_Speed_1Q, typeof(Int32), "Water Pump Speed1", ParameterFlags.Retrieve) },
-				{ ProjectorCommand.Water_Pump_Speed_2Q, new ParameterInfo(CommandCategory.Information, ProjectorCommand.Water_Pump_Speed_2Q, typeof(Int32), "Water Pump Speed2", ParameterFlags.Retrieve) },
+				{ ProjectorCommand.WaterPumpSpeed, new ParameterInfo(CommandCategory.Information, ProjectorCommand.WaterPumpSpeed, typeof(Int32), "Water Pump Speed1", ParameterFlags.Retrieve) },
+				{ ProjectorCommand.WaterPumpSpeed2, new ParameterInfo(CommandCategory.Information, ProjectorCommand.WaterPumpSpeed2, typeof(Int32), "Water Pump Speed2", ParameterFlags.Retrieve) },
 
 				// status commands
-				{ProjectorCommand.StatusInformationsQ, new ParameterInfo(CommandCategory.Status, ProjectorCommand.StatusInformationsQ, typeof(ErrorStatus), "Error Status", ParameterFlags.Retrieve)},	// get error codes
-				{ProjectorCommand.WarningCodeQ, new ParameterInfo(CommandCategory.Status, ProjectorCommand.WarningCodeQ, typeof(String), "Error Code", ParameterFlags.Retrieve)}	// get error description
+				{ProjectorCommand.ErrorStatus, new ParameterInfo(CommandCategory.Status, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.Retrieve)},	// get error codes
+				{ProjectorCommand.ErrorCode, new ParameterInfo(CommandCategory.Status, ProjectorCommand.ErrorCode, typeof(String), "Error Code", ParameterFlags.Retrieve)}	// get error description
 			}; // end table
 
 			return table;

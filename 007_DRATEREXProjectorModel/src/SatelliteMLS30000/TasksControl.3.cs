@@ -1,5 +1,4 @@
 using DRATEREX.Controls;
-using DRATEREX.Projector.Model.SatelliteBase;
 using DRATEREX.Tools;
 using System;
 using System.ComponentModel;
@@ -374,7 +373,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramFansSpeedInfo.MultiLine = true;
             this.paramFansSpeedInfo.MultiLineHeight = 80;
             this.paramFansSpeedInfo.Name = "paramFansSpeedInfo";
-            this.paramFansSpeedInfo.Parameter = DRATEREX.Tools.ProjectorCommand.FansSpeedInfo;
+            this.paramFansSpeedInfo.Parameter = DRATEREX.Tools.ProjectorCommand.FanSpeedInfo;
             this.paramFansSpeedInfo.Size = new System.Drawing.Size(282, 92);
             this.paramFansSpeedInfo.TabIndex = 76;
             this.paramFansSpeedInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F);
@@ -390,7 +389,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramPumpSpeed2.Location = new System.Drawing.Point(2, 461);
             this.paramPumpSpeed2.MultiLineHeight = 23;
             this.paramPumpSpeed2.Name = "paramPumpSpeed2";
-            this.paramPumpSpeed2.Parameter = DRATEREX.Tools.ProjectorCommand.LampPumpSpeed2;
+            this.paramPumpSpeed2.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed2;
             this.paramPumpSpeed2.Size = new System.Drawing.Size(282, 41);
             this.paramPumpSpeed2.TabIndex = 75;
             this.paramPumpSpeed2.TextFont = new System.Drawing.Font("Segoe UI", 9F);
@@ -405,7 +404,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramPumpSpeed1.Location = new System.Drawing.Point(2, 436);
             this.paramPumpSpeed1.MultiLineHeight = 23;
             this.paramPumpSpeed1.Name = "paramPumpSpeed1";
-            this.paramPumpSpeed1.Parameter = DRATEREX.Tools.ProjectorCommand.LampPumpSpeed1;
+            this.paramPumpSpeed1.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed;
             this.paramPumpSpeed1.Size = new System.Drawing.Size(282, 25);
             this.paramPumpSpeed1.TabIndex = 74;
             this.paramPumpSpeed1.TextFont = new System.Drawing.Font("Segoe UI", 9F);
@@ -420,7 +419,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramLaserTemp.Location = new System.Drawing.Point(2, 411);
             this.paramLaserTemp.MultiLineHeight = 23;
             this.paramLaserTemp.Name = "paramLaserTemp";
-            this.paramLaserTemp.Parameter = DRATEREX.Tools.ProjectorCommand.LampTemperature;
+            this.paramLaserTemp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserTemp;
             this.paramLaserTemp.Size = new System.Drawing.Size(282, 25);
             this.paramLaserTemp.TabIndex = 73;
             this.paramLaserTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F);
@@ -467,7 +466,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 319);
             this.paramLaserPowerInfo.MultiLineHeight = 23;
             this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-            this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LampPowerInfo;
+            this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPowerInfo;
             this.paramLaserPowerInfo.Size = new System.Drawing.Size(282, 35);
             this.paramLaserPowerInfo.TabIndex = 33;
             this.paramLaserPowerInfo.TabStop = false;
@@ -535,7 +534,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 191);
             this.paramAltitudeInfo.MultiLineHeight = 23;
             this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-            this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.Altitude;
+            this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.AltitudeInfo;
             this.paramAltitudeInfo.Size = new System.Drawing.Size(282, 35);
             this.paramAltitudeInfo.TabIndex = 70;
             this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F);
@@ -550,7 +549,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramACVoltage.Location = new System.Drawing.Point(2, 166);
             this.paramACVoltage.MultiLineHeight = 23;
             this.paramACVoltage.Name = "paramACVoltage";
-            this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.ACIn;
+            this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.ACVoltage;
             this.paramACVoltage.Size = new System.Drawing.Size(282, 25);
             this.paramACVoltage.TabIndex = 77;
             this.paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9F);
@@ -566,7 +565,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramSoftwareVer2.Location = new System.Drawing.Point(2, 141);
             this.paramSoftwareVer2.MultiLineHeight = 23;
             this.paramSoftwareVer2.Name = "paramSoftwareVer2";
-            this.paramSoftwareVer2.Parameter = DRATEREX.Tools.ProjectorCommand.InformationSoftwareVersion2;
+            this.paramSoftwareVer2.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion2;
             this.paramSoftwareVer2.Size = new System.Drawing.Size(282, 25);
             this.paramSoftwareVer2.TabIndex = 68;
             this.paramSoftwareVer2.TabStop = false;
@@ -583,7 +582,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramSoftwareVer1.Location = new System.Drawing.Point(2, 116);
             this.paramSoftwareVer1.MultiLineHeight = 23;
             this.paramSoftwareVer1.Name = "paramSoftwareVer1";
-            this.paramSoftwareVer1.Parameter = DRATEREX.Tools.ProjectorCommand.InformationSoftwareVersion;
+            this.paramSoftwareVer1.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion1;
             this.paramSoftwareVer1.Size = new System.Drawing.Size(282, 25);
             this.paramSoftwareVer1.TabIndex = 69;
             this.paramSoftwareVer1.TabStop = false;
@@ -599,7 +598,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramSoftVersion.Location = new System.Drawing.Point(2, 91);
             this.paramSoftVersion.MultiLineHeight = 23;
             this.paramSoftVersion.Name = "paramSoftVersion";
-            this.paramSoftVersion.Parameter = DRATEREX.Tools.ProjectorCommand.InformationSoftwareVersionSupport;
+            this.paramSoftVersion.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftVersion.Size = new System.Drawing.Size(282, 25);
             this.paramSoftVersion.TabIndex = 31;
             this.paramSoftVersion.TextFont = new System.Drawing.Font("Segoe UI", 9F);
@@ -615,7 +614,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 66);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.InformationSerialNo;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(282, 25);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -632,7 +631,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.MultiLineHeight = 23;
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.InformationProductName;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(282, 25);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -789,7 +788,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramPicMute.Indent2 = 0;
             this.paramPicMute.Location = new System.Drawing.Point(2, 108);
             this.paramPicMute.Name = "paramPicMute";
-            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.PictMute;
+            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.PicMute;
             this.paramPicMute.Size = new System.Drawing.Size(282, 25);
             this.paramPicMute.TabIndex = 15;
             this.paramPicMute.ValueEnum = 0;
@@ -822,7 +821,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramPower.Indent2 = 0;
             this.paramPower.Location = new System.Drawing.Point(2, 41);
             this.paramPower.Name = "paramPower";
-            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.PowerControl;
+            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.Power;
             this.paramPower.Size = new System.Drawing.Size(282, 35);
             this.paramPower.TabIndex = 9;
             this.paramPower.ValueEnum = 0;
@@ -900,7 +899,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramErrorStatus.Location = new System.Drawing.Point(2, 41);
             this.paramErrorStatus.MultiLineHeight = 23;
             this.paramErrorStatus.Name = "paramErrorStatus";
-            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.PowerStatus;
+            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_STATUS;
             this.paramErrorStatus.Size = new System.Drawing.Size(282, 27);
             this.paramErrorStatus.TabIndex = 33;
             this.paramErrorStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F);
@@ -959,7 +958,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramConstantBrightnessState.Location = new System.Drawing.Point(2, 204);
             this.paramConstantBrightnessState.MultiLineHeight = 23;
             this.paramConstantBrightnessState.Name = "paramConstantBrightnessState";
-            this.paramConstantBrightnessState.Parameter = DRATEREX.Tools.ProjectorCommand.LampCBCState;
+            this.paramConstantBrightnessState.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightnessState;
             this.paramConstantBrightnessState.Size = new System.Drawing.Size(282, 28);
             this.paramConstantBrightnessState.TabIndex = 15;
             this.paramConstantBrightnessState.TextFont = new System.Drawing.Font("Segoe UI", 9F);
@@ -980,7 +979,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             0,
             0,
             0});
-            this.paramConstantBrightnessTarget.Parameter = DRATEREX.Tools.ProjectorCommand.StaticLampCBCTarget;
+            this.paramConstantBrightnessTarget.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightnessTarget;
             this.paramConstantBrightnessTarget.Size = new System.Drawing.Size(282, 50);
             this.paramConstantBrightnessTarget.TabIndex = 14;
             this.paramConstantBrightnessTarget.ValueEnum = 0;
@@ -993,7 +992,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramConstantBrightness.Indent2 = 0;
             this.paramConstantBrightness.Location = new System.Drawing.Point(2, 126);
             this.paramConstantBrightness.Name = "paramConstantBrightness";
-            this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.LampCBC;
+            this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightness;
             this.paramConstantBrightness.Size = new System.Drawing.Size(282, 28);
             this.paramConstantBrightness.TabIndex = 16;
             this.paramConstantBrightness.ValueEnum = 0;
@@ -1227,7 +1226,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramLanMac.Location = new System.Drawing.Point(2, 166);
             this.paramLanMac.MultiLineHeight = 21;
             this.paramLanMac.Name = "paramLanMac";
-            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LANMACAddress;
+            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMacAddress;
             this.paramLanMac.Size = new System.Drawing.Size(282, 35);
             this.paramLanMac.TabIndex = 14;
             this.paramLanMac.TextFont = new System.Drawing.Font("Courier New", 9F);
@@ -1243,7 +1242,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramLanDNS.Location = new System.Drawing.Point(2, 141);
             this.paramLanDNS.MultiLineHeight = 21;
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LANDNS;
+            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LanDNS;
             this.paramLanDNS.Size = new System.Drawing.Size(282, 25);
             this.paramLanDNS.TabIndex = 13;
             this.paramLanDNS.TextFont = new System.Drawing.Font("Courier New", 9F);
@@ -1259,7 +1258,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramLanGateway.Location = new System.Drawing.Point(2, 116);
             this.paramLanGateway.MultiLineHeight = 21;
             this.paramLanGateway.Name = "paramLanGateway";
-            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LANGateway;
+            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LanGateway;
             this.paramLanGateway.Size = new System.Drawing.Size(282, 25);
             this.paramLanGateway.TabIndex = 12;
             this.paramLanGateway.TextFont = new System.Drawing.Font("Courier New", 9F);
@@ -1275,7 +1274,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 91);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LANSubNetMask;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnetMask;
             this.paramLanSubnet.Size = new System.Drawing.Size(282, 25);
             this.paramLanSubnet.TabIndex = 1;
             this.paramLanSubnet.TextFont = new System.Drawing.Font("Courier New", 9F);
@@ -1291,7 +1290,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramLanIP.Location = new System.Drawing.Point(2, 66);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LANIPAddress1;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.Size = new System.Drawing.Size(282, 25);
             this.paramLanIP.TabIndex = 0;
             this.paramLanIP.TextFont = new System.Drawing.Font("Courier New", 9F);
@@ -1404,7 +1403,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             0,
             0,
             0});
-            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTempBlueGain;
+            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
             this.paramColorWBBlue.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBBlue.TabIndex = 57;
             this.paramColorWBBlue.ValueEnum = 0;
@@ -1423,7 +1422,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             0,
             0,
             0});
-            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTempGreenGain;
+            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
             this.paramColorWBGreen.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBGreen.TabIndex = 56;
             this.paramColorWBGreen.ValueEnum = 0;
@@ -1442,7 +1441,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             0,
             0,
             0});
-            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTempRedGain;
+            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
             this.paramColorWBRed.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBRed.TabIndex = 55;
             this.paramColorWBRed.ValueEnum = 0;
@@ -3026,7 +3025,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramColorMax.Indent3 = 248;
             this.paramColorMax.Location = new System.Drawing.Point(2, 9);
             this.paramColorMax.Name = "paramColorMax";
-            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTempGroup;
+            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMax;
             this.paramColorMax.Size = new System.Drawing.Size(282, 29);
             this.paramColorMax.TabIndex = 35;
             this.paramColorMax.ValueEnum = 0;
@@ -3079,7 +3078,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTuneBlueGain;
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(282, 47);
             this.paramBlueGain.TabIndex = 5;
             this.paramBlueGain.ValueEnum = 0;
@@ -3099,7 +3098,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTuneGreenGain;
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(282, 37);
             this.paramGreenGain.TabIndex = 4;
             this.paramGreenGain.ValueEnum = 0;
@@ -3119,7 +3118,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             0,
             0,
             0});
-            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTuneRedGain;
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(282, 37);
             this.paramRedGain.TabIndex = 3;
             this.paramRedGain.ValueEnum = 0;
@@ -3157,7 +3156,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTuneBlueLift;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(282, 47);
             this.paramBlueLift.TabIndex = 2;
             this.paramBlueLift.ValueEnum = 0;
@@ -3177,7 +3176,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTuneGreenLift;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(282, 37);
             this.paramGreenLift.TabIndex = 1;
             this.paramGreenLift.ValueEnum = 0;
@@ -3197,7 +3196,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             0,
             0,
             0});
-            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTuneRedLift;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(282, 37);
             this.paramRedLift.TabIndex = 0;
             this.paramRedLift.ValueEnum = 0;
@@ -3304,7 +3303,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramColorSpace.Indent3 = 248;
             this.paramColorSpace.Location = new System.Drawing.Point(2, 36);
             this.paramColorSpace.Name = "paramColorSpace";
-            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.NColorSpace;
+            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
             this.paramColorSpace.Size = new System.Drawing.Size(282, 27);
             this.paramColorSpace.TabIndex = 18;
             this.paramColorSpace.ValueEnum = 0;

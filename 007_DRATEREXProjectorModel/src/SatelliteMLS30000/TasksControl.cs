@@ -39,6 +39,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
         #endregion
         #region Designer Fields
 
+#if false
         private PanelGroupContainer panelGroupContainer;
         private Panel taskPaneHome;
         private Panel taskPaneColor;
@@ -222,6 +223,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
         private ParameterLink linkErrorInformation;
         private ParameterHeading parameterHeading10;
         private ParameterTextBox paramLaserHours;
+#endif
         private IContainer components = null;
 
         #endregion
@@ -416,8 +418,8 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
                    _projector.LanSubnet = paramLanSubnet.Value;
                    _projector.LanDHCP = paramLanDHCP.Value;
 
-                   ProjectorCommand[] temp = { ProjectorCommand.BPLM_LAN_IP, ProjectorCommand.BPLM_LAN_SUBNET,
-                                                 ProjectorCommand.BPLM_DHCP};
+                   ProjectorCommand[] temp = { ProjectorCommand.LanIP, ProjectorCommand.LanSubnet,
+                                                 ProjectorCommand.LanDHCP};
 
                    _projector.BeginWriteParameter(temp);
                }
@@ -456,11 +458,11 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             _projector.Tcgd1Data[12] = (float)nudTCGDCX1.Value; 
             _projector.Tcgd1Data[13] = (float)nudTCGDCY1.Value;
 
-            ProjectorCommand[] temp = { ProjectorCommand.COLR_TCGD01_X1, ProjectorCommand.COLR_TCGD01_Y1, ProjectorCommand.COLR_TCGD01_X2, 
-                                      ProjectorCommand.COLR_TCGD01_Y2, ProjectorCommand.COLR_TCGD01_X3, ProjectorCommand.COLR_TCGD01_Y3, 
-                                      ProjectorCommand.COLR_TCGD01_X4, ProjectorCommand.COLR_TCGD01_Y4, ProjectorCommand.COLR_TCGD01_X5, 
-                                      ProjectorCommand.COLR_TCGD01_Y5, ProjectorCommand.COLR_TCGD01_X6, ProjectorCommand.COLR_TCGD01_Y6, 
-                                      ProjectorCommand.COLR_TCGD01_X7, ProjectorCommand.COLR_TCGD01_Y7 };
+            ProjectorCommand[] temp = { ProjectorCommand.UserTCGDGX, ProjectorCommand.UserTCGDGY, ProjectorCommand.UserTCGDRX, 
+                                      ProjectorCommand.UserTCGDRY, ProjectorCommand.UserTCGDBX, ProjectorCommand.UserTCGDBY, 
+                                      ProjectorCommand.UserTCGDWX, ProjectorCommand.UserTCGDWY, ProjectorCommand.UserTCGDMX, 
+                                      ProjectorCommand.UserTCGDMY, ProjectorCommand.UserTCGDYX, ProjectorCommand.UserTCGDYY, 
+                                      ProjectorCommand.UserTCGDCX, ProjectorCommand.UserTCGDCY };
 
             _projector.BeginWriteParameter(temp);
         }
@@ -483,11 +485,11 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             _projector.Tcgd2Data[12] = (float)nudTCGDCX2.Value; 
             _projector.Tcgd2Data[13] = (float)nudTCGDCY2.Value;
 
-            ProjectorCommand[] temp = { ProjectorCommand.COLR_TCGD02_X1, ProjectorCommand.COLR_TCGD02_Y1, ProjectorCommand.COLR_TCGD02_X2, 
-                                      ProjectorCommand.COLR_TCGD02_Y2, ProjectorCommand.COLR_TCGD02_X3, ProjectorCommand.COLR_TCGD02_Y3, 
-                                      ProjectorCommand.COLR_TCGD02_X4, ProjectorCommand.COLR_TCGD02_Y4, ProjectorCommand.COLR_TCGD02_X5, 
-                                      ProjectorCommand.COLR_TCGD02_Y5, ProjectorCommand.COLR_TCGD02_X6, ProjectorCommand.COLR_TCGD02_Y6, 
-                                      ProjectorCommand.COLR_TCGD02_X7, ProjectorCommand.COLR_TCGD02_Y7 };
+            ProjectorCommand[] temp = { ProjectorCommand.UserTCGDGX2, ProjectorCommand.UserTCGDGY2, ProjectorCommand.UserTCGDRX2, 
+                                      ProjectorCommand.UserTCGDRY2, ProjectorCommand.UserTCGDBX2, ProjectorCommand.UserTCGDBY2, 
+                                      ProjectorCommand.UserTCGDWX2, ProjectorCommand.UserTCGDWY2, ProjectorCommand.UserTCGDMX2, 
+                                      ProjectorCommand.UserTCGDMY2, ProjectorCommand.UserTCGDYX2, ProjectorCommand.UserTCGDYY2, 
+                                      ProjectorCommand.UserTCGDCX2, ProjectorCommand.UserTCGDCY2 };
 
             _projector.BeginWriteParameter(temp);
         }
@@ -510,9 +512,9 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
                 _projector.McgdData[7] = (float)nudMCGDWY.Value;
                 
                 // Send MCGD
-                ProjectorCommand[] temp = { ProjectorCommand.COLR_MCGD_X1, ProjectorCommand.COLR_MCGD_Y1, ProjectorCommand.COLR_MCGD_X2, 
-                                      ProjectorCommand.COLR_MCGD_Y2, ProjectorCommand.COLR_MCGD_X3, ProjectorCommand.COLR_MCGD_Y3, 
-                                      ProjectorCommand.COLR_MCGD_X4, ProjectorCommand.COLR_MCGD_Y4};
+                ProjectorCommand[] temp = { ProjectorCommand.UserMCGDGX, ProjectorCommand.UserMCGDGY, ProjectorCommand.UserMCGDRX, 
+                                      ProjectorCommand.UserMCGDRY, ProjectorCommand.UserMCGDBX, ProjectorCommand.UserMCGDBY, 
+                                      ProjectorCommand.UserMCGDWX, ProjectorCommand.UserMCGDWY};
                 _projector.BeginWriteParameter(temp);
             }
         }
@@ -536,14 +538,14 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
                // lock the task pane until the reset is done
                if(_selectedcategory == CommandCategory.MaintenanceMode)
                   panelGroupContainer.SelectedPanel.Enabled = false;
-               _projector.BeginSendCommand(ProjectorCommand.MNMD_FDEF, true, true);
+               _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
                
            }
         }
 
        private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
        {
-           _projector.BeginSendCommand(ProjectorCommand.MNMD_FACT_DEFAULT);
+           _projector.BeginSendCommand(ProjectorCommand.FactoryReset);
            // The refresh is requested right after the send, not after it completes.
            // RefreshTaskPane also makes this the selected pane.
            RefreshTaskPane(taskPaneManualColorMatching);
@@ -575,57 +577,57 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 				{
                     switch( control.Parameter )
 					{
-                        case ProjectorCommand.LASR_LASER_MODE:
+                        case ProjectorCommand.LaserMode:
                             // Laser mode and constant brightness also re-run UpdateTaskPaneUI for
                             // the LampSaveMode page after the property is set.
                             _projector.LaserMode = (LaserMode)control.Value;
 				            UpdateTaskPaneUI( CommandCategory.LampSaveMode );
 							break; 
 
-                        case ProjectorCommand.LASR_LASER_POWER:
+                        case ProjectorCommand.LaserPower:
                             _projector.LaserPower = (int)control.Value;
 							break;
 
-                        case ProjectorCommand.LASR_CONSTANT_LUMINANCE:
+                        case ProjectorCommand.ConstantBrightness:
                             _projector.ConstantBrightness = (bool)control.Value;
 				            UpdateTaskPaneUI( CommandCategory.LampSaveMode );
 							break;
 
-                        case ProjectorCommand.LASR_LUMINANCE_CONTROL_STATE:
+                        case ProjectorCommand.ConstantBrightnessState:
                             _projector.ConstantBrightnessState = (bool)control.Value;
 							break;
 
-                        case ProjectorCommand.LASR_LUMINANCE_CONTROL_TARGET:
+                        case ProjectorCommand.ConstantBrightnessTarget:
                             _projector.ConstantBrightnessTarget = (int)control.Value;
 							break;
 
-                        case ProjectorCommand.DISP_OSD_LANG_SELECT:
+                        case ProjectorCommand.OSDLanguage:
                             // OSD language is read from ValueEnum, not Value, unlike the other
                             // parameters.
                             _projector.OSDLanguageUFT = (OSDLanguageUFT)control.ValueEnum;
 							break;
 
-                        case ProjectorCommand.BPLM_DHCP:
+                        case ProjectorCommand.LanDHCP:
                             _projector.LanDHCP = (bool)control.Value;
 							break;
 
-                        case ProjectorCommand.BPLM_LAN_IP:
+                        case ProjectorCommand.LanIP:
                             _projector.LanIP = (string)control.Value;
 							break;
 
-                        case ProjectorCommand.BPLM_LAN_SUBNET:
+                        case ProjectorCommand.LanSubnet:
                             _projector.LanSubnet = (string)control.Value;
 							break;
 
-                        case ProjectorCommand.BPLM_GATEWAY:
+                        case ProjectorCommand.LanGateway:
                             _projector.LanGateway = (string)control.Value;
 							break;
 
-                        case ProjectorCommand.BPLM_DNS:
+                        case ProjectorCommand.LanDNS:
                             _projector.LanDNS = (string)control.Value;
 							break;
 
-                        case ProjectorCommand.SYST_VERSION_INFO:
+                        case ProjectorCommand.SoftwareVersion:
                             _projector.SoftwareVersion = (string)control.Value;
 							break;
 

@@ -61,13 +61,13 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
 
 		public string LaserHours{ get; set; } = string.Empty;
 
-		public OSDLanguageUFT OSDLanguageUFT{ get; set; } = OSDLanguageUFT.NA;
+		public OSDLanguageUFT OSDLanguageUFT{ get; set; } = OSDLanguageUFT.English;
 
 		public string RouterVersion{ get; set; } = string.Empty;
 
 		public string SoftwareVersion{ get; set; } = string.Empty;
 
-		public LaserPreset LaserPreset{ get; set; } = LaserPreset.NA;
+		public LaserPreset LaserPreset{ get; set; } = LaserPreset.AutoColor;
 
 		public int LaserCalibRed{ get; set; } = 0;
 
@@ -90,14 +90,14 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
 		public Projector()
 		{
 			Init();
-			InitModel(ModelType.ProjectorMLS);
+			InitModel(ModelType.SatelliteMLSController);
 		}
 
 		public Projector(ProjectorInformation information)
 			: base(information)
 		{
 			Init();
-			InitModel(ModelType.ProjectorMLS);
+			InitModel(ModelType.SatelliteMLSController);
 		}
 
 		private void Init()
@@ -141,7 +141,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
 			var pi = statusHelper.CreateSampleProbeStatus(ProbeComp, ModelType);
 			var s = pi.ToStringPR();
 
-			if (pi.ModelID == ModelType.Undefined)
+			if (pi.ModelID == ModelType.Unknown)
 			{
 				dp.Error = DataPacket.PacketError.Nack;
 				s = "Nack no component";
@@ -284,7 +284,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
 					pi = ProjectorInformation.FromComponentMessage(InventoryProbe);
 					// An unrecognised protocol aborts before the slot MAC is updated or any event
 					// is raised.
-					if (pi.ProtocolType == ProjectorInformation.DiscoveryProtocolType.Unknown)
+					if (pi.ProtocolType == ProjectorInformation.DiscoveryProtocolType.ERROR)
 					{
 						log.Error("Probe -> : " + InventoryProbe);
 						return;
@@ -612,16 +612,16 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
 			bool ret = true;
 			switch (dat.Command)
 			{
-				case ProjectorCommand.ShutterReg1:
-				case ProjectorCommand.Mute:
+				case ProjectorCommand.Shutter:
+				case ProjectorCommand.PicMute:
 					Shutter = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.PowerOnOff:
+				case ProjectorCommand.Power:
 					SetPower(dat.GetBoolValue());
 					break;
 
-				case ProjectorCommand.ControlVersion:
+				case ProjectorCommand.SoftwareVersion:
 					SoftwareVersion  = dat.GetStringValue();
 					break;
 
@@ -649,24 +649,24 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
 					LaserPower = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.LaserHoursIdle:
+				case ProjectorCommand.LaserHours:
 					LaserHours = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.EthernetDHCP:
+				case ProjectorCommand.LanDHCP:
 					LanDHCP = dat.GetBoolValue();
 					break;
-				case ProjectorCommand.EthernetIPAddress:
+				case ProjectorCommand.LanIP:
 					LanIP = dat.GetStringValue();
 					break;
-				case ProjectorCommand.EthernetSubnetMask:
+				case ProjectorCommand.LanSubnet:
 					LanSubnet = dat.GetStringValue();
 					break;
 				case ProjectorCommand.RouterVersion:
 					RouterVersion = dat.GetStringValue();
 					break;
-				case ProjectorCommand.OSDLanguageUFT:
-					OSDLanguageUFT = (OSDLanguageUFT)dat.GetEnumValue(typeof(OSDLanguageUFT), false);
+				case ProjectorCommand.OSDLanguage:
+					OSDLanguageUFT = (OSDLanguageUFT)dat.GetEnum(typeof(OSDLanguageUFT));
 					break;
 
 				default:
@@ -680,7 +680,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
 
 		/// <summary>
 		/// Fills a packet from the current state. For an unknown non-action command on a real
-		/// controller the packet is turned into CommandNOP, which CreateWritePackets uses to drop
+		/// controller the packet is turned into None, which CreateWritePackets uses to drop
 		/// it.
 		/// </summary>
 		public override bool GetCommandValue(DataPacket packet)
@@ -692,12 +692,12 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
 			Boolean ret = true;
 			switch (packet.Command)
 			{
-				case ProjectorCommand.Mute:
-				case ProjectorCommand.ShutterReg1:
+				case ProjectorCommand.PicMute:
+				case ProjectorCommand.Shutter:
 					packet.SetValue01(Shutter);
 					break;
 
-				case ProjectorCommand.PowerOnOff:
+				case ProjectorCommand.Power:
 					packet.SetValue(Power);
 					break;
 
@@ -724,38 +724,38 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
 					packet.SetValue(InventoryName);
 					break;
 
-				case ProjectorCommand.OSDLanguageUFT:
+				case ProjectorCommand.OSDLanguage:
 					packet.SetValue((int)OSDLanguageUFT);
 					break;
 
 				case ProjectorCommand.ModelName:
 					packet.SetValue(ModelName);
 					break;
-				case ProjectorCommand.SerialNumber:
+				case ProjectorCommand.Serial:
 					packet.SetValue(SerialNo);
 					break;
-				case ProjectorCommand.ControlVersion:
+				case ProjectorCommand.SoftwareVersion:
 					packet.SetValue(SoftwareVersion);
 					break;
 
-				case ProjectorCommand.LaserHoursIdle:
+				case ProjectorCommand.LaserHours:
 					packet.SetValue(LaserHours);
 					break;
 
-				case ProjectorCommand.EthernetDHCP:
+				case ProjectorCommand.LanDHCP:
 					packet.SetValue(LanDHCP);
 					break;
 
-				case ProjectorCommand.EthernetIPAddress:
+				case ProjectorCommand.LanIP:
 					packet.SetValue(LanIP);
 					break;
 
-				case ProjectorCommand.EthernetSubnetMask:
+				case ProjectorCommand.LanSubnet:
 					packet.SetValue(LanSubnet);
 					break;
 				
 				// NetMac is accepted without setting a value.
-				case ProjectorCommand.NetMac:
+				case ProjectorCommand.LanMac:
 					break;
 	
 				default:
@@ -764,7 +764,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
 					if (!IsVirtualProjector)
 					{
 						Debug.Assert(false, "Assert: No match parameter command for : " + packet.Command.ToString());
-						packet.Command = ProjectorCommand.CommandNOP;
+						packet.Command = ProjectorCommand.None;
 					}
 					ret = false;
 					break;
@@ -821,9 +821,9 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
 			switch (category)
 			{
 				// The MLS category is a fixed list here, not taken from the parameter table.
-				case CommandCategory.MLS:
+				case CommandCategory.Inventory:
 					cl = new List<ProjectorCommand> {
-						ProjectorCommand.PowerOnOff,
+						ProjectorCommand.Power,
 						ProjectorCommand.InventoryCount,
 						ProjectorCommand.CommandComponentDataUpdate,
 						ProjectorCommand.InventoryActive
@@ -886,7 +886,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
 		protected override DataPacket[] CreateWritePackets(ProjectorCommand[] parameters)
 		{
 			// Every command must exist in the parameter table, or the indexer throws. Read-only
-			// entries are skipped and packets turned into CommandNOP by GetCommandValue are
+			// entries are skipped and packets turned into None by GetCommandValue are
 			// dropped.
 			List<DataPacket> lp = new List<DataPacket>();
 			for (int i = 0; i < parameters.Length; i++)
@@ -901,7 +901,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
 				DataPacket p = new DataPacket(pi.Command, MAC);
 				log.Debug("CreateWritePackets command : " + pi.Command.ToString());
 				GetCommandValue(p);
-				if (p.Command != ProjectorCommand.CommandNOP) lp.Add(p);
+				if (p.Command != ProjectorCommand.None) lp.Add(p);
 			}
 			return lp.ToArray();
 		}

@@ -26,34 +26,34 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
 
 		/// <summary>
 		/// Each command appears once because assignment by key replaces any earlier entry.
-		/// CommandNOP is included so lookups of a dropped packet's command succeed.
+		/// None is included so lookups of a dropped packet's command succeed.
 		/// </summary>
 		private static Dictionary<ProjectorCommand, ParameterInfo> CreateParameterTable()
 		{
 			Dictionary<ProjectorCommand, ParameterInfo> list = new Dictionary<ProjectorCommand, ParameterInfo>();
-			list[ProjectorCommand.CommandNOP] = new ParameterInfo(ProjectorCommand.CommandNOP);
-			list[ProjectorCommand.Discovery] = new ParameterInfo(CommandCategory.Base, ProjectorCommand.Discovery, typeof(string), "Discovery", ParameterFlags.ReadOnly);
-			list[ProjectorCommand.InventoryCount] = new ParameterInfo(CommandCategory.MLS, ProjectorCommand.InventoryCount, typeof(int), "Inventory Count", ParameterFlags.ReadOnly);
-			list[ProjectorCommand.CommandComponentDataUpdate] = new ParameterInfo(CommandCategory.MLS, ProjectorCommand.CommandComponentDataUpdate, typeof(string), "Inventory Status", ParameterFlags.ReadOnly);
-			list[ProjectorCommand.InventoryActive] = new ParameterInfo(CommandCategory.MLS, ProjectorCommand.InventoryActive, typeof(int), "Inventory Count", ParameterFlags.ReadOnly);
-			list[ProjectorCommand.CommandComponentList] = new ParameterInfo(CommandCategory.MLS, ProjectorCommand.CommandComponentList, typeof(string), "Inventory Probe", ParameterFlags.ReadOnly);
-			list[ProjectorCommand.InventoryName] = new ParameterInfo(CommandCategory.MLS, ProjectorCommand.InventoryName, typeof(string), "Inventory Name", ParameterFlags.ReadOnly);
+			list[ProjectorCommand.None] = new ParameterInfo(ProjectorCommand.None);
+			list[ProjectorCommand.DiscoveryStatus] = new ParameterInfo(CommandCategory.None, ProjectorCommand.DiscoveryStatus, typeof(string), "Discovery", ParameterFlags.Read);
+			list[ProjectorCommand.InventoryCount] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.InventoryCount, typeof(int), "Inventory Count", ParameterFlags.Read);
+			list[ProjectorCommand.CommandComponentDataUpdate] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.CommandComponentDataUpdate, typeof(string), "Inventory Status", ParameterFlags.Read);
+			list[ProjectorCommand.InventoryActive] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.InventoryActive, typeof(int), "Inventory Count", ParameterFlags.Read);
+			list[ProjectorCommand.CommandComponentList] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.CommandComponentList, typeof(string), "Inventory Probe", ParameterFlags.Read);
+			list[ProjectorCommand.InventoryName] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.InventoryName, typeof(string), "Inventory Name", ParameterFlags.Read);
 
-			list[ProjectorCommand.PowerOnOff] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.PowerOnOff, typeof(bool), "Power status", ParameterFlags.ReadWrite);
-			list[ProjectorCommand.ControlVersion] = new ParameterInfo(CommandCategory.Version, ProjectorCommand.ControlVersion, typeof(string), "Control version", ParameterFlags.ReadOnly);
-			list[ProjectorCommand.EthernetDHCP] = new ParameterInfo(CommandCategory.LAN, ProjectorCommand.EthernetDHCP, typeof(bool), "Lan DHCP", ParameterFlags.ReadWrite);
+			list[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Power, typeof(bool), "Power status", ParameterFlags.ReadWrite);
+			list[ProjectorCommand.SoftwareVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion, typeof(string), "Control version", ParameterFlags.Read);
+			list[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDHCP, typeof(bool), "Lan DHCP", ParameterFlags.ReadWrite);
 
-			list[ProjectorCommand.EthernetIPAddress] = new ParameterInfo(CommandCategory.LAN, ProjectorCommand.EthernetIPAddress, typeof(string), "Lan IP", ParameterFlags.ReadWrite);
-			list[ProjectorCommand.EthernetSubnetMask] = new ParameterInfo(CommandCategory.LAN, ProjectorCommand.EthernetSubnetMask, typeof(string), "Lan Subnet", ParameterFlags.ReadWrite);
+			list[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Lan IP", ParameterFlags.ReadWrite);
+			list[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Lan Subnet", ParameterFlags.ReadWrite);
 
-			list[ProjectorCommand.NetMac] = new ParameterInfo(CommandCategory.LAN, ProjectorCommand.NetMac, typeof(string), "Net MAC", ParameterFlags.ReadOnly);
+			list[ProjectorCommand.LanMac] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanMac, typeof(string), "Net MAC", ParameterFlags.Read);
 
-			list[ProjectorCommand.Mute] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.Mute, typeof(bool), "Picture Mute", 0, 1, 0, ParameterFlags.ReadWrite);
-			list[ProjectorCommand.ShutterReg1] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.ShutterReg1, typeof(bool), "Shutter state", ParameterFlags.ReadWrite);
+			list[ProjectorCommand.PicMute] = new ParameterInfo(CommandCategory.Shutter, ProjectorCommand.PicMute, typeof(bool), "Picture Mute", 0, 1, 0, ParameterFlags.ReadWrite);
+			list[ProjectorCommand.Shutter] = new ParameterInfo(CommandCategory.Shutter, ProjectorCommand.Shutter, typeof(bool), "Shutter state", ParameterFlags.ReadWrite);
 
 			// OSD
-			list[ProjectorCommand.OSDLanguageUFT] = new ParameterInfo(CommandCategory.Diagrams,
-				ProjectorCommand.OSDLanguageUFT, typeof(OSDLanguageUFT), "Language", ParameterFlags.WriteOnly | ParameterFlags.Drivers);
+			list[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.OSD,
+				ProjectorCommand.OSDLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.Write | ParameterFlags.Drivers);
 
 			return list;
 		}

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DPExtensions;
 
 namespace DRATEREX.Projector.Model.SatelliteMLSController
 {
@@ -243,7 +242,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
         internal void SavePreset(string cmdext)
         {
             // Nothing is saved while the User preset is active.
-            if (_projector.LaserPreset == LaserPreset.User)
+            if (_projector.LaserPreset == LaserPreset.AutoColor)
                 return;
             _projector.SendCommandExt(ProjectorCommand.LRPwrTCGDSave, cmdext);
         }
@@ -277,7 +276,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
                 _selectedView.TimeStamp = DateTime.Now;
                 // The pane is disabled only when the Setup (Maintenance) pane is current, since
                 // that is where the reset button lives.
-                if (_selectedcategory == CommandCategory.Maintenance)
+                if (_selectedcategory == CommandCategory.Setup)
                    panelGroupContainer.SelectedPanel.Enabled = false;
                 _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
             }
@@ -285,7 +284,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
 
         private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.ManualColorMatchingReset);
+            _projector.BeginSendCommand(ProjectorCommand.HSGReset);
             // Re-reads the pane after the reset command has been started; the refresh disables the
             // pane until its read completes.
             RefreshTaskPane(taskPaneManualColorMatching);
@@ -307,10 +306,10 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
                     // is ignored because changed becomes false.
                     switch (ctrl.Parameter)
                     {
-                        case ProjectorCommand.OSDLanguage_UFT:
+                        case ProjectorCommand.OSDLanguage:
                             _projector.OSDLanguageUFT = (OSDLanguageUFT)ctrl.ValueEnum;
                             break;
-                        case ProjectorCommand.LaserShutterStatus:
+                        case ProjectorCommand.Shutter:
                             var shutter = (bool)ctrl.Value;
                             // The projector property is assigned only when the value differs; the
                             // write below is still issued.
@@ -426,7 +425,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
                 case CommandCategory.Information:
                     taskPane = taskPaneInformation;
                     break;
-                case CommandCategory.Maintenance:
+                case CommandCategory.Setup:
                     taskPane = taskPaneSetup;
                     break;
                 case CommandCategory.Network:
@@ -600,7 +599,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
                 case CommandCategory.Update:
                     return false;
                 case CommandCategory.Color:
-                case CommandCategory.Geometric:
+                case CommandCategory.Geometry:
                 case CommandCategory.Laser:
                 case CommandCategory.Variant:
                     break;
@@ -633,7 +632,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
                     paramProjectorSerial.Value = _projector.SerialNo;
                     paramSoftVersion.Value = _projector.SoftwareVersion;
                     break;
-                case CommandCategory.Maintenance:
+                case CommandCategory.Setup:
                     paramOSDLanguage.ValueEnum = (int)_projector.OSDLanguageUFT;
                     break;
             }
@@ -671,7 +670,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
             panelGroupContainer.SelectedPanel = taskPaneHome;
             //Maintenance
             taskPaneSetup.Text = "Setup";
-            taskPaneSetup.Tag = CommandCategory.Maintenance;
+            taskPaneSetup.Tag = CommandCategory.Setup;
             //Network
             taskPaneNetworkSetup.Text = "Network";
             taskPaneNetworkSetup.Tag = CommandCategory.Network;
@@ -1445,7 +1444,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
             paramOSDLanguage.Indent3 = 248;
             paramOSDLanguage.Location = new Point(2, 41);
             paramOSDLanguage.Name = "paramOSDLanguage";
-            paramOSDLanguage.Parameter = ProjectorCommand.OSDLanguage_UFT;
+            paramOSDLanguage.Parameter = ProjectorCommand.OSDLanguage;
             paramOSDLanguage.Size = new Size(282, 35);
             paramOSDLanguage.TabIndex = 20;
             paramOSDLanguage.ValueEnum = 0;
@@ -1605,7 +1604,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
             // 
             paramProjectorSerial.BackColor = Color.Transparent;
             SetupTextBox(paramProjectorSerial, "paramProjectorSerial", "Serial no", 12, 109, new Point(2, 69), 23,
-                ProjectorCommand.SerialNo, new Size(282, 46), 13, "Segoe UI");
+                ProjectorCommand.Serial, new Size(282, 46), 13, "Segoe UI");
             paramProjectorSerial.TabStop = false;
             // 
             // paramProjectorModel
@@ -1655,9 +1654,9 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
             // 
             // paramSliderBlue, paramSliderGreen, paramSliderRed
             // 
-            SetupSlider(paramSliderBlue, "paramSliderBlue", "Blue", new Point(2, 248), ProjectorCommand.LaserBlue, 18);
-            SetupSlider(paramSliderGreen, "paramSliderGreen", "Green", new Point(2, 213), ProjectorCommand.LaserGreen, 17);
-            SetupSlider(paramSliderRed, "paramSliderRed", "Red", new Point(2, 178), ProjectorCommand.LaserRed, 16);
+            SetupSlider(paramSliderBlue, "paramSliderBlue", "Blue", new Point(2, 248), ProjectorCommand.LaserCalibBlue, 18);
+            SetupSlider(paramSliderGreen, "paramSliderGreen", "Green", new Point(2, 213), ProjectorCommand.LaserCalibGreen, 17);
+            SetupSlider(paramSliderRed, "paramSliderRed", "Red", new Point(2, 178), ProjectorCommand.LaserCalibRed, 16);
             // 
             // paramLaserPreset
             // 
@@ -1669,7 +1668,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
             paramLaserPreset.Indent3 = 248;
             paramLaserPreset.Location = new Point(2, 143);
             paramLaserPreset.Name = "paramLaserPreset";
-            paramLaserPreset.Parameter = ProjectorCommand.LaserPresetMode;
+            paramLaserPreset.Parameter = ProjectorCommand.LaserPreset;
             paramLaserPreset.Size = new Size(282, 35);
             paramLaserPreset.TabIndex = 5;
             paramLaserPreset.ValueEnum = 0;
@@ -1685,7 +1684,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
             // paramLaserPower
             // 
             SetupSlider(paramLaserPower, "paramLaserPower", "Power Level", new Point(2, 76),
-                ProjectorCommand.LaserPowerLevel, 1);
+                ProjectorCommand.LaserPower, 1);
             // 
             // paramPower
             // 
@@ -1778,77 +1777,77 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
             SetupColorContainer(expandableContainerColorWB, resources, "expandableContainerColorWB", "White Balance",
                 new Point(2, 197), 113, paramColorWBBlue, paramColorWBGreen, paramColorWBRed);
             SetupSliderTop(paramColorWBBlue, "paramColorWBBlue", "Blue", new Point(0, 114),
-                ProjectorCommand.ManualColorWBBlue, new Size(282, 44), 57);
+                ProjectorCommand.HSGWhiteBalanceBlue, new Size(282, 44), 57);
             SetupSliderTop(paramColorWBGreen, "paramColorWBGreen", "Green", new Point(0, 70),
-                ProjectorCommand.ManualColorWBGreen, new Size(282, 44), 56);
+                ProjectorCommand.HSGWhiteBalanceGreen, new Size(282, 44), 56);
             SetupSliderTop(paramColorWBRed, "paramColorWBRed", "Red", new Point(0, 26),
-                ProjectorCommand.ManualColorWBRed, new Size(282, 44), 55);
+                ProjectorCommand.HSGWhiteBalanceRed, new Size(282, 44), 55);
             // 
             // expandableContainerColorYellow
             // 
             SetupColorContainer(expandableContainerColorYellow, resources, "expandableContainerColorYellow", "Yellow",
                 new Point(2, 171), 112, paramColorYellowGain, paramColorYellowSaturation, paramColorYellowHue);
             SetupSliderTop(paramColorYellowGain, "paramColorYellowGain", "Gain", new Point(0, 114),
-                ProjectorCommand.ManualColorYellowGain, new Size(282, 44), 57);
+                ProjectorCommand.HSGGainYellow, new Size(282, 44), 57);
             SetupSliderTop(paramColorYellowSaturation, "paramColorYellowSaturation", "Saturation", new Point(0, 70),
-                ProjectorCommand.ManualColorYellowSaturation, new Size(282, 44), 56);
+                ProjectorCommand.HSGSaturationYellow, new Size(282, 44), 56);
             SetupSliderTop(paramColorYellowHue, "paramColorYellowHue", "Hue", new Point(0, 26),
-                ProjectorCommand.ManualColorYellowHue, new Size(282, 44), 55);
+                ProjectorCommand.HSGHueYellow, new Size(282, 44), 55);
             // 
             // expandableContainerColorMagenta
             // 
             SetupColorContainer(expandableContainerColorMagenta, resources, "expandableContainerColorMagenta", "Magenta",
                 new Point(2, 145), 111, paramColorMagentaGain, paramColorMagentaSaturation, paramColorMagentaHue);
             SetupSliderTop(paramColorMagentaGain, "paramColorMagentaGain", "Gain", new Point(0, 114),
-                ProjectorCommand.ManualColorMagentaGain, new Size(282, 44), 57);
+                ProjectorCommand.HSGGainMagenta, new Size(282, 44), 57);
             SetupSliderTop(paramColorMagentaSaturation, "paramColorMagentaSaturation", "Saturation", new Point(0, 70),
-                ProjectorCommand.ManualColorMagentaSaturation, new Size(282, 44), 56);
+                ProjectorCommand.HSGSaturationMagenta, new Size(282, 44), 56);
             SetupSliderTop(paramColorMagentaHue, "paramColorMagentaHue", "Hue", new Point(0, 26),
-                ProjectorCommand.ManualColorMagentaHue, new Size(282, 44), 55);
+                ProjectorCommand.HSGHueMagenta, new Size(282, 44), 55);
             // 
             // expandableContainerColorCyan
             // 
             SetupColorContainer(expandableContainerColorCyan, resources, "expandableContainerColorCyan", "Cyan",
                 new Point(2, 119), 110, paramColorCyanGain, paramColorCyanSaturation, paramColorCyanHue);
             SetupSliderTop(paramColorCyanGain, "paramColorCyanGain", "Gain", new Point(0, 114),
-                ProjectorCommand.ManualColorCyanGain, new Size(282, 44), 57);
+                ProjectorCommand.HSGGainCyan, new Size(282, 44), 57);
             SetupSliderTop(paramColorCyanSaturation, "paramColorCyanSaturation", "Saturation", new Point(0, 70),
-                ProjectorCommand.ManualColorCyanSaturation, new Size(282, 44), 56);
+                ProjectorCommand.HSGSaturationCyan, new Size(282, 44), 56);
             SetupSliderTop(paramColorCyanHue, "paramColorCyanHue", "Hue", new Point(0, 26),
-                ProjectorCommand.ManualColorCyanHue, new Size(282, 44), 55);
+                ProjectorCommand.HSGHueCyan, new Size(282, 44), 55);
             // 
             // expandableContainerColorBlue
             // 
             SetupColorContainer(expandableContainerColorBlue, resources, "expandableContainerColorBlue", "Blue",
                 new Point(2, 93), 109, paramColorBlueGain, paramColorBlueSaturation, paramColorBlueHue);
             SetupSliderTop(paramColorBlueGain, "paramColorBlueGain", "Gain", new Point(0, 114),
-                ProjectorCommand.ManualColorBlueGain, new Size(282, 44), 57);
+                ProjectorCommand.HSGGainBlue, new Size(282, 44), 57);
             SetupSliderTop(paramColorBlueSaturation, "paramColorBlueSaturation", "Saturation", new Point(0, 70),
-                ProjectorCommand.ManualColorBlueSaturation, new Size(282, 44), 56);
+                ProjectorCommand.HSGSaturationBlue, new Size(282, 44), 56);
             SetupSliderTop(paramColorBlueHue, "paramColorBlueHue", "Hue", new Point(0, 26),
-                ProjectorCommand.ManualColorBlueHue, new Size(282, 44), 55);
+                ProjectorCommand.HSGHueBlue, new Size(282, 44), 55);
             // 
             // expandableContainerColorGreen
             // 
             SetupColorContainer(expandableContainerColorGreen, resources, "expandableContainerColorGreen", "Green",
                 new Point(2, 67), 108, paramColorGreenGain, paramColorGreenSaturation, paramColorGreenHue);
             SetupSliderTop(paramColorGreenGain, "paramColorGreenGain", "Gain", new Point(0, 114),
-                ProjectorCommand.ManualColorGreenGain, new Size(282, 44), 57);
+                ProjectorCommand.HSGGainGreen, new Size(282, 44), 57);
             SetupSliderTop(paramColorGreenSaturation, "paramColorGreenSaturation", "Saturation", new Point(0, 70),
-                ProjectorCommand.ManualColorGreenSaturation, new Size(282, 44), 56);
+                ProjectorCommand.HSGSaturationGreen, new Size(282, 44), 56);
             SetupSliderTop(paramColorGreenHue, "paramColorGreenHue", "Hue", new Point(0, 26),
-                ProjectorCommand.ManualColorGreenHue, new Size(282, 44), 55);
+                ProjectorCommand.HSGHueGreen, new Size(282, 44), 55);
             // 
             // expandableContainerColorRed
             // 
             SetupColorContainer(expandableContainerColorRed, resources, "expandableContainerColorRed", "Red",
                 new Point(2, 41), 107, paramColorRedGain, paramColorRedSaturation, paramColorRedHue);
             SetupSliderTop(paramColorRedGain, "paramColorRedGain", "Gain", new Point(0, 114),
-                ProjectorCommand.ManualColorRedGain, new Size(282, 44), 57);
+                ProjectorCommand.HSGGainRed, new Size(282, 44), 57);
             SetupSliderTop(paramColorRedSaturation, "paramColorRedSaturation", "Saturation", new Point(0, 70),
-                ProjectorCommand.ManualColorRedSaturation, new Size(282, 44), 56);
+                ProjectorCommand.HSGSaturationRed, new Size(282, 44), 56);
             SetupSliderTop(paramColorRedHue, "paramColorRedHue", "Hue", new Point(0, 26),
-                ProjectorCommand.ManualColorRedHue, new Size(282, 44), 55);
+                ProjectorCommand.HSGHueRed, new Size(282, 44), 55);
             // 
             // headingManualColorMatching
             // 
@@ -2156,10 +2155,10 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
             // 
             SetupComboBox(paramColorMode, "paramColorMode", "Color Mode",
                 new string[] { "ColorMax", "Manual Color Matching" },
-                new Point(2, 92), ProjectorCommand.MethodColor, new Size(282, 38), 20);
+                new Point(2, 92), ProjectorCommand.ColorMode, new Size(282, 38), 20);
             SetupComboBox(paramColorTemp, "paramColorTemp", "Color temperature",
                 new string[] { "3200K", "5400K", "6500K", "7500K", "9300K", "Native" },
-                new Point(2, 63), ProjectorCommand.ColorTemperature, new Size(282, 29), 19);
+                new Point(2, 63), ProjectorCommand.ColorTemp, new Size(282, 29), 19);
             SetupComboBox(paramColorSpace, "paramColorSpace", "Color Space",
                 new string[] { "Auto", "REC 709", "REC 2020" },
                 new Point(2, 36), ProjectorCommand.ColorSpace, new Size(282, 27), 18);

@@ -346,7 +346,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
     //*************************************************************************
     #region Methods
     //=========================================================================
-    public override bool SetCommandValue(Tools.DataPacket dat)
+    public override bool SetCommandValue(DataPacket dat)
     {
       // A null packet is rejected before anything else runs. The parse error is cleared first so
       // that an earlier failure on the same packet does not leak into this result.
@@ -497,20 +497,20 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         case Tools.ProjectorCommand.TimeZone:                      { TimeZone = dat.GetIntegerValue(); break; }
         case Tools.ProjectorCommand.IREnable:                      { IREnable = dat.GetBoolValue(); break; }
         case Tools.ProjectorCommand.IRCode:                        { IRCode = dat.GetIntegerValue(); break; }
-        case Tools.ProjectorCommand.HotKey1:                       { HotKey1 = (Tools.HotKey)dat.GetEnumValue(typeof(Tools.HotKey), false); break; }
-        case Tools.ProjectorCommand.HotKey2:                       { HotKey2 = (Tools.HotKey)dat.GetEnumValue(typeof(Tools.HotKey), false); break; }
-        case Tools.ProjectorCommand.HotKey3:                       { HotKey3 = (Tools.HotKey)dat.GetEnumValue(typeof(Tools.HotKey), false); break; }
+        case Tools.ProjectorCommand.Hotkey1:                       { HotKey1 = (Tools.HotKey)dat.GetEnumValue(typeof(Tools.HotKey), false); break; }
+        case Tools.ProjectorCommand.Hotkey2:                       { HotKey2 = (Tools.HotKey)dat.GetEnumValue(typeof(Tools.HotKey), false); break; }
+        case Tools.ProjectorCommand.Hotkey3:                       { HotKey3 = (Tools.HotKey)dat.GetEnumValue(typeof(Tools.HotKey), false); break; }
         case Tools.ProjectorCommand.OSDLanguageUFT:                { OSDLanguageUFT = (Tools.OSDLanguageUFT)dat.GetEnumValue(typeof(Tools.OSDLanguageUFT), false); break; }
-        case Tools.ProjectorCommand.OSDMenuposition:               { OSDMenuPosition = (Tools.OSDMenuPosition)dat.GetEnumValue(typeof(Tools.OSDMenuPosition), false); break; }
+        case Tools.ProjectorCommand.OsdMenuPosition:               { OSDMenuPosition = (Tools.OSDMenuPosition)dat.GetEnumValue(typeof(Tools.OSDMenuPosition), false); break; }
         case Tools.ProjectorCommand.OSDTimer:                      { OSDTimer = (Tools.OSDTimer)dat.GetEnumValue(typeof(Tools.OSDTimer), false); break; }
         case Tools.ProjectorCommand.OSDRotation:                   { OSDRotation = (Tools.OSDRotation)dat.GetEnumValue(typeof(Tools.OSDRotation), false); break; }
         case Tools.ProjectorCommand.RecallPreset:                  { RecallPreset = (Tools.MemoryPreset)dat.GetEnumValue(typeof(Tools.MemoryPreset), false); break; }
         case Tools.ProjectorCommand.SavePreset:                    { SavePreset = (Tools.MemoryPreset)dat.GetEnumValue(typeof(Tools.MemoryPreset), false); break; }
-        case Tools.ProjectorCommand.LANDHCP:                       { LanDHCP = dat.GetBoolValue(); break; }
-        case Tools.ProjectorCommand.LANIP:                         { LanIP = dat.GetStringValue(); break; }
-        case Tools.ProjectorCommand.LANSubnet:                     { LanSubnet = dat.GetStringValue(); break; }
-        case Tools.ProjectorCommand.LANGateway:                    { LanGateway = dat.GetStringValue(); break; }
-        case Tools.ProjectorCommand.LANDNS:                        { LanDNS = dat.GetStringValue(); break; }
+        case Tools.ProjectorCommand.LanDHCP:                       { LanDHCP = dat.GetBoolValue(); break; }
+        case Tools.ProjectorCommand.LanIP:                         { LanIP = dat.GetStringValue(); break; }
+        case Tools.ProjectorCommand.LanSubnet:                     { LanSubnet = dat.GetStringValue(); break; }
+        case Tools.ProjectorCommand.LanGateway:                    { LanGateway = dat.GetStringValue(); break; }
+        case Tools.ProjectorCommand.LanDNS:                        { LanDNS = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.SoftwareVersion:               { SoftwareVer = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.SoftwareVersion1:              { SoftwareVer1 = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.SoftwareVersion2:              { SoftwareVer2 = dat.GetStringValue(); break; }
@@ -565,7 +565,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
       return (bOk);
     }    
     //=========================================================================
-    public override bool GetCommandValue(Tools.DataPacket packet)
+    public override bool GetCommandValue(DataPacket packet)
     {
       if(packet == null) return(false);
       packet.ResetParseError();
@@ -699,21 +699,21 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         case Tools.ProjectorCommand.TimeZone:                      {packet.SetValue(TimeZone); break;}
         case Tools.ProjectorCommand.IREnable:                      {packet.SetValue(IREnable); break;}
         case Tools.ProjectorCommand.IRCode:                        {packet.SetValue(IRCode); break;}
-        case Tools.ProjectorCommand.HotKey1:                       {packet.SetValue((int)HotKey1); break;}
-        case Tools.ProjectorCommand.HotKey2:                       {packet.SetValue((int)HotKey2); break;}
-        case Tools.ProjectorCommand.HotKey3:                       {packet.SetValue((int)HotKey3); break;}
+        case Tools.ProjectorCommand.Hotkey1:                       {packet.SetValue((int)HotKey1); break;}
+        case Tools.ProjectorCommand.Hotkey2:                       {packet.SetValue((int)HotKey2); break;}
+        case Tools.ProjectorCommand.Hotkey3:                       {packet.SetValue((int)HotKey3); break;}
         case Tools.ProjectorCommand.OSDLanguageUFT:                {packet.SetValue((int)OSDLanguageUFT); break;}
-        case Tools.ProjectorCommand.OSDMenuposition:               {packet.SetValue((int)OSDMenuPosition); break;}
+        case Tools.ProjectorCommand.OsdMenuPosition:               {packet.SetValue((int)OSDMenuPosition); break;}
         case Tools.ProjectorCommand.OSDTimer:                      {packet.SetValue((int)OSDTimer); break;}
         case Tools.ProjectorCommand.OSDRotation:                   {packet.SetValue((int)OSDRotation); break;}
         case Tools.ProjectorCommand.RecallPreset:                  {packet.SetValue((int)RecallPreset); break;}
         case Tools.ProjectorCommand.SavePreset:                    {packet.SetValue((int)SavePreset); break;}
-        case Tools.ProjectorCommand.LANDHCP:                       {packet.SetValue(LanDHCP); break;}
-        case Tools.ProjectorCommand.LANIP:                         {packet.SetValue(LanIP); break;}
-        case Tools.ProjectorCommand.LANSubnet:                     {packet.SetValue(LanSubnet); break;}
-        case Tools.ProjectorCommand.LANGateway:                    {packet.SetValue(LanGateway); break;}
-        case Tools.ProjectorCommand.LANDNS:                        {packet.SetValue(LanDNS); break;}
-        case Tools.ProjectorCommand.MACAddress:                    {packet.SetValue(MAC); break;}
+        case Tools.ProjectorCommand.LanDHCP:                       {packet.SetValue(LanDHCP); break;}
+        case Tools.ProjectorCommand.LanIP:                         {packet.SetValue(LanIP); break;}
+        case Tools.ProjectorCommand.LanSubnet:                     {packet.SetValue(LanSubnet); break;}
+        case Tools.ProjectorCommand.LanGateway:                    {packet.SetValue(LanGateway); break;}
+        case Tools.ProjectorCommand.LanDNS:                        {packet.SetValue(LanDNS); break;}
+        case Tools.ProjectorCommand.MacAddress:                    {packet.SetValue(MAC); break;}
         case Tools.ProjectorCommand.ModelName:                     {packet.SetValue(ModelName); break;}                     
         case Tools.ProjectorCommand.SerialNo:                      {packet.SetValue(SerialNo); break;}
         case Tools.ProjectorCommand.SoftwareVersion:               {packet.SetValue(SoftwareVer); break;}
@@ -885,7 +885,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
       IRCode = 0;
     }
     //=========================================================================
-    public override bool ExeCommandOnly(Tools.DataPacket packet)
+    public override bool ExeCommandOnly(DataPacket packet)
     {
       if(packet == null) return(false);
       packet.ResetParseError();
@@ -945,9 +945,9 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
       return (ProjectorParameters.GetParameters(flags));
     }
     //==========================================================================
-    protected override Tools.DataPacket[] CreateReadPackets(Tools.ProjectorCommand[] parameters)
+    protected override DataPacket[] CreateReadPackets(Tools.ProjectorCommand[] parameters)
     {
-      List<Tools.DataPacket> list = new List<Tools.DataPacket>();
+      List<DataPacket> list = new List<DataPacket>();
 
       for(int i = 0; i < parameters.Length; i++)  // convert them to packets
       {
@@ -959,16 +959,16 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
           // An input made only of write-only commands yields an empty array.
           if(!info.WriteOnly)
           {
-            list.Add(new Tools.DataPacket(info.Command, MAC)); 
+            list.Add(new DataPacket(info.Command, MAC)); 
           }
         }
       }
       return (list.ToArray());
     }
     //==========================================================================
-    protected override Tools.DataPacket[] CreateWritePackets(Tools.ProjectorCommand[] parameters)
+    protected override DataPacket[] CreateWritePackets(Tools.ProjectorCommand[] parameters)
     {            
-      List<Tools.DataPacket> list = new List<Tools.DataPacket>();
+      List<DataPacket> list = new List<DataPacket>();
       for(int i = 0; i < parameters.Length; i++)  // convert them to packets
       {
         // The lookup is a direct dictionary index, so every command passed in must exist in
@@ -986,7 +986,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
           // The write packet is filled from the current property value through GetCommandValue. If
           // that call does not recognise the command it rewrites the command to Unknown, and the
           // check below then drops the packet instead of sending an empty or stale value.
-          Tools.DataPacket packet = new Tools.DataPacket(info.Command, MAC);
+          DataPacket packet = new DataPacket(info.Command, MAC);
           GetCommandValue(packet);
           if(packet.Command != Tools.ProjectorCommand.Unknown) list.Add(packet);
         }
@@ -1008,7 +1008,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
       file.RestoreSettings(this);
     }
     //=========================================================================
-    protected override void GetStatusSettings(Tools.ProjectorStatus status)
+    protected override void GetStatusSettings(ProjectorStatus status)
     {
       // The status poll updates only power and shutter. Since Power is assigned through its
       // property, UpdateStatus runs here too.
@@ -1047,7 +1047,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
       InitModel(Tools.ModelType.MLS_Head);
     }
 
-    public Projector(Tools.ProjectorInformation information) : base(information)
+    public Projector(ProjectorInformation information) : base(information)
     {
       InitModel(Tools.ModelType.MLS_Head);
     }

@@ -33,7 +33,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
             this.WriteParameter(writer, ProjectorCommand.Altitude, projector.Altitude);
             this.WriteParameter(writer, ProjectorCommand.IREnable, projector.IREnable);
-            this.WriteParameter(writer, ProjectorCommand.OSDMenuPosition, projector.OSDMenuPosition);
+            this.WriteParameter(writer, ProjectorCommand.OsdMenuPosition, projector.OSDMenuPosition);
             this.WriteParameter(writer, ProjectorCommand.Gamma, projector.Gamma);
             this.WriteParameter(writer, ProjectorCommand.Hdr, projector.Hdr);
             this.WriteParameter(writer, ProjectorCommand.Brightness, projector.Brightness);
@@ -74,7 +74,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             projector.Orientation = (Orientation)this.ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation));
             projector.Altitude = (Altitude3)this.ReadEnumParameter(reader, ProjectorCommand.Altitude, typeof(Altitude3));
             projector.IREnable = this.ReadBoolParameter(reader, ProjectorCommand.IREnable);
-            projector.OSDMenuPosition = (OSDMenuPosition)this.ReadEnumParameter(reader, ProjectorCommand.OSDMenuPosition, typeof(OSDMenuPosition));
+            projector.OSDMenuPosition = (OSDMenuPosition)this.ReadEnumParameter(reader, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition));
             projector.Gamma = (Gamma2)this.ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma2));
             projector.Hdr = (Hdr)this.ReadEnumParameter(reader, ProjectorCommand.Hdr, typeof(Hdr));
             projector.Brightness = this.ReadIntParameter(reader, ProjectorCommand.Brightness);

@@ -46,7 +46,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
 
             p[ProjectorCommand.EdidModeHdmi] = new ParameterInfo(CommandCategory.Edid, ProjectorCommand.EdidModeHdmi, typeof(EdidModeHdmi), "Edid Mode HDMI", ParameterFlags.All);
             p[ProjectorCommand.EdidModeDp] = new ParameterInfo(CommandCategory.Edid, ProjectorCommand.EdidModeDp, typeof(EdidModeHdmi), "Edid Mode DRATEREX", ParameterFlags.All);
-            p[ProjectorCommand.EdidModeHdBt] = new ParameterInfo(CommandCategory.Edid, ProjectorCommand.EdidModeHdBt, typeof(EdidModeHdbt), "Edid Mode HDBT", ParameterFlags.All);
+            p[ProjectorCommand.EdidModeHdbt] = new ParameterInfo(CommandCategory.Edid, ProjectorCommand.EdidModeHdbt, typeof(EdidModeHdbt), "Edid Mode HDBT", ParameterFlags.All);
 
             // CommandCategory.Video_Format
             p[ProjectorCommand.AnamorphicLensLock] = new ParameterInfo(CommandCategory.Video_Format, ProjectorCommand.AnamorphicLensLock, typeof(Boolean), "Lens lock", ParameterFlags.All);
@@ -170,16 +170,16 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             p[ProjectorCommand.DigitalPan] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.DigitalPan, typeof(Int32), "Digital Pan", -1280, 1280, 0, ParameterFlags.Set | ParameterFlags.Get);
             // Digital Shift runs from -720 to 720, which is 1441 values, with 0 as the centred
             // default.
-            p[ProjectorCommand.DigitalShift] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.DigitalShift, typeof(Int32), "Digital Shift", -720, 720, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.Digital_shift] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.Digital_shift, typeof(Int32), "Digital Shift", -720, 720, 0, ParameterFlags.Set | ParameterFlags.Get);
 
             // Top and bottom blanking share the limit of 360. Left and right below share 534. Each
             // pair must keep a common maximum for the edges to behave alike.
-            p[ProjectorCommand.TopBlanking] = new ParameterInfo(CommandCategory.Image_Area_Adjust, ProjectorCommand.TopBlanking, typeof(Int32), "Top Blanking", 0, 360, 0, ParameterFlags.All);
-            p[ProjectorCommand.BottomBlanking] = new ParameterInfo(CommandCategory.Image_Area_Adjust, ProjectorCommand.BottomBlanking, typeof(Int32), "Bottom Blanking", 0, 360, 0, ParameterFlags.All);
+            p[ProjectorCommand.Top_Blanking] = new ParameterInfo(CommandCategory.Image_Area_Adjust, ProjectorCommand.Top_Blanking, typeof(Int32), "Top Blanking", 0, 360, 0, ParameterFlags.All);
+            p[ProjectorCommand.Bottom_Blanking] = new ParameterInfo(CommandCategory.Image_Area_Adjust, ProjectorCommand.Bottom_Blanking, typeof(Int32), "Bottom Blanking", 0, 360, 0, ParameterFlags.All);
             // Left and right blanking allow up to 534, a larger limit than the top and bottom
             // entries.
-            p[ProjectorCommand.LeftBlanking] = new ParameterInfo(CommandCategory.Image_Area_Adjust, ProjectorCommand.LeftBlanking, typeof(Int32), "Left Blanking", 0, 534, 0, ParameterFlags.All);
-            p[ProjectorCommand.RightBlanking] = new ParameterInfo(CommandCategory.Image_Area_Adjust, ProjectorCommand.RightBlanking, typeof(Int32), "Right Blanking", 0, 534, 0, ParameterFlags.All);
+            p[ProjectorCommand.Left_Blanking] = new ParameterInfo(CommandCategory.Image_Area_Adjust, ProjectorCommand.Left_Blanking, typeof(Int32), "Left Blanking", 0, 534, 0, ParameterFlags.All);
+            p[ProjectorCommand.Right_Blanking] = new ParameterInfo(CommandCategory.Image_Area_Adjust, ProjectorCommand.Right_Blanking, typeof(Int32), "Right Blanking", 0, 534, 0, ParameterFlags.All);
 
             p[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.Installation_Option, ProjectorCommand.Orientation, typeof(Orientation), "Orientation", ParameterFlags.All);
             p[ProjectorCommand.HighAltitudeMode] = new ParameterInfo(CommandCategory.Installation_Option, ProjectorCommand.HighAltitudeMode, typeof(Altitude3), "High Altitude", ParameterFlags.Set | ParameterFlags.Get);
@@ -215,10 +215,10 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             p[ProjectorCommand.Schedule0_On_Time] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule0_On_Time, typeof(String), "Schedule 1 On Time", ParameterFlags.All);
             p[ProjectorCommand.Schedule0_Off_Day] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule0_Off_Day, typeof(String), "Schedule 1 Off Day", ParameterFlags.All);
             p[ProjectorCommand.Schedule0_Off_Time] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule0_Off_Time, typeof(String), "Schedule 1 Off Time", ParameterFlags.All);
-            p[ProjectorCommand.Schedule1_On_Day] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule1_On_Day, typeof(String), "Schedule 2 On Day", ParameterFlags.All);
-            p[ProjectorCommand.Schedule1_On_Time] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule1_On_Time, typeof(String), "Schedule 2 On Time", ParameterFlags.All);
-            p[ProjectorCommand.Schedule1_Off_Day] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule1_Off_Day, typeof(String), "Schedule 2 Off Day", ParameterFlags.All);
-            p[ProjectorCommand.Schedule1_Off_Time] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule1_Off_Time, typeof(String), "Schedule 2 Off Time", ParameterFlags.All);
+            p[ProjectorCommand.Schedule1OnDay] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule1OnDay, typeof(String), "Schedule 2 On Day", ParameterFlags.All);
+            p[ProjectorCommand.Schedule1OnTime] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule1OnTime, typeof(String), "Schedule 2 On Time", ParameterFlags.All);
+            p[ProjectorCommand.Schedule1OffDay] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule1OffDay, typeof(String), "Schedule 2 Off Day", ParameterFlags.All);
+            p[ProjectorCommand.Schedule1OffTime] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule1OffTime, typeof(String), "Schedule 2 Off Time", ParameterFlags.All);
 
             // Date and time are kept as strings with All flags. Any format rule lives outside this
             // table.
@@ -227,18 +227,18 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             // Timezone runs from -11 to 12, which is 24 whole-number values, with a default of 0.
             p[ProjectorCommand.TimeZone] = new ParameterInfo(CommandCategory.Date_Time, ProjectorCommand.TimeZone, typeof(Int32), "Timezone", -11, 12, 0, ParameterFlags.All);
 
-            p[ProjectorCommand.IrEnable] = new ParameterInfo(CommandCategory.IR_Setting, ProjectorCommand.IrEnable, typeof(Boolean), "IR Enable", ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.IREnable] = new ParameterInfo(CommandCategory.IR_Setting, ProjectorCommand.IREnable, typeof(Boolean), "IR Enable", ParameterFlags.Set | ParameterFlags.Get);
             // IR Code allows 0 to 99, giving 100 codes, with a default of 0.
-            p[ProjectorCommand.IrCode] = new ParameterInfo(CommandCategory.IR_Setting, ProjectorCommand.IrCode, typeof(Int32), "IR Code", 0, 99, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.IRCode] = new ParameterInfo(CommandCategory.IR_Setting, ProjectorCommand.IRCode, typeof(Int32), "IR Code", 0, 99, 0, ParameterFlags.Set | ParameterFlags.Get);
 
             p[ProjectorCommand.KeyBacklight] = new ParameterInfo(CommandCategory.USB, ProjectorCommand.KeyBacklight, typeof(Boolean), "Key Backlight", ParameterFlags.All);
-            p[ProjectorCommand.HotKey1] = new ParameterInfo(CommandCategory.USB, ProjectorCommand.HotKey1, typeof(HotKey), "Hotkey 1", ParameterFlags.All);
-            p[ProjectorCommand.HotKey2] = new ParameterInfo(CommandCategory.USB, ProjectorCommand.HotKey2, typeof(HotKey), "Hotkey 2", ParameterFlags.All);
-            p[ProjectorCommand.HotKey3] = new ParameterInfo(CommandCategory.USB, ProjectorCommand.HotKey3, typeof(HotKey), "Hotkey 3", ParameterFlags.All);
+            p[ProjectorCommand.Hotkey1] = new ParameterInfo(CommandCategory.USB, ProjectorCommand.Hotkey1, typeof(HotKey), "Hotkey 1", ParameterFlags.All);
+            p[ProjectorCommand.Hotkey2] = new ParameterInfo(CommandCategory.USB, ProjectorCommand.Hotkey2, typeof(HotKey), "Hotkey 2", ParameterFlags.All);
+            p[ProjectorCommand.Hotkey3] = new ParameterInfo(CommandCategory.USB, ProjectorCommand.Hotkey3, typeof(HotKey), "Hotkey 3", ParameterFlags.All);
 
-            p[ProjectorCommand.OsdLanguage] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.OsdLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.OsdPosition] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.OsdPosition, typeof(OSDMenuPosition), "Position", ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.OsdTimer] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.OsdTimer, typeof(OSDTimer), "Timer", ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.OSDLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.OSD_Position] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.OSD_Position, typeof(OSDMenuPosition), "Position", ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.OSDTimer, typeof(OSDTimer), "Timer", ParameterFlags.Set | ParameterFlags.Get);
             p[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.Rotation, typeof(OSDRotation), "Rotation", ParameterFlags.Set | ParameterFlags.Get);
 
             // Recall and save use the same preset type.
@@ -261,7 +261,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             p[ProjectorCommand.FirmwareRevision1] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.FirmwareRevision1, typeof(String), "Software Version1", ParameterFlags.Readonly);
             p[ProjectorCommand.FirmwareRevision2] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.FirmwareRevision2, typeof(String), "Software Version2", ParameterFlags.Readonly);
             p[ProjectorCommand.FirmwareRevision3] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.FirmwareRevision3, typeof(String), "Software Version3", ParameterFlags.Readonly);
-            p[ProjectorCommand.InputSource] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.InputSource, typeof(String), "Active Source", ParameterFlags.Readonly);
+            p[ProjectorCommand.INPUT_SOURCE] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.INPUT_SOURCE, typeof(String), "Active Source", ParameterFlags.Readonly);
             p[ProjectorCommand.Signal] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.Signal, typeof(String), "Signal", ParameterFlags.Readonly);
             p[ProjectorCommand.HRefresh] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.HRefresh, typeof(String), "H-Refresh", ParameterFlags.Readonly);
             p[ProjectorCommand.VRefresh] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.VRefresh, typeof(String), "V-Refresh", ParameterFlags.Readonly);
@@ -277,7 +277,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             p[ProjectorCommand.Resolution_Y] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.Resolution_Y, typeof(String), "Resolution Y", ParameterFlags.Readonly);
             // Projector Color sits in the Status group but, unlike its neighbours, carries All
             // flags.
-            p[ProjectorCommand.Projector_Color] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.Projector_Color, typeof(ProjectorColor), "Projector Color", ParameterFlags.All);
+            p[ProjectorCommand.ProjectorColor] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ProjectorColor, typeof(ProjectorColor), "Projector Color", ParameterFlags.All);
 
             // Sensor readings are typed Int32 but pass no range or default.
             p[ProjectorCommand.PowerInTemp] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.PowerInTemp, typeof(Int32), "Power In Temp", ParameterFlags.Readonly);

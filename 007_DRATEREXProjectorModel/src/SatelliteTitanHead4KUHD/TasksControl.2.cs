@@ -93,27 +93,27 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         private void buttonLensCentre_Click(object sender, EventArgs e)
         {
             // Centring is started without waiting here; the Stop button sends ADJUST_STOP.
-            _projector.BeginSendCommand(ProjectorCommand.LENSSHIFT_CENTRE, true, true);
+            _projector.BeginSendCommand(ProjectorCommand.LensShiftCentre, true, true);
         }
 
         private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LENSSHIFT_LEFT);
+            ExecuteMouseCommand(ProjectorCommand.LensShiftLeft);
         }
 
         private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LENSSHIFT_RIGHT);
+            ExecuteMouseCommand(ProjectorCommand.LensShiftRight);
         }
 
         private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LENSSHIFT_UP);
+            ExecuteMouseCommand(ProjectorCommand.LensShiftUp);
         }
 
         private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.LENSSHIFT_DOWN);
+            ExecuteMouseCommand(ProjectorCommand.LensShiftDown);
         }
 
         private void buttonLens_MouseUp(object sender, MouseEventArgs e)
@@ -140,7 +140,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             // With all three off, nothing is sent.
             if (_appSettings.LensCalibrateFocus) _projector.BeginSendCommand(ProjectorCommand.LENSSHIFT_FOCUS_CALIBRATE);
             if (_appSettings.LensCalibrateZoom) _projector.BeginSendCommand(ProjectorCommand.LENSSHIFT_ZOOM_CALIBRATE);
-            if (_appSettings.LensCalibrateCentre) _projector.BeginSendCommand(ProjectorCommand.LENSSHIFT_CENTRE);
+            if (_appSettings.LensCalibrateCentre) _projector.BeginSendCommand(ProjectorCommand.LensShiftCentre);
         }
 
         private void buttonLensSave_Click(object sender, EventArgs e)
@@ -249,7 +249,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                 // values.
                 ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value,
                     nudTCGDBY1.Value, nudTCGDGX1.Value, nudTCGDGY1.Value,
-                    nudTCGDWX1.Value, nudTCGDWY1.Value, ref mx, ref my, TCGDSupportedColours.MAGENTA);
+                    nudTCGDWX1.Value, nudTCGDWY1.Value, ref mx, ref my, TCGDSupportedColours.Magenta);
                 // The result is written back into the control before it is copied to Tcgd1Data, so
                 // the panel shows exactly what is sent. Abs drops any negative sign, and rounding
                 // to 3 places away from zero turns 0.1235 into 0.124 and -0.1234 into 0.123.
@@ -267,7 +267,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                 decimal yy = nudTCGDYY1.Value;
                 ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value,
                     nudTCGDBY1.Value, nudTCGDGX1.Value, nudTCGDGY1.Value,
-                    nudTCGDWX1.Value, nudTCGDWY1.Value, ref yx, ref yy, TCGDSupportedColours.YELLOW);
+                    nudTCGDWX1.Value, nudTCGDWY1.Value, ref yx, ref yy, TCGDSupportedColours.Yellow);
                 nudTCGDYX1.Value = decimal.Round(Math.Abs(yx), 3, MidpointRounding.AwayFromZero);
                 nudTCGDYY1.Value = decimal.Round(Math.Abs(yy), 3, MidpointRounding.AwayFromZero);
             }
@@ -280,7 +280,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                 decimal cy = nudTCGDCY1.Value;
                 ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value,
                     nudTCGDBY1.Value, nudTCGDGX1.Value, nudTCGDGY1.Value,
-                    nudTCGDWX1.Value, nudTCGDWY1.Value, ref cx, ref cy, TCGDSupportedColours.CYAN);
+                    nudTCGDWX1.Value, nudTCGDWY1.Value, ref cx, ref cy, TCGDSupportedColours.Cyan);
                 nudTCGDCX1.Value = decimal.Round(Math.Abs(cx), 3, MidpointRounding.AwayFromZero);
                 nudTCGDCY1.Value = decimal.Round(Math.Abs(cy), 3, MidpointRounding.AwayFromZero);
             }
@@ -326,7 +326,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                 decimal my = nudTCGDMY2.Value;
                 ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value,
                     nudTCGDBY2.Value, nudTCGDGX2.Value, nudTCGDGY2.Value,
-                    nudTCGDWX2.Value, nudTCGDWY2.Value, ref mx, ref my, TCGDSupportedColours.MAGENTA);
+                    nudTCGDWX2.Value, nudTCGDWY2.Value, ref mx, ref my, TCGDSupportedColours.Magenta);
                 nudTCGDMX2.Value = decimal.Round(Math.Abs(mx), 3, MidpointRounding.AwayFromZero);
                 nudTCGDMY2.Value = decimal.Round(Math.Abs(my), 3, MidpointRounding.AwayFromZero);
             }
@@ -339,7 +339,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                 decimal yy = nudTCGDYY2.Value;
                 ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value,
                     nudTCGDBY2.Value, nudTCGDGX2.Value, nudTCGDGY2.Value,
-                    nudTCGDWX2.Value, nudTCGDWY2.Value, ref yx, ref yy, TCGDSupportedColours.YELLOW);
+                    nudTCGDWX2.Value, nudTCGDWY2.Value, ref yx, ref yy, TCGDSupportedColours.Yellow);
                 nudTCGDYX2.Value = decimal.Round(Math.Abs(yx), 3, MidpointRounding.AwayFromZero);
                 nudTCGDYY2.Value = decimal.Round(Math.Abs(yy), 3, MidpointRounding.AwayFromZero);
             }
@@ -352,7 +352,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                 decimal cy = nudTCGDCY2.Value;
                 ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value,
                     nudTCGDBY2.Value, nudTCGDGX2.Value, nudTCGDGY2.Value,
-                    nudTCGDWX2.Value, nudTCGDWY2.Value, ref cx, ref cy, TCGDSupportedColours.CYAN);
+                    nudTCGDWX2.Value, nudTCGDWY2.Value, ref cx, ref cy, TCGDSupportedColours.Cyan);
                 nudTCGDCX2.Value = decimal.Round(Math.Abs(cx), 3, MidpointRounding.AwayFromZero);
                 nudTCGDCY2.Value = decimal.Round(Math.Abs(cy), 3, MidpointRounding.AwayFromZero);
             }

@@ -1,4 +1,3 @@
-using DRATEREX.Projector.Controls;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD

@@ -2,9 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Projector.View;
 using DRATEREX.Projector.Properties;
-using DRATEREX.Projector.Model.UtilityFunctions;
 
 namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
 {

@@ -41,7 +41,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramColorMode.Indent3 = 248;
             this.paramColorMode.Location = new System.Drawing.Point(2, 64);
             this.paramColorMode.Name = "paramColorMode";
-            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_COLOR_MODE;
+            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.Picture_ColorMode;
             this.paramColorMode.Size = new System.Drawing.Size(282, 39);
             this.paramColorMode.TabIndex = 37;
             this.paramColorMode.ValueEnum = 0;
@@ -53,7 +53,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramColorSpace.Indent3 = 248;
             this.paramColorSpace.Location = new System.Drawing.Point(2, 36);
             this.paramColorSpace.Name = "paramColorSpace";
-            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_COLOR_SPACE;
+            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.Picture_ColorSpace;
             this.paramColorSpace.Size = new System.Drawing.Size(282, 28);
             this.paramColorSpace.TabIndex = 36;
             this.paramColorSpace.ValueEnum = 0;
@@ -136,7 +136,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramColorMax.Indent3 = 248;
             this.paramColorMax.Location = new System.Drawing.Point(2, 41);
             this.paramColorMax.Name = "paramColorMax";
-            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_COLOR_MAX;
+            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.Picture_ColorMax;
             this.paramColorMax.Size = new System.Drawing.Size(278, 46);
             this.paramColorMax.TabIndex = 42;
             this.paramColorMax.ValueEnum = 0;
@@ -490,7 +490,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramSignalInfo.Location = new System.Drawing.Point(2, 298);
             this.paramSignalInfo.MultiLineHeight = 23;
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.INPUT_SIGNAL;
+            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.InputSignal;
             this.paramSignalInfo.Size = new System.Drawing.Size(282, 25);
             this.paramSignalInfo.TabIndex = 69;
             this.paramSignalInfo.TabStop = false;
@@ -680,7 +680,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramErrorStatus.Location = new System.Drawing.Point(2, 41);
             this.paramErrorStatus.MultiLineHeight = 23;
             this.paramErrorStatus.Name = "paramErrorStatus";
-            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.ERROR_STATUS;
+            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorStatus;
             this.paramErrorStatus.Size = new System.Drawing.Size(282, 27);
             this.paramErrorStatus.TabIndex = 29;
             this.paramErrorStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -745,7 +745,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramLanMac.Location = new System.Drawing.Point(2, 167);
             this.paramLanMac.MultiLineHeight = 21;
             this.paramLanMac.Name = "paramLanMac";
-            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_MAC;
+            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;
             this.paramLanMac.Size = new System.Drawing.Size(282, 25);
             this.paramLanMac.TabIndex = 14;
             this.paramLanMac.TabStop = false;
@@ -759,7 +759,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramLanDNS.Location = new System.Drawing.Point(2, 142);
             this.paramLanDNS.MultiLineHeight = 21;
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_DNS;
+            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LanDNS;
             this.paramLanDNS.Size = new System.Drawing.Size(282, 25);
             this.paramLanDNS.TabIndex = 13;
             this.paramLanDNS.TabStop = false;
@@ -773,7 +773,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramLanGateway.Location = new System.Drawing.Point(2, 117);
             this.paramLanGateway.MultiLineHeight = 21;
             this.paramLanGateway.Name = "paramLanGateway";
-            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_GATEWAY;
+            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LanGateway;
             this.paramLanGateway.Size = new System.Drawing.Size(282, 25);
             this.paramLanGateway.TabIndex = 12;
             this.paramLanGateway.TabStop = false;
@@ -787,7 +787,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 92);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_SUBNET;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.Size = new System.Drawing.Size(282, 25);
             this.paramLanSubnet.TabIndex = 1;
             this.paramLanSubnet.TabStop = false;
@@ -801,7 +801,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramLanIP.Location = new System.Drawing.Point(2, 67);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_IP;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.Size = new System.Drawing.Size(282, 25);
             this.paramLanIP.TabIndex = 0;
             this.paramLanIP.TabStop = false;
@@ -815,7 +815,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 41);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_DHCP;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramLanDHCP.TabIndex = 2;
             this.paramLanDHCP.ValueEnum = 0;

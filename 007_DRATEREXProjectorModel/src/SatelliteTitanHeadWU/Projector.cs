@@ -867,75 +867,75 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     this.ColorTemp =(ColorTemp)dat.GetEnumValue(typeof(ColorTemp));
                     break;
 
-                case ProjectorCommand.HsgHueRed:
+                case ProjectorCommand.HSGHueRed:
                     this.HSGHueRed = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgHueGreen:
+                case ProjectorCommand.HSGHueGreen:
                     this.HSGHueGreen = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgHueBlue:
+                case ProjectorCommand.HSGHueBlue:
                     this.HSGHueBlue = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgHueCyan:
+                case ProjectorCommand.HSGHueCyan:
                     this.HSGHueCyan = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgHueMagenta:
+                case ProjectorCommand.HSGHueMagenta:
                     this.HSGHueMagenta = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgHueYellow:
+                case ProjectorCommand.HSGHueYellow:
                     this.HSGHueYellow = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgSaturationRed:
+                case ProjectorCommand.HSGSaturationRed:
                     this.HSGSaturationRed = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgSaturationGreen:
+                case ProjectorCommand.HSGSaturationGreen:
                     this.HSGSaturationGreen = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgSaturationBlue:
+                case ProjectorCommand.HSGSaturationBlue:
                     this.HSGSaturationBlue = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgSaturationCyan:
+                case ProjectorCommand.HSGSaturationCyan:
                     this.HSGSaturationCyan = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgSaturationMagenta:
+                case ProjectorCommand.HSGSaturationMagenta:
                     this.HSGSaturationMagenta = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgSaturationYellow:
+                case ProjectorCommand.HSGSaturationYellow:
                     this.HSGSaturationYellow = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgGainRed:
+                case ProjectorCommand.HSGGainRed:
                     this.HSGGainRed = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgGainGreen:
+                case ProjectorCommand.HSGGainGreen:
                     this.HSGGainGreen = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgGainBlue:
+                case ProjectorCommand.HSGGainBlue:
                     this.HSGGainBlue = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgGainCyan:
+                case ProjectorCommand.HSGGainCyan:
                     this.HSGGainCyan = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgGainMagenta:
+                case ProjectorCommand.HSGGainMagenta:
                     this.HSGGainMagenta = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgGainYellow:
+                case ProjectorCommand.HSGGainYellow:
                     this.HSGGainYellow = dat.GetIntegerValue();
                     break;
 
@@ -1309,15 +1309,15 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     this.IRCode = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HotKey1:
+                case ProjectorCommand.Hotkey1:
                     this.HotKey1 = (HotKey)dat.GetEnumValue(typeof(HotKey));
                     break;
 
-                case ProjectorCommand.HotKey2:
+                case ProjectorCommand.Hotkey2:
                     this.HotKey2 = (HotKey)dat.GetEnumValue(typeof(HotKey));
                     break;
 
-                case ProjectorCommand.HotKey3:
+                case ProjectorCommand.Hotkey3:
                     this.HotKey3 = (HotKey)dat.GetEnumValue(typeof(HotKey));
                     break;
 
@@ -1325,15 +1325,15 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     this.OSDLanguageUFT = (OSDLanguageUFT)dat.GetEnumValue(typeof(OSDLanguageUFT));
                     break;
 
-                case ProjectorCommand.OsdPosition:
+                case ProjectorCommand.OSD_Position:
                     this.OSDMenuPosition = (OSDMenuPosition)dat.GetEnumValue(typeof(OSDMenuPosition));
                     break;
 
-                case ProjectorCommand.OsdTimer:
+                case ProjectorCommand.OSDTimer:
                     this.OSDTimer = (OSDTimer)dat.GetEnumValue(typeof(OSDTimer));
                     break;
 
-                case ProjectorCommand.OsdRotation:
+                case ProjectorCommand.OSDRotation:
                     this.OSDRotation = (OSDRotation)dat.GetEnumValue(typeof(OSDRotation));
                     break;
 
@@ -1349,11 +1349,11 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 
                 #region Setup
 
-                case ProjectorCommand.Dhcp:
+                case ProjectorCommand.DHCP:
                     this.LanDHCP = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.LanIp:
+                case ProjectorCommand.LanIP:
                     this.LanIP = dat.GetStringValue();
                     break;
 
@@ -1365,7 +1365,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     this.LanGateway = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.LanDns:
+                case ProjectorCommand.LanDNS:
                     this.LanDNS = dat.GetStringValue();
                     break;
 
@@ -1634,75 +1634,75 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue((int) this.ColorTemp);
                     break;
 
-                case ProjectorCommand.HsgHueRed:
+                case ProjectorCommand.HSGHueRed:
                     packet.SetValue(this.HSGHueRed);
                     break;
 
-                case ProjectorCommand.HsgHueGreen:
+                case ProjectorCommand.HSGHueGreen:
                     packet.SetValue(this.HSGHueGreen);
                     break;
 
-                case ProjectorCommand.HsgHueBlue:
+                case ProjectorCommand.HSGHueBlue:
                     packet.SetValue(this.HSGHueBlue);
                     break;
 
-                case ProjectorCommand.HsgHueCyan:
+                case ProjectorCommand.HSGHueCyan:
                     packet.SetValue(this.HSGHueCyan);
                     break;
 
-                case ProjectorCommand.HsgHueMagenta:
+                case ProjectorCommand.HSGHueMagenta:
                     packet.SetValue(this.HSGHueMagenta);
                     break;
 
-                case ProjectorCommand.HsgHueYellow:
+                case ProjectorCommand.HSGHueYellow:
                     packet.SetValue(this.HSGHueYellow);
                     break;
 
-                case ProjectorCommand.HsgSaturationRed:
+                case ProjectorCommand.HSGSaturationRed:
                     packet.SetValue(this.HSGSaturationRed);
                     break;
 
-                case ProjectorCommand.HsgSaturationGreen:
+                case ProjectorCommand.HSGSaturationGreen:
                     packet.SetValue(this.HSGSaturationGreen);
                     break;
 
-                case ProjectorCommand.HsgSaturationBlue:
+                case ProjectorCommand.HSGSaturationBlue:
                     packet.SetValue(this.HSGSaturationBlue);
                     break;
 
-                case ProjectorCommand.HsgSaturationCyan:
+                case ProjectorCommand.HSGSaturationCyan:
                     packet.SetValue(this.HSGSaturationCyan);
                     break;
 
-                case ProjectorCommand.HsgSaturationMagenta:
+                case ProjectorCommand.HSGSaturationMagenta:
                     packet.SetValue(this.HSGSaturationMagenta);
                     break;
 
-                case ProjectorCommand.HsgSaturationYellow:
+                case ProjectorCommand.HSGSaturationYellow:
                     packet.SetValue(this.HSGSaturationYellow);
                     break;
 
-                case ProjectorCommand.HsgGainRed:
+                case ProjectorCommand.HSGGainRed:
                     packet.SetValue(this.HSGGainRed);
                     break;
 
-                case ProjectorCommand.HsgGainGreen:
+                case ProjectorCommand.HSGGainGreen:
                     packet.SetValue(this.HSGGainGreen);
                     break;
 
-                case ProjectorCommand.HsgGainBlue:
+                case ProjectorCommand.HSGGainBlue:
                     packet.SetValue(this.HSGGainBlue);
                     break;
 
-                case ProjectorCommand.HsgGainCyan:
+                case ProjectorCommand.HSGGainCyan:
                     packet.SetValue(this.HSGGainCyan);
                     break;
 
-                case ProjectorCommand.HsgGainMagenta:
+                case ProjectorCommand.HSGGainMagenta:
                     packet.SetValue(this.HSGGainMagenta);
                     break;
 
-                case ProjectorCommand.HsgGainYellow:
+                case ProjectorCommand.HSGGainYellow:
                     packet.SetValue(this.HSGGainYellow);
                     break;
 
@@ -2056,15 +2056,15 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue(this.IRCode);
                     break;
 
-                case ProjectorCommand.HotKey1:
+                case ProjectorCommand.Hotkey1:
                     packet.SetValue((int)this.HotKey1);
                     break;
 
-                case ProjectorCommand.HotKey2:
+                case ProjectorCommand.Hotkey2:
                     packet.SetValue((int)this.HotKey2);
                     break;
 
-                case ProjectorCommand.HotKey3:
+                case ProjectorCommand.Hotkey3:
                     packet.SetValue((int)this.HotKey3);
                     break;
 
@@ -2072,15 +2072,15 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue((int)this.OSDLanguageUFT);
                     break;
 
-                case ProjectorCommand.OsdPosition:
+                case ProjectorCommand.OSD_Position:
                     packet.SetValue((int)this.OSDMenuPosition);
                     break;
 
-                case ProjectorCommand.OsdTimer:
+                case ProjectorCommand.OSDTimer:
                     packet.SetValue((int)this.OSDTimer);
                     break;
 
-                case ProjectorCommand.OsdRotation:
+                case ProjectorCommand.OSDRotation:
                     packet.SetValue((int)this.OSDRotation);
                     break;
 
@@ -2096,11 +2096,11 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 
                 #region Setup
 
-                case ProjectorCommand.Dhcp:
+                case ProjectorCommand.DHCP:
                     packet.SetValue(this.LanDHCP);
                     break;
 
-                case ProjectorCommand.LanIp:
+                case ProjectorCommand.LanIP:
                     packet.SetValue(this.LanIP);
                     break;
 
@@ -2112,7 +2112,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue(this.LanGateway);
                     break;
 
-                case ProjectorCommand.LanDns:
+                case ProjectorCommand.LanDNS:
                     packet.SetValue(this.LanDNS);
                     break;
 

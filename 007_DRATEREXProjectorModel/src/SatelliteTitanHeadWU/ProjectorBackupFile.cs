@@ -29,7 +29,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             WriteParameter(writer, ProjectorCommand.OrientationFlipScreen, projector.Orientation);
             WriteParameter(writer, ProjectorCommand.AltitudeSensorSelection, projector.Altitude);
             WriteParameter(writer, ProjectorCommand.IrCodeSet, projector.IREnable);
-            WriteParameter(writer, ProjectorCommand.OsdPosition, projector.OSDMenuPosition);
+            WriteParameter(writer, ProjectorCommand.OSD_Position, projector.OSDMenuPosition);
             WriteParameter(writer, ProjectorCommand.GammaCorrection, projector.Gamma);
             WriteParameter(writer, ProjectorCommand.HdrMode, projector.Hdr);
             WriteParameter(writer, ProjectorCommand.BrightnessAdjustment, projector.Brightness);
@@ -46,8 +46,8 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             WriteParameter(writer, ProjectorCommand.ColorTemperature, projector.ColorTemp);
             // The correction tables are handed over as whole values, unlike the scalar settings
             // above.
-            WriteParameter(writer, ProjectorCommand.TcGD1Data, projector.Tcgd1Data);
-            WriteParameter(writer, ProjectorCommand.TcGD2Data, projector.Tcgd2Data);
+            WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+            WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
             WriteParameter(writer, ProjectorCommand.MCGD1Data, projector.McgdData);
         }
 
@@ -72,7 +72,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             // IREnable is read as a bool, so the stored value must be in a form ReadBoolParameter
             // accepts.
             projector.IREnable = ReadBoolParameter(reader, ProjectorCommand.IrCodeSet);
-            projector.OSDMenuPosition = (OSDMenuPosition)ReadEnumParameter(reader, ProjectorCommand.OsdPosition, typeof(OSDMenuPosition));
+            projector.OSDMenuPosition = (OSDMenuPosition)ReadEnumParameter(reader, ProjectorCommand.OSD_Position, typeof(OSDMenuPosition));
             projector.Gamma = (Gamma2)ReadEnumParameter(reader, ProjectorCommand.GammaCorrection, typeof(Gamma2));
             projector.Hdr = (Hdr)ReadEnumParameter(reader, ProjectorCommand.HdrMode, typeof(Hdr));
             // These five adjustments are plain integers, not enums, so they go through
@@ -91,8 +91,8 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             projector.ColorTemp = (ColorTemp)ReadEnumParameter(reader, ProjectorCommand.ColorTemperature, typeof(ColorTemp));
             // No result is assigned back; the projector's existing table objects are passed in, so
             // the tables must exist before this call.
-            ReadArrayParameter(reader, ProjectorCommand.TcGD1Data, projector.Tcgd1Data);
-            ReadArrayParameter(reader, ProjectorCommand.TcGD2Data, projector.Tcgd2Data);
+            ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+            ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
             ReadArrayParameter(reader, ProjectorCommand.MCGD1Data, projector.McgdData);
         }
     }

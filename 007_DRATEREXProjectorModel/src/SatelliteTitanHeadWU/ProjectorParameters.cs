@@ -45,7 +45,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.Discovery] = new ParameterInfo(CommandCategory.BUS, ProjectorCommand.Discovery, typeof(string), "Discovery", ParameterFlags.ReadOnly);
 
             // CATALOG.INPUT
-            dictionary[ProjectorCommand.InputSource] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.InputSource, typeof(InputMLS4K), "Input source", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            dictionary[ProjectorCommand.INPUT_SOURCE] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.INPUT_SOURCE, typeof(InputMLS4K), "Input source", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // CATALOG.INPUT.TEST
             dictionary[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.TestPattern, typeof(TestPatternMLS4K), "Test Pattern", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
@@ -54,22 +54,22 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.AutoSource] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.AutoSource, typeof(bool), "Auto Source", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // SETUP.ADVANCED.EDID
-            dictionary[ProjectorCommand.EDIDMODE_HDMI] = new ParameterInfo(CommandCategory.Advanced_EDID, ProjectorCommand.EDIDMODE_HDMI, typeof(EdidModeHdmi), "Edid Mode HDMI", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            dictionary[ProjectorCommand.EdidModeHdmi] = new ParameterInfo(CommandCategory.Advanced_EDID, ProjectorCommand.EdidModeHdmi, typeof(EdidModeHdmi), "Edid Mode HDMI", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
             // Shares the Advanced_EDID category with the HDMI and HDBT entries. A category query
             // for Advanced_EDID therefore returns all three EDID commands together.
-            dictionary[ProjectorCommand.EDIDMODE_DP] = new ParameterInfo(CommandCategory.Advanced_EDID, ProjectorCommand.EDIDMODE_DP, typeof(EdidModeHdmi), "Edid Mode DRATEREX", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            dictionary[ProjectorCommand.EdidModeDp] = new ParameterInfo(CommandCategory.Advanced_EDID, ProjectorCommand.EdidModeDp, typeof(EdidModeHdmi), "Edid Mode DRATEREX", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
             // Last of the three Advanced_EDID entries. This one is described by the EdidModeHdbt
             // type.
-            dictionary[ProjectorCommand.EDIDMODE_HDBT] = new ParameterInfo(CommandCategory.Advanced_EDID, ProjectorCommand.EDIDMODE_HDBT, typeof(EdidModeHdbt), "Edid Mode HDBT", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            dictionary[ProjectorCommand.EdidModeHdbt] = new ParameterInfo(CommandCategory.Advanced_EDID, ProjectorCommand.EdidModeHdbt, typeof(EdidModeHdbt), "Edid Mode HDBT", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // CATALOG.Lens Lock
-            dictionary[ProjectorCommand.LENS_LOCK] = new ParameterInfo(CommandCategory.LensLock, ProjectorCommand.LENS_LOCK, typeof(bool), "Lens lock", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            dictionary[ProjectorCommand.LensLock] = new ParameterInfo(CommandCategory.LensLock, ProjectorCommand.LensLock, typeof(bool), "Lens lock", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // CATALOG.PICTURE.GAMMA
             dictionary[ProjectorCommand.Gamma] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.Gamma, typeof(Gamma2), "Gamma", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // CATALOG.PICTURE.HDR
-            dictionary[ProjectorCommand.HDR] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.HDR, typeof(Hdr), "Hdr", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            dictionary[ProjectorCommand.Hdr] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.Hdr, typeof(Hdr), "Hdr", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // CATALOG.PICTURE.BRIGHTNESS
             dictionary[ProjectorCommand.Brightness] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.Brightness, typeof(int), "Brightness", 0, 200, 100, ParameterFlags.ReadWrite);
@@ -105,14 +105,14 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.CspaceSet] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment, ProjectorCommand.CspaceSet, typeof(ColorSpace), "Color Space", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.Color Mode
-            dictionary[ProjectorCommand.COLOR_MODE] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment, ProjectorCommand.COLOR_MODE, typeof(ColorMode), "Color Mode", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            dictionary[ProjectorCommand.ColorMode] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment, ProjectorCommand.ColorMode, typeof(ColorMode), "Color Mode", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.COLOR TEMPERATURE
-            dictionary[ProjectorCommand.COLOR_TEMP] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment, ProjectorCommand.COLOR_TEMP, typeof(ColorTemp), "Color Temp", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            dictionary[ProjectorCommand.ColorTemp] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment, ProjectorCommand.ColorTemp, typeof(ColorTemp), "Color Temp", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.COLOR MAX
 
-            dictionary[ProjectorCommand.Color_Max] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_ColorMax, ProjectorCommand.Color_Max, typeof(ColorMax2), "Color Max", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            dictionary[ProjectorCommand.ColorMax] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_ColorMax, ProjectorCommand.ColorMax, typeof(ColorMax2), "Color Max", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.MCGD.RX
             dictionary[ProjectorCommand.MCGD_RX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_MCGD, ProjectorCommand.MCGD_RX, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.ReadWrite);
@@ -304,19 +304,19 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.CWB_GOFFSET] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.CWB_GOFFSET, typeof(int), "Green lift", 0, 200, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.ASPECTRATIO
-            dictionary[ProjectorCommand.ASPECT_RATIO] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.ASPECT_RATIO, typeof(AspectRatio), "Aspect ratio", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.AspectRatio] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect ratio", ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.OVERSCAN
-            dictionary[ProjectorCommand.OVER_SCAN] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.OVER_SCAN, typeof(Overscan), "Overscan", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.Overscan] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.Overscan, typeof(Overscan), "Overscan", ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.DIGITAL FUNCTION.DIGITAL ZOOM
-            dictionary[ProjectorCommand.DIGITAL_ZOOM] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.DIGITAL_ZOOM, typeof(int), "Digital Zoom", 0, 100, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.DigitalZoom] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.DigitalZoom, typeof(int), "Digital Zoom", 0, 100, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.DIGITAL FUNCTION.DIGITAL PAN
-            dictionary[ProjectorCommand.DIGITAL_PAN] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.DIGITAL_PAN, typeof(int), "Digital Pan", -1280, 1280, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.DigitalPan] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -1280, 1280, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.DIGITAL FUNCTION.DIGITAL SHIFT
-            dictionary[ProjectorCommand.DIGITAL_SHIFT] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.DIGITAL_SHIFT, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.Digital_shift] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.Digital_shift, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.INPUT 1.REGULAR.TOP
             dictionary[ProjectorCommand.TOP] = new ParameterInfo(CommandCategory.FavoriteInput1Regular, ProjectorCommand.TOP, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.ReadWrite | ParameterFlags.Save);
@@ -331,25 +331,25 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.RIGHT] = new ParameterInfo(CommandCategory.FavoriteInput1Regular, ProjectorCommand.RIGHT, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 2.REGULAR.ORIENTATION
-            dictionary[ProjectorCommand.ORIENTATION] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.ORIENTATION, typeof(Orientation), "Orientation", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.Orientation, typeof(Orientation), "Orientation", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 2.REGULAR.HIGHALTITUDE
-            dictionary[ProjectorCommand.HIGH_ALTITUDE] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.HIGH_ALTITUDE, typeof(Altitude3), "High Altitude", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HighAltitude] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.HighAltitude, typeof(Altitude3), "High Altitude", ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.INPUT 2.REGULAR.LOGO
-            dictionary[ProjectorCommand.STARTUP_LOGO] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.STARTUP_LOGO, typeof(StartupLogo), "Startup Logo", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.StartupLogo] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.StartupLogo, typeof(StartupLogo), "Startup Logo", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 2.REGULAR.BLANK SCREEN
-            dictionary[ProjectorCommand.BLANK_SCREEN] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.BLANK_SCREEN, typeof(BlankScreen1), "Blank Screen", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.BlankScreen] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.BlankScreen, typeof(BlankScreen1), "Blank Screen", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 2.REGULAR.SMEAR REDUCTION
-            dictionary[ProjectorCommand.SMEAR_REDUCTION] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.SMEAR_REDUCTION, typeof(SmearReduction), "Smear reduction", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.SmearReduction] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.SmearReduction, typeof(SmearReduction), "Smear reduction", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 2.REGULAR.OUTPUT FRAMERATE
-            dictionary[ProjectorCommand.OUTPUT_FRAMERATE] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.OUTPUT_FRAMERATE, typeof(OutputFramerate), "Output framerate", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.OutputFramerate] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.OutputFramerate, typeof(OutputFramerate), "Output framerate", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 2.REGULAR.SCREEN SETTING
-            dictionary[ProjectorCommand.SCREEN_SETTING] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.SCREEN_SETTING, typeof(ScreenSetting), "Screen setting", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.ScreenSetting] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.ScreenSetting, typeof(ScreenSetting), "Screen setting", ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.INPUT 2.REGULAR.SCREEN POSITION
             dictionary[ProjectorCommand.SCREEN_POSITION] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.SCREEN_POSITION, typeof(int), "Screen Position", -60, 60, 0, ParameterFlags.ReadWrite);
@@ -370,61 +370,61 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.POWER_STATUS] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.POWER_STATUS, typeof(bool), "Power status", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 3.AUTO POWER ON
-            dictionary[ProjectorCommand.AUTO_POWER_ON] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.AUTO_POWER_ON, typeof(bool), "Auto Power On", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.AutoPowerOn] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.AutoPowerOn, typeof(bool), "Auto Power On", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 3.AUTO POWER OFF
-            dictionary[ProjectorCommand.AUTO_POWER_OFF] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.AUTO_POWER_OFF, typeof(AutoPowerOff), "Auto Power Off", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.AutoPowerOff] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.AutoPowerOff, typeof(AutoPowerOff), "Auto Power Off", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 3.INSTANT START UP
-            dictionary[ProjectorCommand.INSTANT_START_UP] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.INSTANT_START_UP, typeof(bool), "Instant startup", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.InstantStartup] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.InstantStartup, typeof(bool), "Instant startup", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 3.STANDBY PERIOD
-            dictionary[ProjectorCommand.STANDBY_PERIOD] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.STANDBY_PERIOD, typeof(StandbyPeriod), "Standby period", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.StandbyPeriod] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.StandbyPeriod, typeof(StandbyPeriod), "Standby period", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 3.STANDBY MODE
-            dictionary[ProjectorCommand.STANDBY_MODE] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.STANDBY_MODE, typeof(StandbyModeMV), "Standby Mode", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.StandbyMode] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.StandbyMode, typeof(StandbyModeMV), "Standby Mode", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 3.SCHEDULE POWER
-            dictionary[ProjectorCommand.SCHEDULE_POWER] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SCHEDULE_POWER, typeof(bool), "Schedule Power", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.SchedulePower] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SchedulePower, typeof(bool), "Schedule Power", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 3.SCHEDULE1 ON DAY
-            dictionary[ProjectorCommand.SCHEDULE1_ON_DAY] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SCHEDULE1_ON_DAY, typeof(string), "Schedule 1 On Day", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.Schedule1OnDay] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.Schedule1OnDay, typeof(string), "Schedule 1 On Day", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 3.SCHEDULE1 ON TIME
-            dictionary[ProjectorCommand.SCHEDULE1_ON_TIME] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SCHEDULE1_ON_TIME, typeof(string), "Schedule 1 On Time", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.Schedule1OnTime] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.Schedule1OnTime, typeof(string), "Schedule 1 On Time", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 3.SCHEDULE1 OFF DAY
-            dictionary[ProjectorCommand.SCHEDULE1_OFF_DAY] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SCHEDULE1_OFF_DAY, typeof(string), "Schedule 1 Off Day", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.Schedule1OffDay] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.Schedule1OffDay, typeof(string), "Schedule 1 Off Day", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 3.SCHEDULE1 OFF TIME
-            dictionary[ProjectorCommand.SCHEDULE1_OFF_TIME] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SCHEDULE1_OFF_TIME, typeof(string), "Schedule 1 Off Time", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.Schedule1OffTime] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.Schedule1OffTime, typeof(string), "Schedule 1 Off Time", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 3.SCHEDULE2 ON DAY
-            dictionary[ProjectorCommand.SCHEDULE2_ON_DAY] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SCHEDULE2_ON_DAY, typeof(string), "Schedule 2 On Day", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.Schedule2OnDay] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.Schedule2OnDay, typeof(string), "Schedule 2 On Day", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 3.SCHEDULE2 ON TIME
-            dictionary[ProjectorCommand.SCHEDULE2_ON_TIME] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SCHEDULE2_ON_TIME, typeof(string), "Schedule 2 On Time", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.Schedule2OnTime] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.Schedule2OnTime, typeof(string), "Schedule 2 On Time", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 3.SCHEDULE2 OFF DAY
-            dictionary[ProjectorCommand.SCHEDULE2_OFF_DAY] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SCHEDULE2_OFF_DAY, typeof(string), "Schedule 2 Off Day", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.Schedule2OffDay] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.Schedule2OffDay, typeof(string), "Schedule 2 Off Day", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 3.SCHEDULE2 OFF TIME
-            dictionary[ProjectorCommand.SCHEDULE2_OFF_TIME] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.SCHEDULE2_OFF_TIME, typeof(string), "Schedule 2 Off Time", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.Schedule2OffTime] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.Schedule2OffTime, typeof(string), "Schedule 2 Off Time", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.EVENT SCHEDULING.DATE
-            dictionary[ProjectorCommand.SYSTEM_DATE] = new ParameterInfo(CommandCategory.FavoriteEventScheduling, ProjectorCommand.SYSTEM_DATE, typeof(string), "Date", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.SystemDate] = new ParameterInfo(CommandCategory.FavoriteEventScheduling, ProjectorCommand.SystemDate, typeof(string), "Date", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.EVENT SCHEDULING.TIME
-            dictionary[ProjectorCommand.SYSTEM_TIME] = new ParameterInfo(CommandCategory.FavoriteEventScheduling, ProjectorCommand.SYSTEM_TIME, typeof(string), "Time", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.SystemTime] = new ParameterInfo(CommandCategory.FavoriteEventScheduling, ProjectorCommand.SystemTime, typeof(string), "Time", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.EVENT SCHEDULING.TIMEZONE
-            dictionary[ProjectorCommand.TIMEZONE] = new ParameterInfo(CommandCategory.FavoriteEventScheduling, ProjectorCommand.TIMEZONE, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.TimeZone] = new ParameterInfo(CommandCategory.FavoriteEventScheduling, ProjectorCommand.TimeZone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.IR SETTING.IR ENABLE
             dictionary[ProjectorCommand.IREnable] = new ParameterInfo(CommandCategory.FavoriteIRSetting, ProjectorCommand.IREnable, typeof(bool), "IR Enable", ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.IR SETTING.IR CODE
-            dictionary[ProjectorCommand.IR_CODE] = new ParameterInfo(CommandCategory.FavoriteIRSetting, ProjectorCommand.IR_CODE, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.IRCode] = new ParameterInfo(CommandCategory.FavoriteIRSetting, ProjectorCommand.IRCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.MISC.KEY BACKLIGHT CONTROL
             dictionary[ProjectorCommand.KeyBacklightControl] = new ParameterInfo(CommandCategory.FavoriteMisc, ProjectorCommand.KeyBacklightControl, typeof(bool), "Key Backlight", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
@@ -439,37 +439,37 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.HOTKEY3_COMMAND] = new ParameterInfo(CommandCategory.FavoriteMisc, ProjectorCommand.HOTKEY3_COMMAND, typeof(HotKey), "Hotkey 3", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.OSD.LANGUAGE
-            dictionary[ProjectorCommand.LANGUAGE] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.LANGUAGE, typeof(OSDLanguageUFT), "Language", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.Language] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.Language, typeof(OSDLanguageUFT), "Language", ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.OSD.OSD POSITION
-            dictionary[ProjectorCommand.OSD_MENU_POSITION] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.OSD_MENU_POSITION, typeof(OSDMenuPosition), "Position", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.OsdMenuPosition] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition), "Position", ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.OSD.OSD TIMER
-            dictionary[ProjectorCommand.OSD_TIMER] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.OSD_TIMER, typeof(OSDTimer), "Timer", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.OSDTimer, typeof(OSDTimer), "Timer", ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.OSD.OSD ROTATION
-            dictionary[ProjectorCommand.OSD_ROTATION] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.OSD_ROTATION, typeof(OSDRotation), "Rotation", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.OSDRotation] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.OSDRotation, typeof(OSDRotation), "Rotation", ParameterFlags.ReadWrite);
 
             // ACTION
-            dictionary[ProjectorCommand.LOAD] = new ParameterInfo(CommandCategory.Page, ProjectorCommand.LOAD, typeof(MemoryPreset), "Recall Preset", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.Load] = new ParameterInfo(CommandCategory.Page, ProjectorCommand.Load, typeof(MemoryPreset), "Recall Preset", ParameterFlags.ReadWrite);
 
             // ACTION
-            dictionary[ProjectorCommand.SAVE] = new ParameterInfo(CommandCategory.Page, ProjectorCommand.SAVE, typeof(MemoryPreset), "Save Preset", ParameterFlags.WriteOnly);
+            dictionary[ProjectorCommand.Save] = new ParameterInfo(CommandCategory.Page, ProjectorCommand.Save, typeof(MemoryPreset), "Save Preset", ParameterFlags.WriteOnly);
 
             // CATALOG.FAVORITE.NET.LAN DHCP
-            dictionary[ProjectorCommand.LAN_DHCP] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.LAN_DHCP, typeof(bool), "Lan DHCP", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.LanDHCP, typeof(bool), "Lan DHCP", ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.NET.LAN IP
-            dictionary[ProjectorCommand.LAN_IP] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.LAN_IP, typeof(string), "Lan IP", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.LanIP, typeof(string), "Lan IP", ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.NET.LAN SUBNET
-            dictionary[ProjectorCommand.LAN_SUBNET] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.LAN_SUBNET, typeof(string), "Lan Subnet", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.LanSubnet, typeof(string), "Lan Subnet", ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.NET.NET GATEWAY
-            dictionary[ProjectorCommand.NET_GATEWAY] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.NET_GATEWAY, typeof(string), "Net Gateway", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.NetGateway] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.NET.NET DNS
-            dictionary[ProjectorCommand.NET_DNS] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.NET_DNS, typeof(string), "Net DNS", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.NetDNS] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.NetDNS, typeof(string), "Net DNS", ParameterFlags.ReadWrite);
 
             // CATALOG.PROJECTOR INFO.NAME
             dictionary[ProjectorCommand.NAME] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.NAME, typeof(string), "Model name", ParameterFlags.ReadOnly);
@@ -478,23 +478,23 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.SERNO] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SERNO, typeof(string), "Serial number", ParameterFlags.ReadOnly);
 
             // CATALOG.PROJECTOR INFO.SOFTWARE V
-            dictionary[ProjectorCommand.SOFTWARE_VERSION] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SOFTWARE_VERSION, typeof(string), "Software Version", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.SoftwareVersion] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SoftwareVersion, typeof(string), "Software Version", ParameterFlags.ReadOnly);
             // The numbered software version entries use the same ProjectorInfo category and
             // ReadOnly flag as SOFTWARE_VERSION. Category and flag queries therefore return them
             // next to it, though the dictionary gives no fixed order among them.
-            dictionary[ProjectorCommand.SOFTWARE_VERSION1] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SOFTWARE_VERSION1, typeof(string), "Software Version1", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.SoftwareVersion1] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SoftwareVersion1, typeof(string), "Software Version1", ParameterFlags.ReadOnly);
             // Same category and flags as the entries around it, so any query that returns one of
             // them returns all of them.
-            dictionary[ProjectorCommand.SOFTWARE_VERSION2] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SOFTWARE_VERSION2, typeof(string), "Software Version2", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.SoftwareVersion2] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SoftwareVersion2, typeof(string), "Software Version2", ParameterFlags.ReadOnly);
             // Last of the numbered version entries. Like the others it is string typed and
             // ReadOnly.
-            dictionary[ProjectorCommand.SOFTWARE_VERSION3] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SOFTWARE_VERSION3, typeof(string), "Software Version3", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.SoftwareVersion3] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SoftwareVersion3, typeof(string), "Software Version3", ParameterFlags.ReadOnly);
 
             // CATALOG.PROJECTOR INFO.INPUT SOURCE
             dictionary[ProjectorCommand.SOURCE_RGB] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SOURCE_RGB, typeof(string), "Active Source", ParameterFlags.ReadOnly);
 
             // CATALOG.PROJECTOR INFO.SIGNAL
-            dictionary[ProjectorCommand.SIGNAL] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SIGNAL, typeof(string), "Signal", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.Signal] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.Signal, typeof(string), "Signal", ParameterFlags.ReadOnly);
 
             // CATALOG.PROJECTOR INFO.H-REFRESH (khz)
             dictionary[ProjectorCommand.SIG_HREFRESH] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SIG_HREFRESH, typeof(string), "H-Refresh", ParameterFlags.ReadOnly);
@@ -512,7 +512,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.SIG_HDR_TYPE] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SIG_HDR_TYPE, typeof(string), "HDR Format", ParameterFlags.ReadOnly);
 
             // CATALOG.FAVORITE.HW WORKING TIME.KENKIN
-            dictionary[ProjectorCommand.ALTITUDE_INFO] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.ALTITUDE_INFO, typeof(string), "Altitude", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.AltitudeInfo, typeof(string), "Altitude", ParameterFlags.ReadOnly);
 
             // CATALOG.FAVORITE.HW WORKING TIME.KIATSU
             dictionary[ProjectorCommand.ATMOSPHERIC_PRESSURE] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.ATMOSPHERIC_PRESSURE, typeof(string), "Pressure", ParameterFlags.ReadOnly);
@@ -542,13 +542,13 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.TMP_DMD_B] = new ParameterInfo(CommandCategory.TemperatureInformation, ProjectorCommand.TMP_DMD_B, typeof(int), "DMD Blue Temp", ParameterFlags.ReadOnly);
 
             // TEMPERATURE INFORMATION.WATER PUMP SPEED
-            dictionary[ProjectorCommand.WATERPUMP_SPEED] = new ParameterInfo(CommandCategory.TemperatureInformation, ProjectorCommand.WATERPUMP_SPEED, typeof(int), "Water Pump Speed1", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.WaterPumpSpeed] = new ParameterInfo(CommandCategory.TemperatureInformation, ProjectorCommand.WaterPumpSpeed, typeof(int), "Water Pump Speed1", ParameterFlags.ReadOnly);
 
             // ERROR INFORMATION.ERROR STATUS
-            dictionary[ProjectorCommand.ERROR_STATUS] = new ParameterInfo(CommandCategory.ErrorInformation, ProjectorCommand.ERROR_STATUS, typeof(ErrorStatus), "Error Status", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.ErrorStatus] = new ParameterInfo(CommandCategory.ErrorInformation, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.ReadOnly);
 
             // ERROR INFORMATION.ERROR CODE
-            dictionary[ProjectorCommand.ERROR_CODE] = new ParameterInfo(CommandCategory.ErrorInformation, ProjectorCommand.ERROR_CODE, typeof(string), "Error Code", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.ErrorCode] = new ParameterInfo(CommandCategory.ErrorInformation, ProjectorCommand.ErrorCode, typeof(string), "Error Code", ParameterFlags.ReadOnly);
 
             // Hands back the completed table. The Parameters getter caches this instance, so later
             // calls return the same object instead of building a new one.

@@ -5,10 +5,6 @@ using System.Net;
 using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Tools.ColorSpaces.ConversionMethods;
-using DRATEREX.Tools.ColorSpaces.Observers.CMF;
-using DRATEREX.Tools.ColorSpaces.ReferenceIlluminants;
-using DRATEREX.Tools.DataTypeExtensions;
 
 namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 {
@@ -194,7 +190,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 				// overwritten by the calculation. This block fills the M fields but asks for
 				// SupportsCyan, so the order of flags and fields must be kept as it is when
 				// editing.
-				ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value, nudTCGDBY1.Value, nudTCGDGX1.Value, nudTCGDGY1.Value, nudTCGDWX1.Value, nudTCGDWY1.Value, ref cmyx, ref cmyy, TCGDSupportedColours.SupportsCyan);
+				ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value, nudTCGDBY1.Value, nudTCGDGX1.Value, nudTCGDGY1.Value, nudTCGDWX1.Value, nudTCGDWY1.Value, ref cmyx, ref cmyy, TCGDSupportedColours.Cyan);
 				// The result is made positive and rounded to three places, half away from zero, so
 				// 0.33350 becomes 0.334. Setting the NumericUpDown Value throws if the result is
 				// outside its Minimum and Maximum.
@@ -212,7 +208,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 				// This block fills the Y fields with SupportsYellow, while the M and C blocks use
 				// Cyan and Magenta the other way round; a change to one must be checked against
 				// the other two.
-				ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value, nudTCGDBY1.Value, nudTCGDGX1.Value, nudTCGDGY1.Value, nudTCGDWX1.Value, nudTCGDWY1.Value, ref cmyx, ref cmyy, TCGDSupportedColours.SupportsYellow);
+				ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value, nudTCGDBY1.Value, nudTCGDGX1.Value, nudTCGDGY1.Value, nudTCGDWX1.Value, nudTCGDWY1.Value, ref cmyx, ref cmyy, TCGDSupportedColours.Yellow);
 				this.nudTCGDYX1.Value = decimal.Round(Math.Abs(cmyx), 3, System.MidpointRounding.AwayFromZero);
 				this.nudTCGDYY1.Value = decimal.Round(Math.Abs(cmyy), 3, System.MidpointRounding.AwayFromZero);
 			}
@@ -222,7 +218,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			{
 				decimal cmyx = nudTCGDCX1.Value;
 				decimal cmyy = nudTCGDCY1.Value;
-				ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value, nudTCGDBY1.Value, nudTCGDGX1.Value, nudTCGDGY1.Value, nudTCGDWX1.Value, nudTCGDWY1.Value, ref cmyx, ref cmyy, TCGDSupportedColours.SupportsMagenta);
+				ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value, nudTCGDBY1.Value, nudTCGDGX1.Value, nudTCGDGY1.Value, nudTCGDWX1.Value, nudTCGDWY1.Value, ref cmyx, ref cmyy, TCGDSupportedColours.Magenta);
 				this.nudTCGDCX1.Value = decimal.Round(Math.Abs(cmyx), 3, System.MidpointRounding.AwayFromZero);
 				this.nudTCGDCY1.Value = decimal.Round(Math.Abs(cmyy), 3, System.MidpointRounding.AwayFromZero);
 			}
@@ -267,7 +263,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			{
 				decimal cmyx = nudTCGDMX2.Value;
 				decimal cmyy = nudTCGDMY2.Value;
-				ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value, nudTCGDBY2.Value, nudTCGDGX2.Value, nudTCGDGY2.Value, nudTCGDWX2.Value, nudTCGDWY2.Value, ref cmyx, ref cmyy, TCGDSupportedColours.SupportsCyan);
+				ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value, nudTCGDBY2.Value, nudTCGDGX2.Value, nudTCGDGY2.Value, nudTCGDWX2.Value, nudTCGDWY2.Value, ref cmyx, ref cmyy, TCGDSupportedColours.Cyan);
 				this.nudTCGDMX2.Value = decimal.Round(Math.Abs(cmyx), 3, System.MidpointRounding.AwayFromZero);
 				this.nudTCGDMY2.Value = decimal.Round(Math.Abs(cmyy), 3, System.MidpointRounding.AwayFromZero);
 			}
@@ -278,7 +274,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			{
 				decimal cmyx = nudTCGDYX2.Value;
 				decimal cmyy = nudTCGDYY2.Value;
-				ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value, nudTCGDBY2.Value, nudTCGDGX2.Value, nudTCGDGY2.Value, nudTCGDWX2.Value, nudTCGDWY2.Value, ref cmyx, ref cmyy, TCGDSupportedColours.SupportsYellow);
+				ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value, nudTCGDBY2.Value, nudTCGDGX2.Value, nudTCGDGY2.Value, nudTCGDWX2.Value, nudTCGDWY2.Value, ref cmyx, ref cmyy, TCGDSupportedColours.Yellow);
 				this.nudTCGDYX2.Value = decimal.Round(Math.Abs(cmyx), 3, System.MidpointRounding.AwayFromZero);
 				this.nudTCGDYY2.Value = decimal.Round(Math.Abs(cmyy), 3, System.MidpointRounding.AwayFromZero);
 			}
@@ -289,7 +285,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			{
 				decimal cmyx = nudTCGDCX2.Value;
 				decimal cmyy = nudTCGDCY2.Value;
-				ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value, nudTCGDBY2.Value, nudTCGDGX2.Value, nudTCGDGY2.Value, nudTCGDWX2.Value, nudTCGDWY2.Value, ref cmyx, ref cmyy, TCGDSupportedColours.SupportsMagenta);
+				ColorMaxHelper.TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value, nudTCGDBY2.Value, nudTCGDGX2.Value, nudTCGDGY2.Value, nudTCGDWX2.Value, nudTCGDWY2.Value, ref cmyx, ref cmyy, TCGDSupportedColours.Magenta);
 				this.nudTCGDCX2.Value = decimal.Round(Math.Abs(cmyx), 3, System.MidpointRounding.AwayFromZero);
 				this.nudTCGDCY2.Value = decimal.Round(Math.Abs(cmyy), 3, System.MidpointRounding.AwayFromZero);
 			}

@@ -6,18 +6,8 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.IO.Ports;
 using System.Windows.Forms;
-using DRATEREX.CalibrationConversion;
-using DRATEREX.Db;
-using DRATEREX.PJLink.Helpers;
-using DRATEREX.PJLink.Messages;
-using DRATEREX.Projector.Model.SatelliteTitanHeadWU.Views;
 using DRATEREX.Projector.Properties;
-using DRATEREX.SCF;
 using DRATEREX.Tools;
-using DRATEREX.Tools.ColourHelpers;
-using DRATEREX.UI;
-using DRATEREX.UI.Properties;
-using DRATEREX.UI.Tools;
 
 #endregion
 

@@ -271,7 +271,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
                     case ProjectorCommand.AutoPowerOff:
                         _projector.AutoPowerOff = (AutoPowerOff)pc.Value;
                         break;
-                    case ProjectorCommand.StandByMode:
+                    case ProjectorCommand.StandbyMode:
                         _projector.StandByMode = (StandbyModeMV)pc.Value;
                         break;
                     case ProjectorCommand.StandbyPeriod:
@@ -328,19 +328,19 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
                     case ProjectorCommand.KeyBacklight:
                         _projector.KeyBacklight = (bool)pc.Value;
                         break;
-                    case ProjectorCommand.HotKey1:
+                    case ProjectorCommand.Hotkey1:
                         _projector.HotKey1 = (HotKey)pc.Value;
                         break;
-                    case ProjectorCommand.HotKey2:
+                    case ProjectorCommand.Hotkey2:
                         _projector.HotKey2 = (HotKey)pc.Value;
                         break;
-                    case ProjectorCommand.HotKey3:
+                    case ProjectorCommand.Hotkey3:
                         _projector.HotKey3 = (HotKey)pc.Value;
                         break;
                     case ProjectorCommand.OSDLanguageUFT:
                         _projector.OSDLanguageUFT = (OSDLanguageUFT)pc.ValueEnum;
                         break;
-                    case ProjectorCommand.OSDMenuPosition:
+                    case ProjectorCommand.OsdMenuPosition:
                         _projector.OSDMenuPosition = (OSDMenuPosition)pc.Value;
                         break;
                     case ProjectorCommand.OSDTimer:

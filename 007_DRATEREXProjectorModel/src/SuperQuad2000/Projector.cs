@@ -13,6 +13,8 @@ using System.Drawing;
 
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.SuperQuad2000
 {
@@ -524,22 +526,22 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             switch (parameter)
             {
                 case GroupInput.Component1:
-                    _input = (int)Input2D.Component1;
+                    _input = (int)Input2D.Component;
                     break;
                 case GroupInput.CVBS1:
-                    _input = (int)Input2D.Composite1;
+                    _input = (int)Input2D.CVBS1;
                     break;
                 case GroupInput.CVBS2:
-                    _input = (int)Input2D.Composite2;
+                    _input = (int)Input2D.CVBS2;
                     break;
                 case GroupInput.DVI:
                     _input = (int)Input2D.DVI;
                     break;
                 case GroupInput.HDMI1:
-                    _input = (int)Input2D.HDMI1;
+                    _input = (int)Input2D.HDMI;
                     break;
                 case GroupInput.SDI3G:
-                    _input = (int)Input2D.SDI;
+                    _input = (int)Input2D.SDI3G;
                     break;
                 case GroupInput.SVideo:
                     _input = (int)Input2D.SVideo;
@@ -562,17 +564,17 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             switch (parameter)
             {
                 case GroupInput.Component1:
-                    return (int)Input2D.Component1;
+                    return (int)Input2D.Component;
                 case GroupInput.CVBS1:
-                    return (int)Input2D.Composite1;
+                    return (int)Input2D.CVBS1;
                 case GroupInput.CVBS2:
-                    return (int)Input2D.Composite2;
+                    return (int)Input2D.CVBS2;
                 case GroupInput.DVI:
                     return (int)Input2D.DVI;
                 case GroupInput.HDMI1:
-                    return (int)Input2D.HDMI1;
+                    return (int)Input2D.HDMI;
                 case GroupInput.SDI3G:
-                    return (int)Input2D.SDI;
+                    return (int)Input2D.SDI3G;
                 case GroupInput.SVideo:
                     return (int)Input2D.SVideo;
                 case GroupInput.TestPattern:

@@ -13,6 +13,8 @@ using System.Linq;
 
 using DRATEREX.Projector;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.SuperQuad2000
 {

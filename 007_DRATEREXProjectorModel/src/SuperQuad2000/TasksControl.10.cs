@@ -6,9 +6,9 @@
 using System.Windows.Forms;
 using DRATEREX.Projector;
 using System.ComponentModel;
-using DRATEREX.Projector.Model.Settings;
 using DRATEREX.Projector.Model;
 using System.Drawing.Design;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.SuperQuad2000 {
   public partial class TasksControl : UserControl, ITasksControl {
@@ -17,6 +17,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000 {
     /// <summary>
     /// Data class for callback.
     /// </summary>
+#if false
     private sealed class AsyncStateData {
       /// <summary>
       /// Data constructor
@@ -61,6 +62,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000 {
         set { _taskPane = value; }
       }
     }
+#endif
     #endregion
 
   }

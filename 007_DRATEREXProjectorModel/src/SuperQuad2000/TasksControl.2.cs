@@ -11,7 +11,6 @@
  * panel while the projector restarts.
  */
 using DRATEREX.Controls;
-using DRATEREX.Projector.UI;
 using DRATEREX.Projector.Warp;
 using System;
 using System.Collections.Generic;
@@ -19,6 +18,7 @@ using System.Drawing;
 using System.Net;
 using System.Resources;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.SuperQuad2000
 {

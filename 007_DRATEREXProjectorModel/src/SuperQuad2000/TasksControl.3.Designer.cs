@@ -2,11 +2,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using DRATEREX.UserInterface.Tools;
-using DRATEREX.Connections.VideX;
-using DRATEREX.Connections.UsbHid;
-using DRATEREX.Connections.SerialPortService;
-using DRATEREX.UserInterface.Presentation;
 
 namespace DRATEREX.Projector.Model.SuperQuad2000
 {
@@ -66,7 +61,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
             this.param3DSourceDominance.Name = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter = DRATEREX.Connections.VideX.ProjectorCommand.Dominance3D;
+            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size = new System.Drawing.Size(275, 49);
             this.param3DSourceDominance.TabIndex = 5;
             //
@@ -80,7 +75,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             this.param3DSyncPolarity.Indent3 = 248;
             this.param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
             this.param3DSyncPolarity.Name = "param3DSyncPolarity";
-            this.param3DSyncPolarity.Parameter = DRATEREX.Connections.VideX.ProjectorCommand.SynchPolarity3D;
+            this.param3DSyncPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SynchPolarity3D;
             this.param3DSyncPolarity.Size = new System.Drawing.Size(275, 28);
             this.param3DSyncPolarity.TabIndex = 7;
             //
@@ -95,7 +90,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             this.param3DSyncOffset.Location = new System.Drawing.Point(2, 200);
             this.param3DSyncOffset.Name = "param3DSyncOffset";
             this.param3DSyncOffset.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.param3DSyncOffset.Parameter = DRATEREX.Connections.VideX.ProjectorCommand.SynchOffset3D;
+            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size = new System.Drawing.Size(275, 47);
             this.param3DSyncOffset.TabIndex = 6;
             //
@@ -110,7 +105,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 165);
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = DRATEREX.Connections.VideX.ProjectorCommand.DarkTime3D;
+            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(275, 35);
             this.param3DDarktime.TabIndex = 4;
             //
@@ -124,7 +119,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 137);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = DRATEREX.Connections.VideX.ProjectorCommand.Format3D;
+            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(275, 28);
             this.param3DFormat.TabIndex = 2;
             //
@@ -138,7 +133,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 109);
             this.param3DFrameRate.Name = "param3DFrameRate";
-            this.param3DFrameRate.Parameter = DRATEREX.Connections.VideX.ProjectorCommand.FrameMultiplier3D;
+            this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
             this.param3DFrameRate.Size = new System.Drawing.Size(275, 28);
             this.param3DFrameRate.TabIndex = 1;
             //
@@ -168,7 +163,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
-            this.param3DEnable.Parameter = DRATEREX.Connections.VideX.ProjectorCommand.Enable3D;
+            this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
             this.param3DEnable.Size = new System.Drawing.Size(275, 36);
             this.param3DEnable.TabIndex = 0;
             //
@@ -213,7 +208,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             this.paramFreeze.Indent2 = 0;
             this.paramFreeze.Location = new System.Drawing.Point(2, 380);
             this.paramFreeze.Name = "paramFreeze";
-            this.paramFreeze.Parameter = DRATEREX.Connections.VideX.ProjectorCommand.Freeze;
+            this.paramFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.Freeze;
             this.paramFreeze.Size = new System.Drawing.Size(275, 34);
             this.paramFreeze.TabIndex = EBMASK_K;
             //

@@ -15,12 +15,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Projector.Model.SuperQuad2000.Properties;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.SuperQuad2000
 {
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>
@@ -604,11 +602,8 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
                     ModelType modelID = _selectedProjector.Information.ModelID;
                     // Lens calibration is turned off for the listed models and on for every other
                     // model ID.
-                    if ((modelID == ModelType.ChallengerLampless) ||
-                       (modelID == ModelType.Enduro_E25) ||
-                       (modelID == ModelType.Lightning2D) ||
-                       (modelID == ModelType.Lightning3D) ||
-                       (modelID == ModelType.Enduro_E25L))
+                    if ((modelID == ModelType.Lightning2D) ||
+                       (modelID == ModelType.Lightning3D))
                     {
                         buttonLensCalibrate.Enabled = false;
                     }

@@ -9,8 +9,6 @@
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Tools.Images;
-using DRATEREX.Tools.Text;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.SuperQuad2000

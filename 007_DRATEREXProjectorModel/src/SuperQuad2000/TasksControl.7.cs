@@ -3,8 +3,8 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Drawing;
 using System.ComponentModel;
+using DRATEREX.Tools;
 
-using DRATEREX.Tools.ComponentControls;
 
 namespace DRATEREX.Projector.Model.SuperQuad2000
 {

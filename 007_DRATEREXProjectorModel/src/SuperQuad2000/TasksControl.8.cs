@@ -2,11 +2,11 @@
  * Sets captions, projector commands, fonts, icons and layout for the info, image, geometry and
  * edge-blend panes.
  */
-using DRATEREX.Tools.Parameters;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.SuperQuad2000
 {

@@ -4,6 +4,7 @@
 using System.ComponentModel;
 using System;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.SuperQuad2000
 {

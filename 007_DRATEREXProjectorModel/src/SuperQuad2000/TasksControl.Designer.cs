@@ -1,3 +1,4 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.SuperQuad2000
 {
     using System;
@@ -6,7 +7,6 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
     using System.Windows.Forms;
 
     using DRATEREX.Controls;
-    using DRATEREX.Projector.Model.Properties;
 
     public partial class TasksControl : UserControl, ITasksControl
     {

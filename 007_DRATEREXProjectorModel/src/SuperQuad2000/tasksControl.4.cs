@@ -10,7 +10,7 @@
 using DRATEREX.Controls;
 using System.Windows.Forms;
 using DRATEREX.Projector.Warp;
-using DRATEREX.Models;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.SuperQuad2000
 {
@@ -62,11 +62,11 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
         int val = paramInput.Value;
         // The test pattern control is usable only while the test pattern is the selected source;
         // any other source disables it.
-        if ((InputSource2D)val == InputSource2D.TestPattern) { paramTestPattern.Enabled = true; }
+        if ((Input2D)val == Input2D.TestPattern) { paramTestPattern.Enabled = true; }
         else { paramTestPattern.Enabled = false; }
         // The three VGA setup links always move together: all enabled for VGA, all disabled for
         // anything else.
-        if ((InputSource2D)val == InputSource2D.VGA)
+        if ((Input2D)val == Input2D.VGA)
         {
           linkVGASetup.Enabled = true;
           linkInputVGASetup.Enabled = true;
@@ -82,10 +82,10 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
       else//3d
       {
         int val = paramInput.Value;
-        if ((InputSource3D)val == InputSource3D.TestPattern) { paramTestPattern.Enabled = true; }
+        if ((Input3D)val == Input3D.TestPattern) { paramTestPattern.Enabled = true; }
         else { paramTestPattern.Enabled = false; }
         // Reads paramInput.Value again instead of val; both hold the same value here.
-        if ((InputSource3D)paramInput.Value == InputSource3D.VGA)
+        if ((Input3D)paramInput.Value == Input3D.VGA)
         {
           linkVGASetup.Enabled = true;
           linkInputVGASetup.Enabled = true;
@@ -108,8 +108,8 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
     {
       // The ColorMax link is enabled only for the two custom gamut tables; any other table value
       // disables it.
-      if (paramGamutTable.Value == ((int)GamutTable.Custom1) ||
-      paramGamutTable.Value == ((int)GamutTable.Custom2))
+      if (paramGamutTable.Value == ((int)Gamut.User1) ||
+      paramGamutTable.Value == ((int)Gamut.User2))
       {
         linkColorColorMax.Enabled = true;
       }
@@ -128,7 +128,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
       // Outside the Normal configuration nothing here changes, so the PIP controls keep their
       // earlier state; the PIP pane itself is disabled by UpdateSystemConfigTaskPaneUI when the
       // config value is not 0.
-      if (this._selectedProjector.SystemConfig == Models.SystemConfig.Normal)
+      if (this._selectedProjector.SystemConfig == SystemConfig.PIP)
       {
         // A mode value of 0 counts as PIP off; every other value turns the dependent controls on.
         bool enabled = paramPIPMode.Value != 0;
@@ -137,8 +137,8 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
         paramPIPPosition.Enabled = enabled;
         // The custom offsets need both conditions: for example, a nonzero mode with position
         // CustomPosition enables them, while mode 0 disables them whatever the position is.
-        paramPIPCustomHPosition.Enabled = (enabled && paramPIPPosition.Value == (int)PIPPosition.CustomPosition);
-        paramPIPCustomVPosition.Enabled = (enabled && paramPIPPosition.Value == (int)PIPPosition.CustomPosition);
+        paramPIPCustomHPosition.Enabled = (enabled && paramPIPPosition.Value == (int)PipPosition.FreeHV);
+        paramPIPCustomVPosition.Enabled = (enabled && paramPIPPosition.Value == (int)PipPosition.FreeHV);
       }
     }
 
@@ -319,7 +319,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
     {
       // Acts only in the EdgeBlend configuration; in any other configuration the edge-blend
       // controls keep their earlier state.
-      if (this._selectedProjector.SystemConfig == Models.SystemConfig.EdgeBlend)
+      if (this._selectedProjector.SystemConfig == SystemConfig.EdgeBlend)
       {
         // Mode 0 counts as blending off, and the S-curve level is enabled only for mode 1, so for
         // example mode 2 enables the layout controls but not the curve level.
@@ -335,7 +335,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
         linkEBWidthRegion.Enabled = val;
         // EnableAll is only the starting value; the mask is used solely inside the branch below,
         // so when the mode is 0 the per-side controls are left unchanged.
-        int mask = (int)EdgeBlendEnableZone.EnableAll; //Default is enable all.
+        int mask = EBMASK_ALL; //Default is enable all.
         if (val)
         {
           // Builds the mask from the array's width and height and this projector's vertical and

@@ -16,6 +16,7 @@ using DRATEREX.Projector;
 using DRATEREX.Projector.Groups;
 using DRATEREX.Tools;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.SuperQuadQuaralin
 {

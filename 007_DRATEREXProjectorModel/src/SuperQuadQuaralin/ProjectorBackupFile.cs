@@ -9,6 +9,7 @@
  * sequence, including the lamp-count and 3D branches. Values are assigned only when the file's Mac
  * attribute equals the connected projector's MAC.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.SuperQuadQuaralin
 {
 

@@ -8,6 +8,8 @@
  * write the same fields, and power, shutter and lamp-mode changes are also passed to
  * UpdateProjectorStatus.
  */
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
     using System;
     using System.Drawing;
@@ -19,7 +21,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
     /// the command handler uses, so a value set over the wire is immediately visible through the
     /// property and the other way round.
     /// </summary>
-    public sealed class ProjectorHost : Projector.ProjectorHost, IGamutData, IReonVXWarpProjector {
+    public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData, IReonVXWarpProjector {
         #region Member Variables
         /// <summary>
         /// Enum-valued settings. Most are filled by casting the packet's integer; a few are filled

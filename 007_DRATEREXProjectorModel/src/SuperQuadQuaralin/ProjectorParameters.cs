@@ -16,6 +16,8 @@ using System.Linq;
 using System.Reflection;
 
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using ParameterInfo = DRATEREX.Tools.ParameterInfo;
 
 namespace DRATEREX.Projector.Model.SuperQuadQuaralin
 {

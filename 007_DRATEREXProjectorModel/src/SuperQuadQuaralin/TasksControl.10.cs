@@ -1,6 +1,7 @@
 /*
  * Sets up the 3D, blanking, freeze and picture controls, then resumes every pane's layout.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
   public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl {
     private void InitializeComponentPart6() {

@@ -15,6 +15,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
         /// <summary>
         /// Private, so only TasksControl can create or read it.
         /// </summary>
+#if false
         private sealed class AsyncStateData
         {
             private ProjectorViewElement _viewElement;
@@ -54,6 +55,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                 set { _taskPane = value; }
             }
         }
+#endif
         #endregion AsyncStateData (class)
     }
 }

@@ -357,7 +357,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramLampConditioning.Indent2 = 0;
             this.paramLampConditioning.Location = new System.Drawing.Point(2, 114);
             this.paramLampConditioning.Name = "paramLampConditioning";
-            this.paramLampConditioning.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.Conditioning;
+            this.paramLampConditioning.Parameter = DRATEREX.Tools.ProjectorCommand.Conditioning;
             this.paramLampConditioning.Size = new System.Drawing.Size(271, 32);
             this.paramLampConditioning.TabIndex = 8;
             this.paramLampCompLevel.BackColor = System.Drawing.Color.Transparent;
@@ -373,7 +373,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             0,
             0,
             0});
-            this.paramLampCompLevel.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.Compensation;
+            this.paramLampCompLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Compensation;
             this.paramLampCompLevel.Size = new System.Drawing.Size(271, 48);
             this.paramLampCompLevel.TabIndex = 10;
             this.paramLampCompMode.BackColor = System.Drawing.Color.Transparent;
@@ -384,7 +384,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramLampCompMode.Indent3 = 0;
             this.paramLampCompMode.Location = new System.Drawing.Point(2, 31);
             this.paramLampCompMode.Name = "paramLampCompMode";
-            this.paramLampCompMode.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.CompensationMode;
+            this.paramLampCompMode.Parameter = DRATEREX.Tools.ProjectorCommand.CompensationMode;
             this.paramLampCompMode.Size = new System.Drawing.Size(271, 35);
             this.paramLampCompMode.TabIndex = 8;
             this.headingLampAdvanced.BackColor = System.Drawing.Color.Transparent;
@@ -418,7 +418,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramLamp4Starts.Indent2 = 130;
             this.paramLamp4Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp4Starts.Name = "paramLamp4Starts";
-            this.paramLamp4Starts.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.AspectRatio;
+            this.paramLamp4Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp4Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp4Starts.TabIndex = 21;
             this.paramLamp4Starts.TabStop = false;
@@ -430,7 +430,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramLamp4Hours.Indent2 = 130;
             this.paramLamp4Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp4Hours.Name = "paramLamp4Hours";
-            this.paramLamp4Hours.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.Lamp4Hours;
+            this.paramLamp4Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Hours;
             this.paramLamp4Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp4Hours.TabIndex = 20;
             this.paramLamp4Hours.TabStop = false;
@@ -467,7 +467,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramLamp3Starts.Indent2 = 130;
             this.paramLamp3Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp3Starts.Name = "paramLamp3Starts";
-            this.paramLamp3Starts.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.AspectRatio;
+            this.paramLamp3Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp3Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp3Starts.TabIndex = 17;
             this.paramLamp3Starts.TabStop = false;
@@ -479,7 +479,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramLamp3Hours.Indent2 = 130;
             this.paramLamp3Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp3Hours.Name = "paramLamp3Hours";
-            this.paramLamp3Hours.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.Lamp3Hours;
+            this.paramLamp3Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp3Hours;
             this.paramLamp3Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp3Hours.TabIndex = 16;
             this.paramLamp3Hours.TabStop = false;
@@ -516,7 +516,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramLamp2Starts.Indent2 = 130;
             this.paramLamp2Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp2Starts.Name = "paramLamp2Starts";
-            this.paramLamp2Starts.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.AspectRatio;
+            this.paramLamp2Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp2Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp2Starts.TabIndex = 8;
             this.paramLamp2Starts.TabStop = false;
@@ -528,7 +528,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramLamp2Hours.Indent2 = 130;
             this.paramLamp2Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp2Hours.Name = "paramLamp2Hours";
-            this.paramLamp2Hours.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.Lamp2Hours;
+            this.paramLamp2Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
             this.paramLamp2Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp2Hours.TabIndex = 10;
             this.paramLamp2Hours.TabStop = false;
@@ -565,7 +565,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramLamp1Starts.Indent2 = 130;
             this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp1Starts.Name = "paramLamp1Starts";
-            this.paramLamp1Starts.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.AspectRatio;
+            this.paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp1Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp1Starts.TabIndex = 9;
             this.paramLamp1Starts.TabStop = false;
@@ -577,7 +577,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramLamp1Hours.Indent2 = 130;
             this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp1Hours.Name = "paramLamp1Hours";
-            this.paramLamp1Hours.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.Lamp1Hours;
+            this.paramLamp1Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Hours;
             this.paramLamp1Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp1Hours.TabIndex = 8;
             this.paramLamp1Hours.TabStop = false;
@@ -609,7 +609,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             0,
             0,
             0});
-            this.paramLampPower.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.LampPower;
+            this.paramLampPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
             this.paramLampPower.Size = new System.Drawing.Size(275, 35);
             this.paramLampPower.TabIndex = 1;
             this.paramLampMode.BackColor = System.Drawing.Color.Transparent;
@@ -620,7 +620,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramLampMode.Indent3 = 230;
             this.paramLampMode.Location = new System.Drawing.Point(2, 41);
             this.paramLampMode.Name = "paramLampMode";
-            this.paramLampMode.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.Lamp4Mode;
+            this.paramLampMode.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Mode;
             this.paramLampMode.Size = new System.Drawing.Size(275, 32);
             this.paramLampMode.TabIndex = 0;
             this.headingLampMode.BackColor = System.Drawing.Color.Transparent;
@@ -667,7 +667,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.param3GSDI.Indent3 = 248;
             this.param3GSDI.Location = new System.Drawing.Point(2, 313);
             this.param3GSDI.Name = "param3GSDI";
-            this.param3GSDI.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.Stream3GSDI;
+            this.param3GSDI.Parameter = DRATEREX.Tools.ProjectorCommand.Stream3GSDI;
             this.param3GSDI.Size = new System.Drawing.Size(275, 40);
             this.param3GSDI.TabIndex = 6;
             this.heading3GSDI.BackColor = System.Drawing.Color.Transparent;
@@ -692,7 +692,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramCompSyncType.Indent3 = 248;
             this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
             this.paramCompSyncType.Name = "paramCompSyncType";
-            this.paramCompSyncType.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.ComponentSyncType;
+            this.paramCompSyncType.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentSyncType;
             this.paramCompSyncType.Size = new System.Drawing.Size(275, 48);
             this.paramCompSyncType.TabIndex = 5;
             this.paramCompColorSpace.BackColor = System.Drawing.Color.Transparent;
@@ -703,7 +703,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramCompColorSpace.Indent3 = 248;
             this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
             this.paramCompColorSpace.Name = "paramCompColorSpace";
-            this.paramCompColorSpace.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.ComponentColorSpace;
+            this.paramCompColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentColorSpace;
             this.paramCompColorSpace.Size = new System.Drawing.Size(275, 27);
             this.paramCompColorSpace.TabIndex = 4;
             this.headingComponent.BackColor = System.Drawing.Color.Transparent;
@@ -726,7 +726,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramDVIBoostEQ.Indent2 = 0;
             this.paramDVIBoostEQ.Location = new System.Drawing.Point(2, 130);
             this.paramDVIBoostEQ.Name = "paramDVIBoostEQ";
-            this.paramDVIBoostEQ.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.DviBoostEq;
+            this.paramDVIBoostEQ.Parameter = DRATEREX.Tools.ProjectorCommand.DviBoostEq;
             this.paramDVIBoostEQ.Size = new System.Drawing.Size(275, 44);
             this.paramDVIBoostEQ.TabIndex = 3;
             this.paramDVIPort.BackColor = System.Drawing.Color.Transparent;
@@ -736,7 +736,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramDVIPort.Indent3 = 248;
             this.paramDVIPort.Location = new System.Drawing.Point(2, 95);
             this.paramDVIPort.Name = "paramDVIPort";
-            this.paramDVIPort.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.DviPort;
+            this.paramDVIPort.Parameter = DRATEREX.Tools.ProjectorCommand.DviPort;
             this.paramDVIPort.Size = new System.Drawing.Size(275, 35);
             this.paramDVIPort.TabIndex = 2;
             this.paramDigitalRange.BackColor = System.Drawing.Color.Transparent;
@@ -747,7 +747,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramDigitalRange.Indent3 = 248;
             this.paramDigitalRange.Location = new System.Drawing.Point(2, 68);
             this.paramDigitalRange.Name = "paramDigitalRange";
-            this.paramDigitalRange.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.DigitalRange;
+            this.paramDigitalRange.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalRange;
             this.paramDigitalRange.Size = new System.Drawing.Size(275, 27);
             this.paramDigitalRange.TabIndex = 1;
             this.paramDigitalColorSpace.BackColor = System.Drawing.Color.Transparent;
@@ -758,7 +758,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramDigitalColorSpace.Indent3 = 248;
             this.paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
             this.paramDigitalColorSpace.Name = "paramDigitalColorSpace";
-            this.paramDigitalColorSpace.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.DigitalColorSpace;
+            this.paramDigitalColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalColorSpace;
             this.paramDigitalColorSpace.Size = new System.Drawing.Size(275, 27);
             this.paramDigitalColorSpace.TabIndex = 0;
             this.headingDVIHDMI.BackColor = System.Drawing.Color.Transparent;
@@ -815,7 +815,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 120);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.TestPattern;
+            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(275, 32);
             this.paramTestPattern.TabIndex = 1;
             this.headingInputFutherOptions.BackColor = System.Drawing.Color.Transparent;
@@ -838,7 +838,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.Input2D;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input2D;
             this.paramInput.Size = new System.Drawing.Size(275, 47);
             this.paramInput.TabIndex = 0;
             this.paramInputCaption.BackColor = System.Drawing.Color.Transparent;
@@ -901,7 +901,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramLamp4Serial.Indent2 = 109;
             this.paramLamp4Serial.Location = new System.Drawing.Point(2, 115);
             this.paramLamp4Serial.Name = "paramLamp4Serial";
-            this.paramLamp4Serial.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.Lamp4Serial;
+            this.paramLamp4Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Serial;
             this.paramLamp4Serial.Size = new System.Drawing.Size(271, 30);
             this.paramLamp4Serial.TabIndex = 30;
             this.paramLamp4Serial.TabStop = false;
@@ -913,7 +913,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramLamp3Serial.Indent2 = 109;
             this.paramLamp3Serial.Location = new System.Drawing.Point(2, 88);
             this.paramLamp3Serial.Name = "paramLamp3Serial";
-            this.paramLamp3Serial.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.Lamp3Serial;
+            this.paramLamp3Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp3Serial;
             this.paramLamp3Serial.Size = new System.Drawing.Size(271, 27);
             this.paramLamp3Serial.TabIndex = 29;
             this.paramLamp3Serial.TabStop = false;

@@ -16,18 +16,9 @@ using System.ComponentModel.Design;
 using System.Reflection.Emit;
 using System.Net;
 using System.Linq;
-using DRATEREX.Tools.Interface;
-using DRATEREX.Controls.TaskPane;
-using DRATEREX.Interface;
-using DRATEREX.CommTalk;
-using DRATEREX.WinFormsUI;
 using DRATEREX.Tools;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Warp;
-using DRATEREX.Projector.Transform;
-using DRATEREX.Projector.Lens;
-using DRATEREX.WinFormsUI.DockingPanel;
-using DRATEREX.WinFormsUI.DockingPanel.App;
 
 namespace DRATEREX.Projector.Model.SuperQuadQuaralin
 {

@@ -7,6 +7,7 @@
  * reads its own selector, so layout is read from two different places.
  */
 using System;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.SuperQuadQuaralin
 {
@@ -163,10 +164,10 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
 
         internal void UpdatePIPTaskPaneUI()
         {
-            // Runs only when the selected projector has no system layout; under any other layout
+            // Runs only when the selected projector is in the PIP layout; under any other layout
             // the PIP controls are left as they are. The PIP pane itself is switched by
             // UpdateSystemConfigTaskPaneUI.
-            if (_selectedProjector.SystemConfig == SystemConfig.None)
+            if (_selectedProjector.SystemConfig == SystemConfig.PIP)
             {
                 // A PIP mode of zero disables every PIP setting; any nonzero mode enables them.
                 Boolean bEnabled = this.paramPIPMode.Value != 0;

@@ -9,14 +9,8 @@
 #region Using directives
 
 using System.Windows.Forms;
-using DRATEREX.Connector.TableCSV;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Logging;
-using DRATEREX.Tools.UPnP;
-using DRATEREX.Tools.UPnP.StateVariables;
-using ProjectorToolkit.Model;
-using ProjectorToolkit.UPnPDevices;
 
 #endregion
 

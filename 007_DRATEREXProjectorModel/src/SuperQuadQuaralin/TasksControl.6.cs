@@ -11,15 +11,14 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
+using DRATEREX.Tools;
 
-using DRATEREX.Tools.Common;
 
 namespace DRATEREX.Projector.Model.SuperQuadQuaralin
 {
     /// <summary>
     /// Top-level UserControl to group input/output configuration UI
     /// </summary>
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
 	{
 		/// <summary>

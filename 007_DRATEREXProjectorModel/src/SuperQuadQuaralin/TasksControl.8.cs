@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 using MethodInvoker = System.Windows.Forms.MethodInvoker;
 
 namespace DRATEREX.Projector.Model.SuperQuadQuaralin

@@ -6,7 +6,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using DRATEREX.Tools.Common;
 
 namespace DRATEREX.Projector.Model.SuperQuadQuaralin
 {
@@ -114,7 +113,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             0,
             0,
             0});
-			this.paramEBVPosition.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.ArrayVSet;
+			this.paramEBVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayVSet;
 			this.paramEBVPosition.Size = new System.Drawing.Size(275, 46);
 			this.paramEBVPosition.TabIndex = 6;
 			// 
@@ -133,7 +132,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             0,
             0,
             0});
-			this.paramEBHPosition.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.ArrayHSet;
+			this.paramEBHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHSet;
 			this.paramEBHPosition.Size = new System.Drawing.Size(275, 38);
 			this.paramEBHPosition.TabIndex = 5;
 			// 
@@ -152,7 +151,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             0,
             0,
             0});
-			this.paramEBArrayHeight.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.ArrayHeight;
+			this.paramEBArrayHeight.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHeight;
 			this.paramEBArrayHeight.Size = new System.Drawing.Size(275, 38);
 			this.paramEBArrayHeight.TabIndex = 4;
 			// 
@@ -171,7 +170,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             0,
             0,
             0});
-			this.paramEBArrayWidth.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.ArrayWidth;
+			this.paramEBArrayWidth.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayWidth;
 			this.paramEBArrayWidth.Size = new System.Drawing.Size(275, 38);
 			this.paramEBArrayWidth.TabIndex = 3;
 			// 
@@ -200,7 +199,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramEBSegmentation.Indent2 = 0;
 			this.paramEBSegmentation.Location = new System.Drawing.Point(2, 127);
 			this.paramEBSegmentation.Name = "paramEBSegmentation";
-			this.paramEBSegmentation.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.Segmentation;
+			this.paramEBSegmentation.Parameter = DRATEREX.Tools.ProjectorCommand.Segmentation;
 			this.paramEBSegmentation.Size = new System.Drawing.Size(275, 41);
 			this.paramEBSegmentation.TabIndex = 2;
 			// 
@@ -218,7 +217,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             0,
             0,
             0});
-			this.paramEBSCurveLevel.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.SCurvePower;
+			this.paramEBSCurveLevel.Parameter = DRATEREX.Tools.ProjectorCommand.SCurvePower;
 			this.paramEBSCurveLevel.Size = new System.Drawing.Size(275, 43);
 			this.paramEBSCurveLevel.TabIndex = 1;
 			// 
@@ -232,7 +231,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
 			this.paramEBMode.Indent3 = 48;
 			this.paramEBMode.Location = new System.Drawing.Point(2, 46);
 			this.paramEBMode.Name = "paramEBMode";
-			this.paramEBMode.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.EdgeBlendBlending;
+			this.paramEBMode.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBlending;
 			this.paramEBMode.Size = new System.Drawing.Size(275, 38);
 			this.paramEBMode.TabIndex = 0;
 			// 
@@ -284,7 +283,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramDMDTemp.Indent2 = 118;
             this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
             this.paramDMDTemp.Name = "paramDMDTemp";
-            this.paramDMDTemp.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.DMDTemp;
+            this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new System.Drawing.Size(275, 38);
             this.paramDMDTemp.TabIndex = EBMASK_O;
             this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -298,7 +297,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramInletTemp.Indent2 = 118;
             this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
             this.paramInletTemp.Name = "paramInletTemp";
-            this.paramInletTemp.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.InLetTemp;
+            this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new System.Drawing.Size(275, 26);
             this.paramInletTemp.TabIndex = EBMASK_N;
             this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1159,7 +1158,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramBlueDMD.Indent2 = 0;
 			this.paramBlueDMD.Location = new System.Drawing.Point(2, 520);
 			this.paramBlueDMD.Name = "paramBlueDMD";
-			this.paramBlueDMD.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.BlueDmd;
+			this.paramBlueDMD.Parameter = DRATEREX.Tools.ProjectorCommand.BlueDmd;
 			this.paramBlueDMD.Size = new System.Drawing.Size(275, 33);
 			this.paramBlueDMD.TabIndex = 9;
 			// 
@@ -1172,7 +1171,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramGreenDMD.Indent2 = 0;
 			this.paramGreenDMD.Location = new System.Drawing.Point(2, 499);
 			this.paramGreenDMD.Name = "paramGreenDMD";
-			this.paramGreenDMD.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.GreenDmd;
+			this.paramGreenDMD.Parameter = DRATEREX.Tools.ProjectorCommand.GreenDmd;
 			this.paramGreenDMD.Size = new System.Drawing.Size(275, 21);
 			this.paramGreenDMD.TabIndex = EBMASK_N;
 			// 
@@ -1185,7 +1184,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramRedDMD.Indent2 = 0;
 			this.paramRedDMD.Location = new System.Drawing.Point(2, 478);
 			this.paramRedDMD.Name = "paramRedDMD";
-			this.paramRedDMD.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.RedDmd;
+			this.paramRedDMD.Parameter = DRATEREX.Tools.ProjectorCommand.RedDmd;
 			this.paramRedDMD.Size = new System.Drawing.Size(275, 21);
 			this.paramRedDMD.TabIndex = 8;
 			// 
@@ -1220,7 +1219,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             0,
             0,
             0});
-			this.paramBlueGain.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.BlueGain;
+			this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
 			this.paramBlueGain.Size = new System.Drawing.Size(275, 57);
 			this.paramBlueGain.TabIndex = 6;
 			// 
@@ -1238,7 +1237,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             0,
             0,
             0});
-			this.paramGreenGain.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.GreenGain;
+			this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
 			this.paramGreenGain.Size = new System.Drawing.Size(275, 37);
 			this.paramGreenGain.TabIndex = 5;
 			// 
@@ -1256,7 +1255,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             0,
             0,
             0});
-			this.paramRedGain.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.RedGain;
+			this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
 			this.paramRedGain.Size = new System.Drawing.Size(275, 37);
 			this.paramRedGain.TabIndex = 4;
 			// 
@@ -1291,7 +1290,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             0,
             0,
             0});
-			this.paramBlueLift.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.BlueLift;
+			this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
 			this.paramBlueLift.Size = new System.Drawing.Size(275, 57);
 			this.paramBlueLift.TabIndex = 3;
 			// 
@@ -1309,7 +1308,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             0,
             0,
             0});
-			this.paramGreenLift.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.GreenLift;
+			this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
 			this.paramGreenLift.Size = new System.Drawing.Size(275, 37);
 			this.paramGreenLift.TabIndex = 2;
 			// 
@@ -1327,7 +1326,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             0,
             0,
             0});
-			this.paramRedLift.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.RedLift;
+			this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
 			this.paramRedLift.Size = new System.Drawing.Size(275, 37);
 			this.paramRedLift.TabIndex = 1;
 			// 
@@ -1372,7 +1371,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
 			this.paramGamutTable.Indent3 = 248;
 			this.paramGamutTable.Location = new System.Drawing.Point(2, 41);
 			this.paramGamutTable.Name = "paramGamutTable";
-			this.paramGamutTable.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.Gamut;
+			this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.Gamut;
 			this.paramGamutTable.Size = new System.Drawing.Size(275, 32);
 			this.paramGamutTable.TabIndex = 0;
 			// 
@@ -1433,7 +1432,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             0,
             0,
             0});
-			this.paramBlankingR.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.BlankingRight;
+			this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRight;
 			this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
 			this.paramBlankingR.TabIndex = 4;
 			// 
@@ -1451,7 +1450,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             0,
             0,
             0});
-			this.paramBlankingL.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.BlankingLeft;
+			this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingLeft;
 			this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
 			this.paramBlankingL.TabIndex = 3;
 			// 
@@ -1469,7 +1468,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             0,
             0,
             0});
-			this.paramBlankingB.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.BlankingBottom;
+			this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingBottom;
 			this.paramBlankingB.Size = new System.Drawing.Size(275, 44);
 			this.paramBlankingB.TabIndex = 2;
 			// 
@@ -1487,7 +1486,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             0,
             0,
             0});
-			this.paramBlankingT.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.BlankingTop;
+			this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTop;
 			this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
 			this.paramBlankingT.TabIndex = 1;
 			// 
@@ -1499,7 +1498,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.paramBlankingEnable.Indent2 = 0;
 			this.paramBlankingEnable.Location = new System.Drawing.Point(2, 41);
 			this.paramBlankingEnable.Name = "paramBlankingEnable";
-			this.paramBlankingEnable.Parameter = DRATEREX.Projector.Model.SuperQuadQuaralin.ProjectorCommand.BlankingEnable;
+			this.paramBlankingEnable.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingEnable;
 			this.paramBlankingEnable.Size = new System.Drawing.Size(275, 36);
 			this.paramBlankingEnable.TabIndex = 0;
 			// 

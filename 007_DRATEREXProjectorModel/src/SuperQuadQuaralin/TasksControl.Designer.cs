@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.SuperQuadQuaralin
 {

@@ -12,7 +12,7 @@ using System;
 using System.ComponentModel;
 using DRATEREX.Controls;
 using System.Windows.Forms;
-using DRATEREX.Projector.Model.SuperQuadQuaralin.Properties;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.SuperQuadQuaralin
 {

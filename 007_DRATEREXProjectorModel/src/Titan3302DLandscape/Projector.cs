@@ -17,7 +17,7 @@ using DRATEREX.Projector.Groups;
 using DRATEREX.Projector.Model;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector.Model.Titan3302DLandscape;
-using DRATEREX.Projector.Communications;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Titan3302DLandscape
 {
@@ -522,8 +522,8 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
         }
         
         /// <summary>
-        /// Stores the model's input number for a group input: Component1 maps to Component, DVI to
-        /// Digital and HDMI1 to HDMI. Group inputs without a case leave _input as it was, and
+        /// Stores the model's input number for a group input: Component1 maps to Component, CVBS1 and CVBS2 to
+        /// CVBS1 and CVBS2, and HDMI1 to HDMI. Group inputs without a case leave _input as it was, and
         /// nothing tells the caller whether the preset was applied.
         /// </summary>
         void IGroupProjector.SetGroupParameter(GroupInput parameter)
@@ -531,31 +531,31 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             switch (parameter)
             {
                 case GroupInput.Component1:
-                    this._input = (int)Model.Titan3302DLandscape.Input.Component;
+                    this._input = (int)Input2D.Component;
                     break;
                 case GroupInput.CVBS1:
-                    this._input = (int)Model.Titan3302DLandscape.Input.Composite1;
+                    this._input = (int)Input2D.CVBS1;
                     break;
                 case GroupInput.CVBS2:
-                    this._input = (int)Model.Titan3302DLandscape.Input.Composite2;
+                    this._input = (int)Input2D.CVBS2;
                     break;
                 case GroupInput.DVI:
-                    this._input = (int)Model.Titan3302DLandscape.Input.Digital;
+                    this._input = (int)Input2D.DVI;
                     break;
                 case GroupInput.HDMI1:
-                    this._input = (int)Model.Titan3302DLandscape.Input.HDMI;
+                    this._input = (int)Input2D.HDMI;
                     break;
                 case GroupInput.SDI3G:
-                    this._input = (int)Model.Titan3302DLandscape.Input.SDI3G;
+                    this._input = (int)Input2D.SDI3G;
                     break;
                 case GroupInput.SVideo:
-                    this._input = (int)Model.Titan3302DLandscape.Input.SVideo;
+                    this._input = (int)Input2D.SVideo;
                     break;
                 case GroupInput.TestPattern:
-                    this._input = (int)Model.Titan3302DLandscape.Input.TestPattern;
+                    this._input = (int)Input2D.TestPattern;
                     break;
                 case GroupInput.VGA:
-                    this._input = (int)Model.Titan3302DLandscape.Input.VGA;
+                    this._input = (int)Input2D.VGA;
                     break;
             }
         }
@@ -571,31 +571,31 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             switch (parameter)
             {
                 case GroupInput.Component1:
-                    return (int)Model.Titan3302DLandscape.Input.Component;
+                    return (int)Input2D.Component;
 
                 case GroupInput.CVBS1:
-                    return (int)Model.Titan3302DLandscape.Input.Composite1;
+                    return (int)Input2D.CVBS1;
 
                 case GroupInput.CVBS2:
-                    return (int)Model.Titan3302DLandscape.Input.Composite2;
+                    return (int)Input2D.CVBS2;
 
                 case GroupInput.DVI:
-                    return (int)Model.Titan3302DLandscape.Input.Digital;
+                    return (int)Input2D.DVI;
 
                 case GroupInput.HDMI1:
-                    return (int)Model.Titan3302DLandscape.Input.HDMI;
+                    return (int)Input2D.HDMI;
 
                 case GroupInput.SDI3G:
-                    return (int)Model.Titan3302DLandscape.Input.SDI3G;
+                    return (int)Input2D.SDI3G;
 
                 case GroupInput.SVideo:
-                    return (int)Model.Titan3302DLandscape.Input.SVideo;
+                    return (int)Input2D.SVideo;
 
                 case GroupInput.TestPattern:
-                    return (int)Model.Titan3302DLandscape.Input.TestPattern;
+                    return (int)Input2D.TestPattern;
 
                 case GroupInput.VGA:
-                    return (int)Model.Titan3302DLandscape.Input.VGA;
+                    return (int)Input2D.VGA;
             }
             return -1;
         }

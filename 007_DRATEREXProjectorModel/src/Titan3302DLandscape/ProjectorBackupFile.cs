@@ -14,6 +14,7 @@ using System.Xml;
 using System.Drawing;
 
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 
 namespace DRATEREX.Projector.Model.Titan3302DLandscape

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Windows;
 
 namespace DRATEREX.Projector.Model.Titan3302DLandscape
 {

@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using System.Net;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3302DLandscape
 {

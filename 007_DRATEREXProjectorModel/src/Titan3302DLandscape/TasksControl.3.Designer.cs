@@ -1,6 +1,6 @@
-using DRATEREX.Tools.Library.UI.Controls;
 using System.ComponentModel;
 using System.Resources;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3302DLandscape
 {

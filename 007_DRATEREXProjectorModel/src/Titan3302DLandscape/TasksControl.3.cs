@@ -384,11 +384,11 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 			// displayed system configuration is SinglePIP, and the four edge blend panes only when
 			// it is not. The test reads paramSystemConfig, so it reflects the value
 			// DisplayTaskPaneParameters last wrote there.
-			enable = paramSystemConfig.Value == ( Int32 )SystemConfig.SinglePIP;
+			enable = paramSystemConfig.Value == ( Int32 )SystemConfig.PIP;
 			linkPIPMode.Enabled = enable;
 			taskPanePIP.Enabled = enable;
 
-			enable = paramSystemConfig.Value != ( Int32 )SystemConfig.SinglePIP;
+			enable = paramSystemConfig.Value != ( Int32 )SystemConfig.PIP;
 			linkEdgeBlend.Enabled = enable;
 			taskPaneEB.Enabled = enable;
 			taskPaneEBBLU.Enabled = enable;
@@ -527,7 +527,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 				case CommandCategory.EdgeBlendWidth:
 				case CommandCategory.EdgeBlendBLU:
 				case CommandCategory.EdgeBlendBLUR:
-					if ( _selectedProjector.SystemConfig == SystemConfig.SinglePIP )
+					if ( _selectedProjector.SystemConfig == SystemConfig.PIP )
 					{
 						return false; // NA, PIP configured
 					}
@@ -560,10 +560,10 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 					paramTestPattern.Value = ( Int32 )_selectedProjector.TestPattern;
 					break;
 				case CommandCategory.Lens:
-					// Lens calibration is disabled for the five listed models and enabled for all
+					// Lens calibration is disabled for the listed model and enabled for all
 					// others; no lens values are copied.
 					ModelType id = _selectedProjector.Information.ModelID;
-					if ( ( id == ModelType.SuperSingle ) || ( id == ModelType.SuperDual ) || ( id == ModelType.SuperQuad ) || ( id == ModelType.DWU1000Q ) || ( id == ModelType.DWU815Q ) )
+					if ( id == ModelType.SuperQuad )
 					{
 						buttonLensCalibrate.Enabled = false;
 					}
@@ -588,9 +588,9 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 					paramRedGain.Value = ( Int32 )_selectedProjector.RedGain;
 					paramGreenGain.Value = ( Int32 )_selectedProjector.GreenGain;
 					paramBlueGain.Value = ( Int32 )_selectedProjector.BlueGain;
-					paramRedDMD.Value = ( Int32 )_selectedProjector.RedDMD;
-					paramGreenDMD.Value = ( Int32 )_selectedProjector.GreenDMD;
-					paramBlueDMD.Value = ( Int32 )_selectedProjector.BlueDMD;
+					paramRedDMD.Value = _selectedProjector.RedDMD;
+					paramGreenDMD.Value = _selectedProjector.GreenDMD;
+					paramBlueDMD.Value = _selectedProjector.BlueDMD;
 					break;
 				case CommandCategory.ColorMax:
 					// Each of the 24 colour coordinates is clamped into the range 0 to 1 before

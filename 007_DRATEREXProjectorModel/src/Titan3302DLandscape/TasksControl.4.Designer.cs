@@ -1,9 +1,7 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Titan3302DLandscape
 {
     using DRATEREX.Projector;
-    using DRATEREX.Projector.Command;
-    using DRATEREX.Projector.Controls;
-    using DRATEREX.Projector.Model.Titan3302DLandscape.Properties;
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;

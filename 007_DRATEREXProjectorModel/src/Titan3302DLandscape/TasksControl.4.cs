@@ -8,12 +8,10 @@
  * parameter to decide which of those two groups of panes can be reached.
  */
 using DRATEREX.Controls;
-using DRATEREX.Global;
-using DRATEREX.Projector.Global;
-using DRATEREX.Projector.MVP.Views;
 using DRATEREX.Projector.Warp;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3302DLandscape
 {
@@ -101,7 +99,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
         {
             // Runs only when the selected projector is in the Normal system configuration; in any
             // other configuration the PIP controls keep whatever Enabled state they already had.
-            if (this._selectedProjector.SystemConfig == SystemConfig.Normal)
+            if (this._selectedProjector.SystemConfig == SystemConfig.PIP)
             {
                 // A PIP mode of 0 disables input, size and position; any non-zero mode enables
                 // them.

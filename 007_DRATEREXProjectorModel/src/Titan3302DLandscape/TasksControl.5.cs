@@ -8,14 +8,12 @@
  */
 namespace DRATEREX.Projector.Model.Titan3302DLandscape
 {
-  using DRATEREX.Projector.Model.Titan;
   using DRATEREX.Tools;
 
 
   /// <summary>
   ///   Steuerelement für Besondere Funktionen
   /// </summary>
-  [System.ComponentModel.ToolboxItem(false)]
   public partial class TasksControl :
     System.Windows.Forms.UserControl,
     ITasksControl

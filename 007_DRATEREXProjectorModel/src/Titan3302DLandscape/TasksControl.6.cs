@@ -11,7 +11,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Projector.Controller;
 using DRATEREX.Projector.Model;
 using DRATEREX.Tools;
 

@@ -7,11 +7,10 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Tools.BasicElements.Views;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3302DLandscape
 {
-	[ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 		#region methods

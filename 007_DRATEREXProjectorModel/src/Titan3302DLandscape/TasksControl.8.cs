@@ -4,12 +4,14 @@
  */
 using System.ComponentModel;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3302DLandscape
 {
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
         #region internal classes
+#if false
         /// <summary>
         /// This sealed class is private and an instance is created
         /// when a task is asynchronously added to the panel.
@@ -56,6 +58,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             }
             #endregion public properties
         }
+#endif
         #endregion internal classes
     }
 }

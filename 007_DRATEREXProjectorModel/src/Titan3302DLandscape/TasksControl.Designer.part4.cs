@@ -7,13 +7,11 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector.Model.TasksPage;
 
 #endregion
 
 namespace DRATEREX.Projector.Model.Titan3302DLandscape
 {
-    [ToolboxItem(false)]
     public partial class TasksControl
     {
         /// <summary>
@@ -38,7 +36,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
                 0,
                 0,
                 0});
-            paramSharpness.Parameter = ParameterStore.ProjectorCommand.Sharpness;
+            paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
             paramSharpness.Size = new Size(275, 51);
             paramSharpness.TabIndex = 1;
             headingSharpness.BackColor = Color.Transparent;
@@ -68,7 +66,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
                 0,
                 0,
                 0});
-            paramDetail.Parameter = ParameterStore.ProjectorCommand.Detail;
+            paramDetail.Parameter = DRATEREX.Tools.ProjectorCommand.Detail;
             paramDetail.Size = new Size(275, 53);
             paramDetail.TabIndex = 0;
             headingDetail.BackColor = Color.Transparent;
@@ -143,7 +141,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0,
             0,
             0});
-            this.paramHSamples.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.VGASamples;
+            this.paramHSamples.Parameter = DRATEREX.Tools.ProjectorCommand.VGASamples;
             this.paramHSamples.Size = new System.Drawing.Size(275, 49);
             this.paramHSamples.TabIndex = 1;
 
@@ -163,7 +161,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0,
             0,
             0});
-            this.paramVGAPhase.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.VGAPhase;
+            this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGAPhase;
             this.paramVGAPhase.Size = new System.Drawing.Size(275, 42);
             this.paramVGAPhase.TabIndex = 0;
 
@@ -240,7 +238,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 120);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.TestPattern;
+            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(275, 32);
             this.paramTestPattern.TabIndex = 1;
 
@@ -271,7 +269,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Input2D;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input2D;
             this.paramInput.Size = new System.Drawing.Size(275, 47);
             this.paramInput.TabIndex = 0;
 
@@ -354,7 +352,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp4Serial.Indent2 = 109;
             this.paramLamp4Serial.Location = new System.Drawing.Point(2, 115);
             this.paramLamp4Serial.Name = "paramLamp4Serial";
-            this.paramLamp4Serial.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Lamp4Serial;
+            this.paramLamp4Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Serial;
             this.paramLamp4Serial.Size = new System.Drawing.Size(271, 30);
             this.paramLamp4Serial.TabIndex = 30;
             this.paramLamp4Serial.TabStop = false;
@@ -370,7 +368,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp3Serial.Indent2 = 109;
             this.paramLamp3Serial.Location = new System.Drawing.Point(2, 88);
             this.paramLamp3Serial.Name = "paramLamp3Serial";
-            this.paramLamp3Serial.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Lamp3Serial;
+            this.paramLamp3Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp3Serial;
             this.paramLamp3Serial.Size = new System.Drawing.Size(271, 27);
             this.paramLamp3Serial.TabIndex = 29;
             this.paramLamp3Serial.TabStop = false;
@@ -386,7 +384,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp2Serial.Indent2 = 109;
             this.paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
             this.paramLamp2Serial.Name = "paramLamp2Serial";
-            this.paramLamp2Serial.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Lamp2Serial;
+            this.paramLamp2Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Serial;
             this.paramLamp2Serial.Size = new System.Drawing.Size(271, 27);
             this.paramLamp2Serial.TabIndex = 28;
             this.paramLamp2Serial.TabStop = false;
@@ -402,7 +400,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp1Serial.Indent2 = 109;
             this.paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
             this.paramLamp1Serial.Name = "paramLamp1Serial";
-            this.paramLamp1Serial.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Lamp1Serial;
+            this.paramLamp1Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Serial;
             this.paramLamp1Serial.Size = new System.Drawing.Size(271, 27);
             this.paramLamp1Serial.TabIndex = 27;
             this.paramLamp1Serial.TabStop = false;
@@ -451,7 +449,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
-            this.param3DBoardID.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.BoardID3D;
+            this.param3DBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new System.Drawing.Size(271, 33);
             this.param3DBoardID.TabIndex = EBMASK_N;
             this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -466,7 +464,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
-            this.param3DFirmwareVer.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.FirmwareVersion3D;
+            this.param3DFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion3D;
             this.param3DFirmwareVer.Size = new System.Drawing.Size(271, 27);
             this.param3DFirmwareVer.TabIndex = EBMASK_M;
             this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -498,7 +496,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new System.Drawing.Point(2, 322);
             this.paramSeqVer.Name = "paramSeqVer";
-            this.paramSeqVer.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.SequenceVersion;
+            this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SequenceVersion;
             this.paramSeqVer.Size = new System.Drawing.Size(275, 44);
             this.paramSeqVer.TabIndex = 7;
             this.paramSeqVer.TabStop = false;
@@ -514,7 +512,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLensVer.Indent2 = 109;
             this.paramLensVer.Location = new System.Drawing.Point(2, 295);
             this.paramLensVer.Name = "paramLensVer";
-            this.paramLensVer.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.LensVersion;
+            this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.LensVersion;
             this.paramLensVer.Size = new System.Drawing.Size(275, 27);
             this.paramLensVer.TabIndex = 6;
             this.paramLensVer.TabStop = false;
@@ -530,7 +528,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramBoardID.Indent2 = 109;
             this.paramBoardID.Location = new System.Drawing.Point(2, 268);
             this.paramBoardID.Name = "paramBoardID";
-            this.paramBoardID.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.BoardID;
+            this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID;
             this.paramBoardID.Size = new System.Drawing.Size(275, 27);
             this.paramBoardID.TabIndex = 5;
             this.paramBoardID.TabStop = false;
@@ -564,7 +562,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";
-            this.paramFactoryROM.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.FactoryROMVersion;
+            this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryROMVersion;
             this.paramFactoryROM.Size = new System.Drawing.Size(275, 44);
             this.paramFactoryROM.TabIndex = 3;
             this.paramFactoryROM.TabStop = false;
@@ -580,7 +578,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramFirmwareVer.Indent2 = 109;
             this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
             this.paramFirmwareVer.Name = "paramFirmwareVer";
-            this.paramFirmwareVer.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.FirmwareVersion;
+            this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion;
             this.paramFirmwareVer.Size = new System.Drawing.Size(275, 27);
             this.paramFirmwareVer.TabIndex = 2;
             this.paramFirmwareVer.TabStop = false;
@@ -596,7 +594,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramSoftwareVer.Indent2 = 109;
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
             this.paramSoftwareVer.Name = "paramSoftwareVer";
-            this.paramSoftwareVer.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.SoftwareVersion;
+            this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftwareVer.Size = new System.Drawing.Size(275, 27);
             this.paramSoftwareVer.TabIndex = 1;
             this.paramSoftwareVer.TabStop = false;
@@ -630,7 +628,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Serial;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 38);
             this.paramProjectorSerial.TabIndex = EBMASK_N;
             this.paramProjectorSerial.TabStop = false;
@@ -646,7 +644,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.ModelName;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorModel.TabIndex = EBMASK_M;
             this.paramProjectorModel.TabStop = false;
@@ -725,7 +723,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLampConditioning.Indent2 = 0;
             this.paramLampConditioning.Location = new System.Drawing.Point(2, 114);
             this.paramLampConditioning.Name = "paramLampConditioning";
-            this.paramLampConditioning.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Conditioning;
+            this.paramLampConditioning.Parameter = DRATEREX.Tools.ProjectorCommand.Conditioning;
             this.paramLampConditioning.Size = new System.Drawing.Size(271, 32);
             this.paramLampConditioning.TabIndex = EBMASK_N;
 
@@ -745,7 +743,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0,
             0,
             0});
-            this.paramLampCompLevel.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Compensation;
+            this.paramLampCompLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Compensation;
             this.paramLampCompLevel.Size = new System.Drawing.Size(271, 48);
             this.paramLampCompLevel.TabIndex = EBMASK_M;
 
@@ -760,7 +758,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLampCompMode.Indent3 = 0;
             this.paramLampCompMode.Location = new System.Drawing.Point(2, 31);
             this.paramLampCompMode.Name = "paramLampCompMode";
-            this.paramLampCompMode.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.CompensationMode;
+            this.paramLampCompMode.Parameter = DRATEREX.Tools.ProjectorCommand.CompensationMode;
             this.paramLampCompMode.Size = new System.Drawing.Size(271, 35);
             this.paramLampCompMode.TabIndex = EBMASK_L;
 
@@ -806,7 +804,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp4Starts.Indent2 = 130;
             this.paramLamp4Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp4Starts.Name = "paramLamp4Starts";
-            this.paramLamp4Starts.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.AspectRatio;
+            this.paramLamp4Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp4Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp4Starts.TabIndex = 21;
             this.paramLamp4Starts.TabStop = false;
@@ -822,7 +820,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp4Hours.Indent2 = 130;
             this.paramLamp4Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp4Hours.Name = "paramLamp4Hours";
-            this.paramLamp4Hours.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Lamp4Hours;
+            this.paramLamp4Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Hours;
             this.paramLamp4Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp4Hours.TabIndex = 20;
             this.paramLamp4Hours.TabStop = false;
@@ -871,7 +869,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp3Starts.Indent2 = 130;
             this.paramLamp3Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp3Starts.Name = "paramLamp3Starts";
-            this.paramLamp3Starts.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.AspectRatio;
+            this.paramLamp3Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp3Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp3Starts.TabIndex = 17;
             this.paramLamp3Starts.TabStop = false;
@@ -887,7 +885,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp3Hours.Indent2 = 130;
             this.paramLamp3Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp3Hours.Name = "paramLamp3Hours";
-            this.paramLamp3Hours.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Lamp3Hours;
+            this.paramLamp3Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp3Hours;
             this.paramLamp3Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp3Hours.TabIndex = 16;
             this.paramLamp3Hours.TabStop = false;
@@ -936,7 +934,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp2Starts.Indent2 = 130;
             this.paramLamp2Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp2Starts.Name = "paramLamp2Starts";
-            this.paramLamp2Starts.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.AspectRatio;
+            this.paramLamp2Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp2Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp2Starts.TabIndex = EBMASK_N;
             this.paramLamp2Starts.TabStop = false;
@@ -952,7 +950,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp2Hours.Indent2 = 130;
             this.paramLamp2Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp2Hours.Name = "paramLamp2Hours";
-            this.paramLamp2Hours.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Lamp2Hours;
+            this.paramLamp2Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
             this.paramLamp2Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp2Hours.TabIndex = EBMASK_M;
             this.paramLamp2Hours.TabStop = false;
@@ -1001,7 +999,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp1Starts.Indent2 = 130;
             this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp1Starts.Name = "paramLamp1Starts";
-            this.paramLamp1Starts.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.AspectRatio;
+            this.paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp1Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp1Starts.TabIndex = 9;
             this.paramLamp1Starts.TabStop = false;
@@ -1017,7 +1015,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp1Hours.Indent2 = 130;
             this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp1Hours.Name = "paramLamp1Hours";
-            this.paramLamp1Hours.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Lamp1Hours;
+            this.paramLamp1Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Hours;
             this.paramLamp1Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp1Hours.TabIndex = 8;
             this.paramLamp1Hours.TabStop = false;
@@ -1057,7 +1055,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0,
             0,
             0});
-            this.paramLampPower.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.LampPower;
+            this.paramLampPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
             this.paramLampPower.Size = new System.Drawing.Size(275, 35);
             this.paramLampPower.TabIndex = 1;
 
@@ -1072,7 +1070,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLampMode.Indent3 = 230;
             this.paramLampMode.Location = new System.Drawing.Point(2, 41);
             this.paramLampMode.Name = "paramLampMode";
-            this.paramLampMode.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Lamp4Mode;
+            this.paramLampMode.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Mode;
             this.paramLampMode.Size = new System.Drawing.Size(275, 32);
             this.paramLampMode.TabIndex = 0;
 
@@ -1149,7 +1147,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0,
             0,
             0});
-            this.param4CornerLRY.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Corner4LRY;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
             this.param4CornerLRY.TabIndex = EBMASK_N;
 
@@ -1169,7 +1167,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0,
             0,
             0});
-            this.param4CornerLRX.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Corner4LRX;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLRX.TabIndex = EBMASK_M;
 
@@ -1189,7 +1187,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0,
             0,
             0});
-            this.param4CornerLLY.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Corner4LLY;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLLY.TabIndex = EBMASK_L;
 
@@ -1209,7 +1207,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0,
             0,
             0});
-            this.param4CornerLLX.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Corner4LLX;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLLX.TabIndex = EBMASK_K;
 
@@ -1228,7 +1226,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0,
             0,
             0});
-            this.param4CornerURY.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Corner4URY;
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerURY.TabIndex = 9;
 
@@ -1247,7 +1245,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0,
             0,
             0});
-            this.param4CornerURX.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Corner4URX;
+            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerURX.TabIndex = 8;
 
@@ -1266,7 +1264,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0,
             0,
             0});
-            this.param4CornerULY.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Corner4ULY;
+            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerULY.TabIndex = 7;
 
@@ -1285,7 +1283,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0,
             0,
             0});
-            this.param4CornerULX.Parameter = DRATEREX.Projector.Model.ParameterStore.ProjectorCommand.Corner4ULX;
+            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerULX.TabIndex = 6;
         }

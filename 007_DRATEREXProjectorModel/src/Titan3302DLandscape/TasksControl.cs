@@ -10,16 +10,12 @@
  */
 using System;
 using System.Windows.Forms;
-using DRATEREX.Projector.Model.Base;
-using DMD = DRATEREX.Projector.VectorPlus.Command.Macros;
-using VectorPlus = DRATEREX.Projector.VectorPlus.ProtocolParser.Protocol.Command.Message.Hierarchical;
-using Host = DRATEREX.Projector.VectorPlus.ProtocolParser.Host.Command.Message.Hierarchical;
-using Projector = DRATEREX.Projector.VectorPlus.Command.Macros.Projector;
 using System.ComponentModel;
 using System.Threading;
 using System.Runtime.Remoting.Messaging;
 using IAsyncResult = System.IAsyncResult;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3302DLandscape
 {
@@ -64,7 +60,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
         /// Target of the Auto VGA and zoom commands; the button handlers dereference it with no
         /// null check, so pressing one before it is assigned throws NullReferenceException.
         /// </summary>
-        private DRATEREX.Projector.VectorPlus.Command.Macros.Projector _selectedProjector;
+        private Projector _selectedProjector;
         private IAppSettings _appSettings;
         /// <summary>
         /// The pane a sub-pane was opened from, written by the links inside Setup, Input, Geometry,

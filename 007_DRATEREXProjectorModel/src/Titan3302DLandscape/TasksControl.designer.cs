@@ -1,8 +1,9 @@
+using System;
 using DRATEREX.Controls;
-using DRATEREX.Projector.Abstract;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3302DLandscape
 {

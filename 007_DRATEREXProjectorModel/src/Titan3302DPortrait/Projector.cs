@@ -13,6 +13,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using DRATEREX.Projector.Groups;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Titan3302DPortrait
 {
@@ -663,39 +665,39 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             switch (parameter)
             {
                 case GroupInput.Component1:
-                    _input = (int)DRATEREX.Projector.Model.Titan3302DPortrait.Input.Component;
+                    _input = (int)Input2D.Component;
                     break;
 
                 case GroupInput.CVBS1:
-                    _input = (int)DRATEREX.Projector.Model.Titan3302DPortrait.Input.Composite1;
+                    _input = (int)Input2D.CVBS1;
                     break;
 
                 case GroupInput.CVBS2:
-                    _input = (int)DRATEREX.Projector.Model.Titan3302DPortrait.Input.Composite2;
+                    _input = (int)Input2D.CVBS2;
                     break;
 
                 case GroupInput.DVI:
-                    _input = (int)DRATEREX.Projector.Model.Titan3302DPortrait.Input.DVI;
+                    _input = (int)Input2D.DVI;
                     break;
 
                 case GroupInput.HDMI1:
-                    _input = (int)DRATEREX.Projector.Model.Titan3302DPortrait.Input.HDMI;
+                    _input = (int)Input2D.HDMI;
                     break;
 
                 case GroupInput.SDI3G:
-                    _input = (int)DRATEREX.Projector.Model.Titan3302DPortrait.Input.SDI3G;
+                    _input = (int)Input2D.SDI3G;
                     break;
 
                 case GroupInput.SVideo:
-                    _input = (int)DRATEREX.Projector.Model.Titan3302DPortrait.Input.SVideo;
+                    _input = (int)Input2D.SVideo;
                     break;
 
                 case GroupInput.TestPattern:
-                    _input = (int)DRATEREX.Projector.Model.Titan3302DPortrait.Input.TestImage;
+                    _input = (int)Input2D.TestPattern;
                     break;
 
                 case GroupInput.VGA:
-                    _input = (int)DRATEREX.Projector.Model.Titan3302DPortrait.Input.VGA;
+                    _input = (int)Input2D.VGA;
                     break;
             }
         }
@@ -709,31 +711,31 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             switch (parameter)
             {
                 case GroupInput.Component1:
-                    return (int)DRATEREX.Projector.Model.Titan3302DPortrait.Input.Component;
+                    return (int)Input2D.Component;
 
                 case GroupInput.CVBS1:
-                    return (int)DRATEREX.Projector.Model.Titan3302DPortrait.Input.Composite1;
+                    return (int)Input2D.CVBS1;
 
                 case GroupInput.CVBS2:
-                    return (int)DRATEREX.Projector.Model.Titan3302DPortrait.Input.Composite2;
+                    return (int)Input2D.CVBS2;
 
                 case GroupInput.DVI:
-                    return (int)DRATEREX.Projector.Model.Titan3302DPortrait.Input.DVI;
+                    return (int)Input2D.DVI;
 
                 case GroupInput.HDMI1:
-                    return (int)DRATEREX.Projector.Model.Titan3302DPortrait.Input.HDMI;
+                    return (int)Input2D.HDMI;
 
                 case GroupInput.SDI3G:
-                    return (int)DRATEREX.Projector.Model.Titan3302DPortrait.Input.SDI3G;
+                    return (int)Input2D.SDI3G;
 
                 case GroupInput.SVideo:
-                    return (int)DRATEREX.Projector.Model.Titan3302DPortrait.Input.SVideo;
+                    return (int)Input2D.SVideo;
 
                 case GroupInput.TestPattern:
-                    return (int)DRATEREX.Projector.Model.Titan3302DPortrait.Input.TestImage;
+                    return (int)Input2D.TestPattern;
 
                 case GroupInput.VGA:
-                    return (int)DRATEREX.Projector.Model.Titan3302DPortrait.Input.VGA;
+                    return (int)Input2D.VGA;
             }
             return -1;
         }

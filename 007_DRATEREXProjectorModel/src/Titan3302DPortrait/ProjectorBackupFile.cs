@@ -13,8 +13,8 @@ using System;
 using System.Drawing;
 using System.Xml;
 
-using DRATEREX.Projector.Settings;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3302DPortrait
 {

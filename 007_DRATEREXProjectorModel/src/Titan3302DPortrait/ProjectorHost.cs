@@ -10,6 +10,8 @@
 using DRATEREX.Projector.Warp;
 using System;
 using System.Drawing;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Titan3302DPortrait
 {

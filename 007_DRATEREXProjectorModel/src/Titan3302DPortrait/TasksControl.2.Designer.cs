@@ -9,7 +9,6 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 	/// <summary>
 	/// Left hand task pane for Titan3302DPortrait projector.
 	/// </summary>
-	[System.ComponentModel.ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 		#region Component Designer generated code

@@ -10,7 +10,6 @@
 using System;
 using System.Linq;
 using System.Net;
-using System.Windows;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Design;
@@ -19,6 +18,7 @@ using System.ComponentModel.Design.Serialization;
 using System.Collections.Generic;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3302DPortrait
 {
@@ -485,7 +485,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 							_selectedProjector.Contrast = ( int ) param.Value;
 							break;
 						case ProjectorCommand.Gamma:
-							_selectedProjector.Gamma = ( DRATEREX.Projector.Gamma ) param.Value;
+							_selectedProjector.Gamma = ( Gamma ) param.Value;
 							break;
 						case ProjectorCommand.Hue:
 							_selectedProjector.Hue = ( int ) param.Value;
@@ -494,13 +494,13 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 							_selectedProjector.Saturation = ( int ) param.Value;
 							break;
 						case ProjectorCommand.BlackLevelOffset:
-							_selectedProjector.BlackLevelOffset = ( DRATEREX.Projector.BlackLevelOffset ) param.Value;
+							_selectedProjector.BlackLevelOffset = ( BlackLevelOffset ) param.Value;
 							break;
 						case ProjectorCommand.Sharpness:
 							_selectedProjector.Sharpness = ( int ) param.Value;
 							break;
 						case ProjectorCommand.ColorTemp:
-							_selectedProjector.ColorTemp = ( DRATEREX.Projector.ColorTemp ) param.Value;
+							_selectedProjector.ColorTemp = ( ColorTemp ) param.Value;
 							break;
 						case ProjectorCommand.RedLift:
 							_selectedProjector.RedLift = ( int ) param.Value;
@@ -530,7 +530,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 							_selectedProjector.BlueDMD = ( bool ) param.Value ;
 							break;
 						case ProjectorCommand.AspectRatio:
-							_selectedProjector.AspectRatio = ( DRATEREX.Projector.AspectRatio ) param.Value;
+							_selectedProjector.AspectRatio = ( AspectRatio ) param.Value;
 							break;
 						case ProjectorCommand.HPosition:
 							_selectedProjector.HorzPosition = ( int ) param.Value;

@@ -1,12 +1,11 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using DRATEREX.Projector.Core;
 using DRATEREX.Projector.Properties;
 using System.Windows.Forms;
 using DRATEREX.Tools.GUI;
-using DRATEREX.Tools.Debugging;
 using System.Security.Permissions;
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Titan3302DPortrait {
     public partial class TasksControl : UserControl, ITasksControl {
         private void InitializeComponentPart4() {

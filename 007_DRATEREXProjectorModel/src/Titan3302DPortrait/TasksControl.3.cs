@@ -15,7 +15,6 @@ using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3302DPortrait
 {
-	[ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 		#region Form Events
@@ -473,8 +472,8 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 			}
 
 			//  Only available for single-frustum projectors.
-			Boolean isSingle = paramSystemConfig.Value == (Int32)SystemConfig.Single;
-			// PIP and edge blending exclude each other. With Single configured, the PIP link and
+			Boolean isSingle = paramSystemConfig.Value == (Int32)SystemConfig.PIP;
+			// PIP and edge blending exclude each other. With PIP configured, the PIP link and
 			// pane are enabled and the edge-blend link and all four edge-blend panes are disabled;
 			// any other value gives the reverse.
 			linkPIPMode.Enabled = isSingle;
@@ -623,7 +622,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 				case CommandCategory.EdgeBlendWidth:
 					// All four edge-blend categories share one rule: any configuration other than
 					// Single allows them.
-					paneEnabled = _selectedProjector.SystemConfig != SystemConfig.Single;
+					paneEnabled = _selectedProjector.SystemConfig != SystemConfig.PIP;
 					break;
 			}
 
@@ -660,12 +659,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 						ModelType model = _selectedProjector.Information.ModelID;
 						// Lens calibration is turned off for the listed models and on for every
 						// other model, because the Lens category only toggles this button.
-						if (model == ModelType.Quad ||
-							 model == ModelType.Quad3D ||
-							 model == ModelType.SuperQuad ||
-							 model == ModelType.Reality ||
-							 model == ModelType.Pearl2K ||
-							 model == ModelType.Pearl1080P)
+						if (model == ModelType.SuperQuad)
 						{
 							buttonLensCalibrate.Enabled = false;
 						}

@@ -2,6 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Resources;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3302DPortrait
 {

@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3302DPortrait
 {

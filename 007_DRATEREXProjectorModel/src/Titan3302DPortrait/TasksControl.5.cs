@@ -17,9 +17,9 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
     /// not by reference, so EnableEdgeBlendControl accepts any ParameterControl, including one that
     /// is not among these fields.
     /// </summary>
-    [ToolboxItem(false)]
-    public class TasksControl : UserControl, ITasksControl
+    public partial class TasksControl : UserControl, ITasksControl
     {
+#if false
         /// <summary>
         /// Width sliders for the T, B, L and R suffixes. Their identifiers, read through nameof,
         /// are the strings a control's Name must equal to be enabled.
@@ -70,6 +70,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
         private ParameterSliderTop paramEBBLURTLX1;
         private ParameterSliderTop paramEBBLURBRY4;
         private ParameterSliderTop paramEBBLURBRX4;
+#endif
 
         // Enables only the controls appropriate to the mask type
         internal bool EnableEdgeBlendControl(ParameterControl control, int edgeBlendMask)

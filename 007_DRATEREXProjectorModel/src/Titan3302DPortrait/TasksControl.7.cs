@@ -4,8 +4,6 @@
  */
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Projector.Protocols;
-using DRATEREX.Projector.Protocols.VX;
 
 namespace DRATEREX.Projector.Model.Titan3302DPortrait
 {
@@ -64,7 +62,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             paramBlankingR.Location = new System.Drawing.Point(2, 209);
             paramBlankingR.Name = "paramBlankingR";
             paramBlankingR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramBlankingR.Parameter = DRATEREX.Projector.Protocols.VX.ProjectorCommand.BlankingRight;
+            paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRight;
             paramBlankingR.Size = new System.Drawing.Size(275, 44);
             paramBlankingR.TabIndex = 4;
 
@@ -76,7 +74,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             paramBlankingL.Location = new System.Drawing.Point(2, 165);
             paramBlankingL.Name = "paramBlankingL";
             paramBlankingL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramBlankingL.Parameter = DRATEREX.Projector.Protocols.VX.ProjectorCommand.BlankingLeft;
+            paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingLeft;
             paramBlankingL.Size = new System.Drawing.Size(275, 44);
             paramBlankingL.TabIndex = 3;
 
@@ -88,7 +86,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             paramBlankingB.Location = new System.Drawing.Point(2, 121);
             paramBlankingB.Name = "paramBlankingB";
             paramBlankingB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramBlankingB.Parameter = DRATEREX.Projector.Protocols.VX.ProjectorCommand.BlankingBottom;
+            paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingBottom;
             paramBlankingB.Size = new System.Drawing.Size(275, 44);
             paramBlankingB.TabIndex = 2;
 
@@ -100,7 +98,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             paramBlankingT.Location = new System.Drawing.Point(2, 77);
             paramBlankingT.Name = "paramBlankingT";
             paramBlankingT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramBlankingT.Parameter = DRATEREX.Projector.Protocols.VX.ProjectorCommand.BlankingTop;
+            paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTop;
             paramBlankingT.Size = new System.Drawing.Size(275, 44);
             paramBlankingT.TabIndex = 1;
 
@@ -110,7 +108,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             paramBlankingEnable.Indent2 = 0;
             paramBlankingEnable.Location = new System.Drawing.Point(2, 41);
             paramBlankingEnable.Name = "paramBlankingEnable";
-            paramBlankingEnable.Parameter = DRATEREX.Projector.Protocols.VX.ProjectorCommand.BlankingEnable;
+            paramBlankingEnable.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingEnable;
             paramBlankingEnable.Size = new System.Drawing.Size(275, 36);
             paramBlankingEnable.TabIndex = 0;
 
@@ -154,7 +152,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             paramDMDTemp.Indent2 = 118;
             paramDMDTemp.Location = new System.Drawing.Point(2, 73);
             paramDMDTemp.Name = "paramDMDTemp";
-            paramDMDTemp.Parameter = DRATEREX.Projector.Protocols.VX.ProjectorCommand.DMDTemp;
+            paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
             paramDMDTemp.Size = new System.Drawing.Size(275, 38);
             paramDMDTemp.TabIndex = EBMASK_O;
             paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -166,7 +164,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             paramInletTemp.Indent2 = 118;
             paramInletTemp.Location = new System.Drawing.Point(2, 47);
             paramInletTemp.Name = "paramInletTemp";
-            paramInletTemp.Parameter = DRATEREX.Projector.Protocols.VX.ProjectorCommand.InLetTemp;
+            paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
             paramInletTemp.Size = new System.Drawing.Size(275, 26);
             paramInletTemp.TabIndex = EBMASK_N;
             paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -8,13 +8,12 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait {
 	using System.ComponentModel;
 	using System.Security.Cryptography;
 	using System.Windows.Forms;
-	using DRATEREX.Applications.Commands;
-	using DRATEREX.Projector.MenuSafeInterface;
 	using DRATEREX.Tools;
 
 	#endregion 
 
 	public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl {
+#if false
 		private sealed class AsyncStateData {
 			private ProjectorViewElement _viewElement;
 			private CommandCategory _category;
@@ -43,5 +42,6 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait {
 				set { _taskPane = value; }
 			}
 		}
+#endif
 	}
 }

@@ -1,16 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Controls.Label;
-using DRATEREX.Controls.FlexiComboBox;
-using DRATEREX.Controls.TextLabel;
-using DRATEREX.Controls.Button;
-using DRATEREX.Controls.Map;
-using DRATEREX.Controls.Numeric;
-using DRATEREX.Controls.FormsLayout;
 using DRATEREX.Tools;
-using DRATEREX.Tools.DataConnection.SerialPortControl;
-using DRATEREX.Tools.Serialization;
 
 namespace DRATEREX.Projector.Model.Titan3302DPortrait {
 	/// <summary>

@@ -1,10 +1,10 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Titan3302DPortrait
 {
     using System;
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using DRATEREX.Tools.WinFormsControls;
 
     public partial class TasksControl : UserControl, ITasksControl
     {

@@ -14,6 +14,7 @@ using System.Drawing.Design;
 using System.ComponentModel;
 using System.Windows.Forms.Design;
 using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Titan3303DLandscape
 {
@@ -366,7 +367,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             // The steps run in a fixed order: model type, then table allocation, then defaults.
             // ResetDefaults calls Array.Clear on the three tables, and Array.Clear throws
             // ArgumentNullException on a null array, so the allocation must come first.
-            InitModel(DRATEREX.Projector.ModelType.Titan3303DLandscape);
+            InitModel(DRATEREX.Tools.ModelType.Titan3303DLandscape);
 
             _mcgdData = new float[MCGD_TABLE_SIZE];
             _tcgd1Data = new float[TCGD_TABLE_SIZE];

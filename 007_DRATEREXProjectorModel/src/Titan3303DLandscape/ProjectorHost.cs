@@ -10,6 +10,8 @@
 using System;
 using System.Drawing;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Titan3303DLandscape
 {

@@ -6,11 +6,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Tools.Localization;
+using DRATEREX.Tools;
 
 
-using DRATEREX.Projector.Model.Common.Projector;
-using DRATEREX.Projector.Model.Common.Properties;
 
 namespace DRATEREX.Projector.Model.Titan3303DLandscape
 {

@@ -6,13 +6,13 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using DRATEREX.Projector.Common;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3303DLandscape
 {
     public partial class TasksControl : UserControl, ITasksControl
     {
+#if false
         private sealed class AsyncStateData
         {
             private ProjectorViewElement _viewElement = null;
@@ -52,5 +52,6 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                 set { _taskPane = value; }
             }
         }
+#endif
     }
 }

@@ -1,3 +1,4 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Titan3303DLandscape
 {
     /// <summary>Control that displays the Tasks</summary>

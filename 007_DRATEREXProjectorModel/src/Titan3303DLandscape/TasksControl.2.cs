@@ -14,16 +14,13 @@ using System.Drawing;
 using System.Linq;
 using System.Net;
 using DRATEREX.Controls;
-using DRATEREX.UI;
 using DRATEREX.Tools;
-using DRATEREX.Tools.CustomEventArguments;
 using System.Linq.Expressions;
 using DRATEREX.Projector.Warp;
 using System.ComponentModel.Design;
 
 namespace DRATEREX.Projector.Model.Titan3303DLandscape
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
         #region "Event Handlers"

@@ -14,7 +14,6 @@ using System.ComponentModel;
 using System.Drawing;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Windows;
 using System.Net.Sockets;
 using System.Linq;
 using System.Xml.Serialization;
@@ -194,7 +193,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 
 
 			// A category that cannot be used falls back to home. With no projector selected, every
-			// category goes home. For example, EdgeBlendWidth in Standard configuration is
+			// category goes home. For example, EdgeBlendWidth in PIP configuration is
 			// disabled and shows home. The same category in EdgeBlend configuration is enabled but
 			// maps to null, so nothing changes.
 			if (this.IsTaskPaneEnabled(category) == false)
@@ -386,8 +385,8 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			}
 
 			// PIP task pane is disabled if Edge Blend/Array mode is on
-			bool standardMode = ((int)this.paramSystemConfig.Value == (int)SystemConfig.Standard);
-			// Standard configuration enables PIP and disables all four edge blend pages. Any other
+			bool standardMode = ((int)this.paramSystemConfig.Value == (int)SystemConfig.PIP);
+			// PIP configuration enables PIP and disables all four edge blend pages. Any other
 			// configuration does the reverse.
 			this.linkPIPMode.Enabled = standardMode;
 			this.taskPanePIP.Enabled = standardMode;
@@ -519,7 +518,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			case CommandCategory.EdgeBlendBLU:
 			case CommandCategory.EdgeBlendBLUR:
 				// Edge Blend only available for Edge Blend/Array mode
-				if (this._selectedProjector.SystemConfig == SystemConfig.Standard)
+				if (this._selectedProjector.SystemConfig == SystemConfig.PIP)
 					return false;
 				break;
 			// Categories without a case here, such as Warp, Input or Lamps, pass once the
@@ -560,7 +559,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 				ModelType model = this._selectedProjector.Information.ModelID;
 				// Lens calibration is off for the listed models and for an unknown model. Every
 				// other model gets it enabled.
-				if (model == ModelType.Unknown || model == ModelType.Quad || model == ModelType.SuperQuad || model == ModelType.Pentium3K || model == ModelType.SuperQuadB || model == ModelType.Lightning2D || model == ModelType.Lightning3D)
+				if (model == ModelType.Unknown || model == ModelType.SuperQuad || model == ModelType.Lightning2D || model == ModelType.Lightning3D)
 					this.buttonLensCalibrate.Enabled = false;
 				else
 					this.buttonLensCalibrate.Enabled = true;
@@ -581,9 +580,9 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 				this.paramRedGain.Value = (int)this._selectedProjector.RedGain;
 				this.paramGreenGain.Value = (int)this._selectedProjector.GreenGain;
 				this.paramBlueGain.Value = (int)this._selectedProjector.BlueGain;
-				this.paramRedDMD.Value = (int)this._selectedProjector.RedDMD;
-				this.paramGreenDMD.Value = (int)this._selectedProjector.GreenDMD;
-				this.paramBlueDMD.Value = (int)this._selectedProjector.BlueDMD;
+				this.paramRedDMD.Value = this._selectedProjector.RedDMD;
+				this.paramGreenDMD.Value = this._selectedProjector.GreenDMD;
+				this.paramBlueDMD.Value = this._selectedProjector.BlueDMD;
 				break;
 			case CommandCategory.ColorMax:
 				// Each chromaticity value is clamped to 0 to 1 before conversion to decimal, so an
@@ -695,9 +694,9 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 				this.paramWarpMap.Value = (int)this._selectedProjector.WarpSlot;
 				this.paramHKeyStone.Value = (int)this._selectedProjector.HorzKeystone;
 				this.paramVKeystone.Value = (int)this._selectedProjector.VertKeystone;
-				// Rotation is shown as a float. The other warp values are passed as ints or as the
+				// Rotation and the other warp values are passed as ints or as the
 				// X and Y of each corner.
-				this.paramRotation.Value = (float)this._selectedProjector.Rotation;
+				this.paramRotation.Value = this._selectedProjector.Rotation;
 				this.paramPincushion.Value = (int)this._selectedProjector.PinBarrel;
 				this.param4CornerULX.Value = this._selectedProjector.Corner4UL.X;
 				this.param4CornerULY.Value = this._selectedProjector.Corner4UL.Y;

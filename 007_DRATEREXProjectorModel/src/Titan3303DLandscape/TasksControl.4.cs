@@ -7,10 +7,6 @@
  * controls on in groups, one group per correction engine.
  */
 using DRATEREX.Controls;
-using DRATEREX.Controls.Enums;
-using DRATEREX.Controls.Helpers;
-using DRATEREX.Controls.Interfaces;
-using DRATEREX.Projector.TaskPane;
 using System.Windows.Forms;
 
 namespace DRATEREX.Projector.Model.Titan3303DLandscape
@@ -24,7 +20,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 		/// </summary>
 		internal void UpdateInputTaskPaneUI()
 		{
-			if(paramInput.Parameter == Model.Titan3303DLandscape.ProjectorCommand.Input2D)
+			if(paramInput.Parameter == DRATEREX.Tools.ProjectorCommand.Input2D)
 			{
 				int val = paramInput.Value;
 
@@ -103,7 +99,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 		/// </summary>
 		internal void UpdatePIPTaskPaneUI()
 		{
-			if(_selectedProjector.SystemConfig == Model.Titan3303DLandscape.SystemConfig.Normal)
+			if(_selectedProjector.SystemConfig == Model.Titan3303DLandscape.SystemConfig.PIP)
 			{
 				bool enabled = (paramPIPMode.Value != 0);
 
@@ -296,7 +292,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 				linkEBBLURRegion.Enabled = enabled;
 				linkEBWidthRegion.Enabled = enabled;
 
-				int edgeBlendMask = 16;
+				EdgeBlendControlEnabler edgeBlendMask = EdgeBlendControlEnabler.NonEdgeBlended;
 				// The mask is computed and the per-edge width and region controls are updated only
 				// for a non-zero mode. With mode 0 those controls keep their earlier state,
 				// although the links to their panes are disabled above.
@@ -305,7 +301,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 					// One mask is built from the array width and height and this projector's
 					// vertical and horizontal position. That same mask is then passed to
 					// EnableEdgeBlendControl with every width and region control.
-					edgeBlendMask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+					edgeBlendMask = (EdgeBlendControlEnabler)GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
 
 					EnableEdgeBlendControl(paramEBWidthL, edgeBlendMask);
 					EnableEdgeBlendControl(paramEBWidthT, edgeBlendMask);

@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.Threading.Tasks;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3303DLandscape
 {

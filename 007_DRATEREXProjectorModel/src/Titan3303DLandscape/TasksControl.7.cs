@@ -6,14 +6,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel; 
-using DRATEREX.EasyButtons;
-using DRATEREX.EasyParams;
-using DRATEREX.EasySliders;
-using DRATEREX.EasyTaskPanes;
-using DRATEREX.EasyImages;
-using DRATEREX.EasyLabels;
-using DRATEREX.EasyLinks;
-using DRATEREX.EasyGroupBoxes;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3303DLandscape
 {						

@@ -4,8 +4,7 @@
  */
 using System;
 using System.Windows.Forms;
-using DRATEREX.Tools.Common;
-using DRATEREX.Projector.Common;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3303DLandscape
 {

@@ -6,9 +6,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
+using DRATEREX.Tools;
 
-using DRATEREX.Haikai;
-using DRATEREX.Haikai.Module;
 
 namespace DRATEREX.Projector.Model.Titan3303DLandscape
 {

@@ -540,7 +540,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
         /// </summary>
         void Projector_ReadCategoryAsyncCallback(IAsyncResult asyncResult)
         {
-            ThreadSafeCallback(new AsyncCallback(this.OnProjectorReadCategoryCompleted), asyncResult);
+            ThreadSafeCallback(new AsyncCallback(this.OnProjectorReadCategoryCompleted), new object[] { asyncResult });
         }
 
         /// <summary>

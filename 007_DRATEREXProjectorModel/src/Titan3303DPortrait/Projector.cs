@@ -18,7 +18,8 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using DRATEREX.Projector;
-using DRATEREX.Projector.IO;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Titan3303DPortrait
 {
@@ -27,7 +28,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
    /// device traffic. Only CreateWritePackets (fields to packets) and OnCommandSent (replies to
    /// fields) move values between this object and the projector.
    /// </summary>
-   public sealed class Projector : DRATEREX.Projector.Projector , DRATEREX.Projector.Model.IGamutData , DRATEREX.Projector.Warp.IReonVXWarpProjector , DRATEREX.Projector.Groups.IGroupProjector
+   public sealed class Projector : DRATEREX.Projector.Projector , IGamutData , DRATEREX.Projector.Warp.IReonVXWarpProjector , DRATEREX.Projector.Groups.IGroupProjector
    {
 		/// <summary>
 		/// Enum settings are stored as enum values. CreateWritePackets casts most of them to int.
@@ -489,59 +490,59 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
       }
 
       /// <summary>
-      /// Stores Input2D codes in _input. CVBS1 and CVBS2 become Composite and Composite2, and SDI3G
-      /// becomes Ext3GSDI. Unmapped group inputs keep the current input.
+      /// Stores Input3D codes in _input. Component1 becomes Component and HDMI1 becomes HDMI.
+      /// Unmapped group inputs keep the current input.
       /// </summary>
       void DRATEREX.Projector.Groups.IGroupProjector.SetGroupParameter ( DRATEREX.Projector.Groups.GroupInput parameter )
       {
          switch ( parameter )
          {
             case DRATEREX.Projector.Groups.GroupInput.Component1:
-               _input = (int)Input2D.Component1;
+               _input = (int)Input3D.Component;
                break;
 
             case DRATEREX.Projector.Groups.GroupInput.CVBS1:
-               _input = (int)Input2D.Composite;
+               _input = (int)Input3D.CVBS1;
                break;
 
             case DRATEREX.Projector.Groups.GroupInput.CVBS2:
-               _input = (int)Input2D.Composite2;
+               _input = (int)Input3D.CVBS2;
                break;
 
             case DRATEREX.Projector.Groups.GroupInput.DVI:
-               _input = (int)Input2D.DVI;
+               _input = (int)Input3D.DVI;
                break;
 
             case DRATEREX.Projector.Groups.GroupInput.HDMI1:
-               _input = (int)Input2D.HDMI1;
+               _input = (int)Input3D.HDMI;
                break;
 
             case DRATEREX.Projector.Groups.GroupInput.SDI3G:
-               _input = (int)Input2D.Ext3GSDI;
+               _input = (int)Input3D.SDI3G;
                break;
 
             case DRATEREX.Projector.Groups.GroupInput.SVideo:
-               _input = (int)Input2D.SVideo;
+               _input = (int)Input3D.SVideo;
                break;
 
             case DRATEREX.Projector.Groups.GroupInput.TestPattern:
-               _input = (int)Input2D.TestPattern;
+               _input = (int)Input3D.TestPattern;
                break;
 
             case DRATEREX.Projector.Groups.GroupInput.VGA:
-               _input = (int)Input2D.VGA;
+               _input = (int)Input3D.VGA;
                break;
 
             case DRATEREX.Projector.Groups.GroupInput.MainDVI:
-               _input = (int)Input2D.MainDVI;
+               _input = (int)Input3D.MainDVI;
                break;
 
             case DRATEREX.Projector.Groups.GroupInput.SubHDMI:
-               _input = (int)Input2D.SubHDMI;
+               _input = (int)Input3D.SubHDMI;
                break;
 
             case DRATEREX.Projector.Groups.GroupInput.DualPipe:
-               _input = (int)Input2D.DualPipe;
+               _input = (int)Input3D.DualPipe;
                break;
          }
       }
@@ -555,40 +556,40 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
 			switch ( parameter )
 			{
             case DRATEREX.Projector.Groups.GroupInput.Component1:
-               return (int)Input2D.Component1;
+               return (int)Input3D.Component;
 
             case DRATEREX.Projector.Groups.GroupInput.CVBS1:
-               return (int)Input2D.Composite;
+               return (int)Input3D.CVBS1;
 
             case DRATEREX.Projector.Groups.GroupInput.CVBS2:
-               return (int)Input2D.Composite2;
+               return (int)Input3D.CVBS2;
 
             case DRATEREX.Projector.Groups.GroupInput.DVI:
-               return (int)Input2D.DVI;
+               return (int)Input3D.DVI;
 
             case DRATEREX.Projector.Groups.GroupInput.HDMI1:
-               return (int)Input2D.HDMI1;
+               return (int)Input3D.HDMI;
 
             case DRATEREX.Projector.Groups.GroupInput.SDI3G:
-               return (int)Input2D.Ext3GSDI;
+               return (int)Input3D.SDI3G;
 
             case DRATEREX.Projector.Groups.GroupInput.SVideo:
-               return (int)Input2D.SVideo;
+               return (int)Input3D.SVideo;
 
             case DRATEREX.Projector.Groups.GroupInput.TestPattern:
-               return (int)Input2D.TestPattern;
+               return (int)Input3D.TestPattern;
 
             case DRATEREX.Projector.Groups.GroupInput.VGA:
-               return (int)Input2D.VGA;
+               return (int)Input3D.VGA;
 
             case DRATEREX.Projector.Groups.GroupInput.MainDVI:
-               return (int)Input2D.MainDVI;
+               return (int)Input3D.MainDVI;
 
             case DRATEREX.Projector.Groups.GroupInput.SubHDMI:
-               return (int)Input2D.SubHDMI;
+               return (int)Input3D.SubHDMI;
 
             case DRATEREX.Projector.Groups.GroupInput.DualPipe:
-               return (int)Input2D.DualPipe;
+               return (int)Input3D.DualPipe;
 
             default:
                return -1;
@@ -1918,9 +1919,9 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
          _edgeBlendBluReducedBLXY3 = Point.Empty;
          _edgeBlendBluReducedBRXY4 = Point.Empty;
 
-         // The input starts as the Composite code, and all picture, colour, geometry and VGA
+         // The input starts as the CVBS1 code, and all picture, colour, geometry and VGA
          // integers start at 0.
-         _input = (int)Input2D.Composite;
+         _input = (int)Input2D.CVBS1;
          _lampMode = 0;
          _3dSynchOffset = 0;
          _brightness = 0;

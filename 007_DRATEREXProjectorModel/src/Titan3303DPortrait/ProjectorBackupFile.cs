@@ -15,6 +15,7 @@ using System.Xml;
 using System.Text;
 
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3303DPortrait
 {

@@ -16,6 +16,8 @@ using System.Drawing;
 
 using DRATEREX.Projector;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Titan3303DPortrait
 {
@@ -985,113 +987,113 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                 case ProjectorCommand.Input:
                     // Integer settings are replied as they are stored. Enum settings are cast, so
                     // the packet carries their underlying number.
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _input, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _input, _mac);
                     break;
                 case ProjectorCommand.TestPattern:
                     // Replied as the enum's integer, even though the set path reads this value
                     // through GetEnumValue and a value list.
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_testPattern, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_testPattern, _mac);
                     break;
                 case ProjectorCommand.Brightness:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _brightness, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _brightness, _mac);
                     break;
                 case ProjectorCommand.Contrast:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _contrast, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _contrast, _mac);
                     break;
                 case ProjectorCommand.Gamma:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _degammaTable, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _degammaTable, _mac);
                     break;
                 case ProjectorCommand.Hue:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _hue, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _hue, _mac);
                     break;
                 case ProjectorCommand.Saturation:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _saturation, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _saturation, _mac);
                     break;
                 case ProjectorCommand.BlackLevelOffset:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_blackLevelOffset, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_blackLevelOffset, _mac);
                     break;
                 case ProjectorCommand.Sharpness:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _sharpness, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _sharpness, _mac);
                     break;
                 case ProjectorCommand.ColorTemp:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_colorTemp, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_colorTemp, _mac);
                     break;
                 case ProjectorCommand.RedLift:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _redLift, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _redLift, _mac);
                     break;
                 case ProjectorCommand.GreenLift:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _greenLift, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _greenLift, _mac);
                     break;
                 case ProjectorCommand.BlueLift:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _blueLift, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _blueLift, _mac);
                     break;
                 case ProjectorCommand.RedGain:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _redGain, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _redGain, _mac);
                     break;
                 case ProjectorCommand.GreenGain:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _greenGain, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _greenGain, _mac);
                     break;
                 case ProjectorCommand.BlueGain:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _blueGain, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _blueGain, _mac);
                     break;
                 case ProjectorCommand.AspectRatio:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_aspectRatio, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_aspectRatio, _mac);
                     break;
                 case ProjectorCommand.HPosition:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _horzPosition, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _horzPosition, _mac);
                     break;
                 case ProjectorCommand.VPosition:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _vertPosition, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _vertPosition, _mac);
                     break;
                 case ProjectorCommand.GeometryEngine:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_geometryEngine, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_geometryEngine, _mac);
                     break;
                 case ProjectorCommand.HKeyStone:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _horzKeystone, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _horzKeystone, _mac);
                     break;
                 case ProjectorCommand.VKeyStone:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _vertKeystone, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _vertKeystone, _mac);
                     break;
                 case ProjectorCommand.PinBarrel:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _pinBarrel, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _pinBarrel, _mac);
                     break;
                 case ProjectorCommand.Corner4ULX:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _4cornerUL.X, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _4cornerUL.X, _mac);
                     break;
                 case ProjectorCommand.Corner4ULY:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _4cornerUL.Y, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _4cornerUL.Y, _mac);
                     break;
                 case ProjectorCommand.Corner4URX:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _4cornerUR.X, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _4cornerUR.X, _mac);
                     break;
                 case ProjectorCommand.Corner4URY:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _4cornerUR.Y, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _4cornerUR.Y, _mac);
                     break;
                 case ProjectorCommand.Corner4LLX:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _4cornerLL.X, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _4cornerLL.X, _mac);
                     break;
                 case ProjectorCommand.Corner4LLY:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _4cornerLL.Y, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _4cornerLL.Y, _mac);
                     break;
                 case ProjectorCommand.Corner4LRX:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _4cornerLR.X, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _4cornerLR.X, _mac);
                     break;
                 case ProjectorCommand.Corner4LRY:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _4cornerLR.Y, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _4cornerLR.Y, _mac);
                     break;
                 case ProjectorCommand.Rotation:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _rotation, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _rotation, _mac);
                     break;
                 case ProjectorCommand.WarpSlot:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_warpSlot, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_warpSlot, _mac);
                     break;
                 case ProjectorCommand.Enable3D:
                     // Booleans are passed as bool to the packet constructor. Power is the only
                     // boolean sent as text.
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _3dEnable, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _3dEnable, _mac);
                     break;
                 case ProjectorCommand.FrameMultiplier3D:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_3dFrameMultiplier, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_3dFrameMultiplier, _mac);
                     break;
                 case ProjectorCommand.Format3D:
                     {
@@ -1099,307 +1101,307 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                         // Format3D value outside 0 to 4 makes the lookup throw
                         // IndexOutOfRangeException while the reply is built.
                         string[] values = { "auto", "seq", "fpack", "tab", "sbs" };
-                        e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, values[(int)_3dFormat], _mac);
+                        e.Response = new DataPacket(e.Command.Command, values[(int)_3dFormat], _mac);
                     }
                     break;
                 case ProjectorCommand.DarkTime3D:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_3dDarkTime, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_3dDarkTime, _mac);
                     break;
                 case ProjectorCommand.SynchOffset3D:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _3dSynchOffset, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _3dSynchOffset, _mac);
                     break;
                 case ProjectorCommand.SynchPolarity3D:
                     {
                         // Replies with the text at the enum's position in the parameter list from
                         // ProjectorParameters, rather than with an integer.
                         string[] values = ProjectorParameters.GetParameterValues(e.Command.Command);
-                        e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, values[(int)_3dSynchPolarity], _mac);
+                        e.Response = new DataPacket(e.Command.Command, values[(int)_3dSynchPolarity], _mac);
                     }
                     break;
                 case ProjectorCommand.Dominance3D:
                     {
                         string[] values = ProjectorParameters.GetParameterValues(e.Command.Command);
-                        e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, values[(int)_3dDominance], _mac);
+                        e.Response = new DataPacket(e.Command.Command, values[(int)_3dDominance], _mac);
                     }
                     break;
                 case ProjectorCommand.LampMode:
                     // Every LampMode command, with or without data, publishes the status again. A
                     // client that only reads the mode therefore triggers a status update even when
                     // nothing changed.
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _lampMode, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _lampMode, _mac);
                     UpdateProjectorStatus(_power, _pictureMute, _lampMode);
                     break;
                 case ProjectorCommand.LampPower:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _lampPower, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _lampPower, _mac);
                     break;
                 case ProjectorCommand.Orientation:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_orientation, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_orientation, _mac);
                     break;
                 case ProjectorCommand.DviBoostEq:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _dviBoostEq, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _dviBoostEq, _mac);
                     break;
                 case ProjectorCommand.DigitalColorSpace:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_digitalColorSpace, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_digitalColorSpace, _mac);
                     break;
                 case ProjectorCommand.DigitalRange:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_digitalRange, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_digitalRange, _mac);
                     break;
                 case ProjectorCommand.DviPort:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_dviPort, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_dviPort, _mac);
                     break;
                 case ProjectorCommand.ComponentColorSpace:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_componentColorSpace, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_componentColorSpace, _mac);
                     break;
                 case ProjectorCommand.ComponentSyncType:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_componentMode, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_componentMode, _mac);
                     break;
                 case ProjectorCommand.Stream3GSDI:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_3gsdiStream, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_3gsdiStream, _mac);
                     break;
                 case ProjectorCommand.Shutter:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _pictureMute, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _pictureMute, _mac);
                     break;
                 case ProjectorCommand.Power:
                     // Power is sent as the text "true" or "false". bool.ToString gives "True" or
                     // "False", and ToLowerInvariant lowers it in a culture-independent way.
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _power.ToString().ToLowerInvariant(), _mac);
+                    e.Response = new DataPacket(e.Command.Command, _power.ToString().ToLowerInvariant(), _mac);
                     break;
                 case ProjectorCommand.RedDmd:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _redDMD, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _redDMD, _mac);
                     break;
                 case ProjectorCommand.GreenDmd:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _greenDMD, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _greenDMD, _mac);
                     break;
                 case ProjectorCommand.BlueDmd:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _blueDMD, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _blueDMD, _mac);
                     break;
                 case ProjectorCommand.Gamut:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_gamutTable, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_gamutTable, _mac);
                     break;
                 case ProjectorCommand.FormatterPattern:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_formatterPattern, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_formatterPattern, _mac);
                     break;
                 case ProjectorCommand.Indentify:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _identify, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _identify, _mac);
                     break;
                 case ProjectorCommand.Freeze:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _freeze, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _freeze, _mac);
                     break;
                 case ProjectorCommand.SoftwareVersion:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _swVersion, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _swVersion, _mac);
                     break;
                 case ProjectorCommand.BoardID:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _boardID, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _boardID, _mac);
                     break;
                 case ProjectorCommand.FirmwareVersion:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _fwVersion, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _fwVersion, _mac);
                     break;
                 case ProjectorCommand.FactoryROMVersion:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _romVersion, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _romVersion, _mac);
                     break;
                 case ProjectorCommand.LensVersion:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _lensVersion, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _lensVersion, _mac);
                     break;
                 case ProjectorCommand.BoardID3D:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _boardID3d, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _boardID3d, _mac);
                     break;
                 case ProjectorCommand.FirmwareVersion3D:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _fwVersion3d, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _fwVersion3d, _mac);
                     break;
                 case ProjectorCommand.SequenceVersion:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _seqVersion, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _seqVersion, _mac);
                     break;
                 case ProjectorCommand.ModelName:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _modelName, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _modelName, _mac);
                     break;
                 case ProjectorCommand.Serial:
                     // Holds the serial number from Connect, unless a Serial command has replaced
                     // it since.
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _serialNo, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _serialNo, _mac);
                     break;
                 case ProjectorCommand.Lamp1Serial:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _lamp1SerialNo, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _lamp1SerialNo, _mac);
                     break;
                 case ProjectorCommand.Lamp2Serial:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _lamp2SerialNo, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _lamp2SerialNo, _mac);
                     break;
                 case ProjectorCommand.Lamp3Serial:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _lamp3SerialNo, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _lamp3SerialNo, _mac);
                     break;
                 case ProjectorCommand.Lamp4Serial:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _lamp4SerialNo, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _lamp4SerialNo, _mac);
                     break;
                 case ProjectorCommand.Lamp1Hours:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _lamp1Hours, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _lamp1Hours, _mac);
                     break;
                 case ProjectorCommand.Lamp2Hours:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _lamp2Hours, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _lamp2Hours, _mac);
                     break;
                 case ProjectorCommand.Lamp3Hours:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _lamp3Hours, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _lamp3Hours, _mac);
                     break;
                 case ProjectorCommand.Lamp4Hours:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _lamp4Hours, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _lamp4Hours, _mac);
                     break;
                 case ProjectorCommand.Lamp1Starts:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _lamp1Starts, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _lamp1Starts, _mac);
                     break;
                 case ProjectorCommand.Lamp2Starts:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _lamp2Starts, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _lamp2Starts, _mac);
                     break;
                 case ProjectorCommand.Lamp3Starts:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _lamp3Starts, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _lamp3Starts, _mac);
                     break;
                 case ProjectorCommand.Lamp4Starts:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _lamp4Starts, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _lamp4Starts, _mac);
                     break;
                 case ProjectorCommand.InLetTemp:
                     // Replies with the parsed integer only, so any text after the '?' in the value
                     // that was set is not sent back.
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _inletTemp, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _inletTemp, _mac);
                     break;
                 case ProjectorCommand.DMDTemp:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _dmdTemp, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _dmdTemp, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendLeft:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendL, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendL, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendTop:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendT, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendT, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendRight:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendR, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendR, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBottom:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendB, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendB, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBLUBottom:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendBluB, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendBluB, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBLUBottomLeft:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendBluBL, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendBluBL, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBLUBottomRight:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendBluBR, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendBluBR, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBLUUnBlended:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendBluUnblended, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendBluUnblended, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBLUMiddleLeft:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendBluML, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendBluML, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBLUMiddleRight:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendBluMR, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendBluMR, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBLUTop:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendBluT, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendBluT, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBLUTopLeft:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendBluTL, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendBluTL, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBLUTopRight:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendBluTR, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendBluTR, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBLUX1:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendBluReducedTLXY1.X, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendBluReducedTLXY1.X, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBLUY1:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendBluReducedTLXY1.Y, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendBluReducedTLXY1.Y, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBLUX2:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendBluReducedTRXY2.X, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendBluReducedTRXY2.X, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBLUY2:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendBluReducedTRXY2.Y, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendBluReducedTRXY2.Y, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBLUX3:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendBluReducedBLXY3.X, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendBluReducedBLXY3.X, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBLUY3:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendBluReducedBLXY3.Y, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendBluReducedBLXY3.Y, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBLUX4:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendBluReducedBRXY4.X, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendBluReducedBRXY4.X, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBLUY4:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _edgeBlendBluReducedBRXY4.Y, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _edgeBlendBluReducedBRXY4.Y, _mac);
                     break;
                 case ProjectorCommand.EdgeBlendBlending:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_edgeBlendBlending, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_edgeBlendBlending, _mac);
                     break;
                 case ProjectorCommand.Segmentation:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _segmentation, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _segmentation, _mac);
                     break;
                 case ProjectorCommand.ArrayHeight:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _arrayHeight, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _arrayHeight, _mac);
                     break;
                 case ProjectorCommand.ArrayWidth:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _arrayWidth, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _arrayWidth, _mac);
                     break;
                 case ProjectorCommand.ArrayHSet:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _arrayHSet, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _arrayHSet, _mac);
                     break;
                 case ProjectorCommand.ArrayVSet:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _arrayVSet, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _arrayVSet, _mac);
                     break;
                 case ProjectorCommand.VGASamples:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _vgaSamples, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _vgaSamples, _mac);
                     break;
                 case ProjectorCommand.VGAPhase:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _vgaPhase, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _vgaPhase, _mac);
                     break;
                 case ProjectorCommand.Overscan:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_overScan, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_overScan, _mac);
                     break;
                 case ProjectorCommand.PipInput:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_pipInput, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_pipInput, _mac);
                     break;
                 case ProjectorCommand.PipMode:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_pipMode, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_pipMode, _mac);
                     break;
                 case ProjectorCommand.PipSize:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_pipSize, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_pipSize, _mac);
                     break;
                 case ProjectorCommand.PipPosition:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_pipPosition, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_pipPosition, _mac);
                     break;
                 case ProjectorCommand.PipHPosition:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _pipHposition, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _pipHposition, _mac);
                     break;
                 case ProjectorCommand.PipVPosition:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _pipVposition, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _pipVposition, _mac);
                     break;
                 case ProjectorCommand.SystemConfig:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_systemConfig, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_systemConfig, _mac);
                     break;
                 case ProjectorCommand.Detail:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _detail, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _detail, _mac);
                     break;
                 case ProjectorCommand.LumaSharpness:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_ltiLevel, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_ltiLevel, _mac);
                     break;
                 case ProjectorCommand.ChromaSharpness:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_ctiLevel, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_ctiLevel, _mac);
                     break;
                 case ProjectorCommand.RecursiveNR:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_trnrLevel, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_trnrLevel, _mac);
                     break;
                 case ProjectorCommand.MosquitoNR:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_mnrLevel, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_mnrLevel, _mac);
                     break;
                 case ProjectorCommand.CCSEnabled:
                     // Converted back to the integer form the set path accepts: 1 for on, 0 for
                     // off.
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _ccsEnabled ? 1 : 0, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _ccsEnabled ? 1 : 0, _mac);
                     break;
                 case ProjectorCommand.Latency:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_displayMode, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_displayMode, _mac);
                     break;
                 case ProjectorCommand.SCurvePower:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _scurvePower, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _scurvePower, _mac);
                     break;
                 case ProjectorCommand.SizePosEnable:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _sizeposEnable, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _sizeposEnable, _mac);
                     break;
                 case ProjectorCommand.SizePosScope:
                     {
@@ -1407,101 +1409,101 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                         // list. The enum order must therefore line up with that list, and the
                         // stored value must stay within its length.
                         string[] valuesSizePosScope = ProjectorParameters.GetCommandValues(e.Command.Command);
-                        e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, valuesSizePosScope[(int)_sizePosScope], _mac);
+                        e.Response = new DataPacket(e.Command.Command, valuesSizePosScope[(int)_sizePosScope], _mac);
                     }
                     break;
                 case ProjectorCommand.SizePosAspectLock:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _sizePosAspectLock, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _sizePosAspectLock, _mac);
                     break;
                 case ProjectorCommand.HSize:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _horzSize, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _horzSize, _mac);
                     break;
                 case ProjectorCommand.VSize:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _vertSize, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _vertSize, _mac);
                     break;
                 case ProjectorCommand.BlankingEnable:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _enableBlanking, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _enableBlanking, _mac);
                     break;
                 case ProjectorCommand.BlankingTop:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _blankingT, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _blankingT, _mac);
                     break;
                 case ProjectorCommand.BlankingBottom:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _blankingB, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _blankingB, _mac);
                     break;
                 case ProjectorCommand.BlankingLeft:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _blankingL, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _blankingL, _mac);
                     break;
                 case ProjectorCommand.BlankingRight:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _blankingR, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _blankingR, _mac);
                     break;
                 case ProjectorCommand.IRAddress:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _irAddress, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _irAddress, _mac);
                     break;
                 case ProjectorCommand.CompensationMode:
                     {
                         string[] valuesCompensationMode = ProjectorParameters.GetCommandValues(e.Command.Command);
                         // Set from a plain integer but answered with the text at that position in
                         // the value list. For example, position 1 sends the list's second entry.
-                        e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, valuesCompensationMode[(int)_compensationMode], _mac);
+                        e.Response = new DataPacket(e.Command.Command, valuesCompensationMode[(int)_compensationMode], _mac);
                     }
                     break;
                 case ProjectorCommand.Compensation:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _compensation, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _compensation, _mac);
                     break;
                 case ProjectorCommand.Conditioning:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _conditioning, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _conditioning, _mac);
                     break;
                 case ProjectorCommand.VerticalMode:
                     {
                         string[] valuesVerticalMode = ProjectorParameters.GetCommandValues(e.Command.Command);
                         // Answered as text from the same value list the set path uses with
                         // GetEnumValue.
-                        e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, valuesVerticalMode[(int)_verticalMode], _mac);
+                        e.Response = new DataPacket(e.Command.Command, valuesVerticalMode[(int)_verticalMode], _mac);
                     }
                     break;
                 case ProjectorCommand.Lamp1Status:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_lamp1Stage, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_lamp1Stage, _mac);
                     break;
                 case ProjectorCommand.Lamp2Status:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_lamp2Stage, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_lamp2Stage, _mac);
                     break;
                 case ProjectorCommand.Lamp3Status:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_lamp3Stage, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_lamp3Stage, _mac);
                     break;
                 case ProjectorCommand.Lamp4Status:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, (int)_lamp4Stage, _mac);
+                    e.Response = new DataPacket(e.Command.Command, (int)_lamp4Stage, _mac);
                     break;
                 case ProjectorCommand.LanIP:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _lanIP, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _lanIP, _mac);
                     break;
                 case ProjectorCommand.LanSubnet:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _lanSubnet, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _lanSubnet, _mac);
                     break;
                 case ProjectorCommand.LanDHCP:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _lanDHCP, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _lanDHCP, _mac);
                     break;
                 case ProjectorCommand.ControlIP:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _controlIP, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _controlIP, _mac);
                     break;
                 case ProjectorCommand.ControlSubnet:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _controlSubnet, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _controlSubnet, _mac);
                     break;
                 case ProjectorCommand.ControlDHCP:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _controlDHCP, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _controlDHCP, _mac);
                     break;
                 case ProjectorCommand.WarpInput:
                     {
                         string[] valuesWarpInput = ProjectorParameters.GetCommandValues(e.Command.Command);
                         // Answered as text from the command's value list, in the same way as
                         // VerticalMode.
-                        e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, valuesWarpInput[(int)_warpInput], _mac);
+                        e.Response = new DataPacket(e.Command.Command, valuesWarpInput[(int)_warpInput], _mac);
                     }
                     break;
                 case ProjectorCommand.WarpFreeze:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _warpFreeze, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _warpFreeze, _mac);
                     break;
                 case ProjectorCommand.WarpOverlay:
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _warpOverlay, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _warpOverlay, _mac);
                     break;
                 case ProjectorCommand.ZoomIn:
                 case ProjectorCommand.ZoomOut:
@@ -1526,12 +1528,12 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                     // Lens, motion, calibration, AutoVGA and FactoryReset commands change no state
                     // here. They only get an acknowledging packet with no value. FactoryReset does
                     // not call ResetDefaults.
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, _mac);
+                    e.Response = new DataPacket(e.Command.Command, _mac);
                     break;
                 case ProjectorCommand.UserData:
                     // Echoes back the value that arrived. Nothing is stored, so each UserData
                     // reply depends only on that command's own value.
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, e.Command.Value, _mac);
+                    e.Response = new DataPacket(e.Command.Command, e.Command.Value, _mac);
                     break;
                 case ProjectorCommand.MCGDData:
                     {
@@ -1539,7 +1541,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                         // becomes 0.500. string.Format uses the current culture here, so the
                         // decimal mark follows the machine's regional settings.
                         string responseValue = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
-                        e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, responseValue, _mac);
+                        e.Response = new DataPacket(e.Command.Command, responseValue, _mac);
                     }
                     break;
                 case ProjectorCommand.TCGD1Data:
@@ -1548,20 +1550,20 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                         // This undoes the exchange made when a fourteen-value table was set, so
                         // replies follow the order the values were received in.
                         string responseValue = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[12], _tcgd1Data[13], _tcgd1Data[8], _tcgd1Data[9], _tcgd1Data[10], _tcgd1Data[11], _tcgd1Data[6], _tcgd1Data[7]);
-                        e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, responseValue, _mac);
+                        e.Response = new DataPacket(e.Command.Command, responseValue, _mac);
                     }
                     break;
                 case ProjectorCommand.TCGD2Data:
                     {
                         string responseValue = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[12], _tcgd2Data[13], _tcgd2Data[8], _tcgd2Data[9], _tcgd2Data[10], _tcgd2Data[11], _tcgd2Data[6], _tcgd2Data[7]);
-                        e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, responseValue, _mac);
+                        e.Response = new DataPacket(e.Command.Command, responseValue, _mac);
                     }
                     break;
 
                 default:
                     // Any command not listed above gets an error reply rather than no reply at
                     // all.
-                    e.Response = new Model.Titan3303DPortrait.DataPacket(e.Command.Command, "Unknown command", _mac);
+                    e.Response = new DataPacket(e.Command.Command, "Unknown command", _mac);
                     e.Response.SetPacketError(DataPacket.PacketError.Invalid);
                     break;
             }

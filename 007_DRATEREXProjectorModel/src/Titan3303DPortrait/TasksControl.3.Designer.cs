@@ -12,7 +12,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
         private void InitializeComponentPart5()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(TasksControl));
-            this.paramBlackLevelOffset.Parameter = Model.Titan3303DPortrait.ProjectorCommand.BlackLevelOffset;
+            this.paramBlackLevelOffset.Parameter = DRATEREX.Tools.ProjectorCommand.BlackLevelOffset;
             this.paramBlackLevelOffset.Size = new System.Drawing.Size(275, 50);
             this.paramBlackLevelOffset.TabIndex = 5;
             this.paramSaturation.BackColor = System.Drawing.Color.Transparent;
@@ -23,7 +23,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramSaturation.Location = new System.Drawing.Point(2, 251);
             this.paramSaturation.Name = "paramSaturation";
             this.paramSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramSaturation.Parameter = Model.Titan3303DPortrait.ProjectorCommand.Saturation;
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 42);
             this.paramSaturation.TabIndex = 4;
             this.paramHue.BackColor = System.Drawing.Color.Transparent;
@@ -34,7 +34,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramHue.Location = new System.Drawing.Point(2, 213);
             this.paramHue.Name = "paramHue";
             this.paramHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramHue.Parameter = Model.Titan3303DPortrait.ProjectorCommand.Hue;
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(275, 38);
             this.paramHue.TabIndex = 3;
             this.headingHue.BackColor = System.Drawing.Color.Transparent;
@@ -67,7 +67,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 126);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = Model.Titan3303DPortrait.ProjectorCommand.Gamma;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(275, 50);
             this.paramGamma.TabIndex = 2;
             this.paramContrast.BackColor = System.Drawing.Color.Transparent;
@@ -78,7 +78,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramContrast.Location = new System.Drawing.Point(2, 84);
             this.paramContrast.Name = "paramContrast";
             this.paramContrast.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramContrast.Parameter = Model.Titan3303DPortrait.ProjectorCommand.Contrast;
+            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(275, 42);
             this.paramContrast.TabIndex = 1;
             this.paramBrightness.BackColor = System.Drawing.Color.Transparent;
@@ -89,7 +89,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramBrightness.Location = new System.Drawing.Point(2, 46);
             this.paramBrightness.Name = "paramBrightness";
             this.paramBrightness.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramBrightness.Parameter = Model.Titan3303DPortrait.ProjectorCommand.Brightness;
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             this.headingBrightness.BackColor = System.Drawing.Color.Transparent;
@@ -139,7 +139,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramVSize.Location = new System.Drawing.Point(2, 276);
             this.paramVSize.Name = "paramVSize";
             this.paramVSize.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramVSize.Parameter = Model.Titan3303DPortrait.ProjectorCommand.VSize;
+            this.paramVSize.Parameter = DRATEREX.Tools.ProjectorCommand.VSize;
             this.paramVSize.Size = new System.Drawing.Size(275, 51);
             this.paramVSize.TabIndex = 19;
             this.paramHSize.BackColor = System.Drawing.Color.Transparent;
@@ -151,7 +151,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramHSize.Location = new System.Drawing.Point(2, 232);
             this.paramHSize.Name = "paramHSize";
             this.paramHSize.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramHSize.Parameter = Model.Titan3303DPortrait.ProjectorCommand.HSize;
+            this.paramHSize.Parameter = DRATEREX.Tools.ProjectorCommand.HSize;
             this.paramHSize.Size = new System.Drawing.Size(275, 44);
             this.paramHSize.TabIndex = 18;
             this.paramAspectLock.BackColor = System.Drawing.Color.Transparent;
@@ -160,7 +160,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramAspectLock.Indent2 = 0;
             this.paramAspectLock.Location = new System.Drawing.Point(2, 203);
             this.paramAspectLock.Name = "paramAspectLock";
-            this.paramAspectLock.Parameter = Model.Titan3303DPortrait.ProjectorCommand.SizePosAspectLock;
+            this.paramAspectLock.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosAspectLock;
             this.paramAspectLock.Size = new System.Drawing.Size(275, 29);
             this.paramAspectLock.TabIndex = 20;
             this.paramVPos.BackColor = System.Drawing.Color.Transparent;
@@ -171,7 +171,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramVPos.Location = new System.Drawing.Point(2, 151);
             this.paramVPos.Name = "paramVPos";
             this.paramVPos.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramVPos.Parameter = Model.Titan3303DPortrait.ProjectorCommand.VPosition;
+            this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPosition;
             this.paramVPos.Size = new System.Drawing.Size(275, 52);
             this.paramVPos.TabIndex = TasksControl.EBMASK_ALL;
             this.paramHPos.BackColor = System.Drawing.Color.Transparent;
@@ -182,7 +182,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramHPos.Location = new System.Drawing.Point(2, 109);
             this.paramHPos.Name = "paramHPos";
             this.paramHPos.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramHPos.Parameter = Model.Titan3303DPortrait.ProjectorCommand.HPosition;
+            this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(275, 42);
             this.paramHPos.TabIndex = TasksControl.EBMASK_N;
             this.paramSizePosScope.BackColor = System.Drawing.Color.Transparent;
@@ -197,7 +197,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramSizePosScope.Indent3 = 0;
             this.paramSizePosScope.Location = new System.Drawing.Point(2, 65);
             this.paramSizePosScope.Name = "paramSizePosScope";
-            this.paramSizePosScope.Parameter = Model.Titan3303DPortrait.ProjectorCommand.SizePosScope;
+            this.paramSizePosScope.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosScope;
             this.paramSizePosScope.Size = new System.Drawing.Size(275, 44);
             this.paramSizePosScope.TabIndex = 17;
             this.paramSizePosEnable.BackColor = System.Drawing.Color.Transparent;
@@ -206,7 +206,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramSizePosEnable.Indent2 = 0;
             this.paramSizePosEnable.Location = new System.Drawing.Point(2, 43);
             this.paramSizePosEnable.Name = "paramSizePosEnable";
-            this.paramSizePosEnable.Parameter = Model.Titan3303DPortrait.ProjectorCommand.SizePosEnable;
+            this.paramSizePosEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosEnable;
             this.paramSizePosEnable.Size = new System.Drawing.Size(275, 22);
             this.paramSizePosEnable.TabIndex = 16;
             this.headingGeometryPos.BackColor = System.Drawing.Color.Transparent;
@@ -255,7 +255,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramPIPCustomVPosition.Location = new System.Drawing.Point(2, 303);
             this.paramPIPCustomVPosition.Name = "paramPIPCustomVPosition";
             this.paramPIPCustomVPosition.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramPIPCustomVPosition.Parameter = Model.Titan3303DPortrait.ProjectorCommand.PipVPosition;
+            this.paramPIPCustomVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipVPosition;
             this.paramPIPCustomVPosition.Size = new System.Drawing.Size(275, 60);
             this.paramPIPCustomVPosition.TabIndex = 5;
             this.paramPIPCustomHPosition.BackColor = System.Drawing.Color.Transparent;
@@ -267,7 +267,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramPIPCustomHPosition.Location = new System.Drawing.Point(2, 259);
             this.paramPIPCustomHPosition.Name = "paramPIPCustomHPosition";
             this.paramPIPCustomHPosition.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramPIPCustomHPosition.Parameter = Model.Titan3303DPortrait.ProjectorCommand.PipHPosition;
+            this.paramPIPCustomHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipHPosition;
             this.paramPIPCustomHPosition.Size = new System.Drawing.Size(275, 44);
             this.paramPIPCustomHPosition.TabIndex = 4;
             this.headingPIPCustomPosition.BackColor = System.Drawing.Color.Transparent;
@@ -292,7 +292,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = Model.Titan3303DPortrait.ProjectorCommand.PipPosition;
+            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(275, 50);
             this.paramPIPPosition.TabIndex = 3;
             this.paramPIPSize.BackColor = System.Drawing.Color.Transparent;
@@ -303,7 +303,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
             this.paramPIPSize.Name = "paramPIPSize";
-            this.paramPIPSize.Parameter = Model.Titan3303DPortrait.ProjectorCommand.PipSize;
+            this.paramPIPSize.Parameter = DRATEREX.Tools.ProjectorCommand.PipSize;
             this.paramPIPSize.Size = new System.Drawing.Size(275, 27);
             this.paramPIPSize.TabIndex = 2;
             this.headingPipSizePosition.BackColor = System.Drawing.Color.Transparent;
@@ -328,7 +328,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = Model.Titan3303DPortrait.ProjectorCommand.PipInput;
+            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(275, 50);
             this.paramPIPInput.TabIndex = 1;
             this.paramPIPMode.BackColor = System.Drawing.Color.Transparent;
@@ -339,7 +339,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = Model.Titan3303DPortrait.ProjectorCommand.PipMode;
+            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
             this.paramPIPMode.Size = new System.Drawing.Size(275, 27);
             this.paramPIPMode.TabIndex = 0;
             this.headingPIPSettings.BackColor = System.Drawing.Color.Transparent;
@@ -384,7 +384,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBWidthR.Location = new System.Drawing.Point(2, 173);
             this.paramEBWidthR.Name = "paramEBWidthR";
             this.paramEBWidthR.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBWidthR.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendRight;
+            this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRight;
             this.paramEBWidthR.Size = new System.Drawing.Size(275, 50);
             this.paramEBWidthR.TabIndex = 3;
             this.paramEBWidthL.BackColor = System.Drawing.Color.Transparent;
@@ -396,7 +396,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBWidthL.Location = new System.Drawing.Point(2, 131);
             this.paramEBWidthL.Name = "paramEBWidthL";
             this.paramEBWidthL.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBWidthL.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendLeft;
+            this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft;
             this.paramEBWidthL.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthL.TabIndex = 2;
             this.paramEBWidthB.BackColor = System.Drawing.Color.Transparent;
@@ -408,7 +408,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBWidthB.Location = new System.Drawing.Point(2, 89);
             this.paramEBWidthB.Name = "paramEBWidthB";
             this.paramEBWidthB.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBWidthB.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendBottom;
+            this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom;
             this.paramEBWidthB.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthB.TabIndex = 1;
             this.paramEBWidthT.BackColor = System.Drawing.Color.Transparent;
@@ -420,7 +420,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBWidthT.Location = new System.Drawing.Point(2, 47);
             this.paramEBWidthT.Name = "paramEBWidthT";
             this.paramEBWidthT.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBWidthT.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendTop;
+            this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTop;
             this.paramEBWidthT.Size = new System.Drawing.Size(275, 42);
             this.paramEBWidthT.TabIndex = 0;
             this.headingEBWidth.BackColor = System.Drawing.Color.Transparent;
@@ -472,7 +472,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBBLURBRY4.Location = new System.Drawing.Point(2, 439);
             this.paramEBBLURBRY4.Name = "paramEBBLURBRY4";
             this.paramEBBLURBRY4.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBBLURBRY4.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendBLUY4;
+            this.paramEBBLURBRY4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY4;
             this.paramEBBLURBRY4.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURBRY4.TabIndex = 7;
             this.paramEBBLURBRX4.BackColor = System.Drawing.Color.Transparent;
@@ -484,7 +484,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBBLURBRX4.Location = new System.Drawing.Point(2, 401);
             this.paramEBBLURBRX4.Name = "paramEBBLURBRX4";
             this.paramEBBLURBRX4.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBBLURBRX4.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendBLUX4;
+            this.paramEBBLURBRX4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX4;
             this.paramEBBLURBRX4.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURBRX4.TabIndex = 6;
             this.headingEBBLURBR.BackColor = System.Drawing.Color.Transparent;
@@ -510,7 +510,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBBLURBLY3.Location = new System.Drawing.Point(2, 319);
             this.paramEBBLURBLY3.Name = "paramEBBLURBLY3";
             this.paramEBBLURBLY3.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBBLURBLY3.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendBLUY3;
+            this.paramEBBLURBLY3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY3;
             this.paramEBBLURBLY3.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURBLY3.TabIndex = 5;
             this.paramEBBLURBLX3.BackColor = System.Drawing.Color.Transparent;
@@ -522,7 +522,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBBLURBLX3.Location = new System.Drawing.Point(2, 281);
             this.paramEBBLURBLX3.Name = "paramEBBLURBLX3";
             this.paramEBBLURBLX3.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBBLURBLX3.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendBLUX3;
+            this.paramEBBLURBLX3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX3;
             this.paramEBBLURBLX3.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURBLX3.TabIndex = 4;
             this.headingEBBLURBL.BackColor = System.Drawing.Color.Transparent;
@@ -548,7 +548,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBBLURTRY2.Location = new System.Drawing.Point(2, 199);
             this.paramEBBLURTRY2.Name = "paramEBBLURTRY2";
             this.paramEBBLURTRY2.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBBLURTRY2.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendBLUY2;
+            this.paramEBBLURTRY2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY2;
             this.paramEBBLURTRY2.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURTRY2.TabIndex = 3;
             this.paramEBBLURTRX2.BackColor = System.Drawing.Color.Transparent;
@@ -560,7 +560,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBBLURTRX2.Location = new System.Drawing.Point(2, 161);
             this.paramEBBLURTRX2.Name = "paramEBBLURTRX2";
             this.paramEBBLURTRX2.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBBLURTRX2.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendBLUX2;
+            this.paramEBBLURTRX2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX2;
             this.paramEBBLURTRX2.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURTRX2.TabIndex = 2;
             this.headingEBBLUTTR.BackColor = System.Drawing.Color.Transparent;
@@ -586,7 +586,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBBLURTLY1.Location = new System.Drawing.Point(2, 79);
             this.paramEBBLURTLY1.Name = "paramEBBLURTLY1";
             this.paramEBBLURTLY1.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBBLURTLY1.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendBLUY1;
+            this.paramEBBLURTLY1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY1;
             this.paramEBBLURTLY1.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLURTLY1.TabIndex = 1;
             this.paramEBBLURTLX1.BackColor = System.Drawing.Color.Transparent;
@@ -598,7 +598,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBBLURTLX1.Location = new System.Drawing.Point(2, 41);
             this.paramEBBLURTLX1.Name = "paramEBBLURTLX1";
             this.paramEBBLURTLX1.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBBLURTLX1.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendBLUX1;
+            this.paramEBBLURTLX1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX1;
             this.paramEBBLURTLX1.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLURTLX1.TabIndex = 0;
             this.headingEBBLURTL.BackColor = System.Drawing.Color.Transparent;
@@ -650,7 +650,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBBLUBR.Location = new System.Drawing.Point(2, 448);
             this.paramEBBLUBR.Name = "paramEBBLUBR";
             this.paramEBBLUBR.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBBLUBR.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendBLUBottomRight;
+            this.paramEBBLUBR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomRight;
             this.paramEBBLUBR.Size = new System.Drawing.Size(275, 49);
             this.paramEBBLUBR.TabIndex = 8;
             this.paramEBBLUBL.BackColor = System.Drawing.Color.Transparent;
@@ -662,7 +662,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBBLUBL.Location = new System.Drawing.Point(2, 410);
             this.paramEBBLUBL.Name = "paramEBBLUBL";
             this.paramEBBLUBL.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBBLUBL.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendBLUBottomLeft;
+            this.paramEBBLUBL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomLeft;
             this.paramEBBLUBL.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUBL.TabIndex = 7;
             this.paramEBBLUB.BackColor = System.Drawing.Color.Transparent;
@@ -674,7 +674,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBBLUB.Location = new System.Drawing.Point(2, 372);
             this.paramEBBLUB.Name = "paramEBBLUB";
             this.paramEBBLUB.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBBLUB.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendBLUBottom;
+            this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom;
             this.paramEBBLUB.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUB.TabIndex = 6;
             this.headingEBBLUB.BackColor = System.Drawing.Color.Transparent;
@@ -700,7 +700,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBBLUMR.Location = new System.Drawing.Point(2, 285);
             this.paramEBBLUMR.Name = "paramEBBLUMR";
             this.paramEBBLUMR.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBBLUMR.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendBLUMiddleRight;
+            this.paramEBBLUMR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleRight;
             this.paramEBBLUMR.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLUMR.TabIndex = 5;
             this.paramEBBLUML.BackColor = System.Drawing.Color.Transparent;
@@ -712,7 +712,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBBLUML.Location = new System.Drawing.Point(2, 247);
             this.paramEBBLUML.Name = "paramEBBLUML";
             this.paramEBBLUML.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBBLUML.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendBLUMiddleLeft;
+            this.paramEBBLUML.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleLeft;
             this.paramEBBLUML.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUML.TabIndex = 4;
             this.paramEBBLUUnBlended.BackColor = System.Drawing.Color.Transparent;
@@ -724,7 +724,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBBLUUnBlended.Location = new System.Drawing.Point(2, 209);
             this.paramEBBLUUnBlended.Name = "paramEBBLUUnBlended";
             this.paramEBBLUUnBlended.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBBLUUnBlended.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendBLUUnBlended;
+            this.paramEBBLUUnBlended.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUUnBlended;
             this.paramEBBLUUnBlended.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUUnBlended.TabIndex = 3;
             this.headingEBBLUM.BackColor = System.Drawing.Color.Transparent;
@@ -750,7 +750,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBBLUTR.Location = new System.Drawing.Point(2, 122);
             this.paramEBBLUTR.Name = "paramEBBLUTR";
             this.paramEBBLUTR.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBBLUTR.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendBLUTopRight;
+            this.paramEBBLUTR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopRight;
             this.paramEBBLUTR.Size = new System.Drawing.Size(275, 50);
             this.paramEBBLUTR.TabIndex = 2;
             this.paramEBBLUTL.BackColor = System.Drawing.Color.Transparent;
@@ -762,7 +762,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBBLUTL.Location = new System.Drawing.Point(2, 84);
             this.paramEBBLUTL.Name = "paramEBBLUTL";
             this.paramEBBLUTL.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBBLUTL.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendBLUTopLeft;
+            this.paramEBBLUTL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopLeft;
             this.paramEBBLUTL.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUTL.TabIndex = 1;
             this.paramEBBLUT.BackColor = System.Drawing.Color.Transparent;
@@ -774,7 +774,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramEBBLUT.Location = new System.Drawing.Point(2, 46);
             this.paramEBBLUT.Name = "paramEBBLUT";
             this.paramEBBLUT.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramEBBLUT.Parameter = Model.Titan3303DPortrait.ProjectorCommand.EdgeBlendBLUTop;
+            this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop;
             this.paramEBBLUT.Size = new System.Drawing.Size(275, 38);
             this.paramEBBLUT.TabIndex = 0;
             this.headingEBBLUT.BackColor = System.Drawing.Color.Transparent;
@@ -827,7 +827,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramBlueDMD.Indent2 = 0;
             this.paramBlueDMD.Location = new System.Drawing.Point(2, 520);
             this.paramBlueDMD.Name = "paramBlueDMD";
-            this.paramBlueDMD.Parameter = Model.Titan3303DPortrait.ProjectorCommand.BlueDmd;
+            this.paramBlueDMD.Parameter = DRATEREX.Tools.ProjectorCommand.BlueDmd;
             this.paramBlueDMD.Size = new System.Drawing.Size(275, 33);
             this.paramBlueDMD.TabIndex = 9;
             this.paramGreenDMD.BackColor = System.Drawing.Color.Transparent;
@@ -837,7 +837,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramGreenDMD.Indent2 = 0;
             this.paramGreenDMD.Location = new System.Drawing.Point(2, 499);
             this.paramGreenDMD.Name = "paramGreenDMD";
-            this.paramGreenDMD.Parameter = Model.Titan3303DPortrait.ProjectorCommand.GreenDmd;
+            this.paramGreenDMD.Parameter = DRATEREX.Tools.ProjectorCommand.GreenDmd;
             this.paramGreenDMD.Size = new System.Drawing.Size(275, 21);
             this.paramGreenDMD.TabIndex = TasksControl.EBMASK_N;
             this.paramRedDMD.BackColor = System.Drawing.Color.Transparent;
@@ -847,7 +847,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramRedDMD.Indent2 = 0;
             this.paramRedDMD.Location = new System.Drawing.Point(2, 478);
             this.paramRedDMD.Name = "paramRedDMD";
-            this.paramRedDMD.Parameter = Model.Titan3303DPortrait.ProjectorCommand.RedDmd;
+            this.paramRedDMD.Parameter = DRATEREX.Tools.ProjectorCommand.RedDmd;
             this.paramRedDMD.Size = new System.Drawing.Size(275, 21);
             this.paramRedDMD.TabIndex = 8;
             this.headingRGBDMD.BackColor = System.Drawing.Color.Transparent;
@@ -872,7 +872,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramBlueGain.Location = new System.Drawing.Point(2, 389);
             this.paramBlueGain.Name = "paramBlueGain";
             this.paramBlueGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramBlueGain.Parameter = Model.Titan3303DPortrait.ProjectorCommand.BlueGain;
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(275, 57);
             this.paramBlueGain.TabIndex = 6;
             this.paramGreenGain.BackColor = System.Drawing.Color.Transparent;
@@ -883,7 +883,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramGreenGain.Location = new System.Drawing.Point(2, 352);
             this.paramGreenGain.Name = "paramGreenGain";
             this.paramGreenGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramGreenGain.Parameter = Model.Titan3303DPortrait.ProjectorCommand.GreenGain;
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(275, 37);
             this.paramGreenGain.TabIndex = 5;
             this.paramRedGain.BackColor = System.Drawing.Color.Transparent;
@@ -894,7 +894,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramRedGain.Location = new System.Drawing.Point(2, 315);
             this.paramRedGain.Name = "paramRedGain";
             this.paramRedGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramRedGain.Parameter = Model.Titan3303DPortrait.ProjectorCommand.RedGain;
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(275, 37);
             this.paramRedGain.TabIndex = 4;
             this.headingRGBGain.BackColor = System.Drawing.Color.Transparent;
@@ -919,7 +919,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramBlueLift.Location = new System.Drawing.Point(2, 226);
             this.paramBlueLift.Name = "paramBlueLift";
             this.paramBlueLift.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramBlueLift.Parameter = Model.Titan3303DPortrait.ProjectorCommand.BlueLift;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(275, 57);
             this.paramBlueLift.TabIndex = 3;
             this.paramGreenLift.BackColor = System.Drawing.Color.Transparent;
@@ -930,7 +930,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramGreenLift.Location = new System.Drawing.Point(2, 189);
             this.paramGreenLift.Name = "paramGreenLift";
             this.paramGreenLift.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramGreenLift.Parameter = Model.Titan3303DPortrait.ProjectorCommand.GreenLift;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(275, 37);
             this.paramGreenLift.TabIndex = 2;
             this.paramRedLift.BackColor = System.Drawing.Color.Transparent;
@@ -941,7 +941,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramRedLift.Location = new System.Drawing.Point(2, 152);
             this.paramRedLift.Name = "paramRedLift";
             this.paramRedLift.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramRedLift.Parameter = Model.Titan3303DPortrait.ProjectorCommand.RedLift;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(275, 37);
             this.paramRedLift.TabIndex = 1;
             this.headingRGBLifts.BackColor = System.Drawing.Color.Transparent;
@@ -977,7 +977,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new System.Drawing.Point(2, 41);
             this.paramGamutTable.Name = "paramGamutTable";
-            this.paramGamutTable.Parameter = Model.Titan3303DPortrait.ProjectorCommand.Gamut;
+            this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.Gamut;
             this.paramGamutTable.Size = new System.Drawing.Size(275, 32);
             this.paramGamutTable.TabIndex = 0;
             this.headingColor.BackColor = System.Drawing.Color.Transparent;

@@ -428,7 +428,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
 
 
             // Setup and Installation
-            bool nonEBMode = (paramSystemConfig.Value == (int)SystemConfig.NonEdgeBlend);
+            bool nonEBMode = (paramSystemConfig.Value == (int)SystemConfig.PIP);
             // Only the NonEdgeBlend value matters here. It enables the PIP link and pane and
             // disables every edge-blend pane and link; any other configuration does the reverse.
             linkPIPMode.Enabled = nonEBMode;
@@ -556,7 +556,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    return _selectedProjector.SystemConfig != SystemConfig.NonEdgeBlend;
+                    return _selectedProjector.SystemConfig != SystemConfig.PIP;
             }
             return true;
         }
@@ -589,9 +589,6 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                         case ModelType.Titan3303DPortrait:
                         case ModelType.Lightning2D:
                         case ModelType.Lightning3D:
-                        // Shaped versions
-                        case ModelType.TitanShaped:
-                        case ModelType.TitanShapedQuad:
                             buttonLensCalibrate.Enabled = false;
                             break;
                         default:

@@ -11,6 +11,7 @@
 using DRATEREX.Controls;
 using DRATEREX.Projector.Warp;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3303DPortrait
 {
@@ -42,7 +43,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                 // The three links always share one state, so every route to VGA setup opens or
                 // closes together; any other input value, including one outside the enum, disables
                 // all three.
-                if (value == (int)Input2D.Computer1VGA)
+                if (value == (int)Input2D.VGA)
                 {
                     linkVGASetup.Enabled = true;
                     linkInputVGASetup.Enabled = true;
@@ -67,7 +68,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                     paramTestPattern.Enabled = false;
                 }
 
-                if (value == (int)Input3D.Computer1VGA)
+                if (value == (int)Input3D.VGA)
                 {
                     linkVGASetup.Enabled = true;
                     linkInputVGASetup.Enabled = true;
@@ -89,7 +90,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
         internal void UpdateColorTaskPaneUI()
         {
             // Individually set the state for the controls on these panels that don't follow the standard or follow subsequent needs.
-            if (paramGamutTable.Value == (int)ProjectorLampMode.GammaCorrection1 || paramGamutTable.Value == (int)ProjectorLampMode.GammaCorrection2)
+            if (paramGamutTable.Value == (int)Gamut.User1 || paramGamutTable.Value == (int)Gamut.User2)
             {
                 linkColorColorMax.Enabled = true;
             }
@@ -100,35 +101,35 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
         }
 
         /// <summary>
-        /// Nothing changes unless the selected projector is in the Normal configuration; in other
+        /// Nothing changes unless the selected projector is in the PIP configuration; in other
         /// configurations the PIP controls keep the state they already had.
         /// </summary>
         internal void UpdatePIPTaskPaneUI()
         {
             // Individually set the state for the controls on these panels that don't follow the standard or follow subsequent needs.
-            if (_selectedProjector.SystemConfig == SystemConfig.Normal)
+            if (_selectedProjector.SystemConfig == SystemConfig.PIP)
             {
-                // Any mode other than PIPMode0 counts as on, so all other modes enable the PIP
+                // Any mode other than Off counts as on, so all other modes enable the PIP
                 // settings alike.
-                bool enableState = (paramPIPMode.Value != (int)ProjectorPIPMode.PIPMode0);  // On or Off.
+                bool enableState = (paramPIPMode.Value != (int)PipMode.Off);  // On or Off.
 
                 paramPIPInput.Enabled = enableState;
                 paramPIPSize.Enabled = enableState;
                 paramPIPPosition.Enabled = enableState;
-                // The custom offsets need both PIP on and the position set to Custom. For example,
+                // The custom offsets need both PIP on and the position set to FreeHV. For example,
                 // PIP on with a preset position leaves input, size and position editable, but both
                 // custom offsets are disabled.
-                paramPIPCustomHPosition.Enabled = enableState && paramPIPPosition.Value == (int)ProjectorPIPPosition.Custom;
-                paramPIPCustomVPosition.Enabled = enableState && paramPIPPosition.Value == (int)ProjectorPIPPosition.Custom;
+                paramPIPCustomHPosition.Enabled = enableState && paramPIPPosition.Value == (int)PipPosition.FreeHV;
+                paramPIPCustomVPosition.Enabled = enableState && paramPIPPosition.Value == (int)PipPosition.FreeHV;
             }
         }
 
         internal void UpdateLampTaskPaneUI()
         {
             // Individually set the state for the controls on these panels that don't follow the standard or follow subsequent needs.
-            if (paramLampCompMode.Value == (int)LampCompMode.Active)
+            if (paramLampCompMode.Value == (int)CompensationMode.Manual)
             {
-                // The compensation level is editable only while the compensation mode is Active.
+                // The compensation level is editable only while the compensation mode is Manual.
                 paramLampCompLevel.Enabled = true;
             }
             else
@@ -315,11 +316,11 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             if (_selectedProjector.SystemConfig == SystemConfig.EdgeBlend)
             {
                 // Enable the Edge Blend controls only if they are active.
-                bool enableState = !(paramEBMode.Value == (int)EdgeBlendSetup.Invalid);
+                bool enableState = !(paramEBMode.Value == (int)EdgeBlendBlending.Off);
 
-                // The S-curve level depends only on the mode being ActiveSCurve, not on
+                // The S-curve level depends only on the mode being SCurve, not on
                 // enableState, so other active modes leave it disabled.
-                paramEBSCurveLevel.Enabled = paramEBMode.Value == (int)EdgeBlendSetup.ActiveSCurve;
+                paramEBSCurveLevel.Enabled = paramEBMode.Value == (int)EdgeBlendBlending.SCurve;
                 paramEBSegmentation.Enabled = enableState;
                 paramEBArrayWidth.Enabled = enableState;
                 paramEBArrayHeight.Enabled = enableState;
@@ -331,7 +332,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                 linkEBBLURRegion.Enabled = enableState;
                 linkEBWidthRegion.Enabled = enableState;
 
-                int maskValue = (int)Blend.Invalid;
+                int maskValue = EBMASK_ALL;
 
                 if (enableState)
                 {

@@ -6,16 +6,12 @@
  * outside 0 to 16 disable every control. No state is kept between calls, so the result depends
  * only on the two arguments, and updating several sliders takes one call for each.
  */
-using DRATEREX.Projector.Device;
-using DRATEREX.Projector.Device.Australis2509LCOS;
-using DRATEREX.Projector.Model.Properties;
 using DRATEREX.Tools;
 using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace DRATEREX.Projector.Model.Titan3303DPortrait
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Methods

@@ -13,13 +13,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DRATEREX.Projector;
-using DRATEREX.Projector.DataParameters;
-using DRATEREX.Projector.ParseParameters;
 
-using DRATEREX.ProjectorData;
 using DRATEREX.Tools;
 
-using DRATEREX.Projector.Titan3303DPortrait;
 
 namespace DRATEREX.Projector.Model.Titan3303DPortrait
 {

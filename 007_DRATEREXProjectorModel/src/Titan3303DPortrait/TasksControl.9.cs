@@ -2,6 +2,7 @@
  * Declares the user control that implements ITasksControl, plus a private nested type that carries
  * a command category, a view element and a task panel together as one object.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Titan3303DPortrait
 {
     using System.Windows.Forms;
@@ -9,6 +10,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
 
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
+#if false
         /// <summary>
         /// Private and sealed, so only this control can create or derive it; every property has a
         /// setter, so values given to the constructor can be replaced later.
@@ -50,5 +52,6 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                 set { _taskPane = value; }
             }
         }
+#endif
     }
 }

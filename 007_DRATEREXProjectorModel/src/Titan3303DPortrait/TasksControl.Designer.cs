@@ -1,6 +1,5 @@
 namespace DRATEREX.Projector.Model.Titan3303DPortrait
 {
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
         System.ComponentModel.ComponentResourceManager resources;

@@ -13,7 +13,7 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Tools.Logging;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan3303DPortrait
 {

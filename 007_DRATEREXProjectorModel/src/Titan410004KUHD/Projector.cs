@@ -8,6 +8,7 @@ using DRATEREX.Projector;
 using DRATEREX.Projector.Groups;
 using DRATEREX.Tools.Comms;
 using DRATEREX.Tools.Warp;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.Titan410004KUHD
 {
@@ -102,7 +103,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         [DefaultValue(new float[8]{0,0,0,0,0,0,0,0})]
         [Category(TitanParameterNames.Gamut.Group.Manual)]
         [ParameterType(PType.FloatArray)]
-        [CommandByPath(ProjectorCommand.McgdData)]
+        [CommandByPath(ProjectorCommand.MCGDData)]
         [PriorityStandard(PriorityType.Low)]
         public float[] McgdData
         {
@@ -116,7 +117,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         [DefaultValue(new float[14] { 0, 0, 0, 0, 0, 0, -36, -9, 0, 3, 33, 32, -4, 0 })]
         [Category(TitanParameterNames.Gamut.Group.Manual)]
         [ParameterType(PType.FloatArray)]
-        [CommandByPath(ProjectorCommand.Tcgd1Data)]
+        [CommandByPath(ProjectorCommand.TCGD1Data)]
         [PriorityStandard(PriorityType.Low)]
         public float[] Tcgd1Data
         {
@@ -129,7 +130,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         [DefaultValue(new float[14] { 0, 0, 0, 0, 0, 0, -37, -9, 0, -1, 40, 44, 0, 0, })]
         [Category(TitanParameterNames.Gamut.Group.Manual)]
         [ParameterType(PType.FloatArray)]
-        [CommandByPath(ProjectorCommand.Tcgd2Data)]
+        [CommandByPath(ProjectorCommand.TCGD2Data)]
         [PriorityStandard(PriorityType.Low)]
         public float[] Tcgd2Data
         {
@@ -167,7 +168,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         } = Format3D4K.Off;
 
         [Browsable(true)]
-        [DefaultValue(DarkTime3D.t650µs)]
+        [DefaultValue(DarkTime3D.t650us)]
         [Category(TitanParameterNames.View3D.Group.General)]
         [ParameterType(PType.BasicConverter)]
         [CommandByPath(ProjectorCommand.DarkTime)]
@@ -176,7 +177,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         {
             get;
             set;
-        } = DarkTime3D.t650µs;
+        } = DarkTime3D.t650us;
 
         [Browsable(true)]
         [DefaultValue(Dominance3D.Left)]
@@ -251,7 +252,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         } = ColorMode.Color;
 
         [Browsable(false)]
-        [DefaultValue(ColorMax1.BT709)]
+        [DefaultValue(ColorMax1.REC709)]
         [Category(TitanParameterNames.Gamut.Group.Manual)]
         [ParameterType(PType.BasicConverter)]
         [CommandByPath(ProjectorCommand.ColorMax)]
@@ -260,7 +261,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         {
             get;
             set;
-        } = ColorMax1.BT709;
+        } = ColorMax1.REC709;
 
         [Browsable(true)]
         [DefaultValue(AspectRatio.Native)]
@@ -275,7 +276,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         } = AspectRatio.Native;
 
         [Browsable(true)]
-        [DefaultValue(Orientation.Desktop_Rear)]
+        [DefaultValue(Orientation.RearTableTop)]
         [Category(TitanParameterNames.Images.Group.Orientation)]
         [ParameterType(PType.BasicConverter)]
         [CommandByPath(ProjectorCommand.Orientation)]
@@ -284,7 +285,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         {
             get;
             set;
-        } = Orientation.Auto;
+        } = Orientation.FrontAuto;
 
         [Browsable(true)]
         [DefaultValue(Gamma2.G22)]
@@ -456,7 +457,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         [Range(-3200, 3200)]
         [Category(TitanParameterNames.Images.Group.Warp)]
         [ParameterType(PType.Integer)]
-        [CommandByPath(ProjectorCommand.KeystoneRotation)]
+        [CommandByPath(ProjectorCommand.KeyStoneRotation)]
         [PriorityStandard(PriorityType.Medium)]
         public int KeystoneRotation
         {
@@ -821,7 +822,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         [DefaultValue(Altitude2.Auto)]
         [Category(TitanParameterNames.Setup.Group.General)]
         [ParameterType(PType.BasicConverter)]
-        [CommandByPath(ProjectorCommand.Altitude)]
+        [CommandByPath(ProjectorCommand.RequestAltitude)]
         [PriorityStandard(PriorityType.Low)]
         public Altitude2 HighAltitude
         {
@@ -962,16 +963,16 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         } = OSDLanguage.English;
 
         [Browsable(true)]
-        [DefaultValue(OSDMenuPosition.Centre)]
+        [DefaultValue(OSDMenuPosition.Center)]
         [Category(TitanParameterNames.Setup.Group.Osd)]
         [ParameterType(PType.BasicConverter)]
-        [CommandByPath(ProjectorCommand.OsdMenuPos)]
+        [CommandByPath(ProjectorCommand.OSDMenuPos)]
         [PriorityStandard(PriorityType.Low)]
         public OSDMenuPosition OSDMenuPos
         {
             get;
             set;
-        } = OSDMenuPosition.Centre;
+        } = OSDMenuPosition.Center;
 
         [Browsable(true)]
         [DefaultValue(OSDTransparency.Opaque)]
@@ -1213,7 +1214,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 
         // status
         [Browsable(true)]
-        [DefaultValue(ErrorStatus.Ok)]
+        [DefaultValue(ErrorStatus.OK)]
         [Category(TitanParameterNames.Analyse.Group.ErrorStatus)]
         [ParameterType(PType.BasicConverter)]
         [CommandByPath(ProjectorCommand.ErrorStatus)]
@@ -1221,7 +1222,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         {
             get;
             set;
-        } = ErrorStatus.Ok;
+        } = ErrorStatus.OK;
 
         [Browsable(true)]
         [DefaultValue(0)]
@@ -1243,7 +1244,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         [DefaultValue(AltitudeInfo.Normal)]
         [Category(TitanParameterNames.Analyse.Group.General)]
         [ParameterType(PType.BasicConverter)]
-        [CommandByPath(ProjectorCommand.Altitude)]
+        [CommandByPath(ProjectorCommand.RequestAltitude)]
         public AltitudeInfo AltitudeInfo
         {
             get;
@@ -1759,12 +1760,12 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         public SmoothPicture SmoothPicture { get; set; } = SmoothPicture.Off;
 
         [Browsable(true)]
-        [DefaultValue(LightOffTimer.Disable)]
+        [DefaultValue(LightOffTimer.DISABLE)]
         [Category(TitanParameterNames.Setup.Group.LightOff)]
         [ParameterType(PType.BasicConverter)]
         [CommandByPath(ProjectorCommand.LightOffTimer)]
         [PriorityStandard(PriorityType.Medium)]
-        public LightOffTimer LightOffTimer { get; set; } = LightOffTimer.Disable;
+        public LightOffTimer LightOffTimer { get; set; } = LightOffTimer.DISABLE;
 
         /// <summary>
         /// There is no CommandByPath attribute here; the value is moved only through the
@@ -1810,7 +1811,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         [DefaultValue(HotKey1.PictureMode)]
         [Category(TitanParameterNames.Setup.Group.HotKey)]
         [ParameterType(PType.BasicConverter)]
-        [CommandByPath(ProjectorCommand.HotKey1)]
+        [CommandByPath(ProjectorCommand.Hotkey1)]
         [PriorityStandard(PriorityType.Medium)]
         public HotKey1 Hotkey1 { get; set; } = HotKey1.PictureMode;
 
@@ -1818,7 +1819,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         [DefaultValue(HotKey1.PictureMode)]
         [Category(TitanParameterNames.Setup.Group.HotKey)]
         [ParameterType(PType.BasicConverter)]
-        [CommandByPath(ProjectorCommand.HotKey2)]
+        [CommandByPath(ProjectorCommand.Hotkey2)]
         [PriorityStandard(PriorityType.Medium)]
         public HotKey1 Hotkey2 { get; set; } = HotKey1.PictureMode;
 
@@ -1826,7 +1827,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         [DefaultValue(HotKey1.PictureMode)]
         [Category(TitanParameterNames.Setup.Group.HotKey)]
         [ParameterType(PType.BasicConverter)]
-        [CommandByPath(ProjectorCommand.HotKey3)]
+        [CommandByPath(ProjectorCommand.Hotkey3)]
         [PriorityStandard(PriorityType.Medium)]
         public HotKey1 Hotkey3 { get; set; } = HotKey1.PictureMode;
 
@@ -1884,7 +1885,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         [DefaultValue(EdidModeHdmi.Auto)]
         [Category(TitanParameterNames.Setup.Group.EdidMode)]
         [ParameterType(PType.BasicConverter)]
-        [CommandByPath(ProjectorCommand.EdidModeHdmi1)]
+        [CommandByPath(ProjectorCommand.EdidModeHDMI1)]
         [PriorityStandard(PriorityType.Low)]
         public EdidModeHdmi EdidModeHdmi1 { get; set; } = EdidModeHdmi.Auto;
 
@@ -2010,7 +2011,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     TestPattern = TestPattern1.Black;
                     break;
                 case GroupTestPattern.CheckerBoard:
-                    TestPattern = TestPattern1.CheckerBoard;
+                    TestPattern = TestPattern1.ANSICheckBoard;
                     break;
                 case GroupTestPattern.ColourBar:
                     TestPattern = TestPattern1.ColorBar;
@@ -2028,7 +2029,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     TestPattern = TestPattern1.Off;
                     break;
                 case GroupTestPattern.AlignmentGrid:
-                    TestPattern = TestPattern1.Grid;
+                    TestPattern = TestPattern1.Crosshatch;
                     break;
             }
         }
@@ -2040,7 +2041,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case GroupTestPattern.Black:
                     return (int)TestPattern1.Black;
                 case GroupTestPattern.CheckerBoard:
-                    return (int)TestPattern1.CheckerBoard;
+                    return (int)TestPattern1.ANSICheckBoard;
                 case GroupTestPattern.ColourBar:
                     return (int)TestPattern1.ColorBar;
                 case GroupTestPattern.GreyHorizontal:
@@ -2052,7 +2053,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case GroupTestPattern.Off:
                     return (int)TestPattern1.Off;
                 case GroupTestPattern.AlignmentGrid:
-                    return (int)TestPattern1.Grid;
+                    return (int)TestPattern1.Crosshatch;
             }
             // A group value with no counterpart on this model maps to -1.
             return -1;
@@ -2073,7 +2074,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     Input = InputTitan.HDBaseT;
                     break;
                 case GroupInput.SDI3G:
-                    Input = InputTitan.SDI_3G;
+                    Input = InputTitan.ThreeGSDI;
                     break;
                 case GroupInput.DisplayPort1:
                     Input = InputTitan.DisplayPort;
@@ -2092,7 +2093,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case GroupInput.HDBaseT:
                     return (int)InputTitan.HDBaseT;
                 case GroupInput.SDI3G:
-                    return (int)InputTitan.SDI_3G;
+                    return (int)InputTitan.ThreeGSDI;
                 case GroupInput.DisplayPort1:
                     return (int)InputTitan.DisplayPort;
             }
@@ -2105,16 +2106,16 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             switch (parameter)
             {
                 case GroupOrientation.DesktopFront:
-                    Orientation = Orientation.Desktop_Front;
+                    Orientation = Orientation.FrontTableTop;
                     break;
                 case GroupOrientation.DesktopRear:
-                    Orientation = Orientation.Desktop_Rear;
+                    Orientation = Orientation.RearTableTop;
                     break;
                 case GroupOrientation.CeilingFront:
-                    Orientation = Orientation.Ceiling_Front;
+                    Orientation = Orientation.FrontCeiling;
                     break;
                 case GroupOrientation.CeilingRear:
-                    Orientation = Orientation.Ceiling_Rear;
+                    Orientation = Orientation.RearCeiling;
                     break;
             }
         }
@@ -2124,13 +2125,13 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             switch (parameter)
             {
                 case GroupOrientation.DesktopFront:
-                    return (int)Orientation.Desktop_Front;
+                    return (int)Orientation.FrontTableTop;
                 case GroupOrientation.DesktopRear:
-                    return (int)Orientation.Desktop_Rear;
+                    return (int)Orientation.RearTableTop;
                 case GroupOrientation.CeilingFront:
-                    return (int)Orientation.Ceiling_Front;
+                    return (int)Orientation.FrontCeiling;
                 case GroupOrientation.CeilingRear:
-                    return (int)Orientation.Ceiling_Rear;
+                    return (int)Orientation.RearCeiling;
             }
             return -1;
         }
@@ -2264,7 +2265,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     break;
                 case GroupGamut.REC709:
                     ColorMode = ColorMode.Color;
-                    ColorMax = ColorMax1.BT709;
+                    ColorMax = ColorMax1.REC709;
                     break;
                 case GroupGamut.EBU:
                     ColorMode = ColorMode.Color;
@@ -2370,13 +2371,13 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             switch (parameter)
             {
                 case GroupDarkTime3D.t650µs:
-                    DarkTime3D = DarkTime3D.t650µs;
+                    DarkTime3D = DarkTime3D.t650us;
                     break;
                 case GroupDarkTime3D.t1300µs:
-                    DarkTime3D = DarkTime3D.t1300µs;
+                    DarkTime3D = DarkTime3D.t1300us;
                     break;
                 case GroupDarkTime3D.t1950µs:
-                    DarkTime3D = DarkTime3D.t1950µs;
+                    DarkTime3D = DarkTime3D.t1950us;
                     break;
             }
         }
@@ -2386,11 +2387,11 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             switch (parameter)
             {
                 case GroupDarkTime3D.t650µs:
-                    return (int)DarkTime3D.t650µs;
+                    return (int)DarkTime3D.t650us;
                 case GroupDarkTime3D.t1300µs:
-                    return (int)DarkTime3D.t1300µs;
+                    return (int)DarkTime3D.t1300us;
                 case GroupDarkTime3D.t1950µs:
-                    return (int)DarkTime3D.t1950µs;
+                    return (int)DarkTime3D.t1950us;
             }
             return -1;
         }
@@ -2576,7 +2577,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         {
             get
             {
-                return WarpConnectionType.TCP_IP;
+                return WarpConnectionType.TcpIP;
             }
         }
 
@@ -2688,7 +2689,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     BlueLift = dat.GetIntegerValue();
                     break;
                 // now values saved when values are set in Firmware
-                case ProjectorCommand.McgdData:
+                case ProjectorCommand.MCGDData:
                     // captures multiple values (double values sent as string) that correspond to the MCGD values
                     McgdData[0] = dat.GetValueP7();
                     break;
@@ -2723,7 +2724,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 
                 // Tcgd1Data through Tcgd1Data14 fill indices 0 to 13 of the 14-entry array, one
                 // value per command.
-                case ProjectorCommand.Tcgd1Data:
+                case ProjectorCommand.TCGD1Data:
                     // captures multiple values (double values sent as string) that correspond to the TGCD1 values
                     Tcgd1Data[0] = dat.GetValueP7();
                     break;
@@ -2781,7 +2782,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     break;
 
                 // Tcgd2Data is filled the same way as Tcgd1Data, with 14 slots indexed 0 to 13.
-                case ProjectorCommand.Tcgd2Data:
+                case ProjectorCommand.TCGD2Data:
                     // captures multiple values (double values sent as string) that correspond to the TGCD2 values
                     Tcgd2Data[0] = dat.GetValueP7();
                     break;
@@ -3012,7 +3013,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case ProjectorCommand.Rotation:
                     Rotation = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.KeystoneRotation:
+                case ProjectorCommand.KeyStoneRotation:
                     KeystoneRotation = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.PinBarrelKeystoneH:
@@ -3156,7 +3157,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case ProjectorCommand.OSDLanguage:
                     OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage));
                     break;
-                case ProjectorCommand.OsdMenuPos:
+                case ProjectorCommand.OSDMenuPos:
                     OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition));
                     break;
                 case ProjectorCommand.OSDTransparency:
@@ -3192,7 +3193,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case ProjectorCommand.ScreenSetting:
                     ScreenSetting = (ScreenSetting1)dat.GetEnum(typeof(ScreenSetting1));
                     break;
-                case ProjectorCommand.Altitude:
+                case ProjectorCommand.RequestAltitude:
                     HighAltitude = (Altitude2)dat.GetEnum(typeof(Altitude2));
                     break;
                 case ProjectorCommand.StandbyPower:
@@ -3278,19 +3279,19 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case ProjectorCommand.LaserPowerInfo:
                     _laserPowerInfo = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PowerInTemp:
+                case ProjectorCommand.RequestPowerInTemp:
                     _powerInTemp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RadiatorInTemp:
+                case ProjectorCommand.RequestRadiatorInTemp:
                     _radiatorInTemp = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.DMDTemp:
                     _dmdTemp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LaserBank1Temp:
+                case ProjectorCommand.RequestLaserBank1Temp:
                     _laserBank1Temp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LaserBank2Temp:
+                case ProjectorCommand.RequestLaserBank2Temp:
                     _laserBank2Temp = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.WaterPumpSpeed:
@@ -3369,13 +3370,13 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case ProjectorCommand.TimeZone:
                     TimeZone = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HotKey1:
+                case ProjectorCommand.Hotkey1:
                     Hotkey1 = (HotKey1)dat.GetEnum(typeof(HotKey1));
                     break;
-                case ProjectorCommand.HotKey2:
+                case ProjectorCommand.Hotkey2:
                     Hotkey2 = (HotKey1)dat.GetEnum(typeof(HotKey1));
                     break;
-                case ProjectorCommand.HotKey3:
+                case ProjectorCommand.Hotkey3:
                     Hotkey3 = (HotKey1)dat.GetEnum(typeof(HotKey1));
                     break;
                 case ProjectorCommand.PicMuteConfig:
@@ -3387,7 +3388,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case ProjectorCommand.PicMuteFadeOut:
                     PicMuteFadeOut = (PicMuteFade)dat.GetEnum(typeof(PicMuteFade));
                     break;
-                case ProjectorCommand.EdidModeHdmi1:
+                case ProjectorCommand.EdidModeHDMI1:
                     EdidModeHdmi1 = (EdidModeHdmi)dat.GetEnum(typeof(EdidModeHdmi));
                     break;
                 case ProjectorCommand.EdidModeHdmi2:
@@ -3518,7 +3519,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     break;
                 // The read side mirrors the write side, with each gamut command reading the same
                 // array index it fills.
-                case ProjectorCommand.McgdData:
+                case ProjectorCommand.MCGDData:
                     packet.SetValueP7(McgdData[0]);
                     break;
                 case ProjectorCommand.McgdData2:
@@ -3542,7 +3543,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case ProjectorCommand.McgdData8:
                     packet.SetValueP7(McgdData[7]);
                     break;
-                case ProjectorCommand.Tcgd1Data:
+                case ProjectorCommand.TCGD1Data:
                     packet.SetValueP7(Tcgd1Data[0]);
                     break;
                 case ProjectorCommand.Tcgd1Data2:
@@ -3585,7 +3586,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     packet.SetValueP7(Tcgd1Data[13]);
                     break;
 
-                case ProjectorCommand.Tcgd2Data:
+                case ProjectorCommand.TCGD2Data:
                     packet.SetValueP7(Tcgd2Data[0]);
                     break;
                 case ProjectorCommand.Tcgd2Data2:
@@ -3726,7 +3727,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case ProjectorCommand.Rotation:
                     packet.SetValue(Rotation);
                     break;
-                case ProjectorCommand.KeystoneRotation:
+                case ProjectorCommand.KeyStoneRotation:
                     packet.SetValue(KeystoneRotation);
                     break;
                 case ProjectorCommand.PinBarrelKeystoneH:
@@ -3934,7 +3935,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case ProjectorCommand.ScreenSetting:
                     packet.SetValue((int)ScreenSetting);
                     break;
-                case ProjectorCommand.Altitude:
+                case ProjectorCommand.RequestAltitude:
                     packet.SetValue((int)HighAltitude);
                     break;
                 case ProjectorCommand.StandbyPower:
@@ -3961,7 +3962,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case ProjectorCommand.OSDLanguage:
                     packet.SetValue((int)OSDLanguage);
                     break;
-                case ProjectorCommand.OsdMenuPos:
+                case ProjectorCommand.OSDMenuPos:
                     packet.SetValue((int)OSDMenuPos);
                     break;
                 case ProjectorCommand.OSDTransparency:
@@ -4054,13 +4055,13 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case ProjectorCommand.TimeZone:
                     packet.SetValue(TimeZone);
                     break;
-                case ProjectorCommand.HotKey1:
+                case ProjectorCommand.Hotkey1:
                     packet.SetValue((int)Hotkey1);
                     break;
-                case ProjectorCommand.HotKey2:
+                case ProjectorCommand.Hotkey2:
                     packet.SetValue((int)Hotkey2);
                     break;
-                case ProjectorCommand.HotKey3:
+                case ProjectorCommand.Hotkey3:
                     packet.SetValue((int)Hotkey3);
                     break;
                 case ProjectorCommand.PicMuteConfig:
@@ -4072,7 +4073,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case ProjectorCommand.PicMuteFadeOut:
                     packet.SetValue((int)PicMuteFadeOut);
                     break;
-                case ProjectorCommand.EdidModeHdmi1:
+                case ProjectorCommand.EdidModeHDMI1:
                     packet.SetValue((int)EdidModeHdmi1);
                     break;
                 case ProjectorCommand.EdidModeHdmi2:
@@ -4169,7 +4170,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     _signal = "3840x2160@60Hz";
                     break;
                 case ProjectorCommand.ActionSignalDisable:
-                    ErrorStatus = ErrorStatus.Ok;
+                    ErrorStatus = ErrorStatus.OK;
                     _signal = string.Empty;
                     break;
             }
@@ -4223,11 +4224,11 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             _digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoomScan].Default;
             _totalHours = ProjectorParameters.Parameters[ProjectorCommand.TotalHours].Default;
             _laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.LaserPowerInfo].Default;
-            _powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.PowerInTemp].Default;
-            _radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.RadiatorInTemp].Default;
+            _powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.RequestPowerInTemp].Default;
+            _radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.RequestRadiatorInTemp].Default;
             _dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DMDTemp].Default;
-            _laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.LaserBank1Temp].Default;
-            _laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.LaserBank2Temp].Default;
+            _laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.RequestLaserBank1Temp].Default;
+            _laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.RequestLaserBank2Temp].Default;
             _waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.WaterPumpSpeed].Default;
             // MubcGroup and MubcRefreshTime are both seeded from the ConstantBrightness table
             // entry.
@@ -5023,7 +5024,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         [Range(0, 200)]
         [Category(TitanParameterNames.Analyse.Group.General)]
         [ParameterType(PType.Celsius)]
-        [CommandByPath(ProjectorCommand.PowerInTemp)]
+        [CommandByPath(ProjectorCommand.RequestPowerInTemp)]
         [PriorityStandard(PriorityType.Low)]
         public int PowerInTemp
         {
@@ -5034,7 +5035,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         [Range(0, 200)]
         [Category(TitanParameterNames.Analyse.Group.General)]
         [ParameterType(PType.Integer)]
-        [CommandByPath(ProjectorCommand.RadiatorInTemp)]
+        [CommandByPath(ProjectorCommand.RequestRadiatorInTemp)]
         [PriorityStandard(PriorityType.Low)]
         public int RadiatorInTemp
         {
@@ -5056,7 +5057,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         [Range(0, 200)]
         [Category(TitanParameterNames.Analyse.Group.General)]
         [ParameterType(PType.Celsius)]
-        [CommandByPath(ProjectorCommand.LaserBank1Temp)]
+        [CommandByPath(ProjectorCommand.RequestLaserBank1Temp)]
         [PriorityStandard(PriorityType.Low)]
         public int LaserBank1Temp
         {
@@ -5067,7 +5068,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         [Range(0, 200)]
         [Category(TitanParameterNames.Analyse.Group.General)]
         [ParameterType(PType.Celsius)]
-        [CommandByPath(ProjectorCommand.LaserBank2Temp)]
+        [CommandByPath(ProjectorCommand.RequestLaserBank2Temp)]
         [PriorityStandard(PriorityType.Low)]
         public int LaserBank2Temp
         {

@@ -61,8 +61,8 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			// active warp - must be set before write keystone values
 			WriteParameter(writer, ProjectorCommand.ActiveWarp, projector.ActiveWarp);
 			// Keystone values
-			WriteParameter(writer, ProjectorCommand.HKeystone, projector.HorzKeystone);
-			WriteParameter(writer, ProjectorCommand.VKeystone, projector.VertKeystone);
+			WriteParameter(writer, ProjectorCommand.HKeyStone, projector.HorzKeystone);
+			WriteParameter(writer, ProjectorCommand.VKeyStone, projector.VertKeystone);
 			// no keystone rotation
 			// Pincusion-barrel values
 			WriteParameter(writer, ProjectorCommand.HPincushionBarrel, projector.HorzPinBarrel);
@@ -70,7 +70,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			// no pincusion offset
 			// no pinBarrel keystone values
 			// Pincusion rotation
-			WriteParameter(writer, ProjectorCommand.RotationAngle, projector.Rotation);
+			WriteParameter(writer, ProjectorCommand.ROTATION_ANGLE, projector.Rotation);
 
 			// 4 corner points
 			WriteParameter(writer, ProjectorCommand.ULpintX, projector.Corner4UL.X);
@@ -88,10 +88,10 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			WriteParameter(writer, ProjectorCommand.EdgeBlendLeft, projector.EdgeBlendLeft);
 			WriteParameter(writer, ProjectorCommand.EdgeBlendRight, projector.EdgeBlendRight);
 
-			WriteParameter(writer, ProjectorCommand.EdgeBlendBluTop, projector.EdgeBlendBluTop);
-			WriteParameter(writer, ProjectorCommand.EdgeBlendBluBottom, projector.EdgeBlendBluBottom);
-			WriteParameter(writer, ProjectorCommand.EdgeBlendBluLeft, projector.EdgeBlendBluLeft);
-			WriteParameter(writer, ProjectorCommand.EdgeBlendBluRight, projector.EdgeBlendBluRight);
+			WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTop, projector.EdgeBlendBluTop);
+			WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottom, projector.EdgeBlendBluBottom);
+			WriteParameter(writer, ProjectorCommand.EdgeBlendBLULeft, projector.EdgeBlendBluLeft);
+			WriteParameter(writer, ProjectorCommand.EdgeBlendBLURight, projector.EdgeBlendBluRight);
 			WriteParameter(writer, ProjectorCommand.EdgeBlendBluRed, projector.EdgeBlendBluRed);
 			WriteParameter(writer, ProjectorCommand.EdgeBlendBluGreen, projector.EdgeBlendBluGreen);
 			WriteParameter(writer, ProjectorCommand.EdgeBlendBluBlue, projector.EdgeBlendBluBlue);
@@ -164,12 +164,12 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			// active warp - must be set before write keystone values
 			projector.ActiveWarp = (WarpMode)ReadEnumParameter(reader, ProjectorCommand.ActiveWarp, typeof(WarpMode));
 			// Keystone values
-			projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeystone);
-			projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeystone);
+			projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
+			projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeyStone);
 			// Keystone rotation, pincushion offset and pincushion keystone rotation are requested
 			// here even though WriteSettings does not write them. What they receive depends on how
 			// ReadIntParameter handles a missing entry.
-			projector.KeystoneRotation = ReadIntParameter(reader, ProjectorCommand.KeystoneRotation);
+			projector.KeystoneRotation = ReadIntParameter(reader, ProjectorCommand.KeyStoneRotation);
 			// pinBarrel values
 			projector.HorzPinBarrel = ReadIntParameter(reader, ProjectorCommand.HPincushionBarrel);
 			projector.VertPinBarrel = ReadIntParameter(reader, ProjectorCommand.VPincushionBarrel);
@@ -179,7 +179,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			// pincusion keystone rotation
 			projector.PinBarrelRotation = ReadIntParameter(reader, ProjectorCommand.PinBarrelRotation);
 			// pincusion rotation
-			projector.Rotation = ReadIntParameter(reader, ProjectorCommand.RotationAngle);
+			projector.Rotation = ReadIntParameter(reader, ProjectorCommand.ROTATION_ANGLE);
 
 			// 4 corner points
 			Point point = Point.Empty;
@@ -203,10 +203,10 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			projector.EdgeBlendBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBottom);
 			projector.EdgeBlendLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendLeft);
 			projector.EdgeBlendRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendRight);
-			projector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluTop);
-			projector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluBottom);
-			projector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluLeft);
-			projector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRight);
+			projector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTop);
+			projector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottom);
+			projector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLULeft);
+			projector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLURight);
 			projector.EdgeBlendBluRed = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRed);
 			projector.EdgeBlendBluGreen = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluGreen);
 			projector.EdgeBlendBluBlue = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluBlue);

@@ -108,51 +108,51 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			
 			// ColorMaxManual
 			// mcgd rx
-			parameters[ProjectorCommand.McgdRx] =
+			parameters[ProjectorCommand.MCGD_RX] =
 				new ParameterInfo(CommandCategory.ColorMaxManualMcgd, 
-					ProjectorCommand.McgdRx, typeof(Int32), 
+					ProjectorCommand.MCGD_RX, typeof(Int32), 
 					"MCGD RX", 0, 999, 0,
 					ParameterFlags.Get | ParameterFlags.Preset);
 			// mcgd ry
-			parameters[ProjectorCommand.McgdRy] =
+			parameters[ProjectorCommand.MCGD_RY] =
 				new ParameterInfo(CommandCategory.ColorMaxManualMcgd, 
-					ProjectorCommand.McgdRy, typeof(Int32), 
+					ProjectorCommand.MCGD_RY, typeof(Int32), 
 					"MCGD RY", 0, 999, 0,
 					ParameterFlags.Get | ParameterFlags.Preset);
 			// mcgd gx
-			parameters[ProjectorCommand.McgdGx] =
+			parameters[ProjectorCommand.MCGD_GX] =
 				new ParameterInfo(CommandCategory.ColorMaxManualMcgd, 
-					ProjectorCommand.McgdGx, typeof(Int32), 
+					ProjectorCommand.MCGD_GX, typeof(Int32), 
 					"MCGD GX", 0, 999, 0,
 					ParameterFlags.Get | ParameterFlags.Preset);
 			// mcgd gy
-			parameters[ProjectorCommand.McgdGy] =
+			parameters[ProjectorCommand.MCGD_GY] =
 				new ParameterInfo(CommandCategory.ColorMaxManualMcgd, 
-					ProjectorCommand.McgdGy, typeof(Int32), 
+					ProjectorCommand.MCGD_GY, typeof(Int32), 
 					"MCGD GY", 0, 999, 0,
 					ParameterFlags.Get | ParameterFlags.Preset);
 			// mcgd bx
-			parameters[ProjectorCommand.McgdBx] =
+			parameters[ProjectorCommand.MCGD_BX] =
 				new ParameterInfo(CommandCategory.ColorMaxManualMcgd, 
-					ProjectorCommand.McgdBx, typeof(Int32), 
+					ProjectorCommand.MCGD_BX, typeof(Int32), 
 					"MCGD BX", 0, 999, 0,
 					ParameterFlags.Get | ParameterFlags.Preset);
 			// mcgd by
-			parameters[ProjectorCommand.McgdBy] =
+			parameters[ProjectorCommand.MCGD_BY] =
 				new ParameterInfo(CommandCategory.ColorMaxManualMcgd, 
-					ProjectorCommand.McgdBy, typeof(Int32), 
+					ProjectorCommand.MCGD_BY, typeof(Int32), 
 					"MCGD BY", 0, 999, 0,
 					ParameterFlags.Get | ParameterFlags.Preset);
 			// mcgd wx
-			parameters[ProjectorCommand.McgdWx] =
+			parameters[ProjectorCommand.MCGD_WX] =
 				new ParameterInfo(CommandCategory.ColorMaxManualMcgd, 
-					ProjectorCommand.McgdWx, typeof(Int32), 
+					ProjectorCommand.MCGD_WX, typeof(Int32), 
 					"MCGD WX", 0, 999, 0,
 					ParameterFlags.Get | ParameterFlags.Preset);
 			// mcgd wy
-			parameters[ProjectorCommand.McgdWy] =
+			parameters[ProjectorCommand.MCGD_WY] =
 				new ParameterInfo(CommandCategory.ColorMaxManualMcgd, 
-					ProjectorCommand.McgdWy, typeof(Int32), 
+					ProjectorCommand.MCGD_WY, typeof(Int32), 
 					"MCGD WY", 0, 999, 0,
 					ParameterFlags.Get | ParameterFlags.Preset);
 
@@ -652,9 +652,9 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 					"Digital Pan", -1280, 1280, 0, ParameterFlags.Get | 
 					ParameterFlags.Preset);
 			// digital shift
-			parameters[ProjectorCommand.DigitalShift] =
+			parameters[ProjectorCommand.Digital_shift] =
 				new ParameterInfo(CommandCategory.ImageAdjustment, 
-					ProjectorCommand.DigitalShift, typeof(Int32), 
+					ProjectorCommand.Digital_shift, typeof(Int32), 
 					"Digital Shift", -720, 720, 0, ParameterFlags.Get | 
 					ParameterFlags.Preset);
 
@@ -666,23 +666,23 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 					"Tracking", 0, 200, 100,
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// syncLevel
-			parameters[ProjectorCommand.SyncLevel] =
+			parameters[ProjectorCommand.Sync_Level] =
 				new ParameterInfo(CommandCategory.VgaAdjust, 
-					ProjectorCommand.SyncLevel, typeof(Int32), 
+					ProjectorCommand.Sync_Level, typeof(Int32), 
 					"Sync Level", 0, 200, 100, 
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// phase
-			parameters[ProjectorCommand.VgaPhase] =
+			parameters[ProjectorCommand.VGAPhase] =
 				new ParameterInfo(CommandCategory.VgaAdjust, 
-					ProjectorCommand.VgaPhase, typeof(Int32), 
+					ProjectorCommand.VGAPhase, typeof(Int32), 
 					"VGA Phase", 0, 200, 100,
 					ParameterFlags.Get | ParameterFlags.Preset);
 			
 			// warp
 			// warp mode
-			parameters[ProjectorCommand.WarpMode] =
+			parameters[ProjectorCommand.Warp_Mode] =
 				new ParameterInfo(CommandCategory.Warp, 
-					ProjectorCommand.WarpMode, typeof(WarpMode), 
+					ProjectorCommand.Warp_Mode, typeof(WarpMode), 
 					"Warp mode", ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// warp custom mode
 			parameters[ProjectorCommand.WarpCustomMode] =
@@ -690,21 +690,21 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 					ProjectorCommand.WarpCustomMode, typeof(WarpCustomMode2), 
 					"Warp custom", ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// h keystone
-			parameters[ProjectorCommand.HKeystone] =
+			parameters[ProjectorCommand.HKeyStone] =
 				new ParameterInfo(CommandCategory.Warp, 
-					ProjectorCommand.HKeystone, typeof(Int32), 
+					ProjectorCommand.HKeyStone, typeof(Int32), 
 					"H-Keystone", -360, 360, 0, ParameterFlags.System | ParameterFlags.Get | 
 					                                      ParameterFlags.Set);
 			// v keystone
-			parameters[ProjectorCommand.VKeystone] =
+			parameters[ProjectorCommand.VKeyStone] =
 				new ParameterInfo(CommandCategory.Warp, 
-					ProjectorCommand.VKeystone, typeof(Int32), 
+					ProjectorCommand.VKeyStone, typeof(Int32), 
 					"V-Keystone", -360, 360, 0, ParameterFlags.System | ParameterFlags.Get | 
 					                                      ParameterFlags.Set);
 			// keystone rotation
-			parameters[ProjectorCommand.KeystoneRotation] =
+			parameters[ProjectorCommand.KeyStoneRotation] =
 				new ParameterInfo(CommandCategory.Warp, 
-					ProjectorCommand.KeystoneRotation, typeof(Int32), 
+					ProjectorCommand.KeyStoneRotation, typeof(Int32), 
 					"Keystone Rotation", -10, 10, 0, ParameterFlags.System | ParameterFlags.Get | 
 					                              ParameterFlags.Set);
 			// rotation
@@ -714,15 +714,15 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 					"Rotation", -100, 100, 0, ParameterFlags.System | ParameterFlags.Get | 
 					                                ParameterFlags.Set);
 			// pinBarrelH
-			parameters[ProjectorCommand.PinBarrelH] =
+			parameters[ProjectorCommand.Pin_Barrel_H] =
 				new ParameterInfo(CommandCategory.Warp, 
-					ProjectorCommand.PinBarrelH, typeof(Int32), 
+					ProjectorCommand.Pin_Barrel_H, typeof(Int32), 
 					"Horizontal pin barrel", -150, 300, 0, 
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// pinBarrelV
-			parameters[ProjectorCommand.PinBarrelV] =
+			parameters[ProjectorCommand.Pin_Barrel_V] =
 				new ParameterInfo(CommandCategory.Warp, 
-					ProjectorCommand.PinBarrelV, typeof(Int32), 
+					ProjectorCommand.Pin_Barrel_V, typeof(Int32), 
 					"Vertical pin barrel", -150, 300, 0, 
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// pincushionHKeystone
@@ -756,51 +756,51 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 					"Lens Throw", 0, 1000, 0, 
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// up left x
-			parameters[ProjectorCommand.UpLeftX] =
+			parameters[ProjectorCommand.Up_Left_X] =
 				new ParameterInfo(CommandCategory.Warp, 
-					ProjectorCommand.UpLeftX, typeof(Int32), 
+					ProjectorCommand.Up_Left_X, typeof(Int32), 
 					"Up-Left X", -192, 192, 0, 
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// up left y
-			parameters[ProjectorCommand.UpLeftY] =
+			parameters[ProjectorCommand.Up_Left_Y] =
 				new ParameterInfo(CommandCategory.Warp, 
-					ProjectorCommand.UpLeftY, typeof(Int32), 
+					ProjectorCommand.Up_Left_Y, typeof(Int32), 
 					"Up-Left Y", -120, 120, 0, 
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// up right x
-			parameters[ProjectorCommand.UpRightX] =
+			parameters[ProjectorCommand.Up_Right_X] =
 				new ParameterInfo(CommandCategory.Warp, 
-					ProjectorCommand.UpRightX, typeof(Int32), 
+					ProjectorCommand.Up_Right_X, typeof(Int32), 
 					"Up-Right X", -192, 192, 0, 
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// up right y
-			parameters[ProjectorCommand.UpRightY] =
+			parameters[ProjectorCommand.Up_Right_Y] =
 				new ParameterInfo(CommandCategory.Warp, 
-					ProjectorCommand.UpRightY, typeof(Int32), 
+					ProjectorCommand.Up_Right_Y, typeof(Int32), 
 					"Up-Right Y", -120, 120, 0, 
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// lower left x
-			parameters[ProjectorCommand.LowerLeftX] =
+			parameters[ProjectorCommand.Lower_Left_X] =
 				new ParameterInfo(CommandCategory.Warp, 
-					ProjectorCommand.LowerLeftX, typeof(Int32), 
+					ProjectorCommand.Lower_Left_X, typeof(Int32), 
 					"Lower-Left X", -192, 192, 0, 
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// lower left y
-			parameters[ProjectorCommand.LowerLeftY] =
+			parameters[ProjectorCommand.Lower_Left_Y] =
 				new ParameterInfo(CommandCategory.Warp, 
-					ProjectorCommand.LowerLeftY, typeof(Int32), 
+					ProjectorCommand.Lower_Left_Y, typeof(Int32), 
 					"Lower-Left Y", -120, 120, 0, 
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// lower right x
-			parameters[ProjectorCommand.LowerRightX] =
+			parameters[ProjectorCommand.Lower_Right_X] =
 				new ParameterInfo(CommandCategory.Warp, 
-					ProjectorCommand.LowerRightX, typeof(Int32), 
+					ProjectorCommand.Lower_Right_X, typeof(Int32), 
 					"Lower-Right X", -192, 192, 0, 
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// lower right y
-			parameters[ProjectorCommand.LowerRightY] =
+			parameters[ProjectorCommand.Lower_Right_Y] =
 				new ParameterInfo(CommandCategory.Warp, 
-					ProjectorCommand.LowerRightY, typeof(Int32), 
+					ProjectorCommand.Lower_Right_Y, typeof(Int32), 
 					"Lower-Right Y", -120, 120, 0, 
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// arc top
@@ -873,9 +873,9 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 					ProjectorCommand.EbEnabled, typeof(Boolean), "EB Enabled",
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// eb pattern
-			parameters[ProjectorCommand.EbPattern] =
+			parameters[ProjectorCommand.EB_Pattern] =
 				new ParameterInfo(CommandCategory.LampBlending,
-					ProjectorCommand.EbPattern, typeof(Boolean), "EB Pattern",
+					ProjectorCommand.EB_Pattern, typeof(Boolean), "EB Pattern",
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// eb top vsw
 			parameters[ProjectorCommand.EbTopVsw] =
@@ -1094,21 +1094,21 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 				
 			//hotkeys
 			//HotKey1
-			parameters[ProjectorCommand.HotKey1] =
+			parameters[ProjectorCommand.Hotkey1] =
 				new ParameterInfo(CommandCategory.HotKeys,
-					ProjectorCommand.HotKey1, typeof(HotKey1),
+					ProjectorCommand.Hotkey1, typeof(HotKey1),
 					"Hotkey 1", 
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			//HotKey2
-			parameters[ProjectorCommand.HotKey2] =
+			parameters[ProjectorCommand.Hotkey2] =
 				new ParameterInfo(CommandCategory.HotKeys,
-					ProjectorCommand.HotKey2, typeof(HotKey1),
+					ProjectorCommand.Hotkey2, typeof(HotKey1),
 					"Hotkey 2", 
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			//HotKey3
-			parameters[ProjectorCommand.HotKey3] =
+			parameters[ProjectorCommand.Hotkey3] =
 				new ParameterInfo(CommandCategory.HotKeys,
-					ProjectorCommand.HotKey3, typeof(HotKey1),
+					ProjectorCommand.Hotkey3, typeof(HotKey1),
 					"Hotkey 3", 
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 
@@ -1126,14 +1126,14 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 					"OSD Menu Position", 
 					ParameterFlags.Get | ParameterFlags.Set);
 			// osd transparency
-			parameters[ProjectorCommand.OsdTransparency] =
+			parameters[ProjectorCommand.OSDTransparency] =
 				new ParameterInfo(CommandCategory.Options, 
-					ProjectorCommand.OsdTransparency, typeof(OSDTransparency), 
+					ProjectorCommand.OSDTransparency, typeof(OSDTransparency), 
 					"OSD Transparency", ParameterFlags.Get | ParameterFlags.Set);
 			// osd timer
-			parameters[ProjectorCommand.OsdTimer] =
+			parameters[ProjectorCommand.OSDTimer] =
 				new ParameterInfo(CommandCategory.Options, 
-					ProjectorCommand.OsdTimer, typeof(OSDTimer), 
+					ProjectorCommand.OSDTimer, typeof(OSDTimer), 
 					"OSD Timer", ParameterFlags.Get | ParameterFlags.Set);
 			// osd messages
 			parameters[ProjectorCommand.OsdMessages] =
@@ -1141,9 +1141,9 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 					ProjectorCommand.OsdMessages, typeof(Boolean), 
 					"OSD Messages", ParameterFlags.Get | ParameterFlags.Set);
 			//OSD Rotation 
-			parameters[ProjectorCommand.OsdRotation] =
+			parameters[ProjectorCommand.OSDRotation] =
 				new ParameterInfo(CommandCategory.Options, 
-					ProjectorCommand.OsdRotation, typeof(OSDRotation), 
+					ProjectorCommand.OSDRotation, typeof(OSDRotation), 
 					"OSD Rotation", ParameterFlags.Get | ParameterFlags.Set);
 			
 
@@ -1160,9 +1160,9 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 					"Save Preset", ParameterFlags.Preset);
 
 			// Network
-			parameters[ProjectorCommand.Dhcp] =
+			parameters[ProjectorCommand.DHCP] =
 				new ParameterInfo(CommandCategory.Network,
-					ProjectorCommand.Dhcp, typeof(Boolean), "DHCP",
+					ProjectorCommand.DHCP, typeof(Boolean), "DHCP",
 					0, 1, 0, ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// Address fields are plain strings with no range. Any format check has to happen
 			// wherever the value is set.
@@ -1196,14 +1196,14 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 
 			// status
 			// shutter status
-			parameters[ProjectorCommand.ShutterStatus] =
+			parameters[ProjectorCommand.SHUTTER_STATUS] =
 				new ParameterInfo(CommandCategory.Status, 
-					ProjectorCommand.ShutterStatus, typeof(Boolean), 
+					ProjectorCommand.SHUTTER_STATUS, typeof(Boolean), 
 					"Shutter state", 0, 1, 0, ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// power status
-			parameters[ProjectorCommand.PowerStatus] =
+			parameters[ProjectorCommand.POWER_STATUS] =
 				new ParameterInfo(CommandCategory.Status, 
-					ProjectorCommand.PowerStatus, typeof(Boolean), 
+					ProjectorCommand.POWER_STATUS, typeof(Boolean), 
 					"Power status", 0, 1, 0, ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 
 
@@ -1254,9 +1254,9 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 
 			// sensors
 			// ac voltage
-			parameters[ProjectorCommand.AcVoltage] =
+			parameters[ProjectorCommand.ACVoltage] =
 				new ParameterInfo(CommandCategory.Sensors, 
-					ProjectorCommand.AcVoltage, typeof(String), "AC Voltage", ParameterFlags.Get);
+					ProjectorCommand.ACVoltage, typeof(String), "AC Voltage", ParameterFlags.Get);
 			// altitude
 			parameters[ProjectorCommand.SensorAltitude] =
 				new ParameterInfo(CommandCategory.Sensors, 
@@ -1318,15 +1318,15 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 					ParameterFlags.Get);
 
 			// IR
-			parameters[ProjectorCommand.IrEnable] =
-				new ParameterInfo(CommandCategory.Ir,
-					ProjectorCommand.IrEnable, typeof(Boolean), "IR Enable",
+			parameters[ProjectorCommand.IREnable] =
+				new ParameterInfo(CommandCategory.IR,
+					ProjectorCommand.IREnable, typeof(Boolean), "IR Enable",
 					0, 1, 1, ParameterFlags.System |
 						ParameterFlags.Get | ParameterFlags.Set);
 			// The code is bounded 0 to 99, so at most 100 distinct values.
-			parameters[ProjectorCommand.IrCode] =
-				new ParameterInfo(CommandCategory.Ir,
-					ProjectorCommand.IrCode, typeof(Int32), "IR Code",
+			parameters[ProjectorCommand.IRCode] =
+				new ParameterInfo(CommandCategory.IR,
+					ProjectorCommand.IRCode, typeof(Int32), "IR Code",
 					0, 99, 0, ParameterFlags.System |
 						ParameterFlags.Get | ParameterFlags.Set);
 
@@ -1418,9 +1418,9 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// The numeric bounds run from -11 to 12, an asymmetric span around the default of 0,
 			// so a check that assumes a symmetric range would reject valid values.
-			parameters[ProjectorCommand.Timezone] =
+			parameters[ProjectorCommand.TimeZone] =
 				new ParameterInfo(CommandCategory.DateTime, 
-					ProjectorCommand.Timezone, typeof(Int32), "Timezone", 
+					ProjectorCommand.TimeZone, typeof(Int32), "Timezone", 
 					-11, 12, 0, ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 
 			// black mute settings
@@ -1628,7 +1628,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 				case ProjectorCommand.Sync3DOffset:
 				case ProjectorCommand.Sync3DType:
 				case ProjectorCommand.Dominance3D:
-				case ProjectorCommand.Invert3D:
+				case ProjectorCommand.Invert_3D:
 				case ProjectorCommand.Sync3DRef:
 				case ProjectorCommand.Brightness3DOffset:
 				case ProjectorCommand.Brightness3DOffsetType:

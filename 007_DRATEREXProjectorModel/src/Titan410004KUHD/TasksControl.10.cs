@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.UserInterface;
-using DRATEREX.Projector.Model.Titan410004KUHD.Layout;
 using DRATEREX.Projector.Properties;
 
 namespace DRATEREX.Projector.Model.Titan410004KUHD
@@ -170,7 +168,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramSharpness.Location = new Point( 2, 44 );
             this.paramSharpness.Name = "paramSharpness";
             this.paramSharpness.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
-            this.paramSharpness.Parameter = ProjectorCommand.ImageSharpness;
+            this.paramSharpness.Parameter = ProjectorCommand.RequestImageSharpness;
             this.paramSharpness.Size = new Size( 275, 51 );
             this.paramSharpness.TabIndex = 1;
             this.paramSharpness.ValueEnum = 0;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DRATEREX.Projector.Common;
 
 namespace DRATEREX.Projector.Model.Titan410004KUHD
 {

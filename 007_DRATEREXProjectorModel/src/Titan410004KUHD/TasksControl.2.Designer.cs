@@ -122,7 +122,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramEdidModeHdmi1.Indent3 = 248;
             this.paramEdidModeHdmi1.Location = new global::System.Drawing.Point(2, 41);
             this.paramEdidModeHdmi1.Name = "paramEdidModeHdmi1";
-            this.paramEdidModeHdmi1.Parameter = ProjectorCommand.EdidModeHdmi1;
+            this.paramEdidModeHdmi1.Parameter = ProjectorCommand.EdidModeHDMI1;
             this.paramEdidModeHdmi1.Size = new global::System.Drawing.Size(275, 26);
             this.paramEdidModeHdmi1.TabIndex = 12;
             this.paramEdidModeHdmi1.ValueEnum = 0;
@@ -180,7 +180,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramLaserBank2Temp.Location = new global::System.Drawing.Point(2, 149);
             this.paramLaserBank2Temp.MultiLineHeight = 23;
             this.paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-            this.paramLaserBank2Temp.Parameter = ProjectorCommand.LaserBank2Temp;
+            this.paramLaserBank2Temp.Parameter = ProjectorCommand.RequestLaserBank2Temp;
             this.paramLaserBank2Temp.Size = new global::System.Drawing.Size(275, 27);
             this.paramLaserBank2Temp.TabIndex = 6;
             this.paramLaserBank2Temp.TextFont = new global::System.Drawing.Font("Segoe UI", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
@@ -192,7 +192,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramLaserBank1Temp.Location = new global::System.Drawing.Point(2, 122);
             this.paramLaserBank1Temp.MultiLineHeight = 23;
             this.paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-            this.paramLaserBank1Temp.Parameter = ProjectorCommand.LaserBank1Temp;
+            this.paramLaserBank1Temp.Parameter = ProjectorCommand.RequestLaserBank1Temp;
             this.paramLaserBank1Temp.Size = new global::System.Drawing.Size(275, 27);
             this.paramLaserBank1Temp.TabIndex = 5;
             this.paramLaserBank1Temp.TextFont = new global::System.Drawing.Font("Segoe UI", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
@@ -204,7 +204,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramDmdTemp.Location = new global::System.Drawing.Point(2, 95);
             this.paramDmdTemp.MultiLineHeight = 23;
             this.paramDmdTemp.Name = "paramDmdTemp";
-            this.paramDmdTemp.Parameter = ProjectorCommand.DmdTemp;
+            this.paramDmdTemp.Parameter = ProjectorCommand.DMDTemp;
             this.paramDmdTemp.Size = new global::System.Drawing.Size(275, 27);
             this.paramDmdTemp.TabIndex = 4;
             this.paramDmdTemp.TextFont = new global::System.Drawing.Font("Segoe UI", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
@@ -216,7 +216,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramRadiatorInTemp.Location = new global::System.Drawing.Point(2, 68);
             this.paramRadiatorInTemp.MultiLineHeight = 23;
             this.paramRadiatorInTemp.Name = "paramRadiatorInTemp";
-            this.paramRadiatorInTemp.Parameter = ProjectorCommand.RadiatorInTemp;
+            this.paramRadiatorInTemp.Parameter = ProjectorCommand.RequestRadiatorInTemp;
             this.paramRadiatorInTemp.Size = new global::System.Drawing.Size(275, 27);
             this.paramRadiatorInTemp.TabIndex = 3;
             this.paramRadiatorInTemp.TextFont = new global::System.Drawing.Font("Segoe UI", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
@@ -228,7 +228,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramPowerInTemp.Location = new global::System.Drawing.Point(2, 41);
             this.paramPowerInTemp.MultiLineHeight = 23;
             this.paramPowerInTemp.Name = "paramPowerInTemp";
-            this.paramPowerInTemp.Parameter = ProjectorCommand.PowerInTemp;
+            this.paramPowerInTemp.Parameter = ProjectorCommand.RequestPowerInTemp;
             this.paramPowerInTemp.Size = new global::System.Drawing.Size(275, 27);
             this.paramPowerInTemp.TabIndex = 2;
             this.paramPowerInTemp.TextFont = new global::System.Drawing.Font("Segoe UI", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
@@ -868,7 +868,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramLanDNS.Location = new global::System.Drawing.Point(2, 125);
             this.paramLanDNS.MultiLineHeight = 21;
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = ProjectorCommand.LanDns;
+            this.paramLanDNS.Parameter = ProjectorCommand.LanDNS;
             this.paramLanDNS.ReadOnly = false;
             this.paramLanDNS.Size = new global::System.Drawing.Size(275, 28);
             this.paramLanDNS.TabIndex = 5;
@@ -913,7 +913,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramLanIP.Location = new global::System.Drawing.Point(2, 41);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = ProjectorCommand.LanIp;
+            this.paramLanIP.Parameter = ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new global::System.Drawing.Size(275, 28);
             this.paramLanIP.TabIndex = 0;

@@ -42,7 +42,9 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         };
 
         // Required designer variable.
+#if false
         private System.ComponentModel.IContainer components = null;
+#endif
 
         #region Constructor and Dispose
 
@@ -61,6 +63,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             }
         }
 
+#if false
         /// <summary> 
         /// Clean up any resources being used.
         /// </summary>
@@ -72,6 +75,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             }
             base.Dispose(disposing);
         }
+#endif
 
         #endregion
 
@@ -94,7 +98,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         {
             // Lets acquire our async data that we stored earlier.
             AsyncStateData asyncStateData = asyncResult.AsyncState as AsyncStateData;
-            Projector projector = asyncStateData.ViewElement.Projector;
+            var projector = asyncStateData.ViewElement.Projector;
 
             // Call to EndReadCategorySettings to free up any waithandles etc
             projector.EndReadCategorySettings(asyncResult);
@@ -144,7 +148,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         {
             // Lets acquire our async data that we stored earlier.
             AsyncStateData asyncStateData = asyncResult.AsyncState as AsyncStateData;
-            Projector projector = asyncStateData.ViewElement.Projector;
+            var projector = asyncStateData.ViewElement.Projector;
 
             // Call to EndReadParameter to free up any waithandles etc
             projector.EndReadParameter(asyncResult);
@@ -771,7 +775,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             _selectedView.TimeStamp = DateTime.Now;
             _selectedView.LockInterval = 7;
 
-            ResetWarpSettings(reset: true);
+            ResetWarpSettings(hardReset: true);
 
             UpdateTaskPaneUI(CommandCategory.Warp);
             RefreshTaskPane(taskPaneWarp);
@@ -794,7 +798,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 
         private void buttonInputReSync_Clicked(object sender, System.EventArgs e)
         {
-            ExecuteCommand(DRATEREX.Tools.ProjectorCommand.InputReSync);
+            ExecuteCommand(DRATEREX.Tools.ProjectorCommand.INPUT_RESYNC);
         }
 
         /// <summary>
@@ -914,7 +918,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 
         private void buttonPIPSwap_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(DRATEREX.Tools.ProjectorCommand.PIPSwap);
+            _projector.BeginSendCommand(DRATEREX.Tools.ProjectorCommand.PipSwap);
         }
 
         #endregion

@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Properties;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Utility.Control;
 
 namespace DRATEREX.Projector.Model.Titan410004KUHD
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region EB clearance controls
@@ -66,10 +64,10 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                             // expects.
                             _projector.Input = GetSourceInputIndex((int)param.Value);
                             break;
-                        case ProjectorCommand.TEST_PATTERN:
+                        case ProjectorCommand.TestPattern:
                             _projector.TestPattern = (TestPattern1)param.Value;
                             break;
-                        case ProjectorCommand.LENS_LOCK:
+                        case ProjectorCommand.LensLock:
                             _projector.LensLock = (bool)param.Value;
                             // All lens movement and lens type controls follow the lock. They are
                             // enabled only while the lock is off. The value is read back from
@@ -86,154 +84,154 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                             labelLensThrow.Enabled =
                             nudLensThrow.Enabled = _projector.LensLock ? false : true;
                             break;
-                        case ProjectorCommand.LENS_TYPE:
+                        case ProjectorCommand.LensType:
                             _projector.LensType = (LensType1)param.Value;
                             break;
-                        case ProjectorCommand.COLOR_TEMP:
+                        case ProjectorCommand.ColorTemp:
                             _projector.ColorTemp = (ColorTemp)param.Value;
                             break;
-                        case ProjectorCommand.COLOR_SPACE:
+                        case ProjectorCommand.ColorSpace:
                             _projector.ColorSpace = (ColorSpace)param.Value;
                             break;
-                        case ProjectorCommand.COLOR_MODE:
+                        case ProjectorCommand.ColorMode:
                             _projector.ColorMode = (ColorMode)param.Value;
                             break;
-                        case ProjectorCommand.COLOR_MAX:
+                        case ProjectorCommand.ColorMax:
                             _projector.ColorMax = (ColorMax1)param.Value;
                             break;
 
-                        case ProjectorCommand.RED_GAIN:
+                        case ProjectorCommand.RedGain:
                             _projector.RedGain = (int)param.Value;
                             break;
-                        case ProjectorCommand.GREEN_GAIN:
+                        case ProjectorCommand.GreenGain:
                             _projector.GreenGain = (int)param.Value;
                             break;
-                        case ProjectorCommand.BLUE_GAIN:
+                        case ProjectorCommand.BlueGain:
                             _projector.BlueGain = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.RED_LIFT:
+                        case ProjectorCommand.RedLift:
                             _projector.RedLift = (int)param.Value;
                             break;
-                        case ProjectorCommand.GREEN_LIFT:
+                        case ProjectorCommand.GreenLift:
                             _projector.GreenLift = (int)param.Value;
                             break;
-                        case ProjectorCommand.BLUE_LIFT:
+                        case ProjectorCommand.BlueLift:
                             _projector.BlueLift = (int)param.Value;
                             break;
-                        case ProjectorCommand.AUTO_TEST_PATTERN:
+                        case ProjectorCommand.AutoTestPattern:
                             _projector.AutoTestPattern = (bool)param.Value;
                             break;
 
-                        case ProjectorCommand.HSG_HUE_RED:
+                        case ProjectorCommand.HSGHueRed:
                             _projector.HSGHueRed = (int)param.Value;
                             break;
-                        case ProjectorCommand.HSG_HUE_GREEN:
+                        case ProjectorCommand.HSGHueGreen:
                             _projector.HSGHueGreen = (int)param.Value;
                             break;
-                        case ProjectorCommand.HSG_HUE_BLUE:
+                        case ProjectorCommand.HSGHueBlue:
                             _projector.HSGHueBlue = (int)param.Value;
                             break;
-                        case ProjectorCommand.HSG_HUE_CYAN:
+                        case ProjectorCommand.HSGHueCyan:
                             _projector.HSGHueCyan = (int)param.Value;
                             break;
-                        case ProjectorCommand.HSG_HUE_MAGENTA:
+                        case ProjectorCommand.HSGHueMagenta:
                             _projector.HSGHueMagenta = (int)param.Value;
                             break;
-                        case ProjectorCommand.HSG_HUE_YELLOW:
+                        case ProjectorCommand.HSGHueYellow:
                             _projector.HSGHueYellow = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.HSG_SATURATION_RED:
+                        case ProjectorCommand.HSGSaturationRed:
                             _projector.HSGSaturationRed = (int)param.Value;
                             break;
-                        case ProjectorCommand.HSG_SATURATION_GREEN:
+                        case ProjectorCommand.HSGSaturationGreen:
                             _projector.HSGSaturationGreen = (int)param.Value;
                             break;
-                        case ProjectorCommand.HSG_SATURATION_BLUE:
+                        case ProjectorCommand.HSGSaturationBlue:
                             _projector.HSGSaturationBlue = (int)param.Value;
                             break;
-                        case ProjectorCommand.HSG_SATURATION_CYAN:
+                        case ProjectorCommand.HSGSaturationCyan:
                             _projector.HSGSaturationCyan = (int)param.Value;
                             break;
-                        case ProjectorCommand.HSG_SATURATION_MAGENTA:
+                        case ProjectorCommand.HSGSaturationMagenta:
                             _projector.HSGSaturationMagenta = (int)param.Value;
                             break;
-                        case ProjectorCommand.HSG_SATURATION_YELLOW:
+                        case ProjectorCommand.HSGSaturationYellow:
                             _projector.HSGSaturationYellow = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.HSG_GAIN_RED:
+                        case ProjectorCommand.HSGGainRed:
                             _projector.HSGGainRed = (int)param.Value;
                             break;
-                        case ProjectorCommand.HSG_GAIN_GREEN:
+                        case ProjectorCommand.HSGGainGreen:
                             _projector.HSGGainGreen = (int)param.Value;
                             break;
-                        case ProjectorCommand.HSG_GAIN_BLUE:
+                        case ProjectorCommand.HSGGainBlue:
                             _projector.HSGGainBlue = (int)param.Value;
                             break;
-                        case ProjectorCommand.HSG_GAIN_CYAN:
+                        case ProjectorCommand.HSGGainCyan:
                             _projector.HSGGainCyan = (int)param.Value;
                             break;
-                        case ProjectorCommand.HSG_GAIN_MAGENTA:
+                        case ProjectorCommand.HSGGainMagenta:
                             _projector.HSGGainMagenta = (int)param.Value;
                             break;
-                        case ProjectorCommand.HSG_GAIN_YELLOW:
+                        case ProjectorCommand.HSGGainYellow:
                             _projector.HSGGainYellow = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.HSG_WHITEBALANCE_RED:
+                        case ProjectorCommand.HSGWhiteBalanceRed:
                             _projector.HSGWhiteBalanceRed = (int)param.Value;
                             break;
-                        case ProjectorCommand.HSG_WHITEBALANCE_GREEN:
+                        case ProjectorCommand.HSGWhiteBalanceGreen:
                             _projector.HSGWhiteBalanceGreen = (int)param.Value;
                             break;
-                        case ProjectorCommand.HSG_WHITEBALANCE_BLUE:
+                        case ProjectorCommand.HSGWhiteBalanceBlue:
                             _projector.HSGWhiteBalanceBlue = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.BRIGHTNESS:
+                        case ProjectorCommand.Brightness:
                             _projector.Brightness = (int)param.Value;
                             break;
-                        case ProjectorCommand.CONTRAST:
+                        case ProjectorCommand.Contrast:
                             _projector.Contrast = (int)param.Value;
                             break;
                         case ProjectorCommand.GAMMA:
                             _projector.Gamma = (Gamma2)param.Value;
                             break;
-                        case ProjectorCommand.HDR:
+                        case ProjectorCommand.Hdr:
                             _projector.Hdr = (Hdr)param.Value;
                             break;
-                        case ProjectorCommand.BRIGHTNESS_CORRECTION:
+                        case ProjectorCommand.BrightnessCorrection:
                             _projector.BrightnessCorrection = (BrightnessCorrection)param.Value;
                             break;
-                        case ProjectorCommand.HUE:
+                        case ProjectorCommand.Hue:
                             _projector.Hue = (int)param.Value;
                             break;
-                        case ProjectorCommand.SATURATION:
+                        case ProjectorCommand.Saturation:
                             _projector.Saturation = (int)param.Value;
                             break;
-                        case ProjectorCommand.FREEZE:
+                        case ProjectorCommand.Freeze:
                             _projector.Freeze = (bool)param.Value;
                             break;
-                        case ProjectorCommand.DYNAMIC_BLACK:
+                        case ProjectorCommand.DynamicBlack:
                             _projector.DynamicBlack = (bool)param.Value;
                             break;
-                        case ProjectorCommand.SMOOTH_PICTURE:
+                        case ProjectorCommand.SmoothPicture:
                             _projector.SmoothPicture = (SmoothPicture)param.Value;
                             break;
 
 
-                        case ProjectorCommand.LIGHT_OFF_TIMER:
+                        case ProjectorCommand.LightOffTimer:
                             _projector.LightOffTimer = (LightOffTimer)param.Value;
                             break;
-                        case ProjectorCommand.LASER_MODE:
+                        case ProjectorCommand.LaserMode:
                             _projector.LaserMode = (LaserMode)param.Value;
                             break;
-                        case ProjectorCommand.LASER_POWER:
+                        case ProjectorCommand.LaserPower:
                             _projector.LaserPower = (int)param.Value;
                             break;
-                        case ProjectorCommand.CONSTANT_BRIGHTNESS:
+                        case ProjectorCommand.ConstantBrightness:
                             _projector.ConstantBrightness = (bool)param.Value;
                             // The laser pane is rebuilt because the options that depend on
                             // constant brightness must be re-enabled or disabled right after the
@@ -247,7 +245,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                         case ProjectorCommand.SET_CONSTANT_BRIGHTNESS_TARGET:
                             _projector.ConstantBrightnessTarget = (int)param.Value;
                             break;
-                        case ProjectorCommand.MUBC_ENABLE:
+                        case ProjectorCommand.MubcEnable:
                             _projector.MubcEnable = (MubcEnable)param.Value;
                             // The group selector is enabled only for enable values 1 and 2. The
                             // refresh time is enabled only for value 1. These read the
@@ -255,47 +253,47 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                             paramMubcGroup.Enabled = (paramMubcEnable.Value == 1 || paramMubcEnable.Value == 2) ? true : false;
                             paramMubcRefreshTime.Enabled = paramMubcEnable.Value == 1 ? true : false;
                             break;
-                        case ProjectorCommand.MUBC_GROUP:
+                        case ProjectorCommand.MubcGroup:
                             _projector.MubcGroup = (int)param.Value;
                             break;
-                        case ProjectorCommand.MUBC_REFRESH_TIME:
+                        case ProjectorCommand.MubcRefreshTime:
                             _projector.MubcRefreshTime = (int)param.Value;
                             break;
-                        case ProjectorCommand.ASPECT_RATIO:
+                        case ProjectorCommand.AspectRatio:
                             _projector.AspectRatio = (AspectRatio)param.Value;
                             break;
-                        case ProjectorCommand.OVERSCAN:
+                        case ProjectorCommand.Overscan:
                             _projector.OverScan = (Overscan)param.Value;
                             break;
-                        case ProjectorCommand.DIGITAL_ZOOM:
+                        case ProjectorCommand.DigitalZoom:
                             _projector.DigitalZoom = (int)param.Value;
                             break;
-                        case ProjectorCommand.DIGITAL_ZOOM_PAN:
+                        case ProjectorCommand.DigitalZoomPan:
                             _projector.DigitalZoomPan = (int)param.Value;
                             break;
-                        case ProjectorCommand.DIGITAL_ZOOM_SCAN:
+                        case ProjectorCommand.DigitalZoomScan:
                             _projector.DigitalZoomScan = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.SHARPNESS:
+                        case ProjectorCommand.Sharpness:
                             _projector.Sharpness = (int)param.Value;
                             break;
-                        case ProjectorCommand.NOISE_REDUCTION:
+                        case ProjectorCommand.NoiseReduction:
                             _projector.NoiseReductionLevel = (NoiseReduction)param.Value;
                             break;
 
                             
-                        case ProjectorCommand.VGA_TRACKING:
+                        case ProjectorCommand.VGATracking:
                             _projector.VGATracking = (int)param.Value;
                             break;
-                        case ProjectorCommand.VGA_SYNC_LEVEL:
+                        case ProjectorCommand.VGASyncLevel:
                             _projector.VGASyncLevel = (int)param.Value;
                             break;
-                        case ProjectorCommand.VGA_PHASE:
+                        case ProjectorCommand.VGAPhase:
                             _projector.VGAPhase = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.ACTIVE_WARP:
+                        case ProjectorCommand.ActiveWarp:
                             _projector.ActiveWarp = (WarpMode)param.Value;
                             break;
                         // Changing the custom warp mode changes which warp controls apply, so the
@@ -310,7 +308,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                         case ProjectorCommand.VERTICAL_KEYSTONE:
                             _projector.VertKeystone = (int)param.Value;
                             break;
-                        case ProjectorCommand.ROTATION:
+                        case ProjectorCommand.Rotation:
                             _projector.Rotation = (int)param.Value;
                             break;
                         case ProjectorCommand.HORIZONTAL_PIN_BARREL:
@@ -321,46 +319,46 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                             break;
                         // X and Y of a corner share one projector property. Both coordinates are
                         // read from their controls, so changing either one sends the whole point.
-                        case ProjectorCommand.CORNER_4_UL_X:
-                        case ProjectorCommand.CORNER_4_UL_Y:
+                        case ProjectorCommand.Corner4ULX:
+                        case ProjectorCommand.Corner4ULY:
                             _projector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
                             break;
-                        case ProjectorCommand.CORNER_4_UR_X:
-                        case ProjectorCommand.CORNER_4_UR_Y:
+                        case ProjectorCommand.Corner4URX:
+                        case ProjectorCommand.Corner4URY:
                             _projector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
                             break;
-                        case ProjectorCommand.CORNER_4_LL_X:
-                        case ProjectorCommand.CORNER_4_LL_Y:
+                        case ProjectorCommand.Corner4LLX:
+                        case ProjectorCommand.Corner4LLY:
                             _projector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
                             break;
-                        case ProjectorCommand.CORNER_4_LR_X:
-                        case ProjectorCommand.CORNER_4_LR_Y:
+                        case ProjectorCommand.Corner4LRX:
+                        case ProjectorCommand.Corner4LRY:
                             _projector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
                             break;
-                        case ProjectorCommand.ARC_TOP:
+                        case ProjectorCommand.ArcTop:
                             _projector.ArcTop = (int)param.Value;
                             break;
-                        case ProjectorCommand.ARC_BOTTOM:
+                        case ProjectorCommand.ArcBottom:
                             _projector.ArcBottom = (int)param.Value;
                             break;
-                        case ProjectorCommand.ARC_LEFT:
+                        case ProjectorCommand.ArcLeft:
                             _projector.ArcLeft = (int)param.Value;
                             break;
-                        case ProjectorCommand.ARC_RIGHT:
+                        case ProjectorCommand.ArcRight:
                             _projector.ArcRight = (int)param.Value;
                             break;
                         #region keystone, pin barrel
 
-                        case ProjectorCommand.KEYSTONE_ROTATION:
+                        case ProjectorCommand.KeyStoneRotation:
                             _projector.KeystoneRotation = (int)param.Value;
                             break;
-                        case ProjectorCommand.PIN_BARREL_KEYSTONE_H:
+                        case ProjectorCommand.PinBarrelKeystoneH:
                             _projector.PinBarrelKeystoneH = (int)param.Value;
                             break;
-                        case ProjectorCommand.PIN_BARREL_KEYSTONE_V:
+                        case ProjectorCommand.PinBarrelKeystoneV:
                             _projector.PinBarrelKeystoneV = (int)param.Value;
                             break;
-                        case ProjectorCommand.PIN_BARREL_ROTATION:
+                        case ProjectorCommand.PinBarrelRotation:
                             _projector.PinBarrelRotation = (int)param.Value;
                             break;
                         case ProjectorCommand.KEYSTONE_LENS_THROW_RATIO:
@@ -372,7 +370,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 
                         #endregion
                             
-                        case ProjectorCommand.FORMAT_3D__4K:
+                        case ProjectorCommand.Format_3D4K:
                             _projector.Format3D = (Format3D4K)param.Value;
                             break;
                             
@@ -382,16 +380,16 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                         case ProjectorCommand.DOMINANCE_3D:
                             _projector.Dominance3D = (Dominance3D)param.Value;
                             break;
-                        case ProjectorCommand.SYNC_REF_3D:
+                        case ProjectorCommand.SyncRef3D:
                             _projector.SyncRef3D = (SyncRef3D)param.Value;
                             break;
-                        case ProjectorCommand.SYNC_OFFSET_3D:
+                        case ProjectorCommand.SyncOffset3D:
                             _projector.SynchOffset3D = (int)param.Value;
                             break;
 
                         #region edge blend status, alignment pattern
 
-                        case ProjectorCommand.EDGE_BLEND_STATUS:
+                        case ProjectorCommand.EdgeBlendStatus:
                             _projector.EdgeBlendStatus = (bool)param.Value;
                             break;
                         case ProjectorCommand.EDGE_BLEND_ALIGNMENT_PATTERN:
@@ -405,16 +403,16 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                         // The sentinel EB_WIDTH_OFF is sent as a width of 0, so the control's off
                         // setting becomes a zero width on the projector. The same rule applies to
                         // the other three edges.
-                        case ProjectorCommand.EDGE_BLEND_WIDTH_TOP:
+                        case ProjectorCommand.EdgeBlendWidthTop:
                             _projector.EdgeBlendTop = (int)param.Value == EB_WIDTH_OFF ? 0 : (int)param.Value;
                             break;
-                        case ProjectorCommand.EDGE_BLEND_WIDTH_BOTTOM:
+                        case ProjectorCommand.EdgeBlendWidthBottom:
                             _projector.EdgeBlendBottom = (int)param.Value == EB_WIDTH_OFF ? 0 : (int)param.Value;
                             break;
-                        case ProjectorCommand.EDGE_BLEND_WIDTH_LEFT:
+                        case ProjectorCommand.EdgeBlendWidthLeft:
                             _projector.EdgeBlendLeft = (int)param.Value == EB_WIDTH_OFF ? 0 : (int)param.Value;
                             break;
-                        case ProjectorCommand.EDGE_BLEND_WIDTH_RIGHT:
+                        case ProjectorCommand.EdgeBlendWidthRight:
                             _projector.EdgeBlendRight = (int)param.Value == EB_WIDTH_OFF ? 0 : (int)param.Value;
                             break;
 
@@ -467,103 +465,103 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                             break;
                             #endregion
 
-                        case ProjectorCommand.BLANKING_TOP:
+                        case ProjectorCommand.BlankingTop:
                             _projector.BlankingTop = (int)param.Value;
                             break;
-                        case ProjectorCommand.BLANKING_BOTTOM:
+                        case ProjectorCommand.BlankingBottom:
                             _projector.BlankingBottom = (int)param.Value;
                             break;
-                        case ProjectorCommand.BLANKING_LEFT:
+                        case ProjectorCommand.BlankingLeft:
                             _projector.BlankingLeft = (int)param.Value;
                             break;
-                        case ProjectorCommand.BLANKING_RIGHT:
+                        case ProjectorCommand.BlankingRight:
                             _projector.BlankingRight = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.ORIENTATION:
+                        case ProjectorCommand.Orientation:
                             _projector.Orientation = (DRATEREX.Tools.Orientation)param.Value;
                             break;
-                        case ProjectorCommand.STARTUP_LOGO:
+                        case ProjectorCommand.StartupLogo:
                             _projector.StartupLogo = (StartupLogo)param.Value;
                             break;
-                        case ProjectorCommand.BLANK_SCREEN:
+                        case ProjectorCommand.BlankScreen:
                             _projector.BlankScreen = (BlankScreen1)param.Value;
                             break;
-                        case ProjectorCommand.TRIGGER_1:
+                        case ProjectorCommand.Trigger1:
                             _projector.Trigger1 = (Trigger)param.Value;
                             break;
-                        case ProjectorCommand.TRIGGER_2:
+                        case ProjectorCommand.Trigger2:
                             _projector.Trigger2 = (Trigger)param.Value;
                             break;
 
-                        case ProjectorCommand.AUTO_SOURCE:
+                        case ProjectorCommand.AutoSource:
                             _projector.AutoSource = (bool)param.Value;
                             break;
-                        case ProjectorCommand.SCREEN_SETTING:
+                        case ProjectorCommand.ScreenSetting:
                             _projector.ScreenSetting = (ScreenSetting1)param.Value;
                             break;
-                        case ProjectorCommand.HIGH_ALTITUDE:
+                        case ProjectorCommand.HighAltitude:
                             _projector.HighAltitude = (Altitude2)param.Value;
                             break;
 
-                        case ProjectorCommand.STANDBY_POWER:
+                        case ProjectorCommand.StandbyPower:
                             _projector.StandbyPower = (StandbyPower)param.Value;
                             break;
-                        case ProjectorCommand.STANDBY_PERIOD:
+                        case ProjectorCommand.StandbyPeriod:
                             _projector.StandbyPeriod = (StandbyPeriod)param.Value;
                             break;
-                        case ProjectorCommand.INSTANT_STARTUP:
+                        case ProjectorCommand.InstantStartup:
                             _projector.InstantStartup = (bool)param.Value;
                             break;
-                        case ProjectorCommand.KEY_BACKLIGHT:
+                        case ProjectorCommand.KeyBacklight:
                             _projector.KeyBacklight = (bool)param.Value;
                             break;
-                        case ProjectorCommand.SMEAR_REDUCTION:
+                        case ProjectorCommand.SmearReduction:
                             _projector.SmearReduction = (SmearReduction)param.Value;
                             break;
-                        case ProjectorCommand.OUTPUT_FRAMERATE:
+                        case ProjectorCommand.OutputFramerate:
                             _projector.OutputFramerate = (OutputFramerate)param.Value;
                             break;
-                        case ProjectorCommand.OSD_LANGUAGE:
+                        case ProjectorCommand.OSDLanguage:
                             _projector.OSDLanguage = (OSDLanguage)param.Value;
                             break;
-                        case ProjectorCommand.OSD_MENU_POSITION:
+                        case ProjectorCommand.OsdMenuPosition:
                             _projector.OSDMenuPos = (OSDMenuPosition)param.Value;
                             break;
 
-                        case ProjectorCommand.OSD_TRANSPARENCY:
+                        case ProjectorCommand.OSDTransparency:
                             _projector.OSDTransparency = (OSDTransparency)param.Value;
                             break;
-                        case ProjectorCommand.OSD_TIMER:
+                        case ProjectorCommand.OSDTimer:
                             _projector.OSDTimer = (OSDTimer)param.Value;
                             break;
-                        case ProjectorCommand.OSD_MESSAGE_BOX:
+                        case ProjectorCommand.OSDMessageBox:
                             _projector.OSDMessageBox = (bool)param.Value;
                             break;
-                        case ProjectorCommand.OSD_ROTATION:
+                        case ProjectorCommand.OSDRotation:
                             _projector.OSDRotation = (OSDRotation)param.Value;
                             break;
 
                         // Lan settings
-                        case ProjectorCommand.LAN_IP:
+                        case ProjectorCommand.LanIP:
                             _projector.LanIP = (string)param.Value;
                             break;
-                        case ProjectorCommand.LAN_SUBNET:
+                        case ProjectorCommand.LanSubnet:
                             _projector.LanSubnet = (string)param.Value;
                             break;
-                        case ProjectorCommand.LAN_GATEWAY:
+                        case ProjectorCommand.LanGateway:
                             _projector.LanGateway = (string)param.Value;
                             break;
-                        case ProjectorCommand.LAN_DNS:
+                        case ProjectorCommand.LanDNS:
                             _projector.LanDNS = (string)param.Value;
                             break;
-                        case ProjectorCommand.LAN_DHCP:
+                        case ProjectorCommand.LanDHCP:
                             _projector.LanDHCP = (bool)param.Value;
                             break;
-                        case ProjectorCommand.AMX_CONTROL:
+                        case ProjectorCommand.AmxControl:
                             _projector.LanAmxControl = (bool)param.Value;
                             break;
-                        case ProjectorCommand.LAN_MAC:
+                        case ProjectorCommand.LanMac:
                             _projector.LanMac = (string)param.Value;
                             break;
 
@@ -583,15 +581,15 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                                 _projector.Power = power;
                             break;
 
-                        case ProjectorCommand.IR_ENABLE:
+                        case ProjectorCommand.IREnable:
                             _projector.IREnable = (bool)param.Value;
                             break;
-                        case ProjectorCommand.IR_CODE:
+                        case ProjectorCommand.IRCode:
                             _projector.IRCode = (int)param.Value;
                             break;
 
                         // PIP
-                        case ProjectorCommand.PIP_MODE:
+                        case ProjectorCommand.PipMode:
                             // PIP mode is written here, before ResetDefaultPipInput runs. 'write'
                             // is cleared so the command is not sent a second time after the
                             // switch.
@@ -600,57 +598,57 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                             write = false;
                             ResetDefaultPipInput((bool)param.Value);
                             break;
-                        case ProjectorCommand.PIP_INPUT:
+                        case ProjectorCommand.PipInput:
                             // As with the main input, the list position is turned into a PIP
                             // source value.
                             _projector.PipInput = GetPipSourceInputIndex((int)param.Value);
                             break;
-                        case ProjectorCommand.PIP_POSITION:
+                        case ProjectorCommand.PipPosition:
                             _projector.PipPosition = (PipPosition)param.Value;
                             break;
-                        case ProjectorCommand.AUTO_POWER_ON:
+                        case ProjectorCommand.AutoPowerOn:
                             _projector.AutoPowerOn = (bool)param.Value;
                             break;
-                        case ProjectorCommand.AUTO_POWER_OFF:
+                        case ProjectorCommand.AutoPowerOff:
                             _projector.AutoPowerOff = (bool)param.Value;
                             break;
-                        case ProjectorCommand.SCHEDULE_POWER:
+                        case ProjectorCommand.SchedulePower:
                             _projector.SchedulePower = (bool)param.Value;
                             // The schedule day and time controls depend on this flag, so they are
                             // updated right after it changes.
                             UpdateSchedulePowerDayTime();
                             break;
-                        case ProjectorCommand.SCHEDULE_1_ON_DAY:
+                        case ProjectorCommand.Schedule1OnDay:
                             _projector.Schedule1OnDay = (string)param.Value;
                             break;
-                        case ProjectorCommand.SCHEDULE_1_ON_TIME:
+                        case ProjectorCommand.Schedule1OnTime:
                             _projector.Schedule1OnTime = (string)param.Value;
                             break;
-                        case ProjectorCommand.SCHEDULE_1_OFF_DAY:
+                        case ProjectorCommand.Schedule1OffDay:
                             _projector.Schedule1OffDay = (string)param.Value;
                             break;
-                        case ProjectorCommand.SCHEDULE_1_OFF_TIME:
+                        case ProjectorCommand.Schedule1OffTime:
                             _projector.Schedule1OffTime = (string)param.Value;
                             break;
-                        case ProjectorCommand.SCHEDULE_2_ON_DAY:
+                        case ProjectorCommand.Schedule2OnDay:
                             _projector.Schedule2OnDay = (string)param.Value;
                             break;
-                        case ProjectorCommand.SCHEDULE_2_ON_TIME:
+                        case ProjectorCommand.Schedule2OnTime:
                             _projector.Schedule2OnTime = (string)param.Value;
                             break;
-                        case ProjectorCommand.SCHEDULE_2_OFF_DAY:
+                        case ProjectorCommand.Schedule2OffDay:
                             _projector.Schedule2OffDay = (string)param.Value;
                             break;
-                        case ProjectorCommand.SCHEDULE_2_OFF_TIME:
+                        case ProjectorCommand.Schedule2OffTime:
                             _projector.Schedule2OffTime = (string)param.Value;
                             break;
-                        case ProjectorCommand.DATE:
+                        case ProjectorCommand.Date:
                             _projector.Date = (string)param.Value;
                             break;
-                        case ProjectorCommand.TIME:
+                        case ProjectorCommand.Time:
                             _projector.Time = (string)param.Value;
                             break;
-                        case ProjectorCommand.TIME_ZONE:
+                        case ProjectorCommand.TimeZone:
                             _projector.TimeZone = (int)param.Value;
                             break;
                         case ProjectorCommand.FACTORY_HOT_KEY_1:
@@ -662,32 +660,32 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                         case ProjectorCommand.FACTORY_HOT_KEY_3:
                             _projector.Hotkey3 = (HotKey1)param.Value;
                             break;
-                        case ProjectorCommand.PIC_MUTE:
+                        case ProjectorCommand.PicMute:
                             _projector.PicMuteConfig = (PicMuteConfig)param.Value;
                             break;
-                        case ProjectorCommand.PIC_MUTE_FADE_IN:
+                        case ProjectorCommand.PicMuteFadeIn:
                             _projector.PicMuteFadeIn = (PicMuteFade)param.Value;
                             break;
-                        case ProjectorCommand.PIC_MUTE_FADE_OUT:
+                        case ProjectorCommand.PicMuteFadeOut:
                             _projector.PicMuteFadeOut = (PicMuteFade)param.Value;
                             break;
 
-                        case ProjectorCommand.EDID_MODE_HDMI_1:
+                        case ProjectorCommand.EdidModeHDMI1:
                             _projector.EdidModeHdmi1 = (EdidModeHdmi)param.Value; 
                             break;
-                        case ProjectorCommand.EDID_MODE_HDMI_2:
+                        case ProjectorCommand.EdidModeHdmi2:
                             _projector.EdidModeHdmi2 = (EdidModeHdmi)param.Value; 
                             break;
-                        case ProjectorCommand.EDID_MODE_HDMI_3:
+                        case ProjectorCommand.EdidModeHdmi3:
                             _projector.EdidModeHdmi3 = (EdidModeHdmi3D)param.Value; 
                             break;
-                        case ProjectorCommand.EDID_MODE_HDMI_4:
+                        case ProjectorCommand.EdidModeHdmi4:
                             _projector.EdidModeHdmi4 = (EdidModeHdmi3D)param.Value; 
                             break;
-                        case ProjectorCommand.EDID_MODE_HDBT:
+                        case ProjectorCommand.EdidModeHdbt:
                             _projector.EdidModeHdbt = (EdidModeHdbt)param.Value; 
                             break;
-                        case ProjectorCommand.EDID_MODE_DP:
+                        case ProjectorCommand.EdidModeDp:
                             _projector.EdidModeDp = (EdidModeHdmi)param.Value;
                             break;
                         // Commands with no mapping here are not sent.
@@ -724,7 +722,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         /// </summary>
         internal void paramInput_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.INPUT);
+            UpdateTaskPaneUI(CommandCategory.Input);
             _projector.ResetCategoryCache();
         }
 
@@ -792,7 +790,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             paramLanMac.ReadOnly = readOnly;
 
             _projector.LanDHCP = paramLanDHCP.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.LAN_DHCP, true);
+            _projector.BeginWriteParameter(ProjectorCommand.LanDHCP, true);
         }
 
         private void paramPIPMode_ValueChanged(object sender, EventArgs e)
@@ -808,7 +806,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         {
             UpdateLensThrowRatio((LensType1)paramLensType.Value);
             _projector.LensType = (LensType1)paramLensType.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.LENS_TYPE);
+            _projector.BeginWriteParameter(ProjectorCommand.LensType);
         }
 
         private void paramDigitalZoom_ValueChanged(object sender, EventArgs e)
@@ -841,7 +839,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 paramLightOffTimer.Enabled = ((ParameterCheckBox)sender).Value;
                 UpdateTaskPaneUI(CommandCategory.DYNAMIC_BLACK);
                 _projector.DynamicBlack = paramDynamicBlack.Value;
-                _projector.BeginWriteParameter(ProjectorCommand.DYNAMIC_BLACK, true);
+                _projector.BeginWriteParameter(ProjectorCommand.DynamicBlack, true);
             }
         }
 

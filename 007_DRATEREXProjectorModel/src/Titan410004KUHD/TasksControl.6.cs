@@ -222,12 +222,12 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
-                case ColorMax1.ColorMaxUser1:
+                case ColorMax1.User1:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = true;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
-                case ColorMax1.ColorMaxUser2:
+                case ColorMax1.User2:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = true;
@@ -453,11 +453,11 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             // handlers that check it can tell these value changes are programmatic.
             _internalChanging = true;
 
-            if (cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.WARP_MODE].Default && hardReset)
+            if (cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default && hardReset)
             {
                 changes = true;
-                cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.WARP_MODE].Default;
-                _projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.WARP_MODE].Default;
+                cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default;
+                _projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default;
             }
 
             if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WARP_USER].Default)
@@ -550,25 +550,25 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             {
                 changes = true;
                 paramArcTop.Value = 0;
-                _projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ARC_TOP].Default;
+                _projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
             }
             if (paramArcBottom.Value != 0)
             {
                 changes = true;
                 paramArcBottom.Value = 0;
-                _projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ARC_BOTTOM].Default;
+                _projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
             }
             if (paramArcLeft.Value != 0)
             {
                 changes = true;
                 paramArcLeft.Value = 0;
-                _projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ARC_LEFT].Default;
+                _projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
             }
             if (paramArcRight.Value != 0)
             {
                 changes = true;
                 paramArcRight.Value = 0;
-                _projector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.ARC_RIGHT].Default;
+                _projector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
             }
             if (paramKeystoneRotation.Value != paramKeystoneRotation.ParameterInfo.Default)
             {
@@ -613,7 +613,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             }
             _internalChanging = false;
             if (changes)
-                ExecuteCommand(ProjectorCommand.WARP_RESET);
+                ExecuteCommand(ProjectorCommand.WarpReset);
         }
 
         /// <summary>
@@ -652,7 +652,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             paramEBBLURed.Value = paramEBBLURed.ParameterInfo.Default;
             paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
             paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
-            ExecuteCommand(ProjectorCommand.EDGEBLEND_RESET);
+            ExecuteCommand(ProjectorCommand.EdgeBlendReset);
         }
 
         /// <summary>
@@ -669,7 +669,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             paramBlankingB.Value = paramBlankingB.ParameterInfo.Default;
             paramBlankingL.Value = paramBlankingL.ParameterInfo.Default;
             paramBlankingR.Value = paramBlankingR.ParameterInfo.Default;
-            ExecuteCommand(ProjectorCommand.BLANKING_RESET);
+            ExecuteCommand(ProjectorCommand.BlankingReset);
 
         }
 

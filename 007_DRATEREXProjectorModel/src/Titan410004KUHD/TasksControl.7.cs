@@ -1,11 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Projector.Core;
-using DRATEREX.Projector.View.Controls;
-using DRATEREX.Projector.View.Controls2;
 using DRATEREX.Tools;
-using DRATEREX.Tools.ImageTools;
 
 namespace DRATEREX.Projector.Model.Titan410004KUHD
 {

@@ -6,11 +6,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using DRATEREX.Projector.Model.DefaultFactory;
 using DRATEREX.Projector.Properties;
 using DRATEREX.Tools;
-using DRATEREX.Tools.UI;
-using DRATEREX.Tools.UI.Layout;
 using Resources = DRATEREX.Projector.Properties.Resources;
 
 #endregion
@@ -92,7 +89,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramRotation.Name = "paramRotation";
             this.paramRotation.NUDIncrement = 1M;
             this.paramRotation.Padding = new Padding(0, 8, 0, 0);
-            this.paramRotation.Parameter = ProjectorCommand.ROTATION;
+            this.paramRotation.Parameter = ProjectorCommand.Rotation;
             this.paramRotation.Size = new System.Drawing.Size(275, 44);
             this.paramRotation.TabIndex = 6;
             this.paramRotation.ValueEnum = 0;
@@ -332,7 +329,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramKeystoneRotation.Name = "paramKeystoneRotation";
             this.paramKeystoneRotation.NUDIncrement = 1M;
             this.paramKeystoneRotation.Padding = new Padding(0, 8, 0, 0);
-            this.paramKeystoneRotation.Parameter = ProjectorCommand.KEYSTONE_ROTATION;
+            this.paramKeystoneRotation.Parameter = ProjectorCommand.KeyStoneRotation;
             this.paramKeystoneRotation.Size = new System.Drawing.Size(275, 44);
             this.paramKeystoneRotation.TabIndex = 10;
             this.paramKeystoneRotation.ValueEnum = 0;
@@ -587,7 +584,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramFreeze.Indent2 = 0;
             this.paramFreeze.Location = new System.Drawing.Point(2, 521);
             this.paramFreeze.Name = "paramFreeze";
-            this.paramFreeze.Parameter = ProjectorCommand.FREEZE;
+            this.paramFreeze.Parameter = ProjectorCommand.Freeze;
             this.paramFreeze.Size = new System.Drawing.Size(275, 38);
             this.paramFreeze.TabIndex = 10;
             this.paramFreeze.ValueEnum = 0;
@@ -602,7 +599,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramDynamicBlack.Indent2 = 0;
             this.paramDynamicBlack.Location = new System.Drawing.Point(2, 499);
             this.paramDynamicBlack.Name = "paramDynamicBlack";
-            this.paramDynamicBlack.Parameter = ProjectorCommand.DYNAMIC_BLACK;
+            this.paramDynamicBlack.Parameter = ProjectorCommand.DynamicBlack;
             this.paramDynamicBlack.Size = new System.Drawing.Size(275, 22);
             this.paramDynamicBlack.TabIndex = 12;
             this.paramDynamicBlack.ValueEnum = 0;
@@ -618,7 +615,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramSmoothPicture.Indent3 = 245;
             this.paramSmoothPicture.Location = new System.Drawing.Point(2, 461);
             this.paramSmoothPicture.Name = "paramSmoothPicture";
-            this.paramSmoothPicture.Parameter = ProjectorCommand.SMOOTH_PICTURE;
+            this.paramSmoothPicture.Parameter = ProjectorCommand.SmoothPicture;
             this.paramSmoothPicture.Size = new System.Drawing.Size(275, 38);
             this.paramSmoothPicture.TabIndex = 14;
             this.paramSmoothPicture.ValueEnum = 0;
@@ -635,7 +632,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramLightOffTimer.Indent3 = 245;
             this.paramLightOffTimer.Location = new System.Drawing.Point(2, 417);
             this.paramLightOffTimer.Name = "paramLightOffTimer";
-            this.paramLightOffTimer.Parameter = ProjectorCommand.LIGHT_OFF_TIMER;
+            this.paramLightOffTimer.Parameter = ProjectorCommand.LightOffTimer;
             this.paramLightOffTimer.Size = new System.Drawing.Size(275, 44);
             this.paramLightOffTimer.TabIndex = 2;
             this.paramLightOffTimer.ValueEnum = 0;
@@ -686,7 +683,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramHue.Location = new System.Drawing.Point(2, 300);
             this.paramHue.Name = "paramHue";
             this.paramHue.NUDIncrement = 1M;
-            this.paramHue.Parameter = ProjectorCommand.HUE;
+            this.paramHue.Parameter = ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(275, 38);
             this.paramHue.TabIndex = 3;
             this.paramHue.ValueEnum = 0;
@@ -723,7 +720,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramBrightnessCorrection.Indent3 = 245;
             this.paramBrightnessCorrection.Location = new System.Drawing.Point(2, 219);
             this.paramBrightnessCorrection.Name = "paramBrightnessCorrection";
-            this.paramBrightnessCorrection.Parameter = ProjectorCommand.BRIGHTNESS_CORRECTION;
+            this.paramBrightnessCorrection.Parameter = ProjectorCommand.BrightnessCorrection;
             this.paramBrightnessCorrection.Size = new System.Drawing.Size(275, 44);
             this.paramBrightnessCorrection.TabIndex = 2;
             this.paramBrightnessCorrection.ValueEnum = 0;
@@ -740,7 +737,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramHdr.Indent3 = 245;
             this.paramHdr.Location = new System.Drawing.Point(2, 175);
             this.paramHdr.Name = "paramHdr";
-            this.paramHdr.Parameter = ProjectorCommand.HDR;
+            this.paramHdr.Parameter = ProjectorCommand.Hdr;
             this.paramHdr.Size = new System.Drawing.Size(275, 44);
             this.paramHdr.TabIndex = 2;
             this.paramHdr.ValueEnum = 0;
@@ -774,7 +771,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramContrast.Location = new System.Drawing.Point(2, 84);
             this.paramContrast.Name = "paramContrast";
             this.paramContrast.NUDIncrement = 1M;
-            this.paramContrast.Parameter = ProjectorCommand.CONTRAST;
+            this.paramContrast.Parameter = ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(275, 47);
             this.paramContrast.TabIndex = 1;
             this.paramContrast.ValueEnum = 0;
@@ -791,7 +788,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramBrightness.Location = new System.Drawing.Point(2, 46);
             this.paramBrightness.Name = "paramBrightness";
             this.paramBrightness.NUDIncrement = 1M;
-            this.paramBrightness.Parameter = ProjectorCommand.BRIGHTNESS;
+            this.paramBrightness.Parameter = ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             this.paramBrightness.ValueEnum = 0;
@@ -875,7 +872,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramOSDMessageBox.Indent2 = 0;
             this.paramOSDMessageBox.Location = new System.Drawing.Point(2, 178);
             this.paramOSDMessageBox.Name = "paramOSDMessageBox";
-            this.paramOSDMessageBox.Parameter = ProjectorCommand.OSD_MESSAGE_BOX;
+            this.paramOSDMessageBox.Parameter = ProjectorCommand.OSDMessageBox;
             this.paramOSDMessageBox.Size = new System.Drawing.Size(275, 32);
             this.paramOSDMessageBox.TabIndex = 3;
             this.paramOSDMessageBox.ValueEnum = 0;
@@ -909,7 +906,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramOSDTransparency.Indent3 = 248;
             this.paramOSDTransparency.Location = new System.Drawing.Point(2, 105);
             this.paramOSDTransparency.Name = "paramOSDTransparency";
-            this.paramOSDTransparency.Parameter = ProjectorCommand.OSD_TRANSPARENCY;
+            this.paramOSDTransparency.Parameter = ProjectorCommand.OSDTransparency;
             this.paramOSDTransparency.Size = new System.Drawing.Size(275, 32);
             this.paramOSDTransparency.TabIndex = 1;
             this.paramOSDTransparency.ValueEnum = 0;
@@ -926,7 +923,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = ProjectorCommand.OSD_MENU_POS;
+            this.paramOSDMenuPos.Parameter = ProjectorCommand.OSDMenuPos;
             this.paramOSDMenuPos.Size = new System.Drawing.Size(275, 32);
             this.paramOSDMenuPos.TabIndex = 0;
             this.paramOSDMenuPos.ValueEnum = 0;
@@ -942,7 +939,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramOSDLanguage.Indent3 = 248;
             this.paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
             this.paramOSDLanguage.Name = "paramOSDLanguage";
-            this.paramOSDLanguage.Parameter = ProjectorCommand.OSD_LANGUAGE;
+            this.paramOSDLanguage.Parameter = ProjectorCommand.OSDLanguage;
             this.paramOSDLanguage.Size = new System.Drawing.Size(275, 32);
             this.paramOSDLanguage.TabIndex = 4;
             this.paramOSDLanguage.ValueEnum = 0;
@@ -1251,7 +1248,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramOutputFramerate.Indent3 = 248;
             this.paramOutputFramerate.Location = new System.Drawing.Point(2, 419);
             this.paramOutputFramerate.Name = "paramOutputFramerate";
-            this.paramOutputFramerate.Parameter = ProjectorCommand.OUTPUT_FRAMERATE;
+            this.paramOutputFramerate.Parameter = ProjectorCommand.OutputFramerate;
             this.paramOutputFramerate.Size = new System.Drawing.Size(275, 26);
             this.paramOutputFramerate.TabIndex = 12;
             this.paramOutputFramerate.ValueEnum = 0;
@@ -1267,7 +1264,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramSmearReduction.Indent3 = 248;
             this.paramSmearReduction.Location = new System.Drawing.Point(2, 393);
             this.paramSmearReduction.Name = "paramSmearReduction";
-            this.paramSmearReduction.Parameter = ProjectorCommand.SMEAR_REDUCTION;
+            this.paramSmearReduction.Parameter = ProjectorCommand.SmearReduction;
             this.paramSmearReduction.Size = new System.Drawing.Size(275, 26);
             this.paramSmearReduction.TabIndex = 12;
             this.paramSmearReduction.ValueEnum = 0;
@@ -1283,7 +1280,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramKeyBacklight.Indent2 = 0;
             this.paramKeyBacklight.Location = new System.Drawing.Point(2, 361);
             this.paramKeyBacklight.Name = "paramKeyBacklight";
-            this.paramKeyBacklight.Parameter = ProjectorCommand.KEY_BACKLIGHT;
+            this.paramKeyBacklight.Parameter = ProjectorCommand.KeyBacklight;
             this.paramKeyBacklight.Size = new System.Drawing.Size(275, 32);
             this.paramKeyBacklight.TabIndex = 33;
             this.paramKeyBacklight.ValueEnum = 0;
@@ -1299,7 +1296,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramInstantStartup.Indent2 = 0;
             this.paramInstantStartup.Location = new System.Drawing.Point(2, 329);
             this.paramInstantStartup.Name = "paramInstantStartup";
-            this.paramInstantStartup.Parameter = ProjectorCommand.INSTANT_STARTUP;
+            this.paramInstantStartup.Parameter = ProjectorCommand.InstantStartup;
             this.paramInstantStartup.Size = new System.Drawing.Size(275, 32);
             this.paramInstantStartup.TabIndex = 33;
             this.paramInstantStartup.ValueEnum = 0;
@@ -1316,7 +1313,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramStartupLogo.Indent3 = 248;
             this.paramStartupLogo.Location = new System.Drawing.Point(2, 297);
             this.paramStartupLogo.Name = "paramStartupLogo";
-            this.paramStartupLogo.Parameter = ProjectorCommand.STARTUP_LOGO;
+            this.paramStartupLogo.Parameter = ProjectorCommand.StartupLogo;
             this.paramStartupLogo.Size = new System.Drawing.Size(275, 32);
             this.paramStartupLogo.TabIndex = 14;
             this.paramStartupLogo.ValueEnum = 0;
@@ -1348,7 +1345,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramStandbyPeriod.Indent3 = 248;
             this.paramStandbyPeriod.Location = new System.Drawing.Point(2, 237);
             this.paramStandbyPeriod.Name = "paramStandbyPeriod";
-            this.paramStandbyPeriod.Parameter = ProjectorCommand.STANDBY_PERIOD;
+            this.paramStandbyPeriod.Parameter = ProjectorCommand.StandbyPeriod;
             this.paramStandbyPeriod.Size = new System.Drawing.Size(275, 34);
             this.paramStandbyPeriod.TabIndex = 34;
             this.paramStandbyPeriod.ValueEnum = 0;
@@ -1380,7 +1377,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramHighAltitude.Indent3 = 248;
             this.paramHighAltitude.Location = new System.Drawing.Point(2, 181);
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = ProjectorCommand.HIGH_ALTITUDE;
+            this.paramHighAltitude.Parameter = ProjectorCommand.HighAltitude;
 
             #endregion
         }

@@ -6,6 +6,7 @@ using DRATEREX.Projector.Groups;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
 using DRATEREX.Tools.Warp;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
 {
@@ -30,7 +31,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
 
         public LaserMode LaserMode { get; set; } = LaserMode.Eco;
         public Format3D4K Format3D { get; set; } = Format3D4K.Off;
-        public DarkTime3D DarkTime3D { get; set; } = DarkTime3D.t650µs;
+        public DarkTime3D DarkTime3D { get; set; } = DarkTime3D.t650us;
         public Dominance3D Dominance3D { get; set; } = Dominance3D.Left;
         public SyncRef3D SyncRef3D { get; set; } = SyncRef3D.Signal;
         public InputTitan Input { get; set; } = InputTitan.HDMI1;
@@ -94,7 +95,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
         public ColorMode ColorMode { get; set; } = ColorMode.HSG;
         public ColorMax1 ColorMax { get; set; } = ColorMax1.REC709;
         public AspectRatio AspectRatio { get; set; } = AspectRatio.vHighResZoom;
-        public Orientation Orientation { get; set; } = Orientation.Auto;
+        public Orientation Orientation { get; set; } = Orientation.FrontAuto;
         public Gamma2 Gamma { get; set; } = Gamma2.G22;
         public Hdr Hdr { get; set; } = Hdr.Off;
 
@@ -156,11 +157,11 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
         public bool AutoSource { get; set; } = false;
         public bool IREnable { get; set; } = true;
         public int IRCode { get; set; } = 0;
-        public OSDLanguage OSDLanguage { get; set; } = OSDLanguage.OSDEnglish;
-        public OSDMenuPosition OSDMenuPos { get; set; } = OSDMenuPosition.CENTER;
-        public OSDTransparency OSDTransparency { get; set; } = OSDTransparency.Level0;
+        public OSDLanguage OSDLanguage { get; set; } = OSDLanguage.English;
+        public OSDMenuPosition OSDMenuPos { get; set; } = OSDMenuPosition.Center;
+        public OSDTransparency OSDTransparency { get; set; } = OSDTransparency.P00;
         public OSDTimer OSDTimer { get; set; } = OSDTimer.sec15;
-        public OSDRotation OSDRotation { get; set; } = OSDRotation.Norm;
+        public OSDRotation OSDRotation { get; set; } = OSDRotation.Off;
 
         public bool OSDMessageBox { get; set; } = true;
         public MemoryPreset RecallPreset { get; set; } = MemoryPreset.PresetOff;
@@ -180,7 +181,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
         public int PinBarrelLensThrow { get; set; } = 0;
 
         public bool DynamicBlack { get; set; } = false;
-        public NoiseReduction NoiseReductionLevel { get; set; } = NoiseReduction.Off;
+        public NoiseReduction NoiseReductionLevel { get; set; } = NoiseReduction.NR_0;
 
         public bool PipMode { get; set; } = false;
         public PipInput PipInput { get; set; } = PipInput.HDMI1;
@@ -242,19 +243,19 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
 
         public BrightnessCorrection BrightnessCorrection { get; set; } = BrightnessCorrection.Off;
         public SmoothPicture SmoothPicture { get; set; } = SmoothPicture.Off;
-        public LightOffTimer LightOffTimer { get; set; } = LightOffTimer.Off;
+        public LightOffTimer LightOffTimer { get; set; } = LightOffTimer.DISABLE;
         public bool ConstantBrightness { get; set; } = false;
         public bool ConstantBrightnessState { get; set; } = false;
         public MubcEnable MubcEnable { get; set; } = MubcEnable.Off;
         public bool InstantStartup { get; set; } = false;
         public StandbyPower StandbyPower { get; set; } = StandbyPower.Off;
-        public StandbyPeriod StandbyPeriod { get; set; } = StandbyPeriod.Time60;
+        public StandbyPeriod StandbyPeriod { get; set; } = StandbyPeriod.Mins60;
         public HotKey1 Hotkey1 { get; set; } = HotKey1.Default;
         public HotKey1 Hotkey2 { get; set; } = HotKey1.Default;
         public HotKey1 Hotkey3 { get; set; } = HotKey1.Default;
         public bool KeyBacklight { get; set; } = true;
         public SmearReduction SmearReduction { get; set; } = SmearReduction.Off;
-        public OutputFramerate OutputFramerate { get; set; } = OutputFramerate.Lock60Hz;
+        public OutputFramerate OutputFramerate { get; set; } = OutputFramerate.Hz60;
 
         public PicMuteConfig PicMuteConfig { get; set; } = PicMuteConfig.PictureMute;
         public PicMuteFade PicMuteFadeIn { get; set; } = PicMuteFade.Off;
@@ -285,7 +286,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
         /// </summary>
         private void Init()
         {
-            InitModel(ModelType.BenQ_Titan479); //BenQ 4K47
+            InitModel(ModelType.Titan47000WU);
 
             ResetDefaults();
         }
@@ -337,13 +338,13 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
             switch (parameter)
             {
                 case GroupTestPattern.Black: TestPattern = TestPattern1.Black; break;
-                case GroupTestPattern.CheckerBoard: TestPattern = TestPattern1.Checkerboard; break;
+                case GroupTestPattern.CheckerBoard: TestPattern = TestPattern1.ANSICheckBoard; break;
                 case GroupTestPattern.ColourBar: TestPattern = TestPattern1.ColorBar; break;
                 case GroupTestPattern.GreyHorizontal: TestPattern = TestPattern1.GrayFullHorizontal; break;
                 case GroupTestPattern.GreyVertical: TestPattern = TestPattern1.GrayFullVertical; break;
                 case GroupTestPattern.White: TestPattern = TestPattern1.White; break;
                 case GroupTestPattern.Off: TestPattern = TestPattern1.Off; break;
-                case GroupTestPattern.AlignmentGrid: TestPattern = TestPattern1.Grid; break;
+                case GroupTestPattern.AlignmentGrid: TestPattern = TestPattern1.Crosshatch; break;
             }
         }
 
@@ -356,13 +357,13 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
             switch (parameter)
             {
                 case GroupTestPattern.Black: return (int)TestPattern1.Black;
-                case GroupTestPattern.CheckerBoard: return (int)TestPattern1.Checkerboard;
+                case GroupTestPattern.CheckerBoard: return (int)TestPattern1.ANSICheckBoard;
                 case GroupTestPattern.ColourBar: return (int)TestPattern1.ColorBar;
                 case GroupTestPattern.GreyHorizontal: return (int)TestPattern1.GrayFullHorizontal;
                 case GroupTestPattern.GreyVertical: return (int)TestPattern1.GrayFullVertical;
                 case GroupTestPattern.White: return (int)TestPattern1.White;
                 case GroupTestPattern.Off: return (int)TestPattern1.Off;
-                case GroupTestPattern.AlignmentGrid: return (int)TestPattern1.Grid;
+                case GroupTestPattern.AlignmentGrid: return (int)TestPattern1.Crosshatch;
             }
 
             return -1;
@@ -378,9 +379,9 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
             {
                 case GroupInput.HDMI1: Input = InputTitan.HDMI1; break;
                 case GroupInput.HDMI2: Input = InputTitan.HDMI2; break;
-                case GroupInput.HDBaseT: Input = InputTitan.HDbaseT; break;
-                case GroupInput.SDI3G: Input = InputTitan.SDI3G; break;
-                case GroupInput.DisplayPort1: Input = InputTitan.DisplayPort1; break;
+                case GroupInput.HDBaseT: Input = InputTitan.HDBaseT; break;
+                case GroupInput.SDI3G: Input = InputTitan.ThreeGSDI; break;
+                case GroupInput.DisplayPort1: Input = InputTitan.DisplayPort; break;
             }
         }
 
@@ -390,9 +391,9 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
             {
                 case GroupInput.HDMI1: return (int)InputTitan.HDMI1;
                 case GroupInput.HDMI2: return (int)InputTitan.HDMI2;
-                case GroupInput.HDBaseT: return (int)InputTitan.HDbaseT;
-                case GroupInput.SDI3G: return (int)InputTitan.SDI3G;
-                case GroupInput.DisplayPort1: return (int)InputTitan.DisplayPort1;
+                case GroupInput.HDBaseT: return (int)InputTitan.HDBaseT;
+                case GroupInput.SDI3G: return (int)InputTitan.ThreeGSDI;
+                case GroupInput.DisplayPort1: return (int)InputTitan.DisplayPort;
             }
             return -1;
         }
@@ -401,10 +402,10 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront: Orientation = Orientation.DesktopFront; break;
-                case GroupOrientation.DesktopRear: Orientation = Orientation.DesktopRear; break;
-                case GroupOrientation.CeilingFront: Orientation = Orientation.CeilingFront; break;
-                case GroupOrientation.CeilingRear: Orientation = Orientation.CeilingRear; break;
+                case GroupOrientation.DesktopFront: Orientation = Orientation.FrontTableTop; break;
+                case GroupOrientation.DesktopRear: Orientation = Orientation.RearTableTop; break;
+                case GroupOrientation.CeilingFront: Orientation = Orientation.FrontCeiling; break;
+                case GroupOrientation.CeilingRear: Orientation = Orientation.RearCeiling; break;
             }
         }
 
@@ -412,10 +413,10 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront: return (int)Orientation.DesktopFront;
-                case GroupOrientation.DesktopRear: return (int)Orientation.DesktopRear;
-                case GroupOrientation.CeilingFront: return (int)Orientation.CeilingFront;
-                case GroupOrientation.CeilingRear: return (int)Orientation.CeilingRear;
+                case GroupOrientation.DesktopFront: return (int)Orientation.FrontTableTop;
+                case GroupOrientation.DesktopRear: return (int)Orientation.RearTableTop;
+                case GroupOrientation.CeilingFront: return (int)Orientation.FrontCeiling;
+                case GroupOrientation.CeilingRear: return (int)Orientation.RearCeiling;
             }
             return -1;
         }
@@ -568,9 +569,9 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
         {
             switch (parameter)
             {
-                case GroupDarkTime3D.t650µs: DarkTime3D = DarkTime3D.t650µs; break;
-                case GroupDarkTime3D.t1300µs: DarkTime3D = DarkTime3D.t1300µs; break;
-                case GroupDarkTime3D.t1950µs: DarkTime3D = DarkTime3D.t1950µs; break;
+                case GroupDarkTime3D.t650µs: DarkTime3D = DarkTime3D.t650us; break;
+                case GroupDarkTime3D.t1300µs: DarkTime3D = DarkTime3D.t1300us; break;
+                case GroupDarkTime3D.t1950µs: DarkTime3D = DarkTime3D.t1950us; break;
             }
         }
 
@@ -578,9 +579,9 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
         {
             switch (parameter)
             {
-                case GroupDarkTime3D.t650µs: return (int)DarkTime3D.t650µs;
-                case GroupDarkTime3D.t1300µs: return (int)DarkTime3D.t1300µs;
-                case GroupDarkTime3D.t1950µs: return (int)DarkTime3D.t1950µs;
+                case GroupDarkTime3D.t650µs: return (int)DarkTime3D.t650us;
+                case GroupDarkTime3D.t1300µs: return (int)DarkTime3D.t1300us;
+                case GroupDarkTime3D.t1950µs: return (int)DarkTime3D.t1950us;
             }
             return -1;
         }
@@ -644,12 +645,12 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                             case ProjectorCommand.RequestEdgeBlendRightBlueGreen:
                             case ProjectorCommand.RequestEdgeBlendTopBlueBlue:
                             case ProjectorCommand.RequestEdgeBlendBottomBlueAll:
-                            case ProjectorCommand.RequestEdgeBlendLeftStart:
-                            case ProjectorCommand.RequestEdgeBlendRightStart:
-                            case ProjectorCommand.RequestEdgeBlendTopStart:
-                            case ProjectorCommand.RequestEdgeBlendBottomStart:
-                            case ProjectorCommand.RequestEdgeBlendGammaAdjust:
-                            case ProjectorCommand.RequestEdgeBlendBluGammaAdjust:
+                            case ProjectorCommand.EdgeBlendLeftStart:
+                            case ProjectorCommand.EdgeBlendRightStart:
+                            case ProjectorCommand.EdgeBlendTopStart:
+                            case ProjectorCommand.EdgeBlendBottomStart:
+                            case ProjectorCommand.EdgeBlendGammaAdjust:
+                            case ProjectorCommand.EdgeBlendBLUGammaAdjust:
                                 table[info.Command] = info;
                                 break;
                         }
@@ -898,67 +899,67 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                     Tcgd2Data[13] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.RequestHSGHueRed:
+                case ProjectorCommand.HSGHueRed:
                     HSGHueRed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGHueGreen:
+                case ProjectorCommand.HSGHueGreen:
                     HSGHueGreen = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGHueBlue:
+                case ProjectorCommand.HSGHueBlue:
                     HSGHueBlue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGHueCyan:
+                case ProjectorCommand.HSGHueCyan:
                     HSGHueCyan = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGHueMagenta:
+                case ProjectorCommand.HSGHueMagenta:
                     HSGHueMagenta = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGHueYellow:
+                case ProjectorCommand.HSGHueYellow:
                     HSGHueYellow = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGSaturationRed:
+                case ProjectorCommand.HSGSaturationRed:
                     HSGSaturationRed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGSaturationGreen:
+                case ProjectorCommand.HSGSaturationGreen:
                     HSGSaturationGreen = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGSaturationBlue:
+                case ProjectorCommand.HSGSaturationBlue:
                     HSGSaturationBlue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGSaturationCyan:
+                case ProjectorCommand.HSGSaturationCyan:
                     HSGSaturationCyan = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGSaturationMagenta:
+                case ProjectorCommand.HSGSaturationMagenta:
                     HSGSaturationMagenta = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGSaturationYellow:
+                case ProjectorCommand.HSGSaturationYellow:
                     HSGSaturationYellow = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGGainRed:
+                case ProjectorCommand.HSGGainRed:
                     HSGGainRed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGGainGreen:
+                case ProjectorCommand.HSGGainGreen:
                     HSGGainGreen = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGGainBlue:
+                case ProjectorCommand.HSGGainBlue:
                     HSGGainBlue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGGainCyan:
+                case ProjectorCommand.HSGGainCyan:
                     HSGGainCyan = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGGainMagenta:
+                case ProjectorCommand.HSGGainMagenta:
                     HSGGainMagenta = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGGainYellow:
+                case ProjectorCommand.HSGGainYellow:
                     HSGGainYellow = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGWhiteBalanceRed:
+                case ProjectorCommand.HSGWhiteBalanceRed:
                     HSGWhiteBalanceRed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGWhiteBalanceGreen:
+                case ProjectorCommand.HSGWhiteBalanceGreen:
                     HSGWhiteBalanceGreen = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHSGWhiteBalanceBlue:
+                case ProjectorCommand.HSGWhiteBalanceBlue:
                     HSGWhiteBalanceBlue = dat.GetIntegerValue();
                     break;
 
@@ -994,17 +995,17 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                     DynamicBlack = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.RequestBrightnessCorrection:
+                case ProjectorCommand.BrightnessCorrection:
                     BrightnessCorrection = (BrightnessCorrection)dat.GetEnum(typeof(BrightnessCorrection));
                     break;
 
-                case ProjectorCommand.RequestSmoothPicture:
+                case ProjectorCommand.SmoothPicture:
                     SmoothPicture = (SmoothPicture)dat.GetEnum(typeof(SmoothPicture));
                     break;
-                case ProjectorCommand.RequestLightOffTimer:
+                case ProjectorCommand.LightOffTimer:
                     LightOffTimer = (LightOffTimer)dat.GetEnum(typeof(LightOffTimer));
                     break;
-                case ProjectorCommand.RequestLaserMode:
+                case ProjectorCommand.LaserMode:
                     LaserMode = (LaserMode)dat.GetEnum(typeof(LaserMode));
                     break;
                 case ProjectorCommand.RequestLaserPowerLevel:
@@ -1016,29 +1017,29 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 case ProjectorCommand.RequestLightStatusInfo:
                     _laserStatus = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestConstantBrightness:
+                case ProjectorCommand.ConstantBrightness:
                     ConstantBrightness = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.RequestConstantBrightnessState:
+                case ProjectorCommand.ConstantBrightnessState:
                     ConstantBrightnessState = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.RequestConstantBrightnessTarget:
+                case ProjectorCommand.ConstantBrightnessTarget:
                     _constantBrightnessTarget = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestMubcEnable:
+                case ProjectorCommand.MubcEnable:
                     MubcEnable = (MubcEnable)dat.GetEnum(typeof(MubcEnable));
                     break;
-                case ProjectorCommand.RequestMubcGroup:
+                case ProjectorCommand.MubcGroup:
                     _mubcGroup = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestMubcRefreshTime:
+                case ProjectorCommand.MubcRefreshTime:
                     _mubcRefreshTime = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestInstantStartup:
+                case ProjectorCommand.InstantStartup:
                     InstantStartup = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.RequestAspectRatio:
+                case ProjectorCommand.AspectRatio:
                     AspectRatio = (AspectRatio)dat.GetEnum(typeof(AspectRatio));
                     break;
                 case ProjectorCommand.RequestOverScan3:
@@ -1050,7 +1051,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 case ProjectorCommand.RequestVerticalTotal:
                     _vgaTracking = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestSyncLevel:
+                case ProjectorCommand.Sync_Level:
                     _vgaSyncLevel = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.RequestImageClockPhase:
@@ -1123,16 +1124,16 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                     _4cornerLR.Y = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.RequestArcTop:
+                case ProjectorCommand.ArcTop:
                     ArcTop = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestArcBottom:
+                case ProjectorCommand.ArcBottom:
                     ArcBottom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestArcLeft:
+                case ProjectorCommand.ArcLeft:
                     ArcLeft = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestArcRight:
+                case ProjectorCommand.ArcRight:
                     ArcRight = dat.GetIntegerValue();
                     break;
 
@@ -1201,16 +1202,16 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 case ProjectorCommand.RequestEdgeBlendBottomBlueAll:
                     EdgeBlendBluAll = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestEdgeBlendLeftStart:
+                case ProjectorCommand.EdgeBlendLeftStart:
                     EdgeBlendLeftStart = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestEdgeBlendRightStart:
+                case ProjectorCommand.EdgeBlendRightStart:
                     EdgeBlendRightStart = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestEdgeBlendTopStart:
+                case ProjectorCommand.EdgeBlendTopStart:
                     EdgeBlendTopStart = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestEdgeBlendBottomStart:
+                case ProjectorCommand.EdgeBlendBottomStart:
                     EdgeBlendBottomStart = dat.GetIntegerValue();
                     break;
 
@@ -1222,16 +1223,16 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                     NoiseReductionLevel = (NoiseReduction)dat.GetEnum(typeof(NoiseReduction));
                     break;
 
-                case ProjectorCommand.RequestBlankingTop:
+                case ProjectorCommand.BlankingTop:
                     BlankingTop = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestBlankingBottom:
+                case ProjectorCommand.BlankingBottom:
                     BlankingBottom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestBlankingLeft:
+                case ProjectorCommand.BlankingLeft:
                     BlankingLeft = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestBlankingRight:
+                case ProjectorCommand.BlankingRight:
                     BlankingRight = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.RequestDisplayModePCZoomPAN:
@@ -1281,7 +1282,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 case ProjectorCommand.RequestPC2TriggerMode:
                     Trigger2 = (Trigger)dat.GetEnum(typeof(Trigger));
                     break;
-                case ProjectorCommand.RequestAutoSource:
+                case ProjectorCommand.AutoSource:
                     AutoSource = dat.GetBoolValue();
                     break;
 
@@ -1293,7 +1294,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                     HighAltitude = (Altitude2)dat.GetEnum(typeof(Altitude2));
                     break;
 
-                case ProjectorCommand.RequestStandbyMode:
+                case ProjectorCommand.StandbyMode:
                     StandbyPower = (StandbyPower)dat.GetEnum(typeof(StandbyPower));
                     break;
                 case ProjectorCommand.RequestEcoTimer:
@@ -1302,11 +1303,11 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 case ProjectorCommand.RequestBackilight:
                     KeyBacklight = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.RequestSmearReduction:
+                case ProjectorCommand.SmearReduction:
                     SmearReduction = (SmearReduction)dat.GetEnum(typeof(SmearReduction));
                     break;
 
-                case ProjectorCommand.RequestOutputFramerate:
+                case ProjectorCommand.OutputFramerate:
                     OutputFramerate = (OutputFramerate)dat.GetEnum(typeof(OutputFramerate));
                     break;
 
@@ -1346,12 +1347,12 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
 
                 // Both software version replies go to one field. Whichever reply arrives last
                 // wins.
-                case ProjectorCommand.RequestSoftwareVersion3:
+                case ProjectorCommand.SoftwareVersion3:
                 case ProjectorCommand.RequestSoftwareVersion4:
                     _softVersion = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.RequestSource1:
+                case ProjectorCommand.Source1:
                     _activeSource = dat.GetStringValue();
                     break;
                 case ProjectorCommand.RequestExiInputInformation:
@@ -1363,10 +1364,10 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 case ProjectorCommand.RequestVerticlaSyncFreq:
                     _vRefresh = dat.GetStringValue();
                     break;
-                case ProjectorCommand.RequestPixelClock:
+                case ProjectorCommand.PixelClock:
                     _pixelClock = dat.GetStringValue();
                     break;
-                case ProjectorCommand.RequestTotalHours:
+                case ProjectorCommand.TotalHours:
                     _totalHours = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.RequestInputVoltage:
@@ -1390,7 +1391,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 case ProjectorCommand.RequestRadiatorInTemp:
                     _radiatorInTemp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestDmdTemp:
+                case ProjectorCommand.DMDTemp:
                     _dmdTemp = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.RequestLaserBank1Temp:
@@ -1399,23 +1400,23 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 case ProjectorCommand.RequestLaserBank2Temp:
                     _laserBank2Temp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestWaterPumpSpeed:
+                case ProjectorCommand.WaterPumpSpeed:
                     _waterPumpSpeed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestFanSpeed:
+                case ProjectorCommand.FanSpeed:
                     FanSpeedInfo = dat.GetStringValue();
                     break;
-                case ProjectorCommand.RequestErrorStatus:
+                case ProjectorCommand.ErrorStatus:
                     ErrorStatus = (ErrorStatus)dat.GetEnum(typeof(ErrorStatus));
                     // The error code only has meaning while the status is Error. Any other status
                     // clears it, so an earlier code does not outlive the error.
                     if (ErrorStatus != ErrorStatus.Error)
                         ErrorCode = 0;
                     break;
-                case ProjectorCommand.RequestErrorCode:
+                case ProjectorCommand.ErrorCode:
                     ErrorCode = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.IrEnable:
+                case ProjectorCommand.IREnable:
                     IREnable = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.IrFunctionCode:
@@ -1443,31 +1444,31 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 case ProjectorCommand.RequestScheduleSwitch:
                     SchedulePower = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.RequestSchedule1OnDay:
+                case ProjectorCommand.Schedule1OnDay:
                     // A null from the parser keeps the previous schedule value rather than
                     // clearing it. The same rule applies to the other schedule, date and time
                     // fields below.
                     Schedule1OnDay = dat.GetDaysValue() ?? Schedule1OnDay;
                     break;
-                case ProjectorCommand.RequestSchedule1OnTime:
+                case ProjectorCommand.Schedule1OnTime:
                     Schedule1OnTime = dat.GetTimeValue() ?? Schedule1OnTime;
                     break;
-                case ProjectorCommand.RequestSchedule1OffDay:
+                case ProjectorCommand.Schedule1OffDay:
                     Schedule1OffDay = dat.GetDaysValue() ?? Schedule1OffDay;
                     break;
-                case ProjectorCommand.RequestSchedule1OffTime:
+                case ProjectorCommand.Schedule1OffTime:
                     Schedule1OffTime = dat.GetTimeValue() ?? Schedule1OffTime;
                     break;
-                case ProjectorCommand.RequestSchedule2OnDay:
+                case ProjectorCommand.Schedule2OnDay:
                     Schedule2OnDay = dat.GetDaysValue() ?? Schedule2OnDay;
                     break;
-                case ProjectorCommand.RequestSchedule2OnTime:
+                case ProjectorCommand.Schedule2OnTime:
                     Schedule2OnTime = dat.GetTimeValue() ?? Schedule2OnTime;
                     break;
-                case ProjectorCommand.RequestSchedule2OffDay:
+                case ProjectorCommand.Schedule2OffDay:
                     Schedule2OffDay = dat.GetDaysValue() ?? Schedule2OffDay;
                     break;
-                case ProjectorCommand.RequestSchedule2OffTime:
+                case ProjectorCommand.Schedule2OffTime:
                     Schedule2OffTime = dat.GetTimeValue() ?? Schedule2OffTime;
                     break;
                 case ProjectorCommand.RequestCurrentDate:
@@ -1476,16 +1477,16 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 case ProjectorCommand.RequestCurrentTime:
                     Time = dat.GetTimeValue() ?? Time;
                     break;
-                case ProjectorCommand.RequestTimeZone:
+                case ProjectorCommand.TimeZone:
                     TimeZone = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RequestHotkey1:
+                case ProjectorCommand.Hotkey1:
                     Hotkey1 = (HotKey1)dat.GetEnum(typeof(HotKey1));
                     break;
-                case ProjectorCommand.RequestHotkey2:
+                case ProjectorCommand.Hotkey2:
                     Hotkey2 = (HotKey1)dat.GetEnum(typeof(HotKey1));
                     break;
-                case ProjectorCommand.RequestHotkey3:
+                case ProjectorCommand.Hotkey3:
                     Hotkey3 = (HotKey1)dat.GetEnum(typeof(HotKey1));
                     break;
 
@@ -1511,11 +1512,11 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 case ProjectorCommand.RequestHdmi4EdidMode:
                     EdidModeHdmi4 = (EdidModeHdmi3D)dat.GetEnum(typeof(EdidModeHdmi3D));
                     break;
-                case ProjectorCommand.RequestDpEdidMode:
+                case ProjectorCommand.DP_EDID_MODE:
                     EdidModeDp = (EdidModeHdmi)dat.GetEnum(typeof(EdidModeHdmi));
                     break;
 
-                case ProjectorCommand.RequestHdbtEdidMode:
+                case ProjectorCommand.HDBT_EDID_MODE:
                     EdidModeHdbt = (EdidModeHdbt)dat.GetEnum(typeof(EdidModeHdbt));
                     break;
 
@@ -1594,15 +1595,15 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                     packet.SetValue01(DynamicBlack);
                     break;
 
-                case ProjectorCommand.RequestBrightnessCorrection:
+                case ProjectorCommand.BrightnessCorrection:
                     packet.SetValue((int)BrightnessCorrection);
                     break;
 
-                case ProjectorCommand.RequestSmoothPicture:
+                case ProjectorCommand.SmoothPicture:
                     packet.SetValue((int)SmoothPicture);
                     break;
 
-                case ProjectorCommand.RequestLightOffTimer:
+                case ProjectorCommand.LightOffTimer:
                     packet.SetValue((int)LightOffTimer);
                     break;
 
@@ -1754,71 +1755,71 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                     packet.SetValueP7(Tcgd2Data[13]);
                     break;
 
-                case ProjectorCommand.RequestHSGHueRed:
+                case ProjectorCommand.HSGHueRed:
                     packet.SetValue(HSGHueRed);
                     break;
-                case ProjectorCommand.RequestHSGHueGreen:
+                case ProjectorCommand.HSGHueGreen:
                     packet.SetValue(HSGHueGreen);
                     break;
-                case ProjectorCommand.RequestHSGHueBlue:
+                case ProjectorCommand.HSGHueBlue:
                     packet.SetValue(HSGHueBlue);
                     break;
-                case ProjectorCommand.RequestHSGHueCyan:
+                case ProjectorCommand.HSGHueCyan:
                     packet.SetValue(HSGHueCyan);
                     break;
-                case ProjectorCommand.RequestHSGHueMagenta:
+                case ProjectorCommand.HSGHueMagenta:
                     packet.SetValue(HSGHueMagenta);
                     break;
-                case ProjectorCommand.RequestHSGHueYellow:
+                case ProjectorCommand.HSGHueYellow:
                     packet.SetValue(HSGHueYellow);
                     break;
-                case ProjectorCommand.RequestHSGSaturationRed:
+                case ProjectorCommand.HSGSaturationRed:
                     packet.SetValue(HSGSaturationRed);
                     break;
-                case ProjectorCommand.RequestHSGSaturationGreen:
+                case ProjectorCommand.HSGSaturationGreen:
                     packet.SetValue(HSGSaturationGreen);
                     break;
-                case ProjectorCommand.RequestHSGSaturationBlue:
+                case ProjectorCommand.HSGSaturationBlue:
                     packet.SetValue(HSGSaturationBlue);
                     break;
-                case ProjectorCommand.RequestHSGSaturationCyan:
+                case ProjectorCommand.HSGSaturationCyan:
                     packet.SetValue(HSGSaturationCyan);
                     break;
-                case ProjectorCommand.RequestHSGSaturationMagenta:
+                case ProjectorCommand.HSGSaturationMagenta:
                     packet.SetValue(HSGSaturationMagenta);
                     break;
-                case ProjectorCommand.RequestHSGSaturationYellow:
+                case ProjectorCommand.HSGSaturationYellow:
                     packet.SetValue(HSGSaturationYellow);
                     break;
-                case ProjectorCommand.RequestHSGGainRed:
+                case ProjectorCommand.HSGGainRed:
                     packet.SetValue(HSGGainRed);
                     break;
-                case ProjectorCommand.RequestHSGGainGreen:
+                case ProjectorCommand.HSGGainGreen:
                     packet.SetValue(HSGGainGreen);
                     break;
-                case ProjectorCommand.RequestHSGGainBlue:
+                case ProjectorCommand.HSGGainBlue:
                     packet.SetValue(HSGGainBlue);
                     break;
-                case ProjectorCommand.RequestHSGGainCyan:
+                case ProjectorCommand.HSGGainCyan:
                     packet.SetValue(HSGGainCyan);
                     break;
-                case ProjectorCommand.RequestHSGGainMagenta:
+                case ProjectorCommand.HSGGainMagenta:
                     packet.SetValue(HSGGainMagenta);
                     break;
-                case ProjectorCommand.RequestHSGGainYellow:
+                case ProjectorCommand.HSGGainYellow:
                     packet.SetValue(HSGGainYellow);
                     break;
-                case ProjectorCommand.RequestHSGWhiteBalanceRed:
+                case ProjectorCommand.HSGWhiteBalanceRed:
                     packet.SetValue(HSGWhiteBalanceRed);
                     break;
-                case ProjectorCommand.RequestHSGWhiteBalanceGreen:
+                case ProjectorCommand.HSGWhiteBalanceGreen:
                     packet.SetValue(HSGWhiteBalanceGreen);
                     break;
-                case ProjectorCommand.RequestHSGWhiteBalanceBlue:
+                case ProjectorCommand.HSGWhiteBalanceBlue:
                     packet.SetValue(HSGWhiteBalanceBlue);
                     break;
 
-                case ProjectorCommand.RequestAspectRatio:
+                case ProjectorCommand.AspectRatio:
                     packet.SetValue((int)AspectRatio);
                     break;
                 case ProjectorCommand.RequestOverScan3:
@@ -1907,16 +1908,16 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                     packet.SetValue(_4cornerLR.Y);
                     break;
 
-                case ProjectorCommand.RequestArcTop:
+                case ProjectorCommand.ArcTop:
                     packet.SetValue(ArcTop);
                     break;
-                case ProjectorCommand.RequestArcBottom:
+                case ProjectorCommand.ArcBottom:
                     packet.SetValue(ArcBottom);
                     break;
-                case ProjectorCommand.RequestArcLeft:
+                case ProjectorCommand.ArcLeft:
                     packet.SetValue(ArcLeft);
                     break;
-                case ProjectorCommand.RequestArcRight:
+                case ProjectorCommand.ArcRight:
                     packet.SetValue(ArcRight);
                     break;
 
@@ -1946,32 +1947,32 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                     packet.SetValue(_3dSyncRefStatus);
                     break;
 
-                case ProjectorCommand.RequestLaserMode:
+                case ProjectorCommand.LaserMode:
                     packet.SetValue((int)LaserMode);
                     break;
                 case ProjectorCommand.RequestLaserPowerLevel:
                     packet.SetValue(_laserPower);
                     break;
 
-                case ProjectorCommand.RequestConstantBrightness:
+                case ProjectorCommand.ConstantBrightness:
                     packet.SetValue01(ConstantBrightness);
                     break;
-                case ProjectorCommand.RequestConstantBrightnessState:
+                case ProjectorCommand.ConstantBrightnessState:
                     packet.SetValue01(ConstantBrightnessState);
                     break;
-                case ProjectorCommand.RequestConstantBrightnessTarget:
+                case ProjectorCommand.ConstantBrightnessTarget:
                     packet.SetValue(_constantBrightnessTarget);
                     break;
-                case ProjectorCommand.RequestMubcEnable:
+                case ProjectorCommand.MubcEnable:
                     packet.SetValue((int)MubcEnable);
                     break;
-                case ProjectorCommand.RequestMubcGroup:
+                case ProjectorCommand.MubcGroup:
                     packet.SetValue(_mubcGroup);
                     break;
-                case ProjectorCommand.RequestMubcRefreshTime:
+                case ProjectorCommand.MubcRefreshTime:
                     packet.SetValue(_mubcRefreshTime);
                     break;
-                case ProjectorCommand.RequestInstantStartup:
+                case ProjectorCommand.InstantStartup:
                     packet.SetValue01(InstantStartup);
                     break;
 
@@ -2021,16 +2022,16 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                     packet.SetValue(EdgeBlendBluAll);
                     break;
 
-                case ProjectorCommand.RequestEdgeBlendLeftStart:
+                case ProjectorCommand.EdgeBlendLeftStart:
                     packet.SetValue(EdgeBlendLeftStart);
                     break;
-                case ProjectorCommand.RequestEdgeBlendRightStart:
+                case ProjectorCommand.EdgeBlendRightStart:
                     packet.SetValue(EdgeBlendRightStart);
                     break;
-                case ProjectorCommand.RequestEdgeBlendTopStart:
+                case ProjectorCommand.EdgeBlendTopStart:
                     packet.SetValue(EdgeBlendTopStart);
                     break;
-                case ProjectorCommand.RequestEdgeBlendBottomStart:
+                case ProjectorCommand.EdgeBlendBottomStart:
                     packet.SetValue(EdgeBlendBottomStart);
                     break;
 
@@ -2046,22 +2047,22 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 case ProjectorCommand.RequestVerticalTotal:
                     packet.SetValue(_vgaTracking);
                     break;
-                case ProjectorCommand.RequestSyncLevel:
+                case ProjectorCommand.Sync_Level:
                     packet.SetValue(_vgaSyncLevel);
                     break;
                 case ProjectorCommand.RequestImageClockPhase:
                     packet.SetValue(_vgaPhase);
                     break;
-                case ProjectorCommand.RequestBlankingTop:
+                case ProjectorCommand.BlankingTop:
                     packet.SetValue(BlankingTop);
                     break;
-                case ProjectorCommand.RequestBlankingBottom:
+                case ProjectorCommand.BlankingBottom:
                     packet.SetValue(BlankingBottom);
                     break;
-                case ProjectorCommand.RequestBlankingLeft:
+                case ProjectorCommand.BlankingLeft:
                     packet.SetValue(BlankingLeft);
                     break;
-                case ProjectorCommand.RequestBlankingRight:
+                case ProjectorCommand.BlankingRight:
                     packet.SetValue(BlankingRight);
                     break;
 
@@ -2082,7 +2083,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 case ProjectorCommand.RequestPC2TriggerMode:
                     packet.SetValue((int)Trigger2);
                     break;
-                case ProjectorCommand.RequestAutoSource:
+                case ProjectorCommand.AutoSource:
                     packet.SetValue01(AutoSource);
                     break;
 
@@ -2094,7 +2095,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                     packet.SetValue((int)HighAltitude);
                     break;
 
-                case ProjectorCommand.RequestStandbyMode:
+                case ProjectorCommand.StandbyMode:
                     packet.SetValue((int)StandbyPower);
                     break;
                 case ProjectorCommand.RequestEcoTimer:
@@ -2103,10 +2104,10 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 case ProjectorCommand.RequestBackilight:
                     packet.SetValue01(KeyBacklight);
                     break;
-                case ProjectorCommand.RequestSmearReduction:
+                case ProjectorCommand.SmearReduction:
                     packet.SetValue((int)SmearReduction);
                     break;
-                case ProjectorCommand.RequestOutputFramerate:
+                case ProjectorCommand.OutputFramerate:
                     packet.SetValue((int)OutputFramerate);
                     break;
 
@@ -2158,7 +2159,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                     packet.SetValue(_lanMac);
                     break;
 
-                case ProjectorCommand.IrEnable:
+                case ProjectorCommand.IREnable:
                     packet.SetValue01(IREnable);
                     break;
                 case ProjectorCommand.IrFunctionCode:
@@ -2184,28 +2185,28 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 case ProjectorCommand.RequestScheduleSwitch:
                     packet.SetValue01(SchedulePower);
                     break;
-                case ProjectorCommand.RequestSchedule1OnDay:
+                case ProjectorCommand.Schedule1OnDay:
                     packet.SetDaysValue(Schedule1OnDay);
                     break;
-                case ProjectorCommand.RequestSchedule1OnTime:
+                case ProjectorCommand.Schedule1OnTime:
                     packet.SetTimeValue(Schedule1OnTime);
                     break;
-                case ProjectorCommand.RequestSchedule1OffDay:
+                case ProjectorCommand.Schedule1OffDay:
                     packet.SetDaysValue(Schedule1OffDay);
                     break;
-                case ProjectorCommand.RequestSchedule1OffTime:
+                case ProjectorCommand.Schedule1OffTime:
                     packet.SetTimeValue(Schedule1OffTime);
                     break;
-                case ProjectorCommand.RequestSchedule2OnDay:
+                case ProjectorCommand.Schedule2OnDay:
                     packet.SetDaysValue(Schedule2OnDay);
                     break;
-                case ProjectorCommand.RequestSchedule2OnTime:
+                case ProjectorCommand.Schedule2OnTime:
                     packet.SetTimeValue(Schedule2OnTime);
                     break;
-                case ProjectorCommand.RequestSchedule2OffDay:
+                case ProjectorCommand.Schedule2OffDay:
                     packet.SetDaysValue(Schedule2OffDay);
                     break;
-                case ProjectorCommand.RequestSchedule2OffTime:
+                case ProjectorCommand.Schedule2OffTime:
                     packet.SetTimeValue(Schedule2OffTime);
                     break;
                 case ProjectorCommand.RequestCurrentDate:
@@ -2216,16 +2217,16 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                     // date formatter.
                     packet.SetValue(Time);
                     break;
-                case ProjectorCommand.RequestTimeZone:
+                case ProjectorCommand.TimeZone:
                     packet.SetValue(TimeZone);
                     break;
-                case ProjectorCommand.RequestHotkey1:
+                case ProjectorCommand.Hotkey1:
                     packet.SetValue((int)Hotkey1);
                     break;
-                case ProjectorCommand.RequestHotkey2:
+                case ProjectorCommand.Hotkey2:
                     packet.SetValue((int)Hotkey2);
                     break;
-                case ProjectorCommand.RequestHotkey3:
+                case ProjectorCommand.Hotkey3:
                     packet.SetValue((int)Hotkey3);
                     break;
 
@@ -2251,26 +2252,26 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 case ProjectorCommand.RequestHdmi4EdidMode:
                     packet.SetValue((int)EdidModeHdmi4);
                     break;
-                case ProjectorCommand.RequestHdbtEdidMode:
+                case ProjectorCommand.HDBT_EDID_MODE:
                     packet.SetValue((int)EdidModeHdbt);
                     break;
-                case ProjectorCommand.RequestDpEdidMode:
+                case ProjectorCommand.DP_EDID_MODE:
                     packet.SetValue((int)EdidModeDp);
                     break;
 
                 case ProjectorCommand.InquiryPrjName:
                     packet.SetValue(ProjectorName);
                     break;
-                case ProjectorCommand.RequestSerialNumber:
+                case ProjectorCommand.SerialNumber:
                     packet.SetValue(Information.SerialNo);
                     break;
-                case ProjectorCommand.RequestErrorCode:
+                case ProjectorCommand.ErrorCode:
                     packet.SetValue(ErrorCode);
                     break;
                 case ProjectorCommand.RequestSignalAv1:
                     packet.SetValue(Signal);
                     break;
-                case ProjectorCommand.RequestErrorStatus:
+                case ProjectorCommand.ErrorStatus:
                     packet.SetValue((int)ErrorStatus);
                     break;
                 case ProjectorCommand.RequestHorizontalSyncFreq:
@@ -2279,17 +2280,17 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 case ProjectorCommand.RequestVerticlaSyncFreq:
                     packet.SetValue(VRefresh);
                     break;
-                case ProjectorCommand.RequestPixelClock:
+                case ProjectorCommand.PixelClock:
                     packet.SetValue(PixelClock);
                     break;
-                case ProjectorCommand.RequestTotalHours:
+                case ProjectorCommand.TotalHours:
                     packet.SetValue(TotalHours);
                     break;
                 // Only version request 3 is answered here. Request 4 falls to the default branch.
-                case ProjectorCommand.RequestSoftwareVersion3:
+                case ProjectorCommand.SoftwareVersion3:
                     packet.SetValue(SoftVersion);
                     break;
-                case ProjectorCommand.RequestSource1:
+                case ProjectorCommand.Source1:
                     packet.SetValue(ActiveSource);
                     break;
 
@@ -2385,23 +2386,23 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
 
             _laserPower = ProjectorParameters.Parameters[ProjectorCommand.RequestLaserPowerLevel].Default;
             _vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.RequestVerticalTotal].Default;
-            _vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.RequestSyncLevel].Default;
+            _vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.Sync_Level].Default;
             _digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.RequestDisplayModePCZoom].Default;
             _digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.RequestDisplayModePCZoomPAN].Default;
             _digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.RequestDisplayModePCZoomSCAN].Default;
-            _totalHours = ProjectorParameters.Parameters[ProjectorCommand.RequestTotalHours].Default;
+            _totalHours = ProjectorParameters.Parameters[ProjectorCommand.TotalHours].Default;
 
             _laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.RequestLaserDimmingInformation].Default;
             _powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.RequestPowerInTemp].Default;
             _radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.RequestRadiatorInTemp].Default;
-            _dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.RequestDmdTemp].Default;
+            _dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DMDTemp].Default;
             _laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.RequestLaserBank1Temp].Default;
 
             _laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.RequestLaserBank2Temp].Default;
-            _waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.RequestWaterPumpSpeed].Default;
+            _waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.WaterPumpSpeed].Default;
 
-            _mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.RequestConstantBrightness].Default;
-            _mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.RequestConstantBrightness].Default;
+            _mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightness].Default;
+            _mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightness].Default;
 
             // The string readings start as empty rather than null, so display code can use them
             // without null checks.
@@ -2469,7 +2470,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 list = ProjectorParameters.GetParameters(CommandCategory.Status);
                 // Error code is left out of routine status polling. SetCommandValue resets it
                 // whenever the status is not Error.
-                list.Remove(ProjectorCommand.RequestErrorCode);
+                list.Remove(ProjectorCommand.ErrorCode);
             }
             else if (category == CommandCategory.AdjustWarping)
             {
@@ -2491,7 +2492,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
             {
                 list = ProjectorParameters.GetParameters(CommandCategory.AdjustSettings);
                 // Standby mode is added to the settings list for this model.
-                list.Add(ProjectorCommand.RequestStandbyMode);
+                list.Add(ProjectorCommand.StandbyMode);
             }
             else if (category == CommandCategory.AdjustmentsTCGD)
             {

@@ -41,7 +41,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             }
 
             WriteParameter( writer, ProjectorCommand.SourceSel, projector.Input );
-            WriteParameter( writer, ProjectorCommand.ImageOrientation, projector.Orientation );
+            WriteParameter( writer, ProjectorCommand.IMAGE_ORIENTATION, projector.Orientation );
             WriteParameter( writer, ProjectorCommand.TestPattern, projector.TestPattern );
             WriteParameter( writer, ProjectorCommand.LaserMode, projector.LaserMode );
             WriteParameter( writer, ProjectorCommand.LaserPower, projector.LaserPower );
@@ -140,7 +140,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             // Enum values are converted back with ReadEnumParameter and the enum type given here.
             // That type must be the one behind the matching property in WriteSettings.
             projector.Input = ( InputTitan )ReadEnumParameter( reader, ProjectorCommand.SourceSel, typeof( InputTitan ) );
-            projector.Orientation = ( DRATEREX.Tools.Orientation )ReadEnumParameter( reader, ProjectorCommand.ImageOrientation, typeof( DRATEREX.Tools.Orientation ) );
+            projector.Orientation = ( DRATEREX.Tools.Orientation )ReadEnumParameter( reader, ProjectorCommand.IMAGE_ORIENTATION, typeof( DRATEREX.Tools.Orientation ) );
             projector.TestPattern = ( TestPattern1 )ReadEnumParameter( reader, ProjectorCommand.TestPattern, typeof( TestPattern1 ) );
             projector.LaserMode = ( LaserMode )ReadEnumParameter( reader, ProjectorCommand.LaserMode, typeof( LaserMode ) );
             projector.LaserPower = ReadIntParameter( reader, ProjectorCommand.LaserPower );

@@ -39,31 +39,31 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.Source1,
 				typeof(InputTitan),
 				"Input source",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Test_Pattern] = new ParameterInfo(
+			parameters[ProjectorCommand.TestPattern] = new ParameterInfo(
 				CommandCategory.ImageSetting,
-				ProjectorCommand.Test_Pattern,
+				ProjectorCommand.TestPattern,
 				typeof(TestPattern1),
 				"Test pattern",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Lens_Lock] = new ParameterInfo(
+			parameters[ProjectorCommand.LensLock] = new ParameterInfo(
 				CommandCategory.AspectRatio,
-				ProjectorCommand.Lens_Lock,
+				ProjectorCommand.LensLock,
 				typeof(bool),
 				"Lens lock",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Lens_Type] = new ParameterInfo(
+			parameters[ProjectorCommand.LensType] = new ParameterInfo(
 				CommandCategory.AspectRatio,
-				ProjectorCommand.Lens_Type,
+				ProjectorCommand.LensType,
 				typeof(LensType1),
 				"Lens type",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			// Range 0 to 1000 with default 0: the slider starts at its lowest end.
@@ -73,7 +73,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Lens Throw",
 				0, 1000, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 			);
 
 			parameters[ProjectorCommand.Color_Space1] = new ParameterInfo(
@@ -81,7 +81,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.Color_Space1,
 				typeof(ColorSpace),
 				"Color Space",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Color_Mode1] = new ParameterInfo(
@@ -100,9 +100,9 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Color_Max] = new ParameterInfo(
+			parameters[ProjectorCommand.ColorMax] = new ParameterInfo(
 				CommandCategory.ColorMax,
-				ProjectorCommand.Color_Max,
+				ProjectorCommand.ColorMax,
 				typeof(ColorMax1),
 				"ColorMax",
 				ParameterFlags.ReadWrite
@@ -439,9 +439,9 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Auto_Test_Pattern] = new ParameterInfo(
+			parameters[ProjectorCommand.AutoTestPattern] = new ParameterInfo(
 				CommandCategory.HueSatGainWB,
-				ProjectorCommand.Auto_Test_Pattern,
+				ProjectorCommand.AutoTestPattern,
 				typeof(bool),
 				"Auto Test Pattern",
 				ParameterFlags.ReadWrite
@@ -558,27 +558,27 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Red_Gain] = new ParameterInfo(
+			parameters[ProjectorCommand.RedGain] = new ParameterInfo(
 				CommandCategory.HueSatGainWB,
-				ProjectorCommand.Red_Gain,
+				ProjectorCommand.RedGain,
 				typeof(int),
 				"Red Gain",
 				0, 500, 250,
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Green_Gain] = new ParameterInfo(
+			parameters[ProjectorCommand.GreenGain] = new ParameterInfo(
 				CommandCategory.HueSatGainWB,
-				ProjectorCommand.Green_Gain,
+				ProjectorCommand.GreenGain,
 				typeof(int),
 				"Green Gain",
 				0, 500, 250,
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Blue_Gain] = new ParameterInfo(
+			parameters[ProjectorCommand.BlueGain] = new ParameterInfo(
 				CommandCategory.HueSatGainWB,
-				ProjectorCommand.Blue_Gain,
+				ProjectorCommand.BlueGain,
 				typeof(int),
 				"Blue Gain",
 				0, 500, 250,
@@ -641,54 +641,54 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 
 			// The LampMIX gains and lifts run from 0 to 200 with the default 100 at the midpoint,
 			// half the span of the HueSatGainWB block.
-			parameters[ProjectorCommand.Red_gain] = new ParameterInfo(
+			parameters[ProjectorCommand.RedGain] = new ParameterInfo(
 				CommandCategory.LampMIX,
-				ProjectorCommand.Red_gain,
+				ProjectorCommand.RedGain,
 				typeof(int),
 				"Red gain",
 				0, 200, 100,
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Green_gain] = new ParameterInfo(
+			parameters[ProjectorCommand.GreenGain] = new ParameterInfo(
 				CommandCategory.LampMIX,
-				ProjectorCommand.Green_gain,
+				ProjectorCommand.GreenGain,
 				typeof(int),
 				"Green gain",
 				0, 200, 100,
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Blue_gain] = new ParameterInfo(
+			parameters[ProjectorCommand.BlueGain] = new ParameterInfo(
 				CommandCategory.LampMIX,
-				ProjectorCommand.Blue_gain,
+				ProjectorCommand.BlueGain,
 				typeof(int),
 				"Blue gain",
 				0, 200, 100,
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Red_lift] = new ParameterInfo(
+			parameters[ProjectorCommand.RedLift] = new ParameterInfo(
 				CommandCategory.LampMIX,
-				ProjectorCommand.Red_lift,
+				ProjectorCommand.RedLift,
 				typeof(int),
 				"Red lift",
 				0, 200, 100,
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Green_lift] = new ParameterInfo(
+			parameters[ProjectorCommand.GreenLift] = new ParameterInfo(
 				CommandCategory.LampMIX,
-				ProjectorCommand.Green_lift,
+				ProjectorCommand.GreenLift,
 				typeof(int),
 				"Green lift",
 				0, 200, 100,
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Blue_lift] = new ParameterInfo(
+			parameters[ProjectorCommand.BlueLift] = new ParameterInfo(
 				CommandCategory.LampMIX,
-				ProjectorCommand.Blue_lift,
+				ProjectorCommand.BlueLift,
 				typeof(int),
 				"Blue lift",
 				0, 200, 100,
@@ -720,7 +720,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.Gamma,
 				typeof(Gamma2),
 				"Gamma",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Gamma_flaggingEOTF] = new ParameterInfo(
@@ -728,7 +728,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.Gamma_flaggingEOTF,
 				typeof(Hdr),
 				"Hdr",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Hue] = new ParameterInfo(
@@ -749,12 +749,12 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Shutter_status] = new ParameterInfo(
+			parameters[ProjectorCommand.SHUTTER_STATUS] = new ParameterInfo(
 				CommandCategory.ColourAdjustment,
-				ProjectorCommand.Shutter_status,
+				ProjectorCommand.SHUTTER_STATUS,
 				typeof(bool),
 				"Freeze",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.DynamicBlack] = new ParameterInfo(
@@ -762,7 +762,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.DynamicBlack1,
 				typeof(bool),
 				"Dynamic black",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.SmoothPicture] = new ParameterInfo(
@@ -770,7 +770,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.SmoothPicture,
 				typeof(SmoothPicture),
 				"Smooth picture",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Brightness_Mode] = new ParameterInfo(
@@ -781,9 +781,9 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Light_Off_Timer] = new ParameterInfo (
+			parameters[ProjectorCommand.LightOffTimer] = new ParameterInfo (
 				CommandCategory.ColourAdjustment,
-				ProjectorCommand.Light_Off_Timer,
+				ProjectorCommand.LightOffTimer,
 				typeof (LightOffTimer),
 				"Light Off Timer",
 				ParameterFlags.ReadWrite
@@ -791,29 +791,29 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 
 			// Laser mode is an enum type but still carries a range of 0 to 2 with default 1, so
 			// the default is the middle of three values.
-			parameters[ProjectorCommand.Laser_Mode] = new ParameterInfo(
+			parameters[ProjectorCommand.LaserMode] = new ParameterInfo(
 				CommandCategory.LaserLamp,
-				ProjectorCommand.Laser_Mode,
+				ProjectorCommand.LaserMode,
 				typeof(LaserMode),
 				"Laser mode",
 				0, 2, 1,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			// Laser power cannot go below 30. The default is the maximum of 100, so the span is 70
 			// steps.
-			parameters[ProjectorCommand.Laser_Power] = new ParameterInfo(
+			parameters[ProjectorCommand.LaserPower] = new ParameterInfo(
 				CommandCategory.LaserLamp,
-				ProjectorCommand.Laser_Power,
+				ProjectorCommand.LaserPower,
 				typeof(int),
 				"Laser power",
 				30, 100, 100,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Laser_Hours] = new ParameterInfo(
+			parameters[ProjectorCommand.LaserHours] = new ParameterInfo(
 				CommandCategory.LaserLamp,
-				ProjectorCommand.Laser_Hours,
+				ProjectorCommand.LaserHours,
 				typeof(int),
 				"Laser Hours",
 				ParameterFlags.Read
@@ -824,7 +824,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.ConstantBrightness,
 				typeof(bool),
 				"Constant brightness",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			// The target's maximum is 65535, the largest value an unsigned 16-bit number can hold;
@@ -835,7 +835,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Constant brightness target",
 				0, 65535, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			// This state is Read and Display only, with no Write flag. Write-flag filters leave it
@@ -845,7 +845,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.ConstantBrightnessState,
 				typeof(bool),
 				"Constant brightness state",
-				ParameterFlags.Read | ParameterFlags.Display
+				ParameterFlags.Read | ParameterFlags.Read
 				);
 
 			parameters[ProjectorCommand.MubcEnable] = new ParameterInfo(
@@ -853,7 +853,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.MubcEnable,
 				typeof(MubcEnable),
 				"MUBC enable",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			// MUBC group takes 0 to 2 with default 0.
@@ -863,7 +863,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"MUBC group",
 				0, 2, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			// The refresh time starts at 1, not 0, so the default of 1 is also the smallest
@@ -874,7 +874,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"MUBC refresh time",
 				1, 60, 1,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Overscan_percentage] = new ParameterInfo(
@@ -882,20 +882,20 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.Overscan_percentage,
 				typeof(Overscan),
 				"Overscan percentage",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Aspect_Ratio] = new ParameterInfo(
+			parameters[ProjectorCommand.AspectRatio] = new ParameterInfo(
 				CommandCategory.Zoom,
-				ProjectorCommand.Aspect_Ratio,
+				ProjectorCommand.AspectRatio,
 				typeof(AspectRatio),
 				"Aspect Ratio",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Digital_zoom] = new ParameterInfo(
+			parameters[ProjectorCommand.DigitalZoom] = new ParameterInfo(
 				CommandCategory.Zoom,
-				ProjectorCommand.Digital_zoom,
+				ProjectorCommand.DigitalZoom,
 				typeof(int),
 				"Digital Zoom",
 				0, 100, 0,
@@ -928,7 +928,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Tracking",
 				0, 200, 100,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Sync_Level] = new ParameterInfo(
@@ -937,12 +937,12 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Sync Level",
 				0, 200, 100,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.VGA_Phase] = new ParameterInfo(
+			parameters[ProjectorCommand.VGAPhase] = new ParameterInfo(
 				CommandCategory.VGA,
-				ProjectorCommand.VGA_Phase,
+				ProjectorCommand.VGAPhase,
 				typeof(int),
 				"VGA Phase",
 				0, 200, 100,
@@ -954,15 +954,15 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.Warp_Mode,
 				typeof(WarpMode),
 				"Warp mode",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Warp_Custom_Mode] = new ParameterInfo(
+			parameters[ProjectorCommand.WarpCustomMode] = new ParameterInfo(
 				CommandCategory.Geometry,
-				ProjectorCommand.Warp_Custom_Mode,
+				ProjectorCommand.WarpCustomMode,
 				typeof(WarpCustomMode2),
 				"Warp custom",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			// Both keystones run from -360 to 360, centred on 0.
@@ -972,7 +972,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"H-Keystone",
 				-360, 360, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Keystone_V] = new ParameterInfo(
@@ -981,18 +981,18 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"V-Keystone",
 				-360, 360, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			// Rotation here is limited to -10 to 10, a much narrower range than the Rotation entry
 			// below, which runs from -100 to 100.
-			parameters[ProjectorCommand.Keystone_Rotation] = new ParameterInfo(
+			parameters[ProjectorCommand.KeyStoneRotation] = new ParameterInfo(
 				CommandCategory.Geometry,
-				ProjectorCommand.Keystone_Rotation,
+				ProjectorCommand.KeyStoneRotation,
 				typeof(int),
 				"Keystone Rotation",
 				-10, 10, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Rotation] = new ParameterInfo(
@@ -1001,7 +1001,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Rotation",
 				-100, 100, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			// The pin barrel ranges are not symmetric: -150 to 300, with the default 0 one third
@@ -1012,7 +1012,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Horizontal pin barrel",
 				-150, 300, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Pin_Barrel_V] = new ParameterInfo(
@@ -1021,34 +1021,34 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Vertical pin barrel",
 				-150, 300, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.PINBARREL_KEYSTONE_H] = new ParameterInfo(
+			parameters[ProjectorCommand.PinBarrelKeystoneH] = new ParameterInfo(
 				CommandCategory.Geometry,
-				ProjectorCommand.PINBARREL_KEYSTONE_H,
+				ProjectorCommand.PinBarrelKeystoneH,
 				typeof(int),
 				"Pin Barrel H-Keystone",
 				-30, 30, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.PINBARREL_KEYSTONE_V] = new ParameterInfo(
+			parameters[ProjectorCommand.PinBarrelKeystoneV] = new ParameterInfo(
 				CommandCategory.Geometry,
-				ProjectorCommand.PINBARREL_KEYSTONE_V,
+				ProjectorCommand.PinBarrelKeystoneV,
 				typeof(int),
 				"Pin Barrel V-keystone",
 				-30, 30, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.PINBARREL_ROTATION] = new ParameterInfo(
+			parameters[ProjectorCommand.PinBarrelRotation] = new ParameterInfo(
 				CommandCategory.Geometry,
-				ProjectorCommand.PINBARREL_ROTATION,
+				ProjectorCommand.PinBarrelRotation,
 				typeof(int),
 				"Pin Barrel Rotation",
 				-10, 10, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.LENS_THROW_LOCK_RATIO_I] = new ParameterInfo(
@@ -1057,7 +1057,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Lens Throw",
 				0, 1000, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 			);
 
 			parameters[ProjectorCommand.LENS_THROW_LOCK_RATIO_II] = new ParameterInfo(
@@ -1066,7 +1066,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Lens Throw",
 				0, 1000, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 			);
 
 			// The corner X offsets run from -192 to 192 and the Y offsets from -120 to 120. Each
@@ -1077,7 +1077,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Up-Left X",
 				-192, 192, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Up_Left_Y] = new ParameterInfo(
@@ -1086,7 +1086,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Up-Left Y",
 				-120, 120, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Up_Right_X] = new ParameterInfo(
@@ -1095,7 +1095,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Up-Right X",
 				-192, 192, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Up_Right_Y] = new ParameterInfo(
@@ -1104,7 +1104,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Up-Right Y",
 				-120, 120, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Lower_Left_X] = new ParameterInfo(
@@ -1113,7 +1113,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Lower-Left X",
 				-192, 192, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Lower_Left_Y] = new ParameterInfo(
@@ -1122,7 +1122,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Lower-Left Y",
 				-120, 120, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Lower_Right_X] = new ParameterInfo(
@@ -1131,7 +1131,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Lower-Right X",
 				-192, 192, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Lower_Right_Y] = new ParameterInfo(
@@ -1140,44 +1140,44 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Lower-Right Y",
 				-120, 120, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			// Each arc runs from -150 to 150 with 0 as flat.
-			parameters[ProjectorCommand.Arc_Top] = new ParameterInfo(
+			parameters[ProjectorCommand.ArcTop] = new ParameterInfo(
 				CommandCategory.Geometry,
-				ProjectorCommand.Arc_Top,
+				ProjectorCommand.ArcTop,
 				typeof(int),
 				"Arc Top",
 				-150, 150, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Arc_Bottom] = new ParameterInfo(
+			parameters[ProjectorCommand.ArcBottom] = new ParameterInfo(
 				CommandCategory.Geometry,
-				ProjectorCommand.Arc_Bottom,
+				ProjectorCommand.ArcBottom,
 				typeof(int),
 				"Arc Bottom",
 				-150, 150, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Arc_Left] = new ParameterInfo(
+			parameters[ProjectorCommand.ArcLeft] = new ParameterInfo(
 				CommandCategory.Geometry,
-				ProjectorCommand.Arc_Left,
+				ProjectorCommand.ArcLeft,
 				typeof(int),
 				"Arc Left",
 				-150, 150, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Arc_Right] = new ParameterInfo(
+			parameters[ProjectorCommand.ArcRight] = new ParameterInfo(
 				CommandCategory.Geometry,
-				ProjectorCommand.Arc_Right,
+				ProjectorCommand.ArcRight,
 				typeof(int),
 				"Arc Right",
 				-150, 150, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Format_3D4K] = new ParameterInfo(
@@ -1193,7 +1193,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.dark_time_3D,
 				typeof(DarkTime3D),
 				"3D Dark time",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Dominance_3D] = new ParameterInfo(
@@ -1204,9 +1204,9 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Sync_Ref_3D] = new ParameterInfo(
+			parameters[ProjectorCommand.SyncRef3D] = new ParameterInfo(
 				CommandCategory.Stereo3D,
-				ProjectorCommand.Sync_Ref_3D,
+				ProjectorCommand.SyncRef3D,
 				typeof(SyncRef3D),
 				"3D Sync ref",
 				ParameterFlags.ReadWrite
@@ -1220,7 +1220,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"3D sync offset",
 				0, 200, 100,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.D3Sync_ref] = new ParameterInfo(
@@ -1237,7 +1237,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.EB_Enables,
 				typeof(bool),
 				"EB Enabled",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.EB_Pattern] = new ParameterInfo(
@@ -1245,7 +1245,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.EB_Pattern,
 				typeof(bool),
 				"EB Pattern",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.EB_Top] = new ParameterInfo(
@@ -1254,7 +1254,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Top blanking",
 				100, 500, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.EB_Bottom] = new ParameterInfo(
@@ -1263,7 +1263,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Bottom blanking",
 				100, 500, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.EB_Left] = new ParameterInfo(
@@ -1272,7 +1272,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Left blanking",
 				100, 800, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.EB_Right] = new ParameterInfo(
@@ -1281,7 +1281,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Right blanking",
 				100, 800, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			// The BLU edges run from 0 to 96 with default 0.
@@ -1291,7 +1291,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"BLU Top",
 				0, 96, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.EB_Bottom_BLU] = new ParameterInfo(
@@ -1300,7 +1300,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"BLU Bottom",
 				0, 96, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.EB_Left_BLU] = new ParameterInfo(
@@ -1309,7 +1309,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"BLU Left",
 				0, 96, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.EB_Right_BLU] = new ParameterInfo(
@@ -1318,7 +1318,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"BLU Right",
 				0, 96, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			// Each colour channel runs from 0 to 32 with default 0.
@@ -1328,7 +1328,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"EB Red",
 				0, 32, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.EB_G] = new ParameterInfo(
@@ -1337,7 +1337,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"EB Green",
 				0, 32, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.EB_B] = new ParameterInfo(
@@ -1346,7 +1346,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"EB Blue",
 				0, 32, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			// Minimum, maximum and default are all 0 here, so the range allows just one value.
@@ -1356,7 +1356,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"EB All",
 				0, 0, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			// Top and bottom run from 0 to 360, and left and right from 0 to 534. The same limits
@@ -1367,7 +1367,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Top blanking",
 				0, 360, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Current_bottom_blanking] = new ParameterInfo(
@@ -1376,7 +1376,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Bottom blanking",
 				0, 360, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Current_left_blanking] = new ParameterInfo(
@@ -1385,7 +1385,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Left blanking",
 				0, 534, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Current_right_blanking] = new ParameterInfo(
@@ -1394,7 +1394,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Right blanking",
 				0, 534, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			// Sharpness defaults to its maximum of 10, not to the middle of its range.
@@ -1412,7 +1412,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.Noise_Recuction,
 				typeof(NoiseReduction),
 				"Noise reduction level",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Top_Blanking] = new ParameterInfo(
@@ -1421,7 +1421,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Top Blanking",
 				0, 360, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Bottom_Blanking] = new ParameterInfo(
@@ -1430,7 +1430,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Bottom Blanking",
 				0, 360, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Left_Blanking] = new ParameterInfo(
@@ -1439,7 +1439,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Left Blanking",
 				0, 534, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Right_Blanking] = new ParameterInfo(
@@ -1448,7 +1448,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(int),
 				"Right Blanking",
 				0, 534, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.projectorrotation] = new ParameterInfo(
@@ -1456,7 +1456,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.projectorrotation,
 				typeof(Orientation),
 				"Orientation",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Logo] = new ParameterInfo(
@@ -1464,7 +1464,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.Logo,
 				typeof(StartupLogo),
 				"Startup Logo",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Blank] = new ParameterInfo(
@@ -1472,7 +1472,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.Blank,
 				typeof(BlankScreen1),
 				"Blank Screen",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Trigger1] = new ParameterInfo(
@@ -1480,7 +1480,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.Trigger1,
 				typeof(Trigger),
 				"Trigger 1",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Trigger2] = new ParameterInfo(
@@ -1488,7 +1488,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.Trigger2,
 				typeof(Trigger),
 				"Trigger 2",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.PowerOnSource] = new ParameterInfo(
@@ -1496,7 +1496,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.PowerOnSource,
 				typeof(bool),
 				"Auto Source",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.ScreenSetting] = new ParameterInfo(
@@ -1512,39 +1512,39 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.Altitude1,
 				typeof(Altitude2),
 				"High Altitude",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Standby_Power] = new ParameterInfo(
+			parameters[ProjectorCommand.StandbyPower] = new ParameterInfo(
 				CommandCategory.ProjectorSettings,
-				ProjectorCommand.Standby_Power,
+				ProjectorCommand.StandbyPower,
 				typeof(StandbyPower),
 				"Standby power",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Standby_Period] = new ParameterInfo(
+			parameters[ProjectorCommand.StandbyPeriod] = new ParameterInfo(
 				CommandCategory.ProjectorSettings,
-				ProjectorCommand.Standby_Period,
+				ProjectorCommand.StandbyPeriod,
 				typeof(StandbyPeriod),
 				"Standby period",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Instant_Startup] = new ParameterInfo(
+			parameters[ProjectorCommand.InstantStartup] = new ParameterInfo(
 				CommandCategory.ProjectorSettings,
-				ProjectorCommand.Instant_Startup,
+				ProjectorCommand.InstantStartup,
 				typeof(bool),
 				"Instant startup",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Key_Backlight] = new ParameterInfo(
+			parameters[ProjectorCommand.KeyBacklight] = new ParameterInfo(
 				CommandCategory.ProjectorSettings,
-				ProjectorCommand.Key_Backlight,
+				ProjectorCommand.KeyBacklight,
 				typeof(bool),
 				"Key Backlight",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.SmearReduction] = new ParameterInfo(
@@ -1552,7 +1552,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.SmearReduction,
 				typeof(SmearReduction),
 				"Smear reduction",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.OutputFramerate] = new ParameterInfo(
@@ -1560,7 +1560,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.OutputFramerate,
 				typeof(OutputFramerate),
 				"Output framerate",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Hotkey1] = new ParameterInfo(
@@ -1568,7 +1568,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.Hotkey1,
 				typeof(HotKey1),
 				"Hotkey 1",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Hotkey2] = new ParameterInfo(
@@ -1576,7 +1576,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.Hotkey2,
 				typeof(HotKey1),
 				"Hotkey 2",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Hotkey3] = new ParameterInfo(
@@ -1584,7 +1584,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.Hotkey3,
 				typeof(HotKey1),
 				"Hotkey 3",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Language] = new ParameterInfo(
@@ -1627,9 +1627,9 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.OSD_Rotation] = new ParameterInfo(
+			parameters[ProjectorCommand.OSDRotation] = new ParameterInfo(
 				CommandCategory.OSDSetting,
-				ProjectorCommand.OSD_Rotation,
+				ProjectorCommand.OSDRotation,
 				typeof(OSDRotation),
 				"OSD Rotation",
 				ParameterFlags.ReadWrite
@@ -1650,7 +1650,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.Save,
 				typeof(MemoryPreset),
 				"Save Preset",
-				ParameterFlags.WriteOnly
+				ParameterFlags.Write
 				);
 
 			// Boolean entries given a 0 to 1 range with default 0 start as false, assuming 0
@@ -1661,36 +1661,36 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				typeof(bool),
 				"DHCP",
 				0, 1, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Net_IP] = new ParameterInfo(
+			parameters[ProjectorCommand.NetIP] = new ParameterInfo(
 				CommandCategory.NetworkStatus,
-				ProjectorCommand.Net_IP,
+				ProjectorCommand.NetIP,
 				typeof(string),
 				"Net IP",
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Net_Subnet] = new ParameterInfo(
+			parameters[ProjectorCommand.NetSubnet] = new ParameterInfo(
 				CommandCategory.NetworkStatus,
-				ProjectorCommand.Net_Subnet,
+				ProjectorCommand.NetSubnet,
 				typeof(string),
 				"Net Subnet",
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Net_Gateway] = new ParameterInfo(
+			parameters[ProjectorCommand.NetGateway] = new ParameterInfo(
 				CommandCategory.NetworkStatus,
-				ProjectorCommand.Net_Gateway,
+				ProjectorCommand.NetGateway,
 				typeof(string),
 				"Net Gateway",
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.Net_DNS] = new ParameterInfo(
+			parameters[ProjectorCommand.NetDNS] = new ParameterInfo(
 				CommandCategory.NetworkStatus,
-				ProjectorCommand.Net_DNS,
+				ProjectorCommand.NetDNS,
 				typeof(string),
 				"Net DNS",
 				ParameterFlags.ReadWrite
@@ -1701,7 +1701,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.AMX_ControI,
 				typeof(bool),
 				"AMX Control",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Net_MAC] = new ParameterInfo(
@@ -1712,22 +1712,22 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.ShutterStatus] = new ParameterInfo(
+			parameters[ProjectorCommand.SHUTTER_STATUS] = new ParameterInfo(
 				CommandCategory.FactoryReset,
-				ProjectorCommand.ShutterStatus,
+				ProjectorCommand.SHUTTER_STATUS,
 				typeof(bool),
 				"Shutter state",
 				0, 1, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.PowerStatus] = new ParameterInfo(
+			parameters[ProjectorCommand.POWER_STATUS] = new ParameterInfo(
 				CommandCategory.FactoryReset,
-				ProjectorCommand.PowerStatus,
+				ProjectorCommand.POWER_STATUS,
 				typeof(bool),
 				"Power status",
 				0, 1, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.SoftwareVersion] = new ParameterInfo(
@@ -1900,17 +1900,17 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ParameterFlags.Read
 				);
 
-			parameters[ProjectorCommand.ERROR_STATUS] = new ParameterInfo(
+			parameters[ProjectorCommand.ErrorStatus] = new ParameterInfo(
 				CommandCategory.Errors,
-				ProjectorCommand.ERROR_STATUS,
+				ProjectorCommand.ErrorStatus,
 				typeof(ErrorStatus),
 				"Error Status",
 				ParameterFlags.Read
 				);
 
-			parameters[ProjectorCommand.ERROR_CODE] = new ParameterInfo(
+			parameters[ProjectorCommand.ErrorCode] = new ParameterInfo(
 				CommandCategory.Errors,
-				ProjectorCommand.ERROR_CODE,
+				ProjectorCommand.ErrorCode,
 				typeof(string),
 				"Error Code",
 				ParameterFlags.Read
@@ -1918,63 +1918,63 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 
 			// IR enable defaults to 1, the top of its 0 to 1 range, unlike the other boolean
 			// entries with a range, which default to 0.
-			parameters[ProjectorCommand.ir_enable] = new ParameterInfo(
+			parameters[ProjectorCommand.IREnable] = new ParameterInfo(
 				CommandCategory.IR,
-				ProjectorCommand.ir_enable,
+				ProjectorCommand.IREnable,
 				typeof(bool),
 				"IR Enable",
 				0, 1, 1,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			// The IR code runs from 0 to 99 with default 0.
-			parameters[ProjectorCommand.ir_code] = new ParameterInfo(
+			parameters[ProjectorCommand.IRCode] = new ParameterInfo(
 				CommandCategory.IR,
-				ProjectorCommand.ir_code,
+				ProjectorCommand.IRCode,
 				typeof(int),
 				"IR Code",
 				0, 99, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.pip_on] = new ParameterInfo(
+			parameters[ProjectorCommand.PipOn] = new ParameterInfo(
 				CommandCategory.PIP,
-				ProjectorCommand.pip_on,
+				ProjectorCommand.PipOn,
 				typeof(bool),
 				"PIP Mode",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.pip_input] = new ParameterInfo(
+			parameters[ProjectorCommand.PipInput] = new ParameterInfo(
 				CommandCategory.PIP,
-				ProjectorCommand.pip_input,
+				ProjectorCommand.PipInput,
 				typeof(PipInput),
 				"PIP Input",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.pip_position] = new ParameterInfo(
+			parameters[ProjectorCommand.PipPosition] = new ParameterInfo(
 				CommandCategory.PIP,
-				ProjectorCommand.pip_position,
+				ProjectorCommand.PipPosition,
 				typeof(PipPosition),
 				"PIP Position",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.autopoweroff] = new ParameterInfo(
+			parameters[ProjectorCommand.AutoPowerOff] = new ParameterInfo(
 				CommandCategory.Timers,
-				ProjectorCommand.autopoweroff,
+				ProjectorCommand.AutoPowerOff,
 				typeof(bool),
 				"Auto Power Off",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.autopoweron] = new ParameterInfo(
+			parameters[ProjectorCommand.AutoPowerOn] = new ParameterInfo(
 				CommandCategory.Timers,
-				ProjectorCommand.autopoweron,
+				ProjectorCommand.AutoPowerOn,
 				typeof(bool),
 				"Auto Power On",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.schedule_power_onoff] = new ParameterInfo(
@@ -1982,7 +1982,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.schedule_power_onoff,
 				typeof(bool),
 				"Schedule Power",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.poweron_scheduleday1_index] = new ParameterInfo(
@@ -1990,7 +1990,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.poweron_scheduleday1_index,
 				typeof(string),
 				"Schedule 1 On Day",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.poweron_scheduletime1_index] = new ParameterInfo(
@@ -1998,7 +1998,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.poweron_scheduletime1_index,
 				typeof(string),
 				"Schedule 1 On Time",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.poweroff_scheduleday1_index] = new ParameterInfo(
@@ -2006,7 +2006,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.poweroff_scheduleday1_index,
 				typeof(string),
 				"Schedule 1 Off Day",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.poweroff_scheduletime1_index] = new ParameterInfo(
@@ -2014,7 +2014,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.poweroff_scheduletime1_index,
 				typeof(string),
 				"Schedule 1 Off Time",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.poweron_scheduleday2_index] = new ParameterInfo(
@@ -2022,7 +2022,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.poweron_scheduleday2_index,
 				typeof(string),
 				"Schedule 2 On Day",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.poweron_scheduletime2_index] = new ParameterInfo(
@@ -2030,7 +2030,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.poweron_scheduletime2_index,
 				typeof(string),
 				"Schedule 2 On Time",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.poweroff_scheduleday2_index] = new ParameterInfo(
@@ -2038,7 +2038,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.poweroff_scheduleday2_index,
 				typeof(string),
 				"Schedule 2 Off Day",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.poweroff_scheduletime2_index] = new ParameterInfo(
@@ -2046,7 +2046,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.poweroff_scheduletime2_index,
 				typeof(string),
 				"Schedule 2 Off Time",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.Dateget] = new ParameterInfo(
@@ -2054,7 +2054,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.Dateget,
 				typeof(string),
 				"Date",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.TimeofForm] = new ParameterInfo(
@@ -2062,18 +2062,18 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.TimeofForm,
 				typeof(string),
 				"Time",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			// The timezone is a signed offset from -11 to 12, a span of 24 values, with 0 as the
 			// default.
-			parameters[ProjectorCommand.Time_Zone] = new ParameterInfo(
+			parameters[ProjectorCommand.TimeZone] = new ParameterInfo(
 				CommandCategory.Clock,
-				ProjectorCommand.Time_Zone,
+				ProjectorCommand.TimeZone,
 				typeof(int),
 				"Timezone",
 				-11, 12, 0,
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.freeze_black_picmute] = new ParameterInfo(
@@ -2081,7 +2081,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.freeze_black_picmute,
 				typeof(PicMuteConfig),
 				"Pic mute config",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.fade_in_picmute] = new ParameterInfo(
@@ -2089,7 +2089,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.fade_in_picmute,
 				typeof(PicMuteFade),
 				"Pic mute fade in",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.fade_out_picmute] = new ParameterInfo(
@@ -2097,7 +2097,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.fade_out_picmute,
 				typeof(PicMuteFade),
 				"Pic mute fade out",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.HDMI_EDID_MODE_1] = new ParameterInfo(
@@ -2105,7 +2105,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.HDMI_EDID_MODE_1,
 				typeof(EdidModeHdmi),
 				"Edid mode hdmi 1",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.HDMI_EDID_MODE_2] = new ParameterInfo(
@@ -2113,7 +2113,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.HDMI_EDID_MODE_2,
 				typeof(EdidModeHdmi),
 				"Edid mode hdmi 2",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.HDMI_EDID_3D_MODE_1] = new ParameterInfo(
@@ -2121,7 +2121,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.HDMI_EDID_3D_MODE_1,
 				typeof(EdidModeHdmi3D),
 				"Edid mode hdmi 3",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.HDMI_EDID_3D_MODE_2] = new ParameterInfo(
@@ -2129,7 +2129,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.HDMI_EDID_3D_MODE_2,
 				typeof(EdidModeHdmi3D),
 				"Edid mode hdmi 4",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.HDBT_EDID_MODE] = new ParameterInfo(
@@ -2137,7 +2137,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.HDBT_EDID_MODE,
 				typeof(EdidModeHdbt),
 				"Edid mode hdbt",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			parameters[ProjectorCommand.DP_EDID_MODE] = new ParameterInfo(
@@ -2145,7 +2145,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ProjectorCommand.DP_EDID_MODE,
 				typeof(EdidModeHdmi),
 				"Edid mode dp",
-				ParameterFlags.ReadWriteDisplay
+				ParameterFlags.ReadWrite
 				);
 
 			// The dictionary is returned as built. The Parameters property stores it in the static

@@ -134,7 +134,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramEdidModeHdmi1.Indent3 = 248;
             paramEdidModeHdmi1.Location = new Point(2, 41);
             paramEdidModeHdmi1.Name = "paramEdidModeHdmi1";
-            paramEdidModeHdmi1.Parameter = ProjectorCommand.EdidModeHdmi1;
+            paramEdidModeHdmi1.Parameter = ProjectorCommand.EdidModeHDMI1;
             paramEdidModeHdmi1.Size = new Size(275, 26);
             paramEdidModeHdmi1.TabIndex = 12;
             paramEdidModeHdmi1.ValueEnum = 0;

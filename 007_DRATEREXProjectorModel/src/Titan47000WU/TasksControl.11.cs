@@ -1,6 +1,5 @@
 using DRATEREX.Projector;
 using DRATEREX.Tools;
-using DRATEREX.UICommon;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -78,7 +77,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramVGASyncLevel.Location = new System.Drawing.Point(2, 129);
             paramVGASyncLevel.Name = "paramVGASyncLevel";
             paramVGASyncLevel.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramVGASyncLevel.Parameter = DRATEREX.Tools.ProjectorCommand.VGA_SyncLevel;
+            paramVGASyncLevel.Parameter = DRATEREX.Tools.ProjectorCommand.VGASyncLevel;
             paramVGASyncLevel.Size = new System.Drawing.Size(275, 44);
             paramVGASyncLevel.TabIndex = 21;
             paramVGASyncLevel.ValueEnum = ParameterControlValues.Default;
@@ -94,7 +93,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramVGATracking.Location = new System.Drawing.Point(2, 85);
             paramVGATracking.Name = "paramVGATracking";
             paramVGATracking.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramVGATracking.Parameter = DRATEREX.Tools.ProjectorCommand.VGA_Tracking;
+            paramVGATracking.Parameter = DRATEREX.Tools.ProjectorCommand.VGATracking;
             paramVGATracking.Size = new System.Drawing.Size(275, 44);
             paramVGATracking.TabIndex = 1;
             paramVGATracking.ValueEnum = ParameterControlValues.Default;
@@ -110,7 +109,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramVGAPhase.Location = new System.Drawing.Point(2, 41);
             paramVGAPhase.Name = "paramVGAPhase";
             paramVGAPhase.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGA_Phase;
+            paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGAPhase;
             paramVGAPhase.Size = new System.Drawing.Size(275, 44);
             paramVGAPhase.TabIndex = 0;
             paramVGAPhase.ValueEnum = ParameterControlValues.Default;
@@ -198,7 +197,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramACVoltage.Location = new System.Drawing.Point(2, 95);
             paramACVoltage.MultiLineHeight = 23;
             paramACVoltage.Name = "paramACVoltage";
-            paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.AC_Voltage;
+            paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.ACVoltage;
             paramACVoltage.Size = new System.Drawing.Size(275, 27);
             paramACVoltage.TabIndex = 19;
             paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

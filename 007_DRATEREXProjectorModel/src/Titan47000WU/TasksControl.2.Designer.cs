@@ -3,7 +3,6 @@ using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan47000WU
 {
-    [System.ComponentModel.ToolboxItem(false)]
     partial class TasksControl
     {
 
@@ -346,7 +345,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0});
             this.paramKeystoneRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramKeystoneRotation.Parameter = ProjectorCommand.KEYSTONE_ROTATION;
+            this.paramKeystoneRotation.Parameter = ProjectorCommand.KeyStoneRotation;
             this.paramKeystoneRotation.Size = new System.Drawing.Size(275, 44);
             this.paramKeystoneRotation.TabIndex = 10;
             this.paramKeystoneRotation.ValueEnum = 0;
@@ -597,7 +596,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramDynamicBlack.Indent2 = 0;
             this.paramDynamicBlack.Location = new System.Drawing.Point(2, 499);
             this.paramDynamicBlack.Name = "paramDynamicBlack";
-            this.paramDynamicBlack.Parameter = ProjectorCommand.DYNAMIC_BLACK;
+            this.paramDynamicBlack.Parameter = ProjectorCommand.DynamicBlack;
             this.paramDynamicBlack.Size = new System.Drawing.Size(275, 22);
             this.paramDynamicBlack.TabIndex = 12;
             this.paramDynamicBlack.ValueEnum = 0;
@@ -611,7 +610,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramSmoothPicture.Indent3 = 245;
             this.paramSmoothPicture.Location = new System.Drawing.Point(2, 461);
             this.paramSmoothPicture.Name = "paramSmoothPicture";
-            this.paramSmoothPicture.Parameter = ProjectorCommand.SMOOTH_PICTURE;
+            this.paramSmoothPicture.Parameter = ProjectorCommand.SmoothPicture;
             this.paramSmoothPicture.Size = new System.Drawing.Size(275, 38);
             this.paramSmoothPicture.TabIndex = 14;
             this.paramSmoothPicture.ValueEnum = 0;
@@ -626,7 +625,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramLightOffTimer.Indent3 = 245;
             this.paramLightOffTimer.Location = new System.Drawing.Point(2, 417);
             this.paramLightOffTimer.Name = "paramLightOffTimer";
-            this.paramLightOffTimer.Parameter = ProjectorCommand.LIGHT_OFF_TIMER;
+            this.paramLightOffTimer.Parameter = ProjectorCommand.LightOffTimer;
             this.paramLightOffTimer.Size = new System.Drawing.Size(275, 44);
             this.paramLightOffTimer.TabIndex = 2;
             this.paramLightOffTimer.ValueEnum = 0;
@@ -660,7 +659,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0,
             0});
-            this.paramSaturation.Parameter = ProjectorCommand.SATURATION;
+            this.paramSaturation.Parameter = ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 47);
             this.paramSaturation.TabIndex = 4;
             this.paramSaturation.ValueEnum = 0;
@@ -679,7 +678,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0,
             0});
-            this.paramHue.Parameter = ProjectorCommand.HUE;
+            this.paramHue.Parameter = ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(275, 38);
             this.paramHue.TabIndex = 3;
             this.paramHue.ValueEnum = 0;
@@ -712,7 +711,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramBrightnessCorrection.Indent3 = 245;
             this.paramBrightnessCorrection.Location = new System.Drawing.Point(2, 219);
             this.paramBrightnessCorrection.Name = "paramBrightnessCorrection";
-            this.paramBrightnessCorrection.Parameter = ProjectorCommand.BRIGHTNESS_CORRECTION;
+            this.paramBrightnessCorrection.Parameter = ProjectorCommand.BrightnessCorrection;
             this.paramBrightnessCorrection.Size = new System.Drawing.Size(275, 44);
             this.paramBrightnessCorrection.TabIndex = 2;
             this.paramBrightnessCorrection.ValueEnum = 0;
@@ -761,7 +760,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0,
             0});
-            this.paramContrast.Parameter = ProjectorCommand.CONTRAST;
+            this.paramContrast.Parameter = ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(275, 47);
             this.paramContrast.TabIndex = 1;
             this.paramContrast.ValueEnum = 0;
@@ -780,7 +779,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0,
             0});
-            this.paramBrightness.Parameter = ProjectorCommand.BRIGHTNESS;
+            this.paramBrightness.Parameter = ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             this.paramBrightness.ValueEnum = 0;
@@ -987,7 +986,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             // 
             this.linkEdidMode.Caption = "EDID Mode";
             this.linkEdidMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.linkEdidMode.Image = Projector.Properties.Resources.monitor_16x16;
+            this.linkEdidMode.Image = DRATEREX.Projector.Properties.Resources.monitor_16x16;
             this.linkEdidMode.Indent1 = 15;
             this.linkEdidMode.Indent2 = 0;
             this.linkEdidMode.Location = new System.Drawing.Point(2, 753);
@@ -1001,7 +1000,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             // 
             this.linkPicMuteSettings.Caption = "Pic Mute Setting";
             this.linkPicMuteSettings.Dock = System.Windows.Forms.DockStyle.Top;
-            this.linkPicMuteSettings.Image = Projector.Properties.Resources.lens;
+            this.linkPicMuteSettings.Image = DRATEREX.Projector.Properties.Resources.lens;
             this.linkPicMuteSettings.Indent1 = 15;
             this.linkPicMuteSettings.Indent2 = 0;
             this.linkPicMuteSettings.Location = new System.Drawing.Point(2, 731);
@@ -1015,7 +1014,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             // 
             this.linkHotkey.Caption = "Hotkey Setup";
             this.linkHotkey.Dock = System.Windows.Forms.DockStyle.Top;
-            this.linkHotkey.Image = Projector.Properties.Resources.flame_16_x_16;
+            this.linkHotkey.Image = DRATEREX.Projector.Properties.Resources.flame_16_x_16;
             this.linkHotkey.Indent1 = 15;
             this.linkHotkey.Indent2 = 0;
             this.linkHotkey.Location = new System.Drawing.Point(2, 709);
@@ -1188,7 +1187,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramOutputFramerate.Indent3 = 248;
             this.paramOutputFramerate.Location = new System.Drawing.Point(2, 419);
             this.paramOutputFramerate.Name = "paramOutputFramerate";
-            this.paramOutputFramerate.Parameter = ProjectorCommand.OUTPUT_FRAMERATE;
+            this.paramOutputFramerate.Parameter = ProjectorCommand.OutputFramerate;
             this.paramOutputFramerate.Size = new System.Drawing.Size(275, 26);
             this.paramOutputFramerate.TabIndex = 12;
             this.paramOutputFramerate.ValueEnum = 0;
@@ -1202,7 +1201,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramSmearReduction.Indent3 = 248;
             this.paramSmearReduction.Location = new System.Drawing.Point(2, 393);
             this.paramSmearReduction.Name = "paramSmearReduction";
-            this.paramSmearReduction.Parameter = ProjectorCommand.SMEAR_REDUCTION;
+            this.paramSmearReduction.Parameter = ProjectorCommand.SmearReduction;
             this.paramSmearReduction.Size = new System.Drawing.Size(275, 26);
             this.paramSmearReduction.TabIndex = 12;
             this.paramSmearReduction.ValueEnum = 0;
@@ -1230,7 +1229,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramInstantStartup.Indent2 = 0;
             this.paramInstantStartup.Location = new System.Drawing.Point(2, 329);
             this.paramInstantStartup.Name = "paramInstantStartup";
-            this.paramInstantStartup.Parameter = ProjectorCommand.INSTANT_STARTUP;
+            this.paramInstantStartup.Parameter = ProjectorCommand.InstantStartup;
             this.paramInstantStartup.Size = new System.Drawing.Size(275, 32);
             this.paramInstantStartup.TabIndex = 33;
             this.paramInstantStartup.ValueEnum = 0;
@@ -1245,7 +1244,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramStartupLogo.Indent3 = 248;
             this.paramStartupLogo.Location = new System.Drawing.Point(2, 297);
             this.paramStartupLogo.Name = "paramStartupLogo";
-            this.paramStartupLogo.Parameter = ProjectorCommand.STARTUP_LOGO;
+            this.paramStartupLogo.Parameter = ProjectorCommand.StartupLogo;
             this.paramStartupLogo.Size = new System.Drawing.Size(275, 32);
             this.paramStartupLogo.TabIndex = 14;
             this.paramStartupLogo.ValueEnum = 0;
@@ -1273,7 +1272,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramStandbyPeriod.Indent3 = 248;
             this.paramStandbyPeriod.Location = new System.Drawing.Point(2, 237);
             this.paramStandbyPeriod.Name = "paramStandbyPeriod";
-            this.paramStandbyPeriod.Parameter = ProjectorCommand.STANDBY_PERIOD;
+            this.paramStandbyPeriod.Parameter = ProjectorCommand.StandbyPeriod;
             this.paramStandbyPeriod.Size = new System.Drawing.Size(275, 34);
             this.paramStandbyPeriod.TabIndex = 34;
             this.paramStandbyPeriod.ValueEnum = 0;
@@ -1287,7 +1286,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramStandbyPowerSetup.Indent3 = 248;
             this.paramStandbyPowerSetup.Location = new System.Drawing.Point(2, 209);
             this.paramStandbyPowerSetup.Name = "paramStandbyPowerSetup";
-            this.paramStandbyPowerSetup.Parameter = ProjectorCommand.STANDBY_POWER;
+            this.paramStandbyPowerSetup.Parameter = ProjectorCommand.StandbyPower;
             this.paramStandbyPowerSetup.Size = new System.Drawing.Size(275, 28);
             this.paramStandbyPowerSetup.TabIndex = 32;
             this.paramStandbyPowerSetup.ValueEnum = 0;
@@ -1301,7 +1300,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramHighAltitude.Indent3 = 248;
             this.paramHighAltitude.Location = new System.Drawing.Point(2, 181);
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = ProjectorCommand.HIGH_ALTITUDE;
+            this.paramHighAltitude.Parameter = ProjectorCommand.HighAltitude;
         }
 
         #endregion

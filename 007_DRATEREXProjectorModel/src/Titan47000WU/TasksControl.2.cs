@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Net;
 
 namespace DRATEREX.Projector.Model.Titan47000WU {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl {
         private bool warpTaskPaneLoaded = false;
 
@@ -56,7 +55,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             // EndReadCategorySettings completes the asynchronous read started earlier, and any
             // error from the read surfaces at this call.
             AsyncStateData data = asyncResult.AsyncState as AsyncStateData;
-            Projector prj = data.ViewElement.Projector;
+            var prj = data.ViewElement.Projector;
             prj.EndReadCategorySettings(asyncResult);
             // Busy is cleared only for a single-category read; a read of all categories leaves
             // Busy as it was.
@@ -88,7 +87,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
         void OnProjectorReadParameterCompleted(IAsyncResult asyncResult) {
             // Unlike the category callback, this neither checks the selected view nor clears Busy.
             AsyncStateData data = asyncResult.AsyncState as AsyncStateData;
-            Projector prj = data.ViewElement.Projector;
+            var prj = data.ViewElement.Projector;
             prj.EndReadParameter(asyncResult);
             this.DisplayTaskPaneParameters(data.Category);
         }

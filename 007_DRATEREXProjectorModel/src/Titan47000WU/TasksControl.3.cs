@@ -4,17 +4,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 
-using DRATEREX.Connections.ZD;
-using DRATEREX.Connections;
 using DRATEREX.Tools;
 using Timer = System.Windows.Forms.Timer;
+using Orientation = DRATEREX.Tools.Orientation;
 using DRATEREX.Controls;
-using DRATEREX.Tools.Advanced;
-using DRATEREX.Tools.Crypto;
 
 namespace DRATEREX.Projector.Model.Titan47000WU
 {
-	[ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 		#region Edge Blend panel events
@@ -70,7 +66,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					// written.
 					switch (pControl.Parameter)
 					{
-						case ProjectorCommand.InputSource: //S01: Input
+						case ProjectorCommand.INPUT_SOURCE: //S01: Input
 							// The control holds a list position. GetSourceInputIndex maps it to
 							// the projector's input value.
 							_projector.Input = GetSourceInputIndex((int)pControl.Value);
@@ -246,7 +242,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 						case ProjectorCommand.ConstantBrightnessTarget: //S569: Constant Brightness Target
 							_projector.ConstantBrightnessTarget = (int)pControl.Value;
 							break;
-						case ProjectorCommand.MUBC_Enable: //S571: MUBC Enable
+						case ProjectorCommand.MubcEnable: //S571: MUBC Enable
 							_projector.MubcEnable = (MubcEnable)pControl.Value;
 							// The group control is enabled for MUBC values 1 and 2. The refresh
 							// time is enabled only for value 1. Both read the enable control
@@ -254,10 +250,10 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 							paramMubcGroup.Enabled = (paramMubcEnable.Value == 1 || paramMubcEnable.Value == 2) ? true : false;
 							paramMubcRefreshTime.Enabled = (paramMubcEnable.Value == 1) ? true : false;
 							break;
-						case ProjectorCommand.MUBC_Group: //S572: MUBC Group
+						case ProjectorCommand.MubcGroup: //S572: MUBC Group
 							_projector.MubcGroup = (int)pControl.Value;
 							break;
-						case ProjectorCommand.MUBC_RefreshTime: //S573: MUBC Refresh Time
+						case ProjectorCommand.MubcRefreshTime: //S573: MUBC Refresh Time
 							_projector.MubcRefreshTime = (int)pControl.Value;
 							break;
 						// Geometry
@@ -306,7 +302,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 						case ProjectorCommand.VertKeystoneCorrection: //S63: Vert. Keystone Correction
 							_projector.VertKeystone = (int)pControl.Value;
 							break;
-						case ProjectorCommand.RotationAngle: //S79: Rotation Angle
+						case ProjectorCommand.ROTATION_ANGLE: //S79: Rotation Angle
 							_projector.Rotation = (int)pControl.Value;
 							break;
 						case ProjectorCommand.HorzPinBarrel: //S66: Horz. Pin Barrel
@@ -318,20 +314,20 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 						// X and Y share one corner point. Both controls are read, so the axis that
 						// did not change keeps its shown value. Only the changed axis command is
 						// then written.
-						case ProjectorCommand.Corner4UL_X: //S71
-						case ProjectorCommand.Corner4UL_Y: //S72
+						case ProjectorCommand.Corner4ULX: //S71
+						case ProjectorCommand.Corner4ULY: //S72
 							_projector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
 							break;
-						case ProjectorCommand.Corner4UR_X: //S73
-						case ProjectorCommand.Corner4UR_Y: //S74
+						case ProjectorCommand.Corner4URX: //S73
+						case ProjectorCommand.Corner4URY: //S74
 							_projector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
 							break;
-						case ProjectorCommand.Corner4LL_X: //S75
-						case ProjectorCommand.Corner4LL_Y: //S76
+						case ProjectorCommand.Corner4LLX: //S75
+						case ProjectorCommand.Corner4LLY: //S76
 							_projector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
 							break;
-						case ProjectorCommand.Corner4LR_X: //S77
-						case ProjectorCommand.Corner4LR_Y: //S78
+						case ProjectorCommand.Corner4LRX: //S77
+						case ProjectorCommand.Corner4LRY: //S78
 							_projector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
 							break;
 						case ProjectorCommand.ArcTop: //S528
@@ -346,7 +342,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 						case ProjectorCommand.ArcRight: //S531
 							_projector.ArcRight = (int)pControl.Value;
 							break;
-						case ProjectorCommand.KeystoneRotation: //S64: Keystone rotation
+						case ProjectorCommand.KeyStoneRotation: //S64: Keystone rotation
 							_projector.KeystoneRotation = (int)pControl.Value;
 							break;
 						case ProjectorCommand.PinBarrelKeystoneH: //S68: Pin Barrel Keystone H
@@ -402,16 +398,16 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 						case ProjectorCommand.EdgeBlendRight: //S217: Edge Blend Right
 							_projector.EdgeBlendRight = (int)pControl.Value == EB_WIDTH_OFF ? 0 : (int)pControl.Value;
 							break;
-						case ProjectorCommand.EdgeBlendBluTop: //S218: Edge Blend Blu Top
+						case ProjectorCommand.EdgeBlendBLUTop: //S218: Edge Blend Blu Top
 							_projector.EdgeBlendBluTop = (int)pControl.Value;
 							break;
-						case ProjectorCommand.EdgeBlendBluBottom: //S221: Edge Blend Blu Bottom
+						case ProjectorCommand.EdgeBlendBLUBottom: //S221: Edge Blend Blu Bottom
 							_projector.EdgeBlendBluBottom = (int)pControl.Value;
 							break;
-						case ProjectorCommand.EdgeBlendBluLeft: //S212: Edge Blend Blu Left
+						case ProjectorCommand.EdgeBlendBLULeft: //S212: Edge Blend Blu Left
 							_projector.EdgeBlendBluLeft = (int)pControl.Value;
 							break;
-						case ProjectorCommand.EdgeBlendBluRight: //S213: Edge Blend Blu Right
+						case ProjectorCommand.EdgeBlendBLURight: //S213: Edge Blend Blu Right
 							_projector.EdgeBlendBluRight = (int)pControl.Value;
 							break;
 						case ProjectorCommand.EdgeBlendBluRed: //S209: Edge Blend Blu Red
@@ -482,7 +478,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 						case ProjectorCommand.StandbyPeriod: //S552: StandbyPeriod
 							_projector.StandbyPeriod = (StandbyPeriod)pControl.Value;
 							break;
-						case ProjectorCommand.InstantStartUp: //S551: InstantStartUp
+						case ProjectorCommand.InstantStartup: //S551: InstantStartUp
 							_projector.InstantStartup = (bool)pControl.Value;
 							break;
 						case ProjectorCommand.KeyBacklight: //S575: Key Backlight
@@ -494,44 +490,44 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 						case ProjectorCommand.OutputFramerate: //S577: Output Framerate
 							_projector.OutputFramerate = (OutputFramerate)pControl.Value;
 							break;
-						case ProjectorCommand.OSD_LANGUAGE: //S347: OSD Language
+						case ProjectorCommand.OSDLanguage: //S347: OSD Language
 							_projector.OSDLanguage = (OSDLanguage)pControl.Value;
 							break;
 						case ProjectorCommand.OSD_Position: //S348: OSD Position
 							_projector.OSDMenuPos = (OSDMenuPosition)pControl.Value;
 							break;
-						case ProjectorCommand.OSD_Transparency: //S350: OSD Transparency
+						case ProjectorCommand.OSDTransparency: //S350: OSD Transparency
 							_projector.OSDTransparency = (OSDTransparency)pControl.Value;
 							break;
-						case ProjectorCommand.OSD_Timer: //S351: OSDTimer
+						case ProjectorCommand.OSDTimer: //S351: OSDTimer
 							_projector.OSDTimer = (OSDTimer)pControl.Value;
 							break;
-						case ProjectorCommand.OSD_MessageBox: //S353: OSDMessageBox
+						case ProjectorCommand.OSDMessageBox: //S353: OSDMessageBox
 							_projector.OSDMessageBox = (bool)pControl.Value;
 							break;
-						case ProjectorCommand.OSD_Rotation: //S358: OSDRotation
+						case ProjectorCommand.OSDRotation: //S358: OSDRotation
 							_projector.OSDRotation = (OSDRotation)pControl.Value;
 							break;
 						// Network Setup
-						case ProjectorCommand.LAN_IP: //S300: LAN_IP
+						case ProjectorCommand.LanIP: //S300: LAN_IP
 							_projector.LanIP = (string)pControl.Value;
 							break;
-						case ProjectorCommand.LAN_SUBNET: //S301: LAN_SUBNET
+						case ProjectorCommand.LanSubnet: //S301: LAN_SUBNET
 							_projector.LanSubnet = (string)pControl.Value;
 							break;
-						case ProjectorCommand.LAN_GATEWAY: //S302: LAN_GATEWAY
+						case ProjectorCommand.LanGateway: //S302: LAN_GATEWAY
 							_projector.LanGateway = (string)pControl.Value;
 							break;
-						case ProjectorCommand.LAN_DNS: //S303: LAN_DNS
+						case ProjectorCommand.LanDNS: //S303: LAN_DNS
 							_projector.LanDNS = (string)pControl.Value;
 							break;
-						case ProjectorCommand.LAN_DHCP: //S299: LAN_DHCP
+						case ProjectorCommand.LanDHCP: //S299: LAN_DHCP
 							_projector.LanDHCP = (bool)pControl.Value;
 							break;
-						case ProjectorCommand.LAN_AMXCONTROL: //S306: LAN_AMXCONTROL
+						case ProjectorCommand.LanAmxControl: //S306: LAN_AMXCONTROL
 							_projector.LanAmxControl = (bool)pControl.Value;
 							break;
-						case ProjectorCommand.LAN_MAC: //S305: LAN_MAC
+						case ProjectorCommand.LanMac: //S305: LAN_MAC
 							_projector.LanMac = (string)pControl.Value;
 							break;
 						// Power
@@ -572,7 +568,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 							// GetPipSourceInputIndex maps it to the projector's PIP input.
 							_projector.PipInput = GetPipSourceInputIndex((int)pControl.Value);
 							break;
-						case ProjectorCommand.PIPPosition: //S244: PIPPosition
+						case ProjectorCommand.PipPosition: //S244: PIPPosition
 							_projector.PipPosition = (PipPosition)pControl.Value;
 							break;
 						// Scheduler
@@ -622,13 +618,13 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 							_projector.TimeZone = (int)pControl.Value;
 							break;
 						// HotKey
-						case ProjectorCommand.HotKey1: //S578: HotKey 1
+						case ProjectorCommand.Hotkey1: //S578: HotKey 1
 							_projector.Hotkey1 = (HotKey1)pControl.Value;
 							break;
-						case ProjectorCommand.HotKey2: //S579: HotKey 2
+						case ProjectorCommand.Hotkey2: //S579: HotKey 2
 							_projector.Hotkey2 = (HotKey1)pControl.Value;
 							break;
-						case ProjectorCommand.HotKey3: //S580: HotKey 3
+						case ProjectorCommand.Hotkey3: //S580: HotKey 3
 							_projector.Hotkey3 = (HotKey1)pControl.Value;
 							break;
 						// PictureMute
@@ -645,19 +641,19 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 						case ProjectorCommand.EdidModeHDMI1: //S561: EDID Mode HDMI1
 							_projector.EdidModeHdmi1 = (EdidModeHdmi)pControl.Value;
 							break;
-						case ProjectorCommand.EdidModeHDMI2: //S562: EDID Mode HDMI2
+						case ProjectorCommand.EdidModeHdmi2: //S562: EDID Mode HDMI2
 							_projector.EdidModeHdmi2 = (EdidModeHdmi)pControl.Value;
 							break;
-						case ProjectorCommand.EdidModeHDMI3: //S563: EDID Mode HDMI3
+						case ProjectorCommand.EdidModeHdmi3: //S563: EDID Mode HDMI3
 							_projector.EdidModeHdmi3 = (EdidModeHdmi3D)pControl.Value;
 							break;
-						case ProjectorCommand.EdidModeHDMI4: //S564: EDID Mode HDMI4
+						case ProjectorCommand.EdidModeHdmi4: //S564: EDID Mode HDMI4
 							_projector.EdidModeHdmi4 = (EdidModeHdmi3D)pControl.Value;
 							break;
-						case ProjectorCommand.EdidModeHDBT: //S566: EDID Mode HDBT
+						case ProjectorCommand.EdidModeHdbt: //S566: EDID Mode HDBT
 							_projector.EdidModeHdbt = (EdidModeHdbt)pControl.Value;
 							break;
-						case ProjectorCommand.EdidModeDP: //S565: EDID Mode DRATEREX
+						case ProjectorCommand.EdidModeDp: //S565: EDID Mode DRATEREX
 							_projector.EdidModeDp = (EdidModeHdmi)pControl.Value;
 							break;						
 						default:
@@ -751,7 +747,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 			// This stores the checkbox value even when the control is disabled, which can differ
 			// from the dhcp flag used for the read-only state above.
 			_projector.LanDHCP = paramLanDHCP.Value;
-			_projector.BeginWriteParameter(ProjectorCommand.LAN_DHCP, true);
+			_projector.BeginWriteParameter(ProjectorCommand.LanDHCP, true);
 		}
 
 		private void paramPIPMode_ValueChanged(object sender, EventArgs e)

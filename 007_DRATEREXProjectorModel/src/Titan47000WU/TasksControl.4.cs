@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Projector.Base;
 
 namespace DRATEREX.Projector.Model.Titan47000WU
 {

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using DRATEREX.Tools;
+using WarpMode = DRATEREX.Tools.WarpMode;
 using DRATEREX.Controls;
 
 namespace DRATEREX.Projector.Model.Titan47000WU
@@ -92,7 +93,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					break;
 
 				/* TcGD1 */
-				case CommandCategory.TcGD1:
+				case CommandCategory.TCGD1:
 					{
                         // This uses the same clamping as McGD, over 14 values at indices 0 to 13
                         // in G, R, B, W, M, Y, C order as X/Y pairs.
@@ -120,7 +121,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					break;
 
 				/* TcGD2 */
-				case CommandCategory.TcGD2:
+				case CommandCategory.TCGD2:
 					{
                         // This mirrors TcGD1 exactly but reads Tcgd2Data into the ...2 controls.
                         nudTCGDGX2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[0], (float)nudTCGDGX2.Maximum), (float)nudTCGDGX2.Minimum);
@@ -420,7 +421,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 
 					break;
 
-				case CommandCategory.EDID:
+				case CommandCategory.Edid:
 					{
 						paramEdidModeHdmi1.Value = (int)_projector.EdidModeHdmi1;
 						paramEdidModeHdmi2.Value = (int)_projector.EdidModeHdmi2;
@@ -591,14 +592,14 @@ namespace DRATEREX.Projector.Model.Titan47000WU
                 case PipInput.Bnc2:
                     type = InputTitan.Bnc2;
                     break;
-                case PipInput.Dp1:
-                    type = InputTitan.Dp;
+                case PipInput.DisplayPort:
+                    type = InputTitan.DisplayPort;
                     break;
-                case PipInput.Hdmi1:
-                    type = InputTitan.Hdmi1;
+                case PipInput.HDMI1:
+                    type = InputTitan.HDMI1;
                     break;
-                case PipInput.Hdmi2:
-                    type = InputTitan.Hdmi2;
+                case PipInput.HDMI2:
+                    type = InputTitan.HDMI2;
                     break;
             }
             return type;
@@ -618,14 +619,14 @@ namespace DRATEREX.Projector.Model.Titan47000WU
                 case InputTitan.Bnc2:
                     type = PipInput.Bnc2;
                     break;
-                case InputTitan.Dp:
-                    type = PipInput.Dp1;
+                case InputTitan.DisplayPort:
+                    type = PipInput.DisplayPort;
                     break;
-                case InputTitan.Hdmi1:
-                    type = PipInput.Hdmi1;
+                case InputTitan.HDMI1:
+                    type = PipInput.HDMI1;
                     break;
-                case InputTitan.Hdmi2:
-                    type = PipInput.Hdmi2;
+                case InputTitan.HDMI2:
+                    type = PipInput.HDMI2;
                     break;
 
             }

@@ -11,7 +11,6 @@ using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan47000WU
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region ITasksControl Helper Methods
@@ -593,7 +592,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             // A single WarpMode command is sent, and only when at least one value was changed
             // above. All the projector fields must be written before this line so the command
             // carries the reset state.
-            if (send) ExecuteCommand(ProjectorCommand.WarpMode);
+            if (send) ExecuteCommand(ProjectorCommand.Warp_Mode);
         }
 
         internal void ResetEdgeBlendSettings()
@@ -656,7 +655,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             // anything.
             if (_projector == null) return;
 
-            AsyncStateData state = new AsyncStateData(CommandCategory.SystemConfig, _selectedView);
+            AsyncStateData state = new AsyncStateData(CommandCategory.SystemConfig, _selectedView, null);
             // The panel is filled and refreshed only if the read actually started. Otherwise the
             // existing values stay on screen.
             if (_projector.BeginReadCategorySettings(CommandCategory.SystemConfig, Projector_ReadCategoryAsyncCallback, state))

@@ -5,9 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using DRATEREX.Projector.Model.Titan47000WU.Properties;
-using DRATEREX.Tools.IR;
-using DRATEREX.Controls.LibraryEx;
 using DRATEREX.Projector.Model;
 using DRATEREX.Tools;
 

@@ -82,7 +82,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
                                   decimal targetGreenX, decimal targetGreenY,
                                   decimal whiteX, decimal whiteY,
                                   ref decimal cmyValueX, ref decimal cmyValueY,
-                                  TCGDSupportedColours cmy = TCGDSupportedColours.Undefined)
+                                  TCGDSupportedColours cmy = TCGDSupportedColours.None)
     {
       // Each CMY point is where two lines cross. One line runs through two target primaries, the
       // other through the remaining primary and white. Each line is written as y = s*x + c and

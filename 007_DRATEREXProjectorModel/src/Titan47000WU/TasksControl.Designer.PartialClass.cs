@@ -5,8 +5,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Parameters;
-using DRATEREX.Tools.Dialogs;
 namespace DRATEREX.Projector.Model.Titan47000WU {
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl {
         /// <summary>
@@ -575,7 +573,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramEBStatus.Indent2 = 0;
             this.paramEBStatus.Location = new System.Drawing.Point(2, 46);
             this.paramEBStatus.Name = "paramEBStatus";
-            this.paramEBStatus.Parameter = DRATEREX.Tools.ProjectorCommand.EDGE_BLEND;
+            this.paramEBStatus.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlend;
             this.paramEBStatus.Size = new System.Drawing.Size(275, 23);
             this.paramEBStatus.TabIndex = 58;
             this.paramEBStatus.ValueEnum = 0;
@@ -647,7 +645,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramPIPPosition.Indent3 = 245;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 96);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PIP_POSITION;
+            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(275, 30);
             this.paramPIPPosition.TabIndex = 3;
             this.paramPIPPosition.ValueEnum = 0;
@@ -910,7 +908,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramAutoPowerOff.Indent2 = 0;
             this.paramAutoPowerOff.Location = new System.Drawing.Point(2, 67);
             this.paramAutoPowerOff.Name = "paramAutoPowerOff";
-            this.paramAutoPowerOff.Parameter = DRATEREX.Tools.ProjectorCommand.AUTO_POWER_OFF;
+            this.paramAutoPowerOff.Parameter = DRATEREX.Tools.ProjectorCommand.AutoPowerOff;
             this.paramAutoPowerOff.Size = new System.Drawing.Size(275, 36);
             this.paramAutoPowerOff.TabIndex = 19;
             this.paramAutoPowerOff.ValueEnum = 0;
@@ -924,7 +922,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramAutoPowerOn.Indent2 = 0;
             this.paramAutoPowerOn.Location = new System.Drawing.Point(2, 41);
             this.paramAutoPowerOn.Name = "paramAutoPowerOn";
-            this.paramAutoPowerOn.Parameter = DRATEREX.Tools.ProjectorCommand.AUTO_POWER_ON;
+            this.paramAutoPowerOn.Parameter = DRATEREX.Tools.ProjectorCommand.AutoPowerOn;
             this.paramAutoPowerOn.Size = new System.Drawing.Size(275, 26);
             this.paramAutoPowerOn.TabIndex = 18;
             this.paramAutoPowerOn.ValueEnum = 0;
@@ -1008,7 +1006,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 176);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TEST_PATTERN;
+            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(275, 32);
             this.paramTestPattern.TabIndex = 2;
             this.paramTestPattern.ValueEnum = 0;
@@ -1053,7 +1051,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.INPUT;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
             this.paramInput.Size = new System.Drawing.Size(275, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -1188,7 +1186,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramLaserStatus.Location = new System.Drawing.Point(2, 283);
             this.paramLaserStatus.MultiLineHeight = 23;
             this.paramLaserStatus.Name = "paramLaserStatus";
-            this.paramLaserStatus.Parameter = DRATEREX.Tools.ProjectorCommand.LASER_STATUS;
+            this.paramLaserStatus.Parameter = DRATEREX.Tools.ProjectorCommand.LaserStatus;
             this.paramLaserStatus.Size = new System.Drawing.Size(275, 32);
             this.paramLaserStatus.TabIndex = 12;
             this.paramLaserStatus.TabStop = false;
@@ -1206,7 +1204,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramLaserHours.Location = new System.Drawing.Point(2, 251);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LASER_STATUS;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserStatus;
             this.paramLaserHours.Size = new System.Drawing.Size(275, 32);
             this.paramLaserHours.TabIndex = 3;
             this.paramLaserHours.TabStop = false;

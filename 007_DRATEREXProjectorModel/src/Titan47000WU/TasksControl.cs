@@ -1,29 +1,15 @@
-using DRATEREX.DataStructures;
-using DRATEREX.Projector.Model.Titan47000WU.Properties;
 using DRATEREX.Tools;
-using DRATEREX.Tools.DevCallBackExceptionCatch;
 using System.Drawing.Design;
 using System.Windows.Forms;
 
 #region Gobal namespace aliases
 
-using AdvTree = DRATEREX.Controls.AdvancedTreeView;
-using Column = DRATEREX.Controls.AdvancedTreeView.Column;
-using Node = DRATEREX.Controls.AdvancedTreeView.Node;
-using ContextMenu = DRATEREX.Controls.ContextMenu;
-using ContextMenuItem = DRATEREX.Controls.ContextMenuItem;
-using ContextMenuSeparator = DRATEREX.Controls.ContextMenuSeparator;
-using File = DRATEREX.IO.File;
 using MenuItem = System.Windows.Forms.MenuItem;
 using MenuItemCollection = System.Windows.Forms.Menu.MenuItemCollection;
 using Panel = System.Windows.Forms.Panel;
 using Path = System.IO.Path;
 using Regex = System.Text.RegularExpressions.Regex;
-using CustomColorControlLibrary;
 using DRATEREX.Controls;
-using DRATEREX.Projector.CustomColors;
-using IconsControlLibrary;
-using IconsLibrary;
 
 #endregion
 

@@ -7,6 +7,8 @@
  * describe a TCP/IP warp link on the LAN address. Init must allocate the colour tables before
  * ResetDefaults clears them, and backup files save or restore the whole object.
  */
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.Titan6602D
 {
    using DRATEREX.Projector;

@@ -10,6 +10,8 @@
  */
 using System;
 using System.Drawing;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Titan6602D
 {

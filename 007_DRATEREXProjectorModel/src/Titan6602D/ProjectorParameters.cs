@@ -11,9 +11,8 @@
  */
 using System;
 using System.Collections.Generic;
-using DRATEREX.Common.Classes;
-using DRATEREX.Common.Interfaces;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan6602D
 {

@@ -6,8 +6,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using DRATEREX.Projector.TOOLS;
-using DRATEREX.Projector.UI;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan6602D
 {

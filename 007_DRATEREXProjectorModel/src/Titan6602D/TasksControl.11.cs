@@ -4,13 +4,13 @@
  */
 #region Referenced assemblies
 using DRATEREX.Tools;
-using ProjectorManager;
 using System.ComponentModel;
 using System.Windows.Forms;
 #endregion
 
 namespace DRATEREX.Projector.Model.Titan6602D {
 	public partial class TasksControl : UserControl, ITasksControl {
+#if false
 		/// <summary>
 		/// The constructor sets all three values at once, and each property can replace its value
 		/// later; nothing here checks for null, so null arguments are stored as given.
@@ -37,5 +37,6 @@ namespace DRATEREX.Projector.Model.Titan6602D {
 				set { _taskPane = value; }
 			}
 		}
+#endif
 	}
 }

@@ -18,9 +18,8 @@ using System.Drawing;
 using System.Net;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Projector.NovaBase;
-using DRATEREX.Projector.UI;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 #endregion
 
 namespace DRATEREX.Projector.Model.Titan6602D

@@ -13,10 +13,10 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan6602D
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>
@@ -413,7 +413,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             }
 
             //Control access based on System Configuration.
-            enabled = (paramSystemConfig.Value == (int)SystemConfig.Normal);
+            enabled = (paramSystemConfig.Value == (int)SystemConfig.PIP);
             // Only the Normal configuration enables the PIP link and pane here.
             linkPIPMode.Enabled = enabled;
             taskPanePIP.Enabled = enabled;
@@ -521,7 +521,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
                 case CommandCategory.EdgeBlendBLUR:
                     // Example: with SystemConfig Normal, EdgeBlend and its Width, BLU and BLUR
                     // groups return false while PIP returns true.
-                    if (_selectedProjector.SystemConfig == SystemConfig.Normal)
+                    if (_selectedProjector.SystemConfig == SystemConfig.PIP)
                         return false;
                     break;
 
@@ -574,11 +574,10 @@ namespace DRATEREX.Projector.Model.Titan6602D
                     break;
 
                 case CommandCategory.Lens:
-                    // The lens calibrate button is disabled for the six listed models and enabled
+                    // The lens calibrate button is disabled for the three listed models and enabled
                     // for all others.
                     ModelType model = _selectedProjector.Information.ModelID;
-                    if ((model == ModelType.Lightning) || (model == ModelType.Thunder) || (model == ModelType.Bolt) ||
-                        (model == ModelType.SuperQuad) || (model == ModelType.Lightning2D) || (model == ModelType.Lightning3D))
+                    if ((model == ModelType.SuperQuad) || (model == ModelType.Lightning2D) || (model == ModelType.Lightning3D))
                     {
                         buttonLensCalibrate.Enabled = (false);
                     }

@@ -9,12 +9,6 @@
 namespace DRATEREX.Projector.Model.Titan6602D
 {
     using DRATEREX.Controls;
-    using DRATEREX.Deployment.Presentation;
-    using DRATEREX.Diagnostics.MessageLog;
-    using DRATEREX.Hardware.OSC;
-    using DRATEREX.Hardware.Projector;
-    using DRATEREX.Internationalization;
-    using DRATEREX.Network.TCP;
     using System.Windows.Forms;
 
     public partial class TasksControl : UserControl, ITasksControl

@@ -13,13 +13,13 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Diagnostics.Contracts;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan6602D
 {
     /// <summary>
     /// The UI layer allows users to control the projector through the GUI multi-tab panel.
     /// </summary>
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

@@ -11,7 +11,6 @@ namespace DRATEREX.Projector.Model.Titan6602D
     using System.Drawing;
     using System.Windows.Forms;
 
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

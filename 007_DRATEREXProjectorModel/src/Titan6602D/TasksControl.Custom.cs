@@ -15,7 +15,7 @@ using System.Xml.Serialization;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Model;
 using DRATEREX.Projector.Warp;
-using Resx = DRATEREX.Projector.Properties.Resources;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan6602D
 {

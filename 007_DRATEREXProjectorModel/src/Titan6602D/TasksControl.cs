@@ -11,8 +11,8 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Tools.Common;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 //--------------------------------------------------------------------------------------------------
 namespace DRATEREX.Projector.Model.Titan6602D

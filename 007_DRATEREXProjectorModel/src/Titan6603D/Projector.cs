@@ -7,6 +7,8 @@
  * backup-file methods all read and write the same fields, so a value set anywhere is what the next
  * write sends. Init must run first, because ResetDefaults clears arrays that Init allocates.
  */
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.Titan6603D
 {
     using System;

@@ -11,6 +11,7 @@ using System.Text;
 using System.Xml;
 using System.IO;
 using System.Drawing;
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Titan6603D
 {
     /// <summary>

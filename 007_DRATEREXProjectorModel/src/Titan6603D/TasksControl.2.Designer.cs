@@ -1,3 +1,4 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Titan6603D
 {
     partial class TasksControl

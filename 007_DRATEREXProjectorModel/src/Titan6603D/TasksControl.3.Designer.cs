@@ -2,12 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector.Drivers.Titan6603D;
-using DRATEREX.Tools.DMI;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan6603D
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         private void InitializeComponentPart5()

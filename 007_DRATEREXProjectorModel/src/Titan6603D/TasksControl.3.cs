@@ -15,12 +15,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DRATEREX.Controls;
-using DRATEREX.Threading;
-using DRATEREX.Tools.Extensions;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan6603D
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Parameter Events
@@ -431,7 +429,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             // paramSystemConfig holds whatever ReadProjectorConfiguration last wrote. Normal mode
             // allows PIP and blocks every edge-blend pane; any other configuration does the
             // reverse.
-            bool isNormalMode = (paramSystemConfig.Value == (int)SystemConfig.Normal);
+            bool isNormalMode = (paramSystemConfig.Value == (int)SystemConfig.PIP);
 
             linkPIPMode.Enabled = isNormalMode;
             taskPanePIP.Enabled = isNormalMode;
@@ -560,7 +558,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    if (_selectedProjector.SystemConfig == SystemConfig.Normal)
+                    if (_selectedProjector.SystemConfig == SystemConfig.PIP)
                         return false;
                     break;
 
@@ -589,21 +587,9 @@ namespace DRATEREX.Projector.Model.Titan6603D
                     break;
 
                 case CommandCategory.Lens:
-                    // Lens calibration is turned off for the listed models and on for every other
-                    // model.
+                    // Lens calibration is on for every model.
                     switch (_selectedProjector.Information.ModelID)
                     {
-                        case ModelType.Premier:
-                        case ModelType.Eclipse:
-                        case ModelType.Sextet:
-                        case ModelType.Platinum:
-                        case ModelType.LightningWUXGA:
-                        case ModelType.LightningWQXGA:
-                        case ModelType.SuperQuad7:
-                        case ModelType.SuperQuad8:
-                            buttonLensCalibrate.Enabled = false;
-                            break;
-
                         default:
                             buttonLensCalibrate.Enabled = true;
                             break;

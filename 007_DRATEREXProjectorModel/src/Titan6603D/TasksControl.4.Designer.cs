@@ -1,4 +1,3 @@
-using DRATEREX.Tools.Extensions;
 
 namespace DRATEREX.Projector.Model.Titan6603D
 {
@@ -6,11 +5,6 @@ namespace DRATEREX.Projector.Model.Titan6603D
     using System.Drawing;
     using System.Windows.Forms;
 
-    using DRATEREX.Projector.Model.Presentation;
-    using DRATEREX.Tools.Controls;
-    using DRATEREX.Tools.Controls.Base;
-    using DRATEREX.Tools.Extensions;
-    using Panel = DRATEREX.Tools.Controls.Panel;
     using System.Drawing;
     using System.Windows.Forms;
 
@@ -65,7 +59,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             0,
             0,
             0});
-            this.paramBlankingR.Parameter = DRATEREX.Projector.Model.Titan6603D.ProjectorCommand.BlankingRight;
+            this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRight;
             this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingR.TabIndex = 4;
             // paramBlankingL
@@ -81,7 +75,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             0,
             0,
             0});
-            this.paramBlankingL.Parameter = DRATEREX.Projector.Model.Titan6603D.ProjectorCommand.BlankingLeft;
+            this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingLeft;
             this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingL.TabIndex = 3;
             // paramBlankingB
@@ -97,7 +91,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             0,
             0,
             0});
-            this.paramBlankingB.Parameter = DRATEREX.Projector.Model.Titan6603D.ProjectorCommand.BlankingBottom;
+            this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingBottom;
             this.paramBlankingB.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingB.TabIndex = 2;
             // paramBlankingT
@@ -113,7 +107,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             0,
             0,
             0});
-            this.paramBlankingT.Parameter = DRATEREX.Projector.Model.Titan6603D.ProjectorCommand.BlankingTop;
+            this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTop;
             this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingT.TabIndex = 1;
             // paramBlankingEnable
@@ -123,7 +117,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             this.paramBlankingEnable.Indent2 = 0;
             this.paramBlankingEnable.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingEnable.Name = "paramBlankingEnable";
-            this.paramBlankingEnable.Parameter = DRATEREX.Projector.Model.Titan6603D.ProjectorCommand.BlankingEnable;
+            this.paramBlankingEnable.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingEnable;
             this.paramBlankingEnable.Size = new System.Drawing.Size(275, 36);
             this.paramBlankingEnable.TabIndex = 0;
             // headingBlanking
@@ -166,7 +160,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             this.paramDMDTemp.Indent2 = 118;
             this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
             this.paramDMDTemp.Name = "paramDMDTemp";
-            this.paramDMDTemp.Parameter = DRATEREX.Projector.Model.Titan6603D.ProjectorCommand.DMDTemp;
+            this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new System.Drawing.Size(275, 38);
             this.paramDMDTemp.TabIndex = EBMASK_O;
             this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -178,7 +172,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             this.paramInletTemp.Indent2 = 118;
             this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
             this.paramInletTemp.Name = "paramInletTemp";
-            this.paramInletTemp.Parameter = DRATEREX.Projector.Model.Titan6603D.ProjectorCommand.InLetTemp;
+            this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new System.Drawing.Size(275, 26);
             this.paramInletTemp.TabIndex = EBMASK_N;
             this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

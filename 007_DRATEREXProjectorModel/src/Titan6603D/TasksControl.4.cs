@@ -7,6 +7,7 @@
  * so the two groups follow whichever of those states was set last. The methods are independent and
  * can be called in any order after the controls hold their current values.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Titan6603D
 {
 	using DRATEREX.Controls;

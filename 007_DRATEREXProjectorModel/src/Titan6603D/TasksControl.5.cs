@@ -7,18 +7,7 @@
  */
 using System;
 using System.Windows.Forms;
-using DRATEREX.Tools.Common;
-using DRATEREX.Tools.Interfaces;
-using TransactMarshaler;
-using TimeMarshaler;
-using DRATEREX.Projector.Panels;
-using DRATEREX.Projector.Panels.Edge_Blend;
-using TempMarshaler;
-using ControlsX;
-using MiscMarshaler;
-using DRATEREX.Tools.Titan;
 using DRATEREX.Controls;
-using DRATEREX.Tools.Storage;
 
 namespace DRATEREX.Projector.Model.Titan6603D
 {

@@ -6,11 +6,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Resources;
-using DRATEREX.Tools.Localisation;
 using DRATEREX.Tools;
 using DRATEREX.Controls;
-using DRATEREX.Tools.RS232Interface;
-using DRATEREX.DataTypes;
 
 namespace DRATEREX.Projector.Model.Titan6603D
 {

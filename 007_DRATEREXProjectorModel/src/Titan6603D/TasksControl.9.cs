@@ -3,15 +3,16 @@
  * the constructor fills all three references and each property reads or replaces one of them with
  * no checks.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Titan6603D
 {
     using System.Windows.Forms;
-    using DRATEREX.Tools.ProjectorLib;
 
     public partial class TasksControl : UserControl, ITasksControl
         {
     #region Class AsyncStateData
 
+#if false
     /// <summary>
     /// Class used as a container for data when a background thread needs to be used to create a Verb image.
     /// </summary>
@@ -70,6 +71,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             set { ivTaskPane_ = value; }
             }
         }
+#endif
 
     #endregion
   }

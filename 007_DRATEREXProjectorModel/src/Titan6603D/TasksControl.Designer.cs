@@ -10,7 +10,6 @@ namespace DRATEREX.Projector.Model.Titan6603D
     /// <summary>
     /// Summary description for TasksControl.
     /// </summary>
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
         private void InitializeComponentPart3()

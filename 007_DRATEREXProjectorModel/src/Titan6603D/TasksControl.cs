@@ -13,6 +13,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Projector;
+using DRATEREX.Tools;
 
 #pragma warning disable 1591 // Ignore missing documentation warning
 namespace DRATEREX.Projector.Model.Titan6603D

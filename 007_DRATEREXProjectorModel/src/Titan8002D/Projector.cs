@@ -14,6 +14,8 @@ using System.Drawing;
 using System.Linq;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Titan8002D
 {
@@ -509,23 +511,23 @@ namespace DRATEREX.Projector.Model.Titan8002D
 		}
 
 		/// <summary>
-		/// Stores the Input2D code for the group input. CVBS1 and CVBS2 become Composite1 and
-		/// Composite2, SDI3G becomes SDI, and any other group input leaves _input unchanged.
+		/// Stores the Input2D code for the group input. Component1 becomes Component and HDMI1
+		/// becomes HDMI, and any other group input leaves _input unchanged.
 		/// </summary>
 		void IGroupProjector.SetGroupParameter(GroupInput parameter)
 		{
 			switch (parameter)
 			{
 				case GroupInput.Component1:
-					_input = (int)Input2D.Component1;
+					_input = (int)Input2D.Component;
 					break;
 
 				case GroupInput.CVBS1:
-					_input = (int)Input2D.Composite1;
+					_input = (int)Input2D.CVBS1;
 					break;
 
 				case GroupInput.CVBS2:
-					_input = (int)Input2D.Composite2;
+					_input = (int)Input2D.CVBS2;
 					break;
 
 				case GroupInput.DVI:
@@ -533,11 +535,11 @@ namespace DRATEREX.Projector.Model.Titan8002D
 					break;
 
 				case GroupInput.HDMI1:
-					_input = (int)Input2D.HDMI1;
+					_input = (int)Input2D.HDMI;
 					break;
 
 				case GroupInput.SDI3G:
-					_input = (int)Input2D.SDI;
+					_input = (int)Input2D.SDI3G;
 					break;
 
 				case GroupInput.SVideo:
@@ -567,15 +569,15 @@ namespace DRATEREX.Projector.Model.Titan8002D
 			switch (parameter)
 			{
 				case GroupInput.Component1:
-					id = (int)Input2D.Component1;
+					id = (int)Input2D.Component;
 					break;
 
 				case GroupInput.CVBS1:
-					id = (int)Input2D.Composite1;
+					id = (int)Input2D.CVBS1;
 					break;
 
 				case GroupInput.CVBS2:
-					id = (int)Input2D.Composite2;
+					id = (int)Input2D.CVBS2;
 					break;
 
 				case GroupInput.DVI:
@@ -583,11 +585,11 @@ namespace DRATEREX.Projector.Model.Titan8002D
 					break;
 
 				case GroupInput.HDMI1:
-					id = (int)Input2D.HDMI1;
+					id = (int)Input2D.HDMI;
 					break;
 
 				case GroupInput.SDI3G:
-					id = (int)Input2D.SDI;
+					id = (int)Input2D.SDI3G;
 					break;
 
 				case GroupInput.SVideo:

@@ -10,6 +10,8 @@
  * shared between the command path and the IGamutData arrays, and the warp members report a fixed
  * processor and port with the connection IP taken from the LAN address.
  */
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.Titan8002D;
 
 using DRATEREX.Projector.Warp;

@@ -9,7 +9,6 @@ using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan8002D
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         private void InitializeComponent()

@@ -11,6 +11,7 @@
  */
 using System;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Titan8002D {
     /// <summary>
     /// Provides the task pane for the projector window.
@@ -198,7 +199,7 @@ namespace DRATEREX.Projector.Model.Titan8002D {
                     break;
             }
             // A disabled category redirects to home. For example, EdgeBlend while the projector is
-            // in Warp configuration gives home instead of the edge blend page.
+            // in PIP configuration gives home instead of the edge blend page.
             if (IsTaskPaneEnabled(category) == false) {
                 taskPane = taskPaneHome;
             }
@@ -391,10 +392,10 @@ namespace DRATEREX.Projector.Model.Titan8002D {
             }
             // Reads the mode from the control rather than from the projector, so it reflects the
             // value that ReadProjectorConfiguration put there just before.
-            bool isWarpMode = paramSystemConfig.Value == (int)SystemConfig.Warp;
+            bool isWarpMode = paramSystemConfig.Value == (int)SystemConfig.PIP;
             // PIP settings.
             this.linkPIPMode.Enabled = isWarpMode;
-            // The PIP page and its link are enabled only in Warp configuration, and the edge blend
+            // The PIP page and its link are enabled only in PIP configuration, and the edge blend
             // pages only outside it.
             taskPanePIP.Enabled = isWarpMode;
             // Edge blend settings.
@@ -515,7 +516,7 @@ namespace DRATEREX.Projector.Model.Titan8002D {
                     break;
                 case CommandCategory.PIP:
                     // PIP is refused only in EdgeBlend configuration. For example, a projector in
-                    // Warp configuration gives true here.
+                    // PIP configuration gives true here.
                     if (_selectedProjector.SystemConfig == SystemConfig.EdgeBlend) {
                         return false;
                     }
@@ -524,9 +525,9 @@ namespace DRATEREX.Projector.Model.Titan8002D {
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    // All four edge blend categories are refused together in Warp configuration,
+                    // All four edge blend categories are refused together in PIP configuration,
                     // since they share one mode.
-                    if (_selectedProjector.SystemConfig == SystemConfig.Warp) {
+                    if (_selectedProjector.SystemConfig == SystemConfig.PIP) {
                         return false;
                     }
                     break;
@@ -557,14 +558,8 @@ namespace DRATEREX.Projector.Model.Titan8002D {
                     paramTestPattern.Value = (int)_selectedProjector.TestPattern;
                     break;
                 case CommandCategory.Lens:
-                    // The lens calibration button is disabled for the model IDs listed below and
-                    // enabled for every other model.
-                    ModelType model = _selectedProjector.Information.ModelID;
-                    if (model == ModelType.HD26 || model == ModelType.HD26BST || model == ModelType.WUXGA1075 || model == ModelType.HD32 || model == ModelType.HD33 || model == ModelType.TW2000P || model == ModelType.TW2000XD) {
-                        buttonLensCalibrate.Enabled = false;
-                    } else {
-                        buttonLensCalibrate.Enabled = true;
-                    }
+                    // The lens calibration button is enabled for every model.
+                    buttonLensCalibrate.Enabled = true;
                     break;
                 case CommandCategory.Image:
                     paramBrightness.Value = _selectedProjector.Brightness;

@@ -9,6 +9,7 @@
  */
 using System.Windows.Forms;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan8002D
 {
@@ -92,7 +93,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
         {
             // In any other system configuration this method changes nothing, so the PIP controls
             // keep whatever state earlier calls left them in.
-            if (_selectedProjector.SystemConfig == SystemConfig.SingleChassis)
+            if (_selectedProjector.SystemConfig == SystemConfig.PIP)
             {
                 // A PIP mode of 0 disables input, size and position; any non-zero mode enables
                 // them.

@@ -1,3 +1,4 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Titan8002D
 {
 	using System;
@@ -5,7 +6,6 @@ namespace DRATEREX.Projector.Model.Titan8002D
 	using System.Drawing;
 	using System.Windows.Forms;
 
-	using DRATEREX.Tools.Controls;
 
 	public partial class TasksControl : UserControl, ITasksControl
 	{

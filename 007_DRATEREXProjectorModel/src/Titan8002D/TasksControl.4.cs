@@ -11,10 +11,10 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan8002D
 {
-    [ System.ComponentModel.ToolboxItem( false ) ]
     public partial class TasksControl : UserControl, ITasksControl
 	{
 		/// <summary>

@@ -1,7 +1,6 @@
 namespace DRATEREX.Projector.Model.Titan8002D
 {
     using System.Windows.Forms;
-    using DRATEREX.LayoutParser;
 
     public partial class TasksControl
     {

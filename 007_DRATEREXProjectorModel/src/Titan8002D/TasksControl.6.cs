@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Projector.Model;
 using System.ComponentModel;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan8002D {
     /// <summary>

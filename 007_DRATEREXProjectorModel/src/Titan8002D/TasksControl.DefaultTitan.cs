@@ -2,12 +2,12 @@
  * Bundles a command category, a projector view element and a task panel into one private, mutable
  * object nested in TasksControl, so the three pass around as a single value.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Titan8002D
 {
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
     using System.Windows.Forms;
-    using DRATEREX.Projector.Configuration;
 
     public partial class TasksControl :
         UserControl,
@@ -15,6 +15,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
     {
         #region Nested Types
 
+#if false
         /// <summary>
         /// Private and sealed, so only TasksControl can create or use it; it holds references and
         /// does no work.
@@ -91,6 +92,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
 
             #endregion
         }
+#endif
 
         #endregion
     }

@@ -12,7 +12,7 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using DRATEREX.Tools.ExceptionTools;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan8002D
 {

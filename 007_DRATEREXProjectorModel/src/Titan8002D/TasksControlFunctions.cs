@@ -8,6 +8,7 @@
  * timestamp, and several small handlers only refresh one task-pane category through
  * UpdateTaskPaneUI.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Titan8002D {
     using System;
     using System.Collections.Generic;

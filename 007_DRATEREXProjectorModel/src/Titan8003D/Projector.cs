@@ -14,6 +14,8 @@ using System.IO;
 using System.Drawing;
 using DRATEREX.Projector.Groups;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Titan8003D
 {

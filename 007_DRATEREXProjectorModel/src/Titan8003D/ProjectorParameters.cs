@@ -9,6 +9,7 @@
  */
 using System.Collections.Generic;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan8003D {
     /// <summary>

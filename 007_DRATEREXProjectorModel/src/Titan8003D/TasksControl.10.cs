@@ -5,7 +5,7 @@
  * be changed later through its properties.
  */
 using System.Windows.Forms;
-using Titan8003DModel=DRATEREX.Projector.Model.Titan8003D.Titan8003D;
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Titan8003D
 {
     /// <summary>
@@ -13,9 +13,9 @@ namespace DRATEREX.Projector.Model.Titan8003D
     /// and is used by <see cref="DRATEREX.Projector.Model.Titan8003D.Titan8003D"/> to provide a view.
     /// Contains command information.
     /// </summary>
-    [System.ComponentModel.ToolboxItem(false)]
 	public partial class TasksControl : System.Windows.Forms.UserControl , ITasksControl
 	{
+#if false
         /// <summary>
         /// The async state data.
         /// </summary>
@@ -105,6 +105,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 				}
 			}
 		}
+#endif
 
 	}
 }

@@ -14,9 +14,9 @@ using System.Drawing;
 using System.Net;
 using System.Windows.Forms;
 
-using DRATEREX.Controls.Model;
 using DRATEREX.Projector.Model;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan8003D
 {        

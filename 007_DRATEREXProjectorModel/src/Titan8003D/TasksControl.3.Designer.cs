@@ -6,13 +6,8 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.Drawing;
-using DRATEREX.Tools.Data;
-using DRATEREX.Tools.JobManager;
-using DRATEREX.Tools.Logs;
-using DRATEREX.Tools.ProjectorModel;
 using Microsoft.Win32;
-using Projector.Logs;
-using Projector.Utility;
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Titan8003D
 {
 	public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl

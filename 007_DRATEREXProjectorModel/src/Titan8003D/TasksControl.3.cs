@@ -9,13 +9,12 @@
  * shared by every method, and `IsTaskPaneEnabled` gates each page from them.
  */
 using DRATEREX.Controls;
-using DRATEREX.Tools.Converters;
-using DRATEREX.Tools.Forms;
 using System;
 using System.Drawing;
 using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan8003D
 {
@@ -474,7 +473,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    if (_selectedProjector.SystemConfig == SystemConfig.Normal2D)
+                    if (_selectedProjector.SystemConfig == SystemConfig.PIP)
                     {
                         return false;
                     }
@@ -511,10 +510,9 @@ namespace DRATEREX.Projector.Model.Titan8003D
                 #region Lens
                 case CommandCategory.Lens:
                     ModelType modelType = _selectedProjector.Information.ModelID;
-                    // Lens calibration is disabled for the six listed models and enabled for every
+                    // Lens calibration is disabled for the listed model and enabled for every
                     // other model ID.
-                    if (modelType == ModelType.CineQuad || modelType == ModelType.Pulsar2D || modelType == ModelType.Pulsar3D || modelType == ModelType.SuperQuad ||
-                        modelType == ModelType.Titan2D || modelType == ModelType.Titan3D)
+                    if (modelType == ModelType.SuperQuad)
                     {
                         buttonLensCalibrate.Enabled = false;
                     }

@@ -11,6 +11,7 @@ using DRATEREX.Controls;
 using DRATEREX.Projector.Warp;
 
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan8003D;
 
@@ -71,8 +72,8 @@ public partial class TasksControl : UserControl, ITasksControl
 
   internal void UpdatePIPTaskPaneUI()
   {
-    // Outside the Normal configuration every picture-in-picture control is left as it was.
-    if (_selectedProjector.SystemConfig == SystemConfig.Normal)
+    // Outside the PIP configuration every picture-in-picture control is left as it was.
+    if (_selectedProjector.SystemConfig == SystemConfig.PIP)
     {
       // A PIP mode of 0 disables input, size and position. The custom offsets need a non-zero mode
       // and a position value of exactly 4, so mode 2 with position 3 enables three controls and

@@ -15,15 +15,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Collections;
-using DRATEREX.Tools.Collections.Generic;
-using DRATEREX.Tools.Configuration;
-using DRATEREX.Tools.Forms;
-using DRATEREX.Tools.Forms.Configuration;
 
 namespace DRATEREX.Projector.Model.Titan8003D
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region ProjectorSettings Properties
@@ -153,7 +147,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             switch (arrayString) // array type
             {
                 // Single-row grids vary only the second digit of the position. Column 0 gets
-                // EBMASK_R, the last column gets EBMASK_L, and in the 3x1 and 4x1 cases every
+                // EBMASK_R, the last column gets EBMASK_B (left), and in the 3x1 and 4x1 cases every
                 // inner column gets EBMASK_RL. Any vertPos other than 0 matches nothing in these
                 // cases.
                 case "21": // 2x1
@@ -163,7 +157,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
                             ebMask = EBMASK_R;
                             break;
                         case "01":
-                            ebMask = EBMASK_L;
+                            ebMask = EBMASK_B;
                             break;
                     }
                     break;
@@ -177,7 +171,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
                             ebMask = EBMASK_RL;
                             break;
                         case "02":
-                            ebMask = EBMASK_L;
+                            ebMask = EBMASK_B;
                             break;
                     }
                     break;
@@ -194,18 +188,18 @@ namespace DRATEREX.Projector.Model.Titan8003D
                             ebMask = EBMASK_RL;
                             break;
                         case "03":
-                            ebMask = EBMASK_L;
+                            ebMask = EBMASK_B;
                             break;
                     }
                     break;
                 // Single-column grids mirror the single-row ones along the first digit. Row 0 gets
-                // EBMASK_B, the last row gets EBMASK_T, and the inner rows of 1x3 and 1x4 get
+                // EBMASK_D (bottom), the last row gets EBMASK_T, and the inner rows of 1x3 and 1x4 get
                 // EBMASK_BT. Any horzPos other than 0 falls through to EBMASK_ALL.
                 case "12": // 1x2
                     switch (posString) // position
                     {
                         case "00":
-                            ebMask = EBMASK_B;
+                            ebMask = EBMASK_D;
                             break;
                         case "10":
                             ebMask = EBMASK_T;
@@ -216,7 +210,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
                     switch (posString) // position
                     {
                         case "00":
-                            ebMask = EBMASK_B;
+                            ebMask = EBMASK_D;
                             break;
                         case "10":
                             ebMask = EBMASK_BT;
@@ -230,7 +224,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
                     switch (posString) // position
                     {
                         case "00":
-                            ebMask = EBMASK_B;
+                            ebMask = EBMASK_D;
                             break;
                         case "10":
                             ebMask = EBMASK_BT;

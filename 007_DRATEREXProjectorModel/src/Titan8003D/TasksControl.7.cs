@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
+using DRATEREX.Tools;
 
 
 
@@ -10,7 +11,6 @@ namespace DRATEREX.Projector.Model.Titan8003D
     /// <summary>
     /// Task window control
     /// </summary>
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

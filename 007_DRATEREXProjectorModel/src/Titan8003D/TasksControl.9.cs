@@ -19,7 +19,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 		/// </summary>
 		private void InitializeComponentPart6() {
 					System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
-					this.paramBlankingT.Parameter = DRATEREX.Projector.Model.Titan8003D.ProjectorCommand.BlankingTop;
+					this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTop;
 					this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
 					this.paramBlankingT.TabIndex = 1;
 					// paramBlankingEnable
@@ -29,7 +29,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 					this.paramBlankingEnable.Indent2 = 0;
 					this.paramBlankingEnable.Location = new System.Drawing.Point(2, 41);
 					this.paramBlankingEnable.Name = "paramBlankingEnable";
-					this.paramBlankingEnable.Parameter = DRATEREX.Projector.Model.Titan8003D.ProjectorCommand.BlankingEnable;
+					this.paramBlankingEnable.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingEnable;
 					this.paramBlankingEnable.Size = new System.Drawing.Size(275, 36);
 					this.paramBlankingEnable.TabIndex = 0;
 					// headingBlanking
@@ -79,7 +79,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 					this.param3DSourceDominance.Indent3 = 248;
 					this.param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
 					this.param3DSourceDominance.Name = "param3DSourceDominance";
-					this.param3DSourceDominance.Parameter = DRATEREX.Projector.Model.Titan8003D.ProjectorCommand.Dominance3D;
+					this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
 					this.param3DSourceDominance.Size = new System.Drawing.Size(275, 49);
 					this.param3DSourceDominance.TabIndex = 5;
 					// param3DSyncPolarity
@@ -91,7 +91,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 					this.param3DSyncPolarity.Indent3 = 248;
 					this.param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
 					this.param3DSyncPolarity.Name = "param3DSyncPolarity";
-					this.param3DSyncPolarity.Parameter = DRATEREX.Projector.Model.Titan8003D.ProjectorCommand.SynchPolarity3D;
+					this.param3DSyncPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SynchPolarity3D;
 					this.param3DSyncPolarity.Size = new System.Drawing.Size(275, 28);
 					this.param3DSyncPolarity.TabIndex = 7;
 					// param3DSyncOffset
@@ -108,7 +108,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 																	0,
 																	0,
 																	0});
-					this.param3DSyncOffset.Parameter = DRATEREX.Projector.Model.Titan8003D.ProjectorCommand.SynchOffset3D;
+					this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
 					this.param3DSyncOffset.Size = new System.Drawing.Size(275, 47);
 					this.param3DSyncOffset.TabIndex = 6;
 					// param3DDarktime
@@ -125,7 +125,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 					this.param3DDarktime.Indent3 = 248;
 					this.param3DDarktime.Location = new System.Drawing.Point(2, 165);
 					this.param3DDarktime.Name = "param3DDarktime";
-					this.param3DDarktime.Parameter = DRATEREX.Projector.Model.Titan8003D.ProjectorCommand.DarkTime3D;
+					this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
 					this.param3DDarktime.Size = new System.Drawing.Size(275, 35);
 					this.param3DDarktime.TabIndex = 4;
 					// param3DFormat
@@ -137,7 +137,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 					this.param3DFormat.Indent3 = 248;
 					this.param3DFormat.Location = new System.Drawing.Point(2, 137);
 					this.param3DFormat.Name = "param3DFormat";
-					this.param3DFormat.Parameter = DRATEREX.Projector.Model.Titan8003D.ProjectorCommand.Format3D;
+					this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
 					this.param3DFormat.Size = new System.Drawing.Size(275, 28);
 					this.param3DFormat.TabIndex = 2;
 					// param3DFrameRate
@@ -149,7 +149,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 					this.param3DFrameRate.Indent3 = 248;
 					this.param3DFrameRate.Location = new System.Drawing.Point(2, 109);
 					this.param3DFrameRate.Name = "param3DFrameRate";
-					this.param3DFrameRate.Parameter = DRATEREX.Projector.Model.Titan8003D.ProjectorCommand.FrameMultiplier3D;
+					this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
 					this.param3DFrameRate.Size = new System.Drawing.Size(275, 28);
 					this.param3DFrameRate.TabIndex = 1;
 					// heading3DConfig
@@ -175,7 +175,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 					this.param3DEnable.Indent2 = 0;
 					this.param3DEnable.Location = new System.Drawing.Point(2, 41);
 					this.param3DEnable.Name = "param3DEnable";
-					this.param3DEnable.Parameter = DRATEREX.Projector.Model.Titan8003D.ProjectorCommand.Enable3D;
+					this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
 					this.param3DEnable.Size = new System.Drawing.Size(275, 36);
 					this.param3DEnable.TabIndex = 0;
 					// heading3DEnabled

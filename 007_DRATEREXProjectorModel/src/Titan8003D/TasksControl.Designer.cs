@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Tools.eHandler;
-using DRATEREX.Tools.Processor;
 using DRATEREX.Controls;
 
 namespace DRATEREX.Projector.Model.Titan8003D

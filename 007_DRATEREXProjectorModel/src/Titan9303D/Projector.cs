@@ -10,10 +10,11 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using DRATEREX.Tools.Connection;
 using DRATEREX.Projector;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Titan9303D
 {

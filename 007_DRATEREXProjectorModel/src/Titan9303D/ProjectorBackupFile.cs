@@ -9,6 +9,7 @@
  * stored Mac attribute equals the projector's MAC, and both sides must take the same lamp-count
  * and 3D branches or the element sequence falls out of step.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Titan9303D
 {
     using System;

@@ -8,11 +8,11 @@
  * settings that fit the unit's lamp count. GetParameterValues and GetCommandValues give the text
  * tokens for enumerated settings.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Titan9303D
 {
     using System;
     using System.Collections.Generic;
-    using DRATEREX.Projector.Tools;
     using DRATEREX.Projector.Warp;
 
     /// <summary>

@@ -1,10 +1,9 @@
 using System;
 using System.Windows.Forms;
-using DRATEREX.Projector.Panels;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan9303D
 {
-	[System.ComponentModel.ToolboxItem(false)]
 	public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
 	{
         private void InitializeComponentPart4()

@@ -17,6 +17,7 @@ using System.Net;
 using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 #endregion
 

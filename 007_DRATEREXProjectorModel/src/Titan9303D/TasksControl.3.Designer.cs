@@ -1,5 +1,5 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Titan9303D {
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl {
         private void InitializeComponentPart5() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));

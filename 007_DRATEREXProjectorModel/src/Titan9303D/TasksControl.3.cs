@@ -13,6 +13,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan9303D
 {
@@ -426,8 +427,8 @@ namespace DRATEREX.Projector.Model.Titan9303D
             }
 
             //Show PIP menu
-            bool isNormal = paramSystemConfig.Value == (int)SystemConfig.Normal;
-            // PIP is offered only in Normal configuration and edge blend only in any other
+            bool isNormal = paramSystemConfig.Value == (int)SystemConfig.PIP;
+            // PIP is offered only in PIP configuration and edge blend only in any other
             // configuration, so exactly one of the two is available. This reads the control's
             // value, not the projector's SystemConfig property that IsTaskPaneEnabled checks.
             linkPIPMode.Enabled = isNormal;
@@ -561,8 +562,8 @@ namespace DRATEREX.Projector.Model.Titan9303D
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    // The four edge blend categories are refused in Normal configuration.
-                    if(_selectedProjector.SystemConfig == SystemConfig.Normal)
+                    // The four edge blend categories are refused in PIP configuration.
+                    if(_selectedProjector.SystemConfig == SystemConfig.PIP)
                     {
                         return false;
                     }
@@ -608,18 +609,8 @@ namespace DRATEREX.Projector.Model.Titan9303D
                     paramTestPattern.Value = (int)_selectedProjector.TestPattern;
                     break;
                 case CommandCategory.Lens:
-                    // Nothing is read for Lens. Only the calibrate button is enabled or disabled,
-                    // depending on the model.
-                    ModelType id = _selectedProjector.Information.ModelID;
-                    if (id == ModelType.PicoFLX4K || id == ModelType.Eagle4K || id == ModelType.Eagle4K3D ||
-                        id == ModelType.Hawk4K || id == ModelType.Hawk4K3D) //4K projectors hide this control cuz of the lens complexities
-                    {
-                        buttonLensCalibrate.Enabled = false;
-                    }
-                    else
-                    {
-                        buttonLensCalibrate.Enabled = true;
-                    }
+                    // Nothing is read for Lens. Only the calibrate button is enabled.
+                    buttonLensCalibrate.Enabled = true;
                     break;
                 case CommandCategory.Image:
                     paramBrightness.Value = _selectedProjector.Brightness;

@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Projector;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan9303D
 {

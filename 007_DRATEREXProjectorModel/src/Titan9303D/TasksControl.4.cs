@@ -8,11 +8,9 @@
  * gives the same result.
  */
 using DRATEREX.Controls;
-using DRATEREX.Controls.Reactive;
-using DRATEREX.Projector.Core.Controls;
-using DRATEREX.Projector.Core.Resources;
 using DRATEREX.Projector.Properties;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan9303D
 {

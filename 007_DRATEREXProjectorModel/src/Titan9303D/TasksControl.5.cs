@@ -7,7 +7,6 @@
  * A later call with another mask fully overwrites the earlier result.
  */
 using DRATEREX.Controls;
-using DRATEREX.Projector.Model.Utility.EdgeBlend;
 using System.ComponentModel;
 using System.Windows.Forms;
 

@@ -16,6 +16,7 @@ using System.Windows.Forms;
 using DRATEREX.Projector;
 using DRATEREX.Projector.Model;
 using DRATEREX.Projector.Model.Titan9303D;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan9303D
 {

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Projector;
 using System.ComponentModel;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan9303D
 {

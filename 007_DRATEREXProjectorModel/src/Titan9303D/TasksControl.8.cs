@@ -20,8 +20,8 @@ public partial class TasksControl
 		var res = new ComponentResourceManager(typeof(TasksControl));
 
 		this.buttonFocusNear.UseVisualStyleBackColor = true;
-		this.buttonFocusNear.MouseDown += this.OnButtonFocusNearMouseDown;
-		this.buttonFocusNear.MouseUp += this.OnButtonFocusMouseUp;
+		this.buttonFocusNear.MouseDown += this.buttonFocusNear_MouseDown;
+		this.buttonFocusNear.MouseUp += this.buttonFocus_MouseUp;
 
 		//
 		// headingLensFocus
@@ -67,7 +67,7 @@ public partial class TasksControl
 		this.buttonZoomStop.TextAlign = ContentAlignment.MiddleRight;
 		this.buttonZoomStop.TextImageRelation = TextImageRelation.ImageBeforeText;
 		this.buttonZoomStop.UseVisualStyleBackColor = true;
-		this.buttonZoomStop.Click += this.OnButtonZoomStopClick;
+		this.buttonZoomStop.Click += this.buttonZoomStop_Click;
 		
 		//
 		// buttonZoomOut
@@ -82,8 +82,8 @@ public partial class TasksControl
 		this.buttonZoomOut.TextAlign = ContentAlignment.MiddleRight;
 		this.buttonZoomOut.TextImageRelation = TextImageRelation.ImageBeforeText;
 		this.buttonZoomOut.UseVisualStyleBackColor = true;
-		this.buttonZoomOut.MouseDown += this.OnButtonZoomOutMouseDown;
-		this.buttonZoomOut.MouseUp += this.OnButtonZoomMouseUp;
+		this.buttonZoomOut.MouseDown += this.buttonZoomOut_MouseDown;
+		this.buttonZoomOut.MouseUp += this.buttonZoom_MouseUp;
 
 		//
 		// buttonZoomIn
@@ -98,8 +98,8 @@ public partial class TasksControl
 		this.buttonZoomIn.TextAlign = ContentAlignment.MiddleRight;
 		this.buttonZoomIn.TextImageRelation = TextImageRelation.ImageBeforeText;
 		this.buttonZoomIn.UseVisualStyleBackColor = true;
-		this.buttonZoomIn.MouseDown += this.OnButtonZoomInMouseDown;
-		this.buttonZoomIn.MouseUp += this.OnButtonZoomMouseUp;
+		this.buttonZoomIn.MouseDown += this.buttonZoomIn_MouseDown;
+		this.buttonZoomIn.MouseUp += this.buttonZoom_MouseUp;
 		
 		//
 		// headingLensZoom
@@ -128,7 +128,7 @@ public partial class TasksControl
 		this.taskPaneLamps.Name = "taskPaneLamps";
 		this.taskPaneLamps.Size = new(279, 822);
 		this.taskPaneLamps.TabIndex = LN;
-		this.taskPaneLamps.EnabledChanged += this.OnTaskPaneLampsEnabledChanged;
+		this.taskPaneLamps.EnabledChanged += this.taskPaneLamps_EnabledChanged;
 		
 		//
 		// groupLamps
@@ -763,7 +763,7 @@ public partial class TasksControl
 		this.linkInputVGASetup.Name = "linkInputVGASetup";
 		this.linkInputVGASetup.Size = new(275, 24);
 		this.linkInputVGASetup.TabIndex = 16;
-		this.linkInputVGASetup.Clicked += this.OnLinkInputVGASetupClicked;
+		this.linkInputVGASetup.Clicked += this.linkInputVGASetup_Clicked;
 		
 		//
 		// paramTestPattern

@@ -5,8 +5,8 @@
  */
 using System.ComponentModel;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
-using DRATEREX.Projector.Base;
 
 namespace DRATEREX.Projector.Model.Titan9303D
 {
@@ -14,6 +14,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
     {
         #region members
 
+#if false
         /// <summary>
         /// Private and sealed, so only the enclosing control can create or use these bundles.
         /// </summary>
@@ -64,6 +65,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
 
             #endregion
         }
+#endif
 
         #endregion
     }

@@ -12,9 +12,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Tools.Interfaces;
-using DRATEREX.Tools.Logging;
-using Ini;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan9303D
 {

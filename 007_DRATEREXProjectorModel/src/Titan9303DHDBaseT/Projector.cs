@@ -13,6 +13,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 {

@@ -13,7 +13,7 @@ using System.IO;
 using System.Text;
 using System.Xml;
 using DRATEREX.Projector.Warp;
-using DRATEREX.Tools.Arrays;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 {

@@ -14,6 +14,8 @@ using System;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Drawing;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 {
@@ -23,7 +25,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
     /// by a command is what the property returns. Apart from Shutter, Power and LampMode, the
     /// setters only assign and do no checking.
     /// </summary>
-    public sealed class ProjectorHost : Projector.ProjectorHost,IGamutData,IReonVXWarpProjector
+    public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost,IGamutData,IReonVXWarpProjector
     {
 
         #region WarpProjector

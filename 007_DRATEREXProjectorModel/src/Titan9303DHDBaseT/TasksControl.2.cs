@@ -9,7 +9,6 @@
  * UpdateTaskPaneUI or lock _selectedView during a reset or reboot.
  */
 using DRATEREX.Controls;
-using DRATEREX.Projector.Helpers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -17,10 +16,10 @@ using System.Drawing;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Event Handling
@@ -537,7 +536,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                             _selectedProjector.VertPosition = (Int32)parameter.Value;
                             break;
                         case ProjectorCommand.GeometryEngine:
-                            _selectedProjector.GeometryEngine = (Projector.Warp.GeometryEngine)parameter.Value;
+                            _selectedProjector.GeometryEngine = (DRATEREX.Projector.Warp.GeometryEngine)parameter.Value;
                             break;
                         case ProjectorCommand.HKeyStone:
                             _selectedProjector.HorzKeystone = (Int32)parameter.Value;
@@ -572,7 +571,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                             _selectedProjector.Rotation = (Int32)parameter.Value;
                             break;
                         case ProjectorCommand.WarpSlot:
-                            _selectedProjector.WarpSlot = (Projector.Warp.WarpSlot)parameter.Value;
+                            _selectedProjector.WarpSlot = (DRATEREX.Projector.Warp.WarpSlot)parameter.Value;
                             break;
                         case ProjectorCommand.Enable3D:
                             _selectedProjector.Enable3D = (Boolean)parameter.Value;
@@ -796,7 +795,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                             // "Rebooting..." and a LockInterval of 40, all before the write that
                             // follows the switch. The braces only open a block, so the lock steps
                             // always run for this case.
-                            _selectedProjector.SystemConfig = (Projector.SystemConfig)parameter.Value;
+                            _selectedProjector.SystemConfig = (SystemConfig)parameter.Value;
                             {
                                 // Prepare Toolbar to reboot
                                 _selectedView.BusyText = "Rebooting...";

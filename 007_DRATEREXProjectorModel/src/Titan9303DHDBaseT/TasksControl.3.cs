@@ -13,8 +13,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
-using DRATEREX.Linq.Collections;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 {
@@ -576,7 +576,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             case CommandCategory.EdgeBlendWidth:
             case CommandCategory.EdgeBlendBLU:
             case CommandCategory.EdgeBlendBLUR:
-               if (_selectedProjector.SystemConfig == SystemConfig.Single)
+               if (_selectedProjector.SystemConfig == SystemConfig.PIP)
                {
                   return false;
                }
@@ -604,18 +604,9 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                paramTestPattern.Value = (int)_selectedProjector.TestPattern;
                break;
             // No values are copied for the lens; only calibration availability is set. The button
-            // is disabled for the four listed model IDs and enabled for every other model.
+            // is enabled for every model.
             case CommandCategory.Lens:
-               ModelType type = this._selectedProjector.Information.ModelID;
-               if ((type == ModelType.Saturn2D) || (type == ModelType.Saturn3D)
-                   || (type == ModelType.AtoZ2D) || (type == ModelType.AtoZ3D))
-               {
-                  buttonLensCalibrate.Enabled = false;
-               }
-               else
-               {
-                  buttonLensCalibrate.Enabled = true;
-               }
+               buttonLensCalibrate.Enabled = true;
                break;
             case CommandCategory.Image:
                paramBrightness.Value = _selectedProjector.Brightness;

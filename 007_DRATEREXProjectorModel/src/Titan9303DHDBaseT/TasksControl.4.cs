@@ -11,14 +11,14 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.MVCA.View;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
+#if false
         /// <summary>
         /// Its SystemConfig gates UpdatePIPTaskPaneUI and UpdateEdgeBlendTaskPaneUI, so it must
         /// hold a projector before either runs; if it is null, reading SystemConfig throws
@@ -120,6 +120,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
         private ParameterComboBox paramLampCompMode;
         private ParameterSliderTop paramPincushion;
         # endregion
+#endif
 
         /// <summary>
         /// Category values not listed here fall through the switch and change nothing.
@@ -245,7 +246,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
         {
             // If the configuration is not Pip, the method returns without touching the PIP
             // controls, and they keep whatever Enabled state they already had.
-            if (_selectedProjector.SystemConfig == SystemConfig.Pip)
+            if (_selectedProjector.SystemConfig == SystemConfig.PIP)
             {
                 // A PIP mode value of 0 counts as off and disables every PIP setting below.
                 bool enabled = paramPIPMode.Value != 0;

@@ -10,7 +10,6 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 	using System.Windows.Forms;
 
 	using DRATEREX.Tools;
-	using DRATEREX.Tools.UI.FileDialogs;
 
 
 	/// <summary>

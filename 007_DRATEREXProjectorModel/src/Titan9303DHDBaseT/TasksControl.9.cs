@@ -6,11 +6,13 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Projector.Model.Titan9303DHDBaseT;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 {
     public partial class TasksControl : UserControl, ITasksControl
     {
+#if false
         /// <summary>
         /// The nested class has no access modifier, so it is private and only TasksControl can
         /// create or read it.
@@ -75,5 +77,6 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                 }
             }
         }
+#endif
     }
 }

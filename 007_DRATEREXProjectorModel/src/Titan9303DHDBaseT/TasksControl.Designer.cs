@@ -6,7 +6,6 @@ using System.Windows.Forms;
 namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 {
   using Tools;
-  using UTL = Tools.Utils;
 
   public partial class TasksControl : UserControl, ITasksControl
   {

@@ -4,6 +4,7 @@
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 {

@@ -14,6 +14,7 @@ using System.Windows.Forms;
 using DRATEREX.Projector.Model;
 
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 {

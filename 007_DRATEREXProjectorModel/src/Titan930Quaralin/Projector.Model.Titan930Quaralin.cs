@@ -17,6 +17,8 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 #endregion
 

@@ -12,6 +12,8 @@ using System.Drawing;
 using DRATEREX.Projector;
 
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.Titan930Quaralin
 {

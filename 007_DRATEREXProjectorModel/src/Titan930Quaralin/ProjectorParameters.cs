@@ -11,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using DRATEREX.Projector.Model;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan930Quaralin
 {

@@ -9,11 +9,10 @@
  * using a mask built from the array size and position values.
  */
 using DRATEREX.Controls;
-using DRATEREX.Controls.Forms;
-using DRATEREX.Tools.Common;
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan930Quaralin
 {

@@ -13,7 +13,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Projector.Device;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan930Quaralin
 {

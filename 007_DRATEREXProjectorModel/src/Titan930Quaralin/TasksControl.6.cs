@@ -4,12 +4,8 @@
  */
 using System.Windows.Forms;
 using DRATEREX.Projector.Properties;
-using DRATEREX.Core.Configuration;
 using System;
-using DRATEREX.Projector.Core;
-using DRATEREX.Projector.Controller;
 using System.Drawing;
-using DRATEREX.Projector.Core.Default;
 
 namespace DRATEREX.Projector.Model.Titan930Quaralin {
     [System.ComponentModel.ToolboxItem(false)]

@@ -6,8 +6,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector.Control;
-using DRATEREX.Projector.Model.Generic;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Titan930Quaralin

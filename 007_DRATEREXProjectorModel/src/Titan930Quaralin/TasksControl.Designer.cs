@@ -4,13 +4,7 @@ using System.Windows.Forms;
 
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Expression;
-using DRATEREX.Tools.Geometry;
-using DRATEREX.Tools.Data;
-using DRATEREX.Tools.DynamicPropertyGrid;
 
-using DRATEREX.Projector.Model.Titan930Quaralin.Messages;
-using DRATEREX.Projector.Model.Titan930Quaralin.Utility;
 
 namespace DRATEREX.Projector.Model.Titan930Quaralin
 {

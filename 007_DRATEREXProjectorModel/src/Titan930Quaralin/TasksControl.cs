@@ -15,7 +15,6 @@ using System.Drawing;
 using System.Net;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Projector.Control;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Tools;
 using DRATEREX.Projector.Model;

@@ -14,6 +14,8 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using DRATEREX.Projector.Groups;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.TitanLED2D
 {

@@ -16,6 +16,7 @@ using System.Drawing;
 using DRATEREX.Tools;
 using DRATEREX.Projector;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.TitanLED2D
 {

@@ -14,6 +14,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED2D
 {

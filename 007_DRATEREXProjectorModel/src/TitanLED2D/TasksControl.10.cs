@@ -5,6 +5,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED2D {
     public partial class TasksControl {

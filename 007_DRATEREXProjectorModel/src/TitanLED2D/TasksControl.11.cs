@@ -6,11 +6,13 @@
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED2D
 {
     public partial class TasksControl : UserControl, ITasksControl
     {
+#if false
         private sealed class AsyncStateData
         {
             private ProjectorViewElement _viewElement;
@@ -44,5 +46,6 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                 set { _taskPane = value; }
             }
         }
+#endif
     }
 }

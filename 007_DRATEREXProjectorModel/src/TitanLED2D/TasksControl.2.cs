@@ -8,19 +8,15 @@
  * `ValueChanged` handlers only pass a category to `UpdateTaskPaneUI`, while factory reset and
  * system configuration changes lock `_selectedView` before their command goes out.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.TitanLED2D
 {
     using DRATEREX.Projector;
-    using DRATEREX.Projector.Control;
-    using DRATEREX.Tools.Languages;
-    using DRATEREX.Tools.UI;
-    using DRATEREX.Utility;
     using System;
     using System.Drawing;
     using System.Net;
     using System.Resources;
     using System.Windows.Forms;
-    using DRATEREX.Controls.DWStudios;
     using DRATEREX.Projector.Properties;
     using System.Linq;
     using System.Collections.Generic;

@@ -419,7 +419,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             }
 
             // Set up PIP task pane
-            bool systemNormal = (paramSystemConfig.Value == (int)SystemConfig.Projector);
+            bool systemNormal = (paramSystemConfig.Value == (int)SystemConfig.PIP);
             linkPIPMode.Enabled = systemNormal;
             taskPanePIP.Enabled = systemNormal;
 
@@ -562,7 +562,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    if (_selectedProjector.SystemConfig == SystemConfig.Projector)
+                    if (_selectedProjector.SystemConfig == SystemConfig.PIP)
                     {
                         return false;
                     }
@@ -601,10 +601,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                         // enabling it for all others.
                         ModelType modelID = _selectedProjector.Information.ModelID;
 
-                        if ((modelID == ModelType.Lightning2D || modelID == ModelType.Lightning3D) ||
-                            (modelID == ModelType.GalaxyV) || (modelID == ModelType.GalaxyVIIHD) ||
-                            modelID == ModelType.GalaxyVIIHDLB || (modelID == ModelType.GalaxyVIIIHD) ||
-                            (modelID == ModelType.GeminiWXGA) || (modelID == ModelType.Iris2D) || (modelID == ModelType.Iris3D))
+                        if ((modelID == ModelType.Lightning2D || modelID == ModelType.Lightning3D))
                         {
                             buttonLensCalibrate.Enabled = false;
                         }

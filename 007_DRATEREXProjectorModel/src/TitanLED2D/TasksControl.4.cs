@@ -9,12 +9,9 @@
  * calling it again after a selector changes brings the whole group up to date.
  */
 using DRATEREX.Controls;
-using DRATEREX.Projector.EdgeBlend;
-using DRATEREX.Projector.Lamp;
-using DRATEREX.Projector.Pip;
 using DRATEREX.Projector.Warp;
-using DRATEREX.WinForms.WinFormsExtender;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED2D
 {
@@ -33,7 +30,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                 // chosen input; any other input value, including an unknown one, disables it.
                 switch (this.paramInput.Value)
                 {
-                    case (int)Input.TestPattern :
+                    case (int)Input2D.TestPattern :
                         this.paramTestPattern.Enabled = true;
                         break;
                     default :
@@ -45,7 +42,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                 // all disabled for anything else.
                 switch (this.paramInput.Value)
                 {
-                    case (int)Input.VGA :
+                    case (int)Input2D.VGA :
                         this.linkVGASetup.Enabled = true;
                         this.linkInputVGASetup.Enabled = true;
                         this.linkSetupVGA.Enabled = true;
@@ -62,7 +59,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             {
                 switch (this.paramInput.Value)
                 {
-                    case (int)Input.TestPattern :
+                    case (int)Input3D.TestPattern :
                         this.paramTestPattern.Enabled = true;
                         break;
                     default :
@@ -72,7 +69,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                 }
                 switch (this.paramInput.Value)
                 {
-                    case (int)Input.VGA :
+                    case (int)Input3D.VGA :
                         this.linkVGASetup.Enabled = true;
                         this.linkInputVGASetup.Enabled = true;
                         this.linkSetupVGA.Enabled = true;
@@ -95,8 +92,8 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             // one enables linkColorColorMax and every other gamut value disables it.
             switch (this.paramGamutTable.Value)
             {
-                case (int)ColorMode.HardwareUserDefinedColor :
-                case (int)ColorMode.HardwareUserDefinedMaxColor :
+                case (int)Gamut.User1 :
+                case (int)Gamut.User2 :
                     this.linkColorColorMax.Enabled = true;
                     break;
 
@@ -108,21 +105,21 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 
         internal void UpdatePIPTaskPaneUI()
         {
-            // Only the Normal system configuration is handled, and there is no default branch, so
+            // Only the PIP system configuration is handled, and there is no default branch, so
             // under any other configuration the picture-in-picture controls keep whatever Enabled
             // state they already had.
             switch (this._selectedProjector.SystemConfig)
             {
-                case SystemConfig.Normal :
-                    // Example: with the mode not OFF and the position set to Custom, all five
+                case SystemConfig.PIP :
+                    // Example: with the mode not OFF and the position set to FreeHV, all five
                     // controls are enabled; with the mode OFF, all five are disabled whatever the
                     // position is, because the custom offsets also require isEnabled.
-                    bool isEnabled = this.paramPIPMode.Value != (int)PipMode.OFF;
+                    bool isEnabled = this.paramPIPMode.Value != (int)PipMode.Off;
                     this.paramPIPInput.Enabled = isEnabled;
                     this.paramPIPSize.Enabled = isEnabled;
                     this.paramPIPPosition.Enabled = isEnabled;
-                    this.paramPIPCustomHPosition.Enabled = isEnabled && this.paramPIPPosition.Value == (int)Position.Custom;
-                    this.paramPIPCustomVPosition.Enabled = isEnabled && this.paramPIPPosition.Value == (int)Position.Custom;
+                    this.paramPIPCustomHPosition.Enabled = isEnabled && this.paramPIPPosition.Value == (int)PipPosition.FreeHV;
+                    this.paramPIPCustomVPosition.Enabled = isEnabled && this.paramPIPPosition.Value == (int)PipPosition.FreeHV;
                     break;
 
             }
@@ -300,9 +297,9 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             switch ((SystemConfig)this.paramSystemConfig.Value)
             {
 
-                // Under Normal, picture-in-picture is available and every edge-blend link and pane
+                // Under PIP, picture-in-picture is available and every edge-blend link and pane
                 // is disabled.
-                case SystemConfig.Normal :
+                case SystemConfig.PIP :
 
                     this.linkPIPMode.Enabled = true;
                     this.taskPanePIP.Enabled = true;
@@ -313,7 +310,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                     this.taskPaneEBWidth.Enabled = false;
                     break;
 
-                // Any configuration other than Normal inverts the Normal case, so the
+                // Any configuration other than PIP inverts the PIP case, so the
                 // picture-in-picture and edge-blend panes are never enabled at the same time.
                 default :
                     this.linkPIPMode.Enabled = false;
@@ -338,10 +335,10 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             {
                 case SystemConfig.EdgeBlend :
                     // Blending counts as active for every mode except Off, but the S-curve level
-                    // is enabled only for the On mode, so any other non-Off mode enables the
+                    // is enabled only for the SCurve mode, so any other non-Off mode enables the
                     // region controls while leaving the S-curve level disabled.
-                    bool isEnabled = this.paramEBMode.Value != (int)Edgeblend2DX7.BlendModeEnum.Off;
-                    this.paramEBSCurveLevel.Enabled = this.paramEBMode.Value == (int)Edgeblend2DX7.BlendModeEnum.On;
+                    bool isEnabled = this.paramEBMode.Value != (int)EdgeBlendBlending.Off;
+                    this.paramEBSCurveLevel.Enabled = this.paramEBMode.Value == (int)EdgeBlendBlending.SCurve;
                     this.paramEBSegmentation.Enabled = isEnabled;
                     this.paramEBArrayWidth.Enabled = isEnabled;
                     this.paramEBArrayHeight.Enabled = isEnabled;
@@ -351,9 +348,9 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                     this.linkEBBLURRegion.Enabled = isEnabled;
                     this.linkEBWidthRegion.Enabled = isEnabled;
 
-                    // The mask starts at All and is replaced with a computed value only while
+                    // The mask starts at EBMASK_ALL and is replaced with a computed value only while
                     // blending is active.
-                    int edgeBlendMask = (int)EdgeBlendMask.All;
+                    int edgeBlendMask = EBMASK_ALL;
                     if (isEnabled)
                     {
                         // The arguments go in the order array width, array height, vertical

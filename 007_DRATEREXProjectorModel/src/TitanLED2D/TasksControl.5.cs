@@ -12,7 +12,6 @@ namespace DRATEREX.Projector.Model.TitanLED2D
   using System.Windows.Forms;
 
   using DRATEREX.Controls;
-  using DRATEREX.Windows;
 
   #endregion
 

@@ -11,11 +11,10 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 
 
-using DRATEREX.Tools.AppSettings;
-using DRATEREX.Tools.XMLProcessing;
 
 namespace DRATEREX.Projector.Model.TitanLED2D
 {
@@ -24,7 +23,6 @@ namespace DRATEREX.Projector.Model.TitanLED2D
     /// <summary>
     /// TasksControl - User control Containing the visual task objects for the projector component.
     /// </summary>
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Internal Helper Methods

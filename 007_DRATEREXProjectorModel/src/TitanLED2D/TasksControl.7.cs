@@ -7,14 +7,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DRATEREX.Connections;
-using DRATEREX.Connections.Sharp;
-using DRATEREX.Projector.Model.Presentation;
 
 
 namespace DRATEREX.Projector.Model.TitanLED2D
 {
-    [ ToolboxItem(false) ]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

@@ -6,8 +6,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using DRATEREX.UI;
-using DRATEREX.Desktop;
 using System.Drawing;
 
 

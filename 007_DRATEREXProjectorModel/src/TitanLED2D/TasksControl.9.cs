@@ -5,11 +5,10 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Tools.Intern;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED2D
 {
-  [ToolboxItem(false)]
   public partial class TasksControl : UserControl, ITasksControl
   {
     /// <summary>

@@ -1,3 +1,4 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.TitanLED2D
 {
     public partial class TasksControl : global::System.Windows.Forms.UserControl, ITasksControl

@@ -12,8 +12,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
-using DRATEREX.Tools.WinToolkit;
 
 namespace DRATEREX.Projector.Model.TitanLED2D
 {

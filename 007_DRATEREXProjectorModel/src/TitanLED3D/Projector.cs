@@ -14,8 +14,9 @@ using System.Collections.Generic;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using DRATEREX.Projector.Warp;
-using DRATEREX.Projector.Data;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 #endregion
 

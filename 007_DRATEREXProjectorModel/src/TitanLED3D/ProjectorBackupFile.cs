@@ -13,6 +13,7 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Xml;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3D
 {

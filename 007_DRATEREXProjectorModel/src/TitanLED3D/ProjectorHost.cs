@@ -8,6 +8,8 @@
  * the command handler, so local code and a remote client share one state. Changes to power,
  * shutter and lamp mode are always pushed through UpdateProjectorStatus.
  */
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.TitanLED3D
 {
     using System;

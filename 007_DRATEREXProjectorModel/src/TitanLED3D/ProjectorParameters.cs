@@ -13,6 +13,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3D
 {
@@ -251,7 +252,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             { ProjectorCommand.InLetTemp, new ParameterInfo(CommandCategory.Diagnostics, ProjectorCommand.InLetTemp, typeof(int), "Inlet temperature", ParameterFlags.Read ) },
 
             // Setup
-            { ProjectorCommand.SystemConfig, new ParameterInfo(CommandCategory.Setup, ProjectorCommand.SystemConfig, typeof(Model.SystemConfig), "Configuration", 0, 1, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting ) },
+            { ProjectorCommand.SystemConfig, new ParameterInfo(CommandCategory.Setup, ProjectorCommand.SystemConfig, typeof(SystemConfig), "Configuration", 0, 1, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting ) },
             { ProjectorCommand.Latency, new ParameterInfo(CommandCategory.Setup, ProjectorCommand.Latency, typeof(Latency), "Display processing", 0, 1, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting ) },
             { ProjectorCommand.Orientation, new ParameterInfo(CommandCategory.Setup, ProjectorCommand.Orientation, typeof(Orientation), "Orientation", 0, 3, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting ) },
             { ProjectorCommand.IRAddress, new ParameterInfo(CommandCategory.Setup, ProjectorCommand.IRAddress, typeof(int), "IR Address", 0, 255, ParameterFlags.ReadWrite ) },
@@ -563,7 +564,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
        /// For example, asking for CommandCategory.PIP gives the info for PipInput, PipMode,
        /// PipPosition, PipSize, PipVPosition and PipHPosition.
        /// </summary>
-       public static ParameterInfo[] GetParameterInfo(Model.CommandCategory category)
+       public static ParameterInfo[] GetParameterInfo(CommandCategory category)
        {
            // This list is only a buffer for building the array; callers never see it.
            List<ParameterInfo> pList = new List<ParameterInfo>();

@@ -7,6 +7,7 @@
  * which maps the control's command to a projector property and then writes it. Every handler acts
  * on _selectedProjector, and only the shared handler checks it for null.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.TitanLED3D {
 	using System;
 	using System.Collections.Generic;
@@ -18,8 +19,6 @@ namespace DRATEREX.Projector.Model.TitanLED3D {
 	using System.ComponentModel;
 	using System.ComponentModel.Design;
 	using System.Xml.Serialization;
-	using Tools.Text;
-	using DRATEREX.Connections;
 	using DRATEREX.Controls;
 	using DRATEREX.Projector.Warp;
 

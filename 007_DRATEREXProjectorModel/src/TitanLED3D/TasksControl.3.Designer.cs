@@ -6,11 +6,6 @@ using System.Drawing;
 using System.Drawing.Text;
 using System.Windows.Forms;
 
-using DRATEREX.Projector.ProjectorWindows.Commands;
-using DRATEREX.Projector.ProjectorWindows.Interfaces;
-using DRATEREX.Projector.ProjectorWindows.Interfaces.Data;
-using DRATEREX.Projector.ProjectorWindows.Interfaces.Model;
-using DRATEREX.Projector.ProjectorWindows.Interfaces.Services;
 
 namespace DRATEREX.Projector.Model.TitanLED3D
 {
@@ -47,7 +42,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramLampConditioning.Indent2 = 0;
             this.paramLampConditioning.Location = new System.Drawing.Point(2, 114);
             this.paramLampConditioning.Name = "paramLampConditioning";
-            this.paramLampConditioning.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.Conditioning;
+            this.paramLampConditioning.Parameter = DRATEREX.Tools.ProjectorCommand.Conditioning;
             this.paramLampConditioning.Size = new System.Drawing.Size(271, 32);
             this.paramLampConditioning.TabIndex = 3;
             // 
@@ -66,7 +61,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.paramLampCompLevel.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.Compensation;
+            this.paramLampCompLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Compensation;
             this.paramLampCompLevel.Size = new System.Drawing.Size(271, 48);
             this.paramLampCompLevel.TabIndex = 2;
             // 
@@ -80,7 +75,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramLampCompMode.Indent3 = 0;
             this.paramLampCompMode.Location = new System.Drawing.Point(2, 31);
             this.paramLampCompMode.Name = "paramLampCompMode";
-            this.paramLampCompMode.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.CompensationMode;
+            this.paramLampCompMode.Parameter = DRATEREX.Tools.ProjectorCommand.CompensationMode;
             this.paramLampCompMode.Size = new System.Drawing.Size(271, 35);
             this.paramLampCompMode.TabIndex = 1;
             // 
@@ -123,7 +118,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramLamp4Starts.Indent2 = 130;
             this.paramLamp4Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp4Starts.Name = "paramLamp4Starts";
-            this.paramLamp4Starts.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.AspectRatio;
+            this.paramLamp4Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp4Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp4Starts.TabIndex = 21;
             this.paramLamp4Starts.TabStop = false;
@@ -138,7 +133,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramLamp4Hours.Indent2 = 130;
             this.paramLamp4Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp4Hours.Name = "paramLamp4Hours";
-            this.paramLamp4Hours.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.Lamp4Hours;
+            this.paramLamp4Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Hours;
             this.paramLamp4Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp4Hours.TabIndex = 20;
             this.paramLamp4Hours.TabStop = false;
@@ -184,7 +179,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramLamp3Starts.Indent2 = 130;
             this.paramLamp3Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp3Starts.Name = "paramLamp3Starts";
-            this.paramLamp3Starts.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.AspectRatio;
+            this.paramLamp3Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp3Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp3Starts.TabIndex = 17;
             this.paramLamp3Starts.TabStop = false;
@@ -199,7 +194,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramLamp3Hours.Indent2 = 130;
             this.paramLamp3Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp3Hours.Name = "paramLamp3Hours";
-            this.paramLamp3Hours.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.Lamp3Hours;
+            this.paramLamp3Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp3Hours;
             this.paramLamp3Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp3Hours.TabIndex = 16;
             this.paramLamp3Hours.TabStop = false;
@@ -245,7 +240,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramLamp2Starts.Indent2 = 130;
             this.paramLamp2Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp2Starts.Name = "paramLamp2Starts";
-            this.paramLamp2Starts.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.AspectRatio;
+            this.paramLamp2Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp2Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp2Starts.TabIndex = 17;
             this.paramLamp2Starts.TabStop = false;
@@ -260,7 +255,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramLamp2Hours.Indent2 = 130;
             this.paramLamp2Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp2Hours.Name = "paramLamp2Hours";
-            this.paramLamp2Hours.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.Lamp2Hours;
+            this.paramLamp2Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
             this.paramLamp2Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp2Hours.TabIndex = 16;
             this.paramLamp2Hours.TabStop = false;
@@ -306,7 +301,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramLamp1Starts.Indent2 = 130;
             this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp1Starts.Name = "paramLamp1Starts";
-            this.paramLamp1Starts.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.AspectRatio;
+            this.paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramLamp1Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp1Starts.TabIndex = 9;
             this.paramLamp1Starts.TabStop = false;
@@ -321,7 +316,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramLamp1Hours.Indent2 = 130;
             this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp1Hours.Name = "paramLamp1Hours";
-            this.paramLamp1Hours.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.Lamp1Hours;
+            this.paramLamp1Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Hours;
             this.paramLamp1Hours.Size = new System.Drawing.Size(271, 27);
             this.paramLamp1Hours.TabIndex = 8;
             this.paramLamp1Hours.TabStop = false;
@@ -359,7 +354,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.paramLampPower.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.LampPower;
+            this.paramLampPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
             this.paramLampPower.Size = new System.Drawing.Size(275, 35);
             this.paramLampPower.TabIndex = 1;
             // 
@@ -373,7 +368,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramLampMode.Indent3 = 230;
             this.paramLampMode.Location = new System.Drawing.Point(2, 41);
             this.paramLampMode.Name = "paramLampMode";
-            this.paramLampMode.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.Lamp4Mode;
+            this.paramLampMode.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Mode;
             this.paramLampMode.Size = new System.Drawing.Size(275, 32);
             this.paramLampMode.TabIndex = 0;
             // 
@@ -516,7 +511,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.paramEBVPosition.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.ArrayVSet;
+            this.paramEBVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayVSet;
             this.paramEBVPosition.Size = new System.Drawing.Size(275, 46);
             this.paramEBVPosition.TabIndex = 6;
             // 
@@ -535,7 +530,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.paramEBHPosition.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.ArrayHSet;
+            this.paramEBHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHSet;
             this.paramEBHPosition.Size = new System.Drawing.Size(275, 38);
             this.paramEBHPosition.TabIndex = 5;
             // 
@@ -554,7 +549,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.paramEBArrayHeight.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.ArrayHeight;
+            this.paramEBArrayHeight.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHeight;
             this.paramEBArrayHeight.Size = new System.Drawing.Size(275, 38);
             this.paramEBArrayHeight.TabIndex = 4;
             // 
@@ -573,7 +568,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.paramEBArrayWidth.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.ArrayWidth;
+            this.paramEBArrayWidth.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayWidth;
             this.paramEBArrayWidth.Size = new System.Drawing.Size(275, 38);
             this.paramEBArrayWidth.TabIndex = 3;
             // 
@@ -602,7 +597,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramEBSegmentation.Indent2 = 0;
             this.paramEBSegmentation.Location = new System.Drawing.Point(2, 127);
             this.paramEBSegmentation.Name = "paramEBSegmentation";
-            this.paramEBSegmentation.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.Segmentation;
+            this.paramEBSegmentation.Parameter = DRATEREX.Tools.ProjectorCommand.Segmentation;
             this.paramEBSegmentation.Size = new System.Drawing.Size(275, 41);
             this.paramEBSegmentation.TabIndex = 2;
             // 
@@ -620,7 +615,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.paramEBSCurveLevel.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.SCurvePower;
+            this.paramEBSCurveLevel.Parameter = DRATEREX.Tools.ProjectorCommand.SCurvePower;
             this.paramEBSCurveLevel.Size = new System.Drawing.Size(275, 43);
             this.paramEBSCurveLevel.TabIndex = 1;
             // 
@@ -634,7 +629,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramEBMode.Indent3 = 48;
             this.paramEBMode.Location = new System.Drawing.Point(2, 46);
             this.paramEBMode.Name = "paramEBMode";
-            this.paramEBMode.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.EdgeBlendBlending;
+            this.paramEBMode.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBlending;
             this.paramEBMode.Size = new System.Drawing.Size(275, 38);
             this.paramEBMode.TabIndex = 0;
             // 
@@ -707,7 +702,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.param4CornerLRY.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.Corner4LRY;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
             this.param4CornerLRY.TabIndex = 14;
             // 
@@ -726,7 +721,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.param4CornerLRX.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.Corner4LRX;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLRX.TabIndex = 13;
             // 
@@ -745,7 +740,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.param4CornerLLY.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.Corner4LLY;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLLY.TabIndex = 12;
             // 
@@ -764,7 +759,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.param4CornerLLX.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.Corner4LLX;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerLLX.TabIndex = 11;
             // 
@@ -782,7 +777,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.param4CornerURY.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.Corner4URY;
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerURY.TabIndex = 9;
             // 
@@ -800,7 +795,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.param4CornerURX.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.Corner4URX;
+            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerURX.TabIndex = 8;
             // 
@@ -818,7 +813,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.param4CornerULY.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.Corner4ULY;
+            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(275, 38);
             this.param4CornerULY.TabIndex = 7;
             // 
@@ -836,7 +831,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.param4CornerULX.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.Corner4ULX;
+            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(275, 38);
             this.param4CornerULX.TabIndex = 6;
             // 
@@ -872,7 +867,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.paramPincushion.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.PinBarrel;
+            this.paramPincushion.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrel;
             this.paramPincushion.Size = new System.Drawing.Size(275, 50);
             this.paramPincushion.TabIndex = 5;
             // 
@@ -890,7 +885,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.paramRotation.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.Rotation;
+            this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
             this.paramRotation.Size = new System.Drawing.Size(275, 41);
             this.paramRotation.TabIndex = 4;
             // 
@@ -925,7 +920,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.paramVKeystone.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.VKeyStone;
+            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new System.Drawing.Size(275, 38);
             this.paramVKeystone.TabIndex = 3;
             // 
@@ -943,7 +938,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             0,
             0,
             0});
-            this.paramHKeyStone.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.HKeyStone;
+            this.paramHKeyStone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
             this.paramHKeyStone.Size = new System.Drawing.Size(275, 26);
             this.paramHKeyStone.TabIndex = 2;
             // 
@@ -974,7 +969,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramWarpMap.Indent3 = 248;
             this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
             this.paramWarpMap.Name = "paramWarpMap";
-            this.paramWarpMap.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.WarpSlot;
+            this.paramWarpMap.Parameter = DRATEREX.Tools.ProjectorCommand.WarpSlot;
             this.paramWarpMap.Size = new System.Drawing.Size(275, 43);
             this.paramWarpMap.TabIndex = 1;
             // 
@@ -988,7 +983,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramWarpMode.Indent3 = 248;
             this.paramWarpMode.Location = new System.Drawing.Point(2, 41);
             this.paramWarpMode.Name = "paramWarpMode";
-            this.paramWarpMode.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.GeometryEngine;
+            this.paramWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.GeometryEngine;
             this.paramWarpMode.Size = new System.Drawing.Size(275, 27);
             this.paramWarpMode.TabIndex = 0;
             // 
@@ -1047,7 +1042,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.param3GSDI.Indent3 = 248;
             this.param3GSDI.Location = new System.Drawing.Point(2, 313);
             this.param3GSDI.Name = "param3GSDI";
-            this.param3GSDI.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.Stream3GSDI;
+            this.param3GSDI.Parameter = DRATEREX.Tools.ProjectorCommand.Stream3GSDI;
             this.param3GSDI.Size = new System.Drawing.Size(275, 40);
             this.param3GSDI.TabIndex = 6;
             // 
@@ -1078,7 +1073,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramCompSyncType.Indent3 = 248;
             this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
             this.paramCompSyncType.Name = "paramCompSyncType";
-            this.paramCompSyncType.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.ComponentSyncType;
+            this.paramCompSyncType.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentSyncType;
             this.paramCompSyncType.Size = new System.Drawing.Size(275, 48);
             this.paramCompSyncType.TabIndex = 5;
             // 
@@ -1092,7 +1087,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramCompColorSpace.Indent3 = 248;
             this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
             this.paramCompColorSpace.Name = "paramCompColorSpace";
-            this.paramCompColorSpace.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.ComponentColorSpace;
+            this.paramCompColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentColorSpace;
             this.paramCompColorSpace.Size = new System.Drawing.Size(275, 27);
             this.paramCompColorSpace.TabIndex = 4;
             // 
@@ -1121,7 +1116,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramDVIBoostEQ.Indent2 = 0;
             this.paramDVIBoostEQ.Location = new System.Drawing.Point(2, 130);
             this.paramDVIBoostEQ.Name = "paramDVIBoostEQ";
-            this.paramDVIBoostEQ.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.DviBoostEq;
+            this.paramDVIBoostEQ.Parameter = DRATEREX.Tools.ProjectorCommand.DviBoostEq;
             this.paramDVIBoostEQ.Size = new System.Drawing.Size(275, 44);
             this.paramDVIBoostEQ.TabIndex = 3;
             // 
@@ -1134,7 +1129,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramDVIPort.Indent3 = 248;
             this.paramDVIPort.Location = new System.Drawing.Point(2, 95);
             this.paramDVIPort.Name = "paramDVIPort";
-            this.paramDVIPort.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.DviPort;
+            this.paramDVIPort.Parameter = DRATEREX.Tools.ProjectorCommand.DviPort;
             this.paramDVIPort.Size = new System.Drawing.Size(275, 35);
             this.paramDVIPort.TabIndex = 2;
             // 
@@ -1148,7 +1143,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramDigitalRange.Indent3 = 248;
             this.paramDigitalRange.Location = new System.Drawing.Point(2, 68);
             this.paramDigitalRange.Name = "paramDigitalRange";
-            this.paramDigitalRange.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.DigitalRange;
+            this.paramDigitalRange.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalRange;
             this.paramDigitalRange.Size = new System.Drawing.Size(275, 27);
             this.paramDigitalRange.TabIndex = 1;
             // 
@@ -1162,7 +1157,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             this.paramDigitalColorSpace.Indent3 = 248;
             this.paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
             this.paramDigitalColorSpace.Name = "paramDigitalColorSpace";
-            this.paramDigitalColorSpace.Parameter = DRATEREX.Projector.ProjectorWindows.Commands.ProjectorCommand.DigitalColorSpace;
+            this.paramDigitalColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalColorSpace;
             this.paramDigitalColorSpace.Size = new System.Drawing.Size(275, 27);
             this.paramDigitalColorSpace.TabIndex = 0;
             // 

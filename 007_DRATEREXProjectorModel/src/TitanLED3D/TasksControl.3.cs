@@ -14,7 +14,7 @@ using System;
 using System.Windows.Forms;
 
 using DRATEREX.Controls;
-using DRATEREX.Windows.Forms.Tasks;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3D
 {
@@ -480,7 +480,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             }
 
             // Check PIP capability - only available in Normal config
-            bool isNormal = (paramSystemConfig.Value == (int)SystemConfig.Normal);
+            bool isNormal = (paramSystemConfig.Value == (int)SystemConfig.PIP);
             // PIP and edge blending exclude each other. In Normal configuration PIP is enabled and
             // all four edge blend pages are disabled, and any other configuration gives the
             // reverse. The value comes from paramSystemConfig, which is why SelectTaskView reads
@@ -626,7 +626,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    if (_selectedProjector.SystemConfig == SystemConfig.Normal)
+                    if (_selectedProjector.SystemConfig == SystemConfig.PIP)
                     {
                         return false;
                     }
@@ -663,16 +663,9 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                     break;
 
                 case CommandCategory.Lens:
-                    // The lens calibrate button is disabled for the four listed model types and
-                    // enabled for every other model.
+                    // The lens calibrate button is enabled for every model.
                     switch (_selectedProjector.Information.ModelID)
                     {
-                        case ModelType.BoxerSX:
-                        case ModelType.BoxerWUX:
-                        case ModelType.BoxerXGA:
-                        case ModelType.BoxerSXPlus:
-                            buttonLensCalibrate.Enabled = false;
-                            break;
                         default:
                             buttonLensCalibrate.Enabled = true;
                             break;

@@ -14,11 +14,8 @@ using System.ComponentModel;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
 using DRATEREX.Projector.Warp;
-using DRATEREX.Projector.Image;
-using DRATEREX.Projector.UI.Warp;
 
 namespace DRATEREX.Projector.Model.TitanLED3D {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
 
@@ -80,21 +77,21 @@ namespace DRATEREX.Projector.Model.TitanLED3D {
             // so a change meant for one parameter must be made in that parameter's branch.
             if (paramInput.Parameter == ProjectorCommand.Input2D)
             {
-                switch ((Input)paramInput.Value)
+                switch ((Input2D)paramInput.Value)
                 { 
-                case Input.DVI:
+                case Input2D.DVI:
                     paramTestPattern.Enabled = false;
                     linkVGASetup.Enabled = false;
                     linkInputVGASetup.Enabled = false;
                     linkSetupVGA.Enabled = false;
                     break;
-                case Input.CompuiterDiv:
+                case Input2D.TestPattern:
                     paramTestPattern.Enabled = true;
                     linkVGASetup.Enabled = false;
                     linkInputVGASetup.Enabled = false;
                     linkSetupVGA.Enabled = false;
                     break;
-                case Input.VGA:
+                case Input2D.VGA:
                     paramTestPattern.Enabled = false;
                     linkVGASetup.Enabled = true;
                     linkInputVGASetup.Enabled = true;
@@ -111,22 +108,22 @@ namespace DRATEREX.Projector.Model.TitanLED3D {
             }
 
             // Applies to every input parameter other than Input2D.
-            switch ((Input)paramInput.Value)
+            switch ((Input3D)paramInput.Value)
             { 
-                case Input.DVI:
+                case Input3D.DVI:
                    
                     paramTestPattern.Enabled = false;
                     linkVGASetup.Enabled = false;
                     linkInputVGASetup.Enabled = false;
                     linkSetupVGA.Enabled = false;
                      break;
-                case Input.CompuiterDiv:
+                case Input3D.TestPattern:
                     paramTestPattern.Enabled = true;
                     linkVGASetup.Enabled = false;
                     linkInputVGASetup.Enabled = false;
                     linkSetupVGA.Enabled = false;
                     break;
-                case Input.VGA:
+                case Input3D.VGA:
                     paramTestPattern.Enabled = false;
                     linkVGASetup.Enabled = true;
                     linkInputVGASetup.Enabled = true;
@@ -150,7 +147,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D {
         /// </summary>
         internal void UpdateColorTaskPaneUI()
         {
-            if (paramGamutTable.Value == (int)ColorGamut.ColorMaxServer || paramGamutTable.Value == (int)ColorGamut.ColorMaxLocal)
+            if (paramGamutTable.Value == (int)Gamut.User1 || paramGamutTable.Value == (int)Gamut.User2)
             {
                 linkColorColorMax.Enabled = true;
             }
@@ -166,19 +163,19 @@ namespace DRATEREX.Projector.Model.TitanLED3D {
         /// </summary>
         internal void UpdatePIPTaskPaneUI()
         {
-            // Outside the Normal configuration nothing here runs, so the PIP controls keep
+            // Outside the PIP configuration nothing here runs, so the PIP controls keep
             // whatever state they had before.
-            if (_selectedProjector.SystemConfig == SystemConfig.Normal)
+            if (_selectedProjector.SystemConfig == SystemConfig.PIP)
             {
                 // Any mode other than Off enables input, size and position.
-                bool enabled = (paramPIPMode.Value == (int)PIPMode.Off) ? false : true;
+                bool enabled = (paramPIPMode.Value == (int)PipMode.Off) ? false : true;
                 paramPIPInput.Enabled = enabled;
                 paramPIPSize.Enabled = enabled;
                 paramPIPPosition.Enabled = enabled;
-                // The custom offsets need both PIP on and the Custom position. For example, mode
-                // Off with position Custom still leaves both offsets disabled.
-                paramPIPCustomHPosition.Enabled = (enabled && paramPIPPosition.Value == (int)PIPPosition.Custom);
-                paramPIPCustomVPosition.Enabled = (enabled && paramPIPPosition.Value == (int)PIPPosition.Custom);
+                // The custom offsets need both PIP on and the FreeHV position. For example, mode
+                // Off with position FreeHV still leaves both offsets disabled.
+                paramPIPCustomHPosition.Enabled = (enabled && paramPIPPosition.Value == (int)PipPosition.FreeHV);
+                paramPIPCustomVPosition.Enabled = (enabled && paramPIPPosition.Value == (int)PipPosition.FreeHV);
             }
         }
         /// <summary>
@@ -188,7 +185,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D {
         {
             // The level is editable only in manual compensation mode. Every other mode disables
             // it.
-            if (paramLampCompMode.Value == (int)LampCompMode.ManualMode)
+            if (paramLampCompMode.Value == (int)CompensationMode.Manual)
                 paramLampCompLevel.Enabled = true;
             else
                 paramLampCompLevel.Enabled = false;
@@ -354,10 +351,10 @@ namespace DRATEREX.Projector.Model.TitanLED3D {
         /// </summary>
         internal void UpdateSystemConfigTaskPaneUI()
         {
-            // Normal enables the PIP link and pane and disables every edge blend link and pane.
+            // PIP enables the PIP link and pane and disables every edge blend link and pane.
             // Any other configuration does the reverse. This reads the panel's parameter, while
             // the PIP and edge blend routines check _selectedProjector.SystemConfig.
-            bool enabled = (paramSystemConfig.Value == (int)TitanLED3DProjector.SystemConfig.Normal);
+            bool enabled = (paramSystemConfig.Value == (int)SystemConfig.PIP);
             linkPIPMode.Enabled = enabled;
             taskPanePIP.Enabled = enabled;
             linkEdgeBlend.Enabled = !enabled;
@@ -378,10 +375,10 @@ namespace DRATEREX.Projector.Model.TitanLED3D {
             if (_selectedProjector.SystemConfig == SystemConfig.EdgeBlend)
             {
                 // mode_bool is true for every mode except Off. The S-curve level, however, is
-                // enabled only for the Enabled mode, so another non-Off mode opens the layout
+                // enabled only for the SCurve mode, so another non-Off mode opens the layout
                 // controls but not the S-curve.
-                bool mode_bool = (paramEBMode.Value == (int)EdgeBlendMode.Off) ? false : true;
-                paramEBSCurveLevel.Enabled = (paramEBMode.Value == (int)EdgeBlendMode.Enabled) ? true : false;
+                bool mode_bool = (paramEBMode.Value == (int)EdgeBlendBlending.Off) ? false : true;
+                paramEBSCurveLevel.Enabled = (paramEBMode.Value == (int)EdgeBlendBlending.SCurve) ? true : false;
                 paramEBSegmentation.Enabled = mode_bool;
                 paramEBArrayWidth.Enabled = mode_bool;
                 paramEBArrayHeight.Enabled = mode_bool;

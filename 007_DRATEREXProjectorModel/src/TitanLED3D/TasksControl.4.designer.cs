@@ -1,6 +1,6 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.TitanLED3D
 {
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
         private void InitializeComponentPart5()

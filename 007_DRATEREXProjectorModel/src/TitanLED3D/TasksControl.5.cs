@@ -8,8 +8,6 @@ using System.ComponentModel.Design;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Fantom.Serial;
-using DRATEREX.Fantom.TitanLED3D;
 
 namespace DRATEREX.Projector.Model.TitanLED3D
 {

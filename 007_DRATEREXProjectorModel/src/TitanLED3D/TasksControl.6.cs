@@ -11,16 +11,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO.Ports;
 using System.Drawing.Design;
-using DRATEREX.Projector.DataModel;
 using System.ComponentModel.Design;
 using DRATEREX.Projector.Model;
-using DRATEREX.Projector.PJLink;
-using DRATEREX.Projector.Modbus;
-using DRATEREX.Projector.TitanLED3D;
-using DRATEREX.ConnectionProtocol;
 using DRATEREX.Projector.Model.TitanLED3D;
 using DRATEREX.Projector.Properties;
-using DRATEREX.Tools.LogFileManager;
+using DRATEREX.Tools;
 
 #endregion
 

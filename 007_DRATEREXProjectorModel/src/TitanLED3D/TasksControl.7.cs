@@ -2,14 +2,15 @@
  * A private nested holder keeps a command category, a projector view element and a Panel together
  * as one object, each readable and replaceable.
  */
-using DRATEREX.Projector.Common;
 using System.Windows.Forms;
 using System.ComponentModel;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3D
 {
     public partial class TasksControl : UserControl, ITasksControl
     {
+#if false
         private sealed class AsyncStateData
         {
             private ProjectorViewElement _viewElement;
@@ -48,5 +49,6 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                 set { this._taskPane = value; }
             }
         }
+#endif
     }
 }

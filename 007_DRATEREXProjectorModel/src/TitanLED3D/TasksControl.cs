@@ -13,7 +13,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using DRATEREX.Controls;
-using DRATEREX.Configuration;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3D

@@ -8,8 +8,6 @@
 namespace DRATEREX.Projector.Model.TitanLED3D
 {
     using DRATEREX.Controls;
-    using DRATEREX.Projector.Tasks;
-    using DRATEREX.Tools.Tasks;
 
     public partial class TasksControl
     {

@@ -8,6 +8,8 @@
  * the warp interfaces point a warp tool at the LAN address on a fixed port. Init must run before
  * anything else, because ResetDefaults clears the colour tables that Init allocates.
  */
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.TitanLED3DDemo
 {
 	using System;
@@ -499,55 +501,55 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 		}
 
 		/// <summary>
-		/// Stores the model input as an integer. CVBS1 and CVBS2 become Video1 and Video2, SDI3G
-		/// becomes SDI3G_SDI and SubHDMI becomes HDMI2. Unmatched values leave _input unchanged.
+		/// Stores the model input as an integer. Component1 becomes Component and HDMI1 becomes
+		/// HDMI. Unmatched values leave _input unchanged.
 		/// </summary>
 		void IGroupProjector.SetGroupParameter(GroupInput parameter)
 		{
 			switch (parameter)
 			{
 				case GroupInput.Component1:
-					this._input = (Int32)DRATEREX.Projector.Model.TitanLED3DDemo.Input.Component1;
+					this._input = (Int32)Input3D.Component;
 					break;
 
 				case GroupInput.CVBS1:
-					this._input = (Int32)DRATEREX.Projector.Model.TitanLED3DDemo.Input.Video1;
+					this._input = (Int32)Input3D.CVBS1;
 					break;
 
 				case GroupInput.CVBS2:
-					this._input = (Int32)DRATEREX.Projector.Model.TitanLED3DDemo.Input.Video2;
+					this._input = (Int32)Input3D.CVBS2;
 					break;
 
 				case GroupInput.DVI:
-					this._input = (Int32)DRATEREX.Projector.Model.TitanLED3DDemo.Input.DVI;
+					this._input = (Int32)Input3D.DVI;
 					break;
 
 				case GroupInput.HDMI1:
-					this._input = (Int32)DRATEREX.Projector.Model.TitanLED3DDemo.Input.HDMI1;
+					this._input = (Int32)Input3D.HDMI;
 					break;
 
 				case GroupInput.SDI3G:
-					this._input = (Int32)DRATEREX.Projector.Model.TitanLED3DDemo.Input.SDI3G_SDI;
+					this._input = (Int32)Input3D.SDI3G;
 					break;
 
 				case GroupInput.SVideo:
-					this._input = (Int32)DRATEREX.Projector.Model.TitanLED3DDemo.Input.SVideo;
+					this._input = (Int32)Input3D.SVideo;
 					break;
 
 				case GroupInput.TestPattern:
-					this._input = (Int32)DRATEREX.Projector.Model.TitanLED3DDemo.Input.TestPattern;
+					this._input = (Int32)Input3D.TestPattern;
 					break;
 
 				case GroupInput.VGA:
-					this._input = (Int32)DRATEREX.Projector.Model.TitanLED3DDemo.Input.VGA;
+					this._input = (Int32)Input3D.VGA;
 					break;
 
 				case GroupInput.MainDVI:
-					this._input = (Int32)DRATEREX.Projector.Model.TitanLED3DDemo.Input.MainDVI;
+					this._input = (Int32)Input3D.MainDVI;
 					break;
 
 				case GroupInput.SubHDMI:
-					this._input = (Int32)DRATEREX.Projector.Model.TitanLED3DDemo.Input.HDMI2;
+					this._input = (Int32)Input3D.SubHDMI;
 					break;
 
 				case GroupInput.DualPipe:
@@ -567,37 +569,37 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			switch (parameter)
 			{
 				case GroupInput.Component1:
-					return (int)DRATEREX.Projector.Model.TitanLED3DDemo.Input.Component1;
+					return (int)Input3D.Component;
 
 				case GroupInput.CVBS1:
-					return (int)DRATEREX.Projector.Model.TitanLED3DDemo.Input.Video1;
+					return (int)Input3D.CVBS1;
 
 				case GroupInput.CVBS2:
-					return (int)DRATEREX.Projector.Model.TitanLED3DDemo.Input.Video2;
+					return (int)Input3D.CVBS2;
 
 				case GroupInput.DVI:
-					return (int)DRATEREX.Projector.Model.TitanLED3DDemo.Input.DVI;
+					return (int)Input3D.DVI;
 
 				case GroupInput.HDMI1:
-					return (int)DRATEREX.Projector.Model.TitanLED3DDemo.Input.HDMI1;
+					return (int)Input3D.HDMI;
 
 				case GroupInput.SDI3G:
-					return (int)DRATEREX.Projector.Model.TitanLED3DDemo.Input.SDI3G_SDI;
+					return (int)Input3D.SDI3G;
 
 				case GroupInput.SVideo:
-					return (int)DRATEREX.Projector.Model.TitanLED3DDemo.Input.SVideo;
+					return (int)Input3D.SVideo;
 
 				case GroupInput.TestPattern:
-					return (int)DRATEREX.Projector.Model.TitanLED3DDemo.Input.TestPattern;
+					return (int)Input3D.TestPattern;
 
 				case GroupInput.VGA:
-					return (int)DRATEREX.Projector.Model.TitanLED3DDemo.Input.VGA;
+					return (int)Input3D.VGA;
 
 				case GroupInput.MainDVI:
-					return (int)DRATEREX.Projector.Model.TitanLED3DDemo.Input.MainDVI;
+					return (int)Input3D.MainDVI;
 
 				case GroupInput.SubHDMI:
-					return (int)DRATEREX.Projector.Model.TitanLED3DDemo.Input.HDMI2;
+					return (int)Input3D.SubHDMI;
 
 				case GroupInput.DualPipe:
 					// Returns the same literal that the setter stores for DualPipe.

@@ -12,6 +12,7 @@ using System;
 using System.Text;
 using System.Xml;
 using System.Drawing;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DDemo
 {

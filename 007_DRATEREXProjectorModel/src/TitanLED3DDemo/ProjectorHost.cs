@@ -10,6 +10,8 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.TitanLED3DDemo
 {
@@ -21,8 +23,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
     public sealed class ProjectorHost
         : DRATEREX.Projector.ProjectorHost,
         IGamutData,
-        Projector.Warp.IReonVXWarpProjector,
-        Projector.Warp.IWarpProjector
+        DRATEREX.Projector.Warp.IReonVXWarpProjector,
+        DRATEREX.Projector.Warp.IWarpProjector
     {
         /// <summary>
         /// Enumerated settings that commands store and replies report, mostly as the enum's integer
@@ -49,7 +51,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
         /// Geometry engine choice, stored by a plain integer cast and reported back as an integer.
         /// ResetDefaults sets it to Off.
         /// </summary>
-        Projector.Warp.GeometryEngine _geometryEngine;
+        DRATEREX.Projector.Warp.GeometryEngine _geometryEngine;
         TestPattern _testPattern;
         ColorTemp _colorTemp;
         AspectRatio _aspectRatio;
@@ -72,8 +74,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
         /// Warp input is stored through GetEnumValue with the WarpInput value list. The reply turns
         /// it back into a name by indexing that list with this value.
         /// </summary>
-        Projector.Warp.WarpInput _warpInput;
-        Projector.Warp.WarpSlot _warpSlot;
+        DRATEREX.Projector.Warp.WarpInput _warpInput;
+        DRATEREX.Projector.Warp.WarpSlot _warpSlot;
         /// <summary>
         /// Per-lamp stage, written only by the Lamp1Status to Lamp4Status commands and set to Off
         /// by ResetDefaults. The matching public properties have no setter, so the protocol is the
@@ -555,7 +557,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     case ProjectorCommand.GeometryEngine:
                         // The geometry engine is stored by a plain cast. Casting also accepts
                         // undefined values, which the reply sends back as integers.
-                        _geometryEngine = (Projector.Warp.GeometryEngine)e.Command.GetIntegerValue();
+                        _geometryEngine = (DRATEREX.Projector.Warp.GeometryEngine)e.Command.GetIntegerValue();
                         break;
 
                     case ProjectorCommand.HKeyStone:
@@ -2153,7 +2155,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
             _3dDominance = Dominance3D.Left;
             _3dFormat = Format3D.Auto;
             _3dDarkTime = DarkTime3D.t0us;
-            _geometryEngine = Projector.Warp.GeometryEngine.Off;
+            _geometryEngine = DRATEREX.Projector.Warp.GeometryEngine.Off;
             _testPattern = TestPattern.GreyVBars;
             _colorTemp = ColorTemp.C5500K;
             _aspectRatio = AspectRatio.Source;
@@ -2676,7 +2678,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
             set { _vertPosition = value; }
         }
 
-        public Projector.Warp.GeometryEngine GeometryEngine
+        public DRATEREX.Projector.Warp.GeometryEngine GeometryEngine
         {
             get { return _geometryEngine; }
             set { _geometryEngine = value; }
@@ -3309,13 +3311,13 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
         /// <summary>
         /// Plain wrapper over the warp slot, which ResetDefaults sets to Off.
         /// </summary>
-        public Projector.Warp.WarpSlot WarpSlot
+        public DRATEREX.Projector.Warp.WarpSlot WarpSlot
         {
             get { return _warpSlot; }
             set { _warpSlot = value; }
         }
 
-        public Projector.Warp.WarpInput WarpInput
+        public DRATEREX.Projector.Warp.WarpInput WarpInput
         {
             get { return _warpInput; }
             set { _warpInput = value; }

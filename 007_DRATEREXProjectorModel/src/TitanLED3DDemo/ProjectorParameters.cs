@@ -8,6 +8,7 @@
  * checks. Two identical switches return the lowercase value words for the few commands that have
  * them.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.TitanLED3DDemo
 {
     using System;
@@ -55,8 +56,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.ColorTemp,
                     typeof(ColorTemp),
                     "Colour temperature",
-                    (int)ColorTemp.DciP3,
-                    (int)ColorTemp.D93,
+                    (int)ColorTemp.C5500K,
+                    (int)ColorTemp.C9300K,
                     ParameterFlags.ReadWrite);
 
             // Projector Inputs
@@ -65,8 +66,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                 ProjectorCommand.Input,
                 typeof(Input3D),
                 "Input source",
-                (int)Input3D.None,
-                (int)Input3D.Sub1ThreeG,
+                (int)Input3D.CVBS1,
+                (int)Input3D.DualPipe,
                 ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
 
             // Keyed under Input2D, but the command passed to ParameterInfo is Input, as in the
@@ -79,8 +80,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 				ProjectorCommand.Input,
 				typeof(Input2D),
 				"Input source",
-				(int)Input2D.None,
-				(int)Input2D.Hdmi,
+				(int)Input2D.CVBS1,
+				(int)Input2D.TestPattern,
 				ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
 
 			// Same type, range, label and flags as the Input entry above, and it also passes
@@ -92,8 +93,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 				ProjectorCommand.Input,
 				typeof(Input3D),
 				"Input source",
-				(int)Input3D.None,
-				(int)Input3D.Sub1ThreeG,
+				(int)Input3D.CVBS1,
+				(int)Input3D.DualPipe,
 				ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
 
             // Projector inputs
@@ -103,8 +104,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.TestPattern,
                     typeof(TestPattern),
                     "Test pattern",
-                    (int)TestPattern.GreyVerticalBars,
-                    (int)TestPattern.ConvergenceHybridGrid,
+                    (int)TestPattern.GreyVBars,
+                    (int)TestPattern.Convergence,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
 
             // Input Configuration
@@ -114,8 +115,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.ComponentColorSpace,
                     typeof(ComponentColorSpace),
                     "Comp Colour Space",
-                    (int)ComponentColorSpace.RgbHv,
-                    (int)ComponentColorSpace.YPrPb,
+                    (int)ComponentColorSpace.RGB,
+                    (int)ComponentColorSpace.YPbPr,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // Enum-typed entries record only the int values of the two members named, Composite
             // and Rgb here. Nothing in the entry lists the members in between, so the enum's own
@@ -126,8 +127,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.ComponentSyncType,
                     typeof(ComponentSyncType),
                     "Component Mode",
-                    (int)ComponentSyncType.Composite,
-                    (int)ComponentSyncType.Rgb,
+                    (int)ComponentSyncType.ThreeWire,
+                    (int)ComponentSyncType.Auto,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // A bool built with the five-argument constructor, so no minimum, maximum or default
             // is passed. CCSEnabled and Conditioning further down instead give their bools an
@@ -148,8 +149,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.DviPort,
                     typeof(DviPort),
                     "DVI port",
-                    (int)DviPort.Mode1_1,
-                    (int)DviPort.Mode1_3,
+                    (int)DviPort.Digital,
+                    (int)DviPort.Analog,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // Its CommandCategory.InputConfig value is the only thing grouping it with the
             // component, DVI, range and 3G SDI entries. GetParameters(CommandCategory.InputConfig)
@@ -160,8 +161,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.DigitalColorSpace,
                     typeof(DigitalColorSpace),
                     "HDMI/DVI Colour space",
-                    (int)DigitalColorSpace.Rgb,
-                    (int)DigitalColorSpace.Hybrid,
+                    (int)DigitalColorSpace.RGB,
+                    (int)DigitalColorSpace.Auto,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // The minimum is DigitalRange.Auto and the maximum DigitalRange.Studio. An automatic
             // choice is therefore one value inside the recorded span, not a separate flag or
@@ -173,7 +174,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     typeof(DigitalRange),
                     "HDMI/DVI Range",
                     (int)DigitalRange.Auto,
-                    (int)DigitalRange.Studio,
+                    (int)DigitalRange.Auto,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // A two-member span from Stream0 to Stream1. It closes the InputConfig group, whose
             // entries all share the same three flags.
@@ -183,7 +184,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.Stream3GSDI,
                     typeof(Stream3GSDI),
                     "3G SDI Stream",
-                    (int)Stream3GSDI.Stream0,
+                    (int)Stream3GSDI.Stream1,
                     (int)Stream3GSDI.Stream1,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
 
@@ -242,8 +243,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.BlackLevelOffset,
                     typeof(BlackLevelOffset),
                     "Black level offset",
-                    (int)BlackLevelOffset.Low,
-                    (int)BlackLevelOffset.High,
+                    (int)BlackLevelOffset.IRE,
+                    (int)BlackLevelOffset.IRE75,
                     ParameterFlags.ReadWrite);
 
             // The span ends at Gamma.BlackConstant rather than at a High member. A Gamma member
@@ -254,8 +255,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.Gamma,
                     typeof(Gamma),
                     "Gamma",
-                    (int)Gamma.Low,
-                    (int)Gamma.BlackConstant,
+                    (int)Gamma.G10,
+                    (int)Gamma.G28,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
 
             // Gamut
@@ -265,8 +266,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.Gamut,
                     typeof(Gamut),
                     "Gamut",
-                    (int)Gamut.Natural,
-                    (int)Gamut.Vivid,
+                    (int)Gamut.Peak,
+                    (int)Gamut.User2,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // The three DMD status bools use Read | Write | GlobalSetting, while the gain and lift
             // ints interleaved with them use ReadWrite. A category query returns all nine Color
@@ -391,8 +392,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.AspectRatio,
                     typeof(AspectRatio),
                     "Aspect ratio",
-                    (int)AspectRatio.Ratio_4_3,
-                    (int)AspectRatio.Ratio_2_35_1,
+                    (int)AspectRatio.Source,
+                    (int)AspectRatio.TheatreScope,
                     ParameterFlags.ReadWrite);
             // The span is Overscan.Percentage0 to Overscan.Percentage5 cast to int. AspectRatio
             // above likewise runs from Ratio_4_3 to Ratio_2_35_1.
@@ -402,8 +403,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.Overscan,
                     typeof(Overscan),
                     "Overscan percentage",
-                    (int)Overscan.Percentage0,
-                    (int)Overscan.Percentage5,
+                    (int)Overscan.P0,
+                    (int)Overscan.P75,
                     ParameterFlags.ReadWrite);
             // Pin barrel has the narrower span of -20 to 20 and the GlobalSetting flags, unlike
             // the ReadWrite AspectRatio and Overscan entries in the same Geometry category.
@@ -520,8 +521,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.FrameMultiplier3D,
                     typeof(FrameMultiplier3D),
                     "3D Frame rate multiplier",
-                    (int)FrameMultiplier3D.Multiplier_x2,
-                    (int)FrameMultiplier3D.Multiplier_x4,
+                    (int)FrameMultiplier3D.X1,
+                    (int)FrameMultiplier3D.X3,
                     ParameterFlags.ReadWrite);
             // Dark time spans DarkTime3D.Minimum to DarkTime3D.Maximum. It is the first 3D entry
             // here with GlobalSetting rather than ReadWrite.
@@ -531,8 +532,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.DarkTime3D,
                     typeof(DarkTime3D),
                     "3D Dark time",
-                    (int)DarkTime3D.Minimum,
-                    (int)DarkTime3D.Maximum,
+                    (int)DarkTime3D.t0us,
+                    (int)DarkTime3D.t7500us,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // Left to Right. GetParameterValues(Dominance3D) returns the words left and right for
             // the same setting.
@@ -574,8 +575,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.PipInput,
                     typeof(PipInput),
                     "PIP Input",
-                    (int)PipInput.None,
-                    (int)PipInput.Image,
+                    (int)PipInput.Composite1,
+                    (int)PipInput.HDMI,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // The PIP group uses Read | Write | GlobalSetting throughout. PipInput above spans
             // None to Image, and PipMode here spans Pip to GraphicsSource.
@@ -585,8 +586,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.PipMode,
                     typeof(PipMode),
                     "PIP Mode",
-                    (int)PipMode.Pip,
-                    (int)PipMode.GraphicsSource,
+                    (int)PipMode.Off,
+                    (int)PipMode.POP,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // The position enum ends at Free. The PipVPosition and PipHPosition ints below carry
             // the numeric position.
@@ -597,7 +598,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     typeof(PipPosition),
                     "PIP Position",
                     (int)PipPosition.BottomLeft,
-                    (int)PipPosition.Free,
+                    (int)PipPosition.FreeHV,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // The size span runs from Half to ThreeQuarters. No full-size member lies past that
             // maximum in the recorded range.
@@ -607,8 +608,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.PipSize,
                     typeof(PipSize),
                     "PIP Size",
-                    (int)PipSize.Half,
-                    (int)PipSize.ThreeQuarters,
+                    (int)PipSize.Small,
+                    (int)PipSize.Large,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // Uses the eight-argument constructor: minimum 0, maximum 100 and default 50, so the
             // default sits at the midpoint of the span.
@@ -665,7 +666,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     typeof(LampStage),
                     "Lamp 1 Status",
                     (int)LampStage.Off,
-                    (int)LampStage.PostStrikeLightingMode,
+                    (int)LampStage.LampWarmUpStage2,
                     ParameterFlags.Read);
             // Same LampStage span and Read flag as lamp 1. The projector filters drop it for the
             // same reason.
@@ -676,7 +677,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     typeof(LampStage),
                     "Lamp 2 Status",
                     (int)LampStage.Off,
-                    (int)LampStage.PostStrikeLightingMode,
+                    (int)LampStage.LampWarmUpStage2,
                     ParameterFlags.Read);
             // Lamp 3 status. The projector filters leave it out even for a four-lamp unit, because
             // IsQuadLampParameter does not list it.
@@ -687,7 +688,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     typeof(LampStage),
                     "Lamp 3 Status",
                     (int)LampStage.Off,
-                    (int)LampStage.PostStrikeLightingMode,
+                    (int)LampStage.LampWarmUpStage2,
                     ParameterFlags.Read);
             // Lamp 4 status, the last of four identical status entries that differ only by key and
             // label.
@@ -698,7 +699,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     typeof(LampStage),
                     "Lamp 4 Status",
                     (int)LampStage.Off,
-                    (int)LampStage.PostStrikeLightingMode,
+                    (int)LampStage.LampWarmUpStage2,
                     ParameterFlags.Read);
             // Auto to Manual, with the words auto and manual in GetParameterValues. It is also a
             // Lamps entry missing from every lamp list, so the projector filters drop it.
@@ -815,8 +816,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.LampMode,
                     typeof(Lamp2Mode),
                     "Lamp mode",
-                    (int)Lamp2Mode.Stepped,
-                    (int)Lamp2Mode.NormalSplit,
+                    (int)Lamp2Mode.All,
+                    (int)Lamp2Mode.Auto1,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // Same label and command as the Lamp2Mode entry, but with the Lamp4Mode enum, spanning
             // Stepped to Stepped_RedundantStartupPlus. Only IsQuadLampParameter lists this key.
@@ -826,8 +827,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.LampMode,
                     typeof(Lamp4Mode),
                     "Lamp mode",
-                    (int)Lamp4Mode.Stepped,
-                    (int)Lamp4Mode.Stepped_RedundantStartupPlus,
+                    (int)Lamp4Mode.All,
+                    (int)Lamp4Mode.Lamp4,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // The eight-argument form gives 60 to 100 with a default of 100, so the default is the
             // top of the span. LampPower is in all three lamp lists.
@@ -875,8 +876,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.GeometryEngine,
                     typeof(GeometryEngine),
                     "Warp selection",
-                    (int)GeometryEngine.None,
-                    (int)GeometryEngine.Cube,
+                    (int)GeometryEngine.Off,
+                    (int)GeometryEngine.Warp,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
 
             // An int from -180 to 180. Both ends are allowed, so the span contains two values at
@@ -900,8 +901,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.WarpSlot,
                     typeof(WarpSlot),
                     "Warp slot",
-                    (int)WarpSlot.Default,
-                    (int)WarpSlot.Custom4,
+                    (int)WarpSlot.Off,
+                    (int)WarpSlot.Map8,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
 
             // Keystone ints span -50 to 50 in the Warp category, beside GeometryEngine and
@@ -1030,8 +1031,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.WarpInput,
                     typeof(WarpInput),
                     "Warp-Map Input",
-                    (int)WarpInput.Main,
-                    (int)WarpInput.Sub,
+                    (int)WarpInput.MainDVI,
+                    (int)WarpInput.SubHDMI,
                     0,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // A bool in the WarpSlot category with no range or default.
@@ -1050,8 +1051,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.EdgeBlendBlending,
                     typeof(EdgeBlendBlending),
                     "EdgeBlendBlending",
-                    (int)EdgeBlendBlending.Linear,
-                    (int)EdgeBlendBlending.Custom,
+                    (int)EdgeBlendBlending.Off,
+                    (int)EdgeBlendBlending.AlignmentPattern,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
 
             // Flagged Write only, with an int range of 1 to 7. A query that requires Read skips
@@ -1599,8 +1600,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.SystemConfig,
                     typeof(SystemConfig),
                     "Configuration",
-                    (int)SystemConfig.DlpFullFow,
-                    (int)SystemConfig.DlpShortThrow,
+                    (int)SystemConfig.PIP,
+                    (int)SystemConfig.EdgeBlend,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // The span starts at Latency.High and ends at Latency.Low, so the recorded minimum is
             // the High member.
@@ -1610,8 +1611,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.Latency,
                     typeof(Latency),
                     "Display processing",
-                    (int)Latency.High,
-                    (int)Latency.Low,
+                    (int)Latency.LowLatency,
+                    (int)Latency.BestPicture,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // FrontTable to RearCeiling. SystemConfig above likewise spans DlpFullFow to
             // DlpShortThrow.
@@ -1621,8 +1622,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     ProjectorCommand.Orientation,
                     typeof(Orientation),
                     "Orientation",
-                    (int)Orientation.FrontTable,
-                    (int)Orientation.RearCeiling,
+                    (int)Orientation.DesktopFront,
+                    (int)Orientation.CeilingRear,
                     ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // An int from 0 to 255 with ReadWrite flags.
             parameters[ProjectorCommand.IRAddress] =

@@ -1,3 +1,4 @@
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.TitanLED3DDemo
 {
     partial class TasksControl

@@ -15,11 +15,9 @@ using System.Linq;
 using System.Windows.Forms;
 
 using DRATEREX.Controls;
-using DRATEREX.Controls.Style;
 using DRATEREX.Tools;
 using DRATEREX.Projector.Model;
 using DRATEREX.Projector;
-using DRATEREX.Projector.Xml;
 
 namespace DRATEREX.Projector.Model.TitanLED3DDemo
 {
@@ -547,10 +545,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                 case CommandCategory.Lens:
                     ModelType model = _selectedProjector.Information.ModelID;
 
-                    if ((model == ModelType.Lightning2D) || (model == ModelType.Lightning3D) ||
-                        (model == ModelType.LightningL2D) || (model == ModelType.LightningL3D) ||
-                        (model == ModelType.UltraMag) ||
-                        (model == ModelType.LightningLX2D) || (model == ModelType.LightningLX3D))
+                    if ((model == ModelType.Lightning2D) || (model == ModelType.Lightning3D))
                     {
                         buttonLensCalibrate.Enabled = false;
                     }

@@ -7,6 +7,7 @@
  * edge-blend updates read _selectedProjector, so that field must be set before they are called,
  * and they act only when its configuration matches.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.TitanLED3DDemo
 {
     using System.Windows.Forms;
@@ -111,7 +112,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
             // other configuration the PIP controls keep their current Enabled state. The check
             // reads _selectedProjector rather than paramSystemConfig, so changing
             // paramSystemConfig alone does not change this branch.
-            if (this._selectedProjector.SystemConfig == SystemConfig.Standard)
+            if (this._selectedProjector.SystemConfig == SystemConfig.PIP)
             {
                 // PIP mode 0 disables the PIP controls, and any nonzero mode enables input, size
                 // and position.

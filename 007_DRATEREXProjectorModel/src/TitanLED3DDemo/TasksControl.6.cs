@@ -1,18 +1,13 @@
 /*
  * Builds the projector task panes, all stacked in one container that starts on the home pane.
  */
-using DRATEREX.Command;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Console;
-using DRATEREX.Tools.INI;
-using DRATEREX.Tools.MD;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace DRATEREX.Projector.Model.TitanLED3DDemo {
-	[ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl {
 
 		/// <summary>

@@ -7,9 +7,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
-using DRATEREX.Projector.Model.Machine;
 using DRATEREX.Projector.Properties;
-using DRATEREX.Projector.View;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DDemo

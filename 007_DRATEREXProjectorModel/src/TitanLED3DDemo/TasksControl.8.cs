@@ -10,10 +10,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 	using System.Drawing;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using DRATEREX.Windows;
 	using DRATEREX.Projector;
 	using DRATEREX.Projector.Model;
-	using DRATEREX.Projector.Model.Titan;
 
 	using BoolArray = System.Collections.Generic.List<bool>;
 	using UShortArray = System.Collections.Generic.List<ushort>;      // UINT16
@@ -23,7 +21,6 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 	using uint32_t = System.UInt32;     // UINT32
 	using double_t = System.Double;
 
-	[ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 		/// <summary>
@@ -38,7 +35,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLensVer.Indent2 = 109;
 			this.paramLensVer.Location = new System.Drawing.Point(2, 295);
 			this.paramLensVer.Name = "paramLensVer";
-			this.paramLensVer.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.LensVersion;
+			this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.LensVersion;
 			this.paramLensVer.Size = new System.Drawing.Size(275, 27);
 			this.paramLensVer.TabIndex = 6;
 			this.paramLensVer.TabStop = false;
@@ -53,7 +50,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramBoardID.Indent2 = 109;
 			this.paramBoardID.Location = new System.Drawing.Point(2, 268);
 			this.paramBoardID.Name = "paramBoardID";
-			this.paramBoardID.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.BoardID;
+			this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID;
 			this.paramBoardID.Size = new System.Drawing.Size(275, 27);
 			this.paramBoardID.TabIndex = 5;
 			this.paramBoardID.TabStop = false;
@@ -85,7 +82,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramFactoryROM.Indent2 = 109;
 			this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
 			this.paramFactoryROM.Name = "paramFactoryROM";
-			this.paramFactoryROM.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.FactoryROMVersion;
+			this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryROMVersion;
 			this.paramFactoryROM.Size = new System.Drawing.Size(275, 44);
 			this.paramFactoryROM.TabIndex = 3;
 			this.paramFactoryROM.TabStop = false;
@@ -100,7 +97,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramFirmwareVer.Indent2 = 109;
 			this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
 			this.paramFirmwareVer.Name = "paramFirmwareVer";
-			this.paramFirmwareVer.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.FirmwareVersion;
+			this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion;
 			this.paramFirmwareVer.Size = new System.Drawing.Size(275, 27);
 			this.paramFirmwareVer.TabIndex = 2;
 			this.paramFirmwareVer.TabStop = false;
@@ -115,7 +112,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramSoftwareVer.Indent2 = 109;
 			this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
 			this.paramSoftwareVer.Name = "paramSoftwareVer";
-			this.paramSoftwareVer.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.SoftwareVersion;
+			this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
 			this.paramSoftwareVer.Size = new System.Drawing.Size(275, 27);
 			this.paramSoftwareVer.TabIndex = 1;
 			this.paramSoftwareVer.TabStop = false;
@@ -147,7 +144,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramProjectorSerial.Indent2 = 109;
 			this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
 			this.paramProjectorSerial.Name = "paramProjectorSerial";
-			this.paramProjectorSerial.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Serial;
+			this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
 			this.paramProjectorSerial.Size = new System.Drawing.Size(275, 38);
 			this.paramProjectorSerial.TabIndex = EBMASK_N;
 			this.paramProjectorSerial.TabStop = false;
@@ -162,7 +159,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramProjectorModel.Indent2 = 109;
 			this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
 			this.paramProjectorModel.Name = "paramProjectorModel";
-			this.paramProjectorModel.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.ModelName;
+			this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
 			this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
 			this.paramProjectorModel.TabIndex = EBMASK_M;
 			this.paramProjectorModel.TabStop = false;
@@ -236,7 +233,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLampConditioning.Indent2 = 0;
 			this.paramLampConditioning.Location = new System.Drawing.Point(2, 114);
 			this.paramLampConditioning.Name = "paramLampConditioning";
-			this.paramLampConditioning.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Conditioning;
+			this.paramLampConditioning.Parameter = DRATEREX.Tools.ProjectorCommand.Conditioning;
 			this.paramLampConditioning.Size = new System.Drawing.Size(271, 32);
 			this.paramLampConditioning.TabIndex = EBMASK_N;
 			// 
@@ -255,7 +252,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.paramLampCompLevel.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Compensation;
+			this.paramLampCompLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Compensation;
 			this.paramLampCompLevel.Size = new System.Drawing.Size(271, 48);
 			this.paramLampCompLevel.TabIndex = EBMASK_M;
 			// 
@@ -269,7 +266,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLampCompMode.Indent3 = 0;
 			this.paramLampCompMode.Location = new System.Drawing.Point(2, 31);
 			this.paramLampCompMode.Name = "paramLampCompMode";
-			this.paramLampCompMode.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.CompensationMode;
+			this.paramLampCompMode.Parameter = DRATEREX.Tools.ProjectorCommand.CompensationMode;
 			this.paramLampCompMode.Size = new System.Drawing.Size(271, 35);
 			this.paramLampCompMode.TabIndex = EBMASK_L;
 			// 
@@ -312,7 +309,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLamp4Starts.Indent2 = 130;
 			this.paramLamp4Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp4Starts.Name = "paramLamp4Starts";
-			this.paramLamp4Starts.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.AspectRatio;
+			this.paramLamp4Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp4Starts.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp4Starts.TabIndex = 21;
 			this.paramLamp4Starts.TabStop = false;
@@ -327,7 +324,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLamp4Hours.Indent2 = 130;
 			this.paramLamp4Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp4Hours.Name = "paramLamp4Hours";
-			this.paramLamp4Hours.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Lamp4Hours;
+			this.paramLamp4Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Hours;
 			this.paramLamp4Hours.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp4Hours.TabIndex = 20;
 			this.paramLamp4Hours.TabStop = false;
@@ -373,7 +370,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLamp3Starts.Indent2 = 130;
 			this.paramLamp3Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp3Starts.Name = "paramLamp3Starts";
-			this.paramLamp3Starts.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.AspectRatio;
+			this.paramLamp3Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp3Starts.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp3Starts.TabIndex = 17;
 			this.paramLamp3Starts.TabStop = false;
@@ -388,7 +385,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLamp3Hours.Indent2 = 130;
 			this.paramLamp3Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp3Hours.Name = "paramLamp3Hours";
-			this.paramLamp3Hours.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Lamp3Hours;
+			this.paramLamp3Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp3Hours;
 			this.paramLamp3Hours.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp3Hours.TabIndex = 16;
 			this.paramLamp3Hours.TabStop = false;
@@ -434,7 +431,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLamp2Starts.Indent2 = 130;
 			this.paramLamp2Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp2Starts.Name = "paramLamp2Starts";
-			this.paramLamp2Starts.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.AspectRatio;
+			this.paramLamp2Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp2Starts.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp2Starts.TabIndex = EBMASK_N;
 			this.paramLamp2Starts.TabStop = false;
@@ -449,7 +446,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLamp2Hours.Indent2 = 130;
 			this.paramLamp2Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp2Hours.Name = "paramLamp2Hours";
-			this.paramLamp2Hours.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Lamp2Hours;
+			this.paramLamp2Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
 			this.paramLamp2Hours.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp2Hours.TabIndex = EBMASK_M;
 			this.paramLamp2Hours.TabStop = false;
@@ -495,7 +492,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLamp1Starts.Indent2 = 130;
 			this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp1Starts.Name = "paramLamp1Starts";
-			this.paramLamp1Starts.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.AspectRatio;
+			this.paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp1Starts.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp1Starts.TabIndex = 9;
 			this.paramLamp1Starts.TabStop = false;
@@ -510,7 +507,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLamp1Hours.Indent2 = 130;
 			this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp1Hours.Name = "paramLamp1Hours";
-			this.paramLamp1Hours.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Lamp1Hours;
+			this.paramLamp1Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Hours;
 			this.paramLamp1Hours.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp1Hours.TabIndex = 8;
 			this.paramLamp1Hours.TabStop = false;
@@ -548,7 +545,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.paramLampPower.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.LampPower;
+			this.paramLampPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
 			this.paramLampPower.Size = new System.Drawing.Size(275, 35);
 			this.paramLampPower.TabIndex = 1;
 			// 
@@ -562,7 +559,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLampMode.Indent3 = 230;
 			this.paramLampMode.Location = new System.Drawing.Point(2, 41);
 			this.paramLampMode.Name = "paramLampMode";
-			this.paramLampMode.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Lamp4Mode;
+			this.paramLampMode.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Mode;
 			this.paramLampMode.Size = new System.Drawing.Size(275, 32);
 			this.paramLampMode.TabIndex = 0;
 			// 
@@ -705,7 +702,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.paramEBVPosition.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.ArrayVSet;
+			this.paramEBVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayVSet;
 			this.paramEBVPosition.Size = new System.Drawing.Size(275, 46);
 			this.paramEBVPosition.TabIndex = 6;
 			// 
@@ -724,7 +721,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.paramEBHPosition.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.ArrayHSet;
+			this.paramEBHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHSet;
 			this.paramEBHPosition.Size = new System.Drawing.Size(275, 38);
 			this.paramEBHPosition.TabIndex = 5;
 			// 
@@ -743,7 +740,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.paramEBArrayHeight.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.ArrayHeight;
+			this.paramEBArrayHeight.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHeight;
 			this.paramEBArrayHeight.Size = new System.Drawing.Size(275, 38);
 			this.paramEBArrayHeight.TabIndex = 4;
 			// 
@@ -762,7 +759,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.paramEBArrayWidth.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.ArrayWidth;
+			this.paramEBArrayWidth.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayWidth;
 			this.paramEBArrayWidth.Size = new System.Drawing.Size(275, 38);
 			this.paramEBArrayWidth.TabIndex = 3;
 			// 
@@ -791,7 +788,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramEBSegmentation.Indent2 = 0;
 			this.paramEBSegmentation.Location = new System.Drawing.Point(2, 127);
 			this.paramEBSegmentation.Name = "paramEBSegmentation";
-			this.paramEBSegmentation.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Segmentation;
+			this.paramEBSegmentation.Parameter = DRATEREX.Tools.ProjectorCommand.Segmentation;
 			this.paramEBSegmentation.Size = new System.Drawing.Size(275, 41);
 			this.paramEBSegmentation.TabIndex = 2;
 			// 
@@ -809,7 +806,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.paramEBSCurveLevel.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.SCurvePower;
+			this.paramEBSCurveLevel.Parameter = DRATEREX.Tools.ProjectorCommand.SCurvePower;
 			this.paramEBSCurveLevel.Size = new System.Drawing.Size(275, 43);
 			this.paramEBSCurveLevel.TabIndex = 1;
 			// 
@@ -823,7 +820,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramEBMode.Indent3 = 48;
 			this.paramEBMode.Location = new System.Drawing.Point(2, 46);
 			this.paramEBMode.Name = "paramEBMode";
-			this.paramEBMode.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.EdgeBlendBlending;
+			this.paramEBMode.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBlending;
 			this.paramEBMode.Size = new System.Drawing.Size(275, 38);
 			this.paramEBMode.TabIndex = 0;
 			// 
@@ -896,7 +893,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.param4CornerLRY.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Corner4LRY;
+			this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
 			this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
 			this.param4CornerLRY.TabIndex = EBMASK_N;
 			// 
@@ -915,7 +912,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.param4CornerLRX.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Corner4LRX;
+			this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
 			this.param4CornerLRX.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerLRX.TabIndex = EBMASK_M;
 			// 
@@ -934,7 +931,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.param4CornerLLY.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Corner4LLY;
+			this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
 			this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerLLY.TabIndex = EBMASK_L;
 			// 
@@ -953,7 +950,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.param4CornerLLX.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Corner4LLX;
+			this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
 			this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerLLX.TabIndex = EBMASK_K;
 			// 
@@ -971,7 +968,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.param4CornerURY.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Corner4URY;
+			this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
 			this.param4CornerURY.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerURY.TabIndex = 9;
 			// 
@@ -989,7 +986,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.param4CornerURX.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Corner4URX;
+			this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
 			this.param4CornerURX.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerURX.TabIndex = 8;
 			// 
@@ -1007,7 +1004,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.param4CornerULY.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Corner4ULY;
+			this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
 			this.param4CornerULY.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerULY.TabIndex = 7;
 			// 
@@ -1025,7 +1022,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.param4CornerULX.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Corner4ULX;
+			this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
 			this.param4CornerULX.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerULX.TabIndex = 6;
 			// 
@@ -1061,7 +1058,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.paramPincushion.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.PinBarrel;
+			this.paramPincushion.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrel;
 			this.paramPincushion.Size = new System.Drawing.Size(275, 50);
 			this.paramPincushion.TabIndex = 5;
 			// 
@@ -1079,7 +1076,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.paramRotation.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Rotation;
+			this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
 			this.paramRotation.Size = new System.Drawing.Size(275, 41);
 			this.paramRotation.TabIndex = 4;
 			// 
@@ -1114,7 +1111,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.paramVKeystone.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.VKeyStone;
+			this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
 			this.paramVKeystone.Size = new System.Drawing.Size(275, 38);
 			this.paramVKeystone.TabIndex = 3;
 			// 
@@ -1132,7 +1129,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			0,
 			0,
 			0});
-			this.paramHKeyStone.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.HKeyStone;
+			this.paramHKeyStone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
 			this.paramHKeyStone.Size = new System.Drawing.Size(275, 26);
 			this.paramHKeyStone.TabIndex = 2;
 			// 
@@ -1163,7 +1160,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramWarpMap.Indent3 = 248;
 			this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
 			this.paramWarpMap.Name = "paramWarpMap";
-			this.paramWarpMap.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.WarpSlot;
+			this.paramWarpMap.Parameter = DRATEREX.Tools.ProjectorCommand.WarpSlot;
 			this.paramWarpMap.Size = new System.Drawing.Size(275, 43);
 			this.paramWarpMap.TabIndex = 1;
 			// 
@@ -1177,7 +1174,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramWarpMode.Indent3 = 248;
 			this.paramWarpMode.Location = new System.Drawing.Point(2, 41);
 			this.paramWarpMode.Name = "paramWarpMode";
-			this.paramWarpMode.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.GeometryEngine;
+			this.paramWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.GeometryEngine;
 			this.paramWarpMode.Size = new System.Drawing.Size(275, 27);
 			this.paramWarpMode.TabIndex = 0;
 			// 
@@ -1236,7 +1233,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.param3GSDI.Indent3 = 248;
 			this.param3GSDI.Location = new System.Drawing.Point(2, 313);
 			this.param3GSDI.Name = "param3GSDI";
-			this.param3GSDI.Parameter = DRATEREX.Projector.Model.TitanLED3DDemo.ProjectorCommand.Stream3GSDI;
+			this.param3GSDI.Parameter = DRATEREX.Tools.ProjectorCommand.Stream3GSDI;
 			this.param3GSDI.Size = new System.Drawing.Size(275, 40);
 			this.param3GSDI.TabIndex = 6;
 			// 

@@ -13,6 +13,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 	{
 		#region AsyncState Class
 
+#if false
 		private sealed class AsyncStateData
 		{
 			private ProjectorViewElement _viewElement;
@@ -49,6 +50,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 				set { _taskPane = value; }
 			}
 		}
+#endif
 
 		#endregion // AsyncState Class
 	}

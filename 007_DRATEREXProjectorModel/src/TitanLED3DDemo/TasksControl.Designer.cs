@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector.Windows.Controls;
 using System;
-using DRATEREX.Windows.Driver;
 using DRATEREX.Tools;
 using DRATEREX.Projector;
 

@@ -10,9 +10,7 @@
  * BeginSendCommand, zoom in and out through SendCommand as soon as a mouse button is pressed.
  */
 using DRATEREX.Controls;
-using DRATEREX.LCP;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Tasks;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -540,7 +538,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
             // The completion callback of a Begin/End read can arrive on a thread other than the UI
             // thread. The follow-up work touches controls, so it is handed to ThreadSafeCallback
             // together with the same IAsyncResult rather than called directly.
-            ThreadSafeCallback(new AsyncCallback(OnProjectorReadCategoryCompleted), asyncResult);
+            ThreadSafeCallback(new AsyncCallback(OnProjectorReadCategoryCompleted), new object[] { asyncResult });
         }
 
         /// <summary>

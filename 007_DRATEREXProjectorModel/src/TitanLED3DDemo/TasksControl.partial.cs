@@ -3,10 +3,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Projector;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DDemo
 {
-	[ToolboxItem(false)]
 	public partial class TasksControl : UserControl,ITasksControl
 	{
 

@@ -13,12 +13,9 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Drawing;
-using DRATEREX.Projector.CommandClient;
 using DRATEREX.Projector.Model;
 using DRATEREX.Projector.Model.TitanLED3DDemo;
-using DRATEREX.Projector.Parameter;
-using DRATEREX.Tools.Logging;
-using Other;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DDemo
 {

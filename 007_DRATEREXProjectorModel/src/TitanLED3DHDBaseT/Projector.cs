@@ -9,10 +9,11 @@
  */
 using System;
 using System.Collections.Generic;
-using DRATEREX.Projector.Connection;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector.Groups;
 using System.Drawing;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 {
@@ -508,7 +509,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         }
 
         /// <summary>
-        /// Stores the ProjectorInput code as a raw int in _input. The same value is later sent
+        /// Stores the Input3D code as a raw int in _input. The same value is later sent
         /// under Input2D or Input3D. A group value that matches no case leaves the current input
         /// unchanged.
         /// </summary>
@@ -517,57 +518,57 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
             switch (parameter)
             {
                 case GroupInput.Component1:
-                    _input = (int)ProjectorInput.Component1;
+                    _input = (int)Input3D.Component;
                     break;
 
                 case GroupInput.CVBS1:
-                    _input = (int)ProjectorInput.CVBS1;
+                    _input = (int)Input3D.CVBS1;
                     break;
 
                 case GroupInput.CVBS2:
-                    _input = (int)ProjectorInput.CVBS2;
+                    _input = (int)Input3D.CVBS2;
                     break;
 
                 case GroupInput.DVI:
-                    _input = (int)ProjectorInput.DVI;
+                    _input = (int)Input3D.DVI;
                     break;
 
                 case GroupInput.HDMI1:
-                    _input = (int)ProjectorInput.HDMI1;
+                    _input = (int)Input3D.HDMI;
                     break;
 
                 case GroupInput.SDI3G:
-                    _input = (int)ProjectorInput.SDI3G;
+                    _input = (int)Input3D.SDI3G;
                     break;
 
                 case GroupInput.SVideo:
-                    _input = (int)ProjectorInput.SVideo;
+                    _input = (int)Input3D.SVideo;
                     break;
 
                 case GroupInput.TestPattern:
-                    _input = (int)ProjectorInput.TestPattern;
+                    _input = (int)Input3D.TestPattern;
                     break;
 
                 case GroupInput.VGA:
-                    _input = (int)ProjectorInput.VGA;
+                    _input = (int)Input3D.VGA;
                     break;
 
                 case GroupInput.MainDVI:
-                    _input = (int)ProjectorInput.MainDVI;
+                    _input = (int)Input3D.MainDVI;
                     break;
 
                 case GroupInput.SubHDMI:
-                    _input = (int)ProjectorInput.SubHDMI;
+                    _input = (int)Input3D.SubHDMI;
                     break;
 
                 case GroupInput.DualPipe:
-                    _input = (int)ProjectorInput.DualPipe;
+                    _input = (int)Input3D.DualPipe;
                     break;
             }
         }
 
         /// <summary>
-        /// Maps a group input to this model's ProjectorInput code without touching state. An
+        /// Maps a group input to this model's Input3D code without touching state. An
         /// unmatched value returns -1, which never collides with a real code cast from the enum's
         /// non-negative values only if the enum has no -1 member.
         /// </summary>
@@ -576,40 +577,40 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
             switch (parameter)
             {
                 case GroupInput.Component1:
-                    return (int)ProjectorInput.Component1;
+                    return (int)Input3D.Component;
 
                 case GroupInput.CVBS1:
-                    return (int)ProjectorInput.CVBS1;
+                    return (int)Input3D.CVBS1;
 
                 case GroupInput.CVBS2:
-                    return (int)ProjectorInput.CVBS2;
+                    return (int)Input3D.CVBS2;
 
                 case GroupInput.DVI:
-                    return (int)ProjectorInput.DVI;
+                    return (int)Input3D.DVI;
 
                 case GroupInput.HDMI1:
-                    return (int)ProjectorInput.HDMI1;
+                    return (int)Input3D.HDMI;
 
                 case GroupInput.SDI3G:
-                    return (int)ProjectorInput.SDI3G;
+                    return (int)Input3D.SDI3G;
 
                 case GroupInput.SVideo:
-                    return (int)ProjectorInput.SVideo;
+                    return (int)Input3D.SVideo;
 
                 case GroupInput.TestPattern:
-                    return (int)ProjectorInput.TestPattern;
+                    return (int)Input3D.TestPattern;
 
                 case GroupInput.VGA:
-                    return (int)ProjectorInput.VGA;
+                    return (int)Input3D.VGA;
 
                 case GroupInput.MainDVI:
-                    return (int)ProjectorInput.MainDVI;
+                    return (int)Input3D.MainDVI;
 
                 case GroupInput.SubHDMI:
-                    return (int)ProjectorInput.SubHDMI;
+                    return (int)Input3D.SubHDMI;
 
                 case GroupInput.DualPipe:
-                    return (int)ProjectorInput.DualPipe;
+                    return (int)Input3D.DualPipe;
             }
             return -1;
         }

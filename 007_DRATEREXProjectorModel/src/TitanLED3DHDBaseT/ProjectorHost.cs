@@ -9,6 +9,8 @@
  * current values. The public properties read and write the same fields for the rest of the
  * program, and the warp members report mostly fixed connection details plus the LAN address.
  */
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 {
     using System;

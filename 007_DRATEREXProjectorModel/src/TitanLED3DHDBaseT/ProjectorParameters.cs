@@ -12,6 +12,7 @@
 using System;
 using System.Collections.Generic;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 #endregion
 
@@ -592,7 +593,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// LampCount is 1, 2 or 4 and the matching set names it, so any other count yields no Lamps
         /// entries. The projector is dereferenced as soon as an entry passes the flag test.
         /// </summary>
-        public static List<ProjectorCommand> GetParameters(Model.Projector projector, ParameterFlags flags)
+        public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
         {
             List<ProjectorCommand> pl = new List<ProjectorCommand>();
             foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
@@ -649,7 +650,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// one from the Input key and one from Input2D. A dual-lamp projector gets the Lamp2Mode
         /// info, which names ProjectorCommand.LampMode.
         /// </summary>
-        public static List<ParameterInfo> GetParameterInfo(Model.Projector projector, ParameterFlags flags)
+        public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
         {
             List<ParameterInfo> pl = new List<ParameterInfo>();
             foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)

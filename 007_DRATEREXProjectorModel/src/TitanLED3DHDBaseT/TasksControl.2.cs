@@ -9,13 +9,14 @@
  * set. Other handlers only refresh the pane through UpdateTaskPaneUI, or lock the selected view
  * while a factory reset or reboot runs.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 {
 
     ///	<summary>
     ///	Manages the GUI controls related to projector settings
     ///	</summary>
-    public partial class TasksControl : DRATEREX.Projector.Model.ITasksControl
+    public partial class TasksControl : ITasksControl
     {
         #region private methods
 

@@ -13,7 +13,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Diagnostics;
-using DRATEREX.Projector.Model.TitanLED3DHDBaseT.Properties;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 {
@@ -621,12 +621,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                     //verify lens calibrate is enabled
                     switch (model)
                     {
-                        case ModelType.LightningQ:
-                        case ModelType.LightningQHD:
-                        case ModelType.LightningL:
-                        case ModelType.LightningLHD:
                         case ModelType.SuperQuad:
-                        case ModelType.SuperQuadHD:
                             buttonLensCalibrate.Enabled = false;
                             break;
                         default:

@@ -11,10 +11,7 @@
 using System;
 using System.Windows.Forms;
 
-using DRATEREX.Tools.Common;
-using DRATEREX.Tools.Common.Information;
 using DRATEREX.Controls;
-using DRATEREX.Tools.Common.Tasks;
 
 #endregion
 

@@ -5,8 +5,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using DRATEREX.Controls.SidePanelCOntrol;
-using DRATEREX.Tools.GoogleAnalyticsForP;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 {

@@ -6,12 +6,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DRATEREX.Projector.Tools;
-using DRATEREX.Tools.ExtensionMethods;
 
 namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 {
-	[System.ComponentModel.ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 		#region Method: Private - InitializeComponentPart4()
@@ -53,7 +50,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramLampConditioning.Indent2 = 0;
 			this.paramLampConditioning.Location = new System.Drawing.Point(2, 114);
 			this.paramLampConditioning.Name = "paramLampConditioning";
-			this.paramLampConditioning.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.Conditioning;
+			this.paramLampConditioning.Parameter = DRATEREX.Tools.ProjectorCommand.Conditioning;
 			this.paramLampConditioning.Size = new System.Drawing.Size(271, 32);
 			this.paramLampConditioning.TabIndex = 13;
 			// 
@@ -68,7 +65,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramLampCompLevel.Location = new System.Drawing.Point(2, 66);
 			this.paramLampCompLevel.Name = "paramLampCompLevel";
 			this.paramLampCompLevel.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramLampCompLevel.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.Compensation;
+			this.paramLampCompLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Compensation;
 			this.paramLampCompLevel.Size = new System.Drawing.Size(271, 48);
 			this.paramLampCompLevel.TabIndex = 12;
 			// 
@@ -82,7 +79,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramLampCompMode.Indent3 = 0;
 			this.paramLampCompMode.Location = new System.Drawing.Point(2, 31);
 			this.paramLampCompMode.Name = "paramLampCompMode";
-			this.paramLampCompMode.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.CompensationMode;
+			this.paramLampCompMode.Parameter = DRATEREX.Tools.ProjectorCommand.CompensationMode;
 			this.paramLampCompMode.Size = new System.Drawing.Size(271, 35);
 			this.paramLampCompMode.TabIndex = 11;
 			// 
@@ -125,7 +122,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramLamp4Starts.Indent2 = 130;
 			this.paramLamp4Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp4Starts.Name = "paramLamp4Starts";
-			this.paramLamp4Starts.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.AspectRatio;
+			this.paramLamp4Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp4Starts.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp4Starts.TabIndex = 21;
 			this.paramLamp4Starts.TabStop = false;
@@ -140,7 +137,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramLamp4Hours.Indent2 = 130;
 			this.paramLamp4Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp4Hours.Name = "paramLamp4Hours";
-			this.paramLamp4Hours.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.Lamp4Hours;
+			this.paramLamp4Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Hours;
 			this.paramLamp4Hours.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp4Hours.TabIndex = 20;
 			this.paramLamp4Hours.TabStop = false;
@@ -186,7 +183,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramLamp3Starts.Indent2 = 130;
 			this.paramLamp3Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp3Starts.Name = "paramLamp3Starts";
-			this.paramLamp3Starts.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.AspectRatio;
+			this.paramLamp3Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp3Starts.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp3Starts.TabIndex = 17;
 			this.paramLamp3Starts.TabStop = false;
@@ -201,7 +198,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramLamp3Hours.Indent2 = 130;
 			this.paramLamp3Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp3Hours.Name = "paramLamp3Hours";
-			this.paramLamp3Hours.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.Lamp3Hours;
+			this.paramLamp3Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp3Hours;
 			this.paramLamp3Hours.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp3Hours.TabIndex = 16;
 			this.paramLamp3Hours.TabStop = false;
@@ -247,7 +244,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramLamp2Starts.Indent2 = 130;
 			this.paramLamp2Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp2Starts.Name = "paramLamp2Starts";
-			this.paramLamp2Starts.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.AspectRatio;
+			this.paramLamp2Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp2Starts.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp2Starts.TabIndex = 13;
 			this.paramLamp2Starts.TabStop = false;
@@ -262,7 +259,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramLamp2Hours.Indent2 = 130;
 			this.paramLamp2Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp2Hours.Name = "paramLamp2Hours";
-			this.paramLamp2Hours.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.Lamp2Hours;
+			this.paramLamp2Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
 			this.paramLamp2Hours.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp2Hours.TabIndex = 12;
 			this.paramLamp2Hours.TabStop = false;
@@ -308,7 +305,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramLamp1Starts.Indent2 = 130;
 			this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp1Starts.Name = "paramLamp1Starts";
-			this.paramLamp1Starts.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.AspectRatio;
+			this.paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramLamp1Starts.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp1Starts.TabIndex = 9;
 			this.paramLamp1Starts.TabStop = false;
@@ -323,7 +320,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramLamp1Hours.Indent2 = 130;
 			this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp1Hours.Name = "paramLamp1Hours";
-			this.paramLamp1Hours.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.Lamp1Hours;
+			this.paramLamp1Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Hours;
 			this.paramLamp1Hours.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp1Hours.TabIndex = 8;
 			this.paramLamp1Hours.TabStop = false;
@@ -357,7 +354,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramLampPower.Location = new System.Drawing.Point(2, 73);
 			this.paramLampPower.Name = "paramLampPower";
 			this.paramLampPower.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramLampPower.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.LampPower;
+			this.paramLampPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
 			this.paramLampPower.Size = new System.Drawing.Size(275, 35);
 			this.paramLampPower.TabIndex = 1;
 			// 
@@ -371,7 +368,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramLampMode.Indent3 = 230;
 			this.paramLampMode.Location = new System.Drawing.Point(2, 41);
 			this.paramLampMode.Name = "paramLampMode";
-			this.paramLampMode.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.Lamp4Mode;
+			this.paramLampMode.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Mode;
 			this.paramLampMode.Size = new System.Drawing.Size(275, 32);
 			this.paramLampMode.TabIndex = 0;
 			// 
@@ -510,7 +507,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramEBVPosition.Location = new System.Drawing.Point(2, 320);
 			this.paramEBVPosition.Name = "paramEBVPosition";
 			this.paramEBVPosition.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramEBVPosition.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.ArrayVSet;
+			this.paramEBVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayVSet;
 			this.paramEBVPosition.Size = new System.Drawing.Size(275, 46);
 			this.paramEBVPosition.TabIndex = 6;
 			// 
@@ -525,7 +522,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramEBHPosition.Location = new System.Drawing.Point(2, 282);
 			this.paramEBHPosition.Name = "paramEBHPosition";
 			this.paramEBHPosition.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramEBHPosition.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.ArrayHSet;
+			this.paramEBHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHSet;
 			this.paramEBHPosition.Size = new System.Drawing.Size(275, 38);
 			this.paramEBHPosition.TabIndex = 5;
 			// 
@@ -540,7 +537,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramEBArrayHeight.Location = new System.Drawing.Point(2, 244);
 			this.paramEBArrayHeight.Name = "paramEBArrayHeight";
 			this.paramEBArrayHeight.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramEBArrayHeight.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.ArrayHeight;
+			this.paramEBArrayHeight.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHeight;
 			this.paramEBArrayHeight.Size = new System.Drawing.Size(275, 38);
 			this.paramEBArrayHeight.TabIndex = 4;
 			// 
@@ -555,7 +552,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramEBArrayWidth.Location = new System.Drawing.Point(2, 206);
 			this.paramEBArrayWidth.Name = "paramEBArrayWidth";
 			this.paramEBArrayWidth.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramEBArrayWidth.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.ArrayWidth;
+			this.paramEBArrayWidth.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayWidth;
 			this.paramEBArrayWidth.Size = new System.Drawing.Size(275, 38);
 			this.paramEBArrayWidth.TabIndex = 3;
 			// 
@@ -584,7 +581,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramEBSegmentation.Indent2 = 0;
 			this.paramEBSegmentation.Location = new System.Drawing.Point(2, 127);
 			this.paramEBSegmentation.Name = "paramEBSegmentation";
-			this.paramEBSegmentation.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.Segmentation;
+			this.paramEBSegmentation.Parameter = DRATEREX.Tools.ProjectorCommand.Segmentation;
 			this.paramEBSegmentation.Size = new System.Drawing.Size(275, 41);
 			this.paramEBSegmentation.TabIndex = 2;
 			// 
@@ -598,7 +595,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramEBSCurveLevel.Location = new System.Drawing.Point(2, 84);
 			this.paramEBSCurveLevel.Name = "paramEBSCurveLevel";
 			this.paramEBSCurveLevel.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramEBSCurveLevel.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.SCurvePower;
+			this.paramEBSCurveLevel.Parameter = DRATEREX.Tools.ProjectorCommand.SCurvePower;
 			this.paramEBSCurveLevel.Size = new System.Drawing.Size(275, 43);
 			this.paramEBSCurveLevel.TabIndex = 1;
 			// 
@@ -612,7 +609,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramEBMode.Indent3 = 48;
 			this.paramEBMode.Location = new System.Drawing.Point(2, 46);
 			this.paramEBMode.Name = "paramEBMode";
-			this.paramEBMode.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.EdgeBlendBlending;
+			this.paramEBMode.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBlending;
 			this.paramEBMode.Size = new System.Drawing.Size(275, 38);
 			this.paramEBMode.TabIndex = 0;
 			// 
@@ -681,7 +678,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.param4CornerLRY.Location = new System.Drawing.Point(2, 632);
 			this.param4CornerLRY.Name = "param4CornerLRY";
 			this.param4CornerLRY.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.param4CornerLRY.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.Corner4LRY;
+			this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
 			this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
 			this.param4CornerLRY.TabIndex = 13;
 			// 
@@ -696,7 +693,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.param4CornerLRX.Location = new System.Drawing.Point(2, 594);
 			this.param4CornerLRX.Name = "param4CornerLRX";
 			this.param4CornerLRX.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.param4CornerLRX.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.Corner4LRX;
+			this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
 			this.param4CornerLRX.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerLRX.TabIndex = 12;
 			// 
@@ -711,7 +708,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.param4CornerLLY.Location = new System.Drawing.Point(2, 556);
 			this.param4CornerLLY.Name = "param4CornerLLY";
 			this.param4CornerLLY.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.param4CornerLLY.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.Corner4LLY;
+			this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
 			this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerLLY.TabIndex = 11;
 			// 
@@ -726,7 +723,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.param4CornerLLX.Location = new System.Drawing.Point(2, 518);
 			this.param4CornerLLX.Name = "param4CornerLLX";
 			this.param4CornerLLX.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.param4CornerLLX.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.Corner4LLX;
+			this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
 			this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerLLX.TabIndex = 10;
 			// 
@@ -740,7 +737,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.param4CornerURY.Location = new System.Drawing.Point(2, 480);
 			this.param4CornerURY.Name = "param4CornerURY";
 			this.param4CornerURY.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.param4CornerURY.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.Corner4URY;
+			this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
 			this.param4CornerURY.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerURY.TabIndex = 9;
 			// 
@@ -754,7 +751,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.param4CornerURX.Location = new System.Drawing.Point(2, 442);
 			this.param4CornerURX.Name = "param4CornerURX";
 			this.param4CornerURX.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.param4CornerURX.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.Corner4URX;
+			this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
 			this.param4CornerURX.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerURX.TabIndex = 8;
 			// 
@@ -768,7 +765,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.param4CornerULY.Location = new System.Drawing.Point(2, 404);
 			this.param4CornerULY.Name = "param4CornerULY";
 			this.param4CornerULY.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.param4CornerULY.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.Corner4ULY;
+			this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
 			this.param4CornerULY.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerULY.TabIndex = 7;
 			// 
@@ -782,7 +779,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.param4CornerULX.Location = new System.Drawing.Point(2, 366);
 			this.param4CornerULX.Name = "param4CornerULX";
 			this.param4CornerULX.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.param4CornerULX.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.Corner4ULX;
+			this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
 			this.param4CornerULX.Size = new System.Drawing.Size(275, 38);
 			this.param4CornerULX.TabIndex = 6;
 			// 
@@ -814,7 +811,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramPincushion.Location = new System.Drawing.Point(2, 284);
 			this.paramPincushion.Name = "paramPincushion";
 			this.paramPincushion.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramPincushion.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.PinBarrel;
+			this.paramPincushion.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrel;
 			this.paramPincushion.Size = new System.Drawing.Size(275, 50);
 			this.paramPincushion.TabIndex = 5;
 			// 
@@ -828,7 +825,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramRotation.Location = new System.Drawing.Point(2, 243);
 			this.paramRotation.Name = "paramRotation";
 			this.paramRotation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramRotation.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.Rotation;
+			this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
 			this.paramRotation.Size = new System.Drawing.Size(275, 41);
 			this.paramRotation.TabIndex = 4;
 			// 
@@ -859,7 +856,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramVKeystone.Location = new System.Drawing.Point(2, 169);
 			this.paramVKeystone.Name = "paramVKeystone";
 			this.paramVKeystone.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramVKeystone.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.VKeyStone;
+			this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
 			this.paramVKeystone.Size = new System.Drawing.Size(275, 38);
 			this.paramVKeystone.TabIndex = 3;
 			// 
@@ -873,7 +870,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramHKeyStone.Location = new System.Drawing.Point(2, 143);
 			this.paramHKeyStone.Name = "paramHKeyStone";
 			this.paramHKeyStone.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramHKeyStone.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.HKeyStone;
+			this.paramHKeyStone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
 			this.paramHKeyStone.Size = new System.Drawing.Size(275, 26);
 			this.paramHKeyStone.TabIndex = 2;
 			// 
@@ -904,7 +901,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramWarpMap.Indent3 = 248;
 			this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
 			this.paramWarpMap.Name = "paramWarpMap";
-			this.paramWarpMap.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.WarpSlot;
+			this.paramWarpMap.Parameter = DRATEREX.Tools.ProjectorCommand.WarpSlot;
 			this.paramWarpMap.Size = new System.Drawing.Size(275, 43);
 			this.paramWarpMap.TabIndex = 1;
 			// 
@@ -918,7 +915,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramWarpMode.Indent3 = 248;
 			this.paramWarpMode.Location = new System.Drawing.Point(2, 41);
 			this.paramWarpMode.Name = "paramWarpMode";
-			this.paramWarpMode.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.GeometryEngine;
+			this.paramWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.GeometryEngine;
 			this.paramWarpMode.Size = new System.Drawing.Size(275, 27);
 			this.paramWarpMode.TabIndex = 0;
 			// 
@@ -977,7 +974,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.param3GSDI.Indent3 = 248;
 			this.param3GSDI.Location = new System.Drawing.Point(2, 313);
 			this.param3GSDI.Name = "param3GSDI";
-			this.param3GSDI.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.Stream3GSDI;
+			this.param3GSDI.Parameter = DRATEREX.Tools.ProjectorCommand.Stream3GSDI;
 			this.param3GSDI.Size = new System.Drawing.Size(275, 40);
 			this.param3GSDI.TabIndex = 6;
 			// 
@@ -1008,7 +1005,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramCompSyncType.Indent3 = 248;
 			this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
 			this.paramCompSyncType.Name = "paramCompSyncType";
-			this.paramCompSyncType.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.ComponentSyncType;
+			this.paramCompSyncType.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentSyncType;
 			this.paramCompSyncType.Size = new System.Drawing.Size(275, 48);
 			this.paramCompSyncType.TabIndex = 5;
 			// 
@@ -1022,7 +1019,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramCompColorSpace.Indent3 = 248;
 			this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
 			this.paramCompColorSpace.Name = "paramCompColorSpace";
-			this.paramCompColorSpace.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.ComponentColorSpace;
+			this.paramCompColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentColorSpace;
 			this.paramCompColorSpace.Size = new System.Drawing.Size(275, 27);
 			this.paramCompColorSpace.TabIndex = 4;
 			// 
@@ -1051,7 +1048,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramDVIBoostEQ.Indent2 = 0;
 			this.paramDVIBoostEQ.Location = new System.Drawing.Point(2, 130);
 			this.paramDVIBoostEQ.Name = "paramDVIBoostEQ";
-			this.paramDVIBoostEQ.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.DviBoostEq;
+			this.paramDVIBoostEQ.Parameter = DRATEREX.Tools.ProjectorCommand.DviBoostEq;
 			this.paramDVIBoostEQ.Size = new System.Drawing.Size(275, 44);
 			this.paramDVIBoostEQ.TabIndex = 3;
 			// 
@@ -1064,7 +1061,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramDVIPort.Indent3 = 248;
 			this.paramDVIPort.Location = new System.Drawing.Point(2, 95);
 			this.paramDVIPort.Name = "paramDVIPort";
-			this.paramDVIPort.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.DviPort;
+			this.paramDVIPort.Parameter = DRATEREX.Tools.ProjectorCommand.DviPort;
 			this.paramDVIPort.Size = new System.Drawing.Size(275, 35);
 			this.paramDVIPort.TabIndex = 2;
 			// 
@@ -1078,7 +1075,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramDigitalRange.Indent3 = 248;
 			this.paramDigitalRange.Location = new System.Drawing.Point(2, 68);
 			this.paramDigitalRange.Name = "paramDigitalRange";
-			this.paramDigitalRange.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.DigitalRange;
+			this.paramDigitalRange.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalRange;
 			this.paramDigitalRange.Size = new System.Drawing.Size(275, 27);
 			this.paramDigitalRange.TabIndex = 1;
 			// 
@@ -1092,7 +1089,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 			this.paramDigitalColorSpace.Indent3 = 248;
 			this.paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
 			this.paramDigitalColorSpace.Name = "paramDigitalColorSpace";
-			this.paramDigitalColorSpace.Parameter = DRATEREX.Projector.Communication.ProjectorCommand.DigitalColorSpace;
+			this.paramDigitalColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalColorSpace;
 			this.paramDigitalColorSpace.Size = new System.Drawing.Size(275, 27);
 			this.paramDigitalColorSpace.TabIndex = 0;
 			// 

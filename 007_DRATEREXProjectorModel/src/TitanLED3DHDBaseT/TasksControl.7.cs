@@ -4,9 +4,9 @@
  */
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Projector.Interface;
 using DRATEREX.Projector.Model;
 using DRATEREX.Projector.Model.TitanLED3DHDBaseT;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 {
@@ -14,6 +14,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 	{
 		#region Nested Types
 
+#if false
 		/// <summary>
 		/// Private and sealed, so only the tasks control can create it and nothing can subclass it.
 		/// </summary>
@@ -62,6 +63,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 
 			#endregion
 		}
+#endif
 
 		#endregion
 	}

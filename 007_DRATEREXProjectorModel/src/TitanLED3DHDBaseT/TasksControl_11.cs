@@ -5,9 +5,8 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector.Command;
 using DRATEREX.Projector.Model;
-using DRATEREX.Tools.ScriptUI.DataBinding;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 {

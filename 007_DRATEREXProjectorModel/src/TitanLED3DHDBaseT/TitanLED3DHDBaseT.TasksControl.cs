@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using DRATEREX.Projector.Warp;
 using Control = System.Windows.Forms.Control;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 {
@@ -143,7 +144,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// </summary>
         internal void UpdatePIPTaskPaneUI()
         {
-            if (_selectedProjector.SystemConfig == Model.SystemConfig.Normal)
+            if (_selectedProjector.SystemConfig == SystemConfig.PIP)
             {
                 bool pipEnable = paramPIPMode.Value == 0 ? false : true;
 
@@ -349,7 +350,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// </summary>
         internal void UpdateEdgeBlendTaskPaneUI()
         {
-            if (_selectedProjector.SystemConfig == Model.SystemConfig.EdgeBlend)
+            if (_selectedProjector.SystemConfig == SystemConfig.EdgeBlend)
             {
                 // Any non-zero mode enables the layout controls and region links, but the S-curve
                 // level needs mode exactly 1. With mode 2, for example, segmentation is on while

@@ -9,10 +9,11 @@
  */
 using System;
 using System.Collections.Generic;
-using DRATEREX.Connection;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector.Groups;
 using System.Drawing;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevD
 {

@@ -7,6 +7,7 @@
  * mode through UpdateProjectorStatus. The public properties read and write the same fields, so
  * changes made in code and changes made over the wire are visible to each other.
  */
+using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.TitanLED3DRevD {
     using System;
     using System.Drawing;

@@ -9,6 +9,7 @@
  * for some enum-valued commands.
  */
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevD
 {

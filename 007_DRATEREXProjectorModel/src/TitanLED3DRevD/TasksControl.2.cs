@@ -9,6 +9,7 @@
  * handler works on the shared _selectedProjector, and factory reset and system-config changes also
  * lock _selectedView for a fixed interval.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.TitanLED3DRevD
 {
     using System;

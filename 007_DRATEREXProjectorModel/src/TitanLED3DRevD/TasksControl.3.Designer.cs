@@ -3,7 +3,6 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
     //--------------------------------------------
     // Partial class
     //--------------------------------------------
-    [System.ComponentModel.ToolboxItem(false)] 
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
         private void InitializeComponentPart4()

@@ -7,7 +7,6 @@ using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevD
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         internal void paramEBCurveType_ValueChanged(object sender, EventArgs e)
@@ -375,8 +374,6 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                     if (_selectedProjector.SystemConfig == SystemConfig.PIP)
                         return false;
                     break;
-                case CommandCategory.Input3DSync:
-                    break;
                 case CommandCategory.Settings3D:
                     if (!_selectedProjector.Is3DProjector)
                         return false;
@@ -386,8 +383,6 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                         return false;
                     break;
                 case CommandCategory.Setup:
-                    break;
-                case CommandCategory.Captures:
                     break;
                 case CommandCategory.Diagnostics:
                     break;
@@ -416,15 +411,6 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                     ModelType modelId = _selectedProjector.Information.ModelID;
                     switch (modelId)
                     {
-                        case ModelType.Quad:
-                        case ModelType.UltraQuad2D:
-                        case ModelType.UltraQuad3D:
-                        case ModelType.LedEdition:
-                        case ModelType.Kids:
-                            {
-                                buttonLensCalibrate.Enabled = false;
-                                break;
-                            }
                         default:
                             {
                                 buttonLensCalibrate.Enabled = true;

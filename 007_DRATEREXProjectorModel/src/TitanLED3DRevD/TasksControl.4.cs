@@ -9,11 +9,8 @@
  * whenever a driving value changes.
  */
 using DRATEREX.Controls;
-using DRATEREX.Projector.Controls;
-using DRATEREX.Projector.Input;
-using DRATEREX.Projector.IO;
 using DRATEREX.Projector.Warp;
-using DRATEREX.Projector.Lens;
+using DRATEREX.Tools;
 
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevD
@@ -47,15 +44,15 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 		internal void UpdateInputTaskPaneUI()
 		{
 			// The command decides which enumeration Value is read against: Input2D compares it
-			// with InputMode2D, and any other command compares it with InputMode3D.
+			// with Input2D, and any other command compares it with Input3D.
 			ProjectorCommand command = paramInput.Parameter;
 			int value = paramInput.Value;
 			if(command == ProjectorCommand.Input2D)
 			{
 				// The test-pattern selector is usable only while the test-pattern input is
 				// selected. The three VGA setup links are turned on and off together, only for
-				// VGA1.
-				if(value == (int)InputMode2D.TestPattern)
+				// VGA.
+				if(value == (int)Input2D.TestPattern)
 				{
 					paramTestPattern.Enabled = true;
 				}
@@ -63,7 +60,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 				{
 					paramTestPattern.Enabled = false;
 				}
-				if(value == (int)InputMode2D.VGA1)
+				if(value == (int)Input2D.VGA)
 				{
 					linkVGASetup.Enabled = true;
 					linkInputVGASetup.Enabled = true;
@@ -78,8 +75,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			}
 			else
 			{
-				// Same rules as the 2D branch, but against the InputMode3D members.
-				if(value == (int)InputMode3D.TestPattern)
+				// Same rules as the 2D branch, but against the Input3D members.
+				if(value == (int)Input3D.TestPattern)
 				{
 					paramTestPattern.Enabled = true;
 				}
@@ -87,7 +84,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 				{
 					paramTestPattern.Enabled = false;
 				}
-				if(value == (int)InputMode3D.VGA1)
+				if(value == (int)Input3D.VGA)
 				{
 					linkVGASetup.Enabled = true;
 					linkInputVGASetup.Enabled = true;
@@ -108,7 +105,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			
 			// The ColorMax link is enabled for either the 2D or the 3D ColorMax table and disabled
 			// for every other table.
-			if((value == (int)GammaTable.ColorMax2D) || (value == (int)GammaTable.ColorMax3D))
+			if((value == (int)Gamut.User1) || (value == (int)Gamut.User2))
 			{
 				linkColorColorMax.Enabled = true;
 			}
@@ -120,9 +117,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 
 		internal void UpdatePIPTaskPaneUI()
 		{	
-			// In any configuration other than Normal, the PIP controls keep whatever Enabled state
+			// In any configuration other than PIP, the PIP controls keep whatever Enabled state
 			// they already had.
-			if(_selectedProjector.SystemConfig == SystemConfig.Normal)
+			if(_selectedProjector.SystemConfig == SystemConfig.PIP)
 			{
 				bool enable;
 				// PIP mode 0 disables input, size and position. Any other mode value enables them.
@@ -175,7 +172,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 		{
 			// Each geometry engine enables only its own group and disables the others. Rotation
 			// and Keystone both keep the rotation heading and pincushion enabled, but Keystone
-			// disables paramRotation itself. Disabled, and any value not listed, turns off every
+			// disables paramRotation itself. Off, and any value not listed, turns off every
 			// control, including the warp map.
 			switch((GeometryEngine)paramWarpMode.Value)
 			{
@@ -275,7 +272,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 					break;
 				}
 				
-				case GeometryEngine.Disabled:
+				case GeometryEngine.Off:
 				default:
 				{
 					paramWarpMap.Enabled = false;
@@ -348,11 +345,11 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			// their earlier state.
 			if(_selectedProjector.SystemConfig == SystemConfig.EdgeBlend)
 			{
-				// Every mode except Disabled turns on the array settings and region links. The
+				// Every mode except Off turns on the array settings and region links. The
 				// S-curve level depends only on whether the mode is SCurve, separately from that
 				// flag.
-				bool enable = (paramEBMode.Value != (int)EdgeBlendMode.Disabled);
-				paramEBSCurveLevel.Enabled = (paramEBMode.Value == (int)EdgeBlendMode.SCurve);
+				bool enable = (paramEBMode.Value != (int)EdgeBlendBlending.Off);
+				paramEBSCurveLevel.Enabled = (paramEBMode.Value == (int)EdgeBlendBlending.SCurve);
 
 				paramEBSegmentation.Enabled = enable;
 				paramEBArrayWidth.Enabled = enable;

@@ -6,15 +6,8 @@
  * passed in, and 16 disables every one. Any other mask value matches no case and leaves the
  * control disabled.
  */
-using DRATEREX.Projector.Processor;
-using DRATEREX.Tools.Common;
-using DRATEREX.Tools.FileEncodings;
-using DRATEREX.Tools.MemoryProfiling;
-using DRATEREX.Tools.Security.Validation;
 using DRATEREX.Controls;
-using DRATEREX.Controls.Enumerations;
 using System.Windows.Forms;
-using DRATEREX.MPC;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevD

@@ -5,11 +5,10 @@
  */
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Projector.Controller;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevD
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         [Browsable(false)]

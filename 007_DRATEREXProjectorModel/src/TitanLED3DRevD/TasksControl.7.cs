@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using DRATEREX.Tools.OS;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevD
 {

@@ -1,9 +1,6 @@
-using DRATEREX.Tools.EventDispatching;
 using System;
 using System.Windows.Forms;
-using DRATEREX.Projector.Tools.Utilities;
-using DRATEREX.Projector.Tools.Html;
-using DRATEREX.Projector.Model.ASP1;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevD
 {

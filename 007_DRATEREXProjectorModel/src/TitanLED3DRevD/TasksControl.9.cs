@@ -5,16 +5,13 @@
  */
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Tools.Interface;
-using DRATEREX.Tools.Structs;
-using DRATEREX.Tools.Tasks;
-using DRATEREX.LEDR.Shared;
-using DRATEREX.RDevice;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevD
 {
     public partial class TasksControl : UserControl, ITasksControl
     {
+#if false
         private sealed class AsyncStateData
         {
             private ProjectorViewElement _viewElement;
@@ -54,5 +51,6 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                 set{_taskPane = value;}
             }
         }
+#endif
     }
 }

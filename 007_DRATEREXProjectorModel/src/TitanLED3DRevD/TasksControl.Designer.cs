@@ -2,10 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Projector.Base.Addressing;
-using DRATEREX.Projector.Data;
-using DRATEREX.Projector.Data.TitanLED3DRevD;
-using DRATEREX.Tools.Converters;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevD
 {

@@ -8,7 +8,7 @@
  * ThreadSafeCallback lets other threads reach the control only while its window handle exists.
  */
 using System;
-using DRATEREX.Projector.Controller;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevD
 {

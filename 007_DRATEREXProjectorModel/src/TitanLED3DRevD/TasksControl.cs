@@ -8,6 +8,7 @@
  * refreshes the pane only if the view that started the read is still selected. Button handlers
  * send lens and auto-adjust commands straight to _selectedProjector.
  */
+using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.TitanLED3DRevD
 {
     #region Using Directives

@@ -16,6 +16,8 @@ using System.Drawing.Design;
 using System.Resources;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevE
 {

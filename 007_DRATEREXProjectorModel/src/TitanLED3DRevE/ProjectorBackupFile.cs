@@ -12,6 +12,7 @@ using System;
 using System.Xml;
 using System.Drawing;
 using System.Text;
+using DRATEREX.Tools;
  
 namespace DRATEREX.Projector.Model.TitanLED3DRevE
 {

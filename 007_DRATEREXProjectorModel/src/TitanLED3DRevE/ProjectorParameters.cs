@@ -9,11 +9,8 @@
  */
 using System;
 using System.Collections.Generic;
-using DRATEREX.Projector.Compression;
-using DRATEREX.Projector.Edid;
-using DRATEREX.Projector.FilmGate;
-using DRATEREX.Projector.Geometry;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevE
 {

@@ -2,12 +2,10 @@
  * Bundles a command category, a view element and a panel into one private object, so the three
  * travel together as a single value.
  */
-using DRATEREX.Projector.Model.Utility;
 using DRATEREX.Projector.Properties;
-using DRATEREX.Projector.RightPane;
-using DRATEREX.Tools.Serial;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevE
 {
@@ -15,6 +13,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
     {
         #region Helpers
 
+#if false
         /// <summary>
         /// Only code inside TasksControl can create or read it, because it is private and nested.
         /// </summary>
@@ -56,6 +55,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                 set { _taskPane = value; }
             }
         }
+#endif
 
         #endregion
     }

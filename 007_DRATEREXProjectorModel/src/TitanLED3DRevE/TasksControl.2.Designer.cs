@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Projector.Properties;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevE
 {

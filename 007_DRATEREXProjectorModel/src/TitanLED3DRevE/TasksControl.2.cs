@@ -16,6 +16,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Net;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevE
 {
@@ -596,7 +597,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                             break;
 
                         case ProjectorCommand.GeometryEngine:
-                            _selectedProjector.GeometryEngine = (Projector.Warp.GeometryEngine)param.Value;
+                            _selectedProjector.GeometryEngine = (DRATEREX.Projector.Warp.GeometryEngine)param.Value;
                             break;
 
                         case ProjectorCommand.HKeyStone:

@@ -11,6 +11,7 @@
 using System;
 using System.Windows.Forms;
 using DRATEREX.Controls;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevE
 {
@@ -529,7 +530,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    if (_selectedProjector.SystemConfig == SystemConfig.SinglePIP) return false;
+                    if (_selectedProjector.SystemConfig == SystemConfig.PIP) return false;
                     break;
                 
                 case CommandCategory.Warp:
@@ -565,8 +566,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                 // Lens calibration is disabled for the listed models and enabled for all others.
                 // This is the only Lens setting filled here.
                 ModelType modelID = this._selectedProjector.Information.ModelID;
-                if (modelID==ModelType.SuperQuad || modelID==ModelType.Novus || modelID == ModelType.Novus3DSXGA
-                    || modelID == ModelType.NovusWUXGA || modelID == ModelType.Novus3DUSW)
+                if (modelID==ModelType.SuperQuad)
                 {
                     this.buttonLensCalibrate.Enabled = false;
                 }

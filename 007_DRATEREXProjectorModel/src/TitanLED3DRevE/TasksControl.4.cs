@@ -10,6 +10,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Projector.Warp;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevE
 {
@@ -122,7 +123,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
         {
             // Runs only when the selected projector is in PiP system configuration. In any other
             // configuration the PiP controls keep whatever enabled state they already had.
-            if (_selectedProjector.SystemConfig == SystemConfig.PiP)
+            if (_selectedProjector.SystemConfig == SystemConfig.PIP)
             {
                 // Any non-zero PiP mode counts as on and enables input, size and position.
                 bool piPon = (paramPIPMode.Value != 0);

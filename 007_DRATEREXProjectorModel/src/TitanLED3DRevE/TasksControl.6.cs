@@ -3,6 +3,7 @@
  */
 using System;
 using System.Windows.Forms;
+using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevE
 {

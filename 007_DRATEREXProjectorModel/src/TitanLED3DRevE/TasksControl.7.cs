@@ -7,9 +7,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Drawing;
+using DRATEREX.Tools;
 
-using DRATEREX.Tools.Common;
-using DRATEREX.Tools.Controls;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevE
 {

@@ -9,16 +9,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DRATEREX.Controls.Forms;
 
 using DRATEREX.Projector;
-using DRATEREX.Projector.Model.Properties;
-using DRATEREX.Tools.EventArgs;
-using DRATEREX.Tools.EventHandlers;
 
 using DRATEREX.Projector.Properties;
+using DRATEREX.Tools;
 
-using DRATEREX.Projector.View;
 
 #endregion
 

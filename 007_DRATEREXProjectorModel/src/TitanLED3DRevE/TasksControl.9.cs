@@ -5,7 +5,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector.Descriptors;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLED3DRevE

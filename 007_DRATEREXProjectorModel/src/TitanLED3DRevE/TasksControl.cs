@@ -12,8 +12,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Tools.Controls;
-using DRATEREX.Tools.Debugging;
+using DRATEREX.Tools;
 
 using L3DRevE = DRATEREX.Projector.Model.TitanLED3DRevE;
 

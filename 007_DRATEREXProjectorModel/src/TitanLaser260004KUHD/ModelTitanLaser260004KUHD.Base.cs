@@ -5,6 +5,7 @@ using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
 using DRATEREX.Tools.Warp;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 {
@@ -103,16 +104,16 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
         public LaserMode LaserMode { get; set; } = LaserMode.LowPower;
         public Format3D4K Format3D { get; set; } = Format3D4K.None;
-        public DarkTime3D DarkTime3D { get; set; } = DarkTime3D.t650µs;
+        public DarkTime3D DarkTime3D { get; set; } = DarkTime3D.t650us;
         public Dominance3D Dominance3D { get; set; } = Dominance3D.Left;
         public SyncRef3D SyncRef3D { get; set; } = SyncRef3D.ExternalSync;
         public InputTitan Input { get; set; } = InputTitan.HDMI1;
         public TestPattern1 TestPattern { get; set; } = TestPattern1.Off;
         public ColorTemp ColorTemp { get; set; } = ColorTemp.DCI;
         public ColorMode ColorMode { get; set; } = ColorMode.Colorful;
-        public ColorMax1 ColorMax { get; set; } = ColorMax1.BT709;
+        public ColorMax1 ColorMax { get; set; } = ColorMax1.REC709;
         public AspectRatio AspectRatio { get; set; } = AspectRatio.Full;
-		public Orientation Orientation { get; set; } = Orientation.Auto;
+		public Orientation Orientation { get; set; } = Orientation.FrontAuto;
 		public Gamma2 Gamma { get; set; } = Gamma2.Gamma2_2;
 		public Hdr Hdr { get; set; } = Hdr.Off;
         public int RedLift { get; set; } = 100;
@@ -173,8 +174,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         
         public OSDLanguage OSDLanguage { get; set; } = OSDLanguage.English;
         public OSDMenuPosition OSDMenuPos { get; set; } = OSDMenuPosition.Center;
-        public OSDTransparency OSDTransparency { get; set; } = OSDTransparency.Off;
-        public OSDTimer OSDTimer { get; set; } = OSDTimer.Sec10;
+        public OSDTransparency OSDTransparency { get; set; } = OSDTransparency.P00;
+        public OSDTimer OSDTimer { get; set; } = OSDTimer.T10;
         public OSDRotation OSDRotation { get; set; } = OSDRotation.Off;
         public bool OSDMessageBox { get; set; } = true;
         public MemoryPreset RecallPreset { get; set; } = MemoryPreset.Default;
@@ -193,7 +194,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         public NoiseReduction NoiseReductionLevel { get; set; } = NoiseReduction.Middle;
         public bool PipMode { get; set; } = false;
         public PipInput PipInput { get; set; } = PipInput.HDMI1A;
-        public PipPosition PipPosition { get; set; } = PipPosition.LowerLeft;
+        public PipPosition PipPosition { get; set; } = PipPosition.BottomLeft;
         public bool LanAmxControl { get; set; } = true;
         public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.Ok;
         public int ErrorCode { get; set; } = 0;
@@ -241,7 +242,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         public int ArcRight { get; set; } = 0;
         public BrightnessCorrection BrightnessCorrection { get; set; } = BrightnessCorrection.Off;
         public SmoothPicture SmoothPicture { get; set; } = SmoothPicture.Off;
-        public LightOffTimer LightOffTimer { get; set; } = LightOffTimer.Off;
+        public LightOffTimer LightOffTimer { get; set; } = LightOffTimer.DISABLE;
         public int ConstantBrightness { get; set; } = 0;
         public int ConstantBrightnessState { get; set; } = 0;
         public MubcEnable MubcEnable { get; set; } = MubcEnable.Off;
@@ -366,7 +367,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case GroupInput.HDMI1: Input = InputTitan.HDMI1; break;
                 case GroupInput.HDMI2: Input = InputTitan.HDMI2; break;
                 case GroupInput.HDBaseT: Input = InputTitan.HDBaseT; break;
-                case GroupInput.SDI3G: Input = InputTitan.SDI3G; break;
+                case GroupInput.SDI3G: Input = InputTitan.ThreeGSDI; break;
                 case GroupInput.DisplayPort1: Input = InputTitan.DP_1; break;
             }
         }
@@ -377,7 +378,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case GroupInput.HDMI1: return (int)InputTitan.HDMI1;
                 case GroupInput.HDMI2: return (int)InputTitan.HDMI2;
                 case GroupInput.HDBaseT: return (int)InputTitan.HDBaseT;
-                case GroupInput.SDI3G: return (int)InputTitan.SDI3G;
+                case GroupInput.SDI3G: return (int)InputTitan.ThreeGSDI;
                 case GroupInput.DisplayPort1: return (int)InputTitan.DP_1;
                 default: return -1;
             }
@@ -386,20 +387,20 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront: Orientation = Orientation.DesktopFront; break;
-                case GroupOrientation.DesktopRear: Orientation = Orientation.DesktopRear; break;
-                case GroupOrientation.CeilingFront: Orientation = Orientation.CeilingFront; break;
-                case GroupOrientation.CeilingRear: Orientation = Orientation.CeilingRear; break;
+                case GroupOrientation.DesktopFront: Orientation = Orientation.FrontTableTop; break;
+                case GroupOrientation.DesktopRear: Orientation = Orientation.RearTableTop; break;
+                case GroupOrientation.CeilingFront: Orientation = Orientation.FrontCeiling; break;
+                case GroupOrientation.CeilingRear: Orientation = Orientation.RearCeiling; break;
             }
         }
         int IGroupProjector.GetGroupParameter(GroupOrientation parameter)
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront: return (int)Orientation.DesktopFront;
-                case GroupOrientation.DesktopRear: return (int)Orientation.DesktopRear;
-                case GroupOrientation.CeilingFront: return (int)Orientation.CeilingFront;
-                case GroupOrientation.CeilingRear: return (int)Orientation.CeilingRear;
+                case GroupOrientation.DesktopFront: return (int)Orientation.FrontTableTop;
+                case GroupOrientation.DesktopRear: return (int)Orientation.RearTableTop;
+                case GroupOrientation.CeilingFront: return (int)Orientation.FrontCeiling;
+                case GroupOrientation.CeilingRear: return (int)Orientation.RearCeiling;
                 default: return -1;
             }
         }
@@ -438,11 +439,11 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             switch (parameter)
             {
                 case GroupColorTemp.Native: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.DCI; break;
-                case GroupColorTemp.C3200K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.K3200; break;
-                case GroupColorTemp.C5400K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.K5400; break;
-                case GroupColorTemp.C6500K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.K6500; break;
-                case GroupColorTemp.C7500K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.K7500; break;
-                case GroupColorTemp.C9300K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.K9300; break;
+                case GroupColorTemp.C3200K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.C3200K; break;
+                case GroupColorTemp.C5400K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.C5400K; break;
+                case GroupColorTemp.C6500K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.C6500K; break;
+                case GroupColorTemp.C7500K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.C7500K; break;
+                case GroupColorTemp.C9300K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.C9300K; break;
             }
         }
         int IGroupProjector.GetGroupParameter(GroupColorTemp parameter)
@@ -450,11 +451,11 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             switch (parameter)
             {
                 case GroupColorTemp.Native: return (int)ColorTemp.DCI;
-                case GroupColorTemp.C3200K: return (int)ColorTemp.K3200;
-                case GroupColorTemp.C5400K: return (int)ColorTemp.K5400;
-                case GroupColorTemp.C6500K: return (int)ColorTemp.K6500;
-                case GroupColorTemp.C7500K: return (int)ColorTemp.K7500;
-                case GroupColorTemp.C9300K: return (int)ColorTemp.K9300;
+                case GroupColorTemp.C3200K: return (int)ColorTemp.C3200K;
+                case GroupColorTemp.C5400K: return (int)ColorTemp.C5400K;
+                case GroupColorTemp.C6500K: return (int)ColorTemp.C6500K;
+                case GroupColorTemp.C7500K: return (int)ColorTemp.C7500K;
+                case GroupColorTemp.C9300K: return (int)ColorTemp.C9300K;
                 default: return -1;
             }
         }
@@ -471,14 +472,14 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case GroupGamut.Peak: ColorMode = ColorMode.Colorful; ColorMax = ColorMax1.CINEMA; break;
                 case GroupGamut.User1: ColorMode = ColorMode.Colorful; ColorMax = ColorMax1.BT2020; break;
                 case GroupGamut.User2: ColorMode = ColorMode.Colorful; ColorMax = ColorMax1.P3D65; break;
-                case GroupGamut.REC709: ColorMode = ColorMode.Colorful; ColorMax = ColorMax1.BT709; break;
+                case GroupGamut.REC709: ColorMode = ColorMode.Colorful; ColorMax = ColorMax1.REC709; break;
                 case GroupGamut.EBU: ColorMode = ColorMode.Colorful; ColorMax = ColorMax1.EBU; break;
                 case GroupGamut.SMPTE_C: ColorMode = ColorMode.Colorful; ColorMax = ColorMax1.SMPTE_C; break;
-                case GroupGamut.C3200K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.K3200; break;
-                case GroupGamut.C5400K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.K5400; break;
-                case GroupGamut.C6500K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.K6500; break;
-                case GroupGamut.C7500K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.K7500; break;
-                case GroupGamut.C9300K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.K9300; break;
+                case GroupGamut.C3200K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.C3200K; break;
+                case GroupGamut.C5400K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.C5400K; break;
+                case GroupGamut.C6500K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.C6500K; break;
+                case GroupGamut.C7500K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.C7500K; break;
+                case GroupGamut.C9300K: ColorMode = ColorMode.BrightMaxMode; ColorTemp = ColorTemp.C9300K; break;
             }
         }
         /// <summary>
@@ -489,11 +490,11 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         {
             switch (parameter)
             {
-                case GroupGamut.C3200K: return (int)ColorTemp.K3200;
-                case GroupGamut.C5400K: return (int)ColorTemp.K5400;
-                case GroupGamut.C6500K: return (int)ColorTemp.K6500;
-                case GroupGamut.C7500K: return (int)ColorTemp.K7500;
-                case GroupGamut.C9300K: return (int)ColorTemp.K9300;
+                case GroupGamut.C3200K: return (int)ColorTemp.C3200K;
+                case GroupGamut.C5400K: return (int)ColorTemp.C5400K;
+                case GroupGamut.C6500K: return (int)ColorTemp.C6500K;
+                case GroupGamut.C7500K: return (int)ColorTemp.C7500K;
+                case GroupGamut.C9300K: return (int)ColorTemp.C9300K;
                 case GroupGamut.Native: return (int)ColorTemp.DCI;
                 case GroupGamut.C5500K:
                 case GroupGamut.C8000K:
@@ -532,18 +533,18 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         {
             switch (parameter)
             {
-                case GroupDarkTime3D.t650µs: DarkTime3D = DarkTime3D.t650µs; break;
-                case GroupDarkTime3D.t1300µs: DarkTime3D = DarkTime3D.t1300µs; break;
-                case GroupDarkTime3D.t1950µs: DarkTime3D = DarkTime3D.t1950µs; break;
+                case GroupDarkTime3D.t650µs: DarkTime3D = DarkTime3D.t650us; break;
+                case GroupDarkTime3D.t1300µs: DarkTime3D = DarkTime3D.t1300us; break;
+                case GroupDarkTime3D.t1950µs: DarkTime3D = DarkTime3D.t1950us; break;
             }
         }
         int IGroupProjector.GetGroupParameter(GroupDarkTime3D parameter)
         {
             switch (parameter)
             {
-                case GroupDarkTime3D.t650µs: return (int)DarkTime3D.t650µs;
-                case GroupDarkTime3D.t1300µs: return (int)DarkTime3D.t1300µs;
-                case GroupDarkTime3D.t1950µs: return (int)DarkTime3D.t1950µs;
+                case GroupDarkTime3D.t650µs: return (int)DarkTime3D.t650us;
+                case GroupDarkTime3D.t1300µs: return (int)DarkTime3D.t1300us;
+                case GroupDarkTime3D.t1950µs: return (int)DarkTime3D.t1950us;
                 default: return -1;
             }
         }
@@ -592,8 +593,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                                 command = ProjectorCommand.EdgeBlendStatus;
                                 checkLen = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendAlignmentPattern:
-                                command = ProjectorCommand.EdgeBlendAlignmentPattern;
+                            case ProjectorCommand.EDGE_BLEND_ALIGNMENT_PATTERN:
+                                command = ProjectorCommand.EDGE_BLEND_ALIGNMENT_PATTERN;
                                 checkLen = true;
                                 break;
                             case ProjectorCommand.EdgeBlendLeft:
@@ -612,20 +613,20 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                                 command = ProjectorCommand.EdgeBlendBottom;
                                 checkLen = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBluTop:
-                                command = ProjectorCommand.EdgeBlendBluTop;
+                            case ProjectorCommand.EdgeBlendBLUTop:
+                                command = ProjectorCommand.EdgeBlendBLUTop;
                                 checkLen = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBluBottom:
-                                command = ProjectorCommand.EdgeBlendBluBottom;
+                            case ProjectorCommand.EdgeBlendBLUBottom:
+                                command = ProjectorCommand.EdgeBlendBLUBottom;
                                 checkLen = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBluLeft:
-                                command = ProjectorCommand.EdgeBlendBluLeft;
+                            case ProjectorCommand.EdgeBlendBLULeft:
+                                command = ProjectorCommand.EdgeBlendBLULeft;
                                 checkLen = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBluRight:
-                                command = ProjectorCommand.EdgeBlendBluRight;
+                            case ProjectorCommand.EdgeBlendBLURight:
+                                command = ProjectorCommand.EdgeBlendBLURight;
                                 checkLen = true;
                                 break;
                             case ProjectorCommand.EdgeBlendBluRed :
@@ -664,8 +665,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                                 command = ProjectorCommand.EdgeBlendGammaAdjust;
                                 checkLen = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBluGammaAdjust:
-                                command = ProjectorCommand.EdgeBlendBluGammaAdjust;
+                            case ProjectorCommand.EdgeBlendBLUGammaAdjust:
+                                command = ProjectorCommand.EdgeBlendBLUGammaAdjust;
                                 checkLen = true;
                                 break;
                             default:
@@ -698,7 +699,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         /// </summary>
         public int TcgdCount { get => 2; }
         WarpProcessor IWarpProjector.Processor { get => WarpProcessor.CR260; }
-        WarpConnectionType IWarpProjector.ConnectionType { get => WarpConnectionType.TCPIP; }
+        WarpConnectionType IWarpProjector.ConnectionType { get => WarpConnectionType.TcpIP; }
         bool IWarpProjector.SupportsOverlay { get => false; }
         string IWarpProjector.ConnectionIP { get => LanIP; }
         int IWarpProjector.ConnectionPort { get => WARP_IP_PORTNO; }
@@ -723,7 +724,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             switch (dat.Command)
             {
                 //input ****************
-                case ProjectorCommand.Input_1: Input = (InputTitan)dat.GetEnum(typeof(InputTitan)); break;
+                case ProjectorCommand.RequestInput1: Input = (InputTitan)dat.GetEnum(typeof(InputTitan)); break;
 
                 //testPattern ****************
                 case ProjectorCommand.Operation_TestPattern: TestPattern = (TestPattern1)dat.GetEnum(typeof(TestPattern1)); break;
@@ -789,27 +790,27 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case ProjectorCommand.TCGsls_BlueCyanLvl: Tcgd2Data[13] = dat.GetValueP7(); break;
                 
                 //HSG  ****************
-                case ProjectorCommand.HSG_HueRed: HSGHueRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_HueGreen: HSGHueGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_HueBlue: HSGHueBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_HueCyan: HSGHueCyan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_HueMagenta: HSGHueMagenta = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_HueYellow: HSGHueYellow = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_SaturationRed: HSGSaturationRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_SaturationGreen: HSGSaturationGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_SaturationBlue: HSGSaturationBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_SaturationCyan: HSGSaturationCyan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_SaturationMagenta: HSGSaturationMagenta = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_SaturationYellow: HSGSaturationYellow = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_GainRed: HSGGainRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_GainGreen: HSGGainGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_GainBlue: HSGGainBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_GainCyan: HSGGainCyan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_GainMagenta: HSGGainMagenta = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_GainYellow: HSGGainYellow = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_WhiteBalanceRed: HSGWhiteBalanceRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_WhiteBalanceGreen: HSGWhiteBalanceGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_WhiteBalanceBlue: HSGWhiteBalanceBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueRed: HSGHueRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueGreen: HSGHueGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueBlue: HSGHueBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueCyan: HSGHueCyan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueMagenta: HSGHueMagenta = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueYellow: HSGHueYellow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationRed: HSGSaturationRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationGreen: HSGSaturationGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationBlue: HSGSaturationBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationCyan: HSGSaturationCyan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationMagenta: HSGSaturationMagenta = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationYellow: HSGSaturationYellow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainRed: HSGGainRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainGreen: HSGGainGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainBlue: HSGGainBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainCyan: HSGGainCyan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainMagenta: HSGGainMagenta = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainYellow: HSGGainYellow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGWhiteBalanceRed: HSGWhiteBalanceRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGWhiteBalanceGreen: HSGWhiteBalanceGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGWhiteBalanceBlue: HSGWhiteBalanceBlue = dat.GetIntegerValue(); break;
 
                 // Content Match ****************
                 case ProjectorCommand.ContentMatch_Brightness: _brightness = dat.GetIntegerValue(); break;
@@ -825,8 +826,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case ProjectorCommand.Operation_LightOffTimer_Admin: LightOffTimer = (LightOffTimer)dat.GetEnum(typeof(LightOffTimer)); break;
                 
                 //Laser ****************
-                case ProjectorCommand.Laser_Mode: LaserMode = (LaserMode)dat.GetEnum(typeof(LaserMode)); break;
-                case ProjectorCommand.Laser_Power: _laserPower = dat.GetIntegerValue(); break;
+                case ProjectorCommand.LaserMode: LaserMode = (LaserMode)dat.GetEnum(typeof(LaserMode)); break;
+                case ProjectorCommand.LaserPower: _laserPower = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Laser_Hours_LaserToSourceC_100: _laserHours = dat.GetStringValue(); break;
                 case ProjectorCommand.Laser_Failstatus: _laserStatus = dat.GetIntegerValue(); break;
                 //Laser Constant Brightness ****************
@@ -841,8 +842,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case ProjectorCommand.Operation_InstantStartup: InstantStartup = dat.GetBoolValue(); break;
 
                 //image ****************
-                case ProjectorCommand.Image_OverScan: OverScan = (Overscan)dat.GetEnum(typeof(Overscan)); break;
-                case ProjectorCommand.Image_AspectRatio: AspectRatio = (AspectRatio)dat.GetEnum(typeof(AspectRatio)); break;
+                case ProjectorCommand.ImageOverscan: OverScan = (Overscan)dat.GetEnum(typeof(Overscan)); break;
+                case ProjectorCommand.ImageAspectRatio: AspectRatio = (AspectRatio)dat.GetEnum(typeof(AspectRatio)); break;
                 case ProjectorCommand.Image_DigitalZoom: _digitalZoom = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Image_DigitalZoomPan: _digitalZoomPan = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Image_DigitalZoomScan: _digitalZoomScan = dat.GetIntegerValue(); break;
@@ -892,15 +893,15 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
                 // EdgeBlend
                 case ProjectorCommand.EdgeBlendStatus: EdgeBlendStatus = dat.GetBoolValue(); break;
-                case ProjectorCommand.EdgeBlendAlignmentPattern: EdgeBlendAlignPattern = dat.GetBoolValue(); break;
+                case ProjectorCommand.EDGE_BLEND_ALIGNMENT_PATTERN: EdgeBlendAlignPattern = dat.GetBoolValue(); break;
                 case ProjectorCommand.EdgeBlendLeft: EdgeBlendLeft = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EdgeBlendTop: EdgeBlendTop = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EdgeBlendRight: EdgeBlendRight = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EdgeBlendBottom: EdgeBlendBottom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluTop: EdgeBlendBluTop = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluBottom: EdgeBlendBluBottom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluLeft: EdgeBlendBluLeft = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluRight: EdgeBlendBluRight = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUTop: EdgeBlendBluTop = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUBottom: EdgeBlendBluBottom = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLULeft: EdgeBlendBluLeft = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLURight: EdgeBlendBluRight = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EdgeBlendBluRed: EdgeBlendBluRed = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EdgeBlendBluBlue : EdgeBlendBluBlue = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EdgeBlendBluGreen: EdgeBlendBluGreen = dat.GetIntegerValue(); break;
@@ -953,11 +954,11 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case ProjectorCommand.Operation_OutputFramerate: OutputFramerate = (OutputFramerate)dat.GetEnum(typeof(OutputFramerate)); break;
 
                 // Network ****************
-                case ProjectorCommand.Network_IPAddress: LanIP = dat.GetStringValue(); break;
-                case ProjectorCommand.Network_SubnetMask: LanSubnet = dat.GetStringValue(); break;
+                case ProjectorCommand.NetworkIpAddress: LanIP = dat.GetStringValue(); break;
+                case ProjectorCommand.NetworkSubnetMask: LanSubnet = dat.GetStringValue(); break;
                 case ProjectorCommand.Network_GatewayIP: LanGateway = dat.GetStringValue(); break;
-                case ProjectorCommand.Network_DNS: LanDNS = dat.GetStringValue(); break;
-                case ProjectorCommand.Network_DHCP: LanDHCP = dat.GetBoolValue(); break;
+                case ProjectorCommand.NetworkDns: LanDNS = dat.GetStringValue(); break;
+                case ProjectorCommand.NetworkDhcp: LanDHCP = dat.GetBoolValue(); break;
                 case ProjectorCommand.Network_LAN_AMX_control_Admin: LanAmxControl = dat.GetBoolValue(); break;
                 case ProjectorCommand.Network_MAcAdress: _lanMac = dat.GetStringValue(); break;
 
@@ -1010,7 +1011,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case ProjectorCommand.Operation_AutoOff: AutoPowerOff = dat.GetBoolValue(); break;
 
                 // Schedule_Power ****************
-                case ProjectorCommand.Schedule_Power: SchedulePower = dat.GetBoolValue(); break;
+                case ProjectorCommand.SchedulePower: SchedulePower = dat.GetBoolValue(); break;
                 // When a schedule day or time reply gives null, the previous value is kept instead
                 // of being wiped.
                 case ProjectorCommand.Schedule_Power_DaySchedule: Schedule1OnDay = dat.GetDaysValue() ?? Schedule1OnDay; break;
@@ -1023,8 +1024,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case ProjectorCommand.Schedule_Power_Off_Time_2: Schedule2OffTime = dat.GetTimeValue() ?? Schedule2OffTime; break;
 
                 // Admin Clock command ****************
-                case ProjectorCommand.Clock_Date: Date = dat.GetDateValue() ?? Date; break;
-                case ProjectorCommand.Clock_Time: Time = dat.GetTimeValue() ?? Time; break;
+                case ProjectorCommand.ClockDate: Date = dat.GetDateValue() ?? Date; break;
+                case ProjectorCommand.ClockTime: Time = dat.GetTimeValue() ?? Time; break;
                 case ProjectorCommand.Clock_TimeZoneLocation: TimeZone = dat.GetIntegerValue(); break;
 
                 //Operation Hotkey \\
@@ -1074,7 +1075,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             switch (packet.Command)
             {
                 //input ****************
-                case ProjectorCommand.Input_1: packet.SetValue((int)Input); break;
+                case ProjectorCommand.RequestInput1: packet.SetValue((int)Input); break;
 
                 //Test Pattern ****************
                 case ProjectorCommand.Operation_TestPattern: packet.SetValue((int)TestPattern); break;
@@ -1157,31 +1158,31 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case ProjectorCommand.TCGsls_BlueCyanLvl: packet.SetValueP7(Tcgd2Data[13]); break;
 
                 //HSG ****************
-                case ProjectorCommand.HSG_HueRed: packet.SetValue(HSGHueRed); break;
-                case ProjectorCommand.HSG_HueGreen: packet.SetValue(HSGHueGreen); break;
-                case ProjectorCommand.HSG_HueBlue: packet.SetValue(HSGHueBlue); break;
-                case ProjectorCommand.HSG_HueCyan: packet.SetValue(HSGHueCyan); break;
-                case ProjectorCommand.HSG_HueMagenta: packet.SetValue(HSGHueMagenta); break;
-                case ProjectorCommand.HSG_HueYellow: packet.SetValue(HSGHueYellow); break;
-                case ProjectorCommand.HSG_SaturationRed: packet.SetValue(HSGSaturationRed); break;
-                case ProjectorCommand.HSG_SaturationGreen: packet.SetValue(HSGSaturationGreen); break;
-                case ProjectorCommand.HSG_SaturationBlue: packet.SetValue(HSGSaturationBlue); break;
-                case ProjectorCommand.HSG_SaturationCyan: packet.SetValue(HSGSaturationCyan); break;
-                case ProjectorCommand.HSG_SaturationMagenta: packet.SetValue(HSGSaturationMagenta); break;
-                case ProjectorCommand.HSG_SaturationYellow: packet.SetValue(HSGSaturationYellow); break;
-                case ProjectorCommand.HSG_GainRed: packet.SetValue(HSGGainRed); break;
-                case ProjectorCommand.HSG_GainGreen: packet.SetValue(HSGGainGreen); break;
-                case ProjectorCommand.HSG_GainBlue: packet.SetValue(HSGGainBlue); break;
-                case ProjectorCommand.HSG_GainCyan: packet.SetValue(HSGGainCyan); break;
-                case ProjectorCommand.HSG_GainMagenta: packet.SetValue(HSGGainMagenta); break;
-                case ProjectorCommand.HSG_GainYellow: packet.SetValue(HSGGainYellow); break;
-                case ProjectorCommand.HSG_WhiteBalanceRed: packet.SetValue(HSGWhiteBalanceRed); break;
-                case ProjectorCommand.HSG_WhiteBalanceGreen: packet.SetValue(HSGWhiteBalanceGreen); break;
-                case ProjectorCommand.HSG_WhiteBalanceBlue: packet.SetValue(HSGWhiteBalanceBlue); break;
+                case ProjectorCommand.HSGHueRed: packet.SetValue(HSGHueRed); break;
+                case ProjectorCommand.HSGHueGreen: packet.SetValue(HSGHueGreen); break;
+                case ProjectorCommand.HSGHueBlue: packet.SetValue(HSGHueBlue); break;
+                case ProjectorCommand.HSGHueCyan: packet.SetValue(HSGHueCyan); break;
+                case ProjectorCommand.HSGHueMagenta: packet.SetValue(HSGHueMagenta); break;
+                case ProjectorCommand.HSGHueYellow: packet.SetValue(HSGHueYellow); break;
+                case ProjectorCommand.HSGSaturationRed: packet.SetValue(HSGSaturationRed); break;
+                case ProjectorCommand.HSGSaturationGreen: packet.SetValue(HSGSaturationGreen); break;
+                case ProjectorCommand.HSGSaturationBlue: packet.SetValue(HSGSaturationBlue); break;
+                case ProjectorCommand.HSGSaturationCyan: packet.SetValue(HSGSaturationCyan); break;
+                case ProjectorCommand.HSGSaturationMagenta: packet.SetValue(HSGSaturationMagenta); break;
+                case ProjectorCommand.HSGSaturationYellow: packet.SetValue(HSGSaturationYellow); break;
+                case ProjectorCommand.HSGGainRed: packet.SetValue(HSGGainRed); break;
+                case ProjectorCommand.HSGGainGreen: packet.SetValue(HSGGainGreen); break;
+                case ProjectorCommand.HSGGainBlue: packet.SetValue(HSGGainBlue); break;
+                case ProjectorCommand.HSGGainCyan: packet.SetValue(HSGGainCyan); break;
+                case ProjectorCommand.HSGGainMagenta: packet.SetValue(HSGGainMagenta); break;
+                case ProjectorCommand.HSGGainYellow: packet.SetValue(HSGGainYellow); break;
+                case ProjectorCommand.HSGWhiteBalanceRed: packet.SetValue(HSGWhiteBalanceRed); break;
+                case ProjectorCommand.HSGWhiteBalanceGreen: packet.SetValue(HSGWhiteBalanceGreen); break;
+                case ProjectorCommand.HSGWhiteBalanceBlue: packet.SetValue(HSGWhiteBalanceBlue); break;
                 
                 //image ****************
-                case ProjectorCommand.Image_AspectRatio: packet.SetValue((int)AspectRatio); break;
-                case ProjectorCommand.Image_OverScan: packet.SetValue((int)OverScan); break;
+                case ProjectorCommand.ImageAspectRatio: packet.SetValue((int)AspectRatio); break;
+                case ProjectorCommand.ImageOverscan: packet.SetValue((int)OverScan); break;
                 case ProjectorCommand.Image_DigitalZoom: packet.SetValue(_digitalZoom); break;
                 case ProjectorCommand.Image_DigitalZoomPan: packet.SetValue(_digitalZoomPan); break;
                 case ProjectorCommand.Image_DigitalZoomScan: packet.SetValue(_digitalZoomScan); break;
@@ -1228,8 +1229,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case ProjectorCommand.ThreeD_RefreshStatus: packet.SetValue(_3dSyncRefStatus); break;
 
                 //Laser ****************
-                case ProjectorCommand.Laser_Mode: packet.SetValue((int)LaserMode); break;
-                case ProjectorCommand.Laser_Power: packet.SetValue(_laserPower); break;
+                case ProjectorCommand.LaserMode: packet.SetValue((int)LaserMode); break;
+                case ProjectorCommand.LaserPower: packet.SetValue(_laserPower); break;
 
                 //Laser Constant  Brightness ****************
                 case ProjectorCommand.Laser_ConstantBrightness_Control: packet.SetValue(ConstantBrightness); break;
@@ -1244,15 +1245,15 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 
                 //EdgeBlend
                 case ProjectorCommand.EdgeBlendStatus: packet.SetValue01(EdgeBlendStatus); break;
-                case ProjectorCommand.EdgeBlendAlignmentPattern: packet.SetValue01(EdgeBlendAlignPattern); break;
+                case ProjectorCommand.EDGE_BLEND_ALIGNMENT_PATTERN: packet.SetValue01(EdgeBlendAlignPattern); break;
                 case ProjectorCommand.EdgeBlendLeft: packet.SetValue(EdgeBlendLeft); break;
                 case ProjectorCommand.EdgeBlendTop: packet.SetValue(EdgeBlendTop); break;
                 case ProjectorCommand.EdgeBlendRight: packet.SetValue(EdgeBlendRight); break;
                 case ProjectorCommand.EdgeBlendBottom: packet.SetValue(EdgeBlendBottom); break;
-                case ProjectorCommand.EdgeBlendBluTop: packet.SetValue(EdgeBlendBluTop); break;
-                case ProjectorCommand.EdgeBlendBluBottom: packet.SetValue(EdgeBlendBluBottom); break;
-                case ProjectorCommand.EdgeBlendBluLeft : packet.SetValue(EdgeBlendBluLeft); break;
-                case ProjectorCommand.EdgeBlendBluRight: packet.SetValue(EdgeBlendBluRight); break;
+                case ProjectorCommand.EdgeBlendBLUTop: packet.SetValue(EdgeBlendBluTop); break;
+                case ProjectorCommand.EdgeBlendBLUBottom: packet.SetValue(EdgeBlendBluBottom); break;
+                case ProjectorCommand.EdgeBlendBLULeft : packet.SetValue(EdgeBlendBluLeft); break;
+                case ProjectorCommand.EdgeBlendBLURight: packet.SetValue(EdgeBlendBluRight); break;
                 case ProjectorCommand.EdgeBlendBluRed : packet.SetValue(EdgeBlendBluRed); break;
                 case ProjectorCommand.EdgeBlendBluBlue : packet.SetValue(EdgeBlendBluBlue); break;
                 case ProjectorCommand.EdgeBlendBluGreen: packet.SetValue(EdgeBlendBluGreen); break;
@@ -1315,11 +1316,11 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case ProjectorCommand.Operation_MenuRotation: packet.SetValue((int)OSDRotation); break;
 
                 // Network ****************
-                case ProjectorCommand.Network_DHCP: packet.SetValue(Convert.ToInt32(LanDHCP)); break;
-                case ProjectorCommand.Network_IPAddress: packet.SetValue(LanIP); break;
-                case ProjectorCommand.Network_SubnetMask: packet.SetValue(LanSubnet); break;
+                case ProjectorCommand.NetworkDhcp: packet.SetValue(Convert.ToInt32(LanDHCP)); break;
+                case ProjectorCommand.NetworkIpAddress: packet.SetValue(LanIP); break;
+                case ProjectorCommand.NetworkSubnetMask: packet.SetValue(LanSubnet); break;
                 case ProjectorCommand.Network_GatewayIP: packet.SetValue(LanGateway); break;
-                case ProjectorCommand.Network_DNS: packet.SetValue(LanDNS); break;
+                case ProjectorCommand.NetworkDns: packet.SetValue(LanDNS); break;
                 case ProjectorCommand.Network_LAN_AMX_control_Admin: packet.SetValue01(LanAmxControl); break;
                 case ProjectorCommand.Network_MAcAdress: packet.SetValue(_lanMac); break;
 
@@ -1336,7 +1337,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case ProjectorCommand.Operation_AutoOff: packet.SetValue01(AutoPowerOff);break;
 
                 // Schedule_Power ****************
-                case ProjectorCommand.Schedule_Power: packet.SetValue01(SchedulePower); break;
+                case ProjectorCommand.SchedulePower: packet.SetValue01(SchedulePower); break;
                 case ProjectorCommand.Schedule_Power_DaySchedule: packet.SetDaysValue(Schedule1OnDay); break;
                 case ProjectorCommand.Schedule_Power_On_Time: packet.SetTimeValue(Schedule1OnTime); break;
                 case ProjectorCommand.Schedule_Power_Off_Day: packet.SetDaysValue(Schedule1OffDay); break;
@@ -1347,10 +1348,10 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case ProjectorCommand.Schedule_Power_Off_Time_2: packet.SetTimeValue(Schedule2OffTime); break;
 
                 // Admin Clock command ****************
-                case ProjectorCommand.Clock_Date: packet.SetDateValue(Date); break;
+                case ProjectorCommand.ClockDate: packet.SetDateValue(Date); break;
                 // Time goes out as a plain value; schedule times use SetTimeValue and the date
                 // uses SetDateValue.
-                case ProjectorCommand.Clock_Time: packet.SetValue(Time); break;
+                case ProjectorCommand.ClockTime: packet.SetValue(Time); break;
                 case ProjectorCommand.Clock_TimeZoneLocation: packet.SetValue(TimeZone); break;
                 
                 //Operation Hotkey \\
@@ -1474,7 +1475,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             _saturation = ProjectorParameters.Parameters[ProjectorCommand.ContentMatch_Saturation].Default;
             _sharpness = ProjectorParameters.Parameters[ProjectorCommand.ContentMatch_Sharpness].Default;
             _vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.Image_VGAPhase].Default;
-            _laserPower = ProjectorParameters.Parameters[ProjectorCommand.Laser_Power].Default;
+            _laserPower = ProjectorParameters.Parameters[ProjectorCommand.LaserPower].Default;
             _vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.Image_VGATracking].Default;
             _vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.Image_VGASyncLevel].Default;
             _digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.Image_DigitalZoom].Default;
@@ -1523,7 +1524,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             {
                 if (GetPowerStatus())
                 {
-                    commands = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.Input_1, ProjectorCommand.EdgeBlendStatus,  
+                    commands = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.RequestInput1, ProjectorCommand.EdgeBlendStatus,  
                         ProjectorCommand.Operation_PictureMute_Admin_WO_2, ProjectorCommand.Operation_LensType }); 
                 }
             }

@@ -57,7 +57,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             }
             WriteParameter(writer, ProjectorCommand.Gamma, Projector.Gamma);
             WriteParameter(writer, ProjectorCommand.SmoothPicture, Projector.SmoothPicture);
-            WriteParameter(writer, ProjectorCommand.WarpMode, Projector.ActiveWarp);
+            WriteParameter(writer, ProjectorCommand.Warp_Mode, Projector.ActiveWarp);
             //Shape Control
             WriteParameter(writer, ProjectorCommand.HorzKeystone, Projector.HorzKeystone);
             WriteParameter(writer, ProjectorCommand.VertKeystone, Projector.VertKeystone);
@@ -66,24 +66,24 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             WriteParameter(writer, ProjectorCommand.PictureRotation, Projector.Rotation);
             // The corners are split into separate X and Y entries, so each axis is restored on its
             // own in ReadSettings.
-            WriteParameter(writer, ProjectorCommand.Corner4UL_X, Projector.Corner4UL.X);
-            WriteParameter(writer, ProjectorCommand.Corner4UL_Y, Projector.Corner4UL.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4UR_X, Projector.Corner4UR.X);
-            WriteParameter(writer, ProjectorCommand.Corner4UR_Y, Projector.Corner4UR.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4LL_X, Projector.Corner4LL.X);
-            WriteParameter(writer, ProjectorCommand.Corner4LL_Y, Projector.Corner4LL.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4LR_X, Projector.Corner4LR.X);
-            WriteParameter(writer, ProjectorCommand.Corner4LR_Y, Projector.Corner4LR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4ULX, Projector.Corner4UL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4ULY, Projector.Corner4UL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4URX, Projector.Corner4UR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4URY, Projector.Corner4UR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LLX, Projector.Corner4LL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LLY, Projector.Corner4LL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LRX, Projector.Corner4LR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LRY, Projector.Corner4LR.Y);
             //Edge Blending
             WriteParameter(writer, ProjectorCommand.EdgeBlendTop, Projector.EdgeBlendTop);
             WriteParameter(writer, ProjectorCommand.EdgeBlendBottom, Projector.EdgeBlendBottom);
             WriteParameter(writer, ProjectorCommand.EdgeBlendLeft, Projector.EdgeBlendLeft);
             WriteParameter(writer, ProjectorCommand.EdgeBlendRight, Projector.EdgeBlendRight);
             //Edge Blending - Weird Blue light bleed
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluTop, Projector.EdgeBlendBluTop);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluBottom, Projector.EdgeBlendBluBottom);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluLeft, Projector.EdgeBlendBluLeft);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluRight, Projector.EdgeBlendBluRight);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTop, Projector.EdgeBlendBluTop);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottom, Projector.EdgeBlendBluBottom);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLULeft, Projector.EdgeBlendBluLeft);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLURight, Projector.EdgeBlendBluRight);
             WriteParameter(writer, ProjectorCommand.EdgeBlendBluRed, Projector.EdgeBlendBluRed);
             WriteParameter(writer, ProjectorCommand.EdgeBlendBluGreen, Projector.EdgeBlendBluGreen);
             WriteParameter(writer, ProjectorCommand.EdgeBlendBluBlue, Projector.EdgeBlendBluBlue);
@@ -141,11 +141,11 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             }
             Projector.Gamma = (Gamma2)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma2));
             Projector.SmoothPicture = (SmoothPicture)ReadEnumParameter(reader, ProjectorCommand.SmoothPicture, typeof(SmoothPicture));
-            Projector.ActiveWarp = (WarpMode)ReadEnumParameter(reader, ProjectorCommand.WarpMode, typeof(WarpMode));
+            Projector.ActiveWarp = (WarpMode)ReadEnumParameter(reader, ProjectorCommand.Warp_Mode, typeof(WarpMode));
             //Shape Control
             Projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HorzKeystone);
             Projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VertKeystone);
-            Projector.KeystoneRotation = ReadIntParameter(reader, ProjectorCommand.KeystoneRotation);
+            Projector.KeystoneRotation = ReadIntParameter(reader, ProjectorCommand.KeyStoneRotation);
             Projector.HorzPinBarrel = ReadIntParameter(reader, ProjectorCommand.HorzPinBarrel);
             Projector.VertPinBarrel = ReadIntParameter(reader, ProjectorCommand.VertPinBarrel);
             Projector.PinBarrelKeystoneH = ReadIntParameter(reader, ProjectorCommand.PinBarrelKeystoneH);
@@ -155,17 +155,17 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             // Point is a value type, so each assignment to a corner property copies it; reusing
             // one local for all four corners cannot make them share state.
             Point Point = Point.Empty;
-            Point.X = ReadIntParameter(reader, ProjectorCommand.Corner4UL_X);
-            Point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4UL_Y);
+            Point.X = ReadIntParameter(reader, ProjectorCommand.Corner4ULX);
+            Point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4ULY);
             Projector.Corner4UL = Point;
-            Point.X = ReadIntParameter(reader, ProjectorCommand.Corner4UR_X);
-            Point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4UR_Y);
+            Point.X = ReadIntParameter(reader, ProjectorCommand.Corner4URX);
+            Point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4URY);
             Projector.Corner4UR = Point;
-            Point.X = ReadIntParameter(reader, ProjectorCommand.Corner4LL_X);
-            Point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LL_Y);
+            Point.X = ReadIntParameter(reader, ProjectorCommand.Corner4LLX);
+            Point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LLY);
             Projector.Corner4LL = Point;
-            Point.X = ReadIntParameter(reader, ProjectorCommand.Corner4LR_X);
-            Point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LR_Y);
+            Point.X = ReadIntParameter(reader, ProjectorCommand.Corner4LRX);
+            Point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LRY);
             Projector.Corner4LR = Point;
             //Edge Blending
             Projector.EdgeBlendTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendTop);
@@ -173,10 +173,10 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             Projector.EdgeBlendLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendLeft);
             Projector.EdgeBlendRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendRight);
             //Edge Blending - Weird Blue light bleed
-            Projector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluTop);
-            Projector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluBottom);
-            Projector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluLeft);
-            Projector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRight);
+            Projector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTop);
+            Projector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottom);
+            Projector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLULeft);
+            Projector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLURight);
             Projector.EdgeBlendBluRed = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRed);
             Projector.EdgeBlendBluGreen = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluGreen);
             Projector.EdgeBlendBluBlue = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluBlue);

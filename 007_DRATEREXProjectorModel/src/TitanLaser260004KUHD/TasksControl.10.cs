@@ -4,8 +4,6 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
     using System.Drawing;
     using System.Windows.Forms;
 
-    using DRATEREX.DigitalControls;
-    using DRATEREX.Projector.Tools;
     using DRATEREX.Tools;
 
     public partial class TasksControl : UserControl, ITasksControl

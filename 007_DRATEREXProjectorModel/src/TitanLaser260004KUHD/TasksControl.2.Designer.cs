@@ -2,7 +2,7 @@ using System;
 
 namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 {
-    public partial class TasksControl : System.Windows.Forms.UserControl, DRATEREX.Projector.Model.ITasksControl
+    public partial class TasksControl : System.Windows.Forms.UserControl, DRATEREX.Projector.ITasksControl
     {
         private void InitializeComponent()
         {
@@ -761,7 +761,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             this.paramLensType.Parameter = DRATEREX.Tools.ProjectorCommand.LensType;
             this.paramLensType.Size = new System.Drawing.Size(275, 26);
             this.paramLensType.TabIndex = 12;
-            this.paramLensType.ValueEnum = DRATEREX.Projector.Model.TitanLaser260004KUHD.LensType.F1;
+            this.paramLensType.ValueEnum = (int)DRATEREX.Projector.Model.TitanLaser260004KUHD.LensType.F1;
             this.parameterHeading5.Caption = "Further Options";
             this.parameterHeading5.Dock = System.Windows.Forms.DockStyle.Top;
             this.parameterHeading5.Image = ((System.Drawing.Image)(resources.GetObject("parameterHeading5.Image")));

@@ -59,7 +59,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 		private void OnProjectorReadCategoryCompleted(IAsyncResult asyncResult)
 		{
             AsyncStateData state = asyncResult.AsyncState as AsyncStateData;
-            Projector projector = state.ViewElement.Projector;
+            var projector = state.ViewElement.Projector;
 			// In the Begin/End pattern the End call completes the operation and is where a failed
 			// read surfaces. It must run before the pane shows the read values.
 			projector.EndReadCategorySettings(asyncResult);
@@ -96,7 +96,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 		private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
 		{
             AsyncStateData state = asyncResult.AsyncState as AsyncStateData;
-            Projector projector = state.ViewElement.Projector;
+            var projector = state.ViewElement.Projector;
 			projector.EndReadParameter(asyncResult);
 
 			this.DisplayTaskPaneParameters(state.Category);
@@ -454,7 +454,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             commands.Add(ProjectorCommand.LanAddress);
             commands.Add(ProjectorCommand.LanSubnet);
             commands.Add(ProjectorCommand.LanGateway);
-            commands.Add(ProjectorCommand.LanDhcp);
+            commands.Add(ProjectorCommand.LanDHCP);
             _projector.BeginWriteParameter(commands.ToArray());
         }
 
@@ -514,7 +514,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             {
                 decimal tcgdmx1 = nudTCGDMX1.Value;
                 decimal tcgdmy1 = nudTCGDMY1.Value;
-                TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value, nudTCGDBY1.Value, nudTCGDGX1.Value, nudTCGDGY1.Value, nudTCGDWX1.Value, nudTCGDWY1.Value, ref tcgdmx1, ref tcgdmy1, TCGDSupportedColours.TCGDMagentaValue);
+                TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value, nudTCGDBY1.Value, nudTCGDGX1.Value, nudTCGDGY1.Value, nudTCGDWX1.Value, nudTCGDWY1.Value, ref tcgdmx1, ref tcgdmy1, TCGDSupportedColours.Magenta);
                 // The computed point is written back as an absolute value rounded to three places,
                 // away from zero. For example, -0.3214 becomes 0.321 and 0.3215 becomes 0.322.
                 // Assigning a NumericUpDown Value outside its Minimum..Maximum throws
@@ -530,7 +530,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             {
                 decimal tcgdyx1 = nudTCGDYX1.Value;
                 decimal tcgdyy1 = nudTCGDYY1.Value;
-                TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value, nudTCGDBY1.Value, nudTCGDGX1.Value, nudTCGDGY1.Value, nudTCGDWX1.Value, nudTCGDWY1.Value, ref tcgdyx1, ref tcgdyy1, TCGDSupportedColours.TCGDYellowValue);
+                TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value, nudTCGDBY1.Value, nudTCGDGX1.Value, nudTCGDGY1.Value, nudTCGDWX1.Value, nudTCGDWY1.Value, ref tcgdyx1, ref tcgdyy1, TCGDSupportedColours.Yellow);
                 nudTCGDYX1.Value = decimal.Round(Math.Abs(tcgdyx1), 3, MidpointRounding.AwayFromZero);
                 nudTCGDYY1.Value = decimal.Round(Math.Abs(tcgdyy1), 3, MidpointRounding.AwayFromZero);
             }
@@ -540,7 +540,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             {
                 decimal tcgdcx1 = nudTCGDCX1.Value;
                 decimal tcgdcy1 = nudTCGDCY1.Value;
-                TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value, nudTCGDBY1.Value, nudTCGDGX1.Value, nudTCGDGY1.Value, nudTCGDWX1.Value, nudTCGDWY1.Value, ref tcgdcx1, ref tcgdcy1, TCGDSupportedColours.TCGDCyanValue);
+                TCGDCalculateCMY(nudTCGDRX1.Value, nudTCGDRY1.Value, nudTCGDBX1.Value, nudTCGDBY1.Value, nudTCGDGX1.Value, nudTCGDGY1.Value, nudTCGDWX1.Value, nudTCGDWY1.Value, ref tcgdcx1, ref tcgdcy1, TCGDSupportedColours.Cyan);
                 nudTCGDCX1.Value = decimal.Round(Math.Abs(tcgdcx1), 3, MidpointRounding.AwayFromZero);
                 nudTCGDCY1.Value = decimal.Round(Math.Abs(tcgdcy1), 3, MidpointRounding.AwayFromZero);
             }
@@ -590,7 +590,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             {
                 decimal tcgdmx2 = nudTCGDMX2.Value;
                 decimal tcgdmy2 = nudTCGDMY2.Value;
-                TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value, nudTCGDBY2.Value, nudTCGDGX2.Value, nudTCGDGY2.Value, nudTCGDWX2.Value, nudTCGDWY2.Value, ref tcgdmx2, ref tcgdmy2, TCGDSupportedColours.TCGDMagentaValue);
+                TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value, nudTCGDBY2.Value, nudTCGDGX2.Value, nudTCGDGY2.Value, nudTCGDWX2.Value, nudTCGDWY2.Value, ref tcgdmx2, ref tcgdmy2, TCGDSupportedColours.Magenta);
                 nudTCGDMX2.Value = decimal.Round(Math.Abs(tcgdmx2), 3, MidpointRounding.AwayFromZero);
                 nudTCGDMY2.Value = decimal.Round(Math.Abs(tcgdmy2), 3, MidpointRounding.AwayFromZero);
             }
@@ -600,7 +600,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             {
                 decimal tcgdyx2 = nudTCGDYX2.Value;
                 decimal tcgdyy2 = nudTCGDYY2.Value;
-                TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value, nudTCGDBY2.Value, nudTCGDGX2.Value, nudTCGDGY2.Value, nudTCGDWX2.Value, nudTCGDWY2.Value, ref tcgdyx2, ref tcgdyy2, TCGDSupportedColours.TCGDYellowValue);
+                TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value, nudTCGDBY2.Value, nudTCGDGX2.Value, nudTCGDGY2.Value, nudTCGDWX2.Value, nudTCGDWY2.Value, ref tcgdyx2, ref tcgdyy2, TCGDSupportedColours.Yellow);
                 nudTCGDYX2.Value = decimal.Round(Math.Abs(tcgdyx2), 3, MidpointRounding.AwayFromZero);
                 nudTCGDYY2.Value = decimal.Round(Math.Abs(tcgdyy2), 3, MidpointRounding.AwayFromZero);
             }
@@ -610,7 +610,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             {
                 decimal tcgdcx2 = nudTCGDCX2.Value;
                 decimal tcgdcy2 = nudTCGDCY2.Value;
-                TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value, nudTCGDBY2.Value, nudTCGDGX2.Value, nudTCGDGY2.Value, nudTCGDWX2.Value, nudTCGDWY2.Value, ref tcgdcx2, ref tcgdcy2, TCGDSupportedColours.TCGDCyanValue);
+                TCGDCalculateCMY(nudTCGDRX2.Value, nudTCGDRY2.Value, nudTCGDBX2.Value, nudTCGDBY2.Value, nudTCGDGX2.Value, nudTCGDGY2.Value, nudTCGDWX2.Value, nudTCGDWY2.Value, ref tcgdcx2, ref tcgdcy2, TCGDSupportedColours.Cyan);
                 nudTCGDCX2.Value = decimal.Round(Math.Abs(tcgdcx2), 3, MidpointRounding.AwayFromZero);
                 nudTCGDCY2.Value = decimal.Round(Math.Abs(tcgdcy2), 3, MidpointRounding.AwayFromZero);
             }
@@ -771,7 +771,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
         private void buttonPIPSwap_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.PIPSwap);
+            _projector.BeginSendCommand(ProjectorCommand.PipSwap);
         }
         
         private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
@@ -798,7 +798,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
         private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.LiftsGainsReset);
+            _projector.BeginSendCommand(ProjectorCommand.LIFTS_GAINS_RESET);
             this.RefreshTaskPane(taskPaneLiftsAndGains);
         }
         #endregion

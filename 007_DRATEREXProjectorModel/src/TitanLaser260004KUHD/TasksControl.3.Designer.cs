@@ -6,7 +6,6 @@ using System.Drawing;
 
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DPF = DRATEREX.Projector.Resources.DesignerForms;
 using DPR = DRATEREX.Projector.Properties.Resources;
 using DRATEREX.Projector.Properties;
 
@@ -1130,7 +1129,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             param3DSyncRefStatus.Location = new Point(2, 251);
             param3DSyncRefStatus.MultiLineHeight = 23;
             param3DSyncRefStatus.Name = "param3DSyncRefStatus";
-            param3DSyncRefStatus.Parameter = ProjectorCommand.SyncRefStatus;
+            param3DSyncRefStatus.Parameter = ProjectorCommand.RequestSyncRefStatus;
             param3DSyncRefStatus.Size = new Size(275, 32);
             param3DSyncRefStatus.TabIndex = 13;
             param3DSyncRefStatus.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -1191,7 +1190,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             param3DDarktime.Indent3 = 248;
             param3DDarktime.Location = new Point(2, 116);
             param3DDarktime.Name = "param3DDarktime";
-            param3DDarktime.Parameter = ProjectorCommand.Darktime;
+            param3DDarktime.Parameter = ProjectorCommand.DarkTime;
             param3DDarktime.Size = new Size(275, 26);
             param3DDarktime.TabIndex = 4;
             param3DDarktime.ValueEnum = 0;

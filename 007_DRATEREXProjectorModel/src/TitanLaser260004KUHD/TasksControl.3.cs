@@ -2,11 +2,7 @@ using System;
 using System.Resources;
 using System.Windows.Forms;
 using DRATEREX.Controls;
-using DRATEREX.Controls.PropertyGridControls;
-using DRATEREX.Projector.CustomParameterValueList;
-using DRATEREX.Projector.Hotkey;
 using DRATEREX.Tools;
-using DRATEREX.Windows.Forms;
 
 namespace DRATEREX.Projector.Model.TitanLaser260004KUHD {
 	public partial class TasksControl : UserControl, ITasksControl {
@@ -33,7 +29,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD {
 						EnableWarpSettings(expandableContainerRotation, true, true);
 						ResetWarpSettings(false);
 						break;
-					case WarpMode.CornerStone:
+					case WarpMode.Cornerstone:
 						EnableWarpSettings(expandableContainerCornerstone, true, true);
 						ResetWarpSettings(false);
 						break;
@@ -41,7 +37,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD {
 						EnableWarpSettings(expandableContainerPincushion, true, true);
 						ResetWarpSettings(false);
 						break;
-					case WarpMode.ARC:
+					case WarpMode.Arc:
 						EnableWarpSettings(expandableContainerArc, true, true);
 						ResetWarpSettings(false);
 						break;
@@ -190,7 +186,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD {
 				case CommandCategory.IRSetting:
 					taskPane = taskPaneIR;
 					break;
-				case CommandCategory.PictureinPicture:
+				case CommandCategory.PictureInPicture:
 					taskPane = taskPanePIP;
 					break;
 				case CommandCategory.ClockAdjust:

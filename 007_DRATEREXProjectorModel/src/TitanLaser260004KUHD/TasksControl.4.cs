@@ -1,6 +1,4 @@
 using DRATEREX.Controls;
-using DRATEREX.Projector.Model.Properties;
-using DRATEREX.Projector.ViewController;
 using DRATEREX.Tools;
 using System;
 using System.ComponentModel;
@@ -9,7 +7,6 @@ using System.Windows.Forms;
 
 namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 {
-    [ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 		#region Task Pane Updates
@@ -337,7 +334,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 paramBlankingR.Value = _projector.BlankingRight;
             }
 
-            else if (category == CommandCategory.SYSTEMconfiguration)
+            else if (category == CommandCategory.SystemConfiguration)
             {
                 paramSetupOrientation.Value = (int)_projector.Orientation;
                 paramStartupLogo.Value = (int)_projector.StartupLogo;
@@ -376,7 +373,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 paramPicMuteFadeOut.Value = (int)_projector.PicMuteFadeOut;
             }
 
-            else if (category == CommandCategory.EDIDmode)
+            else if (category == CommandCategory.EdidMode)
             {
                 paramEdidModeHdmi1.Value = (int)_projector.EdidModeHdmi1;
                 paramEdidModeHdmi2.Value = (int)_projector.EdidModeHdmi2;

@@ -102,7 +102,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case WarpMode.Rotation:
                     EnableWarpSettings(expandableContainerRotation, true, true);
                     break;
-                case WarpMode.CornerStone:
+                case WarpMode.Cornerstone:
                     EnableWarpSettings(expandableContainerCornerstone, true, true);
                     break;
                 case WarpMode.PinBarrel:
@@ -545,7 +545,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         internal void ReadProjectorConfiguration()
         {
             if (_projector == null) return;
-            AsyncStateData asyncState = new AsyncStateData(CommandCategory.Setup, _selectedView);
+            AsyncStateData asyncState = new AsyncStateData(CommandCategory.Setup, _selectedView, null);
             if (_projector.BeginReadCategorySettings(CommandCategory.Setup, new AsyncCallback(Projector_ReadCategoryAsyncCallback), asyncState))
             {
                 DisplayTaskPaneParameters(CommandCategory.Setup);

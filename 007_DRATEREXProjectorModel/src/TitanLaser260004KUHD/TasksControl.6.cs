@@ -9,7 +9,6 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
     /// <summary>
     /// Provides a simple user control which enumerates the commands for a <see cref="IProjector"/>, and allows selection and execution of any supplied command.
     /// </summary>
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region UI State Control
@@ -129,7 +128,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             taskPanePicMuteSettings.Tag = CommandCategory.PicMute;
 
             taskPaneEdidMode.Text = "EDID Mode";
-            taskPaneEdidMode.Tag = CommandCategory.EDIDMode;
+            taskPaneEdidMode.Tag = CommandCategory.EdidMode;
 
             #region Event Handlers
 

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Projector.Forms;
-using DRATEREX.Projector.Presenter;
-using DRATEREX.Projector.Controls;
-using DRATEREX.Projector.Resources;
 using System.Drawing;
 
 namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
@@ -464,7 +460,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			this.paramPIPPosition.Indent3 = 245;
 			this.paramPIPPosition.Location = new System.Drawing.Point(2, 96);
 			this.paramPIPPosition.Name = @"paramPIPPosition";
-			this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PIPPosition;
+			this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
 			this.paramPIPPosition.Size = new System.Drawing.Size(275, 30);
 			this.paramPIPPosition.TabIndex = 3;
 			this.paramPIPPosition.ValueEnum = 0;
@@ -478,7 +474,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			this.paramPIPInput.Indent3 = 245;
 			this.paramPIPInput.Location = new System.Drawing.Point(2, 66);
 			this.paramPIPInput.Name = @"paramPIPInput";
-			this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PIPInput;
+			this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
 			this.paramPIPInput.Size = new System.Drawing.Size(275, 30);
 			this.paramPIPInput.TabIndex = 2;
 			this.paramPIPInput.ValueEnum = 0;
@@ -491,7 +487,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			this.paramPIPMode.Indent2 = 0;
 			this.paramPIPMode.Location = new System.Drawing.Point(2, 40);
 			this.paramPIPMode.Name = @"paramPIPMode";
-			this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PIPMode;
+			this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
 			this.paramPIPMode.Size = new System.Drawing.Size(275, 26);
 			this.paramPIPMode.TabIndex = 1;
 			this.paramPIPMode.ValueEnum = 0;
@@ -852,7 +848,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			  0,
 			  0,
 			  0});
-			this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelV;
+			this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.Pin_Barrel_V;
 			this.paramVertPinBarrel.Size = new System.Drawing.Size(275, 44);
 			this.paramVertPinBarrel.TabIndex = 55;
 			this.paramVertPinBarrel.ValueEnum = 0;
@@ -873,7 +869,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.paramHorzPinBarrel.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelH;
+			this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.Pin_Barrel_H;
 			this.paramHorzPinBarrel.Size = new System.Drawing.Size(275, 51);
 			this.paramHorzPinBarrel.TabIndex = 7;
 			this.paramHorzPinBarrel.ValueEnum = 0;
@@ -910,7 +906,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.paramRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.RotationAngle;
+			this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.ROTATION_ANGLE;
 			this.paramRotation.Size = new System.Drawing.Size(275, 44);
 			this.paramRotation.TabIndex = 6;
 			this.paramRotation.ValueEnum = 0;
@@ -1172,7 +1168,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.paramKeystoneRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramKeystoneRotation.Parameter = DRATEREX.Tools.ProjectorCommand.KeystoneRotation;
+			this.paramKeystoneRotation.Parameter = DRATEREX.Tools.ProjectorCommand.KeyStoneRotation;
 			this.paramKeystoneRotation.Size = new System.Drawing.Size(275, 44);
 			this.paramKeystoneRotation.TabIndex = 10;
 			this.paramKeystoneRotation.ValueEnum = 0;
@@ -1227,7 +1223,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			this.paramCustomWarp.Indent3 = 0;
 			this.paramCustomWarp.Location = new System.Drawing.Point(2, 116);
 			this.paramCustomWarp.Name = @"paramCustomWarp";
-			this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.CustomWarp;
+			this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.CUSTOM_WARP;
 			this.paramCustomWarp.Size = new System.Drawing.Size(275, 52);
 			this.paramCustomWarp.TabIndex = 58;
 			this.paramCustomWarp.ValueEnum = 0;

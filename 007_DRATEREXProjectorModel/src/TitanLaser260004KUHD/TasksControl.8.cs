@@ -1,6 +1,4 @@
 using DRATEREX.Projector;
-using DRATEREX.Projector.BusinessLogic;
-using DRATEREX.Projector.Enumerations;
 using DRATEREX.Projector.Model;
 using System;
 using DRATEREX.Tools;
@@ -781,7 +779,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramLanDHCP.Indent2 = 0;
             paramLanDHCP.Location = new Point(2, 215);
             paramLanDHCP.Name = "paramLanDHCP";
-            paramLanDHCP.Parameter = ProjectorCommand.LanDhcp;
+            paramLanDHCP.Parameter = ProjectorCommand.LanDHCP;
             paramLanDHCP.Size = new Size(275, 22);
             paramLanDHCP.TabIndex = 2;
             paramLanDHCP.ValueEnum = 0;
@@ -819,7 +817,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramLanDNS.Location = new Point(2, 125);
             paramLanDNS.MultiLineHeight = 21;
             paramLanDNS.Name = "paramLanDNS";
-            paramLanDNS.Parameter = ProjectorCommand.LanDns;
+            paramLanDNS.Parameter = ProjectorCommand.LanDNS;
             paramLanDNS.ReadOnly = false;
             paramLanDNS.Size = new Size(275, 28);
             paramLanDNS.TabIndex = 5;
@@ -945,7 +943,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                                                                          0,
                                                                          0
                                                                  });
-            paramVGASyncLevel.Parameter = ProjectorCommand.VgaSyncLevel;
+            paramVGASyncLevel.Parameter = ProjectorCommand.VGASyncLevel;
             paramVGASyncLevel.Size = new Size(275, 44);
             paramVGASyncLevel.TabIndex = 21;
             paramVGASyncLevel.ValueEnum = 0;

@@ -3,7 +3,6 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
     /// <summary>
     /// User control for "Tasks" pane.
     /// </summary>
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
         #region InitializeComponent sections

@@ -219,7 +219,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                         case ProjectorCommand.AspectRatio:
                             _projector.AspectRatio = (AspectRatio)pc.Value;
                             break;
-                        case ProjectorCommand.OverScan:
+                        case ProjectorCommand.Overscan:
                             _projector.OverScan = (Overscan)pc.Value;
                             break;
                         case ProjectorCommand.DigitalZoom:
@@ -298,7 +298,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                         case ProjectorCommand.ArcRight:
                             _projector.ArcRight = (int)pc.Value;
                             break;
-                        case ProjectorCommand.KeystoneRotation:
+                        case ProjectorCommand.KeyStoneRotation:
                             _projector.KeystoneRotation = (int)pc.Value;
                             break;
                         case ProjectorCommand.PinBarrelKeystoneH:
@@ -358,16 +358,16 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                             _projector.EdgeBlendRight = ((int)pc.Value == EB_WIDTH_OFF) ? 0 : (int)pc.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendBluTop:
+                        case ProjectorCommand.EdgeBlendBLUTop:
                             _projector.EdgeBlendBluTop = (int)pc.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluBottom:
+                        case ProjectorCommand.EdgeBlendBLUBottom:
                             _projector.EdgeBlendBluBottom = (int)pc.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluLeft:
+                        case ProjectorCommand.EdgeBlendBLULeft:
                             _projector.EdgeBlendBluLeft = (int)pc.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluRight:
+                        case ProjectorCommand.EdgeBlendBLURight:
                             _projector.EdgeBlendBluRight = (int)pc.Value;
                             break;
                         case ProjectorCommand.EdgeBlendBluRed:
@@ -572,13 +572,13 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                         case ProjectorCommand.TimeZone:
                             _projector.TimeZone = (int)pc.Value;
                             break;
-                        case ProjectorCommand.HotKey1:
+                        case ProjectorCommand.Hotkey1:
                             _projector.Hotkey1 = (HotKey1)pc.Value;
                             break;
-                        case ProjectorCommand.HotKey2:
+                        case ProjectorCommand.Hotkey2:
                             _projector.Hotkey2 = (HotKey1)pc.Value;
                             break;
-                        case ProjectorCommand.HotKey3:
+                        case ProjectorCommand.Hotkey3:
                             _projector.Hotkey3 = (HotKey1)pc.Value;
                             break;
                         case ProjectorCommand.PicMuteConfig:
@@ -590,7 +590,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                         case ProjectorCommand.PicMuteFadeOut:
                             _projector.PicMuteFadeOut = (PicMuteFade)pc.Value;
                             break;
-                        case ProjectorCommand.EdidModeHdmi1:
+                        case ProjectorCommand.EdidModeHDMI1:
                             _projector.EdidModeHdmi1 = (EdidModeHdmi)pc.Value;
                             break;
                         case ProjectorCommand.EdidModeHdmi2:

@@ -75,9 +75,9 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 		private void TCGDCalculateCMY(decimal targetRedX, decimal targetRedY, 
 		                              decimal targetBlueX, decimal targetBlueY, decimal targetGreenX, decimal targetGreenY, 
 		                              decimal whiteX, decimal whiteY, ref decimal cmyValueX, ref decimal cmyValueY,
-		                              TCGDSupportedColours cmy = TCGDSupportedColours.Invalid)
+		                              TCGDSupportedColours cmy = TCGDSupportedColours.None)
 		{
-			// The default of Invalid matches no case, so the ref outputs are left exactly as the
+			// The default of None matches no case, so the ref outputs are left exactly as the
 			// caller passed them.
 			switch (cmy)
 			{

@@ -3,12 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Tools;
-using DRATEREX.Communication;
-using DRATEREX.Control.Winforms;
 
 namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 {
-  [ToolboxItem(false)]
   public partial class TasksControl : UserControl, ITasksControl
   {
     #region Private methods
@@ -858,7 +855,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBWidthR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBWidthR.Parameter = ProjectorCommand.EBWidthRight;
+      this.paramEBWidthR.Parameter = ProjectorCommand.EB_WIDTH_RIGHT;
       this.paramEBWidthR.Size = new System.Drawing.Size(275, 43);
       this.paramEBWidthR.TabIndex = 19;
       this.paramEBWidthR.ValueEnum = 0;
@@ -880,7 +877,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBWidthL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBWidthL.Parameter = ProjectorCommand.EBWidthLeft;
+      this.paramEBWidthL.Parameter = ProjectorCommand.EB_WIDTH_LEFT;
       this.paramEBWidthL.Size = new System.Drawing.Size(275, 43);
       this.paramEBWidthL.TabIndex = 18;
       this.paramEBWidthL.ValueEnum = 0;
@@ -902,7 +899,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBWidthB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBWidthB.Parameter = ProjectorCommand.EBWidthBottom;
+      this.paramEBWidthB.Parameter = ProjectorCommand.EB_WIDTH_BOTTOM;
       this.paramEBWidthB.Size = new System.Drawing.Size(275, 43);
       this.paramEBWidthB.TabIndex = 17;
       this.paramEBWidthB.ValueEnum = 0;
@@ -924,7 +921,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBWidthT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBWidthT.Parameter = ProjectorCommand.EBWidthTop;
+      this.paramEBWidthT.Parameter = ProjectorCommand.EB_WIDTH_TOP;
       this.paramEBWidthT.Size = new System.Drawing.Size(275, 43);
       this.paramEBWidthT.TabIndex = 16;
       this.paramEBWidthT.ValueEnum = 0;

@@ -13,12 +13,14 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
     public enum AltitudeInfo
     {
-        Low, High
+        Low, High,
+        Normal = 2,
     }
 
     public enum AspectRatio
     {
-        A54, A43, A1610, A169, A1_88, A2_35, TheatreScope, Source, Unscaled
+        A54, A43, A1610, A169, A1_88, A2_35, TheatreScope, Source, Unscaled,
+        Full = 9,
     }
 
 
@@ -46,7 +48,10 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
     public enum ColorMode
     {
-        ColorMax, ManualColorMatching, ColorTemperature, GainsAndLifts
+        ColorMax, ManualColorMatching, ColorTemperature, GainsAndLifts,
+        BrightMaxMode = 4,
+        Colorful = 5,
+        StandardRGB = 6,
     }
 
     public enum ColorSpace
@@ -56,7 +61,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
     public enum ColorTemp
     {
-        C3200K, C5400K, C6500K, C7500K, C9300K, Native
+        C3200K, C5400K, C6500K, C7500K, C9300K, Native,
+        DCI = 6,
     }
 
     public enum CoolingCondition { Table, Ceiling, Freetilt, Auto }
@@ -70,7 +76,9 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
     public enum Dominance3D
     {
-        Normal, Reverse
+        Normal, Reverse,
+        Left = 2,
+        Right = 3,
     }
 
     public enum EdgeBlendMode
@@ -85,17 +93,20 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
     /// </summary>
     public enum EdidModeHdbt
     {
-        Mode_4K_30, Mode_1920x1200p60, Mode_1920x1080p60, Mode_1280x800p60
+        Mode_4K_30, Mode_1920x1200p60, Mode_1920x1080p60, Mode_1280x800p60,
+        Default_Best_1080p_or_2kDCI_4K24Hz = 4,
     }
 
     public enum EdidModeHdmi
     {
-        Mode_4K_60_HDR, Mode_4K_30, Mode_1920x1200p60, Mode_1920x1080p60, Mode_1280x800p60
+        Mode_4K_60_HDR, Mode_4K_30, Mode_1920x1200p60, Mode_1920x1080p60, Mode_1280x800p60,
+        Default_Best_1080p_or_2kDCI_4K24Hz = 5,
     }
 
     public enum EdidModeHdmi3D
     {
-        Mode_1920x1080p120, Mode_1920x1200p100
+        Mode_1920x1080p120, Mode_1920x1200p100,
+        Default_Best_1080p_or_2kDCI_4K24Hz = 2,
     }
 
     public enum EmitterOutControl3D
@@ -104,7 +115,12 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
     }
 
 
-    public enum ErrorStatus { Standby, Warmup, Imaging, Cooling, Error }
+    public enum ErrorStatus { Standby, Warmup, Imaging, Cooling, Error,
+        ErrorDisplay = 5,
+        LampFailure = 6,
+        Ok = 7,
+        OutOfTemperature = 8,
+    }
 
     public enum FocusDistance
     {
@@ -138,7 +154,9 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
     public enum LaserMode
     {
-        Eco, Normal, Custom
+        Eco, Normal, Custom,
+        CBC = 3,
+        LowPower = 4,
     }
 
     public enum LensAction { Up, Down, Left, Right, Centre, Stop }
@@ -146,7 +164,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
     public enum LensType
     {
-        M10_Ratio14To19, M20_Ratio18To26, M40_Ratio25To42, M50_Ratio41_70, DP_New1_Ratio12To15, DP_New2_Ration69To104, MF01_Ratio07, MF02_Ratio11
+        M10_Ratio14To19, M20_Ratio18To26, M40_Ratio25To42, M50_Ratio41_70, DP_New1_Ratio12To15, DP_New2_Ration69To104, MF01_Ratio07, MF02_Ratio11,
+        F1 = 8,
     }
 
     /// <summary>
@@ -166,14 +185,17 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
     public enum MubcEnable
     {
-        Off, OnMaster, OnSlave
+        Off, OnMaster, OnSlave,
+        Auto = 3,
+        On = 4,
     }
 
 
 
     public enum NoiseReduction
     {
-        NR_0, NR_1, NR_2, NR_3
+        NR_0, NR_1, NR_2, NR_3,
+        Middle = 4,
     }
 
     public enum NudgeAction { Up, Down, Left, Right }
@@ -221,7 +243,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
     public enum PicMuteConfig
     {
-        DMDBlanking, Laser
+        DMDBlanking, Laser,
+        PictureBlank = 2,
     }
 
     public enum PicMuteFade
@@ -240,7 +263,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
     /// </summary>
     public enum PipInput
     {
-        HDMI1, HDMI2, DisplayPort, HDBaseT, ThreeGSDI
+        HDMI1, HDMI2, DisplayPort, HDBaseT, ThreeGSDI,
+        HDMI1A = 5,
     }
 
     public enum PipPosition
@@ -267,7 +291,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
     public enum StandbyPeriod
     {
-        MINS_30, MINS_60, MINS_90
+        MINS_30, MINS_60, MINS_90,
+        None = 3,
     }
 
     public enum StandbyPower
@@ -277,7 +302,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
     public enum StartupLogo
     {
-        Off, Original, User
+        Off, Original, User,
+        BlueWallpaper = 3,
     }
 
     public enum TCGDSupportedColours { None, Red, Green, Blue, White, Cyan, Yellow, Magenta }
@@ -301,18 +327,27 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
     /// </summary>
     public enum Trigger
     {
-        Off, Screen, A54, A43, A1610, A169, A188, A235, Theaterscope, Source, Unscaled, RS232, RS232On, RS232Off
+        Off, Screen, A54, A43, A1610, A169, A188, A235, Theaterscope, Source, Unscaled, RS232, RS232On, RS232Off,
+        None = 14,
     }
 
     public enum WarpCustomMode2
     {
-        Off, User1, User2
+        Off, User1, User2,
+        CustomMode1 = 3,
     }
     /// <summary>
     /// CustomWarp is 6; WarpCustomMode2 numbers its own Off, User1 and User2 from 0 independently.
     /// </summary>
     public enum WarpMode
     {
-        Off, Keystone, Cornerstone, Rotation, Pincushion, Arc, CustomWarp
+        Off, Keystone, Cornerstone, Rotation, Pincushion, Arc, CustomWarp,
+        Auto3H3V = 7,
+        Custom = 8,
+        CustomMode = 9,
+        PinBarrel = 10,
+        PinnedBarrel = 11,
+        _16Corners_Keystone = 12,
+        _4Points_PinBarrel = 13,
     }
 }

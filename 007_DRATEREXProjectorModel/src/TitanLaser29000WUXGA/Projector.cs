@@ -7,9 +7,8 @@ using System.Linq;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Warp;
 using DRATEREX.Tools.Comms;
-using DRATEREX.Projector.Serial;
-using DRATEREX.Projector.TCP;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 {
@@ -92,7 +91,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 		/// <summary>
 		/// Dark time 3D
 		/// </summary>
-		public DarkTime3D DarkTime3D { get; set; } = DarkTime3D.T650µs;
+		public DarkTime3D DarkTime3D { get; set; } = DarkTime3D.t650us;
 		/// <summary>
 		/// Dominance 3D
 		/// </summary> 
@@ -135,7 +134,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 		/// <summary>
 		/// Orientation
 		/// </summary>
-		public Orientation Orientation { get; set; } = Orientation.Auto;
+		public Orientation Orientation { get; set; } = Orientation.FrontAuto;
 		/// <summary>
 		/// Gamma
 		/// </summary>
@@ -407,11 +406,11 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 		/// <summary>
 		/// OSD Menu Position
 		/// </summary>
-		public OSDMenuPosition OSDMenuPos { get; set; } = OSDMenuPosition.Centre;
+		public OSDMenuPosition OSDMenuPos { get; set; } = OSDMenuPosition.Center;
 		/// <summary>
 		/// OSD Menu Transparency
 		/// </summary>
-		public OSDTransparency OSDTransparency { get; set; } = OSDTransparency.Off;
+		public OSDTransparency OSDTransparency { get; set; } = OSDTransparency.P00;
 		/// <summary>
 		/// OSD Menu Timer
 		/// </summary>
@@ -741,7 +740,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 		/// <summary>
 		/// Light Off Timer
 		/// </summary>
-		public LightOffTimer LightOffTimer { get; set; } = LightOffTimer.Off;
+		public LightOffTimer LightOffTimer { get; set; } = LightOffTimer.DISABLE;
 
 		/// <summary>
 		/// Constant Brightness 
@@ -769,7 +768,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 		/// <summary>
 		/// Standby Power
 		/// </summary>
-		public StandbyPower StandbyPower { get; set; } = StandbyPower.Eco;
+		public StandbyPower StandbyPower { get; set; } = StandbyPower.ECO;
 
 		/// <summary>
 		/// Standby Period
@@ -882,7 +881,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 		{
 			// The model type must be set first so that ProjectorParameters gives the Titan
 			// defaults used by ResetDefaults.
-			InitModel(ModelType.TITAN);
+			InitModel(ModelType.TitanLaser29000WUXGA);
 			// Fills the backing fields from the parameter table defaults and makes sure the status
 			// strings are not null.
 			ResetDefaults();
@@ -939,7 +938,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			switch (parameter)
 			{
 				case GroupTestPattern.Black: TestPattern = TestPattern1.Black; break;
-				case GroupTestPattern.CheckerBoard: TestPattern = TestPattern1.CheckerBoard; break;
+				case GroupTestPattern.CheckerBoard: TestPattern = TestPattern1.ANSICheckBoard; break;
 				case GroupTestPattern.ColourBar: TestPattern = TestPattern1.ColourBar; break;
 				case GroupTestPattern.GreyHorizontal: TestPattern = TestPattern1.GreyHorizontal; break;
 				case GroupTestPattern.GreyVertical: TestPattern = TestPattern1.GreyVertical; break;
@@ -954,7 +953,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			switch (parameter)
 			{
 				case GroupTestPattern.Black: return (int)TestPattern1.Black;
-				case GroupTestPattern.CheckerBoard: return (int)TestPattern1.CheckerBoard;
+				case GroupTestPattern.CheckerBoard: return (int)TestPattern1.ANSICheckBoard;
 				case GroupTestPattern.ColourBar: return (int)TestPattern1.ColourBar;
 				case GroupTestPattern.GreyHorizontal: return (int)TestPattern1.GreyHorizontal;
 				case GroupTestPattern.GreyVertical: return (int)TestPattern1.GreyVertical;
@@ -976,8 +975,8 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				case GroupInput.HDMI1: Input = InputTitan.HDMI1; break;
 				case GroupInput.HDMI2: Input = InputTitan.HDMI2; break;
 				case GroupInput.HDBaseT: Input = InputTitan.HDBaseT; break;
-				case GroupInput.SDI3G: Input = InputTitan.SDI3G; break;
-				case GroupInput.DisplayPort1: Input = InputTitan.DisplayPort1; break;
+				case GroupInput.SDI3G: Input = InputTitan.ThreeGSDI; break;
+				case GroupInput.DisplayPort1: Input = InputTitan.DisplayPort; break;
 			}
 		}
 
@@ -988,8 +987,8 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				case GroupInput.HDMI1: return (int)InputTitan.HDMI1;
 				case GroupInput.HDMI2: return (int)InputTitan.HDMI2;
 				case GroupInput.HDBaseT: return (int)InputTitan.HDBaseT;
-				case GroupInput.SDI3G: return (int)InputTitan.SDI3G;
-				case GroupInput.DisplayPort1: return (int)InputTitan.DisplayPort1;
+				case GroupInput.SDI3G: return (int)InputTitan.ThreeGSDI;
+				case GroupInput.DisplayPort1: return (int)InputTitan.DisplayPort;
 			}
 			// -1 marks a group input this model cannot select.
 			return -1;
@@ -1029,7 +1028,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				case GroupGamma.G18: Gamma = Gamma2.G18; break;
 				case GroupGamma.G20: Gamma = Gamma2.G20; break;
 				case GroupGamma.G22: Gamma = Gamma2.G22; break;
-				case GroupGamma.G235: Gamma = Gamma2.G235; break;
+				case GroupGamma.G235: Gamma = Gamma2.G2_35; break;
 				case GroupGamma.G25: Gamma = Gamma2.G25; break;
 			}
 		}
@@ -1042,7 +1041,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				case GroupGamma.G18: return (int)Gamma2.G18;
 				case GroupGamma.G20: return (int)Gamma2.G20;
 				case GroupGamma.G22: return (int)Gamma2.G22;
-				case GroupGamma.G235: return (int)Gamma2.G235;
+				case GroupGamma.G235: return (int)Gamma2.G2_35;
 				case GroupGamma.G25: return (int)Gamma2.G25;
 			}
 			// -1 marks a group gamma with no counterpart in Gamma2.
@@ -1095,7 +1094,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				case GroupGamut.User2: ColorMode = ColorMode.UserPreset; ColorMax = ColorMax1.User2; break;
 				case GroupGamut.REC709: ColorMode = ColorMode.UserPreset; ColorMax = ColorMax1.REC709; break;
 				case GroupGamut.EBU: ColorMode = ColorMode.UserPreset; ColorMax = ColorMax1.EBU; break;
-				case GroupGamut.SMPTE_C: ColorMode = ColorMode.UserPreset; ColorMax = ColorMax1.SMPTEC; break;
+				case GroupGamut.SMPTE_C: ColorMode = ColorMode.UserPreset; ColorMax = ColorMax1.SMPTE_C; break;
 				case GroupGamut.C3200K: ColorMode = ColorMode.Factory; ColorTemp = ColorTemp.C3200K; break;
 				case GroupGamut.C5400K: ColorMode = ColorMode.Factory; ColorTemp = ColorTemp.C5400K; break;
 				case GroupGamut.C6500K: ColorMode = ColorMode.Factory; ColorTemp = ColorTemp.C6500K; break;
@@ -1168,9 +1167,9 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			{
 				// Only the three dark times this model offers are mapped. Others leave the setting
 				// unchanged.
-				case GroupDarkTime3D.t650µs: DarkTime3D = DarkTime3D.T650µs; break;
-				case GroupDarkTime3D.t1300µs: DarkTime3D = DarkTime3D.T1300µs; break;
-				case GroupDarkTime3D.t1950µs: DarkTime3D = DarkTime3D.T1950µs; break;
+				case GroupDarkTime3D.t650µs: DarkTime3D = DarkTime3D.t650us; break;
+				case GroupDarkTime3D.t1300µs: DarkTime3D = DarkTime3D.t1300us; break;
+				case GroupDarkTime3D.t1950µs: DarkTime3D = DarkTime3D.t1950us; break;
 			}
 		}
 
@@ -1178,9 +1177,9 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 		{
 			switch (parameter)
 			{
-				case GroupDarkTime3D.t650µs: return (int)DarkTime3D.T650µs;
-				case GroupDarkTime3D.t1300µs: return (int)DarkTime3D.T1300µs;
-				case GroupDarkTime3D.t1950µs: return (int)DarkTime3D.T1950µs;
+				case GroupDarkTime3D.t650µs: return (int)DarkTime3D.t650us;
+				case GroupDarkTime3D.t1300µs: return (int)DarkTime3D.t1300us;
+				case GroupDarkTime3D.t1950µs: return (int)DarkTime3D.t1950us;
 			}
 			// -1 marks a dark time with no counterpart.
 			return -1;

@@ -83,7 +83,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				projector.SmoothPicture );
 
 			WriteParameter ( writer, 
-				Tools.ProjectorCommand.WarpMode, 
+				Tools.ProjectorCommand.Warp_Mode, 
 				projector.ActiveWarp );
 
 			WriteParameter ( writer, 
@@ -291,7 +291,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				Tools.ProjectorCommand.InputSignal, 
 				typeof ( Tools.InputTitan ) );
 
-			projector.Orientation =  ( Tools.Orientation )ReadEnumParameter ( reader, 
+			projector.Orientation =  ( Orientation )ReadEnumParameter ( reader, 
 				Tools.ProjectorCommand.MirrorMode, 
 				typeof ( Tools.Orientation ) );
 
@@ -299,7 +299,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				Tools.ProjectorCommand.TestPattern, 
 				typeof ( Tools.TestPattern1 ) );
 
-			projector.LaserMode =  ( Tools.LaserMode )ReadEnumParameter ( reader, 
+			projector.LaserMode =  ( LaserMode )ReadEnumParameter ( reader, 
 				Tools.ProjectorCommand.LaserMode, 
 				typeof ( Tools.LaserMode ) );
 
@@ -310,7 +310,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			// looked for when the projector reports itself as 3D.
 			if ( projector.Is3DProjector )
 			{
-				projector.DarkTime3D = ( Tools.DarkTime3D )ReadEnumParameter ( reader, 
+				projector.DarkTime3D = ( DarkTime3D )ReadEnumParameter ( reader, 
 					Tools.ProjectorCommand.DarkTime3D, 
 					typeof ( Tools.DarkTime3D ) );
 
@@ -326,12 +326,12 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				Tools.ProjectorCommand.GammaSelect, 
 				typeof ( Tools.Gamma2 ) );
 
-			projector.SmoothPicture =  ( Tools.SmoothPicture )ReadEnumParameter ( reader, 
+			projector.SmoothPicture =  ( SmoothPicture )ReadEnumParameter ( reader, 
 				Tools.ProjectorCommand.ReduceBlanking, 
 				typeof ( Tools.SmoothPicture ) );
 
-			projector.ActiveWarp =  ( Tools.WarpMode )ReadEnumParameter ( reader, 
-				Tools.ProjectorCommand.WarpMode, 
+			projector.ActiveWarp =  ( WarpMode )ReadEnumParameter ( reader, 
+				Tools.ProjectorCommand.Warp_Mode, 
 				typeof ( Tools.WarpMode ) );
 
 			projector.HorzKeystone =  ReadIntParameter ( reader, 
@@ -481,7 +481,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			// StandbyPower is read as an integer and cast to Tools.StandbyPower, not read through
 			// ReadEnumParameter. An integer outside the enum's defined values still casts without
 			// error.
-			projector.StandbyPower =  ( Tools.StandbyPower )ReadIntParameter ( reader, 
+			projector.StandbyPower =  ( StandbyPower )ReadIntParameter ( reader, 
 				Tools.ProjectorCommand.StandbyPower );
 		}
 }

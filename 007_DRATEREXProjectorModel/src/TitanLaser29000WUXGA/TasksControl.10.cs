@@ -7,7 +7,6 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
     using System.IO.Ports;
     using System.Security.AccessControl;
     using System.Windows.Forms;
-    using DRATEREX.Projector.UI;
     using DRATEREX.Tools;
     using DRATEREX.Projector.Properties;
 
@@ -339,7 +338,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             0,
             0});
             this.paramKeystoneRotation.Padding = new global::System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramKeystoneRotation.Parameter = DRATEREX.Tools.ProjectorCommand.KEYSTONE_ROTATION;
+            this.paramKeystoneRotation.Parameter = DRATEREX.Tools.ProjectorCommand.KeyStoneRotation;
             this.paramKeystoneRotation.Size = new global::System.Drawing.Size(275, 44);
             this.paramKeystoneRotation.TabIndex = 10;
             this.paramKeystoneRotation.ValueEnum = 0;
@@ -360,7 +359,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             0,
             0});
             this.paramVKeystone.Padding = new global::System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.KEYSTONE_VERTICAL;
+            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.KeystoneVertical;
             this.paramVKeystone.Size = new global::System.Drawing.Size(275, 44);
             this.paramVKeystone.TabIndex = 9;
             this.paramVKeystone.ValueEnum = 0;
@@ -380,7 +379,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             0,
             0});
             this.paramHKeystone.Padding = new global::System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.KEYSTONE_HORIZONTAL;
+            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.KeystoneHorizontal;
             this.paramHKeystone.Size = new global::System.Drawing.Size(275, 44);
             this.paramHKeystone.TabIndex = 8;
             this.paramHKeystone.ValueEnum = 0;
@@ -576,7 +575,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramFreeze.Indent2 = 0;
             this.paramFreeze.Location = new global::System.Drawing.Point(2, 521);
             this.paramFreeze.Name = "paramFreeze";
-            this.paramFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.FREEZE;
+            this.paramFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.Freeze;
             this.paramFreeze.Size = new global::System.Drawing.Size(275, 38);
             this.paramFreeze.TabIndex = 10;
             this.paramFreeze.ValueEnum = 0;
@@ -589,7 +588,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramDynamicBlack.Indent2 = 0;
             this.paramDynamicBlack.Location = new global::System.Drawing.Point(2, 499);
             this.paramDynamicBlack.Name = "paramDynamicBlack";
-            this.paramDynamicBlack.Parameter = DRATEREX.Tools.ProjectorCommand.DYNAMIC_BLACK;
+            this.paramDynamicBlack.Parameter = DRATEREX.Tools.ProjectorCommand.DynamicBlack;
             this.paramDynamicBlack.Size = new global::System.Drawing.Size(275, 22);
             this.paramDynamicBlack.TabIndex = 12;
             this.paramDynamicBlack.ValueEnum = 0;
@@ -603,7 +602,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramSmoothPicture.Indent3 = 245;
             this.paramSmoothPicture.Location = new global::System.Drawing.Point(2, 461);
             this.paramSmoothPicture.Name = "paramSmoothPicture";
-            this.paramSmoothPicture.Parameter = DRATEREX.Tools.ProjectorCommand.SMOOTH_PICTURE;
+            this.paramSmoothPicture.Parameter = DRATEREX.Tools.ProjectorCommand.SmoothPicture;
             this.paramSmoothPicture.Size = new global::System.Drawing.Size(275, 38);
             this.paramSmoothPicture.TabIndex = 14;
             this.paramSmoothPicture.ValueEnum = 0;
@@ -619,7 +618,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramLightOffTimer.Indent3 = 245;
             this.paramLightOffTimer.Location = new global::System.Drawing.Point(2, 417);
             this.paramLightOffTimer.Name = "paramLightOffTimer";
-            this.paramLightOffTimer.Parameter = DRATEREX.Tools.ProjectorCommand.LIGHT_OFF_TIMER;
+            this.paramLightOffTimer.Parameter = DRATEREX.Tools.ProjectorCommand.LightOffTimer;
             this.paramLightOffTimer.Size = new global::System.Drawing.Size(275, 44);
             this.paramLightOffTimer.TabIndex = 2;
             this.paramLightOffTimer.ValueEnum = 0;
@@ -653,7 +652,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             0,
             0,
             0});
-            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SATURATION;
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new global::System.Drawing.Size(275, 47);
             this.paramSaturation.TabIndex = 4;
             this.paramSaturation.ValueEnum = 0;
@@ -672,7 +671,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             0,
             0,
             0});
-            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.HUE;
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
             this.paramHue.Size = new global::System.Drawing.Size(275, 38);
             this.paramHue.TabIndex = 3;
             this.paramHue.ValueEnum = 0;
@@ -720,7 +719,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramHdr.Indent3 = 245;
             this.paramHdr.Location = new global::System.Drawing.Point(2, 175);
             this.paramHdr.Name = "paramHdr";
-            this.paramHdr.Parameter = DRATEREX.Tools.ProjectorCommand.HDR;
+            this.paramHdr.Parameter = DRATEREX.Tools.ProjectorCommand.Hdr;
             this.paramHdr.Size = new global::System.Drawing.Size(275, 44);
             this.paramHdr.TabIndex = 2;
             this.paramHdr.ValueEnum = 0;
@@ -755,7 +754,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             0,
             0,
             0});
-            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.CONTRAST;
+            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new global::System.Drawing.Size(275, 47);
             this.paramContrast.TabIndex = 1;
             this.paramContrast.ValueEnum = 0;
@@ -774,7 +773,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             0,
             0,
             0});
-            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.BRIGHTNESS;
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new global::System.Drawing.Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             this.paramBrightness.ValueEnum = 0;
@@ -848,7 +847,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramOSDMessageBox.Indent2 = 0;
             this.paramOSDMessageBox.Location = new global::System.Drawing.Point(2, 178);
             this.paramOSDMessageBox.Name = "paramOSDMessageBox";
-            this.paramOSDMessageBox.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_MESSAGE_BOX;
+            this.paramOSDMessageBox.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMessageBox;
             this.paramOSDMessageBox.Size = new global::System.Drawing.Size(275, 32);
             this.paramOSDMessageBox.TabIndex = 3;
             this.paramOSDMessageBox.ValueEnum = 0;
@@ -863,7 +862,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramOSDTimer.Indent3 = 248;
             this.paramOSDTimer.Location = new global::System.Drawing.Point(2, 137);
             this.paramOSDTimer.Name = "paramOSDTimer";
-            this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_TIMER;
+            this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTimer;
             this.paramOSDTimer.Size = new global::System.Drawing.Size(275, 41);
             this.paramOSDTimer.TabIndex = 2;
             this.paramOSDTimer.ValueEnum = 0;
@@ -878,7 +877,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramOSDTransparency.Indent3 = 248;
             this.paramOSDTransparency.Location = new global::System.Drawing.Point(2, 105);
             this.paramOSDTransparency.Name = "paramOSDTransparency";
-            this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_TRANSPARENCY;
+            this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTransparency;
             this.paramOSDTransparency.Size = new global::System.Drawing.Size(275, 32);
             this.paramOSDTransparency.TabIndex = 1;
             this.paramOSDTransparency.ValueEnum = 0;
@@ -893,7 +892,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new global::System.Drawing.Point(2, 73);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_MENU_POSITION;
+            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OsdMenuPosition;
             this.paramOSDMenuPos.Size = new global::System.Drawing.Size(275, 32);
             this.paramOSDMenuPos.TabIndex = 0;
             this.paramOSDMenuPos.ValueEnum = 0;
@@ -907,7 +906,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramOSDLanguage.Indent3 = 248;
             this.paramOSDLanguage.Location = new global::System.Drawing.Point(2, 41);
             this.paramOSDLanguage.Name = "paramOSDLanguage";
-            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_LANGUAGE;
+            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
             this.paramOSDLanguage.Size = new global::System.Drawing.Size(275, 32);
             this.paramOSDLanguage.TabIndex = 4;
             this.paramOSDLanguage.ValueEnum = 0;
@@ -1182,7 +1181,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramOutputFramerate.Indent3 = 248;
             this.paramOutputFramerate.Location = new global::System.Drawing.Point(2, 419);
             this.paramOutputFramerate.Name = "paramOutputFramerate";
-            this.paramOutputFramerate.Parameter = DRATEREX.Tools.ProjectorCommand.OUTPUT_FRAMERATE;
+            this.paramOutputFramerate.Parameter = DRATEREX.Tools.ProjectorCommand.OutputFramerate;
             this.paramOutputFramerate.Size = new global::System.Drawing.Size(275, 26);
             this.paramOutputFramerate.TabIndex = 12;
             this.paramOutputFramerate.ValueEnum = 0;
@@ -1196,7 +1195,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramSmearReduction.Indent3 = 248;
             this.paramSmearReduction.Location = new global::System.Drawing.Point(2, 393);
             this.paramSmearReduction.Name = "paramSmearReduction";
-            this.paramSmearReduction.Parameter = DRATEREX.Tools.ProjectorCommand.SMEAR_REDUCTION;
+            this.paramSmearReduction.Parameter = DRATEREX.Tools.ProjectorCommand.SmearReduction;
             this.paramSmearReduction.Size = new global::System.Drawing.Size(275, 26);
             this.paramSmearReduction.TabIndex = 12;
             this.paramSmearReduction.ValueEnum = 0;
@@ -1210,7 +1209,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramKeyBacklight.Indent2 = 0;
             this.paramKeyBacklight.Location = new global::System.Drawing.Point(2, 361);
             this.paramKeyBacklight.Name = "paramKeyBacklight";
-            this.paramKeyBacklight.Parameter = DRATEREX.Tools.ProjectorCommand.KEY_BACKLIGHT;
+            this.paramKeyBacklight.Parameter = DRATEREX.Tools.ProjectorCommand.KeyBacklight;
             this.paramKeyBacklight.Size = new global::System.Drawing.Size(275, 32);
             this.paramKeyBacklight.TabIndex = 33;
             this.paramKeyBacklight.ValueEnum = 0;
@@ -1224,7 +1223,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramInstantStartup.Indent2 = 0;
             this.paramInstantStartup.Location = new global::System.Drawing.Point(2, 329);
             this.paramInstantStartup.Name = "paramInstantStartup";
-            this.paramInstantStartup.Parameter = DRATEREX.Tools.ProjectorCommand.INSTANT_STARTUP;
+            this.paramInstantStartup.Parameter = DRATEREX.Tools.ProjectorCommand.InstantStartup;
             this.paramInstantStartup.Size = new global::System.Drawing.Size(275, 32);
             this.paramInstantStartup.TabIndex = 33;
             this.paramInstantStartup.ValueEnum = 0;
@@ -1239,7 +1238,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramStartupLogo.Indent3 = 248;
             this.paramStartupLogo.Location = new global::System.Drawing.Point(2, 297);
             this.paramStartupLogo.Name = "paramStartupLogo";
-            this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.STARTUP_LOGO;
+            this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.StartupLogo;
             this.paramStartupLogo.Size = new global::System.Drawing.Size(275, 32);
             this.paramStartupLogo.TabIndex = 14;
             this.paramStartupLogo.ValueEnum = 0;
@@ -1267,7 +1266,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramStandbyPeriod.Indent3 = 248;
             this.paramStandbyPeriod.Location = new global::System.Drawing.Point(2, 237);
             this.paramStandbyPeriod.Name = "paramStandbyPeriod";
-            this.paramStandbyPeriod.Parameter = DRATEREX.Tools.ProjectorCommand.STANDBY_PERIOD;
+            this.paramStandbyPeriod.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyPeriod;
             this.paramStandbyPeriod.Size = new global::System.Drawing.Size(275, 34);
             this.paramStandbyPeriod.TabIndex = 34;
             this.paramStandbyPeriod.ValueEnum = 0;
@@ -1281,7 +1280,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramStandbyPowerSetup.Indent3 = 248;
             this.paramStandbyPowerSetup.Location = new global::System.Drawing.Point(2, 209);
             this.paramStandbyPowerSetup.Name = "paramStandbyPowerSetup";
-            this.paramStandbyPowerSetup.Parameter = DRATEREX.Tools.ProjectorCommand.STANDBY_POWER;
+            this.paramStandbyPowerSetup.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyPower;
             this.paramStandbyPowerSetup.Size = new global::System.Drawing.Size(275, 28);
             this.paramStandbyPowerSetup.TabIndex = 32;
             this.paramStandbyPowerSetup.ValueEnum = 0;
@@ -1295,7 +1294,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramHighAltitude.Indent3 = 248;
             this.paramHighAltitude.Location = new global::System.Drawing.Point(2, 181);
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HIGH_ALTITUDE;
+            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HighAltitude;
         }
     }
 }

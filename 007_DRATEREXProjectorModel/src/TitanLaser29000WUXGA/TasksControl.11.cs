@@ -4,10 +4,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
     using System.ComponentModel;
     using System.Windows.Forms;
     using DRATEREX.Tools;
-    using DRATEREX.Tools.Windows.Forms;
-    using Projector;
 
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region -- InitializeComponentPart3 -----------------------------

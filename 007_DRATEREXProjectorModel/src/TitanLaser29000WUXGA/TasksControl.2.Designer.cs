@@ -4,7 +4,6 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
     using System.Windows.Forms;
     using System.ComponentModel;
     using System.Drawing;
-    using View;
 
     public partial class TasksControl : UserControl, ITasksControl
     {
@@ -518,7 +517,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			this.paramLensType.Indent3 = 248;
 			this.paramLensType.Location = new System.Drawing.Point(2, 489);
 			this.paramLensType.Name = "paramLensType";
-			this.paramLensType.Parameter = Tools.ProjectorCommand.LENS_TYPE;
+			this.paramLensType.Parameter = Tools.ProjectorCommand.LensType;
 			this.paramLensType.Size = new System.Drawing.Size(275, 26);
 			this.paramLensType.TabIndex = 12;
 			this.paramLensType.ValueEnum = ((byte)(0));
@@ -658,7 +657,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			this.paramLensLock.Indent2 = 0;
 			this.paramLensLock.Location = new System.Drawing.Point(15, 63);
 			this.paramLensLock.Name = "paramLensLock";
-			this.paramLensLock.Parameter = Tools.ProjectorCommand.LENS_LOCK;
+			this.paramLensLock.Parameter = Tools.ProjectorCommand.LensLock;
 			this.paramLensLock.Size = new System.Drawing.Size(90, 22);
 			this.paramLensLock.TabIndex = 5;
 			this.paramLensLock.ValueEnum = ((byte)(0));
@@ -907,7 +906,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			this.paramPIPPosition.Indent3 = 245;
 			this.paramPIPPosition.Location = new System.Drawing.Point(2, 96);
 			this.paramPIPPosition.Name = "paramPIPPosition";
-			this.paramPIPPosition.Parameter = Tools.ProjectorCommand.PIP_POSITION;
+			this.paramPIPPosition.Parameter = Tools.ProjectorCommand.PipPosition;
 			this.paramPIPPosition.Size = new System.Drawing.Size(275, 30);
 			this.paramPIPPosition.TabIndex = 3;
 			this.paramPIPPosition.ValueEnum = ((byte)(0));
@@ -921,7 +920,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			this.paramPIPInput.Indent3 = 245;
 			this.paramPIPInput.Location = new System.Drawing.Point(2, 66);
 			this.paramPIPInput.Name = "paramPIPInput";
-			this.paramPIPInput.Parameter = Tools.ProjectorCommand.PIP_INPUT;
+			this.paramPIPInput.Parameter = Tools.ProjectorCommand.PipInput;
 			this.paramPIPInput.Size = new System.Drawing.Size(275, 30);
 			this.paramPIPInput.TabIndex = 2;
 			this.paramPIPInput.ValueEnum = ((byte)(0));
@@ -934,7 +933,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			this.paramPIPMode.Indent2 = 0;
 			this.paramPIPMode.Location = new System.Drawing.Point(2, 40);
 			this.paramPIPMode.Name = "paramPIPMode";
-			this.paramPIPMode.Parameter = Tools.ProjectorCommand.PIP_MODE;
+			this.paramPIPMode.Parameter = Tools.ProjectorCommand.PipMode;
 			this.paramPIPMode.Size = new System.Drawing.Size(275, 26);
 			this.paramPIPMode.TabIndex = 1;
 			this.paramPIPMode.ValueEnum = ((byte)(0));
@@ -1026,7 +1025,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			this.paramLanDHCP.Indent2 = 0;
 			this.paramLanDHCP.Location = new System.Drawing.Point(2, 215);
 			this.paramLanDHCP.Name = "paramLanDHCP";
-			this.paramLanDHCP.Parameter = Tools.ProjectorCommand.NETWORK_DHCP;
+			this.paramLanDHCP.Parameter = Tools.ProjectorCommand.NetworkDhcp;
 			this.paramLanDHCP.Size = new System.Drawing.Size(275, 22);
 			this.paramLanDHCP.TabIndex = 2;
 			this.paramLanDHCP.ValueEnum = ((byte)(0));
@@ -1073,7 +1072,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			this.paramLanDNS.Location = new System.Drawing.Point(2, 125);
 			this.paramLanDNS.MultiLineHeight = 21;
 			this.paramLanDNS.Name = "paramLanDNS";
-			this.paramLanDNS.Parameter = Tools.ProjectorCommand.NETWORK_DNS;
+			this.paramLanDNS.Parameter = Tools.ProjectorCommand.NetworkDns;
 			this.paramLanDNS.ReadOnly = false;
 			this.paramLanDNS.Size = new System.Drawing.Size(275, 28);
 			this.paramLanDNS.TabIndex = 5;
@@ -1091,7 +1090,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			this.paramLanGateway.Location = new System.Drawing.Point(2, 97);
 			this.paramLanGateway.MultiLineHeight = 21;
 			this.paramLanGateway.Name = "paramLanGateway";
-			this.paramLanGateway.Parameter = Tools.ProjectorCommand.NETWORK_GATEWAY;
+			this.paramLanGateway.Parameter = Tools.ProjectorCommand.NetworkGateway;
 			this.paramLanGateway.ReadOnly = false;
 			this.paramLanGateway.Size = new System.Drawing.Size(275, 28);
 			this.paramLanGateway.TabIndex = 4;

@@ -9,7 +9,6 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
     using DRATEREX.Controls;
     using DRATEREX.Tools;
 
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         private Boolean warpTaskPaneLoaded = false;
@@ -28,6 +27,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
         }
 
 
+#if false
         /// <summary>
         /// The designer's component container is disposed only when called from Dispose, not from
         /// the finalizer.
@@ -40,6 +40,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             }
             base.Dispose(disposing);
         }
+#endif
         #endregion
 
         #region Asynchronous Callback
@@ -464,7 +465,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                 _projector.McgdData[5] = (float)nudMCGDBY.Value;
                 _projector.McgdData[6] = (float)nudMCGDWX.Value;
                 _projector.McgdData[7] = (float)nudMCGDWY.Value;
-                _projector.BeginWriteParameter(ProjectorCommand.McgdGX, ProjectorCommand.McgdGY, ProjectorCommand.McgdRX, ProjectorCommand.McgdRY, ProjectorCommand.McgdBX, ProjectorCommand.McgdBY, ProjectorCommand.McgdWX, ProjectorCommand.McgdWY);
+                _projector.BeginWriteParameter(ProjectorCommand.MCGD_GX, ProjectorCommand.MCGD_GY, ProjectorCommand.MCGD_RX, ProjectorCommand.MCGD_RY, ProjectorCommand.MCGD_BX, ProjectorCommand.MCGD_BY, ProjectorCommand.MCGD_WX, ProjectorCommand.MCGD_WY);
             }
         }
 
@@ -674,7 +675,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
         private void buttonInputReSync_Clicked(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.InputResync);
+            ExecuteCommand(ProjectorCommand.INPUT_RESYNC);
         }
 
         private void buttonEBAllDecrement_Clicked(object sender, EventArgs e)
@@ -787,7 +788,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
         private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.LiftsGainsReset);
+            _projector.BeginSendCommand(ProjectorCommand.LIFTS_GAINS_RESET);
             RefreshTaskPane(taskPaneLiftsAndGains);
         }
         #endregion

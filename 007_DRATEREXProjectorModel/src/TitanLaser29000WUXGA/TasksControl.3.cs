@@ -97,7 +97,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                             case ProjectorCommand.BlueLift:
                                 _projector.BlueLift = (int)parameterControl.Value;
                                 break;
-                            case ProjectorCommand.AutoTestpattern:
+                            case ProjectorCommand.AutoTestPattern:
                                 _projector.AutoTestPattern = (bool)parameterControl.Value;
                                 break;
                             case ProjectorCommand.HSGHueRed:
@@ -172,7 +172,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                             case ProjectorCommand.Gamma:
                                 _projector.Gamma = (Gamma2)parameterControl.Value;
                                 break;
-                            case ProjectorCommand.HDR:
+                            case ProjectorCommand.Hdr:
                                 _projector.Hdr = (Hdr)parameterControl.Value;
                                 break;
                             case ProjectorCommand.BrightnessCorrection:
@@ -234,7 +234,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                             case ProjectorCommand.AspectRatio:
                                 _projector.AspectRatio = (AspectRatio)parameterControl.Value;
                                 break;
-                            case ProjectorCommand.OverScan:
+                            case ProjectorCommand.Overscan:
                                 _projector.OverScan = (Overscan)parameterControl.Value;
                                 break;
                             case ProjectorCommand.DigitalZoom:
@@ -252,13 +252,13 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                             case ProjectorCommand.NoiseReductionLevel:
                                 _projector.NoiseReductionLevel = (NoiseReduction)parameterControl.Value;
                                 break;
-                            case ProjectorCommand.VGA_Tracking:
+                            case ProjectorCommand.VGATracking:
                                 _projector.VGATracking = (int)parameterControl.Value;
                                 break;
-                            case ProjectorCommand.VGA_SyncLevel:
+                            case ProjectorCommand.VGASyncLevel:
                                 _projector.VGASyncLevel = (int)parameterControl.Value;
                                 break;
-                            case ProjectorCommand.VGA_Phase:
+                            case ProjectorCommand.VGAPhase:
                                 _projector.VGAPhase = (int)parameterControl.Value;
                                 break;
                             case ProjectorCommand.ActiveWarp:
@@ -318,7 +318,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                             case ProjectorCommand.ArcRight:
                                 _projector.ArcRight = (int)parameterControl.Value;
                                 break;
-                            case ProjectorCommand.KeystoneRotation:
+                            case ProjectorCommand.KeyStoneRotation:
                                 _projector.KeystoneRotation = (int)parameterControl.Value;
                                 break;
                             case ProjectorCommand.PinBarrelKeystoneH:
@@ -372,16 +372,16 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                             case ProjectorCommand.EdgeBlendRight:
                                 _projector.EdgeBlendRight = (int)parameterControl.Value == EB_WIDTH_OFF ? 0 : (int)parameterControl.Value;
                                 break;
-                            case ProjectorCommand.EdgeBlendBluTop:
+                            case ProjectorCommand.EdgeBlendBLUTop:
                                 _projector.EdgeBlendBluTop = (int)parameterControl.Value;
                                 break;
-                            case ProjectorCommand.EdgeBlendBluBottom:
+                            case ProjectorCommand.EdgeBlendBLUBottom:
                                 _projector.EdgeBlendBluBottom = (int)parameterControl.Value;
                                 break;
-                            case ProjectorCommand.EdgeBlendBluLeft:
+                            case ProjectorCommand.EdgeBlendBLULeft:
                                 _projector.EdgeBlendBluLeft = (int)parameterControl.Value;
                                 break;
-                            case ProjectorCommand.EdgeBlendBluRight:
+                            case ProjectorCommand.EdgeBlendBLURight:
                                 _projector.EdgeBlendBluRight = (int)parameterControl.Value;
                                 break;
                             case ProjectorCommand.EdgeBlendBluRed:
@@ -421,9 +421,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                                 _projector.BlankingRight = (int)parameterControl.Value;
                                 break;
                             case ProjectorCommand.Orientation:
-                                // The type is fully qualified because the short name Orientation
-                                // also names the projector property on this line.
-                                _projector.Orientation = (DRATEREX.Tools.Orientation)parameterControl.Value;
+                                _projector.Orientation = (Orientation)parameterControl.Value;
                                 break;
                             case ProjectorCommand.StartupLogo:
                                 _projector.StartupLogo = (StartupLogo)parameterControl.Value;
@@ -524,10 +522,10 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                                     _projector.Power = newPower;
                                 }
                                 break;
-                            case ProjectorCommand.IR_Enable:
+                            case ProjectorCommand.IREnable:
                                 _projector.IREnable = (bool)parameterControl.Value;
                                 break;
-                            case ProjectorCommand.IR_Code:
+                            case ProjectorCommand.IRCode:
                                 _projector.IRCode = (int)parameterControl.Value;
                                 break;
                             case ProjectorCommand.PipMode:
@@ -606,22 +604,22 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                             case ProjectorCommand.PicMuteFadeOut:
                                 _projector.PicMuteFadeOut = (PicMuteFade)parameterControl.Value;
                                 break;
-                            case ProjectorCommand.EDIDModeHDMI1:
+                            case ProjectorCommand.EdidModeHDMI1:
                                 _projector.EdidModeHdmi1 = (EdidModeHdmi)parameterControl.Value;
                                 break;
-                            case ProjectorCommand.EDIDModeHDMI2:
+                            case ProjectorCommand.EdidModeHdmi2:
                                 _projector.EdidModeHdmi2 = (EdidModeHdmi)parameterControl.Value;
                                 break;
-                            case ProjectorCommand.EDIDModeHDMI3:
+                            case ProjectorCommand.EdidModeHdmi3:
                                 _projector.EdidModeHdmi3 = (EdidModeHdmi3D)parameterControl.Value;
                                 break;
-                            case ProjectorCommand.EDIDModeHDMI4:
+                            case ProjectorCommand.EdidModeHdmi4:
                                 _projector.EdidModeHdmi4 = (EdidModeHdmi3D)parameterControl.Value;
                                 break;
-                            case ProjectorCommand.EDIDModeHDBT:
+                            case ProjectorCommand.EdidModeHdbt:
                                 _projector.EdidModeHdbt = (EdidModeHdbt)parameterControl.Value;
                                 break;
-                            case ProjectorCommand.EDIDModeDP:
+                            case ProjectorCommand.EdidModeDp:
                                 _projector.EdidModeDp = (EdidModeHdmi)parameterControl.Value;
                                 break;
 

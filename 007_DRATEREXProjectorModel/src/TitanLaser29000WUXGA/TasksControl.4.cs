@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using DRATEREX.Projector.Model.TitanLaser29000WUXGA.Views.Tasks;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
@@ -160,7 +159,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 					taskPane = taskPaneGeometry;
 					break;
 
-				case CommandCategory.Size_Position:
+				case CommandCategory.SizePosition:
 					taskPane = taskPaneSizePos;
 					break;
 

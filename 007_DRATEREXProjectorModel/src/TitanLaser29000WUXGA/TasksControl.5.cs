@@ -232,8 +232,8 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                     
                     // The custom warp selector and the reset button are enabled in opposite cases,
                     // depending on whether Custom is the active warp.
-                    paramCustomWarp.Enabled = _projector.ActiveWarp == DRATEREX.Tools.WarpMode.Custom;
-                    buttonResetWarp.Enabled = _projector.ActiveWarp != DRATEREX.Tools.WarpMode.Custom;
+                    paramCustomWarp.Enabled = _projector.ActiveWarp == WarpMode.Custom;
+                    buttonResetWarp.Enabled = _projector.ActiveWarp != WarpMode.Custom;
                     //LensThrow
                     string colDecimal = string.Empty;
                     int di = -1;
@@ -242,7 +242,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                     // refreshed. In other modes both lens-throw controls keep their old values.
                     switch (_projector.GetWarpMode())
                     {
-                        case DRATEREX.Tools.WarpMode.Keystone:
+                        case WarpMode.Keystone:
                             colDecimal = _projector.LensThrow.ToString();
                             // The device value is treated as tenths: any existing decimal point is
                             // dropped and one is put back before the last digit. For example, a
@@ -261,7 +261,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                             if (nudKeystoneLensThrow.Minimum <= decTemp && nudKeystoneLensThrow.Maximum >= decTemp)
                                 nudKeystoneLensThrow.Value = decTemp;
                             break;
-                        case DRATEREX.Tools.WarpMode.PinBarrel:
+                        case WarpMode.PinBarrel:
                             colDecimal = _projector.LensThrow.ToString();
                             // This uses the same tenths conversion as the Keystone branch. For
                             // example, 15 becomes "1.5".
@@ -373,7 +373,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                     paramMemoryPreset.Value = (int)_projector.RecallPreset;
                     break;
 
-                case DRATEREX.Tools.CommandCategory.LAN:
+                case DRATEREX.Tools.CommandCategory.Lan:
                     paramLanIP.Value = _projector.LanIP;
                     paramLanSubnet.Value = _projector.LanSubnet;
                     paramLanGateway.Value = _projector.LanGateway;
@@ -526,7 +526,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                     UpdatePIPTaskPaneUI();
                     break;
                 
-                case DRATEREX.Tools.CommandCategory.LAN:
+                case DRATEREX.Tools.CommandCategory.Lan:
                     UpdateNetworkPanelUI();
                     break;
 
@@ -546,10 +546,10 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
         /// </summary>
         internal void UpdateLaserTaskPaneUI()
         {
-            DRATEREX.Tools.LaserMode selectedLaserMode = (DRATEREX.Tools.LaserMode)paramLaserMode.Value;
+            LaserMode selectedLaserMode = (LaserMode)paramLaserMode.Value;
             bool cbcEnabled = paramConstantBrightness.Value;
-            paramLaserPower.Enabled = selectedLaserMode == DRATEREX.Tools.LaserMode.High && !cbcEnabled;
-            paramConstantBrightness.Enabled = (selectedLaserMode == DRATEREX.Tools.LaserMode.High);
+            paramLaserPower.Enabled = selectedLaserMode == LaserMode.High && !cbcEnabled;
+            paramConstantBrightness.Enabled = (selectedLaserMode == LaserMode.High);
             paramConstantBrightnessState.Enabled = paramConstantBrightness.Value;
             paramConstantBrightnessTarget.Enabled = paramConstantBrightness.Value;
             // The state text is taken again from the device because it can change without any user
@@ -558,8 +558,8 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             paramMubcEnable.Value = (int)_projector.MubcEnable;
             // The refresh time applies only to Attach. The group applies to both Attach and
             // AttachR.
-            paramMubcRefreshTime.Enabled = _projector.MubcEnable == DRATEREX.Tools.MubcEnable.Attach;
-            paramMubcGroup.Enabled = _projector.MubcEnable == DRATEREX.Tools.MubcEnable.Attach || _projector.MubcEnable == DRATEREX.Tools.MubcEnable.AttachR;
+            paramMubcRefreshTime.Enabled = _projector.MubcEnable == MubcEnable.Attach;
+            paramMubcGroup.Enabled = _projector.MubcEnable == MubcEnable.Attach || _projector.MubcEnable == MubcEnable.AttachR;
         }
 
         /// <summary>

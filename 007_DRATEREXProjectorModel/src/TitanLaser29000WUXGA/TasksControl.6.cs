@@ -11,7 +11,6 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
     /// <summary>
     /// Main TasksControl class
     /// </summary>
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region TasksControl Events

@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRATEREX.Projector.TitanLaser29000WUXGA;
 using DRATEREX.Tools;
-using static DRATEREX.Projector.TitanLaser29000WUXGA.DataTypes;
 
 namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 {

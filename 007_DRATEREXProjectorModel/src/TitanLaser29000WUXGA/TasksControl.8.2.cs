@@ -2,15 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Controls.TasksCollapsibleControls;
-using DRATEREX.Controls.TasksCollapsiblePanel;
-using DRATEREX.Controls.TasksParameterControls;
-using DRATEREX.Controls.TouchControls;
 using DRATEREX.Tools;
-using DRATEREX.Controls.TasksPanel;
-using DRATEREX.Model.Tools;
-using DRATEREX.Tools.UITimer;
-using DRATEREX.UserInterface.UserControl.Base;
 
 namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 {

@@ -1,12 +1,10 @@
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Controls.Tools;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DRATEREX.Projector.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 {
@@ -555,6 +553,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
 		#endregion
 
+#if false
 		/// <summary>
 		/// Creates the designer controls, then fits the group container to its preferred width.
 		/// InitializeComponent must run first because the resize measures the child panels it
@@ -567,6 +566,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			panelGroupContainer.ResizeToPreferredWidth();
 
 			}
+#endif
 
 
 		#region PUBLIC METHODS
@@ -600,6 +600,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 		#endregion
 
 		#region PUBLIC PROPERTIES
+#if false
 		/// <summary>
 		/// Gets and sets the active view.
 		/// </summary>
@@ -616,7 +617,9 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				_selectedView = value;
 			}
 		}
+#endif
 
+#if false
 		/// <summary>
 		/// Gets and sets the selected command category.
 		/// </summary>
@@ -631,6 +634,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				_selectedcategory = value;
 			}
 		}
+#endif
 
 		/// <summary>
 		/// Gets and sets the warp selection
@@ -753,7 +757,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				this.cboWarpMode.RuntimeBind((int)WarpMode.ArcCiR, Strings.DisplayCurveArcCir);
 				this.cboWarpMode.RuntimeBind((int)WarpMode.ConvexCiR, Strings.DisplayCurveConvexCir);
 				this.cboWarpMode.RuntimeBind((int)WarpMode.TwoPointCiR, Strings.DisplayCurveTwoPointCir);
-				this.cboWarpMode.RuntimeBind((int)WarpMode.CornerStone, Strings.DisplayCurveCornerStone);
+				this.cboWarpMode.RuntimeBind((int)WarpMode.Cornerstone, Strings.DisplayCurveCornerStone);
 
 				// Sort runs after every entry is bound, so the entries can be bound in any order.
 				// It must stay before EndInit.
@@ -950,6 +954,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
 		#region Warp management
 
+#if false
 		/// <summary>
 		/// Passes the chosen value to the projector and does not update the UI itself. The
 		/// projector controller then sets the selected value, which avoids a feedback loop between
@@ -965,6 +970,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			// There is no reason to take action according to projector contrller
 			// Let the projetor controller update the UI controls the selected value
 		}
+#endif
 
 		private void buttonResetWarp_Message(object sender, ParameterMessageEventArgs args)
 		{
@@ -1004,10 +1010,12 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 		{
 		}
 
+#if false
 		private void paramColorMax_ValueChanged(object sender, EventArgs args)
 		{
 
 		}
+#endif
 
 		#region COLOR - Color Max
 

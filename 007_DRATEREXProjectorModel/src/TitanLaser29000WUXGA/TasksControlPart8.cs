@@ -3,10 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DRATEREX.Tools.Communication;
-using DRATEREX.Tools.UI;
-using DRATEREX.Tools.UI.Misc;
-using DRATEREX.Tools.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 {

@@ -14,12 +14,14 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
     public enum AltitudeInfo
     {
-        Low, High
+        Low, High,
+        NoInfo = 2,
     }
 
     public enum AspectRatio
     {
-        A54, A43, A1610, A169, A1_88, A2_35, TheatreScope, Source, Unscaled
+        A54, A43, A1610, A169, A1_88, A2_35, TheatreScope, Source, Unscaled,
+        Auto = 9,
     }
 
     /// <summary>
@@ -40,7 +42,10 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
     public enum ColorMode
     {
-        ColorMax, ManualColorMatching, ColorTemperature, GainsAndLifts
+        ColorMax, ManualColorMatching, ColorTemperature, GainsAndLifts,
+        Factory = 4,
+        User = 5,
+        UserPreset = 6,
     }
 
     public enum ColorSpace
@@ -69,7 +74,10 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
         M96HZ, M144HZ
     }
 
-    public enum Dominance3D { Normal, Reverse }
+    public enum Dominance3D { Normal, Reverse,
+        Left = 2,
+        Right = 3,
+    }
 
     public enum EdgeBlendMode
     {
@@ -78,7 +86,8 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
     public enum EdidModeHdbt
     {
-        Mode_4K_30, Mode_1920x1200p60, Mode_1920x1080p60, Mode_1280x800p60
+        Mode_4K_30, Mode_1920x1200p60, Mode_1920x1080p60, Mode_1280x800p60,
+        EDID = 4,
     }
 
     /// <summary>
@@ -87,12 +96,14 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
     /// </summary>
     public enum EdidModeHdmi
     {
-        Mode_4K_60_HDR, Mode_4K_30, Mode_1920x1200p60, Mode_1920x1080p60, Mode_1280x800p60
+        Mode_4K_60_HDR, Mode_4K_30, Mode_1920x1200p60, Mode_1920x1080p60, Mode_1280x800p60,
+        EDID = 5,
     }
 
     public enum EdidModeHdmi3D
     {
-        Mode_1920x1080p120, Mode_1920x1200p100
+        Mode_1920x1080p120, Mode_1920x1200p100,
+        EDID = 2,
     }
 
     public enum EmitterOutControl3D
@@ -102,7 +113,10 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
     public enum ErrorStatus
     {
-        Standby, Warmup, Imaging, Cooling, Error
+        Standby, Warmup, Imaging, Cooling, Error,
+        D0400xx = 5,
+        None = 6,
+        Unknown = 7,
     }
 
     public enum FocusDistance
@@ -140,7 +154,8 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
     public enum LaserMode
     {
-        Eco, Normal, Custom
+        Eco, Normal, Custom,
+        High = 3,
     }
 
     public enum LensAction { Up, Down, Left, Right, Centre, Stop }
@@ -149,16 +164,23 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
     public enum LightOffTimer { DISABLE, SEC_0_5, SEC_1_0, SEC_1_5, SEC_2_0, SEC_3_0, SEC_4_0 }
 
-    public enum MemoryPreset { PresetA, PresetB, PresetC, PresetD, Default }
+    public enum MemoryPreset { PresetA, PresetB, PresetC, PresetD, Default,
+        Preset5 = 5,
+    }
 
     public enum MubcEnable
     {
         Off,
         OnMaster,
-        OnSlave
+        OnSlave,
+        Attach = 3,
+        AttachR = 4,
+        Laser = 5,
     }
 
-    public enum NoiseReduction { NR_0, NR_1, NR_2, NR_3 }
+    public enum NoiseReduction { NR_0, NR_1, NR_2, NR_3,
+        Standard = 4,
+    }
 
     public enum NudgeAction { Up, Down, Left, Right }
 
@@ -184,7 +206,8 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
     /// </summary>
     public enum OSDTimer
     {
-        On, T10, T30, T60
+        On, T10, T30, T60,
+        T25s = 4,
     }
 
     public enum OSDTransparency { P00, P25, P50, P75 }
@@ -199,7 +222,11 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
         FrontCeiling,
         RearTableTop,
         RearCeiling,
-        FrontAuto
+        FrontAuto,
+        HorizontalReverse = 5,
+        HorizontalTop = 6,
+        VerticalReverse = 7,
+        VerticalTop = 8,
     }
 
     public enum OutputFramerate
@@ -207,19 +234,22 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
         Auto,
         Hz40,
         Hz50,
-        Hz60
+        Hz60,
+        Off = 4,
     }
 
     public enum Overscan { Off, Crop, Zoom }
 
     public enum PicMuteConfig
     {
-        DMDBlanking, Laser
+        DMDBlanking, Laser,
+        OnlyImageMute = 2,
     }
 
     public enum PicMuteFade
     {
-        Off, OneSecond, TwoSeconds, ThreeSeconds, FourSeconds, FiveSeconds
+        Off, OneSecond, TwoSeconds, ThreeSeconds, FourSeconds, FiveSeconds,
+        T_0_1s = 6,
     }
 
     public enum PictureMode
@@ -229,7 +259,9 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
     public enum PipInput { HDMI1, HDMI2, DisplayPort, HDBaseT, ThreeGSDI }
 
-    public enum PipPosition { TopLeft, TopRight, BottomLeft, BottomRight, PBP }
+    public enum PipPosition { TopLeft, TopRight, BottomLeft, BottomRight, PBP,
+        Left_Top = 5,
+    }
 
     public enum ScreenSetting
     {
@@ -245,7 +277,8 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
     public enum StandbyPeriod
     {
-        MINS_30, MINS_60, MINS_90
+        MINS_30, MINS_60, MINS_90,
+        MIN_0 = 3,
     }
 
     /// <summary>
@@ -254,7 +287,8 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
     public enum StandbyPower { SuperECO, ECO, Normal }
     public enum StartupLogo
     {
-        Off, Original, User
+        Off, Original, User,
+        Titan = 3,
     }
 
     public enum TCGDSupportedColours
@@ -266,7 +300,10 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
         White,
         Cyan,
         Yellow,
-        Magenta
+        Magenta,
+        CyanRedBlue = 8,
+        MagentaRedGreen = 9,
+        YellowGreenBlue = 10,
     }
 
     /// <summary>
@@ -328,6 +365,19 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
         Rotation,
         Pincushion,
         Arc,
-        CustomWarp
+        CustomWarp,
+        ArcCiR = 7,
+        ArcShape = 8,
+        ConvexCiR = 9,
+        CustomEx = 10,
+        Normal = 11,
+        PinBarrel = 12,
+        Preset1 = 13,
+        Preset2 = 14,
+        Preset3 = 15,
+        Preset4 = 16,
+        Standard = 17,
+        TwoPointCiR = 18,
+        Custom = 19,
     }
 }

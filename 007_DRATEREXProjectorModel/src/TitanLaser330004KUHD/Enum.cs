@@ -62,7 +62,11 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         FrontCeiling,
         RearTableTop,
         RearCeiling,
-        FrontAuto
+        FrontAuto,
+        Scanner = 5,
+        ScannerCombo = 6,
+        ScannerMirror = 7,
+        ScannerMirrorCombo = 8,
     }
 
     public enum CoolingCondition
@@ -77,7 +81,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
     {
         Eco,
         Normal,
-        Custom
+        Custom,
+        MANUAL = 3,
     }
 
     /// <summary>
@@ -107,7 +112,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
     {
         Off,
         Crop,
-        Zoom
+        Zoom,
+        Size95percent = 3,
     }
 
     /// <summary>
@@ -177,7 +183,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         On,
         T10,
         T30,
-        T60
+        T60,
+        Sec20 = 4,
     }
 
     public enum OSDTransparency
@@ -194,7 +201,10 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         HDMI2,
         DisplayPort,
         HDBaseT,
-        ThreeGSDI
+        ThreeGSDI,
+        MediaPlayer = 5,
+        VGA = 6,
+        Hdmi = 7,
     }
 
     public enum PipPosition
@@ -216,7 +226,9 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
     public enum Dominance3D
     {
         Normal,
-        Reverse
+        Reverse,
+        LeftEye = 2,
+        RightEye = 3,
     }
 
     public enum EmitterOutControl3D
@@ -235,13 +247,15 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         Mode_4K_30,
         Mode_1920x1200p60,
         Mode_1920x1080p60,
-        Mode_1280x800p60
+        Mode_1280x800p60,
+        Switch = 5,
     }
 
     public enum EdidModeHdmi3D
     {
         Mode_1920x1080p120,
-        Mode_1920x1200p100
+        Mode_1920x1200p100,
+        Switch = 2,
     }
 
     public enum EdidModeHdbt
@@ -249,7 +263,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         Mode_4K_30,
         Mode_1920x1200p60,
         Mode_1920x1080p60,
-        Mode_1280x800p60
+        Mode_1280x800p60,
+        Switch = 4,
     }
 
     public enum PictureMode
@@ -264,7 +279,10 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         ColorMax,
         ManualColorMatching,
         ColorTemperature,
-        GainsAndLifts
+        GainsAndLifts,
+        ColorRange = 4,
+        ColorTemp = 5,
+        Normal = 6,
     }
 
     public enum ColorSpace
@@ -328,7 +346,10 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         Warmup,
         Imaging,
         Cooling,
-        Error
+        Error,
+        LampError = 5,
+        None = 6,
+        Warning = 7,
     }
 
     public enum NoiseReduction
@@ -336,7 +357,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         NR_0,
         NR_1,
         NR_2,
-        NR_3
+        NR_3,
+        Standard = 4,
     }
 
     public enum OutputFramerate
@@ -344,13 +366,15 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         Auto,
         Hz40,
         Hz50,
-        Hz60
+        Hz60,
+        Native = 4,
     }
 
     public enum PicMuteConfig
     {
         DMDBlanking,
         Laser,
+        Freeze = 2,
     }
 
     public enum PicMuteFade
@@ -360,7 +384,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         TwoSeconds,
         ThreeSeconds,
         FourSeconds,
-        FiveSeconds
+        FiveSeconds,
+        PicMute = 6,
     }
 
     /// <summary>
@@ -394,14 +419,16 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
     {
         MINS_30,
         MINS_60,
-        MINS_90
+        MINS_90,
+        Dynamic = 3,
     }
 
     public enum StandbyPower
     {
         SuperECO,
         ECO,
-        Normal
+        Normal,
+        Off = 3,
     }
 
     public enum StartupLogo
@@ -466,14 +493,25 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         Rotation,
         Pincushion,
         Arc,
-        CustomWarp
+        CustomWarp,
+        Arc_Warp = 7,
+        Barrel = 8,
+        CUSTOM = 9,
+        Cornerstone_Warp = 10,
+        CurvedScreen = 11,
+        Custom = 12,
+        Keystone_Warp = 13,
+        PinBarrel = 14,
+        Pincushion_Warp = 15,
+        Rotation_Warp = 16,
     }
 
     public enum WarpCustomMode2
     {
         Off,
         User1,
-        User2
+        User2,
+        Custom1 = 3,
     }
 
     /// <summary>
@@ -498,7 +536,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         PresetB,
         PresetC,
         PresetD,
-        Default
+        Default,
+        Preset1 = 5,
     }
 
     public enum NudgeAction
@@ -533,6 +572,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
     {
         Off,
         OnMaster,
-        OnSlave
+        OnSlave,
+        Auto = 3,
+        Man = 4,
     }
 }

@@ -64,14 +64,14 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
             // Each corner point is stored as two separate integer parameters, X then Y, rather
             // than as a single value.
-            WriteParameter(writer, ProjectorCommand.Corner4_UL_X, projector.Corner4UL.X);
-            WriteParameter(writer, ProjectorCommand.Corner4_UL_Y, projector.Corner4UL.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4_UR_X, projector.Corner4UR.X);
-            WriteParameter(writer, ProjectorCommand.Corner4_UR_Y, projector.Corner4UR.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4_LL_X, projector.Corner4LL.X);
-            WriteParameter(writer, ProjectorCommand.Corner4_LL_Y, projector.Corner4LL.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4_LR_X, projector.Corner4LR.X);
-            WriteParameter(writer, ProjectorCommand.Corner4_LR_Y, projector.Corner4LR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4ULX, projector.Corner4UL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4ULY, projector.Corner4UL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4URX, projector.Corner4UR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4URY, projector.Corner4UR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LLX, projector.Corner4LL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LLY, projector.Corner4LL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LRX, projector.Corner4LR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LRY, projector.Corner4LR.Y);
 
 
             // The edge-blend values are written under their command tags in fixed groups of four,
@@ -91,10 +91,10 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             WriteParameter(writer, ProjectorCommand.EB_BLUEBlueSelect, projector.EdgeBlendBluBlue);
 
 
-            WriteParameter(writer, ProjectorCommand.BlankTop, projector.BlankingTop);
-            WriteParameter(writer, ProjectorCommand.BlankBottom, projector.BlankingBottom);
-            WriteParameter(writer, ProjectorCommand.BlankLeft, projector.BlankingLeft);
-            WriteParameter(writer, ProjectorCommand.BlankRight, projector.BlankingRight);
+            WriteParameter(writer, ProjectorCommand.BLANK_TOP, projector.BlankingTop);
+            WriteParameter(writer, ProjectorCommand.BLANK_BOTTOM, projector.BlankingBottom);
+            WriteParameter(writer, ProjectorCommand.BLANK_LEFT, projector.BlankingLeft);
+            WriteParameter(writer, ProjectorCommand.BLANK_RIGHT, projector.BlankingRight);
 
             WriteParameter(writer, ProjectorCommand.Zoom, projector.DigitalZoom);
             WriteParameter(writer, ProjectorCommand.ZoomPan, projector.DigitalZoomPan);
@@ -137,7 +137,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             // Enum parameters are read by enum type and then cast back. The enum type passed in
             // must match the property's type, or the cast fails.
             projector.Input = (InputTitan)ReadEnumParameter(reader, ProjectorCommand.Input, typeof(InputTitan));
-            projector.Orientation = (DRATEREX.Tools.Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(DRATEREX.Tools.Orientation));
+            projector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation));
             projector.TestPattern = (TestPattern1)ReadEnumParameter(reader, ProjectorCommand.TestPattern, typeof(TestPattern1));
 
             projector.LaserMode = (LaserMode)ReadEnumParameter(reader, ProjectorCommand.LaserMode, typeof(LaserMode));
@@ -160,7 +160,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
             projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.KeystoneHorz);
             projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.KeystoneVert);
-            projector.KeystoneRotation = ReadIntParameter(reader, ProjectorCommand.KeystoneRotation);
+            projector.KeystoneRotation = ReadIntParameter(reader, ProjectorCommand.KeyStoneRotation);
 
             projector.HorzPinBarrel = ReadIntParameter(reader, ProjectorCommand.PinBarrelHorz);
             projector.VertPinBarrel = ReadIntParameter(reader, ProjectorCommand.PinBarrelVert);
@@ -174,20 +174,20 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             // and Y. That copy is what lets one local be reused for all four corners. For example,
             // after UL is set to (10, 20), changing point.X for UR does not affect UL.
             Point point = Point.Empty;
-            point.X = ReadIntParameter(reader, ProjectorCommand.Corner4_UL_X);
-            point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4_UL_Y);
+            point.X = ReadIntParameter(reader, ProjectorCommand.Corner4ULX);
+            point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4ULY);
             projector.Corner4UL = point;
 
-            point.X = ReadIntParameter(reader, ProjectorCommand.Corner4_UR_X);
-            point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4_UR_Y);
+            point.X = ReadIntParameter(reader, ProjectorCommand.Corner4URX);
+            point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4URY);
             projector.Corner4UR = point;
 
-            point.X = ReadIntParameter(reader, ProjectorCommand.Corner4_LL_X);
-            point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4_LL_Y);
+            point.X = ReadIntParameter(reader, ProjectorCommand.Corner4LLX);
+            point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LLY);
             projector.Corner4LL = point;
 
-            point.X = ReadIntParameter(reader, ProjectorCommand.Corner4_LR_X);
-            point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4_LR_Y);
+            point.X = ReadIntParameter(reader, ProjectorCommand.Corner4LRX);
+            point.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LRY);
             projector.Corner4LR = point;
             
             projector.EdgeBlendTop = ReadIntParameter(reader, ProjectorCommand.EB_REDTopSelect);
@@ -204,10 +204,10 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             projector.EdgeBlendBluGreen = ReadIntParameter(reader, ProjectorCommand.EB_BLUEGreenSelect);
             projector.EdgeBlendBluBlue = ReadIntParameter(reader, ProjectorCommand.EB_BLUEBlueSelect);
 
-            projector.BlankingTop = ReadIntParameter(reader, ProjectorCommand.BlankTop);
-            projector.BlankingBottom = ReadIntParameter(reader, ProjectorCommand.BlankBottom);
-            projector.BlankingLeft = ReadIntParameter(reader, ProjectorCommand.BlankLeft);
-            projector.BlankingRight = ReadIntParameter(reader, ProjectorCommand.BlankRight);
+            projector.BlankingTop = ReadIntParameter(reader, ProjectorCommand.BLANK_TOP);
+            projector.BlankingBottom = ReadIntParameter(reader, ProjectorCommand.BLANK_BOTTOM);
+            projector.BlankingLeft = ReadIntParameter(reader, ProjectorCommand.BLANK_LEFT);
+            projector.BlankingRight = ReadIntParameter(reader, ProjectorCommand.BLANK_RIGHT);
 
             projector.DigitalZoom = ReadIntParameter(reader, ProjectorCommand.Zoom);
             projector.DigitalZoomPan = ReadIntParameter(reader, ProjectorCommand.ZoomPan);

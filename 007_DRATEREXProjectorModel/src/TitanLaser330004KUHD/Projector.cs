@@ -7,11 +7,12 @@ using DRATEREX.Tools.Warp;
 using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Projector.Warp;
 
 
 namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 {
-    public class Projector : DRATEREX.Projector.Projector, DRATEREX.Projector.Groups.IGroupProjector, IGamutData, DRATEREX.Tools.Warp.IDPOmnitekWarpProjector, DRATEREX.Tools.Warp.IWarpProjector, IPicMuteProjector, IEdgeBlendData
+    public class Projector : DRATEREX.Projector.Projector, DRATEREX.Projector.Groups.IGroupProjector, IGamutData, DRATEREX.Projector.Warp.IDPOmnitekWarpProjector, DRATEREX.Projector.Warp.IWarpProjector, IPicMuteProjector, IEdgeBlendData
     {
         #region ========== Variables ==========
 
@@ -113,21 +114,21 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         #region ================= Properties ==================
 
         #region ==========   Color Setting ==========
-        public DRATEREX.Tools.LaserMode LaserMode { get; set; } = DRATEREX.Tools.LaserMode.Normal;
+        public LaserMode LaserMode { get; set; } = LaserMode.Normal;
         public DRATEREX.Tools.Format3D4K Format3D { get; set; } = (DRATEREX.Tools.Format3D4K)DRATEREX.Tools.Format3D4K.Off;
-        public DRATEREX.Tools.DarkTime3D DarkTime3D { get; set; } = (DRATEREX.Tools.DarkTime3D)DRATEREX.Tools.DarkTime3D.µs650;
-        public DRATEREX.Tools.Dominance3D Dominance3D { get; set; } = (DRATEREX.Tools.Dominance3D)DRATEREX.Tools.Dominance3D.LeftEye;
+        public DarkTime3D DarkTime3D { get; set; } = (DarkTime3D)DarkTime3D.t650us;
+        public Dominance3D Dominance3D { get; set; } = (Dominance3D)Dominance3D.LeftEye;
         public DRATEREX.Tools.SyncRef3D SyncRef3D { get; set; } = (DRATEREX.Tools.SyncRef3D)DRATEREX.Tools.SyncRef3D.IR;
         public InputTitan Input { get; set; } = InputTitan.Hdmi;
         public TestPattern1 TestPattern { get; set; } = TestPattern1.Off;
-        public ColorTemp ColorTemp { get; set; } = DRATEREX.Tools.ColorTemp.Native;
-        public DRATEREX.Tools.ColorMode ColorMode { get; set; } = DRATEREX.Tools.ColorMode.ColorRange;
-        public DRATEREX.Tools.ColorMax1 ColorMax { get; set; } = DRATEREX.Tools.ColorMax1.Rec709;
+        public ColorTemp ColorTemp { get; set; } = ColorTemp.Native;
+        public ColorMode ColorMode { get; set; } = ColorMode.ColorRange;
+        public DRATEREX.Tools.ColorMax1 ColorMax { get; set; } = DRATEREX.Tools.ColorMax1.REC709;
 
-        public DRATEREX.Tools.AspectRatio AspectRatio { get; set; } = DRATEREX.Tools.AspectRatio.Native;
-        public DRATEREX.Tools.Orientation Orientation { get; set; } = DRATEREX.Tools.Orientation.Auto;
-        public DRATEREX.Tools.Gamma2 Gamma { get; set; } = DRATEREX.Tools.Gamma2.Gamma22;
-        public DRATEREX.Tools.Hdr Hdr { get; set; } = (DRATEREX.Tools.Hdr)DRATEREX.Tools.Hdr.Off;
+        public AspectRatio AspectRatio { get; set; } = AspectRatio.Native;
+        public Orientation Orientation { get; set; } = Orientation.FrontAuto;
+        public DRATEREX.Tools.Gamma2 Gamma { get; set; } = DRATEREX.Tools.Gamma2.Gamma2_2;
+        public Hdr Hdr { get; set; } = (Hdr)Hdr.Off;
         public int RedLift { get; set; } = 100;             //	0 ~ 200
         public int GreenLift { get; set; } = 100;
         public int BlueLift { get; set; } = 100;
@@ -164,13 +165,13 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         public int EdgeBlendGammaAdjust { get; set; } = 0;
         public int EdgeBlendBluGammaAdjust { get; set; } = 0;
 
-        public DRATEREX.Tools.Overscan OverScan { get; set; } = (DRATEREX.Tools.Overscan)Overscan.Size95percent;
+        public Overscan OverScan { get; set; } = (Overscan)Overscan.Size95percent;
         public int BlankingTop { get; set; } = 0;
         public int BlankingBottom { get; set; } = 0;
         public int BlankingLeft { get; set; } = 0;
         public int BlankingRight { get; set; } = 0;
 
-        public DRATEREX.Tools.ColorSpace ColorSpace { get; set; } = ColorSpace.Auto;
+        public ColorSpace ColorSpace { get; set; } = ColorSpace.Auto;
 
         public bool EdgeBlendStatus { get; set; } = false;
         public bool EdgeBlendAlignPattern { get; set; } = false;
@@ -179,47 +180,47 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         public bool AutoPowerOn { get; set; } = false;
         public bool AutoPowerOff { get; set; } = false;
 
-        public DRATEREX.Tools.StartupLogo StartupLogo { get; set; } = DRATEREX.Tools.StartupLogo.Off;
+        public StartupLogo StartupLogo { get; set; } = StartupLogo.Off;
         public DRATEREX.Tools.BlankScreen1 BlankScreen { get; set; } = BlankScreen1.Black;
-        public DRATEREX.Tools.Trigger Trigger1 { get; set; } = DRATEREX.Tools.Trigger.Off;
-        public DRATEREX.Tools.Trigger Trigger2 { get; set; } = DRATEREX.Tools.Trigger.Off;
+        public Trigger Trigger1 { get; set; } = Trigger.Off;
+        public Trigger Trigger2 { get; set; } = Trigger.Off;
         public bool AutoSource { get; set; } = false;
 
         public bool IREnable { get; set; } = true;
         public int IRCode { get; set; } = 0;
 
-        public DRATEREX.Tools.OSDLanguage OSDLanguage { get; set; } = DRATEREX.Tools.OSDLanguage.English;
-        public DRATEREX.Tools.OSDMenuPosition OSDMenuPos { get; set; } = (DRATEREX.Tools.OSDMenuPosition)DRATEREX.Tools.OSDMenuPosition.Center;
-        public DRATEREX.Tools.OSDTransparency OSDTransparency { get; set; } = (DRATEREX.Tools.OSDTransparency)DRATEREX.Tools.OSDTransparency.Off;
-        public DRATEREX.Tools.OSDTimer OSDTimer { get; set; } = DRATEREX.Tools.OSDTimer.Sec20;
+        public OSDLanguage OSDLanguage { get; set; } = OSDLanguage.English;
+        public OSDMenuPosition OSDMenuPos { get; set; } = (OSDMenuPosition)OSDMenuPosition.Center;
+        public OSDTransparency OSDTransparency { get; set; } = (OSDTransparency)OSDTransparency.P00;
+        public OSDTimer OSDTimer { get; set; } = OSDTimer.Sec20;
 
-        public DRATEREX.Tools.OSDRotation OSDRotation { get; set; }
+        public OSDRotation OSDRotation { get; set; }
         public bool OSDMessageBox { get; set; } = true;
 
-        public DRATEREX.Tools.MemoryPreset RecallPreset { get; set; } = DRATEREX.Tools.MemoryPreset.Preset1;
+        public MemoryPreset RecallPreset { get; set; } = MemoryPreset.Preset1;
         public bool LensLock { get; set; } = false;
         public bool Freeze { get; set; } = false;
 
         public bool AutoTestPattern { get; set; } = false;
 
-        public DRATEREX.Tools.WarpMode ActiveWarp { get; set; } = WarpMode.CurvedScreen;
-        public DRATEREX.Tools.WarpCustomMode2 WarpCustomModeEx { get; set; } = WarpCustomMode2.Custom1;        // Custom slot.
+        public WarpMode ActiveWarp { get; set; } = WarpMode.CurvedScreen;
+        public WarpCustomMode2 WarpCustomModeEx { get; set; } = WarpCustomMode2.Custom1;        // Custom slot.
 		public DRATEREX.Tools.LensType1 LensType  { get; set; } = DRATEREX.Tools.LensType1.LensType1;
 		public int LensThrow { get; set; } = 0;
 		public int KeystoneLensThrow { get; set; } = 0;
 		public int PinBarrelLensThrow { get; set; } = 0;
         public bool DynamicBlack { get; set; } = false;
-        public DRATEREX.Tools.NoiseReduction NoiseReductionLevel { get; set; } = DRATEREX.Tools.NoiseReduction.Standard;
+        public NoiseReduction NoiseReductionLevel { get; set; } = NoiseReduction.Standard;
         public bool PipMode { get; set; } = false;
-        public DRATEREX.Tools.PipInput PipInput { get; set; } = PipInput.Hdmi;
-        public DRATEREX.Tools.PipPosition PipPosition { get; set; } = PipPosition.TopLeft;
+        public PipInput PipInput { get; set; } = PipInput.Hdmi;
+        public PipPosition PipPosition { get; set; } = PipPosition.TopLeft;
 
         public bool LanAmxControl { get; set; } = true;
 
-        public DRATEREX.Tools.ErrorStatus ErrorStatus { get; set; } = ErrorStatus.None;
+        public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.None;
         public int ErrorCode { get; set; } = 0;
 
-        public DRATEREX.Tools.AltitudeInfo AltitudeInfo { get; set; } = AltitudeInfo.Altitude;        // Show level or altitude in meters on main screen. 
+        public AltitudeInfo AltitudeInfo { get; set; } = AltitudeInfo.Altitude;        // Show level or altitude in meters on main screen. 
 
         /// <summary>
         /// Kept as the raw reply string, with no parsing.
@@ -279,33 +280,33 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         public int ArcLeft { get; set; } = 0;
         public int ArcRight { get; set; } = 0;
 
-        public DRATEREX.Tools.BrightnessCorrection BrightnessCorrection { get; set; } = DRATEREX.Tools.BrightnessCorrection.Off;
-        public DRATEREX.Tools.SmoothPicture SmoothPicture { get; set; } = (DRATEREX.Tools.SmoothPicture)DRATEREX.Tools.SmoothPicture.Off;
-        public DRATEREX.Tools.LightOffTimer LightOffTimer { get; set; } = LightOffTimer.Off;
+        public BrightnessCorrection BrightnessCorrection { get; set; } = BrightnessCorrection.Off;
+        public SmoothPicture SmoothPicture { get; set; } = (SmoothPicture)SmoothPicture.Off;
+        public LightOffTimer LightOffTimer { get; set; } = LightOffTimer.DISABLE;
 
         public int ConstantBrightness { get; set; } = 0;
         public int ConstantBrightnessState { get; set; } = 0;
-        public DRATEREX.Tools.MubcEnable MubcEnable { get; set; } = (DRATEREX.Tools.MubcEnable)DRATEREX.Tools.MubcEnable.Off;
+        public MubcEnable MubcEnable { get; set; } = (MubcEnable)MubcEnable.Off;
         public bool InstantStartup { get; set; } = false;
-        public DRATEREX.Tools.StandbyPower StandbyPower { get; set; } = (DRATEREX.Tools.StandbyPower)DRATEREX.Tools.StandbyPower.Off;
-        public DRATEREX.Tools.StandbyPeriod StandbyPeriod { get; set; } = (DRATEREX.Tools.StandbyPeriod)DRATEREX.Tools.StandbyPeriod.Dynamic;
+        public StandbyPower StandbyPower { get; set; } = (StandbyPower)StandbyPower.Off;
+        public StandbyPeriod StandbyPeriod { get; set; } = (StandbyPeriod)StandbyPeriod.Dynamic;
         public DRATEREX.Tools.HotKey1 Hotkey1 { get; set; } = DRATEREX.Tools.HotKey1.HorzKeystone;
         public DRATEREX.Tools.HotKey1 Hotkey2 { get; set; } = DRATEREX.Tools.HotKey1.HorzKeystone;
         public DRATEREX.Tools.HotKey1 Hotkey3 { get; set; } = DRATEREX.Tools.HotKey1.HorzKeystone;
         public bool KeyBacklight { get; set; } = true;
-        public DRATEREX.Tools.SmearReduction SmearReduction { get; set; } = DRATEREX.Tools.SmearReduction.Off;
-        public DRATEREX.Tools.OutputFramerate OutputFramerate { get; set; } = OutputFramerate.Native;
+        public SmearReduction SmearReduction { get; set; } = SmearReduction.Off;
+        public OutputFramerate OutputFramerate { get; set; } = OutputFramerate.Native;
 
-        public DRATEREX.Tools.PicMuteConfig PicMuteConfig { get; set; } = DRATEREX.Tools.PicMuteConfig.Freeze;
-        public DRATEREX.Tools.PicMuteFade PicMuteFadeIn { get; set; } = DRATEREX.Tools.PicMuteFade.PicMute;
-        public DRATEREX.Tools.PicMuteFade PicMuteFadeOut { get; set; } = DRATEREX.Tools.PicMuteFade.PicMute;
+        public PicMuteConfig PicMuteConfig { get; set; } = PicMuteConfig.Freeze;
+        public PicMuteFade PicMuteFadeIn { get; set; } = PicMuteFade.PicMute;
+        public PicMuteFade PicMuteFadeOut { get; set; } = PicMuteFade.PicMute;
 
-        public DRATEREX.Tools.EdidModeHdmi EdidModeHdmi1 { get; set; } = EdidModeHdmi.Switch;
-        public DRATEREX.Tools.EdidModeHdmi EdidModeHdmi2 { get; set; } = EdidModeHdmi.Switch;
-        public DRATEREX.Tools.EdidModeHdmi3D EdidModeHdmi3 { get; set; } = (DRATEREX.Tools.EdidModeHdmi3D)DRATEREX.Tools.EdidModeHdmi3D.Switch;
-        public DRATEREX.Tools.EdidModeHdmi3D EdidModeHdmi4 { get; set; } = (DRATEREX.Tools.EdidModeHdmi3D)DRATEREX.Tools.EdidModeHdmi3D.Switch;
-        public DRATEREX.Tools.EdidModeHdmi EdidModeDp { get; set; } = EdidModeHdmi.Switch;
-        public DRATEREX.Tools.EdidModeHdbt EdidModeHdbt { get; set; } = DRATEREX.Tools.EdidModeHdbt.Switch;
+        public EdidModeHdmi EdidModeHdmi1 { get; set; } = EdidModeHdmi.Switch;
+        public EdidModeHdmi EdidModeHdmi2 { get; set; } = EdidModeHdmi.Switch;
+        public EdidModeHdmi3D EdidModeHdmi3 { get; set; } = (EdidModeHdmi3D)EdidModeHdmi3D.Switch;
+        public EdidModeHdmi3D EdidModeHdmi4 { get; set; } = (EdidModeHdmi3D)EdidModeHdmi3D.Switch;
+        public EdidModeHdmi EdidModeDp { get; set; } = EdidModeHdmi.Switch;
+        public EdidModeHdbt EdidModeHdbt { get; set; } = EdidModeHdbt.Switch;
         #endregion ==========   Color Setting ==========
 		#endregion ================= Properties ==================
 
@@ -320,7 +321,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         /// </summary>
         private void Init()
         {
-            InitModel(ModelType.TitanLaser330004KHD);
+            InitModel(ModelType.TitanLaser330004KUHD);
             ResetDefaults();
         }
         /// <summary>
@@ -375,7 +376,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             switch (parameter)
             {
                 case GroupTestPattern.Black: TestPattern = TestPattern1.Black; break;
-                case GroupTestPattern.CheckerBoard: TestPattern = TestPattern1.Checkerboard; break;
+                case GroupTestPattern.CheckerBoard: TestPattern = TestPattern1.ANSICheckBoard; break;
                 case GroupTestPattern.ColourBar: TestPattern = TestPattern1.ColorBand; break;
                 case GroupTestPattern.GreyHorizontal: TestPattern = TestPattern1.Grey; break;
                 // The group's vertical grey pattern maps to this model's Noise pattern; the getter
@@ -383,7 +384,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
                 case GroupTestPattern.GreyVertical: TestPattern = TestPattern1.Noise; break;
                 case GroupTestPattern.White: TestPattern = TestPattern1.White; break;
                 case GroupTestPattern.Off: TestPattern = TestPattern1.Off; break;
-                case GroupTestPattern.AlignmentGrid: TestPattern = TestPattern1.Grid; break;
+                case GroupTestPattern.AlignmentGrid: TestPattern = TestPattern1.Crosshatch; break;
             }
         }
         /// <summary>
@@ -395,13 +396,13 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             switch (parameter)
             {
                 case GroupTestPattern.Black: return (int)TestPattern1.Black;
-                case GroupTestPattern.CheckerBoard: return (int)TestPattern1.Checkerboard;
+                case GroupTestPattern.CheckerBoard: return (int)TestPattern1.ANSICheckBoard;
                 case GroupTestPattern.ColourBar: return (int)TestPattern1.ColorBand;
                 case GroupTestPattern.GreyHorizontal: return (int)TestPattern1.Grey;
                 case GroupTestPattern.GreyVertical: return (int)TestPattern1.Noise;
                 case GroupTestPattern.White: return (int)TestPattern1.White;
                 case GroupTestPattern.Off: return (int)TestPattern1.Off;
-                case GroupTestPattern.AlignmentGrid: return (int)TestPattern1.Grid;
+                case GroupTestPattern.AlignmentGrid: return (int)TestPattern1.Crosshatch;
             }
             return -1;
         }
@@ -410,7 +411,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             switch (parameter)
             {
                 case GroupInput.HDMI1: Input = (DRATEREX.Tools.InputTitan)DRATEREX.Tools.InputTitan.Hdmi; break;
-                case GroupInput.HDMI2: Input = (DRATEREX.Tools.InputTitan)DRATEREX.Tools.InputTitan.Hdmi2; break;
+                case GroupInput.HDMI2: Input = (DRATEREX.Tools.InputTitan)DRATEREX.Tools.InputTitan.HDMI2; break;
                 case GroupInput.HDBaseT: Input = (DRATEREX.Tools.InputTitan)DRATEREX.Tools.InputTitan.HDBaseT; break;
                 case GroupInput.SDI3G: Input = (DRATEREX.Tools.InputTitan)DRATEREX.Tools.InputTitan.SDI; break;
                 case GroupInput.DisplayPort1: Input = (DRATEREX.Tools.InputTitan)DRATEREX.Tools.InputTitan.DP; break;
@@ -421,7 +422,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             switch (parameter)
             {
                 case GroupInput.HDMI1: return (int)DRATEREX.Tools.InputTitan.Hdmi;
-                case GroupInput.HDMI2: return (int)DRATEREX.Tools.InputTitan.Hdmi2;
+                case GroupInput.HDMI2: return (int)DRATEREX.Tools.InputTitan.HDMI2;
                 case GroupInput.HDBaseT: return (int)DRATEREX.Tools.InputTitan.HDBaseT;
                 case GroupInput.SDI3G: return (int)DRATEREX.Tools.InputTitan.SDI;
                 case GroupInput.DisplayPort1: return (int)DRATEREX.Tools.InputTitan.DP;
@@ -434,20 +435,20 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             {
                 // The group orientations map onto the model's Scanner variants in this fixed
                 // pairing; SetGroupParameter and GetGroupParameter must stay in step.
-                case GroupOrientation.DesktopFront: Orientation = DRATEREX.Tools.Orientation.Scanner; break;
-                case GroupOrientation.DesktopRear: Orientation = DRATEREX.Tools.Orientation.ScannerMirror; break;
-                case GroupOrientation.CeilingFront: Orientation = DRATEREX.Tools.Orientation.ScannerMirrorCombo; break;
-                case GroupOrientation.CeilingRear: Orientation = DRATEREX.Tools.Orientation.ScannerCombo; break;
+                case GroupOrientation.DesktopFront: Orientation = Orientation.Scanner; break;
+                case GroupOrientation.DesktopRear: Orientation = Orientation.ScannerMirror; break;
+                case GroupOrientation.CeilingFront: Orientation = Orientation.ScannerMirrorCombo; break;
+                case GroupOrientation.CeilingRear: Orientation = Orientation.ScannerCombo; break;
             }
         }
         int IGroupProjector.GetGroupParameter(GroupOrientation parameter)
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront: return (int)DRATEREX.Tools.Orientation.Scanner;
-                case GroupOrientation.DesktopRear: return (int)DRATEREX.Tools.Orientation.ScannerMirror;
-                case GroupOrientation.CeilingFront: return (int)DRATEREX.Tools.Orientation.ScannerMirrorCombo;
-                case GroupOrientation.CeilingRear: return (int)DRATEREX.Tools.Orientation.ScannerCombo;
+                case GroupOrientation.DesktopFront: return (int)Orientation.Scanner;
+                case GroupOrientation.DesktopRear: return (int)Orientation.ScannerMirror;
+                case GroupOrientation.CeilingFront: return (int)Orientation.ScannerMirrorCombo;
+                case GroupOrientation.CeilingRear: return (int)Orientation.ScannerCombo;
             }
             return -1;
         }
@@ -455,24 +456,24 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         {
             switch (parameter)
             {
-                case GroupGamma.G10: Gamma = DRATEREX.Tools.Gamma2.Gamma10; break;
-                case GroupGamma.G18: Gamma = DRATEREX.Tools.Gamma2.Gamma18; break;
-                case GroupGamma.G20: Gamma = DRATEREX.Tools.Gamma2.Gamma20; break;
-                case GroupGamma.G22: Gamma = DRATEREX.Tools.Gamma2.Gamma22; break;
-                case GroupGamma.G235: Gamma = DRATEREX.Tools.Gamma2.Gamma235; break;
-                case GroupGamma.G25: Gamma = DRATEREX.Tools.Gamma2.Gamma25; break;
+                case GroupGamma.G10: Gamma = DRATEREX.Tools.Gamma2.Gamma1_0; break;
+                case GroupGamma.G18: Gamma = DRATEREX.Tools.Gamma2.Gamma1_8; break;
+                case GroupGamma.G20: Gamma = DRATEREX.Tools.Gamma2.Gamma2_0; break;
+                case GroupGamma.G22: Gamma = DRATEREX.Tools.Gamma2.Gamma2_2; break;
+                case GroupGamma.G235: Gamma = DRATEREX.Tools.Gamma2.Gamma2_35; break;
+                case GroupGamma.G25: Gamma = DRATEREX.Tools.Gamma2.Gamma2_5; break;
             }
         }
         int IGroupProjector.GetGroupParameter(GroupGamma parameter)
         {
             switch (parameter)
             {
-                case GroupGamma.G10: return (int)DRATEREX.Tools.Gamma2.Gamma10;
-                case GroupGamma.G18: return (int)DRATEREX.Tools.Gamma2.Gamma18;
-                case GroupGamma.G20: return (int)DRATEREX.Tools.Gamma2.Gamma20;
-                case GroupGamma.G22: return (int)DRATEREX.Tools.Gamma2.Gamma22;
-                case GroupGamma.G235: return (int)DRATEREX.Tools.Gamma2.Gamma235;
-                case GroupGamma.G25: return (int)DRATEREX.Tools.Gamma2.Gamma25;
+                case GroupGamma.G10: return (int)DRATEREX.Tools.Gamma2.Gamma1_0;
+                case GroupGamma.G18: return (int)DRATEREX.Tools.Gamma2.Gamma1_8;
+                case GroupGamma.G20: return (int)DRATEREX.Tools.Gamma2.Gamma2_0;
+                case GroupGamma.G22: return (int)DRATEREX.Tools.Gamma2.Gamma2_2;
+                case GroupGamma.G235: return (int)DRATEREX.Tools.Gamma2.Gamma2_35;
+                case GroupGamma.G25: return (int)DRATEREX.Tools.Gamma2.Gamma2_5;
             }
             return -1;
         }
@@ -482,24 +483,24 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             {
                 // Choosing a color temperature also switches ColorMode to ColorTemp, so the
                 // temperature takes effect.
-                case GroupColorTemp.Native: ColorMode = DRATEREX.Tools.ColorMode.ColorTemp; ColorTemp = DRATEREX.Tools.ColorTemp.Native; break;
-                case GroupColorTemp.C3200K: ColorMode = DRATEREX.Tools.ColorMode.ColorTemp; ColorTemp = DRATEREX.Tools.ColorTemp.CT3200; break;
-                case GroupColorTemp.C5400K: ColorMode = DRATEREX.Tools.ColorMode.ColorTemp; ColorTemp = DRATEREX.Tools.ColorTemp.CT5400; break;
-                case GroupColorTemp.C6500K: ColorMode = DRATEREX.Tools.ColorMode.ColorTemp; ColorTemp = DRATEREX.Tools.ColorTemp.CT6500; break;
-                case GroupColorTemp.C7500K: ColorMode = DRATEREX.Tools.ColorMode.ColorTemp; ColorTemp = DRATEREX.Tools.ColorTemp.CT7500; break;
-                case GroupColorTemp.C9300K: ColorMode = DRATEREX.Tools.ColorMode.ColorTemp; ColorTemp = DRATEREX.Tools.ColorTemp.CT9300; break;
+                case GroupColorTemp.Native: ColorMode = ColorMode.ColorTemp; ColorTemp = ColorTemp.Native; break;
+                case GroupColorTemp.C3200K: ColorMode = ColorMode.ColorTemp; ColorTemp = ColorTemp.C3200K; break;
+                case GroupColorTemp.C5400K: ColorMode = ColorMode.ColorTemp; ColorTemp = ColorTemp.C5400K; break;
+                case GroupColorTemp.C6500K: ColorMode = ColorMode.ColorTemp; ColorTemp = ColorTemp.C6500K; break;
+                case GroupColorTemp.C7500K: ColorMode = ColorMode.ColorTemp; ColorTemp = ColorTemp.C7500K; break;
+                case GroupColorTemp.C9300K: ColorMode = ColorMode.ColorTemp; ColorTemp = ColorTemp.C9300K; break;
             }
         }
         int IGroupProjector.GetGroupParameter(GroupColorTemp parameter)
         {
             switch (parameter)
             {
-                case GroupColorTemp.Native: return (int)DRATEREX.Tools.ColorTemp.Native;
-                case GroupColorTemp.C3200K: return (int)DRATEREX.Tools.ColorTemp.CT3200;
-                case GroupColorTemp.C5400K: return (int)DRATEREX.Tools.ColorTemp.CT5400;
-                case GroupColorTemp.C6500K: return (int)DRATEREX.Tools.ColorTemp.CT6500;
-                case GroupColorTemp.C7500K: return (int)DRATEREX.Tools.ColorTemp.CT7500;
-                case GroupColorTemp.C9300K: return (int)DRATEREX.Tools.ColorTemp.CT9300;
+                case GroupColorTemp.Native: return (int)ColorTemp.Native;
+                case GroupColorTemp.C3200K: return (int)ColorTemp.C3200K;
+                case GroupColorTemp.C5400K: return (int)ColorTemp.C5400K;
+                case GroupColorTemp.C6500K: return (int)ColorTemp.C6500K;
+                case GroupColorTemp.C7500K: return (int)ColorTemp.C7500K;
+                case GroupColorTemp.C9300K: return (int)ColorTemp.C9300K;
             }
             return -1;
         }
@@ -509,20 +510,20 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             {
                 // Auto only sets ColorSpace and leaves ColorMode as it was. Every other gamut also
                 // sets ColorMode to match the value it writes.
-                case GroupGamut.Auto: ColorSpace = DRATEREX.Tools.ColorSpace.Auto; break;
-                case GroupGamut.Native: ColorMode = DRATEREX.Tools.ColorMode.ColorTemp; ColorTemp = DRATEREX.Tools.ColorTemp.Native; break;
+                case GroupGamut.Auto: ColorSpace = ColorSpace.Auto; break;
+                case GroupGamut.Native: ColorMode = ColorMode.ColorTemp; ColorTemp = ColorTemp.Native; break;
                 // The group's Peak gamut maps to the DCI color range on this model.
-                case GroupGamut.Peak: ColorMode = DRATEREX.Tools.ColorMode.ColorRange; ColorMax = DRATEREX.Tools.ColorMax1.DCI; break;
-                case GroupGamut.User1: ColorMode = DRATEREX.Tools.ColorMode.ColorRange; ColorMax = DRATEREX.Tools.ColorMax1.User1; break;
-                case GroupGamut.User2: ColorMode = DRATEREX.Tools.ColorMode.ColorRange; ColorMax = DRATEREX.Tools.ColorMax1.User2; break;
-                case GroupGamut.REC709: ColorMode = DRATEREX.Tools.ColorMode.ColorRange; ColorMax = DRATEREX.Tools.ColorMax1.Rec709; break;
-                case GroupGamut.EBU: ColorMode = DRATEREX.Tools.ColorMode.ColorRange; ColorMax = DRATEREX.Tools.ColorMax1.EBU; break;
-                case GroupGamut.SMPTE_C: ColorMode = DRATEREX.Tools.ColorMode.ColorRange; ColorMax = DRATEREX.Tools.ColorMax1.Smpte; break;
-                case GroupGamut.C3200K: ColorMode = DRATEREX.Tools.ColorMode.ColorTemp; ColorTemp = DRATEREX.Tools.ColorTemp.CT3200; break;
-                case GroupGamut.C5400K: ColorMode = DRATEREX.Tools.ColorMode.ColorTemp; ColorTemp = DRATEREX.Tools.ColorTemp.CT5400; break;
-                case GroupGamut.C6500K: ColorMode = DRATEREX.Tools.ColorMode.ColorTemp; ColorTemp = DRATEREX.Tools.ColorTemp.CT6500; break;
-                case GroupGamut.C7500K: ColorMode = DRATEREX.Tools.ColorMode.ColorTemp; ColorTemp = DRATEREX.Tools.ColorTemp.CT7500; break;
-                case GroupGamut.C9300K: ColorMode = DRATEREX.Tools.ColorMode.ColorTemp; ColorTemp = DRATEREX.Tools.ColorTemp.CT9300; break;
+                case GroupGamut.Peak: ColorMode = ColorMode.ColorRange; ColorMax = DRATEREX.Tools.ColorMax1.DCI; break;
+                case GroupGamut.User1: ColorMode = ColorMode.ColorRange; ColorMax = DRATEREX.Tools.ColorMax1.User1; break;
+                case GroupGamut.User2: ColorMode = ColorMode.ColorRange; ColorMax = DRATEREX.Tools.ColorMax1.User2; break;
+                case GroupGamut.REC709: ColorMode = ColorMode.ColorRange; ColorMax = DRATEREX.Tools.ColorMax1.REC709; break;
+                case GroupGamut.EBU: ColorMode = ColorMode.ColorRange; ColorMax = DRATEREX.Tools.ColorMax1.EBU; break;
+                case GroupGamut.SMPTE_C: ColorMode = ColorMode.ColorRange; ColorMax = DRATEREX.Tools.ColorMax1.SMPTE; break;
+                case GroupGamut.C3200K: ColorMode = ColorMode.ColorTemp; ColorTemp = ColorTemp.C3200K; break;
+                case GroupGamut.C5400K: ColorMode = ColorMode.ColorTemp; ColorTemp = ColorTemp.C5400K; break;
+                case GroupGamut.C6500K: ColorMode = ColorMode.ColorTemp; ColorTemp = ColorTemp.C6500K; break;
+                case GroupGamut.C7500K: ColorMode = ColorMode.ColorTemp; ColorTemp = ColorTemp.C7500K; break;
+                case GroupGamut.C9300K: ColorMode = ColorMode.ColorTemp; ColorTemp = ColorTemp.C9300K; break;
             }
         }
         /// <summary>
@@ -533,12 +534,12 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         {
             switch (parameter)
             {
-                case GroupGamut.C3200K: return (int)DRATEREX.Tools.ColorTemp.CT3200;
-                case GroupGamut.C5400K: return (int)DRATEREX.Tools.ColorTemp.CT5400;
-                case GroupGamut.C6500K: return (int)DRATEREX.Tools.ColorTemp.CT6500;
-                case GroupGamut.C7500K: return (int)DRATEREX.Tools.ColorTemp.CT7500;
-                case GroupGamut.C9300K: return (int)DRATEREX.Tools.ColorTemp.CT9300;
-                case GroupGamut.Native: return (int)DRATEREX.Tools.ColorTemp.Native;
+                case GroupGamut.C3200K: return (int)ColorTemp.C3200K;
+                case GroupGamut.C5400K: return (int)ColorTemp.C5400K;
+                case GroupGamut.C6500K: return (int)ColorTemp.C6500K;
+                case GroupGamut.C7500K: return (int)ColorTemp.C7500K;
+                case GroupGamut.C9300K: return (int)ColorTemp.C9300K;
+                case GroupGamut.Native: return (int)ColorTemp.Native;
                 case GroupGamut.C5500K: break;
                 case GroupGamut.C8000K: break;
                 case GroupGamut.C9000K: break;
@@ -578,18 +579,18 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         {
 			switch (parameter)
 			{
-				case GroupDarkTime3D.t650µs: DarkTime3D = (DRATEREX.Tools.DarkTime3D)DRATEREX.Tools.DarkTime3D.µs650; break;
-					case GroupDarkTime3D.t1300µs: DarkTime3D = (DRATEREX.Tools.DarkTime3D)DRATEREX.Tools.DarkTime3D.µs1300; break;
-					case GroupDarkTime3D.t1950µs: DarkTime3D = (DRATEREX.Tools.DarkTime3D)DRATEREX.Tools.DarkTime3D.µs1950; break;
+				case GroupDarkTime3D.t650µs: DarkTime3D = (DarkTime3D)DarkTime3D.t650us; break;
+					case GroupDarkTime3D.t1300µs: DarkTime3D = (DarkTime3D)DarkTime3D.t1300us; break;
+					case GroupDarkTime3D.t1950µs: DarkTime3D = (DarkTime3D)DarkTime3D.t1950us; break;
             }
         }
         int IGroupProjector.GetGroupParameter(GroupDarkTime3D parameter)
         {
             switch (parameter)
             {
-				case GroupDarkTime3D.t650µs: return (int)DRATEREX.Tools.DarkTime3D.µs650;
-				case GroupDarkTime3D.t1300µs: return (int)DRATEREX.Tools.DarkTime3D.µs1300;
-				case GroupDarkTime3D.t1950µs: return (int)DRATEREX.Tools.DarkTime3D.µs1950;
+				case GroupDarkTime3D.t650µs: return (int)DarkTime3D.t650us;
+				case GroupDarkTime3D.t1300µs: return (int)DarkTime3D.t1300us;
+				case GroupDarkTime3D.t1950µs: return (int)DarkTime3D.t1950us;
             }
             return -1;
         }
@@ -597,16 +598,16 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         {
 			switch (parameter)
 			{
-				case GroupDominance3D.Left: Dominance3D = (DRATEREX.Tools.Dominance3D)DRATEREX.Tools.Dominance3D.LeftEye; break;
-				case GroupDominance3D.Right: Dominance3D = (DRATEREX.Tools.Dominance3D)DRATEREX.Tools.Dominance3D.RightEye; break;
+				case GroupDominance3D.Left: Dominance3D = (Dominance3D)Dominance3D.LeftEye; break;
+				case GroupDominance3D.Right: Dominance3D = (Dominance3D)Dominance3D.RightEye; break;
 			}
          }
         int IGroupProjector.GetGroupParameter(GroupDominance3D parameter)
         {
             switch (parameter)
             {
-				case GroupDominance3D.Left: return (int)DRATEREX.Tools.Dominance3D.LeftEye;
-				case GroupDominance3D.Right: return (int)DRATEREX.Tools.Dominance3D.RightEye;
+				case GroupDominance3D.Left: return (int)Dominance3D.LeftEye;
+				case GroupDominance3D.Right: return (int)Dominance3D.RightEye;
 			}
             return -1;
         }
@@ -637,10 +638,10 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				    	    case ProjectorCommand.EdgeBlendingRight: cmdKey = ProjectorCommand.EdgeBlendingRight; AddIt = true; break;
 				    	    case ProjectorCommand.EdgeBlendingBottom: cmdKey = ProjectorCommand.EdgeBlendingBottom; AddIt = true; break;
 
-				    	    case ProjectorCommand.EdgeBlendBluTop: cmdKey = ProjectorCommand.EdgeBlendBluTop; AddIt = true; break;
-				    	    case ProjectorCommand.EdgeBlendBluBottom: cmdKey = ProjectorCommand.EdgeBlendBluBottom; AddIt = true; break;
-				    	    case ProjectorCommand.EdgeBlendBluLeft: cmdKey = ProjectorCommand.EdgeBlendBluLeft; AddIt = true; break;
-				    	    case ProjectorCommand.EdgeBlendBluRight: cmdKey = ProjectorCommand.EdgeBlendBluRight; AddIt = true; break;
+				    	    case ProjectorCommand.EdgeBlendBLUTop: cmdKey = ProjectorCommand.EdgeBlendBLUTop; AddIt = true; break;
+				    	    case ProjectorCommand.EdgeBlendBLUBottom: cmdKey = ProjectorCommand.EdgeBlendBLUBottom; AddIt = true; break;
+				    	    case ProjectorCommand.EdgeBlendBLULeft: cmdKey = ProjectorCommand.EdgeBlendBLULeft; AddIt = true; break;
+				    	    case ProjectorCommand.EdgeBlendBLURight: cmdKey = ProjectorCommand.EdgeBlendBLURight; AddIt = true; break;
 
 				    	    case ProjectorCommand.EdgeBlendRedBlu1: cmdKey = ProjectorCommand.EdgeBlendRedBlu1; AddIt = true; break;
 				    	    case ProjectorCommand.EdgeBlendGreenBlu1: cmdKey = ProjectorCommand.EdgeBlendGreenBlu1; AddIt = true; break;
@@ -653,7 +654,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				    	    case ProjectorCommand.EdgeBlendTopStart: cmdKey = ProjectorCommand.EdgeBlendTopStart; AddIt = true; break;
 				    	    case ProjectorCommand.EdgeBlendBottomStart: cmdKey = ProjectorCommand.EdgeBlendBottomStart; AddIt = true; break;
 				    	    case ProjectorCommand.EdgeBlendGammaAdjust: cmdKey = ProjectorCommand.EdgeBlendGammaAdjust; AddIt = true; break;
-				    	    case ProjectorCommand.EdgeBlendBluGammaAdjust: cmdKey = ProjectorCommand.EdgeBlendBluGammaAdjust; AddIt = true; break;
+				    	    case ProjectorCommand.EdgeBlendBLUGammaAdjust: cmdKey = ProjectorCommand.EdgeBlendBLUGammaAdjust; AddIt = true; break;
 				    	    default: cmdKey = 0; AddIt = false; break;
 				        }
 				        if (AddIt)
@@ -717,7 +718,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
 		#region Send an retrieve commands and values
 
-        public override bool SetCommandValue(DRATEREX.Tools.DataPacket dat)
+        public override bool SetCommandValue(DRATEREX.Projector.DataPacket dat)
         {
             if (dat == null) return false;
             dat.ResetParseError();
@@ -726,7 +727,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
             switch (dat.Command)
             {
-                case ProjectorCommand.InputSource: Input = (DRATEREX.Tools.InputTitan)dat.GetEnum(typeof(DRATEREX.Tools.InputTitan)); break;
+                case ProjectorCommand.INPUT_SOURCE: Input = (DRATEREX.Tools.InputTitan)dat.GetEnum(typeof(DRATEREX.Tools.InputTitan)); break;
 				case ProjectorCommand.TestPattern1: TestPattern = (DRATEREX.Tools.TestPattern1)dat.GetEnum(typeof(DRATEREX.Tools.TestPattern1)); break;
 				case ProjectorCommand.AutoTestPattern: AutoTestPattern = dat.GetBoolValue(); break;
 
@@ -734,9 +735,9 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.LensType: LensType = (DRATEREX.Tools.LensType1)dat.GetEnum(typeof(DRATEREX.Tools.LensType1)); break;
 				case ProjectorCommand.LensThrow: LensThrow = dat.GetIntegerValue(); break;
 
-				case ProjectorCommand.ColorSpace: ColorSpace = (DRATEREX.Tools.ColorSpace)dat.GetEnum(typeof(DRATEREX.Tools.ColorSpace)); break;
-                case ProjectorCommand.ColorTemperature: ColorTemp = (DRATEREX.Tools.ColorTemp)dat.GetEnum(typeof(DRATEREX.Tools.ColorTemp)); break;
-                case ProjectorCommand.ColorMode: ColorMode = (DRATEREX.Tools.ColorMode)dat.GetEnum(typeof(DRATEREX.Tools.ColorMode)); break;
+				case ProjectorCommand.ColorSpace: ColorSpace = (ColorSpace)dat.GetEnum(typeof(ColorSpace)); break;
+                case ProjectorCommand.ColorTemperature: ColorTemp = (ColorTemp)dat.GetEnum(typeof(ColorTemp)); break;
+                case ProjectorCommand.ColorMode: ColorMode = (ColorMode)dat.GetEnum(typeof(ColorMode)); break;
                 case ProjectorCommand.ColorMax: ColorMax = (DRATEREX.Tools.ColorMax1)dat.GetEnum(typeof(DRATEREX.Tools.ColorMax1)); break;
                 case ProjectorCommand.RedGain: RedGain = dat.GetIntegerValue(); break;
                 case ProjectorCommand.GreenGain: GreenGain = dat.GetIntegerValue(); break;
@@ -791,24 +792,24 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.Cgd3RGain: Tcgd2Data[12] = dat.GetValueP7(); break;
 				case ProjectorCommand.Cgd3GGain: Tcgd2Data[13] = dat.GetValueP7(); break;
 
-				case ProjectorCommand.HsgHueRed: HSGHueRed = dat.GetIntegerValue(); break;
-				case ProjectorCommand.HsgHueGreen: HSGHueGreen = dat.GetIntegerValue(); break;
-				case ProjectorCommand.HsgHueBlue: HSGHueBlue = dat.GetIntegerValue(); break;
-				case ProjectorCommand.HsgHueCyan: HSGHueCyan = dat.GetIntegerValue(); break;
-				case ProjectorCommand.HsgHueMagenta: HSGHueMagenta = dat.GetIntegerValue(); break;
-				case ProjectorCommand.HsgHueYellow: HSGHueYellow = dat.GetIntegerValue(); break;
-				case ProjectorCommand.HsgSaturationRed: HSGSaturationRed = dat.GetIntegerValue(); break;
-				case ProjectorCommand.HsgSaturationGreen: HSGSaturationGreen = dat.GetIntegerValue(); break;
-				case ProjectorCommand.HsgSaturationBlue: HSGSaturationBlue = dat.GetIntegerValue(); break;
-				case ProjectorCommand.HsgSaturationCyan: HSGSaturationCyan = dat.GetIntegerValue(); break;
-				case ProjectorCommand.HsgSaturationMagenta: HSGSaturationMagenta = dat.GetIntegerValue(); break;
-				case ProjectorCommand.HsgSaturationYellow: HSGSaturationYellow = dat.GetIntegerValue(); break;
-				case ProjectorCommand.HsgGainRed: HSGGainRed = dat.GetIntegerValue(); break;
-				case ProjectorCommand.HsgGainGreen: HSGGainGreen = dat.GetIntegerValue(); break;
-				case ProjectorCommand.HsgGainBlue: HSGGainBlue = dat.GetIntegerValue(); break;
-				case ProjectorCommand.HsgGainCyan: HSGGainCyan = dat.GetIntegerValue(); break;
-				case ProjectorCommand.HsgGainMagenta: HSGGainMagenta = dat.GetIntegerValue(); break;
-				case ProjectorCommand.HsgGainYellow: HSGGainYellow = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGHueRed: HSGHueRed = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGHueGreen: HSGHueGreen = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGHueBlue: HSGHueBlue = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGHueCyan: HSGHueCyan = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGHueMagenta: HSGHueMagenta = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGHueYellow: HSGHueYellow = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGSaturationRed: HSGSaturationRed = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGSaturationGreen: HSGSaturationGreen = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGSaturationBlue: HSGSaturationBlue = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGSaturationCyan: HSGSaturationCyan = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGSaturationMagenta: HSGSaturationMagenta = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGSaturationYellow: HSGSaturationYellow = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGGainRed: HSGGainRed = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGGainGreen: HSGGainGreen = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGGainBlue: HSGGainBlue = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGGainCyan: HSGGainCyan = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGGainMagenta: HSGGainMagenta = dat.GetIntegerValue(); break;
+				case ProjectorCommand.HSGGainYellow: HSGGainYellow = dat.GetIntegerValue(); break;
 				case ProjectorCommand.HSGWhiteBalanceRed: HSGWhiteBalanceRed = dat.GetIntegerValue(); break;
 				case ProjectorCommand.HSGWhiteBalanceGreen: HSGWhiteBalanceGreen = dat.GetIntegerValue(); break;
 				case ProjectorCommand.HSGWhiteBalanceBlue: HSGWhiteBalanceBlue = dat.GetIntegerValue(); break;
@@ -817,17 +818,17 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.Brightness: _brightness = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Contrast: _contrast = dat.GetIntegerValue(); break;
 				case ProjectorCommand.Gamma: Gamma = (DRATEREX.Tools.Gamma2)dat.GetEnum(typeof(DRATEREX.Tools.Gamma2)); break;
-                case ProjectorCommand.Hdr: Hdr = (DRATEREX.Tools.Hdr)dat.GetEnum(typeof(DRATEREX.Tools.Hdr)); break;
+                case ProjectorCommand.Hdr: Hdr = (Hdr)dat.GetEnum(typeof(Hdr)); break;
 
 				case ProjectorCommand.Hue: _hue = dat.GetIntegerValue(); break;
 				case ProjectorCommand.Saturation: _saturation = dat.GetIntegerValue(); break;
 				case ProjectorCommand.Freeze: Freeze = dat.GetBoolValue(); break;
 				case ProjectorCommand.DynamicBlack1: DynamicBlack = dat.GetBoolValue(); break;
-				case ProjectorCommand.BrightnessGamma: BrightnessCorrection = (DRATEREX.Tools.BrightnessCorrection)dat.GetEnum(typeof(DRATEREX.Tools.BrightnessCorrection)); break;
-				case ProjectorCommand.SmoothPicture: SmoothPicture = (DRATEREX.Tools.SmoothPicture)dat.GetEnum(typeof(DRATEREX.Tools.SmoothPicture)); break;
-				case ProjectorCommand.LightOffTimer: LightOffTimer = (DRATEREX.Tools.LightOffTimer)dat.GetEnum(typeof(DRATEREX.Tools.LightOffTimer)); break;
+				case ProjectorCommand.BrightnessGamma: BrightnessCorrection = (BrightnessCorrection)dat.GetEnum(typeof(BrightnessCorrection)); break;
+				case ProjectorCommand.SmoothPicture: SmoothPicture = (SmoothPicture)dat.GetEnum(typeof(SmoothPicture)); break;
+				case ProjectorCommand.LightOffTimer: LightOffTimer = (LightOffTimer)dat.GetEnum(typeof(LightOffTimer)); break;
 
-				case ProjectorCommand.LaserMode: LaserMode = (DRATEREX.Tools.LaserMode)dat.GetEnum(typeof(DRATEREX.Tools.LaserMode)); break;
+				case ProjectorCommand.LaserMode: LaserMode = (LaserMode)dat.GetEnum(typeof(LaserMode)); break;
 				case ProjectorCommand.LaserPower: _laserPower = dat.GetIntegerValue(); break;
 				case ProjectorCommand.LaserHours: _laserHours = dat.GetStringValue(); break;
 				case ProjectorCommand.LaserStatus: _laserStatus = dat.GetIntegerValue(); break;
@@ -835,14 +836,14 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.ConstantBrightness: ConstantBrightness = dat.GetIntegerValue(); break;
 				case ProjectorCommand.ConstantBrightnessState: ConstantBrightnessState = dat.GetIntegerValue(); break;
 				case ProjectorCommand.ConstantBrightnessTarget: _constantBrightnessTarget = dat.GetIntegerValue(); break;
-				case ProjectorCommand.MubcEnable: MubcEnable = (DRATEREX.Tools.MubcEnable)dat.GetEnum(typeof(DRATEREX.Tools.MubcEnable)); break;
+				case ProjectorCommand.MubcEnable: MubcEnable = (MubcEnable)dat.GetEnum(typeof(MubcEnable)); break;
 				case ProjectorCommand.MubcGroup: _mubcGroup = dat.GetIntegerValue(); break;
 				case ProjectorCommand.MubcRefreshTime: _mubcRefreshTime = dat.GetIntegerValue(); break;
 
 				case ProjectorCommand.InstantStartup: InstantStartup = dat.GetBoolValue(); break;
-				case ProjectorCommand.AspectRatio: AspectRatio = (DRATEREX.Tools.AspectRatio)dat.GetEnum(typeof(DRATEREX.Tools.AspectRatio)); break;
+				case ProjectorCommand.AspectRatio: AspectRatio = (AspectRatio)dat.GetEnum(typeof(AspectRatio)); break;
 
-				case ProjectorCommand.OverScan: OverScan = (DRATEREX.Tools.Overscan)dat.GetEnum(typeof(DRATEREX.Tools.Overscan)); break;
+				case ProjectorCommand.Overscan: OverScan = (Overscan)dat.GetEnum(typeof(Overscan)); break;
 				case ProjectorCommand.DigitalZoom: _digitalZoom = dat.GetIntegerValue(); break;
 				case ProjectorCommand.DigitalZPan: _digitalZoomPan = dat.GetIntegerValue(); break;
 				case ProjectorCommand.DigitalZScan: _digitalZoomScan = dat.GetIntegerValue(); break;
@@ -853,16 +854,16 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
 				// ActiveWarp2 and ActiveWarp3D both write the same ActiveWarp property, so the
 				// reply handled last decides the value.
-				case ProjectorCommand.ActiveWarp2: ActiveWarp = (DRATEREX.Tools.WarpMode)dat.GetEnum(typeof(DRATEREX.Tools.WarpMode)); break;
-				case ProjectorCommand.WarpMode: WarpCustomModeEx = (DRATEREX.Tools.WarpCustomMode2)dat.GetEnum(typeof(DRATEREX.Tools.WarpCustomMode2)); break;
-				case ProjectorCommand.ActiveWarp3D: ActiveWarp = (DRATEREX.Tools.WarpMode)dat.GetEnum(typeof(DRATEREX.Tools.WarpMode)); break;
+				case ProjectorCommand.ActiveWarp2: ActiveWarp = (WarpMode)dat.GetEnum(typeof(WarpMode)); break;
+				case ProjectorCommand.Warp_Mode: WarpCustomModeEx = (WarpCustomMode2)dat.GetEnum(typeof(WarpCustomMode2)); break;
+				case ProjectorCommand.ActiveWarp3D: ActiveWarp = (WarpMode)dat.GetEnum(typeof(WarpMode)); break;
 
 				case ProjectorCommand.HorzKeystone: HorzKeystone = dat.GetIntegerValue(); break;
 				case ProjectorCommand.VertKeystone: VertKeystone = dat.GetIntegerValue(); break;
 				case ProjectorCommand.HorzPinBarrel: HorzPinBarrel = dat.GetIntegerValue(); break;
 				case ProjectorCommand.VertPinBarrel: VertPinBarrel = dat.GetIntegerValue(); break;
 				case ProjectorCommand.Rotation: Rotation = dat.GetIntegerValue(); break;
-				case ProjectorCommand.KeystoneRotation: KeystoneRotation = dat.GetIntegerValue(); break;
+				case ProjectorCommand.KeyStoneRotation: KeystoneRotation = dat.GetIntegerValue(); break;
 				case ProjectorCommand.PinBarrelKeystoneH: PinBarrelKeystoneH = dat.GetIntegerValue(); break;
 				case ProjectorCommand.PinBarrelKeystoneV: PinBarrelKeystoneV = dat.GetIntegerValue(); break;
 				case ProjectorCommand.PinBarrelRotation: PinBarrelRotation = dat.GetIntegerValue(); break;
@@ -884,8 +885,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
                 #region ==================== 3D ====================
                 case ProjectorCommand.Format3D: Format3D = (DRATEREX.Tools.Format3D4K)dat.GetEnum(typeof(DRATEREX.Tools.Format3D4K)); break;
-				case ProjectorCommand.Time3D: DarkTime3D = (DRATEREX.Tools.DarkTime3D)dat.GetEnum(typeof(DRATEREX.Tools.DarkTime3D)); break;
-				case ProjectorCommand.Dominance3D: Dominance3D = (DRATEREX.Tools.Dominance3D)dat.GetEnum(typeof(DRATEREX.Tools.Dominance3D)); break;
+				case ProjectorCommand.Time3D: DarkTime3D = (DarkTime3D)dat.GetEnum(typeof(DarkTime3D)); break;
+				case ProjectorCommand.Dominance3D: Dominance3D = (Dominance3D)dat.GetEnum(typeof(Dominance3D)); break;
 				case ProjectorCommand.SynchRef3D: SyncRef3D = (DRATEREX.Tools.SyncRef3D)dat.GetEnum(typeof(DRATEREX.Tools.SyncRef3D)); break;
 				
 				case ProjectorCommand.SynchOffset3D: _3dSynchOffset = dat.GetIntegerValue(); break;
@@ -898,10 +899,10 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.EdgeBlendingTop: EdgeBlendTop = dat.GetIntegerValue(); break;
 				case ProjectorCommand.EdgeBlendingRight: EdgeBlendRight = dat.GetIntegerValue(); break;
 				case ProjectorCommand.EdgeBlendingBottom: EdgeBlendBottom = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendBluTop: EdgeBlendBluTop = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendBluBottom: EdgeBlendBluBottom = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendBluLeft: EdgeBlendBluLeft = dat.GetIntegerValue(); break;
-				case ProjectorCommand.EdgeBlendBluRight: EdgeBlendBluRight = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLUTop: EdgeBlendBluTop = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLUBottom: EdgeBlendBluBottom = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLULeft: EdgeBlendBluLeft = dat.GetIntegerValue(); break;
+				case ProjectorCommand.EdgeBlendBLURight: EdgeBlendBluRight = dat.GetIntegerValue(); break;
 				case ProjectorCommand.EdgeBlendRedBlu1: EdgeBlendBluRed = dat.GetIntegerValue(); break;
 				case ProjectorCommand.EdgeBlendGreenBlu1: EdgeBlendBluGreen = dat.GetIntegerValue(); break;
 				case ProjectorCommand.EdgeBlendBlueBlu1: EdgeBlendBluBlue = dat.GetIntegerValue(); break;
@@ -913,39 +914,39 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.EdgeBlendBottomStart: EdgeBlendBottomStart = dat.GetIntegerValue(); break;
 
 				case ProjectorCommand.Sharpness: _sharpness = dat.GetIntegerValue(); break;
-				case ProjectorCommand.NoiseReduction: NoiseReductionLevel = (DRATEREX.Tools.NoiseReduction)dat.GetEnum(typeof(DRATEREX.Tools.NoiseReduction)); break;
+				case ProjectorCommand.NoiseReduction: NoiseReductionLevel = (NoiseReduction)dat.GetEnum(typeof(NoiseReduction)); break;
 				case ProjectorCommand.BlankingTop: BlankingTop = dat.GetIntegerValue(); break;
 				case ProjectorCommand.BlankingBottom: BlankingBottom = dat.GetIntegerValue(); break;
 				case ProjectorCommand.BlankingLeft: BlankingLeft = dat.GetIntegerValue(); break;
 				case ProjectorCommand.BlankingRight: BlankingRight = dat.GetIntegerValue(); break;
 
-				case ProjectorCommand.MemoryPreset: RecallPreset = (DRATEREX.Tools.MemoryPreset)dat.GetEnum(typeof(DRATEREX.Tools.MemoryPreset)); break;
-				case ProjectorCommand.OSDLanguage: OSDLanguage = (DRATEREX.Tools.OSDLanguage)dat.GetEnum(typeof(DRATEREX.Tools.OSDLanguage)); break;
-				case ProjectorCommand.OSDMenuPos: OSDMenuPos = (DRATEREX.Tools.OSDMenuPosition)dat.GetEnum(typeof(DRATEREX.Tools.OSDMenuPosition)); break;
-				case ProjectorCommand.OSDTransparency: OSDTransparency = (DRATEREX.Tools.OSDTransparency)dat.GetEnum(typeof(DRATEREX.Tools.OSDTransparency)); break;
-				case ProjectorCommand.OSDTimer: OSDTimer = (DRATEREX.Tools.OSDTimer)dat.GetEnum(typeof(DRATEREX.Tools.OSDTimer)); break;
+				case ProjectorCommand.MemoryPreset: RecallPreset = (MemoryPreset)dat.GetEnum(typeof(MemoryPreset)); break;
+				case ProjectorCommand.OSDLanguage: OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage)); break;
+				case ProjectorCommand.OSDMenuPos: OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
+				case ProjectorCommand.OSDTransparency: OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency)); break;
+				case ProjectorCommand.OSDTimer: OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer)); break;
 				case ProjectorCommand.OSDMessageBox: OSDMessageBox = dat.GetBoolValue(); break;
-				case ProjectorCommand.OSDRotation: OSDRotation = (DRATEREX.Tools.OSDRotation)dat.GetEnum(typeof(DRATEREX.Tools.OSDRotation)); break;
-				case ProjectorCommand.Orientation: Orientation = (DRATEREX.Tools.Orientation)dat.GetEnum(typeof(DRATEREX.Tools.Orientation)); break;
-				case ProjectorCommand.StartupLogo: StartupLogo = (DRATEREX.Tools.StartupLogo)dat.GetEnum(typeof(DRATEREX.Tools.StartupLogo)); break;
+				case ProjectorCommand.OSDRotation: OSDRotation = (OSDRotation)dat.GetEnum(typeof(OSDRotation)); break;
+				case ProjectorCommand.Orientation: Orientation = (Orientation)dat.GetEnum(typeof(Orientation)); break;
+				case ProjectorCommand.StartupLogo: StartupLogo = (StartupLogo)dat.GetEnum(typeof(StartupLogo)); break;
 				case ProjectorCommand.BlankScreen: BlankScreen = (DRATEREX.Tools.BlankScreen1)dat.GetEnum(typeof(DRATEREX.Tools.BlankScreen1)); break;
-				case ProjectorCommand.Trigger1: Trigger1 = (DRATEREX.Tools.Trigger)dat.GetEnum(typeof(DRATEREX.Tools.Trigger)); break;
-				case ProjectorCommand.Trigger2: Trigger2 = (DRATEREX.Tools.Trigger)dat.GetEnum(typeof(DRATEREX.Tools.Trigger)); break;
+				case ProjectorCommand.Trigger1: Trigger1 = (Trigger)dat.GetEnum(typeof(Trigger)); break;
+				case ProjectorCommand.Trigger2: Trigger2 = (Trigger)dat.GetEnum(typeof(Trigger)); break;
 				case ProjectorCommand.AutoSource: AutoSource = dat.GetBoolValue(); break;
 				case ProjectorCommand.ScreenSetting: ScreenSetting = (DRATEREX.Tools.ScreenSetting1)dat.GetEnum(typeof(DRATEREX.Tools.ScreenSetting1)); break;
 				case ProjectorCommand.AltitudeSetting: HighAltitude = (DRATEREX.Tools.Altitude2)dat.GetEnum(typeof(DRATEREX.Tools.Altitude2)); break;
-				case ProjectorCommand.StandbyPower: StandbyPower = (DRATEREX.Tools.StandbyPower)dat.GetEnum(typeof(DRATEREX.Tools.StandbyPower)); break;
-				case ProjectorCommand.StandbyPeriod: StandbyPeriod = (DRATEREX.Tools.StandbyPeriod)dat.GetEnum(typeof(DRATEREX.Tools.StandbyPeriod)); break;
+				case ProjectorCommand.StandbyPower: StandbyPower = (StandbyPower)dat.GetEnum(typeof(StandbyPower)); break;
+				case ProjectorCommand.StandbyPeriod: StandbyPeriod = (StandbyPeriod)dat.GetEnum(typeof(StandbyPeriod)); break;
 				case ProjectorCommand.KeyBacklight: KeyBacklight = dat.GetBoolValue(); break;
-				case ProjectorCommand.SmearReduction: SmearReduction = (DRATEREX.Tools.SmearReduction)dat.GetEnum(typeof(DRATEREX.Tools.SmearReduction)); break;
-				case ProjectorCommand.FrameRate: OutputFramerate = (DRATEREX.Tools.OutputFramerate)dat.GetEnum(typeof(DRATEREX.Tools.OutputFramerate)); break;
+				case ProjectorCommand.SmearReduction: SmearReduction = (SmearReduction)dat.GetEnum(typeof(SmearReduction)); break;
+				case ProjectorCommand.Framerate: OutputFramerate = (OutputFramerate)dat.GetEnum(typeof(OutputFramerate)); break;
 
                 #region ==================== Lan ====================
                 case ProjectorCommand.LanIP: LanIP = dat.GetStringValue(); break;
 				case ProjectorCommand.LanSubnetMask: LanSubnet = dat.GetStringValue(); break;
 				case ProjectorCommand.LanGateway: LanGateway = dat.GetStringValue(); break;
 				case ProjectorCommand.LanDnsServer: LanDNS = dat.GetStringValue(); break;
-				case ProjectorCommand.LanDhcp: LanDHCP = dat.GetBoolValue(); break;
+				case ProjectorCommand.LanDHCP: LanDHCP = dat.GetBoolValue(); break;
 				case ProjectorCommand.LanControl: LanAmxControl = dat.GetBoolValue(); break;
 				case ProjectorCommand.LanMac: _lanMac = dat.GetStringValue(); break;
                 #endregion //  ==================== Lan ====================
@@ -960,8 +961,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.IRCode: IRCode = dat.GetIntegerValue(); break;
 
 				case ProjectorCommand.PipMode: PipMode = dat.GetBoolValue(); break;
-				case ProjectorCommand.PipInput: PipInput = (DRATEREX.Tools.PipInput)dat.GetEnum(typeof(DRATEREX.Tools.PipInput)); break;
-				case ProjectorCommand.PipPosition: PipPosition = (DRATEREX.Tools.PipPosition)dat.GetEnum(typeof(DRATEREX.Tools.PipPosition)); break;
+				case ProjectorCommand.PipInput: PipInput = (PipInput)dat.GetEnum(typeof(PipInput)); break;
+				case ProjectorCommand.PipPosition: PipPosition = (PipPosition)dat.GetEnum(typeof(PipPosition)); break;
 
 				case ProjectorCommand.PowerOnAuto: AutoPowerOn = dat.GetBoolValue(); break;
 				case ProjectorCommand.PowerOffAuto: AutoPowerOff = dat.GetBoolValue(); break;
@@ -969,14 +970,14 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.PowerSchedule: SchedulePower = dat.GetBoolValue(); break;
 				// A null day or time value leaves the previous schedule entry unchanged instead of
 				// blanking it.
-				case ProjectorCommand.PowerSchedule1OnDay: Schedule1OnDay = dat.GetDaysValue() ?? Schedule1OnDay; break;
-				case ProjectorCommand.PowerSchedule1OnTime: Schedule1OnTime = dat.GetTimeValue() ?? Schedule1OnTime; break;
-				case ProjectorCommand.PowerSchedule1OffDay: Schedule1OffDay = dat.GetDaysValue() ?? Schedule1OffDay; break;
-				case ProjectorCommand.PowerSchedule1OffTime: Schedule1OffTime = dat.GetTimeValue() ?? Schedule1OffTime; break;
-				case ProjectorCommand.PowerSchedule2OnDay: Schedule2OnDay = dat.GetDaysValue() ?? Schedule2OnDay; break;
-				case ProjectorCommand.PowerSchedule2OnTime: Schedule2OnTime = dat.GetTimeValue() ?? Schedule2OnTime; break;
-				case ProjectorCommand.PowerSchedule2OffDay: Schedule2OffDay = dat.GetDaysValue() ?? Schedule2OffDay; break;
-				case ProjectorCommand.PowerSchedule2OffTime: Schedule2OffTime = dat.GetTimeValue() ?? Schedule2OffTime; break;
+				case ProjectorCommand.POWER_SCHEDULE1_ON_DAY: Schedule1OnDay = dat.GetDaysValue() ?? Schedule1OnDay; break;
+				case ProjectorCommand.POWER_SCHEDULE1_ON_TIME: Schedule1OnTime = dat.GetTimeValue() ?? Schedule1OnTime; break;
+				case ProjectorCommand.POWER_SCHEDULE1_OFF_DAY: Schedule1OffDay = dat.GetDaysValue() ?? Schedule1OffDay; break;
+				case ProjectorCommand.POWER_SCHEDULE1_OFF_TIME: Schedule1OffTime = dat.GetTimeValue() ?? Schedule1OffTime; break;
+				case ProjectorCommand.POWER_SCHEDULE2_ON_DAY: Schedule2OnDay = dat.GetDaysValue() ?? Schedule2OnDay; break;
+				case ProjectorCommand.POWER_SCHEDULE2_ON_TIME: Schedule2OnTime = dat.GetTimeValue() ?? Schedule2OnTime; break;
+				case ProjectorCommand.POWER_SCHEDULE2_OFF_DAY: Schedule2OffDay = dat.GetDaysValue() ?? Schedule2OffDay; break;
+				case ProjectorCommand.POWER_SCHEDULE2_OFF_TIME: Schedule2OffTime = dat.GetTimeValue() ?? Schedule2OffTime; break;
 
 				// As with the schedule entries, a date or time that yields null keeps the earlier
 				// value.
@@ -988,16 +989,16 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.Hotkey2: Hotkey2 = (DRATEREX.Tools.HotKey1)dat.GetEnum(typeof(DRATEREX.Tools.HotKey1)); break;
 				case ProjectorCommand.Hotkey3: Hotkey3 = (DRATEREX.Tools.HotKey1)dat.GetEnum(typeof(DRATEREX.Tools.HotKey1)); break;
 
-				case ProjectorCommand.PicMuteConfig: PicMuteConfig = (DRATEREX.Tools.PicMuteConfig)dat.GetEnum(typeof(DRATEREX.Tools.PicMuteConfig)); break;
-				case ProjectorCommand.PicMuteFade1: PicMuteFadeIn = (DRATEREX.Tools.PicMuteFade)dat.GetEnum(typeof(DRATEREX.Tools.PicMuteFade)); break;
-				case ProjectorCommand.PicMuteFade2: PicMuteFadeOut = (DRATEREX.Tools.PicMuteFade)dat.GetEnum(typeof(DRATEREX.Tools.PicMuteFade)); break;
+				case ProjectorCommand.PicMuteConfig: PicMuteConfig = (PicMuteConfig)dat.GetEnum(typeof(PicMuteConfig)); break;
+				case ProjectorCommand.PicMuteFade1: PicMuteFadeIn = (PicMuteFade)dat.GetEnum(typeof(PicMuteFade)); break;
+				case ProjectorCommand.PicMuteFade2: PicMuteFadeOut = (PicMuteFade)dat.GetEnum(typeof(PicMuteFade)); break;
 
-				case ProjectorCommand.EdidModeHdmi1: EdidModeHdmi1 = (DRATEREX.Tools.EdidModeHdmi)dat.GetEnum(typeof(DRATEREX.Tools.EdidModeHdmi)); break;
-				case ProjectorCommand.EdidModeHdmi2: EdidModeHdmi2 = (DRATEREX.Tools.EdidModeHdmi)dat.GetEnum(typeof(DRATEREX.Tools.EdidModeHdmi)); break;
-				case ProjectorCommand.EdidModeHdmi3: EdidModeHdmi3 = (DRATEREX.Tools.EdidModeHdmi3D)dat.GetEnum(typeof(DRATEREX.Tools.EdidModeHdmi3D)); break;
-				case ProjectorCommand.EdidModeHdmi4: EdidModeHdmi4 = (DRATEREX.Tools.EdidModeHdmi3D)dat.GetEnum(typeof(DRATEREX.Tools.EdidModeHdmi3D)); break;
-				case ProjectorCommand.EdidModeDp: EdidModeDp = (DRATEREX.Tools.EdidModeHdmi)dat.GetEnum(typeof(DRATEREX.Tools.EdidModeHdmi)); break;
-				case ProjectorCommand.EdidModeHdbt: EdidModeHdbt = (DRATEREX.Tools.EdidModeHdbt)dat.GetEnum(typeof(DRATEREX.Tools.EdidModeHdbt)); break;
+				case ProjectorCommand.EdidModeHDMI1: EdidModeHdmi1 = (EdidModeHdmi)dat.GetEnum(typeof(EdidModeHdmi)); break;
+				case ProjectorCommand.EdidModeHdmi2: EdidModeHdmi2 = (EdidModeHdmi)dat.GetEnum(typeof(EdidModeHdmi)); break;
+				case ProjectorCommand.EdidModeHdmi3: EdidModeHdmi3 = (EdidModeHdmi3D)dat.GetEnum(typeof(EdidModeHdmi3D)); break;
+				case ProjectorCommand.EdidModeHdmi4: EdidModeHdmi4 = (EdidModeHdmi3D)dat.GetEnum(typeof(EdidModeHdmi3D)); break;
+				case ProjectorCommand.EdidModeDp: EdidModeDp = (EdidModeHdmi)dat.GetEnum(typeof(EdidModeHdmi)); break;
+				case ProjectorCommand.EdidModeHdbt: EdidModeHdbt = (EdidModeHdbt)dat.GetEnum(typeof(EdidModeHdbt)); break;
 
                 case ProjectorCommand.FanSpeedInfoNew: FanSpeedInfo = dat.GetStringValue(); break;
 
@@ -1005,7 +1006,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
                 // The stored error code is kept only while the status is LampError; every other
                 // status clears it to 0. An error code that arrives before the status in the same
                 // poll is cleared again if the status is not LampError.
-                case ProjectorCommand.Information: ErrorStatus = (DRATEREX.Tools.ErrorStatus)dat.GetEnum(typeof(DRATEREX.Tools.ErrorStatus)); if (ErrorStatus != DRATEREX.Tools.ErrorStatus.LampError) ErrorCode = 0; break;
+                case ProjectorCommand.Information: ErrorStatus = (ErrorStatus)dat.GetEnum(typeof(ErrorStatus)); if (ErrorStatus != ErrorStatus.LampError) ErrorCode = 0; break;
                 case ProjectorCommand.ErrorCode: ErrorCode = dat.GetIntegerValue(); break;
 				case ProjectorCommand.GetSignal: _signal = dat.GetStringValue(); break;
 				case ProjectorCommand.GetHSync: _hRefresh = dat.GetStringValue(); break;
@@ -1015,15 +1016,15 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.ACVoltage: _acVoltage = dat.GetStringValue(); break;
 				case ProjectorCommand.AtmosphereAltitude: _atmosAltitude = dat.GetStringValue(); break;
 				case ProjectorCommand.AtmospherePressure: _atmosPressure = dat.GetStringValue(); break;
-				case ProjectorCommand.AltitudeInfo: AltitudeInfo = (DRATEREX.Tools.AltitudeInfo)dat.GetEnum(typeof(DRATEREX.Tools.AltitudeInfo)); break;
+				case ProjectorCommand.AltitudeInfo: AltitudeInfo = (AltitudeInfo)dat.GetEnum(typeof(AltitudeInfo)); break;
 				case ProjectorCommand.LaserPowerInfo: _laserPowerInfo = dat.GetIntegerValue(); break;
 
-				case ProjectorCommand.PowerInTemp: _powerInTemp = dat.GetIntegerValue(); break;
-				case ProjectorCommand.RadiatorInTemp: _radiatorInTemp = dat.GetIntegerValue(); break;
+				case ProjectorCommand.RequestPowerInTemp: _powerInTemp = dat.GetIntegerValue(); break;
+				case ProjectorCommand.RequestRadiatorInTemp: _radiatorInTemp = dat.GetIntegerValue(); break;
 				case ProjectorCommand.DMDTemp: _dmdTemp = dat.GetIntegerValue(); break;
 
-				case ProjectorCommand.LaserBank1Temp: _laserBank1Temp = dat.GetIntegerValue(); break;
-				case ProjectorCommand.LaserBank2Temp: _laserBank2Temp = dat.GetIntegerValue(); break;
+				case ProjectorCommand.RequestLaserBank1Temp: _laserBank1Temp = dat.GetIntegerValue(); break;
+				case ProjectorCommand.RequestLaserBank2Temp: _laserBank2Temp = dat.GetIntegerValue(); break;
 
 				case ProjectorCommand.WaterPumpSpeed: _waterPumpSpeed = dat.GetIntegerValue(); break;
                 #endregion //  ==================== Information ====================
@@ -1037,7 +1038,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
                     // Action commands carry no stored value, so they count as handled without
                     // changing anything. Any other command that is not matched makes the method
                     // return false.
-                    if (DRATEREX.Tools.ProjectorCommands.IsAction(dat.Command))
+                    if (DRATEREX.Projector.ProjectorCommands.IsAction(dat.Command))
                     {
                     }
                     else
@@ -1048,14 +1049,14 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             }
             return success;
         }
-        public override bool GetCommandValue(DRATEREX.Tools.DataPacket packet)
+        public override bool GetCommandValue(DRATEREX.Projector.DataPacket packet)
         {
             if (packet == null) return false;
             packet.ResetParseError();
             bool success = true;
             switch (packet.Command)
             {
-                case ProjectorCommand.InputSource: packet.SetValue((int)Input); break;
+                case ProjectorCommand.INPUT_SOURCE: packet.SetValue((int)Input); break;
 				case ProjectorCommand.TestPattern1: packet.SetValue((int)TestPattern); break;
 
 				case ProjectorCommand.LensLock: packet.SetValue01(LensLock); break;
@@ -1127,37 +1128,37 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.Cgd3RGain: packet.SetValueP7(Tcgd2Data[12]); break;
 				case ProjectorCommand.Cgd3GGain: packet.SetValueP7(Tcgd2Data[13]); break;
 
-				case ProjectorCommand.HsgHueRed: packet.SetValue(HSGHueRed); break;
-				case ProjectorCommand.HsgHueGreen: packet.SetValue(HSGHueGreen); break;
-				case ProjectorCommand.HsgHueBlue: packet.SetValue(HSGHueBlue); break;
-				case ProjectorCommand.HsgHueCyan: packet.SetValue(HSGHueCyan); break;
-				case ProjectorCommand.HsgHueMagenta: packet.SetValue(HSGHueMagenta); break;
-				case ProjectorCommand.HsgHueYellow: packet.SetValue(HSGHueYellow); break;
-				case ProjectorCommand.HsgSaturationRed: packet.SetValue(HSGSaturationRed); break;
-				case ProjectorCommand.HsgSaturationGreen: packet.SetValue(HSGSaturationGreen); break;
-				case ProjectorCommand.HsgSaturationBlue: packet.SetValue(HSGSaturationBlue); break;
-				case ProjectorCommand.HsgSaturationCyan: packet.SetValue(HSGSaturationCyan); break;
-				case ProjectorCommand.HsgSaturationMagenta: packet.SetValue(HSGSaturationMagenta); break;
-				case ProjectorCommand.HsgSaturationYellow: packet.SetValue(HSGSaturationYellow); break;
-				case ProjectorCommand.HsgGainRed: packet.SetValue(HSGGainRed); break;
-				case ProjectorCommand.HsgGainGreen: packet.SetValue(HSGGainGreen); break;
-				case ProjectorCommand.HsgGainBlue: packet.SetValue(HSGGainBlue); break;
-				case ProjectorCommand.HsgGainCyan: packet.SetValue(HSGGainCyan); break;
-				case ProjectorCommand.HsgGainMagenta: packet.SetValue(HSGGainMagenta); break;
-				case ProjectorCommand.HsgGainYellow: packet.SetValue(HSGGainYellow); break;
+				case ProjectorCommand.HSGHueRed: packet.SetValue(HSGHueRed); break;
+				case ProjectorCommand.HSGHueGreen: packet.SetValue(HSGHueGreen); break;
+				case ProjectorCommand.HSGHueBlue: packet.SetValue(HSGHueBlue); break;
+				case ProjectorCommand.HSGHueCyan: packet.SetValue(HSGHueCyan); break;
+				case ProjectorCommand.HSGHueMagenta: packet.SetValue(HSGHueMagenta); break;
+				case ProjectorCommand.HSGHueYellow: packet.SetValue(HSGHueYellow); break;
+				case ProjectorCommand.HSGSaturationRed: packet.SetValue(HSGSaturationRed); break;
+				case ProjectorCommand.HSGSaturationGreen: packet.SetValue(HSGSaturationGreen); break;
+				case ProjectorCommand.HSGSaturationBlue: packet.SetValue(HSGSaturationBlue); break;
+				case ProjectorCommand.HSGSaturationCyan: packet.SetValue(HSGSaturationCyan); break;
+				case ProjectorCommand.HSGSaturationMagenta: packet.SetValue(HSGSaturationMagenta); break;
+				case ProjectorCommand.HSGSaturationYellow: packet.SetValue(HSGSaturationYellow); break;
+				case ProjectorCommand.HSGGainRed: packet.SetValue(HSGGainRed); break;
+				case ProjectorCommand.HSGGainGreen: packet.SetValue(HSGGainGreen); break;
+				case ProjectorCommand.HSGGainBlue: packet.SetValue(HSGGainBlue); break;
+				case ProjectorCommand.HSGGainCyan: packet.SetValue(HSGGainCyan); break;
+				case ProjectorCommand.HSGGainMagenta: packet.SetValue(HSGGainMagenta); break;
+				case ProjectorCommand.HSGGainYellow: packet.SetValue(HSGGainYellow); break;
 				case ProjectorCommand.HSGWhiteBalanceRed: packet.SetValue(HSGWhiteBalanceRed); break;
 				case ProjectorCommand.HSGWhiteBalanceGreen: packet.SetValue(HSGWhiteBalanceGreen); break;
 				case ProjectorCommand.HSGWhiteBalanceBlue: packet.SetValue(HSGWhiteBalanceBlue); break;
 
 				case ProjectorCommand.AspectRatio: packet.SetValue((int)AspectRatio); break;
-                case ProjectorCommand.OverScan: packet.SetValue((int)OverScan); break;
+                case ProjectorCommand.Overscan: packet.SetValue((int)OverScan); break;
 				case ProjectorCommand.DigitalZoom: packet.SetValue(_digitalZoom); break;
 				case ProjectorCommand.DigitalZPan: packet.SetValue(_digitalZoomPan); break;
 				case ProjectorCommand.DigitalZScan: packet.SetValue(_digitalZoomScan); break;
 
 				// Both warp commands return the same ActiveWarp value.
 				case ProjectorCommand.ActiveWarp2: packet.SetValue((int)ActiveWarp); break;
-				case ProjectorCommand.WarpMode: packet.SetValue((int)WarpCustomModeEx); break;
+				case ProjectorCommand.Warp_Mode: packet.SetValue((int)WarpCustomModeEx); break;
 				case ProjectorCommand.ActiveWarp3D: packet.SetValue((int)ActiveWarp); break;
 
 				case ProjectorCommand.HorzKeystone: packet.SetValue(HorzKeystone); break;
@@ -1165,7 +1166,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.HorzPinBarrel: packet.SetValue(HorzPinBarrel); break;
 				case ProjectorCommand.VertPinBarrel: packet.SetValue(VertPinBarrel); break;
 				case ProjectorCommand.Rotation: packet.SetValue(Rotation); break;
-				case ProjectorCommand.KeystoneRotation: packet.SetValue(KeystoneRotation); break;
+				case ProjectorCommand.KeyStoneRotation: packet.SetValue(KeystoneRotation); break;
 				case ProjectorCommand.PinBarrelKeystoneH: packet.SetValue(PinBarrelKeystoneH); break;
 				case ProjectorCommand.PinBarrelKeystoneV: packet.SetValue(PinBarrelKeystoneV); break;
 				case ProjectorCommand.PinBarrelRotation: packet.SetValue(PinBarrelRotation); break;
@@ -1216,10 +1217,10 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.EdgeBlendingTop: packet.SetValue(EdgeBlendTop); break;
 				case ProjectorCommand.EdgeBlendingRight: packet.SetValue(EdgeBlendRight); break;
 				case ProjectorCommand.EdgeBlendingBottom: packet.SetValue(EdgeBlendBottom); break;
-				case ProjectorCommand.EdgeBlendBluTop: packet.SetValue(EdgeBlendBluTop); break;
-				case ProjectorCommand.EdgeBlendBluBottom: packet.SetValue(EdgeBlendBluBottom); break;
-				case ProjectorCommand.EdgeBlendBluLeft: packet.SetValue(EdgeBlendBluLeft); break;
-				case ProjectorCommand.EdgeBlendBluRight: packet.SetValue(EdgeBlendBluRight); break;
+				case ProjectorCommand.EdgeBlendBLUTop: packet.SetValue(EdgeBlendBluTop); break;
+				case ProjectorCommand.EdgeBlendBLUBottom: packet.SetValue(EdgeBlendBluBottom); break;
+				case ProjectorCommand.EdgeBlendBLULeft: packet.SetValue(EdgeBlendBluLeft); break;
+				case ProjectorCommand.EdgeBlendBLURight: packet.SetValue(EdgeBlendBluRight); break;
 				case ProjectorCommand.EdgeBlendRedBlu1: packet.SetValue(EdgeBlendBluRed); break;
 				case ProjectorCommand.EdgeBlendGreenBlu1: packet.SetValue(EdgeBlendBluGreen); break;
 				case ProjectorCommand.EdgeBlendBlueBlu1: packet.SetValue(EdgeBlendBluBlue); break;
@@ -1258,7 +1259,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
 				case ProjectorCommand.KeyBacklight: packet.SetValue01(KeyBacklight); break;
 				case ProjectorCommand.SmearReduction: packet.SetValue((int)SmearReduction); break;
-				case ProjectorCommand.FrameRate: packet.SetValue((int)OutputFramerate); break;
+				case ProjectorCommand.Framerate: packet.SetValue((int)OutputFramerate); break;
 
 				case ProjectorCommand.MemoryPreset: packet.SetValue((int)RecallPreset); break;
                 case ProjectorCommand.MemoryPresetExecute: break;
@@ -1270,7 +1271,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.OSDRotation: packet.SetValue((int)OSDRotation); break;
 
 				#region ==================== Lan ====================
-				case ProjectorCommand.LanDhcp: packet.SetValue01(LanDHCP); break;
+				case ProjectorCommand.LanDHCP: packet.SetValue01(LanDHCP); break;
 				case ProjectorCommand.LanIP: packet.SetValue(LanIP); break;
 				case ProjectorCommand.LanSubnetMask: packet.SetValue(LanSubnet); break;
 				case ProjectorCommand.LanGateway: packet.SetValue(LanGateway); break;
@@ -1290,14 +1291,14 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.PowerOffAuto: packet.SetValue01(AutoPowerOff); break;
 				
 				case ProjectorCommand.PowerSchedule: packet.SetValue01(SchedulePower); break;
-				case ProjectorCommand.PowerSchedule1OnDay: packet.SetDaysValue(Schedule1OnDay); break;
-				case ProjectorCommand.PowerSchedule1OnTime: packet.SetTimeValue(Schedule1OnTime); break;
-				case ProjectorCommand.PowerSchedule1OffDay: packet.SetDaysValue(Schedule1OffDay); break;
-				case ProjectorCommand.PowerSchedule1OffTime: packet.SetTimeValue(Schedule1OffTime); break;
-				case ProjectorCommand.PowerSchedule2OnDay: packet.SetDaysValue(Schedule2OnDay); break;
-				case ProjectorCommand.PowerSchedule2OnTime: packet.SetTimeValue(Schedule2OnTime); break;
-				case ProjectorCommand.PowerSchedule2OffDay: packet.SetDaysValue(Schedule2OffDay); break;
-				case ProjectorCommand.PowerSchedule2OffTime: packet.SetTimeValue(Schedule2OffTime); break;
+				case ProjectorCommand.POWER_SCHEDULE1_ON_DAY: packet.SetDaysValue(Schedule1OnDay); break;
+				case ProjectorCommand.POWER_SCHEDULE1_ON_TIME: packet.SetTimeValue(Schedule1OnTime); break;
+				case ProjectorCommand.POWER_SCHEDULE1_OFF_DAY: packet.SetDaysValue(Schedule1OffDay); break;
+				case ProjectorCommand.POWER_SCHEDULE1_OFF_TIME: packet.SetTimeValue(Schedule1OffTime); break;
+				case ProjectorCommand.POWER_SCHEDULE2_ON_DAY: packet.SetDaysValue(Schedule2OnDay); break;
+				case ProjectorCommand.POWER_SCHEDULE2_ON_TIME: packet.SetTimeValue(Schedule2OnTime); break;
+				case ProjectorCommand.POWER_SCHEDULE2_OFF_DAY: packet.SetDaysValue(Schedule2OffDay); break;
+				case ProjectorCommand.POWER_SCHEDULE2_OFF_TIME: packet.SetTimeValue(Schedule2OffTime); break;
 
 				case ProjectorCommand.Date: packet.SetDateValue(Date); break;
 				case ProjectorCommand.Time: packet.SetValue(Time); break;
@@ -1312,7 +1313,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.PicMuteFade1: packet.SetValue((int)PicMuteFadeIn); break;
 				case ProjectorCommand.PicMuteFade2: packet.SetValue((int)PicMuteFadeOut); break;
 				
-                case ProjectorCommand.EdidModeHdmi1: packet.SetValue((int)EdidModeHdmi1); break;
+                case ProjectorCommand.EdidModeHDMI1: packet.SetValue((int)EdidModeHdmi1); break;
 				case ProjectorCommand.EdidModeHdmi2: packet.SetValue((int)EdidModeHdmi2); break;
                 case ProjectorCommand.EdidModeHdmi3: packet.SetValue((int)EdidModeHdmi3); break;
                 case ProjectorCommand.EdidModeHdmi4: packet.SetValue((int)EdidModeHdmi4); break;
@@ -1336,7 +1337,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
                 case ProjectorCommand.ActiveSource: packet.SetValue(ActiveSource); break;
                 
                 default:
-                    if (DRATEREX.Tools.ProjectorCommands.IsAction(packet.Command))
+                    if (DRATEREX.Projector.ProjectorCommands.IsAction(packet.Command))
                     {
                     }
                     else
@@ -1357,7 +1358,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             }
             return success;
         }
-        public override bool ExeCommandOnly(DRATEREX.Tools.DataPacket packet)
+        public override bool ExeCommandOnly(DRATEREX.Projector.DataPacket packet)
         {
             if (packet == null) return false;
             packet.ResetParseError();
@@ -1425,11 +1426,11 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
 			_totalHours = ProjectorParameters.Parameters[ProjectorCommand.TotalHours].Default;
 			_laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.LaserPowerInfo].Default;
-			_powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.PowerInTemp].Default;
-			_radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.RadiatorInTemp].Default;
+			_powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.RequestPowerInTemp].Default;
+			_radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.RequestRadiatorInTemp].Default;
 			_dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DMDTemp].Default;
-			_laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.LaserBank1Temp].Default;
-			_laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.LaserBank2Temp].Default;
+			_laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.RequestLaserBank1Temp].Default;
+			_laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.RequestLaserBank2Temp].Default;
 			_waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.WaterPumpSpeed].Default;
 
 			// These two fields take the ConstantBrightness default, not a MubcGroup or
@@ -1471,7 +1472,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				{
 					L = new List<ProjectorCommand>(new ProjectorCommand[]
 					{
-						ProjectorCommand.InputSource,
+						ProjectorCommand.INPUT_SOURCE,
 						ProjectorCommand.EdgeBlendingEnable1,
 						ProjectorCommand.PictureMute,
 						ProjectorCommand.LensType,
@@ -1748,7 +1749,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
 		#region  //  ==========   Information  ==========
 
-		public DRATEREX.Tools.WarpMode GetWarpMode()
+		public WarpMode GetWarpMode()
 		{
 			return this.ActiveWarp;
 		}

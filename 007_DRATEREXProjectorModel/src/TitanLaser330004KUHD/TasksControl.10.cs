@@ -403,7 +403,7 @@ this.paramEBBLUR.NUDIncrement = new decimal(new int[] {
 0,
 0});
 this.paramEBBLUR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-this.paramEBBLUR.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLURight;
+this.paramEBBLUR.Parameter = DRATEREX.Tools.ProjectorCommand.EbBluRight;
 this.paramEBBLUR.Size = new System.Drawing.Size(275, 43);
 this.paramEBBLUR.TabIndex = 9;
 this.paramEBBLUR.ValueEnum = 0;
@@ -425,7 +425,7 @@ this.paramEBBLUL.NUDIncrement = new decimal(new int[] {
 0,
 0});
 this.paramEBBLUL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-this.paramEBBLUL.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLULeft;
+this.paramEBBLUL.Parameter = DRATEREX.Tools.ProjectorCommand.EbBluLeft;
 this.paramEBBLUL.Size = new System.Drawing.Size(275, 43);
 this.paramEBBLUL.TabIndex = 8;
 this.paramEBBLUL.ValueEnum = 0;
@@ -449,7 +449,7 @@ this.paramEBBLUB.NUDIncrement = new decimal(new int[] {
 0,
 0});
 this.paramEBBLUB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUBottom;
+this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.Ebblubottom;
 this.paramEBBLUB.Size = new System.Drawing.Size(275, 43);
 this.paramEBBLUB.TabIndex = 7;
 this.paramEBBLUB.ValueEnum = 0;
@@ -471,7 +471,7 @@ this.paramEBBLUT.NUDIncrement = new decimal(new int[] {
 0,
 0});
 this.paramEBBLUT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUTop;
+this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EbBluTop;
 this.paramEBBLUT.Size = new System.Drawing.Size(275, 43);
 this.paramEBBLUT.TabIndex = 6;
 this.paramEBBLUT.ValueEnum = 0;
@@ -700,7 +700,7 @@ this.paramPIPPosition.Indent2 = 135;
 this.paramPIPPosition.Indent3 = 245;
 this.paramPIPPosition.Location = new System.Drawing.Point(2, 96);
 this.paramPIPPosition.Name = "paramPIPPosition";
-this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PIPPosition;
+this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
 this.paramPIPPosition.Size = new System.Drawing.Size(275, 30);
 this.paramPIPPosition.TabIndex = 3;
 this.paramPIPPosition.ValueEnum = 0;
@@ -714,7 +714,7 @@ this.paramPIPInput.Indent2 = 135;
 this.paramPIPInput.Indent3 = 245;
 this.paramPIPInput.Location = new System.Drawing.Point(2, 66);
 this.paramPIPInput.Name = "paramPIPInput";
-this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PIPSource;
+this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipSource;
 this.paramPIPInput.Size = new System.Drawing.Size(275, 30);
 this.paramPIPInput.TabIndex = 2;
 this.paramPIPInput.ValueEnum = 0;

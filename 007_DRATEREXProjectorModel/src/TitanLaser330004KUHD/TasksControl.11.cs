@@ -171,7 +171,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramEdidModeHdmi1.Indent3 = 248;
       this.paramEdidModeHdmi1.Location = new Point(2, 41);
       this.paramEdidModeHdmi1.Name = "paramEdidModeHdmi1";
-      this.paramEdidModeHdmi1.Parameter = ProjectorCommand.EdidModeHdmi1;
+      this.paramEdidModeHdmi1.Parameter = ProjectorCommand.EdidModeHDMI1;
       this.paramEdidModeHdmi1.Size = new Size(275, 26);
       this.paramEdidModeHdmi1.TabIndex = 12;
       this.paramEdidModeHdmi1.ValueEnum = 0;
@@ -249,7 +249,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramLaserBank2Temp.Location = new Point(2, 149);
       this.paramLaserBank2Temp.MultiLineHeight = 23;
       this.paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-      this.paramLaserBank2Temp.Parameter = ProjectorCommand.LaserBank2Temp;
+      this.paramLaserBank2Temp.Parameter = ProjectorCommand.RequestLaserBank2Temp;
       this.paramLaserBank2Temp.Size = new Size(275, 27);
       this.paramLaserBank2Temp.TabIndex = 6;
       this.paramLaserBank2Temp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -265,7 +265,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramLaserBank1Temp.Location = new Point(2, 122);
       this.paramLaserBank1Temp.MultiLineHeight = 23;
       this.paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-      this.paramLaserBank1Temp.Parameter = ProjectorCommand.LaserBank1Temp;
+      this.paramLaserBank1Temp.Parameter = ProjectorCommand.RequestLaserBank1Temp;
       this.paramLaserBank1Temp.Size = new Size(275, 27);
       this.paramLaserBank1Temp.TabIndex = 5;
       this.paramLaserBank1Temp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -281,7 +281,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramDmdTemp.Location = new Point(2, 95);
       this.paramDmdTemp.MultiLineHeight = 23;
       this.paramDmdTemp.Name = "paramDmdTemp";
-      this.paramDmdTemp.Parameter = ProjectorCommand.DmdTemp;
+      this.paramDmdTemp.Parameter = ProjectorCommand.DMDTemp;
       this.paramDmdTemp.Size = new Size(275, 27);
       this.paramDmdTemp.TabIndex = 4;
       this.paramDmdTemp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -297,7 +297,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramRadiatorInTemp.Location = new Point(2, 68);
       this.paramRadiatorInTemp.MultiLineHeight = 23;
       this.paramRadiatorInTemp.Name = "paramRadiatorInTemp";
-      this.paramRadiatorInTemp.Parameter = ProjectorCommand.RadiatorInTemp;
+      this.paramRadiatorInTemp.Parameter = ProjectorCommand.RequestRadiatorInTemp;
       this.paramRadiatorInTemp.Size = new Size(275, 27);
       this.paramRadiatorInTemp.TabIndex = 3;
       this.paramRadiatorInTemp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -313,7 +313,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramPowerInTemp.Location = new Point(2, 41);
       this.paramPowerInTemp.MultiLineHeight = 23;
       this.paramPowerInTemp.Name = "paramPowerInTemp";
-      this.paramPowerInTemp.Parameter = ProjectorCommand.PowerInTemp;
+      this.paramPowerInTemp.Parameter = ProjectorCommand.RequestPowerInTemp;
       this.paramPowerInTemp.Size = new Size(275, 27);
       this.paramPowerInTemp.TabIndex = 2;
       this.paramPowerInTemp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -1173,7 +1173,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramLanDNS.Location = new Point(2, 125);
       this.paramLanDNS.MultiLineHeight = 21;
       this.paramLanDNS.Name = "paramLanDNS";
-      this.paramLanDNS.Parameter = ProjectorCommand.DNSAddress;
+      this.paramLanDNS.Parameter = ProjectorCommand.DnsAddress;
       this.paramLanDNS.ReadOnly = false;
       this.paramLanDNS.Size = new Size(275, 28);
       this.paramLanDNS.TabIndex = 5;
@@ -1192,7 +1192,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramLanGateway.Location = new Point(2, 97);
       this.paramLanGateway.MultiLineHeight = 21;
       this.paramLanGateway.Name = "paramLanGateway";
-      this.paramLanGateway.Parameter = ProjectorCommand.GatewayAddress;
+      this.paramLanGateway.Parameter = ProjectorCommand.GateWayAddress;
       this.paramLanGateway.ReadOnly = false;
       this.paramLanGateway.Size = new Size(275, 28);
       this.paramLanGateway.TabIndex = 4;

@@ -1,7 +1,4 @@
-using DRATEREX.Projector.Kernel.Controls;
 using DRATEREX.Tools;
-using MMS_Settings;
-using MMS_Settings.VisiPlex;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -19,7 +16,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
             this.headingClockAdjust.TabIndex = 21;
-            this.headingClockAdjust.ValueEnum = DRATEREX.Projector.Kernel.Controls.ExecutionNameSpace.ProjectorExecutionState.ResetState;
+            this.headingClockAdjust.ValueEnum = ProjectorExecutionState.ResetState;
             //
             //taskPaneBlanking
             //
@@ -75,7 +72,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramBlankingR.Parameter = ProjectorCommand.BLKR;
             this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingR.TabIndex = 4;
-            this.paramBlankingR.ValueEnum = DRATEREX.Projector.Kernel.Controls.ExecutionNameSpace.ProjectorExecutionState.ResetState;
+            this.paramBlankingR.ValueEnum = ProjectorExecutionState.ResetState;
             //
             //paramBlankingL
             //
@@ -90,7 +87,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramBlankingL.Parameter = ProjectorCommand.BLKL;
             this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingL.TabIndex = 3;
-            this.paramBlankingL.ValueEnum = DRATEREX.Projector.Kernel.Controls.ExecutionNameSpace.ProjectorExecutionState.ResetState;
+            this.paramBlankingL.ValueEnum = ProjectorExecutionState.ResetState;
             //
             //paramBlankingB
             //
@@ -105,7 +102,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramBlankingB.Parameter = ProjectorCommand.BLKB;
             this.paramBlankingB.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingB.TabIndex = 2;
-            this.paramBlankingB.ValueEnum = DRATEREX.Projector.Kernel.Controls.ExecutionNameSpace.ProjectorExecutionState.ResetState;
+            this.paramBlankingB.ValueEnum = ProjectorExecutionState.ResetState;
             //
             //paramBlankingT
             //
@@ -120,7 +117,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramBlankingT.Parameter = ProjectorCommand.BLKT;
             this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingT.TabIndex = 1;
-            this.paramBlankingT.ValueEnum = DRATEREX.Projector.Kernel.Controls.ExecutionNameSpace.ProjectorExecutionState.ResetState;
+            this.paramBlankingT.ValueEnum = ProjectorExecutionState.ResetState;
             //
             //headingBlanking
             //
@@ -137,7 +134,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.headingBlanking.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingBlanking.Size = new System.Drawing.Size(275, 32);
             this.headingBlanking.TabIndex = 0;
-            this.headingBlanking.ValueEnum = DRATEREX.Projector.Kernel.Controls.ExecutionNameSpace.ProjectorExecutionState.ResetState;
+            this.headingBlanking.ValueEnum = ProjectorExecutionState.ResetState;
             //
             //taskPaneColorMaxTCGD1
             //
@@ -501,7 +498,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.parameterHeading2.Size = new System.Drawing.Size(275, 28);
             this.parameterHeading2.TabIndex = 3;
             this.parameterHeading2.TabStop = false;
-            this.parameterHeading2.ValueEnum = DRATEREX.Projector.Kernel.Controls.ExecutionNameSpace.ProjectorExecutionState.ResetState;
+            this.parameterHeading2.ValueEnum = ProjectorExecutionState.ResetState;
             //
             //taskPaneColorMaxMCGD
             //
@@ -748,7 +745,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.parameterHeading4.Size = new System.Drawing.Size(275, 28);
             this.parameterHeading4.TabIndex = 8;
             this.parameterHeading4.TabStop = false;
-            this.parameterHeading4.ValueEnum = DRATEREX.Projector.Kernel.Controls.ExecutionNameSpace.ProjectorExecutionState.ResetState;
+            this.parameterHeading4.ValueEnum = ProjectorExecutionState.ResetState;
             //
             //taskPaneColorMaxTCGD2
             //

@@ -1,9 +1,3 @@
-using DRATEREX.Projector.Entities;
-using DRATEREX.Tools.DebugTools;
-using DRATEREX.Tools.ExtensionsAndHelper;
-using DRATEREX.Tools.ExtensionsAndHelper.Logger;
-using DRATEREX.Tools.NetOracle;
-using DRATEREX.Tools.SerialPortTools;
 using System.IO.Ports;
 using System.Net.Sockets;
 using System.Windows.Forms;

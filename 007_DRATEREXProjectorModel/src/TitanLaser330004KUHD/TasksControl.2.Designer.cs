@@ -4,7 +4,6 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using DRATEREX.Application.UI;
     using DRATEREX.Tools;
     using DRATEREX.Projector.Properties;
 

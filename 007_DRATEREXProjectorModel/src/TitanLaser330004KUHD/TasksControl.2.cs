@@ -1,5 +1,4 @@
 using DRATEREX.Controls;
-using DRATEREX.Projector.Model.TitanLaser330004KUHD.Properties;
 using DRATEREX.Tools;
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,6 @@ using System.Windows.Forms;
 
 namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 {
-  [ToolboxItem(false)]
   public partial class TasksControl : UserControl, ITasksControl
   {
 
@@ -534,14 +532,14 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       _projector.McgdData[7] = (float)nudMCGDWY.Value;
 
       _projector.BeginWriteParameter(new ProjectorCommand[] {
-                                                          ProjectorCommand.McgdGx,
-                                                          ProjectorCommand.McgdGy,
-                                                          ProjectorCommand.McgdRx,
-                                                          ProjectorCommand.McgdRy,
-                                                          ProjectorCommand.McgdBx,
-                                                          ProjectorCommand.McgdBy,
-                                                          ProjectorCommand.McgdWx,
-                                                          ProjectorCommand.McgdWy });
+                                                          ProjectorCommand.MCGD_GX,
+                                                          ProjectorCommand.MCGD_GY,
+                                                          ProjectorCommand.MCGD_RX,
+                                                          ProjectorCommand.MCGD_RY,
+                                                          ProjectorCommand.MCGD_BX,
+                                                          ProjectorCommand.MCGD_BY,
+                                                          ProjectorCommand.MCGD_WX,
+                                                          ProjectorCommand.MCGD_WY });
     }
 
     private void btnResetMCGD_Click(object sender, EventArgs e)
@@ -549,7 +547,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       // The reset reuses the "modify" confirmation; the TCGD resets below have no prompt.
       if (DialogResult.Yes != MessageBox.Show("Are you sure you want to modify the MCGD for this projector?", "Modify MCGD", MessageBoxButtons.YesNo, MessageBoxIcon.Warning)) return;
 
-      ExecuteCommand(ProjectorCommand.McgdReset);
+      ExecuteCommand(ProjectorCommand.Mcgdreset);
       // The refresh follows immediately; nothing here waits for the reset to finish.
       RefreshTaskPane(taskPaneColorMaxMCGD);
     }
@@ -641,7 +639,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
     private void btnResetTCGD1_Click(object sender, EventArgs e)
     {
       // This has no confirmation, unlike the MCGD reset.
-      ExecuteCommand(ProjectorCommand.Tcgd1Reset);
+      ExecuteCommand(ProjectorCommand.TCGD1Reset);
       RefreshTaskPane(taskPaneColorMaxTCGD1);
     }
 
@@ -722,7 +720,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
     }
     private void btnResetTCGD2_Click(object sender, EventArgs e)
     {
-      ExecuteCommand(ProjectorCommand.Tcgd2Reset);
+      ExecuteCommand(ProjectorCommand.TCGD2Reset);
       RefreshTaskPane(taskPaneColorMaxTCGD2);
     }
     #endregion
@@ -887,7 +885,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
     private void buttonPIPSwap_Clicked(object sender, EventArgs e)
     {
       // No refresh follows the swap, so the PIP page is not re-read here.
-      _projector.BeginSendCommand(ProjectorCommand.PIPSwap);
+      _projector.BeginSendCommand(ProjectorCommand.PipSwap);
     }
     #endregion Task PIP Handlers
 

@@ -58,7 +58,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramVGASyncLevel.Parameter = ProjectorCommand.SyncLevel;
+            paramVGASyncLevel.Parameter = ProjectorCommand.Sync_Level;
             paramVGASyncLevel.Size = new System.Drawing.Size(275, 44);
             paramVGASyncLevel.TabIndex = 21;
             paramVGASyncLevel.ValueEnum = 0;
@@ -144,7 +144,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             paramLaserPowerInfo.Location = new System.Drawing.Point(2, 149);
             paramLaserPowerInfo.MultiLineHeight = 23;
             paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-            paramLaserPowerInfo.Parameter = ProjectorCommand.Get_LaserPowerInfo;
+            paramLaserPowerInfo.Parameter = ProjectorCommand.GETLaserPowerInfo;
             paramLaserPowerInfo.Size = new System.Drawing.Size(275, 35);
             paramLaserPowerInfo.TabIndex = 26;
             paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -157,7 +157,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             paramAltitudeInfo.Location = new System.Drawing.Point(2, 122);
             paramAltitudeInfo.MultiLineHeight = 23;
             paramAltitudeInfo.Name = "paramAltitudeInfo";
-            paramAltitudeInfo.Parameter = ProjectorCommand.Get_AltitudeInfo;
+            paramAltitudeInfo.Parameter = ProjectorCommand.GETAltitudeInfo;
             paramAltitudeInfo.Size = new System.Drawing.Size(275, 27);
             paramAltitudeInfo.TabIndex = 25;
             paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -170,7 +170,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             paramACVoltage.Location = new System.Drawing.Point(2, 95);
             paramACVoltage.MultiLineHeight = 23;
             paramACVoltage.Name = "paramACVoltage";
-            paramACVoltage.Parameter = ProjectorCommand.Get_ACVoltage;
+            paramACVoltage.Parameter = ProjectorCommand.GETACVoltage;
             paramACVoltage.Size = new System.Drawing.Size(275, 27);
             paramACVoltage.TabIndex = 19;
             paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -280,7 +280,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorWBBlue.Parameter = ProjectorCommand.White_Balance_Blue;
+            paramColorWBBlue.Parameter = ProjectorCommand.WhiteBalanceBlue;
             paramColorWBBlue.Size = new System.Drawing.Size(275, 44);
             paramColorWBBlue.TabIndex = 57;
             paramColorWBBlue.ValueEnum = 0;
@@ -297,7 +297,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorWBGreen.Parameter = ProjectorCommand.White_Balance_Green;
+            paramColorWBGreen.Parameter = ProjectorCommand.WhiteBalanceGreen;
             paramColorWBGreen.Size = new System.Drawing.Size(275, 44);
             paramColorWBGreen.TabIndex = 56;
             paramColorWBGreen.ValueEnum = 0;
@@ -314,7 +314,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorWBRed.Parameter = ProjectorCommand.White_Balance_Red;
+            paramColorWBRed.Parameter = ProjectorCommand.WhiteBalanceRed;
             paramColorWBRed.Size = new System.Drawing.Size(275, 44);
             paramColorWBRed.TabIndex = 55;
             paramColorWBRed.ValueEnum = 0;
@@ -540,7 +540,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorBlueGain.Parameter = ProjectorCommand.Blue_Gain;
+            paramColorBlueGain.Parameter = ProjectorCommand.BlueGain;
             paramColorBlueGain.Size = new System.Drawing.Size(275, 44);
             paramColorBlueGain.TabIndex = 57;
             paramColorBlueGain.ValueEnum = 0;
@@ -605,7 +605,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorGreenGain.Parameter = ProjectorCommand.Green_Gain;
+            paramColorGreenGain.Parameter = ProjectorCommand.GreenGain;
             paramColorGreenGain.Size = new System.Drawing.Size(275, 44);
             paramColorGreenGain.TabIndex = 57;
             paramColorGreenGain.ValueEnum = 0;
@@ -670,7 +670,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorRedGain.Parameter = ProjectorCommand.Red_Gain;
+            paramColorRedGain.Parameter = ProjectorCommand.RedGain;
             paramColorRedGain.Size = new System.Drawing.Size(275, 44);
             paramColorRedGain.TabIndex = 57;
             paramColorRedGain.ValueEnum = 0;
@@ -715,7 +715,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             paramAutoTestPattern.Indent2 = 0;
             paramAutoTestPattern.Location = new System.Drawing.Point(2, 41);
             paramAutoTestPattern.Name = "paramAutoTestPattern";
-            paramAutoTestPattern.Parameter = ProjectorCommand.Auto_Test_Pattern;
+            paramAutoTestPattern.Parameter = ProjectorCommand.AutoTestPattern;
             paramAutoTestPattern.Size = new System.Drawing.Size(275, 30);
             paramAutoTestPattern.TabIndex = 61;
             paramAutoTestPattern.ValueEnum = 0;
@@ -1022,7 +1022,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             paramErrorCode.Location = new System.Drawing.Point(2, 68);
             paramErrorCode.MultiLineHeight = 23;
             paramErrorCode.Name = "paramErrorCode";
-            paramErrorCode.Parameter = ProjectorCommand.Error_Code;
+            paramErrorCode.Parameter = ProjectorCommand.ErrorCode;
             paramErrorCode.Size = new System.Drawing.Size(275, 35);
             paramErrorCode.TabIndex = 27;
             paramErrorCode.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1035,7 +1035,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             paramErrorStatus.Location = new System.Drawing.Point(2, 41);
             paramErrorStatus.MultiLineHeight = 23;
             paramErrorStatus.Name = "paramErrorStatus";
-            paramErrorStatus.Parameter = ProjectorCommand.Error_Status;
+            paramErrorStatus.Parameter = ProjectorCommand.ErrorStatus;
             paramErrorStatus.Size = new System.Drawing.Size(275, 27);
             paramErrorStatus.TabIndex = 26;
             paramErrorStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1089,7 +1089,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramClockTimeZone.Parameter = ProjectorCommand.Clock_TimeZone;
+            paramClockTimeZone.Parameter = ProjectorCommand.ClockTimeZone;
             paramClockTimeZone.Size = new System.Drawing.Size(275, 24);
             paramClockTimeZone.TabIndex = 25;
             paramClockTimeZone.ValueEnum = 0;
@@ -1100,7 +1100,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             paramClockTime.Indent2 = 130;
             paramClockTime.Location = new System.Drawing.Point(2, 68);
             paramClockTime.Name = "paramClockTime";
-            paramClockTime.Parameter = ProjectorCommand.Clock_Time;
+            paramClockTime.Parameter = ProjectorCommand.ClockTime;
             paramClockTime.Size = new System.Drawing.Size(275, 27);
             paramClockTime.TabIndex = 24;
             paramClockTime.ValueEnum = 0;
@@ -1111,7 +1111,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             paramClockDate.Indent2 = 130;
             paramClockDate.Location = new System.Drawing.Point(2, 41);
             paramClockDate.Name = "paramClockDate";
-            paramClockDate.Parameter = ProjectorCommand.Clock_Date;
+            paramClockDate.Parameter = ProjectorCommand.ClockDate;
             paramClockDate.Size = new System.Drawing.Size(275, 27);
             paramClockDate.TabIndex = 23;
             paramClockDate.ValueEnum = 0;

@@ -578,7 +578,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
                         #region Advanced - Setup
 
                         case ProjectorCommand.WriteOrientation:
-                            _projector.Orientation = (DRATEREX.Tools.Orientation)current.Value;
+                            _projector.Orientation = (Orientation)current.Value;
                             break;
 
                         case ProjectorCommand.WriteStartUpLogo:

@@ -6,7 +6,6 @@ using DRATEREX.Controls;
 
 namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 {
-	[System.ComponentModel.ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 		/// <summary>
@@ -392,7 +391,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 						paramPicMuteFadeOut.Value = (int)_projector.PicMuteFadeOut;
 						break;
 					}
-				case CommandCategory.EDIDMode:
+				case CommandCategory.EdidMode:
 					{
 						paramEdidModeHdmi1.Value = (int)_projector.EdidModeHdmi1;
 						paramEdidModeHdmi2.Value = (int)_projector.EdidModeHdmi2;

@@ -145,7 +145,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
          // one colour tool is enabled per mode (0 to 3); other mode values leave the previous
          // states unchanged.
          Format3D4K format3D = (Format3D4K)param3DFormat.Value;
-         if (format3D != Format3D4K.NONE)
+         if (format3D != Format3D4K.None)
          {
             paramColorTemp.Enabled = false;
             paramColorMode.Enabled = false;
@@ -208,13 +208,13 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
                linkColorMaxTCGD2.Enabled = false;
                break;
 
-            case ColorMax1.USER1:
+            case ColorMax1.User1:
                linkColorMaxMCGD.Enabled = true;
                linkColorMaxTCGD1.Enabled = true;
                linkColorMaxTCGD2.Enabled = false;
                break;
 
-            case ColorMax1.USER2: //view color max gain for user2 is enabled and TCGD2 too
+            case ColorMax1.User2: //view color max gain for user2 is enabled and TCGD2 too
                linkColorMaxMCGD.Enabled = true;
                linkColorMaxTCGD1.Enabled = false;
                linkColorMaxTCGD2.Enabled = true;
@@ -225,7 +225,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       {
          Format3D4K format3D = (Format3D4K)param3DFormat.Value;
          //format3D4K is None
-         if (format3D == Format3D4K.NONE)
+         if (format3D == Format3D4K.None)
          {
             param3DDarktime.Enabled = false;
             param3DEyeSwap.Enabled = false;
@@ -259,23 +259,23 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
          cboWarpMode.SelectedIndex = (int)mode;
          switch (mode)
          {
-            case WarpMode.KEYSTONE:
+            case WarpMode.Keystone:
                EnableWarpSettings(expandableContainerKeystone);
                break;
 
-            case WarpMode.ROTATION:
+            case WarpMode.Rotation:
                EnableWarpSettings(expandableContainerRotation);
                break;
 
-            case WarpMode.CORNERSTONE:
+            case WarpMode.Cornerstone:
                EnableWarpSettings(expandableContainerCornerstone);
                break;
 
-            case WarpMode.PINCUSHION:
+            case WarpMode.Pincushion:
                EnableWarpSettings(expandableContainerPincushion);
                break;
 
-            case WarpMode.ARC:
+            case WarpMode.Arc:
                EnableWarpSettings(expandableContainerArc);
                break;
 
@@ -348,7 +348,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       {
          // PIP is blocked while a 3D format or edge blend is active. The sub-controls follow the
          // PIP switch value, not whether the switch is enabled.
-         if ((_projector.Format3D != Format3D4K.NONE) || (_projector.EdgeBlendStatus == true))
+         if ((_projector.Format3D != Format3D4K.None) || (_projector.EdgeBlendStatus == true))
          {
             paramPIPMode.Enabled = false;
          }

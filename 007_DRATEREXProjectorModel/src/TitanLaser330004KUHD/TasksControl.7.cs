@@ -20,7 +20,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             panelGroupContainer.SelectedPanel = taskPaneHome;
 
             taskPane3D.Text = "3D Settings";
-            taskPane3D.Tag = CommandCategory._3d;
+            taskPane3D.Tag = CommandCategory._3D;
 
             taskPaneGeometry.Text = "Geometry";
             taskPaneGeometry.Tag = CommandCategory.Geometry;
@@ -115,7 +115,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             taskPanePower.Tag = CommandCategory.Power;
 
             taskPaneHotkey.Text = "Hotkey Settings";
-            taskPaneHotkey.Tag = CommandCategory.HotKey;
+            taskPaneHotkey.Tag = CommandCategory.Hotkey;
 
             taskPanePicMuteSettings.Text = "Pic Mute Settings";
             taskPanePicMuteSettings.Tag = CommandCategory.PicMute;

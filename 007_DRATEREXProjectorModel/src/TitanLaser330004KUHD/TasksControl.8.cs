@@ -97,13 +97,13 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         /// <param name="cmy">The cmy.</param>
         private void TCGDCalculateCMY(decimal targetRedX, decimal targetRedY, decimal targetBlueX, decimal targetBlueY,
             decimal targetGreenX, decimal targetGreenY, decimal whiteX, decimal whiteY, ref decimal cmyValueX,
-            ref decimal cmyValueY, TCGDSupportedColours cmy = TCGDSupportedColours.TCGD_RED)
+            ref decimal cmyValueY, TCGDSupportedColours cmy = TCGDSupportedColours.Red)
         {
             // Any colour not listed, including the default red, matches no case and leaves
             // cmyValueX and cmyValueY exactly as the caller passed them.
             switch (cmy)
             {
-                case TCGDSupportedColours.TCGD_YELLOW:
+                case TCGDSupportedColours.Yellow:
                     // Yellow pairs the red and green targets for the edge line and draws the white
                     // line from the blue target, the primary opposite yellow.
                     var yellowColourSpecialCaseRgbMatrix = CalculateSpecialColourRGB(targetRedX, targetRedY,
@@ -125,7 +125,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
                         yellowColourCaseRgbMatrix, specialWhiteInvertRgbMatrix, whiteSpecialCaseZValue2,
                         whiteCaseRgbMatrix, ref cmyValueX, ref cmyValueY);
                     break;
-                case TCGDSupportedColours.TCGD_MAGENTA:
+                case TCGDSupportedColours.Magenta:
                     // Magenta pairs blue with green for the edge line and uses red for the line
                     // through white; cyan below uses red with blue and green with white.
                     var magentaColourSpecialCaseRgbMatrix = CalculateSpecialColourRGB(targetBlueX,
@@ -146,7 +146,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
                         magentaColourCaseRgbMatrix, specialWhiteMagentaInvertRgbMatrix,
                         whiteMagentaSpecialCaseZValue2, whiteMagentaCaseRgbMatrix, ref cmyValueX, ref cmyValueY);
                     break;
-                case TCGDSupportedColours.TCGD_CYAN:
+                case TCGDSupportedColours.Cyan:
                     // The cyan case takes its edge line from the red and blue targets and draws
                     // its white line through the green target.
                     var cyanColourSpecialCaseRgbMatrix = CalculateSpecialColourRGB(targetRedX, targetRedY,

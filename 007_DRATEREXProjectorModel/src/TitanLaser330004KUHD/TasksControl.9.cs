@@ -412,7 +412,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.param3DSyncRefStatus.Location = new System.Drawing.Point( 2, 251 );
       this.param3DSyncRefStatus.MultiLineHeight = 23;
       this.param3DSyncRefStatus.Name = "param3DSyncRefStatus";
-      this.param3DSyncRefStatus.Parameter = DRATEREX.Tools.ProjectorCommand.SyncRefStatus;
+      this.param3DSyncRefStatus.Parameter = DRATEREX.Tools.ProjectorCommand.RequestSyncRefStatus;
       this.param3DSyncRefStatus.Size = new System.Drawing.Size( 275, 32 );
       this.param3DSyncRefStatus.TabIndex = 13;
       this.param3DSyncRefStatus.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte)( 0 ) ) );

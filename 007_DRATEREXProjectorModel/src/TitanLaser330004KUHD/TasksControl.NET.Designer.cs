@@ -3,7 +3,6 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using DRATEREX.Projector.UI;
 
     public partial class TasksControl : UserControl, ITasksControl
     {

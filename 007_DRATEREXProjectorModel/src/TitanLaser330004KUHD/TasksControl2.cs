@@ -36,7 +36,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				switch(inputSource)
 				{
 					case PipInput.VGA:			rVal = InputTitan.VGA;		break;
-					case PipInput.HDMI1:		rVal = InputTitan.HDMI_1;	break;
+					case PipInput.HDMI1:		rVal = InputTitan.HDMI1;	break;
 					case PipInput.DisplayPort:	rVal = InputTitan.DP;		break;
 					case PipInput.HDBaseT:		rVal = InputTitan.HDBT;		break;
 					case PipInput.MediaPlayer:	rVal = InputTitan.MP;		break;
@@ -56,7 +56,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				switch(inputSource)
 				{
 					case InputTitan.VGA:		rVal = PipInput.VGA;			break;
-					case InputTitan.HDMI_1:		rVal = PipInput.HDMI1;			break;
+					case InputTitan.HDMI1:		rVal = PipInput.HDMI1;			break;
 					case InputTitan.DP:			rVal = PipInput.DisplayPort;	break;
 					case InputTitan.HDBT:		rVal = PipInput.HDBaseT;		break;
 					case InputTitan.MP	:		rVal = PipInput.MediaPlayer;	break;

@@ -11,12 +11,14 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
     public enum AltitudeInfo
     {
-        Low, High
+        Low, High,
+        Altitude = 2,
     }
 
     public enum AspectRatio
     {
-        A54, A43, A1610, A169, A1_88, A2_35, TheatreScope, Source, Unscaled
+        A54, A43, A1610, A169, A1_88, A2_35, TheatreScope, Source, Unscaled,
+        Native = 9,
     }
 
     public enum BlankScreen

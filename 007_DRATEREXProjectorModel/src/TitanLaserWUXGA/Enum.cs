@@ -26,7 +26,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         Unscaled,
         RS232,
         RS232On,
-        RS232Off
+        RS232Off,
+        On = 14,
     }
 
     public enum ColorMax
@@ -55,7 +56,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         A2_35,
         TheatreScope,
         Source,
-        Unscaled
+        Unscaled,
+        Fill = 9,
     }
 
     public enum Tilt
@@ -70,7 +72,9 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         FrontCeiling,
         RearTableTop,
         RearCeiling,
-        FrontAuto
+        FrontAuto,
+        FrontDesktop = 5,
+        RearDesktop = 6,
     }
 
     /// <summary>
@@ -115,7 +119,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
     {
         Off,
         Crop,
-        Zoom
+        Zoom,
+        Wide = 3,
     }
 
     /// <summary>
@@ -170,7 +175,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
     {
         Off,
         Clockwise,
-        CounterClockwise
+        CounterClockwise,
+        NoRotation = 3,
     }
 
     public enum OSDTimer
@@ -178,7 +184,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         On,
         T10,
         T30,
-        T60
+        T60,
+        Sec30 = 4,
     }
 
     public enum OSDTransparency
@@ -204,7 +211,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         TopRight,
         BottomLeft,
         BottomRight,
-        PBP
+        PBP,
+        Right = 5,
     }
 
     public enum Format3D
@@ -217,7 +225,9 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
     public enum Dominance3D
     {
         Normal,
-        Reverse
+        Reverse,
+        Left = 2,
+        Right = 3,
     }
 
     public enum EmitterOutControl3D
@@ -235,13 +245,15 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         Mode_4K_30,
         Mode_1920x1200p60,
         Mode_1920x1080p60,
-        Mode_1280x800p60
+        Mode_1280x800p60,
+        Auto = 5,
     }
 
     public enum EdidModeHdmi3D
     {
         Mode_1920x1080p120,
-        Mode_1920x1200p100
+        Mode_1920x1200p100,
+        Auto = 2,
     }
 
     public enum EdidModeHdbt
@@ -249,7 +261,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         Mode_4K_30,
         Mode_1920x1200p60,
         Mode_1920x1080p60,
-        Mode_1280x800p60
+        Mode_1280x800p60,
+        Auto = 4,
     }
 
     public enum PictureMode
@@ -264,7 +277,11 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         ColorMax,
         ManualColorMatching,
         ColorTemperature,
-        GainsAndLifts
+        GainsAndLifts,
+        ColorTemp = 4,
+        LiftAndGain = 5,
+        Manual = 6,
+        Preset1 = 7,
     }
 
     public enum ColorSpace
@@ -328,7 +345,11 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         Warmup,
         Imaging,
         Cooling,
-        Error
+        Error,
+        Eco = 5,
+        NoFunction = 6,
+        Normal = 7,
+        ProtectWithCode = 8,
     }
 
     public enum NoiseReduction
@@ -336,7 +357,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         NR_0,
         NR_1,
         NR_2,
-        NR_3
+        NR_3,
+        Medium = 4,
     }
 
     public enum OutputFramerate
@@ -344,13 +366,15 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         Auto,
         Hz40,
         Hz50,
-        Hz60
+        Hz60,
+        _60Hz = 4,
     }
 
     public enum PicMuteConfig
     {
         DMDBlanking,
         Laser,
+        Black = 2,
     }
 
     public enum PicMuteFade
@@ -395,21 +419,24 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
     {
         MINS_30,
         MINS_60,
-        MINS_90
+        MINS_90,
+        Off = 3,
     }
 
     public enum StandbyPower
     {
         SuperECO,
         ECO,
-        Normal
+        Normal,
+        Communication = 3,
     }
 
     public enum StartupLogo
     {
         Off,
         Original,
-        User
+        User,
+        Projector = 3,
     }
 
     /// <summary>
@@ -432,7 +459,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         White,
         Cyan,
         Yellow,
-        Magenta
+        Magenta,
+        CMY_MAGENTA_BLUE = 8,
+        CMY_MAGENTA_GREEN = 9,
+        CMY_YELLOW = 10,
     }
 
     public enum TestPattern
@@ -475,7 +505,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
     public enum AltitudeInfo
     {
         Low,
-        High
+        High,
+        Normal = 2,
     }
 
     public enum Hotkey
@@ -496,7 +527,12 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         Rotation,
         Pincushion,
         Arc,
-        CustomWarp
+        CustomWarp,
+        Custom = 7,
+        ExpertCustom = 8,
+        None = 9,
+        PinBarrel = 10,
+        _4Corner = 11,
     }
 
     public enum WarpCustomMode2
@@ -529,7 +565,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         PresetB,
         PresetC,
         PresetD,
-        Default
+        Default,
+        Off = 5,
     }
 
     public enum NudgeAction
@@ -544,7 +581,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
     {
         t650us,
         t1300us,
-        t1950us
+        t1950us,
+        DarkTime_1300us = 3,
+        DarkTime_1950us = 4,
+        DarkTime_650us = 5,
     }
 
     public enum EdgeBlendMode
@@ -562,6 +602,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
     {
         Off,
         OnMaster,
-        OnSlave
+        OnSlave,
+        Mubc = 3,
+        MubcFlowControl = 4,
     }
 }

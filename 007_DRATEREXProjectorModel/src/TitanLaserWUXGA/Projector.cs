@@ -7,6 +7,7 @@ using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
 using DRATEREX.Tools.Warp;
 using DRATEREX.Projector.Groups;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 {
@@ -145,7 +146,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             LanGateway = "4.3.2.1";
             LanDNS = "1.1.1.1";
             TotalHours = 12345;
-            ErrorStatus = DRATEREX.Tools.ErrorStatus.Eco;
+            ErrorStatus = ErrorStatus.Eco;
         }
 
         #endregion
@@ -175,7 +176,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 // Group values without a case leave TestPattern unchanged.
                 case GroupTestPattern.Off: TestPattern = TestPattern1.Off; break;
                 case GroupTestPattern.Black: TestPattern = TestPattern1.Black; break;
-                case GroupTestPattern.CheckerBoard: TestPattern = TestPattern1.CheckerBoard; break;
+                case GroupTestPattern.CheckerBoard: TestPattern = TestPattern1.ANSICheckBoard; break;
                 case GroupTestPattern.ColourBar: TestPattern = TestPattern1.ColorBar; break;
                 case GroupTestPattern.GreyHorizontal: TestPattern = TestPattern1.GreyRampH; break;
                 case GroupTestPattern.GreyVertical: TestPattern = TestPattern1.GreyRampV; break;
@@ -189,7 +190,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             switch (parameter)
             {
                 case GroupTestPattern.Black: return (int)TestPattern1.Black;
-                case GroupTestPattern.CheckerBoard: return (int)TestPattern1.CheckerBoard;
+                case GroupTestPattern.CheckerBoard: return (int)TestPattern1.ANSICheckBoard;
                 case GroupTestPattern.ColourBar: return (int)TestPattern1.ColorBar;
                 case GroupTestPattern.GreyHorizontal: return (int)TestPattern1.GreyRampH;
                 case GroupTestPattern.GreyVertical: return (int)TestPattern1.GreyRampV;
@@ -206,7 +207,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         {
             switch (parameter)
             {
-                case GroupInput.HDMI1: Input = InputTitan.HDMI; break;
+                case GroupInput.HDMI1: Input = InputTitan.Hdmi; break;
                 case GroupInput.HDMI2: Input = InputTitan.HDMI2; break;
                 case GroupInput.HDBaseT: Input = InputTitan.HDBaseT; break;
                 case GroupInput.SDI3G: Input = InputTitan.SDI; break;
@@ -218,7 +219,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         {
             switch (parameter)
             {
-                case GroupInput.HDMI1: return (int)InputTitan.HDMI;
+                case GroupInput.HDMI1: return (int)InputTitan.Hdmi;
                 case GroupInput.HDMI2: return (int)InputTitan.HDMI2;
                 case GroupInput.HDBaseT: return (int)InputTitan.HDBaseT;
                 case GroupInput.SDI3G: return (int)InputTitan.SDI;
@@ -233,8 +234,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             {
                 case GroupOrientation.DesktopFront: Orientation = Orientation.FrontDesktop; break;
                 case GroupOrientation.DesktopRear: Orientation = Orientation.RearDesktop; break;
-                case GroupOrientation.CeilingFront: Orientation = Orientation.CeilingFront; break;
-                case GroupOrientation.CeilingRear: Orientation = Orientation.CeilingRear; break;
+                case GroupOrientation.CeilingFront: Orientation = Orientation.FrontCeiling; break;
+                case GroupOrientation.CeilingRear: Orientation = Orientation.RearCeiling; break;
             }
         }
 
@@ -244,8 +245,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             {
                 case GroupOrientation.DesktopFront: return (int)Orientation.FrontDesktop;
                 case GroupOrientation.DesktopRear: return (int)Orientation.RearDesktop;
-                case GroupOrientation.CeilingFront: return (int)Orientation.CeilingFront;
-                case GroupOrientation.CeilingRear: return (int)Orientation.CeilingRear;
+                case GroupOrientation.CeilingFront: return (int)Orientation.FrontCeiling;
+                case GroupOrientation.CeilingRear: return (int)Orientation.RearCeiling;
                 default: return (int)GroupSerialization.InvalidParameterValue;
             }
         }
@@ -257,9 +258,9 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 // Group gamma values map to the next projector gamma up. For example, G10 maps to
                 // G1_8 and G18 maps to G2_0. The getter uses the same mapping, so set and get stay
                 // consistent.
-                case GroupGamma.G10: Gamma = Gamma2.G1_8; break;
-                case GroupGamma.G18: Gamma = Gamma2.G2_0; break;
-                case GroupGamma.G20: Gamma = Gamma2.G2_2; break;
+                case GroupGamma.G10: Gamma = Gamma2.G18; break;
+                case GroupGamma.G18: Gamma = Gamma2.G20; break;
+                case GroupGamma.G20: Gamma = Gamma2.G22; break;
                 case GroupGamma.G22: Gamma = Gamma2.G2_25; break;
                 case GroupGamma.G235: Gamma = Gamma2.G2_35; break;
                 case GroupGamma.G25: Gamma = Gamma2.G2_4; break;
@@ -270,9 +271,9 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         {
             switch (parameter)
             {
-                case GroupGamma.G10: return (int)Gamma2.G1_8;
-                case GroupGamma.G18: return (int)Gamma2.G2_0;
-                case GroupGamma.G20: return (int)Gamma2.G2_2;
+                case GroupGamma.G10: return (int)Gamma2.G18;
+                case GroupGamma.G18: return (int)Gamma2.G20;
+                case GroupGamma.G20: return (int)Gamma2.G22;
                 case GroupGamma.G22: return (int)Gamma2.G2_25;
                 case GroupGamma.G235: return (int)Gamma2.G2_35;
                 case GroupGamma.G25: return (int)Gamma2.G2_4;
@@ -507,10 +508,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                             case ProjectorCommand.EdgeBlendBottom: theCmd = ProjectorCommand.EdgeBlendBottom; resultFound = true; break;
                             case ProjectorCommand.EdgeBlendLeft: theCmd = ProjectorCommand.EdgeBlendLeft; resultFound = true; break;
                             case ProjectorCommand.EdgeBlendRight: theCmd = ProjectorCommand.EdgeBlendRight; resultFound = true; break;
-                            case ProjectorCommand.EdgeBlendBluTop: theCmd = ProjectorCommand.EdgeBlendBluTop; resultFound = true; break;
-                            case ProjectorCommand.EdgeBlendBluBottom: theCmd = ProjectorCommand.EdgeBlendBluBottom; resultFound = true; break;
-                            case ProjectorCommand.EdgeBlendBluLeft: theCmd = ProjectorCommand.EdgeBlendBluLeft; resultFound = true; break;
-                            case ProjectorCommand.EdgeBlendBluRight: theCmd = ProjectorCommand.EdgeBlendBluRight; resultFound = true; break;
+                            case ProjectorCommand.EdgeBlendBLUTop: theCmd = ProjectorCommand.EdgeBlendBLUTop; resultFound = true; break;
+                            case ProjectorCommand.EdgeBlendBLUBottom: theCmd = ProjectorCommand.EdgeBlendBLUBottom; resultFound = true; break;
+                            case ProjectorCommand.EdgeBlendBLULeft: theCmd = ProjectorCommand.EdgeBlendBLULeft; resultFound = true; break;
+                            case ProjectorCommand.EdgeBlendBLURight: theCmd = ProjectorCommand.EdgeBlendBLURight; resultFound = true; break;
                             case ProjectorCommand.EdgeBlendBluRed: theCmd = ProjectorCommand.EdgeBlendBluRed; resultFound = true; break;
                             case ProjectorCommand.EdgeBlendBluGreen: theCmd = ProjectorCommand.EdgeBlendBluGreen; resultFound = true; break;
                             case ProjectorCommand.EdgeBlendBluBlue: theCmd = ProjectorCommand.EdgeBlendBluBlue; resultFound = true; break;
@@ -520,7 +521,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                             case ProjectorCommand.EdgeBlendTopStart: theCmd = ProjectorCommand.EdgeBlendTopStart; resultFound = true; break;
                             case ProjectorCommand.EdgeBlendBottomStart: theCmd = ProjectorCommand.EdgeBlendBottomStart; resultFound = true; break;
                             case ProjectorCommand.EdgeBlendGammaAdjust: theCmd = ProjectorCommand.EdgeBlendGammaAdjust; resultFound = true; break;
-                            case ProjectorCommand.EdgeBlendBluGammaAdjust: theCmd = ProjectorCommand.EdgeBlendBluGammaAdjust; resultFound = true; break;
+                            case ProjectorCommand.EdgeBlendBLUGammaAdjust: theCmd = ProjectorCommand.EdgeBlendBLUGammaAdjust; resultFound = true; break;
                             default: theCmd = ProjectorCommand.Unknown; resultFound = false; break;
                         }
                         // Only edge-blend commands from the ColorControl category are kept. If a
@@ -618,7 +619,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             set { _contrast = value; }
         }
 
-        public InputTitan Input { get; set; } = InputTitan.HDMI;
+        public InputTitan Input { get; set; } = InputTitan.Hdmi;
 
         public TestPattern1 TestPattern { get; set; } = TestPattern1.Off;
 
@@ -653,7 +654,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 
         public AspectRatio AspectRatio { get; set; } = AspectRatio.Fill;
 
-        public Orientation Orientation { get; set; } = Orientation.Auto;
+        public Orientation Orientation { get; set; } = Orientation.FrontAuto;
 
         public Gamma2 Gamma { get; set; } = Gamma2.G2_25;
 
@@ -759,9 +760,9 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 
         public OSDLanguage OSDLanguage { get; set; } = OSDLanguage.English;
 
-        public OSDMenuPosition OSDMenuPos { get; set; } = OSDMenuPosition.Centre;
+        public OSDMenuPosition OSDMenuPos { get; set; } = OSDMenuPosition.Center;
 
-        public OSDTransparency OSDTransparency { get; set; } = OSDTransparency.Off;
+        public OSDTransparency OSDTransparency { get; set; } = OSDTransparency.P00;
 
         public OSDTimer OSDTimer { get; set; } = OSDTimer.Sec30;
 
@@ -973,7 +974,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 
         public SmoothPicture SmoothPicture { get; set; } = SmoothPicture.Off;
 
-        public LightOffTimer LightOffTimer { get; set; } = LightOffTimer.Off;
+        public LightOffTimer LightOffTimer { get; set; } = LightOffTimer.DISABLE;
 
         public int ConstantBrightness { get; set; } = 0;
         public int ConstantBrightnessTarget
@@ -1058,7 +1059,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         WarpConnectionType IWarpProjector.ConnectionType
         {
             // Leave as TCPIP
-            get { return WarpConnectionType.TCPIP; }
+            get { return WarpConnectionType.TcpIP; }
         }
 
         bool IWarpProjector.SupportsOverlay
@@ -1117,7 +1118,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.Brightness: _brightness = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Contrast: _contrast = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Gamma: Gamma = (Gamma2)dat.GetEnum(typeof(Gamma2)); break;
-                case ProjectorCommand.HDRMode: Hdr = (Hdr)dat.GetEnum(typeof(Hdr)); break;
+                case ProjectorCommand.RequestHDRMode: Hdr = (Hdr)dat.GetEnum(typeof(Hdr)); break;
                 case ProjectorCommand.Hue: _hue = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Freeze: Freeze = dat.GetBoolValue(); break;
                 case ProjectorCommand.DynamicBlack: DynamicBlack = dat.GetBoolValue(); break;
@@ -1137,43 +1138,43 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.GreenLift: GreenLift = dat.GetIntegerValue(); break;
                 case ProjectorCommand.BlueLift: BlueLift = dat.GetIntegerValue(); break;
                 //
-                case ProjectorCommand.McgdR_X: McgdData[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdR_Y: McgdData[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdG_X: McgdData[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdG_Y: McgdData[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdB_X: McgdData[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdB_Y: McgdData[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdW_X: McgdData[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdW_Y: McgdData[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.MCGD_RX: McgdData[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.MCGD_RY: McgdData[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.MCGD_GX: McgdData[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.MCGD_GY: McgdData[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.MCGD_BX: McgdData[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.MCGD_BY: McgdData[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.MCGD_WX: McgdData[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.MCGD_WY: McgdData[7] = dat.GetValueP7(); break;
                 //
-                case ProjectorCommand.Tcgd1Red_X: Tcgd1Data[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1RedX: Tcgd1Data[0] = dat.GetValueP7(); break;
                 case ProjectorCommand.Tcgd1Red_Z: Tcgd1Data[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1Green_X: Tcgd1Data[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1GreenX: Tcgd1Data[2] = dat.GetValueP7(); break;
                 case ProjectorCommand.Tcgd1Green_Z: Tcgd1Data[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1Blue_X: Tcgd1Data[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1BlueX: Tcgd1Data[4] = dat.GetValueP7(); break;
                 case ProjectorCommand.Tcgd1Blue_Z: Tcgd1Data[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1Cyan_X: Tcgd1Data[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1CyanX: Tcgd1Data[6] = dat.GetValueP7(); break;
                 case ProjectorCommand.Tcgd1Cyan_Z: Tcgd1Data[7] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1Yellow_X: Tcgd1Data[8] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1YellowX: Tcgd1Data[8] = dat.GetValueP7(); break;
                 case ProjectorCommand.Tcgd1Yellow_Z: Tcgd1Data[9] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1Magenta_X: Tcgd1Data[10] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1MagentaX: Tcgd1Data[10] = dat.GetValueP7(); break;
                 case ProjectorCommand.Tcgd1Magenta_Z: Tcgd1Data[11] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1White_X: Tcgd1Data[12] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1WhiteX: Tcgd1Data[12] = dat.GetValueP7(); break;
                 case ProjectorCommand.Tcgd1White_Z: Tcgd1Data[13] = dat.GetValueP7(); break;
                 //
-                case ProjectorCommand.Tcgd2Red_X: Tcgd2Data[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2RedX: Tcgd2Data[0] = dat.GetValueP7(); break;
                 case ProjectorCommand.Tcgd2Red_Z: Tcgd2Data[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2Green_X: Tcgd2Data[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2GreenX: Tcgd2Data[2] = dat.GetValueP7(); break;
                 case ProjectorCommand.Tcgd2Green_Z: Tcgd2Data[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2Blue_X: Tcgd2Data[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2BlueX: Tcgd2Data[4] = dat.GetValueP7(); break;
                 case ProjectorCommand.Tcgd2Blue_Z: Tcgd2Data[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2Cyan_X: Tcgd2Data[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2CyanX: Tcgd2Data[6] = dat.GetValueP7(); break;
                 case ProjectorCommand.Tcgd2Cyan_Z: Tcgd2Data[7] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2Yellow_X: Tcgd2Data[8] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2YellowX: Tcgd2Data[8] = dat.GetValueP7(); break;
                 case ProjectorCommand.Tcgd2Yellow_Z: Tcgd2Data[9] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2Magenta_X: Tcgd2Data[10] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2MagentaX: Tcgd2Data[10] = dat.GetValueP7(); break;
                 case ProjectorCommand.Tcgd2Magenta_Z: Tcgd2Data[11] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2White_X: Tcgd2Data[12] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2WhiteX: Tcgd2Data[12] = dat.GetValueP7(); break;
                 case ProjectorCommand.Tcgd2White_Z: Tcgd2Data[13] = dat.GetValueP7(); break;
                 //
                 case ProjectorCommand.HSGHueRed: HSGHueRed = dat.GetIntegerValue(); break;
@@ -1218,10 +1219,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.EdgeBlendTop: EdgeBlendTop = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EdgeBlendRight: EdgeBlendRight = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EdgeBlendBottom: EdgeBlendBottom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluTop: EdgeBlendBluTop = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluBottom: EdgeBlendBluBottom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluLeft: EdgeBlendBluLeft = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluRight: EdgeBlendBluRight = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUTop: EdgeBlendBluTop = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUBottom: EdgeBlendBluBottom = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLULeft: EdgeBlendBluLeft = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLURight: EdgeBlendBluRight = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EdgeBlendBluRed: EdgeBlendBluRed = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EdgeBlendBluBlue: EdgeBlendBluBlue = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EdgeBlendBluGreen: EdgeBlendBluGreen = dat.GetIntegerValue(); break;
@@ -1242,7 +1243,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.MenuLanguage: OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage)); break;
                 case ProjectorCommand.MenuPosition: OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
                 case ProjectorCommand.MenuTransparency: OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency)); break;
-                case ProjectorCommand.MenuTimer: OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer)); break;
+                case ProjectorCommand.Menu_Timer: OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer)); break;
                 case ProjectorCommand.MessageBox: OSDMessageBox = dat.GetBoolValue(); break;
                 case ProjectorCommand.OSDRotation: OSDRotation = (OSDRotation)dat.GetEnum(typeof(OSDRotation)); break;
                 case ProjectorCommand.Orientation: Orientation = (Orientation)dat.GetEnum(typeof(Orientation)); break;
@@ -1260,11 +1261,11 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.OutputFramerate: OutputFramerate = (OutputFramerate)dat.GetEnum(typeof(OutputFramerate)); break;
                 // LAN Settings Group
                 case ProjectorCommand.NetworkLanIP: LanIP = dat.GetStringValue(); break;
-                case ProjectorCommand.NetworkLanSubnet: LanSubnet = dat.GetStringValue(); break;
-                case ProjectorCommand.NetworkLanGateway: LanGateway = dat.GetStringValue(); break;
-                case ProjectorCommand.NetworkLanDns: LanDNS = dat.GetStringValue(); break;
+                case ProjectorCommand.NETWORK_LAN_SUBNET: LanSubnet = dat.GetStringValue(); break;
+                case ProjectorCommand.NETWORK_LAN_GATEWAY: LanGateway = dat.GetStringValue(); break;
+                case ProjectorCommand.NETWORK_LAN_DNS: LanDNS = dat.GetStringValue(); break;
                 case ProjectorCommand.NetworkLanDhcp: LanDHCP = dat.GetBoolValue(); break;
-                case ProjectorCommand.NetworkLanAmxControl: LanAmxControl = dat.GetBoolValue(); break;
+                case ProjectorCommand.NETWORK_LAN_AMX_CONTROL: LanAmxControl = dat.GetBoolValue(); break;
                 case ProjectorCommand.NetworkLanMac: LanMac = dat.GetStringValue(); break;
                 // Picture Mute Group
                 //
@@ -1294,7 +1295,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.HorzPinBarrel: HorzPinBarrel = dat.GetIntegerValue(); break;
                 case ProjectorCommand.VertPinBarrel: VertPinBarrel = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Rotation: Rotation = dat.GetIntegerValue(); break;
-                case ProjectorCommand.KeystoneRotation: KeystoneRotation = dat.GetIntegerValue(); break;
+                case ProjectorCommand.KeyStoneRotation: KeystoneRotation = dat.GetIntegerValue(); break;
                 case ProjectorCommand.PinBarrelKeystoneH: PinBarrelKeystoneH = dat.GetIntegerValue(); break;
                 case ProjectorCommand.PinBarrelKeystoneV: PinBarrelKeystoneV = dat.GetIntegerValue(); break;
                 case ProjectorCommand.PinBarrelRotation: PinBarrelRotation = dat.GetIntegerValue(); break;
@@ -1330,10 +1331,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.DigitalZoomPan: _digitalZoomPan = dat.GetIntegerValue(); break;
                 case ProjectorCommand.DigitalZoomScan: _digitalZoomScan = dat.GetIntegerValue(); break;
                 case ProjectorCommand.AspectRatio: AspectRatio = (AspectRatio)dat.GetEnum(typeof(AspectRatio)); break;
-                case ProjectorCommand.OverScan: OverScan = (Overscan)dat.GetEnum(typeof(Overscan)); break;
+                case ProjectorCommand.Overscan: OverScan = (Overscan)dat.GetEnum(typeof(Overscan)); break;
                 // IR Group
                 case ProjectorCommand.IrSwitch: IREnable = dat.GetBoolValue(); break;
-                case ProjectorCommand.IrCode: IRCode = dat.GetIntegerValue(); break;
+                case ProjectorCommand.IRCode: IRCode = dat.GetIntegerValue(); break;
                 // MISC Group
                 case ProjectorCommand.AutoPowerOn: AutoPowerOn = dat.GetBoolValue(); break;
                 case ProjectorCommand.AutoPowerOff: AutoPowerOff = dat.GetBoolValue(); break;
@@ -1360,7 +1361,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.PicMuteConfig: PicMuteConfig = (PicMuteConfig)dat.GetEnum(typeof(PicMuteConfig)); break;
                 case ProjectorCommand.PicMuteFadeIn: PicMuteFadeIn = (PicMuteFade)dat.GetEnum(typeof(PicMuteFade)); break;
                 case ProjectorCommand.PicMuteFadeOut: PicMuteFadeOut = (PicMuteFade)dat.GetEnum(typeof(PicMuteFade)); break;
-                case ProjectorCommand.EdidModeHdmi1: EdidModeHdmi1 = (EdidModeHdmi)dat.GetEnum(typeof(EdidModeHdmi)); break;
+                case ProjectorCommand.EdidModeHDMI1: EdidModeHdmi1 = (EdidModeHdmi)dat.GetEnum(typeof(EdidModeHdmi)); break;
                 case ProjectorCommand.EdidModeHdmi2: EdidModeHdmi2 = (EdidModeHdmi)dat.GetEnum(typeof(EdidModeHdmi)); break;
                 case ProjectorCommand.EdidModeHdmi3: EdidModeHdmi3 = (EdidModeHdmi3D)dat.GetEnum(typeof(EdidModeHdmi3D)); break;
                 case ProjectorCommand.EdidModeHdmi4: EdidModeHdmi4 = (EdidModeHdmi3D)dat.GetEnum(typeof(EdidModeHdmi3D)); break;
@@ -1384,7 +1385,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.PowerTemp: _powerInTemp = dat.GetIntegerValue(); break;
                 // The PowerTempEx reply fills the radiator inlet temperature.
                 case ProjectorCommand.PowerTempEx: _radiatorInTemp = dat.GetIntegerValue(); break;
-                case ProjectorCommand.DmdTemp: _dmdTemp = dat.GetIntegerValue(); break;
+                case ProjectorCommand.DMDTemp: _dmdTemp = dat.GetIntegerValue(); break;
                 case ProjectorCommand.LaserCoolant1Temp: _laserBank1Temp = dat.GetIntegerValue(); break;
                 case ProjectorCommand.LaserCoolant2Temp: _laserBank2Temp = dat.GetIntegerValue(); break;
                 case ProjectorCommand.WaterPumpSpeed: _waterPumpSpeed = dat.GetIntegerValue(); break;
@@ -1431,7 +1432,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.Brightness: packet.SetValue(_brightness); break;
                 case ProjectorCommand.Contrast: packet.SetValue(_contrast); break;
                 case ProjectorCommand.Gamma: packet.SetValue((int)Gamma); break;
-                case ProjectorCommand.HDRMode: packet.SetValue((int)Hdr); break;
+                case ProjectorCommand.RequestHDRMode: packet.SetValue((int)Hdr); break;
                 case ProjectorCommand.Hue: packet.SetValue(_hue); break;
                 case ProjectorCommand.Saturation: packet.SetValue(_saturation); break;
                 case ProjectorCommand.Freeze: packet.SetValue01(Freeze); break;
@@ -1452,43 +1453,43 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.BlueGain: packet.SetValue(BlueGain); break;
                 case ProjectorCommand.AutoTestPattern: packet.SetValue01(AutoTestPattern); break;
                 //
-                case ProjectorCommand.McgdR_X: packet.SetValueP7(McgdData[0]); break;
-                case ProjectorCommand.McgdR_Y: packet.SetValueP7(McgdData[1]); break;
-                case ProjectorCommand.McgdG_X: packet.SetValueP7(McgdData[2]); break;
-                case ProjectorCommand.McgdG_Y: packet.SetValueP7(McgdData[3]); break;
-                case ProjectorCommand.McgdB_X: packet.SetValueP7(McgdData[4]); break;
-                case ProjectorCommand.McgdB_Y: packet.SetValueP7(McgdData[5]); break;
-                case ProjectorCommand.McgdW_X: packet.SetValueP7(McgdData[6]); break;
-                case ProjectorCommand.McgdW_Y: packet.SetValueP7(McgdData[7]); break;
+                case ProjectorCommand.MCGD_RX: packet.SetValueP7(McgdData[0]); break;
+                case ProjectorCommand.MCGD_RY: packet.SetValueP7(McgdData[1]); break;
+                case ProjectorCommand.MCGD_GX: packet.SetValueP7(McgdData[2]); break;
+                case ProjectorCommand.MCGD_GY: packet.SetValueP7(McgdData[3]); break;
+                case ProjectorCommand.MCGD_BX: packet.SetValueP7(McgdData[4]); break;
+                case ProjectorCommand.MCGD_BY: packet.SetValueP7(McgdData[5]); break;
+                case ProjectorCommand.MCGD_WX: packet.SetValueP7(McgdData[6]); break;
+                case ProjectorCommand.MCGD_WY: packet.SetValueP7(McgdData[7]); break;
                 //
-                case ProjectorCommand.Tcgd1Red_X: packet.SetValueP7(Tcgd1Data[0]); break;
+                case ProjectorCommand.TCGD1RedX: packet.SetValueP7(Tcgd1Data[0]); break;
                 case ProjectorCommand.Tcgd1Red_Z: packet.SetValueP7(Tcgd1Data[1]); break;
-                case ProjectorCommand.Tcgd1Green_X: packet.SetValueP7(Tcgd1Data[2]); break;
+                case ProjectorCommand.TCGD1GreenX: packet.SetValueP7(Tcgd1Data[2]); break;
                 case ProjectorCommand.Tcgd1Green_Z: packet.SetValueP7(Tcgd1Data[3]); break;
-                case ProjectorCommand.Tcgd1Blue_X: packet.SetValueP7(Tcgd1Data[4]); break;
+                case ProjectorCommand.TCGD1BlueX: packet.SetValueP7(Tcgd1Data[4]); break;
                 case ProjectorCommand.Tcgd1Blue_Z: packet.SetValueP7(Tcgd1Data[5]); break;
-                case ProjectorCommand.Tcgd1Cyan_X: packet.SetValueP7(Tcgd1Data[6]); break;
+                case ProjectorCommand.TCGD1CyanX: packet.SetValueP7(Tcgd1Data[6]); break;
                 case ProjectorCommand.Tcgd1Cyan_Z: packet.SetValueP7(Tcgd1Data[7]); break;
-                case ProjectorCommand.Tcgd1Yellow_X: packet.SetValueP7(Tcgd1Data[8]); break;
+                case ProjectorCommand.TCGD1YellowX: packet.SetValueP7(Tcgd1Data[8]); break;
                 case ProjectorCommand.Tcgd1Yellow_Z: packet.SetValueP7(Tcgd1Data[9]); break;
-                case ProjectorCommand.Tcgd1Magenta_X: packet.SetValueP7(Tcgd1Data[10]); break;
+                case ProjectorCommand.TCGD1MagentaX: packet.SetValueP7(Tcgd1Data[10]); break;
                 case ProjectorCommand.Tcgd1Magenta_Z: packet.SetValueP7(Tcgd1Data[11]); break;
-                case ProjectorCommand.Tcgd1White_X: packet.SetValueP7(Tcgd1Data[12]); break;
+                case ProjectorCommand.TCGD1WhiteX: packet.SetValueP7(Tcgd1Data[12]); break;
                 case ProjectorCommand.Tcgd1White_Z: packet.SetValueP7(Tcgd1Data[13]); break;
                 //
-                case ProjectorCommand.Tcgd2Red_X: packet.SetValueP7(Tcgd2Data[0]); break;
+                case ProjectorCommand.TCGD2RedX: packet.SetValueP7(Tcgd2Data[0]); break;
                 case ProjectorCommand.Tcgd2Red_Z: packet.SetValueP7(Tcgd2Data[1]); break;
-                case ProjectorCommand.Tcgd2Green_X: packet.SetValueP7(Tcgd2Data[2]); break;
+                case ProjectorCommand.TCGD2GreenX: packet.SetValueP7(Tcgd2Data[2]); break;
                 case ProjectorCommand.Tcgd2Green_Z: packet.SetValueP7(Tcgd2Data[3]); break;
-                case ProjectorCommand.Tcgd2Blue_X: packet.SetValueP7(Tcgd2Data[4]); break;
+                case ProjectorCommand.TCGD2BlueX: packet.SetValueP7(Tcgd2Data[4]); break;
                 case ProjectorCommand.Tcgd2Blue_Z: packet.SetValueP7(Tcgd2Data[5]); break;
-                case ProjectorCommand.Tcgd2Cyan_X: packet.SetValueP7(Tcgd2Data[6]); break;
+                case ProjectorCommand.TCGD2CyanX: packet.SetValueP7(Tcgd2Data[6]); break;
                 case ProjectorCommand.Tcgd2Cyan_Z: packet.SetValueP7(Tcgd2Data[7]); break;
-                case ProjectorCommand.Tcgd2Yellow_X: packet.SetValueP7(Tcgd2Data[8]); break;
+                case ProjectorCommand.TCGD2YellowX: packet.SetValueP7(Tcgd2Data[8]); break;
                 case ProjectorCommand.Tcgd2Yellow_Z: packet.SetValueP7(Tcgd2Data[9]); break;
-                case ProjectorCommand.Tcgd2Magenta_X: packet.SetValueP7(Tcgd2Data[10]); break;
+                case ProjectorCommand.TCGD2MagentaX: packet.SetValueP7(Tcgd2Data[10]); break;
                 case ProjectorCommand.Tcgd2Magenta_Z: packet.SetValueP7(Tcgd2Data[11]); break;
-                case ProjectorCommand.Tcgd2White_X: packet.SetValueP7(Tcgd2Data[12]); break;
+                case ProjectorCommand.TCGD2WhiteX: packet.SetValueP7(Tcgd2Data[12]); break;
                 case ProjectorCommand.Tcgd2White_Z: packet.SetValueP7(Tcgd2Data[13]); break;
                 //
                 case ProjectorCommand.HSGHueRed: packet.SetValue(HSGHueRed); break;
@@ -1515,7 +1516,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 
                 // Physical Setup Group
                 case ProjectorCommand.AspectRatio: packet.SetValue((int)AspectRatio); break;
-                case ProjectorCommand.OverScan: packet.SetValue((int)OverScan); break;
+                case ProjectorCommand.Overscan: packet.SetValue((int)OverScan); break;
                 case ProjectorCommand.DigitalZoom: packet.SetValue(_digitalZoom); break;
                 case ProjectorCommand.DigitalZoomPan: packet.SetValue(_digitalZoomPan); break;
                 case ProjectorCommand.DigitalZoomScan: packet.SetValue(_digitalZoomScan); break;
@@ -1528,7 +1529,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.HorzPinBarrel: packet.SetValue(HorzPinBarrel); break;
                 case ProjectorCommand.VertPinBarrel: packet.SetValue(VertPinBarrel); break;
                 case ProjectorCommand.Rotation: packet.SetValue(Rotation); break;
-                case ProjectorCommand.KeystoneRotation: packet.SetValue(KeystoneRotation); break;
+                case ProjectorCommand.KeyStoneRotation: packet.SetValue(KeystoneRotation); break;
                 case ProjectorCommand.PinBarrelKeystoneH: packet.SetValue(PinBarrelKeystoneH); break;
                 case ProjectorCommand.PinBarrelKeystoneV: packet.SetValue(PinBarrelKeystoneV); break;
                 case ProjectorCommand.PinBarrelRotation: packet.SetValue(PinBarrelRotation); break;
@@ -1573,10 +1574,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.EdgeBlendTop: packet.SetValue(EdgeBlendTop); break;
                 case ProjectorCommand.EdgeBlendRight: packet.SetValue(EdgeBlendRight); break;
                 case ProjectorCommand.EdgeBlendBottom: packet.SetValue(EdgeBlendBottom); break;
-                case ProjectorCommand.EdgeBlendBluTop: packet.SetValue(EdgeBlendBluTop); break;
-                case ProjectorCommand.EdgeBlendBluBottom: packet.SetValue(EdgeBlendBluBottom); break;
-                case ProjectorCommand.EdgeBlendBluLeft: packet.SetValue(EdgeBlendBluLeft); break;
-                case ProjectorCommand.EdgeBlendBluRight: packet.SetValue(EdgeBlendBluRight); break;
+                case ProjectorCommand.EdgeBlendBLUTop: packet.SetValue(EdgeBlendBluTop); break;
+                case ProjectorCommand.EdgeBlendBLUBottom: packet.SetValue(EdgeBlendBluBottom); break;
+                case ProjectorCommand.EdgeBlendBLULeft: packet.SetValue(EdgeBlendBluLeft); break;
+                case ProjectorCommand.EdgeBlendBLURight: packet.SetValue(EdgeBlendBluRight); break;
                 case ProjectorCommand.EdgeBlendBluRed: packet.SetValue(EdgeBlendBluRed); break;
                 case ProjectorCommand.EdgeBlendBluBlue: packet.SetValue(EdgeBlendBluBlue); break;
                 case ProjectorCommand.EdgeBlendBluGreen: packet.SetValue(EdgeBlendBluGreen); break;
@@ -1617,20 +1618,20 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.MenuLanguage: packet.SetValue((int)OSDLanguage); break;
                 case ProjectorCommand.MenuPosition: packet.SetValue((int)OSDMenuPos); break;
                 case ProjectorCommand.MenuTransparency: packet.SetValue((int)OSDTransparency); break;
-                case ProjectorCommand.MenuTimer: packet.SetValue((int)OSDTimer); break;
+                case ProjectorCommand.Menu_Timer: packet.SetValue((int)OSDTimer); break;
                 case ProjectorCommand.MessageBox: packet.SetValue01(OSDMessageBox); break;
                 case ProjectorCommand.OSDRotation: packet.SetValue((int)OSDRotation); break;
                 // LAN Settings Group
                 case ProjectorCommand.NetworkLanDhcp: packet.SetValue01(LanDHCP); break;
                 case ProjectorCommand.NetworkLanIP: packet.SetValue(LanIP); break;
-                case ProjectorCommand.NetworkLanSubnet: packet.SetValue(LanSubnet); break;
-                case ProjectorCommand.NetworkLanGateway: packet.SetValue(LanGateway); break;
-                case ProjectorCommand.NetworkLanDns: packet.SetValue(LanDNS); break;
-                case ProjectorCommand.NetworkLanAmxControl: packet.SetValue01(LanAmxControl); break;
+                case ProjectorCommand.NETWORK_LAN_SUBNET: packet.SetValue(LanSubnet); break;
+                case ProjectorCommand.NETWORK_LAN_GATEWAY: packet.SetValue(LanGateway); break;
+                case ProjectorCommand.NETWORK_LAN_DNS: packet.SetValue(LanDNS); break;
+                case ProjectorCommand.NETWORK_LAN_AMX_CONTROL: packet.SetValue01(LanAmxControl); break;
                 case ProjectorCommand.NetworkLanMac: packet.SetValue(_lanMac); break;
                 // IR Group
                 case ProjectorCommand.IrSwitch: packet.SetValue01(IREnable); break;
-                case ProjectorCommand.IrCode: packet.SetValue(IRCode); break;
+                case ProjectorCommand.IRCode: packet.SetValue(IRCode); break;
                 // PIP Group
                 case ProjectorCommand.PipMode: packet.SetValue01(PipMode); break;
                 case ProjectorCommand.PipInput: packet.SetValue((int)PipInput); break;
@@ -1656,7 +1657,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.PicMuteConfig: packet.SetValue((int)PicMuteConfig); break;
                 case ProjectorCommand.PicMuteFadeIn: packet.SetValue((int)PicMuteFadeIn); break;
                 case ProjectorCommand.PicMuteFadeOut: packet.SetValue((int)PicMuteFadeOut); break;
-                case ProjectorCommand.EdidModeHdmi1: packet.SetValue((int)EdidModeHdmi1); break;
+                case ProjectorCommand.EdidModeHDMI1: packet.SetValue((int)EdidModeHdmi1); break;
                 case ProjectorCommand.EdidModeHdmi2: packet.SetValue((int)EdidModeHdmi2); break;
                 case ProjectorCommand.EdidModeHdmi3: packet.SetValue((int)EdidModeHdmi3); break;
                 case ProjectorCommand.EdidModeHdmi4: packet.SetValue((int)EdidModeHdmi4); break;
@@ -1768,7 +1769,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             _laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.LaserPowerInfo].Default;
             _powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.PowerTemp].Default;
             _radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.PowerTempEx].Default;
-            _dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DmdTemp].Default;
+            _dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DMDTemp].Default;
             _laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.LaserCoolant1Temp].Default;
             _laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.LaserCoolant2Temp].Default;
             _waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.WaterPumpSpeed].Default;
@@ -1842,16 +1843,16 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 // The physical setup group is limited to the lens lock, type and throw commands.
                 parameters = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.LensLock, ProjectorCommand.LensType, ProjectorCommand.LensThrow });
             }
-            else if (category == CommandCategory.Tcgd1)
+            else if (category == CommandCategory.TCGD1)
             {
                 // 
                 // Used by Lamp Group to set default Range and Decimal Places for TCGD members
                 //
-                parameters = ProjectorParameters.GetParameters(CommandCategory.Tcgd1);
+                parameters = ProjectorParameters.GetParameters(CommandCategory.TCGD1);
                 // ColorControl and Tcgd2 are appended after Tcgd1, so one request covers ranges
                 // for all the gamut members.
                 parameters.AddRange(ProjectorParameters.GetParameters(CommandCategory.ColorControl));
-                parameters.AddRange(ProjectorParameters.GetParameters(CommandCategory.Tcgd2));
+                parameters.AddRange(ProjectorParameters.GetParameters(CommandCategory.TCGD2));
             }
             else if (category == CommandCategory.Misc)
             {

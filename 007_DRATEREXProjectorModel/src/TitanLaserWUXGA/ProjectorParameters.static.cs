@@ -31,7 +31,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
 			parameters[ProjectorCommand.None] = new global::DRATEREX.Tools.ParameterInfo(ProjectorCommand.None);
 			// The discovery string is in the info group and has no menu category.
 			parameters[ProjectorCommand.DiscoveryString] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.None, ProjectorCommand.DiscoveryString, typeof(string), "Discovery", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.InputSource] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Input, ProjectorCommand.InputSource, typeof(InputTitan), "Input source", ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.INPUT_SOURCE] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Input, ProjectorCommand.INPUT_SOURCE, typeof(InputTitan), "Input source", ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.TestPattern] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Input, ProjectorCommand.TestPattern, typeof(TestPattern1), "Test pattern", ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.LensLock] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Lens, ProjectorCommand.LensLock, typeof(bool), "Lens lock", ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.LensType2] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Lens, ProjectorCommand.LensType2, typeof(LensType2), "Lens type", ParameterFlags.group3_AllExceptInfo);
@@ -42,14 +42,14 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
 			parameters[ProjectorCommand.ColorTemp] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorTemp, typeof(ColorTemp), "Colour Temperature", ParameterFlags.group1_Run);
 			parameters[ProjectorCommand.ColorMax] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS, ProjectorCommand.ColorMax, typeof(ColorMax1), "ColorMax", ParameterFlags.group1_Run);
 			// Each of these coordinates accepts 0 to 999 with default 0.
-			parameters[ProjectorCommand.MCGDRX] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS1, ProjectorCommand.MCGDRX, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.group1_Run);
-			parameters[ProjectorCommand.MCGDRY] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS1, ProjectorCommand.MCGDRY, typeof(int), "MCGD RY", 0, 999, 0, ParameterFlags.group1_Run);
-			parameters[ProjectorCommand.MCGDGX] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS1, ProjectorCommand.MCGDGX, typeof(int), "MCGD GX", 0, 999, 0, ParameterFlags.group1_Run);
-			parameters[ProjectorCommand.MCGDGY] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS1, ProjectorCommand.MCGDGY, typeof(int), "MCGD GY", 0, 999, 0, ParameterFlags.group1_Run);
-			parameters[ProjectorCommand.MCGDBX] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS1, ProjectorCommand.MCGDBX, typeof(int), "MCGD BX", 0, 999, 0, ParameterFlags.group1_Run);
-			parameters[ProjectorCommand.MCGDBY] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS1, ProjectorCommand.MCGDBY, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.group1_Run);
-			parameters[ProjectorCommand.MCGDWX] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS1, ProjectorCommand.MCGDWX, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.group1_Run);
-			parameters[ProjectorCommand.MCGDWY] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS1, ProjectorCommand.MCGDWY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.MCGD_RX] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS1, ProjectorCommand.MCGD_RX, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.MCGD_RY] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS1, ProjectorCommand.MCGD_RY, typeof(int), "MCGD RY", 0, 999, 0, ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.MCGD_GX] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS1, ProjectorCommand.MCGD_GX, typeof(int), "MCGD GX", 0, 999, 0, ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.MCGD_GY] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS1, ProjectorCommand.MCGD_GY, typeof(int), "MCGD GY", 0, 999, 0, ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.MCGD_BX] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS1, ProjectorCommand.MCGD_BX, typeof(int), "MCGD BX", 0, 999, 0, ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.MCGD_BY] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS1, ProjectorCommand.MCGD_BY, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.MCGD_WX] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS1, ProjectorCommand.MCGD_WX, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.MCGD_WY] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS1, ProjectorCommand.MCGD_WY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.group1_Run);
 			parameters[ProjectorCommand.ColorTempGdRxL] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS2, ProjectorCommand.ColorTempGdRxL, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.group1_Run);
 			parameters[ProjectorCommand.ColorTempGdRyL] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS2, ProjectorCommand.ColorTempGdRyL, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.group1_Run);
 			parameters[ProjectorCommand.ColorTempGdGxL] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.CMS2, ProjectorCommand.ColorTempGdGxL, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.group1_Run);
@@ -139,17 +139,17 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
 			parameters[ProjectorCommand.MubcGroup] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.LightEngine, ProjectorCommand.MubcGroup, typeof(int), "MUBC group", 0, 2, 0, ParameterFlags.group3_AllExceptInfo);
 			// The refresh time starts at 1, so zero is outside the accepted range.
 			parameters[ProjectorCommand.MubcRefreshTime] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.LightEngine, ProjectorCommand.MubcRefreshTime, typeof(int), "MUBC refresh time", 1, 60, 1, ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.OverscanPercentage] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenSizeAdjust, ProjectorCommand.OverscanPercentage, typeof(Overscan), "Overscan percentage", ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.Overscan_percentage] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenSizeAdjust, ProjectorCommand.Overscan_percentage, typeof(Overscan), "Overscan percentage", ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.AspectRatio] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenSizeAdjust, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect Ratio", ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.DigitalZoom] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenSizeAdjust, ProjectorCommand.DigitalZoom, typeof(int), "Digital Zoom", 0, 100, 0, ParameterFlags.group1_Run);
 			// Pan runs from -1280 to 1280 with 0 as the default, which is 2561 distinct positions.
 			parameters[ProjectorCommand.DigitalPanning] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenSizeAdjust, ProjectorCommand.DigitalPanning, typeof(int), "Digital Pan", -1280, 1280, 0, ParameterFlags.group1_Run);
 			// Shift runs from -720 to 720 with 0 as the default, which is 1441 distinct positions.
-			parameters[ProjectorCommand.DigitalShift] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenSizeAdjust, ProjectorCommand.DigitalShift, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.Digital_shift] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenSizeAdjust, ProjectorCommand.Digital_shift, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.group1_Run);
 			parameters[ProjectorCommand.TrackingAdjust] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.PCInput, ProjectorCommand.TrackingAdjust, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.SyncLevelAdjust] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.PCInput, ProjectorCommand.SyncLevelAdjust, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.FineSync] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.PCInput, ProjectorCommand.FineSync, typeof(int), "VGA Phase", 0, 200, 100, ParameterFlags.group1_Run);
-			parameters[ProjectorCommand.WarpMode] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.WarpMode, typeof(WarpMode), "Warp mode", ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.Warp_Mode] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.Warp_Mode, typeof(WarpMode), "Warp mode", ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.WarpCustomMode] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.WarpCustomMode, typeof(WarpCustomMode2), "Warp custom", ParameterFlags.group3_AllExceptInfo);
 			// Both keystone axes share the symmetric range -360 to 360, centred on 0.
 			parameters[ProjectorCommand.Horizontal] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.Horizontal, typeof(int), "H-Keystone", -360, 360, 0, ParameterFlags.group3_AllExceptInfo);
@@ -167,20 +167,20 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
 			parameters[ProjectorCommand.LensThrowA] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.LensThrow, typeof(int), "Lens Throw", 0, 1000, 0, ParameterFlags.group3_AllExceptInfo);
 			// Corner X values span -192 to 192 and corner Y values span -120 to 120, each centred
 			// on 0.
-			parameters[ProjectorCommand.UpLeftX] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.UpLeftX, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.UpLeftY] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.UpLeftY, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.UpRightX] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.UpRightX, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.UpRightY] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.UpRightY, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.LowerLeftX] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.LowerLeftX, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.LowerLeftY] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.LowerLeftY, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.LowerRightX] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.LowerRightX, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.LowerRightY] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.LowerRightY, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.Up_Left_X] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.Up_Left_X, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.Up_Left_Y] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.Up_Left_Y, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.Up_Right_X] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.Up_Right_X, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.Up_Right_Y] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.Up_Right_Y, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.Lower_Left_X] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.Lower_Left_X, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.Lower_Left_Y] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.Lower_Left_Y, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.Lower_Right_X] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.Lower_Right_X, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.Lower_Right_Y] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.Lower_Right_Y, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.group3_AllExceptInfo);
 			// All four arc settings share -150 to 150 with default 0.
 			parameters[ProjectorCommand.ArcTop] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.ArcTop, typeof(int), "Arc Top", -150, 150, 0, ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.ArcBottom] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.ArcBottom, typeof(int), "Arc Bottom", -150, 150, 0, ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.ArcLeft] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.ArcLeft, typeof(int), "Arc Left", -150, 150, 0, ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.ArcRight] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ScreenOptions, ProjectorCommand.ArcRight, typeof(int), "Arc Right", -150, 150, 0, ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.Format3D_4K] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Threed, ProjectorCommand.Format3D_4K, typeof(Format3D4K), "3D format", ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.Format_3D4K] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Threed, ProjectorCommand.Format_3D4K, typeof(Format3D4K), "3D format", ParameterFlags.group1_Run);
 			// The 3D entries are also filtered out by Is3DParameter on units without 3D support
 			// when queried through the projector overloads.
 			parameters[ProjectorCommand.DarkTimeNP] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Threed, ProjectorCommand.DarkTimeNP, typeof(DarkTime3D), "3D Dark time", ParameterFlags.group3_AllExceptInfo);
@@ -190,7 +190,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
 			// This read-only value is limited to 0 or 1.
 			parameters[ProjectorCommand.InvertSignalGet] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Threed, ProjectorCommand.InvertSignalGet, typeof(int), "3D Sync ref", 0, 1, 0, ParameterFlags.group0_Info);
 			parameters[ProjectorCommand.EbEnable] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.EdgeBlend_Blanking, ProjectorCommand.EbEnable, typeof(bool), "EB Enabled", ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.EbPattern] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.EdgeBlend_Blanking, ProjectorCommand.EbPattern, typeof(bool), "EB Pattern", ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.EB_Pattern] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.EdgeBlend_Blanking, ProjectorCommand.EB_Pattern, typeof(bool), "EB Pattern", ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.EbBlankingTopLeft] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.EdgeBlend_Blanking, ProjectorCommand.EbBlankingTopLeft, typeof(int), "Top blanking", 100, 500, 0, ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.EbBlankingBottomRight] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.EdgeBlend_Blanking, ProjectorCommand.EbBlankingBottomRight, typeof(int), "Bottom blanking", 100, 500, 0, ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.EbBlankingLeftTop] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.EdgeBlend_Blanking, ProjectorCommand.EbBlankingLeftTop, typeof(int), "Left blanking", 100, 800, 0, ParameterFlags.group3_AllExceptInfo);
@@ -232,60 +232,60 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
 			parameters[ProjectorCommand.KeyBacklight] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Setup, ProjectorCommand.KeyBacklight, typeof(bool), "Key Backlight", ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.SmearReduction] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Setup, ProjectorCommand.SmearReduction, typeof(SmearReduction), "Smear reduction", ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.OutputFramerate] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Setup, ProjectorCommand.OutputFramerate, typeof(OutputFramerate), "Output framerate", ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.HotKey1] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.HotKeys, ProjectorCommand.HotKey1, typeof(HotKey1), "Hotkey 1", ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.HotKey2] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.HotKeys, ProjectorCommand.HotKey2, typeof(HotKey1), "Hotkey 2", ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.HotKey3] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.HotKeys, ProjectorCommand.HotKey3, typeof(HotKey1), "Hotkey 3", ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.OsdLanguage] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.OSD, ProjectorCommand.OsdLanguage, typeof(OSDLanguage), "OSD Language", ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.Hotkey1] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.HotKeys, ProjectorCommand.Hotkey1, typeof(HotKey1), "Hotkey 1", ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.Hotkey2] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.HotKeys, ProjectorCommand.Hotkey2, typeof(HotKey1), "Hotkey 2", ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.Hotkey3] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.HotKeys, ProjectorCommand.Hotkey3, typeof(HotKey1), "Hotkey 3", ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.OSDLanguage] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDLanguage, typeof(OSDLanguage), "OSD Language", ParameterFlags.group1_Run);
 			parameters[ProjectorCommand.MenuPosition] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.OSD, ProjectorCommand.MenuPosition, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.group1_Run);
-			parameters[ProjectorCommand.OsdTransparency] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.OSD, ProjectorCommand.OsdTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.group1_Run);
-			parameters[ProjectorCommand.OsdTimer] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.OSD, ProjectorCommand.OsdTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.OSDTransparency] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.OSDTimer] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.group1_Run);
 			parameters[ProjectorCommand.OsdMessages] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.OSD, ProjectorCommand.OsdMessages, typeof(bool), "OSD Messages", ParameterFlags.group1_Run);
-			parameters[ProjectorCommand.OsdRotation] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.OSD, ProjectorCommand.OsdRotation, typeof(OSDRotation), "OSD Rotation", ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.OSDRotation] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDRotation, typeof(OSDRotation), "OSD Rotation", ParameterFlags.group1_Run);
 			parameters[ProjectorCommand.RecallPreset] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Memory, ProjectorCommand.RecallPreset, typeof(MemoryPreset), "Recall Preset", ParameterFlags.group1_Run);
 			// The flags are computed by clearing the info bit from the run group, so this entry
 			// carries the run bits minus group0_Info. All-bits queries that include the info bit
 			// will not return it.
 			parameters[ProjectorCommand.StorePreset] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Memory, ProjectorCommand.StorePreset, typeof(MemoryPreset), "Save Preset", ParameterFlags.group1_Run & ~ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.Dhcp] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.Dhcp, typeof(bool), "DHCP", ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.NetIp] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.NetIp, typeof(string), "Net IP", ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.DHCP] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.DHCP, typeof(bool), "DHCP", ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.NetIP] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.NetIP, typeof(string), "Net IP", ParameterFlags.group1_Run);
 			parameters[ProjectorCommand.NetSubnet] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.NetSubnet, typeof(string), "Net Subnet", ParameterFlags.group1_Run);
 			parameters[ProjectorCommand.NetGateway] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", ParameterFlags.group1_Run);
-			parameters[ProjectorCommand.NetDns] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.NetDns, typeof(string), "Net DNS", ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.NetDNS] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.NetDNS, typeof(string), "Net DNS", ParameterFlags.group1_Run);
 			parameters[ProjectorCommand.AmxControl] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.AmxControl, typeof(bool), "AMX Control", ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.NetMac] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.NetMac, typeof(string), "Net MAC", ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.Net_MAC] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.Net_MAC, typeof(string), "Net MAC", ParameterFlags.group1_Run);
 			// This bool entry still carries a numeric range of 0 to 1 through the range-taking
 			// constructor.
 			parameters[ProjectorCommand.ShutterStateGet] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Mute, ProjectorCommand.ShutterStateGet, typeof(bool), "Shutter state", 0, 1, 0, ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.PowerStateGet] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Mute, ProjectorCommand.PowerStateGet, typeof(bool), "Power status", 0, 1, 0, ParameterFlags.group3_AllExceptInfo);
 			// The info-group entries from here on are read-only status values. Most are typed as
 			// string and have no range.
-			parameters[ProjectorCommand.SoftWare] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.INFO, ProjectorCommand.SoftWare, typeof(string), "S/W version", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.SerialNumber] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.INFO, ProjectorCommand.SerialNumber, typeof(string), "Serial number", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.ModelName] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.INFO, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.CurrentSource] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.INFO, ProjectorCommand.CurrentSource, typeof(string), "Active Source", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.CurrentResolution] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.INFO, ProjectorCommand.CurrentResolution, typeof(string), "Signal", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.HRefresh] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.INFO, ProjectorCommand.HRefresh, typeof(string), "H-Refresh", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.VRefresh] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.INFO, ProjectorCommand.VRefresh, typeof(string), "V-Refresh", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.HorizontalFrequency] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.INFO, ProjectorCommand.HorizontalFrequency, typeof(string), "Pixel Clock", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.CumulativeLightSource] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.INFO, ProjectorCommand.CumulativeLightSource, typeof(string), "Total Hours", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.VoltageInfo] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.PROJECTORSTATUS, ProjectorCommand.VoltageInfo, typeof(string), "AC Voltage", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.AltitudeReading] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.PROJECTORSTATUS, ProjectorCommand.AltitudeReading, typeof(string), "Altitude", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.AirPressureInfo] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.PROJECTORSTATUS, ProjectorCommand.AirPressureInfo, typeof(string), "Pressure", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.SoftWare] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Info, ProjectorCommand.SoftWare, typeof(string), "S/W version", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.SerialNumber] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Info, ProjectorCommand.SerialNumber, typeof(string), "Serial number", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.ModelName] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Info, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.CurrentSource] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Info, ProjectorCommand.CurrentSource, typeof(string), "Active Source", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.CurrentResolution] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Info, ProjectorCommand.CurrentResolution, typeof(string), "Signal", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.HRefresh] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Info, ProjectorCommand.HRefresh, typeof(string), "H-Refresh", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.VRefresh] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Info, ProjectorCommand.VRefresh, typeof(string), "V-Refresh", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.HorizontalFrequency] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Info, ProjectorCommand.HorizontalFrequency, typeof(string), "Pixel Clock", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.CumulativeLightSource] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Info, ProjectorCommand.CumulativeLightSource, typeof(string), "Total Hours", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.VoltageInfo] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.VoltageInfo, typeof(string), "AC Voltage", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.AltitudeReading] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.AltitudeReading, typeof(string), "Altitude", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.AirPressureInfo] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.AirPressureInfo, typeof(string), "Pressure", ParameterFlags.group0_Info);
 			// Two entries share the label "Altitude" and differ only in value type, string versus
 			// AltitudeInfo.
-			parameters[ProjectorCommand.AltitudeInfo] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.PROJECTORSTATUS, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.LaserPowerInfo] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.PROJECTORSTATUS, ProjectorCommand.LaserPowerInfo, typeof(int), "Laser Power", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.AmbientTempInfo] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.TEMPERATURE, ProjectorCommand.AmbientTempInfo, typeof(int), "Power In Temp", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.RadiatorInTempInfo] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.TEMPERATURE, ProjectorCommand.RadiatorInTempInfo, typeof(int), "Radiator In Temp", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.DmdTempInfo] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.TEMPERATURE, ProjectorCommand.DmdTempInfo, typeof(int), "DMD Temp", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.AltitudeInfo] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.LaserPowerInfo] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ProjectorStatus, ProjectorCommand.LaserPowerInfo, typeof(int), "Laser Power", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.AmbientTempInfo] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Temperature, ProjectorCommand.AmbientTempInfo, typeof(int), "Power In Temp", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.RadiatorInTempInfo] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Temperature, ProjectorCommand.RadiatorInTempInfo, typeof(int), "Radiator In Temp", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.DmdTempInfo] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Temperature, ProjectorCommand.DmdTempInfo, typeof(int), "DMD Temp", ParameterFlags.group0_Info);
 			// Temperatures for both laser banks are listed regardless of lamp count. Only the
 			// Illumination category is filtered by lamp count.
-			parameters[ProjectorCommand.LampTemp1] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.TEMPERATURE, ProjectorCommand.LampTemp1, typeof(int), "Laser Bank 1 Temp", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.LampTemp2] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.TEMPERATURE, ProjectorCommand.LampTemp2, typeof(int), "Laser Bank 2 Temp", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.WaterPumpSpeed] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.TEMPERATURE, ProjectorCommand.WaterPumpSpeed, typeof(int), "Water Pump Speed", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.FanSpeeds] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.TEMPERATURE, ProjectorCommand.FanSpeeds, typeof(string), "Fan Speeds", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.ErrorStatus] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ERROR, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.group0_Info);
-			parameters[ProjectorCommand.ErrorCode] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.ERROR, ProjectorCommand.ErrorCode, typeof(string), "Error Code", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.LampTemp_1] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Temperature, ProjectorCommand.LampTemp_1, typeof(int), "Laser Bank 1 Temp", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.LampTemp_2] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Temperature, ProjectorCommand.LampTemp_2, typeof(int), "Laser Bank 2 Temp", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.WaterPumpSpeed] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Temperature, ProjectorCommand.WaterPumpSpeed, typeof(int), "Water Pump Speed", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.FAN_SPEEDS] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Temperature, ProjectorCommand.FAN_SPEEDS, typeof(string), "Fan Speeds", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.ErrorStatus] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Error, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.group0_Info);
+			parameters[ProjectorCommand.ErrorCode] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Error, ProjectorCommand.ErrorCode, typeof(string), "Error Code", ParameterFlags.group0_Info);
 			parameters[ProjectorCommand.IRFunction] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.RemoteControlFunction, ProjectorCommand.IRFunction, typeof(bool), "IR Enable", ParameterFlags.group3_AllExceptInfo);
 			// IR code accepts 0 to 99, which is 100 values.
 			parameters[ProjectorCommand.IRChannel] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.RemoteControlFunction, ProjectorCommand.IRChannel, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.group3_AllExceptInfo);
@@ -314,7 +314,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
 			parameters[ProjectorCommand.PicMuteFadeOut] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.HotKeys + 1, ProjectorCommand.PicMuteFadeOut, typeof(PicMuteFade), "Pic mute fade out", ParameterFlags.group3_AllExceptInfo);
 			// HDMI 3 and 4 use a different value type from HDMI 1 and 2, so their selectable
 			// options differ.
-			parameters[ProjectorCommand.EdidModeHdmi1] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Edid, ProjectorCommand.EdidModeHdmi1, typeof(EdidModeHdmi), "Edid mode hdmi 1", ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.EdidModeHDMI1] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Edid, ProjectorCommand.EdidModeHDMI1, typeof(EdidModeHdmi), "Edid mode hdmi 1", ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.EdidModeHdmi2] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Edid, ProjectorCommand.EdidModeHdmi2, typeof(EdidModeHdmi), "Edid mode hdmi 2", ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.EdidModeHdmi3] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Edid, ProjectorCommand.EdidModeHdmi3, typeof(EdidModeHdmi3D), "Edid mode hdmi 3", ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.EdidModeHdmi4] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Edid, ProjectorCommand.EdidModeHdmi4, typeof(EdidModeHdmi3D), "Edid mode hdmi 4", ParameterFlags.group3_AllExceptInfo);
@@ -365,7 +365,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
 		/// or 4 and the matching predicate accepts the command. With any other lamp count, every
 		/// Illumination entry is dropped, while entries in other categories still pass.
 		/// </summary>
-		public static List<ProjectorCommand> GetParameters(Model.Projector projector, ParameterFlags flags) {
+		public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags) {
 			List<ProjectorCommand> parames = new List<ProjectorCommand>();
 			foreach (var param in Parameters) {
 				var com = param.Key;
@@ -401,7 +401,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
 		/// Applies the same 3D and lamp filtering as GetParameters(projector, flags) but returns
 		/// the ParameterInfo objects. Keep the two methods in step when the filtering rules change.
 		/// </summary>
-		public static List<global::DRATEREX.Tools.ParameterInfo> GetParameterInfo(Model.Projector projector, ParameterFlags flags) {
+		public static List<global::DRATEREX.Tools.ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags) {
 			List<global::DRATEREX.Tools.ParameterInfo> parames = new List<global::DRATEREX.Tools.ParameterInfo>();
 			foreach (var param in Parameters) {
 				var com = param.Key;
@@ -454,9 +454,9 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
 				// they match depends on the declaration order of that enum. Inserting or
 				// reordering members near Format3D_4K, NumericSync, InvertSignal or CurrentSource
 				// changes the result silently.
-				case ProjectorCommand.Format3D_4K - 2:
-				case ProjectorCommand.Format3D_4K - 1:
-				case ProjectorCommand.Format3D_4K:
+				case ProjectorCommand.Format_3D4K - 2:
+				case ProjectorCommand.Format_3D4K - 1:
+				case ProjectorCommand.Format_3D4K:
 				case ProjectorCommand.DarkTimeNP:
 				case ProjectorCommand.NumericSync:
 				case ProjectorCommand.NumericSync + 1:

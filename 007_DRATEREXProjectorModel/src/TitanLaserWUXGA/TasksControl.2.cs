@@ -11,7 +11,6 @@ using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 {
-	[ToolboxItem(false)]
 	public partial class TasksControl
 		: UserControl, ITasksControl
 	{
@@ -71,7 +70,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 		{
 			AsyncStateData asyncStateData = (asyncResult.AsyncState as AsyncStateData);
 
-			Projector projector = asyncStateData.ViewElement.Projector;
+			var projector = asyncStateData.ViewElement.Projector;
 			// EndReadCategorySettings has to run before anything is displayed, so the settings
 			// just read are in the projector object when the pane reads them.
 			projector.EndReadCategorySettings(asyncResult);
@@ -122,7 +121,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 		{
 			AsyncStateData asyncStateData = (asyncResult.AsyncState as AsyncStateData);
 
-			Projector projector = asyncStateData.ViewElement.Projector;
+			var projector = asyncStateData.ViewElement.Projector;
 			projector.EndReadParameter(asyncResult);
 
 			// Display parameter
@@ -516,12 +515,12 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 
 				_projector.BeginWriteParameter(new ProjectorCommand[] { ProjectorCommand.McgdRGX, 
 																	 ProjectorCommand.McgdRGY, 
-																	 ProjectorCommand.McgdRX, 
-																	 ProjectorCommand.McgdRY, 
-																	 ProjectorCommand.McgdBX, 
-																	 ProjectorCommand.McgdBY, 
-																	 ProjectorCommand.McgdWX, 
-																	 ProjectorCommand.McgdWY});
+																	 ProjectorCommand.MCGD_RX, 
+																	 ProjectorCommand.MCGD_RY, 
+																	 ProjectorCommand.MCGD_BX, 
+																	 ProjectorCommand.MCGD_BY, 
+																	 ProjectorCommand.MCGD_WX, 
+																	 ProjectorCommand.MCGD_WY});
 			}
 		}
 
@@ -532,7 +531,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 		{
 			if (MessageBox.Show("Are you sure you want to modify the MCGD for this projector?", "Modify MCGD", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
 			{
-				ExecuteCommand(ProjectorCommand.McgdReset);
+				ExecuteCommand(ProjectorCommand.Mcgdreset);
 
 				// Refresh Display
 				RefreshTaskPane(taskPaneColorMaxMCGD);
@@ -681,20 +680,20 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			_projector.Tcgd2Data[13] = (float)nudTCGDCY2.Value;
 
 			// Commit changes
-			_projector.BeginWriteParameter(new ProjectorCommand[] { ProjectorCommand.TcgdGX2, 
-																 ProjectorCommand.TcgdGY2, 
-																 ProjectorCommand.TcgdRX2, 
-																 ProjectorCommand.TcgdRY2,
-																 ProjectorCommand.TcgdBX2, 
-																 ProjectorCommand.TcgdBY2, 
-																 ProjectorCommand.TcgdWX2, 
-																 ProjectorCommand.TcgdWY2, 
-																 ProjectorCommand.TcgdCX2, 
-																 ProjectorCommand.TcgdCY2, 
-																 ProjectorCommand.TcgdMX2,
-																 ProjectorCommand.TcgdMY2, 
-																 ProjectorCommand.TcgdYX2, 
-																 ProjectorCommand.TcgdYY2});
+			_projector.BeginWriteParameter(new ProjectorCommand[] { ProjectorCommand.TcgdGx2, 
+																 ProjectorCommand.TcgdGy2, 
+																 ProjectorCommand.TcgdRx2, 
+																 ProjectorCommand.TcgdRy2,
+																 ProjectorCommand.TcgdBx2, 
+																 ProjectorCommand.TcgdBy2, 
+																 ProjectorCommand.TcgdWx2, 
+																 ProjectorCommand.TcgdWy2, 
+																 ProjectorCommand.TcgdCx2, 
+																 ProjectorCommand.TcgdCy2, 
+																 ProjectorCommand.TcgdMx2,
+																 ProjectorCommand.TcgdMy2, 
+																 ProjectorCommand.TcgdYx2, 
+																 ProjectorCommand.TcgdYy2});
 		}
 
 		/// <summary>
@@ -758,7 +757,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 
 		private void buttonInputReSync_Clicked(object sender, EventArgs e)
 		{
-			ExecuteCommand(ProjectorCommand.InputResync);
+			ExecuteCommand(ProjectorCommand.INPUT_RESYNC);
 		}
 
 		private void buttonEBAllDecrement_Clicked(object sender, EventArgs e)
@@ -861,7 +860,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 
 		private void buttonPIPSwap_Clicked(object sender, EventArgs e)
 		{
-			_projector.BeginSendCommand(ProjectorCommand.PIPSwap);
+			_projector.BeginSendCommand(ProjectorCommand.PipSwap);
 		}
 		#endregion Target Task Commands
 

@@ -682,7 +682,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
 			this.paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramVKeystone.Parameter = ProjectorCommand.VKeystone;
+			this.paramVKeystone.Parameter = ProjectorCommand.VKeyStone;
 			this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
 			this.paramVKeystone.TabIndex = 9;
 			this.paramVKeystone.ValueEnum = 0;
@@ -716,7 +716,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramCustomWarp.Indent3 = 0;
 			this.paramCustomWarp.Location = new System.Drawing.Point(2, 116);
 			this.paramCustomWarp.Name = "paramCustomWarp";
-			this.paramCustomWarp.Parameter = ProjectorCommand.CustomWarp;
+			this.paramCustomWarp.Parameter = ProjectorCommand.CUSTOM_WARP;
 			this.paramCustomWarp.Size = new System.Drawing.Size(275, 26);
 			this.paramCustomWarp.TabIndex = 58;
 			this.paramCustomWarp.ValueEnum = 0;
@@ -1270,7 +1270,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramHdr.Indent3 = 245;
 			this.paramHdr.Location = new System.Drawing.Point(2, 175);
 			this.paramHdr.Name = "paramHdr";
-			this.paramHdr.Parameter = ProjectorCommand.HdrMode;
+			this.paramHdr.Parameter = ProjectorCommand.RequestHDRMode;
 			this.paramHdr.Size = new System.Drawing.Size(275, 44);
 			this.paramHdr.TabIndex = 2;
 			this.paramHdr.ValueEnum = 0;
@@ -1286,7 +1286,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramGamma.Indent3 = 245;
 			this.paramGamma.Location = new System.Drawing.Point(2, 131);
 			this.paramGamma.Name = "paramGamma";
-			this.paramGamma.Parameter = ProjectorCommand.GammaMode;
+			this.paramGamma.Parameter = ProjectorCommand.GAMMA_MODE;
 			this.paramGamma.Size = new System.Drawing.Size(275, 44);
 			this.paramGamma.TabIndex = 2;
 			this.paramGamma.ValueEnum = 0;

@@ -65,7 +65,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramOSDRotation.Indent3 = 248;
             paramOSDRotation.Location = new Point(2, 210);
             paramOSDRotation.Name = "paramOSDRotation";
-            paramOSDRotation.Parameter = ProjectorCommand.OsdRotation;
+            paramOSDRotation.Parameter = ProjectorCommand.OSDRotation;
             paramOSDRotation.Size = new Size(275, 41);
             paramOSDRotation.TabIndex = 2;
             paramOSDRotation.ValueEnum = 0;
@@ -87,7 +87,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramOSDTimer.Indent3 = 248;
             paramOSDTimer.Location = new Point(2, 137);
             paramOSDTimer.Name = "paramOSDTimer";
-            paramOSDTimer.Parameter = ProjectorCommand.OsdTimer;
+            paramOSDTimer.Parameter = ProjectorCommand.OSDTimer;
             paramOSDTimer.Size = new Size(275, 41);
             paramOSDTimer.TabIndex = 2;
             paramOSDTimer.ValueEnum = 0;
@@ -99,7 +99,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramOSDTransparency.Indent3 = 248;
             paramOSDTransparency.Location = new Point(2, 105);
             paramOSDTransparency.Name = "paramOSDTransparency";
-            paramOSDTransparency.Parameter = ProjectorCommand.OsdTransparency;
+            paramOSDTransparency.Parameter = ProjectorCommand.OSDTransparency;
             paramOSDTransparency.Size = new Size(275, 32);
             paramOSDTransparency.TabIndex = 1;
             paramOSDTransparency.ValueEnum = 0;
@@ -111,7 +111,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramOSDMenuPos.Indent3 = 248;
             paramOSDMenuPos.Location = new Point(2, 73);
             paramOSDMenuPos.Name = "paramOSDMenuPos";
-            paramOSDMenuPos.Parameter = ProjectorCommand.OsdMenuPos;
+            paramOSDMenuPos.Parameter = ProjectorCommand.OSDMenuPos;
             paramOSDMenuPos.Size = new Size(275, 32);
             paramOSDMenuPos.TabIndex = 0;
             paramOSDMenuPos.ValueEnum = 0;
@@ -122,7 +122,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramOSDLanguage.Indent3 = 248;
             paramOSDLanguage.Location = new Point(2, 41);
             paramOSDLanguage.Name = "paramOSDLanguage";
-            paramOSDLanguage.Parameter = ProjectorCommand.OsdLanguage;
+            paramOSDLanguage.Parameter = ProjectorCommand.OSDLanguage;
             paramOSDLanguage.Size = new Size(275, 32);
             paramOSDLanguage.TabIndex = 4;
             paramOSDLanguage.ValueEnum = 0;
@@ -402,7 +402,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramAutoSourceInput.Indent2 = 0;
             paramAutoSourceInput.Location = new Point(2, 271);
             paramAutoSourceInput.Name = "paramAutoSourceInput";
-            paramAutoSourceInput.Parameter = ProjectorCommand.AutoSourceInput;
+            paramAutoSourceInput.Parameter = ProjectorCommand.AUTO_SOURCE_INPUT;
             paramAutoSourceInput.Size = new Size(275, 26);
             paramAutoSourceInput.TabIndex = 15;
             paramAutoSourceInput.ValueEnum = 0;
@@ -424,7 +424,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramStandbyPowerSetup.Indent3 = 248;
             paramStandbyPowerSetup.Location = new Point(2, 209);
             paramStandbyPowerSetup.Name = "paramStandbyPowerSetup";
-            paramStandbyPowerSetup.Parameter = ProjectorCommand.StandbyPowerSetup;
+            paramStandbyPowerSetup.Parameter = ProjectorCommand.STANDBY_POWER_SETUP;
             paramStandbyPowerSetup.Size = new Size(275, 28);
             paramStandbyPowerSetup.TabIndex = 32;
             paramStandbyPowerSetup.ValueEnum = 0;
@@ -622,7 +622,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 0,
                 0
             });
-            paramVGASyncLevel.Parameter = ProjectorCommand.VgaSyncLevel;
+            paramVGASyncLevel.Parameter = ProjectorCommand.VGASyncLevel;
             paramVGASyncLevel.Size = new Size(275, 44);
             paramVGASyncLevel.TabIndex = 21;
             paramVGASyncLevel.ValueEnum = 0;
@@ -641,7 +641,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 0,
                 0
             });
-            paramVGATracking.Parameter = ProjectorCommand.VgaTracking;
+            paramVGATracking.Parameter = ProjectorCommand.VGATracking;
             paramVGATracking.Size = new Size(275, 44);
             paramVGATracking.TabIndex = 1;
             paramVGATracking.ValueEnum = 0;

@@ -185,7 +185,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         case ProjectorCommand.Gamma:
                             _projector.Gamma = (Gamma2)paramC.ValueEnum;
                             break;
-                        case ProjectorCommand.HdrMode:
+                        case ProjectorCommand.RequestHDRMode:
                             _projector.Hdr = (Hdr)paramC.ValueEnum;
                             break;
                         case ProjectorCommand.BrightnessCorrection:
@@ -250,7 +250,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         case ProjectorCommand.AspectRatio:
                             _projector.AspectRatio = (AspectRatio)paramC.Value;
                             break;
-                        case ProjectorCommand.OverScan:
+                        case ProjectorCommand.Overscan:
                             _projector.OverScan = (Overscan)paramC.Value;
                             break;
                         case ProjectorCommand.DigitalZoom:
@@ -354,7 +354,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                             break;
                         #endregion Arc
                         #region Keystone_PinBarrel Advance
-                        case ProjectorCommand.KeystoneRotation:
+                        case ProjectorCommand.KeyStoneRotation:
                             _projector.KeystoneRotation = (Int32)paramC.Value;
                             break;
                         case ProjectorCommand.PinBarrelKeystoneH:
@@ -412,16 +412,16 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         case ProjectorCommand.EdgeBlendRight:
                             _projector.EdgeBlendRight = ((Int32)paramC.Value == EB_WIDTH_OFF) ? 0 : (Int32)paramC.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluTop:
+                        case ProjectorCommand.EdgeBlendBLUTop:
                             _projector.EdgeBlendBluTop = (Int32)paramC.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluBottom:
+                        case ProjectorCommand.EdgeBlendBLUBottom:
                             _projector.EdgeBlendBluBottom = (Int32)paramC.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluLeft:
+                        case ProjectorCommand.EdgeBlendBLULeft:
                             _projector.EdgeBlendBluLeft = (Int32)paramC.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluRight:
+                        case ProjectorCommand.EdgeBlendBLURight:
                             _projector.EdgeBlendBluRight = (Int32)paramC.Value;
                             break;
                         case ProjectorCommand.EdgeBlendBluRed:
@@ -465,9 +465,9 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         #endregion Blanking
                         #region Options
                         case ProjectorCommand.Orientation:
-                            _projector.Orientation = (DRATEREX.Tools.Orientation)paramC.Value;
+                            _projector.Orientation = (Orientation)paramC.Value;
                             break;
-                        case ProjectorCommand.StartUpLogo:
+                        case ProjectorCommand.StartupLogo:
                             _projector.StartupLogo = (StartupLogo)paramC.Value;
                             break;
                         case ProjectorCommand.BlankScreen:
@@ -511,7 +511,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         case ProjectorCommand.OSDLanguage:
                             _projector.OSDLanguage = (OSDLanguage)paramC.Value;
                             break;
-                        case ProjectorCommand.OSDMenuPosition:
+                        case ProjectorCommand.OsdMenuPosition:
                             _projector.OSDMenuPos = (OSDMenuPosition)paramC.Value;
                             break;
                         case ProjectorCommand.OSDTransparency:
@@ -577,13 +577,13 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                             break;
                         #endregion IR
                         #region PIP
-                        case ProjectorCommand.PIPMode:
+                        case ProjectorCommand.PipMode:
                             _projector.PipMode = (Boolean)paramC.Value;
                             break;
-                        case ProjectorCommand.PIPInput:
+                        case ProjectorCommand.PipInput:
                             _projector.PipInput = (PipInput)paramC.Value;
                             break;
-                        case ProjectorCommand.PIPPosition:
+                        case ProjectorCommand.PipPosition:
                             _projector.PipPosition = (PipPosition)paramC.Value;
                             break;
                         #endregion PIP
@@ -635,13 +635,13 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                             break;
                         #endregion Schedule
                         #region HotKey
-                        case ProjectorCommand.HotKey1:
+                        case ProjectorCommand.Hotkey1:
                             _projector.Hotkey1 = (HotKey1)paramC.Value;
                             break;
-                        case ProjectorCommand.HotKey2:
+                        case ProjectorCommand.Hotkey2:
                             _projector.Hotkey2 = (HotKey1)paramC.Value;
                             break;
-                        case ProjectorCommand.HotKey3:
+                        case ProjectorCommand.Hotkey3:
                             _projector.Hotkey3 = (HotKey1)paramC.Value;
                             break;
                         #endregion HotKey
@@ -657,7 +657,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                             break;
                         #endregion PicMute
                         #region EDID
-                        case ProjectorCommand.EdidModeHdmi1:
+                        case ProjectorCommand.EdidModeHDMI1:
                             _projector.EdidModeHdmi1 = (EdidModeHdmi)paramC.Value;
                             break;
                         case ProjectorCommand.EdidModeHdmi2:

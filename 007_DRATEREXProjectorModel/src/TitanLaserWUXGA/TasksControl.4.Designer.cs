@@ -320,7 +320,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramPixelClock.Location = new System.Drawing.Point(2, 297);
             this.paramPixelClock.MultiLineHeight = 23;
             this.paramPixelClock.Name = "paramPixelClock";
-            this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_PIXEL_CLOCK;
+            this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_PIXELCLOCK;
             this.paramPixelClock.Size = new System.Drawing.Size(275, 35);
             this.paramPixelClock.TabIndex = 14;
             this.paramPixelClock.TabStop = false;
@@ -337,7 +337,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramVRefresh.Location = new System.Drawing.Point(2, 270);
             this.paramVRefresh.MultiLineHeight = 23;
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_V_REFRESH;
+            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_VREFRESH;
             this.paramVRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramVRefresh.TabIndex = 7;
             this.paramVRefresh.TabStop = false;
@@ -354,7 +354,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramHRefresh.Location = new System.Drawing.Point(2, 243);
             this.paramHRefresh.MultiLineHeight = 23;
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_H_REFRESH;
+            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_HREFRESH;
             this.paramHRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramHRefresh.TabIndex = 6;
             this.paramHRefresh.TabStop = false;

@@ -641,7 +641,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramInfraredCode.Location = new Point(2, 108);
             paramInfraredCode.Name = "paramInfraredCode";
             paramInfraredCode.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramInfraredCode.Parameter = ProjectorCommand.InfraredCode;
+            paramInfraredCode.Parameter = ProjectorCommand.INFRARED_CODE;
             paramInfraredCode.Size = new Size(275, 44);
             paramInfraredCode.TabIndex = 2;
             paramInfraredCode.ValueEnum = ProjectorEnum.Average;
@@ -663,7 +663,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramInfraredEnable.Indent2 = 0;
             paramInfraredEnable.Location = new Point(2, 40);
             paramInfraredEnable.Name = "paramInfraredEnable";
-            paramInfraredEnable.Parameter = ProjectorCommand.InfraredEnable;
+            paramInfraredEnable.Parameter = ProjectorCommand.INFRARED_ENABLE;
             paramInfraredEnable.Size = new Size(275, 36);
             paramInfraredEnable.TabIndex = 1;
             paramInfraredEnable.ValueEnum = ProjectorEnum.Average;

@@ -1,4 +1,3 @@
-using DRATEREX.Projector.View.Titan_WUXGA;
 using DRATEREX.Tools;
 using System;
 using System.ComponentModel;
@@ -28,9 +27,9 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             taskPane3D.Text = "3D Settings";
             taskPane3D.Tag = CommandCategory.CAT_3D;
             taskPaneGeometry.Text = "Geometry";
-            taskPaneGeometry.Tag = CommandCategory.CAT_GEOMETRY;
+            taskPaneGeometry.Tag = CommandCategory.CatGeometry;
             taskPaneImage.Text = "Image";
-            taskPaneImage.Tag = CommandCategory.CAT_IMAGE;
+            taskPaneImage.Tag = CommandCategory.CatImage;
             taskPaneSetup.Text = "Setup";
             taskPaneSetup.Tag = CommandCategory.Setup;
             taskPaneOSD.Text = "OSD";
@@ -44,9 +43,9 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             taskPaneWarp.Text = "Warp";
             taskPaneWarp.Tag = CommandCategory.Warp;
             taskPaneColor.Text = "Color";
-            taskPaneColor.Tag = CommandCategory.CAT_COLOR;
+            taskPaneColor.Tag = CommandCategory.CatColor;
             taskPaneColorMax.Text = "ColorMax Settings";
-            taskPaneColorMax.Tag = CommandCategory.CAT_COLORMAX;
+            taskPaneColorMax.Tag = CommandCategory.CatColorMax;
             taskPaneColorMaxMCGD.Text = "MCGD";
             taskPaneColorMaxMCGD.Tag = CommandCategory.MCGDColorMatching;
             taskPaneColorMaxTCGD1.Text = "TCGD1";
@@ -66,9 +65,9 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             taskPanePresets.Text = "Memory Presets";
             taskPanePresets.Tag = CommandCategory.CAT_MEMORY_PRESET;
             taskPaneLens.Text = "Lens";
-            taskPaneLens.Tag = CommandCategory.CAT_LENS;
+            taskPaneLens.Tag = CommandCategory.CatLens;
             taskPaneLaser.Text = "Laser";
-            taskPaneLaser.Tag = CommandCategory.CAT_LASER;
+            taskPaneLaser.Tag = CommandCategory.CatLaser;
             taskPaneSizePos.Text = "Size and Position";
             taskPaneSizePos.Tag = CommandCategory.CAT_SIZEPOSITION;
             taskPaneBlanking.Text = "Blanking";
@@ -76,7 +75,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             taskPaneIR.Text = "Infrared";
             taskPaneIR.Tag = CommandCategory.INFRARED;
             taskPanePIP.Text = "PIP";
-            taskPanePIP.Tag = CommandCategory.CAT_PIP;
+            taskPanePIP.Tag = CommandCategory.CatPIP;
             taskPaneSystemInformation.Text = "System Information";
             taskPaneSystemInformation.Tag = CommandCategory.SystemInfo;
             taskPaneThermalInformation.Text = "Thermal Information";
@@ -86,7 +85,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             taskPaneClockAdjust.Text = "Clock Adjust";
             taskPaneClockAdjust.Tag = CommandCategory.ClockAdjust;
             taskPanePower.Text = "Power";
-            taskPanePower.Tag = CommandCategory.CAT_POWER;
+            taskPanePower.Tag = CommandCategory.CatPower;
             taskPaneHotkey.Text = "Hotkey Settings";
             taskPaneHotkey.Tag = CommandCategory.CAT_HOTKEY;
             taskPanePicMuteSettings.Text = "Pic Mute Settings";

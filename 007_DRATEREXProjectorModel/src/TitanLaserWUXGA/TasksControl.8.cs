@@ -1,15 +1,10 @@
-using DRATEREX.Projector.Controls;
-using DRATEREX.Projector.Controls.Task_and_property_controls;
-using DRATEREX.Projector.Model.Titan;
 using DRATEREX.Projector.Properties;
-using DRATEREX.Projector.TaskAndPropertyPnl;
 using DRATEREX.Tools;
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Windows.Forms;
-using WeifenLuo.WinFormsUI.Docking;
 
 namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 {
@@ -32,7 +27,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.headingColorMax.Size = new System.Drawing.Size(275, 32);
             this.headingColorMax.TabIndex = 0;
             this.headingColorMax.TabStop = false;
-            this.headingColorMax.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.HeadingType.VisibleOff;
+            this.headingColorMax.ValueEnum = PPT_Control.HeadingType.VisibleOff;
             // 
             // taskPaneColor
             // 
@@ -72,7 +67,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.linkColorLiftsAndGains.Name = "linkColorLiftsAndGains";
             this.linkColorLiftsAndGains.Size = new System.Drawing.Size(275, 30);
             this.linkColorLiftsAndGains.TabIndex = 28;
-            this.linkColorLiftsAndGains.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.HyperLinkIndexValue.Hyperlink;
+            this.linkColorLiftsAndGains.ValueEnum = PPT_Control.HyperLinkIndexValue.Hyperlink;
             this.linkColorLiftsAndGains.Clicked += new System.EventHandler(this.linkColorLiftsAndGains_Clicked);
             // 
             // linkColorManualColorMatching
@@ -87,7 +82,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.linkColorManualColorMatching.Name = "linkColorManualColorMatching";
             this.linkColorManualColorMatching.Size = new System.Drawing.Size(275, 25);
             this.linkColorManualColorMatching.TabIndex = 27;
-            this.linkColorManualColorMatching.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.HyperLinkIndexValue.Hyperlink;
+            this.linkColorManualColorMatching.ValueEnum = PPT_Control.HyperLinkIndexValue.Hyperlink;
             this.linkColorManualColorMatching.Clicked += new System.EventHandler(this.linkColorManualColorMatching_Clicked);
             // 
             // linkColorColorMax
@@ -102,7 +97,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.linkColorColorMax.Name = "linkColorColorMax";
             this.linkColorColorMax.Size = new System.Drawing.Size(275, 25);
             this.linkColorColorMax.TabIndex = 22;
-            this.linkColorColorMax.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.HyperLinkIndexValue.Hyperlink;
+            this.linkColorColorMax.ValueEnum = PPT_Control.HyperLinkIndexValue.Hyperlink;
             this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
             // 
             // paramColorTemp
@@ -115,10 +110,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramColorTemp.Indent3 = 248;
             this.paramColorTemp.Location = new System.Drawing.Point(2, 95);
             this.paramColorTemp.Name = "paramColorTemp";
-            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_TEMP;
+            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
             this.paramColorTemp.Size = new System.Drawing.Size(275, 35);
             this.paramColorTemp.TabIndex = 1;
-            this.paramColorTemp.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.ComboType.OnChange;
+            this.paramColorTemp.ValueEnum = PPT_Control.ComboType.OnChange;
             // 
             // paramColorMode
             // 
@@ -130,10 +125,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramColorMode.Indent3 = 248;
             this.paramColorMode.Location = new System.Drawing.Point(2, 68);
             this.paramColorMode.Name = "paramColorMode";
-            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_MODE;
+            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMode;
             this.paramColorMode.Size = new System.Drawing.Size(275, 27);
             this.paramColorMode.TabIndex = 2;
-            this.paramColorMode.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.ComboType.OnChange;
+            this.paramColorMode.ValueEnum = PPT_Control.ComboType.OnChange;
             // 
             // paramColorSpace
             // 
@@ -145,10 +140,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramColorSpace.Indent3 = 248;
             this.paramColorSpace.Location = new System.Drawing.Point(2, 41);
             this.paramColorSpace.Name = "paramColorSpace";
-            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_SPACE;
+            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
             this.paramColorSpace.Size = new System.Drawing.Size(275, 27);
             this.paramColorSpace.TabIndex = 0;
-            this.paramColorSpace.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.ComboType.OnChange;
+            this.paramColorSpace.ValueEnum = PPT_Control.ComboType.OnChange;
             // 
             // headingColor
             // 
@@ -166,7 +161,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.headingColor.Size = new System.Drawing.Size(275, 32);
             this.headingColor.TabIndex = 0;
             this.headingColor.TabStop = false;
-            this.headingColor.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.HeadingType.VisibleOff;
+            this.headingColor.ValueEnum = PPT_Control.HeadingType.VisibleOff;
             // 
             // taskPaneLaser
             // 
@@ -214,10 +209,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0,
             0});
-            this.paramMubcRefreshTime.Parameter = DRATEREX.Tools.ProjectorCommand.MUBC_REFRESH_TIME;
+            this.paramMubcRefreshTime.Parameter = DRATEREX.Tools.ProjectorCommand.MubcRefreshTime;
             this.paramMubcRefreshTime.Size = new System.Drawing.Size(275, 44);
             this.paramMubcRefreshTime.TabIndex = 0;
-            this.paramMubcRefreshTime.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.KeyberdType.OnChange;
+            this.paramMubcRefreshTime.ValueEnum = PPT_Control.KeyberdType.OnChange;
             // 
             // paramMubcGroup
             // 
@@ -233,10 +228,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0,
             0});
-            this.paramMubcGroup.Parameter = DRATEREX.Tools.ProjectorCommand.MUBC_GROUP;
+            this.paramMubcGroup.Parameter = DRATEREX.Tools.ProjectorCommand.MubcGroup;
             this.paramMubcGroup.Size = new System.Drawing.Size(275, 47);
             this.paramMubcGroup.TabIndex = 13;
-            this.paramMubcGroup.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.KeyberdType.OnChange;
+            this.paramMubcGroup.ValueEnum = PPT_Control.KeyberdType.OnChange;
             // 
             // paramMubcEnable
             // 
@@ -248,10 +243,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramMubcEnable.Indent3 = 245;
             this.paramMubcEnable.Location = new System.Drawing.Point(2, 341);
             this.paramMubcEnable.Name = "paramMubcEnable";
-            this.paramMubcEnable.Parameter = DRATEREX.Tools.ProjectorCommand.MUBC_ENABLE;
+            this.paramMubcEnable.Parameter = DRATEREX.Tools.ProjectorCommand.MubcEnable;
             this.paramMubcEnable.Size = new System.Drawing.Size(275, 44);
             this.paramMubcEnable.TabIndex = 2;
-            this.paramMubcEnable.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.ComboType.OnChange;
+            this.paramMubcEnable.ValueEnum = PPT_Control.ComboType.OnChange;
             // 
             // headingLaserMubc
             // 
@@ -268,7 +263,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.headingLaserMubc.Size = new System.Drawing.Size(275, 26);
             this.headingLaserMubc.TabIndex = 11;
             this.headingLaserMubc.TabStop = false;
-            this.headingLaserMubc.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.HeadingType.VisibleOff;
+            this.headingLaserMubc.ValueEnum = PPT_Control.HeadingType.VisibleOff;
             // 
             // paramLaserStatus
             // 
@@ -285,7 +280,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramLaserStatus.TabIndex = 12;
             this.paramLaserStatus.TabStop = false;
             this.paramLaserStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLaserStatus.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.EnableType.Disable;
+            this.paramLaserStatus.ValueEnum = PPT_Control.EnableType.Disable;
             this.paramLaserStatus.Visible = false;
             // 
             // paramLaserHours
@@ -303,7 +298,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramLaserHours.TabIndex = 3;
             this.paramLaserHours.TabStop = false;
             this.paramLaserHours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLaserHours.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.EnableType.Disable;
+            this.paramLaserHours.ValueEnum = PPT_Control.EnableType.Disable;
             // 
             // headingLamp1
             // 
@@ -321,7 +316,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.headingLamp1.Size = new System.Drawing.Size(275, 26);
             this.headingLamp1.TabIndex = 11;
             this.headingLamp1.TabStop = false;
-            this.headingLamp1.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.HeadingType.VisibleOff;
+            this.headingLamp1.ValueEnum = PPT_Control.HeadingType.VisibleOff;
             // 
             // paramConstantBrightnessTarget
             // 
@@ -337,10 +332,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0,
             0});
-            this.paramConstantBrightnessTarget.Parameter = DRATEREX.Tools.ProjectorCommand.CONSTANT_BRIGHTNESS_TARGET;
+            this.paramConstantBrightnessTarget.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightnessTarget;
             this.paramConstantBrightnessTarget.Size = new System.Drawing.Size(275, 47);
             this.paramConstantBrightnessTarget.TabIndex = 13;
-            this.paramConstantBrightnessTarget.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.KeyberdType.OnChange;
+            this.paramConstantBrightnessTarget.ValueEnum = PPT_Control.KeyberdType.OnChange;
             // 
             // paramConstantBrightnessState
             // 
@@ -352,11 +347,11 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramConstantBrightnessState.Location = new System.Drawing.Point(2, 146);
             this.paramConstantBrightnessState.MultiLineHeight = 23;
             this.paramConstantBrightnessState.Name = "paramConstantBrightnessState";
-            this.paramConstantBrightnessState.Parameter = DRATEREX.Tools.ProjectorCommand.CONSTANT_BRIGHTNESS_STATE;
+            this.paramConstantBrightnessState.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightnessState;
             this.paramConstantBrightnessState.Size = new System.Drawing.Size(275, 32);
             this.paramConstantBrightnessState.TabIndex = 13;
             this.paramConstantBrightnessState.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramConstantBrightnessState.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.EnableType.Disable;
+            this.paramConstantBrightnessState.ValueEnum = PPT_Control.EnableType.Disable;
             // 
             // paramConstantBrightness
             // 
@@ -366,10 +361,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramConstantBrightness.Indent2 = 0;
             this.paramConstantBrightness.Location = new System.Drawing.Point(2, 118);
             this.paramConstantBrightness.Name = "paramConstantBrightness";
-            this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.CONSTANT_BRIGHTNESS;
+            this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightness;
             this.paramConstantBrightness.Size = new System.Drawing.Size(275, 28);
             this.paramConstantBrightness.TabIndex = 13;
-            this.paramConstantBrightness.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.ComboType.OnChange;
+            this.paramConstantBrightness.ValueEnum = PPT_Control.ComboType.OnChange;
             // 
             // paramLaserPower
             // 
@@ -387,10 +382,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0,
             0});
-            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LASER_POWER;
+            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;
             this.paramLaserPower.Size = new System.Drawing.Size(275, 42);
             this.paramLaserPower.TabIndex = 1;
-            this.paramLaserPower.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.KeyberdType.OnChange;
+            this.paramLaserPower.ValueEnum = PPT_Control.KeyberdType.OnChange;
             // 
             // paramLaserMode
             // 
@@ -402,10 +397,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramLaserMode.Indent3 = 248;
             this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
             this.paramLaserMode.Name = "paramLaserMode";
-            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LAMP_MODE;
+            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LampMode;
             this.paramLaserMode.Size = new System.Drawing.Size(275, 35);
             this.paramLaserMode.TabIndex = 0;
-            this.paramLaserMode.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.ComboType.OnChange;
+            this.paramLaserMode.ValueEnum = PPT_Control.ComboType.OnChange;
             // 
             // headingLampMode
             // 
@@ -423,7 +418,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.headingLampMode.Size = new System.Drawing.Size(275, 32);
             this.headingLampMode.TabIndex = 0;
             this.headingLampMode.TabStop = false;
-            this.headingLampMode.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.HeadingType.VisibleOff;
+            this.headingLampMode.ValueEnum = PPT_Control.HeadingType.VisibleOff;
             // 
             // taskPaneErrorInformation
             // 
@@ -457,11 +452,11 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramErrorCode.Location = new System.Drawing.Point(2, 68);
             this.paramErrorCode.MultiLineHeight = 23;
             this.paramErrorCode.Name = "paramErrorCode";
-            this.paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.ERROR_CODE;
+            this.paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorCode;
             this.paramErrorCode.Size = new System.Drawing.Size(275, 35);
             this.paramErrorCode.TabIndex = 27;
             this.paramErrorCode.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramErrorCode.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.EnableType.Disable;
+            this.paramErrorCode.ValueEnum = PPT_Control.EnableType.Disable;
             // 
             // paramErrorStatus
             // 
@@ -472,11 +467,11 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramErrorStatus.Location = new System.Drawing.Point(2, 41);
             this.paramErrorStatus.MultiLineHeight = 23;
             this.paramErrorStatus.Name = "paramErrorStatus";
-            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.ERROR_STATUS;
+            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorStatus;
             this.paramErrorStatus.Size = new System.Drawing.Size(275, 27);
             this.paramErrorStatus.TabIndex = 26;
             this.paramErrorStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramErrorStatus.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.EnableType.Disable;
+            this.paramErrorStatus.ValueEnum = PPT_Control.EnableType.Disable;
             // 
             // headingStatus
             // 
@@ -494,7 +489,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.headingStatus.Size = new System.Drawing.Size(275, 32);
             this.headingStatus.TabIndex = 25;
             this.headingStatus.TabStop = false;
-            this.headingStatus.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.HeadingType.VisibleOff;
+            this.headingStatus.ValueEnum = PPT_Control.HeadingType.VisibleOff;
             // 
             // taskPaneColorMaxTCGD2
             // 
@@ -1074,7 +1069,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.parameterHeading8.Size = new System.Drawing.Size(275, 28);
             this.parameterHeading8.TabIndex = 7;
             this.parameterHeading8.TabStop = false;
-            this.parameterHeading8.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.HeadingType.VisibleOff;
+            this.parameterHeading8.ValueEnum = PPT_Control.HeadingType.VisibleOff;
             // 
             // taskPaneColorMaxTCGD1
             // 
@@ -1654,7 +1649,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.parameterHeading2.Size = new System.Drawing.Size(275, 28);
             this.parameterHeading2.TabIndex = 3;
             this.parameterHeading2.TabStop = false;
-            this.parameterHeading2.ValueEnum = DRATEREX.Projector.Controls.PPT_Control.HeadingType.VisibleOff;
+            this.parameterHeading2.ValueEnum = PPT_Control.HeadingType.VisibleOff;
             // 
             // taskPaneColorMaxMCGD
             // 

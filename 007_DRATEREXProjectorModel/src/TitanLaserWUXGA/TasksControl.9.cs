@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.UI;
-using DRATEREX.Tools.UI.ControlEx;
-using DRATEREX.Tools.UI.DataViewEx;
 
 namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 {
@@ -456,7 +453,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBStartL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBStartL.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.EB_STARTL;
+            this.paramEBStartL.Parameter = ProjectorCommand.EB_STARTL;
             this.paramEBStartL.Size = new System.Drawing.Size(275, 43);
             this.paramEBStartL.TabIndex = 18;
             this.paramEBStartL.ValueEnum = 0;
@@ -478,7 +475,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBStartB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBStartB.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.EB_STARTB;
+            this.paramEBStartB.Parameter = ProjectorCommand.EB_STARTB;
             this.paramEBStartB.Size = new System.Drawing.Size(275, 43);
             this.paramEBStartB.TabIndex = 17;
             this.paramEBStartB.ValueEnum = 0;
@@ -568,7 +565,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBBLUBlue.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUBlue.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.EB_LEVELB;
+            this.paramEBBLUBlue.Parameter = ProjectorCommand.EB_LEVELB;
             this.paramEBBLUBlue.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUBlue.TabIndex = 14;
             this.paramEBBLUBlue.ValueEnum = 0;
@@ -589,7 +586,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBBLUGreen.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUGreen.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.EB_LEVELG;
+            this.paramEBBLUGreen.Parameter = ProjectorCommand.EB_LEVELG;
             this.paramEBBLUGreen.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUGreen.TabIndex = 16;
             this.paramEBBLUGreen.ValueEnum = 0;
@@ -610,7 +607,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBBLURed.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLURed.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.EB_LEVELRF;
+            this.paramEBBLURed.Parameter = ProjectorCommand.EB_LEVELRF;
             this.paramEBBLURed.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLURed.TabIndex = 15;
             this.paramEBBLURed.ValueEnum = 0;
@@ -650,7 +647,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBBLUR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUR.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.EB_LEVELR;
+            this.paramEBBLUR.Parameter = ProjectorCommand.EB_LEVELR;
             this.paramEBBLUR.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUR.TabIndex = 9;
             this.paramEBBLUR.ValueEnum = 0;
@@ -672,7 +669,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBBLUL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUL.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.EB_LEVELL;
+            this.paramEBBLUL.Parameter = ProjectorCommand.EB_LEVELL;
             this.paramEBBLUL.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUL.TabIndex = 8;
             this.paramEBBLUL.ValueEnum = 0;
@@ -694,7 +691,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBBLUB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUB.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.EB_LEVELBOTTOM;
+            this.paramEBBLUB.Parameter = ProjectorCommand.EB_LEVELBOTTOM;
             this.paramEBBLUB.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUB.TabIndex = 7;
             this.paramEBBLUB.ValueEnum = 0;
@@ -716,7 +713,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBBLUT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUT.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.EB_LEVELT;
+            this.paramEBBLUT.Parameter = ProjectorCommand.EB_LEVELT;
             this.paramEBBLUT.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUT.TabIndex = 6;
             this.paramEBBLUT.ValueEnum = 0;
@@ -756,7 +753,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBWidthR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthR.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.EB_WIDTHR;
+            this.paramEBWidthR.Parameter = ProjectorCommand.EB_WIDTHR;
             this.paramEBWidthR.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthR.TabIndex = 19;
             this.paramEBWidthR.ValueEnum = 0;
@@ -778,7 +775,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBWidthL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthL.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.EB_WIDTHL;
+            this.paramEBWidthL.Parameter = ProjectorCommand.EB_WIDTHL;
             this.paramEBWidthL.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthL.TabIndex = 18;
             this.paramEBWidthL.ValueEnum = 0;
@@ -800,7 +797,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBWidthB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthB.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.EB_WIDTHB;
+            this.paramEBWidthB.Parameter = ProjectorCommand.EB_WIDTHB;
             this.paramEBWidthB.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthB.TabIndex = 17;
             this.paramEBWidthB.ValueEnum = 0;
@@ -822,7 +819,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBWidthT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthT.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.EB_WIDTHT;
+            this.paramEBWidthT.Parameter = ProjectorCommand.EB_WIDTHT;
             this.paramEBWidthT.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthT.TabIndex = 16;
             this.paramEBWidthT.ValueEnum = 0;
@@ -852,7 +849,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramEBAlignPattern.Indent2 = 0;
             this.paramEBAlignPattern.Location = new System.Drawing.Point(2, 69);
             this.paramEBAlignPattern.Name = "paramEBAlignPattern";
-            this.paramEBAlignPattern.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.BLEND_PATTERN;
+            this.paramEBAlignPattern.Parameter = ProjectorCommand.BLEND_PATTERN;
             this.paramEBAlignPattern.Size = new System.Drawing.Size(275, 23);
             this.paramEBAlignPattern.TabIndex = 2;
             this.paramEBAlignPattern.ValueEnum = 0;
@@ -866,7 +863,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramEBStatus.Indent2 = 0;
             this.paramEBStatus.Location = new System.Drawing.Point(2, 46);
             this.paramEBStatus.Name = "paramEBStatus";
-            this.paramEBStatus.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.ENABLE_BLEND;
+            this.paramEBStatus.Parameter = ProjectorCommand.ENABLE_BLEND;
             this.paramEBStatus.Size = new System.Drawing.Size(275, 23);
             this.paramEBStatus.TabIndex = 58;
             this.paramEBStatus.ValueEnum = 0;
@@ -942,7 +939,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 145);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.BUILT_IN_TEST_PATTERN_VECTOR;
+            this.paramTestPattern.Parameter = ProjectorCommand.BUILT_IN_TEST_PATTERN_VECTOR;
             this.paramTestPattern.Size = new System.Drawing.Size(275, 32);
             this.paramTestPattern.TabIndex = 2;
             this.paramTestPattern.ValueEnum = 0;
@@ -988,7 +985,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.SELECT_INPUT_VECTOR;
+            this.paramInput.Parameter = ProjectorCommand.SELECT_INPUT_VECTOR;
             this.paramInput.Size = new System.Drawing.Size(275, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -1060,7 +1057,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramPIPPosition.Indent3 = 245;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 96);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.select_pos_vector;
+            this.paramPIPPosition.Parameter = ProjectorCommand.select_pos_vector;
             this.paramPIPPosition.Size = new System.Drawing.Size(275, 30);
             this.paramPIPPosition.TabIndex = 3;
             this.paramPIPPosition.ValueEnum = 0;
@@ -1074,7 +1071,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramPIPInput.Indent3 = 245;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 66);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.SELECT_PIPINPUT_VECTOR;
+            this.paramPIPInput.Parameter = ProjectorCommand.SELECT_PIPINPUT_VECTOR;
             this.paramPIPInput.Size = new System.Drawing.Size(275, 30);
             this.paramPIPInput.TabIndex = 2;
             this.paramPIPInput.ValueEnum = 0;
@@ -1087,7 +1084,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramPIPMode.Indent2 = 0;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 40);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.enable_pip_vector;
+            this.paramPIPMode.Parameter = ProjectorCommand.enable_pip_vector;
             this.paramPIPMode.Size = new System.Drawing.Size(275, 26);
             this.paramPIPMode.TabIndex = 1;
             this.paramPIPMode.ValueEnum = 0;
@@ -1153,7 +1150,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramSchedule2OffTime.Indent2 = 130;
             this.paramSchedule2OffTime.Location = new System.Drawing.Point(2, 472);
             this.paramSchedule2OffTime.Name = "paramSchedule2OffTime";
-            this.paramSchedule2OffTime.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.PWR_WEEKLY2_MR_OFF_TIME;
+            this.paramSchedule2OffTime.Parameter = ProjectorCommand.PWR_WEEKLY2_MR_OFF_TIME;
             this.paramSchedule2OffTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OffTime.TabIndex = 28;
             this.paramSchedule2OffTime.ValueEnum = 0;
@@ -1166,7 +1163,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramSchedule2OffDay.Indent2 = 130;
             this.paramSchedule2OffDay.Location = new System.Drawing.Point(2, 435);
             this.paramSchedule2OffDay.Name = "paramSchedule2OffDay";
-            this.paramSchedule2OffDay.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.PWR_WEEKLY2_MR_OFF_DAY;
+            this.paramSchedule2OffDay.Parameter = ProjectorCommand.PWR_WEEKLY2_MR_OFF_DAY;
             this.paramSchedule2OffDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OffDay.TabIndex = 32;
             this.paramSchedule2OffDay.ValueEnum = 0;
@@ -1179,7 +1176,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramSchedule2OnTime.Indent2 = 130;
             this.paramSchedule2OnTime.Location = new System.Drawing.Point(2, 408);
             this.paramSchedule2OnTime.Name = "paramSchedule2OnTime";
-            this.paramSchedule2OnTime.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.PWR_WEEKLY2_MR_ON_TIME;
+            this.paramSchedule2OnTime.Parameter = ProjectorCommand.PWR_WEEKLY2_MR_ON_TIME;
             this.paramSchedule2OnTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OnTime.TabIndex = 27;
             this.paramSchedule2OnTime.ValueEnum = 0;
@@ -1192,7 +1189,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramSchedule2OnDay.Indent2 = 130;
             this.paramSchedule2OnDay.Location = new System.Drawing.Point(2, 371);
             this.paramSchedule2OnDay.Name = "paramSchedule2OnDay";
-            this.paramSchedule2OnDay.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.PWR_WEEKLY2_MR_ON_DAY;
+            this.paramSchedule2OnDay.Parameter = ProjectorCommand.PWR_WEEKLY2_MR_ON_DAY;
             this.paramSchedule2OnDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OnDay.TabIndex = 31;
             this.paramSchedule2OnDay.ValueEnum = 0;
@@ -1222,7 +1219,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramSchedule1OffTime.Indent2 = 130;
             this.paramSchedule1OffTime.Location = new System.Drawing.Point(2, 304);
             this.paramSchedule1OffTime.Name = "paramSchedule1OffTime";
-            this.paramSchedule1OffTime.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.PWR_WEEKLY1_MR_OFF_TIME;
+            this.paramSchedule1OffTime.Parameter = ProjectorCommand.PWR_WEEKLY1_MR_OFF_TIME;
             this.paramSchedule1OffTime.Size = new System.Drawing.Size(275, 35);
             this.paramSchedule1OffTime.TabIndex = 26;
             this.paramSchedule1OffTime.ValueEnum = 0;
@@ -1235,7 +1232,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramSchedule1OffDay.Indent2 = 130;
             this.paramSchedule1OffDay.Location = new System.Drawing.Point(2, 267);
             this.paramSchedule1OffDay.Name = "paramSchedule1OffDay";
-            this.paramSchedule1OffDay.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.PWR_WEEKLY1_MR_OFF_DAY;
+            this.paramSchedule1OffDay.Parameter = ProjectorCommand.PWR_WEEKLY1_MR_OFF_DAY;
             this.paramSchedule1OffDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule1OffDay.TabIndex = 30;
             this.paramSchedule1OffDay.ValueEnum = 0;
@@ -1248,7 +1245,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramSchedule1OnTime.Indent2 = 130;
             this.paramSchedule1OnTime.Location = new System.Drawing.Point(2, 240);
             this.paramSchedule1OnTime.Name = "paramSchedule1OnTime";
-            this.paramSchedule1OnTime.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.PWR_WEEKLY1_MR_ON_TIME;
+            this.paramSchedule1OnTime.Parameter = ProjectorCommand.PWR_WEEKLY1_MR_ON_TIME;
             this.paramSchedule1OnTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule1OnTime.TabIndex = 25;
             this.paramSchedule1OnTime.ValueEnum = 0;
@@ -1261,7 +1258,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramSchedule1OnDay.Indent2 = 130;
             this.paramSchedule1OnDay.Location = new System.Drawing.Point(2, 203);
             this.paramSchedule1OnDay.Name = "paramSchedule1OnDay";
-            this.paramSchedule1OnDay.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.PWR_WEEKLY1_MR_ON_DAY;
+            this.paramSchedule1OnDay.Parameter = ProjectorCommand.PWR_WEEKLY1_MR_ON_DAY;
             this.paramSchedule1OnDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule1OnDay.TabIndex = 29;
             this.paramSchedule1OnDay.ValueEnum = 0;
@@ -1292,7 +1289,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramSchedulePower.Indent2 = 0;
             this.paramSchedulePower.Location = new System.Drawing.Point(2, 135);
             this.paramSchedulePower.Name = "paramSchedulePower";
-            this.paramSchedulePower.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.PWR_WEEKLY_MR_ENABLE;
+            this.paramSchedulePower.Parameter = ProjectorCommand.PWR_WEEKLY_MR_ENABLE;
             this.paramSchedulePower.Size = new System.Drawing.Size(275, 36);
             this.paramSchedulePower.TabIndex = 34;
             this.paramSchedulePower.ValueEnum = 0;
@@ -1323,7 +1320,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramAutoPowerOff.Indent2 = 0;
             this.paramAutoPowerOff.Location = new System.Drawing.Point(2, 67);
             this.paramAutoPowerOff.Name = "paramAutoPowerOff";
-            this.paramAutoPowerOff.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.START_END_VECTOR;
+            this.paramAutoPowerOff.Parameter = ProjectorCommand.START_END_VECTOR;
             this.paramAutoPowerOff.Size = new System.Drawing.Size(275, 36);
             this.paramAutoPowerOff.TabIndex = 19;
             this.paramAutoPowerOff.ValueEnum = 0;
@@ -1337,7 +1334,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramAutoPowerOn.Indent2 = 0;
             this.paramAutoPowerOn.Location = new System.Drawing.Point(2, 41);
             this.paramAutoPowerOn.Name = "paramAutoPowerOn";
-            this.paramAutoPowerOn.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.START_MODE_VECTOR;
+            this.paramAutoPowerOn.Parameter = ProjectorCommand.START_MODE_VECTOR;
             this.paramAutoPowerOn.Size = new System.Drawing.Size(275, 26);
             this.paramAutoPowerOn.TabIndex = 18;
             this.paramAutoPowerOn.ValueEnum = 0;
@@ -1394,7 +1391,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramEdidModeHdbt.Indent3 = 248;
             this.paramEdidModeHdbt.Location = new System.Drawing.Point(2, 171);
             this.paramEdidModeHdbt.Name = "paramEdidModeHdbt";
-            this.paramEdidModeHdbt.Parameter = DRATEREX.Projector.Model.TitanLaserWUXGA.TitanLaserCommand.EDID_HDBT;
+            this.paramEdidModeHdbt.Parameter = ProjectorCommand.EDID_HDBT;
             this.paramEdidModeHdbt.Size = new System.Drawing.Size(275, 26);
             this.paramEdidModeHdbt.TabIndex = 12;
             this.paramEdidModeHdbt.ValueEnum = 0;

@@ -95,7 +95,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         internal void UpdateSettings3DTaskPaneUI()
         {
             // 3D format can be changed only on the HDMI or MH1 input.
-            Boolean hdmiInput = (_projector.Input == InputTitan.HDMI || _projector.Input == InputTitan.MH1) ? true : false;
+            Boolean hdmiInput = (_projector.Input == InputTitan.Hdmi || _projector.Input == InputTitan.MH1) ? true : false;
             param3DFormat.Enabled = hdmiInput;
 
             switch ((Format3D4K)param3DFormat.Value)
@@ -356,11 +356,11 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 _projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
             }
 
-            if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.CustomWarp].Default)
+            if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.CUSTOM_WARP].Default)
             {
                 needWrite = true;
-                paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.CustomWarp].Default;
-                _projector.WarpCustomModeEx = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.CustomWarp].Default;
+                paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.CUSTOM_WARP].Default;
+                _projector.WarpCustomModeEx = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.CUSTOM_WARP].Default;
             }
 
             if (paramRotation.Value != paramRotation.ParameterInfo.Default)
@@ -668,7 +668,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
             paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
 
-            this.ExecuteCommand(ProjectorCommand.EdgeBlendAlignmentPattern);
+            this.ExecuteCommand(ProjectorCommand.EDGE_BLEND_ALIGNMENT_PATTERN);
         }
 
         /// <summary>

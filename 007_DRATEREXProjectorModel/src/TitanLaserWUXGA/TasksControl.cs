@@ -1,7 +1,6 @@
 //Custom
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Helpers;
 using System.ComponentModel;
 using System.Threading.Tasks;
 using System.Windows.Forms;

@@ -1,5 +1,6 @@
 using System;
 using DRATEREX.Tools;
+using DRATEREX.Application.Controls.EdgeBlend;
 
 namespace DRATEREX.Application.Controls
 {

@@ -11,7 +11,6 @@ using System;
 using DRATEREX.Tools;
 using log4net;
 using DRATEREX.Projector;
-using DRATEREX.Projector.Model.InsightMLSSource;
 
 namespace DRATEREX.Application.Controls
 {
@@ -44,7 +43,7 @@ namespace DRATEREX.Application.Controls
         }
 
         internal Projector.Projector Head { get; set; }
-        internal Projector.Model.InsightMLSSource.Projector Source { get; set; }
+        internal Projector.Projector Source { get; set; }
 
         #region PJ callback function
 

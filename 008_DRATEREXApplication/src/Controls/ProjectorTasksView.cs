@@ -566,6 +566,15 @@ namespace DRATEREX.Application.Controls
         }
 
         /// <summary>
+        /// Whether the selected projector's tasks control has an enabled pane for the category;
+        /// false when no projector tasks control is selected.
+        /// </summary>
+        public bool IsTaskPaneEnabled(CommandCategory category)
+        {
+            return _selectedTaskControl != null && _selectedTaskControl.IsTaskPaneEnabled(category);
+        }
+
+        /// <summary>
         /// Get the selected command category to determine view.
         /// </summary>
         [Browsable(false)]

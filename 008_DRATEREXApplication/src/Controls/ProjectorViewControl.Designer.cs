@@ -212,7 +212,7 @@ namespace DRATEREX.Application.Controls
             // 
             this.shapeControlStatus.BackColor = System.Drawing.Color.Transparent;
             this.shapeControlStatus.BorderColor = System.Drawing.SystemColors.WindowFrame;
-            this.shapeControlStatus.BorderStyle = DRATEREX.Controls.ShapeControl.ShapeBorderStyle.Round;
+            this.shapeControlStatus.BorderStyle = DRATEREX.Controls.ShapeControl.ShapeBorderStyle.RoundedRectangle;
             this.shapeControlStatus.Controls.Add(this.picShutter);
             this.shapeControlStatus.Controls.Add(this.picLamp4);
             this.shapeControlStatus.Controls.Add(this.picLamp3);

@@ -7,7 +7,7 @@ namespace DRATEREX.Application.Controls
     using DRATEREX.Application.Properties;
     using DRATEREX.Projector;
     using DRATEREX.Tools;
-    using static DRATEREX.Projector.ProjectorBaseClass;
+    using ProjectorModel = DRATEREX.Tools.ModelType;
 
     /// <summary>
     /// The projector view control.

@@ -25,7 +25,7 @@ namespace DRATEREX.Application.Forms
             this.checkBoxEdgeBlendAlignmentPattern = new System.Windows.Forms.CheckBox();
             this.comboBoxResolution = new System.Windows.Forms.ComboBox();
             this.labelResolution = new System.Windows.Forms.Label();
-            this.fastPaintPanel1 = new DRATEREX.Tools.GUI.FastPaintPanel();
+            this.fastPaintPanel1 = new DRATEREX.Controls.FastPaintPanel();
             this.picBusy = new System.Windows.Forms.PictureBox();
             this.mainTimer = new System.Windows.Forms.Timer(this.components);
             this.btnSendData = new System.Windows.Forms.Button();
@@ -200,7 +200,7 @@ namespace DRATEREX.Application.Forms
         private System.Windows.Forms.CheckBox checkBoxEdgeBlendAlignmentPattern;
         private System.Windows.Forms.ComboBox comboBoxResolution;
         private System.Windows.Forms.Label labelResolution;
-        private DRATEREX.Tools.GUI.FastPaintPanel fastPaintPanel1;
+        private DRATEREX.Controls.FastPaintPanel fastPaintPanel1;
         private System.Windows.Forms.Button btnSendData;
         private System.Windows.Forms.PictureBox picBusy;
         private System.Windows.Forms.Timer timerBusy;

@@ -13,8 +13,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Divelements.SandRibbon;
-using Divelements.SandRibbon.Localization;
-using Divelements.SandRibbon.Theming;
 using SkinSoft.VisualStyler;
 using Microsoft.Win32;
 
@@ -30,9 +28,9 @@ using DRATEREX.Application.Forms;
 using DRATEREX.Application.Controls;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.IO;
 using DRATEREX.Projector;
 using DRATEREX.Projector.Logging;
+using DRATEREX.Tools.Comms;
 
 using MenuItem = Divelements.SandRibbon.MenuItem;
 using Groups = DRATEREX.Projector.Groups;
@@ -606,7 +604,7 @@ namespace DRATEREX.Application.Forms
 				{
 					menuItemConnectUDP.Checked = true;
 					menuItemConnectTCP.Checked = false;
-					projectorDiscoveryView.SelectedView.Projector.Connect(DRATEREX.Projector.ConnectionType.UDP);
+					projectorDiscoveryView.SelectedView.Projector.Connect(DRATEREX.Tools.Comms.ConnectionType.UDP);
 					UpdateStatusBarUI();
 				}
 			}
@@ -636,7 +634,7 @@ namespace DRATEREX.Application.Forms
 					{
 						menuItemConnectTCP.Checked = true;
 						menuItemConnectUDP.Checked = false;
-						projectorDiscoveryView.SelectedView.Projector.Connect(DRATEREX.Projector.ConnectionType.TCP);
+						projectorDiscoveryView.SelectedView.Projector.Connect(DRATEREX.Tools.Comms.ConnectionType.TCP);
 						UpdateStatusBarUI();
 					}
 				}
@@ -660,7 +658,7 @@ namespace DRATEREX.Application.Forms
 				try
 				{
                     // Get ProjectorInformation
-                    ProjectorInformation projectorInformation = ProjectorManager.GetUdpDiscoveryStatus(comPortName);
+                    ProjectorInformation projectorInformation = ProjectorManager.GetComDiscoveryStatus(comPortName);
 					// A null result is reported as no projector found on the port. If the MAC it
 					// returns is already in the discovery view, the same projector is already
 					// reached over the network, so no second view is created for it.
@@ -711,8 +709,8 @@ namespace DRATEREX.Application.Forms
 			MenuItem menu = (MenuItem)sender;
 			// The model type comes from the menu item's Tag. A Tag that is not a ModelType counts
 			// as Undefined, which is reported and creates nothing.
-			ModelType modelType = (menu.Tag is ModelType) ? (ModelType)menu.Tag : ModelType.Undefined;
-			if (modelType == ModelType.Undefined)
+			ModelType modelType = (menu.Tag is ModelType) ? (ModelType)menu.Tag : ModelType.Unknown;
+			if (modelType == ModelType.Unknown)
 			{
 				ShowMessageBox(String.Concat("Projector type: ", modelType), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;

@@ -14,6 +14,8 @@ namespace DRATEREX.Application.Forms
     using DRATEREX.Application.Controls;
     using DRATEREX.Projector;
     using DRATEREX.Projector.Logging;
+    using DRATEREX.Tools;
+    using DRATEREX.Tools.Comms;
     using System;
     using System.Collections.Generic;
     using System.Drawing;

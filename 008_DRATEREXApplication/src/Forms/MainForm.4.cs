@@ -14,7 +14,6 @@ namespace DRATEREX.Application.Forms
     using DRATEREX.Application.Properties;
     using DRATEREX.Projector;
     using DRATEREX.Projector.Logging;
-    using DRATEREX.Projector.Messages;
     using DRATEREX.Projector.PlugIn;
     using DRATEREX.Tools;
     using DRATEREX.Tools.GUI;
@@ -60,17 +59,17 @@ namespace DRATEREX.Application.Forms
             // still refreshes the discovery view.
             switch (style)
             {
-                case AppThemeStyle.OfficeBlue:
+                case AppThemeStyle.Office2007Blue:
                     ribbonManager.Renderer.ColorScheme = Office2007ColorScheme.Blue;
                     visualStyler1.LoadVisualStyle(@"Office2007 (Blue).vssf");
                     break;
 
-                case AppThemeStyle.OfficeBlack:
+                case AppThemeStyle.Office2007Black:
                     ribbonManager.Renderer.ColorScheme = Office2007ColorScheme.Black;
                     visualStyler1.LoadVisualStyle(@"Office2007 (Black).vssf");
                     break;
 
-                case AppThemeStyle.OfficeSilver:
+                case AppThemeStyle.Office2007Silver:
                     ribbonManager.Renderer.ColorScheme = Office2007ColorScheme.Silver;
                     visualStyler1.LoadVisualStyle(@"Office2007 (Silver).vssf");
                     break;
@@ -85,12 +84,12 @@ namespace DRATEREX.Application.Forms
                     visualStyler1.LoadVisualStyle(@"Professional (Black).vssf");
                     break;
 
-                case AppThemeStyle.MicrosoftZune:
+                case AppThemeStyle.XPRoyaleZune:
                     ribbonManager.Renderer.ColorScheme = Office2007ColorScheme.Professional;
                     visualStyler1.LoadVisualStyle(@"XP Royale (Zune).vssf");
                     break;
 
-                case AppThemeStyle.HorrificInternal:
+                case AppThemeStyle.InternalGreen:
                     ribbonManager.Renderer.ColorScheme = Office2007ColorScheme.Professional;
                     visualStyler1.LoadVisualStyle(@"Cel Shaded (cell).vssf");
                     break;
@@ -125,10 +124,10 @@ namespace DRATEREX.Application.Forms
                 Settings.Default.SmtpPassword = string.Empty;
                 Settings.Default.SmtpServer = string.Empty;
                 Settings.Default.RecipientEmail = string.Empty;
-                Settings.Default.DefaultTheme = 3;
+                Settings.Default.DefaultTheme = (AppThemeStyle)3;
                 Settings.Default.ShowLogView = true;
                 Settings.Default.StartMaximized = false;
-                Settings.Default.DefaultTheme = 3;
+                Settings.Default.DefaultTheme = (AppThemeStyle)3;
                 // The second Save persists the overrides, including UpgradeOnce = false, so later
                 // starts skip this block.
                 Settings.Default.Save();
@@ -345,10 +344,10 @@ namespace DRATEREX.Application.Forms
             if (_isInternalRelease)
             {
                 timerNagBox.Enabled = true;
-                LoadApplicationTheme(AppThemeStyle.HorrificInternal, true);
+                LoadApplicationTheme(AppThemeStyle.InternalGreen, true);
                 WarpManager.SetInternalFlag(_isInternalRelease);
                 BlankingMaskManager.SetInternalFlag(_isInternalRelease);
-                LogManager.SetInternalFlag(_isInternalRelease);
+                DRATEREX.Application.LogManager.SetInternalFlag(_isInternalRelease);
             }
         }
 

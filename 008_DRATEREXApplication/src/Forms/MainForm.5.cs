@@ -20,26 +20,15 @@ using Divelements.SandRibbon;
 using log4net;
 
 using DRATEREX.Tools;
-using DRATEREX.Tools.WorkspaceControls;
-using DRATEREX.Tools.Groups;
-using DRATEREX.Tools.System.IO;
-using DRATEREX.Tools.Projectors;
 using DRATEREX.Projector;
-using DRATEREX.Projector.Tasks;
 using DRATEREX.Projector.Groups;
-using DRATEREX.Projector.System;
-using DRATEREX.Projector.System.Warping;
-using DRATEREX.Projector.MlsGroups;
 
-using Installer.Utils;
 
 using DRATEREX.Application.Controls;
-using DRATEREX.Application.Controls.Tasks;
 
 using SkinSoft.VisualStyler;
 
 using DPWarpGeneratorLib;
-using DRATEREX.Application.Forms.BackupImporter;
 using System.Resources;
 
 namespace DRATEREX.Application.Forms

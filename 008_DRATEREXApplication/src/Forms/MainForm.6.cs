@@ -15,19 +15,13 @@ using System.Timers;
 using System.Windows.Forms;
 
 using DRATEREX.Projector;
-using DRATEREX.Projector.Model;
-using DRATEREX.Projector.Configuration;
-using DRATEREX.Projector.Extron.DMP64U;
-using DRATEREX.Projector.InFocus;
-using DRATEREX.Projector.Mitsubishi.XD600U;
-using DRATEREX.Component.Extron.Settings;
 using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 using log4net;
 using log4net.Core;
 using System.Windows.Forms.DataVisualization.Charting;
 using Newtonsoft.Json;
 using Divelements.SandRibbon;
-using Divelements.SandRibbon.Theming;
 
 namespace DRATEREX.Application.Forms
 {

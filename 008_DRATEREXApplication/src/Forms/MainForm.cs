@@ -20,19 +20,14 @@ using System.Security.Principal;
 using System.Threading;
 using System.Windows.Forms;
 using DRATEREX.Application.Controls;
-using DRATEREX.Application.Data;
 using DRATEREX.Application.Forms;
 using DRATEREX.Projector;
-using DRATEREX.Projector.BaseClasses;
-using DRATEREX.Projector.BlackTracker;
-using DRATEREX.Projector.Edge;
 using DRATEREX.Projector.Logging;
 using DRATEREX.Projector.PlugIn;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Tools;
-using DRATEREX.Tools.Common;
+using DRATEREX.Tools.Comms;
 using Divelements.SandRibbon;
-using Interop.DPWarpGeneratorLib;
 using log4net;
 using System.Configuration;
 
@@ -739,7 +734,7 @@ namespace DRATEREX.Application.Forms
                 // UDP. The comparison is case-sensitive, so a setting of "tcp" falls through to
                 // UDP unless one of the other two conditions holds.
                 if ((Properties.Settings.Default.NetworkProtocol == "TCP") ||
-                    (projector.ModelType == DRATEREX.Projector.Projector.ProjectorModel.X4K25) ||
+                    (projector.ModelType == ModelType.X4K25) ||
                     (projector.Information.ProtocolType == ProjectorInformation.DiscoveryProtocolType.TOLink))
                 {
                     // if we only have static ip's and the IP's are not in 
@@ -835,7 +830,7 @@ namespace DRATEREX.Application.Forms
                         // Group and MLS group pastes skip CinemaWarp projectors. The warp layout
                         // paste below accepts only projectors that implement IWarpProjector. One
                         // clipboard can therefore add different subsets to different tabs.
-                        if (_clipBoardViews[i].Projector.ModelType != DRATEREX.Projector.Projector.ProjectorModel.CinemaWarp)
+                        if (_clipBoardViews[i].Projector.ModelType != ModelType.CinemaWarp)
                         {
                             _clipBoardViews[i].CanCut = true;    // Allow cut towards another goup.
                             // The views go into the group view of the group tab selected inside
@@ -848,7 +843,7 @@ namespace DRATEREX.Application.Forms
                 {
                     for (int i = 0; i < _clipBoardViews.Count; ++i)
                     {
-                        if (_clipBoardViews[i].Projector.ModelType != DRATEREX.Projector.Projector.ProjectorModel.CinemaWarp)
+                        if (_clipBoardViews[i].Projector.ModelType != ModelType.CinemaWarp)
                         {
                             _clipBoardViews[i].CanCut = true;    // Allow cut towards another goup.
                             projectorMLSGroupView.SelectedTab.GroupView.CreateView(_clipBoardViews[i], false);

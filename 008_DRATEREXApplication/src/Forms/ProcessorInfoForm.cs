@@ -8,6 +8,7 @@ using DRATEREX.Tools;
 using DRATEREX.Tools.Warp;
 using DRATEREX.Projector;
 using DRATEREX.Projector.SiliconOptix;
+using DRATEREX.Projector.Warp;
 
 #endregion
 

@@ -8,6 +8,9 @@ namespace DRATEREX.Application.Interop
 	internal sealed class NativeHelper
 	{
 		private const uint DWMWA_NCRENDERING_POLICY = 2;
+		public const int WM_PARENTNOTIFY = 0x0210;
+		public const int WM_LBUTTONDOWN = 0x0201;
+		public const int WM_RBUTTONDOWN = 0x0204;
 
 		#region Static helper methods
 		public static IntPtr GetWindowLongPtr(IntPtr hWnd, int nIndex)

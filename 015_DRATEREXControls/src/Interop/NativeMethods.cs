@@ -44,11 +44,21 @@ namespace DRATEREX.Controls.Interop
             public int bottom;
         }
 
-        [DllImport("user32.dll")]
-        public static extern int SendMessageW(IntPtr hWnd, uint msg, int wParam, int lParam);
+        /// <summary>
+        /// Windows only: the list view messages these send have no counterpart in Mono's controls, where
+        /// user32.dll does not exist, so elsewhere they are not sent and answer 0.
+        /// </summary>
+        public static int SendMessageW(IntPtr hWnd, uint msg, int wParam, int lParam)
+            => Environment.OSVersion.Platform == PlatformID.Win32NT ? User32SendMessageW(hWnd, msg, wParam, lParam) : 0;
 
-        [DllImport("user32.dll")]
-        public static extern int SendMessageW(IntPtr hWnd, uint msg, int wParam, [In] LVGROUP lParam);
+        public static int SendMessageW(IntPtr hWnd, uint msg, int wParam, LVGROUP lParam)
+            => Environment.OSVersion.Platform == PlatformID.Win32NT ? User32SendMessageW(hWnd, msg, wParam, lParam) : 0;
+
+        [DllImport("user32.dll", EntryPoint = "SendMessageW")]
+        private static extern int User32SendMessageW(IntPtr hWnd, uint msg, int wParam, int lParam);
+
+        [DllImport("user32.dll", EntryPoint = "SendMessageW")]
+        private static extern int User32SendMessageW(IntPtr hWnd, uint msg, int wParam, [In] LVGROUP lParam);
 
         [DllImport("user32.dll")]
         [return: MarshalAs(UnmanagedType.Bool)]

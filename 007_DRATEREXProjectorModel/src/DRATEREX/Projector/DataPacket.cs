@@ -1112,6 +1112,19 @@ namespace DRATEREX.Projector
         }
 
         /// <summary>
+        /// The value read as a member of enumType, by name or by number.
+        /// </summary>
+        public object GetEnumValue(Type enumType, bool ignoreCase)
+        {
+            return Enum.Parse(enumType, GetStringValue().Trim(), ignoreCase);
+        }
+
+        /// <summary>
+        /// The start-of-text character that some replies carry inside their value.
+        /// </summary>
+        public const char STX = (char)0x02;
+
+        /// <summary>
         /// A fraction sent as thousandths, as the gamut (P7) parameters are: 0.3125 is sent as "312".
         /// </summary>
         public void SetValueP7(float value)

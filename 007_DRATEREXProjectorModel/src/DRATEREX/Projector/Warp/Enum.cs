@@ -79,6 +79,9 @@ namespace DRATEREX.Projector.Warp
         PJLink = 4,
         Titan = 5,
         CR260 = 6,
+        DPWarpV9 = 7,
+        DPOmnitek = 8,
+        DLP_Series30 = 9,
     }
 
     public enum WarpDB9Mode
@@ -109,6 +112,8 @@ namespace DRATEREX.Projector.Warp
         Ethernet = TcpIP,
         Virtual = VirtualSerial,
         PJLink = 3,
+        IP = 4,
+        LAN = 5,
     }
 
     public enum WarpInput

@@ -3,9 +3,7 @@
  * sets it, and the ViewElement property reads or replaces it with no null check either way.
  */
 using DRATEREX.Application.Forms;
-using DRATEREX.Component.Extron.Settings;
 using DRATEREX.Projector;
-using DRATEREX.Projector.Model;
 
 namespace DRATEREX.Application.Controls.EdgeBlend.Models
 {

@@ -41,7 +41,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Strategies
             // The busy signal is raised before the write request is sent; clearing it is left to
             // whoever handles the write.
             EdgeBlendEditorState.OnPicBusy(true);
-            IEdgeBlendData data = selectedProjector.Projector;
+            IEdgeBlendData data = (IEdgeBlendData)selectedProjector.Projector;
 
             if (parameters == null)
             {
@@ -154,7 +154,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Strategies
            // the reset.
            selectedProjector.Projector.ResetCategoryCache();
 
-            IEdgeBlendData data = selectedProjector.Projector;
+            IEdgeBlendData data = (IEdgeBlendData)selectedProjector.Projector;
 
             // Align pattern off and status on are pushed to the editor first so their controls
             // update before the other resets.
@@ -198,7 +198,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Strategies
         {
             if (data == null)
             {
-                data = selectedProjector.Projector;
+                data = (IEdgeBlendData)selectedProjector.Projector;
             }
 
             // Status, align pattern, colour black levels, starts, gamma and the all black level

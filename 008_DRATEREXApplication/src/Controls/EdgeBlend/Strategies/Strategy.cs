@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using DRATEREX.Tools;
 using DRATEREX.Projector;
 using DRATEREX.Tools.GUI;
+using DRATEREX.Controls;
 
 namespace DRATEREX.Application.Controls.EdgeBlend.Strategies
 {

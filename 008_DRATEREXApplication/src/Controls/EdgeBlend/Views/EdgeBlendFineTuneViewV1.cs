@@ -1,6 +1,5 @@
 using DRATEREX.Application.Controls.EdgeBlend.Models;
 using DRATEREX.Application.Controls.EdgeBlend.Views;
-using DRATEREX.Configurator.FineTune;
 using DRATEREX.Projector;
 using System.ComponentModel;
 using System.Drawing;

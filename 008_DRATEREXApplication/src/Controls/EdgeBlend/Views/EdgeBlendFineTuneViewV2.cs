@@ -1,6 +1,5 @@
 using DRATEREX.Application.Controls.EdgeBlend.Models;
 using DRATEREX.Application.Controls.EdgeBlend.Views;
-using DRATEREX.Configurator.FineTune;
 using DRATEREX.Projector;
 using System.ComponentModel;
 using System.Drawing;
@@ -9,7 +8,7 @@ using System.Windows.Forms;
 namespace DRATEREX.Application.Controls.EdgeBlend.Views
 {
     /// <summary>
-    /// Modal dialog that hosts one EdgeBlendTaskControlV2 for the projector given at construction;
+    /// Modal dialog that hosts one EdgeBlendTaskControl for the projector given at construction;
     /// the panel is sized by the fixed 302x612 client area.
     /// </summary>
     public class EdgeBlendFineTuneViewV2 : Form, IFineTuneView
@@ -28,7 +27,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
             }
         }
 
-        EdgeBlendTaskControlV2 taskControl = null;
+        EdgeBlendTaskControl taskControl = null;
 
         private IContainer components = null;
 
@@ -39,7 +38,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
             // below.
             this.SelectedProjector = _selectedProjector;
 
-            taskControl = new EdgeBlendTaskControlV2(_selectedProjector);
+            taskControl = new EdgeBlendTaskControl(_selectedProjector);
             taskControl.Enabled = true;
             taskControl.Invalidate();
             this.Controls.Add(taskControl);

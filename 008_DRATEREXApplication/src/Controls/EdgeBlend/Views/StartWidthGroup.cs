@@ -497,34 +497,34 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
             switch (restriction)
             {
                 case Restriction.Horizontal:
-                    minOuter.Width = (float)EdgeBlendContainerState.Width;
+                    minOuter.Width = EdgeBlendContainerState.Width;
                     minOuter.SetInitialValuesXY(0, false);
                     minOuter.SetInitialValuesXY(minEdgeBlendStart, true);
-                    minInner.Width = (float)EdgeBlendContainerState.Width;
+                    minInner.Width = EdgeBlendContainerState.Width;
                     minInner.SetInitialValuesXY(0, false);
                     minInner.SetInitialValuesXY(minEdgeBlendStart + minEdgeBlendWidth, true);
                     // The lower lines are 2 pixels wider than the upper ones.
-                    maxOuter.Width = (float)EdgeBlendContainerState.Width + 2;
+                    maxOuter.Width = EdgeBlendContainerState.Width + 2;
                     maxOuter.SetInitialValuesXY(0, false);
                     // The outer line is placed maxEdgeBlendStart up from the bottom edge.
                     maxOuter.SetInitialValuesXY(EdgeBlendContainerState.Height - maxEdgeBlendStart, true);
-                    maxInner.Width = (float)EdgeBlendContainerState.Width + 2;
+                    maxInner.Width = EdgeBlendContainerState.Width + 2;
                     maxInner.SetInitialValuesXY(0, false);
                     // The inner line sits a further maxEdgeBlendWidth above the outer line.
                     maxInner.SetInitialValuesXY((EdgeBlendContainerState.Height - maxEdgeBlendWidth) - maxEdgeBlendStart, true);
                     break;
                 case Restriction.Vertical:
-                    minOuter.Height = (float)EdgeBlendContainerState.Height;
+                    minOuter.Height = EdgeBlendContainerState.Height;
                     minOuter.X = minEdgeBlendStart;
                     minOuter.Y = 0;
-                    minInner.Height = (float)EdgeBlendContainerState.Height;
+                    minInner.Height = EdgeBlendContainerState.Height;
                     minInner.X = minEdgeBlendStart + minEdgeBlendWidth;
                     minInner.Y = 0;
-                    maxOuter.Height = (float)EdgeBlendContainerState.Height;
+                    maxOuter.Height = EdgeBlendContainerState.Height;
                     // The right outer line is placed maxEdgeBlendStart in from the right edge.
                     maxOuter.X = ((float)EdgeBlendContainerState.Width) - maxEdgeBlendStart;
                     maxOuter.Y = 0;
-                    maxInner.Height = (float)EdgeBlendContainerState.Height;
+                    maxInner.Height = EdgeBlendContainerState.Height;
                     // The right inner line sits a further maxEdgeBlendWidth left of the outer
                     // line.
                     maxInner.X = (EdgeBlendContainerState.Width - maxEdgeBlendWidth) - maxEdgeBlendStart;

@@ -2,12 +2,8 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using DRATEREX.Application.Controls.EdgeBlend.Brushes;
-using DRATEREX.Application.Controls.EdgeBlend.Cursor;
 using DRATEREX.Projector;
 using DRATEREX.Tools;
-using ProjectorEditor;
-using ProjectorEditor.Views;
 
 namespace DRATEREX.Application.Controls.EdgeBlend.Views
 {

@@ -1,0 +1,19 @@
+#!/usr/bin/env bash
+# Builds everything, then runs the tests inside a network namespace of their own (loopback plus a veth pair
+# with addresses of its own), so that nothing the tests send reaches the machine's own interfaces.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+export MONO_IOMAP=all
+dotnet build DRATEREX.sln
+ns=drat-tests-$$
+ip netns add $ns
+trap 'ip netns del $ns 2>/dev/null || true' EXIT
+ip netns exec $ns ip link set lo up
+ip link add drat-t0-$$ type veth peer name drat-t1-$$
+ip link set drat-t0-$$ netns $ns
+ip link set drat-t1-$$ netns $ns
+ip netns exec $ns ip addr add 10.77.0.1/24 dev drat-t0-$$
+ip netns exec $ns ip addr add 10.77.0.2/24 dev drat-t1-$$
+ip netns exec $ns ip link set drat-t0-$$ up
+ip netns exec $ns ip link set drat-t1-$$ up
+ip netns exec $ns xvfb-run -a dotnet test DRATEREX.sln --no-build
