@@ -101,6 +101,10 @@ namespace DRATEREX.Tools
 			: this(cat, cmd, type, desc, ParameterFlags.ReadWrite)
 		{ }
 
+		public ParameterInfo(CommandCategory cat, ProjectorCommand cmd, Type type, string desc, int minimum, int maximum)
+			: this(cat, cmd, type, desc, minimum, maximum, ParameterFlags.ReadWrite)
+		{ }
+
 		public ParameterInfo(CommandCategory cat, ProjectorCommand cmd, Type type, string desc, int minimum, int maximum, int defaultValue)
 			: this(cat, cmd, type, desc, minimum, maximum, defaultValue, ParameterFlags.ReadWrite)
 		{ }

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Tkn=DRATEREX.Projector.Tokens;
-using Dialogue=DRATEREX.Projector.DialogueData;
 
 namespace DRATEREX.Projector.Model.Insight4K3D40K {
 	[ToolboxItem(false)]public partial class TasksControl :UserControl, ITasksControl {

@@ -8,7 +8,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
   /// <summary>
   /// User control that displays general tasks to build and fine tune an edge blend environment for a projector.
   /// </summary>
-  [System.ComponentModel.ToolboxItem(false)]
   public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl {
     #region Layout
 

@@ -8,12 +8,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
     using DRATEREX.Controls;
     using DRATEREX.Tools;
-    using ParameterID = DRATEREX.Tools.ProjectorParameterID;
-    using ConnectionType = DRATEREX.Tools.ProjectorCommandFormat;
 
     #endregion
 
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

@@ -368,4 +368,8 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
         Vertical = 0,
         Normal = 1
     }
+
+    public enum Orientation { DesktopFront, CeilingFront, DesktopRear, CeilingRear }
+
+    public enum ErrorStatus { Ok, Warning }
 }

@@ -2796,7 +2796,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		/// Get the settings of the Status parameters
 		/// </summary>
 		/// <param name="status">Status to take the power and shutter settings from.</param>
-		protected override void GetStatusSettings(DRATEREX.Tools.ProjectorStatus status)
+		protected override void GetStatusSettings(DRATEREX.Projector.ProjectorStatus status)
 		{
 			// Only power and shutter are taken from a status poll. Other settings come from
 			// parameter replies.

@@ -389,7 +389,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		/// value. The base handler is called last, after e.Response has been assigned on every
 		/// path.
 		/// </summary>
-		protected override void OnCommandReceived(object sender, DRATEREX.Projector.ConnectionDataEventArgs e)
+		protected override void OnCommandReceived(object sender, DRATEREX.Tools.Comms.ConnectionDataEventArgs e)
 		{
 			// Handle any data packets
 			if(e.Command.IsDataPacket)
@@ -407,7 +407,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					// TestPattern is resolved against the command's value list from
 					// ProjectorParameters instead of being read as a number; the response then
 					// sends the enum's integer value.
-					case DRATEREX.Tools.ProjectorCommand.TestPattern:					_testPattern			= (TestPattern)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetCommandValues(DRATEREX.Tools.ProjectorCommand.TestPattern)); break;
+					case DRATEREX.Tools.ProjectorCommand.TestPattern:					_testPattern			= (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(DRATEREX.Tools.ProjectorCommand.TestPattern)); break;
 					case DRATEREX.Tools.ProjectorCommand.Brightness:					_brightness				= e.Command.GetIntegerValue();		break;
 					case DRATEREX.Tools.ProjectorCommand.Contrast:					_contrast				= e.Command.GetIntegerValue();		break;
 					case DRATEREX.Tools.ProjectorCommand.Gamma:						_gamma					= e.Command.GetIntegerValue();		break;
@@ -456,15 +456,15 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					// Format3D and the two sync polarities are resolved against
 					// GetParameterValues, the same list their responses index with the stored
 					// enum's integer value.
-					case DRATEREX.Tools.ProjectorCommand.Format3D:					_3dFormat				= (Format3D)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.Format3D)); break;
+					case DRATEREX.Tools.ProjectorCommand.Format3D:					_3dFormat				= (Format3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.Format3D)); break;
 					case DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D:			_3dFrameMultiplier		= (FrameMultiplier3D)e.Command.GetIntegerValue();	break;
 					case DRATEREX.Tools.ProjectorCommand.DarkTime3D:					_3dDarkTime				= e.Command.GetIntegerValue();					    break;
 					case DRATEREX.Tools.ProjectorCommand.SynchOffset3D:				_3dSynchOffset			= e.Command.GetIntegerValue();					    break;
 					case DRATEREX.Tools.ProjectorCommand.SyncOutEnabled3D:			_3dSyncOutEnable		= e.Command.GetBoolValue();							break;
-					case DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D:			_3dSyncOutPolarity		= (SynchPolarity3D)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D)); break;
+					case DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D:			_3dSyncOutPolarity		= (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D)); break;
 					case DRATEREX.Tools.ProjectorCommand.SyncInEnabled3D:				_3dSyncInEnable			= e.Command.GetBoolValue();							break;
-					case DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D:			_3dSyncInPolarity		= (SynchPolarity3D)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D)); break;
-					case DRATEREX.Tools.ProjectorCommand.Dominance3D:					_3dDominance			= (Dominance3D)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetCommandValues(DRATEREX.Tools.ProjectorCommand.Dominance3D)); break;
+					case DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D:			_3dSyncInPolarity		= (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D)); break;
+					case DRATEREX.Tools.ProjectorCommand.Dominance3D:					_3dDominance			= (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(DRATEREX.Tools.ProjectorCommand.Dominance3D)); break;
 					// Lamp power is accepted as any integer; the value 100 set by the constructor
 					// and by ResetDefaults is replaced until the next reset.
 					case DRATEREX.Tools.ProjectorCommand.LampPower:					_lampPower				= e.Command.GetIntegerValue();					    break;
@@ -586,7 +586,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 						break;
 					}
 					case DRATEREX.Tools.ProjectorCommand.Gamut:						_gamutTable				= (Gamut)e.Command.GetIntegerValue();	break;
-					case DRATEREX.Tools.ProjectorCommand.FormatterPattern:			_formatterPattern		= (FormatterPattern)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetCommandValues(DRATEREX.Tools.ProjectorCommand.FormatterPattern));	break;
+					case DRATEREX.Tools.ProjectorCommand.FormatterPattern:			_formatterPattern		= (FormatterPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(DRATEREX.Tools.ProjectorCommand.FormatterPattern));	break;
 					case DRATEREX.Tools.ProjectorCommand.Indentify:					_identify				= e.Command.GetBoolValue();				break;
 					case DRATEREX.Tools.ProjectorCommand.Freeze:						_freeze					= e.Command.GetBoolValue();				break;
 					case DRATEREX.Tools.ProjectorCommand.InLetTemp:
@@ -685,7 +685,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					case DRATEREX.Tools.ProjectorCommand.Conditioning:						_conditioning			= e.Command.GetBoolValue();												break;
 					// VerticalMode is resolved against GetCommandValues, the same list its
 					// response indexes by the stored enum's integer value.
-					case DRATEREX.Tools.ProjectorCommand.VerticalMode:						_verticalMode			= (VerticalMode)e.Command.GetEnumValue(DRATEREX.Projector.ProjectorParameters.GetCommandValues(DRATEREX.Tools.ProjectorCommand.VerticalMode)); break;
+					case DRATEREX.Tools.ProjectorCommand.VerticalMode:						_verticalMode			= (VerticalMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(DRATEREX.Tools.ProjectorCommand.VerticalMode)); break;
 					// Network strings are stored without validation; the DHCP flags are separate
 					// booleans and setting one does not clear the stored address or subnet.
 					case DRATEREX.Tools.ProjectorCommand.LanIP:								_lanIP					= e.Command.GetStringValue();											break;
@@ -746,7 +746,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				// list order or the lookup picks another entry or throws IndexOutOfRangeException.
 				case DRATEREX.Tools.ProjectorCommand.Format3D:
 				{
-					string[] parValues = DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.Format3D);
+					string[] parValues = ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.Format3D);
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, parValues[(int)_3dFormat], _mac);
 					break;
 				}
@@ -758,14 +758,14 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				// parameter list indexed by the stored enum value.
 				case DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D:
 				{
-					string[] parValues = DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D);
+					string[] parValues = ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D);
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, parValues[(int)_3dSyncOutPolarity], _mac);
 					break;
 				}
 				case DRATEREX.Tools.ProjectorCommand.SyncInEnabled3D:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _3dSyncInEnable, _mac);									break;
 				case DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D:
 				{
-					string[] parValues = DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D);
+					string[] parValues = ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D);
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, parValues[(int)_3dSyncInPolarity], _mac);
 					break;
 				}
@@ -773,7 +773,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				// the stored enum's integer.
 				case DRATEREX.Tools.ProjectorCommand.Dominance3D:
 				{
-					string[] parValues = DRATEREX.Projector.ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.Dominance3D);
+					string[] parValues = ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.Dominance3D);
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, parValues[(int)_3dDominance], _mac);
 					break;
 				}
@@ -879,7 +879,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				// enum numbering have to agree.
 				case DRATEREX.Tools.ProjectorCommand.SizePosScope:
 				{
-					string[] parValues = DRATEREX.Projector.ProjectorParameters.GetCommandValues(e.Command.Command);
+					string[] parValues = ProjectorParameters.GetCommandValues(e.Command.Command);
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, parValues[(int)_sizePosScope], _mac);
 					break;
 				}
@@ -894,7 +894,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				case DRATEREX.Tools.ProjectorCommand.IRAddress:							e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _irAddress,_mac);										break;
 				case DRATEREX.Tools.ProjectorCommand.CompensationMode:
 				{
-					string[] parValues = DRATEREX.Projector.ProjectorParameters.GetCommandValues(e.Command.Command);
+					string[] parValues = ProjectorParameters.GetCommandValues(e.Command.Command);
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, parValues[(int)_compensationMode], _mac);
 					break;
 				}
@@ -902,7 +902,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				case DRATEREX.Tools.ProjectorCommand.Conditioning:						e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, _conditioning,_mac);									break;
 				case DRATEREX.Tools.ProjectorCommand.VerticalMode:
 				{
-					string[] parValues = DRATEREX.Projector.ProjectorParameters.GetCommandValues(e.Command.Command);
+					string[] parValues = ProjectorParameters.GetCommandValues(e.Command.Command);
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, parValues[(int)_verticalMode], _mac);
 					break;
 				}

@@ -3,8 +3,7 @@ using System.Windows.Forms;
 
 namespace DRATEREX.Projector.Model.Insight4KDualLaser
 {
-    [ToolboxItem(false)]
-    public class TasksControl : UserControl, ITasksControl
+    public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>
         /// Each preset holds twelve values: nine conversion coefficients, then three offsets; this

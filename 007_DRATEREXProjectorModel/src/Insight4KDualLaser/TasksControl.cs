@@ -8,7 +8,6 @@ using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.Insight4KDualLaser
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Variables

@@ -1,8 +1,5 @@
 using System.Windows.Forms;
-using ColorDepthFormats = TKG2MessageLib.GenericCommand.ColorDepthFormats;
-using ProjOperationModeAdvanced4K = TKG2MessageLib.GenericCommand.ProjOperationModeAdvanced4K;
 using Newtonsoft.Json;
-using DRATEREX.Projector.Projector.Model.NEC.NC_1201ML;
 
 namespace DRATEREX.Projector.Model.InsightLaser8KG2
 {

@@ -10,7 +10,6 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
     /// This control provides an interface that communicates with 
     /// the <b>Projector</b> component.
     /// </summary>
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Fields

@@ -997,7 +997,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 		/// <summary>
 		/// Warp data is handled by the DPI processor over IP, and overlays are not offered.
 		/// </summary>
-		WarpProcessor DRATEREX.Tools.Warp.IWarpProjector.Processor
+		WarpProcessor DRATEREX.Projector.Warp.IWarpProjector.Processor
 		{
 			get
 			{
@@ -1005,7 +1005,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			}
 		}
 
-		WarpConnectionType DRATEREX.Tools.Warp.IWarpProjector.ConnectionType
+		WarpConnectionType DRATEREX.Projector.Warp.IWarpProjector.ConnectionType
 		{
 			get
 			{
@@ -1013,7 +1013,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			}
 		}
 
-		bool DRATEREX.Tools.Warp.IWarpProjector.SupportsOverlay
+		bool DRATEREX.Projector.Warp.IWarpProjector.SupportsOverlay
 		{
 			get
 			{
@@ -1025,7 +1025,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 		/// The warp target follows LanIP, so a LanIP reply or restore changes where warp data goes
 		/// the next time this is read.
 		/// </summary>
-		string DRATEREX.Tools.Warp.IWarpProjector.ConnectionIP
+		string DRATEREX.Projector.Warp.IWarpProjector.ConnectionIP
 		{
 			get
 			{
@@ -1036,7 +1036,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 		/// <summary>
 		/// Always the fixed warp port, whatever the network mode.
 		/// </summary>
-		int DRATEREX.Tools.Warp.IWarpProjector.ConnectionPort
+		int DRATEREX.Projector.Warp.IWarpProjector.ConnectionPort
 		{
 			get
 			{
@@ -1048,13 +1048,13 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 		/// ComPort and WarpEnabled are explicit interface members, reachable only through an
 		/// IWarpProjector reference.
 		/// </summary>
-		string DRATEREX.Tools.Warp.IWarpProjector.ComPort
+		string DRATEREX.Projector.Warp.IWarpProjector.ComPort
 		{
 			get;
 			set;
 		}
 
-		bool DRATEREX.Tools.Warp.IWarpProjector.WarpEnabled
+		bool DRATEREX.Projector.Warp.IWarpProjector.WarpEnabled
 		{
 			get;
 			set;
@@ -3704,7 +3704,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 		/// A status poll updates only Power and Shutter and leaves other cached settings as they
 		/// were. PictureMute reads Shutter, so the poll also changes the reported picture mute.
 		/// </summary>
-		protected override void GetStatusSettings(DRATEREX.Tools.ProjectorStatus status)
+		protected override void GetStatusSettings(DRATEREX.Projector.ProjectorStatus status)
 		{
 			this.Power = status.Power;
 			this.Shutter = status.Shutter;

@@ -23,8 +23,6 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         #region Fields and Constants (private scope) ... 
 
         // Data fileds
-        private static readonly DPLogger log =
-            new DPLogger("DRATEREX.Projector.Model.MVision18000WU.TasksContol");
 
         #endregion
 

@@ -17,7 +17,6 @@ namespace DRATEREX.Projector.Model.MVision18000WU
     {
 
         #region Static and instance fields
-        private static readonly DPLogger log;
         #endregion
 
         #region Public entrypoints

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 namespace DRATEREX.Projector.Model.MVision18000WU
 {
-	[ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl
 	{
 

@@ -749,112 +749,112 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.AutoTestPattern:
                          packet.SetValue01(AutoTestPattern);
                         break;
-                    case ProjectorCommand.RedChromaX:
+                    case ProjectorCommand.McgdGreenX:
                         packet.SetValueP7(McgdData[0]);
                         break;
-                    case ProjectorCommand.WhiteChromaX:
+                    case ProjectorCommand.McgdGreenY:
                         packet.SetValueP7(McgdData[1]);
                         break;
-                    case ProjectorCommand.GreenChromaY:
+                    case ProjectorCommand.McgdRedX:
                         packet.SetValueP7(McgdData[2]);
                         break;
-                    case ProjectorCommand.BlueChromaY:
+                    case ProjectorCommand.McgdRedY:
                         packet.SetValueP7(McgdData[3]);
                         break;
-                    case ProjectorCommand.GainOffsetRed:
+                    case ProjectorCommand.McgdBlueX:
                         packet.SetValueP7(McgdData[4]);
                         break;
-                    case ProjectorCommand.GainOffsetGreen:
+                    case ProjectorCommand.McgdBlueY:
                         packet.SetValueP7(McgdData[5]);
                         break;
-                    case ProjectorCommand.GainOffsetBlue:
+                    case ProjectorCommand.McgdWhiteX:
                         packet.SetValueP7(McgdData[6]);
                         break;
-                    case ProjectorCommand.GammaFactor:
+                    case ProjectorCommand.McgdWhiteY:
                         packet.SetValueP7(McgdData[7]);
                         break;
-                    case ProjectorCommand.RedChromaX_1:
+                    case ProjectorCommand.TCGD1GreenX:
                         packet.SetValueP7(Tcgd1Data[0]);
                         break;
-                    case ProjectorCommand.WhiteChromaX_1:
+                    case ProjectorCommand.TCGD1GreenY:
                         packet.SetValueP7(Tcgd1Data[1]);
                         break;
-                    case ProjectorCommand.GreenChromaY_1:
+                    case ProjectorCommand.TCGD1RedX:
                         packet.SetValueP7(Tcgd1Data[2]);
                         break;
-                    case ProjectorCommand.BlueChromaY_1:
+                    case ProjectorCommand.TCGD1RedY:
                         packet.SetValueP7(Tcgd1Data[3]);
                         break;
-                    case ProjectorCommand.GainOffsetRed_1:
+                    case ProjectorCommand.TCGD1BlueX:
                         packet.SetValueP7(Tcgd1Data[4]);
                         break;
-                    case ProjectorCommand.GainOffsetGreen_1:
+                    case ProjectorCommand.TCGD1BlueY:
                         packet.SetValueP7(Tcgd1Data[5]);
                         break;
-                    case ProjectorCommand.GainOffsetBlue_1:
+                    case ProjectorCommand.TCGD1WhiteX:
                         packet.SetValueP7(Tcgd1Data[6]);
                         break;
-                    case ProjectorCommand.GammaFactor_1:
+                    case ProjectorCommand.TCGD1WhiteY:
                         packet.SetValueP7(Tcgd1Data[7]);
                         break;
-                    case ProjectorCommand.CustomS1Ofs_1:
+                    case ProjectorCommand.TCGD1CyanX:
                         packet.SetValueP7(Tcgd1Data[8]);
                         break;
-                    case ProjectorCommand.CustomS2Ofs_1:
+                    case ProjectorCommand.TCGD1CyanY:
                         packet.SetValueP7(Tcgd1Data[9]);
                         break;
-                    case ProjectorCommand.CustomS3Ofs_1:
+                    case ProjectorCommand.TCGD1MagentaX:
                         packet.SetValueP7(Tcgd1Data[10]);
                         break;
-                    case ProjectorCommand.CustomS4Ofs_1:
+                    case ProjectorCommand.TCGD1MagentaY:
                         packet.SetValueP7(Tcgd1Data[11]);
                         break;
-                    case ProjectorCommand.CustomS5Ofs_1:
+                    case ProjectorCommand.TCGD1YellowX:
                         packet.SetValueP7(Tcgd1Data[12]);
                         break;
-                    case ProjectorCommand.CustomS6Ofs_1:
+                    case ProjectorCommand.TCGD1YellowY:
                         packet.SetValueP7(Tcgd1Data[13]);
                         break;
-                    case ProjectorCommand.RedChromaX_2:
+                    case ProjectorCommand.TCGD2GreenX:
                         packet.SetValueP7(Tcgd2Data[0]);
                         break;
-                    case ProjectorCommand.WhiteChromaX_2:
+                    case ProjectorCommand.TCGD2GreenY:
                         packet.SetValueP7(Tcgd2Data[1]);
                         break;
-                    case ProjectorCommand.GreenChromaY_2:
+                    case ProjectorCommand.TCGD2RedX:
                         packet.SetValueP7(Tcgd2Data[2]);
                         break;
-                    case ProjectorCommand.BlueChromaY_2:
+                    case ProjectorCommand.TCGD2RedY:
                         packet.SetValueP7(Tcgd2Data[3]);
                         break;
-                    case ProjectorCommand.GainOffsetRed_2:
+                    case ProjectorCommand.TCGD2BlueX:
                         packet.SetValueP7(Tcgd2Data[4]);
                         break;
-                    case ProjectorCommand.GainOffsetGreen_2:
+                    case ProjectorCommand.TCGD2BlueY:
                         packet.SetValueP7(Tcgd2Data[5]);
                         break;
-                    case ProjectorCommand.GainOffsetBlue_2:
+                    case ProjectorCommand.TCGD2WhiteX:
                         packet.SetValueP7(Tcgd2Data[6]);
                         break;
-                    case ProjectorCommand.GammaFactor_2:
+                    case ProjectorCommand.TCGD2WhiteY:
                         packet.SetValueP7(Tcgd2Data[7]);
                         break;
-                    case ProjectorCommand.CustomS1Ofs_2:
+                    case ProjectorCommand.TCGD2CyanX:
                         packet.SetValueP7(Tcgd2Data[8]);
                         break;
-                    case ProjectorCommand.CustomS2Ofs_2:
+                    case ProjectorCommand.TCGD2CyanY:
                         packet.SetValueP7(Tcgd2Data[9]);
                         break;
-                    case ProjectorCommand.CustomS3Ofs_2:
+                    case ProjectorCommand.TCGD2MagentaX:
                         packet.SetValueP7(Tcgd2Data[10]);
                         break;
-                    case ProjectorCommand.CustomS4Ofs_2:
+                    case ProjectorCommand.TCGD2MagentaY:
                         packet.SetValueP7(Tcgd2Data[11]);
                         break;
-                    case ProjectorCommand.CustomS5Ofs_2:
+                    case ProjectorCommand.TCGD2YellowX:
                         packet.SetValueP7(Tcgd2Data[12]);
                         break;
-                    case ProjectorCommand.CustomS6Ofs_2:
+                    case ProjectorCommand.TCGD2YellowY:
                         packet.SetValueP7(Tcgd2Data[13]);
                         break;
                     case ProjectorCommand.HSGHueRed:
@@ -1316,7 +1316,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.FanSpeed21_24:
                          packet.SetValue(FanSpeed21_24);
                          break;
-                    case ProjectorCommand.DMDTemp_Hot:
+                    case ProjectorCommand.DmdTemperatureHot:
                          packet.SetValue(DMDTempHot);
                          break;
                     case ProjectorCommand.PWNbr1Temperature:
@@ -1472,112 +1472,112 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.AutoTestPattern:
                          AutoTestPattern = dat.GetBoolValue();
                          break;
-                    case ProjectorCommand.RedChromaX:
+                    case ProjectorCommand.McgdGreenX:
                         McgdData[0] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.WhiteChromaX:
+                    case ProjectorCommand.McgdGreenY:
                         McgdData[1] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.GreenChromaY:
+                    case ProjectorCommand.McgdRedX:
                         McgdData[2] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.BlueChromaY:
+                    case ProjectorCommand.McgdRedY:
                         McgdData[3] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.GainOffsetRed:
+                    case ProjectorCommand.McgdBlueX:
                         McgdData[4] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.GainOffsetGreen:
+                    case ProjectorCommand.McgdBlueY:
                         McgdData[5] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.GainOffsetBlue:
+                    case ProjectorCommand.McgdWhiteX:
                         McgdData[6] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.GammaFactor:
+                    case ProjectorCommand.McgdWhiteY:
                         McgdData[7] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.RedChromaX_1:
+                    case ProjectorCommand.TCGD1GreenX:
                         Tcgd1Data[0] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.WhiteChromaX_1:
+                    case ProjectorCommand.TCGD1GreenY:
                         Tcgd1Data[1] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.GreenChromaY_1:
+                    case ProjectorCommand.TCGD1RedX:
                         Tcgd1Data[2] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.BlueChromaY_1:
+                    case ProjectorCommand.TCGD1RedY:
                         Tcgd1Data[3] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.GainOffsetRed_1:
+                    case ProjectorCommand.TCGD1BlueX:
                         Tcgd1Data[4] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.GainOffsetGreen_1:
+                    case ProjectorCommand.TCGD1BlueY:
                         Tcgd1Data[5] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.GainOffsetBlue_1:
+                    case ProjectorCommand.TCGD1WhiteX:
                         Tcgd1Data[6] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.GammaFactor_1:
+                    case ProjectorCommand.TCGD1WhiteY:
                         Tcgd1Data[7] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.CustomS1Ofs_1:
+                    case ProjectorCommand.TCGD1CyanX:
                         Tcgd1Data[8] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.CustomS2Ofs_1:
+                    case ProjectorCommand.TCGD1CyanY:
                         Tcgd1Data[9] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.CustomS3Ofs_1:
+                    case ProjectorCommand.TCGD1MagentaX:
                         Tcgd1Data[10] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.CustomS4Ofs_1:
+                    case ProjectorCommand.TCGD1MagentaY:
                         Tcgd1Data[11] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.CustomS5Ofs_1:
+                    case ProjectorCommand.TCGD1YellowX:
                         Tcgd1Data[12] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.CustomS6Ofs_1:
+                    case ProjectorCommand.TCGD1YellowY:
                         Tcgd1Data[13] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.RedChromaX_2:
+                    case ProjectorCommand.TCGD2GreenX:
                         Tcgd2Data[0] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.WhiteChromaX_2:
+                    case ProjectorCommand.TCGD2GreenY:
                         Tcgd2Data[1] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.GreenChromaY_2:
+                    case ProjectorCommand.TCGD2RedX:
                         Tcgd2Data[2] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.BlueChromaY_2:
+                    case ProjectorCommand.TCGD2RedY:
                         Tcgd2Data[3] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.GainOffsetRed_2:
+                    case ProjectorCommand.TCGD2BlueX:
                         Tcgd2Data[4] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.GainOffsetGreen_2:
+                    case ProjectorCommand.TCGD2BlueY:
                         Tcgd2Data[5] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.GainOffsetBlue_2:
+                    case ProjectorCommand.TCGD2WhiteX:
                         Tcgd2Data[6] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.GammaFactor_2:
+                    case ProjectorCommand.TCGD2WhiteY:
                         Tcgd2Data[7] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.CustomS1Ofs_2:
+                    case ProjectorCommand.TCGD2CyanX:
                         Tcgd2Data[8] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.CustomS2Ofs_2:
+                    case ProjectorCommand.TCGD2CyanY:
                         Tcgd2Data[9] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.CustomS3Ofs_2:
+                    case ProjectorCommand.TCGD2MagentaX:
                         Tcgd2Data[10] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.CustomS4Ofs_2:
+                    case ProjectorCommand.TCGD2MagentaY:
                         Tcgd2Data[11] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.CustomS5Ofs_2:
+                    case ProjectorCommand.TCGD2YellowX:
                         Tcgd2Data[12] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.CustomS6Ofs_2:
+                    case ProjectorCommand.TCGD2YellowY:
                         Tcgd2Data[13] = dat.GetValueP7();
                         break;
                     case ProjectorCommand.HSGHueRed:
@@ -2051,7 +2051,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.FanSpeed21_24:
                          FanSpeed21_24 = dat.GetStringValue();
                          break;
-                    case ProjectorCommand.DMDTemp_Hot:
+                    case ProjectorCommand.DmdTemperatureHot:
                          DMDTempHot = dat.GetStringValue();
                          break;
                     case ProjectorCommand.PWNbr1Temperature:

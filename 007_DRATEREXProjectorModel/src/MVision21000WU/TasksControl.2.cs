@@ -507,14 +507,14 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         _selectedProjector.McgdData[7] = (float)nudMCGDWY.Value;
 
         _selectedProjector.BeginWriteParameter(
-          ProjectorCommand.MCGDGX1,
-          ProjectorCommand.MCGDGY1,
-          ProjectorCommand.MCGDRX1,
-          ProjectorCommand.MCGDRY1,
-          ProjectorCommand.MCGDBX1,
-          ProjectorCommand.MCGDBY1,
-          ProjectorCommand.MCGDWX1,
-          ProjectorCommand.MCGDWY1);
+          ProjectorCommand.McgdGreenX,
+          ProjectorCommand.McgdGreenY,
+          ProjectorCommand.McgdRedX,
+          ProjectorCommand.McgdRedY,
+          ProjectorCommand.McgdBlueX,
+          ProjectorCommand.McgdBlueY,
+          ProjectorCommand.McgdWhiteX,
+          ProjectorCommand.McgdWhiteY);
       }
     }
 

@@ -1102,7 +1102,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramBlankScreen.Indent3 = 248;
         paramBlankScreen.Location = new System.Drawing.Point(2, 125);
         paramBlankScreen.Name = "paramBlankScreen";
-        paramBlankScreen.Parameter =  ProjectorCommand.SYSTEM_BLANK_SCREEN_SETTING;
+        paramBlankScreen.Parameter =  ProjectorCommand.BlankScreen;
         paramBlankScreen.Size = new System.Drawing.Size(275, 28);
         paramBlankScreen.TabIndex = 13;
         paramBlankScreen.ValueEnum = 0;

@@ -1338,7 +1338,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0} );
-            this.paramColorWBBlue.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorWBBlue;
+            this.paramColorWBBlue.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
             this.paramColorWBBlue.Size = new System.Drawing.Size( 275, 44 );
             this.paramColorWBBlue.TabIndex = 57;
             this.paramColorWBBlue.ValueEnum = 0;
@@ -1357,7 +1357,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0} );
-            this.paramColorWBGreen.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorWBGreen;
+            this.paramColorWBGreen.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
             this.paramColorWBGreen.Size = new System.Drawing.Size( 275, 44 );
             this.paramColorWBGreen.TabIndex = 56;
             this.paramColorWBGreen.ValueEnum = 0;
@@ -1376,7 +1376,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0} );
-            this.paramColorWBRed.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorWBRed;
+            this.paramColorWBRed.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
             this.paramColorWBRed.Size = new System.Drawing.Size( 275, 44 );
             this.paramColorWBRed.TabIndex = 55;
             this.paramColorWBRed.ValueEnum = 0;

@@ -12,7 +12,6 @@ namespace DRATEREX.Projector.Model.MVision24000WU
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Fields
-        private static readonly DPLogger log = new DPLogger(typeof(TasksControl));
 
         #endregion Fields
         #region dispose

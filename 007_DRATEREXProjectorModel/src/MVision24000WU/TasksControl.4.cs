@@ -6,7 +6,6 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 {
     public partial class TasksControl : UserControl, ITasksControl
     {
-        private static readonly DPLogger log = DPLoggerFactory.GetLogger(typeof(TasksControl));
 
         #region Non Designer Code
         public void SelectTaskPane(DRATEREX.Tools.CommandCategory category)

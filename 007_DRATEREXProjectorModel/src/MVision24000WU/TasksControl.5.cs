@@ -10,7 +10,6 @@ namespace DRATEREX.Projector.Model.MVision24000WU
     /// <summary>
     /// Listed here to hide from the toolbox.
     /// </summary>
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

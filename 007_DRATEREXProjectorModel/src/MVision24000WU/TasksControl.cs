@@ -12,7 +12,6 @@ namespace DRATEREX.Projector.Model.MVision24000WU
     /// The control to display the task views as a collapsible view created thru the 
     /// <see cref="PanelGroupContainer"/>
     /// </summary>
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

@@ -14,7 +14,6 @@ namespace DRATEREX.Projector.Model.MVision27000WU
         /// <summary>
         /// One logger is shared by every instance and named after this type.
         /// </summary>
-        static readonly DPLogger log = new DPLogger(typeof(TasksControl).Name);
         
         protected override void Dispose(bool disposing)
         {

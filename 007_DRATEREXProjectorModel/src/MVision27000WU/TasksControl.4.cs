@@ -12,7 +12,6 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 	/// </summary>
 	public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
 	{
-		private static readonly DPLogger log;
 
 		#region ITasksControl Members
 

@@ -14,7 +14,6 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
     /// <summary>
     /// The available Tasks for a <see cref="ProjectorControl"/>.
     /// </summary>
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         internal void RefreshTaskPane(Panel taskPane)

@@ -6,7 +6,6 @@ using DRATEREX.Controls;
 
 namespace DRATEREX.Projector.Model.MVisionLaser18K
 {
-    [ToolboxItem(false)]
     public partial class TasksControl: UserControl, ITasksControl
 	{
 		/// <summary>

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
-using PCommand = DRATEREX.Projector.Model.Commands;
 
 namespace DRATEREX.Projector.Model.MVisionLaser21K
 {

@@ -10,7 +10,6 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 {
   public partial class TasksControl : UserControl, ITasksControl
   {
-    private static readonly DPLogger log = new DPLogger("MVisionLaser23000.TasksControl");
 
     /// <summary>
     /// Designer pattern: components are released only on an explicit Dispose, not from the

@@ -8,7 +8,6 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 	{
 	public partial class TasksControl : UserControl, ITasksControl
 		{
-		private static readonly DPLogger log;
 
 		#region Internal Methods
 		public void SelectTaskPane(CommandCategory category)

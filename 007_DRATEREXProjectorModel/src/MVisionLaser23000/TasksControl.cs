@@ -9,7 +9,6 @@ using System.ComponentModel;
 
 namespace DRATEREX.Projector.Model.MVisionLaser23000
 {
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Instance Data

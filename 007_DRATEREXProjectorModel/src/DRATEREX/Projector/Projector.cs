@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Collections.Generic;
@@ -950,6 +951,22 @@ namespace DRATEREX.Projector
                 log.Warn("ReadParameter - " + e.Message);
             }
             return false;
+        }
+
+        /// <summary>
+        /// A value read for an enum setting, or the enum's smallest value when the number names no member.
+        /// </summary>
+        protected int BoundsCheck(Type enumtype, int dat)
+        {
+            return Enum.IsDefined(enumtype, dat) ? dat : Enum.GetValues(enumtype).Cast<int>().Min();
+        }
+
+        /// <summary>
+        /// Tells the listeners that the projector's status changed.
+        /// </summary>
+        protected void FireStatusChanged()
+        {
+            UpdateStatus();
         }
 
         public bool ReadParameter(ProjectorCommand cmd, int timeOut)
