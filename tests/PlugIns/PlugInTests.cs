@@ -71,15 +71,20 @@ namespace PlugInTests
             var projector = (Projector)PlugInManager.CreateProjectorPlugIn((int)model, info);
             try
             {
-                if (!projector.Connect(ConnectionType.TcpIP))
+                // The host's listener starts on a thread of its own; the emulator has it running before the program connects.
+                for (int i = 0; i < 50 && !(projector.Connect(ConnectionType.TcpIP) && projector.IsConnected); i++)
+                    System.Threading.Thread.Sleep(100);
+                if (!projector.IsConnected)
                     return "no TCP connection";
+                // The client's loop may sleep up to its TaskWait (5 s) before it sends, and the reply's value
+                // reaches the Projector on a pool thread after Send returns.
                 projector.Power = true;
-                if (!projector.WriteParameter(ProjectorCommand.Power, 5000))
+                if (!projector.WriteParameter(ProjectorCommand.Power, 15000))
                     return "set not answered";
                 projector.Power = false;
-                if (!projector.ReadParameter(ProjectorCommand.Power, 5000))
+                if (!projector.ReadParameter(ProjectorCommand.Power, 15000))
                     return "get not answered";
-                return projector.Power ? "" : "the value read back is not the value set";
+                return System.Threading.SpinWait.SpinUntil(() => projector.Power, 5000) ? "" : "the value read back is not the value set";
             }
             finally
             {
