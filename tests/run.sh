@@ -16,4 +16,21 @@ ip netns exec $ns ip addr add 10.77.0.1/24 dev drat-t0-$$
 ip netns exec $ns ip addr add 10.77.0.2/24 dev drat-t1-$$
 ip netns exec $ns ip link set drat-t0-$$ up
 ip netns exec $ns ip link set drat-t1-$$ up
+# Linux hands a broadcast only to sockets bound to the wildcard address, while the program and the emulator bind their
+# own addresses (Windows hands it to those too): the broadcasts on the discovery ports, sent here or arriving, are
+# turned to the address that listens on each.
+ip netns exec $ns nft -f - <<'EOF'
+table ip discovery {
+  chain prerouting {
+    type nat hook prerouting priority -100;
+    ip daddr 255.255.255.255 udp dport 30718 dnat to 10.77.0.2
+    ip daddr 255.255.255.255 udp dport 30717 dnat to 10.77.0.1
+  }
+  chain output {
+    type nat hook output priority -100;
+    ip daddr 255.255.255.255 udp dport 30718 dnat to 10.77.0.2
+    ip daddr 255.255.255.255 udp dport 30717 dnat to 10.77.0.1
+  }
+}
+EOF
 ip netns exec $ns xvfb-run -a dotnet test DRATEREX.sln --no-build

@@ -24,11 +24,11 @@ namespace DRATEREX.Application
         [DllImport("sec.dll", CharSet = CharSet.Unicode)]
         private static extern int sec_GetLastError();
         [DllImport("sec.dll", CharSet = CharSet.Unicode)]
-        private static extern Boolean sec_ConnectService(ref object host);
+        private static extern Boolean sec_ConnectService([MarshalAs(UnmanagedType.Struct)] ref object host);
         [DllImport("sec.dll", CharSet = CharSet.Unicode)]
         private static extern Boolean sec_DisconnectService();
         [DllImport("sec.dll", CharSet = CharSet.Unicode)]
-        private static extern Boolean sec_GetConnectionsList(ref object ids);
+        private static extern Boolean sec_GetConnectionsList([MarshalAs(UnmanagedType.Struct)] ref object ids);
         [DllImport("sec.dll", CharSet = CharSet.Unicode)]
         private static extern Boolean sec_CreateConnection(CONNECTION_TYPE connectionType, ref int id);
         [DllImport("sec.dll", CharSet = CharSet.Unicode)]
@@ -40,9 +40,9 @@ namespace DRATEREX.Application
         [DllImport("sec.dll", CharSet = CharSet.Unicode)]
         private static extern Boolean sec_UpdateConnectionStatus(int id);
         [DllImport("sec.dll", CharSet = CharSet.Unicode)]
-        private static extern Boolean sec_GetParam(int id, ref object tag, ref object val);
+        private static extern Boolean sec_GetParam(int id, [MarshalAs(UnmanagedType.Struct)] ref object tag, [MarshalAs(UnmanagedType.Struct)] ref object val);
         [DllImport("sec.dll", CharSet = CharSet.Unicode)]
-        private static extern Boolean sec_SetParam(int id, ref object tag, ref object val);
+        private static extern Boolean sec_SetParam(int id, [MarshalAs(UnmanagedType.Struct)] ref object tag, [MarshalAs(UnmanagedType.Struct)] ref object val);
         [DllImport("sec.dll", CharSet = CharSet.Unicode)]
         private static extern Boolean sec_ApplyConnection(int id);
         ~VirtualSerialPort()

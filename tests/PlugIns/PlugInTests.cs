@@ -56,8 +56,57 @@ namespace PlugInTests
         }
     }
 
+    [Collection("Network")]
+    public class DiscoveryTests
+    {
+        /// <summary>
+        /// The program's ProjectorManager broadcasts a discovery request from the test network's first address;
+        /// a model's ProjectorHost on the second address answers, and the program lists the projector.
+        /// </summary>
+        [Fact]
+        public void TheProgramListsTheEmulatedProjectorThatAnswersItsDiscovery()
+        {
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/" };
+            AppDomain domain = AppDomain.CreateDomain("Discovery", null, setup);
+            try
+            {
+                var check = (PlugInCheck)domain.CreateInstanceAndUnwrap(typeof(PlugInCheck).Assembly.FullName, typeof(PlugInCheck).FullName);
+                Assert.Equal("", check.Discover(ModelType.Lightning2D, "10.77.0.2"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+    }
+
     public class PlugInCheck : MarshalByRefObject
     {
+        /// <summary>
+        /// Hosts a model at an address of the test network (tests/run.sh makes it) as the emulator does, starts the
+        /// program's ProjectorManager, and waits for the projector to appear in its list. Returns what went wrong.
+        /// </summary>
+        public string Discover(ModelType model, string address)
+        {
+            PlugInManager.LoadPlugIns();
+            var host = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(model);
+            host.Connect(new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), IpAddress = address, PortNo = 7192, MAC = "00:30:07:00:00:03", SerialNo = "77000003" });
+            try
+            {
+                ProjectorManager.Start();
+                Projector found = null;
+                System.Threading.SpinWait.SpinUntil(() => (found = ProjectorManager.Projectors.FirstOrDefault(p => p.Information.MAC == "00:30:07:00:00:03")) != null, 20000);
+                if (found == null)
+                    return "the projector was not discovered";
+                return found.Information.ModelID == model && found.Information.IpAddress == address ? "" : "listed as " + found.Information.ModelID + " at " + found.Information.IpAddress;
+            }
+            finally
+            {
+                ProjectorManager.Shutdown();
+                host.Close();
+            }
+        }
+
         /// <summary>
         /// The program's Projector of a model writes and reads Power over TCP on this machine against the model's
         /// ProjectorHost, as the emulator runs it. Returns what went wrong, empty when the round trip worked.

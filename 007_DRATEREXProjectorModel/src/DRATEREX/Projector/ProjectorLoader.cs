@@ -76,7 +76,7 @@ namespace DRATEREX.Projector
 
         /// <summary>
         /// Plug-in types are looked up by naming convention, DRATEREX.Projector.Model.&lt;ModelType
-        /// name&gt;.Projector/ProjectorHost/TasksControl. Renaming a ModelType member therefore
+        /// name&gt;.Projector/ProjectorHost/TasksControl in DRATEREX.&lt;ModelType name&gt;.Plugin. Renaming a ModelType member therefore
         /// breaks the lookup.
         /// </summary>
         private static PlugInInformation Load(ModelGroup grp, ModelType model, string projector, bool supported = true )
@@ -85,9 +85,10 @@ namespace DRATEREX.Projector
             // DRATEREX.Projector.Model.SatelliteMLS10000.Projector.
             string spath = model.ToString();
 
-            string spathProj = "DRATEREX.Projector.Model." + spath + ".Projector";
-            string spathProjHost = "DRATEREX.Projector.Model." + spath + ".ProjectorHost";
-            string spathUI = "DRATEREX.Projector.Model." + spath + ".TasksControl";
+            // Each model's types live in its plug-in assembly, found in PlugIns/ through the programs' probing path.
+            string spathProj = "DRATEREX.Projector.Model." + spath + ".Projector, DRATEREX." + spath + ".Plugin";
+            string spathProjHost = "DRATEREX.Projector.Model." + spath + ".ProjectorHost, DRATEREX." + spath + ".Plugin";
+            string spathUI = "DRATEREX.Projector.Model." + spath + ".TasksControl, DRATEREX." + spath + ".Plugin";
 
             //UI
             PlugInInformation plugin = new PlugInInformation()
