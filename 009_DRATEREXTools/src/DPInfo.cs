@@ -44,6 +44,9 @@ namespace DRATEREX.Tools
     {
         Low, High,
         Normal = 2,
+        Altitude5500 = 3,
+        Altitude2800 = 4,
+        Altitude1 = 5,
     }
 
     public enum AltitudeInfoMV
@@ -108,7 +111,9 @@ namespace DRATEREX.Tools
         /// An empty label gives a blank choice in the list for value 2.
         /// </summary>
         [ParamAttr(Label = "")]
-        Blank = 2
+        Blank = 2,
+        MAX = 3,
+        Range100to240V = 4,
     }
 
 

@@ -370,6 +370,7 @@ namespace DRATEREX.Tools
         W62 = 39383,
         X4K25 = 39384,
         CinemaWarp = 39385,
+        Insight4KLaser = 39386,
     }
 
     /// <summary>
@@ -883,6 +884,12 @@ namespace DRATEREX.Tools
         GetSet = ReadWrite,
         Retrieve = Read,
         GetSetRetrieve = ReadWrite,
+        HasAdmin = 0x80000,
+        Gui3D = 0x100000,
+        Lens = 0x200000,
+        IsPower = 0x400000,
+        NoHistory = 0x800000,
+        Development = 0x1000000,
     }
 
     /// <summary>

@@ -66,6 +66,7 @@ namespace DRATEREX.Tools
         [ParamAttr(Label = "DisplayPort A")] DisplayPort1 = DisplayPortA,
         [ParamAttr(Label = "DisplayPort B")] DisplayPort2 = DisplayPortB,
         [ParamAttr(Label = "DisplayPort DualPipe LR")] DualPipe = DisplayPortDualPipeLR,
+        LED = 8,
     }
     public enum InputMLS4K
     {
@@ -121,6 +122,7 @@ namespace DRATEREX.Tools
         OK = 6,
         ConnectionTimeOut = 7,
         Detected = 8,
+        None = 9,
     }
 
     public enum HdmiEQ
@@ -150,8 +152,15 @@ namespace DRATEREX.Tools
         [ParamAttr(Label = "YUV SD")]
         yuvsd,
         [ParamAttr(Label = "YUV HD")]
-        yuvhd
-
+        yuvhd,
+        Bt2020_240 = 5,
+        Off = 6,
+        CSCManualAdaptor = 7,
+        CSC2020350CD = 8,
+        CSC2020280CD = 9,
+        MLSActual = 10,
+        Nominal = 11,
+        Vivid = 12,
     }
 
     public enum Dominance3D
@@ -410,6 +419,7 @@ namespace DRATEREX.Tools
         [ParamAttr(Label = "REC 601")] ITU601 = Rec601,
         [ParamAttr(Label = "REC 709")] ITU709 = Rec709,
         [ParamAttr(Label = " ")] Advanced = Empty,
+        [ParamAttr(Label = "User")] User = 100,
     }
 
     /// <summary>
@@ -447,6 +457,7 @@ namespace DRATEREX.Tools
         /// </summary>
         [ParamAttr(Label = " ")]
         Empty = 10,
+        [ParamAttr(Label = "LBC Primaries and White")] LBCPrimariesAndWhite = 101,
     }
 
     /// <summary>
@@ -1767,6 +1778,7 @@ namespace DRATEREX.Tools
         VGA_02_VOWON = 1259,
         WarpDataAll = 1260,
         WarpMode = 1261,
+        Emp = 1262,
     }
 
     public enum Direction
@@ -1782,7 +1794,9 @@ namespace DRATEREX.Tools
         Off,
         TwoSide,
         FourSide,
-        BlackLevel
+        BlackLevel,
+        OneBank = 4,
+        SixBank = 5,
     }
 
     public enum FocusDistance

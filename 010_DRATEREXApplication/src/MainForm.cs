@@ -755,10 +755,11 @@ namespace DRATEREX.Application
 			{
 				try
 				{
-					// Invoke is synchronous. After ClosingApp is set, later log calls return early
+					// Invoke is synchronous, on the control whose thread was checked (under Mono the form
+					// reports no invoke required on a worker thread). After ClosingApp is set, later log calls return early
 					// above, and an Invoke that fails during shutdown is logged as a warning
 					// instead of thrown.
-					this.Invoke(new StringParamDelegate(this.SetViewMsg), new object[] { msg });
+					this.richTextBoxLogView.Invoke(new StringParamDelegate(this.SetViewMsg), new object[] { msg });
 				}
 				catch (Exception e)
 				{

@@ -25,6 +25,9 @@ namespace DRATEREX.Creator.Backend.Type.ParameterControl
         [Description("Manual protocol entry")]
         MANUAL_PROTOCOL_ENTRY = 4,
         [Description("Log viewer")]
-        LOG_VIEWER = 5
+        LOG_VIEWER = 5,
+        ControlButton = BUTTON,
+        ControlButtonScreenEditor = SCREEN_EDITOR,
+        ControlButtonMaskEditor = MASK_EDITOR
     }
 }

@@ -26,6 +26,8 @@ namespace DRATEREX.Creator.Backend.Type.ParameterControl
         [Description("Plugin")]
         PLUGIN,
         [Description("All")]
-        ALL
+        ALL,
+        ParameterControlInternalP1 = PLUGIN,
+        ParameterControlInternalP2 = ALL
     }
 }

@@ -47,6 +47,20 @@ namespace DRATEREX.Creator.Backend.Type.ParameterControl
         [Description("PDF Document")]
         PDF_DOCUMENT,
 
-        SELF_MADE = LINK
+        SELF_MADE = LINK,
+        ControlLink = LINK,
+        Button = BUTTON,
+        Checkbox = CHECKBOX,
+        Range = RANGE,
+        Textbox = TEXT,
+        List = LIST,
+        DatePicker = DATE,
+        DayOfWeekPicker = DAY_OF_THE_WEEK,
+        TimePicker = TIME,
+        PdfLink = PDF_DOCUMENT,
+        [Description("Label")]
+        Label = 11,
+        [Description("Competition")]
+        Competition = 12
     }
 }

@@ -26,6 +26,10 @@ namespace DRATEREX.Creator.Backend.Type.ParameterControl
         MULTILINE_TEXTBOX,
 
         [Description("Pin textbox")]
-        PIN_TEXTBOX
+        PIN_TEXTBOX,
+        ControlInputTextbox = TEXTBOX,
+        ControlOutputTextbox = READ_ONLY_TEXTBOX,
+        ControlStatusTextbox = LABEL,
+        ControlRegexTextbox = VALIDATION_TEXTBOX
     }
 }

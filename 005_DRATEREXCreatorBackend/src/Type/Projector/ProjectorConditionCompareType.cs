@@ -15,6 +15,7 @@ namespace DRATEREX.Creator.Backend.Type.Projector
         [Description("Not equal")]
         NOT_EQUAL,
 
-        EQUALS = EQUAL
+        EQUALS = EQUAL,
+        NotEqual = NOT_EQUAL
     }
 }

@@ -4,7 +4,6 @@ using DRATEREX.Creator.Backend.Model;
 using DRATEREX.Creator.Backend.Type.Data;
 using DRATEREX.Creator.Backend.Type.Projector.Page;
 using DRATEREX.Projector.Generic;
-using DRATEREX.Projector.Interface;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -88,7 +87,7 @@ namespace DRATEREX.Controls.Generic
             // Configuration reads leave the busy flag and enablement alone. Other reads clear
             // busy, but refresh the UI only if their view is still the selected one, since the
             // user may have switched projector while the read ran.
-            if (state.Category != CommandCategory.ProjectorConfiguration)
+            if (state.Category != CommandCategory.Information)
             {
                 // Clear the busy flag on the view element for the corresponding control and remove the excuting state.
                 state.ViewElement.Busy = false;
@@ -1005,12 +1004,12 @@ namespace DRATEREX.Controls.Generic
                     {
                         case CommandCategory.Input:
 
-                            if (page.Category == ProjectorPageCategory.Input)
+                            if (page.Category == ProjectorPageCategory.INPUT)
                                 found = true;
 
                             break;
 
-                        case CommandCategory.Output:
+                        case CommandCategory.OutputControl:
 
                             if (page.Category == ProjectorPageCategory.Output)
                                 found = true;
@@ -1019,21 +1018,21 @@ namespace DRATEREX.Controls.Generic
 
                         case CommandCategory.Picture:
 
-                            if (page.Category == ProjectorPageCategory.Picture)
+                            if (page.Category == ProjectorPageCategory.IMAGE)
                                 found = true;
 
                             break;
 
                         case CommandCategory.Setup:
 
-                            if (page.Category == ProjectorPageCategory.Setup)
+                            if (page.Category == ProjectorPageCategory.SETUP)
                                 found = true;
 
                             break;
 
-                        case CommandCategory.ProjectorAdjust:
+                        case CommandCategory.Adjustments:
 
-                            if (page.Category == ProjectorPageCategory.ProjectorAdjust)
+                            if (page.Category == ProjectorPageCategory.GEOMETRY)
                                 found = true;
 
                             break;
@@ -1047,7 +1046,7 @@ namespace DRATEREX.Controls.Generic
 
                         case CommandCategory.Status:
 
-                            if (page.Category == ProjectorPageCategory.Status)
+                            if (page.Category == ProjectorPageCategory.INFORMATION)
                                 found = true;
 
                             break;
@@ -1237,25 +1236,25 @@ namespace DRATEREX.Controls.Generic
             switch (category)
             {
                 case CommandCategory.Input:
-                    return (from p in _selectedProjector.Pages.Pages where p.Category == ProjectorPageCategory.Input select p).Count() != 0;
+                    return (from p in _selectedProjector.Pages.Pages where p.Category == ProjectorPageCategory.INPUT select p).Count() != 0;
 
-                case CommandCategory.Output:
+                case CommandCategory.OutputControl:
                     return (from p in _selectedProjector.Pages.Pages where p.Category == ProjectorPageCategory.Output select p).Count() != 0;
 
                 case CommandCategory.Picture:
-                    return (from p in _selectedProjector.Pages.Pages where p.Category == ProjectorPageCategory.Picture select p).Count() != 0;
+                    return (from p in _selectedProjector.Pages.Pages where p.Category == ProjectorPageCategory.IMAGE select p).Count() != 0;
 
                 case CommandCategory.Setup:
-                    return (from p in _selectedProjector.Pages.Pages where p.Category == ProjectorPageCategory.Setup select p).Count() != 0;
+                    return (from p in _selectedProjector.Pages.Pages where p.Category == ProjectorPageCategory.SETUP select p).Count() != 0;
 
-                case CommandCategory.ProjectorAdjust:
-                    return (from p in _selectedProjector.Pages.Pages where p.Category == ProjectorPageCategory.ProjectorAdjust select p).Count() != 0;
+                case CommandCategory.Adjustments:
+                    return (from p in _selectedProjector.Pages.Pages where p.Category == ProjectorPageCategory.GEOMETRY select p).Count() != 0;
 
                 case CommandCategory.Schedules:
                     return (from p in _selectedProjector.Pages.Pages where p.Category == ProjectorPageCategory.Schedules select p).Count() != 0;
 
                 case CommandCategory.Status:
-                    return (from p in _selectedProjector.Pages.Pages where p.Category == ProjectorPageCategory.Status select p).Count() != 0;
+                    return (from p in _selectedProjector.Pages.Pages where p.Category == ProjectorPageCategory.INFORMATION select p).Count() != 0;
 
                 case CommandCategory.Test:
                     return (from p in _selectedProjector.Pages.Pages where p.Category == ProjectorPageCategory.Test select p).Count() != 0;
@@ -1427,12 +1426,12 @@ namespace DRATEREX.Controls.Generic
             if (_selectedProjector == null)
                 return;
 
-            var state = new AsyncStateData(CommandCategory.ProjectorConfiguration, _selectedView, null);
+            var state = new AsyncStateData(CommandCategory.Information, _selectedView, null);
 
             // A true return displays at once; otherwise the callback displays values later.
-            if (_selectedProjector.BeginReadCategorySettings(CommandCategory.ProjectorConfiguration, new AsyncCallback(Projector_ReadTaskPaneAsyncCallback), state))
+            if (_selectedProjector.BeginReadCategorySettings(CommandCategory.Information, new AsyncCallback(Projector_ReadTaskPaneAsyncCallback), state))
             {
-                DisplayTaskPaneParameters(CommandCategory.ProjectorConfiguration);
+                DisplayTaskPaneParameters(CommandCategory.Information);
             }
         }
 
@@ -1480,15 +1479,15 @@ namespace DRATEREX.Controls.Generic
                             {
                                 switch (condition.ConditionType)
                                 {
-                                    case Creator.Backend.Type.Projector.ProjectorConditionType.ParameterComparison:
+                                    case Creator.Backend.Type.Projector.ProjectorConditionType.PARAMETER_COMPARISON:
                                         ApplyConditionalParameterComparison(c, condition);
                                         break;
 
-                                    case Creator.Backend.Type.Projector.ProjectorConditionType.TruthComparison:
+                                    case Creator.Backend.Type.Projector.ProjectorConditionType.TRUTH_COMPARISON:
                                         ApplyConditionalTruthComparison(c, condition);
                                         break;
 
-                                    case Creator.Backend.Type.Projector.ProjectorConditionType.ValueComparison:
+                                    case Creator.Backend.Type.Projector.ProjectorConditionType.VALUE_COMPARISON:
                                         ApplyConditionalValueComparison(c, condition);
                                         break;
                                 }

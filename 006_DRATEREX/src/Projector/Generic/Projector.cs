@@ -11,11 +11,9 @@ using DRATEREX.Creator.Backend.Model.Lists;
 using DRATEREX.Creator.Backend.Type.ParameterControl;
 using DRATEREX.Creator.Backend.Type.Data;
 using DRATEREX.Projector;
-using DRATEREX.Projector.Comms;
 using DRATEREX.Projector.Groups;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
-using DRATEREX.Tools.Storage;
 
 namespace DRATEREX.Projector.Generic
 {
@@ -312,10 +310,10 @@ namespace DRATEREX.Projector.Generic
             {
                 switch (e.Response.Command)
                 {
-                    case ProjectorCommand.UnknownProjector:
+                    case ProjectorCommand.CheckCanHostPlugin:
                         if ((e.Response.Value.Equals("true")))
                         {
-                            BeginSendCommand(ProjectorCommand.PluginTransferStatus, 1);
+                            BeginSendCommand(ProjectorCommand.PluginReceive, 1);
                         }
                         else
                         {
@@ -324,7 +322,7 @@ namespace DRATEREX.Projector.Generic
                         }
                         break;
 
-                    case ProjectorCommand.PluginTransferStatus:
+                    case ProjectorCommand.PluginReceive:
                         bool plugin = e.Response.Value.Equals("1");
 
                         if (plugin == true)
@@ -397,7 +395,7 @@ namespace DRATEREX.Projector.Generic
 
             if (category == CommandCategory.Information)
             {
-                list.Add(ProjectorCommand.UnknownProjector);
+                list.Add(ProjectorCommand.CheckCanHostPlugin);
             }
 
             return list;
@@ -429,7 +427,7 @@ namespace DRATEREX.Projector.Generic
 
                 switch (parameters[i])
                 {
-                    case ProjectorCommand.UnknownProjector:
+                    case ProjectorCommand.CheckCanHostPlugin:
                         list.Add(new DataPacket(info.Command, MAC));
                         break;
                     case ProjectorCommand.NetworkMode:
@@ -437,34 +435,34 @@ namespace DRATEREX.Projector.Generic
                                     ParameterMappings.NetworkMode != null ? 
                                         ParameterMappings.NetworkMode.Format : "*lan.mode";
                         break;
-                    case ProjectorCommand.ParamAddress:
+                    case ProjectorCommand.LanIP:
                         generic = ParameterMappings != null && 
                                     ParameterMappings.NetworkAddress != null ? 
                                         ParameterMappings.NetworkAddress.Format : "*lan.ip";
                         break;
-                    case ProjectorCommand.ParamSubnet:
+                    case ProjectorCommand.LanSubnet:
                         generic =   ParameterMappings != null &&
                                     ParameterMappings.NetworkSubnet != null ?
                                         ParameterMappings.NetworkSubnet.Format : "*lan.subnet";
                         break;
-                    case ProjectorCommand.WarpCustEnable:
+                    case ProjectorCommand.WarpCustom:
                         generic =   ParameterMappings != null &&
                                     ParameterMappings.WarpCustomMode != null ?
                                         ParameterMappings.WarpCustomMode.Format : "*warp.cust";
                         break;
-                    case ProjectorCommand.MaskCustEnable:
+                    case ProjectorCommand.CustomMask:
                         generic =   ParameterMappings != null &&
                                     ParameterMappings.MaskCustomMode != null ?
                                         ParameterMappings.MaskCustomMode.Format : "*cust.mask";
                         break;
 
-                    case ProjectorCommand.ParamMCGD1:
+                    case ProjectorCommand.MCGDData:
                         generic = McgdDataParameterFormat != string.Empty ? McgdDataParameterFormat : "*mcgd.data";
                         break;
-                    case ProjectorCommand.ParamTCGD1:
+                    case ProjectorCommand.TCGD1Data:
                         generic = Tcgd1DataParameterFormat != string.Empty ? Tcgd1DataParameterFormat : "*tcgd1.data";
                         break;
-                    case ProjectorCommand.ParamTCGD2:
+                    case ProjectorCommand.TCGD2Data:
                         generic = Tcgd2DataParameterFormat != string.Empty ? Tcgd2DataParameterFormat : "*tcgd2.data";
                         break;
                 }
@@ -539,7 +537,7 @@ namespace DRATEREX.Projector.Generic
                             data.GenericParameterFormat = generic;
                             break;
 
-                        case ProjectorCommand.ParamMCGD1:
+                        case ProjectorCommand.MCGDData:
                             generic = McgdDataParameterFormat != string.Empty ? McgdDataParameterFormat : "*mcgd.data";
                             value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                         GenericMcgdData[0],
@@ -555,7 +553,7 @@ namespace DRATEREX.Projector.Generic
                             data = new DataPacket(ProjectorCommand.Unknown, value, MAC);
                             data.GenericParameterFormat = generic;
                             break;
-                        case ProjectorCommand.ParamTCGD1:
+                        case ProjectorCommand.TCGD1Data:
                             generic = Tcgd1DataParameterFormat != string.Empty ? Tcgd1DataParameterFormat : "*tcgd1.data";
                             value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                         GenericTcgd1Data[0],
@@ -571,7 +569,7 @@ namespace DRATEREX.Projector.Generic
                             data = new DataPacket(ProjectorCommand.Unknown, value, MAC);
                             data.GenericParameterFormat = generic;
                             break;
-                        case ProjectorCommand.ParamTCGD2:
+                        case ProjectorCommand.TCGD2Data:
                             generic = Tcgd2DataParameterFormat != string.Empty ? Tcgd2DataParameterFormat : "*tcgd2.data";
                             value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                         GenericTcgd2Data[0],
@@ -708,10 +706,10 @@ namespace DRATEREX.Projector.Generic
             _tftp = null;
         }
 
-        private void Tftp_DownloadTransferComplete(Stream stream)
+        private void Tftp_DownloadTransferComplete(Stream stream, string name, object context)
         {
             // Release plugin
-            BeginSendCommand(ProjectorCommand.PluginTransferStatus, 0);
+            BeginSendCommand(ProjectorCommand.PluginReceive, 0);
 
             // Save plugin
             string filename = SaveStreamToFile(stream);
@@ -775,10 +773,10 @@ namespace DRATEREX.Projector.Generic
             }
         }
 
-        private void Tftp_DownloadTransferError()
+        private void Tftp_DownloadTransferError(string name, string err)
         {
             // Release plugin
-            BeginSendCommand(ProjectorCommand.PluginTransferStatus, 0);
+            BeginSendCommand(ProjectorCommand.PluginReceive, 0);
         }
 
         private string SaveStreamToFile(Stream stream)
@@ -886,7 +884,7 @@ namespace DRATEREX.Projector.Generic
         // StackProcessor
 		public ResFormat MaskMode
 		{
-			get { return ResFormat.None; }
+			get { return ResFormat.Off; }
 		}
 
         // StackProcessor/Parameters

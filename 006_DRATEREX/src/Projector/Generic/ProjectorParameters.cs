@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using DRATEREX.Tools;
 using System.Reflection;
 using System.Web.Script.Serialization;
+using ParameterInfo = DRATEREX.Tools.ParameterInfo;
 
 namespace DRATEREX.Projector.Generic
 {    
@@ -27,16 +28,16 @@ namespace DRATEREX.Projector.Generic
                 { ProjectorCommand.ShutterState,		new ParameterInfo( CommandCategory.Power, ProjectorCommand.ShutterState,		typeof(bool),"Shutter state",0,1,0, ParameterFlags.IsPower | ParameterFlags.IsReadOnly | ParameterFlags.NoHistory)},
                 { ProjectorCommand.PowerState,			new ParameterInfo( CommandCategory.Power, ProjectorCommand.PowerState,			typeof(bool),"Power status",0,1,0 , ParameterFlags.IsPower | ParameterFlags.IsReadOnly | ParameterFlags.NoHistory)},
 
-                { ProjectorCommand.CheckPlugin,		    new ParameterInfo( CommandCategory.Diagnostic, ProjectorCommand.CheckPlugin,typeof(bool),"Check Plugin",0,1,0 , ParameterFlags.IsPower | ParameterFlags.IsReadOnly | ParameterFlags.NoHistory)},
-                { ProjectorCommand.CheckPluginValue,	new ParameterInfo( CommandCategory.Diagnostic, ProjectorCommand.CheckPluginValue,typeof(int),"Check Plugin",0,1,0, ParameterFlags.IsPower | ParameterFlags.IsReadOnly | ParameterFlags.NoHistory)},
+                { ProjectorCommand.CheckCanHostPlugin,		    new ParameterInfo( CommandCategory.Diagnostics, ProjectorCommand.CheckCanHostPlugin,typeof(bool),"Check Plugin",0,1,0 , ParameterFlags.IsPower | ParameterFlags.IsReadOnly | ParameterFlags.NoHistory)},
+                { ProjectorCommand.PluginReceive,	new ParameterInfo( CommandCategory.Diagnostics, ProjectorCommand.PluginReceive,typeof(int),"Check Plugin",0,1,0, ParameterFlags.IsPower | ParameterFlags.IsReadOnly | ParameterFlags.NoHistory)},
                 { ProjectorCommand.WarpCustom, new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.WarpCustom, typeof(int),"Warp custom",0,2,0 , ParameterFlags.IsPower | ParameterFlags.IsReadOnly | ParameterFlags.NoHistory)},
 
 
                 { ProjectorCommand.NetworkMode,	new ParameterInfo( CommandCategory.Network, ProjectorCommand.NetworkMode,	typeof(int),		"Network Mode",	ParameterFlags.Development )},
-				{ ProjectorCommand.NetworkIP,	new ParameterInfo( CommandCategory.Network, ProjectorCommand.NetworkIP,		typeof(string),	"Network IP",	ParameterFlags.Development )},
-				{ ProjectorCommand.NetworkSubnet,new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetworkSubnet,	typeof(string),	"Network Subnet",	ParameterFlags.Development )},
+				{ ProjectorCommand.LanIP,	new ParameterInfo( CommandCategory.Network, ProjectorCommand.LanIP,		typeof(string),	"Network IP",	ParameterFlags.Development )},
+				{ ProjectorCommand.LanSubnet,new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet,	typeof(string),	"Network Subnet",	ParameterFlags.Development )},
 
-    			{ ProjectorCommand.MaskCustom, new ParameterInfo(CommandCategory.Edge, ProjectorCommand.MaskCustom, typeof(int), "Mask custom", 0, 2, 0, ParameterFlags.IsPower | ParameterFlags.IsReadOnly | ParameterFlags.NoHistory) },
+    			{ ProjectorCommand.CustomMask, new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.CustomMask, typeof(int), "Mask custom", 0, 2, 0, ParameterFlags.IsPower | ParameterFlags.IsReadOnly | ParameterFlags.NoHistory) },
 
 
 

@@ -69,6 +69,14 @@ namespace DRATEREX.Creator.Backend.Type.Projector.Page
         [Description("Setup")]
         SETUP,
 
-        UNKNOWN = NONE
+        UNKNOWN = NONE,
+        [Description("Output")]
+        Output = 10,
+        [Description("Schedules")]
+        Schedules = 11,
+        [Description("Test")]
+        Test = 12,
+        [Description("EMP")]
+        Emp = 13
     }
 }
