@@ -24,9 +24,10 @@ ip netns exec drat-emu1 mono DRATEREX.Virtual.Projector.exe -model=$m1 -ip=10.77
 ip netns exec drat-emu2 mono DRATEREX.Virtual.Projector.exe -model=$m2 -ip=10.77.2.2 -port=7102 -mac=00:30:07:77:02:02 -serial=77000202 > "$dir/emu2.log" 2>&1 &
 sleep 8
 ip netns exec $p mono DRATEREX.Application.exe > "$dir/program.log" 2>&1 &
+sleep 10
+# The emulators' windows beside the program's.
+x=800; for w in $(xdotool search --onlyvisible --name 'Virtual' 2>/dev/null); do
+  xdotool windowmove $w $x 0; echo "window $w: $(xdotool getwindowname $w)"; x=$((x + 800)); done
 sleep "$secs"
-# The program's window first, then each emulator's, side by side; one screenshot of the whole display.
-x=0; for w in $(xdotool search --onlyvisible --name 'Projector Controller' 2>/dev/null) $(xdotool search --onlyvisible --name 'Virtual' 2>/dev/null); do
-  xdotool windowmove $w $x 0 windowsize $w 780 960; echo "window $w: $(xdotool getwindowname $w)"; x=$((x + 800)); done
-sleep 5; for w in $(xdotool search --onlyvisible --name 'Projector Controller|Virtual Projector' 2>/dev/null); do import -window $w "$dir/window-$w.png"; done
-sleep 10; import -window root "$dir/screen.png"; echo "screenshot: $dir/screen.png"
+for w in $(xdotool search --onlyvisible --name 'Projector Controller|Virtual Projector' 2>/dev/null); do import -window $w "$dir/window-$w.png"; done
+import -window root "$dir/screen.png"; echo "screenshot: $dir/screen.png"
